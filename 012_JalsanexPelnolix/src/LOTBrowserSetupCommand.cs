@@ -1,0 +1,58 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Jalsanex.Base;
+using RalbeRio.Plugin;
+using RalbeRio.Util;
+
+namespace Jalsanex.Pelnolix
+{
+    /// <summary>
+    /// Menu command that opens the lot browser from the browser navigator under the "Sales" path.
+    /// </summary>
+    internal class LOTBrowserSetupCommand : NavigatorPluginCommand
+    {
+        private string mPath = "Sales";
+        /// <summary>
+        /// Name must differ from the other commands registered under the same path.
+        /// </summary>
+        private string mName = "LOTBrowserNavigatorPlugin";
+        private string mText = LocalText.LOTBrowserNavigatorPluginMenuName;
+
+        public Guid GUID { get; private set; }
+
+        public LOTBrowserSetupCommand(Guid AGuid)
+        {
+            this.GUID = AGuid;
+        }
+
+        public override NavigatorPlugin.PluggableMenu Menu
+        {
+            get
+            {
+                return NavigatorPlugin.PluggableMenu.BrowserNavigator;
+            }
+        }
+
+        public override string Path
+        {
+            get { return this.mPath; }
+        }
+
+        public override string Name
+        {
+            get { return this.mName; }
+        }
+
+        public override string Text
+        {
+            get { return this.mText; }
+        }
+
+        public override void ExecuteCommand()
+        {
+            // Each execution creates a fresh browser instance.
+            new LOTBrowser().SafeShow();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Jalsanex.Web.WAPI.TransportOrder {
+    partial class TransportOrderDataSet {
+        partial class TransportOrderDataTable {
+        }
+        partial class TransportOrderPropertyDataTable {
+        }
+        partial class TransportOrderItemPropertyDataTable {
+        }
+    }
+}

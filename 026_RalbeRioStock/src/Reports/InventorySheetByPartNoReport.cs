@@ -1,0 +1,168 @@
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.ReportSource;
+using CrystalDecisions.Shared;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+namespace RalbeRio.Stock.Reports
+{
+	/// <summary>
+	/// Summary description for InventorySheetByPartNoReport.
+	/// </summary>
+	public class InventorySheetByPartNoReport : ReportClass
+	{
+		/// <summary>
+		/// Wraps the embedded report definition sorted by part number; layout and data come from
+		/// the resource named below.
+		/// </summary>
+		public InventorySheetByPartNoReport()
+		{
+		}
+		public override string ResourceName
+		{
+			get
+			{
+				// Must match the embedded .rpt file name; renaming the file without changing this
+				// string makes loading fail.
+				return "InventorySheetByPartNoReport.rpt";
+			}
+			set
+			{
+			}
+		}
+		public override bool NewGenerator
+		{
+			get
+			{
+				return true;
+			}
+			set
+			{
+			}
+		}
+		public override string FullResourceName
+		{
+			get
+			{
+				// Namespace plus file name of the embedded resource; it must match the project's
+				// default namespace and folder or the report cannot be found.
+				return "RalbeRio.Stock.Reports.InventorySheetByPartNoReport.rpt";
+			}
+			set
+			{
+			}
+		}
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section1
+		{
+			get
+			{
+				// Sections are read by position, so their order in the .rpt must stay as designed;
+				// five sections are expected here.
+				return base.ReportDefinition.Sections[0];
+			}
+		}
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section2
+		{
+			get
+			{
+				return base.ReportDefinition.Sections[1];
+			}
+		}
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section3
+		{
+			get
+			{
+				return base.ReportDefinition.Sections[2];
+			}
+		}
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section4
+		{
+			get
+			{
+				return base.ReportDefinition.Sections[3];
+			}
+		}
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section5
+		{
+			get
+			{
+				return base.ReportDefinition.Sections[4];
+			}
+		}
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_valami
+		{
+			get
+			{
+				// First parameter of the report definition; callers set its value before the
+				// report runs.
+				return base.DataDefinition.ParameterFields[0];
+			}
+		}
+	}
+	/// <summary>
+	/// Summary description for CachedInventorySheetByPartNoReport.
+	/// </summary>
+	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
+	public class CachedInventorySheetByPartNoReport : Component, ICachedReport
+	{
+		public CachedInventorySheetByPartNoReport()
+		{
+		}
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool IsCacheable
+		{
+			get
+			{
+				return true;
+			}
+			set
+			{
+			}
+		}
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+		public virtual bool ShareDBLogonInfo
+		{
+			get
+			{
+				// False means each report keeps its own database logon.
+				return false;
+			}
+			set
+			{
+			}
+		}
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual TimeSpan CacheTimeOut
+		{
+			get
+			{
+				return CachedReportConstants.DEFAULT_TIMEOUT;
+			}
+			set
+			{
+			}
+		}
+		/// <summary>
+		/// Returns a new report on each call, so callers never share one document's state.
+		/// </summary>
+		public virtual ReportDocument CreateReport()
+		{
+			InventorySheetByPartNoReport result = new InventorySheetByPartNoReport();
+			// Passes on the designer site so the new report sits in the same component container.
+			result.Site = this.Site;
+			return result;
+		}
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			// Null means no custom key, so the cache keys on the request alone.
+			string result = null;
+			return result;
+		}
+	}
+}

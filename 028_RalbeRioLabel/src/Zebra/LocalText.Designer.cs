@@ -1,0 +1,55 @@
+namespace RalbeRio.Label.Zebra
+{
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	internal class LocalText {
+		
+		private static global::System.Resources.ResourceManager resourceMan;
+		
+		private static global::System.Globalization.CultureInfo resourceCulture;
+		
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+		internal LocalText() {
+		}
+		
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Resources.ResourceManager ResourceManager {
+			get {
+				if (object.ReferenceEquals(resourceMan, null)) {
+					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("RalbeRio.Label.Zebra.LocalText", typeof(LocalText).Assembly);
+					resourceMan = temp;
+				}
+				return resourceMan;
+			}
+		}
+		
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Globalization.CultureInfo Culture {
+			get {
+				return resourceCulture;
+			}
+			set {
+				resourceCulture = value;
+			}
+		}
+		
+		internal static string ZLFImportFailed {
+			get {
+				return ResourceManager.GetString("ZLFImportFailed", resourceCulture);
+			}
+		}
+		
+		internal static string ZLFOpenDialogFilter {
+			get {
+				return ResourceManager.GetString("ZLFOpenDialogFilter", resourceCulture);
+			}
+		}
+		
+		internal static string ZLFOpenDialogTitle {
+			get {
+				return ResourceManager.GetString("ZLFOpenDialogTitle", resourceCulture);
+			}
+		}
+	}
+}

@@ -1,0 +1,389 @@
+namespace RalbeRio.Project.UI.Withholding
+{
+    partial class WithholdingTitleCXBrowser
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WithholdingTitleCXBrowser));
+            this.withholdingTitleBrowserDataSet = new RalbeRio.Project.Browsers.WithholdingTitleBrowserDataSet();
+            this.withholdingTitleBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.withholdingTitleTableAdapter = new RalbeRio.Project.Browsers.WithholdingTitleBrowserDataSetTableAdapters.WithholdingTitleTableAdapter();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rateCDecimalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colDueToDays = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTypeId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.typeIdLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).BeginInit();
+            this.propertySplit.Panel1.SuspendLayout();
+            this.propertySplit.Panel2.SuspendLayout();
+            this.propertySplit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).BeginInit();
+            this.DataPanel.SuspendLayout();
+            this.FilterPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FilterSeparatorPanel)).BeginInit();
+            this.FunctionPanel.SuspendLayout();
+            this.ButtonsPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).BeginInit();
+            this.MainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.settingsMenuManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.withholdingTitleBrowserDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.withholdingTitleBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rateCDecimalEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.typeIdLookUpEdit)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // OkBtn
+            // 
+            resources.ApplyResources(this.OkBtn, "OkBtn");
+            this.OkBtn.ImageOptions.ImageKey = resources.GetString("OkBtn.ImageOptions.ImageKey");
+            this.OkBtn.ImageOptions.ImageUri.Uri = "Apply;Size16x16";
+            //
+            // browserToolsDockControl
+            // 
+            resources.ApplyResources(this.browserToolsDockControl, "browserToolsDockControl");
+            this.browserToolsDockControl.Manager = this.settingsMenuManager;
+            //
+            // browserTools
+            // 
+            resources.ApplyResources(this.browserTools, "browserTools");
+            //
+            // rowCountLabel
+            // 
+            resources.ApplyResources(this.rowCountLabel, "rowCountLabel");
+            this.rowCountLabel.ImageOptions.ImageIndex = ((int)(resources.GetObject("rowCountLabel.ImageOptions.ImageIndex")));
+            this.rowCountLabel.ImageOptions.ImageKey = resources.GetString("rowCountLabel.ImageOptions.ImageKey");
+            this.rowCountLabel.ImageOptions.ImageUri.Uri = "AlignJustify";
+            this.rowCountLabel.ImageOptions.LargeImageIndex = ((int)(resources.GetObject("rowCountLabel.ImageOptions.LargeImageIndex")));
+            this.rowCountLabel.ImageOptions.LargeImageKey = resources.GetString("rowCountLabel.ImageOptions.LargeImageKey");
+            this.rowCountLabel.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("rowCountLabel.ImageOptions.SvgImage")));
+            //
+            // propertySplit
+            // 
+            resources.ApplyResources(this.propertySplit, "propertySplit");
+            this.propertySplit.CaptionImageOptions.ImageKey = resources.GetString("propertySplit.CaptionImageOptions.ImageKey");
+            //
+            // propertySplit.Panel1
+            // 
+            resources.ApplyResources(this.propertySplit.Panel1, "propertySplit.Panel1");
+            //
+            // propertySplit.Panel2
+            // 
+            resources.ApplyResources(this.propertySplit.Panel2, "propertySplit.Panel2");
+            //
+            // browserGrid
+            // 
+            resources.ApplyResources(this.browserGrid, "browserGrid");
+            this.browserGrid.DataSource = this.withholdingTitleBindingSource;
+            //
+            // browserGrid.EmbeddedNavigator
+            // 
+            this.browserGrid.EmbeddedNavigator.AccessibleDescription = resources.GetString("browserGrid.EmbeddedNavigator.AccessibleDescription");
+            this.browserGrid.EmbeddedNavigator.AccessibleName = resources.GetString("browserGrid.EmbeddedNavigator.AccessibleName");
+            this.browserGrid.EmbeddedNavigator.AllowHtmlTextInToolTip = ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("browserGrid.EmbeddedNavigator.AllowHtmlTextInToolTip")));
+            this.browserGrid.EmbeddedNavigator.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("browserGrid.EmbeddedNavigator.Anchor")));
+            this.browserGrid.EmbeddedNavigator.AutoSize = ((bool)(resources.GetObject("browserGrid.EmbeddedNavigator.AutoSize")));
+            this.browserGrid.EmbeddedNavigator.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("browserGrid.EmbeddedNavigator.BackgroundImage")));
+            this.browserGrid.EmbeddedNavigator.BackgroundImageLayout = ((System.Windows.Forms.ImageLayout)(resources.GetObject("browserGrid.EmbeddedNavigator.BackgroundImageLayout")));
+            this.browserGrid.EmbeddedNavigator.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("browserGrid.EmbeddedNavigator.ImeMode")));
+            this.browserGrid.EmbeddedNavigator.MaximumSize = ((System.Drawing.Size)(resources.GetObject("browserGrid.EmbeddedNavigator.MaximumSize")));
+            this.browserGrid.EmbeddedNavigator.TextLocation = ((DevExpress.XtraEditors.NavigatorButtonsTextLocation)(resources.GetObject("browserGrid.EmbeddedNavigator.TextLocation")));
+            this.browserGrid.EmbeddedNavigator.ToolTip = resources.GetString("browserGrid.EmbeddedNavigator.ToolTip");
+            this.browserGrid.EmbeddedNavigator.ToolTipIconType = ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("browserGrid.EmbeddedNavigator.ToolTipIconType")));
+            this.browserGrid.EmbeddedNavigator.ToolTipTitle = resources.GetString("browserGrid.EmbeddedNavigator.ToolTipTitle");
+            this.browserGrid.PageSettings.Landscape = true;
+            this.browserGrid.PageSettings.Margins.Left = 40;
+            this.browserGrid.PageSettings.Margins.Top = 60;
+            this.browserGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.rateCDecimalEdit,
+            this.typeIdLookUpEdit});
+            //
+            // mainGridView
+            // 
+            resources.ApplyResources(this.mainGridView, "mainGridView");
+            this.mainGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colId,
+            this.colName,
+            this.colRate,
+            this.colDueToDays,
+            this.colTypeId});
+            this.mainGridView.OptionsBehavior.Editable = false;
+            this.mainGridView.OptionsBehavior.ReadOnly = true;
+            this.mainGridView.OptionsLayout.Columns.StoreAllOptions = true;
+            this.mainGridView.OptionsLayout.Columns.StoreAppearance = true;
+            this.mainGridView.OptionsLayout.StoreAllOptions = true;
+            this.mainGridView.OptionsLayout.StoreAppearance = true;
+            this.mainGridView.OptionsSelection.CheckBoxSelectorColumnWidth = 24;
+            this.mainGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+            this.mainGridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.mainGridView.OptionsView.ShowAutoFilterRow = true;
+            this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ShowAlways;
+            this.mainGridView.OptionsView.ShowGroupPanel = false;
+            this.mainGridView.OptionsView.ShowIndicator = false;
+            //
+            // propertyGrid
+            // 
+            resources.ApplyResources(this.propertyGrid, "propertyGrid");
+            this.propertyGrid.OptionsView.AllowReadOnlyRowAppearance = DevExpress.Utils.DefaultBoolean.False;
+            //
+            // fieldListCombo
+            // 
+            resources.ApplyResources(this.fieldListCombo, "fieldListCombo");
+            //
+            // DataPanel
+            // 
+            resources.ApplyResources(this.DataPanel, "DataPanel");
+            this.baseToolTip.SetAllowHtmlText(this.DataPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("DataPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.DataPanel, resources.GetString("DataPanel.Title"));
+            this.baseToolTip.SetToolTip(this.DataPanel, resources.GetString("DataPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.DataPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("DataPanel.ToolTipIconType"))));
+            //
+            // FilterPanel
+            // 
+            resources.ApplyResources(this.FilterPanel, "FilterPanel");
+            this.baseToolTip.SetAllowHtmlText(this.FilterPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("FilterPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.FilterPanel, resources.GetString("FilterPanel.Title"));
+            this.baseToolTip.SetToolTip(this.FilterPanel, resources.GetString("FilterPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.FilterPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FilterPanel.ToolTipIconType"))));
+            //
+            // SelectPanel
+            // 
+            resources.ApplyResources(this.SelectPanel, "SelectPanel");
+            this.baseToolTip.SetAllowHtmlText(this.SelectPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("SelectPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.SelectPanel, resources.GetString("SelectPanel.Title"));
+            this.baseToolTip.SetToolTip(this.SelectPanel, resources.GetString("SelectPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.SelectPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("SelectPanel.ToolTipIconType"))));
+            //
+            // FilterSeparatorPanel
+            // 
+            resources.ApplyResources(this.FilterSeparatorPanel, "FilterSeparatorPanel");
+            this.baseToolTip.SetAllowHtmlText(this.FilterSeparatorPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("FilterSeparatorPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.FilterSeparatorPanel, resources.GetString("FilterSeparatorPanel.Title"));
+            this.baseToolTip.SetToolTip(this.FilterSeparatorPanel, resources.GetString("FilterSeparatorPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.FilterSeparatorPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FilterSeparatorPanel.ToolTipIconType"))));
+            //
+            // FunctionPanel
+            // 
+            resources.ApplyResources(this.FunctionPanel, "FunctionPanel");
+            this.baseToolTip.SetAllowHtmlText(this.FunctionPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("FunctionPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.FunctionPanel, resources.GetString("FunctionPanel.Title"));
+            this.baseToolTip.SetToolTip(this.FunctionPanel, resources.GetString("FunctionPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.FunctionPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FunctionPanel.ToolTipIconType"))));
+            //
+            // ButtonsPanel
+            // 
+            resources.ApplyResources(this.ButtonsPanel, "ButtonsPanel");
+            this.baseToolTip.SetAllowHtmlText(this.ButtonsPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("ButtonsPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.ButtonsPanel, resources.GetString("ButtonsPanel.Title"));
+            this.baseToolTip.SetToolTip(this.ButtonsPanel, resources.GetString("ButtonsPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.ButtonsPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("ButtonsPanel.ToolTipIconType"))));
+            //
+            // CancelBtn
+            // 
+            resources.ApplyResources(this.CancelBtn, "CancelBtn");
+            this.CancelBtn.ImageOptions.ImageKey = resources.GetString("CancelBtn.ImageOptions.ImageKey");
+            this.CancelBtn.ImageOptions.ImageUri.Uri = "Cancel;Size16x16";
+            //
+            // FunctionSeparatorPanel
+            // 
+            resources.ApplyResources(this.FunctionSeparatorPanel, "FunctionSeparatorPanel");
+            this.baseToolTip.SetAllowHtmlText(this.FunctionSeparatorPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("FunctionSeparatorPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.FunctionSeparatorPanel, resources.GetString("FunctionSeparatorPanel.Title"));
+            this.baseToolTip.SetToolTip(this.FunctionSeparatorPanel, resources.GetString("FunctionSeparatorPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.FunctionSeparatorPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FunctionSeparatorPanel.ToolTipIconType"))));
+            //
+            // filterPanelSplitter
+            // 
+            resources.ApplyResources(this.filterPanelSplitter, "filterPanelSplitter");
+            this.baseToolTip.SetAllowHtmlText(this.filterPanelSplitter, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("filterPanelSplitter.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.filterPanelSplitter, resources.GetString("filterPanelSplitter.Title"));
+            this.baseToolTip.SetToolTip(this.filterPanelSplitter, resources.GetString("filterPanelSplitter.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.filterPanelSplitter, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("filterPanelSplitter.ToolTipIconType"))));
+            //
+            // MainPanel
+            // 
+            resources.ApplyResources(this.MainPanel, "MainPanel");
+            this.baseToolTip.SetAllowHtmlText(this.MainPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("MainPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.MainPanel, resources.GetString("MainPanel.Title"));
+            this.baseToolTip.SetToolTip(this.MainPanel, resources.GetString("MainPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.MainPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("MainPanel.ToolTipIconType"))));
+            //
+            // barDockControlTop
+            // 
+            resources.ApplyResources(this.barDockControlTop, "barDockControlTop");
+            this.barDockControlTop.Manager = this.settingsMenuManager;
+            //
+            // barDockControlBottom
+            // 
+            resources.ApplyResources(this.barDockControlBottom, "barDockControlBottom");
+            this.barDockControlBottom.Manager = this.settingsMenuManager;
+            //
+            // barDockControlLeft
+            // 
+            resources.ApplyResources(this.barDockControlLeft, "barDockControlLeft");
+            //
+            // barDockControlRight
+            // 
+            resources.ApplyResources(this.barDockControlRight, "barDockControlRight");
+            //
+            // headRibbon
+            // 
+            resources.ApplyResources(this.headRibbon, "headRibbon");
+            this.headRibbon.ExpandCollapseItem.Id = 0;
+            this.headRibbon.ExpandCollapseItem.ImageOptions.ImageIndex = ((int)(resources.GetObject("headRibbon.ExpandCollapseItem.ImageOptions.ImageIndex")));
+            this.headRibbon.ExpandCollapseItem.ImageOptions.ImageKey = resources.GetString("headRibbon.ExpandCollapseItem.ImageOptions.ImageKey");
+            this.headRibbon.ExpandCollapseItem.ImageOptions.LargeImageIndex = ((int)(resources.GetObject("headRibbon.ExpandCollapseItem.ImageOptions.LargeImageIndex")));
+            this.headRibbon.ExpandCollapseItem.ImageOptions.LargeImageKey = resources.GetString("headRibbon.ExpandCollapseItem.ImageOptions.LargeImageKey");
+            this.headRibbon.ExpandCollapseItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("headRibbon.ExpandCollapseItem.ImageOptions.SvgImage")));
+            this.headRibbon.ExpandCollapseItem.SearchTags = resources.GetString("headRibbon.ExpandCollapseItem.SearchTags");
+            //
+            // withholdingTitleBrowserDataSet
+            // 
+            this.withholdingTitleBrowserDataSet.DataSetName = "WithholdingTitleBrowserDataSet";
+            this.withholdingTitleBrowserDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            //
+            // withholdingTitleBindingSource
+            // 
+            this.withholdingTitleBindingSource.DataMember = "WithholdingTitle";
+            this.withholdingTitleBindingSource.DataSource = this.withholdingTitleBrowserDataSet;
+            //
+            // withholdingTitleTableAdapter
+            // 
+            this.withholdingTitleTableAdapter.ClearBeforeFill = true;
+            //
+            // colId
+            // 
+            resources.ApplyResources(this.colId, "colId");
+            this.colId.FieldName = "Id";
+            this.colId.ImageOptions.ImageKey = resources.GetString("colId.ImageOptions.ImageKey");
+            this.colId.Name = "colId";
+            //
+            // colName
+            // 
+            resources.ApplyResources(this.colName, "colName");
+            this.colName.FieldName = "Name";
+            this.colName.ImageOptions.ImageKey = resources.GetString("colName.ImageOptions.ImageKey");
+            this.colName.MinWidth = 200;
+            this.colName.Name = "colName";
+            //
+            // colRate
+            // 
+            resources.ApplyResources(this.colRate, "colRate");
+            this.colRate.ColumnEdit = this.rateCDecimalEdit;
+            this.colRate.FieldName = "Rate";
+            this.colRate.ImageOptions.ImageKey = resources.GetString("colRate.ImageOptions.ImageKey");
+            this.colRate.MaxWidth = 40;
+            this.colRate.MinWidth = 40;
+            this.colRate.Name = "colRate";
+            //
+            // rateCDecimalEdit
+            // 
+            resources.ApplyResources(this.rateCDecimalEdit, "rateCDecimalEdit");
+            this.rateCDecimalEdit.Decimals = 0;
+            this.rateCDecimalEdit.Name = "rateCDecimalEdit";
+            //
+            // colDueToDays
+            // 
+            resources.ApplyResources(this.colDueToDays, "colDueToDays");
+            this.colDueToDays.FieldName = "DueToDays";
+            this.colDueToDays.ImageOptions.ImageKey = resources.GetString("colDueToDays.ImageOptions.ImageKey");
+            this.colDueToDays.Name = "colDueToDays";
+            //
+            // colTypeId
+            // 
+            resources.ApplyResources(this.colTypeId, "colTypeId");
+            this.colTypeId.ColumnEdit = this.typeIdLookUpEdit;
+            this.colTypeId.FieldName = "TypeId";
+            this.colTypeId.ImageOptions.ImageKey = resources.GetString("colTypeId.ImageOptions.ImageKey");
+            this.colTypeId.MinWidth = 100;
+            this.colTypeId.Name = "colTypeId";
+            //
+            // typeIdLookUpEdit
+            // 
+            resources.ApplyResources(this.typeIdLookUpEdit, "typeIdLookUpEdit");
+            this.typeIdLookUpEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("typeIdLookUpEdit.Buttons"))))});
+            this.typeIdLookUpEdit.Name = "typeIdLookUpEdit";
+            //
+            // WithholdingTitleCXBrowser
+            // 
+            resources.ApplyResources(this, "$this");
+            this.baseToolTip.SetAllowHtmlText(this, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("$this.AllowHtmlText"))));
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.IconOptions.ShowIcon = false;
+            this.Name = "WithholdingTitleCXBrowser";
+            this.baseToolTip.SetTitle(this, resources.GetString("$this.Title"));
+            this.baseToolTip.SetToolTip(this, resources.GetString("$this.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("$this.ToolTipIconType"))));
+            ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).EndInit();
+            this.propertySplit.Panel1.ResumeLayout(false);
+            this.propertySplit.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).EndInit();
+            this.propertySplit.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).EndInit();
+            this.DataPanel.ResumeLayout(false);
+            this.DataPanel.PerformLayout();
+            this.FilterPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.FilterSeparatorPanel)).EndInit();
+            this.FunctionPanel.ResumeLayout(false);
+            this.ButtonsPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).EndInit();
+            this.MainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.settingsMenuManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.withholdingTitleBrowserDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.withholdingTitleBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rateCDecimalEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.typeIdLookUpEdit)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private RalbeRio.Project.Browsers.WithholdingTitleBrowserDataSet withholdingTitleBrowserDataSet;
+        private System.Windows.Forms.BindingSource withholdingTitleBindingSource;
+        private RalbeRio.Project.Browsers.WithholdingTitleBrowserDataSetTableAdapters.WithholdingTitleTableAdapter withholdingTitleTableAdapter;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit rateCDecimalEdit;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit typeIdLookUpEdit;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn colName;
+        private DevExpress.XtraGrid.Columns.GridColumn colRate;
+        private DevExpress.XtraGrid.Columns.GridColumn colDueToDays;
+        private DevExpress.XtraGrid.Columns.GridColumn colTypeId;
+    }
+}

@@ -1,0 +1,937 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Collections.Concurrent;
+
+namespace Jalsanex.Updater.Common
+{
+	public abstract class UpdateWorkerClient : UpdateWorker
+	{
+		public const float ProductUpdateProgressPercent = 80.0f;
+		public const float ArchiveProgressPercent = 20.0f;
+
+		private readonly string mToExecute;
+		private readonly ProcessManager mProcessManager;
+		private readonly WindowsServicesManager mWindowsServicesManager;
+		private readonly IISSitesManager mIISSitesManager;
+		private readonly int mArchivesCount;
+		private readonly string mArchiveDirectory;
+		private readonly string mArchiveDirectoryName;
+		private readonly string mArchiveLogFilePath;
+		private readonly Action<LogEntry> mArchiveLogEntryProcessor;
+		protected readonly int mThreadsCount;
+		protected readonly string mChannel;
+		protected float mTotalPercent;
+
+		public Func<ProcessManager, bool> KillProcesses;
+
+		// Properties
+
+		protected string ArchiveDirectory { get { return mArchiveDirectory; } }
+
+		public ProcessManager ProcessManager => mProcessManager;
+
+		public string PackagesNotFoundMessage { get; private set; }
+
+		public string Channel { get { return mChannel; } }
+
+		public string Version { get; protected set; }
+
+		// Constructors
+
+		public UpdateWorkerClient(
+			Logger logger,
+			string toExecute,
+			bool forcedUpdate,
+			int archivesCount,
+			int threadsCount,
+			string channel,
+			List<string> packages,
+			List<string> windowsServices,
+			List<string> iisSites,
+			string compareDirectory,
+			string targetDirectory,
+			string tempDirectory,
+			string repoUrl,
+			string selfUpdateRepoUrl)
+			: base(
+				logger,
+				forcedUpdate,
+				packages,
+				compareDirectory,
+				targetDirectory,
+				tempDirectory,
+				repoUrl,
+				selfUpdateRepoUrl)
+		{
+			mToExecute = toExecute;
+			mArchivesCount = archivesCount;
+			// With archivesCount 0 or less, mArchiveDirectory stays null; replaced files are then
+			// deleted instead of archived, and no archive log is written.
+			if (mArchivesCount > 0)
+			{
+				mArchiveLogEntryProcessor = (entry) =>
+				{
+					Logger.SendToFile(entry, mArchiveLogFilePath);
+				};
+				// The second-resolution timestamp keeps each run's archive folder distinct and
+				// makes the names sort by age.
+				mArchiveDirectoryName = string.Format("Archive-{0:yyyyMMddHHmmss}", DateTime.Now);
+				mArchiveDirectory = Path.Combine(TempDirectory, mArchiveDirectoryName);
+				mArchiveLogFilePath = Path.Combine(mArchiveDirectory, "Cobra.Updater.Archive.log");
+			}
+
+			mProcessManager = new ProcessManager();
+
+			if (windowsServices == null)
+			{
+				mWindowsServicesManager = null;
+			}
+			else
+			{
+				mWindowsServicesManager = new WindowsServicesManager(
+					windowsServices,
+					LocalText.WindowsServices,
+					logger);
+			}
+
+			if (iisSites == null)
+			{
+				mIISSitesManager = null;
+			}
+			else
+			{
+				mIISSitesManager = new IISSitesManager(
+					iisSites,
+					LocalText.IISSites,
+					logger);
+			}
+			mThreadsCount = threadsCount;
+			mChannel = channel;
+			mTotalPercent = 0.0f;
+		}
+
+		// Overrides
+
+		protected override bool OnStartup()
+		{
+			if (!base.OnStartup())
+				return false;
+
+			if (LogParameters)
+			{
+				Logger.WriteInfo(
+					LocalText.CaptionStartup,
+					"To execute: " + mToExecute);
+
+				Logger.WriteInfo(
+					LocalText.CaptionStartup,
+					string.Format("Archives count: {0}", mArchivesCount));
+
+				Logger.WriteInfo(
+					LocalText.CaptionStartup,
+					string.Format("Threads count: {0}", mThreadsCount));
+
+				Logger.WriteInfo(
+					LocalText.CaptionStartup,
+					"Channel: " + mChannel);
+
+				// The archive directory and its log processor are set up only when LogParameters
+				// is true.
+				if (mArchiveDirectory != null)
+				{
+					if (!CreateDirectoryIfNotExists(null, LocalText.CaptionStartup, mArchiveDirectory))
+						return false;
+				}
+
+				if (mArchiveLogEntryProcessor != null)
+				{
+					Logger.AddEntryProcessor(mArchiveLogEntryProcessor);
+				}
+
+				if (mIISSitesManager != null)
+				{
+					for (int i = 0; i < mIISSitesManager.IISSites.Count; i++)
+					{
+						string iisSite = mIISSitesManager.IISSites[i];
+						Logger.WriteInfo(
+							LocalText.CaptionStartup,
+							string.Format("IISSite[{0}]: {1}", i, iisSite));
+					}
+				}
+
+				if (mWindowsServicesManager != null)
+				{
+					for (int i = 0; i < mWindowsServicesManager.WindowsServices.Count; i++)
+					{
+						string windowsService = mWindowsServicesManager.WindowsServices[i];
+						Logger.WriteInfo(
+							LocalText.CaptionStartup,
+							string.Format("WindowsService[{0}]: {1}", i, windowsService));
+					}
+				}
+			}
+
+			if (mIISSitesManager != null)
+			{
+				mIISSitesManager.EnumerateIISSites();
+			}
+			if (mWindowsServicesManager != null)
+			{
+				mWindowsServicesManager.EnumerateWindowsServices();
+			}
+
+			// Both checks run before either result is tested, so each one logs its denied targets
+			// even when the other has already failed.
+			bool iisAccessOk = CheckIISAccess();
+			bool windowsServicesAccessOk = CheckWindowsServicesAccess();
+			if (!iisAccessOk || !windowsServicesAccessOk)
+				return false;
+
+			// Sites and services are stopped only after both access checks pass, so a failed
+			// pre-flight leaves them running.
+			if (mIISSitesManager != null)
+			{
+				mIISSitesManager.StopIISSites();
+			}
+			if (mWindowsServicesManager != null)
+			{
+				mWindowsServicesManager.StopWindowsServices();
+			}
+
+			return true;
+		}
+
+		protected override void OnRun()
+		{
+			// See the inheritors
+		}
+
+		// Methods
+
+		protected bool PrepareAffectedFiles(List<RepoFile> repoFiles)
+		{
+			if (repoFiles == null)
+				throw new ArgumentNullException(nameof(repoFiles));
+
+			string targetRoot = Path.GetFullPath(TargetDirectory);
+			// Appending a separator before the prefix test stops a sibling folder such as
+			// "C:\App2" from matching the root "C:\App".
+			string targetRootWithSeparator = targetRoot.EndsWith(Path.DirectorySeparatorChar.ToString())
+				|| targetRoot.EndsWith(Path.AltDirectorySeparatorChar.ToString())
+				? targetRoot
+				: targetRoot + Path.DirectorySeparatorChar;
+			// Paths are compared case-insensitively, so two manifest entries differing only in
+			// case count as one affected file.
+			HashSet<string> affectedFilesSet = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+			foreach (RepoFile repoFile in repoFiles)
+			{
+				try
+				{
+					if (repoFile == null || string.IsNullOrWhiteSpace(repoFile.FileName))
+					{
+						throw new InvalidOperationException("The update manifest contains an empty file name.");
+					}
+
+					string relativeTargetPath = Path.Combine(repoFile.TargetDir ?? string.Empty, repoFile.FileName);
+					if (Path.IsPathRooted(relativeTargetPath))
+					{
+						throw new InvalidOperationException("The update target path must be relative: " + relativeTargetPath);
+					}
+
+					// GetFullPath collapses ".." segments, so a manifest entry like "..\x.dll"
+					// resolves outside the root and fails the prefix check below.
+					string affectedPath = Path.GetFullPath(Path.Combine(targetRoot, relativeTargetPath));
+					if (!affectedPath.StartsWith(targetRootWithSeparator, StringComparison.OrdinalIgnoreCase))
+					{
+						throw new InvalidOperationException("The update target path is outside the target directory: " + relativeTargetPath);
+					}
+
+					TestRepoFileResult testFileResult = TestRepoFile(affectedPath, repoFile);
+					// Every listed result except the ones not named here marks the path as
+					// affected; those paths feed the write-access check and the process monitor.
+					if (testFileResult == TestRepoFileResult.DeleteIfExists ||
+						testFileResult == TestRepoFileResult.Skip ||
+						testFileResult == TestRepoFileResult.KeepPreviousUpdate ||
+						testFileResult == TestRepoFileResult.NotExists ||
+						testFileResult == TestRepoFileResult.Download)
+						affectedFilesSet.Add(affectedPath);
+				}
+				catch (Exception e)
+				{
+					Logger.WriteError(
+						LocalText.Update,
+						e.Message,
+						Logger.MakeTotalPercentProperty(mTotalPercent));
+					Stop();
+					return false;
+				}
+			}
+
+			// FilesToMonitor is locked because the process manager may read it while it is being
+			// replaced here.
+			lock (mProcessManager.FilesToMonitor)
+			{
+				mProcessManager.FilesToMonitor.Clear();
+				mProcessManager.FilesToMonitor.AddRange(affectedFilesSet);
+			}
+
+			// An empty set returns false without calling Stop, so the run ends quietly with
+			// nothing to update.
+			if (affectedFilesSet.Count == 0)
+				return false;
+
+			if (!CheckWriteAccess(affectedFilesSet))
+				return false;
+
+			int monitoredProcessCount;
+			try
+			{
+				monitoredProcessCount = mProcessManager.Query();
+			}
+			catch (Exception e)
+			{
+				Logger.WriteError(
+					LocalText.Update,
+					e.ToString(),
+					Logger.MakeTotalPercentProperty(mTotalPercent));
+				Stop();
+				return false;
+			}
+			// Processes holding affected files abort the update unless the KillProcesses callback
+			// is set and returns true; with no callback set, the update continues despite them.
+			if (monitoredProcessCount > 0 && KillProcesses != null && !KillProcesses(mProcessManager))
+			{
+				Stop();
+				return false;
+			}
+
+			return !StopSignal;
+		}
+
+		private bool CheckIISAccess()
+		{
+			if (mIISSitesManager == null || !mIISSitesManager.ElevationRequired)
+				return true;
+
+			string iisConfigPath = IISSitesManager.FindConfigPath();
+			RecordAccessDenied(iisConfigPath, null, "PreFlight");
+			Logger.WriteDebug(
+				LocalText.Update,
+				"Policy=Elevate; Phase=PreFlight; Reason=IISSites; DeniedPath=" + iisConfigPath,
+				Logger.MakeTotalPercentProperty(mTotalPercent));
+			Logger.WriteError(
+				LocalText.Update,
+				LocalText.IISElevationRequired + Environment.NewLine + LocalText.ElevationRequiredPaths + Environment.NewLine + iisConfigPath,
+				Logger.MakeTotalPercentProperty(mTotalPercent),
+				Logger.MakeHelpTopicProperty("elevation-required"));
+			return false;
+		}
+
+		private bool CheckWindowsServicesAccess()
+		{
+			if (mWindowsServicesManager == null || !mWindowsServicesManager.ElevationRequired)
+				return true;
+
+			List<string> targets = new List<string>();
+			foreach (string serviceName in mWindowsServicesManager.ElevationRequiredServices)
+			{
+				string target = "Service: " + serviceName;
+				targets.Add(target);
+				RecordAccessDenied(target, null, "PreFlight");
+				Logger.WriteDebug(
+					LocalText.Update,
+					"Policy=Elevate; Phase=PreFlight; Reason=WindowsServices; DeniedPath=" + target,
+					Logger.MakeTotalPercentProperty(mTotalPercent));
+			}
+
+			Logger.WriteError(
+				LocalText.Update,
+				LocalText.WindowsServicesElevationRequired + Environment.NewLine + LocalText.ElevationRequiredPaths + Environment.NewLine + string.Join(Environment.NewLine, targets),
+				Logger.MakeTotalPercentProperty(mTotalPercent),
+				Logger.MakeHelpTopicProperty("elevation-required"));
+			return false;
+		}
+
+		private bool CheckWriteAccess(IEnumerable<string> affectedFiles)
+		{
+			List<string> blockedPaths;
+			try
+			{
+				blockedPaths = ElevationManager.FindPathsRequiringElevation(
+					TargetDirectory,
+					TempDirectory,
+					affectedFiles);
+			}
+			catch (Exception e)
+			{
+				Logger.WriteWarning(
+					LocalText.Update,
+					"Policy=Elevate; Phase=PreFlight; Result=The write access check failed. " + e.Message,
+					Logger.MakeTotalPercentProperty(mTotalPercent));
+				// If the access check itself throws, the update continues; only a successful check
+				// that finds blocked paths aborts it.
+				return true;
+			}
+			if (blockedPaths.Count == 0)
+				return true;
+
+			foreach (string path in blockedPaths)
+			{
+				RecordAccessDenied(path, null, "PreFlight");
+				Logger.WriteDebug(
+					LocalText.Update,
+					"Policy=Elevate; Phase=PreFlight; DeniedPath=" + path,
+					Logger.MakeTotalPercentProperty(mTotalPercent));
+			}
+
+			Logger.WriteError(
+				LocalText.Update,
+				LocalText.ElevationRequired + Environment.NewLine + LocalText.ElevationRequiredPaths + Environment.NewLine + string.Join(Environment.NewLine, blockedPaths),
+				Logger.MakeTotalPercentProperty(mTotalPercent),
+				Logger.MakeHelpTopicProperty("elevation-required"));
+			return false;
+		}
+
+		protected void ReportPackagesNotFound(string messageFormat, string scope, List<string> packagesNotFound)
+		{
+			if (packagesNotFound == null || packagesNotFound.Count == 0)
+				return;
+
+			string message = string.Format(
+				messageFormat,
+				scope,
+				string.Join(", ", packagesNotFound));
+			if (IsSelfUpdateWorker)
+			{
+				Logger.WriteDebug(
+					LocalText.CaptionSelfUpdate,
+					message,
+					Logger.MakeTotalPercentProperty(mTotalPercent));
+				return;
+			}
+
+			PackagesNotFoundMessage = message;
+			Logger.WriteError(
+				LocalText.UpdateSearching,
+				message,
+				Logger.MakeTotalPercentProperty(mTotalPercent),
+				Logger.MakeHelpTopicProperty("packages-not-found"));
+		}
+
+		protected bool FinalAffectedProcessCheck()
+		{
+			if (StopSignal)
+				return false;
+
+			try
+			{
+				// The processes are queried again just before files are written, because one may
+				// have started since PrepareAffectedFiles resolved the policy.
+				if (mProcessManager.Query() == 0)
+					return true;
+
+				ProcessPolicyLogger.LogProcesses(Logger, "FinalCheck", mProcessManager.ProcessesToWait, LogLevel.Error);
+				Logger.WriteError(
+					LocalText.Update,
+					"The update was blocked because a process started after the process policy was resolved.",
+					Logger.MakeTotalPercentProperty(mTotalPercent),
+					Logger.MakeHelpTopicProperty("processes-running"));
+			}
+			catch (Exception e)
+			{
+				Logger.WriteError(
+					LocalText.Update,
+					e.ToString(),
+					Logger.MakeTotalPercentProperty(mTotalPercent));
+			}
+
+			Stop();
+			return false;
+		}
+
+		protected override void OnShutdown()
+		{
+			Logger.WriteInfo(LocalText.CaptionShutdown, null, null);
+
+			if (mWindowsServicesManager != null)
+			{
+				mWindowsServicesManager.StartWindowsServices();
+			}
+			if (mIISSitesManager != null)
+			{
+				mIISSitesManager.StartIISSites();
+			}
+			// Archiving runs here at 80 percent, after the file work, which took the range up to
+			// ProductUpdateProgressPercent.
+			PerformArchive(80, LocalText.CaptionShutdown);
+
+			if (mArchiveLogEntryProcessor != null)
+				Logger.RemoveEntryProcessor(mArchiveLogEntryProcessor);
+			base.OnShutdown();
+		}
+
+		protected IDisposable BeginRepoFileScope(RepoFile repoFile, int repoFilesCount)
+		{
+			return Logger.BeginScope(
+				Logger.MakeFilePositionProperties(repoFile.Index + 1, repoFilesCount));
+		}
+
+		protected bool PreProcessRepoFile(
+			int? totalPercent,
+			RepoFile repoFile,
+			out string caption,
+			out TestRepoFileResult testResult,
+			out string fileDirectory,
+			out string filePath,
+			out string zipFilePath,
+			out bool skipRepoFile)
+		{
+			caption = null;
+			testResult = TestRepoFileResult.Skip;
+			fileDirectory = null;
+			filePath = null;
+			zipFilePath = null;
+			skipRepoFile = false;
+			if (StopSignal)
+				return false;
+
+			// The caption uses a backslash whether TargetDir is null or whitespace; in those cases
+			// only the file name is shown.
+			caption = (string.IsNullOrWhiteSpace(repoFile.TargetDir) ? repoFile.FileName : repoFile.TargetDir + "\\" + repoFile.FileName);
+
+			string compareDir = Path.Combine(CompareDirectory, repoFile.TargetDir);
+
+			fileDirectory = Path.Combine(TargetDirectory, repoFile.TargetDir);
+			if (!CreateDirectoryIfNotExists(totalPercent, caption, fileDirectory))
+				return false;
+
+			string tempDir = Path.Combine(TempDirectory, repoFile.TargetDir);
+			if (!CreateDirectoryIfNotExists(totalPercent, caption, tempDir))
+				return false;
+
+			string comparePath = Path.Combine(compareDir, repoFile.FileName);
+			filePath = Path.Combine(fileDirectory, repoFile.FileName);
+			zipFilePath = Path.Combine(tempDir, repoFile.FileName + ".zip");
+
+			testResult = TestRepoFile(comparePath, repoFile);
+			if (ProcessTestResult(totalPercent, caption, testResult))
+			{
+				skipRepoFile = true;
+			}
+			else
+			{
+				Logger.WriteDebug(
+					caption,
+					LocalText.FileDownload,
+					Logger.MakeTotalPercentProperty(totalPercent));
+			}
+
+			return true;
+		}
+
+		private bool PerformPostProcessRepoFile(
+			int? totalPercent,
+			string caption,
+			TestRepoFileResult testResult,
+			string filePath,
+			string fileDirectory,
+			string zipFilePath)
+		{
+			if (StopSignal)
+				return false;
+
+			// Replaced target files are archived or deleted before extraction, so the old copy is
+			// gone before the new one is written.
+			if (mArchivesCount == 0)
+			{
+				if (!DeleteFileIfExists(totalPercent, caption, TargetDirectory, filePath))
+					return false;
+			}
+			else
+			{
+				if (!ArchiveFileIfExists(totalPercent, caption, TargetDirectory, filePath, ArchiveDirectory))
+					return false;
+			}
+			// For DeleteIfExists, the removal above is the whole update, so nothing is downloaded
+			// or extracted.
+			if (testResult == TestRepoFileResult.DeleteIfExists)
+				return true;
+			if (!ExtractFile(totalPercent, caption, zipFilePath, fileDirectory))
+				return false;
+			if (!DeleteFileIfExists(totalPercent, caption, zipFilePath))
+				return false;
+
+			UpdateCount++;
+			Logger.WriteInfo(
+				caption,
+				LocalText.FileUpdated,
+				Logger.MakeKindPropertyTaskItem(),
+				Logger.MakeTotalPercentProperty(totalPercent));
+			return true;
+		}
+
+		protected bool PostProcessRepoFile(int? totalPercent, string caption, TestRepoFileResult testResult, string filePath, string fileDirectory, string zipFilePath)
+		{
+			if (StopSignal)
+				return false;
+
+			if (PerformPostProcessRepoFile(totalPercent, caption, testResult, filePath, fileDirectory, zipFilePath))
+				return true;
+
+			// Stop is called before the diagnosis, so other workers stop picking new files while
+			// this failure is inspected.
+			Stop();
+			try
+			{
+				string failedPath = Path.GetFullPath(filePath);
+				// The processes are re-queried to tell whether the failure came from a process
+				// that locked the file after the final check.
+				mProcessManager.Query();
+				List<ProcessSnapshot> currentMonitoredProcesses = mProcessManager.ProcessesToWait
+					.Where(process => process.AffectedPaths.Any(path =>
+						path.Equals(failedPath, StringComparison.OrdinalIgnoreCase)))
+					.ToList();
+				if (currentMonitoredProcesses.Count > 0)
+				{
+					Logger.WriteError(
+						caption,
+						"The target file became locked after the final process check: " + failedPath,
+						Logger.MakeTotalPercentProperty(totalPercent),
+						Logger.MakeHelpTopicProperty("processes-running"));
+					ProcessPolicyLogger.LogProcesses(
+						Logger,
+						"RaceAfterFinalCheck",
+						currentMonitoredProcesses,
+						LogLevel.Error);
+				}
+			}
+			catch (Exception e)
+			{
+				Logger.WriteError(
+					caption,
+					string.Format(
+						"Failed to inspect the target path after an update failure: {0}{1}{2}",
+						filePath,
+						Environment.NewLine,
+						e),
+					Logger.MakeTotalPercentProperty(totalPercent));
+			}
+
+			return false;
+		}
+
+		protected void PerformArchive(int? totalPercent, string caption)
+		{
+			if (mArchivesCount < 1)
+				return;
+
+			string[] archiveFilePaths = Directory.GetFiles(mArchiveDirectory, "*.*", SearchOption.AllDirectories);
+			// An archive folder that holds only its own log, with no file updated, is not zipped,
+			// so a run with no changes leaves no archive behind.
+			if (archiveFilePaths.Length < 1 ||
+				(UpdateCount < 1
+				&& archiveFilePaths.All(filePath =>
+					filePath.Equals(mArchiveLogFilePath, StringComparison.OrdinalIgnoreCase))))
+			{
+				return;
+			}
+
+			string targetDirArchiveDirectoryPath = mArchiveDirectoryName + ".zip";
+
+			int totalPercentValue = totalPercent ?? 0;
+
+			Logger.WriteDebug(
+				caption,
+				string.Format(LocalText.ArchiveInProgress, targetDirArchiveDirectoryPath),
+				Logger.MakeTotalPercentProperty(totalPercent));
+
+			string targetDirArchiveFilePath = Path.Combine(TargetDirectory, targetDirArchiveDirectoryPath);
+			try
+			{
+				ZipFile.CreateFromDirectory(mArchiveDirectory, targetDirArchiveFilePath);
+			}
+			catch (Exception e)
+			{
+				Logger.WriteWarning(
+					caption,
+					string.Format(LocalText.CreateArchiveError, mArchiveDirectory, e.Message),
+					Logger.MakeTotalPercentProperty(totalPercent));
+				// If zipping fails, pruning is skipped, so old archives are never removed without
+				// a new one having been written.
+				return;
+			}
+
+			// The names carry a yyyyMMddHHmmss stamp, so an ordinal sort puts the oldest first and
+			// the first entries are the ones deleted.
+			string[] archiveDirectories = Directory.GetFiles(TargetDirectory, "Archive-*");
+			Array.Sort(archiveDirectories);
+			// For example, with 5 archives and mArchivesCount 3, the two oldest are deleted.
+			int archivesCountToDelete = Math.Max(0, archiveDirectories.Length - mArchivesCount);
+
+			// The progress left is split into deletions plus one steps; starting at 80 with 2
+			// deletions gives steps of about 6.67, reporting 86, 93 and 100.
+			float stepPercent = (100.0f - totalPercentValue) / (archivesCountToDelete + 1);
+			float percent = totalPercentValue + stepPercent;
+			Logger.WriteInfo(
+				null,
+				null,
+				Logger.MakeTotalPercentProperty((int)percent));
+			for (int i = 0; i < archivesCountToDelete; i++)
+			{
+				if (!DeleteFileIfExists(
+					(int)percent,
+					caption,
+					archiveDirectories[i],
+					LogLevel.Warning))
+				{
+					// Pruning stops at the first deletion that fails, so newer archives are left
+					// in place.
+					break;
+				}
+				percent += stepPercent;
+				Logger.WriteInfo(
+					null,
+					null,
+					Logger.MakeTotalPercentProperty((int)percent));
+			}
+		}
+
+		public bool PerformExecute()
+		{
+			// Any error logged during the run suppresses starting the follow-up program.
+			if (Logger.ErrorCount > 0)
+				return false;
+
+			if (!string.IsNullOrEmpty(mToExecute))
+			{
+				if (!File.Exists(mToExecute))
+				{
+					Logger.WriteError(LocalText.Failed, "Executable does not exist: '" + mToExecute + "'.");
+					return false;
+				}
+				Process.Start(mToExecute);
+			}
+
+			return true;
+		}
+
+		public void PerformTelemetry()
+		{
+			var startInfo = new ProcessStartInfo
+			{
+				FileName = "dotnet",
+				Arguments = "--list-runtimes",
+				RedirectStandardOutput = true,
+				UseShellExecute = false,
+				CreateNoWindow = true
+			};
+
+			using (var process = new Process { StartInfo = startInfo })
+			{
+				process.Start();
+				string runtimes = process.StandardOutput.ReadToEnd();
+				process.WaitForExit();
+			}
+		}
+	}
+
+	public class UpdateWorkerClientHttp : UpdateWorkerClient
+	{
+		private readonly string mExplicitVersion;
+
+		// Constructors
+
+		public UpdateWorkerClientHttp(
+			Logger logger,
+			string toExecute,
+			bool forcedUpdate,
+			int archivesCount,
+			int threadsCount,
+			string channel,
+			List<string> packages,
+			List<string> windowsServices,
+			List<string> iisSites,
+			string compareDirectory,
+			string targetDirectory,
+			string tempDirectory,
+			string repoUrl,
+			string selfUpdateRepoUrl,
+			string explicitVersion = null)
+			: base(
+				logger,
+				toExecute,
+				forcedUpdate,
+				archivesCount,
+				threadsCount,
+				channel,
+				packages,
+				windowsServices,
+				iisSites,
+				compareDirectory,
+				targetDirectory,
+				tempDirectory,
+				repoUrl,
+				selfUpdateRepoUrl)
+		{
+			mExplicitVersion = explicitVersion;
+		}
+
+		// Overrides
+
+		protected override void OnRun()
+		{
+			base.OnRun();
+			if (StopSignal)
+				return;
+
+			Logger.WriteInfo(
+				LocalText.UpdateSearching,
+				null,
+				Logger.MakeTotalPercentProperty(0));
+
+			// An explicit version skips the channel lookup and addresses the version folder under
+			// RepoUrl directly.
+			string versionDirPath = string.IsNullOrEmpty(mExplicitVersion)
+				? DownloadChannelTxt(null, LocalText.UpdateSearching, mChannel)
+				: RepoUrl + "/" + mExplicitVersion;
+			if (string.IsNullOrEmpty(versionDirPath))
+				return;
+
+			Version = GetRepoUrlBaseVersion(versionDirPath);
+
+			List<RepoFile> remoteRepoFiles = new List<RepoFile>();
+			List<string> packagesNotFound = new List<string>();
+
+			List<string> effectivePackages = GetEffectivePackages();
+			foreach (string package in effectivePackages)
+			{
+				if (StopSignal)
+					return;
+
+				AddRepoFilesResult result = AddRepoFilesAsync(
+					versionDirPath,
+					package,
+					mChannel,
+					remoteRepoFiles).Result;
+				if (result == AddRepoFilesResult.PackageNotFound)
+				{
+					packagesNotFound.Add(package);
+				}
+				else if (result != AddRepoFilesResult.Success)
+				{
+					return;
+				}
+			}
+
+			if (packagesNotFound.Count > 0)
+			{
+				ReportPackagesNotFound(
+					LocalText.UpdatePackagesNotFoundInVersion,
+					UpdateWorker.GetRepoUrlBaseVersion(versionDirPath),
+					packagesNotFound);
+				// Any missing package aborts the whole update before any file is touched.
+				return;
+			}
+
+			if (!PrepareAffectedFiles(remoteRepoFiles))
+				return;
+
+			Logger.WriteInfo(
+				LocalText.Update,
+				null,
+				Logger.MakeTotalPercentProperty(0));
+			if (!FinalAffectedProcessCheck())
+				return;
+
+			Task<bool>[] tasks = new Task<bool>[mThreadsCount];
+
+			// Without archiving, the file work fills the whole 0–100 range; otherwise it stops at
+			// 80 and archiving takes the remaining 20.
+			float productUpdateProgressPercent = ArchiveDirectory != null ? UpdateWorkerClient.ProductUpdateProgressPercent : 100.0f;
+			try
+			{
+				var repoFilesQueue = new ConcurrentQueue<RepoFile>(remoteRepoFiles);
+				for (int i = 0; i < tasks.Length; i++)
+				{
+					// Each task pulls from one shared queue, so mThreadsCount bounds the
+					// parallelism; each finished file adds an equal share of the progress range.
+					tasks[i] = Task.Run(() => ProcessRepoFilesTask(repoFilesQueue, remoteRepoFiles.Count, productUpdateProgressPercent / remoteRepoFiles.Count));
+				}
+
+				Task[] tasks2 = tasks;
+				Task.WaitAll(tasks2);
+
+				for (int i = 0; i < tasks.Length; i++)
+				{
+					// Task.WaitAll waits for every task first, so one failed task does not cancel
+					// the others; the failure is logged after all have ended.
+					if (!tasks[i].Result)
+						throw new InvalidOperationException("One or more update tasks failed.");
+				}
+			}
+			catch (Exception e)
+			{
+				Logger.WriteError(
+					string.Format(LocalText.UnhandledErrorDetail, e.Message),
+					e.ToString(),
+					Logger.MakeTotalPercentProperty(mTotalPercent));
+			}
+		}
+
+		private async Task<bool> ProcessRepoFilesTask(ConcurrentQueue<RepoFile> repoFilesQueue, int totalFilesCount, float totalPercentDelta)
+		{
+			while (!StopSignal)
+			{
+				if (!repoFilesQueue.TryDequeue(out RepoFile repoFile))
+					return true;
+				if (!await ProcessRepoFileAsync(repoFile, totalFilesCount))
+					return false;
+				// mTotalPercent is a float updated with += from several tasks without a lock.
+				mTotalPercent += totalPercentDelta;
+				Logger.WriteInfo(
+					null,
+					null,
+					Logger.MakeTotalPercentProperty(mTotalPercent));
+			}
+
+			// The loop ends with false only when StopSignal was set, which reports a stopped run
+			// as a failed task.
+			return false;
+		}
+
+		private async Task<bool> ProcessRepoFileAsync(RepoFile repoFile, int repoFilesCount)
+		{
+			using (BeginRepoFileScope(repoFile, repoFilesCount))
+			{
+				return await ProcessRepoFileInScopeAsync(repoFile);
+			}
+		}
+
+		private async Task<bool> ProcessRepoFileInScopeAsync(RepoFile repoFile)
+		{
+			string caption;
+			TestRepoFileResult testResult;
+			string fileDirectory;
+			string filePath;
+			string zipFilePath;
+			bool skipRepoFile;
+			if (!PreProcessRepoFile((int)mTotalPercent, repoFile, out caption, out testResult, out fileDirectory, out filePath, out zipFilePath, out skipRepoFile))
+				return false;
+			if (skipRepoFile)
+				return true;
+
+			if (!await DownloadRepoFileAsync((int)mTotalPercent, caption, repoFile, zipFilePath))
+				return false;
+
+			if (!PostProcessRepoFile((int)mTotalPercent, caption, testResult, filePath, fileDirectory, zipFilePath))
+				return false;
+
+			return true;
+		}
+	}
+}

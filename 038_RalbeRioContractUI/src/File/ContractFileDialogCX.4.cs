@@ -1,0 +1,8 @@
+using Jalsanex.Base;
+
+namespace RalbeRio.Contract.UI.File
+{
+	internal partial class ContractFileDialogCX : CXDialogBase
+	{
+  }
+}

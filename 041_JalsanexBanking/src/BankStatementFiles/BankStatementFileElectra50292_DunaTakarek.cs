@@ -1,0 +1,26 @@
+using Jalsanex.Common;
+using Jalsanex.Common.AdditionalSettings;
+using Jalsanex.BankingAddon;
+
+namespace Jalsanex.Banking.BankStatementFiles {
+    internal class BankStatementFileElectra50292_DunaTakarek : BankStatementFileElectra50292 {
+        public BankStatementFileElectra50292_DunaTakarek()
+            : base() {
+        }
+
+        /// <summary>
+        /// Only "0132" counts as a transfer; every other code maps to Other.
+        /// </summary>
+        protected override void SetupTransactionType(BankTransaction trans) {
+            BankTransactionType.Value v = BankTransactionType.Value.Other;
+            switch (trans.TypeText) {
+                case "0132": {
+                    v = BankTransactionType.Value.Value;
+                    break;
+                }
+            }
+
+            trans.TypeId = v;
+        }
+    }
+}

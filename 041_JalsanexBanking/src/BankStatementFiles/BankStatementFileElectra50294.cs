@@ -1,0 +1,14 @@
+using Jalsanex.BankingAddon;
+
+namespace Jalsanex.Banking.BankStatementFiles
+{
+    /// <summary>
+    /// Uses the 50270 layout and type handling unchanged.
+    /// </summary>
+    class BankStatementFileElectra50294 : BankStatementFileElectra50270
+    {
+        public BankStatementFileElectra50294()
+        {
+        }
+    }
+}

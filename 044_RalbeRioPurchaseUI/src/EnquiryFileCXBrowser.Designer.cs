@@ -1,0 +1,496 @@
+namespace RalbeRio.Purchase.UI
+{
+    partial class EnquiryFileCXBrowser
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EnquiryFileCXBrowser));
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.taxYearFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
+            this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
+            this.enquiryFileBrowserDataSet = new RalbeRio.Purchase.EnquiryFileBrowserDataSet();
+            this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.taxYearLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.taxYearTableAdapter = new RalbeRio.Purchase.EnquiryFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.enquiryFileBindingSource = new System.Windows.Forms.BindingSource();
+            this.enquiryFileTableAdapter = new RalbeRio.Purchase.EnquiryFileBrowserDataSetTableAdapters.EnquiryFileTableAdapter();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colVoucherSign = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLockedUntil = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemXCDateEdit1 = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.repositoryItemXCDecimalEdit1 = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel1)).BeginInit();
+            this.propertySplit.Panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel2)).BeginInit();
+            this.propertySplit.Panel2.SuspendLayout();
+            this.propertySplit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).BeginInit();
+            this.DataPanel.SuspendLayout();
+            this.FilterPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FilterSeparatorPanel)).BeginInit();
+            this.FunctionPanel.SuspendLayout();
+            this.ButtonsPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).BeginInit();
+            this.MainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.settingsMenuManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearFilterCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.enquiryFileBrowserDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.filterLayoutControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.enquiryFileBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemXCDateEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemXCDateEdit1.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemXCDecimalEdit1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // OkBtn
+            // 
+            resources.ApplyResources(this.OkBtn, "OkBtn");
+            this.OkBtn.ImageOptions.ImageKey = ((string)(resources.GetObject("OkBtn.ImageOptions.ImageKey")));
+            this.OkBtn.ImageOptions.ImageUri.Uri = "Apply;Size16x16";
+            // 
+            // browserToolsDockControl
+            // 
+            resources.ApplyResources(this.browserToolsDockControl, "browserToolsDockControl");
+            this.browserToolsDockControl.Manager = this.settingsMenuManager;
+            // 
+            // browserTools
+            // 
+            resources.ApplyResources(this.browserTools, "browserTools");
+            // 
+            // rowCountLabel
+            // 
+            resources.ApplyResources(this.rowCountLabel, "rowCountLabel");
+            this.rowCountLabel.ImageOptions.ImageIndex = ((int)(resources.GetObject("rowCountLabel.ImageOptions.ImageIndex")));
+            this.rowCountLabel.ImageOptions.ImageKey = ((string)(resources.GetObject("rowCountLabel.ImageOptions.ImageKey")));
+            this.rowCountLabel.ImageOptions.ImageUri.Uri = "AlignJustify";
+            this.rowCountLabel.ImageOptions.LargeImageIndex = ((int)(resources.GetObject("rowCountLabel.ImageOptions.LargeImageIndex")));
+            this.rowCountLabel.ImageOptions.LargeImageKey = ((string)(resources.GetObject("rowCountLabel.ImageOptions.LargeImageKey")));
+            this.rowCountLabel.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("rowCountLabel.ImageOptions.SvgImage")));
+            // 
+            // propertySplit
+            // 
+            resources.ApplyResources(this.propertySplit, "propertySplit");
+            this.propertySplit.CaptionImageOptions.ImageKey = ((string)(resources.GetObject("propertySplit.CaptionImageOptions.ImageKey")));
+            // 
+            // propertySplit.Panel1
+            // 
+            resources.ApplyResources(this.propertySplit.Panel1, "propertySplit.Panel1");
+            // 
+            // propertySplit.Panel2
+            // 
+            resources.ApplyResources(this.propertySplit.Panel2, "propertySplit.Panel2");
+            // 
+            // browserGrid
+            // 
+            resources.ApplyResources(this.browserGrid, "browserGrid");
+            this.browserGrid.DataSource = this.enquiryFileBindingSource;
+            // 
+            // browserGrid.EmbeddedNavigator
+            // 
+            this.browserGrid.EmbeddedNavigator.AccessibleDescription = ((string)(resources.GetObject("browserGrid.EmbeddedNavigator.AccessibleDescription")));
+            this.browserGrid.EmbeddedNavigator.AccessibleName = ((string)(resources.GetObject("browserGrid.EmbeddedNavigator.AccessibleName")));
+            this.browserGrid.EmbeddedNavigator.AllowHtmlTextInToolTip = ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("browserGrid.EmbeddedNavigator.AllowHtmlTextInToolTip")));
+            this.browserGrid.EmbeddedNavigator.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("browserGrid.EmbeddedNavigator.Anchor")));
+            this.browserGrid.EmbeddedNavigator.AutoSize = ((bool)(resources.GetObject("browserGrid.EmbeddedNavigator.AutoSize")));
+            this.browserGrid.EmbeddedNavigator.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("browserGrid.EmbeddedNavigator.BackgroundImage")));
+            this.browserGrid.EmbeddedNavigator.BackgroundImageLayout = ((System.Windows.Forms.ImageLayout)(resources.GetObject("browserGrid.EmbeddedNavigator.BackgroundImageLayout")));
+            this.browserGrid.EmbeddedNavigator.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("browserGrid.EmbeddedNavigator.ImeMode")));
+            this.browserGrid.EmbeddedNavigator.MaximumSize = ((System.Drawing.Size)(resources.GetObject("browserGrid.EmbeddedNavigator.MaximumSize")));
+            this.browserGrid.EmbeddedNavigator.TextLocation = ((DevExpress.XtraEditors.NavigatorButtonsTextLocation)(resources.GetObject("browserGrid.EmbeddedNavigator.TextLocation")));
+            this.browserGrid.EmbeddedNavigator.ToolTip = ((string)(resources.GetObject("browserGrid.EmbeddedNavigator.ToolTip")));
+            this.browserGrid.EmbeddedNavigator.ToolTipIconType = ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("browserGrid.EmbeddedNavigator.ToolTipIconType")));
+            this.browserGrid.EmbeddedNavigator.ToolTipTitle = ((string)(resources.GetObject("browserGrid.EmbeddedNavigator.ToolTipTitle")));
+            this.browserGrid.PageSettings.Landscape = true;
+            this.browserGrid.PageSettings.Margins.Left = 40;
+            this.browserGrid.PageSettings.Margins.Top = 60;
+            this.browserGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemXCDecimalEdit1,
+            this.repositoryItemXCDateEdit1});
+            // 
+            // mainGridView
+            // 
+            resources.ApplyResources(this.mainGridView, "mainGridView");
+            this.mainGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colId,
+            this.colAvatarId,
+            this.colName,
+            this.colVoucherSign,
+            this.colLockedUntil});
+            this.mainGridView.OptionsBehavior.Editable = false;
+            this.mainGridView.OptionsBehavior.ReadOnly = true;
+            this.mainGridView.OptionsLayout.Columns.StoreAllOptions = true;
+            this.mainGridView.OptionsLayout.Columns.StoreAppearance = true;
+            this.mainGridView.OptionsLayout.StoreAllOptions = true;
+            this.mainGridView.OptionsLayout.StoreAppearance = true;
+            this.mainGridView.OptionsSelection.CheckBoxSelectorColumnWidth = 24;
+            this.mainGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+            this.mainGridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.mainGridView.OptionsView.ShowAutoFilterRow = true;
+            this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.mainGridView.OptionsView.ShowGroupPanel = false;
+            this.mainGridView.OptionsView.ShowIndicator = false;
+            // 
+            // propertyGrid
+            // 
+            resources.ApplyResources(this.propertyGrid, "propertyGrid");
+            this.propertyGrid.OptionsView.AllowReadOnlyRowAppearance = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // fieldListCombo
+            // 
+            resources.ApplyResources(this.fieldListCombo, "fieldListCombo");
+            // 
+            // DataPanel
+            // 
+            resources.ApplyResources(this.DataPanel, "DataPanel");
+            this.baseToolTip.SetAllowHtmlText(this.DataPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("DataPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.DataPanel, resources.GetString("DataPanel.Title"));
+            this.baseToolTip.SetToolTip(this.DataPanel, resources.GetString("DataPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.DataPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("DataPanel.ToolTipIconType"))));
+            // 
+            // FilterPanel
+            // 
+            resources.ApplyResources(this.FilterPanel, "FilterPanel");
+            this.baseToolTip.SetAllowHtmlText(this.FilterPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("FilterPanel.AllowHtmlText"))));
+            this.FilterPanel.Controls.Add(this.layoutControl1);
+            this.baseToolTip.SetTitle(this.FilterPanel, resources.GetString("FilterPanel.Title"));
+            this.baseToolTip.SetToolTip(this.FilterPanel, resources.GetString("FilterPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.FilterPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FilterPanel.ToolTipIconType"))));
+            this.FilterPanel.Controls.SetChildIndex(this.FilterSeparatorPanel, 0);
+            this.FilterPanel.Controls.SetChildIndex(this.layoutControl1, 0);
+            // 
+            // SelectPanel
+            // 
+            resources.ApplyResources(this.SelectPanel, "SelectPanel");
+            this.baseToolTip.SetAllowHtmlText(this.SelectPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("SelectPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.SelectPanel, resources.GetString("SelectPanel.Title"));
+            this.baseToolTip.SetToolTip(this.SelectPanel, resources.GetString("SelectPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.SelectPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("SelectPanel.ToolTipIconType"))));
+            // 
+            // FilterSeparatorPanel
+            // 
+            resources.ApplyResources(this.FilterSeparatorPanel, "FilterSeparatorPanel");
+            this.baseToolTip.SetAllowHtmlText(this.FilterSeparatorPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("FilterSeparatorPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.FilterSeparatorPanel, resources.GetString("FilterSeparatorPanel.Title"));
+            this.baseToolTip.SetToolTip(this.FilterSeparatorPanel, resources.GetString("FilterSeparatorPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.FilterSeparatorPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FilterSeparatorPanel.ToolTipIconType"))));
+            // 
+            // FunctionPanel
+            // 
+            resources.ApplyResources(this.FunctionPanel, "FunctionPanel");
+            this.baseToolTip.SetAllowHtmlText(this.FunctionPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("FunctionPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.FunctionPanel, resources.GetString("FunctionPanel.Title"));
+            this.baseToolTip.SetToolTip(this.FunctionPanel, resources.GetString("FunctionPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.FunctionPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FunctionPanel.ToolTipIconType"))));
+            // 
+            // ButtonsPanel
+            // 
+            resources.ApplyResources(this.ButtonsPanel, "ButtonsPanel");
+            this.baseToolTip.SetAllowHtmlText(this.ButtonsPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("ButtonsPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.ButtonsPanel, resources.GetString("ButtonsPanel.Title"));
+            this.baseToolTip.SetToolTip(this.ButtonsPanel, resources.GetString("ButtonsPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.ButtonsPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("ButtonsPanel.ToolTipIconType"))));
+            // 
+            // CancelBtn
+            // 
+            resources.ApplyResources(this.CancelBtn, "CancelBtn");
+            this.CancelBtn.ImageOptions.ImageKey = ((string)(resources.GetObject("CancelBtn.ImageOptions.ImageKey")));
+            this.CancelBtn.ImageOptions.ImageUri.Uri = "Cancel;Size16x16";
+            // 
+            // FunctionSeparatorPanel
+            // 
+            resources.ApplyResources(this.FunctionSeparatorPanel, "FunctionSeparatorPanel");
+            this.baseToolTip.SetAllowHtmlText(this.FunctionSeparatorPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("FunctionSeparatorPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.FunctionSeparatorPanel, resources.GetString("FunctionSeparatorPanel.Title"));
+            this.baseToolTip.SetToolTip(this.FunctionSeparatorPanel, resources.GetString("FunctionSeparatorPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.FunctionSeparatorPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FunctionSeparatorPanel.ToolTipIconType"))));
+            // 
+            // filterPanelSplitter
+            // 
+            resources.ApplyResources(this.filterPanelSplitter, "filterPanelSplitter");
+            this.baseToolTip.SetAllowHtmlText(this.filterPanelSplitter, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("filterPanelSplitter.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.filterPanelSplitter, resources.GetString("filterPanelSplitter.Title"));
+            this.baseToolTip.SetToolTip(this.filterPanelSplitter, resources.GetString("filterPanelSplitter.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.filterPanelSplitter, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("filterPanelSplitter.ToolTipIconType"))));
+            // 
+            // MainPanel
+            // 
+            resources.ApplyResources(this.MainPanel, "MainPanel");
+            this.baseToolTip.SetAllowHtmlText(this.MainPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("MainPanel.AllowHtmlText"))));
+            this.baseToolTip.SetTitle(this.MainPanel, resources.GetString("MainPanel.Title"));
+            this.baseToolTip.SetToolTip(this.MainPanel, resources.GetString("MainPanel.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this.MainPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("MainPanel.ToolTipIconType"))));
+            // 
+            // barDockControlTop
+            // 
+            resources.ApplyResources(this.barDockControlTop, "barDockControlTop");
+            this.barDockControlTop.Manager = this.settingsMenuManager;
+            // 
+            // barDockControlBottom
+            // 
+            resources.ApplyResources(this.barDockControlBottom, "barDockControlBottom");
+            this.barDockControlBottom.Manager = this.settingsMenuManager;
+            // 
+            // barDockControlLeft
+            // 
+            resources.ApplyResources(this.barDockControlLeft, "barDockControlLeft");
+            // 
+            // barDockControlRight
+            // 
+            resources.ApplyResources(this.barDockControlRight, "barDockControlRight");
+            // 
+            // headRibbon
+            // 
+            resources.ApplyResources(this.headRibbon, "headRibbon");
+            // 
+            // headRibbon.ExpandCollapseItem
+            // 
+            this.headRibbon.ExpandCollapseItem.Id = 0;
+            this.headRibbon.ExpandCollapseItem.ImageOptions.ImageIndex = ((int)(resources.GetObject("headRibbon.ExpandCollapseItem.ImageOptions.ImageIndex")));
+            this.headRibbon.ExpandCollapseItem.ImageOptions.ImageKey = ((string)(resources.GetObject("headRibbon.ExpandCollapseItem.ImageOptions.ImageKey")));
+            this.headRibbon.ExpandCollapseItem.ImageOptions.LargeImageIndex = ((int)(resources.GetObject("headRibbon.ExpandCollapseItem.ImageOptions.LargeImageIndex")));
+            this.headRibbon.ExpandCollapseItem.ImageOptions.LargeImageKey = ((string)(resources.GetObject("headRibbon.ExpandCollapseItem.ImageOptions.LargeImageKey")));
+            this.headRibbon.ExpandCollapseItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("headRibbon.ExpandCollapseItem.ImageOptions.SvgImage")));
+            this.headRibbon.ExpandCollapseItem.SearchTags = resources.GetString("headRibbon.ExpandCollapseItem.SearchTags");
+            // 
+            // layoutControl1
+            // 
+            resources.ApplyResources(this.layoutControl1, "layoutControl1");
+            this.layoutControl1.Controls.Add(this.taxYearFilterCombo);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(-988, 384, 460, 402);
+            this.layoutControl1.OptionsItemText.TextAlignMode = DevExpress.XtraLayout.TextAlignMode.CustomSize;
+            this.layoutControl1.Root = this.filterLayoutControl;
+            // 
+            // taxYearFilterCombo
+            // 
+            resources.ApplyResources(this.taxYearFilterCombo, "taxYearFilterCombo");
+            this.taxYearFilterCombo.MenuManager = this.browserBarManager;
+            this.taxYearFilterCombo.Name = "taxYearFilterCombo";
+            this.taxYearFilterCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("taxYearFilterCombo.Properties.Buttons"))))});
+            this.taxYearFilterCombo.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("taxYearFilterCombo.Properties.Columns"), resources.GetString("taxYearFilterCombo.Properties.Columns1"), ((int)(resources.GetObject("taxYearFilterCombo.Properties.Columns2"))), ((DevExpress.Utils.FormatType)(resources.GetObject("taxYearFilterCombo.Properties.Columns3"))), resources.GetString("taxYearFilterCombo.Properties.Columns4"), ((bool)(resources.GetObject("taxYearFilterCombo.Properties.Columns5"))), ((DevExpress.Utils.HorzAlignment)(resources.GetObject("taxYearFilterCombo.Properties.Columns6"))), ((DevExpress.Data.ColumnSortOrder)(resources.GetObject("taxYearFilterCombo.Properties.Columns7"))), ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("taxYearFilterCombo.Properties.Columns8")))),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("taxYearFilterCombo.Properties.Columns9"), resources.GetString("taxYearFilterCombo.Properties.Columns10"), ((int)(resources.GetObject("taxYearFilterCombo.Properties.Columns11"))), ((DevExpress.Utils.FormatType)(resources.GetObject("taxYearFilterCombo.Properties.Columns12"))), resources.GetString("taxYearFilterCombo.Properties.Columns13"), ((bool)(resources.GetObject("taxYearFilterCombo.Properties.Columns14"))), ((DevExpress.Utils.HorzAlignment)(resources.GetObject("taxYearFilterCombo.Properties.Columns15"))), ((DevExpress.Data.ColumnSortOrder)(resources.GetObject("taxYearFilterCombo.Properties.Columns16"))), ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("taxYearFilterCombo.Properties.Columns17"))))});
+            this.taxYearFilterCombo.Properties.DataSource = this.taxYearBindingSource;
+            this.taxYearFilterCombo.Properties.DisplayMember = "Name";
+            this.taxYearFilterCombo.Properties.NullText = resources.GetString("taxYearFilterCombo.Properties.NullText");
+            this.taxYearFilterCombo.Properties.ValueMember = "Id";
+            this.taxYearFilterCombo.StyleController = this.layoutControl1;
+            // 
+            // taxYearBindingSource
+            // 
+            this.taxYearBindingSource.DataMember = "TaxYear";
+            this.taxYearBindingSource.DataSource = this.enquiryFileBrowserDataSet;
+            // 
+            // enquiryFileBrowserDataSet
+            // 
+            this.enquiryFileBrowserDataSet.DataSetName = "EnquiryFileBrowserDataSet";
+            this.enquiryFileBrowserDataSet.EnforceConstraints = false;
+            this.enquiryFileBrowserDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // filterLayoutControl
+            // 
+            resources.ApplyResources(this.filterLayoutControl, "filterLayoutControl");
+            this.filterLayoutControl.BackgroundImageOptions.ImageKey = ((string)(resources.GetObject("filterLayoutControl.BackgroundImageOptions.ImageKey")));
+            this.filterLayoutControl.CaptionImageOptions.ImageKey = ((string)(resources.GetObject("filterLayoutControl.CaptionImageOptions.ImageKey")));
+            this.filterLayoutControl.ContentImageOptions.ImageKey = ((string)(resources.GetObject("filterLayoutControl.ContentImageOptions.ImageKey")));
+            this.filterLayoutControl.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.filterLayoutControl.GroupBordersVisible = false;
+            this.filterLayoutControl.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.taxYearLayoutItem,
+            this.emptySpaceItem1});
+            this.filterLayoutControl.Name = "Root";
+            this.filterLayoutControl.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.filterLayoutControl.Size = new System.Drawing.Size(461, 37);
+            this.filterLayoutControl.TextVisible = false;
+            // 
+            // taxYearLayoutItem
+            // 
+            resources.ApplyResources(this.taxYearLayoutItem, "taxYearLayoutItem");
+            this.taxYearLayoutItem.Control = this.taxYearFilterCombo;
+            this.taxYearLayoutItem.ImageOptions.ImageKey = ((string)(resources.GetObject("taxYearLayoutItem.ImageOptions.ImageKey")));
+            this.taxYearLayoutItem.Location = new System.Drawing.Point(0, 0);
+            this.taxYearLayoutItem.Name = "taxYearLayoutItem";
+            this.taxYearLayoutItem.Size = new System.Drawing.Size(331, 33);
+            this.taxYearLayoutItem.TextSize = new System.Drawing.Size(35, 13);
+            // 
+            // emptySpaceItem1
+            // 
+            resources.ApplyResources(this.emptySpaceItem1, "emptySpaceItem1");
+            this.emptySpaceItem1.Location = new System.Drawing.Point(331, 0);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(126, 33);
+            // 
+            // taxYearTableAdapter
+            // 
+            this.taxYearTableAdapter.ClearBeforeFill = true;
+            // 
+            // enquiryFileBindingSource
+            // 
+            this.enquiryFileBindingSource.DataMember = "EnquiryFile";
+            this.enquiryFileBindingSource.DataSource = this.enquiryFileBrowserDataSet;
+            // 
+            // enquiryFileTableAdapter
+            // 
+            this.enquiryFileTableAdapter.ClearBeforeFill = true;
+            // 
+            // colId
+            // 
+            resources.ApplyResources(this.colId, "colId");
+            this.colId.FieldName = "Id";
+            this.colId.ImageOptions.ImageKey = ((string)(resources.GetObject("colId.ImageOptions.ImageKey")));
+            this.colId.Name = "colId";
+            // 
+            // colAvatarId
+            // 
+            resources.ApplyResources(this.colAvatarId, "colAvatarId");
+            this.colAvatarId.FieldName = "AvatarId";
+            this.colAvatarId.ImageOptions.ImageKey = ((string)(resources.GetObject("colAvatarId.ImageOptions.ImageKey")));
+            this.colAvatarId.Name = "colAvatarId";
+            // 
+            // colName
+            // 
+            resources.ApplyResources(this.colName, "colName");
+            this.colName.FieldName = "Name";
+            this.colName.ImageOptions.ImageKey = ((string)(resources.GetObject("colName.ImageOptions.ImageKey")));
+            this.colName.Name = "colName";
+            // 
+            // colVoucherSign
+            // 
+            resources.ApplyResources(this.colVoucherSign, "colVoucherSign");
+            this.colVoucherSign.FieldName = "VoucherSign";
+            this.colVoucherSign.ImageOptions.ImageKey = ((string)(resources.GetObject("colVoucherSign.ImageOptions.ImageKey")));
+            this.colVoucherSign.Name = "colVoucherSign";
+            // 
+            // colLockedUntil
+            // 
+            resources.ApplyResources(this.colLockedUntil, "colLockedUntil");
+            this.colLockedUntil.ColumnEdit = this.repositoryItemXCDateEdit1;
+            this.colLockedUntil.FieldName = "LockedUntil";
+            this.colLockedUntil.ImageOptions.ImageKey = ((string)(resources.GetObject("colLockedUntil.ImageOptions.ImageKey")));
+            this.colLockedUntil.Name = "colLockedUntil";
+            // 
+            // repositoryItemXCDateEdit1
+            // 
+            resources.ApplyResources(this.repositoryItemXCDateEdit1, "repositoryItemXCDateEdit1");
+            this.repositoryItemXCDateEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("repositoryItemXCDateEdit1.Buttons"))))});
+            // 
+            // repositoryItemXCDateEdit1.CalendarTimeProperties
+            // 
+            this.repositoryItemXCDateEdit1.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("repositoryItemXCDateEdit1.CalendarTimeProperties.Buttons"))))});
+            this.repositoryItemXCDateEdit1.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("repositoryItemXCDateEdit1.Mask.MaskType")));
+            this.repositoryItemXCDateEdit1.Name = "repositoryItemXCDateEdit1";
+            // 
+            // repositoryItemXCDecimalEdit1
+            // 
+            resources.ApplyResources(this.repositoryItemXCDecimalEdit1, "repositoryItemXCDecimalEdit1");
+            this.repositoryItemXCDecimalEdit1.Name = "repositoryItemXCDecimalEdit1";
+            // 
+            // EnquiryFileCXBrowser
+            // 
+            resources.ApplyResources(this, "$this");
+            this.baseToolTip.SetAllowHtmlText(this, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("$this.AllowHtmlText"))));
+            this.IconOptions.ShowIcon = false;
+            this.Name = "EnquiryFileCXBrowser";
+            this.ShowFormSettingsMenu = true;
+            this.baseToolTip.SetTitle(this, resources.GetString("$this.Title"));
+            this.baseToolTip.SetToolTip(this, resources.GetString("$this.ToolTip"));
+            this.baseToolTip.SetToolTipIconType(this, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("$this.ToolTipIconType"))));
+            ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel1)).EndInit();
+            this.propertySplit.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel2)).EndInit();
+            this.propertySplit.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).EndInit();
+            this.propertySplit.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).EndInit();
+            this.DataPanel.ResumeLayout(false);
+            this.DataPanel.PerformLayout();
+            this.FilterPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.FilterSeparatorPanel)).EndInit();
+            this.FunctionPanel.ResumeLayout(false);
+            this.ButtonsPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).EndInit();
+            this.MainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.settingsMenuManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearFilterCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.enquiryFileBrowserDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.filterLayoutControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.enquiryFileBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemXCDateEdit1.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemXCDateEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemXCDecimalEdit1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private Jalsanex.Custom.XCLookUpEdit taxYearFilterCombo;
+        private DevExpress.XtraLayout.LayoutControlGroup filterLayoutControl;
+        private DevExpress.XtraLayout.LayoutControlItem taxYearLayoutItem;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private EnquiryFileBrowserDataSet enquiryFileBrowserDataSet;
+        private System.Windows.Forms.BindingSource taxYearBindingSource;
+        private EnquiryFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private System.Windows.Forms.BindingSource enquiryFileBindingSource;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
+        private DevExpress.XtraGrid.Columns.GridColumn colName;
+        private DevExpress.XtraGrid.Columns.GridColumn colVoucherSign;
+        private EnquiryFileBrowserDataSetTableAdapters.EnquiryFileTableAdapter enquiryFileTableAdapter;
+        private DevExpress.XtraGrid.Columns.GridColumn colLockedUntil;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit1;
+        private Jalsanex.Custom.RepositoryItemXCDateEdit repositoryItemXCDateEdit1;
+    }
+}

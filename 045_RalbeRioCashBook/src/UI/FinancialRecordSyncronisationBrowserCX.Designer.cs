@@ -1,0 +1,47 @@
+namespace RalbeRio.CashBook.UI {
+    partial class FinancialRecordSyncronisationBrowserCX {
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.BindingSource FinancialRecordListBindingSource;
+        private FinancialRecordListDataSet FinancialRecordListDataSet;
+        private DevExpress.XtraGrid.Columns.GridColumn colCBID;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinancePayableId;
+        private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
+        private DevExpress.XtraGrid.Columns.GridColumn colSyncState;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinancePayableFileName;
+        private DevExpress.XtraGrid.Columns.GridColumn colVoucherNum;
+        private DevExpress.XtraGrid.Columns.GridColumn colVoucherDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colCompletionDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colFulfilmentDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colDueDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colBookingDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaymentMode;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaymentModeName;
+        private DevExpress.XtraGrid.Columns.GridColumn colWorkNumCollectorCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colPartnerClientNo;
+        private DevExpress.XtraGrid.Columns.GridColumn colPartnerId;
+        private DevExpress.XtraGrid.Columns.GridColumn colPartnerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAddress;
+        private DevExpress.XtraGrid.Columns.GridColumn colVatNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colVatNumberEU;
+        private DevExpress.XtraGrid.Columns.GridColumn colVatNumberGroup;
+        private DevExpress.XtraGrid.Columns.GridColumn colCurrencyId;
+        private DevExpress.XtraGrid.Columns.GridColumn colOriginalRate;
+        private DevExpress.XtraGrid.Columns.GridColumn colNetAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colVatAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colTotalAmount;
+        private Jalsanex.Custom.RepositoryItemXCDateEdit browserDateEdit;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit rateEdit;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit amountEdit;
+        private DevExpress.XtraLayout.LayoutControl layoutControl;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private Jalsanex.Custom.XCLookUpEdit taxYearFilterLookUpEdit;
+        private DevExpress.XtraLayout.LayoutControlItem taxYearFilterLayoutControlItem;
+        private Jalsanex.Custom.XCDateEdit toDateFilterEdit;
+        private Jalsanex.Custom.XCDateEdit fromDateFilterEdit;
+        private DevExpress.XtraLayout.LayoutControlItem fromDateFilterlayoutControlItem;
+        private DevExpress.XtraLayout.LayoutControlItem toDateFilterLayoutControlItem;
+        private DevExpress.XtraLayout.EmptySpaceItem filterEmptySpaceItem;
+        private DevExpress.XtraBars.Bar repairTools;
+        private DevExpress.XtraBars.BarButtonItem repairSelectedBtn;
+    }
+}

@@ -1,0 +1,433 @@
+namespace Jalsanex.AssetConverter
+{
+    partial class TaxValueMaintenanceBrowser
+    {
+
+        private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.Browser = new Jalsanex.Custom.CBrowserGrid();
+            this.assetNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ledgerModeNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.assetBrowserBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.ledgermodeMaintenanceBrowserDataSet = new Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSet();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.browserToolStrip1 = new Jalsanex.Custom.BrowserToolStrip();
+            this.AssetFileCombo = new Jalsanex.Custom.CComboBox();
+            this.assetFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.AssetFileLabel = new Jalsanex.Custom.TextLabel();
+            this.TypeLabel = new System.Windows.Forms.Label();
+            this.TypeCombo = new Jalsanex.Custom.FComboBox();
+            this.TypeFilterEdit = new Jalsanex.Custom.TextEdit();
+            this.ReferLabel = new System.Windows.Forms.Label();
+            this.ReferCombo = new Jalsanex.Custom.FComboBox();
+            this.ReferFilterEdit = new Jalsanex.Custom.TextEdit();
+            this.NameLabel = new System.Windows.Forms.Label();
+            this.NameCombo = new Jalsanex.Custom.FComboBox();
+            this.NameFilterEdit = new Jalsanex.Custom.TextEdit();
+            this.ledgerModeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.EndDateEdit = new Jalsanex.Custom.DateEdit();
+            this.StartdateLabel = new Jalsanex.Custom.DateLabel();
+            this.assetFileTableAdapter = new Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSetTableAdapters.AssetFileTableAdapter();
+            this.assetBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.assetTableAdapter = new Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSetTableAdapters.AssetTableAdapter();
+            this.assetBrowserTableAdapter = new Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSetTableAdapters.AssetBrowserTableAdapter();
+            this.ledgerModeTableAdapter = new Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSetTableAdapters.LedgerModeTableAdapter();
+            this.ledgerModeBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.FunctionPanel.SuspendLayout();
+            this.DataPanel.SuspendLayout();
+            this.ButtonsPanel.SuspendLayout();
+            this.MainPanel.SuspendLayout();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Browser)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.assetBrowserBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ledgermodeMaintenanceBrowserDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.browserToolStrip1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.assetFileBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ledgerModeBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.assetBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ledgerModeBindingSource1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // FunctionPanel
+            // 
+            this.FunctionPanel.Controls.Add(this.EndDateEdit);
+            this.FunctionPanel.Controls.Add(this.StartdateLabel);
+            this.FunctionPanel.Location = new System.Drawing.Point(0, 530);
+            this.FunctionPanel.Size = new System.Drawing.Size(600, 39);
+            this.FunctionPanel.Controls.SetChildIndex(this.StartdateLabel, 0);
+            this.FunctionPanel.Controls.SetChildIndex(this.EndDateEdit, 0);
+            this.FunctionPanel.Controls.SetChildIndex(this.FunctionSeparatorPanel, 0);
+            this.FunctionPanel.Controls.SetChildIndex(this.ButtonsPanel, 0);
+            // 
+            // DataPanel
+            // 
+            this.DataPanel.Controls.Add(this.splitContainer1);
+            this.DataPanel.Size = new System.Drawing.Size(600, 530);
+            // 
+            // ButtonsPanel
+            // 
+            this.ButtonsPanel.Location = new System.Drawing.Point(507, 1);
+            // 
+            // FunctionSeparatorPanel
+            // 
+            this.FunctionSeparatorPanel.Size = new System.Drawing.Size(600, 1);
+            // 
+            // MainPanel
+            // 
+            this.MainPanel.Size = new System.Drawing.Size(600, 569);
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.Browser);
+            this.splitContainer1.Panel1.Controls.Add(this.panel1);
+            this.splitContainer1.Panel1.Controls.Add(this.browserToolStrip1);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.AssetFileCombo);
+            this.splitContainer1.Panel2.Controls.Add(this.AssetFileLabel);
+            this.splitContainer1.Panel2.Controls.Add(this.TypeLabel);
+            this.splitContainer1.Panel2.Controls.Add(this.TypeCombo);
+            this.splitContainer1.Panel2.Controls.Add(this.TypeFilterEdit);
+            this.splitContainer1.Panel2.Controls.Add(this.ReferLabel);
+            this.splitContainer1.Panel2.Controls.Add(this.ReferCombo);
+            this.splitContainer1.Panel2.Controls.Add(this.ReferFilterEdit);
+            this.splitContainer1.Panel2.Controls.Add(this.NameLabel);
+            this.splitContainer1.Panel2.Controls.Add(this.NameCombo);
+            this.splitContainer1.Panel2.Controls.Add(this.NameFilterEdit);
+            this.splitContainer1.Size = new System.Drawing.Size(600, 530);
+            this.splitContainer1.SplitterDistance = 471;
+            this.splitContainer1.TabIndex = 0;
+            // 
+            // Browser
+            // 
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
+            this.Browser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.Browser.AutoGenerateColumns = false;
+            this.Browser.BackgroundColor = System.Drawing.Color.White;
+            this.Browser.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            this.Browser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.Browser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.Browser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.assetNameColumn,
+            this.ledgerModeNameColumn,
+            this.idColumn});
+            this.Browser.DataSource = this.assetBrowserBindingSource;
+            this.Browser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Browser.Location = new System.Drawing.Point(0, 0);
+            this.Browser.MultiSelect = false;
+            this.Browser.Name = "Browser";
+            this.Browser.ShowInsert = false;
+            this.Browser.Size = new System.Drawing.Size(600, 445);
+            this.Browser.TabIndex = 8;
+            this.Browser.RecOpenCommand += new System.EventHandler(this.Browser_RecOpenCommand);
+            this.Browser.RecRefreshCommand += new System.EventHandler(this.Browser_RecRefreshCommand);
+            this.Browser.RecDeleteCommand += new System.EventHandler(this.Browser_RecDeleteCommand);
+            // 
+            // assetNameColumn
+            // 
+            this.assetNameColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.assetNameColumn.DataPropertyName = "AssetName";
+            this.assetNameColumn.HeaderText = "Eszköz neve";
+            this.assetNameColumn.Name = "assetNameColumn";
+            this.assetNameColumn.ReadOnly = true;
+            // 
+            // ledgerModeNameColumn
+            // 
+            this.ledgerModeNameColumn.DataPropertyName = "LedgerModeName";
+            this.ledgerModeNameColumn.HeaderText = "Leírási mód";
+            this.ledgerModeNameColumn.Name = "ledgerModeNameColumn";
+            this.ledgerModeNameColumn.ReadOnly = true;
+            this.ledgerModeNameColumn.Width = 200;
+            // 
+            // idColumn
+            // 
+            this.idColumn.DataPropertyName = "Id";
+            this.idColumn.HeaderText = "Id";
+            this.idColumn.Name = "idColumn";
+            this.idColumn.ReadOnly = true;
+            this.idColumn.Visible = false;
+            // 
+            // assetBrowserBindingSource
+            // 
+            this.assetBrowserBindingSource.DataMember = "AssetBrowser";
+            this.assetBrowserBindingSource.DataSource = this.ledgermodeMaintenanceBrowserDataSet;
+            // 
+            // ledgermodeMaintenanceBrowserDataSet
+            // 
+            this.ledgermodeMaintenanceBrowserDataSet.DataSetName = "LedgermodeMaintenanceBrowserDataSet";
+            this.ledgermodeMaintenanceBrowserDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(173)))), ((int)(((byte)(168)))), ((int)(((byte)(153)))));
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel1.Location = new System.Drawing.Point(0, 445);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(600, 1);
+            this.panel1.TabIndex = 7;
+            // 
+            // browserToolStrip1
+            // 
+            this.browserToolStrip1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(247)))), ((int)(((byte)(242)))));
+            this.browserToolStrip1.BrowserGrid = this.Browser;
+            this.browserToolStrip1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.browserToolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.browserToolStrip1.Location = new System.Drawing.Point(0, 446);
+            this.browserToolStrip1.Name = "browserToolStrip1";
+            this.browserToolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.browserToolStrip1.Size = new System.Drawing.Size(600, 25);
+            this.browserToolStrip1.TabIndex = 6;
+            this.browserToolStrip1.Text = "browserToolStrip1";
+            // 
+            // AssetFileCombo
+            // 
+            this.AssetFileCombo.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
+            this.AssetFileCombo.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.AssetFileCombo.DataSource = this.assetFileBindingSource;
+            this.AssetFileCombo.DisplayMember = "Name";
+            this.AssetFileCombo.FormattingEnabled = true;
+            this.AssetFileCombo.Location = new System.Drawing.Point(100, 3);
+            this.AssetFileCombo.Name = "AssetFileCombo";
+            this.AssetFileCombo.Size = new System.Drawing.Size(195, 21);
+            this.AssetFileCombo.TabIndex = 51;
+            this.AssetFileCombo.ValueMember = "Id";
+            // 
+            // assetFileBindingSource
+            // 
+            this.assetFileBindingSource.DataMember = "AssetFile";
+            this.assetFileBindingSource.DataSource = this.ledgermodeMaintenanceBrowserDataSet;
+            // 
+            // AssetFileLabel
+            // 
+            this.AssetFileLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.AssetFileLabel.Location = new System.Drawing.Point(5, 6);
+            this.AssetFileLabel.Name = "AssetFileLabel";
+            this.AssetFileLabel.Size = new System.Drawing.Size(88, 13);
+            this.AssetFileLabel.TabIndex = 50;
+            this.AssetFileLabel.Text = "Eszköz állomány:";
+            // 
+            // TypeLabel
+            // 
+            this.TypeLabel.AutoSize = true;
+            this.TypeLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.TypeLabel.Location = new System.Drawing.Point(301, 33);
+            this.TypeLabel.Name = "TypeLabel";
+            this.TypeLabel.Size = new System.Drawing.Size(36, 13);
+            this.TypeLabel.TabIndex = 60;
+            this.TypeLabel.Text = "Típus:";
+            // 
+            // TypeCombo
+            // 
+            this.TypeCombo.Location = new System.Drawing.Point(376, 30);
+            this.TypeCombo.Name = "TypeCombo";
+            this.TypeCombo.Size = new System.Drawing.Size(96, 21);
+            this.TypeCombo.TabIndex = 52;
+            // 
+            // TypeFilterEdit
+            // 
+            this.TypeFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
+            this.TypeFilterEdit.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.TypeFilterEdit.Location = new System.Drawing.Point(478, 29);
+            this.TypeFilterEdit.Name = "TypeFilterEdit";
+            this.TypeFilterEdit.Size = new System.Drawing.Size(116, 21);
+            this.TypeFilterEdit.TabIndex = 53;
+            // 
+            // ReferLabel
+            // 
+            this.ReferLabel.AutoSize = true;
+            this.ReferLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ReferLabel.Location = new System.Drawing.Point(5, 32);
+            this.ReferLabel.Name = "ReferLabel";
+            this.ReferLabel.Size = new System.Drawing.Size(87, 13);
+            this.ReferLabel.TabIndex = 58;
+            this.ReferLabel.Text = "Referenciaszám:";
+            // 
+            // ReferCombo
+            // 
+            this.ReferCombo.Location = new System.Drawing.Point(99, 29);
+            this.ReferCombo.Name = "ReferCombo";
+            this.ReferCombo.Size = new System.Drawing.Size(86, 21);
+            this.ReferCombo.TabIndex = 46;
+            // 
+            // ReferFilterEdit
+            // 
+            this.ReferFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
+            this.ReferFilterEdit.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.ReferFilterEdit.Location = new System.Drawing.Point(191, 28);
+            this.ReferFilterEdit.Name = "ReferFilterEdit";
+            this.ReferFilterEdit.Size = new System.Drawing.Size(103, 21);
+            this.ReferFilterEdit.TabIndex = 47;
+            // 
+            // NameLabel
+            // 
+            this.NameLabel.AutoSize = true;
+            this.NameLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.NameLabel.Location = new System.Drawing.Point(301, 8);
+            this.NameLabel.Name = "NameLabel";
+            this.NameLabel.Size = new System.Drawing.Size(70, 13);
+            this.NameLabel.TabIndex = 57;
+            this.NameLabel.Text = "Eszköz neve:";
+            // 
+            // NameCombo
+            // 
+            this.NameCombo.Location = new System.Drawing.Point(376, 5);
+            this.NameCombo.Name = "NameCombo";
+            this.NameCombo.Size = new System.Drawing.Size(96, 21);
+            this.NameCombo.TabIndex = 44;
+            // 
+            // NameFilterEdit
+            // 
+            this.NameFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
+            this.NameFilterEdit.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.NameFilterEdit.Location = new System.Drawing.Point(478, 4);
+            this.NameFilterEdit.Name = "NameFilterEdit";
+            this.NameFilterEdit.Size = new System.Drawing.Size(116, 21);
+            this.NameFilterEdit.TabIndex = 45;
+            // 
+            // ledgerModeBindingSource
+            // 
+            this.ledgerModeBindingSource.DataMember = "LedgerMode";
+            this.ledgerModeBindingSource.DataSource = this.ledgermodeMaintenanceBrowserDataSet;
+            // 
+            // EndDateEdit
+            // 
+            this.EndDateEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.EndDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
+            this.EndDateEdit.Location = new System.Drawing.Point(434, 12);
+            this.EndDateEdit.Name = "EndDateEdit";
+            this.EndDateEdit.Size = new System.Drawing.Size(66, 21);
+            this.EndDateEdit.TabIndex = 17;
+            this.EndDateEdit.Text = "2013.13.31";
+            // 
+            // StartdateLabel
+            // 
+            this.StartdateLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.StartdateLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.StartdateLabel.Location = new System.Drawing.Point(329, 15);
+            this.StartdateLabel.Name = "StartdateLabel";
+            this.StartdateLabel.Size = new System.Drawing.Size(99, 13);
+            this.StartdateLabel.TabIndex = 18;
+            this.StartdateLabel.Text = "Viszonyítási dátum:";
+            // 
+            // assetFileTableAdapter
+            // 
+            this.assetFileTableAdapter.ClearBeforeFill = true;
+            // 
+            // assetBindingSource
+            // 
+            this.assetBindingSource.DataMember = "Asset";
+            this.assetBindingSource.DataSource = this.ledgermodeMaintenanceBrowserDataSet;
+            // 
+            // assetTableAdapter
+            // 
+            this.assetTableAdapter.ClearBeforeFill = true;
+            // 
+            // assetBrowserTableAdapter
+            // 
+            this.assetBrowserTableAdapter.ClearBeforeFill = true;
+            // 
+            // ledgerModeTableAdapter
+            // 
+            this.ledgerModeTableAdapter.ClearBeforeFill = true;
+            // 
+            // ledgerModeBindingSource1
+            // 
+            this.ledgerModeBindingSource1.DataMember = "LedgerMode";
+            this.ledgerModeBindingSource1.DataSource = this.ledgermodeMaintenanceBrowserDataSet;
+            // 
+            // TaxValueMaintenanceBrowser
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(600, 624);
+            this.MinimumSize = new System.Drawing.Size(255, 128);
+            this.Name = "TaxValueMaintenanceBrowser";
+            this.Text = "ÁFA trv. szerinti écs karbantartás";
+            this.Load += new System.EventHandler(this.LedgermodeMaintenanceBrowser_Load);
+            this.FunctionPanel.ResumeLayout(false);
+            this.FunctionPanel.PerformLayout();
+            this.DataPanel.ResumeLayout(false);
+            this.ButtonsPanel.ResumeLayout(false);
+            this.MainPanel.ResumeLayout(false);
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel1.PerformLayout();
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.Panel2.PerformLayout();
+            this.splitContainer1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.Browser)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.assetBrowserBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ledgermodeMaintenanceBrowserDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.browserToolStrip1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.assetFileBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ledgerModeBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.assetBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ledgerModeBindingSource1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private Jalsanex.Custom.BrowserToolStrip browserToolStrip1;
+        private System.Windows.Forms.Panel panel1;
+        private Jalsanex.Custom.CComboBox AssetFileCombo;
+        private Jalsanex.Custom.TextLabel AssetFileLabel;
+        private System.Windows.Forms.Label TypeLabel;
+        private Jalsanex.Custom.FComboBox TypeCombo;
+        private Jalsanex.Custom.TextEdit TypeFilterEdit;
+        private System.Windows.Forms.Label ReferLabel;
+        private Jalsanex.Custom.FComboBox ReferCombo;
+        private Jalsanex.Custom.TextEdit ReferFilterEdit;
+        private System.Windows.Forms.Label NameLabel;
+        private Jalsanex.Custom.FComboBox NameCombo;
+        private Jalsanex.Custom.TextEdit NameFilterEdit;
+        private Jalsanex.Custom.DateEdit EndDateEdit;
+        private Jalsanex.Custom.DateLabel StartdateLabel;
+        private Jalsanex.Custom.CBrowserGrid Browser;
+        private LedgermodeMaintenanceBrowserDataSet ledgermodeMaintenanceBrowserDataSet;
+        private System.Windows.Forms.BindingSource assetFileBindingSource;
+        private LedgermodeMaintenanceBrowserDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
+        private System.Windows.Forms.BindingSource assetBindingSource;
+        private LedgermodeMaintenanceBrowserDataSetTableAdapters.AssetTableAdapter assetTableAdapter;
+        private System.Windows.Forms.BindingSource assetBrowserBindingSource;
+        private LedgermodeMaintenanceBrowserDataSetTableAdapters.AssetBrowserTableAdapter assetBrowserTableAdapter;
+        private System.Windows.Forms.BindingSource ledgerModeBindingSource;
+        private LedgermodeMaintenanceBrowserDataSetTableAdapters.LedgerModeTableAdapter ledgerModeTableAdapter;
+        private System.Windows.Forms.DataGridViewTextBoxColumn assetNameColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ledgerModeNameColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn idColumn;
+        private System.Windows.Forms.BindingSource ledgerModeBindingSource1;
+    }
+}

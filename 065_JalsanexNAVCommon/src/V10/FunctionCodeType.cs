@@ -1,0 +1,16 @@
+namespace Jalsanex.NAV.Common.V10 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/NTCA/1.0/common")]
+    public enum FunctionCodeType {
+        
+        /// <remarks/>
+        OK,
+        
+        /// <remarks/>
+        ERROR,
+    }
+}

@@ -1,0 +1,36 @@
+namespace Jalsanex.NAV.Common.V10 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/NTCA/1.0/common")]
+    public partial class NotificationType {
+        
+        private string notificationCodeField;
+        
+        private string notificationTextField;
+        
+        /// <remarks/>
+        public string notificationCode {
+            get {
+                return this.notificationCodeField;
+            }
+            set {
+                this.notificationCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string notificationText {
+            get {
+                return this.notificationTextField;
+            }
+            set {
+                this.notificationTextField = value;
+            }
+        }
+    }
+}

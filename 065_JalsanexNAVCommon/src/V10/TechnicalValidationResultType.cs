@@ -1,0 +1,48 @@
+namespace Jalsanex.NAV.Common.V10 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/NTCA/1.0/common")]
+    public partial class TechnicalValidationResultType {
+        
+        private TechnicalResultCodeType validationResultCodeField;
+        
+        private string validationErrorCodeField;
+        
+        private string messageField;
+        
+        /// <remarks/>
+        public TechnicalResultCodeType validationResultCode {
+            get {
+                return this.validationResultCodeField;
+            }
+            set {
+                this.validationResultCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string validationErrorCode {
+            get {
+                return this.validationErrorCodeField;
+            }
+            set {
+                this.validationErrorCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Jalsanex.M2M
+{
+  /// <summary>
+  /// Holds the queried state.
+  /// </summary>
+  public class OperationResultGetBizonylat : OperationResultBizonylatBase
+  {
+  }
+}

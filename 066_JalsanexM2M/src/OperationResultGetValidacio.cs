@@ -1,0 +1,9 @@
+namespace Jalsanex.M2M
+{
+  /// <summary>
+  /// Holds the queried validation state.
+  /// </summary>
+  public class OperationResultGetValidacio : OperationResultValidacioBase
+  {
+  }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace Jalsanex.M2M
+{
+    /// <summary>
+    /// Operation result of SendDocument
+    /// </summary>
+    public class OperationResultSendDocument : OperationResultDocumentBase
+    {
+        #region Constructors
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public OperationResultSendDocument()
+            : base()
+        {
+            // The lists are created here and have private setters, so callers add to them and
+            // never receive null.
+            Errors = new List<DocumentError>();
+            AttachmentErrors = new List<AttachmentError>();
+        }
+        #endregion
+
+        #region Properties
+        /// <summary>
+        /// File ID
+        /// </summary>
+        public string FileId { get; set; }
+
+        /// <summary>
+        /// Arrival Number
+        /// </summary>
+        public string ArrivalNumber { get; set; }
+
+        /// <summary>
+        /// Document errors
+        /// </summary>
+        public List<DocumentError> Errors { get; private set; }
+
+        /// <summary>
+        /// Attachment errors
+        /// </summary>
+        public List<AttachmentError> AttachmentErrors { get; private set; }
+
+        /// <summary>
+        /// Persistence message
+        /// </summary>
+        [DefaultValue(null)]
+        public string PersistenceMessage { get; set; }
+        #endregion
+    }
+}

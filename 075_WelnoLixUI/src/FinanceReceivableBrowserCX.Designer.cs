@@ -1,0 +1,758 @@
+namespace WelnoLix.UI
+{
+    partial class FinanceReceivableBrowserCX
+    {
+        /// <summary>
+        /// Designer inicializáló metódus
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode5 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode3 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode6 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode7 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode8 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode9 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode10 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode11 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode12 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode13 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode14 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode15 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode16 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode17 = new DevExpress.XtraGrid.GridLevelNode();
+            this.financeReceivableItemGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFpiName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiCN = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiMass = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpiMassEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpiTaxTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiTaxName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpiAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpiTax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpiTaxEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpiAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiParallelAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiFinanceLinkId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiAutoAccountEventId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpiCurrencyId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.financeItemCollectorGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFpicCollectorName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpicCategoryName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpicAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpicAmountDecimalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpicLedgerRelated = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpicLedgerRelatedCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colFpicPercent = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpicPercentDecimalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colIsPercent = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpicIsPercentCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.financeTaxVoucherInfoGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFtviVATRegNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtviPartnerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtviVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtviTransactionTypeId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftviTransactionTypeIdLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colFtviCashAccounting = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ttviCashAccountingCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colFtviKATA = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ttviKATACheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.financeTaxGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFtTaxTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtTaxShortName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtSide = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftSideLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colFtDeferred = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftDeferredCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colFtFulfilmentDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftFulfilmentDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFtAmountRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftAmountRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtTaxRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftTaxRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtVoucherAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftVoucherAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtVoucherTax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftVoucherTaxEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtReturnAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftReturnAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtReturnTax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftReturnTaxEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtParallelAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.financeTaxRestGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFtrFinanceReceivableItemName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtrSide = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftrSideLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colFtrAmountRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftrAmountRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtrTaxRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftrTaxRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtrAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftrAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtrTax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ftrTaxEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFtrAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtrSecondaryAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtrParallelAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtrSecondaryParallelAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFtrCollectorName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.eventLogGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colEventLogEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEventLogTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEventLogContoUserName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEventLogPartnerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEventLogEventDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.eventLogEventDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.taskGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colTaskName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTaskPlannedStartDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.taskPlannedStartDateDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colTaskPlannedEndDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.taskPlannedEndDateDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colTaskStateName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTaskVituperative = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.taskVituperativeCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colTaskOwnerContoUserName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTaskResponsibleContoUserName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTaskResponsibleWorkGroupName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTaskStateFlag = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.avatarRelationGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colAvatarRelationName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAvatarRelationAvatarVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAvatarRelationCreated = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.avatarRelationCreatedDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.avatarPropertyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colAvatarPropertyOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAvatarPropertyName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAvatarPropertyValue = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAvatarPropertyReport = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.avatarPropertyreportCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.attachmentGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colAttachmentName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAttachmentFileExtension = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAttachmentIsDefault = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.attachmentIsDefaultCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colAttachmentIsGenerated = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.attachmentIsGeneratedCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colAttachmentIsSigned = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.attachmentIsSignedCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colAttachmentView = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.attachmentViewButton = new Jalsanex.Custom.RepositoryItemXCButtonEdit();
+            this.financeAcquittanceGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFaDueDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFaAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFaRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFaRateDifferenceAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFaKind = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFaReference = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFaPayOff = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.financeMixedRelationGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFmrFinanceMixedRelationKind = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fmrFinanceMixedRelationKindLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colFmrBookingDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fmrBookingDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFmrVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFmrName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.currencyRevaluationGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colCrVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCrSide = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.crSideLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colCrDueDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.crDueDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colCrBookingDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.crBookingDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colCrFromRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.crFromRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colCrToRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.crToRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colCrOpenInOriginalAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.crOpenInOriginalAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colCrRateDifferenceInBookingAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.crRateDifferenceInBookingAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colCrLastProcessed = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.crLastProcessedEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.avatarCollectorGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colAcCollectorName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAcCategoryName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAcPercent = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.acPercentEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colAcAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.acAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colAcIsPercent = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.acIsPercentCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colAcLedgerRelated = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.acLedgerRelatedCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.financeReceivableScheduleGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFpsAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpsAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpsDueDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpsDueDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.extraToolBar = new DevExpress.XtraBars.Bar();
+            this.ledgerViewBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
+            this.projectFilterControl = new RalbeRio.Project.UI.XProjectFilterControl();
+            this.withPlannedAcquittanceCheckEdit = new DevExpress.XtraEditors.CheckEdit();
+            this.unpayedCheckEdit = new DevExpress.XtraEditors.CheckEdit();
+            this.odmaIdFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();
+            this.descriptionEdit = new Jalsanex.Custom.XCTextEdit();
+            this.taxYearLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
+            this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.financeReceivableBrowserDataSet = new WelnoLix.Browsers.FinanceReceivableBrowserDataSet();
+            this.financeReceivableFileLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
+            this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.toDateEdit = new Jalsanex.Custom.XCDateEdit();
+            this.dateRangeTypeLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
+            this.fromDateEdit = new Jalsanex.Custom.XCDateEdit();
+            this.fromOrdinalNumberEdit = new Jalsanex.Custom.XCIntegerEdit();
+            this.toOrdinalNumberEdit = new Jalsanex.Custom.XCIntegerEdit();
+            this.voucherNumFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();
+            this.voucherNumEdit = new Jalsanex.Custom.XCTextEdit();
+            this.partnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
+            this.propertyFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();
+            this.propertyValueEdit = new Jalsanex.Custom.XCTextEdit();
+            this.propertyLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
+            this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.odmaIdEdit = new Jalsanex.Custom.XCTextEdit();
+            this.onlyOpenTaskOwnerFilterCheckEdit = new DevExpress.XtraEditors.CheckEdit();
+            this.lastEventDateRelationLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
+            this.lastEventDateEdit = new Jalsanex.Custom.XCDateEdit();
+            this.layoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.fileLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.taxYearLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.financeReceivableFileLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dateRangeFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.toDateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dateRangeTypeLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.fromDateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ordinalNumFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.fromOrdinalNumberFilterLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.toOrdinalNumberFilterLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.voucherNumFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.voucherNumFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.voucherNameFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.partnerFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.partnerFilterLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.voucherNumFilterLayoutGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.odmaIdLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.odmaIdFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.descriptionLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lastEventDateRelationLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lastEventDateLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.propertyFilterLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.propertyValueFilterTypeLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.propertyValueFilterLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.propertyFIlterNameComboLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.projectFilterControlLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.unpayedLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.withPlannedAcquittanceLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.onlyOpenTaskOwnerFilterLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
+            this.financeReceivableBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.financeReceivableTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableTableAdapter();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPartnerId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDepartmentId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCurrencyId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpVoucherDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpVoucherDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFpBookingDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpBookingDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFpDueDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpDueDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFpFulfilmentDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpFulfilmentDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFpCompletionDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpCompletionDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFpCurrentRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpCurrentRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpPartnerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpSumValue = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpSumValueEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpSumPaidValue = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpSumPaidValueEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpOrdinalnumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpCancellationState = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpCancellationState = new Jalsanex.Custom.RepositoryItemXVoucherStateColumn();
+            this.colFpElectronic = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpElectronicCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colFpCashAccounting = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpCashAccountingCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colFpContinuousFulfilment = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpContinuousFulfilmentCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colFpPlannedAcquittanceAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpPlannedAcquittanceAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpODMAId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpDepartmentName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpAgentPartnerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpParallelAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpOriginalRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpOriginalRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpTaxRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpTaxRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpAmountEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpTax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpTaxEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpLedgerItemName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpPropertyValue = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpOpenTaskCnt = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpLastEventLogDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpLastEventLogDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFpFinanceReceivableFileName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpFinanceReceivableId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpTypeId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpTypeIdLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colFpTransactionTypeId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpTransactionTypeIdLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colFpPartnerBankAccountNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpScontoDays = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpScontoRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpScontoRateEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpExpectedPayementDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpExpectedPayementDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.colFpWithholdingType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpWithholdingTypeLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colFpSourceVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpPartnerBankName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIsActive = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpIsActiveCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.ftdeteteEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
+            this.repositoryItemXLockStateColumn1 = new Jalsanex.Custom.RepositoryItemXLockStateColumn();
+            this.repositoryItemXCDecimalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeReceivableFileTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+            this.propertyTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.PropertyTableAdapter();
+            this.financeReceivableItemTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableItemTableAdapter();
+            this.avatarRelationTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.AvatarRelationTableAdapter();
+            this.avatarPropertyTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.AvatarPropertyTableAdapter();
+            this.eventLogTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.EventLogTableAdapter();
+            this.taskTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.TaskTableAdapter();
+            this.attachmentTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.AttachmentTableAdapter();
+            this.financeTaxVoucherInfoTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter();
+            this.financeTaxTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceTaxTableAdapter();
+            this.financeTaxRestTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceTaxRestTableAdapter();
+            this.financeItemCollectorTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceItemCollectorTableAdapter();
+            this.avatarCollectorTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.AvatarCollectorTableAdapter();
+            this.financeReceivableCurrencyRevaluationTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableCurrencyRevaluationTableAdapter();
+            this.financeReceivableScheduleTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableScheduleTableAdapter();
+            this.financeMixedRelationTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceMixedRelationTableAdapter();
+            this.financeAcquittanceTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceAcquittanceTableAdapter();
+            this.colFpDeposit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpDepositCheckBoxColumn = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colFpRoundingValue = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fpRoundingValueDecimalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpFinanceReceivableFileId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpWithholdingFinanceReceivableId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFpInvoiceId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDueAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.dueAmountDecimalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.colFpDeletedState = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.selectLayoutControl = new DevExpress.XtraLayout.LayoutControl();
+            this.shownPropertiesEdit = new Jalsanex.Custom.XCTextEdit();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.shownPropertiesLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.colPaymentMode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.paymentModeLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
+            this.colProjectName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colItemRateMode = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel1)).BeginInit();
+            this.propertySplit.Panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel2)).BeginInit();
+            this.propertySplit.Panel2.SuspendLayout();
+            this.propertySplit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).BeginInit();
+            this.DataPanel.SuspendLayout();
+            this.FilterPanel.SuspendLayout();
+            this.SelectPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FilterSeparatorPanel)).BeginInit();
+            this.FunctionPanel.SuspendLayout();
+            this.ButtonsPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).BeginInit();
+            this.MainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.settingsMenuManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeReceivableItemGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpiMassEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpiAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpiTaxEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeItemCollectorGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpicAmountDecimalEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpicLedgerRelatedCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpicPercentDecimalEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpicIsPercentCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeTaxVoucherInfoGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftviTransactionTypeIdLookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ttviCashAccountingCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ttviKATACheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeTaxGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftSideLookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftDeferredCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftFulfilmentDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftFulfilmentDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftAmountRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftTaxRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftVoucherAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftVoucherTaxEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftReturnAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftReturnTaxEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeTaxRestGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftrSideLookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftrAmountRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftrTaxRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftrAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftrTaxEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eventLogGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eventLogEventDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eventLogEventDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taskGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taskPlannedStartDateDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taskPlannedStartDateDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taskPlannedEndDateDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taskPlannedEndDateDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taskVituperativeCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.avatarRelationGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.avatarRelationCreatedDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.avatarRelationCreatedDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.avatarPropertyGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.avatarPropertyreportCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentIsDefaultCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentIsGeneratedCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentIsSignedCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentViewButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeAcquittanceGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeMixedRelationGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fmrFinanceMixedRelationKindLookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fmrBookingDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fmrBookingDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyRevaluationGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crSideLookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crDueDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crDueDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crBookingDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crBookingDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crFromRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crToRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crOpenInOriginalAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crRateDifferenceInBookingAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crLastProcessedEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crLastProcessedEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.avatarCollectorGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.acPercentEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.acAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.acIsPercentCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.acLedgerRelatedCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeReceivableScheduleGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpsAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpsDueDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpsDueDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl)).BeginInit();
+            this.layoutControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.withPlannedAcquittanceCheckEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.unpayedCheckEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.odmaIdFilterTypeLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.descriptionEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeReceivableBrowserDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeReceivableFileLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeReceivableFileBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateEdit.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateRangeTypeLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromOrdinalNumberEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toOrdinalNumberEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.voucherNumFilterTypeLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.voucherNumEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterTypeLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyValueEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.odmaIdEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.onlyOpenTaskOwnerFilterCheckEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lastEventDateRelationLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lastEventDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lastEventDateEdit.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fileLayoutControlGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxYearLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeReceivableFileLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateRangeFilterLayoutGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateRangeTypeLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ordinalNumFilterLayoutGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromOrdinalNumberFilterLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toOrdinalNumberFilterLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.voucherNumFilterLayoutGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.voucherNumFilterTypeLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.voucherNameFilterLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterLayoutGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.voucherNumFilterLayoutGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.odmaIdLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.odmaIdFilterLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.descriptionLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lastEventDateRelationLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lastEventDateLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterLayoutControlGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyValueFilterTypeLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyValueFilterLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFIlterNameComboLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.projectFilterControlLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.unpayedLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.withPlannedAcquittanceLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.onlyOpenTaskOwnerFilterLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.financeReceivableBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpVoucherDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpVoucherDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpBookingDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpBookingDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDueDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDueDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpFulfilmentDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpFulfilmentDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpCompletionDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpCompletionDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpCurrentRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSumValueEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSumPaidValueEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpCancellationState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpElectronicCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpCashAccountingCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpContinuousFulfilmentCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpPlannedAcquittanceAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpOriginalRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpTaxRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpTaxEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpLastEventLogDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpLastEventLogDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpTypeIdLookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpTransactionTypeIdLookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpScontoRateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpExpectedPayementDateEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpExpectedPayementDateEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpWithholdingTypeLookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpIsActiveCheckBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftdeteteEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ftdeteteEdit.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemXLockStateColumn1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemXCDecimalEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDepositCheckBoxColumn)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpRoundingValueDecimalEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dueAmountDecimalEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.selectLayoutControl)).BeginInit();
+            this.selectLayoutControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.shownPropertiesEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.shownPropertiesLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paymentModeLookUpEdit)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // OkBtn
+            // 
+            this.OkBtn.Location = new System.Drawing.Point(52, 3);
+            // 
+            // browserToolsDockControl
+            // 
+            this.browserToolsDockControl.Location = new System.Drawing.Point(0, 421);
+            this.browserToolsDockControl.Manager = this.settingsMenuManager;
+            this.browserToolsDockControl.Size = new System.Drawing.Size(1360, 26);
+            // 
+            // browserBarManager
+            // 
+            this.browserBarManager.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.extraToolBar});
+            this.browserBarManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.ledgerViewBarButtonItem});
+            this.browserBarManager.ShowInsertNonModal = true;
+            this.browserBarManager.ShowOpenNonModal = true;
+            this.browserBarManager.ShowRefreshCurrent = true;
+            this.browserBarManager.ShowRefreshMulti = true;
+            this.browserBarManager.ShowView = true;
+            // 
+            // rowCountLabel
+            // 
+            this.rowCountLabel.ImageOptions.ImageUri.Uri = "AlignJustify";
+            // 
+            // propertySplit
+            // 
+            this.propertySplit.Size = new System.Drawing.Size(1360, 421);
+            // 
+            // browserGrid
+            // 
+            this.browserGrid.DataSource = this.financeReceivableBindingSource;
+            gridLevelNode1.LevelTemplate = this.financeReceivableItemGridView;
+            gridLevelNode3.LevelTemplate = this.financeItemCollectorGridView;
+            gridLevelNode3.RelationName = "fFinanceReceivableItemFinanceItemCollector";
+            gridLevelNode1.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
+            gridLevelNode3});
+            gridLevelNode1.RelationName = "fFinanceReceivableFinanceReceivableItem";
+            gridLevelNode5.LevelTemplate = this.financeTaxVoucherInfoGridView;
+            gridLevelNode6.LevelTemplate = this.financeTaxGridView;
+            gridLevelNode6.RelationName = "fFinanceReceivableFinanceTax";
+            gridLevelNode7.LevelTemplate = this.financeTaxRestGridView;
+            gridLevelNode7.RelationName = "fFinanceReceivableFinanceTaxRest";
+            gridLevelNode5.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
+            gridLevelNode6,
+            gridLevelNode7});
+            gridLevelNode5.RelationName = "fFinanceReceivableFinanceTaxVoucherInfo";
+            gridLevelNode8.LevelTemplate = this.eventLogGridView;
+            gridLevelNode8.RelationName = "fFinanceReceivableEventLog";
+            gridLevelNode9.LevelTemplate = this.taskGridView;
+            gridLevelNode9.RelationName = "fFinanceReceivableTask";
+            gridLevelNode10.LevelTemplate = this.avatarRelationGridView;
+            gridLevelNode10.RelationName = "fFinanceReceivableAvatarRelation";
+            gridLevelNode11.LevelTemplate = this.avatarPropertyGridView;
+            gridLevelNode11.RelationName = "fFinanceReceivableAvatarProperty";
+            gridLevelNode12.LevelTemplate = this.attachmentGridView;
+            gridLevelNode12.RelationName = "fFinanceReceivableAttachment";
+            gridLevelNode13.LevelTemplate = this.financeAcquittanceGridView;
+            gridLevelNode13.RelationName = "fFinanceReceivableFinanceAcquittance";
+            gridLevelNode14.LevelTemplate = this.financeMixedRelationGridView;
+            gridLevelNode14.RelationName = "fFinanceReceivableFinanceMixedRelation";
+            gridLevelNode15.LevelTemplate = this.currencyRevaluationGridView;
+            gridLevelNode15.RelationName = "fFinanceReceivableFinanceReceivableCurrencyRevaluation";
+            gridLevelNode16.LevelTemplate = this.avatarCollectorGridView;
+            gridLevelNode16.RelationName = "fFinanceReceivableAvatarCollector";
+            gridLevelNode17.LevelTemplate = this.financeReceivableScheduleGridView;
+            gridLevelNode17.RelationName = "fFinanceReceivableFinanceReceivableSchedule";
+            this.browserGrid.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
+            gridLevelNode1,
+            gridLevelNode5,
+            gridLevelNode8,
+            gridLevelNode9,
+            gridLevelNode10,
+            gridLevelNode11,
+            gridLevelNode12,
+            gridLevelNode13,
+            gridLevelNode14,
+            gridLevelNode15,
+            gridLevelNode16,
+            gridLevelNode17});
+            this.browserGrid.PageSettings.Landscape = true;
+            this.browserGrid.PageSettings.Margins.Left = 40;
+            this.browserGrid.PageSettings.Margins.Top = 60;
+            this.browserGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.fpVoucherDateEdit,
+            this.fpBookingDateEdit,
+            this.fpDueDateEdit,
+            this.fpFulfilmentDateEdit,
+            this.fpCompletionDateEdit,
+            this.fpCurrentRateEdit,
+            this.fpSumValueEdit,
+            this.fpSumPaidValueEdit,
+            this.fpCancellationState,
+            this.fpPlannedAcquittanceAmountEdit,
+            this.fpElectronicCheckBox,
+            this.fpCashAccountingCheckBox,
+            this.fpContinuousFulfilmentCheckBox,
+            this.fpOriginalRateEdit,
+            this.fpTaxRateEdit,
+            this.fpAmountEdit,
+            this.fpTaxEdit,
+            this.fpLastEventLogDateEdit,
+            this.fpTransactionTypeIdLookUpEdit,
+            this.fpTypeIdLookUpEdit,
+            this.fpScontoRateEdit,
+            this.fpExpectedPayementDateEdit,
+            this.fpWithholdingTypeLookUpEdit,
+            this.fpIsActiveCheckBox,
+            this.fpiMassEdit,
+            this.fpiAmountEdit,
+            this.fpiTaxEdit,
+            this.fpicIsPercentCheckBox,
+            this.fpicLedgerRelatedCheckBox,
+            this.ftviTransactionTypeIdLookUpEdit,
+            this.ttviCashAccountingCheckBox,
+            this.ttviKATACheckBox,
+            this.ftDeferredCheckBox,
+            this.ftSideLookUpEdit,
+            this.ftFulfilmentDateEdit,
+            this.ftAmountRateEdit,
+            this.ftTaxRateEdit,
+            this.ftVoucherAmountEdit,
+            this.ftVoucherTaxEdit,
+            this.ftReturnAmountEdit,
+            this.ftdeteteEdit,
+            this.ftReturnTaxEdit,
+            this.ftrSideLookUpEdit,
+            this.ftrAmountRateEdit,
+            this.ftrTaxRateEdit,
+            this.ftrAmountEdit,
+            this.ftrTaxEdit,
+            this.acPercentEdit,
+            this.acAmountEdit,
+            this.acIsPercentCheckBox,
+            this.acLedgerRelatedCheckBox,
+            this.taskVituperativeCheckBox,
+            this.repositoryItemXLockStateColumn1,
+            this.avatarPropertyreportCheckBox,
+            this.attachmentIsDefaultCheckBox,
+            this.attachmentIsGeneratedCheckBox,
+            this.attachmentIsSignedCheckBox,
+            this.fmrBookingDateEdit,
+            this.fmrFinanceMixedRelationKindLookUpEdit,
+            this.crSideLookUpEdit,
+            this.crDueDateEdit,
+            this.crBookingDateEdit,
+            this.repositoryItemXCDecimalEdit,
+            this.crFromRateEdit,
+            this.crToRateEdit,
+            this.crOpenInOriginalAmountEdit,
+            this.crRateDifferenceInBookingAmountEdit,
+            this.crLastProcessedEdit,
+            this.fpsDueDateEdit,
+            this.fpsAmountEdit,
+            this.attachmentViewButton,
+            this.fpDepositCheckBoxColumn,
+            this.fpRoundingValueDecimalEdit,
+            this.dueAmountDecimalEdit,
+            this.paymentModeLookUpEdit});
+            this.browserGrid.Size = new System.Drawing.Size(1360, 421);
+            this.browserGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.financeReceivableItemGridView,
+            this.financeItemCollectorGridView,
+            this.financeTaxVoucherInfoGridView,
+            this.financeTaxGridView,
+            this.financeTaxRestGridView,
+            this.eventLogGridView,
+            this.taskGridView,
+            this.avatarRelationGridView,
+            this.avatarPropertyGridView,
+            this.attachmentGridView,
+            this.financeAcquittanceGridView,
+            this.financeMixedRelationGridView,
+            this.currencyRevaluationGridView,
+            this.avatarCollectorGridView,
+            this.financeReceivableScheduleGridView});
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+        }
+    }
+}

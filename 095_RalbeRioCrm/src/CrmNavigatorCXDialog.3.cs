@@ -1,0 +1,8 @@
+using Jalsanex.Base;
+
+namespace RalbeRio.Crm
+{
+    internal partial class CrmNavigatorCXDialog : CXBaseForm
+    {
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using RalbeRio.Data;
+using RalbeRio.Stock;
+using RalbeRio.Util;
+using Jalsanex.Util;
+using System.Xml.Serialization;
+
+namespace Jalsanex.Torvedor.Agro
+{
+	/// <summary>
+	/// Books one stock issue for an animal death; a finalize failure becomes a warning, not an
+	/// exception.
+	/// </summary>
+	class DeathStockManager: AgroHandlerBase
+	{
+		private AgroSettings mAgroSettings;
+		
+		public Death mDeath { get; protected set; }
+		
+		TaxYear mTaxYear = new TaxYear();
+		
+        public DeathStockManager(Death death, SqlConnection connection, SqlTransaction transaction)
+            : base(connection, transaction)
+        {
+            if (death == null)
+            {
+                throw new ArgumentNullException("death");
+            }
+            
+            mDeath = death;
+        }
+        protected override void DoPerform()
+        {
+        	string xml = ContoPluginParam.LoadXml(Locals.AgroGUID, Connection, Transaction);
+            if (!string.IsNullOrWhiteSpace(xml))
+            {
+            	try
+            	{
+            		using (StringReader reader = new StringReader(xml))
+            		{
+            			XmlSerializer serializer = new XmlSerializer(typeof(AgroSettings));
+            			mAgroSettings = (AgroSettings)serializer.Deserialize(reader);
+            			reader.Close();
+            		}
+            	}
+            	catch
+            	{
+            	}
+            }
+            // Unreadable settings XML leaves the settings null and ends here as missing settings.
+            if (mAgroSettings == null || mAgroSettings.DeathBookingTypeId < 1 || string.IsNullOrWhiteSpace(mAgroSettings.DeathName))
+            {
+            	throw new VoucherHandlerException(LocalText.MsgWarMissingSettings);
+            }
+            
+            mTaxYear.Load(mDeath.TaxYearId, Connection, Transaction);
+        	if (!mTaxYear.IsLoaded)
+            {
+                throw new VoucherHandlerException (ContoMessageBox.WarningNoTaxYear);
+            }
+
+        	ProcessDestinationOutput(mDeath);
+
+        }
+		private void ProcessDestinationOutput(Death death)
+		{
+      		// Checked before the voucher is built, so a missing stock or file writes nothing.
+      		if(mDeath.StockId < 1)
+      		{
+      			throw new VoucherHandlerException(ContoMessageBox.WarningNoStock);
+      		}
+      		if(mDeath.StockVoucherFileId < 1)
+      		{
+      			throw new VoucherHandlerException(ContoMessageBox.WarningNoFile);
+      		}
+      		
+
+        	StockMove doc = new StockMove(mDeath.StockId, mDeath.TaxYearId, (int)StockMoveCode.Out, Connection, Transaction, false);
+        	
+        	StockMoveDataSet.StockMoveRow docRow = doc.StockMoveRow;
+        	
+        	docRow.TypeId = 2;
+			docRow.LayerId = 1;
+			
+			docRow.Name = mAgroSettings.DeathName;
+			docRow.StockMoveBookingTypeId = mAgroSettings.DeathBookingTypeId;
+			docRow.TransactionTypeId = (int)TransactionTypeCode.Stock;
+
+			// Throws if the death has no move date.
+			docRow.MoveDate = mDeath.MoveDate.Value;
+			docRow.CurrencyId = "HUF";
+			// Converts forints into the tax year's currency; the move line reuses this rate.
+			docRow.Rate = ExchangeRate.Get(docRow.MoveDate, mTaxYear.BookingExchangeType, docRow.CurrencyId, mTaxYear.CurrencyId, Connection, Transaction);
+			
+			StockMove.CreateClientVoucherAddressRow(doc.StockMoveDataSet);
+			
+			StockMoveDataSet.MoveRow moveRow = doc.StockMoveDataSet.Move.NewMoveRow();
+
+			moveRow.ProductId = mDeath.ProductId;
+			moveRow.StockMoveId = docRow.Id;
+			moveRow.OrdinalNumber = 0; // only one
+			moveRow.Quantity = mDeath.Quantity;
+			moveRow.SecondaryQuantity = mDeath.SecondaryQuantity;
+			moveRow.Rate = docRow.Rate;
+			
+			// Left unset unless the death gives a positive account.
+			if (mDeath.SecondaryAccountId > 0) {
+				moveRow.SecondaryAccountId = mDeath.SecondaryAccountId;
+			}
+			
+			doc.StockMoveDataSet.Move.AddMoveRow(moveRow);
+			doc.Save();
+			doc.StockMoveDataSet.AcceptChanges();
+			
+			// Abs keeps a minus sign out of the savepoint name.
+			string sp = string.Format("BeforeStockMoveFinalized {0}", Math.Abs(docRow.Id));
+			// Rollback to this point undoes only the finalize attempt; the saved voucher stays.
+			Transaction.Save(sp);
+			
+			try {
+				doc.FinalizeIt(false); // raises exception...
+			}
+			catch (Exception ex) {
+				Transaction.Rollback(sp);
+				// Labelled by reference when set, otherwise by the settings name.
+				Warnings.AppendLine(string.Format("{0}: {1}", docRow.IsReferenceNull() ? docRow.Name : docRow.Reference, ex.Message));
+			}
+			finally {
+				doc = null;
+			}
+		}
+	}
+}

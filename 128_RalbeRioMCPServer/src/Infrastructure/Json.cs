@@ -1,0 +1,26 @@
+using System.Web.Script.Serialization;
+
+namespace RalbeRio.MCPServer.Infrastructure
+{
+    internal static class Json
+    {
+        /// <summary>
+        /// The serializer's default length limit is lifted so that large result lists serialize
+        /// instead of throwing.
+        /// </summary>
+        private static readonly JavaScriptSerializer Serializer = new JavaScriptSerializer
+        {
+            MaxJsonLength = int.MaxValue
+        };
+
+        public static string Serialize(object value)
+        {
+            return Serializer.Serialize(value);
+        }
+
+        public static T Deserialize<T>(string json)
+        {
+            return Serializer.Deserialize<T>(json);
+        }
+    }
+}

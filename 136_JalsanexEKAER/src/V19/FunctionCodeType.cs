@@ -1,0 +1,36 @@
+using System.CodeDom.Compiler;
+namespace Jalsanex.EKAER.V19
+{
+
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/EKAER/1.0/common")]
+    public enum FunctionCodeType {
+        
+        /// <remarks/>
+        OK,
+        
+        /// <remarks/>
+        WARNING,
+        
+        /// <remarks/>
+        ERROR,
+    }
+
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="FunctionCodeType", Namespace="http://schemas.nav.gov.hu/EKAER/1.0/ekaermanagement")]
+    public enum FunctionCodeType1 {
+        
+        /// <remarks/>
+        OK,
+        
+        /// <remarks/>
+        WARNING,
+        
+        /// <remarks/>
+        ERROR,
+    }
+}

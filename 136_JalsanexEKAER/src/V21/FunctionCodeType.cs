@@ -1,0 +1,19 @@
+using System.CodeDom.Compiler;
+namespace Jalsanex.EKAER.V21
+{
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/EKAER/1.0/common")]
+    public enum FunctionCodeType {
+        
+        /// <remarks/>
+        OK,
+        
+        /// <remarks/>
+        WARNING,
+        
+        /// <remarks/>
+        ERROR,
+    }
+}

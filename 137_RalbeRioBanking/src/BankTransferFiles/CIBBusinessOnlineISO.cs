@@ -1,0 +1,28 @@
+using System.Data.SqlClient;
+using Jalsanex.BankingAddon;
+
+namespace RalbeRio.Banking.BankTransferFiles
+{
+	/// <summary>
+	/// Writes an XML file through the shared PerformSaveHTC export; no fixed-width files are
+	/// produced.
+	/// </summary>
+	class CIBBusinessOnlineISO : BankTransferFile
+	{
+		public CIBBusinessOnlineISO() {}
+
+		public CIBBusinessOnlineISO(SqlConnection connection, SqlTransaction transaction) : base(connection, transaction) {}
+
+		public override string FileFilter
+		{
+			get { return "*.xml"; }
+		}
+
+		protected override void PerformSave()
+		{
+			PerformSaveHTC();
+		}
+
+
+	}
+}

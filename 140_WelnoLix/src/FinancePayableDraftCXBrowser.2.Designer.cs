@@ -1,0 +1,768 @@
+#pragma warning disable CC0021 // Use nameof
+
+namespace WelnoLix
+{
+    partial class FinancePayableDraftCXBrowser
+    {
+        #region Inicializálás
+        #region Rész 3
+
+        private void InitializeComponentPart3()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinancePayableDraftCXBrowser));
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject8 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject9 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject10 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject11 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject12 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject13 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject14 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject15 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject17 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject18 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject20 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject21 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject22 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject23 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject24 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject25 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject26 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject27 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.attachmentViewButton.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("attachmentViewButton.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("attachmentViewButton.Buttons1"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject8, "", null, null, true)});
+            this.attachmentViewButton.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.attachmentViewButton.Name = "attachmentViewButton";
+            this.attachmentViewButton.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            // 
+            // financeAcquittanceGridView
+            // 
+            this.financeAcquittanceGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colFaDueDate,
+            this.colFaAmount,
+            this.colFaRate,
+            this.colFaRateDifferenceAmount,
+            this.colFaKind,
+            this.colFaReference,
+            this.colFaPayOff});
+            this.financeAcquittanceGridView.GridControl = this.browserGrid;
+            this.financeAcquittanceGridView.Name = "financeAcquittanceGridView";
+            this.financeAcquittanceGridView.OptionsBehavior.Editable = false;
+            this.financeAcquittanceGridView.OptionsBehavior.ReadOnly = true;
+            this.financeAcquittanceGridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.financeAcquittanceGridView.OptionsView.ShowGroupPanel = false;
+            this.financeAcquittanceGridView.OptionsView.ShowIndicator = false;
+            this.financeAcquittanceGridView.ViewCaption = "Kiegyenítések";
+            // 
+            // colFaDueDate
+            // 
+            this.colFaDueDate.Caption = "Dátum";
+            this.colFaDueDate.FieldName = "DueDate";
+            this.colFaDueDate.Name = "colFaDueDate";
+            this.colFaDueDate.Visible = true;
+            this.colFaDueDate.VisibleIndex = 0;
+            // 
+            // colFaAmount
+            // 
+            this.colFaAmount.Caption = "Összeg";
+            this.colFaAmount.FieldName = "Amount";
+            this.colFaAmount.Name = "colFaAmount";
+            this.colFaAmount.Visible = true;
+            this.colFaAmount.VisibleIndex = 1;
+            // 
+            // colFaRate
+            // 
+            this.colFaRate.Caption = "Árfolyam";
+            this.colFaRate.FieldName = "Rate";
+            this.colFaRate.Name = "colFaRate";
+            this.colFaRate.Visible = true;
+            this.colFaRate.VisibleIndex = 2;
+            // 
+            // colFaRateDifferenceAmount
+            // 
+            this.colFaRateDifferenceAmount.Caption = "Árfolyam kül.";
+            this.colFaRateDifferenceAmount.CustomizationCaption = "Árfolyam különbözet";
+            this.colFaRateDifferenceAmount.FieldName = "RateDifferenceAmount";
+            this.colFaRateDifferenceAmount.Name = "colFaRateDifferenceAmount";
+            this.colFaRateDifferenceAmount.ToolTip = "Árfolyam különbözet";
+            this.colFaRateDifferenceAmount.Visible = true;
+            this.colFaRateDifferenceAmount.VisibleIndex = 3;
+            // 
+            // colFaKind
+            // 
+            this.colFaKind.Caption = "Forrás";
+            this.colFaKind.FieldName = "Kind";
+            this.colFaKind.Name = "colFaKind";
+            this.colFaKind.Visible = true;
+            this.colFaKind.VisibleIndex = 4;
+            // 
+            // colFaReference
+            // 
+            this.colFaReference.Caption = "Referencia";
+            this.colFaReference.FieldName = "Reference";
+            this.colFaReference.Name = "colFaReference";
+            this.colFaReference.Visible = true;
+            this.colFaReference.VisibleIndex = 5;
+            // 
+            // colFaPayOff
+            // 
+            this.colFaPayOff.Caption = "F";
+            this.colFaPayOff.CustomizationCaption = "Fizetve";
+            this.colFaPayOff.FieldName = "PayOff";
+            this.colFaPayOff.Name = "colFaPayOff";
+            this.colFaPayOff.ToolTip = "Fiezetve";
+            this.colFaPayOff.Visible = true;
+            this.colFaPayOff.VisibleIndex = 6;
+            // 
+            // financeMixedRelationGridView
+            // 
+            this.financeMixedRelationGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colFmrFinanceMixedRelationKind,
+            this.colFmrBookingDate,
+            this.colFmrVoucherNum,
+            this.colFmrName});
+            this.financeMixedRelationGridView.GridControl = this.browserGrid;
+            this.financeMixedRelationGridView.Name = "financeMixedRelationGridView";
+            this.financeMixedRelationGridView.OptionsBehavior.Editable = false;
+            this.financeMixedRelationGridView.OptionsBehavior.ReadOnly = true;
+            this.financeMixedRelationGridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.financeMixedRelationGridView.OptionsView.ShowGroupPanel = false;
+            this.financeMixedRelationGridView.OptionsView.ShowIndicator = false;
+            this.financeMixedRelationGridView.ViewCaption = "Kapcsolódó könyvelési bizonylatok";
+            // 
+            // colFmrFinanceMixedRelationKind
+            // 
+            this.colFmrFinanceMixedRelationKind.Caption = "Kapcsolat";
+            this.colFmrFinanceMixedRelationKind.ColumnEdit = this.fmrFinanceMixedRelationKindLookUpEdit;
+            this.colFmrFinanceMixedRelationKind.FieldName = "FinanceMixedRelationKind";
+            this.colFmrFinanceMixedRelationKind.Name = "colFmrFinanceMixedRelationKind";
+            this.colFmrFinanceMixedRelationKind.Visible = true;
+            this.colFmrFinanceMixedRelationKind.VisibleIndex = 0;
+            this.colFmrFinanceMixedRelationKind.Width = 291;
+            // 
+            // fmrFinanceMixedRelationKindLookUpEdit
+            // 
+            this.fmrFinanceMixedRelationKindLookUpEdit.AutoHeight = false;
+            this.fmrFinanceMixedRelationKindLookUpEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.fmrFinanceMixedRelationKindLookUpEdit.Name = "fmrFinanceMixedRelationKindLookUpEdit";
+            // 
+            // colFmrBookingDate
+            // 
+            this.colFmrBookingDate.Caption = "Könyvelve";
+            this.colFmrBookingDate.ColumnEdit = this.fmrBookingDateEdit;
+            this.colFmrBookingDate.FieldName = "BookingDate";
+            this.colFmrBookingDate.Name = "colFmrBookingDate";
+            this.colFmrBookingDate.Visible = true;
+            this.colFmrBookingDate.VisibleIndex = 1;
+            this.colFmrBookingDate.Width = 77;
+            // 
+            // fmrBookingDateEdit
+            // 
+            this.fmrBookingDateEdit.AutoHeight = false;
+            this.fmrBookingDateEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.fmrBookingDateEdit.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.fmrBookingDateEdit.Name = "fmrBookingDateEdit";
+            // 
+            // colFmrVoucherNum
+            // 
+            this.colFmrVoucherNum.Caption = "Bizonylatszám";
+            this.colFmrVoucherNum.FieldName = "VoucherNum";
+            this.colFmrVoucherNum.Name = "colFmrVoucherNum";
+            this.colFmrVoucherNum.Visible = true;
+            this.colFmrVoucherNum.VisibleIndex = 2;
+            this.colFmrVoucherNum.Width = 145;
+            // 
+            // colFmrName
+            // 
+            this.colFmrName.Caption = "Megnevezés";
+            this.colFmrName.FieldName = "Name";
+            this.colFmrName.Name = "colFmrName";
+            this.colFmrName.Visible = true;
+            this.colFmrName.VisibleIndex = 3;
+            this.colFmrName.Width = 653;
+            // 
+            // currencyRevaluationGridView
+            // 
+            this.currencyRevaluationGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colCrVoucherNum,
+            this.colCrSide,
+            this.colCrDueDate,
+            this.colCrBookingDate,
+            this.colCrFromRate,
+            this.colCrToRate,
+            this.colCrOpenInOriginalAmount,
+            this.colCrRateDifferenceInBookingAmount,
+            this.colCrLastProcessed});
+            this.currencyRevaluationGridView.GridControl = this.browserGrid;
+            this.currencyRevaluationGridView.Name = "currencyRevaluationGridView";
+            this.currencyRevaluationGridView.OptionsBehavior.Editable = false;
+            this.currencyRevaluationGridView.OptionsBehavior.ReadOnly = true;
+            this.currencyRevaluationGridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.currencyRevaluationGridView.OptionsView.ShowGroupPanel = false;
+            this.currencyRevaluationGridView.OptionsView.ShowIndicator = false;
+            this.currencyRevaluationGridView.ViewCaption = "Árfolyam átértékelések";
+            // 
+            // colCrVoucherNum
+            // 
+            this.colCrVoucherNum.Caption = "Bizonylatszám";
+            this.colCrVoucherNum.FieldName = "VoucherNum";
+            this.colCrVoucherNum.Name = "colCrVoucherNum";
+            this.colCrVoucherNum.Visible = true;
+            this.colCrVoucherNum.VisibleIndex = 0;
+            // 
+            // colCrSide
+            // 
+            this.colCrSide.Caption = "Irány";
+            this.colCrSide.ColumnEdit = this.crSideLookUpEdit;
+            this.colCrSide.FieldName = "Side";
+            this.colCrSide.Name = "colCrSide";
+            this.colCrSide.Visible = true;
+            this.colCrSide.VisibleIndex = 1;
+            // 
+            // crSideLookUpEdit
+            // 
+            this.crSideLookUpEdit.AutoHeight = false;
+            this.crSideLookUpEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.crSideLookUpEdit.Name = "crSideLookUpEdit";
+            // 
+            // colCrDueDate
+            // 
+            this.colCrDueDate.Caption = "Esedékes";
+            this.colCrDueDate.ColumnEdit = this.crDueDateEdit;
+            this.colCrDueDate.FieldName = "DueDate";
+            this.colCrDueDate.Name = "colCrDueDate";
+            this.colCrDueDate.Visible = true;
+            this.colCrDueDate.VisibleIndex = 2;
+            // 
+            // crDueDateEdit
+            // 
+            this.crDueDateEdit.AutoHeight = false;
+            this.crDueDateEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.crDueDateEdit.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.crDueDateEdit.Name = "crDueDateEdit";
+            // 
+            // colCrBookingDate
+            // 
+            this.colCrBookingDate.Caption = "Könyvelve";
+            this.colCrBookingDate.ColumnEdit = this.crBookingDateEdit;
+            this.colCrBookingDate.FieldName = "BookingDate";
+            this.colCrBookingDate.Name = "colCrBookingDate";
+            this.colCrBookingDate.Visible = true;
+            this.colCrBookingDate.VisibleIndex = 3;
+            // 
+            // crBookingDateEdit
+            // 
+            this.crBookingDateEdit.AutoHeight = false;
+            this.crBookingDateEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.crBookingDateEdit.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.crBookingDateEdit.Name = "crBookingDateEdit";
+            // 
+            // colCrFromRate
+            // 
+            this.colCrFromRate.Caption = "Árfolyamról";
+            this.colCrFromRate.ColumnEdit = this.crFromRateEdit;
+            this.colCrFromRate.FieldName = "FromRate";
+            this.colCrFromRate.Name = "colCrFromRate";
+            this.colCrFromRate.Visible = true;
+            this.colCrFromRate.VisibleIndex = 4;
+            // 
+            // crFromRateEdit
+            // 
+            this.crFromRateEdit.AutoHeight = false;
+            this.crFromRateEdit.Name = "crFromRateEdit";
+            this.crFromRateEdit.StoredDecimals = 8;
+            // 
+            // colCrToRate
+            // 
+            this.colCrToRate.Caption = "Árfolyamra";
+            this.colCrToRate.ColumnEdit = this.crToRateEdit;
+            this.colCrToRate.FieldName = "ToRate";
+            this.colCrToRate.Name = "colCrToRate";
+            this.colCrToRate.Visible = true;
+            this.colCrToRate.VisibleIndex = 5;
+            // 
+            // crToRateEdit
+            // 
+            this.crToRateEdit.AutoHeight = false;
+            this.crToRateEdit.Name = "crToRateEdit";
+            this.crToRateEdit.StoredDecimals = 8;
+            // 
+            // colCrOpenInOriginalAmount
+            // 
+            this.colCrOpenInOriginalAmount.Caption = "Összeg";
+            this.colCrOpenInOriginalAmount.ColumnEdit = this.crOpenInOriginalAmountEdit;
+            this.colCrOpenInOriginalAmount.FieldName = "OpenInOriginalAmount";
+            this.colCrOpenInOriginalAmount.Name = "colCrOpenInOriginalAmount";
+            this.colCrOpenInOriginalAmount.Visible = true;
+            this.colCrOpenInOriginalAmount.VisibleIndex = 6;
+            // 
+            // crOpenInOriginalAmountEdit
+            // 
+            this.crOpenInOriginalAmountEdit.AutoHeight = false;
+            this.crOpenInOriginalAmountEdit.Decimals = 0;
+            this.crOpenInOriginalAmountEdit.Name = "crOpenInOriginalAmountEdit";
+            // 
+            // colCrRateDifferenceInBookingAmount
+            // 
+            this.colCrRateDifferenceInBookingAmount.Caption = "Árfolyam különbözet";
+            this.colCrRateDifferenceInBookingAmount.ColumnEdit = this.crRateDifferenceInBookingAmountEdit;
+            this.colCrRateDifferenceInBookingAmount.FieldName = "RateDifferenceInBookingAmount";
+            this.colCrRateDifferenceInBookingAmount.Name = "colCrRateDifferenceInBookingAmount";
+            this.colCrRateDifferenceInBookingAmount.Visible = true;
+            this.colCrRateDifferenceInBookingAmount.VisibleIndex = 7;
+            // 
+            // crRateDifferenceInBookingAmountEdit
+            // 
+            this.crRateDifferenceInBookingAmountEdit.AutoHeight = false;
+            this.crRateDifferenceInBookingAmountEdit.Decimals = 0;
+            this.crRateDifferenceInBookingAmountEdit.Name = "crRateDifferenceInBookingAmountEdit";
+            // 
+            // colCrLastProcessed
+            // 
+            this.colCrLastProcessed.Caption = "Átértékelve";
+            this.colCrLastProcessed.ColumnEdit = this.crLastProcessedEdit;
+            this.colCrLastProcessed.FieldName = "LastProcessed";
+            this.colCrLastProcessed.Name = "colCrLastProcessed";
+            this.colCrLastProcessed.Visible = true;
+            this.colCrLastProcessed.VisibleIndex = 8;
+            // 
+            // crLastProcessedEdit
+            // 
+            this.crLastProcessedEdit.AutoHeight = false;
+            this.crLastProcessedEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.crLastProcessedEdit.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.crLastProcessedEdit.Name = "crLastProcessedEdit";
+            // 
+            // avatarCollectorGridView
+            // 
+            this.avatarCollectorGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colAcCollectorName,
+            this.colAcCategoryName,
+            this.colAcPercent,
+            this.colAcAmount,
+            this.colAcIsPercent,
+            this.colAcLedgerRelated});
+            this.avatarCollectorGridView.GridControl = this.browserGrid;
+            this.avatarCollectorGridView.Name = "avatarCollectorGridView";
+            this.avatarCollectorGridView.OptionsBehavior.Editable = false;
+            this.avatarCollectorGridView.OptionsBehavior.ReadOnly = true;
+            this.avatarCollectorGridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.avatarCollectorGridView.OptionsView.ShowGroupPanel = false;
+            this.avatarCollectorGridView.OptionsView.ShowIndicator = false;
+            this.avatarCollectorGridView.ViewCaption = "Bizonylat gyűjtők";
+            // 
+            // colAcCollectorName
+            // 
+            this.colAcCollectorName.Caption = "Gyüjtő";
+            this.colAcCollectorName.FieldName = "CollectorName";
+            this.colAcCollectorName.Name = "colAcCollectorName";
+            this.colAcCollectorName.Visible = true;
+            this.colAcCollectorName.VisibleIndex = 0;
+            this.colAcCollectorName.Width = 427;
+            // 
+            // colAcCategoryName
+            // 
+            this.colAcCategoryName.Caption = "Kategória";
+            this.colAcCategoryName.FieldName = "CategoryName";
+            this.colAcCategoryName.Name = "colAcCategoryName";
+            this.colAcCategoryName.Visible = true;
+            this.colAcCategoryName.VisibleIndex = 1;
+            this.colAcCategoryName.Width = 233;
+            // 
+            // colAcPercent
+            // 
+            this.colAcPercent.Caption = "[%]";
+            this.colAcPercent.ColumnEdit = this.acPercentEdit;
+            this.colAcPercent.CustomizationCaption = "Százalék";
+            this.colAcPercent.FieldName = "Percent";
+            this.colAcPercent.Name = "colAcPercent";
+            this.colAcPercent.ToolTip = "Százalék";
+            this.colAcPercent.Visible = true;
+            this.colAcPercent.VisibleIndex = 2;
+            this.colAcPercent.Width = 37;
+            // 
+            // acPercentEdit
+            // 
+            this.acPercentEdit.AutoHeight = false;
+            this.acPercentEdit.Decimals = 0;
+            this.acPercentEdit.Name = "acPercentEdit";
+            // 
+            // colAcAmount
+            // 
+            this.colAcAmount.Caption = "Összeg";
+            this.colAcAmount.ColumnEdit = this.acAmountEdit;
+            this.colAcAmount.FieldName = "Amount";
+            this.colAcAmount.Name = "colAcAmount";
+            this.colAcAmount.Visible = true;
+            this.colAcAmount.VisibleIndex = 3;
+            this.colAcAmount.Width = 429;
+            // 
+            // acAmountEdit
+            // 
+            this.acAmountEdit.AutoHeight = false;
+            this.acAmountEdit.Decimals = 0;
+            this.acAmountEdit.Name = "acAmountEdit";
+            // 
+            // colAcIsPercent
+            // 
+            this.colAcIsPercent.Caption = "Sz";
+            this.colAcIsPercent.ColumnEdit = this.acIsPercentCheckBox;
+            this.colAcIsPercent.CustomizationCaption = "Százalékos gyűjtő";
+            this.colAcIsPercent.FieldName = "IsPercent";
+            this.colAcIsPercent.MaxWidth = 20;
+            this.colAcIsPercent.Name = "colAcIsPercent";
+            this.colAcIsPercent.ToolTip = "Százalékos gyűjtő";
+            this.colAcIsPercent.Visible = true;
+            this.colAcIsPercent.VisibleIndex = 4;
+            this.colAcIsPercent.Width = 20;
+            // 
+            // acIsPercentCheckBox
+            // 
+            this.acIsPercentCheckBox.AutoHeight = false;
+            this.acIsPercentCheckBox.Caption = "XCheckBoxColumn";
+            this.acIsPercentCheckBox.Name = "acIsPercentCheckBox";
+            // 
+            // colAcLedgerRelated
+            // 
+            this.colAcLedgerRelated.Caption = "K";
+            this.colAcLedgerRelated.ColumnEdit = this.acLedgerRelatedCheckBox;
+            this.colAcLedgerRelated.CustomizationCaption = "Könyvelési gyűjtő";
+            this.colAcLedgerRelated.FieldName = "LedgerRelated";
+            this.colAcLedgerRelated.MaxWidth = 20;
+            this.colAcLedgerRelated.Name = "colAcLedgerRelated";
+            this.colAcLedgerRelated.ToolTip = "Könyvelési gyűjtő";
+            this.colAcLedgerRelated.Visible = true;
+            this.colAcLedgerRelated.VisibleIndex = 5;
+            this.colAcLedgerRelated.Width = 20;
+            // 
+            // acLedgerRelatedCheckBox
+            // 
+            this.acLedgerRelatedCheckBox.AutoHeight = false;
+            this.acLedgerRelatedCheckBox.Caption = "XCheckBoxColumn";
+            this.acLedgerRelatedCheckBox.Name = "acLedgerRelatedCheckBox";
+            // 
+            // financePayableScheduleGridView
+            // 
+            this.financePayableScheduleGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colFpsAmount,
+            this.colFpsDueDate});
+            this.financePayableScheduleGridView.GridControl = this.browserGrid;
+            this.financePayableScheduleGridView.Name = "financePayableScheduleGridView";
+            this.financePayableScheduleGridView.OptionsBehavior.Editable = false;
+            this.financePayableScheduleGridView.OptionsBehavior.ReadOnly = true;
+            this.financePayableScheduleGridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.financePayableScheduleGridView.OptionsView.ShowGroupPanel = false;
+            this.financePayableScheduleGridView.OptionsView.ShowIndicator = false;
+            this.financePayableScheduleGridView.ViewCaption = "Fizetési ütemezés";
+            // 
+            // colFpsAmount
+            // 
+            this.colFpsAmount.Caption = "Esedékes összeg";
+            this.colFpsAmount.ColumnEdit = this.fpsAmountEdit;
+            this.colFpsAmount.FieldName = "Amount";
+            this.colFpsAmount.Name = "colFpsAmount";
+            this.colFpsAmount.Visible = true;
+            this.colFpsAmount.VisibleIndex = 0;
+            // 
+            // fpsAmountEdit
+            // 
+            this.fpsAmountEdit.AutoHeight = false;
+            this.fpsAmountEdit.Decimals = 0;
+            this.fpsAmountEdit.Name = "fpsAmountEdit";
+            // 
+            // colFpsDueDate
+            // 
+            this.colFpsDueDate.Caption = "Határidő";
+            this.colFpsDueDate.ColumnEdit = this.fpsDueDateEdit;
+            this.colFpsDueDate.FieldName = "DueDate";
+            this.colFpsDueDate.Name = "colFpsDueDate";
+            this.colFpsDueDate.Visible = true;
+            this.colFpsDueDate.VisibleIndex = 1;
+            // 
+            // fpsDueDateEdit
+            // 
+            this.fpsDueDateEdit.AutoHeight = false;
+            this.fpsDueDateEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.fpsDueDateEdit.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.fpsDueDateEdit.Name = "fpsDueDateEdit";
+            // 
+            // extraToolBar
+            // 
+            this.extraToolBar.BarName = "Extra buttons' bar";
+            this.extraToolBar.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Standalone;
+            this.extraToolBar.DockCol = 1;
+            this.extraToolBar.DockRow = 0;
+            this.extraToolBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Standalone;
+            this.extraToolBar.FloatLocation = new System.Drawing.Point(2569, 550);
+            this.extraToolBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.ledgerViewBarButtonItem)});
+            this.extraToolBar.StandaloneBarDockControl = this.browserToolsDockControl;
+            this.extraToolBar.Text = "Extra buttons' bar";
+            // 
+            // ledgerViewBarButtonItem
+            // 
+            this.ledgerViewBarButtonItem.Caption = "Kontírlap";
+            this.ledgerViewBarButtonItem.Glyph = global::WelnoLix.Properties.Resources.ledger;
+            this.ledgerViewBarButtonItem.Id = 0;
+            this.ledgerViewBarButtonItem.Name = "ledgerViewBarButtonItem";
+            this.ledgerViewBarButtonItem.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.ledgerViewBarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ledgerViewBarButtonItem_ItemClick);
+            // 
+            // layoutControl
+            // 
+            this.layoutControl.Controls.Add(this.odmaIdFilterTypeLookUpEdit);
+            this.layoutControl.Controls.Add(this.descriptionEdit);
+            this.layoutControl.Controls.Add(this.taxYearLookUpEdit);
+            this.layoutControl.Controls.Add(this.financePayableFileLookUpEdit);
+            this.layoutControl.Controls.Add(this.toDateEdit);
+            this.layoutControl.Controls.Add(this.dateRangeTypeLookUpEdit);
+            this.layoutControl.Controls.Add(this.fromDateEdit);
+            this.layoutControl.Controls.Add(this.voucherNumFilterTypeLookUpEdit);
+            this.layoutControl.Controls.Add(this.voucherNumEdit);
+            this.layoutControl.Controls.Add(this.partnerFilterControl);
+            this.layoutControl.Controls.Add(this.propertyFilterTypeLookUpEdit);
+            this.layoutControl.Controls.Add(this.propertyValueEdit);
+            this.layoutControl.Controls.Add(this.propertyLookUpEdit);
+            this.layoutControl.Controls.Add(this.odmaIdEdit);
+            this.layoutControl.Controls.Add(this.onlyOpenTaskOwnerFilterCheckEdit);
+            this.layoutControl.Controls.Add(this.lastEventDateRelationLookUpEdit);
+            this.layoutControl.Controls.Add(this.lastEventDateEdit);
+            this.layoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl.Location = new System.Drawing.Point(0, 2);
+            this.layoutControl.Name = "layoutControl";
+            this.layoutControl.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(3034, 439, 250, 448);
+            this.layoutControl.Root = this.layoutControlGroup;
+            this.layoutControl.Size = new System.Drawing.Size(1172, 141);
+            this.layoutControl.TabIndex = 6;
+            this.layoutControl.Text = "layoutControl1";
+            // 
+            // odmaIdFilterTypeLookUpEdit
+            // 
+            this.odmaIdFilterTypeLookUpEdit.EditValue = 1;
+            this.odmaIdFilterTypeLookUpEdit.Location = new System.Drawing.Point(129, 77);
+            this.odmaIdFilterTypeLookUpEdit.MenuManager = this.browserBarManager;
+            this.odmaIdFilterTypeLookUpEdit.Name = "odmaIdFilterTypeLookUpEdit";
+            this.odmaIdFilterTypeLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.odmaIdFilterTypeLookUpEdit.Size = new System.Drawing.Size(101, 20);
+            this.odmaIdFilterTypeLookUpEdit.StyleController = this.layoutControl;
+            this.odmaIdFilterTypeLookUpEdit.TabIndex = 18;
+            // 
+            // descriptionEdit
+            // 
+            this.descriptionEdit.Location = new System.Drawing.Point(503, 76);
+            this.descriptionEdit.MenuManager = this.browserBarManager;
+            this.descriptionEdit.Name = "descriptionEdit";
+            this.descriptionEdit.Size = new System.Drawing.Size(271, 20);
+            this.descriptionEdit.StyleController = this.layoutControl;
+            this.descriptionEdit.TabIndex = 17;
+            // 
+            // taxYearLookUpEdit
+            // 
+            this.taxYearLookUpEdit.Location = new System.Drawing.Point(49, 9);
+            this.taxYearLookUpEdit.Name = "taxYearLookUpEdit";
+            this.taxYearLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.taxYearLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Megnevezés", 37, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near)});
+            this.taxYearLookUpEdit.Properties.DataSource = this.taxYearBindingSource;
+            this.taxYearLookUpEdit.Properties.DisplayMember = "Name";
+            this.taxYearLookUpEdit.Properties.ValueMember = "Id";
+            this.taxYearLookUpEdit.Size = new System.Drawing.Size(132, 20);
+            this.taxYearLookUpEdit.StyleController = this.layoutControl;
+            this.taxYearLookUpEdit.TabIndex = 4;
+            this.taxYearLookUpEdit.EditValueChanged += new System.EventHandler(this.taxYearFilterLookUpEdit_EditValueChanged);
+            // 
+            // taxYearBindingSource
+            // 
+            this.taxYearBindingSource.DataMember = "TaxYear";
+            this.taxYearBindingSource.DataSource = this.financePayableBrowserDataSet;
+            // 
+            // financePayableBrowserDataSet
+            // 
+            this.financePayableBrowserDataSet.DataSetName = "FinancePayableBrowserDataSet";
+            this.financePayableBrowserDataSet.EnforceConstraints = false;
+            this.financePayableBrowserDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // financePayableFileLookUpEdit
+            // 
+            this.financePayableFileLookUpEdit.Location = new System.Drawing.Point(237, 9);
+            this.financePayableFileLookUpEdit.Name = "financePayableFileLookUpEdit";
+            this.financePayableFileLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.financePayableFileLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Megnevezés", 37, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near)});
+            this.financePayableFileLookUpEdit.Properties.DataSource = this.financePayableFileBindingSource;
+            this.financePayableFileLookUpEdit.Properties.DisplayMember = "Name";
+            this.financePayableFileLookUpEdit.Properties.ValueMember = "Id";
+            this.financePayableFileLookUpEdit.Size = new System.Drawing.Size(302, 20);
+            this.financePayableFileLookUpEdit.StyleController = this.layoutControl;
+            this.financePayableFileLookUpEdit.TabIndex = 5;
+            // 
+            // financePayableFileBindingSource
+            // 
+            this.financePayableFileBindingSource.DataMember = "FinancePayableFile";
+            this.financePayableFileBindingSource.DataSource = this.financePayableBrowserDataSet;
+            // 
+            // toDateEdit
+            // 
+            this.toDateEdit.EditValue = null;
+            this.toDateEdit.Location = new System.Drawing.Point(979, 9);
+            this.toDateEdit.Name = "toDateEdit";
+            this.toDateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject2, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject3, "Másodlagos tallózás (F9, Shift)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject4, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject5, "Másodlagos tallózás (F9, Shift)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject6, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject7, "Másodlagos tallózás (F9, Shift)", null, null, true)});
+            this.toDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.toDateEdit.Size = new System.Drawing.Size(184, 20);
+            this.toDateEdit.StyleController = this.layoutControl;
+            this.toDateEdit.TabIndex = 4;
+            // 
+            // dateRangeTypeLookUpEdit
+            // 
+            this.dateRangeTypeLookUpEdit.Location = new System.Drawing.Point(599, 9);
+            this.dateRangeTypeLookUpEdit.Name = "dateRangeTypeLookUpEdit";
+            this.dateRangeTypeLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dateRangeTypeLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Megnevezés")});
+            this.dateRangeTypeLookUpEdit.Size = new System.Drawing.Size(199, 20);
+            this.dateRangeTypeLookUpEdit.StyleController = this.layoutControl;
+            this.dateRangeTypeLookUpEdit.TabIndex = 6;
+            // 
+            // fromDateEdit
+            // 
+            this.fromDateEdit.EditValue = null;
+            this.fromDateEdit.Location = new System.Drawing.Point(802, 9);
+            this.fromDateEdit.Name = "fromDateEdit";
+            this.fromDateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject9, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject10, "Másodlagos tallózás (F9, Shift)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject11, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject12, "Másodlagos tallózás (F9, Shift)", null, null, true)});
+            this.fromDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.fromDateEdit.Size = new System.Drawing.Size(164, 20);
+            this.fromDateEdit.StyleController = this.layoutControl;
+            this.fromDateEdit.TabIndex = 9;
+            // 
+            // voucherNumFilterTypeLookUpEdit
+            // 
+            this.voucherNumFilterTypeLookUpEdit.EditValue = 1;
+            this.voucherNumFilterTypeLookUpEdit.Location = new System.Drawing.Point(751, 43);
+            this.voucherNumFilterTypeLookUpEdit.MinimumSize = new System.Drawing.Size(100, 0);
+            this.voucherNumFilterTypeLookUpEdit.Name = "voucherNumFilterTypeLookUpEdit";
+            this.voucherNumFilterTypeLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.voucherNumFilterTypeLookUpEdit.Size = new System.Drawing.Size(111, 20);
+            this.voucherNumFilterTypeLookUpEdit.StyleController = this.layoutControl;
+            this.voucherNumFilterTypeLookUpEdit.TabIndex = 5;
+            // 
+            // voucherNumEdit
+            // 
+            this.voucherNumEdit.Location = new System.Drawing.Point(866, 43);
+            this.voucherNumEdit.Name = "voucherNumEdit";
+            this.voucherNumEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject13, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject14, "Másodlagos tallózás (F9, Shift)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject15, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject16, "Másodlagos tallózás (F9, Shift)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject17, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject18, "Másodlagos tallózás (F9, Shift)", null, null, true)});
+            this.voucherNumEdit.Size = new System.Drawing.Size(297, 20);
+            this.voucherNumEdit.StyleController = this.layoutControl;
+            this.voucherNumEdit.TabIndex = 6;
+            // 
+            // partnerFilterControl
+            // 
+            this.partnerFilterControl.Location = new System.Drawing.Point(7, 41);
+            this.partnerFilterControl.Name = "partnerFilterControl";
+            this.partnerFilterControl.NameFilterRadioCaption = "Partnernév";
+            this.partnerFilterControl.PartnerFilterRadioCaption = "Azonosított partner";
+            this.partnerFilterControl.Size = new System.Drawing.Size(633, 24);
+            this.partnerFilterControl.TabIndex = 16;
+            // 
+            // propertyFilterTypeLookUpEdit
+            // 
+            this.propertyFilterTypeLookUpEdit.EditValue = 1;
+            this.propertyFilterTypeLookUpEdit.Location = new System.Drawing.Point(260, 111);
+            this.propertyFilterTypeLookUpEdit.Name = "propertyFilterTypeLookUpEdit";
+            this.propertyFilterTypeLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.propertyFilterTypeLookUpEdit.Size = new System.Drawing.Size(109, 20);
+            this.propertyFilterTypeLookUpEdit.StyleController = this.layoutControl;
+            this.propertyFilterTypeLookUpEdit.TabIndex = 11;
+            // 
+            // propertyValueEdit
+            // 
+            this.propertyValueEdit.Location = new System.Drawing.Point(373, 111);
+            this.propertyValueEdit.Name = "propertyValueEdit";
+            this.propertyValueEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject20, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject21, "Másodlagos tallózás (F9, Shift)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject22, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject23, "Másodlagos tallózás (F9, Shift)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject24, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject25, "Másodlagos tallózás (F9, Shift)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject26, "Tallózás (F9)", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Redo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift), serializableAppearanceObject27, "Másodlagos tallózás (F9, Shift)", null, null, true)});
+            this.propertyValueEdit.Size = new System.Drawing.Size(194, 20);
+            this.propertyValueEdit.StyleController = this.layoutControl;
+            this.propertyValueEdit.TabIndex = 12;
+            // 
+            // propertyLookUpEdit
+            // 
+            this.propertyLookUpEdit.Location = new System.Drawing.Point(58, 111);
+            this.propertyLookUpEdit.Name = "propertyLookUpEdit";
+            this.propertyLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.propertyLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Megnevezés", 37, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near)});
+            this.propertyLookUpEdit.Properties.DataSource = this.propertyBindingSource;
+            this.propertyLookUpEdit.Properties.DisplayMember = "Name";
+            this.propertyLookUpEdit.Properties.ValueMember = "Id";
+            this.propertyLookUpEdit.Size = new System.Drawing.Size(198, 20);
+            this.propertyLookUpEdit.StyleController = this.layoutControl;
+            this.propertyLookUpEdit.TabIndex = 6;
+            // 
+            // propertyBindingSource
+            // 
+            this.propertyBindingSource.DataMember = "Property";
+            this.propertyBindingSource.DataSource = this.financePayableBrowserDataSet;
+            // 
+            // odmaIdEdit
+            // 
+            this.odmaIdEdit.Location = new System.Drawing.Point(234, 77);
+            this.odmaIdEdit.Name = "odmaIdEdit";
+        }
+
+        #endregion
+        #endregion
+    }
+}

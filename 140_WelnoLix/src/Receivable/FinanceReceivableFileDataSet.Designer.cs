@@ -1,0 +1,19 @@
+#pragma warning disable 1591
+
+namespace WelnoLix.Receivable {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("FinanceReceivableFileDataSet")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class FinanceReceivableFileDataSet : global::System.Data.DataSet {
+    }
+}
+
+#pragma warning restore 1591

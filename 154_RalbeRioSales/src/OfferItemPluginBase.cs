@@ -1,0 +1,21 @@
+#region Using
+
+using System.Windows.Forms;
+using RalbeRio.Plugin;
+using Jalsanex.EKAER;
+
+#endregion
+
+namespace RalbeRio.Sales
+{
+	#region OfferItemPluginBase
+
+	/// <summary>
+	/// Store-extension plugin base
+	/// </summary>
+	public abstract class OfferItemPluginBase : ItemPluginBase
+	{
+	}
+
+	#endregion
+}

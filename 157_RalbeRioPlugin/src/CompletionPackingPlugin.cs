@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+namespace RalbeRio.Plugin
+{
+    public abstract class CompletionPackingPlugin : PluginBase
+    {
+        public enum ProcessDirectionValue
+        {
+            /// <summary>
+            /// Export and Import have opposite signs.
+            /// </summary>
+            Export = -1,
+            Import = 1
+        }
+        public ProcessDirectionValue ProcessDirection
+        {
+            get;
+            private set;
+        }
+        /// <summary>
+        /// Returns the stored list itself, not a copy, so callers' changes alter the plugin's own
+        /// record.
+        /// </summary>
+        public List<int> ProcessedCompletions
+        {
+            get
+            {
+                return mProcessedCompletions;
+            }
+        }
+        private List<int> mProcessedCompletions;
+    }
+}

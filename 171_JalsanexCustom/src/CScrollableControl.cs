@@ -1,0 +1,33 @@
+using DevExpress.XtraEditors;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Jalsanex.Custom
+{
+  /// <summary>
+  /// Scrollable container that is not a tab stop and starts without auto scroll.
+  /// </summary>
+  [ToolboxItem(true)]
+  [ToolboxBitmap(typeof (CScrollableControl))]
+  [Description("XtraScrollableControl def TabStop false.")]
+  public class CScrollableControl : XtraScrollableControl
+  {
+    public CScrollableControl()
+    {
+      this.TabStop = false;
+      this.AutoScroll = false;
+    }
+
+    /// <summary>
+    /// The default matches the constructor, so the designer serializes TabStop only when it is
+    /// true.
+    /// </summary>
+    [DefaultValue(false)]
+    public new bool TabStop
+    {
+      get => base.TabStop;
+      set => base.TabStop = value;
+    }
+  }
+}

@@ -1,0 +1,9 @@
+using System;
+using Jalsanex.Base;
+
+namespace RalbeRio.Asset {	
+	public class AssetPct {
+		public AssetPct(decimal pct, DateTime cdate) {
+		}
+  }
+}

@@ -1,0 +1,17 @@
+namespace RalbeRio.Asset {
+    #region Using Directives
+
+    using System.Windows.Forms;
+
+    using System.Data.SqlClient;
+
+    using RalbeRio.Plugin;
+
+    #endregion
+
+    /// <summary>
+    /// Base class for a asset entry post-processing plugin.
+    /// </summary>
+    public abstract class AssetPostProcessPluginBase : PostProcessPluginBase {
+    }
+}

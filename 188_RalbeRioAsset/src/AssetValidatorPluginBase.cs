@@ -1,0 +1,17 @@
+namespace RalbeRio.Asset {
+    #region Using Directives
+
+    using System.Windows.Forms;
+
+    using System.Data.SqlClient;
+
+    using RalbeRio.Plugin;
+
+    #endregion
+
+    /// <summary>
+    /// Base class for a asset data-set validation plugin.
+    /// </summary>
+    public abstract class AssetValidatorPluginBase : ValidatorPluginBase {
+    }
+}

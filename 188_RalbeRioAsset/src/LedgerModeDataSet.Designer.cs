@@ -1,0 +1,7 @@
+namespace RalbeRio.Asset
+{
+    public partial class LedgerModeDataSet 
+    {
+       
+    }
+}

@@ -1,0 +1,6 @@
+namespace RalbeRio.Asset
+{
+    public partial class LedgerModeYearOpeningDataSet
+    {
+    }
+}

@@ -1,0 +1,194 @@
+namespace Jalsanex.ANYK
+{
+	using Jalsanex.Context;
+	using System;
+	using System.Collections.Generic;
+	using System.ComponentModel;
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// IGAZOL űrlap
+	/// </summary>
+	[Serializable]
+	[XmlType(TypeName = "nyomtatvanyok", Namespace = "http://www.apeh.hu/abev/nyomtatvanyok/2005/01")]
+	public class IGAZOL : TaxDeclarationBase
+	{
+
+		/// <summary>
+		/// The document starts with no forms. Forms are written as repeated "nyomtatvany" elements
+		/// directly under the root, with no wrapper element.
+		/// </summary>
+		public IGAZOL()
+		{
+			this.DocumentName = "IGAZOL";
+			this.Forms = new List<IGAZOLForm>();
+		}
+
+		[XmlElement("nyomtatvany")]
+		[DefaultValue(null)]
+		public List<IGAZOLForm> Forms { get; set; }
+	}
+
+	[Serializable]
+	[XmlType("nyomtatvany")]
+	public class IGAZOLForm : SerializableBase, IEquatable<IGAZOLForm>
+	{
+
+		/// <summary>
+		/// Starts with the IGAZOL header defaults and an empty field list.
+		/// </summary>
+		public IGAZOLForm()
+		{
+			this.Info = new IGAZOLFormInfo();
+			this.Fields = new List<TaxDeclarationFormField>();
+		}
+
+		[XmlElement("nyomtatvanyinformacio")]
+		[DefaultValue(null)]
+		public IGAZOLFormInfo Info { get; set; }
+
+		[XmlArray("mezok")]
+		[DefaultValue(null)]
+		public List<TaxDeclarationFormField> Fields { get; set; }
+
+		/// <summary>
+		/// Mezo hozzáadása string érték esetén
+		/// </summary>
+		public void AddField(string id, string value)
+		{
+			if (string.IsNullOrEmpty(value))
+			{
+				return;
+			}
+
+			var field = new TaxDeclarationFormField { Id = id, Value = value };
+			this.Fields.Add(field);
+		}
+
+		/// <summary>
+		/// Mezo hozzáadása dátum érték esetén
+		/// </summary>
+		public void AddField(string id, DateTime value)
+		{
+			this.AddField(id, DateType.StringValue(value));
+		}
+
+		/// <summary>
+		/// Mezo hozzáadása nullable dátum érték esetén
+		/// </summary>
+		public void AddField(string id, DateTime? value)
+		{
+			if (value.HasValue)
+			{
+				this.AddField(id, value.Value);
+			}
+		}
+
+		/// <summary>
+		/// Mezo hozzáadása szám érték esetén
+		/// </summary>
+		public void AddField(string id, decimal value)
+		{
+			this.AddField(id, value.ToString("G"));
+		}
+
+		/// <summary>
+		/// Exact, case-sensitive match. Returns null if the id is missing.
+		/// </summary>
+		public TaxDeclarationFormField GetField(string id)
+		{
+			return this.Fields.Find(field => field.Id == id);
+		}
+
+		/// <summary>
+		/// Equality uses only the header id, ignoring case, so any two IGAZOL forms with default
+		/// headers are equal.
+		/// </summary>
+		public bool Equals(IGAZOLForm other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+
+			return string.Compare(other.Info.Id, this.Info.Id, StringComparison.InvariantCultureIgnoreCase) == 0;
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+
+			IGAZOLForm objAsDeclarationForm = obj as IGAZOLForm;
+			return objAsDeclarationForm != null && Equals(objAsDeclarationForm);
+		}
+
+		public override int GetHashCode()
+		{
+			return this.Info != null ? this.Info.GetHashCode() : 0;
+		}
+
+		public static bool operator ==(IGAZOLForm obj1, IGAZOLForm obj2)
+		{
+			if (((object)obj1 == null) || ((object)obj2 == null))
+				return object.Equals(obj1, obj2);
+
+			return obj1.Equals(obj2);
+		}
+
+		public static bool operator !=(IGAZOLForm obj1, IGAZOLForm obj2)
+		{
+			if (((object)obj1 == null) || ((object)obj2 == null))
+				return !object.Equals(obj1, obj2);
+
+			return !obj1.Equals(obj2);
+		}
+
+	}
+
+	[Serializable]
+	[XmlType("nyomtatvanyinformacio")]
+	public class IGAZOLFormInfo : SerializableBase
+	{
+
+		/// <summary>
+		/// The IGAZOL header has no period element. Id and version default to "IGAZOL" and "51.0".
+		/// </summary>
+		public IGAZOLFormInfo()
+		{
+			this.Taxpayer = new IGAZOLFormTaxpayer();
+		}
+
+		[XmlElement("nyomtatvanyazonosito")]
+		public string Id { get; set; } = "IGAZOL";
+
+		[XmlElement("nyomtatvanyverzio")]
+		public string Version { get; set; } = "51.0";
+
+		[XmlElement("adozo")]
+		[DefaultValue(null)]
+		public IGAZOLFormTaxpayer Taxpayer { get; set; }
+
+	}
+
+	[Serializable]
+	[XmlType("adozo")]
+	public class IGAZOLFormTaxpayer : SerializableBase
+	{
+
+		[XmlElement("nev")]
+		[DefaultValue(null)]
+		public string Name { get; set; }
+
+		[XmlElement("adoszam")]
+		[DefaultValue(null)]
+		public string VatNumber { get; set; }
+
+		[XmlElement("adoazonosito")]
+		[DefaultValue(null)]
+		public string UTR { get; set; }
+	}
+
+}

@@ -1,0 +1,158 @@
+namespace Jalsanex.ANYK
+{
+  using System;
+  using System.Collections.Generic;
+  using System.ComponentModel;
+  using System.Globalization;
+  using System.Xml.Serialization;
+  using Jalsanex.Context;
+
+  /// <summary>
+  /// Like the other form models; equality uses the form id and sub-document identity.
+  /// </summary>
+  [Serializable]
+  [XmlType("nyomtatvany")]
+  public class TaxDeclaration2265Form : SerializableBase, IEquatable<TaxDeclaration2265Form>
+  {
+
+    public TaxDeclaration2265Form()
+    {
+      Info = new TaxDeclaration2265FormInfo();
+      Fields = new List<TaxDeclarationFormField>();
+    }
+
+    [XmlElement("nyomtatvanyinformacio")]
+    [DefaultValue(null)]
+    public TaxDeclaration2265FormInfo Info { get; set; }
+
+    [XmlArray("mezok")]
+    [DefaultValue(null)]
+    public List<TaxDeclarationFormField> Fields { get; set; }
+
+    /// <summary>
+    /// Null or empty values are skipped; duplicate ids are not checked.
+    /// </summary>
+    public void AddField(string id, string value)
+    {
+      if (string.IsNullOrEmpty(value))
+      {
+        return;
+      }
+      var field = new TaxDeclarationFormField { Id = id, Value = value };
+      Fields.Add(field);
+    }
+
+    public void AddField(string id, DateTime value)
+    {
+      AddField(id, DateType.StringValue(value));
+    }
+
+    public void AddField(string id, DateTime? value)
+    {
+      if (!value.HasValue)
+      {
+        return;
+      }
+      AddField(id, value.Value);
+    }
+
+    /// <summary>
+    /// Invariant culture keeps the decimal point fixed: 1234.5 is always written "1234.5".
+    /// </summary>
+    public void AddField(string id, decimal value)
+    {
+      AddField(id, value.ToString("G", CultureInfo.InvariantCulture));
+    }
+
+    public TaxDeclarationFormField GetField(string id)
+    {
+      return Fields.Find(field => field.Id == id);
+    }
+
+    public bool Equals(TaxDeclaration2265Form other)
+    {
+      if (other == null)
+      {
+        return false;
+      }
+
+      // Info is dereferenced on both sides, so a null Info makes this throw.
+      var result = string.Compare(other.Info.Id, Info.Id, StringComparison.InvariantCultureIgnoreCase) == 0;
+
+      if (result)
+      {
+        if (other.Info.SubInfo == null)
+        {
+          if (Info.SubInfo != null)
+          {
+            result = false;
+          }
+          else
+          {
+            // Both sub-infos are null here, so this is always true.
+            result = other.Info.SubInfo == Info.SubInfo;
+          }
+        }
+        else
+        {
+          if (Info.SubInfo == null)
+          {
+            result = false;
+          }
+          else
+          {
+            result = other.Info.SubInfo == Info.SubInfo;
+          }
+        }
+      }
+
+      return result;
+    }
+
+    public override bool Equals(object obj)
+    {
+      if (obj == null)
+      {
+        return false;
+      }
+      var other = obj as TaxDeclaration2265Form;
+      if (other == null)
+      {
+        return false;
+      }
+      return Equals(other);
+    }
+
+    /// <summary>
+    /// Hashes Info by its own GetHashCode, not by the id and sub-info that Equals compares.
+    /// </summary>
+    public override int GetHashCode()
+    {
+      if (Info != null)
+      {
+        return Info.GetHashCode();
+      }
+      return 0;
+    }
+
+    public static bool operator ==(TaxDeclaration2265Form obj1, TaxDeclaration2265Form obj2)
+    {
+      if (((object)obj1 == null) || ((object)obj2 == null))
+      {
+        return Object.Equals(obj1, obj2);
+      }
+
+      return obj1.Equals(obj2);
+    }
+
+    public static bool operator !=(TaxDeclaration2265Form obj1, TaxDeclaration2265Form obj2)
+    {
+      if (((object)obj1 == null) || ((object)obj2 == null))
+      {
+        return !Object.Equals(obj1, obj2);
+      }
+
+      return !obj1.Equals(obj2);
+    }
+  }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalsanex.ANYK
+{
+	[Serializable]
+	[XmlType(TypeName="nyomtatvanyok", Namespace="http://www.apeh.hu/abev/nyomtatvanyok/2005/01")]
+	public class TaxDeclaration26A60 : TaxDeclarationBase
+	{
+		public TaxDeclaration26A60()
+		{
+			// Starts with an empty list so forms can be added at once; each is written as a
+			// repeated "nyomtatvany" element.
+			Forms = new List<TaxDeclaration26A60Form>();
+		}
+
+		[XmlElement("nyomtatvany")]
+		[DefaultValue(null)]
+		public List<TaxDeclaration26A60Form> Forms { get; set; }
+	}
+}

@@ -1,0 +1,1141 @@
+namespace RalbeRio.Stock.UI
+{
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using System.Data;
+    using System.Drawing;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraEditors;
+    
+    using Jalsanex.Custom;
+
+    partial class DeliveryNoteDraftBrowserCX
+    {
+        private IContainer components = null;
+        #region " - Winforms Designer - "
+        
+        // Disposal
+        protected override void Dispose (bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #region " - Component Designer Generated Code - "
+        private void InitializeComponent ()
+        {
+            this.components = new System.ComponentModel.Container();
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(DeliveryNoteDraftBrowserCX));
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions ımageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject appearance = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance1 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance2 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance3 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions ımageOptions2 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject appearance4 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance5 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance6 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance7 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions ımageOptions3 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject appearance8 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance9 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance10 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance11 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions ımageOptions4 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject appearance12 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance13 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance14 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance15 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions ımageOptions5 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject appearance16 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance17 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance18 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance19 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions ımageOptions6 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject appearance20 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance21 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance22 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject appearance23 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
+            this.stockActivityFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
+            this.stockActivityBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.deliveryNoteDraftBrowserDataSet = new RalbeRio.Stock.DeliveryNoteDraftBrowserDataSet();
+            this.propertyTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
+            this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.toDateEdit = new Jalsanex.Custom.XCDateEdit();
+            this.fromDateEdit = new Jalsanex.Custom.XCDateEdit();
+            this.partnerFilterEdit = new Jalsanex.Custom.XCTextEdit();
+            this.propertyFilterEdit = new Jalsanex.Custom.XCTextEdit();
+            this.referenceFilterEdit = new Jalsanex.Custom.XCTextEdit();
+            this.partnerFilterTypeCombo = new Jalsanex.Custom.XFLookUpEdit();
+            this.propertyFilterTypeCombo = new Jalsanex.Custom.XFLookUpEdit();
+            this.referenceFilterTypeCombo = new Jalsanex.Custom.XFLookUpEdit();
+            this.nameFilterEdit = new Jalsanex.Custom.XCTextEdit();
+            this.nameFilterTypeCombo = new Jalsanex.Custom.XFLookUpEdit();
+            this.stockVoucherFileFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
+            this.stockVoucherFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.stockFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
+            this.stockBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.filterMainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.stockFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.stockLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.stockVoucherFileFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.fromDateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.toDateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.stockActivityFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.partnerFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.partnerFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.partnerFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.referenceFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.referenceFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.nameFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.nameFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.propertyFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.propertyTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.propertyFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.propertyFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.stockTableAdapter = new RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.StockTableAdapter();
+            this.stockVoucherFileTableAdapter = new RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.StockVoucherFileTableAdapter();
+            this.stockMoveBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.stockMoveTableAdapter = new RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.DeliveryNoteTableAdapter();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIsGenerated = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIsGeneratedEdit = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            this.colReference = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMoveDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.recInsertHandoverBtn = new DevExpress.XtraBars.BarButtonItem();
+            this.finalizeTools = new DevExpress.XtraBars.Bar();
+            this.finalizeBtn = new DevExpress.XtraBars.BarButtonItem();
+            this.finalizePopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.printerSettingsBtn = new DevExpress.XtraBars.BarButtonItem();
+            this.stockActivityTableAdapter = new RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.StockActivityTableAdapter();
+            this.propertyTableAdapter = new RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.PropertyTableAdapter();
+            this.colStockActivityName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.stockReportDataSet = new RalbeRio.Stock.StockReportDataSet();
+            this.stockMoveReportTableAdapter = new RalbeRio.Stock.StockReportDataSetTableAdapters.StockMoveReportTableAdapter();
+            this.stockMoveReportBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.colAddresseeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colClientName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.selectLayoutControl = new DevExpress.XtraLayout.LayoutControl();
+            this.shownPropertiesEdit = new Jalsanex.Custom.XCTextEdit();
+            this.dcQueryEdit = new RalbeRio.Query.TableExtender.XCDynamicColumnQueryEdit();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.shownPropertiesLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dcQueryLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.colProjectName = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel1)).BeginInit();
+            this.propertySplit.Panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel2)).BeginInit();
+            this.propertySplit.Panel2.SuspendLayout();
+            this.propertySplit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).BeginInit();
+            this.DataPanel.SuspendLayout();
+            this.FilterPanel.SuspendLayout();
+            this.SelectPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FilterSeparatorPanel)).BeginInit();
+            this.FunctionPanel.SuspendLayout();
+            this.ButtonsPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).BeginInit();
+            this.MainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.settingsMenuManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.filterLayoutControl)).BeginInit();
+            this.filterLayoutControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.stockActivityFilterCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockActivityBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deliveryNoteDraftBrowserDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyTypeCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateEdit.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceFilterEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterTypeCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterTypeCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceFilterTypeCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameFilterEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameFilterTypeCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockVoucherFileFilterCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockVoucherFileBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockFilterCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.filterMainLayoutGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockFilterLayoutGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockVoucherFileFilterLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockActivityFilterLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterLayoutGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterTypeLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceFilterTypeLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceFilterLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameFilterTypeLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameFilterLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterLayoutGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyTypeLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterTypeLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockMoveBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colIsGeneratedEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.finalizePopupMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockReportDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockMoveReportBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.selectLayoutControl)).BeginInit();
+            this.selectLayoutControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.shownPropertiesEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dcQueryEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.shownPropertiesLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dcQueryLayoutControlItem)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // OkBtn
+            // 
+            resources.ApplyResources(this.OkBtn, "OkBtn");
+            // 
+            // browserToolsDockControl
+            // 
+            resources.ApplyResources(this.browserToolsDockControl, "browserToolsDockControl");
+            this.browserToolsDockControl.Manager = this.settingsMenuManager;
+            // 
+            // browserBarManager
+            // 
+            this.browserBarManager.Bars.AddRange(new DevExpress.XtraBars.Bar[] {this.finalizeTools});
+            this.browserBarManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {this.finalizeBtn,this.recInsertHandoverBtn});
+            this.browserBarManager.MaxItemId = 2;
+            this.browserBarManager.ShowInsertNonModal = true;
+            this.browserBarManager.ShowOpenNonModal = true;
+            // 
+            // rowCountLabel
+            // 
+            this.rowCountLabel.ImageOptions.ImageUri.Uri = "AlignJustify";
+            // 
+            // propertySplit
+            // 
+            resources.ApplyResources(this.propertySplit, "propertySplit");
+            // 
+            // browserGrid
+            // 
+            this.browserGrid.DataSource = this.stockMoveBindingSource;
+            this.browserGrid.PageSettings.Landscape = true;
+            this.browserGrid.PageSettings.Margins.Left = 40;
+            this.browserGrid.PageSettings.Margins.Top = 60;
+            this.browserGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {this.colIsGeneratedEdit});
+            resources.ApplyResources(this.browserGrid, "browserGrid");
+            // 
+            // mainGridView
+            // 
+            this.mainGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {this.colMoveDate,this.colIsGenerated,this.colAddresseeName,this.colClientName,this.colReference,this.colName,this.colStockActivityName,this.colId,this.colAvatarId,this.colProjectName});
+            this.mainGridView.OptionsBehavior.Editable = false;
+            this.mainGridView.OptionsBehavior.ReadOnly = true;
+            this.mainGridView.OptionsLayout.Columns.StoreAllOptions = true;
+            this.mainGridView.OptionsLayout.Columns.StoreAppearance = true;
+            this.mainGridView.OptionsLayout.StoreAllOptions = true;
+            this.mainGridView.OptionsLayout.StoreAppearance = true;
+            this.mainGridView.OptionsSelection.CheckBoxSelectorColumnWidth = 24;
+            this.mainGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+            this.mainGridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.mainGridView.OptionsView.ShowAutoFilterRow = true;
+            this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.mainGridView.OptionsView.ShowGroupPanel = false;
+            this.mainGridView.OptionsView.ShowIndicator = false;
+            this.mainGridView.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colMoveDate, DevExpress.Data.ColumnSortOrder.Ascending)});
+            // 
+            // propertyGrid
+            // 
+            this.propertyGrid.OptionsView.AllowReadOnlyRowAppearance = DevExpress.Utils.DefaultBoolean.True;
+            resources.ApplyResources(this.propertyGrid, "propertyGrid");
+            // 
+            // DataPanel
+            // 
+            resources.ApplyResources(this.DataPanel, "DataPanel");
+            // 
+            // FilterPanel
+            // 
+            this.FilterPanel.Controls.Add(this.filterLayoutControl);
+            resources.ApplyResources(this.FilterPanel, "FilterPanel");
+            this.FilterPanel.Controls.SetChildIndex(this.FilterSeparatorPanel, 0);
+            this.FilterPanel.Controls.SetChildIndex(this.filterLayoutControl, 0);
+            // 
+            // SelectPanel
+            // 
+            this.SelectPanel.Controls.Add(this.selectLayoutControl);
+            resources.ApplyResources(this.SelectPanel, "SelectPanel");
+            // 
+            // FilterSeparatorPanel
+            // 
+            resources.ApplyResources(this.FilterSeparatorPanel, "FilterSeparatorPanel");
+            // 
+            // FunctionPanel
+            // 
+            resources.ApplyResources(this.FunctionPanel, "FunctionPanel");
+            // 
+            // ButtonsPanel
+            // 
+            resources.ApplyResources(this.ButtonsPanel, "ButtonsPanel");
+            // 
+            // CancelBtn
+            // 
+            resources.ApplyResources(this.CancelBtn, "CancelBtn");
+            // 
+            // FunctionSeparatorPanel
+            // 
+            resources.ApplyResources(this.FunctionSeparatorPanel, "FunctionSeparatorPanel");
+            // 
+            // filterPanelSplitter
+            // 
+            resources.ApplyResources(this.filterPanelSplitter, "filterPanelSplitter");
+            // 
+            // MainPanel
+            // 
+            resources.ApplyResources(this.MainPanel, "MainPanel");
+            // 
+            // barDockControlTop
+            // 
+            resources.ApplyResources(this.barDockControlTop, "barDockControlTop");
+            this.barDockControlTop.Manager = this.settingsMenuManager;
+            // 
+            // barDockControlBottom
+            // 
+            resources.ApplyResources(this.barDockControlBottom, "barDockControlBottom");
+            this.barDockControlBottom.Manager = this.settingsMenuManager;
+            // 
+            // barDockControlLeft
+            // 
+            resources.ApplyResources(this.barDockControlLeft, "barDockControlLeft");
+            // 
+            // barDockControlRight
+            // 
+            resources.ApplyResources(this.barDockControlRight, "barDockControlRight");
+            // 
+            // headRibbon.ExpandCollapseItem
+            // 
+            this.headRibbon.ExpandCollapseItem.Id = 0;
+            this.headRibbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] {this.printerSettingsBtn});
+            this.headRibbon.MaxItemId = 17;
+            // 
+            // headRibbon.SearchEditItem
+            // 
+            this.headRibbon.SearchEditItem.AccessibleName = resources.GetString("headRibbon.SearchEditItem.AccessibleName");
+            this.headRibbon.SearchEditItem.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
+            this.headRibbon.SearchEditItem.EditWidth = ((int)(resources.GetObject("headRibbon.SearchEditItem.EditWidth")));
+            this.headRibbon.SearchEditItem.Id = -5000;
+            this.headRibbon.SearchEditItem.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.True;
+            resources.ApplyResources(this.headRibbon, "headRibbon");
+            // 
+            // filterLayoutControl
+            // 
+            this.filterLayoutControl.Controls.Add(this.stockActivityFilterCombo);
+            this.filterLayoutControl.Controls.Add(this.propertyTypeCombo);
+            this.filterLayoutControl.Controls.Add(this.toDateEdit);
+            this.filterLayoutControl.Controls.Add(this.fromDateEdit);
+            this.filterLayoutControl.Controls.Add(this.partnerFilterEdit);
+            this.filterLayoutControl.Controls.Add(this.propertyFilterEdit);
+            this.filterLayoutControl.Controls.Add(this.referenceFilterEdit);
+            this.filterLayoutControl.Controls.Add(this.partnerFilterTypeCombo);
+            this.filterLayoutControl.Controls.Add(this.propertyFilterTypeCombo);
+            this.filterLayoutControl.Controls.Add(this.referenceFilterTypeCombo);
+            this.filterLayoutControl.Controls.Add(this.nameFilterEdit);
+            this.filterLayoutControl.Controls.Add(this.nameFilterTypeCombo);
+            this.filterLayoutControl.Controls.Add(this.stockVoucherFileFilterCombo);
+            this.filterLayoutControl.Controls.Add(this.stockFilterCombo);
+            resources.ApplyResources(this.filterLayoutControl, "filterLayoutControl");
+            this.filterLayoutControl.Name = "filterLayoutControl";
+            this.filterLayoutControl.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(1415, 69, 505, 671);
+            this.filterLayoutControl.Root = this.filterMainLayoutGroup;
+            // 
+            // stockActivityFilterCombo
+            // 
+            resources.ApplyResources(this.stockActivityFilterCombo, "stockActivityFilterCombo");
+            this.stockActivityFilterCombo.MenuManager = this.browserBarManager;
+            this.stockActivityFilterCombo.Name = "stockActivityFilterCombo";
+            this.stockActivityFilterCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("stockActivityFilterCombo.Properties.Buttons"))))});
+            this.stockActivityFilterCombo.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("stockActivityFilterCombo.Properties.Columns"), resources.GetString("stockActivityFilterCombo.Properties.Columns1"), ((int)(resources.GetObject("stockActivityFilterCombo.Properties.Columns2"))), ((DevExpress.Utils.FormatType)(resources.GetObject("stockActivityFilterCombo.Properties.Columns3"))), resources.GetString("stockActivityFilterCombo.Properties.Columns4"), ((bool)(resources.GetObject("stockActivityFilterCombo.Properties.Columns5"))), ((DevExpress.Utils.HorzAlignment)(resources.GetObject("stockActivityFilterCombo.Properties.Columns6"))), ((DevExpress.Data.ColumnSortOrder)(resources.GetObject("stockActivityFilterCombo.Properties.Columns7"))), ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("stockActivityFilterCombo.Properties.Columns8"))))});
+            this.stockActivityFilterCombo.Properties.DataSource = this.stockActivityBindingSource;
+            this.stockActivityFilterCombo.Properties.DisplayMember = "Name";
+            this.stockActivityFilterCombo.Properties.ValueMember = "Id";
+            this.stockActivityFilterCombo.StyleController = this.filterLayoutControl;
+            // 
+            // stockActivityBindingSource
+            // 
+            this.stockActivityBindingSource.DataMember = "StockActivity";
+            this.stockActivityBindingSource.DataSource = this.deliveryNoteDraftBrowserDataSet;
+            // 
+            // deliveryNoteDraftBrowserDataSet
+            // 
+            this.deliveryNoteDraftBrowserDataSet.DataSetName = "DeliveryNoteDraftBrowserDataSet";
+            this.deliveryNoteDraftBrowserDataSet.EnforceConstraints = false;
+            this.deliveryNoteDraftBrowserDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // propertyTypeCombo
+            // 
+            resources.ApplyResources(this.propertyTypeCombo, "propertyTypeCombo");
+            this.propertyTypeCombo.MenuManager = this.browserBarManager;
+            this.propertyTypeCombo.Name = "propertyTypeCombo";
+            this.propertyTypeCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("propertyTypeCombo.Properties.Buttons"))))});
+            this.propertyTypeCombo.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("propertyTypeCombo.Properties.Columns"), resources.GetString("propertyTypeCombo.Properties.Columns1"))});
+            this.propertyTypeCombo.Properties.DataSource = this.propertyBindingSource;
+            this.propertyTypeCombo.Properties.DisplayMember = "Name";
+            this.propertyTypeCombo.Properties.ValueMember = "Id";
+            this.propertyTypeCombo.StyleController = this.filterLayoutControl;
+            // 
+            // propertyBindingSource
+            // 
+            this.propertyBindingSource.DataMember = "Property";
+            this.propertyBindingSource.DataSource = this.deliveryNoteDraftBrowserDataSet;
+            // 
+            // toDateEdit
+            // 
+            resources.ApplyResources(this.toDateEdit, "toDateEdit");
+            this.toDateEdit.MenuManager = this.browserBarManager;
+            this.toDateEdit.Name = "toDateEdit";
+            this.toDateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("toDateEdit.Properties.Buttons"))))});
+            this.toDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("toDateEdit.Properties.CalendarTimeProperties.Buttons"))))});
+            this.toDateEdit.StyleController = this.filterLayoutControl;
+            // 
+            // fromDateEdit
+            // 
+            resources.ApplyResources(this.fromDateEdit, "fromDateEdit");
+            this.fromDateEdit.MenuManager = this.browserBarManager;
+            this.fromDateEdit.Name = "fromDateEdit";
+            this.fromDateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("fromDateEdit.Properties.Buttons"))))});
+            this.fromDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("fromDateEdit.Properties.CalendarTimeProperties.Buttons"))))});
+            this.fromDateEdit.StyleController = this.filterLayoutControl;
+            // 
+            // partnerFilterEdit
+            // 
+            resources.ApplyResources(this.partnerFilterEdit, "partnerFilterEdit");
+            this.partnerFilterEdit.MenuManager = this.browserBarManager;
+            this.partnerFilterEdit.Name = "partnerFilterEdit";
+            this.partnerFilterEdit.StyleController = this.filterLayoutControl;
+            // 
+            // propertyFilterEdit
+            // 
+            resources.ApplyResources(this.propertyFilterEdit, "propertyFilterEdit");
+            this.propertyFilterEdit.MenuManager = this.browserBarManager;
+            this.propertyFilterEdit.Name = "propertyFilterEdit";
+            this.propertyFilterEdit.StyleController = this.filterLayoutControl;
+            // 
+            // referenceFilterEdit
+            // 
+            resources.ApplyResources(this.referenceFilterEdit, "referenceFilterEdit");
+            this.referenceFilterEdit.MenuManager = this.browserBarManager;
+            this.referenceFilterEdit.Name = "referenceFilterEdit";
+            this.referenceFilterEdit.StyleController = this.filterLayoutControl;
+            // 
+            // partnerFilterTypeCombo
+            // 
+            resources.ApplyResources(this.partnerFilterTypeCombo, "partnerFilterTypeCombo");
+            this.partnerFilterTypeCombo.MenuManager = this.browserBarManager;
+            this.partnerFilterTypeCombo.Name = "partnerFilterTypeCombo";
+            this.partnerFilterTypeCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("partnerFilterTypeCombo.Properties.Buttons"))))});
+            this.partnerFilterTypeCombo.StyleController = this.filterLayoutControl;
+            // 
+            // propertyFilterTypeCombo
+            // 
+            resources.ApplyResources(this.propertyFilterTypeCombo, "propertyFilterTypeCombo");
+            this.propertyFilterTypeCombo.MenuManager = this.browserBarManager;
+            this.propertyFilterTypeCombo.Name = "propertyFilterTypeCombo";
+            this.propertyFilterTypeCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("propertyFilterTypeCombo.Properties.Buttons"))))});
+            this.propertyFilterTypeCombo.StyleController = this.filterLayoutControl;
+            // 
+            // referenceFilterTypeCombo
+            // 
+            resources.ApplyResources(this.referenceFilterTypeCombo, "referenceFilterTypeCombo");
+            this.referenceFilterTypeCombo.MenuManager = this.browserBarManager;
+            this.referenceFilterTypeCombo.Name = "referenceFilterTypeCombo";
+            this.referenceFilterTypeCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("referenceFilterTypeCombo.Properties.Buttons"))))});
+            this.referenceFilterTypeCombo.StyleController = this.filterLayoutControl;
+            // 
+            // nameFilterEdit
+            // 
+            resources.ApplyResources(this.nameFilterEdit, "nameFilterEdit");
+            this.nameFilterEdit.MenuManager = this.browserBarManager;
+            this.nameFilterEdit.Name = "nameFilterEdit";
+            this.nameFilterEdit.StyleController = this.filterLayoutControl;
+            // 
+            // nameFilterTypeCombo
+            // 
+            resources.ApplyResources(this.nameFilterTypeCombo, "nameFilterTypeCombo");
+            this.nameFilterTypeCombo.MenuManager = this.browserBarManager;
+            this.nameFilterTypeCombo.Name = "nameFilterTypeCombo";
+            this.nameFilterTypeCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("nameFilterTypeCombo.Properties.Buttons"))))});
+            this.nameFilterTypeCombo.StyleController = this.filterLayoutControl;
+            // 
+            // stockVoucherFileFilterCombo
+            // 
+            resources.ApplyResources(this.stockVoucherFileFilterCombo, "stockVoucherFileFilterCombo");
+            this.stockVoucherFileFilterCombo.MenuManager = this.browserBarManager;
+            this.stockVoucherFileFilterCombo.Name = "stockVoucherFileFilterCombo";
+            this.stockVoucherFileFilterCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Buttons"))))});
+            this.stockVoucherFileFilterCombo.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("stockVoucherFileFilterCombo.Properties.Columns"), resources.GetString("stockVoucherFileFilterCombo.Properties.Columns1"), ((int)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns2"))), ((DevExpress.Utils.FormatType)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns3"))), resources.GetString("stockVoucherFileFilterCombo.Properties.Columns4"), ((bool)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns5"))), ((DevExpress.Utils.HorzAlignment)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns6"))), ((DevExpress.Data.ColumnSortOrder)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns7"))), ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns8")))),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("stockVoucherFileFilterCombo.Properties.Columns9"), resources.GetString("stockVoucherFileFilterCombo.Properties.Columns10"), ((int)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns11"))), ((DevExpress.Utils.FormatType)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns12"))), resources.GetString("stockVoucherFileFilterCombo.Properties.Columns13"), ((bool)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns14"))), ((DevExpress.Utils.HorzAlignment)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns15"))), ((DevExpress.Data.ColumnSortOrder)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns16"))), ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("stockVoucherFileFilterCombo.Properties.Columns17"))))});
+            this.stockVoucherFileFilterCombo.Properties.DataSource = this.stockVoucherFileBindingSource;
+            this.stockVoucherFileFilterCombo.Properties.DisplayMember = "TaxYearName";
+            this.stockVoucherFileFilterCombo.Properties.ValueMember = "Id";
+            this.stockVoucherFileFilterCombo.StyleController = this.filterLayoutControl;
+            // 
+            // stockVoucherFileBindingSource
+            // 
+            this.stockVoucherFileBindingSource.DataMember = "StockVoucherFile";
+            this.stockVoucherFileBindingSource.DataSource = this.deliveryNoteDraftBrowserDataSet;
+            // 
+            // stockFilterCombo
+            // 
+            resources.ApplyResources(this.stockFilterCombo, "stockFilterCombo");
+            this.stockFilterCombo.MenuManager = this.browserBarManager;
+            this.stockFilterCombo.Name = "stockFilterCombo";
+            this.stockFilterCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("stockFilterCombo.Properties.Buttons"))))});
+            this.stockFilterCombo.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("stockFilterCombo.Properties.Columns"), resources.GetString("stockFilterCombo.Properties.Columns1"), ((int)(resources.GetObject("stockFilterCombo.Properties.Columns2"))), ((DevExpress.Utils.FormatType)(resources.GetObject("stockFilterCombo.Properties.Columns3"))), resources.GetString("stockFilterCombo.Properties.Columns4"), ((bool)(resources.GetObject("stockFilterCombo.Properties.Columns5"))), ((DevExpress.Utils.HorzAlignment)(resources.GetObject("stockFilterCombo.Properties.Columns6"))), ((DevExpress.Data.ColumnSortOrder)(resources.GetObject("stockFilterCombo.Properties.Columns7"))), ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("stockFilterCombo.Properties.Columns8"))))});
+            this.stockFilterCombo.Properties.DataSource = this.stockBindingSource;
+            this.stockFilterCombo.Properties.DisplayMember = "Name";
+            this.stockFilterCombo.Properties.ValueMember = "Id";
+            this.stockFilterCombo.StyleController = this.filterLayoutControl;
+            this.stockFilterCombo.EditValueChanged += new System.EventHandler(this.stockFilterCombo_EditValueChanged);
+            // 
+            // stockBindingSource
+            // 
+            this.stockBindingSource.DataMember = "Stock";
+            this.stockBindingSource.DataSource = this.deliveryNoteDraftBrowserDataSet;
+            // 
+            // filterMainLayoutGroup
+            // 
+            this.filterMainLayoutGroup.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.filterMainLayoutGroup.GroupBordersVisible = false;
+            this.filterMainLayoutGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.stockFilterLayoutGroup,
+            this.partnerFilterLayoutGroup,
+            this.emptySpaceItem2,
+            this.propertyFilterLayoutGroup});
+            this.filterMainLayoutGroup.Name = "Root";
+            this.filterMainLayoutGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(4, 4, 4, 4);
+            this.filterMainLayoutGroup.Size = new System.Drawing.Size(1344, 114);
+            this.filterMainLayoutGroup.TextVisible = false;
+            // 
+            // stockFilterLayoutGroup
+            // 
+            this.stockFilterLayoutGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.stockLayoutItem,
+            this.stockVoucherFileFilterLayoutItem,
+            this.fromDateLayoutItem,
+            this.toDateLayoutItem,
+            this.stockActivityFilterLayoutItem});
+            this.stockFilterLayoutGroup.Location = new System.Drawing.Point(0, 0);
+            this.stockFilterLayoutGroup.Name = "stockFilterLayoutGroup";
+            this.stockFilterLayoutGroup.OptionsItemText.TextAlignMode = DevExpress.XtraLayout.TextAlignModeGroup.AlignLocal;
+            this.stockFilterLayoutGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.stockFilterLayoutGroup.Size = new System.Drawing.Size(395, 106);
+            this.stockFilterLayoutGroup.TextVisible = false;
+            // 
+            // stockLayoutItem
+            // 
+            this.stockLayoutItem.Control = this.stockFilterCombo;
+            this.stockLayoutItem.Location = new System.Drawing.Point(0, 0);
+            this.stockLayoutItem.Name = "stockLayoutItem";
+            this.stockLayoutItem.Size = new System.Drawing.Size(385, 24);
+            resources.ApplyResources(this.stockLayoutItem, "stockLayoutItem");
+            this.stockLayoutItem.TextSize = new System.Drawing.Size(41, 13);
+            // 
+            // stockVoucherFileFilterLayoutItem
+            // 
+            this.stockVoucherFileFilterLayoutItem.Control = this.stockVoucherFileFilterCombo;
+            this.stockVoucherFileFilterLayoutItem.Location = new System.Drawing.Point(0, 24);
+            this.stockVoucherFileFilterLayoutItem.Name = "stockVoucherFileFilterLayoutItem";
+            this.stockVoucherFileFilterLayoutItem.Size = new System.Drawing.Size(385, 24);
+            resources.ApplyResources(this.stockVoucherFileFilterLayoutItem, "stockVoucherFileFilterLayoutItem");
+            this.stockVoucherFileFilterLayoutItem.TextSize = new System.Drawing.Size(41, 13);
+            // 
+            // fromDateLayoutItem
+            // 
+            this.fromDateLayoutItem.Control = this.fromDateEdit;
+            this.fromDateLayoutItem.Location = new System.Drawing.Point(0, 48);
+            this.fromDateLayoutItem.Name = "fromDateLayoutItem";
+            this.fromDateLayoutItem.Size = new System.Drawing.Size(215, 24);
+            resources.ApplyResources(this.fromDateLayoutItem, "fromDateLayoutItem");
+            this.fromDateLayoutItem.TextSize = new System.Drawing.Size(41, 13);
+            // 
+            // toDateLayoutItem
+            // 
+            this.toDateLayoutItem.Control = this.toDateEdit;
+            this.toDateLayoutItem.Location = new System.Drawing.Point(215, 48);
+            this.toDateLayoutItem.Name = "toDateLayoutItem";
+            this.toDateLayoutItem.Size = new System.Drawing.Size(170, 24);
+            resources.ApplyResources(this.toDateLayoutItem, "toDateLayoutItem");
+            this.toDateLayoutItem.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
+            this.toDateLayoutItem.TextSize = new System.Drawing.Size(4, 13);
+            this.toDateLayoutItem.TextToControlDistance = 5;
+            // 
+            // stockActivityFilterLayoutItem
+            // 
+            this.stockActivityFilterLayoutItem.Control = this.stockActivityFilterCombo;
+            this.stockActivityFilterLayoutItem.Location = new System.Drawing.Point(0, 72);
+            this.stockActivityFilterLayoutItem.Name = "stockActivityFilterLayoutItem";
+            this.stockActivityFilterLayoutItem.Size = new System.Drawing.Size(385, 24);
+            resources.ApplyResources(this.stockActivityFilterLayoutItem, "stockActivityFilterLayoutItem");
+            this.stockActivityFilterLayoutItem.TextSize = new System.Drawing.Size(41, 13);
+            // 
+            // partnerFilterLayoutGroup
+            // 
+            this.partnerFilterLayoutGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.partnerFilterTypeLayoutItem,
+            this.partnerFilterLayoutItem,
+            this.referenceFilterTypeLayoutItem,
+            this.referenceFilterLayoutItem,
+            this.nameFilterTypeLayoutItem,
+            this.nameFilterLayoutItem});
+            this.partnerFilterLayoutGroup.Location = new System.Drawing.Point(395, 0);
+            this.partnerFilterLayoutGroup.Name = "partnerFilterLayoutGroup";
+            this.partnerFilterLayoutGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.partnerFilterLayoutGroup.Size = new System.Drawing.Size(554, 82);
+            this.partnerFilterLayoutGroup.TextVisible = false;
+            // 
+            // partnerFilterTypeLayoutItem
+            // 
+            this.partnerFilterTypeLayoutItem.Control = this.partnerFilterTypeCombo;
+            this.partnerFilterTypeLayoutItem.Location = new System.Drawing.Point(0, 0);
+            this.partnerFilterTypeLayoutItem.Name = "partnerFilterTypeLayoutItem";
+            this.partnerFilterTypeLayoutItem.Size = new System.Drawing.Size(160, 24);
+            resources.ApplyResources(this.partnerFilterTypeLayoutItem, "partnerFilterTypeLayoutItem");
+            this.partnerFilterTypeLayoutItem.TextSize = new System.Drawing.Size(64, 13);
+            // 
+            // partnerFilterLayoutItem
+            // 
+            this.partnerFilterLayoutItem.Control = this.partnerFilterEdit;
+            this.partnerFilterLayoutItem.Location = new System.Drawing.Point(160, 0);
+            this.partnerFilterLayoutItem.Name = "partnerFilterLayoutItem";
+            this.partnerFilterLayoutItem.Size = new System.Drawing.Size(384, 24);
+            this.partnerFilterLayoutItem.TextSize = new System.Drawing.Size(0, 0);
+            this.partnerFilterLayoutItem.TextVisible = false;
+            // 
+            // referenceFilterTypeLayoutItem
+            // 
+            this.referenceFilterTypeLayoutItem.Control = this.referenceFilterTypeCombo;
+            this.referenceFilterTypeLayoutItem.Location = new System.Drawing.Point(0, 24);
+            this.referenceFilterTypeLayoutItem.MaxSize = new System.Drawing.Size(160, 24);
+            this.referenceFilterTypeLayoutItem.MinSize = new System.Drawing.Size(160, 24);
+            this.referenceFilterTypeLayoutItem.Name = "referenceFilterTypeLayoutItem";
+            this.referenceFilterTypeLayoutItem.Size = new System.Drawing.Size(160, 24);
+            this.referenceFilterTypeLayoutItem.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            resources.ApplyResources(this.referenceFilterTypeLayoutItem, "referenceFilterTypeLayoutItem");
+            this.referenceFilterTypeLayoutItem.TextSize = new System.Drawing.Size(64, 13);
+            // 
+            // referenceFilterLayoutItem
+            // 
+            this.referenceFilterLayoutItem.Control = this.referenceFilterEdit;
+            this.referenceFilterLayoutItem.Location = new System.Drawing.Point(160, 24);
+            this.referenceFilterLayoutItem.Name = "referenceFilterLayoutItem";
+            this.referenceFilterLayoutItem.Size = new System.Drawing.Size(384, 24);
+            this.referenceFilterLayoutItem.TextSize = new System.Drawing.Size(0, 0);
+            this.referenceFilterLayoutItem.TextVisible = false;
+            // 
+            // nameFilterTypeLayoutItem
+            // 
+            this.nameFilterTypeLayoutItem.Control = this.nameFilterTypeCombo;
+            this.nameFilterTypeLayoutItem.Location = new System.Drawing.Point(0, 48);
+            this.nameFilterTypeLayoutItem.MaxSize = new System.Drawing.Size(160, 24);
+            this.nameFilterTypeLayoutItem.MinSize = new System.Drawing.Size(160, 24);
+            this.nameFilterTypeLayoutItem.Name = "nameFilterTypeLayoutItem";
+            this.nameFilterTypeLayoutItem.Size = new System.Drawing.Size(160, 24);
+            this.nameFilterTypeLayoutItem.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            resources.ApplyResources(this.nameFilterTypeLayoutItem, "nameFilterTypeLayoutItem");
+            this.nameFilterTypeLayoutItem.TextSize = new System.Drawing.Size(64, 13);
+            // 
+            // nameFilterLayoutItem
+            // 
+            this.nameFilterLayoutItem.Control = this.nameFilterEdit;
+            this.nameFilterLayoutItem.Location = new System.Drawing.Point(160, 48);
+            this.nameFilterLayoutItem.Name = "nameFilterLayoutItem";
+            this.nameFilterLayoutItem.Size = new System.Drawing.Size(384, 24);
+            this.nameFilterLayoutItem.TextSize = new System.Drawing.Size(0, 0);
+            this.nameFilterLayoutItem.TextVisible = false;
+            // 
+            // emptySpaceItem2
+            // 
+            this.emptySpaceItem2.AllowHotTrack = false;
+            this.emptySpaceItem2.Location = new System.Drawing.Point(395, 82);
+            this.emptySpaceItem2.MinSize = new System.Drawing.Size(1, 1);
+            this.emptySpaceItem2.Name = "emptySpaceItem2";
+            this.emptySpaceItem2.Size = new System.Drawing.Size(941, 24);
+            this.emptySpaceItem2.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.emptySpaceItem2.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // propertyFilterLayoutGroup
+            // 
+            this.propertyFilterLayoutGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.propertyTypeLayoutItem,
+            this.propertyFilterTypeLayoutItem,
+            this.propertyFilterLayoutItem});
+            this.propertyFilterLayoutGroup.Location = new System.Drawing.Point(949, 0);
+            this.propertyFilterLayoutGroup.Name = "propertyFilterLayoutGroup";
+            this.propertyFilterLayoutGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.propertyFilterLayoutGroup.Size = new System.Drawing.Size(387, 82);
+            this.propertyFilterLayoutGroup.TextVisible = false;
+            // 
+            // propertyTypeLayoutItem
+            // 
+            this.propertyTypeLayoutItem.Control = this.propertyTypeCombo;
+            this.propertyTypeLayoutItem.Location = new System.Drawing.Point(0, 0);
+            this.propertyTypeLayoutItem.Name = "propertyTypeLayoutItem";
+            this.propertyTypeLayoutItem.Size = new System.Drawing.Size(377, 24);
+            resources.ApplyResources(this.propertyTypeLayoutItem, "propertyTypeLayoutItem");
+            this.propertyTypeLayoutItem.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.propertyTypeLayoutItem.TextSize = new System.Drawing.Size(88, 13);
+            this.propertyTypeLayoutItem.TextToControlDistance = 5;
+            // 
+            // propertyFilterTypeLayoutItem
+            // 
+            this.propertyFilterTypeLayoutItem.Control = this.propertyFilterTypeCombo;
+            this.propertyFilterTypeLayoutItem.Location = new System.Drawing.Point(0, 24);
+            this.propertyFilterTypeLayoutItem.MaxSize = new System.Drawing.Size(94, 24);
+            this.propertyFilterTypeLayoutItem.MinSize = new System.Drawing.Size(94, 24);
+            this.propertyFilterTypeLayoutItem.Name = "propertyFilterTypeLayoutItem";
+            this.propertyFilterTypeLayoutItem.Size = new System.Drawing.Size(94, 48);
+            this.propertyFilterTypeLayoutItem.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.propertyFilterTypeLayoutItem.TextSize = new System.Drawing.Size(0, 0);
+            this.propertyFilterTypeLayoutItem.TextVisible = false;
+            // 
+            // propertyFilterLayoutItem
+            // 
+            this.propertyFilterLayoutItem.Control = this.propertyFilterEdit;
+            this.propertyFilterLayoutItem.Location = new System.Drawing.Point(94, 24);
+            this.propertyFilterLayoutItem.Name = "propertyFilterLayoutItem";
+            this.propertyFilterLayoutItem.Size = new System.Drawing.Size(283, 48);
+            this.propertyFilterLayoutItem.TextSize = new System.Drawing.Size(0, 0);
+            this.propertyFilterLayoutItem.TextVisible = false;
+            // 
+            // stockTableAdapter
+            // 
+            this.stockTableAdapter.ClearBeforeFill = true;
+            // 
+            // stockVoucherFileTableAdapter
+            // 
+            this.stockVoucherFileTableAdapter.ClearBeforeFill = true;
+            // 
+            // stockMoveBindingSource
+            // 
+            this.stockMoveBindingSource.DataMember = "DeliveryNote";
+            this.stockMoveBindingSource.DataSource = this.deliveryNoteDraftBrowserDataSet;
+            // 
+            // stockMoveTableAdapter
+            // 
+            this.stockMoveTableAdapter.ClearBeforeFill = true;
+            // 
+            // colId
+            // 
+            this.colId.FieldName = "Id";
+            this.colId.MinWidth = 40;
+            this.colId.Name = "colId";
+            this.colId.OptionsColumn.FixedWidth = true;
+            // 
+            // colAvatarId
+            // 
+            this.colAvatarId.FieldName = "AvatarId";
+            this.colAvatarId.MinWidth = 40;
+            this.colAvatarId.Name = "colAvatarId";
+            this.colAvatarId.OptionsColumn.FixedWidth = true;
+            // 
+            // colIsGenerated
+            // 
+            resources.ApplyResources(this.colIsGenerated, "colIsGenerated");
+            this.colIsGenerated.ColumnEdit = this.colIsGeneratedEdit;
+            this.colIsGenerated.FieldName = "IsGenerated";
+            this.colIsGenerated.MaxWidth = 30;
+            this.colIsGenerated.MinWidth = 30;
+            this.colIsGenerated.Name = "colIsGenerated";
+            this.colIsGenerated.OptionsColumn.FixedWidth = true;
+            // 
+            // colIsGeneratedEdit
+            // 
+            resources.ApplyResources(this.colIsGeneratedEdit, "colIsGeneratedEdit");
+            this.colIsGeneratedEdit.Name = "colIsGeneratedEdit";
+            // 
+            // colReference
+            // 
+            resources.ApplyResources(this.colReference, "colReference");
+            this.colReference.FieldName = "Reference";
+            this.colReference.MinWidth = 135;
+            this.colReference.Name = "colReference";
+            // 
+            // colMoveDate
+            // 
+            resources.ApplyResources(this.colMoveDate, "colMoveDate");
+            this.colMoveDate.FieldName = "MoveDate";
+            this.colMoveDate.ImageOptions.ImageUri.Uri = "business%20objects/bo_scheduler;Size16x16";
+            this.colMoveDate.Name = "colMoveDate";
+            this.colMoveDate.OptionsColumn.FixedWidth = true;
+            // 
+            // colName
+            // 
+            resources.ApplyResources(this.colName, "colName");
+            this.colName.FieldName = "Name";
+            this.colName.MinWidth = 180;
+            this.colName.Name = "colName";
+            // 
+            // recInsertHandoverBtn
+            // 
+            resources.ApplyResources(this.recInsertHandoverBtn, "recInsertHandoverBtn");
+            this.recInsertHandoverBtn.Id = 15;
+            this.recInsertHandoverBtn.ImageOptions.Image = global::RalbeRio.Stock.UI.Properties.Resources.handover;
+            this.recInsertHandoverBtn.Name = "recInsertHandoverBtn";
+            this.recInsertHandoverBtn.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.recInsertHandoverBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.recInsertHandoverBtn_ItemClick);
+            // 
+            // finalizeTools
+            // 
+            this.finalizeTools.BarName = "finalizeTools";
+            this.finalizeTools.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Standalone;
+            this.finalizeTools.DockCol = 1;
+            this.finalizeTools.DockRow = 0;
+            this.finalizeTools.DockStyle = DevExpress.XtraBars.BarDockStyle.Standalone;
+            this.finalizeTools.FloatLocation = new System.Drawing.Point(593, 495);
+            this.finalizeTools.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.finalizeBtn),
+            new DevExpress.XtraBars.LinkPersistInfo(this.recInsertHandoverBtn, true)});
+            this.finalizeTools.StandaloneBarDockControl = this.browserToolsDockControl;
+            resources.ApplyResources(this.finalizeTools, "finalizeTools");
+            // 
+            // finalizeBtn
+            // 
+            this.finalizeBtn.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
+            resources.ApplyResources(this.finalizeBtn, "finalizeBtn");
+            this.finalizeBtn.DropDownControl = this.finalizePopupMenu;
+            this.finalizeBtn.Id = 35;
+            this.finalizeBtn.ImageOptions.ImageUri.Uri = "Apply";
+            this.finalizeBtn.Name = "finalizeBtn";
+            this.finalizeBtn.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.finalizeBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.finalizeBtn_ItemClick);
+            // 
+            // finalizePopupMenu
+            // 
+            this.finalizePopupMenu.ItemLinks.Add(this.printerSettingsBtn);
+            this.finalizePopupMenu.Name = "finalizePopupMenu";
+            this.finalizePopupMenu.Ribbon = this.headRibbon;
+            // 
+            // printerSettingsBtn
+            // 
+            resources.ApplyResources(this.printerSettingsBtn, "printerSettingsBtn");
+            this.printerSettingsBtn.Id = 16;
+            this.printerSettingsBtn.ImageOptions.ImageUri.Uri = "Customization";
+            this.printerSettingsBtn.Name = "printerSettingsBtn";
+            this.printerSettingsBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.printerSettingsBtn_ItemClick);
+            // 
+            // stockActivityTableAdapter
+            // 
+            this.stockActivityTableAdapter.ClearBeforeFill = true;
+            // 
+            // propertyTableAdapter
+            // 
+            this.propertyTableAdapter.ClearBeforeFill = true;
+            // 
+            // colStockActivityName
+            // 
+            resources.ApplyResources(this.colStockActivityName, "colStockActivityName");
+            this.colStockActivityName.FieldName = "StockActivityName";
+            this.colStockActivityName.MinWidth = 135;
+            this.colStockActivityName.Name = "colStockActivityName";
+            // 
+            // stockReportDataSet
+            // 
+            this.stockReportDataSet.DataSetName = "StockReportDataSet";
+            this.stockReportDataSet.EnforceConstraints = false;
+            this.stockReportDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // stockMoveReportTableAdapter
+            // 
+            this.stockMoveReportTableAdapter.ClearBeforeFill = true;
+            // 
+            // stockMoveReportBindingSource
+            // 
+            this.stockMoveReportBindingSource.DataMember = "StockMoveReport";
+            this.stockMoveReportBindingSource.DataSource = this.stockReportDataSet;
+            // 
+            // colAddresseeName
+            // 
+            resources.ApplyResources(this.colAddresseeName, "colAddresseeName");
+            this.colAddresseeName.FieldName = "AddresseeName";
+            this.colAddresseeName.ImageOptions.ImageUri.Uri = "business%20objects/bo_person;Size16x16";
+            this.colAddresseeName.MinWidth = 180;
+            this.colAddresseeName.Name = "colAddresseeName";
+            // 
+            // colClientName
+            // 
+            resources.ApplyResources(this.colClientName, "colClientName");
+            this.colClientName.FieldName = "ClientName";
+            this.colClientName.ImageOptions.ImageUri.Uri = "business%20objects/bo_customer;Size16x16";
+            this.colClientName.MinWidth = 180;
+            this.colClientName.Name = "colClientName";
+            // 
+            // selectLayoutControl
+            // 
+            this.selectLayoutControl.Controls.Add(this.shownPropertiesEdit);
+            this.selectLayoutControl.Controls.Add(this.dcQueryEdit);
+            resources.ApplyResources(this.selectLayoutControl, "selectLayoutControl");
+            this.selectLayoutControl.Name = "selectLayoutControl";
+            this.selectLayoutControl.Root = this.Root;
+            // 
+            // shownPropertiesEdit
+            // 
+            resources.ApplyResources(this.shownPropertiesEdit, "shownPropertiesEdit");
+            this.shownPropertiesEdit.Name = "shownPropertiesEdit";
+            ımageOptions1.ImageUri.Uri = "dashboards/itemtypechecked;Size16x16";
+            this.shownPropertiesEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("shownPropertiesEdit.Properties.Buttons"))), resources.GetString("shownPropertiesEdit.Properties.Buttons1"), ((int)(resources.GetObject("shownPropertiesEdit.Properties.Buttons2"))), ((bool)(resources.GetObject("shownPropertiesEdit.Properties.Buttons3"))), ((bool)(resources.GetObject("shownPropertiesEdit.Properties.Buttons4"))), ((bool)(resources.GetObject("shownPropertiesEdit.Properties.Buttons5"))), ımageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), appearance, appearance1, appearance2, appearance3, resources.GetString("shownPropertiesEdit.Properties.Buttons6"), resources.GetString("shownPropertiesEdit.Properties.Buttons7"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("shownPropertiesEdit.Properties.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("shownPropertiesEdit.Properties.Buttons9")))),
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("shownPropertiesEdit.Properties.Buttons10"))), resources.GetString("shownPropertiesEdit.Properties.Buttons11"), ((int)(resources.GetObject("shownPropertiesEdit.Properties.Buttons12"))), ((bool)(resources.GetObject("shownPropertiesEdit.Properties.Buttons13"))), ((bool)(resources.GetObject("shownPropertiesEdit.Properties.Buttons14"))), ((bool)(resources.GetObject("shownPropertiesEdit.Properties.Buttons15"))), ımageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), appearance4, appearance5, appearance6, appearance7, resources.GetString("shownPropertiesEdit.Properties.Buttons16"), resources.GetString("shownPropertiesEdit.Properties.Buttons17"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("shownPropertiesEdit.Properties.Buttons18"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("shownPropertiesEdit.Properties.Buttons19"))))});
+            this.shownPropertiesEdit.Properties.NullValuePrompt = resources.GetString("shownPropertiesEdit.Properties.NullValuePrompt");
+            this.shownPropertiesEdit.Properties.ReadOnly = true;
+            this.shownPropertiesEdit.StyleController = this.selectLayoutControl;
+            this.shownPropertiesEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.shownPropertiesEdit_ButtonClick);
+            // 
+            // dcQueryEdit
+            // 
+            resources.ApplyResources(this.dcQueryEdit, "dcQueryEdit");
+            this.dcQueryEdit.Name = "dcQueryEdit";
+            this.dcQueryEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("dcQueryEdit.Properties.Buttons"))), resources.GetString("dcQueryEdit.Properties.Buttons1"), ((int)(resources.GetObject("dcQueryEdit.Properties.Buttons2"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons3"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons4"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons5"))), ımageOptions3, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), appearance8, appearance9, appearance10, appearance11, resources.GetString("dcQueryEdit.Properties.Buttons6"), ((object)(resources.GetObject("dcQueryEdit.Properties.Buttons7"))), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("dcQueryEdit.Properties.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("dcQueryEdit.Properties.Buttons9")))),
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("dcQueryEdit.Properties.Buttons10"))), resources.GetString("dcQueryEdit.Properties.Buttons11"), ((int)(resources.GetObject("dcQueryEdit.Properties.Buttons12"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons13"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons14"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons15"))), ımageOptions4, new DevExpress.Utils.KeyShortcut(((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift)))), appearance12, appearance13, appearance14, appearance15, resources.GetString("dcQueryEdit.Properties.Buttons16"), ((object)(resources.GetObject("dcQueryEdit.Properties.Buttons17"))), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("dcQueryEdit.Properties.Buttons18"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("dcQueryEdit.Properties.Buttons19")))),
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("dcQueryEdit.Properties.Buttons20"))), resources.GetString("dcQueryEdit.Properties.Buttons21"), ((int)(resources.GetObject("dcQueryEdit.Properties.Buttons22"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons23"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons24"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons25"))), ımageOptions5, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), appearance16, appearance17, appearance18, appearance19, resources.GetString("dcQueryEdit.Properties.Buttons26"), ((object)(resources.GetObject("dcQueryEdit.Properties.Buttons27"))), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("dcQueryEdit.Properties.Buttons28"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("dcQueryEdit.Properties.Buttons29")))),
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("dcQueryEdit.Properties.Buttons30"))), resources.GetString("dcQueryEdit.Properties.Buttons31"), ((int)(resources.GetObject("dcQueryEdit.Properties.Buttons32"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons33"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons34"))), ((bool)(resources.GetObject("dcQueryEdit.Properties.Buttons35"))), ımageOptions6, new DevExpress.Utils.KeyShortcut(((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift)))), appearance20, appearance21, appearance22, appearance23, resources.GetString("dcQueryEdit.Properties.Buttons36"), ((object)(resources.GetObject("dcQueryEdit.Properties.Buttons37"))), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("dcQueryEdit.Properties.Buttons38"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("dcQueryEdit.Properties.Buttons39"))))});
+            this.dcQueryEdit.Properties.DestinationClass = "";
+            this.dcQueryEdit.Properties.QueryId = 0;
+            this.dcQueryEdit.StyleController = this.selectLayoutControl;
+            this.dcQueryEdit.EditValueChanged += new System.EventHandler(this.dcQueryEdit_EditValueChanged);
+            // 
+            // Root
+            // 
+            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.Root.GroupBordersVisible = false;
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.shownPropertiesLayoutControlItem,
+            this.dcQueryLayoutControlItem});
+            this.Root.Name = "Root";
+            this.Root.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.Root.Size = new System.Drawing.Size(1344, 30);
+            this.Root.TextVisible = false;
+            // 
+            // shownPropertiesLayoutControlItem
+            // 
+            this.shownPropertiesLayoutControlItem.Control = this.shownPropertiesEdit;
+            resources.ApplyResources(this.shownPropertiesLayoutControlItem, "shownPropertiesLayoutControlItem");
+            this.shownPropertiesLayoutControlItem.Location = new System.Drawing.Point(369, 0);
+            this.shownPropertiesLayoutControlItem.Name = "shownPropertiesLayoutControlItem";
+            this.shownPropertiesLayoutControlItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
+            this.shownPropertiesLayoutControlItem.Size = new System.Drawing.Size(975, 30);
+            this.shownPropertiesLayoutControlItem.TextSize = new System.Drawing.Size(130, 13);
+            // 
+            // dcQueryLayoutControlItem
+            // 
+            this.dcQueryLayoutControlItem.Control = this.dcQueryEdit;
+            resources.ApplyResources(this.dcQueryLayoutControlItem, "dcQueryLayoutControlItem");
+            this.dcQueryLayoutControlItem.Location = new System.Drawing.Point(0, 0);
+            this.dcQueryLayoutControlItem.Name = "dcQueryLayoutControlItem";
+            this.dcQueryLayoutControlItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
+            this.dcQueryLayoutControlItem.Size = new System.Drawing.Size(369, 30);
+            this.dcQueryLayoutControlItem.TextSize = new System.Drawing.Size(130, 13);
+            // 
+            // colProjectName
+            // 
+            resources.ApplyResources(this.colProjectName, "colProjectName");
+            this.colProjectName.FieldName = "ProjectName";
+            this.colProjectName.MinWidth = 150;
+            this.colProjectName.Name = "colProjectName";
+            // 
+            // DeliveryNoteDraftBrowserCX
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.IconOptions.ShowIcon = false;
+            this.Name = "DeliveryNoteDraftBrowserCX";
+            this.ScreenHeightPercent = 85;
+            this.ScreenWidthPercent = 80;
+            this.ShowFormSettingsMenu = true;
+            this.Shown += new System.EventHandler(this.Form_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel1)).EndInit();
+            this.propertySplit.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel2)).EndInit();
+            this.propertySplit.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).EndInit();
+            this.propertySplit.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).EndInit();
+            this.DataPanel.ResumeLayout(false);
+            this.DataPanel.PerformLayout();
+            this.FilterPanel.ResumeLayout(false);
+            this.SelectPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.FilterSeparatorPanel)).EndInit();
+            this.FunctionPanel.ResumeLayout(false);
+            this.ButtonsPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).EndInit();
+            this.MainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.settingsMenuManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.filterLayoutControl)).EndInit();
+            this.filterLayoutControl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.stockActivityFilterCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockActivityBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deliveryNoteDraftBrowserDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyTypeCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateEdit.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceFilterEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterTypeCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterTypeCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceFilterTypeCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameFilterEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameFilterTypeCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockVoucherFileFilterCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockVoucherFileBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockFilterCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.filterMainLayoutGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockFilterLayoutGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockVoucherFileFilterLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fromDateLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toDateLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockActivityFilterLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterLayoutGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterTypeLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.partnerFilterLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceFilterTypeLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceFilterLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameFilterTypeLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameFilterLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterLayoutGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyTypeLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterTypeLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.propertyFilterLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockMoveBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colIsGeneratedEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.finalizePopupMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockReportDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stockMoveReportBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.selectLayoutControl)).EndInit();
+            this.selectLayoutControl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.shownPropertiesEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dcQueryEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.shownPropertiesLayoutControlItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dcQueryLayoutControlItem)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+        #endregion
+        #endregion
+        #region " - Components - "
+        private DevExpress.XtraLayout.LayoutControl filterLayoutControl;
+        private XCLookUpEdit stockVoucherFileFilterCombo;
+        private XCLookUpEdit stockFilterCombo;
+        private DevExpress.XtraLayout.LayoutControlGroup filterMainLayoutGroup;
+        private DevExpress.XtraLayout.LayoutControlItem stockLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem stockVoucherFileFilterLayoutItem;
+        private Jalsanex.Custom.XCTextEdit nameFilterEdit;
+        private Jalsanex.Custom.XFLookUpEdit nameFilterTypeCombo;
+        private DevExpress.XtraLayout.LayoutControlItem nameFilterTypeLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem nameFilterLayoutItem;
+        private Jalsanex.Custom.XCTextEdit partnerFilterEdit;
+        private Jalsanex.Custom.XCTextEdit referenceFilterEdit;
+        private Jalsanex.Custom.XFLookUpEdit partnerFilterTypeCombo;
+        private Jalsanex.Custom.XFLookUpEdit referenceFilterTypeCombo;
+        private DevExpress.XtraLayout.LayoutControlItem partnerFilterTypeLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem referenceFilterTypeLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem referenceFilterLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem partnerFilterLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlGroup stockFilterLayoutGroup;
+        private BindingSource stockVoucherFileBindingSource;
+        private DeliveryNoteDraftBrowserDataSet deliveryNoteDraftBrowserDataSet;
+        private BindingSource stockBindingSource;
+        private Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.StockTableAdapter stockTableAdapter;
+        private Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.StockVoucherFileTableAdapter stockVoucherFileTableAdapter;
+        private BindingSource stockMoveBindingSource;
+        private DevExpress.XtraGrid.Columns.GridColumn colMoveDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsGenerated;
+        private DevExpress.XtraGrid.Columns.GridColumn colName;
+        private DevExpress.XtraGrid.Columns.GridColumn colReference;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
+        private Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.DeliveryNoteTableAdapter stockMoveTableAdapter;
+        private DevExpress.XtraBars.BarButtonItem recInsertHandoverBtn;
+        private Jalsanex.Custom.XCDateEdit toDateEdit;
+        private Jalsanex.Custom.XCDateEdit fromDateEdit;
+        private DevExpress.XtraLayout.LayoutControlItem fromDateLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem toDateLayoutItem;
+        private DevExpress.XtraBars.Bar finalizeTools;
+        private DevExpress.XtraBars.BarButtonItem finalizeBtn;
+        private DevExpress.XtraBars.BarButtonItem printerSettingsBtn;
+        private DevExpress.XtraBars.PopupMenu finalizePopupMenu;
+        private DevExpress.XtraLayout.LayoutControlGroup partnerFilterLayoutGroup;
+        private DevExpress.XtraLayout.LayoutControlGroup propertyFilterLayoutGroup;
+        private DevExpress.XtraLayout.LayoutControlItem propertyTypeLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem propertyFilterTypeLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem propertyFilterLayoutItem;
+        private XCLookUpEdit propertyTypeCombo;
+        private XFLookUpEdit propertyFilterTypeCombo;
+        private Jalsanex.Custom.XCTextEdit propertyFilterEdit;
+        private XCLookUpEdit stockActivityFilterCombo;
+        private DevExpress.XtraLayout.LayoutControlItem stockActivityFilterLayoutItem;
+		private BindingSource stockActivityBindingSource;
+		private Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.StockActivityTableAdapter stockActivityTableAdapter;
+		private BindingSource propertyBindingSource;
+		private Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
+		private DevExpress.XtraGrid.Columns.GridColumn colStockActivityName;
+		private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+		private StockReportDataSet stockReportDataSet;
+        private Stock.StockReportDataSetTableAdapters.StockMoveReportTableAdapter stockMoveReportTableAdapter;
+        private BindingSource stockMoveReportBindingSource;
+        private RepositoryItemXCheckBoxColumn colIsGeneratedEdit;
+        private DevExpress.XtraGrid.Columns.GridColumn colAddresseeName;
+        private DevExpress.XtraGrid.Columns.GridColumn colClientName;
+        private DevExpress.XtraLayout.LayoutControl selectLayoutControl;
+        private XCTextEdit shownPropertiesEdit;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private DevExpress.XtraLayout.LayoutControlItem shownPropertiesLayoutControlItem;
+        private DevExpress.XtraGrid.Columns.GridColumn colProjectName;
+        private DevExpress.XtraLayout.LayoutControlItem dcQueryLayoutControlItem;
+
+        private Query.TableExtender.XCDynamicColumnQueryEdit dcQueryEdit;
+        #endregion
+    }
+}

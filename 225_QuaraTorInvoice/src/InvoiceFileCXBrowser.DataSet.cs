@@ -1,0 +1,4 @@
+namespace QuaraTor.Invoice {
+	partial class InvoiceFileCXBrowserDataSet {
+	}
+}

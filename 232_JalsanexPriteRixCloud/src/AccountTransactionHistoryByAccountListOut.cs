@@ -1,0 +1,26 @@
+namespace Jalsanex.PriteRix.Cloud
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bank.example/schemas/UniServices/")]
+    public class AccountTransactionHistoryByAccountListOut : BusinessBaseUC {
+        
+        private AccountTransactionGeneralInfo[] accountTransactionGeneralInfoField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AccountTransactionGeneralInfo")]
+        public AccountTransactionGeneralInfo[] AccountTransactionGeneralInfo {
+            get {
+                return this.accountTransactionGeneralInfoField;
+            }
+            set {
+                this.accountTransactionGeneralInfoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Jalsanex.PriteRix.Cloud
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bank.example/schemas/UniServices/")]
+    public class CoreStatusOut : BusinessBaseUC {
+        
+        private bool isOnlineField;
+        
+        /// <remarks/>
+        public bool IsOnline {
+            get {
+                return this.isOnlineField;
+            }
+            set {
+                this.isOnlineField = value;
+            }
+        }
+    }
+}
