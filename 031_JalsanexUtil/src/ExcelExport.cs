@@ -62,7 +62,7 @@ namespace Jalsanex.Util
             foreach (ExcelColumn excelColumn in list)
             {
                 var cell = workSheet.Cell(row, excelColumn.Index);
-                cell.DataType = XLCellValues.Text;
+                cell.DataType = XLDataType.Text;
                 DataColumn dataColumn = dataTable.Columns[excelColumn.Originator];
                 if (string.IsNullOrEmpty(dataColumn.Caption))
                     cell.Value = dataColumn.ColumnName;
@@ -82,7 +82,7 @@ namespace Jalsanex.Util
                     {
                         switch (excelColumn.TypeName)
                         {
-                            case "System.Boolean": cell.DataType = XLCellValues.Boolean; cell.Value = (bool)value; break;
+                            case "System.Boolean": cell.DataType = XLDataType.Boolean; cell.Value = (bool)value; break;
                             case "System.DateTime": cell.Value = (DateTime)value; break;
                             case "System.Decimal": cell.Value = (decimal)value; break;
                             case "System.Double": cell.Value = (double)value; break;
@@ -91,7 +91,7 @@ namespace Jalsanex.Util
                             // All integer widths are widened to Int64 so one cast covers them.
                             case "System.Int64": cell.Value = Convert.ToInt64(value); break;
                             // Unlisted types are written as text via ToString.
-                            default: cell.DataType = XLCellValues.Text; cell.SetValue(value.ToString()); break;
+                            default: cell.DataType = XLDataType.Text; cell.SetValue(value.ToString()); break;
                         }
                     }
                 }

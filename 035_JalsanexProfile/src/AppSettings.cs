@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Jalsanex.Context;
+using Jalsanex.Context.UI;
 using System.Xml;
 using System.IO;
 using System.Windows.Forms;

@@ -28,7 +28,7 @@ namespace Jalsanex.Validator
             // majd 1-15 számjegy követi.
 
             return
-                System.Text.RegularExpressions.Regex.IsMatch(eori, @"^(AT|BE|BG|CY|CZ|DE|D|K|EE|ES|FI|FR|GB|GR|HU|IE|IT|LT|LU|LV|MT|NL|PL|PT|RO|SE|SI|SK)\d{1,15}$")
+                System.Text.RegularExpressions.Regex.IsMatch(eori, @"^(AT|BE|BG|CY|CZ|DE|DK|EE|ES|FI|FR|GB|GR|HU|IE|IT|LT|LU|LV|MT|NL|PL|PT|RO|SE|SI|SK)\d{1,15}$")
                 ;
         }
     }

@@ -1,20 +1,27 @@
 using System;
 using System.IO;
+using System.Text;
 
 namespace Jalsanex.Context.Logger {
 	public class FileLogWriter : LogWriter {
 
 		private string mFileName;
 		private StreamWriter mStream;
+		private int mCodePage;
+		private bool mAutoFlush;
 
 		public FileLogWriter(string fileName = null, int codePage = 65001, bool autoFlush = false)
 			: base(new LogFilter(LogLevel.Info)) {
 			mFileName = fileName;
+			mCodePage = codePage;
+			mAutoFlush = autoFlush;
 		}
 
 		public FileLogWriter(LogFilter filter, string fileName = null, int codePage = 65001, bool autoFlush = false)
 			: base(filter) {
 			mFileName = fileName;
+			mCodePage = codePage;
+			mAutoFlush = autoFlush;
 		}
 
 		/// <summary>
@@ -46,7 +53,7 @@ namespace Jalsanex.Context.Logger {
 				Directory.CreateDirectory(logPath);
 			}
 			// open file for writing
-			mStream = File.AppendText(mFileName);
+			mStream = new StreamWriter(mFileName, true, Encoding.GetEncoding(mCodePage)) { AutoFlush = mAutoFlush };
 			mStream.WriteLine(new string('-', 80));
 		}
 		/// <summary>

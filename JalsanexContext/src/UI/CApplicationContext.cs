@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Jalsanex.Context.UI
+{
+	/// <summary>
+	/// The application context of the suite's desktop programs; also tells where a program keeps
+	/// its per-user files.
+	/// </summary>
+	public class CApplicationContext : ApplicationContext
+	{
+		/// <summary>
+		/// [ApplicationData]\[Company]\[Product], created on first use.
+		/// </summary>
+		public static string AppDataFolder
+		{
+			get
+			{
+				string folder = Path.Combine(
+					Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
+					LoggerBase.CleanFileName(Application.CompanyName),
+					LoggerBase.CleanFileName(Application.ProductName));
+				Directory.CreateDirectory(folder);
+				return folder;
+			}
+		}
+	}
+}
