@@ -87,7 +87,7 @@ namespace Jalsanex.Worker
 		/// </summary>
 		public void Start()
 		{
-			if (Logger != null) Logger.Log(LogEntryType.Info, "Automat.Start");
+			if (Logger != null) Logger.Log(LogEntryType.Information, "Automat.Start");
 			// A second Start while the job is still running is ignored rather than queued.
 			if (!mBackgroundWorker.IsBusy)
 			{
@@ -100,7 +100,7 @@ namespace Jalsanex.Worker
 		/// </summary>
 		public void Stop()
 		{
-			if (Logger != null) Logger.Log(LogEntryType.Info, "Automat.Stop");
+			if (Logger != null) Logger.Log(LogEntryType.Information, "Automat.Stop");
 			// Only requests cancellation; the job ends only when DoPerform itself checks the
 			// BackgroundWorker and returns.
 			mBackgroundWorker.CancelAsync();
@@ -114,7 +114,7 @@ namespace Jalsanex.Worker
 		{
 			try
 			{
-				if (Logger != null) Logger.Log(LogEntryType.Info, "Automat.DoWork");
+				if (Logger != null) Logger.Log(LogEntryType.Information, "Automat.DoWork");
 
 				// Name des Threads setzen, aber nur, wenn noch keiner gesetzt wurde. Der Name kann nur einmalig gesetzt werden.
 				if (string.IsNullOrEmpty(Thread.CurrentThread.Name))
@@ -165,7 +165,7 @@ namespace Jalsanex.Worker
 				}
 				else
 				{
-					if (Logger != null) Logger.Log(LogEntryType.Info, "Automat.Done");
+					if (Logger != null) Logger.Log(LogEntryType.Information, "Automat.Done");
 					mOnDone?.Invoke(this, EventArgs.Empty);
 				}
 			}

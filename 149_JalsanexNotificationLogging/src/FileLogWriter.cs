@@ -164,8 +164,8 @@ namespace Jalsanex.Notification.Logging
 
 		/// <summary>
 		/// Key text is lower-cased up to '}' or ':', so "{Now:yyyyMMdd}" becomes "{0:yyyyMMdd}" and
-		/// the format keeps its case. Only {now} (local time) and {processname} (cleaned) are
-		/// substituted, and environment variables are expanded afterwards.
+		/// the format keeps its case. {now} (local time), {processname}, {companyname} and
+		/// {productname} (cleaned) are substituted, and environment variables are expanded afterwards.
 		/// </summary>
 		public static string FormatFilePath(string filePath, bool createDirectories = true, bool onErrorRedirectToTemp = true)
 		{
@@ -200,7 +200,9 @@ namespace Jalsanex.Notification.Logging
 			filePath = sb.ToString();
 			filePath = filePath.Replace("{now}", "{0}").Replace("{now:", "{0:");
 			filePath = filePath.Replace("{processname}", "{1}").Replace("{processname:", "{1:");
-			filePath = string.Format(filePath, DateTime.Now, CleanFileName(Process.GetCurrentProcess().ProcessName));
+			filePath = filePath.Replace("{companyname}", "{2}").Replace("{productname}", "{3}");
+			filePath = string.Format(filePath, DateTime.Now, CleanFileName(Process.GetCurrentProcess().ProcessName),
+				CleanFileName(System.Windows.Forms.Application.CompanyName), CleanFileName(System.Windows.Forms.Application.ProductName));
 
 			string[] directories = Environment.ExpandEnvironmentVariables(filePath).Split(Path.DirectorySeparatorChar);
 			string finalPath = string.Empty;

@@ -341,12 +341,11 @@ namespace Jalsanex.Notification.Logging
         private static void WorkerThread()
         {
             WorkerBegin();
+            // True while something is written and not yet flushed, and selects the one-second
+            // wait below.
+            bool waitTimeout = false;
             while (!mStopSignal)
             {
-                // True only after a pass that wrote something, and selects the one-second wait
-                // below.
-                bool waitTimeout = false;
-
                 while (mEntries.TryDequeue(out LogEntry entry))
                 {
                     entry.ProcessObject();
@@ -354,12 +353,13 @@ namespace Jalsanex.Notification.Logging
                     waitTimeout = true;
                 }
 
-                // After writing, one full second with no new signal triggers a single flush, and
-                // after an empty pass the wait is unbounded. A set during draining makes the next
-                // wait return at once.
+                // While something is unflushed, one full second with no new signal triggers a
+                // single flush; otherwise the wait is unbounded. A set during draining makes the
+                // next wait return at once, and the flush still follows the next quiet second.
                 if (!mWakeupEvent.WaitOne(waitTimeout ? 1000 : -1) /* 1000(1Second) */)
                 {
                     WorkerFlush();
+                    waitTimeout = false;
                 }
 
             }

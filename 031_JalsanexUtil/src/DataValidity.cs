@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+
+namespace Jalsanex.Util
+{
+    /// <summary>
+    /// Outcome of checking stored credentials or data against their service (NAV, M2M, ...);
+    /// the numbers are stored in the settings tables.
+    /// </summary>
+    public class DataValidity : EnumDataSource
+    {
+        [XmlType("DataValidity")]
+        public enum Value
+        {
+            /// <summary>
+            /// Not checked yet, or changed since the last check.
+            /// </summary>
+            Undefined = 0,
+            Valid = 1,
+            Invalid = 2,
+        }
+
+        #region Singleton
+        private static DataValidity mInstance;
+        private DataValidity()
+        {
+            Names.Add(new EnumComboItem(Value.Undefined, "Nincs ellenőrizve"));
+            Names.Add(new EnumComboItem(Value.Valid, "Érvényes"));
+            Names.Add(new EnumComboItem(Value.Invalid, "Érvénytelen"));
+        }
+
+        public static DataValidity Instance
+        {
+            get { return mInstance ?? (mInstance = new DataValidity()); }
+        }
+        #endregion
+    }
+}
