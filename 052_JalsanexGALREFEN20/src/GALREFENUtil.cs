@@ -56,9 +56,7 @@ namespace Jalsanex.GALREFEN20
                     using (MemoryStream outMs = new MemoryStream())
                     {
                         def.CopyTo(outMs);
-                        // GetBuffer returns the whole internal buffer, which can be longer than
-                        // the data written into it.
-                        res = outMs.GetBuffer();
+                        res = outMs.ToArray();
                     }
                 }
             }

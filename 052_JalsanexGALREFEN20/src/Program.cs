@@ -294,14 +294,11 @@ namespace Jalsanex.GALREFEN20
                             if (stream != null)
                             {
                                 string serviceResponseInXml = null;
-                                // result becomes true as soon as the body has been read, before it
-                                // is known whether the body is an error reply.
-                                using (StreamReader reader = new StreamReader(stream, System.Text.Encoding.UTF8)) { serviceResponseInXml = reader.ReadToEnd(); result = true; }
+                                using (StreamReader reader = new StreamReader(stream, System.Text.Encoding.UTF8)) { serviceResponseInXml = reader.ReadToEnd(); }
 
-                                // A 200 reply is first read as GeneralErrorResponse; if that parse
-                                // throws, the raw XML string is handed back for the caller to
-                                // deserialize. Either way result is already true once the body was
-                                // read.
+                                // A 200 reply is first read as GeneralErrorResponse, which counts as
+                                // a failure; if that parse throws, the raw XML string is handed back
+                                // for the caller to deserialize and the call succeeded.
                                 try     // try to parse error response first if any ...
                                 {
                                     using (StringReader reader = new StringReader(serviceResponseInXml))
@@ -310,7 +307,7 @@ namespace Jalsanex.GALREFEN20
                                         response = (GeneralErrorResponse)serializer.Deserialize(reader);
                                     }
                                 }
-                                catch { response = serviceResponseInXml; }
+                                catch { response = serviceResponseInXml; result = true; }
                             }
                             else response = MakeGeneralErrorResponse("SERVER_ERROR", "NULL response stream");
                         }

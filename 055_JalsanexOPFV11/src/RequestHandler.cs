@@ -174,7 +174,7 @@ internal class RequestHandler
                 // Only a multipart reply is parsed. Any other content type is reported as a server
                 // error, even with a success status.
                 if (httpResponse.Content.Headers.ContentType.MediaType.StartsWith("Multipart", StringComparison.OrdinalIgnoreCase)) {
-                    if (httpResponse.Content is StreamContent streamContent) {
+                    if (httpResponse.Content is HttpContent streamContent) {
                         var boundary = httpResponse.Content.Headers.ContentType.Parameters
                             .Where(x => x.Name == "boundary")
                             .Select(x => x.Value)
@@ -209,10 +209,10 @@ internal class RequestHandler
             }
         } catch (HttpRequestException ex) {
             errorMessage = MakeErrorMessage("SERVER_ERROR",
-                ErrorLog.CreateDetails(ex, pExcName: "Exception:", pInnerExcName: "InnerException:"));
+                ErrorLog.CreateDetails(ex, prefix: "Exception:", postfix: "InnerException:"));
         } catch (Exception ex) {
             errorMessage = MakeErrorMessage("PROGRAM_ERROR",
-                ErrorLog.CreateDetails(ex, pExcName: "Exception:", pInnerExcName: "InnerException:"));
+                ErrorLog.CreateDetails(ex, prefix: "Exception:", postfix: "InnerException:"));
         }
 
         return result;
@@ -250,7 +250,7 @@ internal class RequestHandler
                 }
 
                 if (httpResponse.Content.Headers.ContentType.MediaType.StartsWith("Multipart", StringComparison.OrdinalIgnoreCase)) {
-                    if (httpResponse.Content is StreamContent streamContent) {
+                    if (httpResponse.Content is HttpContent streamContent) {
                         var boundary = httpResponse.Content.Headers.ContentType.Parameters
                             .Where(x => x.Name == "boundary")
                             .Select(x => x.Value)
@@ -281,12 +281,12 @@ internal class RequestHandler
             }
         } catch (HttpRequestException ex) {
             result.Message = MakeErrorMessage("SERVER_ERROR",
-                ErrorLog.CreateDetails(ex, pExcName: "Exception:", pInnerExcName: "InnerException:"));
+                ErrorLog.CreateDetails(ex, prefix: "Exception:", postfix: "InnerException:"));
         } catch (TaskCanceledException) {
             result.Result = OperationResult.Value.Aborted;
         } catch (Exception ex) {
             result.Message = MakeErrorMessage("PROGRAM_ERROR",
-                ErrorLog.CreateDetails(ex, pExcName: "Exception:", pInnerExcName: "InnerException:"));
+                ErrorLog.CreateDetails(ex, prefix: "Exception:", postfix: "InnerException:"));
         }
 
         return result;
@@ -322,12 +322,12 @@ internal class RequestHandler
             }
         } catch (HttpRequestException ex) {
             result.Message = MakeErrorMessage("SERVER_ERROR",
-                ErrorLog.CreateDetails(ex, pExcName: "Exception:", pInnerExcName: "InnerException:"));
+                ErrorLog.CreateDetails(ex, prefix: "Exception:", postfix: "InnerException:"));
         } catch (TaskCanceledException) {
             result.Result = OperationResult.Value.Aborted;
         } catch (Exception ex) {
             result.Message = MakeErrorMessage("PROGRAM_ERROR",
-                ErrorLog.CreateDetails(ex, pExcName: "Exception:", pInnerExcName: "InnerException:"));
+                ErrorLog.CreateDetails(ex, prefix: "Exception:", postfix: "InnerException:"));
         }
 
         return result;
@@ -361,12 +361,12 @@ internal class RequestHandler
             }
         } catch (HttpRequestException ex) {
             result.Message = MakeErrorMessage("SERVER_ERROR",
-                ErrorLog.CreateDetails(ex, pExcName: "Exception:", pInnerExcName: "InnerException:"));
+                ErrorLog.CreateDetails(ex, prefix: "Exception:", postfix: "InnerException:"));
         } catch (TaskCanceledException) {
             result.Result = OperationResult.Value.Aborted;
         } catch (Exception ex) {
             result.Message = MakeErrorMessage("PROGRAM_ERROR",
-                ErrorLog.CreateDetails(ex, pExcName: "Exception:", pInnerExcName: "InnerException:"));
+                ErrorLog.CreateDetails(ex, prefix: "Exception:", postfix: "InnerException:"));
         }
 
         return result;

@@ -85,8 +85,8 @@ namespace Jalsanex.CashBook
         {
             // These headers go on the single message rather than the shared defaults, so only
             // calls that use PrepareRequest send credentials.
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", AuthorizationAPIKey);
-            request.Headers.Add("X-Requested-ID", RequestedDRANENEXId);
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", AccountantAPIKey);
+            request.Headers.Add("X-Requested-ID", AccountantCashBookId);
             request.Headers.Add("OAuth-Client-ID", CCNOAuthClientID);
             request.Headers.Add("OAuth-Client-Secret", CCNOAuthClientSecret);
         }
@@ -155,7 +155,7 @@ namespace Jalsanex.CashBook
             {
                 // BaseAddress ToString ends with a slash when the URL has a path ending in one, so
                 // "api" is appended directly; the tax id is not URL-escaped.
-                var request = new HttpRequestMessage(HttpMethod.Get, $"{httpClient.BaseAddress}api/v1/accountancy/auth/verify?taxid={accRequest.tax_id}");
+                var request = new HttpRequestMessage(HttpMethod.Get, $"{httpClient.BaseAddress}api/v1/accountancy/auth/verify?taxid={accRequest.taxid}");
                 PrepareRequest(request);
 
                 var response = await httpClient.SendAsync(request);
@@ -232,7 +232,7 @@ namespace Jalsanex.CashBook
             {
                 // The extra slash after BaseAddress yields a double slash when BaseAddress ends
                 // with one.
-                var request = new HttpRequestMessage(HttpMethod.Get, $"{httpClient.BaseAddress}/api/v1/accountancy/customer/verify?taxid={customerVerificationRequestrequest.tax_id}");
+                var request = new HttpRequestMessage(HttpMethod.Get, $"{httpClient.BaseAddress}/api/v1/accountancy/customer/verify?taxid={customerVerificationRequestrequest.taxid}");
                 PrepareRequest(request);
 
                 var response = await httpClient.SendAsync(request);
@@ -317,7 +317,7 @@ namespace Jalsanex.CashBook
                     // RequestMessage is set by HttpClient on responses it produces, so the request
                     // URI is available for the message.
                     throw new Exception("Resource not found: " + response.RequestMessage.RequestUri?.ToString());
-                case HttpStatusCode.InternaalmeRexError:
+                case HttpStatusCode.InternalServerError:
                     throw new Exception("Internal server error: Please try again later.");
                 default:
                     throw new Exception($"Unexpected HTTP error: {(int)response.StatusCode} - {response.ReasonPhrase}");

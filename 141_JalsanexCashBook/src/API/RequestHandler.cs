@@ -1,6 +1,5 @@
 using Jalsanex.CashBook.API.Model;
 using Jalsanex.CashBook.API.Model.RLBCSVformat;
-using Jalsanex.Common;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -200,7 +199,7 @@ namespace Jalsanex.CashBook.API
                     throw new Exception("Forbidden: You do not have permission to perform this action.");
                 case HttpStatusCode.NotFound:
                     throw new Exception("Resource not found: " + response.RequestMessage?.RequestUri);
-                case HttpStatusCode.InternaalmeRexError:
+                case HttpStatusCode.InternalServerError:
                     throw new Exception("Internal server error: Please try again later.");
                 default:
                     throw new Exception($"Unexpected HTTP error: {(int)response.StatusCode} - {response.ReasonPhrase}");

@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The suite's test assembly reaches the request builders and signatures.
+[assembly: InternalsVisibleTo("Tests")]
