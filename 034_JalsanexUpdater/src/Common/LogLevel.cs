@@ -5,6 +5,8 @@ namespace Jalsanex.Updater.Common
     /// </summary>
     public enum LogLevel
     {
+        // An entry that is no message of its own (the client skips it when it shows captions).
+        None = -1,
         Debug = 0,
         Info = 1,
         Warning = 2,

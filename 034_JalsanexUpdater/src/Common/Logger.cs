@@ -422,7 +422,7 @@ namespace Jalsanex.Updater.Common {
 			Logger logger,
 			string policy,
 			IEnumerable<ProcessSnapshot> processes,
-			LogLevel level) {
+			LogLevel level = LogLevel.Info) {
 			foreach (var process in processes) {
 				Write(
 					logger,
@@ -436,7 +436,7 @@ namespace Jalsanex.Updater.Common {
 			Logger logger,
 			string policy,
 			ProcessShutdownResult result,
-			LogLevel failureLevel) {
+			LogLevel failureLevel = LogLevel.Error) {
 			string message = $"Policy={policy}; ShutdownRequested={result.ShutdownRequested}; " +
 				$"Succeeded={result.Succeeded}; Win32ErrorCode={result.Win32ErrorCode?.ToString() ?? "none"}; " +
 				$"Error={result.ErrorMessage ?? "none"}; RemainingProcesses={result.RemainingProcesses.Count}";

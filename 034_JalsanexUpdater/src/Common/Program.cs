@@ -31,6 +31,7 @@ namespace Jalsanex.Updater.Common
 		public bool IsSelfUpdateWorker { get; internal set; }
 
 		private readonly bool mForcedUpdate;
+		protected bool ForcedUpdate { get { return mForcedUpdate; } }
 
 		protected abstract void OnRun();
 		protected bool StopSignal { get { return mStopSignal; } }

@@ -28,6 +28,19 @@ namespace Jalsanex.Updater.Common
         public string UpdateMode { get; set; }
 
         public string TargetDir { get; set; }
+
+        /// <summary>
+        /// The SHA256 hash (lower-case hex) of the content of the repository zip at the URL, to
+        /// tell whether a file changed without unpacking it.
+        /// </summary>
+        public static string GetContentHash(string zipName)
+        {
+            HttpDownloadResult<byte[]> result = HttpDownloadClient.DownloadBytesAsync(new System.Uri(zipName)).GetAwaiter().GetResult();
+            if (!result.Succeeded)
+                throw new System.IO.IOException(string.Format(LocalText.DownloadFileError, zipName, result.GetErrorDetails()));
+            using (SHA256 sha256 = SHA256.Create())
+                return string.Concat(System.Linq.Enumerable.Select(sha256.ComputeHash(result.Value), b => b.ToString("x2")));
+        }
     }
 
     /// <summary>

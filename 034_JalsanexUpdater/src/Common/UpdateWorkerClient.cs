@@ -29,6 +29,16 @@ namespace Jalsanex.Updater.Common
 
 		public Func<ProcessManager, bool> KillProcesses;
 
+		/// <summary>The container whose program files this worker updates (update-container), or null.</summary>
+		public IContainerUpdate ContainerUpdate { get; set; }
+
+		/// <summary>Report what would change, without stopping, downloading or changing anything.</summary>
+		public bool DryRun { get; set; }
+
+		private bool mContainerPrepared;
+		// The paths PrepareAffectedFiles found to be written or deleted, for the dry-run report.
+		private readonly List<string> mChangingFiles = new List<string>();
+
 		// Properties
 
 		protected string ArchiveDirectory { get { return mArchiveDirectory; } }
@@ -252,13 +262,15 @@ namespace Jalsanex.Updater.Common
 					}
 
 					TestRepoFileResult testFileResult = TestRepoFile(affectedPath, repoFile);
+					if (!ProcessTestResultSkips(testFileResult) && !mChangingFiles.Contains(affectedPath, StringComparer.OrdinalIgnoreCase))
+						mChangingFiles.Add(affectedPath);
 					// Every listed result except the ones not named here marks the path as
 					// affected; those paths feed the write-access check and the process monitor.
 					if (testFileResult == TestRepoFileResult.DeleteIfExists ||
 						testFileResult == TestRepoFileResult.Skip ||
-						testFileResult == TestRepoFileResult.KeepPreviousUpdate ||
-						testFileResult == TestRepoFileResult.NotExists ||
-						testFileResult == TestRepoFileResult.Download)
+						testFileResult == TestRepoFileResult.SkipIfExists ||
+						testFileResult == TestRepoFileResult.UpdateNotExists ||
+						testFileResult == TestRepoFileResult.UpdateForced || testFileResult == TestRepoFileResult.UpdateNewer || testFileResult == TestRepoFileResult.UpdateSizeMismatch)
 						affectedFilesSet.Add(affectedPath);
 				}
 				catch (Exception e)
@@ -465,6 +477,12 @@ namespace Jalsanex.Updater.Common
 			if (mIISSitesManager != null)
 			{
 				mIISSitesManager.StartIISSites();
+			}
+			// A prepared container is started again (or started, when it was not running) once the
+			// files are in place; a dry run starts nothing.
+			if (ContainerUpdate != null && mContainerPrepared && !DryRun)
+			{
+				ContainerUpdate.Start();
 			}
 			// Archiving runs here at 80 percent, after the file work, which took the range up to
 			// ProductUpdateProgressPercent.
@@ -701,6 +719,109 @@ namespace Jalsanex.Updater.Common
 			}
 		}
 
+		/// <summary>
+		/// Lets the container prepare the new version (files, image, definition) and, when
+		/// something of it changes, stops it for the time the files are replaced. Without a
+		/// container there is nothing to do. False stops the update.
+		/// </summary>
+		protected bool PrepareContainers(List<RepoFile> repoFiles, bool programFilesChange)
+		{
+			if (ContainerUpdate == null)
+				return true;
+
+			if (!ContainerUpdate.Prepare(repoFiles, programFilesChange, ForcedUpdate, DryRun))
+			{
+				Stop();
+				return false;
+			}
+			mContainerPrepared = true;
+
+			if (DryRun || !ContainerUpdate.StopNeeded)
+				return true;
+
+			if (!ContainerUpdate.Stop())
+			{
+				Stop();
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// The files below the target directory that no repository file lists. Only a container's
+		/// program directory belongs to the updater alone; an ordinary installation also holds the
+		/// user's own files, so there the list is empty. The archives the updater writes stay.
+		/// </summary>
+		protected List<string> FindUnlistedFiles(List<RepoFile> repoFiles)
+		{
+			List<string> result = new List<string>();
+			if (ContainerUpdate == null || !Directory.Exists(TargetDirectory))
+				return result;
+
+			HashSet<string> listed = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+			foreach (RepoFile repoFile in repoFiles)
+			{
+				if (repoFile != null && !string.IsNullOrWhiteSpace(repoFile.FileName))
+					listed.Add(Path.GetFullPath(Path.Combine(TargetDirectory, repoFile.TargetDir ?? string.Empty, repoFile.FileName)));
+			}
+
+			foreach (string filePath in Directory.GetFiles(TargetDirectory, "*", SearchOption.AllDirectories))
+			{
+				string fullPath = Path.GetFullPath(filePath);
+				bool archive = string.Equals(Path.GetDirectoryName(fullPath), TargetDirectory, StringComparison.OrdinalIgnoreCase)
+					&& Path.GetFileName(fullPath).StartsWith("Archive-", StringComparison.OrdinalIgnoreCase);
+				if (!archive && !listed.Contains(fullPath))
+					result.Add(fullPath);
+			}
+			result.Sort(StringComparer.OrdinalIgnoreCase);
+			return result;
+		}
+
+		// The results for which PreProcessRepoFile skips the file (see ProcessTestResult).
+		private static bool ProcessTestResultSkips(TestRepoFileResult result)
+		{
+			return result == TestRepoFileResult.Supress || result == TestRepoFileResult.Skip
+				|| result == TestRepoFileResult.SkipIfExists || result == TestRepoFileResult.SkipIfNotExists;
+		}
+
+		/// <summary>Deletes the unlisted files; the archive keeps them when archiving is on.</summary>
+		protected bool DeleteUnlistedFiles(List<string> unlistedFiles)
+		{
+			foreach (string filePath in unlistedFiles)
+			{
+				if (StopSignal)
+					return false;
+
+				string caption = filePath.Substring(TargetDirectory.Length).TrimStart('\\', '/');
+				bool removed = mArchivesCount > 0
+					? ArchiveFileIfExists((int)mTotalPercent, caption, TargetDirectory, filePath, ArchiveDirectory)
+					: DeleteFileIfExists((int)mTotalPercent, caption, filePath);
+				if (!removed)
+					return false;
+
+				UpdateCount++;
+				Logger.WriteInfo(caption, LocalText.FileDeleted, Logger.MakeKindPropertyTaskItem(), Logger.MakeTotalPercentProperty(mTotalPercent));
+			}
+			return true;
+		}
+
+		/// <summary>Lists, without changing anything, the files the update would write and delete.</summary>
+		protected void ReportDryRun(List<string> unlistedFiles)
+		{
+			int count = 0;
+			foreach (string changingPath in mChangingFiles)
+			{
+				Logger.WriteInfo(LocalText.DryRun, string.Format(LocalText.DryRunFileAffected, changingPath));
+				count++;
+			}
+			foreach (string filePath in unlistedFiles)
+			{
+				Logger.WriteInfo(LocalText.DryRun, string.Format(LocalText.DryRunFileDeleted, filePath));
+				count++;
+			}
+			Logger.WriteInfo(LocalText.DryRun, string.Format(LocalText.DryRunSummary, count), Logger.MakeTotalPercentProperty(100));
+		}
+
 		public bool PerformExecute()
 		{
 			// Any error logged during the run suppresses starting the follow-up program.
@@ -740,6 +861,10 @@ namespace Jalsanex.Updater.Common
 		}
 	}
 
+#if UPDATER_034_HTTP_WORKER
+	// The HTTP worker is built from its later copy, 051_JalsanexUpdater/src/Common/UpdateWorkerClientHttp.cs,
+	// which also prepares the container, reports a dry run and removes unlisted files; this
+	// earlier copy stays in the file, outside the build.
 	public class UpdateWorkerClientHttp : UpdateWorkerClient
 	{
 		private readonly string mExplicitVersion;
@@ -934,4 +1059,5 @@ namespace Jalsanex.Updater.Common
 			return true;
 		}
 	}
+#endif
 }

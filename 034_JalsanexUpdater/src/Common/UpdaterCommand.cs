@@ -59,6 +59,12 @@ namespace Jalsanex.Updater.Common
             return "Cobra.Updater.exe";
         }
 
+        /// <summary>The full path of the updater's executable, to start it again (an update from the installation list).</summary>
+        public static string GetExecutablePath()
+        {
+            return Assembly.GetEntryAssembly()?.Location ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, GetExecutableName());
+        }
+
         /// <summary>The command-line arguments that follow the command name.</summary>
         private static string[] GetSubcommandArgs(string[] args)
         {

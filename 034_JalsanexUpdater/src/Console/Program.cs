@@ -65,6 +65,44 @@ namespace Jalsanex.Updater.Console
             return processExitCode;
         }
 
+        // Takes --config=<path> out of the arguments and reads the settings from that file.
+        static string[] ApplyConfigArgument(string[] args)
+        {
+            List<string> rest = new List<string>();
+            foreach (string arg in args)
+            {
+                if (arg.StartsWith("--config=", StringComparison.Ordinal))
+                    ConfigManager.UseConfigFile(arg.Substring("--config=".Length));
+                else
+                    rest.Add(arg);
+            }
+            return rest.ToArray();
+        }
+
+        // Without a command (only options, or nothing), the configured default command runs.
+        static string[] ApplyDefaultCommand(string[] args)
+        {
+            string defaultCommand = ClientConfigManager.DefaultCommand;
+            if (defaultCommand == null || args.Any(arg => !arg.StartsWith("-", StringComparison.Ordinal)))
+                return args;
+            return new[] { defaultCommand }.Concat(args).ToArray();
+        }
+
+        // list: the installations below the updater's folder, each updated with the given options.
+        static int RunList(string[] args)
+        {
+            List<string> updateOptions = args.Skip(1).Where(arg => arg == "-f" || arg == "--force" || arg == "-k" || arg == "--auto-kill").ToList();
+            if (!Menu.SystemTerminal.IsInteractive)
+            {
+                System.Console.WriteLine(LocalText.MenuNotInteractive);
+                return -1;
+            }
+
+            Logger logger = new Logger { MinLevel = Logger.ParseLogLevel(ClientConfigManager.LogLevel) };
+            logger.AddEntryProcessor(entry => logger.SendToFile(entry, LogFilePath));
+            return Menu.InstallationList.Run(new Menu.SystemTerminal(), logger, AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/'), updateOptions);
+        }
+
         static int Main(string[] args)
         {
             bool displayHelp = false;
@@ -74,9 +112,41 @@ namespace Jalsanex.Updater.Console
             bool isSelfUpdateCleanUp = false;
             int? parentProcessId = null;
             string userExecute = null;
+            bool skipSelfUpdate = false;
 
             // The language is set before dispatch so subcommand output is localised too.
             LocalText.SetLanguage("en");
+
+            // --config=<path> names the settings file for every command; the default command of
+            // the settings runs when no command is given.
+            args = ApplyConfigArgument(args);
+            ClientConfigManager.DefaultCommandEnabled = true;
+            args = ApplyDefaultCommand(args);
+
+            if (Menu.ConfigCommand.TryRun(args, LogFilePath, out int configExitCode, out bool runUpdate))
+            {
+                // Saved in package mode, the update runs with the new settings.
+                if (!runUpdate)
+                {
+                    return configExitCode;
+                }
+                args = new string[0];
+            }
+
+            if (args.Length > 0 && args[0] == ClientConfigManager.ListCommandName)
+            {
+                return RunList(args);
+            }
+
+            if (Container.CreateContainerCommand.TryRun(args, CreateCommandHost(), out int createExitCode))
+            {
+                return createExitCode;
+            }
+
+            if (Container.UpdateContainerCommand.TryRun(args, CreateCommandHost(), out int updateExitCode))
+            {
+                return updateExitCode;
+            }
 
             // Check for subcommands (check-update, install-package) before legacy option parsing
             if (UpdaterCommand.TryDispatch(args, CreateCommandHost(), out int commandExitCode))
@@ -97,6 +167,7 @@ namespace Jalsanex.Updater.Console
                 else if (args[argsIndex] == "-f") forcedUpdate = true;
                 else if (args[argsIndex] == "--force") forcedUpdate = true;
                 else if (args[argsIndex] == "--elevated") ;
+                else if (args[argsIndex] == "--skip-self-update") skipSelfUpdate = true;
                 else if (args[argsIndex].StartsWith("--self-update-replace=", StringComparison.Ordinal))
                 {
                     // A missing, non-numeric, zero or negative parent process id aborts with -1
@@ -140,6 +211,8 @@ namespace Jalsanex.Updater.Console
                 helpBuilder.AppendLine("  -?, -h, --help        Show this help message.");
                 helpBuilder.AppendLine("  -f, --force           Force the update process even if not needed.");
                 helpBuilder.AppendLine("  -k, --auto-kill       Automatically close processes using files to update.");
+                helpBuilder.AppendLine("  --skip-self-update    Do not look for a newer updater first.");
+                helpBuilder.AppendLine("  --config=<path>       Read and write the settings in this file.");
                 helpBuilder.AppendLine();
                 helpBuilder.AppendLine("Commands:");
                 helpBuilder.AppendLine("  check-update <version>   Check whether a newer version is available, without updating.");
@@ -148,6 +221,12 @@ namespace Jalsanex.Updater.Console
                 helpBuilder.AppendLine("                           Install a single package from the given repository version");
                 helpBuilder.AppendLine("                            into the configured target directory.");
                 helpBuilder.AppendLine("                            Run 'install-package --help' for details.");
+                helpBuilder.AppendLine("  config                   Edit the settings in an interactive menu.");
+                helpBuilder.AppendLine("  list                     The installations below this folder, to update one by one.");
+                helpBuilder.AppendLine("  create-container <package> [<name>]");
+                helpBuilder.AppendLine("                           Create a Docker container of a package (Linux Docker host).");
+                helpBuilder.AppendLine("  update-container [<name>...]");
+                helpBuilder.AppendLine("                           Update the containers that create-container created.");
 
                 System.Console.WriteLine(helpBuilder.ToString());
                 // Showing help returns -1, not 0, so scripts cannot mistake it for a completed
@@ -185,7 +264,7 @@ namespace Jalsanex.Updater.Console
                 updateWorker.RequestElevation = ElevationPolicy.CreateAlwaysElevate(logger);
 
                 // Self-update is enabled only when a self-update repository URL is configured.
-                LogEntry result = updateWorker.Run(!string.IsNullOrWhiteSpace(ClientConfigManager.SelfUpdateRepoUrl), isSelfUpdateElevatedRun, isSelfUpdateCleanUp, parentProcessId);
+                LogEntry result = updateWorker.Run(!skipSelfUpdate && !string.IsNullOrWhiteSpace(ClientConfigManager.SelfUpdateRepoUrl), isSelfUpdateElevatedRun, isSelfUpdateCleanUp, parentProcessId);
 
                 if (!isSelfUpdateElevatedRun && !isSelfUpdateCleanUp )
                 {

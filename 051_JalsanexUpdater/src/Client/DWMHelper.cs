@@ -7,7 +7,8 @@ namespace Jalsanex.Updater.Client
     {
         /// <summary>
         /// Window attribute ids passed to DwmSetWindowAttribute; the return code is ignored, so
-        /// unsupported Windows builds leave the frame unchanged.
+        /// unsupported Windows builds leave the frame unchanged, and so does a system without the
+        /// desktop window manager (no dwmapi.dll).
         /// </summary>
         private const int DWMWA_USE_IMMERSIVE_DARK_MODE = 20;
         private const int DWMWA_WINDOW_CORNER_PREFERENCE = 33;
@@ -19,7 +20,7 @@ namespace Jalsanex.Updater.Client
         public static void UseImmersiveDarkMode(IntPtr handle, bool enabled)
         {
             int darkModeEnabled = enabled ? 1 : 0;
-            DwmSetWindowAttribute(handle, DWMWA_USE_IMMERSIVE_DARK_MODE, ref darkModeEnabled, sizeof(int));
+            SetWindowAttribute(handle, DWMWA_USE_IMMERSIVE_DARK_MODE, darkModeEnabled);
         }
 
         /// <summary>
@@ -28,7 +29,21 @@ namespace Jalsanex.Updater.Client
         public static void SetRoundedCorners(IntPtr handle)
         {
             int darkModeEnabled = DWMWCP_ROUND;
-            DwmSetWindowAttribute(handle, DWMWA_WINDOW_CORNER_PREFERENCE, ref darkModeEnabled, sizeof(int));
+            SetWindowAttribute(handle, DWMWA_WINDOW_CORNER_PREFERENCE, darkModeEnabled);
+        }
+
+        private static void SetWindowAttribute(IntPtr handle, int attribute, int value)
+        {
+            try
+            {
+                DwmSetWindowAttribute(handle, attribute, ref value, sizeof(int));
+            }
+            catch (DllNotFoundException)
+            {
+            }
+            catch (EntryPointNotFoundException)
+            {
+            }
         }
     }
 }

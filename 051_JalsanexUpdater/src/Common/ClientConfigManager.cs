@@ -762,7 +762,7 @@ namespace Jalsanex.Updater.Common
             WriteValues(await GetDefaultsAsync(restrictToCurrentPlatform));
         }
 
-        public static async System.Threading.Tasks.Task<ClientConfigValues> GetDefaultsAsync(bool restrictToCurrentPlatform = false)
+        public static async System.Threading.Tasks.Task<ClientConfigValues> GetDefaultsAsync(bool restrictToCurrentPlatform = false, bool download = true)
         {
             ClientConfigValues values = new ClientConfigValues
             {
@@ -778,6 +778,12 @@ namespace Jalsanex.Updater.Common
                 TempDirectory = DefaultTempDirectory,
                 ThreadsCount = DefaultThreadsCount
             };
+
+            // Without download the repository is not asked, and the package list stays empty.
+            if (!download)
+            {
+                return values;
+            }
 
             // Both selections read the queried package list, so the query must finish first.
             Jalsanex.Updater.Client.RepoManager repo = await QueryRepoAsync(values, restrictToCurrentPlatform);

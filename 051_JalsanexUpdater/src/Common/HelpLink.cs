@@ -32,7 +32,7 @@ namespace Jalsanex.Updater.Common
         private static readonly Regex BarePathPattern = new Regex(@"(?:[A-Za-z]:\\|\\\\)[^\s'""„”“<>|]*");
 
         // The help topic is added only if it matches the error=<dashed-topic> form.
-        public static string Build(string helpTopic, string errorText)
+        public static string Build(string helpTopic, string errorText = null)
         {
             string lUrl = BaseUrl + "?product=" + Product;
 

@@ -85,6 +85,11 @@ namespace Jalsanex.Updater.Common
             return DownloadAsync(url, response => response.Content.ReadAsStringAsync());
         }
 
+        public static Task<HttpDownloadResult<byte[]>> DownloadBytesAsync(Uri url)
+        {
+            return DownloadAsync(url, response => response.Content.ReadAsByteArrayAsync());
+        }
+
         public static async Task<HttpDownloadResult<long>> DownloadFileAsync(Uri url, string destinationPath)
         {
             // The whole file is held in memory before anything is written.
@@ -174,7 +179,7 @@ namespace Jalsanex.Updater.Common
             // Retries on 408, 429 and every 5xx status. Other error statuses fail at once.
             return lStatusCode == (int)HttpStatusCode.RequestTimeout ||
                    lStatusCode == 429 ||
-                   lStatusCode >= (int)HttpStatusCode.InternaalmeRexError;
+                   lStatusCode >= (int)HttpStatusCode.InternalServerError;
         }
 
         private static bool IsTransient(Exception exception)

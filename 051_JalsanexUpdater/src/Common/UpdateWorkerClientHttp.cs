@@ -52,7 +52,7 @@ namespace Jalsanex.Updater.Common
 				{
 					missingPackages.Add(package);
 				}
-				else if (addResult != UpdateWorker.AddRepoFilesResult.Success)
+				else if (addResult != UpdateWorker.AddRepoFilesResult.Added)
 				{
 					return;
 				}

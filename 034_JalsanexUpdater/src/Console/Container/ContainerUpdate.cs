@@ -174,7 +174,7 @@ namespace Jalsanex.Updater.Console.Container
             if (dryRun)
             {
                 string lastBuilt = null;
-                labels?.TryGetValue("hu.cobra.updater.base", out lastBuilt);
+                labels?.TryGetValue("hu.jalsanex.updater.base", out lastBuilt);
                 // A dry run never pulls. It uses the local base image, or else the base recorded
                 // on the last built image; both may be null.
                 baseImageId = mDocker.GetImageId(mManifest.BaseImage) ?? lastBuilt;

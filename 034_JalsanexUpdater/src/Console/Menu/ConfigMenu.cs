@@ -107,7 +107,7 @@ public sealed class ConfigMenu
 			{
 				case '1':
 					{
-						string? value = EditText(LocalText.MenuSqalmeRex, builder.DataSource);
+						string? value = EditText(LocalText.MenuSqlServer, builder.DataSource);
 						if (value != null) SetKey(builder, DataSourceKeyword, value.Trim(), string.Empty);
 						break;
 					}
@@ -187,7 +187,7 @@ public sealed class ConfigMenu
 		var screen = NewScreen(LocalText.MenuSqlConnection);
 		bool useSqlLogin = !builder.IntegratedSecurity;
 
-		Field(screen, "1", LocalText.MenuSqalmeRex, builder.DataSource, ConnectionLabelWidth);
+		Field(screen, "1", LocalText.MenuSqlServer, builder.DataSource, ConnectionLabelWidth);
 		Field(screen, "2", LocalText.MenuSqlDatabase, builder.InitialCatalog, ConnectionLabelWidth);
 		Field(screen, "3", LocalText.MenuSqlAuthentication,
 			useSqlLogin ? LocalText.ConnectionStringAuthenticationSql : LocalText.ConnectionStringAuthenticationWindows,
@@ -902,7 +902,7 @@ public sealed class ConfigMenu
 					if (i == current)
 						row += "   " + LocalText.MenuCurrentMark;
 
-					TextStyle style = highlighted ? TextStyle.Highlight : TextStyle.Normal;
+					TextStyle style = highlighted ? TextStyle.Selected : TextStyle.Normal;
 					screen.Line(style).Add(row, style);
 				}
 
@@ -1373,8 +1373,8 @@ public sealed class ConfigMenu
 			string box = selected ? "[x]" : (blocked ? "[-]" : "[ ]");
 			string line = (i == cursor ? "  > " : "    ") + $" {box,-4} {row.DotNetVersion,-5} {GetFlags(row),-6} {row.Name}";
 
-			TextStyle style = i == cursor ? TextStyle.Highlight : (blocked ? TextStyle.Dim : TextStyle.Normal);
-			screen.Line(i == cursor ? TextStyle.Highlight : TextStyle.Normal).Add(Screen.Truncate(line, screen.Columns), style);
+			TextStyle style = i == cursor ? TextStyle.Selected : (blocked ? TextStyle.Dim : TextStyle.Normal);
+			screen.Line(i == cursor ? TextStyle.Selected : TextStyle.Normal).Add(Screen.Truncate(line, screen.Columns), style);
 		}
 
 		// Blank rows fill up to the same three reserved rows, so the footer stays at the bottom

@@ -1058,7 +1058,7 @@ namespace Jalsanex.Updater.Console.Menu
                 string line = Row(entry.Locked ? LockedMark : string.Empty, entry.RelativePath, entry.Product, entry.Package, entry.FileDate, entry.Version, entry.ChannelText);
                 // The marker is included in the cut to the screen width. Locked rows are dimmed
                 // unless they are selected.
-                screen.Line(selected ? TextStyle.Negative : TextStyle.Normal).Add(Screen.Truncate(selected ? " > " + line : "   " + line, screen.Columns), selected ? TextStyle.Negative : entry.Locked ? TextStyle.Dim : TextStyle.Normal);
+                screen.Line(selected ? TextStyle.Selected : TextStyle.Normal).Add(Screen.Truncate(selected ? " > " + line : "   " + line, screen.Columns), selected ? TextStyle.Selected : entry.Locked ? TextStyle.Dim : TextStyle.Normal);
             }
         }
 

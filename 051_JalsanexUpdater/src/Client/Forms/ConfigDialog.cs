@@ -746,7 +746,17 @@ namespace Jalsanex.Updater.Client.Forms
 
         private void SetPackagesFilterCue()
         {
-            SendMessage(packagesFilterTextBox.Handle, EM_SETCUEBANNER, new IntPtr(1), LocalText.ConfigPackagesFilterCue);
+            // The cue is cosmetic; without user32.dll (no Windows) the box simply shows none.
+            try
+            {
+                SendMessage(packagesFilterTextBox.Handle, EM_SETCUEBANNER, new IntPtr(1), LocalText.ConfigPackagesFilterCue);
+            }
+            catch (DllNotFoundException)
+            {
+            }
+            catch (EntryPointNotFoundException)
+            {
+            }
         }
 
         /// <summary>

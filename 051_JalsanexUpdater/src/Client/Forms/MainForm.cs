@@ -382,6 +382,23 @@ namespace Jalsanex.Updater.Client.Forms
 
         private int ScaleForDpi(int value)
         {
+            // Mono's WinForms has no LogicalToDeviceUnits; there the DPI of the window's graphics
+            // scales the value the same way.
+            try
+            {
+                return LogicalToDeviceUnitsOfControl(value);
+            }
+            catch (MissingMethodException)
+            {
+                using (Graphics graphics = CreateGraphics())
+                {
+                    return (int)Math.Round(value * graphics.DpiX / 96f);
+                }
+            }
+        }
+
+        private int LogicalToDeviceUnitsOfControl(int value)
+        {
             return LogicalToDeviceUnits(value);
         }
 
@@ -557,7 +574,7 @@ namespace Jalsanex.Updater.Client.Forms
 
                     using (var elevationForm = new ElevationForm(elevationRequest, mLogger))
                     {
-                        return elevationForm.ShowDialog(this) == DialogResult.OK ? ElevationDecision.Restart : ElevationDecision.Cancel;
+                        return elevationForm.ShowDialog(this) == DialogResult.OK ? ElevationDecision.Restart : ElevationDecision.Abort;
                     }
                 });
             };
@@ -892,7 +909,7 @@ namespace Jalsanex.Updater.Client.Forms
             }
 
             // Invalid settings open the settings dialog instead of starting a run.
-            if (ClientConfigManager.ValidateAll(packageRelated: mPackageInstall == null) != null)
+            if (ClientConfigManager.ValidateAll(requirePackages: mPackageInstall == null) != null)
             {
                 ShowConfigDialog();
                 return;
