@@ -242,7 +242,7 @@ namespace AxAC420MDrv
                 if (((this.ocx != null) 
                             && this.PropsValid()))
                 {
-                    return AxHost.GetFontFromIFont(this.ocx.Font);
+                    return AxHost.GetFontFromIFont(this.ocx.get_Font());
                 }
                 return base.Font;
             }

@@ -12,7 +12,7 @@ namespace Jalsanex.Pelnolix
     /// </summary>
     internal static class PelnolixUtils
     {
-        internal static  DateTime GetLastUpdateTime(RaldeTraDataTables tbl, string server, string catalog, int timeout)
+        internal static  DateTime GetLastUpdateTime(RaldeTraDataTables tbl, string server, string catalog, int timeout = 0)
         {
 
             // Fallback when the table has no rows, MAX returns NULL, or the enum value is
@@ -83,7 +83,7 @@ namespace Jalsanex.Pelnolix
         /// Returns 0 when the name is unknown, the PropertyLink row with Id 1 is missing, or the
         /// column is NULL.
         /// </summary>
-        internal static int GetPropertyLink(string propertyFieldName, string server, string catalog, int timeout)
+        internal static int GetPropertyLink(string propertyFieldName, string server, string catalog, int timeout = 0)
         {
 
             int tresult = 0;
@@ -176,7 +176,7 @@ namespace Jalsanex.Pelnolix
             return tresult;
         }
 
-        internal static string GetCollectorName(int collectorId, string server, string catalog, int timeout)
+        internal static string GetCollectorName(int collectorId, string server, string catalog, int timeout = 0)
         {
 
             string tresult = null;
@@ -286,7 +286,7 @@ namespace Jalsanex.Pelnolix
             return tresult;
         }
 
-        internal static string GetConnectionString(string server, string catalog, int timeout)
+        internal static string GetConnectionString(string server, string catalog, int timeout = 0)
         {
 
             SqlConnectionStringBuilder csStringBuilder = new SqlConnectionStringBuilder();

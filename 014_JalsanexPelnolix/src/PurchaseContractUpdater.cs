@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using Jalsanex.Pelnolix.CostTypeDataSetTableAdapters;
 using Jalsanex.Pelnolix.HookDefinitionDataSetTableAdapters;
-using Jalsanex.Pelnolix.KeyDataSetTableAdapters;
 using Jalsanex.Pelnolix.PurchaseContractDataSetTableAdapters;
 using Jalsanex.Pelnolix.PurchaseOrderDataSetTableAdapters;
 

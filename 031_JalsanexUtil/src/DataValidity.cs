@@ -17,6 +17,10 @@ namespace Jalsanex.Util
             Undefined = 0,
             Valid = 1,
             Invalid = 2,
+            /// <summary>
+            /// Checked, with a reservation to look at.
+            /// </summary>
+            Warning = 3,
         }
 
         #region Singleton
@@ -26,6 +30,7 @@ namespace Jalsanex.Util
             Names.Add(new EnumComboItem(Value.Undefined, "Nincs ellenőrizve"));
             Names.Add(new EnumComboItem(Value.Valid, "Érvényes"));
             Names.Add(new EnumComboItem(Value.Invalid, "Érvénytelen"));
+            Names.Add(new EnumComboItem(Value.Warning, "Figyelmeztetés"));
         }
 
         public static DataValidity Instance

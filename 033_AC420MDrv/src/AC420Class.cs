@@ -16,6 +16,25 @@ namespace AC420MDrv
 	[ComSourceInterfaces("AC420MDrv.IAC420Events\0\0")]
 	public class AC420Class : IAC420, AC420, IAC420Events_Event
 	{
+		[DispId(201)]
+		public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(202)]
+		public virtual extern bool AutoScroll { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(203)]
+		public virtual extern bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(204)]
+		public virtual extern TxActiveFormBorderStyle AxBorderStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(-518)]
+		public virtual extern string Caption { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(-501)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
 		/// <summary>
 		/// DispId -512 is the standard font property, so this and the two members below are the
 		/// getter, by-value setter and by-reference setter of one property.
@@ -39,6 +58,45 @@ namespace AC420MDrv
 		[DispId(-512)]
 		[SpecialName]
 		public virtual extern void set_Font([In] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+
+		[DispId(205)]
+		public virtual extern bool KeyPreview { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(206)]
+		public virtual extern int PixelsPerInch { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(207)]
+		public virtual extern TxPrintScale PrintScale { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(208)]
+		public virtual extern bool Scaled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(209)]
+		public virtual extern bool Active { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+		[DispId(210)]
+		public virtual extern bool DropTarget { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(211)]
+		public virtual extern string HelpFile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(212)]
+		public virtual extern bool ScreenSnap { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(213)]
+		public virtual extern int SnapBuffer { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(214)]
+		public virtual extern bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+		[DispId(215)]
+		public virtual extern bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+		[DispId(216)]
+		public virtual extern int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+		[DispId(-514)]
+		public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
 
 		/// <summary>
 		/// Members stay extern with runtime-supplied bodies; each call is forwarded to the COM
@@ -90,6 +148,9 @@ namespace AC420MDrv
 		[DispId(225)]
 		public virtual extern int SetClerkOptions([In] byte port_num, [In] bool entry_code, [In] byte default_clerk, [In] bool stay_down);
 
+		[DispId(226)]
+		public virtual extern bool Mode650 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(227)]
 		public virtual extern int OperationEnabled([In] byte port_num, [In] bool en, [In] [MarshalAs(UnmanagedType.BStr)] string disp_msg);
@@ -97,6 +158,9 @@ namespace AC420MDrv
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(228)]
 		public virtual extern int SendClerk([In] byte port_num, [In] [MarshalAs(UnmanagedType.BStr)] string desc, [In] [MarshalAs(UnmanagedType.BStr)] string status);
+
+		[DispId(229)]
+		public virtual extern bool AutoTender { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
 
 		/// <summary>
 		/// Every ref argument is in/out: callers must pass initialised variables, and the string
@@ -113,5 +177,245 @@ namespace AC420MDrv
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(232)]
 		public virtual extern int SendClear([In] byte port_num);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnActivate(IAC420Events_OnActivateEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnActivate(IAC420Events_OnActivateEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnClick(IAC420Events_OnClickEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnClick(IAC420Events_OnClickEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnCreate(IAC420Events_OnCreateEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnCreate(IAC420Events_OnCreateEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDblClick(IAC420Events_OnDblClickEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDblClick(IAC420Events_OnDblClickEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDestroy(IAC420Events_OnDestroyEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDestroy(IAC420Events_OnDestroyEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDeactivate(IAC420Events_OnDeactivateEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDeactivate(IAC420Events_OnDeactivateEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnKeyPress(IAC420Events_OnKeyPressEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnKeyPress(IAC420Events_OnKeyPressEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnPaint(IAC420Events_OnPaintEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnPaint(IAC420Events_OnPaintEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnPluInquire(IAC420Events_OnPluInquireEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnPluInquire(IAC420Events_OnPluInquireEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnCustInquire(IAC420Events_OnCustInquireEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnCustInquire(IAC420Events_OnCustInquireEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDayOpen(IAC420Events_OnDayOpenEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDayOpen(IAC420Events_OnDayOpenEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnSell(IAC420Events_OnSellEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnSell(IAC420Events_OnSellEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnModify(IAC420Events_OnModifyEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnModify(IAC420Events_OnModifyEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnTender(IAC420Events_OnTenderEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnTender(IAC420Events_OnTenderEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnOpenReceipt(IAC420Events_OnOpenReceiptEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnOpenReceipt(IAC420Events_OnOpenReceiptEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnCloseReceipt(IAC420Events_OnCloseReceiptEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnCloseReceipt(IAC420Events_OnCloseReceiptEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnPaidInOut(IAC420Events_OnPaidInOutEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnPaidInOut(IAC420Events_OnPaidInOutEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnCancelReceipt(IAC420Events_OnCancelReceiptEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnCancelReceipt(IAC420Events_OnCancelReceiptEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnConnect(IAC420Events_OnConnectEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnConnect(IAC420Events_OnConnectEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnPluInquireEx(IAC420Events_OnPluInquireExEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnPluInquireEx(IAC420Events_OnPluInquireExEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnWaste(IAC420Events_OnWasteEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnWaste(IAC420Events_OnWasteEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnPluInquire841(IAC420Events_OnPluInquire841EventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnPluInquire841(IAC420Events_OnPluInquire841EventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnPaidInOutRequest(IAC420Events_OnPaidInOutRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnPaidInOutRequest(IAC420Events_OnPaidInOutRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnClerkLogin(IAC420Events_OnClerkLoginEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnClerkLogin(IAC420Events_OnClerkLoginEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnModifyRequest(IAC420Events_OnModifyRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnModifyRequest(IAC420Events_OnModifyRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDailyReport(IAC420Events_OnDailyReportEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDailyReport(IAC420Events_OnDailyReportEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnIDPress(IAC420Events_OnIDPressEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnIDPress(IAC420Events_OnIDPressEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnSellRequest(IAC420Events_OnSellRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnSellRequest(IAC420Events_OnSellRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnTender841(IAC420Events_OnTender841EventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnTender841(IAC420Events_OnTender841EventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnCloseWaste(IAC420Events_OnCloseWasteEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnCloseWaste(IAC420Events_OnCloseWasteEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnOpenWaste(IAC420Events_OnOpenWasteEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnOpenWaste(IAC420Events_OnOpenWasteEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnStornoRequest(IAC420Events_OnStornoRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnStornoRequest(IAC420Events_OnStornoRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnOpenStorno(IAC420Events_OnOpenStornoEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnOpenStorno(IAC420Events_OnOpenStornoEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnCloseStorno(IAC420Events_OnCloseStornoEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnCloseStorno(IAC420Events_OnCloseStornoEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnTenderX(IAC420Events_OnTenderXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnTenderX(IAC420Events_OnTenderXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnPaidInOutRequestX(IAC420Events_OnPaidInOutRequestXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnPaidInOutRequestX(IAC420Events_OnPaidInOutRequestXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnPaidInOutX(IAC420Events_OnPaidInOutXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnPaidInOutX(IAC420Events_OnPaidInOutXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDailyReportX(IAC420Events_OnDailyReportXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDailyReportX(IAC420Events_OnDailyReportXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnTenderRequest(IAC420Events_OnTenderRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnTenderRequest(IAC420Events_OnTenderRequestEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnCancelReceiptX(IAC420Events_OnCancelReceiptXEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnCancelReceiptX(IAC420Events_OnCancelReceiptXEventHandler value);
 	}
 }

@@ -14,6 +14,25 @@ namespace AC420MDrv
 	[ComImport]
 	public interface IAC420
 	{
+		[DispId(201)]
+		bool Visible { get; set; }
+
+		[DispId(202)]
+		bool AutoScroll { get; set; }
+
+		[DispId(203)]
+		bool AutoSize { get; set; }
+
+		[DispId(204)]
+		TxActiveFormBorderStyle AxBorderStyle { get; set; }
+
+		[DispId(-518)]
+		string Caption { get; set; }
+
+		[DispId(-501)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint Color { get; set; }
+
 		/// <summary>
 		/// The three font members share DispId -512 and differ only in access kind; removing or
 		/// reordering them shifts the vtable slots of every later member.
@@ -34,6 +53,45 @@ namespace AC420MDrv
 		[DispId(-512)]
 		[SpecialName]
 		void set_Font([In] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+
+		[DispId(205)]
+		bool KeyPreview { get; set; }
+
+		[DispId(206)]
+		int PixelsPerInch { get; set; }
+
+		[DispId(207)]
+		TxPrintScale PrintScale { get; set; }
+
+		[DispId(208)]
+		bool Scaled { get; set; }
+
+		[DispId(209)]
+		bool Active { get; }
+
+		[DispId(210)]
+		bool DropTarget { get; set; }
+
+		[DispId(211)]
+		string HelpFile { get; set; }
+
+		[DispId(212)]
+		bool ScreenSnap { get; set; }
+
+		[DispId(213)]
+		int SnapBuffer { get; set; }
+
+		[DispId(214)]
+		bool DoubleBuffered { get; set; }
+
+		[DispId(215)]
+		bool AlignDisabled { get; }
+
+		[DispId(216)]
+		int VisibleDockClientCount { get; }
+
+		[DispId(-514)]
+		bool Enabled { get; set; }
 
 		/// <summary>
 		/// Prices are passed as int and groups as byte; values outside those ranges cannot be sent
@@ -87,6 +145,9 @@ namespace AC420MDrv
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		int SetClerkOptions([In] byte port_num, [In] bool entry_code, [In] byte default_clerk, [In] bool stay_down);
 
+		[DispId(226)]
+		bool Mode650 { get; set; }
+
 		/// <summary>
 		/// DispIds 226, 229 and 230 are absent here, so these numbers cannot be derived by counting
 		/// members.
@@ -98,6 +159,9 @@ namespace AC420MDrv
 		[DispId(228)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		int SendClerk([In] byte port_num, [In][MarshalAs(UnmanagedType.BStr)] string desc, [In][MarshalAs(UnmanagedType.BStr)] string status);
+
+		[DispId(229)]
+		bool AutoTender { get; set; }
 
 		/// <summary>
 		/// Ten outputs in one call; the int return is the status, and the ref values are only

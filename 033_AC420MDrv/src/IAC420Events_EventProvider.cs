@@ -2928,7 +2928,7 @@ namespace AC420MDrv {
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseConnection();
             // Runs after Finalize has already been called, so the runtime does not finalize this
             // object a second time.
             GC.SuppressFinalize(this);

@@ -17,6 +17,8 @@ namespace Jalsanex.NAV.Common
             Names.Add(new EnumComboItem(Value.HU, "hu"));
             Names.Add(new EnumComboItem(Value.EN, "en"));
             Names.Add(new EnumComboItem(Value.DE, "de"));
+            Names.Add(new EnumComboItem(Value.RO, "ro"));
+            Names.Add(new EnumComboItem(Value.SK, "sk"));
         }
 
         /// <summary>
@@ -55,7 +57,17 @@ namespace Jalsanex.NAV.Common
             /// <summary>
             /// (German)
             /// </summary>
-            DE = 2
+            DE = 2,
+
+            /// <summary>
+            /// (Romanian)
+            /// </summary>
+            RO = 3,
+
+            /// <summary>
+            /// (Slovak)
+            /// </summary>
+            SK = 4
         }
     }
 }

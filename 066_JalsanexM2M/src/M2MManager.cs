@@ -94,7 +94,7 @@ namespace Jalsanex.M2M
         public bool ValidatedSettings
         {
             // False when User is null, because the null-conditional makes the comparison false.
-            get { return Settings.User?.Validity == Util.DataValidity.Value.Validated; }
+            get { return Settings.User?.Validity == Util.DataValidity.Value.Valid; }
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace Jalsanex.M2M
     [DefaultValue(null)]
     public string SignatureKeySecondPart { get; set; }
 
-    [DefaultValue(DataValidity.Value.Unchecked)]
+    [DefaultValue(DataValidity.Value.Undefined)]
     public DataValidity.Value Validity { get; set; }
 
     [DefaultValue(null)]

@@ -53,7 +53,7 @@ namespace Jalsanex.M2M
             OperationResultCreateToken resultToken = await commonManager.CreateTokenAsync(correlationId, cancellationToken);
             // Stop here when no token was obtained; the data request is never sent with an empty
             // or stale token.
-            if (resultToken.Result != OperationResult.Success)
+            if (resultToken.Result != OperationResult.Value.Success)
             {
                 result.CopyResult(resultToken);
                 return result;
@@ -89,7 +89,7 @@ namespace Jalsanex.M2M
             string correlationId = requestHandler.CreateId();
             CommonManager commonManager = new CommonManager(Settings);
             OperationResultCreateToken resultToken = await commonManager.CreateTokenAsync(correlationId, cancellationToken);
-            if (resultToken.Result != OperationResult.Success)
+            if (resultToken.Result != OperationResult.Value.Success)
             {
                 result.CopyResult(resultToken);
                 return result;
@@ -137,7 +137,7 @@ namespace Jalsanex.M2M
             string correlationId = requestHandler.CreateId();
             CommonManager commonManager = new CommonManager(Settings);
             OperationResultCreateToken resultToken = await commonManager.CreateTokenAsync(correlationId, cancellationToken);
-            if (resultToken.Result != OperationResult.Success)
+            if (resultToken.Result != OperationResult.Value.Success)
             {
                 result.CopyResult(resultToken);
                 return result;
@@ -167,7 +167,7 @@ namespace Jalsanex.M2M
             string correlationId = requestHandler.CreateId();
             CommonManager commonManager = new CommonManager(Settings);
             OperationResultCreateToken resultToken = await commonManager.CreateTokenAsync(correlationId, cancellationToken);
-            if (resultToken.Result != OperationResult.Success)
+            if (resultToken.Result != OperationResult.Value.Success)
             {
                 result.CopyResult(resultToken);
                 return result;
@@ -197,7 +197,7 @@ namespace Jalsanex.M2M
             string correlationId = requestHandler.CreateId();
             CommonManager commonManager = new CommonManager(Settings);
             OperationResultCreateToken resultToken = await commonManager.CreateTokenAsync(correlationId, cancellationToken);
-            if (resultToken.Result != OperationResult.Success)
+            if (resultToken.Result != OperationResult.Value.Success)
             {
                 result.CopyResult(resultToken);
                 return result;

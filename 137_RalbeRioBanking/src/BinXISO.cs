@@ -226,7 +226,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 			else if(Jalsanex.BankingAddon.ISO.Util.TryParseBankTransactionCode(transaction.BkTxCd?.Domn?.Fmly?.SubFmlyCd, out transactionType))
 				bankTransaction.TypeId = transactionType;
 			else
-				bankTransaction.TypeId = BankTransactionType.Value.Atm;
+				bankTransaction.TypeId = BankTransactionType.Value.Cash;
 
 			bankStatement.Transactions.Add(bankTransaction);
 
@@ -238,7 +238,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 		/// </summary>
 		public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
 		{
-			transactionType = BankTransactionType.Value.Atm;
+			transactionType = BankTransactionType.Value.Cash;
 			bool result = true;
 			switch (transactionCode)
 			{
@@ -247,16 +247,16 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 				case "I2G103":
 				case "I2G203":
 				case "EMY002":
-					transactionType = BankTransactionType.Value.BankTransfer;
+					transactionType = BankTransactionType.Value.Transfer;
 					break;
 
 				case "BCD200":
-					transactionType = BankTransactionType.Value.Drawing;
+					transactionType = BankTransactionType.Value.Cash;
 					break;
 
 				case "AFR210":
 				case "I2G210":
-					transactionType = BankTransactionType.Value.Order;
+					transactionType = BankTransactionType.Value.Transfer;
 					break;
 
 				default:

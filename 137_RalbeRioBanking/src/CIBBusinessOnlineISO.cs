@@ -194,7 +194,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 			else if(Jalsanex.BankingAddon.ISO.Util.TryParseBankTransactionCode(transaction.BkTxCd?.Domn?.Fmly?.SubFmlyCd, out transactionType))
 				bankTransaction.TypeId = transactionType;
 			else
-				bankTransaction.TypeId = BankTransactionType.Value.Atm;
+				bankTransaction.TypeId = BankTransactionType.Value.Cash;
 
 			bankStatement.Transactions.Add(bankTransaction);
 		}
@@ -205,14 +205,14 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 		/// </summary>
 		public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
 		{
-			transactionType = BankTransactionType.Value.Atm;
+			transactionType = BankTransactionType.Value.Cash;
 			bool result = true;
 			switch (transactionCode)
 			{
 				case "007":
 				case "017":
 				case "518":
-					transactionType = BankTransactionType.Value.Order;
+					transactionType = BankTransactionType.Value.Transfer;
 					break;
 
 				case "0G0":
@@ -285,7 +285,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 				case "5GG":
 				case "5GS":
 				case "SD0":
-					transactionType = BankTransactionType.Value.BankTransfer;
+					transactionType = BankTransactionType.Value.Transfer;
 					break;
 
 				case "523":
@@ -294,21 +294,21 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 				case "5GO":
 				case "0GK":
 				case "0GL":
-					transactionType = BankTransactionType.Value.CardPayment;
+					transactionType = BankTransactionType.Value.Card;
 					break;
 
 				case "011":
-					transactionType = BankTransactionType.Value.Drawing;
+					transactionType = BankTransactionType.Value.Cash;
 					break;
 
 				// Maps explicitly to Atm so it counts as recognized and is not passed on to the
 				// ISO sub-family mapping.
 				case "499":
-					transactionType = BankTransactionType.Value.Atm;
+					transactionType = BankTransactionType.Value.Cash;
 					break;
 
 				case "519":
-					transactionType = BankTransactionType.Value.Bill;
+					transactionType = BankTransactionType.Value.Transfer;
 					break;
 
 				default:

@@ -127,7 +127,7 @@ namespace Jalsanex.Custom
             RecRefreshStripBtn.Text = LocalText.RecRefresh;
             RecRefreshStripBtn.Image = Custom.Properties.Resources.rec_refresh;
             RecRefreshStripBtn.Click += new EventHandler(RecRefreshStripBtn_Click);
-            RecRefreshStripBtn.ToolTipText = RecRefreshStripBtn.Text + " (" + VirtualKeyMap.GetKey(VirtualKeyCode.VK_F5) + ")";
+            RecRefreshStripBtn.ToolTipText = RecRefreshStripBtn.Text + " (" + VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH) + ")";
 
             // ViewStripBtn
             ViewStripBtn.Text = LocalText.FileView;

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Cobra.EC;
 
 namespace Jalsanex.Custom
 {

@@ -237,7 +237,7 @@ namespace Jalsanex.Custom
             foreach (ExcelColumn myExcelColumn in columns)
             {
                 var cell = ws.Cell(RowsCounter, myExcelColumn.Index);
-                cell.DataType = XLCellValues.Text;
+                cell.DataType = XLDataType.Text;
                 cell.Value = Columns[myExcelColumn.Originator].HeaderText;
             }
 
@@ -258,7 +258,7 @@ namespace Jalsanex.Custom
                         switch (myExcelColumn.TypeName)
                         {
                             case "System.Boolean":
-                                cell.DataType = XLCellValues.Boolean;
+                                cell.DataType = XLDataType.Boolean;
                                 if ((val != null) && !DBNull.Value.Equals(val))
                                 {
                                     if (val is bool)
@@ -302,7 +302,7 @@ namespace Jalsanex.Custom
                                 }
                                 break;
                             default:
-                                cell.DataType = XLCellValues.Text;
+                                cell.DataType = XLDataType.Text;
                                 string strValue = string.Empty;
                                 object valFmt = myRow.Cells[myExcelColumn.Originator].FormattedValue;
                                 if (valFmt != null)

@@ -33,7 +33,7 @@ namespace Jalsanex.Custom
             ShowPlugin = false;
             // The refresh shortcut label comes from the key map rather than being fixed in the
             // designer.
-            RecRefreshMenuItem.ShortcutKeyDisplayString = VirtualKeyMap.GetKey(VirtualKeyCode.F5).ToString();
+            RecRefreshMenuItem.ShortcutKeyDisplayString = VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH).ToString();
 
             this.Rows.CollectionChanged += new CollectionChangeEventHandler(Rows_CollectionChanged);
             this.Columns.CollectionChanged += new CollectionChangeEventHandler(Columns_CollectionChanged);

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Cobra.Common;
 using Jalsanex.Util;
 using System.ComponentModel;
 using System.ComponentModel.Design;
@@ -199,11 +198,12 @@ namespace Jalsanex.Custom
         {
             DesignerActionItemCollection Actions = new DesignerActionItemCollection();
 
-            Actions.AddRange(new DesignerActionItem[]
+            foreach (DesignerActionItem item in new DesignerActionItem[]
                 {
                     new DesignerActionHeaderItem("Cobra"),
                     new DesignerActionPropertyItem("Kind", "Kind:", "Cobra", "A nyomógomb típusa."),
-                });
+                })
+                Actions.Add(item);
 
             return Actions;
         }

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Jalsanex.Custom.Properties;
-using Cobra.Common;
 using Jalsanex.Profile;
 using DevExpress.XtraEditors;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Cobra.Common;
 using Jalsanex.Profile;
 using System.ComponentModel.Design;
 using System.Drawing.Design;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 
-using Cobra.Common;
 using Jalsanex.Profile;
 using System.ComponentModel.Design;
 using System.Drawing.Design;

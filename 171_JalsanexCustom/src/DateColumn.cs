@@ -137,7 +137,7 @@ namespace Jalsanex.Custom
         /// Időpont megjelenítési formátuma kijelzéskor.
         /// </summary>
         [Category("Cobra")]
-        [DefaultValue(CDateTimeField.DisplayFormats.grdShortDate)]
+        [DefaultValue(CDateTimeField.DefDisplayFormat)]
         [Description("Időpont megjelenítési formátuma kijelzéskor.")]
         public CDateTimeField.DisplayFormats DisplayFormat
         {
@@ -205,7 +205,7 @@ namespace Jalsanex.Custom
         /// Időpont megjelenítési formátuma szerkesztéskor.
         /// </summary>
         [Category("Cobra")]
-        [DefaultValue(CDateTimeField.DisplayFormats.grdShortDate)]
+        [DefaultValue(CDateTimeField.DefEditFormat)]
         [Description("Időpont megjelenítési formátuma szerkesztéskor.")]
         public CDateTimeField.DisplayFormats EditFormat
         {

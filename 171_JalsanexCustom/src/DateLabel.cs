@@ -42,7 +42,7 @@ namespace Jalsanex.Custom
 
     [
     Category( "Cobra" ),
-    DefaultValue( CDateTimeField.DisplayFormats.Null ),
+    DefaultValue( CDateTimeField.DefEditFormat ),
     Description( "Időpont megjelenítési formátuma szerkesztéskor." )
     ]
     public CDateTimeField.DisplayFormats EditFormat
@@ -88,7 +88,7 @@ namespace Jalsanex.Custom
 
     [
     Category( "Cobra" ),
-    DefaultValue( CDateTimeField.DisplayFormats.Null ),
+    DefaultValue( CDateTimeField.DefDisplayFormat ),
     Description( "Időpont megjelenítési formátuma kijelzéskor." )
     ]
     public CDateTimeField.DisplayFormats DisplayFormat

@@ -125,7 +125,7 @@ namespace Jalsanex.Custom
     }
 
     [
-    DefaultValue( CDecimalField.ZeroStyles.Blank )
+    DefaultValue( CDecimalField.DefZeroStyle )
     ]
     public CDecimalField.ZeroStyles ZeroStyle
     {

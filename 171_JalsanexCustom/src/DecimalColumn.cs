@@ -228,7 +228,7 @@ namespace Jalsanex.Custom
 
     [
     Category("Cobra"),
-    DefaultValue(CDecimalField.ZeroStyles.Blank),
+    DefaultValue(CDecimalField.DefZeroStyle),
     Description( "Mode of displaying Zero values." )
     ]
     public CDecimalField.ZeroStyles ZeroStyle

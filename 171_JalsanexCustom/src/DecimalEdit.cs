@@ -124,7 +124,7 @@ namespace Jalsanex.Custom
 
     [
     Category("Cobra"),
-    DefaultValue(CDecimalField.ZeroStyles.Blank),
+    DefaultValue(CDecimalField.DefZeroStyle),
     Description( "A Zérus érték megjelenítési módja." )
     ]
     public CDecimalField.ZeroStyles ZeroStyle

@@ -65,7 +65,7 @@ namespace Jalsanex.Custom
 			}
 		}
 
-		[Category("Cobra"), DefaultValue(CDecimalField.ZeroStyles.NormalDisplay), Description("A Zérus érték megjelenítési módja.")]
+		[Category("Cobra"), DefaultValue(CDecimalField.DefZeroStyle), Description("A Zérus érték megjelenítési módja.")]
 		public CDecimalField.ZeroStyles ZeroStyle
 		{
 			get

@@ -59,7 +59,7 @@ namespace Jalsanex.Custom
 			if (!DesignMode)
 			{
 				mContextMenuExtraBtn.Click += new EventHandler(ContextMenuExtraBtn_Click);
-				EditToolTip.SetToolTip(mContextMenuExtraBtn, LocalText.EditBaseExtraMenu + " (" + VirtualKeyMap.GetKey(VirtualKeyCode.MENU_EXTRA).ToString() + ")");
+				EditToolTip.SetToolTip(mContextMenuExtraBtn, LocalText.EditBaseExtraMenu + " (" + VirtualKeyMap.GetKey(VirtualKeyCode.VKC_EXTRAMENU).ToString() + ")");
 			}
 			// Always hidden here, because no extra menu can be assigned before construction ends;
 			// the ContextMenuExtra setter shows it later.
@@ -173,12 +173,12 @@ namespace Jalsanex.Custom
 		{
 			String ToolTipText = String.Empty;
 			if (mEditLookup != null)
-				ToolTipText += String.Format("{0} ({1})", LocalText.EditBaseLookup, VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP).ToString());
+				ToolTipText += String.Format("{0} ({1})", LocalText.EditBaseLookup, VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP).ToString());
 			if (mEditLookupSecondary != null)
 			{
 				if (ToolTipText.Length > 0)
 					ToolTipText += Environment.NewLine;
-				ToolTipText += String.Format("{0} ({1})", LocalText.EditBaseLookupSecondary, VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP_SECONDARY).ToString());
+				ToolTipText += String.Format("{0} ({1})", LocalText.EditBaseLookupSecondary, VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP_SECONDARY).ToString());
 			}
 			EditToolTip.SetToolTip(EditLookupBtn, ToolTipText);
 
@@ -377,33 +377,33 @@ namespace Jalsanex.Custom
 			VirtualKeyCode kc = VirtualKeyMap.GetKeyCode(e.KeyData);
 			// Only mapped application shortcuts are consumed; ordinary keys fall through to the
 			// text box unhandled.
-			if ((int)kc > (int)VirtualKeyCode.BASE && (int)kc < (int)VirtualKeyCode.MAX)
+			if ((int)kc > (int)VirtualKeyCode.VKC_CONTROL && (int)kc < (int)VirtualKeyCode.VKC_FORM)
 			{
 				switch (kc)
 				{
-					case VirtualKeyCode.PASTE_NULL:
+					case VirtualKeyCode.VKC_CLEAR:
 						if (!ReadOnly)
 							Text = "";
 						break;
-					case VirtualKeyCode.PASTE_LOWERCASE:
+					case VirtualKeyCode.VKC_TOLOWER:
 						if (!ReadOnly)
 							Text = Text.ToLower();
 						break;
-					case VirtualKeyCode.PASTE_UPPERCASE:
+					case VirtualKeyCode.VKC_TOUPPER:
 						if (!ReadOnly)
 							Text = Text.ToUpper();
 						break;
-					case VirtualKeyCode.LEARN_PREDICTABLE:
+					case VirtualKeyCode.VKC_LEARN:
 						if (LearningMode != PredictorLearningModes.None)
 							OnPredictorLearning(PredictorLearningModes.Command);
 						break;
-					case VirtualKeyCode.MENU_EXTRA:
+					case VirtualKeyCode.VKC_EXTRAMENU:
 						ShowContextMenuExtra();
 						break;
-					case VirtualKeyCode.LOOKUP:
+					case VirtualKeyCode.VKC_LOOKUP:
 						OnEditLookup();
 						break;
-					case VirtualKeyCode.LOOKUP_SECONDARY:
+					case VirtualKeyCode.VKC_LOOKUP_SECONDARY:
 						OnEditLookupSecondary();
 						break;
 				}

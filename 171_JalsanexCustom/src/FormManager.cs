@@ -90,21 +90,21 @@ namespace Jalsanex.Custom
 			VirtualKeyCode KeyCode = VirtualKeyMap.GetKeyCode(e.KeyData);
 
 			// Any code at or above Help is marked handled, even when no handler is attached.
-			if (KeyCode >= VirtualKeyCode.Help) {
+			if (KeyCode >= VirtualKeyCode.VKC_HELP) {
 				switch(KeyCode) {
-				case VirtualKeyCode.Help:
+				case VirtualKeyCode.VKC_HELP:
 					OnFormHelp(EventArgs.Empty);
 					break;
-				case VirtualKeyCode.Cancel:
+				case VirtualKeyCode.VKC_CANCEL:
 					OnFormCancel(EventArgs.Empty);
 					break;
-				case VirtualKeyCode.Abort:
+				case VirtualKeyCode.VKC_ABORT:
 					OnFormAbort(EventArgs.Empty);
 					break;
-				case VirtualKeyCode.Refresh:
+				case VirtualKeyCode.VKC_REFRESH:
 					OnFormRefresh(EventArgs.Empty);
 					break;
-				case VirtualKeyCode.ChangeLog:
+				case VirtualKeyCode.VKC_CHANGELOG:
 					OnFormChangeLog(EventArgs.Empty);
 					break;
 				}

@@ -67,7 +67,7 @@ namespace Jalsanex.Custom
       }
     }
 
-    [DefaultValue(CIntegerField.ZeroStyles.Normal)]
+    [DefaultValue(CIntegerField.DefZeroStyle)]
     public CIntegerField.ZeroStyles ZeroStyle
     {
       get => this.mDataField.ZeroStyle;

@@ -162,7 +162,7 @@ namespace Jalsanex.Custom {
 		/// ZeroStyle
 		/// </summary>
 		[Category("Cobra")]
-		[DefaultValue(CIntegerField.ZeroStyles.Value)]
+		[DefaultValue(CIntegerField.DefZeroStyle)]
 		[Description("Mode of displaying Zero values.")]
 		public CIntegerField.ZeroStyles ZeroStyle {
 			get {

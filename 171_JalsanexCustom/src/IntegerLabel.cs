@@ -49,7 +49,7 @@ namespace Jalsanex.Custom {
 		/// </summary>
 		[Category("Cobra")]
 		[Description("A Zérus érték megjelenítési módja.")]
-		[DefaultValue(CIntegerField.ZeroStyles.Value)]
+		[DefaultValue(CIntegerField.DefZeroStyle)]
 		public CIntegerField.ZeroStyles ZeroStyle {
 			get {
 				return mDataField.ZeroStyle;

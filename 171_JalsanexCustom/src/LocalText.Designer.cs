@@ -693,5 +693,75 @@ namespace Jalsanex.Custom {
                 return ResourceManager.GetString("ToolsIconOnly", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Törölt.
+        /// </summary>
+        internal static string VoucherStateDeleted {
+            get {
+                return ResourceManager.GetString("VoucherStateDeleted", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sztornó.
+        /// </summary>
+        internal static string VoucherStateCanceller {
+            get {
+                return ResourceManager.GetString("VoucherStateCanceller", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sztornózott.
+        /// </summary>
+        internal static string VoucherStateCancelled {
+            get {
+                return ResourceManager.GetString("VoucherStateCancelled", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Bal alsó.
+        /// </summary>
+        internal static string EnvelopeWindowSide_BottomLeft {
+            get {
+                return ResourceManager.GetString("EnvelopeWindowSide_BottomLeft", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Jobb alsó.
+        /// </summary>
+        internal static string EnvelopeWindowSide_BottomRight {
+            get {
+                return ResourceManager.GetString("EnvelopeWindowSide_BottomRight", resourceCulture);
+            }
+        }
+            /// <summary>
+        ///   Looks up a localized string similar to Nyomtató hozzárendelések.
+        /// </summary>
+        internal static string ManageReportPrinters {
+            get {
+                return ResourceManager.GetString("ManageReportPrinters", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Kimutatás.
+        /// </summary>
+        internal static string ReportColumnCaption {
+            get {
+                return ResourceManager.GetString("ReportColumnCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nyomtató.
+        /// </summary>
+        internal static string PrinterColumnCaption {
+            get {
+                return ResourceManager.GetString("PrinterColumnCaption", resourceCulture);
+            }
+        }
     }
 }

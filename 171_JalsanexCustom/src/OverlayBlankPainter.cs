@@ -3,7 +3,6 @@ using DevExpress.Utils.Internal;
 using DevExpress.XtraEditors.Internal;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraWaitForm;
-using Cobra.Common;
 
 namespace Jalsanex.Custom
 {

@@ -1,5 +1,3 @@
-using Cobra.Common;
-using Cobra.Common.Constant;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -1,7 +1,5 @@
 using System;
-using Cobra.UI;
 using System.Windows.Forms;
-using Cobra.Common;
 
 namespace Jalsanex.Custom
 {

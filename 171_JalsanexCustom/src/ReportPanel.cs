@@ -546,7 +546,7 @@ namespace Jalsanex.Custom
 			PageSetupDialog psd = new PageSetupDialog();
 			psd.EnableMetric = true;
 			psd.PrinterSettings = ps;
-			psd.PageSettings = new PageSettings();
+			psd.PageSettings = new System.Drawing.Printing.PageSettings();
 			psd.ShowNetwork = false;
 			if (psd.ShowDialog() == DialogResult.OK)
 			{

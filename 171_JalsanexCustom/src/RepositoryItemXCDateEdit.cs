@@ -65,17 +65,17 @@ namespace Jalsanex.Custom
             ParseEditValue += RepositoryItemXCDateEdit_ParseEditValue;            
             Validating += RepositoryItemXCDateEdit_Validating;
             
-            LookupButton.Visible = ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Always; // A "Visible" is beállítandó
-            LookupButton.Shortcut = new KeyShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP)); // A "Shortcut" fontos!
+            LookupButton.Visible = ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Allways; // A "Visible" is beállítandó
+            LookupButton.Shortcut = new KeyShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP)); // A "Shortcut" fontos!
             // Width -1 is set explicitly, as the button edit does.
             LookupButton.Width = -1; // A default érték esetén hiába módosítjuk a szélességet :)
-            LookupButton.ToolTip = string.Format("{0} ({1})", LocalText.EditBaseLookup, VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP));
+            LookupButton.ToolTip = string.Format("{0} ({1})", LocalText.EditBaseLookup, VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP));
             LookupButton.Click += LookupButton_Click;
 
-            LookupSecondaryButton.Visible = ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Always; // A "Visible" is beállítandó
-            LookupSecondaryButton.Shortcut = new KeyShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP_SECONDARY)); // A "Shortcut" fontos!
+            LookupSecondaryButton.Visible = ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Allways; // A "Visible" is beállítandó
+            LookupSecondaryButton.Shortcut = new KeyShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP_SECONDARY)); // A "Shortcut" fontos!
             LookupSecondaryButton.Width = -1; // A default érték esetén hiába módosítjuk a szélességet :)
-            LookupSecondaryButton.ToolTip = string.Format("{0} ({1})", LocalText.EditBaseLookupSecondary, VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP_SECONDARY));
+            LookupSecondaryButton.ToolTip = string.Format("{0} ({1})", LocalText.EditBaseLookupSecondary, VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP_SECONDARY));
             LookupSecondaryButton.Click += LookupSecondaryButton_Click;
         }
 

@@ -145,7 +145,7 @@ namespace Jalsanex.Custom
             }
         }
 
-        [Category("Cobra"), DefaultValue(Util.CDecimalField.ZeroStyles.Zero),
+        [Category("Cobra"), DefaultValue(Util.CDecimalField.DefZeroStyle),
         Description("A Zérus érték megjelenítési módja.")]
         public Util.CDecimalField.ZeroStyles ZeroStyle
         {

@@ -101,7 +101,7 @@ namespace Jalsanex.Custom
             }
         }
 
-        [Category("Cobra"), DefaultValue(Util.CIntegerField.ZeroStyles.Zero),
+        [Category("Cobra"), DefaultValue(Util.CIntegerField.DefZeroStyle),
         Description("A Zérus érték megjelenítési módja.")]
         public Util.CIntegerField.ZeroStyles ZeroStyle
         {

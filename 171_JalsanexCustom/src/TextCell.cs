@@ -157,7 +157,7 @@ namespace Jalsanex.Custom
         /// <summary>
         /// A szöveges adat típusa.
         /// </summary>
-        [DefaultValue(CTextField.Kinds.None)]
+        [DefaultValue(CTextField.DefKind)]
         public CTextField.Kinds TextType
         {
             get

@@ -355,7 +355,7 @@ namespace Jalsanex.Custom
         /// A szöveges adat típusa.
         /// </summary>
         [Category("Cobra")]
-        [DefaultValue(CTextField.Kinds.None)]
+        [DefaultValue(CTextField.DefKind)]
         [Description("A szöveges adat típusa.")]
         public CTextField.Kinds TextType
         {

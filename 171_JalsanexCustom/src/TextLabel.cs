@@ -25,7 +25,7 @@ namespace Jalsanex.Custom
 
 		[Category("Cobra")]		
 		[Description("A szöveges adat típusa.")]
-		[DefaultValue(CTextField.Kinds.Normal)]
+		[DefaultValue(CTextField.DefKind)]
 		public CTextField.Kinds TextType {
 			set {
 				if (mDataField.Kind != value) {

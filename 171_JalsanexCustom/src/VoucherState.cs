@@ -67,15 +67,15 @@ namespace Jalsanex.Custom
 				{
                 case VoucherState.Canceller:
 					Image = Resources.voucherstate_canceller;
-                    this.Description = VoucherStates.Instance.VoucherStateCanceller;
+                    this.Description = VoucherStates.Name(VoucherState.Canceller);
 					break;
                 case VoucherState.Cancelled:
                     Image = Resources.voucherstate_cancelled;
-                    this.Description = VoucherStates.Instance.VoucherStateCancelled;
+                    this.Description = VoucherStates.Name(VoucherState.Cancelled);
                     break;
                 case VoucherState.Deleted:
                     Image = Resources.voucherstate_deleted;
-                    this.Description = VoucherStates.Instance.VoucherStateDeleted;
+                    this.Description = VoucherStates.Name(VoucherState.Deleted);
                     break;
             }
 
@@ -123,15 +123,15 @@ namespace Jalsanex.Custom
                     switch ((VoucherState)mValue) {
                         case VoucherState.Canceller:
                             base.Image = Resources.voucherstate_canceller;
-                            Text = VoucherStates.Instance.VoucherStateCanceller;
+                            Text = VoucherStates.Name(VoucherState.Canceller);
                             break;                            
                         case VoucherState.Cancelled:
                             base.Image = Resources.voucherstate_cancelled;
-                            Text = VoucherStates.Instance.VoucherStateCancelled;
+                            Text = VoucherStates.Name(VoucherState.Cancelled);
                             break;
                         case VoucherState.Deleted:
                             base.Image = Resources.voucherstate_deleted;
-                            Text = VoucherStates.Instance.VoucherStateDeleted;
+                            Text = VoucherStates.Name(VoucherState.Deleted);
                             break;
                         default:
                             base.Image = null;

@@ -1026,20 +1026,20 @@ namespace Jalsanex.Custom
         // The keys come from VirtualKeyMap, so the actual combination depends on that mapping.
         // Only the record commands get shortcuts here; plugin commands get theirs in
         // AddPluginCommand.
-        RecInsertBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_ShiftN));
-        RecInsertMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_MShiftN));
-        RecInsertNonModalBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_NShiftN));
-        RecInsertCopyBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_CShiftN));
+        RecInsertBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_INSERT));
+        RecInsertMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_INSERT_MULTI));
+        RecInsertNonModalBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_INSERT_NONMODAL));
+        RecInsertCopyBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_INSERT_COPY));
 
-        RecOpenBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_O));
-        RecOpenMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_MO));
-        RecOpenNonModalBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_NO));
+        RecOpenBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_OPEN));
+        RecOpenMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_OPEN_MULTI));
+        RecOpenNonModalBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_OPEN_NONMODAL));
 
-        RecDeleteBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_D));
+        RecDeleteBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_DELETE));
 
-        RecRefreshBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.F5));
-        RecRefreshMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_MR));
-        RecRefreshCurrentBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.Control_CR));
+        RecRefreshBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH));
+        RecRefreshMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH_MULTI));
+        RecRefreshCurrentBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH_CURRENT));
         #endregion [Setup KeyBoard activation]
       }
       else
@@ -1516,7 +1516,7 @@ namespace Jalsanex.Custom
         return;
       }
       DisableAutoRefreshTimer();
-      BrowserGrid.PerformExport(ExportType.Txt);
+      BrowserGrid.PerformExport(1);
       EnableAutoRefreshTimer();
     }
     private void ToolBoxExportCsvBtn_Click(object sender, ItemClickEventArgs e)
@@ -1526,7 +1526,7 @@ namespace Jalsanex.Custom
         return;
       }
       DisableAutoRefreshTimer();
-      BrowserGrid.PerformExport(ExportType.Csv);
+      BrowserGrid.PerformExport(3);
       EnableAutoRefreshTimer();
     }
     private void ToolBoxExportExcelBtn_Click(object sender, ItemClickEventArgs e)
@@ -1536,7 +1536,7 @@ namespace Jalsanex.Custom
         return;
       }
       DisableAutoRefreshTimer();
-      BrowserGrid.PerformExport(ExportType.Excel);
+      BrowserGrid.PerformExport(5);
       EnableAutoRefreshTimer();
     }
     private void ToolBoxExportXmlBtn_Click(object sender, ItemClickEventArgs e)
@@ -1546,7 +1546,7 @@ namespace Jalsanex.Custom
         return;
       }
       DisableAutoRefreshTimer();
-      BrowserGrid.PerformExport(ExportType.Xml);
+      BrowserGrid.PerformExport(6);
       EnableAutoRefreshTimer();
     }
     private void ToolBoxCopyToClipboardBtn_Click(object sender, ItemClickEventArgs e)

@@ -141,7 +141,7 @@ namespace Jalsanex.Custom
 			RecInsertBtn.Id									= -1;
 			RecInsertBtn.Name									= "RecInsertBtn";
 			RecInsertBtn.ItemClick							+= new ItemClickEventHandler(RecInsertBtn_Click);
-			RecInsertBtn.ItemShortcut						= new BarShortcut(VirtualKeyMap.GetKey(CKeys.I));
+			RecInsertBtn.ItemShortcut						= new BarShortcut(VirtualKeyMap.GetKey(CKeys.VKC_INSERT));
 			RecInsertBtn.ImageUri.Uri			= "AddItem";
 
 			RecInsertBtn.PaintStyle							= DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -155,7 +155,7 @@ namespace Jalsanex.Custom
 			RecInsertMultiBtn.Id							= -2;
 			RecInsertMultiBtn.Name							= "RecInsertMultiBtn";
 			RecInsertMultiBtn.ItemClick						+= new ItemClickEventHandler(RecInsertMultiBtn_Click);
-			RecInsertMultiBtn.ItemShortcut					= new BarShortcut(VirtualKeyMap.GetKey(CKeys.M));
+			RecInsertMultiBtn.ItemShortcut					= new BarShortcut(VirtualKeyMap.GetKey(CKeys.VKC_INSERT_MULTI));
 			RecInsertMultiBtn.ImageUri.Uri	= "Recurrence";
 
 			RecInsertMultiBtn.PaintStyle					= DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -167,7 +167,7 @@ namespace Jalsanex.Custom
 			RecOpenBtn.Id									= -3;
 			RecOpenBtn.Name									= "RecOpenBtn";
 			RecOpenBtn.ItemClick							+= new ItemClickEventHandler(RecOpenBtn_Click);
-			RecOpenBtn.ItemShortcut							= new BarShortcut(VirtualKeyMap.GetKey(CKeys.O));
+			RecOpenBtn.ItemShortcut							= new BarShortcut(VirtualKeyMap.GetKey(CKeys.VKC_OPEN));
 			RecOpenBtn.ImageUri.Uri			= "Edit";
 
 			RecOpenBtn.PaintStyle							= DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -180,7 +180,7 @@ namespace Jalsanex.Custom
 			RecOpenMultiBtn.Id								= -4;
 			RecOpenMultiBtn.Name							= "RecOpenMultiBtn";
 			RecOpenMultiBtn.ItemClick						+= new ItemClickEventHandler(RecOpenMultiBtn_Click);
-			RecOpenMultiBtn.ItemShortcut					= new BarShortcut(VirtualKeyMap.GetKey(CKeys.P));
+			RecOpenMultiBtn.ItemShortcut					= new BarShortcut(VirtualKeyMap.GetKey(CKeys.VKC_OPEN_MULTI));
 			RecOpenMultiBtn.ImageUri.Uri	= "Recurrence";
 
 			RecOpenMultiBtn.PaintStyle						= DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -190,7 +190,7 @@ namespace Jalsanex.Custom
 			RecDeleteBtn.Id									= -5;
 			RecDeleteBtn.Name								= "RecDeleteBtn";
 			RecDeleteBtn.ItemClick							+= new ItemClickEventHandler(RecDeleteBtn_Click);
-			RecDeleteBtn.ItemShortcut						= new BarShortcut(VirtualKeyMap.GetKey(CKeys.L));
+			RecDeleteBtn.ItemShortcut						= new BarShortcut(VirtualKeyMap.GetKey(CKeys.VKC_DELETE));
 			RecDeleteBtn.ImageUri.Uri		= "Delete";
 
 			RecDeleteBtn.PaintStyle							= DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -200,7 +200,7 @@ namespace Jalsanex.Custom
 			RecRefreshBtn.Id								= -6;
 			RecRefreshBtn.Name								= "RecRefreshBtn";
 			RecRefreshBtn.ItemClick							+= new ItemClickEventHandler(RecRefreshBtn_Click);
-			RecRefreshBtn.ItemShortcut						= new BarShortcut(VirtualKeyMap.GetKey(CKeys.F5));
+			RecRefreshBtn.ItemShortcut						= new BarShortcut(VirtualKeyMap.GetKey(CKeys.VKC_REFRESH));
 			RecRefreshBtn.ImageUri.Uri	= "Refresh";
 
 			RecRefreshBtn.PaintStyle						= DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -652,22 +652,22 @@ namespace Jalsanex.Custom
 
 		private void ToolBoxExportTxtBtn_Click(object sender, ItemClickEventArgs e)
 		{
-			BrowserTree?.PerformExport(ExportTarget.Txt);
+			BrowserTree?.PerformExport(1);
 		}
 
 		private void ToolBoxExportCsvBtn_Click(object sender, ItemClickEventArgs e)
 		{
-			BrowserTree?.PerformExport(ExportTarget.Csv);
+			BrowserTree?.PerformExport(3);
 		}
 
 		private void ToolBoxExportExcelBtn_Click(object sender, ItemClickEventArgs e)
 		{
-			BrowserTree?.PerformExport(ExportTarget.Xlsx);
+			BrowserTree?.PerformExport(5);
 		}
 
 		private void ToolBoxExportXmlBtn_Click(object sender, ItemClickEventArgs e)
 		{
-			BrowserTree?.PerformExport(ExportTarget.Xml);
+			BrowserTree?.PerformExport(6);
 		}
 
 		#endregion

@@ -93,17 +93,17 @@ namespace Jalsanex.Custom
 
         public RepositoryItemXCButtonEdit() : base()
         {
-            LookupButton.Visible = ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Always;
-            LookupButton.Shortcut = new KeyShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP));
+            LookupButton.Visible = ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Allways;
+            LookupButton.Shortcut = new KeyShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP));
             // Width -1 is set explicitly rather than left at the default.
             LookupButton.Width = -1;
-            LookupButton.ToolTip = string.Format("{0} ({1})", LocalText.EditBaseLookup, VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP));
+            LookupButton.ToolTip = string.Format("{0} ({1})", LocalText.EditBaseLookup, VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP));
             LookupButton.Click += LookupButton_Click;
 
-            LookupSecondaryButton.Visible = ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Always;
-            LookupSecondaryButton.Shortcut = new KeyShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP_SECONDARY));
+            LookupSecondaryButton.Visible = ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Allways;
+            LookupSecondaryButton.Shortcut = new KeyShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP_SECONDARY));
             LookupSecondaryButton.Width = -1;
-            LookupSecondaryButton.ToolTip = string.Format("{0} ({1})", LocalText.EditBaseLookupSecondary, VirtualKeyMap.GetKey(VirtualKeyCode.LOOKUP_SECONDARY));
+            LookupSecondaryButton.ToolTip = string.Format("{0} ({1})", LocalText.EditBaseLookupSecondary, VirtualKeyMap.GetKey(VirtualKeyCode.VKC_LOOKUP_SECONDARY));
             LookupSecondaryButton.Click += LookupSecondaryButton_Click;
 
             // ParseEditValue turns typed text into the field's type before Validating compares
@@ -433,7 +433,7 @@ namespace Jalsanex.Custom
                 case LookupButtonVisibility.Focused:
                     readOnly = focused && !ReadOnly;
                     break;
-                case LookupButtonVisibility.Always:
+                case LookupButtonVisibility.Allways:
                     readOnly = !ReadOnly;
                     break;
                 case LookupButtonVisibility.Never:

@@ -13,7 +13,7 @@ using DevExpress.Utils;
 
 namespace Jalsanex.Custom {
 	[ToolboxItem(true)]
-	public class XCDateEdit : DateEdit { 
+	public class XCDateEdit : DevExpress.XtraEditors.DateEdit { 
 		protected System.Drawing.Color mSaveBackColor; // Az editor eredeti színe.
         static XCDateEdit() {
             RepositoryItemXCDateEdit.RegisterXCDateEdit();
@@ -111,7 +111,7 @@ namespace Jalsanex.Custom {
 		}
 
 		protected void SwitchButtonsVisibility(bool focused) {
-			if (!this.DesignMode && !IsDesignMode && ClientProfile.CalendarButtonVisibility == CalendarButtonVisibility.OnFocus) {
+			if (!this.DesignMode && !IsDesignMode && ClientProfile.CalendarButtonVisibility == CalendarButtonVisibility.Focused) {
 				// A beviteli mezőben vagyunk: mutassuk a naptár gombot
 				var visible = focused && !this.ReadOnly;
                 foreach (DevExpress.XtraEditors.Controls.EditorButton btn in this.Properties.Buttons) {
@@ -119,7 +119,7 @@ namespace Jalsanex.Custom {
                 }
             }
 
-			if (!this.DesignMode && !IsDesignMode && ClientProfile.LookupButtonVisibility == LookupButtonVisibility.OnFocus) {
+			if (!this.DesignMode && !IsDesignMode && ClientProfile.LookupButtonVisibility == LookupButtonVisibility.Focused) {
 				// A beviteli mezőben vagyunk: mutassuk a lookup gombot, ha valamelyik eseménykezelője regisztrálva van
 				var visible = focused && !this.ReadOnly;
                 // The primary lookup button and menu item are shown only while focused, not

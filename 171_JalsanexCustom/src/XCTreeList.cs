@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Cobra;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using DevExpress.Utils;

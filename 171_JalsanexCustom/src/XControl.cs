@@ -71,7 +71,7 @@ namespace Jalsanex.Custom
       // that width.
       Properties.PopupWidth = Width;
       Properties.BestFit();
-      EditValue = (int)FinancialPeriod.Value.PeriodActual; // default
+      EditValue = (int)FinancialPeriod.Value.CurrentMonth; // default
 
       FinancialPeriod.GetDates(Period, out mDateFrom, out mDateTo);
 
@@ -132,7 +132,7 @@ namespace Jalsanex.Custom
       {
         if (EditValue is int)
           return (FinancialPeriod.Value)base.EditValue;
-        return FinancialPeriod.Value.PeriodActual;
+        return FinancialPeriod.Value.CurrentMonth;
       }
       set
       {
@@ -308,29 +308,29 @@ namespace Jalsanex.Custom
 
         switch ((VoucherState)mVoucherStateValue)
         {
-          case VoucherState.VoucherStateCanceller:
+          case VoucherState.Canceller:
             ImageOptions.SvgImage = SvgImage.FromResources(
                ResourcePath + "voucherstate_canceller.svg", typeof(XVoucherLabel).Assembly);
-            ToolTip = VoucherStates.Instance.VoucherStateCanceller;
-            break;  // VoucherState.VoucherStateCanceller
+            ToolTip = VoucherStates.Name(VoucherState.Canceller);
+            break;  // VoucherState.Canceller
 
-          case VoucherState.VoucherStateCancelled:
+          case VoucherState.Cancelled:
             ImageOptions.SvgImage = SvgImage.FromResources(
                ResourcePath + "voucherstate_cancelled.svg", typeof(XVoucherLabel).Assembly);
-            ToolTip = VoucherStates.Instance.VoucherStateCancelled;
-            break;  // VoucherState.VoucherStateCancelled
+            ToolTip = VoucherStates.Name(VoucherState.Cancelled);
+            break;  // VoucherState.Cancelled
 
-          case VoucherState.VoucherStateDeleted:
+          case VoucherState.Deleted:
             ImageOptions.SvgImage = SvgImage.FromResources(
                ResourcePath + "voucherstate_deleted.svg", typeof(XVoucherLabel).Assembly);
-            ToolTip = VoucherStates.Instance.VoucherStateDeleted;
-            break;  // VoucherState.VoucherStateDeleted
+            ToolTip = VoucherStates.Name(VoucherState.Deleted);
+            break;  // VoucherState.Deleted
 
           // Any value not listed, including Normal, clears both the icon and the tooltip.
           default:
             ImageOptions.SvgImage = null;
             ToolTip = null;
-            break;  // VoucherState.VoucherStateNormal
+            break;  // VoucherState.Normal
         }
 
         OnVoucherStateValueChanged(EventArgs.Empty);
@@ -427,10 +427,10 @@ namespace Jalsanex.Custom
 
       // The last argument is an index into SvgImages: -1 means no icon, and 0..2 follow the add
       // order in RegisterXVoucherStateColumn. Reordering either list breaks the icon mapping.
-      Items.Add(new ImageComboBoxItem("Normál", (int)VoucherState.VoucherStateNormal, -1));
-      Items.Add(new ImageComboBoxItem(VoucherStates.Instance.VoucherStateCanceller, (int)VoucherState.VoucherStateCanceller, 0));
-      Items.Add(new ImageComboBoxItem(VoucherStates.Instance.VoucherStateCancelled, (int)VoucherState.VoucherStateCancelled, 1));
-      Items.Add(new ImageComboBoxItem(VoucherStates.Instance.VoucherStateDeleted, (int)VoucherState.VoucherStateDeleted, 2));
+      Items.Add(new ImageComboBoxItem("Normál", (int)VoucherState.Normal, -1));
+      Items.Add(new ImageComboBoxItem(VoucherStates.Name(VoucherState.Canceller), (int)VoucherState.Canceller, 0));
+      Items.Add(new ImageComboBoxItem(VoucherStates.Name(VoucherState.Cancelled), (int)VoucherState.Cancelled, 1));
+      Items.Add(new ImageComboBoxItem(VoucherStates.Name(VoucherState.Deleted), (int)VoucherState.Deleted, 2));
     }
 
     internal static SvgImageCollection SvgImages;
@@ -478,7 +478,7 @@ namespace Jalsanex.Custom
         int val = (int)EditValue;
         info = new ToolTipControlInfo();
         info.Object = "Text";  // ToolTipStyle.Default
-        info.Text = ((EnumDataSource)VoucherStates.Instance).Name((VoucherState)val);
+        info.Text = VoucherStates.Name((VoucherState)val);
       }
       return info;
     }

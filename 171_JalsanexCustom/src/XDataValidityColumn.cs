@@ -29,12 +29,12 @@ namespace Jalsanex.Custom
             // before any instance exists.
             this.SmallImages = Images;
         
-            // Control has image index -1, so it shows no icon; the other values use images 0 to 2
+            // Undefined has image index -1, so it shows no icon; the other values use images 0 to 2
             // in the order they were added at registration.
-            this.Items.Add(new ImageComboBoxItem(DataValidity.Instance.Name(DataValidity.Value.Control), (int)DataValidity.Value.Control, -1));
-            this.Items.Add(new ImageComboBoxItem(DataValidity.Instance.Name(DataValidity.Value.Normal), (int)DataValidity.Value.Normal, 0));
-            this.Items.Add(new ImageComboBoxItem(DataValidity.Instance.Name(DataValidity.Value.ListOnly), (int)DataValidity.Value.ListOnly, 1));
-            this.Items.Add(new ImageComboBoxItem(DataValidity.Instance.Name(DataValidity.Value.Forbidden), (int)DataValidity.Value.Forbidden, 2));
+            this.Items.Add(new ImageComboBoxItem(DataValidity.Instance.Name(DataValidity.Value.Undefined), (int)DataValidity.Value.Undefined, -1));
+            this.Items.Add(new ImageComboBoxItem(DataValidity.Instance.Name(DataValidity.Value.Warning), (int)DataValidity.Value.Warning, 0));
+            this.Items.Add(new ImageComboBoxItem(DataValidity.Instance.Name(DataValidity.Value.Valid), (int)DataValidity.Value.Valid, 1));
+            this.Items.Add(new ImageComboBoxItem(DataValidity.Instance.Name(DataValidity.Value.Invalid), (int)DataValidity.Value.Invalid, 2));
         }
 
         #region Property
@@ -60,8 +60,8 @@ namespace Jalsanex.Custom
             Images = new ImageCollection();
             var image = new DxImageUri();
 
-            // The order of adding matters: index 0 is the warning icon for Normal, 1 is Apply for
-            // ListOnly, 2 is Delete for Forbidden.
+            // The order of adding matters: index 0 is the warning icon for Warning, 1 is Apply for
+            // Valid, 2 is Delete for Invalid.
             image.Uri = @"icon%20builder/security_warningcircled2";
             Images.AddImage(image.GetImage());
 

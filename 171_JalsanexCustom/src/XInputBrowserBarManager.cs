@@ -348,11 +348,11 @@ namespace Jalsanex.Custom {
       // Shortcuts come from the shared key map, so they follow the client-wide key assignment.
       // Turning hotkeys off clears all five, so no stale shortcut stays active.
       if (UseHotKeys) {
-        RecInsertBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.RecInsertBrowserCommand));
-        RecInsertMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.RecInsertMultiBrowserCommand));
-        RecOpenBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.RecOpenBrowserCommand));
-        RecOpenMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.RecOpenMultiBrowserCommand));
-        RecDeleteBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.RecDeleteBrowserCommand));
+        RecInsertBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_INSERT));
+        RecInsertMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_INSERT_MULTI));
+        RecOpenBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_OPEN));
+        RecOpenMultiBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_OPEN_MULTI));
+        RecDeleteBtn.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_DELETE));
       } else {
         RecInsertBtn.ItemShortcut = null;
         RecInsertMultiBtn.ItemShortcut = null;
@@ -442,28 +442,28 @@ namespace Jalsanex.Custom {
       if (InputBrowser == null) {
         return;
       }
-      InputBrowser.PerformExport(ExportType.Txt);
+      InputBrowser.PerformExport(1);
     }
 
     void ToolBoxExportCsvBtn_Click(Object sender, ItemClickEventArgs e) {
       if (InputBrowser == null) {
         return;
       }
-      InputBrowser.PerformExport(ExportType.Csv);
+      InputBrowser.PerformExport(3);
     }
 
     void ToolBoxExportExcelBtn_Click(Object sender, ItemClickEventArgs e) {
       if (InputBrowser == null) {
         return;
       }
-      InputBrowser.PerformExport(ExportType.Excel);
+      InputBrowser.PerformExport(5);
     }
 
     void ToolBoxExportXmlBtn_Click(Object sender, ItemClickEventArgs e) {
       if (InputBrowser == null) {
         return;
       }
-      InputBrowser.PerformExport(ExportType.Xml);
+      InputBrowser.PerformExport(6);
     }
 
     void ToolBoxCopyToClipboardBtn_Click (Object sender, ItemClickEventArgs e) {

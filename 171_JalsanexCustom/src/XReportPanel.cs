@@ -428,7 +428,7 @@ namespace Jalsanex.Custom {
 			PageSetupDialog dlg = new PageSetupDialog() {
 				EnableMetric = true,
 				PrinterSettings = ps,
-				PageSettings = new PageSettings(),
+				PageSettings = new System.Drawing.Printing.PageSettings(),
 				ShowNetwork = false
 			};
 			if (dlg.ShowDialog() == DialogResult.OK) {

@@ -42,7 +42,7 @@ namespace Jalsanex.Custom
 
     [Category("Cobra")]
     [Description("A szöveges adat típusa.")]
-    [DefaultValue(CTextField.Kinds.General)]
+    [DefaultValue(CTextField.DefKind)]
     public CTextField.Kinds TextType
     {
       get { return mDataField.Kind; }
@@ -111,7 +111,7 @@ namespace Jalsanex.Custom
 
     [Category("Cobra")]
     [Description("A Zérus érték megjelenítési módja.")]
-    [DefaultValue(CIntegerField.ZeroStyles.Normal)]
+    [DefaultValue(CIntegerField.DefZeroStyle)]
     public CIntegerField.ZeroStyles ZeroStyle
     {
       get { return mDataField.ZeroStyle; }
@@ -182,7 +182,7 @@ namespace Jalsanex.Custom
 
     [Category("Cobra")]
     [Description("Időpont megjelenítési formátuma kijelzéskor.")]
-    [DefaultValue(CDateTimeField.DisplayFormats.General)]
+    [DefaultValue(CDateTimeField.DefDisplayFormat)]
     public CDateTimeField.DisplayFormats DisplayFormat
     {
       get { return mDataField.DisplayFormat; }
@@ -292,7 +292,7 @@ namespace Jalsanex.Custom
 
     [Category("Cobra")]
     [Description("A Zérus érték megjelenítési módja.")]
-    [DefaultValue(CDecimalField.ZeroStyles.Normal)]
+    [DefaultValue(CDecimalField.DefZeroStyle)]
     public CDecimalField.ZeroStyles ZeroStyle
     {
       get { return mDataField.ZeroStyle; }

@@ -31,7 +31,7 @@ namespace Jalsanex.NAV.EVAT
 
         public bool ValidatedSettings()
         {
-            return Settings.Validity == DataValidity.Value.Validated;
+            return Settings.Validity == DataValidity.Value.Valid;
         }
 
         public bool AuthenticationTest(bool testMode, EVATVersion.Value version, string technicalUser, string passwordHash, string xmlSignatureKey, string xmlReplacementKey, string vatNumber, out string message)

@@ -51,7 +51,7 @@ namespace Jalsanex.NAV.EVAT
     [DefaultValue(EVATVersion.Value.Ver20)]
     public EVATVersion.Value Version { get; set; }
 
-    [DefaultValue(DataValidity.Value.NotChecked)]
+    [DefaultValue(DataValidity.Value.Undefined)]
     public DataValidity.Value Validity { get; set; }
   }
 }

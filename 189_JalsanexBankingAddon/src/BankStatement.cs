@@ -95,7 +95,7 @@ namespace Jalsanex.BankingAddon
 			}
 		}
 
-		public List<BankTransaction> Transactions { get; private set; }
+		public List<BankTransaction> Transactions { get; set; }
 
 		[DefaultValue(1)]
 		public int Id { get; set; } = 1;

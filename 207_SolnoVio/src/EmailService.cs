@@ -1,6 +1,6 @@
 using System;
 using System.ServiceProcess;
-using RalbeRio.Notification.Manager.Library;
+using RalbeRio.MailSender;
 using System.Threading;
 
 

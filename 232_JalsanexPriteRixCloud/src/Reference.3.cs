@@ -22,43 +22,11 @@ namespace Jalsanex.PriteRix.Cloud {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    public delegate void InputOverdraftAPUGIntermediatorFeeRequestCompletedEventHandler(object sender, InputOverdraftAPUGIntermediatorFeeRequestCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void IsWorkDayRequestCompletedEventHandler(object sender, IsWorkDayRequestCompletedEventArgs e);
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void LedgerDrCrCollectionRequestCompletedEventHandler(object sender, LedgerDrCrCollectionRequestCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    public delegate void MaintainAccountBalanceReservationListRequestCompletedEventHandler(object sender, MaintainAccountBalanceReservationListRequestCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    public delegate void MaintainAccountExtraInfoRequestCompletedEventHandler(object sender, MaintainAccountExtraInfoRequestCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    public delegate void OpenAccountByProductTypeRequestCompletedEventHandler(object sender, OpenAccountByProductTypeRequestCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    public delegate void SetAccountPtcRequestCompletedEventHandler(object sender, SetAccountPtcRequestCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    public delegate void SetAccountScsFeeRequestCompletedEventHandler(object sender, SetAccountScsFeeRequestCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    public delegate void SetAccountScsRequestCompletedEventHandler(object sender, SetAccountScsRequestCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    public delegate void SetAdHocChargeRequestCompletedEventHandler(object sender, SetAdHocChargeRequestCompletedEventArgs e);
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]

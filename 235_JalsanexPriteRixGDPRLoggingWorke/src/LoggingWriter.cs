@@ -90,7 +90,7 @@ namespace Jalsanex.PriteRix.GDPR.LoggingWorker
 
             // The comma before milliseconds is written directly, so it is not replaced by the
             // comma rule in WriteValue.
-            WriteValue(ts.ToString("yyyy-MM-dd HH:mm:ss,fff"));
+            mStream.Write(ts.ToString("yyyy-MM-dd HH:mm:ss,fff"));
             WriteSeparatorMark();
 
             WriteValue(LogId);

@@ -274,8 +274,7 @@ namespace Daldenia
                     }
                 }
                 // Each failed check throws, so flag is never true here; the stream is closed
-                // before the export runs, and failures after this point are not logged because the
-                // stream is closed.
+                // before the export runs, which opens the same log file itself.
                 if (!flag)
                 {
                     s.Close();
@@ -286,7 +285,9 @@ namespace Daldenia
             catch(Exception ex)
             {
                 // Every failure, whether thrown by a check or by a parse, ends up as one
-                // tab-separated line with time, message and stack trace.
+                // tab-separated line with time, message and stack trace; a failure of the export
+                // finds the log closed and opens it again.
+                if (s.BaseStream == null) s = new StreamWriter("ErrorLog.txt", true, Encoding.UTF8);
                 s.WriteLine(DateTime.Now + "\t" + ex.Message + "\t" + ex.StackTrace);
             }
             finally

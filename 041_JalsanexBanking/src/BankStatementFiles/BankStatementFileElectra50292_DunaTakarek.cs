@@ -1,8 +1,6 @@
-using Jalsanex.Common;
-using Jalsanex.Common.AdditionalSettings;
 using Jalsanex.BankingAddon;
 
-namespace Jalsanex.Banking.BankStatementFiles {
+namespace RalbeRio.Banking.BankStatementFiles {
     internal class BankStatementFileElectra50292_DunaTakarek : BankStatementFileElectra50292 {
         public BankStatementFileElectra50292_DunaTakarek()
             : base() {
@@ -15,7 +13,7 @@ namespace Jalsanex.Banking.BankStatementFiles {
             BankTransactionType.Value v = BankTransactionType.Value.Other;
             switch (trans.TypeText) {
                 case "0132": {
-                    v = BankTransactionType.Value.Value;
+                    v = BankTransactionType.Value.Transfer;
                     break;
                 }
             }

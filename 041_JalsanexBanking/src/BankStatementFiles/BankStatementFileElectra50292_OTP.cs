@@ -1,8 +1,6 @@
-using Jalsanex.Common;
-using Jalsanex.Common.AdditionalSettings;
 using Jalsanex.BankingAddon;
 
-namespace Jalsanex.Banking.BankStatementFiles {
+namespace RalbeRio.Banking.BankStatementFiles {
     internal class BankStatementFileElectra50292_OTP : BankStatementFileElectra50292 {
         public BankStatementFileElectra50292_OTP()
             : base() {
@@ -16,11 +14,11 @@ namespace Jalsanex.Banking.BankStatementFiles {
             BankTransactionType.Value v = BankTransactionType.Value.Other;
             switch (trans.TypeText) {
                 case "302+FT": case "304+FT": case "306+FT": case "620+FT": case "950+FT": case "960+FT": case "CBGJ+M": case "CBA1+M": {
-                    v = BankTransactionType.Value.Value;
+                    v = BankTransactionType.Value.Transfer;
                     break;
                 }
                 case "302+CH": case "950+CH": case "960+CH": case "CBMA+M": {
-                    v = BankTransactionType.Value.CheckPurchase;
+                    v = BankTransactionType.Value.PostCheck;
                     break;
                 }
             }

@@ -7,12 +7,12 @@ using System.IO;
 
 using Jalsanex.BankingAddon;
 
-namespace Jalsanex.Banking.BankStatementFiles
+namespace RalbeRio.Banking.BankStatementFiles
 {
     /// <summary>
     /// A számlaforgalom fájl a Spectra formátum alapján
     /// </summary>
-    class BankStatementFileSpectraNet : BankStatementFile
+    class BankStatementFileSpectraNet02 : BankStatementFile
     {
         /// <summary>
         /// Zárójelentés
@@ -44,7 +44,7 @@ namespace Jalsanex.Banking.BankStatementFiles
         }
 
 
-        public BankStatementFileSpectraNet()
+        public BankStatementFileSpectraNet02()
         { }
 
 
@@ -165,10 +165,10 @@ namespace Jalsanex.Banking.BankStatementFiles
                 switch (changePos)
                 {
                     case "-":
-                        tran.Side = (int)BankStatement.Side.Debet;
+                        tran.Side = BankTransactionSide.Debit;
                         break;
                     default:
-                        tran.Side = (int)BankStatement.Side.Credit;
+                        tran.Side = BankTransactionSide.Credit;
                         break;
                 }
 
@@ -226,27 +226,27 @@ namespace Jalsanex.Banking.BankStatementFiles
                             case "+IZV ":   // Importálás
                                 compKey1 = "91";
                                 compKey2 = SumbolText.Substring(5);
-                                tran.TypeId = BankTransactionType.Value.Transcredit;
+                                tran.TypeId = BankTransactionType.Value.Transfer;
                                 break;
                             case "+VIB ":   // Exportálás
                                 compKey1 = "91";
                                 compKey2 = SumbolText.Substring(5);
-                                tran.TypeId = BankTransactionType.Value.Transcredit;
+                                tran.TypeId = BankTransactionType.Value.Transfer;
                                 break;
                             case "+AZVT":   // Terv. akkred. törlése
                                 compKey1 = "92";
                                 compKey2 = SumbolText.Substring(5);
-                                tran.TypeId = BankTransactionType.Value.Transcredit;
+                                tran.TypeId = BankTransactionType.Value.Transfer;
                                 break;
                             case "+AZVF":   // Tényleges akkred. törlése
                                 compKey1 = "92";
                                 compKey2 = SumbolText.Substring(5);
-                                tran.TypeId = BankTransactionType.Value.RevocableCredit;
+                                tran.TypeId = BankTransactionType.Value.Other;
                                 break;
                             case "+CMS ":   // Cash pooling beszámítás
                                 compKey1 = "93";
                                 compKey2 = SumbolText.Substring(9);
-                                tran.TypeId = BankTransactionType.Value.Offset;
+                                tran.TypeId = BankTransactionType.Value.Other;
                                 break;
                             default:
                                 tran.PartnerName = SumbolText;
@@ -264,7 +264,7 @@ namespace Jalsanex.Banking.BankStatementFiles
                     case "03":      // számlaszámos hozzárendelés
                         // The partner account is taken from the line only for credits. For debits
                         // it stays empty unless a supplementary line fills it.
-                        if (tran.Side != (int)BankStatement.Side.Debet)
+                        if (tran.Side != BankTransactionSide.Debit)
                             tran.PartnerAccount = s.Substring(6, 24);
                         tran.FulfilmentDate = GetDate(s.Substring(96, 8));
                         DateTime dcc2 = GetDate(s.Substring(104, 8));
@@ -285,10 +285,10 @@ namespace Jalsanex.Banking.BankStatementFiles
                             // "+DCC" is four characters, but the compared value is five, so this
                             // case only matches if the text is exactly "+DCC".
                             case "+DCC":                            // Hitelkeret lehívás
-                                if (tran.Side == (int)BankStatement.Side.Credit)
-                                    tran.TypeId = BankTransactionType.Value.DraftCredit;
+                                if (tran.Side == BankTransactionSide.Credit)
+                                    tran.TypeId = BankTransactionType.Value.Other;
                                 else
-                                    tran.TypeId = BankTransactionType.Value.DraftDebet;
+                                    tran.TypeId = BankTransactionType.Value.Other;
                                 break;
                         }
                         compKey2 = SumbolText.Substring(5);
@@ -314,7 +314,7 @@ namespace Jalsanex.Banking.BankStatementFiles
                                 // 27+102.
                                 switch (tran.Side)
                                 {
-                                    case (int)BankStatement.Side.Debet:
+                                    case BankTransactionSide.Debit:
                                         tran.PartnerName = CompItem.Substring(170, 32).Trim();
                                         tran.PartnerAccount = CompItem.Substring(50, 8) + CompItem.Substring(154, 16);
                                         break;
@@ -333,8 +333,8 @@ namespace Jalsanex.Banking.BankStatementFiles
                                 tran.CompletionDate = GetDate(CompItem.Substring(28, 8));
                                 switch (tran.Side)
                                 {
-                                    case (int)BankStatement.Side.Debet:
-                                        if (tran.TypeId != BankTransactionType.Value.RevocableCredit)
+                                    case BankTransactionSide.Debit:
+                                        if (tran.TypeId != BankTransactionType.Value.Other)
                                         {
 
                                             tran.PartnerName = CompItem.Substring(488, 140).Trim();
@@ -380,7 +380,7 @@ namespace Jalsanex.Banking.BankStatementFiles
                 // 3". Amounts are added on top of the header totals that were already set, so each
                 // total ends up as the header value plus the summed items.
                 bs.Transactions[i].Number = bs.VoucherNum + " / " + (i + 1).ToString();
-                if (bs.Transactions[i].Side == (int)BankStatement.Side.Debet)
+                if (bs.Transactions[i].Side == BankTransactionSide.Debit)
                     bs.SumDebit += bs.Transactions[i].Amount;
                 else
                     bs.SumCredit += bs.Transactions[i].Amount;

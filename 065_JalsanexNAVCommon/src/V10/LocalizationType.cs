@@ -15,5 +15,11 @@ namespace Jalsanex.NAV.Common.V10 {
         
         /// <remarks/>
         DE,
+        
+        /// <remarks/>
+        RO,
+        
+        /// <remarks/>
+        SK,
     }
 }

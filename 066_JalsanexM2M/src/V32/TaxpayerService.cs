@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalsanex.M2M.Profile;
+using Jalsanex.Profile;
 
 namespace Jalsanex.M2M.V32
 {

@@ -77,9 +77,9 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// <summary>
         /// Builds one statement record from a camt.053.001.02 Stmt element.
         /// </summary>
-        private BankingAddon.BankStatement CreateBankStatement(AccountStatement2 statement, int id)
+        private Jalsanex.BankingAddon.BankStatement CreateBankStatement(AccountStatement2 statement, int id)
         {
-            var bankStatement = new BankingAddon.BankStatement
+            var bankStatement = new Jalsanex.BankingAddon.BankStatement
             {
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
@@ -128,7 +128,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// Converts one Ntry. Entries with no proprietary code, or with code "0", are skipped and
         /// do not appear in the fallback totals.
         /// </summary>
-        private void ProcessTransaction(ReportEntry2 transaction, BankingAddon.BankStatement bankStatement)
+        private void ProcessTransaction(ReportEntry2 transaction, Jalsanex.BankingAddon.BankStatement bankStatement)
         {
             var transactionCode = transaction.BkTxCd.Prtry?.Cd;
             if (string.IsNullOrEmpty(transactionCode) || transactionCode == "0")
@@ -136,7 +136,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 return;
             }
 
-            BankingAddon.BankTransaction bankTransaction = new BankingAddon.BankTransaction
+            Jalsanex.BankingAddon.BankTransaction bankTransaction = new Jalsanex.BankingAddon.BankTransaction
             {
                 Number = transaction.NtryRef,
                 Side = transaction.CdtDbtInd == CreditDebitCode.CRDT ? 1 : -1,
@@ -292,7 +292,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "093":
                 case "577":
                 case "593":
-                    transactionType = BankTransactionType.Value.Debit; break;
+                    transactionType = BankTransactionType.Value.DirectDebit; break;
                 case "031":
                 case "032":
                 case "033":
@@ -313,18 +313,18 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "553":
                 case "561":
                 case "571":
-                    transactionType = BankTransactionType.Value.Payment; break;
+                    transactionType = BankTransactionType.Value.Transfer; break;
                 case "028":
                 case "527":
-                    transactionType = BankTransactionType.Value.Withdrawal; break;
+                    transactionType = BankTransactionType.Value.Cash; break;
                 case "029":
                 case "529":
-                    transactionType = BankTransactionType.Value.DirectDeposit; break;
+                    transactionType = BankTransactionType.Value.Transfer; break;
                 case "048":
                 case "548":
-                    transactionType = BankTransactionType.Value.Check; break;
+                    transactionType = BankTransactionType.Value.PostCheck; break;
                 case "005":
-                    transactionType = BankTransactionType.Value.Ach; break;
+                    transactionType = BankTransactionType.Value.Transfer; break;
                 // Unknown codes return false and leave the out value as Other.
                 default:
                     result = false;

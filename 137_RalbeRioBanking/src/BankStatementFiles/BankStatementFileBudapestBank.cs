@@ -147,7 +147,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Details = node["KOZLEMENY1"].InnerText + " " + node["KOZLEMENY2"].InnerText + node["KOZLEMENY3"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.BankFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "04": //vásárlási jutalék
                         bt.PartnerCurrencyId = bpbs.HeadNode["DEV_KOD"].InnerText;
@@ -159,7 +159,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Details = node["KOZLEMENY1"].InnerText + " " + node["KOZLEMENY2"].InnerText + node["KOZLEMENY3"].InnerText; ;
-                        bt.TypeId = BankTransactionType.Value.BankFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "07": //SEPA terhelés
                         bt.PartnerCurrencyId = bpbs.HeadNode["DEV_KOD"].InnerText;
@@ -185,7 +185,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Details = node["KOZLEMENY1"].InnerText + " " + node["KOZLEMENY2"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.BankFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "15": //Vásárlás terhelés
                         bt.PartnerCurrencyId = bpbs.HeadNode["DEV_KOD"].InnerText;
@@ -196,7 +196,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.PartnerAmount = Math.Abs(GetAmount(node["OSSZEG"].InnerText));
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
-                        bt.TypeId = BankTransactionType.Value.CardPurchase;
+                        bt.TypeId = BankTransactionType.Value.Card;
                         break;
                     case "16": //Vásárlás jóváírás
                         bt.Number = node["REFERENCIA"].InnerText;
@@ -211,7 +211,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.PartnerAmount = Math.Abs(GetPartnerAmount(node["KARTYA_OSSZEG"].InnerText));
                         bt.PartnerRate = GetRateCard(node["KARTYA_ARF"].InnerText);
                         bt.PartnerCurrencyId = node["KARTYA_EREDETI_DEV_KOD"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.CardPurchase;
+                        bt.TypeId = BankTransactionType.Value.Card;
                         break;
                     case "20": //Sepa jóváírás
                         bt.PartnerCurrencyId = bpbs.HeadNode["DEV_KOD"].InnerText;
@@ -221,7 +221,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Details = node["KOZLEMENY1"].InnerText + " " + node["KOZLEMENY2"].InnerText + " " + node["NARRATIVATALL"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.IncomingForeign;
+                        bt.TypeId = BankTransactionType.Value.Transfer;
                         break;
                     case "21": // SWIFT átutalás jóváírás
                     case "23":
@@ -232,7 +232,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Details = node["NARRATIVATALL"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.IncomingForeign;
+                        bt.TypeId = BankTransactionType.Value.Transfer;
                         break;
                     case "22": // Belföldi átutalás jóváírás
                         bt.PartnerCurrencyId = bpbs.HeadNode["DEV_KOD"].InnerText;
@@ -242,7 +242,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Details = node["KOZLEMENY1"].InnerText + " " + node["KOZLEMENY2"].InnerText + " " + node["KOZLEMENY3"].InnerText + " " + node["NARRATIVATALL"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.BankFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "24": // SWIFT átutalás jutalék
                         bt.PartnerCurrencyId = bpbs.HeadNode["DEV_KOD"].InnerText;
@@ -252,7 +252,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Details = node["NARRATIVATALL"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.SwiftFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "25": //Csoportjóváírás
                     case "27":
@@ -270,7 +270,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.PartnerAmount = Math.Abs(GetAmount(node["ATUT_OSSZEG"].InnerText));
                         bt.PartnerRate = GetRate(node["ARFOLYAM"].InnerText);
                         bt.PartnerCurrencyId = node["ATUT_DEVIZA"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.BankFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "26":
                         bt.Amount = Math.Abs(GetAmount(node["OSSZEG"].InnerText));
@@ -285,7 +285,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Details = node["KOZLEMENY1"].InnerText + node["KOZLEMENY2"].InnerText + node["KOZLEMENY3"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.WithdrawalFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "30":
                     case "31":
@@ -298,7 +298,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Number = node["REFERENCIA"].InnerText;
                         bt.Details = node["KOZLEMENY"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.BankFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "33":
                     case "34":
@@ -311,7 +311,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         bt.Number = node["REFERENCIA"].InnerText;
                         bt.Details = node["KOZLEMENY1"].InnerText + " " + node["KOZLEMENY2"].InnerText + " " + node["VISSZAUTASITAS_OKA"].InnerText;
-                        bt.TypeId = BankTransactionType.Value.BankFees;
+                        bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "40":
                         bt.Amount = Math.Abs(GetAmount(node["OSSZEG"].InnerText));

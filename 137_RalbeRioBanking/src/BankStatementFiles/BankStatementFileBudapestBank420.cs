@@ -132,7 +132,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     case "04":
                     case "05":
                     case "06":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         // Partner account is bank code plus account, or null when both are absent.
@@ -155,7 +155,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     case "07":
                     case "08":
                     case "09":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         bankTransaction.PartnerAccount = GetEllenszla(transactionNode);
@@ -170,7 +170,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     case "11":
                     case "12":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         bankTransaction.PartnerAccount = GetEllenszla(transactionNode);
@@ -190,7 +190,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     case "13":
                     case "14":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         bankTransaction.PartnerAccount = GetEllenszla(transactionNode);
@@ -204,7 +204,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
 
                     case "15":
-                        bankTransaction.TypeId = BankTransactionType.Value.CardOutflow;
+                        bankTransaction.TypeId = BankTransactionType.Value.Card;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerAmount = bankTransaction.Amount;
                         // Card details are joined with single spaces even when a part is empty.
@@ -214,7 +214,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
 
                     case "16":
-                        bankTransaction.TypeId = BankTransactionType.Value.CardOutflow;
+                        bankTransaction.TypeId = BankTransactionType.Value.Card;
                         bankTransaction.Details = transactionNode["KARTYANEV"].InnerText;
                         bankTransaction.Details = bankTransaction.Details + " " + transactionNode["KARTYASZAM"].InnerText;
                         bankTransaction.Details = bankTransaction.Details + " " + transactionNode["VASARLAS_HELYE"].InnerText;
@@ -273,7 +273,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
 
                     case "25":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         bankTransaction.PartnerAccount = GetEllenszla(transactionNode);
@@ -296,7 +296,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     // Foreign-currency transfers keep their data in free-text SOR rows, which are
                     // parsed differently for outgoing and incoming payments.
                     case "26":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         if (bankTransaction.Side == -1)
                         {
                             ProcessDevizaTransactionDebit(transactionNode, bankTransaction);
@@ -309,7 +309,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     case "27":
                     case "28":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         // Here ELLENSZLA is taken without the bank code, unlike the cases that use
                         // GetEllenszla.
@@ -331,7 +331,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
 
                     case "29":
-                        bankTransaction.TypeId = BankTransactionType.Value.Forex;
+                        bankTransaction.TypeId = BankTransactionType.Value.Other;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         bankTransaction.PartnerAmount = bankTransaction.Amount;
@@ -350,7 +350,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     case "30":
                     case "31":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         bankTransaction.PartnerAccount = GetEllenszla(transactionNode);
@@ -359,7 +359,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
 
                     case "32":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         bankTransaction.PartnerAccount = GetEllenszla(transactionNode);
@@ -371,7 +371,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     case "33":
                     case "34":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = currentCurrencyId;
                         bankTransaction.PartnerName = transactionNode["ELLENSZLA_TULAJ"].InnerText;
                         bankTransaction.PartnerAccount = GetEllenszla(transactionNode);
@@ -380,7 +380,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
 
                     case "40":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         if (bankTransaction.Side == -1)
                         {
                             ProcessDevizaTransactionDebit(transactionNode, bankTransaction);
@@ -392,7 +392,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
 
                     case "43":
-                        bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         if (bankTransaction.Side == -1)
                         {
                             ProcessDevizaTransactionDebit(transactionNode, bankTransaction);

@@ -204,7 +204,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         {
                             case "TERHELÉS":
                             case "JÓVÁIRÁS":
-                                bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                                 break;
 
                             case "Készpénz befizetés":
@@ -222,7 +222,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
 
                     case 'N':
-                        if (bankTransaction.TypeId == BankTransactionType.Value.BankTransfer)
+                        if (bankTransaction.TypeId == BankTransactionType.Value.Transfer)
                         {
                             // The length tells the layout apart: a 31-character N row holds a
                             // currency and amount, anything else holds an account number with HUF

@@ -186,7 +186,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     case 'N':
                         // For Wire transactions an 'N' line carries partner data. Every other type
                         // appends the line to Details without trimming.
-                        if (trx.TypeId == BankTransactionType.Value.Wire)
+                        if (trx.TypeId == BankTransactionType.Value.Transfer)
                         {
                             // Átutalási tranzakciónál.
                             if (line.Length == 31)
@@ -216,7 +216,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     case 'O':
                         // For a Wire whose 'N' line was read as a currency line, the 'O' line is
                         // ignored. Otherwise the 'O' line gives the partner name.
-                        if (trx.TypeId == BankTransactionType.Value.Wire)
+                        if (trx.TypeId == BankTransactionType.Value.Transfer)
                         {
                             // Átutalási tranzakciónál.
                             if (transferType)
@@ -319,25 +319,25 @@ namespace RalbeRio.Banking.BankStatementFiles
             // and any code not listed maps to Other.
             switch (typeText)
             {
-                case "010": typeId = BankTransactionType.Value.Wire; break;
-                case "015": typeId = BankTransactionType.Value.Wire; break; // Csoportos terhelés
-                case "016": typeId = BankTransactionType.Value.Wire; break;
-                case "019": typeId = BankTransactionType.Value.Wire; break;
+                case "010": typeId = BankTransactionType.Value.Transfer; break;
+                case "015": typeId = BankTransactionType.Value.Transfer; break; // Csoportos terhelés
+                case "016": typeId = BankTransactionType.Value.Transfer; break;
+                case "019": typeId = BankTransactionType.Value.Transfer; break;
                 case "020":
                 case "021":
-                case "022": typeId = BankTransactionType.Value.Direct; break;
-                case "050": typeId = BankTransactionType.Value.Wire; break;
-                case "070": typeId = BankTransactionType.Value.Wire; break; // PéP a számlabefizetés teljesítése
-                case "100": typeId = BankTransactionType.Value.Wire; break;
+                case "022": typeId = BankTransactionType.Value.DirectDebit; break;
+                case "050": typeId = BankTransactionType.Value.Transfer; break;
+                case "070": typeId = BankTransactionType.Value.Transfer; break; // PéP a számlabefizetés teljesítése
+                case "100": typeId = BankTransactionType.Value.Transfer; break;
                 case "101": typeId = BankTransactionType.Value.Transfer; break;
                 case "107":
                 case "108":
                 case "109": typeId = BankTransactionType.Value.Transfer; break;
-                case "130": typeId = BankTransactionType.Value.Fee; break;
+                case "130": typeId = BankTransactionType.Value.Charge; break;
                 case "135":
                 case "136":
                 case "137": typeId = BankTransactionType.Value.Transfer; break;
-                case "140": typeId = BankTransactionType.Value.Fee; break;
+                case "140": typeId = BankTransactionType.Value.Charge; break;
                 case "144":
                 case "150":
                 case "151":
@@ -346,10 +346,10 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "177":
                 case "179":
                 case "184":
-                case "186": typeId = BankTransactionType.Value.Direct; break;
+                case "186": typeId = BankTransactionType.Value.DirectDebit; break;
                 case "211": typeId = BankTransactionType.Value.Transfer; break; // Igazgatóságtól alapítványhoz
-                case "220": typeId = BankTransactionType.Value.Wire; break;
-                case "225": typeId = BankTransactionType.Value.Wire; break; // Számlabefizetés kedvezm.
+                case "220": typeId = BankTransactionType.Value.Transfer; break;
+                case "225": typeId = BankTransactionType.Value.Transfer; break; // Számlabefizetés kedvezm.
                 case "230": typeId = BankTransactionType.Value.Transfer; break;
                 case "231":
                 case "233":
@@ -358,27 +358,27 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "238":
                 case "240":
                 case "250": typeId = BankTransactionType.Value.Transfer; break;
-                case "283": typeId = BankTransactionType.Value.DirectStorno; break;
+                case "283": typeId = BankTransactionType.Value.Other; break;
                 case "284": typeId = BankTransactionType.Value.Transfer; break; // Lakossági átutalási megbízás feldolgozás
                 case "420":
-                case "421": typeId = BankTransactionType.Value.Fee; break;
-                case "510": typeId = BankTransactionType.Value.Wire; break;
-                case "515": typeId = BankTransactionType.Value.Wire; break; // Csoportos jóváírás
-                case "516": typeId = BankTransactionType.Value.Wire; break;
-                case "518": typeId = BankTransactionType.Value.Wire; break;
-                case "519": typeId = BankTransactionType.Value.Wire; break;
+                case "421": typeId = BankTransactionType.Value.Charge; break;
+                case "510": typeId = BankTransactionType.Value.Transfer; break;
+                case "515": typeId = BankTransactionType.Value.Transfer; break; // Csoportos jóváírás
+                case "516": typeId = BankTransactionType.Value.Transfer; break;
+                case "518": typeId = BankTransactionType.Value.Transfer; break;
+                case "519": typeId = BankTransactionType.Value.Transfer; break;
                 case "520":
                 case "521":
-                case "522": typeId = BankTransactionType.Value.Direct; break;
-                case "600": typeId = BankTransactionType.Value.Wire; break;
+                case "522": typeId = BankTransactionType.Value.DirectDebit; break;
+                case "600": typeId = BankTransactionType.Value.Transfer; break;
                 case "601": typeId = BankTransactionType.Value.Transfer; break;
                 case "607":
                 case "608":
                 case "609": typeId = BankTransactionType.Value.Transfer; break;
-                case "630": typeId = BankTransactionType.Value.Fee; break;
+                case "630": typeId = BankTransactionType.Value.Charge; break;
                 case "636":
                 case "637": typeId = BankTransactionType.Value.Transfer; break;
-                case "640": typeId = BankTransactionType.Value.Fee; break;
+                case "640": typeId = BankTransactionType.Value.Charge; break;
                 case "644":
                 case "650":
                 case "651":
@@ -387,8 +387,8 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "677":
                 case "679":
                 case "684":
-                case "686": typeId = BankTransactionType.Value.DirectStorno; break;
-                case "705": typeId = BankTransactionType.Value.FeeDiscount; break;
+                case "686": typeId = BankTransactionType.Value.Other; break;
+                case "705": typeId = BankTransactionType.Value.Charge; break;
                 case "711": typeId = BankTransactionType.Value.Transfer; break; // Alapítványtól igazgatóságnak
                 case "730":
                 case "731":
@@ -397,7 +397,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "737":
                 case "738":
                 case "740": typeId = BankTransactionType.Value.Transfer; break;
-                case "920": typeId = BankTransactionType.Value.Fee; break;
+                case "920": typeId = BankTransactionType.Value.Charge; break;
                 case "957": typeId = BankTransactionType.Value.Transfer; break; // Igazgatóságtól alapítványhoz és fordítva                        
                 case "103": typeId = BankTransactionType.Value.Transfer; break;
                 case "603": typeId = BankTransactionType.Value.Transfer; break;
@@ -413,13 +413,13 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "660": typeId = BankTransactionType.Value.Transfer; break;
                 case "163": typeId = BankTransactionType.Value.Transfer; break;
                 case "663": typeId = BankTransactionType.Value.Transfer; break;
-                case "271": typeId = BankTransactionType.Value.Wire; break;
-                case "771": typeId = BankTransactionType.Value.Wire; break;
-                case "164": typeId = BankTransactionType.Value.Fee; break;
-                case "664": typeId = BankTransactionType.Value.Fee; break;
-                case "061": typeId = BankTransactionType.Value.Fee; break;
-                case "026": typeId = BankTransactionType.Value.Direct; break;
-                case "526": typeId = BankTransactionType.Value.Direct; break;
+                case "271": typeId = BankTransactionType.Value.Transfer; break;
+                case "771": typeId = BankTransactionType.Value.Transfer; break;
+                case "164": typeId = BankTransactionType.Value.Charge; break;
+                case "664": typeId = BankTransactionType.Value.Charge; break;
+                case "061": typeId = BankTransactionType.Value.Charge; break;
+                case "026": typeId = BankTransactionType.Value.DirectDebit; break;
+                case "526": typeId = BankTransactionType.Value.DirectDebit; break;
 
                 case "23E":
                 case "23F":
@@ -459,7 +459,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "0D7":
                 case "0D8":
                 case "0D9":
-                case "1D0": typeId = BankTransactionType.Value.Wire; break;
+                case "1D0": typeId = BankTransactionType.Value.Transfer; break;
 
                 case "5D1":
                 case "5D2":
@@ -508,7 +508,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "0GD":
                 case "0G1":
-                case "5GG": typeId = BankTransactionType.Value.Wire; break;
+                case "5GG": typeId = BankTransactionType.Value.Transfer; break;
 
                 case "23A":
                 case "23B":
@@ -537,10 +537,10 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "0GA":
                 case "0GB":
                 case "0GC":
-                case "0GE": typeId = BankTransactionType.Value.Wire; break;
+                case "0GE": typeId = BankTransactionType.Value.Transfer; break;
 
                 case "0GK":
-                case "0GL": typeId = BankTransactionType.Value.DebitStorno; break;
+                case "0GL": typeId = BankTransactionType.Value.Other; break;
 
                 case "5G0":
                 case "5G1":
@@ -557,16 +557,16 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "5GD":
                 case "5GE":
                 case "5GF":
-                case "5GH": typeId = BankTransactionType.Value.Wire; break;
+                case "5GH": typeId = BankTransactionType.Value.Transfer; break;
 
-                case "5GI": typeId = BankTransactionType.Value.Wire; break;
+                case "5GI": typeId = BankTransactionType.Value.Transfer; break;
 
                 case "5GJ":
                 case "5GK":
                 case "5GL":
                 case "5GM":
                 case "5GN":
-                case "5GO": typeId = BankTransactionType.Value.Wire; break;
+                case "5GO": typeId = BankTransactionType.Value.Transfer; break;
             }
 
             return typeId;

@@ -284,7 +284,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         {
             if (!string.IsNullOrEmpty(bankTransaction.PartnerAccount))
             {
-                bankTransaction.TypeId = BankTransactionType.Value.Wire;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
             }
         }
 

@@ -40,7 +40,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 bankTransaction.Details = detailElements[1];
                 if (!string.IsNullOrEmpty(bankTransaction.PartnerAccount))
                 {
-                    bankTransaction.TypeId = BankTransactionType.Value.Wire;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 }
             }
             else
@@ -49,7 +49,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 {
                     case "506":
                         {
-                            bankTransaction.TypeId = BankTransactionType.Value.Wire;
+                            bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                             bankTransaction.PartnerAccount = detailElements[0]; // Partner bankszámlaszám
                             bankTransaction.Details = detailElements.Last(); // Közlemény
                             string elementAmount = detailElements[1]; // Deviza
@@ -77,7 +77,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         }
                     case "028":
                         {
-                            bankTransaction.TypeId = BankTransactionType.Value.Wire;
+                            bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                             bankTransaction.PartnerAccount = detailElements[0]; // Partner bankszámlaszám
                             // This layout needs at least five elements. Element 2 holds the
                             // currency, then the amount, then "R-", then the rate as written in
@@ -103,7 +103,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         }
                     case "004":
                         {
-                            bankTransaction.TypeId = BankTransactionType.Value.Wire;
+                            bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                             bankTransaction.PartnerAccount = detailElements[0]; // Partner bankszámlaszám
                             bankTransaction.Details = detailElements[2]; // Közlemény
                             string elementAmount = detailElements[1]; // Deviza

@@ -38,15 +38,15 @@ namespace RalbeRio.Banking.BankStatementFiles
                {
                   case "007":
                   case "017":
-                     bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+                     bankTransaction.TypeId = BankTransactionType.Value.Other;
                      break;
 
                   case "499":
-                     bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                     bankTransaction.TypeId = BankTransactionType.Value.Charge;
                      break;
 
                   case "513":
-                     bankTransaction.TypeId = BankTransactionType.Value.Fine;
+                     bankTransaction.TypeId = BankTransactionType.Value.Charge;
                      break;
                }
             }
@@ -70,22 +70,22 @@ namespace RalbeRio.Banking.BankStatementFiles
                      // Partner name is compared case-insensitively against a literal; any other
                      // name counts as a sale.
                      if (string.Compare(bankTransaction.PartnerName, "MKB SZÉP KÁRTYA", true) == 0)
-                        bankTransaction.TypeId = BankTransactionType.Value.ForeignExchangePurchase;
+                        bankTransaction.TypeId = BankTransactionType.Value.Other;
                      else
-                        bankTransaction.TypeId = BankTransactionType.Value.ForeignExchangeSale;
+                        bankTransaction.TypeId = BankTransactionType.Value.Other;
                      break;
 
                   // The partner-name checks run before the Details checks, so a matching name wins
                   // even when Details is set.
                   case "5GG":
                      if (string.Compare(bankTransaction.PartnerName, "BANKKÁRTYA ELSZ", true) == 0)
-                        bankTransaction.TypeId = BankTransactionType.Value.ForeignExchangePurchase;
+                        bankTransaction.TypeId = BankTransactionType.Value.Other;
                      else if (string.Compare(bankTransaction.PartnerName, "OTP Bank Nyrt. KELFO", true) == 0)
-                        bankTransaction.TypeId = BankTransactionType.Value.ForeignExchangePurchase;
+                        bankTransaction.TypeId = BankTransactionType.Value.Other;
                      else if (string.IsNullOrEmpty(bankTransaction.Details))
                         bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                      else if (bankTransaction.Details.StartsWith("Elszámolás a kártya elfogadóval", StringComparison.CurrentCultureIgnoreCase))
-                        bankTransaction.TypeId = BankTransactionType.Value.ForeignExchangePurchase;
+                        bankTransaction.TypeId = BankTransactionType.Value.Other;
                      else
                         bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                      break;
@@ -137,7 +137,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                   break;
 
                case "23H":
-                  bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+                  bankTransaction.TypeId = BankTransactionType.Value.Other;
                   bankTransaction.PartnerName = string.Empty;
                   bankTransaction.Details = detailElements.Last();
                   break;
@@ -190,7 +190,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                   break;
 
                case "017":
-                  bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+                  bankTransaction.TypeId = BankTransactionType.Value.Other;
                   bankTransaction.Details = detailElements[2];
                   break;
 
@@ -230,7 +230,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                default:
                   // Unknown codes outside HUF become None instead of keeping an earlier type.
-                  bankTransaction.TypeId = BankTransactionType.Value.None;
+                  bankTransaction.TypeId = BankTransactionType.Value.Other;
                   break;
             }
          }

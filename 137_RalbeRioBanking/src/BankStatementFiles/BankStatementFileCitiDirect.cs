@@ -320,71 +320,71 @@ namespace RalbeRio.Banking.BankStatementFiles
          switch (bankTransaction.TypeText)
          {
             case "002":
-               bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+               bankTransaction.TypeId = BankTransactionType.Value.Charge;
                break;
 
             case "004":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "013":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "015":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "017":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "019":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "020":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "027":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "032":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "033":
-               bankTransaction.TypeId = BankTransactionType.Value.Fine;
+               bankTransaction.TypeId = BankTransactionType.Value.Charge;
                break;
 
             case "039":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "042":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "043":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "046":
-               bankTransaction.TypeId = BankTransactionType.Value.ForeignExchangeSale;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "047":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "049":
-               bankTransaction.TypeId = BankTransactionType.Value.Delayment;
+               bankTransaction.TypeId = BankTransactionType.Value.Interest;
                break;
 
             case "052":
-               bankTransaction.TypeId = BankTransactionType.Value.ForeignExchangePurchase;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "057":
@@ -392,11 +392,11 @@ namespace RalbeRio.Banking.BankStatementFiles
                break;
 
             case "058":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "059":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "060":
@@ -444,31 +444,31 @@ namespace RalbeRio.Banking.BankStatementFiles
                break;
 
             case "090":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "091":
-               bankTransaction.TypeId = BankTransactionType.Value.Fine;
+               bankTransaction.TypeId = BankTransactionType.Value.Charge;
                break;
 
             case "101":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "150":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "151":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "152":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "153":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "159":
@@ -476,15 +476,15 @@ namespace RalbeRio.Banking.BankStatementFiles
                break;
 
             case "206":
-               bankTransaction.TypeId = BankTransactionType.Value.Fine;
+               bankTransaction.TypeId = BankTransactionType.Value.Charge;
                break;
 
             case "207":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "208":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "272":
@@ -496,15 +496,15 @@ namespace RalbeRio.Banking.BankStatementFiles
                break;
 
             case "376":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "410":
-               bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+               bankTransaction.TypeId = BankTransactionType.Value.Charge;
                break;
 
             case "411":
-               bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+               bankTransaction.TypeId = BankTransactionType.Value.Charge;
                break;
 
             case "416":
@@ -520,51 +520,51 @@ namespace RalbeRio.Banking.BankStatementFiles
                break;
 
             case "558":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "559":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "560":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "561":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "562":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "563":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "564":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "565":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "566":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "567":
-               bankTransaction.TypeId = BankTransactionType.Value.Cheque;
+               bankTransaction.TypeId = BankTransactionType.Value.PostCheck;
                break;
 
             case "569":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "570":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             case "572":
@@ -576,11 +576,11 @@ namespace RalbeRio.Banking.BankStatementFiles
                break;
 
             case "915":
-               bankTransaction.TypeId = BankTransactionType.Value.OtherTransaction;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
 
             default:
-               bankTransaction.TypeId = BankTransactionType.Value.None;
+               bankTransaction.TypeId = BankTransactionType.Value.Other;
                break;
          }
       }

@@ -279,42 +279,42 @@ namespace RalbeRio.Banking.BankStatementFiles
             switch (bankTransaction.TypeText)
             {
                 //bejövő,fogadott
-                case "001": case "002": case "003": case "004": bankTransaction.TypeId = BankTransactionType.BankInterest; return;  /*Bankon belüli bejövő HUF átutalás*/
-                case "005": bankTransaction.TypeId = BankTransactionType.BankCharge; return;
-                case "006": bankTransaction.TypeId = BankTransactionType.BankInterest; return;  /*Sávos ügyfél jóváírás*/
-                case "019": case "020": case "021": case "022": bankTransaction.TypeId = BankTransactionType.BankCharge; return;  /*Bejövő EFM */
-                case "073": bankTransaction.TypeId = BankTransactionType.BankTransfer; return;
+                case "001": case "002": case "003": case "004": bankTransaction.TypeId = BankTransactionType.Value.Interest; return;  /*Bankon belüli bejövő HUF átutalás*/
+                case "005": bankTransaction.TypeId = BankTransactionType.Value.Charge; return;
+                case "006": bankTransaction.TypeId = BankTransactionType.Value.Interest; return;  /*Sávos ügyfél jóváírás*/
+                case "019": case "020": case "021": case "022": bankTransaction.TypeId = BankTransactionType.Value.Charge; return;  /*Bejövő EFM */
+                case "073": bankTransaction.TypeId = BankTransactionType.Value.Transfer; return;
 
                 //outgoing HUF transaction
-                case "077": case "078": bankTransaction.TypeId = BankTransactionType.Bank; return;  /*Bankon belüli kimenő HUF átutalás*/
+                case "077": case "078": bankTransaction.TypeId = BankTransactionType.Value.Transfer; return;  /*Bankon belüli kimenő HUF átutalás*/
                 case "081": case "084": case "088": case "094": case "096":
-                case "089": case "091": case "095": bankTransaction.TypeId = BankTransactionType.BankTransfer; return;
+                case "089": case "091": case "095": bankTransaction.TypeId = BankTransactionType.Value.Transfer; return;
                 //bejövő deviza
-                case "098": case "099": bankTransaction.TypeId = BankTransactionType.Other; return;  /*Bejövõ (vállalt) bankközi deviza forint utalás*/
-                case "101": case "102": case "111": case "112": case "152": case "154": case "156": case "158": bankTransaction.TypeId = BankTransactionType.MoneyTransfer; return;
-                case "171": case "174": bankTransaction.TypeId = BankTransactionType.BankTransfer; return;  /*Bejövõ HUF átutalás*/
-                case "175": bankTransaction.TypeId = BankTransactionType.BankCharge; return;  /*Bejövõ pénzmozgással kapcsolatos visszatérülés*/
+                case "098": case "099": bankTransaction.TypeId = BankTransactionType.Value.Other; return;  /*Bejövõ (vállalt) bankközi deviza forint utalás*/
+                case "101": case "102": case "111": case "112": case "152": case "154": case "156": case "158": bankTransaction.TypeId = BankTransactionType.Value.Transfer; return;
+                case "171": case "174": bankTransaction.TypeId = BankTransactionType.Value.Transfer; return;  /*Bejövõ HUF átutalás*/
+                case "175": bankTransaction.TypeId = BankTransactionType.Value.Charge; return;  /*Bejövõ pénzmozgással kapcsolatos visszatérülés*/
                 case "177": case "178": case "183": case "184":
                 case "186": case "187": case "189":
-                case "191": case "193": case "194": case "196": case "198": bankTransaction.TypeId = BankTransactionType.BankTransfer; return;
-                case "351": case "352": case "355": case "369": case "370": case "375": case "376": bankTransaction.TypeId = BankTransactionType.MoneyTransfer; return;
-                case "389": bankTransaction.TypeId = BankTransactionType.BankCharge; return;
+                case "191": case "193": case "194": case "196": case "198": bankTransaction.TypeId = BankTransactionType.Value.Transfer; return;
+                case "351": case "352": case "355": case "369": case "370": case "375": case "376": bankTransaction.TypeId = BankTransactionType.Value.Transfer; return;
+                case "389": bankTransaction.TypeId = BankTransactionType.Value.Charge; return;
                 //outgoing deviza
                 case "400": case "401": case "403": case "404": case "405": case "406": case "407": case "408":
                 case "409": case "411": case "412": case "413": case "414": case "416": case "445": case "446":
                 case "447": case "448": case "451": case "452": case "453": case "454": case "455": case "456":
                 case "458": case "459": case "460": case "463": case "465": case "466": case "468": case "472":
-                case "475": case "476": case "477": case "478": bankTransaction.TypeId = BankTransactionType.Other; return;    /*Kimenő (vállalt) bankközi deviza forint utalás*/
+                case "475": case "476": case "477": case "478": bankTransaction.TypeId = BankTransactionType.Value.Other; return;    /*Kimenő (vállalt) bankközi deviza forint utalás*/
                 //outgoing HUF transaction
-                case "561": case "568": bankTransaction.TypeId = BankTransactionType.BankCharge; return;
-                case "601": case "602": bankTransaction.TypeId = BankTransactionType.Other; return;
+                case "561": case "568": bankTransaction.TypeId = BankTransactionType.Value.Charge; return;
+                case "601": case "602": bankTransaction.TypeId = BankTransactionType.Value.Other; return;
 
-                case "659": case "660": bankTransaction.TypeId = BankTransactionType.BankCharge; return;
+                case "659": case "660": bankTransaction.TypeId = BankTransactionType.Value.Charge; return;
                 case "773": case "775": case "776": case "777": case "778": case "781": case "783": case "784":
-                case "786": case "791": case "793": case "794": bankTransaction.TypeId = BankTransactionType.BankTransfer; return;
-                case "998": case "999": bankTransaction.TypeId = BankTransactionType.Other; return;
+                case "786": case "791": case "793": case "794": bankTransaction.TypeId = BankTransactionType.Value.Transfer; return;
+                case "998": case "999": bankTransaction.TypeId = BankTransactionType.Value.Other; return;
 
-                default: bankTransaction.TypeId = BankTransactionType.Other; break;
+                default: bankTransaction.TypeId = BankTransactionType.Value.Other; break;
             }
         }
     }

@@ -65,7 +65,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
                 string opisnatransakci; 
                 // For income the partner fields are filled from the debit or credit block; for
                 // other types only the description and date are read from those blocks.
-                if(trans.TypeId==BankTransactionType.Value.InternalIncome) { 
+                if(trans.TypeId==BankTransactionType.Value.Transfer) { 
                     if(trans.Side==-1) {
                         // A debit reads the block at 636-925 and a credit the one at 182-355 and
                         // 852-874.
@@ -141,7 +141,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
 			BankTransactionType.Value n = BankTransactionType.Value.Other;
 			switch (trans.TypeText) {
 			case "521":
-				n = BankTransactionType.Value.FeeForAccountMaintenance;
+				n = BankTransactionType.Value.Charge;
 				break;
 			case "350":
 			case "360":
@@ -150,24 +150,24 @@ namespace RalbeRio.Banking.BankStatementFiles {
 			case "445":
 			case "498":
 			case "428":
-				n = BankTransactionType.Value.InternalExpenditure;
+				n = BankTransactionType.Value.Transfer;
 				break;
 			case "610":
-				n = BankTransactionType.Value.TransferAway;
+				n = BankTransactionType.Value.Transfer;
 				break;
 			case "312":
 			case "322":
 			case "347":
 			case "801":
 			case "802":
-				n = BankTransactionType.Value.InternalIncome;
+				n = BankTransactionType.Value.Transfer;
 				break;
 			case "060":
 			case "200":
 				n = BankTransactionType.Value.Other;
 				break;
 			case "CBUT+M":
-				n = BankTransactionType.Value.TransferIntraday;
+				n = BankTransactionType.Value.Transfer;
 				break;
 			default:
 				n = BankTransactionType.Value.Other;

@@ -87,7 +87,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
 		case "70P+FT":
 			// The same numeric code can land in different categories depending on its suffix, e.g.
 			// "302+CH" here but "302+FT" under income.
-			n = BankTransactionType.Value.InternalExpenditure;
+			n = BankTransactionType.Value.Transfer;
 			break;
 		case "105+FT":
 		case "302+FT":
@@ -152,13 +152,13 @@ namespace RalbeRio.Banking.BankStatementFiles {
 		case "957+FT":
 		case "958+FT":
 		case "959+FT":
-			n = BankTransactionType.Value.InternalIncome;
+			n = BankTransactionType.Value.Transfer;
 			break;
 		case "762+FT":
 		case "764+FT":
 		case "772+FT":
 		case "773+FT":
-			n = BankTransactionType.Value.TransferAwayChq;
+			n = BankTransactionType.Value.Transfer;
 			break;
 		case "100+FT":
 		case "102+FT":
@@ -178,18 +178,18 @@ namespace RalbeRio.Banking.BankStatementFiles {
 		case "761+FT":
 		case "763+FT":
 		case "814+CL":
-			n = BankTransactionType.Value.TransferAway;
+			n = BankTransactionType.Value.Transfer;
 			break;
 		case "CBA3+F":
 		case "CBA3+C":
 		case "CBA3+M":
 		case "NTRF+M":
 		case "CBUT+M":
-			n = BankTransactionType.Value.TransferIntraday;
+			n = BankTransactionType.Value.Transfer;
 			break;
 		case "NTCK+M":
 		case "CBUJ+M":
-			n = BankTransactionType.Value.FeeForBankService;
+			n = BankTransactionType.Value.Charge;
 			break;
 		case "CAFD+C":
 		case "CAAC+A":
@@ -200,14 +200,14 @@ namespace RalbeRio.Banking.BankStatementFiles {
 		case "NCOM+M":
 		case "NINT+M":
 		case "NMSC+A":
-			n = BankTransactionType.Value.FeeForAccountMaintenance;
+			n = BankTransactionType.Value.Charge;
 			break;
 		case "506+FT":
 		case "510+FT":
 		case "NCHK+M":
 		case "205+FT":
 		case "207+FT":
-			n = BankTransactionType.Value.FeeForCheque;
+			n = BankTransactionType.Value.Charge;
 			break;
 		// The codes from here down are listed but keep the initial Other, the same result as an
 		// unlisted code.

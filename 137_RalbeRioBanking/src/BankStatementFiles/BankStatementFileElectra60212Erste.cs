@@ -199,13 +199,13 @@ namespace RalbeRio.Banking.BankStatementFiles {
                 case "BBFK":
                 case "BEFD":
                 case "BBFD":
-                    bankTransactionType=BankTransactionType.Value.InternalIncome;
+                    bankTransactionType=BankTransactionType.Value.Transfer;
                     break;
                 case "AD03":
                 case "VEED":
                 case "SZVT":
                 case "JD0O":
-                    bankTransactionType=BankTransactionType.Value.InternalExpenditure;
+                    bankTransactionType=BankTransactionType.Value.Transfer;
                     break;
                 case "BEF1":
                 case "BEF2":
@@ -225,7 +225,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
                 case "KIFM":
                 case "KIFO":
                 case "KIFT":
-                    bankTransactionType=BankTransactionType.Value.TransferAway;
+                    bankTransactionType=BankTransactionType.Value.Transfer;
                     break;
                 default:
                     bankTransactionType=BankTransactionType.Value.Other;

@@ -225,7 +225,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     parts = null;
                 }
             }
-            else if (bankTransaction.TypeId == BankTransactionType.BankCharge)
+            else if (bankTransaction.TypeId == BankTransactionType.Value.Charge)
                 bankTransaction.Details = LocalText.ChargeDetail;
 
             if (!string.IsNullOrEmpty(bankTransaction.PartnerName))
@@ -246,18 +246,18 @@ namespace RalbeRio.Banking.BankStatementFiles
             // Other.
             switch (bankTransaction.TypeText)
             {
-                case "BANKSZAMLA BETETI KAMAT FIZETESE": bankTransaction.TypeId = BankTransactionType.BankInterest; break;
+                case "BANKSZAMLA BETETI KAMAT FIZETESE": bankTransaction.TypeId = BankTransactionType.Value.Interest; break;
                 case "ESETI GIRO ATUTALAS NETBANK DIJA":
                 case "EGYSZERI KIMENŐ ATUTALAS JUTALEKA":
                 case "POSTAI KIVONAT DIJ":
                 case "SZAMLAVEZETESI DIJ (ELSZAMOLASA)":
-                    bankTransaction.TypeId = BankTransactionType.BankCharge; break;
+                    bankTransaction.TypeId = BankTransactionType.Value.Charge; break;
                 case "ESETI GIRO ATUTALAS NETBANK":
                 case "BEJOVŐ HUF ATUTALAS (GIRO)":
                 case "BEJOVŐ HUF ATUTALAS JOVAIRASA (BAN":
-                    bankTransaction.TypeId = BankTransactionType.BankTransfer; break;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer; break;
                 default:
-                    bankTransaction.TypeId = BankTransactionType.Other; break;
+                    bankTransaction.TypeId = BankTransactionType.Value.Other; break;
             }
         }
     }

@@ -124,7 +124,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 					case "Átutalás (IG2)":
 					case "Átutalás (IB/IG2)":
 					case "Átutalás elektronikus rend. mb. alapján":
-						item.TypeId = BankTransactionType.Value.BankTransfer;
+						item.TypeId = BankTransactionType.Value.Transfer;
 						break;
 					default:
 						item.TypeId = BankTransactionType.Value.Other;

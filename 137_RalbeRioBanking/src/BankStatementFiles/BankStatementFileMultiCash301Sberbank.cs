@@ -245,7 +245,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
 			//Megvizsgaljuk, hogy partnertranzakcio-e, ez alapjan pedig beallitjuk a bankTransaction-nek 
 			//a PartnerAmount es a PartnerRate property-t.
-			if (bankTransaction.TypeId == BankTransactionType.Value.BankTransfer)
+			if (bankTransaction.TypeId == BankTransactionType.Value.Transfer)
 			{
 				bankTransaction.PartnerAmount = bankTransaction.Amount;
 				bankTransaction.PartnerRate = decimal.One;
@@ -372,7 +372,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 			// Any partner account makes the transaction a transfer, regardless of its type text.
 			if (!string.IsNullOrEmpty(bankTransaction.PartnerAccount))
 			{
-				bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+				bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 				return;
 			}
 

@@ -606,147 +606,147 @@ namespace RalbeRio.Banking.BankStatementFiles
 				#region Heleshalozat fo. codes
 				// 280 Sight deposit
 				case "280":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 281 Savings deposit
 				case "281":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 282 Current interest on savings deposit
 				case "282":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 283 Withdrawal
 				case "283":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 284 Tax
 				case "284":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				#endregion
 
 				// 330 Sight loan
 				case "330":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 331 Savings deposit notice
 				case "331":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 332 Increase
 				case "332":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 380 Payment on account
 				case "380":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 381 Interest compensation instruction
 				case "381":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 382 Acceleration of future item
 				case "382":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 420/421 Covering instructions
 				case "420":
 					// Codes 420 and 421 share one category; both labels are listed separately.
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "421":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 437 Reactivations
 				case "437":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 457 Covering fees
 				case "457":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 476 Cash deposits
 				case "476":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				#region Common codes for MT942 messages to account servicing institutions customers
 				// 500/501/502/503/504/505/506/507/508/509 Clearing centre payment orders, sent electronically
 				case "500":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "501":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "502":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "503":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "504":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "505":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "506":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "507":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "508":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				case "509":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 510/511 Orders abroad
 				case "510":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				case "511":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// Codes 512 to 519 have no description in the code tables above, but they are
 				// still classified here. Code 518 is not listed, so its TypeId is left unchanged.
 				case "512":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "513":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "514":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "515":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "516":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "517":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "519":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// Alap rendszer tranakcio tipusok:
@@ -754,373 +754,373 @@ namespace RalbeRio.Banking.BankStatementFiles
 
 				// 000/001/002/003/004/005/006/007/008/009 Cash advances
 				case "000":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "001":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "002":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "003":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "004":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "005":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "006":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "007":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "008":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "009":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// Codes 010 to 015 and 017 have no description in the tables above either; only
 				// 010 is mapped to Ugyfel.
 				case "010":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				case "011":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "012":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "013":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "014":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				case "015":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 016 Cheque deposits
 				case "016":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				case "017":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 021 Debit for the cash register Customer name search
 				case "021":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 022 Trustee account movements Customer name search
 				case "022":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 024 Collection business, foreign
 				case "024":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 025 Securities Securities code
 				case "025":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 026 Securities entry
 				case "026":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 027 Securities entry correction
 				case "027":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				case "028":
-					bankTransaction.TypeId = BankTransactionType.Value.Kamat;
+					bankTransaction.TypeId = BankTransactionType.Value.Interest;
 					break;
 
 				// 029 Securities erroneous posting
 				case "029":
-					bankTransaction.TypeId = BankTransactionType.Value.Ado;
+					bankTransaction.TypeId = BankTransactionType.Value.Tax;
 					break;
 
 				// 030 Securities entry abroad
 				case "030":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 031 Securities account movements abroad
 				case "031":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 032 Executed term transaction
 				case "032":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 033 Deposition of investment certificate
 				case "033":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 034 Cancellation of investment certificate Customer name search
 				case "034":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				case "035":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				case "036":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 037 Buying deposit certificate Customer name search
 				case "037":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 038 Redemption of deposit certificate Customer name search 
 				case "038":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 039 Contract offer deposits/credit commitments
 				case "039":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 040 Deposit termination
 				case "040":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 041 Supplementing collateral
 				case "041":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 042 Withdrawal of collateral
 				case "042":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 043 Change of collateral
 				case "043":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 044 Supplementing collateral held by bank
 				case "044":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 045 Withdrawal of collateral held by bank
 				case "045":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 046 Change of collateral at bank
 				case "046":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 048 Loan handling costs Not lease
 				case "048":
-					bankTransaction.TypeId = BankTransactionType.Value.Hitel;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 049 Booking of HUF within the same account
 				case "049":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 050 Received transfers
 				case "050":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 051 Interest credits
 				case "051":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 052 Credit interest calculation (off-line)
 				case "052":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 053 Tax on credit interest calculation (off-line)
 				case "053":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 054 Future account movements
 				case "054":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 055 Safe custody of securities fee Fees
 				case "055":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 056 Securities management fees Fees
 				case "056":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 057 Securities safe custody abroad
 				case "057":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 058 Current clearing instructions in HUF
 				case "058":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 059 Current expense sheet instruction at the bank
 				case "059":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 060 Directives/amounts
 				case "060":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 061 Foreign currency clearing
 				case "061":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 063 Payment for the cash register Customer name search
 				case "063":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 064 Clearing in foreign currency for third party
 				case "064":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 065 Clearing for third party, HUF
 				case "065":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 068 Expense sheet
 				case "068":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 069 Foreign currency payments
 				case "069":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 070 Customer orders executed individually
 				// Franchise name
 				case "070":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 072 Clearing centre pack order Clearing system
 				case "072":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 073 Clearing centre orders Clearing system
 				case "073":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 074 Foreign clearing
 				case "074":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 075 Foreign clearing for third party
 				case "075":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 076 Foreign exchange
 				// Customer name search
 				case "076":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 077 Interest debits Credit amounts
 				case "077":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 078 Notice of interest change
 				case "078":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 079 Debit interest calculation (on-line)
 				case "079":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 080 Credit for debited interest
 				case "080":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 081 On-line interest credit
 				case "081":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 087 Bank clearing instructions in HUF
 				case "087":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 088 Bank expense sheet instruction
 				case "088":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 092 Orders with COD
 				case "092":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 093 Charges
 				case "093":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 094 Closing specific value adjustments
 				case "094":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 095 Total credits and debits (off-line)
 				case "095":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break; 
 
 				// 099 Closing expense sheet
 				case "099":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				#region Common codes for MT950 and MT940 messages to account servicing institutions customers
@@ -1167,302 +1167,302 @@ namespace RalbeRio.Banking.BankStatementFiles
 
 				// 521 Executed order
 				case "521":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 522 Executed order
 				case "522":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 525 Forgery, false promise to pay
 				case "525":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 526 Forgery, false promise to pay
 				case "526":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 527 Forgery, false promise to pay
 				case "527":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 528 Forgery, false promise to pay
 				case "528":
-					bankTransaction.TypeId = BankTransactionType.Value.Kamat;
+					bankTransaction.TypeId = BankTransactionType.Value.Interest;
 					break;
 				// 529 Forgery, false promise to pay
 				case "529":
-					bankTransaction.TypeId = BankTransactionType.Value.Ado;
+					bankTransaction.TypeId = BankTransactionType.Value.Tax;
 					break;
 				// 530 Forgery, false promise to pay
 				case "530":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				// 531 Forgery, false promise to pay
 				case "531":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				// 532 Forgery, false promise to pay
 				case "532":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 533 Forgery, false promise to pay
 				case "533":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				// 534 Forgery, false promise to pay
 				case "534":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				// 535 Forgery, false promise to pay
 				case "535":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 536 Forgery, false promise to pay
 				case "536":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 537 Forgery, false promise to pay
 				case "537":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 538 Forgery, false promise to pay
 				case "538":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				// 539 Forgery, false promise to pay
 				case "539":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				// 540 Handover of documents
 				case "540":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 541 Handover of documents
 				case "541":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 542 Handover of documents
 				case "542":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 543 Handover of documents
 				case "543":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 544 Handover of documents
 				case "544":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 545 Handover of documents
 				case "545":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 546 Handover of documents
 				case "546":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 548 Increment advice for internet based withdrawal
 				case "548":
-					bankTransaction.TypeId = BankTransactionType.Value.Hitel;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 549 Increment advice for internet based withdrawal
 				case "549":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 550 Posting orders
 				case "550":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 551 Posting orders
 				case "551":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 554 Exchange rates
 				case "554":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 555 Exchange rates
 				case "555":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 556 Exchange rates
 				case "556":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 557 Exchange rates
 				case "557":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 558 Exchange rates
 				case "558":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 559 Exchange rates
 				case "559":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// Alap rendszer tranakcio tipusok:
 				// 570/571 Instructions regarding clients’ accounts
 				case "570":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				case "571":
-					bankTransaction.TypeId = BankTransactionType.Value.Ugyfel;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// Common codes for MT942 messages to account servicing institutions customers:
 				// 560 Exchange transactions (purchase/sale)
 				case "560":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 561 Exchange transactions (purchase/sale)
 				case "561":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 563 Booking of exchange entries
 				case "563":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 564 Booking of exchange entries
 				case "564":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 569 Transfer of proceeds
 				case "569":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 574 Payment arrangement application approval
 				case "574":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 576 Correspondence
 				case "576":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 577 Correspondence
 				case "577":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 				// 578 Correspondence
 				case "578":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 579 Correspondence
 				case "579":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 580 Correspondence
 				case "580":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 581 Correspondence
 				case "581":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 587 Collection abroad
 				case "587":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 588 Collection abroad
 				case "588":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 589 Collection abroad
 				case "589":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 590 Collection abroad
 				case "590":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 592 Documentary collection
 				case "592":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 				// 593 Documentary collection
 				case "593":
-					bankTransaction.TypeId = BankTransactionType.Value.Szallito;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;
 
 				// 599 Complaint
 				case "599":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 780 Statement amount
 				case "780":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 781 Statement amount
 				case "781":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 782 Statement amount
 				case "782":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 783 Statement amount
 				case "783":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 830 Subscription shares of the Investment Fund
 				case "830":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 831 Subscription shares of the Investment Fund
 				case "831":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 832 Subscription shares of the Investment Fund
 				case "832":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 880 Investment Fund
 				case "880":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 881 Investment Fund
 				case "881":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 882 Investment Fund
 				case "882":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 920 Coverage
 				case "920":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 921 Coverage
 				case "921":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 926 Reactivation
 				case "926":
-					bankTransaction.TypeId = BankTransactionType.Value.Forgalmi;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 
 				// 976 Account information
 				case "976":
-					bankTransaction.TypeId = BankTransactionType.Value.NemAzonosithato;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					break;
 					#endregion
 			}

@@ -295,7 +295,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 						{
 							String val = line.Substring(2);
 
-							if (bankTransaction.TypeId == BankTransactionType.Value.BankTransfer)
+							if (bankTransaction.TypeId == BankTransactionType.Value.Transfer)
 							{
 								switch (id)
 								{
@@ -368,7 +368,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
 			//Megvizsgaljuk, hogy partnertranzakcio-e, ez alapjan pedig beallitjuk a bankTransaction-nek 
 			//a PartnerAmount es a PartnerRate property-t.
-			if (bankTransaction.TypeId == BankTransactionType.Value.BankTransfer)
+			if (bankTransaction.TypeId == BankTransactionType.Value.Transfer)
 			{
 				bankTransaction.PartnerAmount = bankTransaction.Amount;
 				bankTransaction.PartnerRate = decimal.One;
@@ -414,10 +414,10 @@ namespace RalbeRio.Banking.BankStatementFiles
 				case "005":
 				case "505":
 				case "513":
-					bankTransaction.TypeId = BankTransactionType.Value.DebitCorrection;
+					bankTransaction.TypeId = BankTransactionType.Value.Other;
 					return;
 				case "028":
-					bankTransaction.TypeId = BankTransactionType.Value.Draw;
+					bankTransaction.TypeId = BankTransactionType.Value.Cash;
 					return;
 				case "031":
 				case "032":
@@ -427,7 +427,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 				case "533":
 				case "534":
 				case "561":
-					bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					return;
 				case "041":
 				case "045":
@@ -442,7 +442,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 					bankTransaction.TypeId = BankTransactionType.Value.Charge;
 					return;
 				case "048":
-					bankTransaction.TypeId = BankTransactionType.Value.CreditCard;
+					bankTransaction.TypeId = BankTransactionType.Value.Card;
 					return;
 				case "529":
 					bankTransaction.TypeId = BankTransactionType.Value.Cash;
@@ -456,7 +456,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 					return;
 				case "587":
 				case "588":
-					bankTransaction.TypeId = BankTransactionType.Value.Fee;
+					bankTransaction.TypeId = BankTransactionType.Value.Charge;
 					return;
 				default:
 					bankTransaction.TypeId = BankTransactionType.Value.Other;

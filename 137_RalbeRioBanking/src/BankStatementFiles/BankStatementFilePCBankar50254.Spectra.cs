@@ -171,13 +171,13 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 // Collection
                 case "00701":
-                    transType = BankTransactionType.Value.Collection;
+                    transType = BankTransactionType.Value.DirectDebit;
                     break;
 
                 // Withdrawal
                 case "09200":
                 case "09300":
-                    transType = BankTransactionType.Value.Withdrawal;
+                    transType = BankTransactionType.Value.Cash;
                     break;
 
                 // Card payment
@@ -247,7 +247,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 // Posta
                 case "POSTA":
-                    transType = BankTransactionType.Value.Post;
+                    transType = BankTransactionType.Value.PostCheck;
                     break;
 
                 // Deposit
@@ -283,18 +283,18 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "ZSAKB":
                 case "KIFIZ":
                 case "KIFIX":
-                    transType = BankTransactionType.Value.Cancel;
+                    transType = BankTransactionType.Value.Other;
                     break;
 
                 // Deposit cancellation
                 case "BEFIZ":
                 case "BEFIX":
-                    transType = BankTransactionType.Value.Cancel;
+                    transType = BankTransactionType.Value.Other;
                     break;
 
                 // Numeric codes outside the five-character scheme that this bank also sends.
                 case "691":
-                    transType = BankTransactionType.Value.TransferFromJorCompleted;
+                    transType = BankTransactionType.Value.Transfer;
                     break;
 
                 case "142":

@@ -32,13 +32,13 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 // Collection
                 case "00701":
-                    transType = BankTransactionType.Value.Collection;
+                    transType = BankTransactionType.Value.DirectDebit;
                     break;
 
                 // Withdrawal
                 case "09200":
                 case "09300":
-                    transType = BankTransactionType.Value.Withdrawal;
+                    transType = BankTransactionType.Value.Cash;
                     break;
 
                 // Card payment
@@ -107,7 +107,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 // Posta
                 case "POSTA":
-                    transType = BankTransactionType.Value.Post;
+                    transType = BankTransactionType.Value.PostCheck;
                     break;
 
                 // Deposit
@@ -148,11 +148,11 @@ namespace RalbeRio.Banking.BankStatementFiles
                 // Deposit cancellation
                 case "BEFIZ":
                 case "BEFIX":
-                    transType = BankTransactionType.Value.Cancel;
+                    transType = BankTransactionType.Value.Other;
                     break;
 
                 case "691":
-                    transType = BankTransactionType.Value.TransferFromJorCompleted;
+                    transType = BankTransactionType.Value.Transfer;
                     break;
             }
             trans.TypeId = transType;

@@ -133,7 +133,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 bankTransaction.FulfilmentDate = bankTransaction.CompletionDate = bankStatement.VoucherDate;
                 bankTransaction.Details = "SumCharge";
                 bankTransaction.CurrentRate = 1;
-                bankTransaction.TypeId = BankTransactionType.BankCharge;
+                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                 bankStatement.Transactions.Add(bankTransaction);
             }
             // OpeningBalance is never set here, so the closing balance is just the net movement of
@@ -178,12 +178,12 @@ namespace RalbeRio.Banking.BankStatementFiles
 
         protected virtual void SetupTransactionType(BankTransaction bankTransaction)
         {
-            BankTransactionType.Value transactionTypeId = BankTransactionType.Other;
+            BankTransactionType.Value transactionTypeId = BankTransactionType.Value.Other;
             switch (bankTransaction.TypeText)
             {
                 case "Funds Added From a Bank Account": case "Subscription Payment Sent": case "Charge From Credit Card":
                 case "Payment Received": case "Express Checkout Payment Received":
-                    transactionTypeId = BankTransactionType.BankTransfer; break;
+                    transactionTypeId = BankTransactionType.Value.Transfer; break;
             }
             bankTransaction.TypeId = transactionTypeId;
         }
@@ -210,13 +210,13 @@ namespace RalbeRio.Banking.BankStatementFiles
 
         protected override void SetupTransactionType(BankTransaction bankTransaction)
         {
-            BankTransactionType.Value transactionTypeId = BankTransactionType.Other;
+            BankTransactionType.Value transactionTypeId = BankTransactionType.Value.Other;
             switch (bankTransaction.TypeText)
             {
                 case "Funds Added From a Bank Account": case "Subscription Payment Sent": case "Charge From Credit Card":
                 // Same mapping as the base class, with "Express Checkout Payment" added.
                 case "Payment Received": case "Express Checkout Payment": case "Express Checkout Payment Received":
-                    transactionTypeId = BankTransactionType.BankTransfer; break;
+                    transactionTypeId = BankTransactionType.Value.Transfer; break;
             }
             bankTransaction.TypeId = transactionTypeId;
         }

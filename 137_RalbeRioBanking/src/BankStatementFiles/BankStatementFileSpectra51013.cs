@@ -216,7 +216,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                                 break;
                             case "+CMS ":
                                 transTypeAdd = "93";
-                                t.TypeId = BankTransactionType.Value.TransferFromJorCompleted;
+                                t.TypeId = BankTransactionType.Value.Transfer;
                                 break;
                             default:
                                 t.PartnerName = source2;
@@ -263,11 +263,11 @@ namespace RalbeRio.Banking.BankStatementFiles
                             case "+DCC ":
                                 if (t.Side == 1)
                                 {
-                                    t.TypeId = BankTransactionType.Value.Withdrawal;
+                                    t.TypeId = BankTransactionType.Value.Cash;
                                 }
                                 else
                                 {
-                                    t.TypeId = BankTransactionType.Value.Collection;
+                                    t.TypeId = BankTransactionType.Value.DirectDebit;
                                 }
                                 break;
                         }

@@ -277,7 +277,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
 
             // A bank charge with no remittance lines falls back to the ?00 booking text as its
             // details.
-            if (bankTransaction.TypeId == BankTransactionType.Value.BankCharge && string.IsNullOrEmpty(bankTransaction.Details)) {
+            if (bankTransaction.TypeId == BankTransactionType.Value.Charge && string.IsNullOrEmpty(bankTransaction.Details)) {
                 bankTransaction.Details = tranText4;
             }
 
@@ -293,7 +293,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
                 case "007":
                 case "017":
                 case "518":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                    bankTransaction.TypeId = BankTransactionType.Value.Charge;
                     break;
                 case "0GC":
                 case "0GD":
@@ -310,23 +310,23 @@ namespace RalbeRio.Banking.BankStatementFiles {
                 case "1BU":
                 case "5GS":
                 case "SD0":
-                    bankTransaction.TypeId = BankTransactionType.Value.Order;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     break;
                 case "5GE":
                 case "523":
                 case "5GN":
                 case "5GO":
                 case "0GL":
-                    bankTransaction.TypeId = BankTransactionType.Value.CustomerInvoice;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     break;
                 case "011":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankInvoice;
+                    bankTransaction.TypeId = BankTransactionType.Value.Charge;
                     break;
                 case "499":
-                    bankTransaction.TypeId = BankTransactionType.Value.Nominal;
+                    bankTransaction.TypeId = BankTransactionType.Value.Other;
                     break;
                 case "519":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankPayment;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     break;
             }
         }
@@ -579,26 +579,26 @@ namespace RalbeRio.Banking.BankStatementFiles {
             case "002":
             case "003":
             case "004":
-                bankTransaction.TypeId = BankTransactionType.Value.BankReceipt;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "005":
-                bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                 break;
             case "006":
-                bankTransaction.TypeId = BankTransactionType.Value.BankReceipt;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "019":
             case "020":
             case "021":
             case "022":
-                bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                 break;
             case "073":
-                bankTransaction.TypeId = BankTransactionType.Value.Order;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "077":
             case "078":
-                bankTransaction.TypeId = BankTransactionType.Value.BankInvoice;
+                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                 break;
             case "081":
             case "084":
@@ -608,11 +608,11 @@ namespace RalbeRio.Banking.BankStatementFiles {
             case "094":
             case "095":
             case "096":
-                bankTransaction.TypeId = BankTransactionType.Value.Order;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "098":
             case "099":
-                bankTransaction.TypeId = BankTransactionType.Value.Nominal;
+                bankTransaction.TypeId = BankTransactionType.Value.Other;
                 break;
             case "101":
             case "102":
@@ -622,14 +622,14 @@ namespace RalbeRio.Banking.BankStatementFiles {
             case "154":
             case "156":
             case "158":
-                bankTransaction.TypeId = BankTransactionType.Value.BankPayment;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "171":
             case "174":
-                bankTransaction.TypeId = BankTransactionType.Value.Order;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "175":
-                bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                 break;
             case "177":
             case "178":
@@ -643,7 +643,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
             case "194":
             case "196":
             case "198":
-                bankTransaction.TypeId = BankTransactionType.Value.Order;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "351":
             case "352":
@@ -652,10 +652,10 @@ namespace RalbeRio.Banking.BankStatementFiles {
             case "370":
             case "375":
             case "376":
-                bankTransaction.TypeId = BankTransactionType.Value.BankPayment;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "389":
-                bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                 break;
             case "400":
             case "401":
@@ -693,19 +693,19 @@ namespace RalbeRio.Banking.BankStatementFiles {
             case "476":
             case "477":
             case "478":
-                bankTransaction.TypeId = BankTransactionType.Value.Nominal;
+                bankTransaction.TypeId = BankTransactionType.Value.Other;
                 break;
             case "561":
             case "568":
-                bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                 break;
             case "601":
             case "602":
-                bankTransaction.TypeId = BankTransactionType.Value.Nominal;
+                bankTransaction.TypeId = BankTransactionType.Value.Other;
                 break;
             case "659":
             case "660":
-                bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                 break;
             case "773":
             case "775":
@@ -719,14 +719,14 @@ namespace RalbeRio.Banking.BankStatementFiles {
             case "791":
             case "793":
             case "794":
-                bankTransaction.TypeId = BankTransactionType.Value.Order;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                 break;
             case "998":
             case "999":
-                bankTransaction.TypeId = BankTransactionType.Value.Nominal;
+                bankTransaction.TypeId = BankTransactionType.Value.Other;
                 break;
             default:
-                bankTransaction.TypeId = BankTransactionType.Value.Nominal;
+                bankTransaction.TypeId = BankTransactionType.Value.Other;
                 break;
             }
         }
@@ -918,7 +918,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
 
         protected virtual void SetupTransactionType(BankTransaction trans) {
             // Default bank transaction type is Nominal
-            trans.TypeId = BankTransactionType.Value.Nominal;
+            trans.TypeId = BankTransactionType.Value.Other;
         }
         #endregion
     }
@@ -947,18 +947,18 @@ namespace RalbeRio.Banking.BankStatementFiles {
         /// Nominal.
         /// </summary>
         protected override void SetupTransactionType(BankTransaction trans) {
-            var value = BankTransactionType.Value.Nominal;
+            var value = BankTransactionType.Value.Other;
             switch (trans.TypeText) {
                 case "304+FT":
                 case "306+FT":
                 case "620+FT":
                 case "950+FT":
                 case "960+FT":
-                    value = BankTransactionType.Value.Order;
+                    value = BankTransactionType.Value.Transfer;
                     break;
                 case "950+CH":
                 case "960+CH":
-                    value = BankTransactionType.Value.BankCharge;
+                    value = BankTransactionType.Value.Charge;
                     break;
             }
             trans.TypeId = value;

@@ -243,11 +243,11 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                             case "Forgalmi jutalék":
                             case "KÁRTYA TRANZAKCIÓ DÍJA":
-                                bankTransaction.TypeId = BankTransactionType.Value.Fee;
+                                bankTransaction.TypeId = BankTransactionType.Value.Charge;
                                 break;
 
                             case "Csoportos tranzakció":
-                                bankTransaction.TypeId = BankTransactionType.Value.Group;
+                                bankTransaction.TypeId = BankTransactionType.Value.GroupTransfer;
                                 break;
                         }
 
@@ -282,7 +282,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "06": // Bejövő jóváírás, másik számlatulajdonos
                     {
                         string s;
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -311,7 +311,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "10": // Kimenő megterhelés, másik számlatulajdonos
                     {
                         string s;
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -332,7 +332,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "12": // Sztonopénzforgalmi átutalás kimenő
                     {
                         string s;
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -358,7 +358,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "13": // Devizaátutalás bejövő
                 case "14": // Devizaátutalás kimenő
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -471,7 +471,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "25": // Pénztári bevételezés
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -499,7 +499,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "26":
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 
                         // Side -1 is treated as a debit. Any other value is parsed as a credit.
                         if (bankTransaction.Side == -1)
@@ -516,7 +516,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "27":
                 case "28":
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         // The raw ELLENSZLA is used here, without the bank prefix that
                         // GetEllenszla would add.
@@ -544,7 +544,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "29": // Pénztári kiadás
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Withdrawal;
+                        bankTransaction.TypeId = BankTransactionType.Value.Cash;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAmount = bankTransaction.Amount;
@@ -569,7 +569,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "30": // Befizetés
                 case "31": // Kifizetés
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -580,7 +580,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "32": // Visszaoldás befizetése
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -595,7 +595,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "34":
                     {
                         string s;
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -620,7 +620,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "40":
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 
                         if (bankTransaction.Side == -1)
                         {
@@ -637,7 +637,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "43":
                 case "44":
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 
                         if (bankTransaction.Side == -1)
                         {
@@ -653,7 +653,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "52": // Bejövő utalvány szabadítási igény
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -664,7 +664,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "53": // Utalvány szabadítási engedély befizetés
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);
@@ -676,7 +676,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "60": // Egyenlegen kívüli könyvelés
                     {
-                        bankTransaction.TypeId = BankTransactionType.Value.Bank;
+                        bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                         bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                         bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                         bankTransaction.PartnerAccount = this.GetEllenszla(transaction);

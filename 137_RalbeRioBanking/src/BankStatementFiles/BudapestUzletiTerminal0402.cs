@@ -640,14 +640,14 @@ namespace RalbeRio.Banking.BankStatementFiles
                     {
                         case ("Pénztári kifizetés"):
                         case ("Pénztári befizetés"):
-                            bankTransaction.TypeId = BankTransactionType.Value.Surpluses;
+                            bankTransaction.TypeId = BankTransactionType.Value.Other;
                             break;
                         case ("Forgalmi jutalék"):
                         case ("KÁRTYA TRANZAKCIÓ DÍJA"):
-                            bankTransaction.TypeId = BankTransactionType.Value.BankCharge;
+                            bankTransaction.TypeId = BankTransactionType.Value.Charge;
                             break;
                         case ("Csoportos tranzakció"):
-                            bankTransaction.TypeId = BankTransactionType.Value.CardPayment;
+                            bankTransaction.TypeId = BankTransactionType.Value.Card;
                             break;
                         default:
                             break;
@@ -675,7 +675,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "04":
                 case "05":
                 case "06":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     // These transfer codes take the partner account from GetEllenszla, which joins
@@ -700,7 +700,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "08":
                 case "09":
                 case "10":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     bankTransaction.PartnerAccount = GetEllenszla(transaction);
@@ -716,7 +716,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     break;
                 case "11":
                 case "12":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     bankTransaction.PartnerAccount = GetEllenszla(transaction);
@@ -737,7 +737,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     break;
                 case "13":
                 case "14":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     bankTransaction.PartnerAccount = GetEllenszla(transaction);
@@ -752,7 +752,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     break;
                 case "15":
-                    bankTransaction.TypeId = BankTransactionType.Value.CardPayment;
+                    bankTransaction.TypeId = BankTransactionType.Value.Card;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerAmount = bankTransaction.Amount;
                     // Card rows use the card name, card number and place of purchase as Details,
@@ -763,7 +763,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     break;
                 case "16":
-                    bankTransaction.TypeId = BankTransactionType.Value.CardPayment;
+                    bankTransaction.TypeId = BankTransactionType.Value.Card;
 
                     bankTransaction.Details = transaction.KARTYANEV;
                     bankTransaction.Details += " " + transaction.KARTYASZAM;
@@ -802,7 +802,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     break;
                 case "23":
-                    bankTransaction.TypeId = BankTransactionType.Value.Surpluses;
+                    bankTransaction.TypeId = BankTransactionType.Value.Other;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerAmount = bankTransaction.Amount;
                     bankTransaction.Details = transaction.KOZLEMENY1;
@@ -819,13 +819,13 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     break;
                 case "24":
-                    bankTransaction.TypeId = BankTransactionType.Value.Surpluses;
+                    bankTransaction.TypeId = BankTransactionType.Value.Other;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerAmount = bankTransaction.Amount;
 
                     break;
                 case "25":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     bankTransaction.PartnerAccount = GetEllenszla(transaction);
@@ -846,7 +846,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     break;
                 case "26":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     // For these codes the partner data lives only in the SOR lines. Debits and
                     // credits currently parse them the same way.
                     if (bankTransaction.Side == -1)
@@ -861,7 +861,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     break;
                 case "27":
                 case "28":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     // Unlike the other transfer codes, this takes ELLENSZLA alone, without the
                     // bank part.
@@ -886,7 +886,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     break;
                 case "29":
-                    bankTransaction.TypeId = BankTransactionType.Value.ChequesInterest;
+                    bankTransaction.TypeId = BankTransactionType.Value.Interest;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     bankTransaction.PartnerAmount = bankTransaction.Amount;
@@ -906,7 +906,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     break;
                 case "30":
                 case "31":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     bankTransaction.PartnerAccount = GetEllenszla(transaction);
@@ -915,7 +915,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     break;
                 case "32":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     bankTransaction.PartnerAccount = GetEllenszla(transaction);
@@ -927,7 +927,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     break;
                 case "33":
                 case "34":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     bankTransaction.PartnerCurrencyId = bankStatement.AccountCurrency;
                     bankTransaction.PartnerName = transaction.ELLENSZLA_TULAJ;
                     bankTransaction.PartnerAccount = GetEllenszla(transaction);
@@ -948,7 +948,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     break;
                 case "35":
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     if (bankTransaction.Side == -1)
                     {
                         ProcessDevizaTransactionDebit(transaction, bankTransaction);
@@ -962,7 +962,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case ("36"):
                 case ("43"):
-                    bankTransaction.TypeId = BankTransactionType.Value.BankTransfer;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     if (bankTransaction.Side == -1)
                     {
                         ProcessDevizaTransactionDebit(transaction, bankTransaction);

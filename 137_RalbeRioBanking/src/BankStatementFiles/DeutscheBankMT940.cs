@@ -317,7 +317,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     trans.Details = details20_29;
                 }
             }
-            else if (trans.TypeId == BankTransactionType.Value.CHARGEFEE)
+            else if (trans.TypeId == BankTransactionType.Value.Charge)
             {
                 trans.Details = LocalText.ChargeDetail;
             }
@@ -352,7 +352,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             {
                 case "8930-CHARGES,FEES":
                 case "8035-BANK INFO. FEE":
-                    bankTransaction.TypeId = BankTransactionType.Value.CHARGEFEE;
+                    bankTransaction.TypeId = BankTransactionType.Value.Charge;
                     // Fee lines also get " CHARGE/FEE" added to their details.
                     bankTransaction.Details += " CHARGE/FEE";
                     break;
@@ -361,19 +361,19 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "SEPA-CREDIT TRANSFER":
                 case "INSTANT RECEIPT":
                 case "DB-TRANSFER":
-                    bankTransaction.TypeId = BankTransactionType.Value.PAYMENTORDER;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     break;
                 case "SEPA-CREDIT TRANSFER BULK":
-                    bankTransaction.TypeId = BankTransactionType.Value.CHEQUE;
+                    bankTransaction.TypeId = BankTransactionType.Value.PostCheck;
                     break;
                 case "6490-INT CREDIT PMT":
-                    bankTransaction.TypeId = BankTransactionType.Value.FOREIGNPAYMENT;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     break;
                 case "CURRENCY PURCHASE/SALE":
-                    bankTransaction.TypeId = BankTransactionType.Value.EXCHANGE;
+                    bankTransaction.TypeId = BankTransactionType.Value.Other;
                     break;
                 default:
-                    bankTransaction.TypeId = BankTransactionType.Value.UNKNOWN;
+                    bankTransaction.TypeId = BankTransactionType.Value.Other;
                     break;
             }
         }

@@ -19,7 +19,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         {
             // Type codes are the 3-4 character code plus "+" and a suffix; the suffix changes the
             // type, e.g. 302+CH is a fee and 302+FT a payment order.
-            BankTransactionType.Value transType = BankTransactionType.Value.UNKNOWN;
+            BankTransactionType.Value transType = BankTransactionType.Value.Other;
             switch (trans.TypeText)
             {
                 case "100+CH": //ÜGYFÉL KÉSZPÉNZ BEFIZETÉSE BÖP-ON
@@ -77,7 +77,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "CAAC+G":
                     // Everything in this group, credits and debits alike, is booked as a charge or
                     // fee.
-                    transType = BankTransactionType.Value.CHARGEFEE;
+                    transType = BankTransactionType.Value.Charge;
                     break;
                 case "105+FT": //Outgoing Giro
                 case "302+FT": //Withdr. @ACBRM
@@ -147,14 +147,14 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "957+FT":
                 case "958+FT":
                 case "959+FT": //FO-FO TRANSZFER
-                    transType = BankTransactionType.Value.PAYMENTORDER;
+                    transType = BankTransactionType.Value.Transfer;
                     break;
                 case "762+FT": //ATM enq.charge - current
                 case "764+FT": //ATM enq.charge - current
                 case "772+FT": //ATM enq.charge - savings
                 case "773+FT": //ATM enq.charge - savings
                     // Kept as listed: these codes map to CASHDEPOSIT.
-                    transType = BankTransactionType.Value.CASHDEPOSIT;
+                    transType = BankTransactionType.Value.Cash;
                     break;
                 case "100+FT": //ATM buying charge
                 case "102+FT": //ATM buying charge
@@ -175,18 +175,18 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "763+FT": //ATM enq.charge - savings
                 case "814+CL": //Loans Payment
                     // These codes are all mapped to EXCHANGE.
-                    transType = BankTransactionType.Value.EXCHANGE;
+                    transType = BankTransactionType.Value.Other;
                     break;
                 case "CBA3+F":
                 case "CBA3+C":
                 case "CBA3+M":
                 case "NTRF+M":
                 case "CBUT+M": //WITHDRAWAL VOUCHER
-                    transType = BankTransactionType.Value.WITHDRAWAL;
+                    transType = BankTransactionType.Value.Cash;
                     break;
                 case "NTCK+M":
                 case "CBUJ+M": //DEPOSIT VOUCHER 
-                    transType = BankTransactionType.Value.CHEQUE;
+                    transType = BankTransactionType.Value.PostCheck;
                     break;
                 case "CAAC+D":
                 case "CAAC+P":
@@ -199,14 +199,14 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "NCOM+M":
                 case "NINT+M": //BCA-Interest
                 case "NMSC+A":
-                    transType = BankTransactionType.Value.INTEREST;
+                    transType = BankTransactionType.Value.Interest;
                     break;
                 case "506+FT": //Postal deposit
                 case "510+FT": //Admin Fee
                 case "NCHK+M":
                 case "207+FT":
                 case "205+FT":
-                    transType = BankTransactionType.Value.CASHWITHDRAW;
+                    transType = BankTransactionType.Value.Cash;
                     break;
                 case "305+FT":
                 case "G2ER+F":
@@ -247,7 +247,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "CAPD+S":
                     // Listed explicitly as UNKNOWN, which is also the default for any code not in
                     // the table.
-                    transType = BankTransactionType.Value.UNKNOWN;
+                    transType = BankTransactionType.Value.Other;
                     break;
             }
             trans.TypeId = transType;

@@ -202,20 +202,20 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// </summary>
         private void SetupTransactionType(BankTransaction trans)
         {
-            var tt = BankTransactionType.Value.GeneralTransaction;
+            var tt = BankTransactionType.Value.Other;
 
             switch (trans.TypeText)
             {
                 case "158": /* Hitel ( inkasso ) */
                 case "165": /* Vásárlási viszonteladói hitel */
                 case "212": /* Szállítói hitel ( akkreditívhez ) */
-                    tt = BankTransactionType.Value.Collateral;
+                    tt = BankTransactionType.Value.Other;
                     break;
                 case "501": /* Kedvezményezett */
-                    tt = BankTransactionType.Value.CheckCollateral;
+                    tt = BankTransactionType.Value.PostCheck;
                     break;
                 case "502": /* Check Hitel */
-                    tt = BankTransactionType.Value.Check;
+                    tt = BankTransactionType.Value.PostCheck;
                     break;
             }
             trans.TypeId = tt;

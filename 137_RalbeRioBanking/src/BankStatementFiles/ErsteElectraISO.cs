@@ -39,7 +39,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             // other version fails before deserialization is attempted.
             if (!"urn:iso:std:iso:20022:tech:xsd:camt.053.001.02".Equals(rootNamespace, StringComparison.InvariantCultureIgnoreCase))
             {
-                throw new BankingAddon.NotSupportedException(LocalText.StatementVersionNotImplemented);
+                throw new Jalsanex.BankingAddon.NotSupportedException(LocalText.StatementVersionNotImplemented);
             }
 
             // The loaded document is written back to text so the XmlSerializer reads the same
@@ -241,13 +241,13 @@ namespace RalbeRio.Banking.BankStatementFiles
             {
                 tran.TypeId = type;
             }
-            else if (BankingAddon.ISO.Util.TryParseBankTransactionCode(transaction.BkTxCd?.Domn?.Fmly?.SubFmlyCd, out type))
+            else if (Jalsanex.BankingAddon.ISO.Util.TryParseBankTransactionCode(transaction.BkTxCd?.Domn?.Fmly?.SubFmlyCd, out type))
             {
                 tran.TypeId = type;
             }
             else
             {
-                tran.TypeId = BankTransactionType.Value.Unknown;
+                tran.TypeId = BankTransactionType.Value.Other;
             }
             
             bankStatement.Transactions.Add(tran);
@@ -259,7 +259,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// </summary>
         public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
         {
-            transactionType = BankTransactionType.Value.Unknown;
+            transactionType = BankTransactionType.Value.Other;
             var result = true;
 
             switch (transactionCode)
@@ -299,13 +299,13 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "BBFK":
                 case "BEFD":
                 case "BBFD":
-                    transactionType = BankTransactionType.Value.Payment;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "AD03":
                 case "VEED":
                 case "SZVT":
                 case "JD0O":
-                    transactionType = BankTransactionType.Value.Fee;
+                    transactionType = BankTransactionType.Value.Charge;
                     break;
                 case "BEF1":
                 case "BEF2":

@@ -334,7 +334,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     return;
                 default:
-                    bankTransaction.TypeId = BankTransactionType.Value.External;
+                    bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     return;
             }
         }

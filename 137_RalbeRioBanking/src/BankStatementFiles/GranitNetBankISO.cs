@@ -173,7 +173,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
             else
             {
-                bankTransaction.TypeId = BankTransactionType.Value.Unknown;
+                bankTransaction.TypeId = BankTransactionType.Value.Other;
             }
 
             if (transaction.NtryDtls != null)
@@ -284,15 +284,15 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// </summary>
         public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
         {
-            transactionType = BankTransactionType.Value.Unknown;
+            transactionType = BankTransactionType.Value.Other;
             bool isDefined = true;
             switch (transactionCode)
             {
                 case "501": // Kamatjóváírás
-                    transactionType = BankTransactionType.Value.Fee;
+                    transactionType = BankTransactionType.Value.Charge;
                     break;
                 case "511": // Kamatjóváírás adóelőleget visszatartva
-                    transactionType = BankTransactionType.Value.InterestPayment;
+                    transactionType = BankTransactionType.Value.Interest;
                     break;
                 case "310": // Átutalás rögzített feltételekkel 
                 case "311": // Átutalás megjelölt fedezettel 
@@ -312,7 +312,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 // the ISO subfamily fallback.
                 case "622": // Vegyes terhelés ügyfélmegbízással
                 case "623": // Vegyes terhelés banki megbízással
-                    transactionType = BankTransactionType.Value.Unknown;
+                    transactionType = BankTransactionType.Value.Other;
                     break;
                 default:
                     isDefined = false;

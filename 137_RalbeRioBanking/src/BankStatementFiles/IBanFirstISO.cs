@@ -37,14 +37,14 @@ namespace RalbeRio.Banking.BankStatementFiles
             var rootNamespace = doc.DocumentElement.NamespaceURI;
             if (!"urn:iso:std:iso:20022:tech:xsd:camt.053.001.02".Equals(rootNamespace, StringComparison.InvariantCultureIgnoreCase))
             {
-                throw new BankingAddon.NotSupportedException(LocalText.StatementVersionNotImplemented);
+                throw new Jalsanex.BankingAddon.NotSupportedException(LocalText.StatementVersionNotImplemented);
             }
 
             var xmlData = doc.OuterXml;
             string message;
             // Schema validation runs before deserialization so a malformed file is rejected with
             // the validator's message instead of failing partway through the mapping.
-            if (!new BankingAddon.ISO.Util().ValidateISOXml(xmlData, out message, "CAMT.V02.camt.053.001.02.xsd"))
+            if (!new Jalsanex.BankingAddon.ISO.Util().ValidateISOXml(xmlData, out message, "CAMT.V02.camt.053.001.02.xsd"))
             {
                 throw new InvalidStatementFileException(message);
             }
@@ -238,13 +238,13 @@ namespace RalbeRio.Banking.BankStatementFiles
             BankTransactionType.Value type;
             // Only the ISO sub-family code maps the type here; this format has no proprietary code
             // table.
-            if (BankingAddon.ISO.Util.TryParseBankTransactionCode(transaction.BkTxCd?.Domn?.Fmly?.SubFmlyCd, out type))
+            if (Jalsanex.BankingAddon.ISO.Util.TryParseBankTransactionCode(transaction.BkTxCd?.Domn?.Fmly?.SubFmlyCd, out type))
             {
                 tran.TypeId = type;
             }
             else
             {
-                tran.TypeId = BankTransactionType.Value.Unknown;
+                tran.TypeId = BankTransactionType.Value.Other;
             }
             
             bankStatement.Transactions.Add(tran);

@@ -168,7 +168,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
             else
             {
-                bankTransaction.TypeId = BankTransactionType.Value.Unknown;
+                bankTransaction.TypeId = BankTransactionType.Value.Other;
             }
 
             // A missing date is copied from the other; if both are missing both stay
@@ -232,7 +232,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                         // Fee entries take their text from AddtlTxInf and ignore remittance info;
                         // other types use only remittance info.
-                        if (bankTransaction.TypeId == BankTransactionType.Value.Fee)
+                        if (bankTransaction.TypeId == BankTransactionType.Value.Charge)
                         {
                             description.Append(entryTx.AddtlTxInf);
                         }
@@ -278,7 +278,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// </summary>
         public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
         {
-            transactionType = BankTransactionType.Value.Unknown;
+            transactionType = BankTransactionType.Value.Other;
             bool isDefined = true;
             switch (transactionCode)
             {
@@ -290,10 +290,10 @@ namespace RalbeRio.Banking.BankStatementFiles
                     transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "202": // Terhelés fizetési számláról
-                    transactionType = BankTransactionType.Value.Debit;
+                    transactionType = BankTransactionType.Value.DirectDebit;
                     break;
                 case "252": // Egyéb forgalomtechnikai bevétel/felszámítások
-                    transactionType = BankTransactionType.Value.OtherAccountTransfer;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "301": // Átutalás 
                 case "306": // Átutalás fejléccel 
@@ -301,21 +301,21 @@ namespace RalbeRio.Banking.BankStatementFiles
                     transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "303": // Csoportos beszedés bankok számlái között 
-                    transactionType = BankTransactionType.Value.PaymentBetweenBanksGroup;
+                    transactionType = BankTransactionType.Value.GroupTransfer;
                     break;
                 case "304": // Beszedés fedezettel 
-                    transactionType = BankTransactionType.Value.PaymentWithCover;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 // Maps to the same type as 304, even though the code text differs.
                 case "305": // Beszedés fedezet nélkül 
-                    transactionType = BankTransactionType.Value.PaymentWithCover;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "601": // Csoportos áruhitel kiutalása
                 case "310": // Átutalás rögzített feltételekkel
                     transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "699": // Ügyfélérték napos jóváírás/terhelés
-                    transactionType = BankTransactionType.Value.Fee;
+                    transactionType = BankTransactionType.Value.Charge;
                     break;
                 default:
                     isDefined = false;

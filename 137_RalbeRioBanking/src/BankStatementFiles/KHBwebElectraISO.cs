@@ -279,7 +279,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
             else
             {
-                bankTransaction.TypeId = BankTransactionType.Value.External;
+                bankTransaction.TypeId = BankTransactionType.Value.Transfer;
             }
 
             bankStatement.Transactions.Add(bankTransaction);
@@ -292,7 +292,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// </summary>
         public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
         {
-            transactionType = BankTransactionType.Value.External;
+            transactionType = BankTransactionType.Value.Transfer;
             bool result = true;
             switch (transactionCode)
             {
@@ -309,7 +309,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "831":
                 case "832":
                 case "833":
-                    transactionType = BankTransactionType.Value.CreditTransfer;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "011":
                 case "018":
@@ -571,7 +571,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "056":
                 case "107":
                 case "556":
-                    transactionType = BankTransactionType.Value.StandingOrder;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "334":
                 case "335":
@@ -580,7 +580,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "801":
                 case "834":
                 case "842":
-                    transactionType = BankTransactionType.Value.Collection;
+                    transactionType = BankTransactionType.Value.DirectDebit;
                     break;
                 case "054":
                 case "100":
@@ -596,7 +596,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "135":
                 case "600":
                 case "601":
-                    transactionType = BankTransactionType.Value.CurrencyExchange;
+                    transactionType = BankTransactionType.Value.Other;
                     break;
                 case "020":
                 case "021":
@@ -615,16 +615,16 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "610":
                 case "611":
                 case "613":
-                    transactionType = BankTransactionType.Value.CurrencyExchange;
+                    transactionType = BankTransactionType.Value.Other;
                     break;
                 case "323":
                 case "345":
                 case "811":
                 case "845":
-                    transactionType = BankTransactionType.Value.Check;
+                    transactionType = BankTransactionType.Value.PostCheck;
                     break;
                 case "CBUT+M":
-                    transactionType = BankTransactionType.Value.CreditTransfer;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "224":
                 case "230":
@@ -977,7 +977,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "T942":
                 case "T1241":
                 case "T1291":
-                    transactionType = BankTransactionType.Value.PartnershipTransfer;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 default:
                     result = false;

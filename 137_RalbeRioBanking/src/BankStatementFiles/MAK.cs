@@ -224,7 +224,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
             else
             {
-                trans.TypeId = BankTransactionType.Value.BankType;
+                trans.TypeId = BankTransactionType.Value.Other;
             }
             bankStatement.Transactions.Add(trans);
         }
@@ -234,7 +234,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// </summary>
         public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
         {
-            transactionType = BankTransactionType.Value.BankType;
+            transactionType = BankTransactionType.Value.Other;
             var ret = true;
 
             switch (transactionCode)
@@ -247,12 +247,12 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "2042": // Gbirt - Jóváírás Euroclear-en
                 case "1089": // Gbirt - SWIFT levél útján jóváírás
                 case "1153": // Gbirt - SWIFT Jóváírás
-                    transactionType = BankTransactionType.Value.TransferWire;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 case "1105": // GEKOM - GEKOM Jutalék SWIFT átutalásnál
                 case "1107": // GEKOM - GEKOM - Tranzakciós jutalék
                 case "1078": // GEKOM - GEKOM Ügyvitelhez kapcsolódó jutalék
-                    transactionType = BankTransactionType.Value.BankFee;
+                    transactionType = BankTransactionType.Value.Charge;
                     break;
                 default:
                     ret = false;

@@ -111,7 +111,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             {
                 // Fee items get their raw type code appended to the details so the fee kind stays
                 // visible.
-                if (trans.TypeId == BankTransactionType.Value.BankFee)
+                if (trans.TypeId == BankTransactionType.Value.Charge)
                 {
                     trans.Details += $" [{trans.TypeText}]";
                 }

@@ -13,12 +13,12 @@ namespace RalbeRio.Banking.BankStatementFiles
         protected override void SetupTransactionType(BankTransaction trans)
         {
             // Codes not listed keep the generic BankType.
-            BankTransactionType.Value type = BankTransactionType.Value.BankType;
+            BankTransactionType.Value type = BankTransactionType.Value.Other;
 
             switch (trans.TypeText)
             {
                 case "32":
-                    type = BankTransactionType.Value.CheckExecuted;
+                    type = BankTransactionType.Value.PostCheck;
                     break;
                 case "202":
                 case "158":
@@ -26,13 +26,13 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "311":
                 case "312":
                 case "313":
-                    type = BankTransactionType.Value.TransferWire;
+                    type = BankTransactionType.Value.Transfer;
                     break;
                 case "401":
-                    type = BankTransactionType.Value.PaymentOrderX;
+                    type = BankTransactionType.Value.Transfer;
                     break;
                 case "501":
-                    type = BankTransactionType.Value.BankFee;
+                    type = BankTransactionType.Value.Charge;
                     break;
 
             }

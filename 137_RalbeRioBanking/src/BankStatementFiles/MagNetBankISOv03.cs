@@ -101,12 +101,10 @@ namespace RalbeRio.Banking.BankStatementFiles
                 this.ProcessTransaction(entry, bankStatement);
             }
 
-            // The credit entries total is written to SumDebit and the debit total to SumCredit,
-            // and the fallbacks follow the same crossed pairing.
-            bankStatement.SumDebit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true
+            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true
                 ? statement.TxsSummry.TtlCdtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side > 0).Sum(y => y.Amount);
-            bankStatement.SumCredit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true
+            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true
                 ? statement.TxsSummry.TtlDbtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side < 0).Sum(y => y.Amount);
 
@@ -220,7 +218,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     bankTransaction.TypeId = BankTransactionType.Value.Transfer;
                     break;
                 case "Költségelszámolás":
-                    bankTransaction.TypeId = BankTransactionType.Value.Fee;
+                    bankTransaction.TypeId = BankTransactionType.Value.Charge;
                     break;
             }
 

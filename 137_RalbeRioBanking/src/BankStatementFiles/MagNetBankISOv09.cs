@@ -228,7 +228,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
             else
             {
-                trans.TypeId = BankTransactionType.Value.BankType;
+                trans.TypeId = BankTransactionType.Value.Other;
             }
 
             bankStatement.Transactions.Add(trans);
@@ -242,7 +242,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// <returns></returns>
         public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
         {
-            transactionType = BankTransactionType.Value.BankType;
+            transactionType = BankTransactionType.Value.Other;
             var ret = true;
 
             switch (transactionCode)
@@ -256,18 +256,18 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "Jóváírás: Csop átutalás (bankon bel":
                 case "Átutalás (IG2)":
                 case "Átutalás (IB/IG2)":
-                    transactionType = BankTransactionType.Value.TransferWire;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
 
                 case "Költségelszámolás":
                 case "Érkezett bankkártya díj terhelés":
-                    transactionType = BankTransactionType.Value.BankFee;
+                    transactionType = BankTransactionType.Value.Charge;
                     break;
                 case "Kamatelszámolás":
                     transactionType = BankTransactionType.Value.Interest;
                     break;
                 case "Érkezett bankkártya terhelés":
-                    transactionType = BankTransactionType.Value.PaymentOrderX;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
                 default:
                     ret = false;

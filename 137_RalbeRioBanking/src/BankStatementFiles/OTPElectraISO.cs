@@ -318,7 +318,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "754+FT":
                 case "CAAC+G":
                 case "CAAC+CH":
-                    transactionType = BankTransactionType.Value.InterestAndCommissions;
+                    transactionType = BankTransactionType.Value.Interest;
                     break;
 
                 #endregion Interest and commissions
@@ -401,7 +401,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "CBIP+MAN":
                 case "CBA3+MAN":
                 case "326+FT":
-                    transactionType = BankTransactionType.Value.BankTransfer;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
 
                 #endregion Bank transfer
@@ -412,7 +412,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "764+FT":
                 case "772+FT":
                 case "773+FT":
-                    transactionType = BankTransactionType.Value.PurchaseSale;
+                    transactionType = BankTransactionType.Value.Other;
                     break;
 
                 #endregion Purchase/sale
@@ -449,7 +449,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "CBA3+M":
                 case "NTRF+M":
                 case "CBUT+M":
-                    transactionType = BankTransactionType.Value.Cashless;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
 
                 #endregion Cashless
@@ -458,7 +458,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 case "NTCK+M":
                 case "CBUJ+M":
-                    transactionType = BankTransactionType.Value.CashTransactions;
+                    transactionType = BankTransactionType.Value.Cash;
                     break;
 
                 #endregion Cash transactions
@@ -478,7 +478,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "NMSC+A":
                 case "CAAC+CI":
                 case "CAAC+DI":
-                    transactionType = BankTransactionType.Value.FeesAndCommissions;
+                    transactionType = BankTransactionType.Value.Charge;
                     break;
 
                 #endregion Fees and commissions
@@ -490,7 +490,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "NCHK+M":
                 case "205+FT":
                 case "207+FT":
-                    transactionType = BankTransactionType.Value.Cheque;
+                    transactionType = BankTransactionType.Value.PostCheck;
                     break;
 
                 #endregion Cheque

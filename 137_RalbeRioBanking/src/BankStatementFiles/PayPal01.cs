@@ -159,7 +159,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     CompletionDate = myStatement.VoucherDate,
                     Details = "SumCharge",
                     CurrentRate = 1M,
-                    TypeId = BankTransactionType.Value.InterestAndCommissions,
+                    TypeId = BankTransactionType.Value.Interest,
                 };
                 myStatement.Transactions.Add(bt);
             }
@@ -226,7 +226,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 trType == "Payment Received" ||
                 trType == "Express Checkout Payment Received")
             {
-                result = BankTransactionType.Value.BankTransfer;
+                result = BankTransactionType.Value.Transfer;
             }
             bankTransaction.TypeId = result;
         }

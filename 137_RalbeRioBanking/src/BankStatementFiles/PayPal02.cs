@@ -30,7 +30,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 trType == "Express Checkout Payment" ||
                 trType == "Express Checkout Payment Received")
             {
-                result = BankTransactionType.Value.BankTransfer;
+                result = BankTransactionType.Value.Transfer;
             }
             bankTransaction.TypeId = result;
         }

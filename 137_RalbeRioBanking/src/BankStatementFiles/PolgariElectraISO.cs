@@ -82,9 +82,9 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// Builds one statement record from a camt.053 Stmt element, including its balances,
         /// entries and credit/debit totals.
         /// </summary>
-        private BankingAddon.BankStatement CreateBankStatement(AccountStatement2 statement, int id)
+        private Jalsanex.BankingAddon.BankStatement CreateBankStatement(AccountStatement2 statement, int id)
         {
-            var bankStatement = new BankingAddon.BankStatement
+            var bankStatement = new Jalsanex.BankingAddon.BankStatement
             {
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
@@ -137,7 +137,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// Converts one Ntry into a transaction. Entries with no proprietary code, or with code
         /// "0", are left out entirely.
         /// </summary>
-        private void ProcessTransaction(ReportEntry2 transaction, BankingAddon.BankStatement bankStatement)
+        private void ProcessTransaction(ReportEntry2 transaction, Jalsanex.BankingAddon.BankStatement bankStatement)
         {
             var transactionCode = transaction.BkTxCd.Prtry?.Cd;
             if (string.IsNullOrEmpty(transactionCode) || transactionCode == "0")
@@ -147,7 +147,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             // Side is +1 only for CRDT; every other indicator counts as a debit. A missing amount
             // becomes 0.
-            BankingAddon.BankTransaction bankTransaction = new BankingAddon.BankTransaction
+            Jalsanex.BankingAddon.BankTransaction bankTransaction = new Jalsanex.BankingAddon.BankTransaction
             {
                 Number = transaction.NtryRef,
                 Side = transaction.CdtDbtInd == CreditDebitCode.CRDT ? 1 : -1,
@@ -298,8 +298,8 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             switch (transactionCode)
             {
-                case "501": transactionType = BankTransactionType.Value.Debit; break;
-                case "511": transactionType = BankTransactionType.Value.Deposit; break;
+                case "501": transactionType = BankTransactionType.Value.DirectDebit; break;
+                case "511": transactionType = BankTransactionType.Value.Cash; break;
                 case "310":
                 case "311":
                 case "158":
@@ -312,7 +312,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "644":
                 case "647":
                 case "648":
-                    transactionType = BankTransactionType.Value.Payment; break;
+                    transactionType = BankTransactionType.Value.Transfer; break;
                 // These codes map explicitly to Other and return true, so the ISO sub-family
                 // fallback is not tried for them.
                 case "622":

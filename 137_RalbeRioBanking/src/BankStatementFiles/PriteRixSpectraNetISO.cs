@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Jalsanex.BankingAddon;
 using Jalsanex.BankingAddon.ISO.CAMT.V02;
-using Cobra.Common;
 
 namespace RalbeRio.Banking.BankStatementFiles
 {
@@ -274,22 +273,22 @@ namespace RalbeRio.Banking.BankStatementFiles
             switch (transactionCode)
             {
                 case "017":
-                    transactionType = BankTransactionType.Value.IncomingDocument;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
 
                 case "5BE":
                 case "1BU":
                 case "SD0":
-                    transactionType = BankTransactionType.Value.BankTransfer;
+                    transactionType = BankTransactionType.Value.Transfer;
                     break;
 
                 case "5GO":
                 case "0GL":
-                    transactionType = BankTransactionType.Value.CashDeposit;
+                    transactionType = BankTransactionType.Value.Cash;
                     break;
 
                 case "011":
-                    transactionType = BankTransactionType.Value.CashWithdrawal;
+                    transactionType = BankTransactionType.Value.Cash;
                     break;
 
                 default:

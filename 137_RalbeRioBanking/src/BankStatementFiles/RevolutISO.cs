@@ -83,9 +83,9 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// <summary>
         /// Builds a statement from a version 12 Stmt element. The ordinal number is always 1.
         /// </summary>
-        private BankingAddon.BankStatement CreateBankStatement(ISO.CAMT.V12.AccountStatement13 statement, int id)
+        private Jalsanex.BankingAddon.BankStatement CreateBankStatement(ISO.CAMT.V12.AccountStatement13 statement, int id)
         {
-            var bankStatement = new BankingAddon.BankStatement
+            var bankStatement = new Jalsanex.BankingAddon.BankStatement
             {
                 Id = id,
                 OrdinalNumber = 1,
@@ -131,7 +131,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         /// Converts one version 12 entry. Only entries with status BOOK (any case) are imported;
         /// the ISO sub-family code acts as the transaction code.
         /// </summary>
-        private void ProcessTransaction(ISO.CAMT.V12.ReportEntry14 transaction, BankingAddon.BankStatement bankStatement)
+        private void ProcessTransaction(ISO.CAMT.V12.ReportEntry14 transaction, Jalsanex.BankingAddon.BankStatement bankStatement)
         {
             if (transaction.Sts?.Item?.ToUpper() != "BOOK")
             {
@@ -144,7 +144,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 return;
             }
 
-            BankingAddon.BankTransaction bankTransaction = new BankingAddon.BankTransaction
+            Jalsanex.BankingAddon.BankTransaction bankTransaction = new Jalsanex.BankingAddon.BankTransaction
             {
                 Number = transaction.AcctSvcrRef,
                 Side = transaction.CdtDbtInd == ISO.CAMT.V12.CreditDebitCode.CRDT ? 1 : -1,
@@ -256,7 +256,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             // There is no bank-specific table here; a sub-family code that does not match gives
             // Other.
-            if (BankingAddon.ISO.Util.TryParseBankTransactionCode(transaction.BkTxCd?.Domn?.Fmly?.SubFmlyCd, out var subTransactionType))
+            if (Jalsanex.BankingAddon.ISO.Util.TryParseBankTransactionCode(transaction.BkTxCd?.Domn?.Fmly?.SubFmlyCd, out var subTransactionType))
             {
                 bankTransaction.TypeId = subTransactionType;
             }

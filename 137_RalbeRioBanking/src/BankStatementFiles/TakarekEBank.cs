@@ -5,7 +5,6 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using Jalsanex.BankingAddon;
-using Cobra.Common;
 
 namespace RalbeRio.Banking.BankStatementFiles
 {
@@ -195,7 +194,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             {
                 case "158": // BAT_A_TRANSZFER_FOGADAS_IG2
                     details = "Átutalás (IG2)";
-                    transType = BankTransactionType.Value.BankTransfer;
+                    transType = BankTransactionType.Value.Transfer;
                     break;
 
                 case "163": // BAT_TRANSZFER_FOGADAS_UTOLAGOS_IG2
@@ -206,41 +205,41 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "212": // BAT_A_TRANSZFER_FOGADAS_IG2_2
                 case "0222": // Own assignment for a Priterix error (wrong length) of "ForintKiegyenlito".
                     details = null;
-                    transType = BankTransactionType.Value.BankTransfer;
+                    transType = BankTransactionType.Value.Transfer;
                     break;
 
                 case "310": // BAT_AFR_JOVAIRAS_SAVONBELUL
                     details = "AFR jóváírás bankon kívül";
-                    transType = BankTransactionType.Value.BankTransfer;
+                    transType = BankTransactionType.Value.Transfer;
                     // In Spectra, this transaction type has been translated to a wrong name. 
                     //		Hence, always check the original text file.
                     break;
 
                 case "312": // BAT_AFR_JOVAIRAS_SAVONBELUL
                     details = "AFR jóváírás bankon belül";
-                    transType = BankTransactionType.Value.BankTransfer;
+                    transType = BankTransactionType.Value.Transfer;
                     // In Spectra, this transaction type has been translated to a wrong name. 
                     //		Hence, always check the original text file.
                     break;
 
                 case "313": // BAT_AFR_TERHELES_SAVONBELUL
                     details = "AFR terhelés bankon belül";
-                    transType = BankTransactionType.Value.BankTransfer;
+                    transType = BankTransactionType.Value.Transfer;
                     // In Spectra, this transaction type has been translated to a wrong name. 
                     //		Hence, always check the original text file.
                     break;
 
                 case "501": // BAT_JUTALEK_JOVAIRAS
                 case "0072": // less characters than expected
-                    transType = BankTransactionType.Value.IncomingDocument;
+                    transType = BankTransactionType.Value.Transfer;
                     break;
 
                 case "502": // BAT_KAMATOK_JOVAIRAS
-                    transType = BankTransactionType.Value.InterestBearing;
+                    transType = BankTransactionType.Value.Interest;
                     break;
 
                 case "0044": //Priterix
-                    transType = BankTransactionType.Value.BankTransfer;
+                    transType = BankTransactionType.Value.Transfer;
                     break;
             }
 
@@ -272,7 +271,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 && !string.IsNullOrEmpty(trans.Details)
                 && trans.Details.Contains("Kamat jóváírás"))
             {
-                transType = BankTransactionType.Value.InterestBearing;
+                transType = BankTransactionType.Value.Interest;
             }
 
             trans.TypeId = transType;

@@ -98,10 +98,10 @@ namespace RalbeRio.Banking.BankTransferFiles
                 case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 166, 32);
                     break;
-                case BankTransferDetailLineType.Value.GeneralLedgerTransactionJournalItemName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 166, 32);
                     break;
-                case BankTransferDetailLineType.Value.FixedText:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(this.Detail1LineText, 166, 32);
                     break;
             }
@@ -113,10 +113,10 @@ namespace RalbeRio.Banking.BankTransferFiles
                 case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 198, 32);
                     break;
-                case BankTransferDetailLineType.Value.GeneralLedgerTransactionJournalItemName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 198, 32);
                     break;
-                case BankTransferDetailLineType.Value.FixedText:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(this.Detail2LineText, 198, 32);
                     break;
             }
@@ -128,10 +128,10 @@ namespace RalbeRio.Banking.BankTransferFiles
                 case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 230, 32);
                     break;
-                case BankTransferDetailLineType.Value.GeneralLedgerTransactionJournalItemName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 230, 32);
                     break;
-                case BankTransferDetailLineType.Value.FixedText:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(this.Detail3LineText, 230, 32);
                     break;
             }

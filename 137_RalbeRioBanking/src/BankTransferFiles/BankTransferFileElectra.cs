@@ -129,7 +129,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 
 			switch (Detail1LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 593, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -138,7 +138,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 593, 32);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail1LineText, 593, 32);
 					break;
 			}
@@ -146,7 +146,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 			
 			switch (Detail2LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 625, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -155,14 +155,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 625, 32);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail2LineText, 625, 32);
 					break;
 			}
 
 			switch (Detail3LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 657, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -171,7 +171,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 657, 32);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail3LineText, 657, 32);
 					break;
 			}
@@ -256,7 +256,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 
 			switch (Detail1LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 593, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -265,7 +265,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 593, 32);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail1LineText, 593, 32);
 					break;
 			}
@@ -273,7 +273,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 
 			switch (Detail2LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 625, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -282,14 +282,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 625, 32);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail2LineText, 625, 32);
 					break;
 			}
 
 			switch (Detail3LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 657, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -298,7 +298,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 657, 32);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail3LineText, 657, 32);
 					break;
 			}

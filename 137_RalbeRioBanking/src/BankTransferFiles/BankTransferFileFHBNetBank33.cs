@@ -125,46 +125,46 @@ namespace RalbeRio.Banking.BankTransferFiles
                     // shift the later columns.
                     switch (this.Detail1LineType)
                     {
-                        case BankTransferDetailLineType.Value.Empty:
+                        case BankTransferDetailLineType.Value.None:
                             line.Add(string.Empty);
                             break;
                         case BankTransferDetailLineType.Value.VoucherNum:
                             line.Add(QuotedString(n.VoucherNum));
                             break;
-                        case BankTransferDetailLineType.Value.PartnerName:
+                        case BankTransferDetailLineType.Value.Name:
                             line.Add(QuotedString(n.Name));
                             break;
-                        case BankTransferDetailLineType.Value.Literal:
+                        case BankTransferDetailLineType.Value.Text:
                             line.Add(QuotedString(this.Detail1LineText));
                             break;
                     }
                     switch (this.Detail2LineType)
                     {
-                        case BankTransferDetailLineType.Value.Empty:
+                        case BankTransferDetailLineType.Value.None:
                             line.Add(string.Empty);
                             break;
                         case BankTransferDetailLineType.Value.VoucherNum:
                             line.Add(QuotedString(n.VoucherNum));
                             break;
-                        case BankTransferDetailLineType.Value.PartnerName:
+                        case BankTransferDetailLineType.Value.Name:
                             line.Add(QuotedString(n.Name));
                             break;
-                        case BankTransferDetailLineType.Value.Literal:
+                        case BankTransferDetailLineType.Value.Text:
                             line.Add(QuotedString(this.Detail2LineText));
                             break;
                     }
                     switch (this.Detail3LineType)
                     {
-                        case BankTransferDetailLineType.Value.Empty:
+                        case BankTransferDetailLineType.Value.None:
                             line.Add(string.Empty);
                             break;
                         case BankTransferDetailLineType.Value.VoucherNum:
                             line.Add(QuotedString(n.VoucherNum));
                             break;
-                        case BankTransferDetailLineType.Value.PartnerName:
+                        case BankTransferDetailLineType.Value.Name:
                             line.Add(QuotedString(n.Name));
                             break;
-                        case BankTransferDetailLineType.Value.Literal:
+                        case BankTransferDetailLineType.Value.Text:
                             line.Add(QuotedString(this.Detail3LineText));
                             break;
                     }
@@ -299,13 +299,13 @@ WHERE
                         case BankTransferDetailLineType.Value.VoucherNum:
                             sb.Append(n.VoucherNum);
                             break;
-                        case BankTransferDetailLineType.Value.PartnerName:
+                        case BankTransferDetailLineType.Value.Name:
                             sb.Append(n.Name);
                             break;
-                        case BankTransferDetailLineType.Value.Literal:
+                        case BankTransferDetailLineType.Value.Text:
                             sb.Append(this.Detail1LineText);
                             break;
-                        case BankTransferDetailLineType.Value.Empty:
+                        case BankTransferDetailLineType.Value.None:
                             break;
                     }
                     sb.Append(" ");
@@ -314,13 +314,13 @@ WHERE
                         case BankTransferDetailLineType.Value.VoucherNum:
                             sb.Append(n.VoucherNum);
                             break;
-                        case BankTransferDetailLineType.Value.PartnerName:
+                        case BankTransferDetailLineType.Value.Name:
                             sb.Append(n.Name);
                             break;
-                        case BankTransferDetailLineType.Value.Literal:
+                        case BankTransferDetailLineType.Value.Text:
                             sb.Append(this.Detail2LineText);
                             break;
-                        case BankTransferDetailLineType.Value.Empty:
+                        case BankTransferDetailLineType.Value.None:
                             break;
                     }
                     sb.Append(" ");
@@ -329,13 +329,13 @@ WHERE
                         case BankTransferDetailLineType.Value.VoucherNum:
                             sb.Append(n.VoucherNum);
                             break;
-                        case BankTransferDetailLineType.Value.PartnerName:
+                        case BankTransferDetailLineType.Value.Name:
                             sb.Append(n.Name);
                             break;
-                        case BankTransferDetailLineType.Value.Literal:
+                        case BankTransferDetailLineType.Value.Text:
                             sb.Append(this.Detail3LineText);
                             break;
-                        case BankTransferDetailLineType.Value.Empty:
+                        case BankTransferDetailLineType.Value.None:
                             break;
                     }
 

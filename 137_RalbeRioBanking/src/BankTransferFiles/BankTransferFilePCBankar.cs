@@ -171,57 +171,57 @@ namespace RalbeRio.Banking.BankTransferFiles
 			// A type outside these four cases leaves that position unwritten.
 			switch (Detail1LineType)
 			{
-				case BankTransferDetailLineType.Value:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(String.Empty, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.VoucherNumber:
+				case BankTransferDetailLineType.Value.VoucherNum:
 					TransferLine.AddString(bankTransfer.VoucherNum, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.Name:
+				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.Comment:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail1LineText, 593, 32);
 					break;
 			}
 
 			switch (Detail2LineType)
 			{
-				case BankTransferDetailLineType.Value:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(String.Empty, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.VoucherNumber:
+				case BankTransferDetailLineType.Value.VoucherNum:
 					TransferLine.AddString(bankTransfer.VoucherNum, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.Name:
+				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.Comment:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail2LineText, 625, 32);
 					break;
 			}
 
 			switch (Detail3LineType)
 			{
-				case BankTransferDetailLineType.Value:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(String.Empty, 657, 32);
 					break;
 
-				case BankTransferDetailLineType.VoucherNumber:
+				case BankTransferDetailLineType.Value.VoucherNum:
 					TransferLine.AddString(bankTransfer.VoucherNum, 657, 32);
 					break;
 
-				case BankTransferDetailLineType.Name:
+				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 657, 32);
 					break;
 
-				case BankTransferDetailLineType.Comment:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail3LineText, 657, 32);
 					break;
 			}
@@ -371,57 +371,57 @@ namespace RalbeRio.Banking.BankTransferFiles
 
 			switch (Detail1LineType)
 			{
-				case BankTransferDetailLineType.Value:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(String.Empty, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.VoucherNumber:
+				case BankTransferDetailLineType.Value.VoucherNum:
 					TransferLine.AddString(bankTransfer.VoucherNum, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.Name:
+				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.Comment:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail1LineText, 593, 32);
 					break;
 			}
 
 			switch (Detail2LineType)
 			{
-				case BankTransferDetailLineType.Value:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(String.Empty, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.VoucherNumber:
+				case BankTransferDetailLineType.Value.VoucherNum:
 					TransferLine.AddString(bankTransfer.VoucherNum, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.Name:
+				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.Comment:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail2LineText, 625, 32);
 					break;
 			}
 
 			switch (Detail3LineType)
 			{
-				case BankTransferDetailLineType.Value:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(String.Empty, 657, 32);
 					break;
 
-				case BankTransferDetailLineType.VoucherNumber:
+				case BankTransferDetailLineType.Value.VoucherNum:
 					TransferLine.AddString(bankTransfer.VoucherNum, 657, 32);
 					break;
 
-				case BankTransferDetailLineType.Name:
+				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 657, 32);
 					break;
 
-				case BankTransferDetailLineType.Comment:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail3LineText, 657, 32);
 					break;
 			}

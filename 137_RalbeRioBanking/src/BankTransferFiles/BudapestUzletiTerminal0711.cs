@@ -96,13 +96,13 @@ namespace RalbeRio.Banking.BankTransferFiles
                 // keep their meaning.
                 switch (Detail1LineType)
                 {
-                    case BankTransferDetailLineType.Value.VoucherNumber:
+                    case BankTransferDetailLineType.Value.VoucherNum:
                         sb.AppendLine(bankTransfer.VoucherNum);
                         break;
-                    case BankTransferDetailLineType.Value.PartnerName:
+                    case BankTransferDetailLineType.Value.Name:
                         sb.AppendLine(bankTransfer.Name);
                         break;
-                    case BankTransferDetailLineType.Value.ConstValue:
+                    case BankTransferDetailLineType.Value.Text:
                         sb.AppendLine(Detail1LineText);
                         break;
                     case BankTransferDetailLineType.Value.None:
@@ -113,13 +113,13 @@ namespace RalbeRio.Banking.BankTransferFiles
                     case BankTransferDetailLineType.Value.None:
                         sb.AppendLine();
                         break;
-                    case BankTransferDetailLineType.Value.VoucherNumber:
+                    case BankTransferDetailLineType.Value.VoucherNum:
                         sb.AppendLine(bankTransfer.VoucherNum);
                         break;
-                    case BankTransferDetailLineType.Value.PartnerName:
+                    case BankTransferDetailLineType.Value.Name:
                         sb.AppendLine(bankTransfer.Name);
                         break;
-                    case BankTransferDetailLineType.Value.ConstValue:
+                    case BankTransferDetailLineType.Value.Text:
                         sb.AppendLine(Detail2LineText);
                         break;
                 }
@@ -128,13 +128,13 @@ namespace RalbeRio.Banking.BankTransferFiles
                     case BankTransferDetailLineType.Value.None:
                         sb.AppendLine();
                         break;
-                    case BankTransferDetailLineType.Value.VoucherNumber:
+                    case BankTransferDetailLineType.Value.VoucherNum:
                         sb.AppendLine(bankTransfer.VoucherNum);
                         break;
-                    case BankTransferDetailLineType.Value.PartnerName:
+                    case BankTransferDetailLineType.Value.Name:
                         sb.AppendLine(bankTransfer.Name);
                         break;
-                    case BankTransferDetailLineType.Value.ConstValue:
+                    case BankTransferDetailLineType.Value.Text:
                         sb.AppendLine(Detail3LineText);
                         break;
                 }

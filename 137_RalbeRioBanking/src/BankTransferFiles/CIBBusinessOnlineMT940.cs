@@ -169,7 +169,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 			payordLine.AddString(BankAccountNumber, 47, 24); // Megjelenítéshez a CIBNetben
 			switch (Detail3LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					payordLine.AddString(string.Empty, 71, 44);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -178,7 +178,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					payordLine.AddString(bankTransfer.Name, 71, 44);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					payordLine.AddString(Detail3LineText, 71, 44);
 					break;
 			}
@@ -193,7 +193,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 			payordLine.AddString(string.Empty, 204, 1);
 			switch (Detail1LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					payordLine.AddString(string.Empty, 205, 25);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -202,13 +202,13 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					payordLine.AddString(bankTransfer.Name, 205, 25);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					payordLine.AddString(Detail1LineText, 205, 25);
 					break;
 			}
 			switch (Detail2LineType)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					payordLine.AddString(string.Empty, 230, 27);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -217,7 +217,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					payordLine.AddString(bankTransfer.Name, 230, 27);
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					payordLine.AddString(Detail2LineText, 230, 27);
 					break;
 			}
@@ -342,10 +342,10 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					details += bankTransfer.Name;
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					details += Detail1LineText;
 					break;
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					break;
 			}
 			switch (Detail2LineType)
@@ -356,10 +356,10 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					details += bankTransfer.Name;
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					details += Detail2LineText;
 					break;
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					break;
 			}
 			switch (Detail3LineType)
@@ -370,10 +370,10 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					details += bankTransfer.Name;
 					break;
-				case BankTransferDetailLineType.Value.Other:
+				case BankTransferDetailLineType.Value.Text:
 					details += Detail3LineText;
 					break;
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					break;
 			}
 			payordLine.AddString(details, 633, 140);

@@ -163,7 +163,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 
 			// 16 tétel szabad szövegmező 1
 			switch (Detail1LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 593, 32);
 					break;
 
@@ -175,14 +175,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 					TransferLine.AddString(bankTransfer.Name, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail1LineText, 593, 32);
 					break;
 			}
 
 			// 17 tétel szabad szövegmező 2
 			switch (Detail2LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 625, 32);
 					break;
 
@@ -194,14 +194,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 					TransferLine.AddString(bankTransfer.Name, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail2LineText, 625, 32);
 					break;
 			}
 
 			// 18 tétel szabad szövegmező 3
 			switch (Detail3LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 657, 32);
 					break;
 
@@ -213,7 +213,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 					TransferLine.AddString(bankTransfer.Name, 657, 32);
 					break;
 
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail3LineText, 657, 32);
 					break;
 			}
@@ -339,7 +339,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 
 			// 17 tétel szabad szövegmező 1
 			switch (Detail1LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 593, 32);
 					break;
 
@@ -351,14 +351,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 					TransferLine.AddString(bankTransfer.Name, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail1LineText, 593, 32);
 					break;
 			}
 
 			// 18 tétel szabad szövegmező 2
 			switch (Detail2LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 625, 32);
 					break;
 
@@ -370,14 +370,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 					TransferLine.AddString(bankTransfer.Name, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail2LineText, 625, 32);
 					break;
 			}
 
 			// 19 tétel szabad szövegmező 3
 			switch (Detail3LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 657, 32);
 					break;
 
@@ -389,7 +389,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 					TransferLine.AddString(bankTransfer.Name, 657, 32);
 					break;
 
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail3LineText, 657, 32);
 					break;
 			}

@@ -1,7 +1,6 @@
 using System.IO.Compression;
 using System.Windows.Forms;
 using Jalsanex.BankingAddon;
-using RalbeRio.Banking.Common;
 
 namespace RalbeRio.Banking.BankTransferFiles
 {

@@ -155,57 +155,57 @@ namespace RalbeRio.Banking.BankTransferFiles
 					// these four cases adds nothing and shifts every later column.
 					switch (Detail1LineType)
 					{
-						case BankTransferDetailLineType.Value:
+						case BankTransferDetailLineType.Value.None:
 							values.Add(String.Empty);
 							break;
 
-						case BankTransferDetailLineType.VoucherNumber:
+						case BankTransferDetailLineType.Value.VoucherNum:
 							values.Add(QuotedString(n.VoucherNum));
 							break;
 
-						case BankTransferDetailLineType.Name:
+						case BankTransferDetailLineType.Value.Name:
 							values.Add(QuotedString(n.Name));
 							break;
 
-						case BankTransferDetailLineType.Comment:
+						case BankTransferDetailLineType.Value.Text:
 							values.Add(QuotedString(Detail1LineText));
 							break;
 					}
 
 					switch (Detail2LineType)
 					{
-						case BankTransferDetailLineType.Value:
+						case BankTransferDetailLineType.Value.None:
 							values.Add(String.Empty);
 							break;
 
-						case BankTransferDetailLineType.VoucherNumber:
+						case BankTransferDetailLineType.Value.VoucherNum:
 							values.Add(QuotedString(n.VoucherNum));
 							break;
 
-						case BankTransferDetailLineType.Name:
+						case BankTransferDetailLineType.Value.Name:
 							values.Add(QuotedString(n.Name));
 							break;
 
-						case BankTransferDetailLineType.Comment:
+						case BankTransferDetailLineType.Value.Text:
 							values.Add(QuotedString(Detail2LineText));
 							break;
 					}
 
 					switch (Detail3LineType)
 					{
-						case BankTransferDetailLineType.Value:
+						case BankTransferDetailLineType.Value.None:
 							values.Add(String.Empty);
 							break;
 
-						case BankTransferDetailLineType.VoucherNumber:
+						case BankTransferDetailLineType.Value.VoucherNum:
 							values.Add(QuotedString(n.VoucherNum));
 							break;
 
-						case BankTransferDetailLineType.Name:
+						case BankTransferDetailLineType.Value.Name:
 							values.Add(QuotedString(n.Name));
 							break;
 
-						case BankTransferDetailLineType.Comment:
+						case BankTransferDetailLineType.Value.Text:
 							values.Add(QuotedString(Detail3LineText));
 							break;
 					}
@@ -365,7 +365,7 @@ WHERE
 					values.Add(QuotedString(bankCountry));
 
 					// 7.
-					string bankAddress = Util.PostalAddress.MakeOneLine(bankFormat, bankZip, bankRegion, bankCity, bankStreet);
+					string bankAddress = Jalsanex.Util.PostalAddress.MakeOneLine(bankFormat, bankZip, bankRegion, bankCity, bankStreet);
 					// The bank name is cut to 32 characters and the address to 50, joined by "!",
 					// so the field is at most 83 characters long.
 					values.Add(QuotedString(bankName.Substring(0, Math.Min(bankName.Length, 32))
@@ -388,57 +388,57 @@ WHERE
 					var line = new StringBuilder();
 					switch (Detail1LineType)
 					{
-						case BankTransferDetailLineType.VoucherNumber:
+						case BankTransferDetailLineType.Value.VoucherNum:
 							line.Append(n.VoucherNum);
 							break;
 
-						case BankTransferDetailLineType.Name:
+						case BankTransferDetailLineType.Value.Name:
 							line.Append(n.Name);
 							break;
 
-						case BankTransferDetailLineType.Comment:
+						case BankTransferDetailLineType.Value.Text:
 							line.Append(Detail1LineText);
 							break;
 
-						case BankTransferDetailLineType.Value:
+						case BankTransferDetailLineType.Value.None:
 						default:
 							break;
 					}
 					line.Append(" ");
 					switch (Detail2LineType)
 					{
-						case BankTransferDetailLineType.VoucherNumber:
+						case BankTransferDetailLineType.Value.VoucherNum:
 							line.Append(n.VoucherNum);
 							break;
 
-						case BankTransferDetailLineType.Name:
+						case BankTransferDetailLineType.Value.Name:
 							line.Append(n.Name);
 							break;
 
-						case BankTransferDetailLineType.Comment:
+						case BankTransferDetailLineType.Value.Text:
 							line.Append(Detail2LineText);
 							break;
 
-						case BankTransferDetailLineType.Value:
+						case BankTransferDetailLineType.Value.None:
 						default:
 							break;
 					}
 					line.Append(" ");
 					switch (Detail3LineType)
 					{
-						case BankTransferDetailLineType.VoucherNumber:
+						case BankTransferDetailLineType.Value.VoucherNum:
 							line.Append(n.VoucherNum);
 							break;
 
-						case BankTransferDetailLineType.Name:
+						case BankTransferDetailLineType.Value.Name:
 							line.Append(n.Name);
 							break;
 
-						case BankTransferDetailLineType.Comment:
+						case BankTransferDetailLineType.Value.Text:
 							line.Append(Detail3LineText);
 							break;
 
-						case BankTransferDetailLineType.Value:
+						case BankTransferDetailLineType.Value.None:
 						default:
 							break;
 					}

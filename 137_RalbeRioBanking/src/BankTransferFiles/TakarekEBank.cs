@@ -156,7 +156,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 
 			// 16 tétel szabad szövegmező 1
 			switch (Detail1LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 593, 32);
 					break;
 
@@ -168,14 +168,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 					TransferLine.AddString(bankTransfer.Name, 593, 32);
 					break;
 
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail1LineText, 593, 32);
 					break;
 			}
 
 			// 17 tétel szabad szövegmező 2
 			switch (Detail2LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 625, 32);
 					break;
 
@@ -187,14 +187,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 					TransferLine.AddString(bankTransfer.Name, 625, 32);
 					break;
 
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail2LineText, 625, 32);
 					break;
 			}
 
 			// 18 tétel szabad szövegmező 3
 			switch (Detail3LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 657, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -203,7 +203,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 657, 32);
 					break;
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail3LineText, 657, 32);
 					break;
 			}
@@ -329,7 +329,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 
 			// 17 tétel szabad szövegmező 1
 			switch (Detail1LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 593, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -338,14 +338,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 593, 32);
 					break;
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail1LineText, 593, 32);
 					break;
 			}
 
 			// 18 tétel szabad szövegmező 2
 			switch (Detail2LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 625, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -354,14 +354,14 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 625, 32);
 					break;
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail2LineText, 625, 32);
 					break;
 			}
 
 			// 19 tétel szabad szövegmező 3
 			switch (Detail3LineType) {
-				case BankTransferDetailLineType.Value.Blank:
+				case BankTransferDetailLineType.Value.None:
 					TransferLine.AddString(string.Empty, 657, 32);
 					break;
 				case BankTransferDetailLineType.Value.VoucherNum:
@@ -370,7 +370,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 				case BankTransferDetailLineType.Value.Name:
 					TransferLine.AddString(bankTransfer.Name, 657, 32);
 					break;
-				case BankTransferDetailLineType.Value.Free:
+				case BankTransferDetailLineType.Value.Text:
 					TransferLine.AddString(Detail3LineText, 657, 32);
 					break;
 			}

@@ -135,13 +135,13 @@ namespace RalbeRio.Banking.BankTransferFiles
                 case BankTransferDetailLineType.Value.None:
                     TransferLine.AddString(string.Empty, 593, 32);
                     break;
-                case BankTransferDetailLineType.Value.VoucherNumber:
+                case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 593, 32);
                     break;
-                case BankTransferDetailLineType.Value.PartnerName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 593, 32);
                     break;
-                case BankTransferDetailLineType.Value.ConstValue:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(Detail1LineText, 593, 32);
                     break;
             }
@@ -150,13 +150,13 @@ namespace RalbeRio.Banking.BankTransferFiles
                 case BankTransferDetailLineType.Value.None:
                     TransferLine.AddString(string.Empty, 625, 32);
                     break;
-                case BankTransferDetailLineType.Value.VoucherNumber:
+                case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 625, 32);
                     break;
-                case BankTransferDetailLineType.Value.PartnerName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 625, 32);
                     break;
-                case BankTransferDetailLineType.Value.ConstValue:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(Detail2LineText, 625, 32);
                     break;
             }
@@ -165,13 +165,13 @@ namespace RalbeRio.Banking.BankTransferFiles
                 case BankTransferDetailLineType.Value.None:
                     TransferLine.AddString(string.Empty, 657, 32);
                     break;
-                case BankTransferDetailLineType.Value.VoucherNumber:
+                case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 657, 32);
                     break;
-                case BankTransferDetailLineType.Value.PartnerName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 657, 32);
                     break;
-                case BankTransferDetailLineType.Value.ConstValue:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(Detail3LineText, 657, 32);
                     break;
             }
@@ -251,13 +251,13 @@ WHERE
                 case BankTransferDetailLineType.Value.None:
                     TransferLine.AddString(string.Empty, 593, 32);
                     break;
-                case BankTransferDetailLineType.Value.VoucherNumber:
+                case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 593, 32);
                     break;
-                case BankTransferDetailLineType.Value.PartnerName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 593, 32);
                     break;
-                case BankTransferDetailLineType.Value.ConstValue:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(Detail1LineText, 593, 32);
                     break;
             }
@@ -266,13 +266,13 @@ WHERE
                 case BankTransferDetailLineType.Value.None:
                     TransferLine.AddString(string.Empty, 625, 32);
                     break;
-                case BankTransferDetailLineType.Value.VoucherNumber:
+                case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 625, 32);
                     break;
-                case BankTransferDetailLineType.Value.PartnerName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 625, 32);
                     break;
-                case BankTransferDetailLineType.Value.ConstValue:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(Detail2LineText, 625, 32);
                     break;
             }
@@ -281,13 +281,13 @@ WHERE
                 case BankTransferDetailLineType.Value.None:
                     TransferLine.AddString(string.Empty, 657, 32);
                     break;
-                case BankTransferDetailLineType.Value.VoucherNumber:
+                case BankTransferDetailLineType.Value.VoucherNum:
                     TransferLine.AddString(bankTransfer.VoucherNum, 657, 32);
                     break;
-                case BankTransferDetailLineType.Value.PartnerName:
+                case BankTransferDetailLineType.Value.Name:
                     TransferLine.AddString(bankTransfer.Name, 657, 32);
                     break;
-                case BankTransferDetailLineType.Value.ConstValue:
+                case BankTransferDetailLineType.Value.Text:
                     TransferLine.AddString(Detail3LineText, 657, 32);
                     break;
             }
