@@ -21,6 +21,10 @@ namespace Jalsanex.Util
             /// Checked, with a reservation to look at.
             /// </summary>
             Warning = 3,
+            /// <summary>
+            /// Checked: the service holds no such record (e.g. no taxpayer under the number).
+            /// </summary>
+            NotExist = 4,
         }
 
         #region Singleton
@@ -31,6 +35,7 @@ namespace Jalsanex.Util
             Names.Add(new EnumComboItem(Value.Valid, "Érvényes"));
             Names.Add(new EnumComboItem(Value.Invalid, "Érvénytelen"));
             Names.Add(new EnumComboItem(Value.Warning, "Figyelmeztetés"));
+            Names.Add(new EnumComboItem(Value.NotExist, "Nem létezik"));
         }
 
         public static DataValidity Instance

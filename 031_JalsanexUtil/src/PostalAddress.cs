@@ -25,5 +25,27 @@ namespace Jalsanex.Util
             }
             return result.Trim();
         }
+
+        /// <summary>
+        /// The line without a country format: "zip city region, street".
+        /// </summary>
+        public static string MakeOneLine(string zip, string region, string city, string street)
+        {
+            return MakeOneLine(null, zip, region, city, street);
+        }
+
+        /// <summary>
+        /// The street part: with a format its placeholders are {0} district, {1} public place name,
+        /// {2} its kind, {3} number, {4} building, {5} stairway, {6} storey and {7} door; without
+        /// one the parts that are given are joined by spaces ("Fő utca 1. B 2 3 4").
+        /// </summary>
+        public static string MakeStreet(string format, string district, string publicPlaceName, string publicPlaceKind, string publicPlaceNumber,
+            string building, string stairway, string storey, string doorNumber)
+        {
+            var parts = new[] { district, publicPlaceName, publicPlaceKind, publicPlaceNumber, building, stairway, storey, doorNumber };
+            if (!string.IsNullOrWhiteSpace(format))
+                return string.Format(format, parts.Select(s => (object)(s ?? string.Empty)).ToArray()).Trim();
+            return string.Join(" ", parts.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s.Trim()));
+        }
     }
 }

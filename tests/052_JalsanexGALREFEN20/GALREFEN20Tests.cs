@@ -128,7 +128,7 @@ namespace Tests.GALREFEN20
             Assert.Equal(0.2126m, GALREFENUtil.CalculateVatContent(21.27m, 100m));
             Assert.Equal(0.0476m, GALREFENUtil.CalculateVatContent(5m, 105m));
             Assert.Throws<DivideByZeroException>(() => GALREFENUtil.CalculateVatContent(1m, 0m));
-            Assert.Equal(PaymentMethodType.TRANSFER, GALREFENUtil.GetPaymentMethodType(PaymentMode.Mode.SIMPLE));
+            Assert.Equal(PaymentMethodType.TRANSFER, GALREFENUtil.GetPaymentMethodType(Jalsanex.GALREFEN20.PaymentMode.Mode.SIMPLE));
 
             var query = new QueryTaxPayer(new ServiceUri(true), User(), Software());
             Assert.True(query.GetTaxPayerInfo("123", out BasicResponseType response));

@@ -195,7 +195,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 line = lines[0];
 
                 // K must come before N, because N is read as partner currency or account only once
-                // K has set the type to BankTransfer.
+                // K has set the type to Transfer.
                 switch (line[0])
                 {
                     case 'K':

@@ -184,7 +184,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 switch (line[0])
                 {
                     case 'N':
-                        // For Wire transactions an 'N' line carries partner data. Every other type
+                        // For Transfer transactions an 'N' line carries partner data. Every other type
                         // appends the line to Details without trimming.
                         if (trx.TypeId == BankTransactionType.Value.Transfer)
                         {
@@ -214,7 +214,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         }
                         break;
                     case 'O':
-                        // For a Wire whose 'N' line was read as a currency line, the 'O' line is
+                        // For a Transfer whose 'N' line was read as a currency line, the 'O' line is
                         // ignored. Otherwise the 'O' line gives the partner name.
                         if (trx.TypeId == BankTransactionType.Value.Transfer)
                         {

@@ -137,7 +137,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
         /// <summary>
         /// This override is left empty so that the base rule does not overwrite TypeId. The base
-        /// rule sets Wire whenever a partner account is present, which would replace the type
+        /// rule sets Transfer whenever a partner account is present, which would replace the type
         /// chosen above.
         /// </summary>
         protected override void ProcessTransactionTypeText(BankTransaction bankTransaction)

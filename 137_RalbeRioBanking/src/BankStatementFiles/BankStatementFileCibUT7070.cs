@@ -229,7 +229,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                   break;
 
                default:
-                  // Unknown codes outside HUF become None instead of keeping an earlier type.
+                  // Unknown codes outside HUF become Other instead of keeping an earlier type.
                   bankTransaction.TypeId = BankTransactionType.Value.Other;
                   break;
             }

@@ -785,7 +785,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 					break;
 
 				// Codes 010 to 015 and 017 have no description in the tables above either; only
-				// 010 is mapped to Ugyfel.
+				// 010 is mapped to Transfer.
 				case "010":
 					bankTransaction.TypeId = BankTransactionType.Value.Transfer;
 					break;

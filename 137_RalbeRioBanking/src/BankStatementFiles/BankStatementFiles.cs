@@ -570,7 +570,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
 
 
         /// <summary>
-        /// Unknown codes fall to the default branch and become Nominal, so every transaction gets a
+        /// Unknown codes fall to the default branch and become Other, so every transaction gets a
         /// type.
         /// </summary>
         protected virtual void ProcessTransactionTypeText(BankTransaction bankTransaction) {
@@ -917,7 +917,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
         }
 
         protected virtual void SetupTransactionType(BankTransaction trans) {
-            // Default bank transaction type is Nominal
+            // Default bank transaction type is Other
             trans.TypeId = BankTransactionType.Value.Other;
         }
         #endregion
@@ -944,7 +944,7 @@ namespace RalbeRio.Banking.BankStatementFiles {
 
         /// <summary>
         /// Type text is the six-character field from columns 2-7, trimmed; codes not listed stay
-        /// Nominal.
+        /// Other.
         /// </summary>
         protected override void SetupTransactionType(BankTransaction trans) {
             var value = BankTransactionType.Value.Other;

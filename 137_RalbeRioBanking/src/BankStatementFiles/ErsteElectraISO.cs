@@ -235,7 +235,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 tran.Details = details.ToString();
             }
             // The bank's own proprietary code is tried first, then the ISO sub-family code, and
-            // anything else is Unknown.
+            // anything else is Other.
             BankTransactionType.Value type;
             if (TryParseBankTransactionCode(tran.TypeText, out type))
             {
@@ -255,7 +255,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
         /// <summary>
         /// Maps this bank's proprietary transaction codes to payment, fee or interest; returns
-        /// false and Unknown for codes not listed, and the match is case-sensitive.
+        /// false and Other for codes not listed, and the match is case-sensitive.
         /// </summary>
         public bool TryParseBankTransactionCode(string transactionCode, out BankTransactionType.Value transactionType)
         {

@@ -308,7 +308,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 case "648": // Átvezető egyenleg visszavezetése lejáratkor (kamatszámítás miatt)
                     transactionType = BankTransactionType.Value.Transfer;
                     break;
-                // These codes are explicitly listed as Unknown so they return true and suppress
+                // These codes are explicitly listed as Other so they return true and suppress
                 // the ISO subfamily fallback.
                 case "622": // Vegyes terhelés ügyfélmegbízással
                 case "623": // Vegyes terhelés banki megbízással

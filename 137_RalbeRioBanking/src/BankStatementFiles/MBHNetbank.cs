@@ -12,7 +12,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
         protected override void SetupTransactionType(BankTransaction trans)
         {
-            // Codes not listed keep the generic BankType.
+            // Codes not listed keep the generic Other.
             BankTransactionType.Value type = BankTransactionType.Value.Other;
 
             switch (trans.TypeText)

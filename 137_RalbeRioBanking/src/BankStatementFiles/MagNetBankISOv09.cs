@@ -217,7 +217,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
             trans.Details = details.ToString();
             // The bank's own text codes are tried first, then the ISO sub-family code, then the
-            // generic BankType.
+            // generic Other.
             if (TryParseBankTransactionCode(trans.TypeText, out code))
             {
                 trans.TypeId=code ;
