@@ -1,4 +1,7 @@
+using System;
+using System.ComponentModel;
 using System.Data.SqlClient;
+using System.Reflection;
 
 namespace Jalsanex.Db
 {
@@ -53,6 +56,103 @@ namespace Jalsanex.Db
 				builder.Password = password ?? string.Empty;
 			}
 			return builder.ConnectionString;
+		}
+
+		/// <summary>
+		/// Points every table adapter that a field of owner holds at the connection and transaction,
+		/// and gives their commands the timeout in seconds (0 or less keeps theirs).
+		/// </summary>
+		public static void SetConnection(object owner, SqlConnection connection, SqlTransaction transaction, int commandTimeout)
+		{
+			const BindingFlags fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			for (Type type = owner.GetType(); type != null; type = type.BaseType)
+			{
+				foreach (FieldInfo field in type.GetFields(fields))
+				{
+					object value = field.GetValue(owner);
+					if (value is Component && value.GetType().GetProperty("Connection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null)
+					{
+						SetTableAdapterConnection(value, connection, transaction, commandTimeout);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Sets a generated table adapter's (internal) Connection and Transaction, and the timeout of
+		/// its commands in seconds (0 or less keeps theirs).
+		/// </summary>
+		public static void SetTableAdapterConnection(object tableAdapter, SqlConnection connection, SqlTransaction transaction, int commandTimeout)
+		{
+			const BindingFlags members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+			Type type = tableAdapter.GetType();
+			type.GetProperty("Connection", members)?.SetValue(tableAdapter, connection);
+			type.GetProperty("Transaction", members)?.SetValue(tableAdapter, transaction);
+			if (commandTimeout <= 0)
+				return;
+			if (type.GetProperty("CommandCollection", members)?.GetValue(tableAdapter) is SqlCommand[] commands)
+				foreach (SqlCommand command in commands)
+					if (command != null)
+						command.CommandTimeout = commandTimeout;
+			if (type.GetProperty("Adapter", members)?.GetValue(tableAdapter) is SqlDataAdapter adapter)
+				foreach (SqlCommand command in new[] { adapter.InsertCommand, adapter.UpdateCommand, adapter.DeleteCommand })
+					if (command != null)
+						command.CommandTimeout = commandTimeout;
+		}
+
+		public static void SetConnection(object owner, SqlConnection connection)
+		{
+			SetConnection(owner, connection, null, 0);
+		}
+
+		public static void SetConnection(object owner, SqlConnection connection, int commandTimeout)
+		{
+			SetConnection(owner, connection, null, commandTimeout);
+		}
+
+		public static void SetConnection(object owner, SqlConnection connection, SqlTransaction transaction)
+		{
+			SetConnection(owner, connection, transaction, 0);
+		}
+
+		public static void SetTableAdapterConnection(object tableAdapter, SqlConnection connection)
+		{
+			SetTableAdapterConnection(tableAdapter, connection, null, 0);
+		}
+
+		public static void SetTableAdapterConnection(object tableAdapter, SqlConnection connection, SqlTransaction transaction)
+		{
+			SetTableAdapterConnection(tableAdapter, connection, transaction, 0);
+		}
+
+		/// <summary>
+		/// Gives the commands of a table adapter's command collection the timeout in seconds.
+		/// </summary>
+		public static void SetCommandCollectionTimeout(object tableAdapter, int commandTimeout = 1000)
+		{
+			PropertyInfo property = tableAdapter.GetType().GetProperty("CommandCollection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			if (property?.GetValue(tableAdapter) is SqlCommand[] commands)
+				foreach (SqlCommand command in commands)
+					if (command != null)
+						command.CommandTimeout = commandTimeout;
+		}
+
+		/// <summary>
+		/// Points only the commands of a table adapter's command collection (its scalar and
+		/// non-query methods) at the connection and transaction, with the timeout in seconds.
+		/// </summary>
+		public static void SetCommandCollectionConnection(object tableAdapter, SqlConnection connection, SqlTransaction transaction, int commandTimeout)
+		{
+			PropertyInfo property = tableAdapter.GetType().GetProperty("CommandCollection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			if (property?.GetValue(tableAdapter) is SqlCommand[] commands)
+				foreach (SqlCommand command in commands)
+					if (command != null)
+					{
+						command.Connection = connection;
+						command.Transaction = transaction;
+						if (commandTimeout > 0)
+							command.CommandTimeout = commandTimeout;
+					}
 		}
 
 		/// <summary>

@@ -60,5 +60,22 @@ namespace Jalsanex.Context
 			}
 			return details;
 		}
+
+		/// <summary>
+		/// The program's folder for its own files: [ApplicationData]\[Company]\[Product].
+		/// </summary>
+		public string AppDataFolder
+		{
+			get { return UI.CApplicationContext.AppDataFolder; }
+		}
+
+		/// <summary>
+		/// Appends the time and the exception's full details to ErrorLog.txt in <see cref="AppDataFolder"/>.
+		/// </summary>
+		public void Log(Exception ex)
+		{
+			System.IO.File.AppendAllText(System.IO.Path.Combine(AppDataFolder, "ErrorLog.txt"),
+				DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine + CreateDetails(ex, false, "Exception:", "InnerException:", true, int.MaxValue) + Environment.NewLine + Environment.NewLine);
+		}
 	}
 }

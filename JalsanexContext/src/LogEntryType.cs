@@ -9,5 +9,6 @@ namespace Jalsanex.Context
 		Error = 1,
 		Warning = 2,
 		Information = 3,
+		Info = Information,
 	}
 }
