@@ -149,7 +149,7 @@ namespace AC420MDrv
 		bool Mode650 { get; set; }
 
 		/// <summary>
-		/// DispIds 226, 229 and 230 are absent here, so these numbers cannot be derived by counting
+		/// DispIds 226 and 229 are properties and 230 is absent, so these numbers cannot be derived by counting
 		/// members.
 		/// </summary>
 		[DispId(227)]

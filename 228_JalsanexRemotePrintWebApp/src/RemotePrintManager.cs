@@ -448,7 +448,7 @@ WHERE
         /// Returns false for a blank or unparsable string. Guid.Parse throws on bad input, and the
         /// catch turns that into false.
         /// </summary>
-        public bool ProcessVoucherGuid(string voucher, bool allowNonExistent = false)
+        public bool ProcessVoucherGuid(string voucher, bool allowVoucherAdd = false)
         {
             if (String.IsNullOrWhiteSpace(voucher)) return false;
             try
@@ -480,10 +480,10 @@ WHERE
                     }
                 }
             }
-            // With allowNonExistent, an unknown GUID still returns true and leaves
+            // With allowVoucherAdd, an unknown GUID still returns true and leaves
             // RemotePrintVoucherId at 0. StoreVoucher then takes that 0 as the signal to insert a
             // new voucher.
-            if ((!allowNonExistent) && (RemotePrintVoucherId == 0)) return false;
+            if ((!allowVoucherAdd) && (RemotePrintVoucherId == 0)) return false;
             return true;
         }
 
@@ -658,7 +658,7 @@ WHERE
             {
                 StoreRecipient(recipient);
             }
-            Notification.Notification notification = CreateNotification(false, recipients);
+            Notification notification = CreateNotification(false, recipients);
             // Saved before processing, because the notification and its recipient rows are tied to
             // NotificationRow.Id.
             notification.Save();
@@ -706,7 +706,7 @@ WHERE
         public void SendVoucherCopy(List<Recipient> recipients)
         {
             LoadVoucherData();
-            Notification.Notification notification = CreateNotification(true, recipients);
+            Notification notification = CreateNotification(true, recipients);
             var attachment = notification.NotificationDataSet.NotificationAttachment.NewNotificationAttachmentRow();
             attachment.FileStoreId = FileStoreUtils.GetImageFileStoreId(RemotePrintVoucherId, mConnection, mTransaction); // Kép csatolása
             attachment.NotificationId = notification.NotificationRow.Id;
@@ -1159,9 +1159,9 @@ ORDER BY
         /// and relies on the template loaded with the English fallback. Outside invoices, the
         /// type-specific labels are Hungarian whatever LanguageId is.
         /// </summary>
-        private Notification.Notification CreateNotification(bool isCopy, List<Recipient> recipients)
+        private Notification CreateNotification(bool isCopy, List<Recipient> recipients)
         {
-            var notification = new Notification.Notification(RemotePrintUserId, RemotePrintVoucherGuid, mConnection, mTransaction);
+            var notification = new Notification(RemotePrintUserId, RemotePrintVoucherGuid, mConnection, mTransaction);
             // The voucher GUID goes after '#', so the browser keeps it on the client and does not
             // send it in the request path.
             string voucherLink = $"https://{this.HostAddress}#{RemotePrintVoucherGuid}";

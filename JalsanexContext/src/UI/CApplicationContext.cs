@@ -11,6 +11,15 @@ namespace Jalsanex.Context.UI
 	public class CApplicationContext : ApplicationContext
 	{
 		/// <summary>
+		/// Runs the program until mainForm closes; a splash on screen closes when mainForm appears.
+		/// </summary>
+		public CApplicationContext(Form mainForm)
+			: base(mainForm)
+		{
+			mainForm.Shown += (sender, e) => SplashScreen.Close();
+		}
+
+		/// <summary>
 		/// [ApplicationData]\[Company]\[Product], created on first use.
 		/// </summary>
 		public static string AppDataFolder

@@ -1,0 +1,1 @@
+<%@ Application Language="C#" Inherits="Jalsanex.RemotePrint.WebApp.WebApiApplication" %>

@@ -1,0 +1,15 @@
+// Written from its callers in this web app (VoucherController, RemotePrintManager): the JSON
+// contract of the remote print REST API.
+using System;
+using System.Collections.Generic;
+
+namespace Jalsanex.RemotePrint.Models
+{
+    /// <summary>
+    /// The addressees a copy of the voucher is sent to.
+    /// </summary>
+    public class VoucherSendCopyRequest
+    {
+        public List<Recipient> Recipients { get; set; }
+    }
+}
