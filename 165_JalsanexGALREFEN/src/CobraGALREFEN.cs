@@ -148,7 +148,7 @@ namespace Jalsanex.GALREFEN
         /// <summary>
         /// Authentication validaty state.
         /// </summary>
-        [System.ComponentModel.DefaultValue(DataValidity.Value.Initial)]
+        [System.ComponentModel.DefaultValue(DataValidity.Value.Undefined)]
         public DataValidity.Value Validity { get; set; }
 
         #endregion
@@ -968,7 +968,7 @@ namespace Jalsanex.GALREFEN
         /// <returns>True on success; otherwise false</returns>
         public bool GetPartnerInfo(string vatNumber, out DataValidity.Value validity, out GALREFENPartnerInfo partnerInfo, out string message)
         {
-            validity = DataValidity.Value.Initial;
+            validity = DataValidity.Value.Undefined;
             partnerInfo = null;
 
             if (!ValidatedSettings())
@@ -1086,13 +1086,13 @@ namespace Jalsanex.GALREFEN
                 return false;
 
             Exception exception = null;
-            DataValidity.Value validity = DataValidity.Value.Initial;
+            DataValidity.Value validity = DataValidity.Value.Undefined;
             GALREFENPartnerInfo partnerInfo = null;
             try
             {
                 string message;
                 // The return value and message are discarded; when settings are not validated or
-                // the service is down, validity stays Initial and the method returns false with
+                // the service is down, validity stays Undefined and the method returns false with
                 // only the value shown.
                 this.GetPartnerInfo(value, out validity, out partnerInfo, out message);
             }
@@ -1114,9 +1114,9 @@ namespace Jalsanex.GALREFEN
             bool valid = validity == DataValidity.Value.Valid;
 
             StringBuilder builder = new StringBuilder();
-            // Adds a state name only for validities strictly above Initial up to Invalid, so
-            // Initial and any later enum members produce no state line.
-            if (validity > DataValidity.Value.Initial && validity <= DataValidity.Value.Invalid)
+            // Adds a state name only for validities strictly above Undefined up to Invalid, so
+            // Undefined and any later enum members (Warning, NotExist) produce no state line.
+            if (validity > DataValidity.Value.Undefined && validity <= DataValidity.Value.Invalid)
                 builder.AppendLine(DataValidity.Instance.Name(validity));
 
             if (valid)

@@ -321,9 +321,9 @@ namespace Jalsanex.GALREFEN
             ReadOnly = true;
             NullText = NullTextDefault;
             SmallImages = Images;
-            // Index -1 uses no image, and the text is empty, so NotSet shows neither a glyph nor a
+            // Index -1 uses no image, and the text is empty, so Initial shows neither a glyph nor a
             // label.
-            Items.Add(new ImageComboBoxItem(string.Empty, (int)GALREFENState.Value.NotSet, -1));
+            Items.Add(new ImageComboBoxItem(string.Empty, (int)GALREFENState.Value.Initial, -1));
             // From here the image indices 0 to 5 follow the six images added in the registration
             // method, in that order.
             Items.Add(new ImageComboBoxItem(LocalText.GALREFENState_Processing, (int)GALREFENState.Value.Processing, 0));

@@ -35,7 +35,7 @@ namespace Jalsanex.GALREFEN
                     #region Writing LOG
 
                     // The service result is stored as 1 for OK and -1 for any other function code.
-                    int funcResultCode = response.result.funcCode == GeneralResponseResultType.OK ? 1 : -1;
+                    int funcResultCode = response.result.funcCode == FunctionCodeType.OK ? 1 : -1;
 
                     taInterfaceLog.Connection = conn;
                     taInterfaceInvoiceLog.Connection = conn;
@@ -183,7 +183,7 @@ namespace Jalsanex.GALREFEN
 
                     #region Writing LOG
 
-                    int funcResultCode = errorResponse.result.funcCode == GeneralResponseResultType.OK ? 1 : -1;
+                    int funcResultCode = errorResponse.result.funcCode == FunctionCodeType.OK ? 1 : -1;
 
                     taInterfaceLog.Connection = conn;
                     taInterfaceInvoiceLog.Connection = conn;
@@ -239,12 +239,12 @@ namespace Jalsanex.GALREFEN
         /// final states. Under msgStatus it returns the validation text meant for the user, and
         /// businessMsg is true when any business error or warning came back.
         /// </summary>
-        public static InvoiceStatus.Value WriteQueryInvoiceStatusLog(string AFunctionName, QueryInvoiceStatusResponse response, string xmlResponse, int invoiceId, string invoiceMessage,
+        public static GALREFENInvoiceStatus.Value WriteQueryInvoiceStatusLog(string AFunctionName, QueryInvoiceStatusResponse response, string xmlResponse, int invoiceId, string invoiceMessage,
                                                                      out string msgStatus, out bool businessMsg, bool testMode)
         {
             // The default RECEIVED is what comes back when there are no processing results or when
             // logging throws before the status is known.
-            InvoiceStatus.Value invoiceStatusValue = InvoiceStatus.Value.RECEIVED;
+            GALREFENInvoiceStatus.Value invoiceStatusValue = GALREFENInvoiceStatus.Value.Received;
             msgStatus = string.Empty;
             businessMsg = false;
             try
@@ -263,10 +263,10 @@ namespace Jalsanex.GALREFEN
                     {
                         switch (prt.invoiceStatus)
                         {
-                            case InvoiceStatusType.DONE: invoiceStatusValue = InvoiceStatus.Value.DONE; break;
-                            case InvoiceStatusType.ABORTED: invoiceStatusValue = InvoiceStatus.Value.ABORTED; break;
-                            case InvoiceStatusType.PROCESSING: invoiceStatusValue = InvoiceStatus.Value.PROCESSING; break;
-                            case InvoiceStatusType.RECEIVED: invoiceStatusValue = InvoiceStatus.Value.RECEIVED; break;
+                            case InvoiceStatusType.DONE: invoiceStatusValue = GALREFENInvoiceStatus.Value.Done; break;
+                            case InvoiceStatusType.ABORTED: invoiceStatusValue = GALREFENInvoiceStatus.Value.Aborted; break;
+                            case InvoiceStatusType.PROCESSING: invoiceStatusValue = GALREFENInvoiceStatus.Value.Processing; break;
+                            case InvoiceStatusType.RECEIVED: invoiceStatusValue = GALREFENInvoiceStatus.Value.Received; break;
                         }
 
                         if (prt.technicalValidationMessages != null)
@@ -295,7 +295,7 @@ namespace Jalsanex.GALREFEN
 
                     // For RECEIVED and PROCESSING nothing is written, so every poll of an
                     // unfinished invoice leaves no log row. Only DONE and ABORTED are logged.
-                    if (invoiceStatusValue != InvoiceStatus.Value.DONE && invoiceStatusValue != InvoiceStatus.Value.ABORTED) return invoiceStatusValue;
+                    if (invoiceStatusValue != GALREFENInvoiceStatus.Value.Done && invoiceStatusValue != GALREFENInvoiceStatus.Value.Aborted) return invoiceStatusValue;
 
                     GALREFENInterfaceLoggerDataSet ds = new GALREFENInterfaceLoggerDataSet();
 
@@ -304,7 +304,7 @@ namespace Jalsanex.GALREFEN
 
                     #region Writing LOG
 
-                    int funcResultCode = response.result.funcCode == GeneralResponseResultType.OK ? 1 : -1;
+                    int funcResultCode = response.result.funcCode == FunctionCodeType.OK ? 1 : -1;
 
                     taInterfaceLog.Connection = conn;
                     taInterfaceInvoiceLog.Connection = conn;

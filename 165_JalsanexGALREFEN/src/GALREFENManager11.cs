@@ -54,11 +54,11 @@ namespace Jalsanex.GALREFEN
 
         public Boolean GetPartnerInfo(String vatNumber, out DataValidity.Value validity, out GALREFENPartnerInfo partnerInfo, out String message)
         {
-            validity = DataValidity.Value.None;
+            validity = DataValidity.Value.Undefined;
             partnerInfo = null;
             message = null;
 
-            // An empty tax number makes no service call and reports success with validity None and
+            // An empty tax number makes no service call and reports success with validity Undefined and
             // no partner data.
             if (String.IsNullOrEmpty(vatNumber))
             {
@@ -73,7 +73,7 @@ namespace Jalsanex.GALREFEN
                 if (basicResponse is V11.QueryTaxpayerResponse)
                 {
                     V11.QueryTaxpayerResponse response = basicResponse as V11.QueryTaxpayerResponse;
-                    if (response.result.funcCode == V11.FuncCodeType.OK)
+                    if (response.result.funcCode == V11.FunctionCodeType.OK)
                     {
                         // Without the validity flag the answer counts as a failure: the method
                         // returns false and passes on the service's own message.
@@ -214,7 +214,7 @@ namespace Jalsanex.GALREFEN
                 V11.TokenExchangeResponse tokenExchangeResponse = basicResponse as V11.TokenExchangeResponse;
                 if (tokenExchangeResponse != null)
                 {
-                    if (tokenExchangeResponse.result.funcCode == V11.FuncCodeType.OK)
+                    if (tokenExchangeResponse.result.funcCode == V11.FunctionCodeType.OK)
                     {
                         // The exchange token arrives encrypted and is decrypted with the UTF-8
                         // bytes of the replacement key; a wrong key gives an unusable token, which
@@ -231,7 +231,7 @@ namespace Jalsanex.GALREFEN
                             if (basicResponse is V11.ManageInvoiceResponse)
                             {
                                 V11.ManageInvoiceResponse manageInvoiceResponse = basicResponse as V11.ManageInvoiceResponse;
-                                if (manageInvoiceResponse.result.funcCode == V11.FuncCodeType.OK)
+                                if (manageInvoiceResponse.result.funcCode == V11.FunctionCodeType.OK)
                                 {
                                     rslt = true;
                                 }
@@ -296,7 +296,7 @@ namespace Jalsanex.GALREFEN
                 V11.QueryInvoiceStatusResponse response = basicResponse as V11.QueryInvoiceStatusResponse;
                 if (response != null)
                 {
-                    if (response.result.funcCode == V11.FuncCodeType.OK)
+                    if (response.result.funcCode == V11.FunctionCodeType.OK)
                     {
                         if(response.processingResults != null)
                         {
@@ -480,7 +480,7 @@ namespace Jalsanex.GALREFEN
                 V11.TokenExchangeResponse tokenExchangeResponse = basicResponse as V11.TokenExchangeResponse;
                 if (tokenExchangeResponse != null)
                 {
-                    if (tokenExchangeResponse.result.funcCode == V11.FuncCodeType.OK)
+                    if (tokenExchangeResponse.result.funcCode == V11.FunctionCodeType.OK)
                     {
                         String exchangeToken = V11.GALREFENUtil.DecodeAES128ECB(tokenExchangeResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
                                                 
@@ -501,7 +501,7 @@ namespace Jalsanex.GALREFEN
                             V11.ManageInvoiceResponse manageInvoiceResponse = basicResponse as V11.ManageInvoiceResponse;
                             if (manageInvoiceResponse != null)
                             {
-                                if (manageInvoiceResponse.result.funcCode == V11.FuncCodeType.OK)
+                                if (manageInvoiceResponse.result.funcCode == V11.FunctionCodeType.OK)
                                 {
                                     // The transaction id is what GetInvoiceInfo needs later to
                                     // read the processing status.

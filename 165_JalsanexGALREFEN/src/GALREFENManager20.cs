@@ -89,20 +89,20 @@ namespace Jalsanex.GALREFEN
 				}
 				// A successful call with no response object still returns true, but serverTime
 				// stays the local time captured before the call.
-				message = GALREFENUtil.BasicMessage(response);
+				message = V20.GALREFENUtil.BasicMessage(response);
 				return true;
 			}
-			message = GALREFENUtil.BasicMessage(response);
+			message = V20.GALREFENUtil.BasicMessage(response);
 			return false;
 		}
 
 		public bool GetPartnerInfo(string vatNumber, out DataValidity.Value validity, out GALREFENPartnerInfo partnerInfo, out string message)
 		{
-			validity = DataValidity.Value.Unknown;
+			validity = DataValidity.Value.Undefined;
 			partnerInfo = null;
 			message = null;
 
-			// An empty tax number is not an error: it returns true with Unknown validity and no
+			// An empty tax number is not an error: it returns true with Undefined validity and no
 			// partner info.
 			if (string.IsNullOrEmpty(vatNumber))
 				return true;
@@ -111,9 +111,9 @@ namespace Jalsanex.GALREFEN
 
 			if (service.GetTaxPayerInfo(vatNumber, out var response))
 			{
-				if (response is QueryTaxpayerResponse taxpayerResult)
+				if (response is V20.QueryTaxpayerResponse taxpayerResult)
 				{
-					if (taxpayerResult.result.funcCode == ResultFunctionCode.OK)
+					if (taxpayerResult.result.funcCode == V20.FunctionCodeType.OK)
 					{
 						if (taxpayerResult.taxpayerValiditySpecified)
 						{
@@ -151,18 +151,18 @@ namespace Jalsanex.GALREFEN
 					}
 				}
 				else
-					message = GALREFENUtil.BasicMessage(response);
+					message = V20.GALREFENUtil.BasicMessage(response);
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(response);
+				message = V20.GALREFENUtil.BasicMessage(response);
 				return false;
 			}
 
 			return true;
 		}
 
-		private GALREFENPartnerInfo CreateGALREFENPartnerInfo(TaxpayerDataType taxpayerData)
+		private GALREFENPartnerInfo CreateGALREFENPartnerInfo(V20.TaxpayerDataType taxpayerData)
 		{
 			if (taxpayerData == null) return null;
 
@@ -273,55 +273,55 @@ namespace Jalsanex.GALREFEN
 			var tokenExchange = new TokenExchange(serviceUri, user, mGALREFENSoftware);
 			if (tokenExchange.GetToken(out var response))
 			{
-				if (response is TokenExchangeResponse tokenResponse)
+				if (response is V20.TokenExchangeResponse tokenResponse)
 				{
-					if (tokenResponse.result.funcCode == ResultFunctionCode.OK)
+					if (tokenResponse.result.funcCode == V20.FunctionCodeType.OK)
 					{
 						// The exchange token comes encrypted and is decoded with the UTF-8 bytes
 						// of the user's crypto key. A wrong key shows up here or in the next call.
-						var exchangeToken = GALREFENUtil.DecodeAES128ECB(tokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(user.CryptoKey));
+						var exchangeToken = V20.GALREFENUtil.DecodeAES128ECB(tokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(user.CryptoKey));
 						var manageInvoice = new ManageInvoice(serviceUri, user, mGALREFENSoftware);
 						// Sends an empty CREATE request with the token. This only checks that the
 						// signing key and exchange token are accepted; an OK result means the
 						// credentials work.
 						if (manageInvoice.Perform(ManageInvoiceOperationType.CREATE, string.Empty, exchangeToken, out response))
 						{
-							if (response is ManageInvoiceResponse)
+							if (response is V20.ManageInvoiceResponse)
 							{
-								var miResponse = response as ManageInvoiceResponse;
-								if (miResponse.result.funcCode == ResultFunctionCode.OK)
+								var miResponse = response as V20.ManageInvoiceResponse;
+								if (miResponse.result.funcCode == V20.FunctionCodeType.OK)
 								{
 									result = true;
 								}
 								else
 								{
 									errorMsg.AppendLine("XML cserekulcs ellenőrzés sikertelen");
-									errorMsg.AppendLine(GALREFENUtil.BasicMessage(miResponse));
+									errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(miResponse));
 								}
 							}
 						}
 						else
 						{
 							errorMsg.AppendLine(LocalText.SendInvoiceFailed);
-							errorMsg.AppendLine(GALREFENUtil.BasicMessage(response));
+							errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(response));
 						}
 					}
 					else
 					{
 						errorMsg.AppendLine(LocalText.TokenExchangeFailed);
-						errorMsg.AppendLine(GALREFENUtil.BasicMessage(tokenResponse));
+						errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(tokenResponse));
 					}
 				}
 				else
 				{
 					errorMsg.AppendLine(LocalText.TokenExchangeFailed);
-					errorMsg.AppendLine(GALREFENUtil.BasicMessage(response));
+					errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(response));
 				}
 			}
 			else
 			{
 				errorMsg.AppendLine(LocalText.TokenExchangeFailed);
-				errorMsg.AppendLine(GALREFENUtil.BasicMessage(response));
+				errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(response));
 			}
 
 			// Message stays null on success. On failure it holds one line naming the failing step
@@ -346,7 +346,7 @@ namespace Jalsanex.GALREFEN
 			{
 				if (response is QueryTransactionStatusResponse queryResult)
 				{
-					if (queryResult.result.funcCode == ResultFunctionCode.OK)
+					if (queryResult.result.funcCode == V20.FunctionCodeType.OK)
 					{
 						if (queryResult.processingResults != null)
 						{
@@ -379,19 +379,19 @@ namespace Jalsanex.GALREFEN
 
 								switch (item.invoiceStatus)
 								{
-									case InvoiceStatusType.RECEIVED:
+									case V20.InvoiceStatusType.RECEIVED:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Received;
 										break;
-									case InvoiceStatusType.PROCESSING:
+									case V20.InvoiceStatusType.PROCESSING:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Processing;
 										break;
-									case InvoiceStatusType.SAVED:
+									case V20.InvoiceStatusType.SAVED:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Saved;
 										break;
-									case InvoiceStatusType.DONE:
+									case V20.InvoiceStatusType.DONE:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Done;
 										break;
-									case InvoiceStatusType.ABORTED:
+									case V20.InvoiceStatusType.ABORTED:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Aborted;
 										// Aborted forces Failed before the validation messages are
 										// read, so those messages cannot lower it.
@@ -410,10 +410,10 @@ namespace Jalsanex.GALREFEN
 										var technicalInfo = new TechnicalInfo();
 										switch (technicalMessage.validationResultCode)
 										{
-											case TechnicalResultCodeType.CRITICAL:
+											case V20.TechnicalResultCodeType.CRITICAL:
 												technicalInfo.Result = TechnicalResult.Value.Critical;
 												break;
-											case TechnicalResultCodeType.ERROR:
+											case V20.TechnicalResultCodeType.ERROR:
 												technicalInfo.Result = TechnicalResult.Value.Error;
 												break;
 										}
@@ -430,9 +430,9 @@ namespace Jalsanex.GALREFEN
 									{
 										// Business errors and warnings both map to Warning. Only a
 										// list that holds nothing but INFO entries yields Info.
-										if (item.businessValidationMessages.Where(x => x.validationResultCode == BusinessResultCodeType.ERROR).Any()) invoiceInfo.State = GALREFENState.Value.Warning;
-										else if (item.businessValidationMessages.Where(x => x.validationResultCode == BusinessResultCodeType.WARN).Any()) invoiceInfo.State = GALREFENState.Value.Warning;
-										else if (item.businessValidationMessages.Where(x => x.validationResultCode == BusinessResultCodeType.INFO).Any()) invoiceInfo.State = GALREFENState.Value.Info;
+										if (item.businessValidationMessages.Where(x => x.validationResultCode == V20.BusinessResultCodeType.ERROR).Any()) invoiceInfo.State = GALREFENState.Value.Warning;
+										else if (item.businessValidationMessages.Where(x => x.validationResultCode == V20.BusinessResultCodeType.WARN).Any()) invoiceInfo.State = GALREFENState.Value.Warning;
+										else if (item.businessValidationMessages.Where(x => x.validationResultCode == V20.BusinessResultCodeType.INFO).Any()) invoiceInfo.State = GALREFENState.Value.Info;
 									}
 
 									foreach (var businessMessage in item.businessValidationMessages)
@@ -440,13 +440,13 @@ namespace Jalsanex.GALREFEN
 										var businessInfo = new BusinessInfo();
 										switch (businessMessage.validationResultCode)
 										{
-											case BusinessResultCodeType.ERROR:
+											case V20.BusinessResultCodeType.ERROR:
 												businessInfo.Result = BusinessResult.Value.Error;
 												break;
-											case BusinessResultCodeType.WARN:
+											case V20.BusinessResultCodeType.WARN:
 												businessInfo.Result = BusinessResult.Value.Warning;
 												break;
-											case BusinessResultCodeType.INFO:
+											case V20.BusinessResultCodeType.INFO:
 												businessInfo.Result = BusinessResult.Value.Info;
 												break;
 										}
@@ -479,11 +479,11 @@ namespace Jalsanex.GALREFEN
 					}
 				}
 				else
-					message = GALREFENUtil.BasicMessage(response);
+					message = V20.GALREFENUtil.BasicMessage(response);
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(response);
+				message = V20.GALREFENUtil.BasicMessage(response);
 				return false;
 			}
 
@@ -500,12 +500,12 @@ namespace Jalsanex.GALREFEN
 			var tokenExchange = new TokenExchange(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 			if (tokenExchange.GetToken(out var response))
 			{
-				if (response is TokenExchangeResponse)
+				if (response is V20.TokenExchangeResponse)
 				{
-					var tokenResponse = response as TokenExchangeResponse;
-					if (tokenResponse.result.funcCode == ResultFunctionCode.OK)
+					var tokenResponse = response as V20.TokenExchangeResponse;
+					if (tokenResponse.result.funcCode == V20.FunctionCodeType.OK)
 					{
-						var exchangeToken = GALREFENUtil.DecodeAES128ECB(tokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
+						var exchangeToken = V20.GALREFENUtil.DecodeAES128ECB(tokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
 						var manageInvoice = new ManageInvoice(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 						// Any operation other than Modify or Storno is sent as CREATE.
 						var invoiceOper = ManageInvoiceOperationType.CREATE;
@@ -516,10 +516,10 @@ namespace Jalsanex.GALREFEN
 						}
 						if (manageInvoice.Perform(invoiceOper, invoiceXml, exchangeToken, out response))
 						{
-							if (response is ManageInvoiceResponse)
+							if (response is V20.ManageInvoiceResponse)
 							{
-								var miResponse = response as ManageInvoiceResponse;
-								if (miResponse.result.funcCode == ResultFunctionCode.OK)
+								var miResponse = response as V20.ManageInvoiceResponse;
+								if (miResponse.result.funcCode == V20.FunctionCodeType.OK)
 								{
 									// The transaction id returned here is what GetInvoiceInfo
 									// later takes to poll the processing status.
@@ -529,32 +529,32 @@ namespace Jalsanex.GALREFEN
 								else
 								{
 									errorMsg.AppendLine(LocalText.SendInvoiceFailed);
-									errorMsg.AppendLine(GALREFENUtil.BasicMessage(miResponse));
+									errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(miResponse));
 								}
 							}
 						}
 						else
 						{
 							errorMsg.AppendLine(LocalText.SendInvoiceFailed);
-							errorMsg.AppendLine(GALREFENUtil.BasicMessage(response));
+							errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(response));
 						}
 					}
 					else
 					{
 						errorMsg.AppendLine(LocalText.TokenExchangeFailed);
-						errorMsg.AppendLine(GALREFENUtil.BasicMessage(tokenResponse));
+						errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(tokenResponse));
 					}
 				}
 				else
 				{
 					errorMsg.AppendLine(LocalText.TokenExchangeFailed);
-					errorMsg.AppendLine(GALREFENUtil.BasicMessage(response));
+					errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(response));
 				}
 			}
 			else
 			{
 				errorMsg.AppendLine(LocalText.TokenExchangeFailed);
-				errorMsg.AppendLine(GALREFENUtil.BasicMessage(response));
+				errorMsg.AppendLine(V20.GALREFENUtil.BasicMessage(response));
 			}
 
 			if (errorMsg.Length > 0)
@@ -576,9 +576,9 @@ namespace Jalsanex.GALREFEN
 
 			if (service.GetInboundInvoiceData(invoiceNumber, taxNumber, out var response))
 			{
-				if (response is QueryInvoiceDataResponse dataResponse)
+				if (response is V20.QueryInvoiceDataResponse dataResponse)
 				{
-					if (dataResponse.result.funcCode == ResultFunctionCode.OK)
+					if (dataResponse.result.funcCode == V20.FunctionCodeType.OK)
 					{
 						if (dataResponse.invoiceDataResult != null)
 						{
@@ -617,7 +617,7 @@ namespace Jalsanex.GALREFEN
 									// Compressed content arrives as UTF-8 text holding Base64 of
 									// gzip data, so it is first turned back into a string, then
 									// decoded from Base64, then decompressed.
-									var fromGZip64 = GALREFENUtil.Decompress(Convert.FromBase64String(encoder.GetString(data)));
+									var fromGZip64 = V20.GALREFENUtil.Decompress(Convert.FromBase64String(encoder.GetString(data)));
 									invoiceData.InvoiceXml = encoder.GetString(fromGZip64);
 								}
 								else
@@ -638,11 +638,11 @@ namespace Jalsanex.GALREFEN
 					}
 				}
 				else
-					message = GALREFENUtil.BasicMessage(response);
+					message = V20.GALREFENUtil.BasicMessage(response);
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(response);
+				message = V20.GALREFENUtil.BasicMessage(response);
 				return false;
 			}
 
@@ -665,9 +665,9 @@ namespace Jalsanex.GALREFEN
 
 			if (service.GetOutboundInvoiceData(invoiceNumber, out var response))
 			{
-				if (response is QueryInvoiceDataResponse dataResponse)
+				if (response is V20.QueryInvoiceDataResponse dataResponse)
 				{
-					if (dataResponse.result.funcCode == ResultFunctionCode.OK)
+					if (dataResponse.result.funcCode == V20.FunctionCodeType.OK)
 					{
 						if (dataResponse.invoiceDataResult != null)
 						{
@@ -700,7 +700,7 @@ namespace Jalsanex.GALREFEN
 
 								if (compressed)
 								{
-									var fromGZip64 = GALREFENUtil.Decompress(Convert.FromBase64String(encoder.GetString(data)));
+									var fromGZip64 = V20.GALREFENUtil.Decompress(Convert.FromBase64String(encoder.GetString(data)));
 									invoiceData.InvoiceXml = encoder.GetString(fromGZip64);
 								}
 								else
@@ -721,11 +721,11 @@ namespace Jalsanex.GALREFEN
 					}
 				}
 				else
-					message = GALREFENUtil.BasicMessage(response);
+					message = V20.GALREFENUtil.BasicMessage(response);
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(response);
+				message = V20.GALREFENUtil.BasicMessage(response);
 				return false;
 			}
 
@@ -763,14 +763,14 @@ namespace Jalsanex.GALREFEN
 				if (invoice.invoiceLines[0].advanceIndicator)
 					isDeposit = true;
 
-			isElectronic = invoice.invoiceHead.invoiceDetail.invoiceAppearance == InvoiceAppearanceType.ELECTRONIC;
+			isElectronic = invoice.invoiceHead.invoiceDetail.invoiceAppearance == V20.InvoiceAppearanceType.ELECTRONIC;
 
-			supplierTaxNumber = GALREFENUtil.CreateTaxNumber(invoice.invoiceHead.supplierInfo?.supplierTaxNumber);
-			groupMemberTaxNumber = GALREFENUtil.CreateTaxNumber(invoice.invoiceHead.supplierInfo?.groupMemberTaxNumber);
+			supplierTaxNumber = V20.GALREFENUtil.CreateTaxNumber(invoice.invoiceHead.supplierInfo?.supplierTaxNumber);
+			groupMemberTaxNumber = V20.GALREFENUtil.CreateTaxNumber(invoice.invoiceHead.supplierInfo?.groupMemberTaxNumber);
 
 			// Simplified invoices carry only gross amounts and a VAT content ratio. Normal
 			// invoices carry net amounts, so each kind needs its own amount logic.
-			if (invoice.invoiceHead.invoiceDetail.invoiceCategory == InvoiceCategoryType.SIMPLIFIED)
+			if (invoice.invoiceHead.invoiceDetail.invoiceCategory == V20.InvoiceCategoryType.SIMPLIFIED)
 				ProcessInvoiceLinesSimplified(invoice.invoiceLines, invoiceItemList, (string)invoice.invoiceHead.invoiceDetail.currencyCode);
 			else
 				ProcessInvoiceLinesNormal(invoice.invoiceLines, invoiceItemList, (string)invoice.invoiceHead.invoiceDetail.currencyCode);
@@ -790,7 +790,7 @@ namespace Jalsanex.GALREFEN
 					UnitOfMeasure = line.unitOfMeasureSpecified
 						? line.unitOfMeasure == UnitOfMeasureType.OWN
 							? line.unitOfMeasureOwn
-							: GALREFENUtil.GetUnitOfMeasureName(line.unitOfMeasure)
+							: V20.GALREFENUtil.GetUnitOfMeasureName(line.unitOfMeasure)
 						: null,
 					UnitPrice = line.unitPriceSpecified ? line.unitPrice : (decimal?)null,
 				};
@@ -848,7 +848,7 @@ namespace Jalsanex.GALREFEN
 					UnitOfMeasure = line.unitOfMeasureSpecified
 						? line.unitOfMeasure == UnitOfMeasureType.OWN
 							? line.unitOfMeasureOwn
-							: GALREFENUtil.GetUnitOfMeasureName(line.unitOfMeasure)
+							: V20.GALREFENUtil.GetUnitOfMeasureName(line.unitOfMeasure)
 						: null,
 					UnitPrice = line.unitPriceSpecified ? line.unitPrice : (decimal?)null,
 				};
@@ -882,7 +882,7 @@ namespace Jalsanex.GALREFEN
 							 * ezen értékek tizedes törtrészt nem tartalmazhatnak.
 							 */
 							int roundDigits = "HUF".Equals(currencyId, StringComparison.InvariantCultureIgnoreCase) ? 0 : 2;
-							invoiceItemData.VatAmount = decimal.Round(invoiceItemData.NetAmount * (decimal)lineAmount.lineVatRate.Item, roundDigits, MidpointRounding.AwayFromZero);
+							invoiceItemData.VatAmount = decimal.Round(invoiceItemData.NetAmount.Value * (decimal)lineAmount.lineVatRate.Item, roundDigits, MidpointRounding.AwayFromZero);
 						}
 					}
 				}

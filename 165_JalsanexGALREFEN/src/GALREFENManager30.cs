@@ -96,7 +96,7 @@ namespace Jalsanex.GALREFEN
 
 				// A fixed probe tax number is queried only to check that the service answers. Any
 				// non-null response counts as reachable, whatever its result code.
-				if (galrefenTaxPayer.GetTaxPayerInfo("99999999", out BasicResponseType galrefenResponse))
+				if (galrefenTaxPayer.GetTaxPayerInfo("99999999", out V30.BasicResponseType galrefenResponse))
 				{
 					if (galrefenResponse != null)
 					{
@@ -106,13 +106,13 @@ namespace Jalsanex.GALREFEN
 					}
 					else
 					{
-						infoLog = GALREFENUtil.BasicMessage(galrefenResponse);
+						infoLog = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 						state = NAVState.Value.Down;
 					}
 				}
 				else
 				{
-					infoLog = GALREFENUtil.BasicMessage(galrefenResponse);
+					infoLog = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 					state = NAVState.Value.Down;
 				}
 			}
@@ -144,15 +144,15 @@ namespace Jalsanex.GALREFEN
 				// The send-invoice check goes through the full token exchange and then a CREATE
 				// with empty content. The service only has to answer for the state to be Okay or
 				// Slow; the result code is not checked.
-				if (galrefenTokenExchange.GetToken(out BasicResponseType galrefenResponse))
+				if (galrefenTokenExchange.GetToken(out V30.BasicResponseType galrefenResponse))
 				{
-					if (galrefenResponse is TokenExchangeResponse galrefenTokenResponse)
+					if (galrefenResponse is V30.TokenExchangeResponse galrefenTokenResponse)
 					{
-						if (galrefenResponse.result.funcCode == ResultCodeType.OK)
+						if (galrefenResponse.result.funcCode == V30.FunctionCodeType.OK)
 						{
 							// The exchange token comes back encrypted with the replacement key. It
 							// must be decrypted before any manage call.
-							string token = GALREFENUtil.DecodeAES128ECB(galrefenTokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
+							string token = V30.GALREFENUtil.DecodeAES128ECB(galrefenTokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
 
 							ManageInvoice galrefenManageInvoice = new ManageInvoice(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 							if (galrefenManageInvoice.Perform(ManageInvoiceOperationType.CREATE, string.Empty, token, null, out galrefenResponse))
@@ -163,31 +163,31 @@ namespace Jalsanex.GALREFEN
 								}
 								else
 								{
-									infoLog = GALREFENUtil.BasicMessage(galrefenResponse);
+									infoLog = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 									state = NAVState.Value.Down;
 								}
 							}
 							else
 							{
-								infoLog = GALREFENUtil.BasicMessage(galrefenResponse);
+								infoLog = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 								state = NAVState.Value.Down;
 							}
 						}
 						else
 						{
-							infoLog = GALREFENUtil.BasicMessage(galrefenTokenResponse);
+							infoLog = V30.GALREFENUtil.BasicMessage(galrefenTokenResponse);
 							state = NAVState.Value.Down;
 						}
 					}
 					else
 					{
-						infoLog = GALREFENUtil.BasicMessage(galrefenResponse);
+						infoLog = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 						state = NAVState.Value.Down;
 					}
 				}
 				else
 				{
-					infoLog = GALREFENUtil.BasicMessage(galrefenResponse);
+					infoLog = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 					state = NAVState.Value.Down;
 				}
 			}
@@ -218,7 +218,7 @@ namespace Jalsanex.GALREFEN
 
 			const string VAT_NUMBER = "99999999";
 			serverTime = DateTime.Now;
-			bool result = galrefenQuery.GetTaxPayerInfo(VAT_NUMBER, out BasicResponseType galrefenResponse);
+			bool result = galrefenQuery.GetTaxPayerInfo(VAT_NUMBER, out V30.BasicResponseType galrefenResponse);
 
 			if (result)
 			{
@@ -230,24 +230,24 @@ namespace Jalsanex.GALREFEN
 				}
 				else
 				{
-					message = GALREFENUtil.BasicMessage(galrefenResponse);
+					message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 				}
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(galrefenResponse);
+				message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 			}
 
 			return result;
 		}
 
 		/// <summary>
-		/// An empty tax number returns true with validity Nothing and makes no service call. A
+		/// An empty tax number returns true with validity Undefined and makes no service call. A
 		/// false return means the service call failed or the result code was not OK.
 		/// </summary>
 		public bool GetPartnerInfo(string vatNumber, out DataValidity.Value validity, out GALREFENPartnerInfo partnerInfo, out string message)
 		{
-			validity = DataValidity.Value.Nothing;
+			validity = DataValidity.Value.Undefined;
 			partnerInfo = null;
 			message = null;
 
@@ -258,12 +258,12 @@ namespace Jalsanex.GALREFEN
 
 			QueryTaxPayer galrefenQuery = new QueryTaxPayer(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 
-			bool result = galrefenQuery.GetTaxPayerInfo(vatNumber, out BasicResponseType galrefenResponse);
+			bool result = galrefenQuery.GetTaxPayerInfo(vatNumber, out V30.BasicResponseType galrefenResponse);
 			if (result)
 			{
-				if (galrefenResponse is QueryTaxpayerResponse queryTaxpayerResponse)
+				if (galrefenResponse is V30.QueryTaxpayerResponse queryTaxpayerResponse)
 				{
-					if (queryTaxpayerResponse.result.funcCode == ResultCodeType.OK)
+					if (queryTaxpayerResponse.result.funcCode == V30.FunctionCodeType.OK)
 					{
 						// Without a validity flag the answer is treated as a failure, even when
 						// the result code is OK.
@@ -308,18 +308,18 @@ namespace Jalsanex.GALREFEN
 				{
 					// A response of an unexpected type still returns true, with only the message
 					// set.
-					message = GALREFENUtil.BasicMessage(galrefenResponse);
+					message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 				}
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(galrefenResponse);
+				message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 			}
 
 			return result;
 		}
 
-		private GALREFENPartnerInfo CreateGALREFENPartnerInfo(TaxpayerDataType taxpayerData)
+		private GALREFENPartnerInfo CreateGALREFENPartnerInfo(V30.TaxpayerDataType taxpayerData)
 		{
 			if (taxpayerData == null)
 			{
@@ -489,13 +489,13 @@ namespace Jalsanex.GALREFEN
 			};
 			TokenExchange galrefenTokenExchange = new TokenExchange(serviceUri, galrefenUser, mGALREFENSoftware);
 
-			if (galrefenTokenExchange.GetToken(out BasicResponseType galrefenResponse))
+			if (galrefenTokenExchange.GetToken(out V30.BasicResponseType galrefenResponse))
 			{
-				if (galrefenResponse is TokenExchangeResponse galrefenTokenResponse)
+				if (galrefenResponse is V30.TokenExchangeResponse galrefenTokenResponse)
 				{
-					if (galrefenResponse.result.funcCode == ResultCodeType.OK)
+					if (galrefenResponse.result.funcCode == V30.FunctionCodeType.OK)
 					{
-						string token = GALREFENUtil.DecodeAES128ECB(galrefenTokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(galrefenUser.CryptoKey));
+						string token = V30.GALREFENUtil.DecodeAES128ECB(galrefenTokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(galrefenUser.CryptoKey));
 
 						ManageInvoice galrefenManageInvoice = new ManageInvoice(serviceUri, galrefenUser, mGALREFENSoftware);
 
@@ -503,41 +503,41 @@ namespace Jalsanex.GALREFEN
 						{
 							// If the response has another type, result stays false and no message
 							// is set.
-							if (galrefenResponse is ManageInvoiceResponse galrefenInvoiceResponse)
+							if (galrefenResponse is V30.ManageInvoiceResponse galrefenInvoiceResponse)
 							{
-								if (galrefenResponse.result.funcCode == ResultCodeType.OK)
+								if (galrefenResponse.result.funcCode == V30.FunctionCodeType.OK)
 								{
 									result = true;
 								}
 								else
 								{
 									messageBuilder.AppendLine("XML cserekulcs ellenőrzés sikertelen");
-									messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+									messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 								}
 							}
 						}
 						else
 						{
 							messageBuilder.AppendLine(LocalText.SendInvoiceFailed);
-							messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+							messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 						}
 					}
 					else
 					{
 						messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-						messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenTokenResponse));
+						messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenTokenResponse));
 					}
 				}
 				else
 				{
 					messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-					messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+					messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 				}
 			}
 			else
 			{
 				messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-				messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+				messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 			}
 
 			if (messageBuilder.Length > 0)
@@ -564,12 +564,12 @@ namespace Jalsanex.GALREFEN
 
 			QueryTransactionStatus galrefenQuery = new QueryTransactionStatus(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 
-			bool result = galrefenQuery.GetTransactionStatus(transactionId, out BasicResponseType galrefenResponse);
+			bool result = galrefenQuery.GetTransactionStatus(transactionId, out V30.BasicResponseType galrefenResponse);
 			if (result)
 			{
 				if (galrefenResponse is QueryTransactionStatusResponse queryTransactionStatusResponse)
 				{
-					if (queryTransactionStatusResponse.result.funcCode == ResultCodeType.OK)
+					if (queryTransactionStatusResponse.result.funcCode == V30.FunctionCodeType.OK)
 					{
 						if (queryTransactionStatusResponse.processingResults != null)
 						{
@@ -598,26 +598,26 @@ namespace Jalsanex.GALREFEN
 										invoiceInfo.OriginalRequestVersion = GALREFENVersion.Value.Ver20; break;
 								}
 
-								ProcessingResultType galrefenProcessingResult = queryTransactionStatusResponse.processingResults.processingResult[0]; // Ok, csak egy van!
+								V30.ProcessingResultType galrefenProcessingResult = queryTransactionStatusResponse.processingResults.processingResult[0]; // Ok, csak egy van!
 								switch (galrefenProcessingResult.invoiceStatus)
 								{
-									case InvoiceStatusType.RECEIVED:
+									case V30.InvoiceStatusType.RECEIVED:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Received;
 										break;
 
-									case InvoiceStatusType.PROCESSING:
+									case V30.InvoiceStatusType.PROCESSING:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Processing;
 										break;
 
-									case InvoiceStatusType.SAVED:
+									case V30.InvoiceStatusType.SAVED:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Saved;
 										break;
 
-									case InvoiceStatusType.DONE:
+									case V30.InvoiceStatusType.DONE:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Done;
 										break;
 
-									case InvoiceStatusType.ABORTED:
+									case V30.InvoiceStatusType.ABORTED:
 										invoiceInfo.Status = GALREFENInvoiceStatus.Value.Aborted;
 										invoiceInfo.State = GALREFENState.Value.Failed;
 										break;
@@ -637,11 +637,11 @@ namespace Jalsanex.GALREFEN
 										TechnicalInfo technicalInfo = new TechnicalInfo();
 										switch (galrefenTechnicalValidationMessageItem.validationResultCode)
 										{
-											case TechnicalResultCodeType.CRITICAL:
+											case V30.TechnicalResultCodeType.CRITICAL:
 												technicalInfo.Result = TechnicalResult.Value.Critical;
 												break;
 
-											case TechnicalResultCodeType.ERROR:
+											case V30.TechnicalResultCodeType.ERROR:
 												technicalInfo.Result = TechnicalResult.Value.Error;
 												break;
 										}
@@ -659,15 +659,15 @@ namespace Jalsanex.GALREFEN
 										// A business ERROR maps to Warning, the same as WARN. Only
 										// technical messages or Aborted raise the state above
 										// Warning.
-										if (galrefenProcessingResult.businessValidationMessages.Where(x => x.validationResultCode == BusinessResultCodeType.ERROR).Any())
+										if (galrefenProcessingResult.businessValidationMessages.Where(x => x.validationResultCode == V30.BusinessResultCodeType.ERROR).Any())
 										{
 											invoiceInfo.State = GALREFENState.Value.Warning;
 										}
-										else if (galrefenProcessingResult.businessValidationMessages.Where(x => x.validationResultCode == BusinessResultCodeType.WARN).Any())
+										else if (galrefenProcessingResult.businessValidationMessages.Where(x => x.validationResultCode == V30.BusinessResultCodeType.WARN).Any())
 										{
 											invoiceInfo.State = GALREFENState.Value.Warning;
 										}
-										else if (galrefenProcessingResult.businessValidationMessages.Where(x => x.validationResultCode == BusinessResultCodeType.INFO).Any())
+										else if (galrefenProcessingResult.businessValidationMessages.Where(x => x.validationResultCode == V30.BusinessResultCodeType.INFO).Any())
 										{
 											invoiceInfo.State = GALREFENState.Value.Info;
 										}
@@ -679,15 +679,15 @@ namespace Jalsanex.GALREFEN
 
 										switch (galrefenBusinessValidationMessageItem.validationResultCode)
 										{
-											case BusinessResultCodeType.ERROR:
+											case V30.BusinessResultCodeType.ERROR:
 												businessInfo.Result = BusinessResult.Value.Error;
 												break;
 
-											case BusinessResultCodeType.WARN:
+											case V30.BusinessResultCodeType.WARN:
 												businessInfo.Result = BusinessResult.Value.Warning;
 												break;
 
-											case BusinessResultCodeType.INFO:
+											case V30.BusinessResultCodeType.INFO:
 												businessInfo.Result = BusinessResult.Value.Info;
 												break;
 										}
@@ -730,12 +730,12 @@ namespace Jalsanex.GALREFEN
 				}
 				else
 				{
-					message = GALREFENUtil.BasicMessage(galrefenResponse);
+					message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 				}
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(galrefenResponse);
+				message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 			}
 
 			return result;
@@ -755,13 +755,13 @@ namespace Jalsanex.GALREFEN
 
 			TokenExchange galrefenTokenExchange = new TokenExchange(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 
-			if (galrefenTokenExchange.GetToken(out BasicResponseType galrefenResponse))
+			if (galrefenTokenExchange.GetToken(out V30.BasicResponseType galrefenResponse))
 			{
-				if (galrefenResponse is TokenExchangeResponse galrefenTokenResponse)
+				if (galrefenResponse is V30.TokenExchangeResponse galrefenTokenResponse)
 				{
-					if (galrefenResponse.result.funcCode == ResultCodeType.OK)
+					if (galrefenResponse.result.funcCode == V30.FunctionCodeType.OK)
 					{
-						string token = GALREFENUtil.DecodeAES128ECB(galrefenTokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
+						string token = V30.GALREFENUtil.DecodeAES128ECB(galrefenTokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
 
 						ManageInvoice galrefenManageInvoice = new ManageInvoice(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 						ManageInvoiceOperationType galrefenInvoiceOperation = ManageInvoiceOperationType.CREATE;
@@ -785,7 +785,7 @@ namespace Jalsanex.GALREFEN
 							};
 
 							// Any algorithm other than SHA2 is sent as SHA3-512.
-							if (invoiceHash.Algorithm == HashType.SHA2)
+							if (invoiceHash.Algorithm == HashType.SHA512V2)
 							{
 								galrefenCryptoType.cryptoType = "SHA2-512";
 							}
@@ -799,9 +799,9 @@ namespace Jalsanex.GALREFEN
 						{
 							// A response of an unexpected type leaves result false and message
 							// null.
-							if (galrefenResponse is ManageInvoiceResponse galrefenInvoiceResponse)
+							if (galrefenResponse is V30.ManageInvoiceResponse galrefenInvoiceResponse)
 							{
-								if (galrefenResponse.result.funcCode == ResultCodeType.OK)
+								if (galrefenResponse.result.funcCode == V30.FunctionCodeType.OK)
 								{
 									transactionId = galrefenInvoiceResponse.transactionId;
 									result = true;
@@ -809,32 +809,32 @@ namespace Jalsanex.GALREFEN
 								else
 								{
 									messageBuilder.AppendLine(LocalText.SendInvoiceFailed);
-									messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenInvoiceResponse));
+									messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenInvoiceResponse));
 								}
 							}
 						}
 						else
 						{
 							messageBuilder.AppendLine(LocalText.SendInvoiceFailed);
-							messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+							messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 						}
 					}
 					else
 					{
 						messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-						messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenTokenResponse));
+						messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenTokenResponse));
 					}
 				}
 				else
 				{
 					messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-					messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+					messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 				}
 			}
 			else
 			{
 				messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-				messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+				messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 			}
 
 			if (messageBuilder.Length > 0)
@@ -860,12 +860,12 @@ namespace Jalsanex.GALREFEN
 
 			QueryInvoiceData galrefenQuery = new QueryInvoiceData(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 
-			bool result = galrefenQuery.GetInboundInvoiceData(invoiceNumber, taxNumber, out BasicResponseType galrefenResponse);
+			bool result = galrefenQuery.GetInboundInvoiceData(invoiceNumber, taxNumber, out V30.BasicResponseType galrefenResponse);
 			if (result)
 			{
-				if (galrefenResponse is QueryInvoiceDataResponse queryInvoiceDataResponse)
+				if (galrefenResponse is V30.QueryInvoiceDataResponse queryInvoiceDataResponse)
 				{
-					if (queryInvoiceDataResponse.result.funcCode == ResultCodeType.OK)
+					if (queryInvoiceDataResponse.result.funcCode == V30.FunctionCodeType.OK)
 					{
 						if (queryInvoiceDataResponse.invoiceDataResult != null)
 						{
@@ -907,7 +907,7 @@ namespace Jalsanex.GALREFEN
 								{
 									try
 									{
-										byte[] uncompressedData = GALREFENUtil.Decompress(queryInvoiceDataResponse.invoiceDataResult.invoiceData);
+										byte[] uncompressedData = V30.GALREFENUtil.Decompress(queryInvoiceDataResponse.invoiceDataResult.invoiceData);
 										invoiceData.InvoiceXml = Encoding.UTF8.GetString(uncompressedData);
 									}
 									catch (Exception compressionEx)
@@ -932,11 +932,11 @@ namespace Jalsanex.GALREFEN
 									// Any type label other than SHA2-512 is read as SHA3.
 									if (queryInvoiceDataResponse.invoiceDataResult.electronicInvoiceHash.cryptoType == "SHA2-512")
 									{
-										invoiceData.ElectronicInvoiceHash.Algorithm = HashType.SHA2;
+										invoiceData.ElectronicInvoiceHash.Algorithm = HashType.SHA512V2;
 									}
 									else
 									{
-										invoiceData.ElectronicInvoiceHash.Algorithm = HashType.SHA3;
+										invoiceData.ElectronicInvoiceHash.Algorithm = HashType.SHA512V3;
 									}
 									invoiceData.ElectronicInvoiceHash.Hash = queryInvoiceDataResponse.invoiceDataResult.electronicInvoiceHash.Value;
 								}
@@ -955,12 +955,12 @@ namespace Jalsanex.GALREFEN
 				}
 				else
 				{
-					message = GALREFENUtil.BasicMessage(galrefenResponse);
+					message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 				}
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(galrefenResponse);
+				message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 			}
 
 			return result;
@@ -978,12 +978,12 @@ namespace Jalsanex.GALREFEN
 
 			QueryInvoiceData galrefenQuery = new QueryInvoiceData(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 
-			bool result = galrefenQuery.GetOutboundInvoiceData(invoiceNumber, out BasicResponseType galrefenResponse);
+			bool result = galrefenQuery.GetOutboundInvoiceData(invoiceNumber, out V30.BasicResponseType galrefenResponse);
 			if (result)
 			{
-				if (galrefenResponse is QueryInvoiceDataResponse queryInvoiceDataResponse)
+				if (galrefenResponse is V30.QueryInvoiceDataResponse queryInvoiceDataResponse)
 				{
-					if (queryInvoiceDataResponse.result.funcCode == ResultCodeType.OK)
+					if (queryInvoiceDataResponse.result.funcCode == V30.FunctionCodeType.OK)
 					{
 						if (queryInvoiceDataResponse.invoiceDataResult != null)
 						{
@@ -1019,7 +1019,7 @@ namespace Jalsanex.GALREFEN
 								{
 									try
 									{
-										byte[] uncompressedData = GALREFENUtil.Decompress(queryInvoiceDataResponse.invoiceDataResult.invoiceData);
+										byte[] uncompressedData = V30.GALREFENUtil.Decompress(queryInvoiceDataResponse.invoiceDataResult.invoiceData);
 										invoiceData.InvoiceXml = Encoding.UTF8.GetString(uncompressedData);
 									}
 									catch (Exception compressionEx)
@@ -1043,11 +1043,11 @@ namespace Jalsanex.GALREFEN
 									invoiceData.ElectronicInvoiceHash = new GALREFENCryptoType();
 									if (queryInvoiceDataResponse.invoiceDataResult.electronicInvoiceHash.cryptoType == "SHA2-512")
 									{
-										invoiceData.ElectronicInvoiceHash.Algorithm = HashType.SHA2;
+										invoiceData.ElectronicInvoiceHash.Algorithm = HashType.SHA512V2;
 									}
 									else
 									{
-										invoiceData.ElectronicInvoiceHash.Algorithm = HashType.SHA3;
+										invoiceData.ElectronicInvoiceHash.Algorithm = HashType.SHA512V3;
 									}
 									invoiceData.ElectronicInvoiceHash.Hash = queryInvoiceDataResponse.invoiceDataResult.electronicInvoiceHash.Value;
 								}
@@ -1066,12 +1066,12 @@ namespace Jalsanex.GALREFEN
 				}
 				else
 				{
-					message = GALREFENUtil.BasicMessage(galrefenResponse);
+					message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 				}
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(galrefenResponse);
+				message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 			}
 
 			return result;
@@ -1099,12 +1099,12 @@ namespace Jalsanex.GALREFEN
 		{
 			message = null;
 
-			bool result = galrefenQuery.GetInvoiceDigest(invoiceDigestParams, pageNumber, direction, out BasicResponseType galrefenResponse);
+			bool result = galrefenQuery.GetInvoiceDigest(invoiceDigestParams, pageNumber, direction, out V30.BasicResponseType galrefenResponse);
 			if (result)
 			{
 				if (galrefenResponse is QueryInvoiceDigestResponse queryInvoiceDigestResponse)
 				{
-					if (queryInvoiceDigestResponse.result.funcCode == ResultCodeType.OK)
+					if (queryInvoiceDigestResponse.result.funcCode == V30.FunctionCodeType.OK)
 					{
 						if (queryInvoiceDigestResponse.invoiceDigestResult != null)
 						{
@@ -1150,7 +1150,7 @@ namespace Jalsanex.GALREFEN
 											InvoiceType invoiceType = invoiceDataXml?.invoiceMain.Items[0] as InvoiceType; // most csak egy van
 											if (invoiceType != null)
 											{
-												if (invoiceType.invoiceHead.invoiceDetail.invoiceCategory == InvoiceCategoryType.SIMPLIFIED)
+												if (invoiceType.invoiceHead.invoiceDetail.invoiceCategory == V30.InvoiceCategoryType.SIMPLIFIED)
 												{
 													// Whole-forint rounding for HUF, cents otherwise.
 													// Example: gross 12700 at vatContent 0.2126 gives
@@ -1287,18 +1287,18 @@ namespace Jalsanex.GALREFEN
 				}
 				else
 				{
-					message = GALREFENUtil.BasicMessage(galrefenResponse);
+					message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 				}
 			}
 			else
 			{
-				message = GALREFENUtil.BasicMessage(galrefenResponse);
+				message = V30.GALREFENUtil.BasicMessage(galrefenResponse);
 			}
 
 			return result;
 		}
 
-		private GALREFENInvoiceDigest CreateGALREFENInvoiceDigest(InvoiceDigestType invoiceDigest)
+		private GALREFENInvoiceDigest CreateGALREFENInvoiceDigest(V30.InvoiceDigestType invoiceDigest)
 		{
 			GALREFENInvoiceDigest galrefenInvoiceDigest = new GALREFENInvoiceDigest()
 			{
@@ -1311,7 +1311,7 @@ namespace Jalsanex.GALREFEN
 				CustomerTaxNumber = invoiceDigest.customerTaxNumber,
 				CustomerGroupMemberTaxNumber = invoiceDigest.customerGroupMemberTaxNumber,
 				CustomerName = invoiceDigest.customerName,
-				PaymentMethod = invoiceDigest.paymentMethodSpecified ? GALREFENUtil.GetPaymentMode(invoiceDigest.paymentMethod) : Util.PaymentMode.Mode.Nothing,
+				PaymentMethod = invoiceDigest.paymentMethodSpecified ? V30.GALREFENUtil.GetPaymentMode(invoiceDigest.paymentMethod) : Util.PaymentMode.Mode.None,
 				PaymentDate = invoiceDigest.paymentDateSpecified ? invoiceDigest.paymentDate : new DateTime?(),
 				InvoiceDeliveryDate = invoiceDigest.invoiceDeliveryDateSpecified ? invoiceDigest.invoiceDeliveryDate : new DateTime?(),
 				CurrencyId = invoiceDigest.currency,
@@ -1352,13 +1352,13 @@ namespace Jalsanex.GALREFEN
 
 			TokenExchange galrefenTokenExchange = new TokenExchange(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 
-			if (galrefenTokenExchange.GetToken(out BasicResponseType galrefenResponse))
+			if (galrefenTokenExchange.GetToken(out V30.BasicResponseType galrefenResponse))
 			{
-				if (galrefenResponse is TokenExchangeResponse galrefenTokenResponse)
+				if (galrefenResponse is V30.TokenExchangeResponse galrefenTokenResponse)
 				{
-					if (galrefenResponse.result.funcCode == ResultCodeType.OK)
+					if (galrefenResponse.result.funcCode == V30.FunctionCodeType.OK)
 					{
-						string token = GALREFENUtil.DecodeAES128ECB(galrefenTokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
+						string token = V30.GALREFENUtil.DecodeAES128ECB(galrefenTokenResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(mGALREFENUser.CryptoKey));
 
 						ManageAnnulment galrefenManageAnnulment = new ManageAnnulment(mServiceUri, mGALREFENUser, mGALREFENSoftware);
 
@@ -1366,7 +1366,7 @@ namespace Jalsanex.GALREFEN
 						{
 							if (galrefenResponse is ManageAnnulmentResponse galrefenAnnulmentResponse)
 							{
-								if (galrefenResponse.result.funcCode == ResultCodeType.OK)
+								if (galrefenResponse.result.funcCode == V30.FunctionCodeType.OK)
 								{
 									transactionId = galrefenAnnulmentResponse.transactionId;
 									result = true;
@@ -1374,32 +1374,32 @@ namespace Jalsanex.GALREFEN
 								else
 								{
 									messageBuilder.AppendLine(LocalText.SendInvoiceFailed);
-									messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenAnnulmentResponse));
+									messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenAnnulmentResponse));
 								}
 							}
 						}
 						else
 						{
 							messageBuilder.AppendLine(LocalText.SendInvoiceFailed);
-							messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+							messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 						}
 					}
 					else
 					{
 						messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-						messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenTokenResponse));
+						messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenTokenResponse));
 					}
 				}
 				else
 				{
 					messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-					messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+					messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 				}
 			}
 			else
 			{
 				messageBuilder.AppendLine(LocalText.TokenExchangeFailed);
-				messageBuilder.AppendLine(GALREFENUtil.BasicMessage(galrefenResponse));
+				messageBuilder.AppendLine(V30.GALREFENUtil.BasicMessage(galrefenResponse));
 			}
 
 			if (messageBuilder.Length > 0)
@@ -1446,11 +1446,11 @@ namespace Jalsanex.GALREFEN
 				}
 			}
 
-			isElectronic = (invoiceType.invoiceHead.invoiceDetail.invoiceAppearance == InvoiceAppearanceType.ELECTRONIC);
-			supplierTaxNumber = GALREFENUtil.CreateTaxNumber(invoiceType.invoiceHead.supplierInfo?.supplierTaxNumber);
-			groupMemberTaxNumber = GALREFENUtil.CreateTaxNumber(invoiceType.invoiceHead.supplierInfo?.groupMemberTaxNumber);
+			isElectronic = (invoiceType.invoiceHead.invoiceDetail.invoiceAppearance == V30.InvoiceAppearanceType.ELECTRONIC);
+			supplierTaxNumber = V30.GALREFENUtil.CreateTaxNumber(invoiceType.invoiceHead.supplierInfo?.supplierTaxNumber);
+			groupMemberTaxNumber = V30.GALREFENUtil.CreateTaxNumber(invoiceType.invoiceHead.supplierInfo?.groupMemberTaxNumber);
 
-			if (invoiceType.invoiceHead.invoiceDetail.invoiceCategory == InvoiceCategoryType.SIMPLIFIED)
+			if (invoiceType.invoiceHead.invoiceDetail.invoiceCategory == V30.InvoiceCategoryType.SIMPLIFIED)
 			{
 				ProcessInvoiceLinesSimplified(invoiceType.invoiceLines, invoiceItemList, invoiceType.invoiceHead.invoiceDetail.currencyCode);
 			}
@@ -1471,7 +1471,7 @@ namespace Jalsanex.GALREFEN
 					Number = lineNumber,
 					Description = galrefenInvoiceLine.lineDescription,
 					Quantity = galrefenInvoiceLine.quantitySpecified ? galrefenInvoiceLine.quantity : new decimal?(),
-					UnitOfMeasure = galrefenInvoiceLine.unitOfMeasureSpecified ? (galrefenInvoiceLine.unitOfMeasure == UnitOfMeasureType.OWN) ? galrefenInvoiceLine.unitOfMeasureOwn : GALREFENUtil.GetUnitOfMeasureName(galrefenInvoiceLine.unitOfMeasure) : null,
+					UnitOfMeasure = galrefenInvoiceLine.unitOfMeasureSpecified ? (galrefenInvoiceLine.unitOfMeasure == UnitOfMeasureType.OWN) ? galrefenInvoiceLine.unitOfMeasureOwn : V30.GALREFENUtil.GetUnitOfMeasureName(galrefenInvoiceLine.unitOfMeasure) : null,
 					UnitPrice = galrefenInvoiceLine.unitPriceSpecified ? galrefenInvoiceLine.unitPrice : new decimal?(),
 				};
 
@@ -1520,7 +1520,7 @@ namespace Jalsanex.GALREFEN
 					Number = lineNumber,
 					Description = galrefenInvoiceLine.lineDescription,
 					Quantity = galrefenInvoiceLine.quantitySpecified ? galrefenInvoiceLine.quantity : new decimal?(),
-					UnitOfMeasure = galrefenInvoiceLine.unitOfMeasureSpecified ? (galrefenInvoiceLine.unitOfMeasure == UnitOfMeasureType.OWN) ? galrefenInvoiceLine.unitOfMeasureOwn : GALREFENUtil.GetUnitOfMeasureName(galrefenInvoiceLine.unitOfMeasure) : null,
+					UnitOfMeasure = galrefenInvoiceLine.unitOfMeasureSpecified ? (galrefenInvoiceLine.unitOfMeasure == UnitOfMeasureType.OWN) ? galrefenInvoiceLine.unitOfMeasureOwn : V30.GALREFENUtil.GetUnitOfMeasureName(galrefenInvoiceLine.unitOfMeasure) : null,
 					UnitPrice = galrefenInvoiceLine.unitPriceSpecified ? galrefenInvoiceLine.unitPrice : new decimal?(),
 				};
 

@@ -5,18 +5,18 @@ namespace Jalsanex.GALREFEN
     /// <summary>
     /// A számla műveletek listája
     /// </summary>
-    public class InvoiceOperation : EnumDataSource
+    public class GALREFENInvoiceOperation : EnumDataSource
     {
         /// <summary>
         /// Single instance
         /// Egyke (Singleton) objektum 
         /// </summary>
-        private static InvoiceOperation mInstance;
+        private static GALREFENInvoiceOperation mInstance;
 
         /// <summary>
         /// Constructor.
         /// </summary>
-        private InvoiceOperation()
+        private GALREFENInvoiceOperation()
         {
             // Each item pairs an enum value with its display name, so the list holds exactly the
             // three operations in Create, Modify, Storno order.
@@ -28,7 +28,7 @@ namespace Jalsanex.GALREFEN
         /// <summary>
         /// Returns instance of Enum.
         /// </summary>
-        public static InvoiceOperation Instance
+        public static GALREFENInvoiceOperation Instance
         {
             get
             {
@@ -36,7 +36,7 @@ namespace Jalsanex.GALREFEN
                 // build a separate instance.
                 if (mInstance == null)
                 {
-                    mInstance = new InvoiceOperation();
+                    mInstance = new GALREFENInvoiceOperation();
                 }
                 return mInstance;
             }

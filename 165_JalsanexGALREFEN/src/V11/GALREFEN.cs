@@ -264,26 +264,26 @@ namespace Jalsanex.GALREFEN.V11
 		}
 
         /// <summary>
-        /// Unlisted modes, including ODARENDELVENY, map to OTHER.
+        /// Unlisted modes, including Check, map to OTHER.
         /// </summary>
         public static PaymentMethodType GetPaymentMethodType(PaymentMode.Mode paymentMode)
         {
 			PaymentMethodType method = PaymentMethodType.OTHER;
 			switch (paymentMode)
 			{
-				case PaymentMode.Mode.TRANSFER:
+				case PaymentMode.Mode.Transfer:
 					method = PaymentMethodType.TRANSFER;
 					break;
-				case PaymentMode.Mode.CASH:
+				case PaymentMode.Mode.Cash:
 					method = PaymentMethodType.CASH;
 					break;
-				case PaymentMode.Mode.ODARENDELVENY:
+				case PaymentMode.Mode.Check:
 					method = PaymentMethodType.OTHER;
 					break;
-				case PaymentMode.Mode.CARD:
+				case PaymentMode.Mode.CreditCard:
 					method = PaymentMethodType.CARD;
 					break;
-				case PaymentMode.Mode.COUPON:
+				case PaymentMode.Mode.Promotion:
 					method = PaymentMethodType.VOUCHER;
 					break;
 			}
@@ -291,25 +291,25 @@ namespace Jalsanex.GALREFEN.V11
 		}
 
 		/// <summary>
-		/// Methods with no matching mode, such as OTHER, map to UNKNOWN, so converting there and
+		/// Methods with no matching mode, such as OTHER, map to None, so converting there and
 		/// back is not lossless.
 		/// </summary>
 		public static PaymentMode.Mode GetPaymentMode(PaymentMethodType paymentMethod)
 		{
-			PaymentMode.Mode method = PaymentMode.Mode.UNKNOWN;
+			PaymentMode.Mode method = PaymentMode.Mode.None;
 			switch (paymentMethod)
 			{
 				case PaymentMethodType.TRANSFER:
-					method = PaymentMode.Mode.TRANSFER;
+					method = PaymentMode.Mode.Transfer;
 					break;
 				case PaymentMethodType.CASH:
-					method = PaymentMode.Mode.CASH;
+					method = PaymentMode.Mode.Cash;
 					break;
 				case PaymentMethodType.CARD:
-					method = PaymentMode.Mode.CARD;
+					method = PaymentMode.Mode.CreditCard;
 					break;
 				case PaymentMethodType.VOUCHER:
-					method = PaymentMode.Mode.COUPON;
+					method = PaymentMode.Mode.Promotion;
 					break;
 			}
 			return method;

@@ -62,7 +62,7 @@ namespace Jalsanex.GALREFEN.V11
         {
             // The CRC is taken over the Base64 text, not the raw invoice bytes. Base64 is pure
             // ASCII, so its UTF-8 bytes are exactly its characters.
-            return CRC32.Get(Encoding.UTF8.GetBytes(invoiceDataBase64));
+            return Cryptography.CalculateCRC32(Encoding.UTF8.GetBytes(invoiceDataBase64));
         }
 
         private class InvoiceIndexComparer : System.Collections.IComparer

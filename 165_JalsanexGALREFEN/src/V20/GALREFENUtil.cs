@@ -356,16 +356,16 @@ namespace Jalsanex.GALREFEN.V20
         case PaymentMode.Mode.Cash:
           type = PaymentMethodType.CASH;
           break;
-        case PaymentMode.Mode.Card:
+        case PaymentMode.Mode.CreditCard:
           type = PaymentMethodType.CARD;
           break;
         case PaymentMode.Mode.Transfer:
           type = PaymentMethodType.TRANSFER;
           break;
-        case PaymentMode.Mode.OtherMode:
+        case PaymentMode.Mode.Check:
           type = PaymentMethodType.OTHER;
           break;
-        case PaymentMode.Mode.SZTV:
+        case PaymentMode.Mode.Promotion:
           type = PaymentMethodType.VOUCHER;
           break;
       }
@@ -386,10 +386,10 @@ namespace Jalsanex.GALREFEN.V20
           type = PaymentMode.Mode.Cash;
           break;
         case PaymentMethodType.CARD:
-          type = PaymentMode.Mode.Card;
+          type = PaymentMode.Mode.CreditCard;
           break;
         case PaymentMethodType.VOUCHER:
-          type = PaymentMode.Mode.SZTV;
+          type = PaymentMode.Mode.Promotion;
           break;
       }
       return type;

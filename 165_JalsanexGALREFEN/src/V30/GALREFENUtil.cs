@@ -303,7 +303,7 @@ namespace Jalsanex.GALREFEN.V30
         }
 
         /// <summary>
-        /// For a Normal VAT type the rate is derived from the tax and total amounts and sent as
+        /// For a Percentage VAT type the rate is derived from the tax and total amounts and sent as
         /// vatContent; other types take the non-percentage form.
         /// </summary>
         public static VatRateType CreateVatRateTypeSimplified(GALREFENVatType.Value vatType, string vatTypeCase, decimal tax, decimal total)
@@ -312,7 +312,7 @@ namespace Jalsanex.GALREFEN.V30
             VatRateType vatRateType;
             switch (vatType)
             {
-                case GALREFENVatType.Value.Normal:
+                case GALREFENVatType.Value.Percentage:
                     vatRateType = new VatRateType() { ItemElementName = ItemChoiceType2.vatContent, Item = vat };
                     break;
                 default:
@@ -323,7 +323,7 @@ namespace Jalsanex.GALREFEN.V30
         }
 
         /// <summary>
-        /// For a Normal VAT type the percentage rate is snapped to a known rate and sent as
+        /// For a Percentage VAT type the percentage rate is snapped to a known rate and sent as
         /// vatPercentage.
         /// </summary>
         public static VatRateType CreateVatRateTypeNormal(GALREFENVatType.Value vatType, string vatTypeCase, decimal rate)
@@ -332,7 +332,7 @@ namespace Jalsanex.GALREFEN.V30
             VatRateType vatRateType;
             switch (vatType)
             {
-                case GALREFENVatType.Value.Normal:
+                case GALREFENVatType.Value.Percentage:
                     vatRateType = new VatRateType() { ItemElementName = ItemChoiceType2.vatPercentage, Item = vat };
                     break;
                 default:
@@ -508,7 +508,7 @@ namespace Jalsanex.GALREFEN.V30
                     // The token is decrypted with the user's CryptoKey as UTF-8 bytes only when
                     // funcCode is OK; any other code returns false, while the response is still
                     // passed out.
-                    if (tokenExchangeResponse.result.funcCode == ResultCodeType.OK)
+                    if (tokenExchangeResponse.result.funcCode == FunctionCodeType.OK)
                     {
                         exchangeToken = DecodeAES128ECB(tokenExchangeResponse.encodedExchangeToken, Encoding.UTF8.GetBytes(galrefenUser.CryptoKey));
                         rv = true;

@@ -1,0 +1,9 @@
+namespace Jalsanex.Custom
+{
+    /// <summary>
+    /// The report-printer link manager of XReportPanel.
+    /// </summary>
+    public class XReportPanelSetupForm : ReportPanelSetupForm
+    {
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for DevExpress type DevExpress.Utils.DxImageUri, written from the suite's callers (no registry serves DevExpress).
+using System.Drawing;
+
+namespace DevExpress.Utils
+{
+	/// <summary>
+	/// Names an image of the DevExpress image gallery ("Apply;Size16x16"). The stand-in has no
+	/// gallery, so the name is kept and no image is found for it.
+	/// </summary>
+	public class DxImageUri
+	{
+		public DxImageUri() { }
+		public DxImageUri(string uri) { Uri = uri; }
+
+		public string Uri { get; set; }
+		public bool HasImage { get { return false; } }
+		public bool IsEmpty { get { return string.IsNullOrEmpty(Uri); } }
+
+		public Image GetImage() { return null; }
+
+		public void Assign(DxImageUri source)
+		{
+			Uri = source?.Uri;
+		}
+
+		public override string ToString()
+		{
+			return Uri ?? string.Empty;
+		}
+
+		public static implicit operator DxImageUri(string uri)
+		{
+			return new DxImageUri(uri);
+		}
+	}
+}

@@ -1,0 +1,73 @@
+// Stand-in for DevExpress type DevExpress.Utils.ImageOptions, written from the suite's callers (no registry serves DevExpress).
+using System;
+using System.Drawing;
+using DevExpress.Utils.Svg;
+
+namespace DevExpress.Utils
+{
+	/// <summary>
+	/// The image of a control or item: a bitmap, a gallery name (ImageUri), an SVG image, or an index
+	/// into Images. GetImage returns the first of these that gives an image.
+	/// </summary>
+	public class ImageOptions : IDisposable
+	{
+		private Image image;
+		private SvgImage svgImage;
+		private DxImageUri imageUri = new DxImageUri();
+
+		public event EventHandler Changed;
+
+		protected virtual void OnChanged()
+		{
+			Changed?.Invoke(this, EventArgs.Empty);
+		}
+
+		public Image Image { get { return image; } set { image = value; OnChanged(); } }
+		public SvgImage SvgImage { get { return svgImage; } set { svgImage = value; OnChanged(); } }
+		public Size SvgImageSize { get; set; }
+		public DxImageUri ImageUri { get { return imageUri; } set { imageUri = value ?? new DxImageUri(); OnChanged(); } }
+		public int ImageIndex { get; set; } = -1;
+		public object Images { get; set; }
+		public bool AllowGlyphSkinning { get; set; }
+
+		public virtual bool ShouldSerializeImageUri()
+		{
+			return !imageUri.IsEmpty;
+		}
+
+		protected virtual bool ShouldSerializeImage()
+		{
+			return image != null;
+		}
+
+		public virtual Image GetImage()
+		{
+			if (image != null) return image;
+			if (svgImage != null)
+			{
+				var size = SvgImageSize.IsEmpty ? new Size(16, 16) : SvgImageSize;
+				return svgImage.Render(size.Width, size.Height);
+			}
+			if (ImageIndex >= 0) return ImageCollection.GetImageListImage(Images, ImageIndex);
+			return imageUri.GetImage();
+		}
+
+		public void Dispose()
+		{
+			image = null;
+			svgImage = null;
+		}
+
+		public virtual void Assign(ImageOptions source)
+		{
+			if (source == null) return;
+			image = source.image;
+			svgImage = source.svgImage;
+			SvgImageSize = source.SvgImageSize;
+			imageUri = new DxImageUri(source.imageUri.Uri);
+			ImageIndex = source.ImageIndex;
+			Images = source.Images;
+			OnChanged();
+		}
+	}
+}

@@ -1,0 +1,50 @@
+// Stand-in for DevExpress type DevExpress.Utils.Svg.SvgImage, written from the suite's callers (no registry serves DevExpress).
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+
+namespace DevExpress.Utils.Svg
+{
+	/// <summary>
+	/// An SVG image kept as its document text. The stand-in draws no SVG: Render gives a blank
+	/// transparent bitmap of the asked size.
+	/// </summary>
+	public class SvgImage
+	{
+		public SvgImage(string xml)
+		{
+			Xml = xml;
+		}
+
+		public SvgImage(Stream stream)
+		{
+			using (var reader = new StreamReader(stream))
+				Xml = reader.ReadToEnd();
+		}
+
+		public string Xml { get; private set; }
+
+		public static SvgImage FromStream(Stream stream)
+		{
+			return stream == null ? null : new SvgImage(stream);
+		}
+
+		public static SvgImage FromFile(string path)
+		{
+			using (var stream = File.OpenRead(path))
+				return new SvgImage(stream);
+		}
+
+		/// <summary>Reads the image from an embedded resource; null if the assembly has no such resource.</summary>
+		public static SvgImage FromResources(string resourceName, Assembly assembly)
+		{
+			using (var stream = assembly.GetManifestResourceStream(resourceName))
+				return FromStream(stream);
+		}
+
+		public Image Render(int width, int height)
+		{
+			return new Bitmap(width > 0 ? width : 16, height > 0 ? height : 16);
+		}
+	}
+}

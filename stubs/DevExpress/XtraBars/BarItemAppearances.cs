@@ -1,0 +1,13 @@
+// Stand-in for DevExpress type DevExpress.XtraBars.BarItemAppearances, written from the suite's callers (no registry serves DevExpress).
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars
+{
+	public class BarItemAppearances
+	{
+		public AppearanceObject Normal { get; } = new AppearanceObject();
+		public AppearanceObject Hovered { get; } = new AppearanceObject();
+		public AppearanceObject Pressed { get; } = new AppearanceObject();
+		public AppearanceObject Disabled { get; } = new AppearanceObject();
+	}
+}

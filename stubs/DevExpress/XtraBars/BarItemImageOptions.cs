@@ -1,0 +1,12 @@
+// Stand-in for DevExpress type DevExpress.XtraBars.BarItemImageOptions, written from the suite's callers (no registry serves DevExpress).
+using System.Drawing;
+
+namespace DevExpress.XtraBars
+{
+	public class BarItemImageOptions : DevExpress.Utils.ImageOptions
+	{
+		public Image LargeImage { get; set; }
+		public int LargeImageIndex { get; set; } = -1;
+		public DevExpress.Utils.Svg.SvgImage LargeSvgImage { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress type DevExpress.XtraBars.BarItemLink, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraBars
+{
+	/// <summary>One appearance of a bar item in a bar or menu.</summary>
+	public class BarItemLink
+	{
+		public BarItemLink(BarItem item, bool beginGroup)
+		{
+			Item = item;
+			BeginGroup = beginGroup;
+		}
+
+		public BarItem Item { get; private set; }
+		public bool BeginGroup { get; set; }
+		public bool Visible { get { return Item.Visibility != BarItemVisibility.Never; } }
+		public string Caption { get { return Item.Caption; } }
+	}
+}

@@ -1,0 +1,48 @@
+// Stand-in for DevExpress type DevExpress.XtraBars.BarItemLinkCollection, written from the suite's callers (no registry serves DevExpress).
+using System.Collections;
+using System.Collections.Generic;
+
+namespace DevExpress.XtraBars
+{
+	/// <summary>The links of a bar or menu, read from its LinksPersistInfo.</summary>
+	public class BarItemLinkCollection : IEnumerable<BarItemLink>
+	{
+		private readonly LinksInfo links;
+
+		public BarItemLinkCollection(LinksInfo links)
+		{
+			this.links = links;
+		}
+
+		private List<BarItemLink> Build()
+		{
+			var list = new List<BarItemLink>();
+			foreach (var info in links)
+				if (info.Item != null) list.Add(new BarItemLink(info.Item, info.BeginGroup));
+			return list;
+		}
+
+		public int Count { get { return Build().Count; } }
+		public BarItemLink this[int index] { get { return Build()[index]; } }
+
+		public BarItemLink Add(BarItem item)
+		{
+			links.Add(new LinkPersistInfo(item));
+			return new BarItemLink(item, false);
+		}
+
+		public BarItemLink Add(BarItem item, bool beginGroup)
+		{
+			links.Add(new LinkPersistInfo(item, beginGroup));
+			return new BarItemLink(item, beginGroup);
+		}
+
+		public void Clear()
+		{
+			links.Clear();
+		}
+
+		public IEnumerator<BarItemLink> GetEnumerator() { return Build().GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for DevExpress type DevExpress.XtraBars.BarToggleSwitchItem, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraBars
+{
+	/// <summary>An on/off switch item; a click toggles Checked.</summary>
+	public class BarToggleSwitchItem : BarCheckItem
+	{
+		public BarToggleSwitchItem() { }
+		public BarToggleSwitchItem(BarManager manager, bool isChecked) : base(manager, isChecked) { }
+	}
+}

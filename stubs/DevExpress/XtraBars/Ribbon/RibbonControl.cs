@@ -1,0 +1,78 @@
+// Stand-in for DevExpress type DevExpress.XtraBars.Ribbon.RibbonControl, written from the suite's callers (no registry serves DevExpress).
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+	/// <summary>
+	/// The head of a ribbon form: the quick access toolbar's links (with the application icon) and
+	/// the page header links at the right, shown as one tool strip at the top of the form.
+	/// </summary>
+	public class RibbonControl : Control, ISupportInitialize
+	{
+		private readonly ToolStrip strip;
+		private readonly LinksInfo toolbarLinks = new LinksInfo();
+		private readonly LinksInfo pageHeaderLinks = new LinksInfo();
+		private int initCount;
+		private Image applicationIcon;
+
+		public RibbonControl()
+		{
+			Manager = new RibbonBarManager(this);
+			Toolbar = new RibbonQuickAccessToolbar(toolbarLinks);
+			PageHeaderItemLinks = new BarItemLinkCollection(pageHeaderLinks);
+			ExpandCollapseItem = new BarButtonItem { Name = "ExpandCollapseItem" };
+			SearchEditItem = new BarEditItem { Name = "SearchEditItem", Visibility = BarItemVisibility.Never };
+			toolbarLinks.Changed += (s, e) => ShowItems();
+			pageHeaderLinks.Changed += (s, e) => ShowItems();
+			strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+			Controls.Add(strip);
+			Dock = DockStyle.Top;
+			Height = 30;
+		}
+
+		[Browsable(false)]
+		public RibbonBarManager Manager { get; private set; }
+
+		public BarItems Items { get { return Manager.Items; } }
+		public RibbonQuickAccessToolbar Toolbar { get; private set; }
+		public BarItemLinkCollection PageHeaderItemLinks { get; private set; }
+		public BarButtonItem ExpandCollapseItem { get; private set; }
+		public BarEditItem SearchEditItem { get; private set; }
+		public int MaxItemId { get; set; }
+		public RibbonControlStyle RibbonStyle { get; set; }
+		public bool Minimized { get; set; }
+		public bool ShowApplicationButton { get; set; }
+		public bool ShowPageHeadersMode { get; set; }
+
+		public Image ApplicationIcon
+		{
+			get { return applicationIcon; }
+			set { applicationIcon = value; ShowItems(); }
+		}
+
+		public void BeginInit() { initCount++; }
+
+		public void EndInit()
+		{
+			if (initCount > 0 && --initCount == 0) ShowItems();
+		}
+
+		/// <summary>Shows the toolbar and page header links again.</summary>
+		protected internal void ShowItems()
+		{
+			if (initCount > 0 || strip == null) return;
+			strip.SuspendLayout();
+			strip.Items.Clear();
+			if (applicationIcon != null)
+				strip.Items.Add(new ToolStripLabel(applicationIcon) { ImageScaling = ToolStripItemImageScaling.None });
+			BarManager.FillItems(toolbarLinks, strip.Items, true);
+			int first = strip.Items.Count;
+			BarManager.FillItems(pageHeaderLinks, strip.Items, true);
+			for (int i = first; i < strip.Items.Count; i++) strip.Items[i].Alignment = ToolStripItemAlignment.Right;
+			strip.ResumeLayout();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.Controls.ButtonPredefines, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraEditors.Controls
+{
+	public enum ButtonPredefines
+	{
+		Glyph = 0,
+		Close, Right, Left, Up, Down, Ellipsis, Combo, SpinUp, SpinDown, SpinRight, SpinLeft,
+		OK, Delete, Undo, Redo, Plus, Minus, DropDown, Search, Clear, Separator
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.Controls.CheckBoxOptions, written from the suite's callers (no registry serves DevExpress).
+using System.Drawing;
+
+namespace DevExpress.XtraEditors.Controls
+{
+	public class CheckBoxOptions
+	{
+		public CheckBoxStyle Style { get; set; }
+		public Size SvgImageSize { get; set; }
+		public Color SvgColorChecked { get; set; }
+		public Color SvgColorUnchecked { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.Controls.EditorButtonImageOptions, written from the suite's callers (no registry serves DevExpress).
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.Controls
+{
+	public class EditorButtonImageOptions : ImageOptions
+	{
+	}
+}

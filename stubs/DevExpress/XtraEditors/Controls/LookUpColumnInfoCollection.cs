@@ -1,0 +1,33 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection, written from the suite's callers (no registry serves DevExpress).
+using System.Collections.ObjectModel;
+
+namespace DevExpress.XtraEditors.Controls
+{
+	public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
+	{
+		public LookUpColumnInfo this[string fieldName]
+		{
+			get
+			{
+				foreach (var column in this)
+					if (column.FieldName == fieldName) return column;
+				return null;
+			}
+		}
+
+		public void AddRange(LookUpColumnInfo[] columns)
+		{
+			foreach (var column in columns) Add(column);
+		}
+
+		public int VisibleCount
+		{
+			get
+			{
+				int count = 0;
+				foreach (var column in this) if (column.Visible) count++;
+				return count;
+			}
+		}
+	}
+}

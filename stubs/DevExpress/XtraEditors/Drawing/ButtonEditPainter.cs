@@ -1,0 +1,7 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.Drawing.ButtonEditPainter, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraEditors.Drawing
+{
+	public class ButtonEditPainter : TextEditPainter
+	{
+	}
+}

@@ -1,0 +1,78 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase, written from the suite's callers (no registry serves DevExpress).
+using System.Collections.Generic;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+	/// <summary>Settings shared by lookup editors: the data source, its value and display fields.</summary>
+	public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+	{
+		private object dataSource;
+		private string valueMember = string.Empty, displayMember = string.Empty;
+		private int popupWidth;
+
+		public object DataSource
+		{
+			get { return dataSource; }
+			set { dataSource = value; OnDataSourceChanged(); }
+		}
+
+		public virtual string ValueMember
+		{
+			get { return valueMember; }
+			set { valueMember = value ?? string.Empty; OnDataSourceChanged(); }
+		}
+
+		public virtual string DisplayMember
+		{
+			get { return displayMember; }
+			set { displayMember = value ?? string.Empty; OnDataSourceChanged(); }
+		}
+
+		public virtual int PopupWidth { get { return popupWidth; } set { popupWidth = value; } }
+		public DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
+		public bool ShowHeader { get; set; } = true;
+		public bool ShowFooter { get; set; } = true;
+		public int DropDownRows { get; set; } = 7;
+		public bool CaseSensitiveSearch { get; set; }
+		public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
+
+		public event ProcessNewValueEventHandler ProcessNewValue;
+
+		protected internal bool RaiseProcessNewValue(object sender, ProcessNewValueEventArgs e)
+		{
+			ProcessNewValue?.Invoke(sender, e);
+			return e.Handled;
+		}
+
+		protected virtual void OnDataSourceChanged()
+		{
+			OnPropertiesChanged();
+		}
+
+		public override void Assign(RepositoryItem item)
+		{
+			BeginUpdate();
+			try
+			{
+				base.Assign(item);
+				var source = item as RepositoryItemLookUpEditBase;
+				if (source == null) return;
+				dataSource = source.dataSource;
+				valueMember = source.valueMember;
+				displayMember = source.displayMember;
+				popupWidth = source.popupWidth;
+				AcceptEditorTextAsNewValue = source.AcceptEditorTextAsNewValue;
+				ShowHeader = source.ShowHeader;
+				ShowFooter = source.ShowFooter;
+				DropDownRows = source.DropDownRows;
+				ProcessNewValue = source.ProcessNewValue;
+			}
+			finally
+			{
+				EndUpdate();
+			}
+		}
+	}
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit, written from the suite's callers (no registry serves DevExpress).
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+	/// <summary>Settings of a picture editor.</summary>
+	public class RepositoryItemPictureEdit : RepositoryItem
+	{
+		public override string EditorTypeName { get { return "PictureEdit"; } }
+
+		public PictureSizeMode SizeMode { get; set; }
+		public bool ShowMenu { get; set; } = true;
+		public bool ShowZoomSubMenu { get; set; }
+		public DevExpress.Utils.DefaultBoolean ShowCameraMenuItem { get; set; }
+		public System.Drawing.ContentAlignment PictureAlignment { get; set; } = System.Drawing.ContentAlignment.MiddleCenter;
+		public System.Drawing.Image ErrorImage { get; set; }
+		public System.Drawing.Image InitialImage { get; set; }
+	}
+}

@@ -1,0 +1,33 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo, written from the suite's callers (no registry serves DevExpress).
+using System.Drawing;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.ViewInfo
+{
+	/// <summary>
+	/// What an editor shows for a value: its display text and tooltip. Grids ask it for the cells
+	/// of a column that has the editor's repository item.
+	/// </summary>
+	public class BaseEditViewInfo
+	{
+		public BaseEditViewInfo(RepositoryItem item)
+		{
+			Item = item;
+		}
+
+		public RepositoryItem Item { get; private set; }
+		public Rectangle Bounds { get; set; }
+		public virtual object EditValue { get; set; }
+
+		public virtual string DisplayText
+		{
+			get { return Item != null ? Item.GetDisplayText(EditValue) : (EditValue?.ToString() ?? string.Empty); }
+		}
+
+		public virtual ToolTipControlInfo GetToolTipInfo(Point point)
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.XtraScrollableControl, written from the suite's callers (no registry serves DevExpress).
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+	/// <summary>A panel that scrolls its content.</summary>
+	public class XtraScrollableControl : Panel
+	{
+		public XtraScrollableControl()
+		{
+			AutoScroll = true;
+			LookAndFeel = new UserLookAndFeel(this);
+			Appearance = new AppearanceObject();
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public UserLookAndFeel LookAndFeel { get; private set; }
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public AppearanceObject Appearance { get; private set; }
+
+		public bool FireScrollEventOnMouseWheel { get; set; }
+		public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
+	}
+}

@@ -1,0 +1,127 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Columns.GridColumn, written from the suite's callers (no registry serves DevExpress).
+using System;
+using System.ComponentModel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Columns
+{
+	/// <summary>
+	/// A column of a view: the data field it shows (FieldName), its caption, whether and where it is
+	/// shown (VisibleIndex, -1 when hidden), its width, and the editor (ColumnEdit) or DisplayFormat
+	/// that turns its values into text.
+	/// </summary>
+	[ToolboxItem(false)]
+	public class GridColumn : Component
+	{
+		private string fieldName = string.Empty, caption;
+		private int visibleIndex = -1, width = 75;
+		private RepositoryItem columnEdit;
+
+		public GridColumn()
+		{
+			DisplayFormat = new FormatInfo();
+			OptionsColumn = new OptionsColumn();
+			OptionsFilter = new OptionsColumnFilter();
+			AppearanceCell = new AppearanceObject();
+			AppearanceHeader = new AppearanceObject();
+		}
+
+		[Browsable(false)]
+		public ColumnView View { get; internal set; }
+
+		public string Name { get; set; }
+		public object Tag { get; set; }
+		public string ToolTip { get; set; }
+		public int MinWidth { get; set; } = 20;
+		public int MaxWidth { get; set; }
+		public FormatInfo DisplayFormat { get; private set; }
+		public OptionsColumn OptionsColumn { get; private set; }
+		public OptionsColumnFilter OptionsFilter { get; private set; }
+		public AppearanceObject AppearanceCell { get; private set; }
+		public AppearanceObject AppearanceHeader { get; private set; }
+		public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+		public int SortIndex { get; set; } = -1;
+		public int GroupIndex { get; set; } = -1;
+		public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+		public string UnboundExpression { get; set; }
+		public FixedStyle Fixed { get; set; }
+		public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+		public string CustomizationCaption { get; set; }
+		public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
+		public GridSummaryItem SummaryItem { get; } = new GridSummaryItem();
+
+		public string FieldName
+		{
+			get { return fieldName; }
+			set { fieldName = value ?? string.Empty; OnChanged(); }
+		}
+
+		public string Caption
+		{
+			get { return caption ?? string.Empty; }
+			set { caption = value; OnChanged(); }
+		}
+
+		/// <summary>The caption shown: Caption, else the field name.</summary>
+		[Browsable(false)]
+		public string GetCaption()
+		{
+			return !string.IsNullOrEmpty(caption) ? caption : fieldName;
+		}
+
+		public int VisibleIndex
+		{
+			get { return visibleIndex; }
+			set { visibleIndex = value < 0 ? -1 : value; OnChanged(); }
+		}
+
+		public bool Visible
+		{
+			get { return visibleIndex >= 0; }
+			set
+			{
+				if (value == Visible) return;
+				VisibleIndex = value ? (View != null ? View.VisibleColumns.Count : 0) : -1;
+			}
+		}
+
+		public int Width
+		{
+			get { return width; }
+			set { width = value; OnChanged(); }
+		}
+
+		public RepositoryItem ColumnEdit
+		{
+			get { return columnEdit; }
+			set { columnEdit = value; OnChanged(); }
+		}
+
+		[Browsable(false)]
+		public RepositoryItem RealColumnEdit { get { return columnEdit; } }
+
+		[Browsable(false)]
+		public int AbsoluteIndex { get { return View != null ? View.Columns.IndexOf(this) : -1; } }
+
+		[Browsable(false)]
+		public Type ColumnType { get { return View?.GetColumnType(this) ?? typeof(object); } }
+
+		protected virtual void OnChanged()
+		{
+			View?.OnColumnChanged(this);
+		}
+
+		/// <summary>Widens the column to its longest shown text.</summary>
+		public void BestFit()
+		{
+			View?.BestFitColumn(this);
+		}
+
+		public override string ToString()
+		{
+			return GetCaption();
+		}
+	}
+}

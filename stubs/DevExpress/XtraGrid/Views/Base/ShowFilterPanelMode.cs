@@ -1,0 +1,10 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraGrid.Views.Base
+{
+	public enum ShowFilterPanelMode
+	{
+		Default = 0,
+		ShowAlways = 1,
+		Never = 2
+	}
+}

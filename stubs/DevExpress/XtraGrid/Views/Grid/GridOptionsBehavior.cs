@@ -1,0 +1,13 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraGrid.Views.Grid
+{
+	public class GridOptionsBehavior : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior
+	{
+		public bool AllowAddRows { get; set; }
+		public bool AllowDeleteRows { get; set; }
+		public bool EnableFiltering { get; set; } = true;
+		public bool AutoExpandAllGroups { get; set; }
+		public bool AllowFixedGroups { get; set; }
+		public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
+	}
+}

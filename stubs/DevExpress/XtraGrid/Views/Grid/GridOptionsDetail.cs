@@ -1,0 +1,11 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Views.Grid.GridOptionsDetail, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraGrid.Views.Grid
+{
+	public class GridOptionsDetail
+	{
+		public bool EnableMasterViewMode { get; set; } = true;
+		public bool ShowDetailTabs { get; set; } = true;
+		public bool AllowExpandEmptyDetails { get; set; }
+		public DetailExpandButtonMode SmartDetailExpandButtonMode { get; set; }
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Views.Grid.GridOptionsMenu, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraGrid.Views.Grid
+{
+	public class GridOptionsMenu
+	{
+		public bool EnableColumnMenu { get; set; } = true;
+		public bool EnableFooterMenu { get; set; } = true;
+		public bool EnableGroupPanelMenu { get; set; } = true;
+		public bool ShowAutoFilterRowItem { get; set; } = true;
+		public bool ShowGroupSortSummaryItems { get; set; } = true;
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Views.Grid.GridOptionsSelection, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraGrid.Views.Grid
+{
+	public class GridOptionsSelection : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsSelection
+	{
+		public GridMultiSelectMode MultiSelectMode { get; set; }
+		public int CheckBoxSelectorColumnWidth { get; set; }
+		public bool ShowCheckBoxSelectorInColumnHeader { get; set; } = true;
+		public bool InvertSelection { get; set; }
+	}
+}

@@ -1,0 +1,23 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Views.Grid.GridOptionsView, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraGrid.Views.Grid
+{
+	/// <summary>What a grid view shows: group panel, indicator, filter row, footer, even-row colouring.</summary>
+	public class GridOptionsView : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsView
+	{
+		public bool ShowGroupPanel { get; set; } = true;
+		public bool ShowIndicator { get; set; } = true;
+		public bool ShowAutoFilterRow { get; set; }
+		public bool ShowFooter { get; set; }
+		public bool ShowColumnHeaders { get; set; } = true;
+		public bool ShowHorizontalLines { get; set; } = true;
+		public bool ShowVerticalLines { get; set; } = true;
+		public bool ColumnAutoWidth { get; set; } = true;
+		public bool EnableAppearanceEvenRow { get; set; }
+		public bool EnableAppearanceOddRow { get; set; }
+		public bool AllowReadOnlyRowAppearance { get; set; }
+		public bool RowAutoHeight { get; set; }
+		public bool ShowDetailButtons { get; set; } = true;
+		public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+		public NewItemRowPosition NewItemRowPosition { get; set; }
+	}
+}

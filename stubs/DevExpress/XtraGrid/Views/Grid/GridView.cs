@@ -1,0 +1,438 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Views.Grid.GridView, written from the suite's callers (no registry serves DevExpress).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Menu;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+	/// <summary>
+	/// The tabular view. Its grid's DataGridView shows the data source with one column for each
+	/// visible GridColumn (texts from the column's editor or format); the user's row and selection
+	/// changes become the view's focused row and selection, a right click raises PopupMenuShowing,
+	/// and RowStyle colours rows.
+	/// </summary>
+	public class GridView : ColumnView
+	{
+		private DataGridView display;
+		private bool syncing;
+
+		public GridView()
+		{
+			OptionsView = new GridOptionsView();
+			OptionsBehavior = new GridOptionsBehavior();
+			OptionsSelection = new GridOptionsSelection();
+			OptionsPrint = new GridOptionsPrint();
+			OptionsMenu = new GridOptionsMenu();
+			OptionsCustomization = new GridOptionsCustomization();
+			OptionsNavigation = new GridOptionsNavigation();
+			OptionsDetail = new GridOptionsDetail();
+			Appearance = new GridViewAppearances();
+		}
+
+		public GridView(GridControl grid) : this()
+		{
+			GridControl = grid;
+		}
+
+		public GridOptionsView OptionsView { get; private set; }
+		public new GridOptionsBehavior OptionsBehavior { get { return (GridOptionsBehavior)base.OptionsBehavior; } private set { base.OptionsBehavior = value; } }
+		public new GridOptionsSelection OptionsSelection { get { return (GridOptionsSelection)base.OptionsSelection; } private set { base.OptionsSelection = value; } }
+		public GridOptionsPrint OptionsPrint { get; private set; }
+		public GridOptionsMenu OptionsMenu { get; private set; }
+		public GridOptionsCustomization OptionsCustomization { get; private set; }
+		public GridOptionsNavigation OptionsNavigation { get; private set; }
+		public GridOptionsDetail OptionsDetail { get; private set; }
+		public new GridViewAppearances Appearance { get; private set; }
+		public string GroupPanelText { get; set; }
+		public int RowHeight { get; set; } = -1;
+		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+		public int IndicatorWidth { get; set; } = -1;
+		public string ViewCaption { get; set; }
+		public object FixedLineWidth { get; set; }
+		public int GroupCount { get { return 0; } }
+
+		public event PopupMenuShowingEventHandler PopupMenuShowing;
+		public event RowStyleEventHandler RowStyle;
+		public event InitNewRowEventHandler InitNewRow;
+		public event EventHandler RowClick;
+
+		/// <summary>The display's editing control while a cell is edited.</summary>
+		[Browsable(false)]
+		public Control ActiveEditor { get { return display?.EditingControl; } }
+
+		#region Display
+
+		protected internal override void AttachDisplay(DataGridView display)
+		{
+			if (this.display == display) return;
+			this.display = display;
+			display.CurrentCellChanged += OnDisplayCurrentCellChanged;
+			display.SelectionChanged += OnDisplaySelectionChanged;
+			display.CellFormatting += OnDisplayCellFormatting;
+			display.CellBeginEdit += OnDisplayCellBeginEdit;
+			display.CellEndEdit += OnDisplayCellEndEdit;
+			display.CellValueChanged += OnDisplayCellValueChanged;
+			display.CellMouseUp += OnDisplayCellMouseUp;
+			display.MouseUp += OnDisplayMouseUp;
+			display.DoubleClick += OnDisplayDoubleClick;
+			display.Click += OnDisplayClick;
+			display.KeyDown += OnDisplayKeyDown;
+			display.KeyUp += OnDisplayKeyUp;
+			display.KeyPress += OnDisplayKeyPress;
+			display.DataError += OnDisplayDataError;
+			display.ColumnWidthChanged += OnDisplayColumnWidthChanged;
+			display.DefaultValuesNeeded += OnDisplayDefaultValuesNeeded;
+			display.CurrentCellDirtyStateChanged += OnDisplayCurrentCellDirtyStateChanged;
+			RefreshDisplay();
+		}
+
+		protected internal override void DetachDisplay(DataGridView display)
+		{
+			if (this.display != display) return;
+			display.CurrentCellChanged -= OnDisplayCurrentCellChanged;
+			display.SelectionChanged -= OnDisplaySelectionChanged;
+			display.CellFormatting -= OnDisplayCellFormatting;
+			display.CellBeginEdit -= OnDisplayCellBeginEdit;
+			display.CellEndEdit -= OnDisplayCellEndEdit;
+			display.CellValueChanged -= OnDisplayCellValueChanged;
+			display.CellMouseUp -= OnDisplayCellMouseUp;
+			display.MouseUp -= OnDisplayMouseUp;
+			display.DoubleClick -= OnDisplayDoubleClick;
+			display.Click -= OnDisplayClick;
+			display.KeyDown -= OnDisplayKeyDown;
+			display.KeyUp -= OnDisplayKeyUp;
+			display.KeyPress -= OnDisplayKeyPress;
+			display.DataError -= OnDisplayDataError;
+			display.ColumnWidthChanged -= OnDisplayColumnWidthChanged;
+			display.DefaultValuesNeeded -= OnDisplayDefaultValuesNeeded;
+			display.CurrentCellDirtyStateChanged -= OnDisplayCurrentCellDirtyStateChanged;
+			this.display = null;
+		}
+
+		/// <summary>Binds the display to the data source and gives it a column for each visible GridColumn.</summary>
+		protected override void RefreshDisplay()
+		{
+			if (display == null || IsLockUpdate) return;
+			syncing = true;
+			try
+			{
+				var grid = GridControl;
+				display.Columns.Clear();
+				foreach (var column in VisibleColumns)
+				{
+					DataGridViewColumn shown;
+					if (column.ColumnEdit is RepositoryItemCheckEdit && GetColumnType(column) == typeof(bool))
+						shown = new DataGridViewCheckBoxColumn();
+					else
+						shown = new DataGridViewTextBoxColumn();
+					shown.DataPropertyName = column.FieldName;
+					shown.HeaderText = column.GetCaption();
+					shown.Name = string.IsNullOrEmpty(column.Name) ? column.FieldName : column.Name;
+					shown.Width = Math.Max(column.Width, 20);
+					shown.ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly || (column.ColumnEdit != null && column.ColumnEdit.ReadOnly);
+					shown.ToolTipText = column.ToolTip;
+					shown.Tag = column;
+					if (column.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Far || column.ColumnEdit != null && column.ColumnEdit.Appearance.TextOptions.HAlignment == HorzAlignment.Far)
+						shown.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+					else if (column.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Center)
+						shown.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+					display.Columns.Add(shown);
+				}
+				display.ReadOnly = !Editable;
+				display.RowHeadersVisible = OptionsView.ShowIndicator;
+				display.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+				display.MultiSelect = OptionsSelection.MultiSelect;
+				display.AllowUserToAddRows = false;
+				display.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows && Editable;
+				display.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+				if (OptionsView.EnableAppearanceEvenRow)
+					display.AlternatingRowsDefaultCellStyle.BackColor = Appearance.EvenRow.BackColor.IsEmpty ? Color.FromArgb(245, 245, 250) : Appearance.EvenRow.BackColor;
+				object source = grid?.DataSource;
+				if (!ReferenceEquals(display.DataSource, source) || display.DataMember != (grid?.DataMember ?? string.Empty))
+				{
+					try
+					{
+						display.DataMember = string.Empty;
+						display.DataSource = source;
+						display.DataMember = grid?.DataMember ?? string.Empty;
+					}
+					catch (ArgumentException)
+					{
+						display.DataSource = null;
+					}
+				}
+			}
+			finally
+			{
+				syncing = false;
+			}
+			ShowFocusedRow();
+			ShowSelection();
+		}
+
+		private GridColumn ColumnOf(int displayColumnIndex)
+		{
+			if (display == null || displayColumnIndex < 0 || displayColumnIndex >= display.Columns.Count) return null;
+			return display.Columns[displayColumnIndex].Tag as GridColumn;
+		}
+
+		protected override void ShowFocusedRow()
+		{
+			if (display == null || syncing) return;
+			int handle = FocusedRowHandle;
+			if (handle < 0 || handle >= display.Rows.Count || display.Columns.Count == 0) return;
+			if (display.CurrentCell != null && display.CurrentCell.RowIndex == handle) return;
+			syncing = true;
+			try
+			{
+				int column = display.CurrentCell != null ? display.CurrentCell.ColumnIndex : FirstVisibleDisplayColumn();
+				if (column >= 0) display.CurrentCell = display.Rows[handle].Cells[column];
+			}
+			catch (InvalidOperationException)
+			{
+			}
+			finally
+			{
+				syncing = false;
+			}
+		}
+
+		private int FirstVisibleDisplayColumn()
+		{
+			foreach (DataGridViewColumn column in display.Columns)
+				if (column.Visible) return column.Index;
+			return -1;
+		}
+
+		protected override void ShowSelection()
+		{
+			if (display == null || syncing || !OptionsSelection.MultiSelect) return;
+			syncing = true;
+			try
+			{
+				var selected = new HashSet<int>(GetSelectedRows());
+				foreach (DataGridViewRow row in display.Rows)
+					row.Selected = selected.Contains(row.Index);
+			}
+			finally
+			{
+				syncing = false;
+			}
+		}
+
+		public override void MakeRowVisible(int rowHandle)
+		{
+			if (display == null || rowHandle < 0 || rowHandle >= display.Rows.Count) return;
+			try
+			{
+				display.FirstDisplayedScrollingRowIndex = rowHandle;
+			}
+			catch (InvalidOperationException)
+			{
+			}
+		}
+
+		public override void RefreshRow(int rowHandle)
+		{
+			if (display != null && rowHandle >= 0 && rowHandle < display.Rows.Count) display.InvalidateRow(rowHandle);
+		}
+
+		protected internal override void BestFitColumn(GridColumn column)
+		{
+			int width = TextRenderer.MeasureText(column.GetCaption(), Appearance.HeaderPanel.Font).Width + 16;
+			int count = Math.Min(RowCount, 500);
+			for (int handle = 0; handle < count; handle++)
+				width = Math.Max(width, TextRenderer.MeasureText(GetRowCellDisplayText(handle, column), Appearance.Row.Font).Width + 8);
+			column.Width = width;
+		}
+
+		public override void ShowEditor()
+		{
+			if (display != null && display.CurrentCell != null) display.BeginEdit(true);
+		}
+
+		public override void CloseEditor()
+		{
+			if (display != null && display.IsCurrentCellInEditMode) display.EndEdit();
+		}
+
+		public void HideEditor()
+		{
+			if (display != null && display.IsCurrentCellInEditMode) display.CancelEdit();
+		}
+
+		public override bool UpdateCurrentRow()
+		{
+			CloseEditor();
+			var manager = display != null && display.DataSource != null && display.BindingContext != null
+				? display.BindingContext[display.DataSource, display.DataMember] : null;
+			manager?.EndCurrentEdit();
+			return base.UpdateCurrentRow();
+		}
+
+		/// <summary>What is under a point of the grid control.</summary>
+		public GridHitInfo CalcHitInfo(Point point)
+		{
+			var info = new GridHitInfo { HitPoint = point };
+			if (display == null) return info;
+			var local = display.PointToClient(GridControl.PointToScreen(point));
+			var hit = display.HitTest(local.X, local.Y);
+			switch (hit.Type)
+			{
+				case DataGridViewHitTestType.Cell:
+					info.HitTest = GridHitTest.RowCell;
+					info.RowHandle = hit.RowIndex;
+					info.Column = ColumnOf(hit.ColumnIndex);
+					break;
+				case DataGridViewHitTestType.RowHeader:
+					info.HitTest = GridHitTest.RowIndicator;
+					info.RowHandle = hit.RowIndex;
+					break;
+				case DataGridViewHitTestType.ColumnHeader:
+					info.HitTest = GridHitTest.Column;
+					info.Column = ColumnOf(hit.ColumnIndex);
+					break;
+				case DataGridViewHitTestType.None:
+					info.HitTest = GridHitTest.EmptyRow;
+					break;
+				default:
+					info.HitTest = GridHitTest.None;
+					break;
+			}
+			return info;
+		}
+
+		public GridHitInfo CalcHitInfo(int x, int y)
+		{
+			return CalcHitInfo(new Point(x, y));
+		}
+
+		#endregion
+
+		#region Display events
+
+		private void OnDisplayCurrentCellChanged(object sender, EventArgs e)
+		{
+			if (syncing || display.CurrentCell == null) return;
+			FocusedColumn = ColumnOf(display.CurrentCell.ColumnIndex) ?? FocusedColumn;
+			SetFocusedRowFromDisplay(display.CurrentCell.RowIndex);
+		}
+
+		private void OnDisplaySelectionChanged(object sender, EventArgs e)
+		{
+			if (syncing || !OptionsSelection.MultiSelect) return;
+			var handles = new List<int>();
+			foreach (DataGridViewRow row in display.SelectedRows) handles.Add(row.Index);
+			foreach (DataGridViewCell cell in display.SelectedCells) if (!handles.Contains(cell.RowIndex)) handles.Add(cell.RowIndex);
+			SetSelectionFromDisplay(handles);
+		}
+
+		private void OnDisplayCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+		{
+			var column = ColumnOf(e.ColumnIndex);
+			if (column == null || e.RowIndex < 0) return;
+			if (!(display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+			{
+				e.Value = GetColumnDisplayText(e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
+				e.FormattingApplied = true;
+			}
+			var style = RowStyle;
+			if (style != null)
+			{
+				var appearance = new AppearanceObject();
+				style(this, new RowStyleEventArgs(e.RowIndex, appearance));
+				if (appearance.Options.UseBackColor) e.CellStyle.BackColor = appearance.BackColor;
+				if (appearance.Options.UseForeColor) e.CellStyle.ForeColor = appearance.ForeColor;
+				if (appearance.Options.UseFont) e.CellStyle.Font = appearance.Font;
+			}
+		}
+
+		private void OnDisplayCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+		{
+			FocusedColumn = ColumnOf(e.ColumnIndex) ?? FocusedColumn;
+			if (!RaiseShowingEditor()) e.Cancel = true;
+		}
+
+		private void OnDisplayCellEndEdit(object sender, DataGridViewCellEventArgs e)
+		{
+			RaiseHiddenEditor();
+		}
+
+		private void OnDisplayCellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			if (syncing || e.RowIndex < 0) return;
+			var column = ColumnOf(e.ColumnIndex);
+			if (column == null) return;
+			RaiseCellValueChanged(new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
+		}
+
+		private void OnDisplayCurrentCellDirtyStateChanged(object sender, EventArgs e)
+		{
+			if (display.IsCurrentCellDirty && display.CurrentCell is DataGridViewCheckBoxCell)
+				display.CommitEdit(DataGridViewDataErrorContexts.Commit);
+		}
+
+		private void OnDisplayDefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+		{
+			InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index));
+		}
+
+		private void OnDisplayCellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			if (e.Button == MouseButtons.Left && e.RowIndex >= 0) RowClick?.Invoke(this, EventArgs.Empty);
+		}
+
+		private void OnDisplayMouseUp(object sender, MouseEventArgs e)
+		{
+			RaiseMouseUp(e);
+			if (e.Button != MouseButtons.Right) return;
+			var point = GridControl.PointToClient(display.PointToScreen(e.Location));
+			var hit = CalcHitInfo(point);
+			if (hit.InRow && IsValidRowHandle(hit.RowHandle) && !IsRowSelected(hit.RowHandle)) FocusedRowHandle = hit.RowHandle;
+			var menuType = hit.InColumn ? GridMenuType.Column : hit.InRow ? GridMenuType.Row : GridMenuType.User;
+			var args = new PopupMenuShowingEventArgs(menuType, new GridViewMenu(this), hit);
+			PopupMenuShowing?.Invoke(this, args);
+			if (args.Allow && args.Menu != null && args.Menu.Items.Count > 0)
+				args.Menu.ShowPopup(display, e.Location);
+		}
+
+		private void OnDisplayDoubleClick(object sender, EventArgs e) { RaiseDoubleClick(e); }
+		private void OnDisplayClick(object sender, EventArgs e) { RaiseClick(e); }
+		private void OnDisplayKeyDown(object sender, KeyEventArgs e) { RaiseKeyDown(e); }
+		private void OnDisplayKeyUp(object sender, KeyEventArgs e) { RaiseKeyUp(e); }
+		private void OnDisplayKeyPress(object sender, KeyPressEventArgs e) { RaiseKeyPress(e); }
+
+		private void OnDisplayDataError(object sender, DataGridViewDataErrorEventArgs e)
+		{
+			e.ThrowException = false;
+		}
+
+		private void OnDisplayColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
+		{
+			if (syncing) return;
+			var column = e.Column.Tag as GridColumn;
+			if (column != null && column.Width != e.Column.Width)
+			{
+				syncing = true;
+				try { column.Width = e.Column.Width; }
+				finally { syncing = false; }
+			}
+		}
+
+		protected internal override void OnColumnChanged(GridColumn column)
+		{
+			if (!syncing) base.OnColumnChanged(column);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress type DevExpress.XtraGrid.Views.Grid.GridViewAppearances, written from the suite's callers (no registry serves DevExpress).
+using DevExpress.Utils;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+	public class GridViewAppearances : AppearanceObject
+	{
+		public AppearanceObject Row { get; } = new AppearanceObject();
+		public AppearanceObject EvenRow { get; } = new AppearanceObject();
+		public AppearanceObject OddRow { get; } = new AppearanceObject();
+		public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+		public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+		public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+		public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+		public AppearanceObject GroupPanel { get; } = new AppearanceObject();
+		public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+		public AppearanceObject Empty { get; } = new AppearanceObject();
+		public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+	}
+}

@@ -1,0 +1,289 @@
+// Stand-in for DevExpress type DevExpress.XtraLayout.LayoutControl, written from the suite's callers (no registry serves DevExpress).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraLayout.Utils;
+
+namespace DevExpress.XtraLayout
+{
+	/// <summary>
+	/// Lays out its controls by the items of Root: each item's control goes to the item's place
+	/// (Location and Size inside its group, widened to the control's width), after a caption label
+	/// when the item shows its text. Hidden items and the items of collapsed groups and of unselected
+	/// tab pages are not shown. SaveLayoutToStream keeps the items' visibility, expansion and texts.
+	/// </summary>
+	public class LayoutControl : Control, ISupportInitialize
+	{
+		private LayoutControlGroup root;
+		private int updateCount;
+		private readonly Dictionary<BaseLayoutItem, Label> captions = new Dictionary<BaseLayoutItem, Label>();
+		private readonly Dictionary<LayoutControlGroup, GroupBox> borders = new Dictionary<LayoutControlGroup, GroupBox>();
+
+		public LayoutControl()
+		{
+			LookAndFeel = new UserLookAndFeel(this);
+			OptionsCustomizationForm = new OptionsCustomizationForm();
+			OptionsPrint = new LayoutOptionsPrint();
+			Appearance = new LayoutAppearanceCollection();
+			Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false };
+		}
+
+		protected override Size DefaultSize { get { return new Size(180, 120); } }
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public UserLookAndFeel LookAndFeel { get; private set; }
+
+		public OptionsCustomizationForm OptionsCustomizationForm { get; private set; }
+		public LayoutOptionsPrint OptionsPrint { get; private set; }
+		public LayoutAppearanceCollection Appearance { get; private set; }
+		public bool AllowCustomization { get; set; }
+
+		public LayoutControlGroup Root
+		{
+			get { return root; }
+			set
+			{
+				root = value;
+				if (root != null)
+				{
+					root.Parent = null;
+					root.SetOwner(this);
+				}
+				PerformItemsLayout();
+			}
+		}
+
+		/// <summary>All items of the layout, groups and tab pages included.</summary>
+		[Browsable(false)]
+		public List<BaseLayoutItem> Items
+		{
+			get
+			{
+				var items = new List<BaseLayoutItem>();
+				Collect(root, items);
+				return items;
+			}
+		}
+
+		private static void Collect(BaseLayoutItem item, List<BaseLayoutItem> items)
+		{
+			if (item == null) return;
+			items.Add(item);
+			var group = item as LayoutControlGroup;
+			if (group != null) foreach (var child in group.Items) Collect(child, items);
+			var tabs = item as TabbedControlGroup;
+			if (tabs != null) foreach (var page in tabs.TabPages) Collect(page, items);
+		}
+
+		public void BeginInit() { updateCount++; }
+		public void EndInit() { EndUpdate(); }
+		public void BeginUpdate() { updateCount++; }
+
+		public void EndUpdate()
+		{
+			if (updateCount > 0 && --updateCount == 0) PerformItemsLayout();
+		}
+
+		internal void OnItemChanged(BaseLayoutItem item)
+		{
+			PerformItemsLayout();
+		}
+
+		protected override void OnResize(EventArgs e)
+		{
+			base.OnResize(e);
+			PerformItemsLayout();
+		}
+
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			if (!(e.Control is Label && captions.ContainsValue((Label)e.Control)) && !(e.Control is GroupBox && borders.ContainsValue((GroupBox)e.Control)))
+				PerformItemsLayout();
+		}
+
+		/// <summary>Places every control by its item.</summary>
+		public void PerformItemsLayout()
+		{
+			if (updateCount > 0 || root == null) return;
+			SuspendLayout();
+			try
+			{
+				var placed = new HashSet<Control>();
+				var rootWidth = root.Size.Width;
+				double scale = rootWidth > 0 && ClientSize.Width > 0 ? (double)ClientSize.Width / rootWidth : 1.0;
+				foreach (var pair in captions) pair.Value.Visible = false;
+				foreach (var pair in borders) pair.Value.Visible = false;
+				LayoutGroup(root, Point.Empty, true, scale, placed);
+				foreach (Control control in Controls)
+				{
+					if (captions.ContainsValue(control as Label) || borders.ContainsValue(control as GroupBox)) continue;
+					if (!placed.Contains(control) && IsItemControl(control)) control.Visible = false;
+				}
+			}
+			finally
+			{
+				ResumeLayout();
+			}
+		}
+
+		private bool IsItemControl(Control control)
+		{
+			return Items.OfType<LayoutControlItem>().Any(i => i.Control == control);
+		}
+
+		private Rectangle Scale(Rectangle bounds, double scale)
+		{
+			return new Rectangle((int)(bounds.X * scale), bounds.Y, (int)Math.Ceiling(bounds.Width * scale), bounds.Height);
+		}
+
+		private void LayoutGroup(LayoutControlGroup group, Point origin, bool shown, double scale, HashSet<Control> placed)
+		{
+			var offset = group.ClientOffset;
+			var inner = new Point(origin.X + offset.X, origin.Y + offset.Y);
+			bool childrenShown = shown && group.Visible && group.Expanded;
+			foreach (var item in group.Items) LayoutItem(item, inner, childrenShown, scale, placed);
+		}
+
+		private void LayoutItem(BaseLayoutItem item, Point origin, bool shown, double scale, HashSet<Control> placed)
+		{
+			bool visible = shown && item.Visible;
+			var bounds = Scale(new Rectangle(origin.X + item.Location.X, origin.Y + item.Location.Y, item.Size.Width, item.Size.Height), scale);
+			var group = item as LayoutControlGroup;
+			if (group != null)
+			{
+				if (visible && group.GroupBordersVisible)
+				{
+					var border = BorderOf(group);
+					border.Text = group.TextVisible ? group.Text : string.Empty;
+					border.Bounds = group.Expanded ? bounds : new Rectangle(bounds.X, bounds.Y, bounds.Width, 22);
+					border.Visible = true;
+					border.SendToBack();
+				}
+				LayoutGroup(group, new Point(bounds.X, bounds.Y), visible, 1.0, placed);
+				return;
+			}
+			var tabs = item as TabbedControlGroup;
+			if (tabs != null)
+			{
+				for (int i = 0; i < tabs.TabPages.Count; i++)
+				{
+					var page = tabs.TabPages[i] as LayoutControlGroup;
+					if (page != null) LayoutGroup(page, new Point(bounds.X, bounds.Y + 24), visible && i == tabs.SelectedTabPageIndex, 1.0, placed);
+				}
+				return;
+			}
+			var controlItem = item as LayoutControlItem;
+			if (controlItem == null || controlItem.Control == null) return;
+			var control = controlItem.Control;
+			placed.Add(control);
+			if (control.Parent != this) Controls.Add(control);
+			control.Visible = visible;
+			if (!visible) return;
+			var padding = item.Padding;
+			var area = new Rectangle(bounds.X + padding.Left, bounds.Y + padding.Top, Math.Max(0, bounds.Width - padding.Width), Math.Max(0, bounds.Height - padding.Height));
+			if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
+			{
+				var label = CaptionOf(item);
+				label.Text = item.Text;
+				var textWidth = Math.Max(item.TextSize.Width, TextRenderer.MeasureText(item.Text, Font).Width + 2);
+				if (item.TextLocation == DevExpress.Utils.Locations.Top)
+				{
+					var textHeight = item.TextSize.Height > 0 ? item.TextSize.Height : Font.Height;
+					label.Bounds = new Rectangle(area.X, area.Y, area.Width, textHeight);
+					area = new Rectangle(area.X, area.Y + textHeight + 2, area.Width, Math.Max(0, area.Height - textHeight - 2));
+				}
+				else
+				{
+					label.Bounds = new Rectangle(area.X, area.Y, textWidth, Math.Max(area.Height, Font.Height));
+					int distance = textWidth + item.TextToControlDistance;
+					area = new Rectangle(area.X + distance, area.Y, Math.Max(0, area.Width - distance), area.Height);
+				}
+				label.Visible = true;
+			}
+			control.Bounds = area;
+		}
+
+		private Label CaptionOf(BaseLayoutItem item)
+		{
+			Label label;
+			if (!captions.TryGetValue(item, out label))
+			{
+				label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
+				captions[item] = label;
+				Controls.Add(label);
+			}
+			return label;
+		}
+
+		private GroupBox BorderOf(LayoutControlGroup group)
+		{
+			GroupBox box;
+			if (!borders.TryGetValue(group, out box))
+			{
+				box = new GroupBox();
+				borders[group] = box;
+				Controls.Add(box);
+			}
+			return box;
+		}
+
+		/// <summary>Writes the items' visibility, expansion and texts.</summary>
+		public void SaveLayoutToStream(Stream stream)
+		{
+			var document = new XElement("Layout",
+				Items.Select(item => new XElement("Item",
+					new XAttribute("Name", item.Name ?? string.Empty),
+					new XAttribute("Text", item.Text ?? string.Empty),
+					new XAttribute("Visibility", item.Visibility),
+					new XAttribute("Expanded", (item as LayoutControlGroup)?.Expanded ?? true))));
+			document.Save(stream);
+		}
+
+		/// <summary>Sets the items' visibility, expansion and texts as a saved layout holds them.</summary>
+		public void RestoreLayoutFromStream(Stream stream)
+		{
+			var document = XElement.Load(stream);
+			var items = Items;
+			BeginUpdate();
+			try
+			{
+				foreach (var element in document.Elements("Item"))
+				{
+					var name = (string)element.Attribute("Name");
+					var item = items.FirstOrDefault(i => (i.Name ?? string.Empty) == name);
+					if (item == null) continue;
+					item.Text = (string)element.Attribute("Text");
+					item.Visibility = (LayoutVisibility)Enum.Parse(typeof(LayoutVisibility), (string)element.Attribute("Visibility"));
+					var group = item as LayoutControlGroup;
+					if (group != null) group.Expanded = (bool)element.Attribute("Expanded");
+				}
+			}
+			finally
+			{
+				EndUpdate();
+			}
+		}
+
+		public void SaveLayoutToXml(string fileName)
+		{
+			using (var stream = File.Create(fileName)) SaveLayoutToStream(stream);
+		}
+
+		public void RestoreLayoutFromXml(string fileName)
+		{
+			using (var stream = File.OpenRead(fileName)) RestoreLayoutFromStream(stream);
+		}
+
+		public LayoutControlItem GetItemByControl(Control control)
+		{
+			return Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control);
+		}
+	}
+}

@@ -1,0 +1,34 @@
+// Stand-in for DevExpress type DevExpress.XtraLayout.LayoutControlItem, written from the suite's callers (no registry serves DevExpress).
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraLayout
+{
+	/// <summary>An item that shows a control, with its caption beside or above it.</summary>
+	public class LayoutControlItem : BaseLayoutItem
+	{
+		private Control control;
+
+		public LayoutControlItem() { }
+
+		public LayoutControlItem(LayoutControl owner, Control control)
+		{
+			this.control = control;
+			SetOwner(owner);
+		}
+
+		public Control Control
+		{
+			get { return control; }
+			set { control = value; OnChanged(); }
+		}
+
+		public Size MinSize { get; set; }
+		public Size MaxSize { get; set; }
+		public SizeConstraintsType SizeConstraintsType { get; set; }
+		public DevExpress.Utils.HorzAlignment ContentHorzAlignment { get; set; }
+		public DevExpress.Utils.VertAlignment ContentVertAlignment { get; set; }
+		public bool ContentVisible { get; set; } = true;
+		public bool FillControlToClientArea { get; set; } = true;
+	}
+}

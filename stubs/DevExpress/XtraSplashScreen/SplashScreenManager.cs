@@ -1,0 +1,30 @@
+// Stand-in for DevExpress type DevExpress.XtraSplashScreen.SplashScreenManager, written from the suite's callers (no registry serves DevExpress).
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraSplashScreen
+{
+	/// <summary>Shows and closes wait overlays over controls.</summary>
+	public class SplashScreenManager
+	{
+		/// <summary>Covers the control with an overlay drawn by the painter.</summary>
+		public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, OverlayWindowCompositePainter customPainter, bool fadeIn)
+		{
+			return new OverlayWindow(owner, customPainter, null, null);
+		}
+
+		/// <summary>Covers the control with an overlay in the given colours, drawn by the painter.</summary>
+		public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, bool? fadeIn = null, bool? fadeOut = null, Color? backColor = null,
+			Color? foreColor = null, int? opacity = null, Font font = null, OverlayWindowCompositePainter customPainter = null, Image image = null,
+			ImageRotationParams? rotationParameters = null, int? startupDelay = null, Size? imageSize = null, WaitAnimationType? animationType = null,
+			LineAnimationParams? lineAnimationParameters = null, bool? skinnedImage = null, bool useDirectX = false)
+		{
+			return new OverlayWindow(owner, customPainter, backColor, opacity);
+		}
+
+		public static void CloseOverlayForm(IOverlaySplashScreenHandle handle)
+		{
+			handle?.Close();
+		}
+	}
+}

@@ -1,0 +1,36 @@
+// Stand-in for DevExpress type DevExpress.XtraTreeList.Columns.TreeListColumnCollection, written from the suite's callers (no registry serves DevExpress).
+using System.Collections.ObjectModel;
+using System.Linq;
+
+namespace DevExpress.XtraTreeList.Columns
+{
+	public class TreeListColumnCollection : Collection<TreeListColumn>
+	{
+		public TreeListColumn this[string fieldName]
+		{
+			get { return this.FirstOrDefault(c => c.FieldName == fieldName); }
+		}
+
+		public TreeListColumn ColumnByFieldName(string fieldName) { return this[fieldName]; }
+
+		public TreeListColumn AddField(string fieldName)
+		{
+			var column = new TreeListColumn { FieldName = fieldName, Name = "col" + fieldName };
+			Add(column);
+			return column;
+		}
+
+		public TreeListColumn AddVisible(string fieldName, string caption)
+		{
+			var column = AddField(fieldName);
+			column.Caption = caption;
+			column.VisibleIndex = this.Count(c => c.Visible);
+			return column;
+		}
+
+		public void AddRange(TreeListColumn[] columns)
+		{
+			foreach (var column in columns) Add(column);
+		}
+	}
+}

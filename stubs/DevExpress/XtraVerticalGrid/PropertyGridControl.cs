@@ -1,0 +1,12 @@
+// Stand-in for DevExpress type DevExpress.XtraVerticalGrid.PropertyGridControl, written from the suite's callers (no registry serves DevExpress).
+using System.Windows.Forms;
+
+namespace DevExpress.XtraVerticalGrid
+{
+	/// <summary>A property grid of the selected object.</summary>
+	public class PropertyGridControl : PropertyGrid
+	{
+		public PropertyGridOptionsView OptionsView { get; } = new PropertyGridOptionsView();
+		public object MenuManager { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for DevExpress type DevExpress.XtraVerticalGrid.PropertyGridOptionsView, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraVerticalGrid
+{
+	public class PropertyGridOptionsView
+	{
+		public bool AllowReadOnlyRowAppearance { get; set; }
+		public bool ShowRootCategories { get; set; } = true;
+	}
+}
