@@ -137,7 +137,7 @@ namespace Jalsanex.Base
 			// 
 			this.ActionBtn.Anchor = System.Windows.Forms.AnchorStyles.Right;
 			this.ActionBtn.Image = ((System.Drawing.Image)(resources.GetObject("ActionBtn.Image")));
-			this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Process;
+			this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Start;
 			this.ActionBtn.Location = new System.Drawing.Point(5, 4);
 			this.ActionBtn.Name = "ActionBtn";
 			this.ActionBtn.Size = new System.Drawing.Size(84, 30);

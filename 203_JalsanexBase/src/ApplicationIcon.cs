@@ -47,6 +47,8 @@ public static class ApplicationIcon
                     mMainIconLarge = (Icon)Icon.FromHandle(ppLargeVersion[0]).Clone();
                 }
             }
+        } catch (DllNotFoundException) {
+            // No shell32 (Mono off Windows): as when the file holds no icon, none is loaded.
         } catch (Exception ex) {
             RaiseException(ex);
         } finally {

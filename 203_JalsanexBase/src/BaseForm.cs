@@ -397,7 +397,7 @@ namespace Jalsanex.Base
         private void infoLabel_Click(object sender, EventArgs e)
         {
             // simulate F1
-            Keys key = VirtualKeyMap.GetKey(VirtualKeyCode.VK_F1);
+            Keys key = VirtualKeyMap.GetKey(VirtualKeyCode.VKC_HELP);
             // Goes through OnKeyDown so the form's own F1 handling and KeyDown handlers treat the
             // click as a key press.
             this.OnKeyDown(new KeyEventArgs(key));
@@ -574,7 +574,7 @@ namespace Jalsanex.Base
 
         private void manageSettingsMenuItem_Click(object sender, ItemClickEventArgs e)
         {
-            using (FormSettingsForm form = new FormSettingsForm(this.formSettingsDataSet))
+            using (CXFormSettingsForm form = new CXFormSettingsForm(this.formSettingsDataSet))
             {
                 if (form.SafeShowDialog(this) == DialogResult.OK)
                 {

@@ -57,7 +57,7 @@ namespace Jalsanex.Base
             return Show(null, title, prompt, ref value, validationEvent);
         }
 
-        public static DialogResult Show(IWin32Window owner, string title, string prompt, ref string value, Validation validationEvent)
+        public static DialogResult Show(IWin32Window owner, string title, string prompt, ref string value, Validation validationEvent = null)
         {
             // The native value is wrapped in a field for the form and unwrapped on OK. The cast
             // back expects the form to return a CTextField.

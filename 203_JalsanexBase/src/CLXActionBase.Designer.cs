@@ -76,7 +76,7 @@ namespace Jalsanex.Base
             // actionBtn
             // 
             this.actionBtn.Image = ((System.Drawing.Image)(resources.GetObject("actionBtn.Image")));
-            this.actionBtn.Kind = CButton.Kinds.Save;
+            this.actionBtn.Kind = CButton.Kinds.FileSave;
             this.actionBtn.Location = new System.Drawing.Point(309, 6);
             this.actionBtn.Name = "actionBtn";
             this.actionBtn.Size = new System.Drawing.Size(81, 26);

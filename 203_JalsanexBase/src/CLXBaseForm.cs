@@ -451,7 +451,7 @@ namespace Jalsanex.Base
 
       private void manageSettingsMenuItem_Click(object sender, ItemClickEventArgs e)
       {
-         using (XFormSettingsForm vForm = new XFormSettingsForm(formSettingsDataSet))
+         using (CXFormSettingsForm vForm = new CXFormSettingsForm(formSettingsDataSet))
          {
             if (vForm.SafeShowDialog(this) == DialogResult.OK)
                UpdateApplySettingMenuItems();
@@ -559,11 +559,11 @@ namespace Jalsanex.Base
          {
             switch (vKeyCode)
             {
-               case VirtualKeyCode.Help: this.OnFormHelp(); break;
-               case VirtualKeyCode.Cancel: this.OnFormCancel(); break;
-               case VirtualKeyCode.Abort: this.OnFormAbort(); break;
-               case VirtualKeyCode.Refresh: this.OnFormRefresh(); break;
-               case VirtualKeyCode.ChangeLog: this.OnFormChangeLog(); break;
+               case VirtualKeyCode.VKC_HELP: this.OnFormHelp(); break;
+               case VirtualKeyCode.VKC_CANCEL: this.OnFormCancel(); break;
+               case VirtualKeyCode.VKC_ABORT: this.OnFormAbort(); break;
+               case VirtualKeyCode.VKC_REFRESH: this.OnFormRefresh(); break;
+               case VirtualKeyCode.VKC_CHANGELOG: this.OnFormChangeLog(); break;
             }
 
             // Any key that the map classes as a form key is consumed, even when none of these

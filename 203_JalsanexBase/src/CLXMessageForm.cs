@@ -36,16 +36,16 @@ namespace Jalsanex.Base
             switch (mIcon)
             {
                 case MessageBoxIcon.Hand:
-                    ClientProfile.EventBeep(BeepEvent.SystemHand);
+                    ClientProfile.EventBeep(BeepEvent.MsgError);
                     break;
                 case MessageBoxIcon.Asterisk:
-                    ClientProfile.EventBeep(BeepEvent.SystemAsterisk);
+                    ClientProfile.EventBeep(BeepEvent.MsgInformation);
                     break;
                 case MessageBoxIcon.Question:
-                    ClientProfile.EventBeep(BeepEvent.SystemQuestion);
+                    ClientProfile.EventBeep(BeepEvent.MsgQuestion);
                     break;
                 case MessageBoxIcon.Exclamation:
-                    ClientProfile.EventBeep(BeepEvent.SystemExclamation);
+                    ClientProfile.EventBeep(BeepEvent.MsgWarning);
                     break;
             }
         }

@@ -145,7 +145,7 @@ namespace Jalsanex.Base
 			// okBtn
 			// 
 			this.okBtn.DialogResult = DialogResult.Cancel;
-			this.okBtn.Kind = Jalsanex.Custom.CButton.Kinds.Close;
+			this.okBtn.Kind = Jalsanex.Custom.CButton.Kinds.Exit;
 			resources.ApplyResources(this.okBtn, "okBtn");
 			this.okBtn.Name = "okBtn";
 			this.okBtn.StyleController = this.layoutControl;

@@ -347,10 +347,10 @@ namespace Jalsanex.Base {
 				// The list is rebuilt each time the panel opens, so the current columns are
 				// offered.
 				FillFieldListCombo();
-				propertySplit.PanelVisibility = SplitPanelVisibility.Both;
+				propertySplit.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
 			}
 			else {
-				propertySplit.PanelVisibility = SplitPanelVisibility.Panel1;
+				propertySplit.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel1;
 			}
 		}
 
@@ -578,7 +578,7 @@ namespace Jalsanex.Base {
 			return value is int ? (int)value : 0;
 		}
 
-		private void MainGridView_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e) {
+		private void MainGridView_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e) {
 			if (AvatarLinkFactory == null || e.MenuType != GridMenuType.Row ||
 				e.Menu == null || e.HitInfo == null || !e.HitInfo.InDataRow)
 				return;

@@ -76,13 +76,13 @@ namespace Jalsanex.Base
 
 			this.errorTooltipCheck.Checked = ClientProfile.DisplayErrorToolTip;
 
-			// Each box reflects one bit of the flag set; for example, BeMsgError | BeMsgWarning
+			// Each box reflects one bit of the flag set; for example, MsgError | MsgWarning
 			// checks only the error and warning boxes.
-			this.BEInvDataCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.BeInvalidData) == BeepEvent.BeInvalidData);
-			this.BEMsgErrorCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.BeMsgError) == BeepEvent.BeMsgError);
-			this.BEMsgWarningCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.BeMsgWarning) == BeepEvent.BeMsgWarning);
-			this.BEMsgInformationCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.BeMsgInformation) == BeepEvent.BeMsgInformation);
-			this.BEMsgQuestionCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.BeMsgQuestion) == BeepEvent.BeMsgQuestion);
+			this.BEInvDataCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.InvData) == BeepEvent.InvData);
+			this.BEMsgErrorCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.MsgError) == BeepEvent.MsgError);
+			this.BEMsgWarningCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.MsgWarning) == BeepEvent.MsgWarning);
+			this.BEMsgInformationCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.MsgInformation) == BeepEvent.MsgInformation);
+			this.BEMsgQuestionCheck.Checked = ((ClientProfile.BeepEvents & BeepEvent.MsgQuestion) == BeepEvent.MsgQuestion);
 
 			this.showAliasNameInBrowsersCheck.Checked = ClientProfile.ShowAliasNameInBrowsers;
 			this.showAliasNameInDialogsCheck.Checked = ClientProfile.ShowAliasNameInDialogs;
@@ -134,31 +134,31 @@ namespace Jalsanex.Base
 			
 			// Cleared first so an unchecked box drops its flag; the checks below only ever add
 			// flags with OR.
-			ClientProfile.BeepEvents = BeepEvent.BeNone;
+			ClientProfile.BeepEvents = BeepEvent.None;
 			
 			if (BEInvDataCheck.Checked) 
 			{
-				ClientProfile.BeepEvents |= BeepEvent.BeInvalidData;
+				ClientProfile.BeepEvents |= BeepEvent.InvData;
 			}
 
 			if (BEMsgErrorCheck.Checked) 
 			{
-				ClientProfile.BeepEvents |= BeepEvent.BeMsgError;
+				ClientProfile.BeepEvents |= BeepEvent.MsgError;
 			}
 			
 			if (BEMsgWarningCheck.Checked) 
 			{
-				ClientProfile.BeepEvents |= BeepEvent.BeMsgWarning;
+				ClientProfile.BeepEvents |= BeepEvent.MsgWarning;
 			}
 			
 			if (BEMsgInformationCheck.Checked) 
 			{
-				ClientProfile.BeepEvents |= BeepEvent.BeMsgInformation;
+				ClientProfile.BeepEvents |= BeepEvent.MsgInformation;
 			}
 			
 			if (BEMsgQuestionCheck.Checked) 
 			{
-				ClientProfile.BeepEvents |= BeepEvent.BeMsgQuestion;
+				ClientProfile.BeepEvents |= BeepEvent.MsgQuestion;
 			}
 
 			ClientProfile.ShowAliasNameInBrowsers = this.showAliasNameInBrowsersCheck.Checked;
@@ -168,7 +168,7 @@ namespace Jalsanex.Base
 
 			// The skin is read from the live app-wide look and feel, not from an editor, because
 			// choosing from the popup menu already applied it.
-			ClientProfile.SkinName = UserLookAndFeel.Default.ActiveSkinName;
+			ClientProfile.UserSkinName = UserLookAndFeel.Default.ActiveSkinName;
 		}
 
 		private void ResetBtn_Click(object sender, System.EventArgs e)
@@ -183,17 +183,17 @@ namespace Jalsanex.Base
 				LoadValues();
 				// LoadValues does not touch the skin, so the factory skin is applied here; the
 				// StyleChanged handler then updates the button caption.
-				UserLookAndFeel.Default.SetSkinStyle(ClientProfile.SkinName);
+				UserLookAndFeel.Default.SetSkinStyle(ClientProfile.DefaultSkinName);
 			}
 		}
 
-		protected override void AbortCancel()
+		protected override void AbortCancel(DialogResult dialogResult)
 		{
 			// Skin picks act on the app-wide UserLookAndFeel.Default at once, so a cancel must put
 			// back the skin captured in SafeLoad before the base cancel runs.
 			UserLookAndFeel.Default.SetSkinStyle(mActiveSkinName);
 
-			base.AbortCancel();
+			base.AbortCancel(dialogResult);
 		}
 		
 		/// <summary>

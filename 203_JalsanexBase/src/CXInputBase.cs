@@ -99,7 +99,7 @@ namespace Jalsanex.Base
                     Text = Text + " *" + LocalText.CapReadOnly + @"*";
                     // Read-only dialogs cannot save, so OK is hidden and Cancel is shown as Close.
                     OkBtn.Visible = false;
-                    CancelBtn.Kind = CButton.Kinds.Close;
+                    CancelBtn.Kind = CButton.Kinds.Exit;
                 }
 
                 if (!IsNewRec)
@@ -409,7 +409,7 @@ namespace Jalsanex.Base
             // 
             resources.ApplyResources(this.OkBtn, "OkBtn");
             this.OkBtn.ImageOptions.ImageUri.Uri = "Apply;Size16x16";
-            this.OkBtn.Kind = Jalsanex.Custom.CButton.Kinds.OK;
+            this.OkBtn.Kind = Jalsanex.Custom.CButton.Kinds.Ok;
             this.OkBtn.Name = "OkBtn";
             this.OkBtn.Click += new System.EventHandler(this.OkBtn_Click);
             // 

@@ -109,13 +109,13 @@ namespace Jalsanex.Base
 			gridRowHeightUpDown.Value = ClientProfile.GridRowHeight;
 			errorTooltipCheck.Checked = ClientProfile.DisplayErrorToolTip;
 
-			// Each check shows one flag of the BeepEvents mask. For example, with MessageError |
-			// MessageWarning stored, only the error and warning checks are ticked.
-			BEInvDataCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.InvalidData) == BeepEvent.InvalidData;
-			BEMsgErrorCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.MessageError) == BeepEvent.MessageError;
-			BEMsgWarningCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.MessageWarning) == BeepEvent.MessageWarning;
-			BEMsgInformationCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.MessageInformation) == BeepEvent.MessageInformation;
-			BEMsgQuestionCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.MessageQuestion) == BeepEvent.MessageQuestion;
+			// Each check shows one flag of the BeepEvents mask. For example, with MsgError |
+			// MsgWarning stored, only the error and warning checks are ticked.
+			BEInvDataCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.InvData) == BeepEvent.InvData;
+			BEMsgErrorCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.MsgError) == BeepEvent.MsgError;
+			BEMsgWarningCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.MsgWarning) == BeepEvent.MsgWarning;
+			BEMsgInformationCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.MsgInformation) == BeepEvent.MsgInformation;
+			BEMsgQuestionCheck.Checked = (ClientProfile.BeepEvents & BeepEvent.MsgQuestion) == BeepEvent.MsgQuestion;
 
 			showAliasNameInBrowsersCheck.Checked = ClientProfile.ShowAliasNameInBrowsers;
 			showAliasNameInDialogsCheck.Checked = ClientProfile.ShowAliasNameInDialogs;
@@ -155,7 +155,7 @@ namespace Jalsanex.Base
 
 			ArrayList transitionNames = new ArrayList()
 			{
-				new EnumComboItem((int) WorkspaceTransitionType.ClockWipe, LocalText.WorkspaceTransitionTypeClock),
+				new EnumComboItem((int) WorkspaceTransitionType.Clock, LocalText.WorkspaceTransitionTypeClock),
 				new EnumComboItem((int) WorkspaceTransitionType.Comb, LocalText.WorkspaceTransitionTypeComb),
 				new EnumComboItem((int) WorkspaceTransitionType.Cover, LocalText.WorkspaceTransitionTypeCover),
 				new EnumComboItem((int) WorkspaceTransitionType.Dissolve, LocalText.WorkspaceTransitionTypeDissolve),
@@ -216,23 +216,23 @@ namespace Jalsanex.Base
 			ClientProfile.BeepEvents = BeepEvent.None;
 			if (BEInvDataCheck.Checked)
 			{
-				ClientProfile.BeepEvents |= BeepEvent.InvalidData;
+				ClientProfile.BeepEvents |= BeepEvent.InvData;
 			}
 			if (BEMsgErrorCheck.Checked)
 			{
-				ClientProfile.BeepEvents |= BeepEvent.MessageError;
+				ClientProfile.BeepEvents |= BeepEvent.MsgError;
 			}
 			if (BEMsgWarningCheck.Checked)
 			{
-				ClientProfile.BeepEvents |= BeepEvent.MessageWarning;
+				ClientProfile.BeepEvents |= BeepEvent.MsgWarning;
 			}
 			if (BEMsgInformationCheck.Checked)
 			{
-				ClientProfile.BeepEvents |= BeepEvent.MessageInformation;
+				ClientProfile.BeepEvents |= BeepEvent.MsgInformation;
 			}
 			if (BEMsgQuestionCheck.Checked)
 			{
-				ClientProfile.BeepEvents |= BeepEvent.MessageQuestion;
+				ClientProfile.BeepEvents |= BeepEvent.MsgQuestion;
 			}
 
 			ClientProfile.ShowAliasNameInBrowsers = showAliasNameInBrowsersCheck.Checked;

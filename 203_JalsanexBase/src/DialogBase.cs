@@ -73,7 +73,7 @@ namespace Jalsanex.Base
             {
                 this.Text += string.Format(" *{0}*", LocalText.CapReadOnly);
                 this.OkBtn.Visible = false;
-                this.CancelBtn.Kind = CButton.Kinds.Close;
+                this.CancelBtn.Kind = CButton.Kinds.Exit;
             }
 
             if (!this.DesignMode)

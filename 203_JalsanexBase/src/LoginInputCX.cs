@@ -107,7 +107,7 @@ namespace Jalsanex.Base
             layoutControl.BeginInit();
             layoutControl.SuspendLayout();
             showPasswordCheck.Properties.BeginInit();
-            ImageBox.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)ImageBox).BeginInit();
             passwordEdit.Properties.BeginInit();
             nameEdit.Properties.BeginInit();
             mainLayoutGroup.BeginInit();
@@ -270,7 +270,7 @@ namespace Jalsanex.Base
             layoutControl.EndInit();
             layoutControl.ResumeLayout(false);
             showPasswordCheck.Properties.EndInit();
-            ImageBox.EndInit();
+            ((System.ComponentModel.ISupportInitialize)ImageBox).EndInit();
             passwordEdit.Properties.EndInit();
             nameEdit.Properties.EndInit();
             mainLayoutGroup.EndInit();

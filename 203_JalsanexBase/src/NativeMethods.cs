@@ -19,5 +19,33 @@ namespace Jalsanex.Base
 
         [DllImport("user32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
         public static extern bool DestroyIcon(IntPtr hIcon);
+
+        /// <summary>
+        /// Converts a point in screen coordinates to the client coordinates of the window.
+        /// </summary>
+        [DllImport("user32.dll", SetLastError = true)]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        public static extern bool ScreenToClient(IntPtr hWnd, ref POINT lpPoint);
+
+        /// <summary>
+        /// The native POINT of user32.
+        /// </summary>
+        [StructLayout(LayoutKind.Sequential)]
+        public struct POINT
+        {
+            public int X;
+            public int Y;
+
+            public POINT(System.Drawing.Point point)
+            {
+                X = point.X;
+                Y = point.Y;
+            }
+
+            public System.Drawing.Point ToPoint()
+            {
+                return new System.Drawing.Point(X, Y);
+            }
+        }
     }
 }

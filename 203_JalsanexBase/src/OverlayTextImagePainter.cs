@@ -245,7 +245,15 @@ namespace Jalsanex.Base
             // The owner window must already have a handle; otherwise this throws.
             if (window.Handle == IntPtr.Zero) throw new InvalidOperationException();
             NativeMethods.POINT point = new NativeMethods.POINT(Control.MousePosition);
-            NativeMethods.ScreenToClient(window.Handle, ref point);
+            try
+            {
+                NativeMethods.ScreenToClient(window.Handle, ref point);
+            }
+            catch (DllNotFoundException)
+            {
+                // No user32 (Mono off Windows): as when the call fails, the point is left as it
+                // was.
+            }
             return point.ToPoint();
         }
         void CalcRects(OverlayLayeredWindowObjectInfoArgs drawArgs)

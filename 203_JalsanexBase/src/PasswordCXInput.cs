@@ -1,3 +1,4 @@
+using Jalsanex.Util;
 using Jalsanex.Custom;
 using DevExpress.XtraLayout;
 using System;

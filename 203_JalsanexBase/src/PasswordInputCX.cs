@@ -1,3 +1,4 @@
+using Jalsanex.Util;
 using System;
 using System.Data;
 using System.Windows.Forms;

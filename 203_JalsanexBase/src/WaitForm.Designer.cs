@@ -92,7 +92,7 @@ namespace Jalsanex.Base
             // AbortBtn
             // 
             this.AbortBtn.Image = ((System.Drawing.Image)(resources.GetObject("AbortBtn.Image")));
-            this.AbortBtn.Kind = Jalsanex.Custom.CButton.Kinds.Function;
+            this.AbortBtn.Kind = Jalsanex.Custom.CButton.Kinds.Custom;
             resources.ApplyResources(this.AbortBtn, "AbortBtn");
             this.AbortBtn.Name = "AbortBtn";
             this.AbortBtn.Click += new System.EventHandler(this.AbortBtn_Click);

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Jalsanex.Custom;
-using Jalsanex.Custom.Competence;
 using Jalsanex.Util;
 
 namespace Jalsanex.Base

@@ -566,7 +566,7 @@ namespace Jalsanex.Base
         /// </summary>
         private void infoBarBtn_ItemClick(object sender, ItemClickEventArgs e)
         {
-			Keys key = VirtualKeyMap.GetKey(VirtualKeyCode.INFO);
+			Keys key = VirtualKeyMap.GetKey(VirtualKeyCode.VKC_CHANGELOG);
 			// Raises the form's KeyDown directly, so a derived form handles the Info button
 			// exactly as it handles the Info key.
 			this.OnKeyDown(new KeyEventArgs(key));
@@ -772,7 +772,7 @@ namespace Jalsanex.Base
         /// </summary>
         private void manageSettingsMenuItem_Click(object sender, ItemClickEventArgs e)
         {
-            using (XFormSettingsForm form = new XFormSettingsForm(this.formSettingsDataSet))
+            using (CXFormSettingsForm form = new CXFormSettingsForm(this.formSettingsDataSet))
                 if (form.SafeShowDialog(this) == DialogResult.OK)
                     this.UpdateApplySettingMenuItems();
         }
@@ -1123,7 +1123,7 @@ namespace Jalsanex.Base
 
         protected Jalsanex.Custom.CScrollableControl MainPanel;
         protected DevExpress.Utils.ToolTipController baseToolTip;
-        private DevExpress.XtraBars.BarManager settingsMenuManager;
+        protected DevExpress.XtraBars.BarManager settingsMenuManager;
         private DevExpress.XtraBars.PopupMenu settingsMenu;
         private DevExpress.XtraBars.BarSubItem formStateMenuItem;
         private DevExpress.XtraBars.BarButtonItem saveFormStateMenuItem;
@@ -1134,10 +1134,10 @@ namespace Jalsanex.Base
         private DevExpress.XtraBars.BarSubItem applySettingMenuItem;
         private DevExpress.XtraBars.BarButtonItem manageSettingsMenuItem;
         private FormSettingsDataSet formSettingsDataSet;
-        private DevExpress.XtraBars.BarDockControl barDockControlTop;
-        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
-        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        protected DevExpress.XtraBars.BarDockControl barDockControlTop;
+        protected DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        protected DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        protected DevExpress.XtraBars.BarDockControl barDockControlRight;
         private DevExpress.XtraBars.BarButtonItem settingsBarBtn;
         private DevExpress.XtraBars.BarButtonItem infoBarBtn;
         protected DevExpress.XtraBars.Ribbon.RibbonControl headRibbon;

@@ -79,7 +79,7 @@ namespace Jalsanex.Base
                 Text = Text + " *" + LocalText.CapReadOnly + "*";
                 // Read-only dialogs cannot save, and Cancel turns into a Close button.
                 OkBtn.Visible = false;
-                CancelBtn.Kind = CButton.Kinds.Close;
+                CancelBtn.Kind = CButton.Kinds.Exit;
             }
 
             if (!DesignMode)

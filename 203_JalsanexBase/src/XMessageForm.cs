@@ -80,16 +80,16 @@ namespace Jalsanex.Base
 			switch (mIcon)
 			{
 				case MessageBoxIcon.Stop:
-					ClientProfile.EventBeep(BeepEvent.Error);
+					ClientProfile.EventBeep(BeepEvent.MsgError);
 					break;
 				case MessageBoxIcon.Information:
-					ClientProfile.EventBeep(BeepEvent.Information);
+					ClientProfile.EventBeep(BeepEvent.MsgInformation);
 					break;
 				case MessageBoxIcon.Question:
-					ClientProfile.EventBeep(BeepEvent.Question);
+					ClientProfile.EventBeep(BeepEvent.MsgQuestion);
 					break;
 				case MessageBoxIcon.Warning:
-					ClientProfile.EventBeep(BeepEvent.Warning);
+					ClientProfile.EventBeep(BeepEvent.MsgWarning);
 					break;
 			}
 		}

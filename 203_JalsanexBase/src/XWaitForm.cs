@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Jalsanex.Base
 {
-    internal class XWaitForm : XBaseForm
+    internal partial class XWaitForm : XBaseForm
     {
         #region Properties
 

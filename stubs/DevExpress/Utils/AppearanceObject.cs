@@ -26,6 +26,9 @@ namespace DevExpress.Utils
 			ParentAppearance = parent;
 		}
 
+		/// <summary>The font an appearance falls back to.</summary>
+		public static Font DefaultFont { get { return System.Windows.Forms.Control.DefaultFont; } }
+
 		public AppearanceObject ParentAppearance { get; set; }
 		public string Name { get; set; }
 

@@ -16,7 +16,26 @@ namespace DevExpress.Utils
 		public bool HasImage { get { return false; } }
 		public bool IsEmpty { get { return string.IsNullOrEmpty(Uri); } }
 
+		public bool HasLargeImage { get { return false; } }
+
 		public Image GetImage() { return null; }
+
+		/// <summary>
+		/// The large (32x32) image. Without a gallery a named image is a blank placeholder; an
+		/// empty name has none.
+		/// </summary>
+		public Image GetLargeImage()
+		{
+			return IsEmpty ? null : new Bitmap(32, 32);
+		}
+
+		/// <summary>The control that shows the image (its look and feel would pick the image's colours).</summary>
+		public IDXImageUriClient Client { get; private set; }
+
+		public void SetClient(IDXImageUriClient client)
+		{
+			Client = client;
+		}
 
 		public void Assign(DxImageUri source)
 		{

@@ -28,7 +28,7 @@ namespace DevExpress.Utils
 		public DxImageUri ImageUri { get { return imageUri; } set { imageUri = value ?? new DxImageUri(); OnChanged(); } }
 		public int ImageIndex { get; set; } = -1;
 		public object Images { get; set; }
-		public bool AllowGlyphSkinning { get; set; }
+		public DefaultBoolean AllowGlyphSkinning { get; set; }
 
 		public virtual bool ShouldSerializeImageUri()
 		{

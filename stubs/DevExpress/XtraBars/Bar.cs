@@ -58,7 +58,7 @@ namespace DevExpress.XtraBars
 		public LinksInfo LinksPersistInfo { get; private set; }
 		public BarItemLinkCollection ItemLinks { get; private set; }
 		public OptionsBar OptionsBar { get; private set; }
-		public bool CanDockStyle { get; set; } = true;
+		public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
 
 		public BarDockStyle DockStyle
 		{

@@ -51,13 +51,15 @@ namespace DevExpress.XtraBars
 		public SuperToolTip SuperTip { get; set; }
 		public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
-		public string[] SearchTags { get; set; }
+		public string SearchTags { get; set; }
 		public bool AllowHtmlText { get; set; }
 		public int MergeOrder { get; set; }
 		public BarShortcut ItemShortcut { get; set; }
 		public string ShortcutKeyDisplayString { get; set; }
 		public bool AllowRightClickInMenu { get; set; } = true;
-		public BarItemAlignment Alignment { get; set; }
+		public BarItemLinkAlignment Alignment { get; set; }
+		public string AccessibleName { get; set; }
+		public string AccessibleDescription { get; set; }
 
 		public string Caption { get { return caption; } set { caption = value ?? string.Empty; OnChanged(); } }
 		public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; OnChanged(); } }

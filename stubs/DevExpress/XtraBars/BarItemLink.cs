@@ -2,7 +2,7 @@
 namespace DevExpress.XtraBars
 {
 	/// <summary>One appearance of a bar item in a bar or menu.</summary>
-	public class BarItemLink
+	public class BarItemLink : System.IDisposable
 	{
 		public BarItemLink(BarItem item, bool beginGroup)
 		{
@@ -14,5 +14,8 @@ namespace DevExpress.XtraBars
 		public bool BeginGroup { get; set; }
 		public bool Visible { get { return Item.Visibility != BarItemVisibility.Never; } }
 		public string Caption { get { return Item.Caption; } }
+
+		/// <summary>A link holds nothing of its own to release; its item is disposed apart.</summary>
+		public void Dispose() { }
 	}
 }

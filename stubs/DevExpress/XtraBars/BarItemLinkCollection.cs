@@ -37,6 +37,13 @@ namespace DevExpress.XtraBars
 			return new BarItemLink(item, beginGroup);
 		}
 
+		/// <summary>Removes the link's item from the bar or menu.</summary>
+		public void Remove(BarItemLink link)
+		{
+			for (int i = links.Count - 1; i >= 0; i--)
+				if (link != null && links[i].Item == link.Item) links.RemoveAt(i);
+		}
+
 		public void Clear()
 		{
 			links.Clear();

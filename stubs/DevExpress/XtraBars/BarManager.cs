@@ -12,7 +12,7 @@ namespace DevExpress.XtraBars
 	/// each bar as a ToolStrip in the dock control on the bar's side (OnLoaded runs first), shows the
 	/// bars again when an item changes, and clicks the item whose ItemShortcut is pressed on the form.
 	/// </summary>
-	public class BarManager : Component, ISupportInitialize
+	public class BarManager : Component, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
 	{
 		private Control form;
 		private int initCount;
@@ -42,6 +42,7 @@ namespace DevExpress.XtraBars
 		public BarDockControls DockControls { get; private set; }
 		public RepositoryItemCollection RepositoryItems { get; private set; }
 		public int MaxItemId { get; set; }
+		public bool DockingEnabled { get; set; } = true;
 		public object Images { get; set; }
 		public object LargeImages { get; set; }
 		public Bar MainMenu { get; set; }

@@ -6,5 +6,7 @@ namespace DevExpress.XtraEditors
 	/// <summary>Base of the DevExpress buttons.</summary>
 	public class BaseButton : Button
 	{
+		public object StyleController { get; set; }
+		public bool ShowToolTips { get; set; } = true;
 	}
 }

@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors
 		private object editValue;
 		private object oldEditValue;
 		private Control innerControl;
-		private bool textModified, updatingText, suppressTextUpdate, backColorSet;
+		private bool textModified, updatingText, suppressTextUpdate, backColorSet, innerBackColorSet;
 		private string errorText = string.Empty;
 		private ErrorProvider errorProvider;
 
@@ -37,6 +37,13 @@ namespace DevExpress.XtraEditors
 			if (innerControl != null)
 			{
 				innerControl.Dock = DockStyle.Fill;
+				// An inner control without its own colour asks this editor, which would ask it back;
+				// a transparent one keeps none and the editor answers with its own colour.
+				if (InnerDefaultBackColor != Color.Transparent)
+				{
+					innerControl.BackColor = InnerDefaultBackColor;
+					innerBackColorSet = true;
+				}
 				HookInnerControl(innerControl);
 				Controls.Add(innerControl);
 			}
@@ -129,12 +136,16 @@ namespace DevExpress.XtraEditors
 
 		public override Color BackColor
 		{
-			get { return backColorSet || innerControl == null ? base.BackColor : innerControl.BackColor; }
+			get { return backColorSet || innerControl == null || !innerBackColorSet ? base.BackColor : innerControl.BackColor; }
 			set
 			{
 				backColorSet = !value.IsEmpty;
 				base.BackColor = value;
-				if (innerControl != null) innerControl.BackColor = value.IsEmpty ? InnerDefaultBackColor : value;
+				if (innerControl == null) return;
+				Color inner = value.IsEmpty ? InnerDefaultBackColor : value;
+				innerBackColorSet = inner != Color.Transparent;
+				if (innerBackColorSet) innerControl.BackColor = inner;
+				else innerControl.ResetBackColor();
 			}
 		}
 

@@ -18,6 +18,25 @@ namespace DevExpress.XtraEditors
 		public CheckEdit()
 		{
 			EditValue = Properties.ValueUnchecked;
+			// A Boolean bound to CheckState: the framework's formatter turns it into a CheckState and
+			// back; Mono's does not, so the binding gets the conversion here.
+			DataBindings.CollectionChanged += (sender, e) =>
+			{
+				var binding = e.Element as Binding;
+				if (e.Action != System.ComponentModel.CollectionChangeAction.Add || binding == null || binding.PropertyName != "CheckState") return;
+				binding.Format += (s, args) =>
+				{
+					if (args.DesiredType == typeof(CheckState) && args.Value is bool)
+						args.Value = (bool)args.Value ? CheckState.Checked : CheckState.Unchecked;
+					else if (args.DesiredType == typeof(CheckState) && (args.Value == null || args.Value is System.DBNull))
+						args.Value = CheckState.Indeterminate;
+				};
+				binding.Parse += (s, args) =>
+				{
+					if (args.Value is CheckState && args.DesiredType == typeof(bool))
+						args.Value = (CheckState)args.Value == CheckState.Checked;
+				};
+			};
 		}
 
 		public override string EditorTypeName { get { return "CheckEdit"; } }
@@ -65,6 +84,12 @@ namespace DevExpress.XtraEditors
 		private void OnBoxStateChanged()
 		{
 			if (syncing) return;
+			// A radio (RadioGroupIndex set) is unchecked only by checking another one of its group.
+			if (Properties.RadioGroupIndex >= 0 && Box.CheckState == CheckState.Unchecked && Equals(EditValue, Properties.ValueChecked))
+			{
+				UpdateDisplayText();
+				return;
+			}
 			IsModified = true;
 			EditValue = Properties.GetValueByState(Box.CheckState);
 		}
@@ -72,6 +97,15 @@ namespace DevExpress.XtraEditors
 		protected override void OnEditValueChanged()
 		{
 			base.OnEditValueChanged();
+			// Checking a radio unchecks the other check editors of its group in the same container.
+			if (Properties.RadioGroupIndex >= 0 && Equals(EditValue, Properties.ValueChecked) && Parent != null)
+				foreach (Control sibling in Parent.Controls)
+				{
+					var radio = sibling as CheckEdit;
+					if (radio != null && radio != this && radio.Properties.RadioGroupIndex == Properties.RadioGroupIndex
+						&& Equals(radio.EditValue, radio.Properties.ValueChecked))
+						radio.EditValue = radio.Properties.ValueUnchecked;
+				}
 			CheckedChanged?.Invoke(this, EventArgs.Empty);
 			CheckStateChanged?.Invoke(this, EventArgs.Empty);
 		}

@@ -12,6 +12,7 @@ namespace DevExpress.XtraEditors
 		private const int ArrowWidth = 16;
 
 		public object DropDownControl { get; set; }
+		public object MenuManager { get; set; }
 		public bool ActAsDropDown { get; set; }
 		public bool ShowArrowButton { get; set; } = true;
 		public DevExpress.XtraEditors.DropDownArrowStyle DropDownArrowStyle { get; set; }

@@ -30,6 +30,8 @@ namespace DevExpress.XtraEditors
 		[Browsable(false)]
 		public bool IsDesignMode { get { return DesignMode; } }
 
+		public object StyleController { get; set; }
+
 		public virtual bool AllowHtmlString
 		{
 			get { return allowHtmlString; }

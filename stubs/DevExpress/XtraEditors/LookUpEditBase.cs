@@ -20,6 +20,13 @@ namespace DevExpress.XtraEditors
 
 		public override string EditorTypeName { get { return "LookUpEditBase"; } }
 
+		/// <summary>Raised for typed text that is not in the list (Properties.ProcessNewValue).</summary>
+		public event ProcessNewValueEventHandler ProcessNewValue
+		{
+			add { ((RepositoryItemLookUpEditBase)base.Properties).ProcessNewValue += value; }
+			remove { ((RepositoryItemLookUpEditBase)base.Properties).ProcessNewValue -= value; }
+		}
+
 		protected override Control CreateInnerControl()
 		{
 			var combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false };

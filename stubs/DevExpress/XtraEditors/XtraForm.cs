@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors
 		{
 			LookAndFeel = new UserLookAndFeel(this);
 			Appearance = new AppearanceObject();
+			IconOptions = new FormIconOptions(this);
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -23,6 +24,12 @@ namespace DevExpress.XtraEditors
 
 		[Browsable(false)]
 		public bool IsDesignMode { get { return DesignMode; } }
+
+		/// <summary>Whether the form is being designed (also while its constructor runs in the designer).</summary>
+		protected bool DesignModeCore
+		{
+			get { return DesignMode || LicenseManager.UsageMode == LicenseUsageMode.Designtime; }
+		}
 
 		private bool closeBox = true;
 
@@ -48,9 +55,39 @@ namespace DevExpress.XtraEditors
 			}
 		}
 
-		public bool AllowFormGlass { get; set; }
+		private bool controlCreated;
+
+		/// <summary>
+		/// Runs once, as in WinForms on .NET: Mono runs it again (and the form's Load with it) each
+		/// time a property change (ShowInTaskbar, ShowIcon, ...) recreates the window.
+		/// </summary>
+		protected override void OnCreateControl()
+		{
+			if (controlCreated) return;
+			controlCreated = true;
+			base.OnCreateControl();
+		}
+
+		/// <summary>
+		/// Closing a modal form without a button (title bar, Close) counts as Cancel before the
+		/// FormClosing handlers run, as in WinForms on .NET; Mono raises them with None. On Mono
+		/// setting the result of a modal form raises the closing events at once, and a handler
+		/// that cancels them keeps the form open.
+		/// </summary>
+		protected override void WndProc(ref Message m)
+		{
+			const int WM_CLOSE = 0x0010;
+			if (m.Msg == WM_CLOSE && !IsDisposed && Modal && DialogResult == DialogResult.None)
+			{
+				DialogResult = DialogResult.Cancel;
+				return;
+			}
+			base.WndProc(ref m);
+		}
+
+		public DefaultBoolean AllowFormGlass { get; set; }
 		public DefaultBoolean AllowMdiBar { get; set; }
-		public ImageOptions IconOptions { get; } = new ImageOptions();
+		public FormIconOptions IconOptions { get; private set; }
 		public FormShowMode ShowMode { get; set; }
 	}
 }

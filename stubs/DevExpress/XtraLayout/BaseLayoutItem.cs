@@ -93,6 +93,9 @@ namespace DevExpress.XtraLayout
 			Owner?.OnItemChanged(this);
 		}
 
+		/// <summary>The height the item takes: none when hidden (a collapsed group keeps its caption).</summary>
+		internal virtual int EffectiveHeight { get { return Visible ? size.Height : 0; } }
+
 		/// <summary>Sets the owner of this item and of the items it holds.</summary>
 		internal virtual void SetOwner(LayoutControl owner)
 		{

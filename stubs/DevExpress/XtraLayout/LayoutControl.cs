@@ -24,6 +24,8 @@ namespace DevExpress.XtraLayout
 		private int updateCount;
 		private readonly Dictionary<BaseLayoutItem, Label> captions = new Dictionary<BaseLayoutItem, Label>();
 		private readonly Dictionary<LayoutControlGroup, GroupBox> borders = new Dictionary<LayoutControlGroup, GroupBox>();
+		private readonly Dictionary<LayoutControlGroup, FlowLayoutPanel> headers = new Dictionary<LayoutControlGroup, FlowLayoutPanel>();
+		private readonly Dictionary<TabbedControlGroup, FlowLayoutPanel> tabHeaders = new Dictionary<TabbedControlGroup, FlowLayoutPanel>();
 
 		public LayoutControl()
 		{
@@ -42,6 +44,7 @@ namespace DevExpress.XtraLayout
 		public OptionsCustomizationForm OptionsCustomizationForm { get; private set; }
 		public LayoutOptionsPrint OptionsPrint { get; private set; }
 		public LayoutAppearanceCollection Appearance { get; private set; }
+		public LayoutControlOptionsView OptionsView { get; } = new LayoutControlOptionsView();
 		public bool AllowCustomization { get; set; }
 
 		public LayoutControlGroup Root
@@ -104,7 +107,8 @@ namespace DevExpress.XtraLayout
 		protected override void OnControlAdded(ControlEventArgs e)
 		{
 			base.OnControlAdded(e);
-			if (!(e.Control is Label && captions.ContainsValue((Label)e.Control)) && !(e.Control is GroupBox && borders.ContainsValue((GroupBox)e.Control)))
+			if (!(e.Control is Label && captions.ContainsValue((Label)e.Control)) && !(e.Control is GroupBox && borders.ContainsValue((GroupBox)e.Control))
+				&& !(e.Control is FlowLayoutPanel && (headers.ContainsValue((FlowLayoutPanel)e.Control) || tabHeaders.ContainsValue((FlowLayoutPanel)e.Control))))
 				PerformItemsLayout();
 		}
 
@@ -120,10 +124,12 @@ namespace DevExpress.XtraLayout
 				double scale = rootWidth > 0 && ClientSize.Width > 0 ? (double)ClientSize.Width / rootWidth : 1.0;
 				foreach (var pair in captions) pair.Value.Visible = false;
 				foreach (var pair in borders) pair.Value.Visible = false;
+				foreach (var pair in headers) pair.Value.Visible = false;
+				foreach (var pair in tabHeaders) pair.Value.Visible = false;
 				LayoutGroup(root, Point.Empty, true, scale, placed);
 				foreach (Control control in Controls)
 				{
-					if (captions.ContainsValue(control as Label) || borders.ContainsValue(control as GroupBox)) continue;
+					if (captions.ContainsValue(control as Label) || borders.ContainsValue(control as GroupBox) || headers.ContainsValue(control as FlowLayoutPanel) || tabHeaders.ContainsValue(control as FlowLayoutPanel)) continue;
 					if (!placed.Contains(control) && IsItemControl(control)) control.Visible = false;
 				}
 			}
@@ -148,7 +154,7 @@ namespace DevExpress.XtraLayout
 			var offset = group.ClientOffset;
 			var inner = new Point(origin.X + offset.X, origin.Y + offset.Y);
 			bool childrenShown = shown && group.Visible && group.Expanded;
-			foreach (var item in group.Items) LayoutItem(item, inner, childrenShown, scale, placed);
+			foreach (var item in group.Items) LayoutItem(item, new Point(inner.X, inner.Y - group.ShiftOf(item)), childrenShown, scale, placed);
 		}
 
 		private void LayoutItem(BaseLayoutItem item, Point origin, bool shown, double scale, HashSet<Control> placed)
@@ -162,16 +168,31 @@ namespace DevExpress.XtraLayout
 				{
 					var border = BorderOf(group);
 					border.Text = group.TextVisible ? group.Text : string.Empty;
-					border.Bounds = group.Expanded ? bounds : new Rectangle(bounds.X, bounds.Y, bounds.Width, 22);
+					border.Bounds = new Rectangle(bounds.X, bounds.Y, bounds.Width, group.EffectiveHeight);
 					border.Visible = true;
-					border.SendToBack();
+					if (group.CustomHeaderButtons.Count > 0 || group.ExpandButtonVisible)
+					{
+						var header = HeaderOf(group);
+						header.Location = new Point(bounds.X + Math.Max(8, TextRenderer.MeasureText(border.Text, Font).Width + 12), bounds.Y);
+						header.Visible = true;
+						header.BringToFront();
+					}
 				}
 				LayoutGroup(group, new Point(bounds.X, bounds.Y), visible, 1.0, placed);
+				// Sent back after its items, so an outer group's border lies behind the inner ones.
+				if (visible && group.GroupBordersVisible) BorderOf(group).SendToBack();
 				return;
 			}
 			var tabs = item as TabbedControlGroup;
 			if (tabs != null)
 			{
+				if (visible && tabs.ShowTabHeader != DevExpress.Utils.DefaultBoolean.False)
+				{
+					var tabHeader = TabHeaderOf(tabs);
+					tabHeader.Location = new Point(bounds.X, bounds.Y);
+					tabHeader.Visible = true;
+					tabHeader.BringToFront();
+				}
 				for (int i = 0; i < tabs.TabPages.Count; i++)
 				{
 					var page = tabs.TabPages[i] as LayoutControlGroup;
@@ -220,6 +241,64 @@ namespace DevExpress.XtraLayout
 				Controls.Add(label);
 			}
 			return label;
+		}
+
+		/// <summary>A tab group's page captions as buttons; a click selects the page.</summary>
+		private FlowLayoutPanel TabHeaderOf(TabbedControlGroup tabs)
+		{
+			FlowLayoutPanel panel;
+			if (!tabHeaders.TryGetValue(tabs, out panel))
+			{
+				panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Size = Size.Empty, WrapContents = false, Padding = System.Windows.Forms.Padding.Empty, Margin = System.Windows.Forms.Padding.Empty };
+				tabHeaders[tabs] = panel;
+				Controls.Add(panel);
+			}
+			panel.Controls.Clear();
+			for (int i = 0; i < tabs.TabPages.Count; i++)
+			{
+				var page = tabs.TabPages[i];
+				if (!page.Visible) continue;
+				var index = i;
+				var tab = new RadioButton { Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, Text = page.Text, Checked = i == tabs.SelectedTabPageIndex, Margin = new System.Windows.Forms.Padding(0, 0, 2, 0) };
+				tab.Click += (s, e) => tabs.SelectedTabPageIndex = index;
+				panel.Controls.Add(tab);
+			}
+			return panel;
+		}
+
+		/// <summary>The group's header buttons, shown after its caption; a click goes to the group.</summary>
+		private FlowLayoutPanel HeaderOf(LayoutControlGroup group)
+		{
+			FlowLayoutPanel panel;
+			if (!headers.TryGetValue(group, out panel))
+			{
+				panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Size = Size.Empty, WrapContents = false, BackColor = SystemColors.Control, Padding = System.Windows.Forms.Padding.Empty, Margin = System.Windows.Forms.Padding.Empty };
+				headers[group] = panel;
+				Controls.Add(panel);
+			}
+			panel.Controls.Clear();
+			if (group.ExpandButtonVisible)
+			{
+				var expand = new Button { AutoSize = true, FlatStyle = FlatStyle.Flat, Text = group.Expanded ? "\u2212" : "+", Margin = new System.Windows.Forms.Padding(2, 0, 2, 0) };
+				expand.Click += (s, e) => group.Expanded = !group.Expanded;
+				panel.Controls.Add(expand);
+			}
+			foreach (var button in group.CustomHeaderButtons)
+			{
+				if (!button.Visible) continue;
+				ButtonBase shown;
+				if (button.Style == DevExpress.XtraBars.Docking2010.ButtonStyle.CheckButton)
+					shown = new CheckBox { Checked = button.Checked, AutoSize = true, AutoCheck = false };
+				else
+					shown = new Button { AutoSize = true, FlatStyle = FlatStyle.Flat };
+				shown.Text = string.IsNullOrEmpty(button.Caption) ? button.ToolTip : button.Caption;
+				shown.Enabled = button.Enabled;
+				shown.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+				var target = button;
+				shown.Click += (s, e) => { group.PerformClick(target); PerformItemsLayout(); };
+				panel.Controls.Add(shown);
+			}
+			return panel;
 		}
 
 		private GroupBox BorderOf(LayoutControlGroup group)

@@ -1,6 +1,9 @@
 // Stand-in for DevExpress type DevExpress.XtraLayout.LayoutControlGroup, written from the suite's callers (no registry serves DevExpress).
 using System.Drawing;
 using DevExpress.Utils;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors.ButtonPanel;
+using DevExpress.XtraEditors.ButtonsPanelControl;
 using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
@@ -16,6 +19,32 @@ namespace DevExpress.XtraLayout
 		public LayoutControlGroup()
 		{
 			Items = new LayoutGroupItemCollection(this);
+			CustomHeaderButtons = new BaseButtonCollection();
+			CustomHeaderButtons.Changed += (sender, e) => OnChanged();
+		}
+
+		/// <summary>Buttons in the group's caption; a CheckButton toggles Checked when clicked.</summary>
+		public BaseButtonCollection CustomHeaderButtons { get; private set; }
+		public GroupElementLocation HeaderButtonsLocation { get; set; }
+		public GroupStyle GroupStyle { get; set; }
+		public LayoutGroupItemTextOptions OptionsItemText { get; } = new LayoutGroupItemTextOptions();
+		public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
+
+		public event BaseButtonEventHandler CustomButtonClick;
+		public event BaseButtonEventHandler CustomButtonChecked;
+		public event BaseButtonEventHandler CustomButtonUnchecked;
+
+		/// <summary>Acts as if the user clicked a header button.</summary>
+		public void PerformClick(IBaseButton button)
+		{
+			if (button == null || !button.Enabled) return;
+			var e = new BaseButtonEventArgs(button);
+			if (button.Style == ButtonStyle.CheckButton)
+			{
+				button.Checked = !button.Checked;
+				(button.Checked ? CustomButtonChecked : CustomButtonUnchecked)?.Invoke(this, e);
+			}
+			CustomButtonClick?.Invoke(this, e);
 		}
 
 		public LayoutGroupItemCollection Items { get; private set; }
@@ -24,7 +53,26 @@ namespace DevExpress.XtraLayout
 		public bool ExpandButtonVisible { get; set; }
 		public LayoutMode LayoutMode { get; set; }
 		public Size CellSize { get; set; }
-		public Size MinSize { get; set; }
+		private Size minSize;
+
+		/// <summary>The size the group needs: the set value, else the extent of its shown items.</summary>
+		public Size MinSize
+		{
+			get
+			{
+				if (!minSize.IsEmpty) return minSize;
+				int width = 0, height = 0;
+				foreach (var item in Items)
+				{
+					if (!item.Visible) continue;
+					width = System.Math.Max(width, item.Location.X + item.Size.Width);
+					height = System.Math.Max(height, item.Location.Y - ShiftOf(item) + item.EffectiveHeight);
+				}
+				var offset = ClientOffset;
+				return new Size(width + 2 * offset.X, height + (offset.Y > 0 ? offset.Y + 6 : 0));
+			}
+			set { minSize = value; }
+		}
 		public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
 
 		public bool Expanded
@@ -37,6 +85,39 @@ namespace DevExpress.XtraLayout
 		{
 			get { return groupBordersVisible; }
 			set { groupBordersVisible = value; OnChanged(); }
+		}
+
+		/// <summary>
+		/// How far an item moves up because items above it (in the same columns) are hidden or collapsed
+		/// and give up their height.
+		/// </summary>
+		internal int ShiftOf(BaseLayoutItem item)
+		{
+			int shift = 0;
+			foreach (var other in Items)
+			{
+				if (other == item || other.Location.Y + other.Size.Height > item.Location.Y) continue;
+				if (other.Location.X >= item.Location.X + item.Size.Width || item.Location.X >= other.Location.X + other.Size.Width) continue;
+				shift += other.Size.Height - other.EffectiveHeight;
+			}
+			return shift;
+		}
+
+		/// <summary>A collapsed group keeps only its caption; an open one gives up what its items give up.</summary>
+		internal override int EffectiveHeight
+		{
+			get
+			{
+				if (!Visible) return 0;
+				if (!expanded) return groupBordersVisible ? 22 : 0;
+				int oldBottom = 0, newBottom = 0;
+				foreach (var item in Items)
+				{
+					oldBottom = System.Math.Max(oldBottom, item.Location.Y + item.Size.Height);
+					newBottom = System.Math.Max(newBottom, item.Location.Y - ShiftOf(item) + item.EffectiveHeight);
+				}
+				return System.Math.Max(0, Size.Height - (oldBottom - newBottom));
+			}
 		}
 
 		/// <summary>The offset of the items inside the group: the caption and border when shown.</summary>

@@ -20,7 +20,12 @@ namespace DevExpress.XtraLayout
 		public Control Control
 		{
 			get { return control; }
-			set { control = value; OnChanged(); }
+			set
+			{
+				control = value;
+				if (control != null && !enabled) control.Enabled = false;
+				OnChanged();
+			}
 		}
 
 		public Size MinSize { get; set; }
@@ -30,5 +35,18 @@ namespace DevExpress.XtraLayout
 		public DevExpress.Utils.VertAlignment ContentVertAlignment { get; set; }
 		public bool ContentVisible { get; set; } = true;
 		public bool FillControlToClientArea { get; set; } = true;
+
+		/// <summary>Whether the item's control takes input; a disabled item disables its control.</summary>
+		public bool Enabled
+		{
+			get { return enabled; }
+			set
+			{
+				enabled = value;
+				if (control != null) control.Enabled = value;
+			}
+		}
+
+		private bool enabled = true;
 	}
 }

@@ -14,6 +14,7 @@ namespace DevExpress.XtraLayout
 		}
 
 		public LayoutGroupItemCollection TabPages { get; private set; }
+		public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
 
 		public int SelectedTabPageIndex
 		{

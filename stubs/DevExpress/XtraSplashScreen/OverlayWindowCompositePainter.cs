@@ -9,6 +9,12 @@ namespace DevExpress.XtraSplashScreen
 			Painters = painters ?? new OverlayWindowPainterBase[0];
 		}
 
+		/// <summary>The painters given by their interface; those that draw are the painter bases among them.</summary>
+		public OverlayWindowCompositePainter(params IOverlayWindowPainter[] painters)
+			: this(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<OverlayWindowPainterBase>(painters ?? new IOverlayWindowPainter[0])))
+		{
+		}
+
 		public OverlayWindowPainterBase[] Painters { get; private set; }
 	}
 }

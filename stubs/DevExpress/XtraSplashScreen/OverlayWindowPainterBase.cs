@@ -2,7 +2,7 @@
 namespace DevExpress.XtraSplashScreen
 {
 	/// <summary>Draws an overlay; a painter that draws everything itself sets the context's Handled.</summary>
-	public abstract class OverlayWindowPainterBase
+	public abstract class OverlayWindowPainterBase : IOverlayWindowPainter
 	{
 		protected internal virtual void Draw(OverlayWindowCustomDrawContext context)
 		{

@@ -22,6 +22,15 @@ namespace DevExpress.XtraSplashScreen
 			return new OverlayWindow(owner, customPainter, backColor, opacity);
 		}
 
+		/// <summary>The same overlay, for callers that pass every option, the last ones as null.</summary>
+		public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, bool? fadeIn, bool? fadeOut, Color? backColor,
+			Color? foreColor, int? opacity, Font font, OverlayWindowCompositePainter customPainter, Image image,
+			ImageRotationParams? rotationParameters, int? startupDelay, Size? imageSize, WaitAnimationType? animationType,
+			LineAnimationParams? lineAnimationParameters, bool? skinnedImage, bool? useDirectX, object options = null)
+		{
+			return new OverlayWindow(owner, customPainter, backColor, opacity);
+		}
+
 		public static void CloseOverlayForm(IOverlaySplashScreenHandle handle)
 		{
 			handle?.Close();

@@ -4,9 +4,12 @@ using System.Windows.Forms;
 namespace DevExpress.XtraVerticalGrid
 {
 	/// <summary>A property grid of the selected object.</summary>
-	public class PropertyGridControl : PropertyGrid
+	public class PropertyGridControl : PropertyGrid, System.ComponentModel.ISupportInitialize
 	{
 		public PropertyGridOptionsView OptionsView { get; } = new PropertyGridOptionsView();
 		public object MenuManager { get; set; }
+
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }

@@ -3,7 +3,7 @@ namespace DevExpress.XtraVerticalGrid
 {
 	public class PropertyGridOptionsView
 	{
-		public bool AllowReadOnlyRowAppearance { get; set; }
+		public DevExpress.Utils.DefaultBoolean AllowReadOnlyRowAppearance { get; set; }
 		public bool ShowRootCategories { get; set; } = true;
 	}
 }

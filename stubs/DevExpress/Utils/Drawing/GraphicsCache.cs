@@ -36,6 +36,11 @@ namespace DevExpress.Utils.Drawing
 			Graphics.DrawString(text, font, brush, location);
 		}
 
+		public void DrawString(string text, Font font, Brush brush, Rectangle bounds, StringFormat format)
+		{
+			Graphics.DrawString(text, font, brush, bounds, format);
+		}
+
 		public void DrawImage(Image image, Rectangle bounds)
 		{
 			if (image != null) Graphics.DrawImage(image, bounds);

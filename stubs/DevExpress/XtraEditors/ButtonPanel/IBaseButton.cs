@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
 		bool Checked { get; set; }
 		string ToolTip { get; set; }
 		DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
+		IButtonProperties Properties { get; }
 	}
 }

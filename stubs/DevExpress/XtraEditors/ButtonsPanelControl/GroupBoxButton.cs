@@ -8,7 +8,7 @@ using DevExpress.XtraEditors.ButtonPanel;
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
 	/// <summary>A button in a group control's header: a push button or, with CheckButton style, a check button.</summary>
-	public class GroupBoxButton : IBaseButton
+	public class GroupBoxButton : IBaseButton, IButtonProperties
 	{
 		private bool visible = true, enabled = true, isChecked;
 		private string caption;
@@ -34,6 +34,24 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 			this.enabled = enabled;
 			Tag = tag;
 		}
+
+		public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, ButtonStyle style, string toolTip,
+			int groupIndex, bool enabled, SuperToolTip superTip, bool isChecked, bool useImage, bool visible, object tag, int visibleIndex)
+		{
+			this.caption = caption;
+			UseCaption = useCaption;
+			Image = imageOptions?.Image;
+			Style = style;
+			ToolTip = toolTip;
+			this.enabled = enabled;
+			SuperTip = superTip;
+			this.isChecked = isChecked;
+			UseImage = useImage;
+			this.visible = visible;
+			Tag = tag;
+		}
+
+		public IButtonProperties Properties { get { return this; } }
 
 		private int updateCount;
 

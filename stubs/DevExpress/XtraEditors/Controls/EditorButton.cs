@@ -30,6 +30,24 @@ namespace DevExpress.XtraEditors.Controls
 			ImageOptions.Image = image;
 		}
 
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+			EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
+			AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip,
+			ToolTipAnchor toolTipAnchor)
+			: this(kind, caption)
+		{
+			this.width = width;
+			this.enabled = enabled;
+			this.visible = visible;
+			IsLeft = isLeft;
+			if (imageOptions != null) ImageOptions = imageOptions;
+			Shortcut = shortcut ?? KeyShortcut.Empty;
+			if (appearance != null) Appearance = appearance;
+			ToolTip = toolTip;
+			Tag = tag;
+			SuperTip = superTip;
+		}
+
 		public event EventHandler Changed;
 		public event EventHandler Click;
 

@@ -26,6 +26,15 @@ namespace DevExpress.XtraEditors.Controls
 			Alignment = alignment;
 		}
 
+		public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible,
+			HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
+			: this(fieldName, caption, width, formatType, formatString, visible, alignment)
+		{
+			SortOrder = sortOrder;
+			AllowSort = allowSort;
+		}
+
+		public DefaultBoolean AllowSort { get; set; }
 		public string FieldName { get; set; }
 		public string Caption { get; set; }
 		public int Width { get; set; }

@@ -32,6 +32,7 @@ namespace DevExpress.XtraEditors.Repository
 		public object ValueUnchecked { get; set; }
 		public object ValueGrayed { get; set; }
 		public bool AllowGrayed { get; set; }
+		public bool AutoWidth { get; set; }
 		public CheckStyles CheckStyle { get; set; }
 		public CheckBoxOptions CheckBoxOptions { get; private set; }
 		public Image PictureChecked { get; set; }

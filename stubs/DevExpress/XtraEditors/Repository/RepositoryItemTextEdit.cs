@@ -22,6 +22,13 @@ namespace DevExpress.XtraEditors.Repository
 			get { return mask ?? (mask = CreateMaskProperties()); }
 		}
 
+		private MaskSettings maskSettings;
+
+		public MaskSettings MaskSettings
+		{
+			get { return maskSettings ?? (maskSettings = new MaskSettings(Mask)); }
+		}
+
 		protected virtual MaskProperties CreateMaskProperties()
 		{
 			return new MaskProperties();

@@ -32,6 +32,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			OptionsSelection = new ColumnViewOptionsSelection();
 			OptionsFilter = new ColumnViewOptionsFilter();
 			OptionsLayout = new OptionsLayoutGrid();
+			SortInfo = new GridColumnSortInfoCollection();
 		}
 
 		protected ColumnView(GridControl grid) : this()
@@ -46,6 +47,9 @@ namespace DevExpress.XtraGrid.Views.Base
 		public ColumnViewOptionsSelection OptionsSelection { get; protected set; }
 		public ColumnViewOptionsFilter OptionsFilter { get; private set; }
 		public OptionsLayoutGrid OptionsLayout { get; private set; }
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public GridColumnSortInfoCollection SortInfo { get; private set; }
 		public string ActiveFilterString { get; set; }
 		public bool ActiveFilterEnabled { get; set; } = true;
 

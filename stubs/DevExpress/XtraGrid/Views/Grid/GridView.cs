@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Menu;
@@ -65,6 +66,50 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public event InitNewRowEventHandler InitNewRow;
 		public event EventHandler RowClick;
 
+		/// <summary>The row handle shown at a visible index (rows show in data order here).</summary>
+		public int GetVisibleRowHandle(int visibleIndex)
+		{
+			return visibleIndex >= 0 && visibleIndex < RowCount ? visibleIndex : GridControl.InvalidRowHandle;
+		}
+
+		/// <summary>The visible index of a row handle, or -1.</summary>
+		public int GetVisibleIndex(int rowHandle)
+		{
+			return IsValidRowHandle(rowHandle) ? rowHandle : -1;
+		}
+
+		/// <summary>The visible index after the given one (past the last row it is out of range).</summary>
+		public int GetNextVisibleRow(int visibleIndex)
+		{
+			return visibleIndex + 1;
+		}
+
+		/// <summary>Sets the auto filter row's value of a column: the view's filter becomes "[Field] = value".</summary>
+		public void SetAutoFilterValue(GridColumn column, object value, AutoFilterCondition condition)
+		{
+			if (column == null) return;
+			ActiveFilterString = value == null ? null : string.Format("[{0}] = {1}", column.FieldName,
+				value is string ? "'" + ((string)value).Replace("'", "''") + "'" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+			RaiseColumnFilterChanged();
+		}
+
+		/// <summary>The measured layout: the height that all rows need and the area that shows them.</summary>
+		public ViewInfo.GridViewInfo GetViewInfo()
+		{
+			if (display == null) return null;
+			int rowHeight = display.RowTemplate.Height;
+			Rectangle rows = display.ClientRectangle;
+			if (display.ColumnHeadersVisible)
+			{
+				rows.Y += display.ColumnHeadersHeight;
+				rows.Height -= display.ColumnHeadersHeight;
+			}
+			return new ViewInfo.GridViewInfo(rowHeight * RowCount, rows);
+		}
+
+		/// <summary>Drawing over an empty grid (no rows): the handler may draw a message and set Handled.</summary>
+		public event CustomDrawEventHandler CustomDrawEmptyForeground;
+
 		/// <summary>The display's editing control while a cell is edited.</summary>
 		[Browsable(false)]
 		public Control ActiveEditor { get { return display?.EditingControl; } }
@@ -92,6 +137,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			display.ColumnWidthChanged += OnDisplayColumnWidthChanged;
 			display.DefaultValuesNeeded += OnDisplayDefaultValuesNeeded;
 			display.CurrentCellDirtyStateChanged += OnDisplayCurrentCellDirtyStateChanged;
+			display.Paint += OnDisplayPaint;
 			RefreshDisplay();
 		}
 
@@ -115,6 +161,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			display.ColumnWidthChanged -= OnDisplayColumnWidthChanged;
 			display.DefaultValuesNeeded -= OnDisplayDefaultValuesNeeded;
 			display.CurrentCellDirtyStateChanged -= OnDisplayCurrentCellDirtyStateChanged;
+			display.Paint -= OnDisplayPaint;
 			this.display = null;
 		}
 
@@ -319,6 +366,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 		#endregion
 
 		#region Display events
+
+		private void OnDisplayPaint(object sender, PaintEventArgs e)
+		{
+			var handler = CustomDrawEmptyForeground;
+			if (handler == null || display.Rows.Count > 0) return;
+			Rectangle bounds = display.ClientRectangle;
+			if (display.ColumnHeadersVisible)
+			{
+				bounds.Y += display.ColumnHeadersHeight;
+				bounds.Height -= display.ColumnHeadersHeight;
+			}
+			using (var cache = new GraphicsCache(e.Graphics))
+				handler(this, new CustomDrawEventArgs(cache, bounds, Appearance.Empty));
+		}
 
 		private void OnDisplayCurrentCellChanged(object sender, EventArgs e)
 		{

@@ -1,0 +1,62 @@
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Jalsanex.Custom;
+
+namespace Jalsanex.Base
+{
+    /// <summary>
+    /// Base of the CX dialogs that edit a table in a grid (form settings, registrar code lists):
+    /// a CXDialogBase whose DataPanel holds one grid (dataGrid, with its view mainGridView). The
+    /// derived forms bind the grid and add its columns; OK commits (AcceptChanges) and Cancel
+    /// rolls back (RejectChanges) the grid's data set.
+    /// </summary>
+    public class CXDataGridBase : CXDialogBase
+    {
+        public CXDataGridBase()
+        {
+            InitializeComponent();
+        }
+
+        #region WinForm
+
+        private void InitializeComponent()
+        {
+            this.dataGrid = new Jalsanex.Custom.XDataGrid();
+            this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).BeginInit();
+            this.DataPanel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dataGrid
+            // 
+            this.dataGrid.Dock = DockStyle.Fill;
+            this.dataGrid.MainView = this.mainGridView;
+            this.dataGrid.Name = "dataGrid";
+            this.dataGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.mainGridView});
+            // 
+            // mainGridView
+            // 
+            this.mainGridView.GridControl = this.dataGrid;
+            this.mainGridView.Name = "mainGridView";
+            // 
+            // DataPanel
+            // 
+            this.DataPanel.Controls.Add(this.dataGrid);
+            // 
+            // CXDataGridBase
+            // 
+            this.Name = "CXDataGridBase";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).EndInit();
+            this.DataPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        protected XDataGrid dataGrid;
+        protected GridView mainGridView;
+
+        #endregion
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Tests.Base
+{
+	/// <summary>
+	/// Plays the user's part while a form of part 203 runs its own modal loop: each step waits
+	/// until it can act (a message box is up, a dialog is shown) and then acts. A timer on the
+	/// test's thread posts the next step to the message loop, so a step that opens a modal box
+	/// returns control to that box's loop and the following step can answer it. Steps left over
+	/// when the time is up fail the test; open forms are closed then, so no loop hangs the run.
+	/// </summary>
+	internal sealed class Ui : IDisposable
+	{
+		private readonly LinkedList<Func<bool>> mSteps = new LinkedList<Func<bool>>();
+		private readonly Timer mTimer = new Timer { Interval = 50 };
+		private readonly Control mPoster = new Control();
+		private readonly DateTime mDeadline;
+		private bool mPosted;
+		private int mRunning;
+
+		public Ui(int seconds = 20)
+		{
+			mDeadline = DateTime.Now.AddSeconds(seconds);
+			mPoster.CreateControl();
+			mTimer.Tick += OnTick;
+			mTimer.Start();
+		}
+
+		/// <summary>Steps not played before the time ran out.</summary>
+		public int Left { get { return mSteps.Count + mRunning; } }
+
+		/// <summary>Adds a step; it is retried until it returns true.</summary>
+		public Ui Then(Func<bool> step)
+		{
+			mSteps.AddLast(step);
+			return this;
+		}
+
+		private void OnTick(object sender, EventArgs e)
+		{
+			if (DateTime.Now > mDeadline)
+			{
+				mTimer.Stop();
+				foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+					form.Close();
+				return;
+			}
+			if (mPosted || mSteps.Count == 0) return;
+			Func<bool> step = mSteps.First.Value;
+			mSteps.RemoveFirst();
+			mPosted = true;
+			mPoster.BeginInvoke(new MethodInvoker(() =>
+			{
+				mPosted = false;
+				mRunning++;
+				try
+				{
+					if (!step()) mSteps.AddFirst(step);
+				}
+				finally
+				{
+					mRunning--;
+				}
+			}));
+		}
+
+		public void Dispose()
+		{
+			mTimer.Stop();
+			mTimer.Dispose();
+			mPoster.Dispose();
+		}
+
+		/// <summary>The open form of the given class name (the message box's class is internal).</summary>
+		public static Form Find(string typeName)
+		{
+			return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == typeName && f.Visible && !f.IsDisposed);
+		}
+
+		public static Control Child(Control parent, string name)
+		{
+			return parent.Controls.Find(name, true).FirstOrDefault();
+		}
+
+		/// <summary>A step that clicks the named button of the open message box, reading its texts first.</summary>
+		public static Func<bool> Answer(string buttonName, List<string> seen = null)
+		{
+			return () =>
+			{
+				Form box = Find("XMessageForm");
+				if (box == null) return false;
+				if (seen != null) seen.Add(box.Text + "|" + Child(box, "TextLabel").Text);
+				((Button)Child(box, buttonName)).PerformClick();
+				return true;
+			};
+		}
+	}
+}
