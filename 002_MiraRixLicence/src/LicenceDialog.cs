@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Cobra.Const;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 
@@ -98,8 +97,8 @@ namespace MiraRix.Licence
         {
             // Pending edits still held in the bound controls are pushed to the rows first,
             // otherwise HasChanges would miss them.
-            Developer.EndEditBinding(licenceDataBindingSource);
-            Developer.EndEditBinding(licenceDataItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(licenceDataBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(licenceDataItemBindingSource);
 
             return licenceDataSet.HasChanges();
         }

@@ -180,7 +180,7 @@ namespace RalbeRio.Registrar.UI
             if (!this.IsDraftCheckBox.Checked)
             {
                 if (this.VoucherSignEdit.EditValue is string == false)
-                    throw new Jalsanex.Util.InvalidValueException(RalbeRio.Registrar.UI.LocalText.NoVoucherNumAdded);
+                    throw new Jalsanex.Base.InvalidValueException(RalbeRio.Registrar.UI.LocalText.NoVoucherNumAdded);
             }
         }
 

@@ -263,7 +263,7 @@ namespace RalbeRio.RemotePrint.UI
                     defaultContactPhoneTextEdit.EditValue = response.ContactPhoneNumber;
                 }
             }
-            catch (Jalsanex.Util.InvalidValueException x)
+            catch (Jalsanex.Base.InvalidValueException x)
             {
                 CMessageBox.Warning(this, x);
             }
@@ -309,7 +309,7 @@ namespace RalbeRio.RemotePrint.UI
                 }
 
             }
-            catch (Jalsanex.Util.InvalidValueException x)
+            catch (Jalsanex.Base.InvalidValueException x)
             {
                 CMessageBox.Warning(this, x);
             }
@@ -330,7 +330,7 @@ namespace RalbeRio.RemotePrint.UI
                 // Each contact row needs at least an email or a phone; a name alone is rejected.
                 if (tableTypeConatctRowTyped.IsEmailNull() && tableTypeConatctRowTyped.IsPhoneNull())
                 {
-                    throw new Jalsanex.Util.InvalidValueException(LocalText.TableTypeContactChannelMissing);
+                    throw new Jalsanex.Base.InvalidValueException(LocalText.TableTypeContactChannelMissing);
                 }
             }
             // Fetch a new token only while the validity is not Valid. A successful fetch sets it

@@ -525,7 +525,7 @@ internal partial class CollectorOccurence : UserControl
                 }
 
             }
-            catch (Jalsanex.Util.InvalidValueException ex)
+            catch (Jalsanex.Base.InvalidValueException ex)
             {
                 Jalsanex.Base.CMessageBox.Warning(ex.Message);
             }

@@ -527,7 +527,7 @@ namespace RalbeRio.NAV.EVAT.UI
 					}
 				}
 			}
-			catch (Jalsanex.Util.InvalidValueException ex)
+			catch (Jalsanex.Base.InvalidValueException ex)
 			{
 				SetResultText(ex.Message, lResult);
 				CMessageBox.Warning(this, ex.Message);

@@ -450,7 +450,7 @@ namespace RalbeRio.Firm.UI
         // and aborts the save before anything is written.
         bool? valid = currencyTableAdapter.IsValid(taxYear.TaxCurrencyId, taxYear.EndDate);
         if (valid == null || valid == false)
-          throw new Jalsanex.Util.InvalidValueException(LocalText.InvalidCurrency);
+          throw new Jalsanex.Base.InvalidValueException(LocalText.InvalidCurrency);
 
         // The change log is written before Update, while the rows still carry their Added or
         // Modified state and their original values. It uses the same transaction, so it rolls back

@@ -239,7 +239,7 @@ namespace RalbeRio.ScheduledInvoice
                         this.scheduledInvoiceFileTaxYearTableAdapter.Fill(this.scheduledInvoiceFileDataSet.ScheduledInvoiceFileTaxYear, this.FileId);
                     }
                 }
-                catch (Jalsanex.Util.InvalidValueException ivex)
+                catch (Jalsanex.Base.InvalidValueException ivex)
                 {
                     CMessageBox.Warning(this, ivex.Message);
                 }

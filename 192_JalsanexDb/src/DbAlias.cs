@@ -16,6 +16,100 @@ namespace Jalsanex.Db
 			Id = Guid.NewGuid();
 			RetryCount = 3;
 			RetryInterval = 8;
+			Active = true;
+		}
+
+		/// <summary>
+		/// Inactive aliases stay in the file but the alias browser hides them by default.
+		/// </summary>
+		[XmlAttribute, DefaultValue(true)]
+		public bool Active { get; set; }
+
+		/// <summary>
+		/// Resets every connection setting to the values of a new alias; Id, Name, Server and
+		/// Catalog stay as they are.
+		/// </summary>
+		public void SetDefaults()
+		{
+			Timeout = 0;
+			OneUser = false;
+			ForeignLicense = false;
+			LicenseAliasId = null;
+			Authentication = (int)ConnectionManager.AuthenticationMode.BuiltInUser;
+			UserId = null;
+			Password = null;
+			Encrypt = false;
+			LocalDB = false;
+			RetryCount = 3;
+			RetryInterval = 8;
+			Active = true;
+		}
+
+		/// <summary>
+		/// Takes over every value of the source alias, its Id too.
+		/// </summary>
+		public void CopyFrom(DbAlias source)
+		{
+			if (source == null)
+				throw new ArgumentNullException(nameof(source));
+			Id = source.Id;
+			Name = source.Name;
+			Server = source.Server;
+			Catalog = source.Catalog;
+			Timeout = source.Timeout;
+			OneUser = source.OneUser;
+			ForeignLicense = source.ForeignLicense;
+			LicenseAliasId = source.LicenseAliasId;
+			Authentication = source.Authentication;
+			UserId = source.UserId;
+			Password = source.Password;
+			Encrypt = source.Encrypt;
+			LocalDB = source.LocalDB;
+			RetryCount = source.RetryCount;
+			RetryInterval = source.RetryInterval;
+			Active = source.Active;
+		}
+
+		/// <summary>
+		/// Points ConnectionManager at this alias's database. User and password are taken over for
+		/// a specified user only; a timeout of zero or less leaves the default.
+		/// </summary>
+		public void SetupConnectionManager()
+		{
+			ConnectionManager.LocalDB = LocalDB;
+			ConnectionManager.Server = Server;
+			ConnectionManager.Catalog = Catalog;
+			ConnectionManager.Authentication = AuthenticationMode;
+			bool specifiedUser = AuthenticationMode == ConnectionManager.AuthenticationMode.SpecifiedUser;
+			ConnectionManager.UserId = specifiedUser ? UserId ?? string.Empty : string.Empty;
+			ConnectionManager.Password = specifiedUser ? Password ?? string.Empty : string.Empty;
+			ConnectionManager.Encrypt = Encrypt;
+			ConnectionManager.Timeout = Timeout > 0 ? Timeout : 0;
+			ConnectionManager.RetryCount = RetryCount;
+			ConnectionManager.RetryInterval = RetryInterval;
+		}
+
+		/// <summary>
+		/// Two aliases are the same alias when their Ids are equal (a list finds an alias by a probe
+		/// that carries only the Id).
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			return obj is DbAlias other && other.Id == Id;
+		}
+
+		public override int GetHashCode()
+		{
+			return Id.GetHashCode();
+		}
+
+		/// <summary>
+		/// Every stored value in one line; the dialogs compare two aliases' texts to see a change.
+		/// </summary>
+		public override string ToString()
+		{
+			return string.Join("|", Id, Name, Server, Catalog, Timeout, OneUser, ForeignLicense, LicenseAliasId,
+				Authentication, UserId, Password, Encrypt, LocalDB, RetryCount, RetryInterval, Active);
 		}
 
 		[XmlAttribute]

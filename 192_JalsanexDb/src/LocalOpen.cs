@@ -21,6 +21,14 @@ namespace Jalsanex.Db
 			}
 		}
 
+		/// <summary>
+		/// True while this instance holds the connection it opened (until Dispose closes it).
+		/// </summary>
+		public bool IsLocalOpen
+		{
+			get { return mConnection != null; }
+		}
+
 		public void Dispose()
 		{
 			if (mConnection != null)

@@ -51,7 +51,7 @@ namespace Jalsanex.Db
 		public string ProductVersion { get; set; }
 
 		/// <summary>
-		/// Database size of an instance in megabytes.
+		/// Size of the connection's database in bytes (its data files), as the callers show it.
 		/// </summary>
 		[DefaultValue(0)]
 		public long CurrentDbSize64 { get; set; }

@@ -62,7 +62,7 @@ namespace Jalsanex.Base
                     this.Show(owner);
             }
 #pragma warning disable 0168
-            catch (Jalsanex.Util.InvalidValueException ex)
+            catch (Jalsanex.Base.InvalidValueException ex)
             {
                 if (!ex.SupressWarning)
                     CMessageBox.Warning(owner, ex.Message);
@@ -92,7 +92,7 @@ namespace Jalsanex.Base
                     result = this.ShowDialog(owner);
             }
 #pragma warning disable 0168
-            catch (Jalsanex.Util.InvalidValueException ex)
+            catch (Jalsanex.Base.InvalidValueException ex)
             {
                 if (!ex.SupressWarning)
                     CMessageBox.Warning(owner, ex.Message);

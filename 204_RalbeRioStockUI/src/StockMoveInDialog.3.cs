@@ -173,12 +173,12 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 if (!reportPanel.IsNullPrinter
                     && string.IsNullOrEmpty(reportPanel.PrinterName))
                 {
-                    throw new Jalsanex.Util.InvalidValueException(
+                    throw new Jalsanex.Base.InvalidValueException(
                         global::Jalsanex.Base.CMessageBox.MsgWarPrinterMissing);
                 }
                 if (reportPanel.ReportId < 1)
                 {
-                    throw new Jalsanex.Util.InvalidValueException(
+                    throw new Jalsanex.Base.InvalidValueException(
                         global::Jalsanex.Base.CMessageBox.MsgWarFormatMissing);
                 }
 

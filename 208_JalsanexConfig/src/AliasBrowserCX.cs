@@ -169,23 +169,23 @@ namespace Jalsanex.Config
             // id) or inserts a new one.
             var result = handler.InvokeDialog(this, id, !UseLicenseAliases,
                 AppConfig.ForeignLicenseEnabled && !UseLicenseAliases, UseLicenseAliases, true, true, true, id != Guid.Empty);
-            // NoRecord means the record vanished, so focus is cleared; Confirm focuses the record
-            // returned by the dialog; Modify keeps the current key.
+            // Deleted means the record vanished, so focus is cleared; Success focuses the record
+            // returned by the dialog; Changed keeps the current key.
             switch (result)
             {
-                case RecResults.NoRecord:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = Guid.Empty;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Modify:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Confirm:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -197,7 +197,7 @@ namespace Jalsanex.Config
             }
             // Cancel and other results save nothing; the three results that can change the list
             // always persist.
-            if (result == RecResults.Confirm || result == RecResults.Modify || result == RecResults.NoRecord)
+            if (result == RecResults.Success || result == RecResults.Changed || result == RecResults.Deleted)
             {
                 PersistAliases();
             }
@@ -257,7 +257,7 @@ namespace Jalsanex.Config
         private void ImportBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var handler = new AliasDialogHandler();
-            if (handler.InvokeImportDialog(this, UseLicenseAliases) == RecResults.Confirm)
+            if (handler.InvokeImportDialog(this, UseLicenseAliases) == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -301,7 +301,7 @@ namespace Jalsanex.Config
         protected override void OnRecInsertMultiCommand()
         {
             // Keeps opening empty insert dialogs until the user stops confirming.
-            while (InvokeDetailDialog(Guid.Empty) == RecResults.Confirm)
+            while (InvokeDetailDialog(Guid.Empty) == RecResults.Success)
             {
             }
         }
@@ -321,12 +321,12 @@ namespace Jalsanex.Config
         {
             // Steps through the visible rows from the focused one in display order, opening each;
             // it stops on Cancel or after the last visible row.
-            RecResults result = RecResults.Confirm;
+            RecResults result = RecResults.Success;
 
             int sourceIndex = mainGridView.GetFocusedDataSourceRowIndex();
             int rowHandle = mainGridView.GetVisibleRowHandle(sourceIndex);
 
-            while (result != RecResults.Cancel && rowHandle != int.MinValue)
+            while (result != RecResults.Cancelled && rowHandle != int.MinValue)
             {
                 var row = mainGridView.GetRow(rowHandle) as DbAlias;
                 if (row != null)
@@ -360,16 +360,16 @@ namespace Jalsanex.Config
             var index = Aliases.IndexOf(new DbAlias() { Id = id });
             if (index < 0)
             {
-                result = RecResults.NoRecord;
+                result = RecResults.Deleted;
             }
             else
             {
                 Aliases.RemoveAt(index);
-                result = RecResults.Confirm;
+                result = RecResults.Success;
             }
             // Refilled even when nothing was removed, so the grid matches the list either way.
             Refill();
-            if (result == RecResults.Confirm)
+            if (result == RecResults.Success)
             {
                 PersistAliases();
             }

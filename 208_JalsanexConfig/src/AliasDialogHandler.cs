@@ -119,7 +119,7 @@ public class AliasDialogHandler {
         // an existing one still opens the dialog.
         if (AppConfig.ReadOnlyAliases && this.Id == Guid.Empty) {
             CMessageBox.NoRights(owner, (string)null);
-            return RecResults.Abort;
+            return RecResults.Aborted;
         }
         using (var dialog = new AliasDialogCX(this.Id,
             oneUserEnabled,
@@ -152,7 +152,7 @@ public class AliasDialogHandler {
         // regardless of Id.
         if (AppConfig.ReadOnlyAliases) {
             CMessageBox.NoRights(owner, (string)null);
-            return RecResults.Abort;
+            return RecResults.Aborted;
         }
         // Import always starts from an empty Id and enables the first flag; the license setting
         // comes from the application configuration, not from the caller.
@@ -210,15 +210,15 @@ public class AliasDialogHandler {
     private RecResults ShowDialog(AliasDialogCX dialog, IWin32Window owner) {
         // Any result other than OK or Abort, for example closing the window, is reported as
         // Cancel.
-        var result = RecResults.Cancel;
+        var result = RecResults.Cancelled;
         var dialogResult = ((CXBaseForm)dialog).SafeShowDialog(owner);
         if (dialogResult == DialogResult.OK) {
             // Id is taken from the dialog only on OK, so after Cancel or Abort it keeps the value
             // set by the caller.
             this.Id = dialog.Id;
-            result = RecResults.OK;
+            result = RecResults.Success;
         } else if (dialogResult == DialogResult.Abort) {
-            result = RecResults.Abort;
+            result = RecResults.Aborted;
         }
         return result;
     }

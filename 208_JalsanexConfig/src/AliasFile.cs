@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Cobra.Common;
 using Jalsanex.Db;
 using Jalsanex.Util;
 

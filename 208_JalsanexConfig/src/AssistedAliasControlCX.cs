@@ -61,7 +61,7 @@ namespace Jalsanex.Config
             ConnectionManager.AuthenticationMode result = ConnectionManager.AuthenticationMode.BuiltInUser;
             if (windowsAccountRadio.Checked)
             {
-               result = ConnectionManager.AuthenticationMode.WindowsAccount;
+               result = ConnectionManager.AuthenticationMode.Windows;
             }
             else if (specifiedUserRadio.Checked)
             {
@@ -73,7 +73,7 @@ namespace Jalsanex.Config
          {
             switch (value)
             {
-               case ConnectionManager.AuthenticationMode.WindowsAccount:
+               case ConnectionManager.AuthenticationMode.Windows:
                   windowsAccountRadio.Checked = true;
                   break;
                case ConnectionManager.AuthenticationMode.SpecifiedUser:

@@ -31,7 +31,7 @@ namespace Jalsanex.Config
         /// finally ile bağlantıyı her durumda kapatır (kaynak sızıntısı olmasın).
         /// <c>true</c> = açılabildi, <c>false</c> = hata (mesaj errorMessage'e konur).
         /// </summary>
-        public static bool TryOpen(SqlConnection connection, out string errorMessage)
+        public static bool TryOpen(SqlConnection connection, ref string errorMessage)
         {
             // The message stays null when the open succeeds.
             errorMessage = null;

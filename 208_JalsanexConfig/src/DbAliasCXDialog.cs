@@ -75,7 +75,7 @@ namespace Jalsanex.Config
     {
       get
       {
-        ConnectionManager.AuthenticationMode RetVal = ConnectionManager.AuthenticationMode.DbAuthentication;
+        ConnectionManager.AuthenticationMode RetVal = ConnectionManager.AuthenticationMode.BuiltInUser;
 
         if (windowsAccountRadio.Checked)
           RetVal = ConnectionManager.AuthenticationMode.Windows;
@@ -240,7 +240,7 @@ namespace Jalsanex.Config
     /// </summary>
     protected override bool HasChanges()
     {
-      Developer.EndEditBinding(dbAliasBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(dbAliasBindingSource);
 
       ConnectionManager.AuthenticationMode AuthenticationValue = Authentication;
       if (WorkDbAlias.Authentication != (int)AuthenticationValue)

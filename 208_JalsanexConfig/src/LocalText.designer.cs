@@ -201,5 +201,14 @@ namespace Jalsanex.Config {
                 return ResourceManager.GetString("TitleImport", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Tarayıcı bulunamadı adına benzeyen yerelleştirilmiş bir dize arar.
+        /// </summary>
+        internal static string MsgWarNoScanners {
+            get {
+                return ResourceManager.GetString("MsgWarNoScanners", resourceCulture);
+            }
+        }
     }
 }

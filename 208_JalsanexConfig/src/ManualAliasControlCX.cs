@@ -21,7 +21,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Jalsanex.Util;
-using InvalidValueException = Jalsanex.Base.InvalidValueException;
 using Padding = DevExpress.XtraLayout.Utils.Padding;
 
 #endregion
@@ -219,9 +218,9 @@ public class ManualAliasControlCX : XtraUserControl
         get
         {
             // Falls back to Builtin when no radio is checked.
-            var authentication = ConnectionManager.AuthenticationMode.Builtin;
+            var authentication = ConnectionManager.AuthenticationMode.BuiltInUser;
             if (windowsAccountRadio.Checked)
-                authentication = ConnectionManager.AuthenticationMode.WindowsAccount;
+                authentication = ConnectionManager.AuthenticationMode.Windows;
             else if (specifiedUserRadio.Checked)
                 authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
             return authentication;
@@ -230,7 +229,7 @@ public class ManualAliasControlCX : XtraUserControl
         {
             switch (value)
             {
-                case ConnectionManager.AuthenticationMode.WindowsAccount:
+                case ConnectionManager.AuthenticationMode.Windows:
                     windowsAccountRadio.Checked = true;
                     break;
                 case ConnectionManager.AuthenticationMode.SpecifiedUser:
@@ -316,7 +315,7 @@ public class ManualAliasControlCX : XtraUserControl
     {
         // Bound fields are committed first. Authentication and password are then written only when
         // they differ, so unchanged values are not assigned again.
-        BindingSourceHelper.EndEditBinding(dbAliasBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(dbAliasBindingSource);
         var authentication = (int) Authentication;
         if (DbAlias.Authentication != authentication)
             DbAlias.Authentication = authentication;
@@ -534,7 +533,7 @@ public class ManualAliasControlCX : XtraUserControl
         serverLayoutControlGroup.BeginInit();
         serverLayoutItem.BeginInit();
         serverLookUpEdit.Properties.BeginInit();
-        dbAliasBindingSource.BeginInit();
+        ((ISupportInitialize)dbAliasBindingSource).BeginInit();
         layoutControl.BeginInit();
         layoutControl.SuspendLayout();
         activeCheck.Properties.BeginInit();
@@ -916,7 +915,7 @@ public class ManualAliasControlCX : XtraUserControl
         serverLayoutControlGroup.EndInit();
         serverLayoutItem.EndInit();
         serverLookUpEdit.Properties.EndInit();
-        dbAliasBindingSource.EndInit();
+        ((ISupportInitialize)dbAliasBindingSource).EndInit();
         layoutControl.EndInit();
         layoutControl.ResumeLayout(false);
         activeCheck.Properties.EndInit();

@@ -5,6 +5,7 @@ using Jalsanex.Base;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using DevExpress.XtraEditors;
+using Cobra.TWAIN;
 
 namespace Jalsanex.Config
 {

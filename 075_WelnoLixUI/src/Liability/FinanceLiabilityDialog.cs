@@ -508,12 +508,12 @@ namespace WelnoLix.UI.Liability
         {
             if (mTaxYearRow.IsClosed)
             {
-                throw new Jalsanex.Util.InvalidValueException(ContoMessageBox.WarningYearClosed);
+                throw new Jalsanex.Base.InvalidValueException(ContoMessageBox.WarningYearClosed);
             }
 
             if (mLiabilityRow.BookingDate < mTaxYearRow.StartDate || mLiabilityRow.BookingDate > mTaxYearRow.EndDate)
             {
-                throw new Jalsanex.Util.InvalidValueException(LocalText.MsgWarBookingDateOutOfRange);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.MsgWarBookingDateOutOfRange);
             }
 
             // Switching away from the VAT kind deletes all voucher info and tax rows, and that

@@ -261,11 +261,11 @@ namespace WelnoLix.UI.Liability
             var taxYearRow = this.financeLiabilityDataSet.TaxYear[0];
             if (taxYearRow.IsClosed)
             {
-                throw new Jalsanex.Util.InvalidValueException(ContoMessageBox.WarningYearClosed);
+                throw new Jalsanex.Base.InvalidValueException(ContoMessageBox.WarningYearClosed);
             }
             else if (liabilityRow.BookingDate < taxYearRow.StartDate || liabilityRow.BookingDate > taxYearRow.EndDate)
             {
-                throw new Jalsanex.Util.InvalidValueException(LocalText.MsgWarBookingDateOutOfRange);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.MsgWarBookingDateOutOfRange);
             }
 
             if (liabilityRow.Kind == 0)

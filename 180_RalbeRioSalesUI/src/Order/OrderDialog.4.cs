@@ -432,7 +432,7 @@ namespace RalbeRio.Sales.UI.Order {
                     {
                         // SupressWarning makes validation fail without showing a second message,
                         // because the user has already answered the prompt.
-                        throw new Jalsanex.Util.InvalidValueException { SupressWarning = true };
+                        throw new Jalsanex.Base.InvalidValueException { SupressWarning = true };
                     }
                 }
             }

@@ -11,6 +11,7 @@ namespace DevExpress.XtraBars
 
 		public bool AutoSize { get; set; } = true;
 		public int Width { get; set; }
+		public System.Drawing.StringAlignment TextAlignment { get; set; }
 
 		public override ToolStripItem CreateToolbarItem()
 		{

@@ -27,6 +27,13 @@ namespace DevExpress.XtraEditors.Controls
 		}
 
 		public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible,
+			HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder)
+			: this(fieldName, caption, width, formatType, formatString, visible, alignment)
+		{
+			SortOrder = sortOrder;
+		}
+
+		public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible,
 			HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
 			: this(fieldName, caption, width, formatType, formatString, visible, alignment)
 		{

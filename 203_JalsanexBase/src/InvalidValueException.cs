@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace Jalsanex.Util
+namespace Jalsanex.Base
 {
   /// <summary>
   /// Thrown by a form's validation when an entered value is missing or not allowed. The base forms
