@@ -59,6 +59,46 @@ namespace Jalsanex.Util
             }
         }
         
+        /// <summary>
+        /// Shows a form of the suite through its own SafeShow(owner), which loads its data first and
+        /// shows nothing when the load is refused; a form without one is shown as it is.
+        /// </summary>
+        public static void SafeShow(System.Windows.Forms.Form form, System.Windows.Forms.IWin32Window owner)
+        {
+            var safeShow = form.GetType().GetMethod("SafeShow", new[] { typeof(System.Windows.Forms.IWin32Window) });
+            if (safeShow != null)
+                InvokeUnwrapped(safeShow, form, owner);
+            else if (owner == null)
+                form.Show();
+            else
+                form.Show(owner);
+        }
+
+        /// <summary>
+        /// Shows a form of the suite modally through its own SafeShowDialog(owner); a form without one
+        /// is shown with ShowDialog.
+        /// </summary>
+        public static System.Windows.Forms.DialogResult SafeShowDialog(System.Windows.Forms.Form form, System.Windows.Forms.IWin32Window owner)
+        {
+            var safeShowDialog = form.GetType().GetMethod("SafeShowDialog", new[] { typeof(System.Windows.Forms.IWin32Window) });
+            if (safeShowDialog != null)
+                return (System.Windows.Forms.DialogResult)InvokeUnwrapped(safeShowDialog, form, owner);
+            return owner == null ? form.ShowDialog() : form.ShowDialog(owner);
+        }
+
+        private static object InvokeUnwrapped(System.Reflection.MethodInfo method, object target, object argument)
+        {
+            try
+            {
+                return method.Invoke(target, new[] { argument });
+            }
+            catch (System.Reflection.TargetInvocationException ex) when (ex.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
+            }
+        }
+
         public static bool TruncateEquals(decimal d1, decimal d2, int decimals)
         {
             // Compares after cutting to the given decimals, e.g. 1.239 and 1.231 are equal at 2;

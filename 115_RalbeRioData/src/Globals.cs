@@ -20,7 +20,7 @@ namespace RalbeRio.Data
             // Runs once, before the first use of Globals, so the booking date is the day the class
             // was first touched.
             CurrentBookingDate.Value = DateTime.Today;
-            CurrentBookingDate.DisplayFormat = CDateTimeField.DisplayFormats.szDate;
+            CurrentBookingDate.DisplayFormat = CDateTimeField.DisplayFormats.dfShortDate;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace RalbeRio.Data
             CurrentTaxYearName = string.Empty;
 
             DataTable table = new DataTable();
-            using (new Db.LocalOpen(connection))
+            using (new Jalsanex.Db.LocalOpen(connection))
             {
                 using (SqlCommand command = new SqlCommand())
                 {

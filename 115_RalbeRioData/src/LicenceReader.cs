@@ -155,7 +155,7 @@ namespace RalbeRio.Data
             }
             if (result && dbValue != null)
             {
-                mLicenseCode = licenseActivator.LicenseCode(dbGUID, dbValue);
+                mLicenseCode = licenseActivator.LicenseCode(dbGUID, dbValue, mId);
                 if (!string.IsNullOrEmpty(mActivationCode))
                 {
                     string LActivationCode = licenseActivator.ActivationCode(mLicenseCode);

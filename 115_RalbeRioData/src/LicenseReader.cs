@@ -29,7 +29,11 @@ namespace RalbeRio.Data
             /// <summary>
             /// Cobra.QuaraTor.Net
             /// </summary>
-            QuaraTorNet = 9
+            QuaraTorNet = 9,
+            /// <summary>
+            /// Intro edition; its users are never locked for inactivity (ContoUser).
+            /// </summary>
+            Intro = 10
         }
 
         private static int mTimeout = 0;

@@ -49,7 +49,7 @@ namespace RalbeRio.Data
                         break;
                 }
             }
-            string noteFilterStr = SqlFilter.BuildFilter(SqlFilter.Value.AnyMatch, noteFilterEdit.Text);
+            string noteFilterStr = SqlFilter.BuildFilter(SqlFilter.Value.Contains, noteFilterEdit.Text);
             DateTime? fromDate = null;
             DateTime? toDate = null;
             if (fromDateEdit.EditValue is DateTime) {

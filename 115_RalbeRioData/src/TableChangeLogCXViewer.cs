@@ -9,7 +9,7 @@ namespace RalbeRio.Data
     /// <summary>
     /// Browses change-log entries for the single table kind set in the constructor.
     /// </summary>
-    internal class TableChangeLogCXViewer : Base.CXViewerBase
+    internal class TableChangeLogCXViewer : Jalsanex.Base.CXViewerBase
     {
         public TableChangeLogCXViewer(TableType tableId)
         {
@@ -58,7 +58,7 @@ namespace RalbeRio.Data
                 }
             }
 
-            string queryFilter = SqlFilter.BuildFilter(SqlFilter.Value.String, noteFilterEdit.Text);
+            string queryFilter = SqlFilter.BuildFilter(SqlFilter.Value.Contains, noteFilterEdit.Text);
             DateTime? fromDate = null, toDate = null;
             // An empty editor leaves that end of the date range null.
             if (fromDateEdit.EditValue is DateTime) fromDate = (DateTime)fromDateEdit.EditValue;
@@ -108,22 +108,22 @@ namespace RalbeRio.Data
         private TableChangeLogDataSetTableAdapters.ContoUserTableAdapter contoUserTableAdapter;
 
         protected DevExpress.XtraBars.StandaloneBarDockControl browserToolsDockControl;
-        protected Custom.XBrowserGrid browserGrid;
+        protected Jalsanex.Custom.XBrowserGrid browserGrid;
         protected DevExpress.XtraGrid.Views.Grid.GridView mainGridView;
-        protected Custom.XBrowserBarManager browserBarManager;
+        protected Jalsanex.Custom.XBrowserBarManager browserBarManager;
         protected DevExpress.XtraBars.Bar browserTools;
         private BarDockControl barDockControl1;
         private BarDockControl barDockControl2;
         private BarDockControl barDockControl3;
         private BarDockControl barDockControl4;
-        private Custom.XCLabelControl dateLabel;
-        private Custom.XCLabelControl userLabel;
-        private Custom.XCLabelControl dateSepLabel;
-        private Custom.XCDateEdit toDateEdit;
-        private Custom.XCDateEdit fromDateEdit;
-        private Custom.XCLookUpEdit userCombo;
-        private Custom.XCLabelControl noteLabel;
-        private Custom.XCTextEdit noteFilterEdit;
+        private Jalsanex.Custom.XCLabelControl dateLabel;
+        private Jalsanex.Custom.XCLabelControl userLabel;
+        private Jalsanex.Custom.XCLabelControl dateSepLabel;
+        private Jalsanex.Custom.XCDateEdit toDateEdit;
+        private Jalsanex.Custom.XCDateEdit fromDateEdit;
+        private Jalsanex.Custom.XCLookUpEdit userCombo;
+        private Jalsanex.Custom.XCLabelControl noteLabel;
+        private Jalsanex.Custom.XCTextEdit noteFilterEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colCreated;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colUserName;

@@ -242,6 +242,12 @@ namespace RalbeRio.Login
             set { mUserProfile.SetProfileValue("StartFavorites", value ? "1" : "0"); }
         }
 
+        public static string MenuTreeFont
+        {
+            get { return mUserProfile.GetProfileValue("MenuTreeFont", String.Empty); }
+            set { mUserProfile.SetProfileValue("MenuTreeFont", value); }
+        }
+
         public static int NavigatorFavoritesPosition
         {
             get
@@ -484,7 +490,7 @@ namespace RalbeRio.Login
                 return UserLoginResult.Value.UnknownUser;
             }
 
-            if ((int)mUserInfo.State != (int)UserStatus.Value.Normal)
+            if ((int)mUserInfo.State != (int)UserStatus.Value.Active)
             {
                 mUserInfo.SaveLog(Connection, UserInfo.UserLogTypes.LoginFail);
                 return UserLoginResult.Value.LockedUser;
@@ -574,7 +580,7 @@ namespace RalbeRio.Login
                 return UserLoginResult.Value.UnknownUser;
             }
 
-            if ((int)mUserInfo.State != (int)UserStatus.Value.Normal)
+            if ((int)mUserInfo.State != (int)UserStatus.Value.Active)
             {
                 mUserInfo.SaveLog(Connection, UserInfo.UserLogTypes.LoginFail);
                 return UserLoginResult.Value.LockedUser;
@@ -659,7 +665,7 @@ namespace RalbeRio.Login
                 return UserLoginResult.Value.UnknownUser;
             }
 
-            if ((int)mUserInfo.State != (int)UserStatus.Value.Normal)
+            if ((int)mUserInfo.State != (int)UserStatus.Value.Active)
             {
                 mUserInfo.SaveLog(Connection, UserInfo.UserLogTypes.LoginFail);
                 return UserLoginResult.Value.LockedUser;
@@ -934,7 +940,7 @@ WHERE
             {
                 if (LicenseReader.Expiry.Date < LicenseReader.ServerTimeStamp.Date)
                 {
-                    dataRight = DataRights.Value.Query;
+                    dataRight = DataRights.Value.Read;
                 }
             }
             return dataRight;
@@ -1005,7 +1011,7 @@ WHERE
             bool right = false;
             switch (GetDataRight(dataSpaceName, connection, transaction, out dataSpaceDescription))
             {
-                case DataRights.Value.Query:
+                case DataRights.Value.Read:
                     right = true;
                     break;
                 case DataRights.Value.Modify:

@@ -155,5 +155,35 @@ namespace RalbeRio.Login {
 				return ResourceManager.GetString("UserStatusSuspended", resourceCulture);
 			}
 		}
+		
+		internal static string ConfirmUserBinding {
+			get {
+				return ResourceManager.GetString("ConfirmUserBinding", resourceCulture);
+			}
+		}
+		
+		internal static string MsgPasswordNotConfirmed {
+			get {
+				return ResourceManager.GetString("MsgPasswordNotConfirmed", resourceCulture);
+			}
+		}
+		
+		internal static string WindowsUserBoundToOther {
+			get {
+				return ResourceManager.GetString("WindowsUserBoundToOther", resourceCulture);
+			}
+		}
+		
+		internal static string WindowsUserNotAuthenticated {
+			get {
+				return ResourceManager.GetString("WindowsUserNotAuthenticated", resourceCulture);
+			}
+		}
+		
+		internal static string WindowsUserSIDNotBound {
+			get {
+				return ResourceManager.GetString("WindowsUserSIDNotBound", resourceCulture);
+			}
+		}
 	}
 }

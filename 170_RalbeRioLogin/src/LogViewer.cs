@@ -14,9 +14,9 @@ namespace RalbeRio.Login
 		private System.Windows.Forms.Label DescLabel;
 		private System.Windows.Forms.Label DatumLabel;
 		private System.Windows.Forms.Panel NotePanel;
-		private Custom.TextEdit NoteEdit;
-		private Custom.TextLabel NoteLabel;
-		private Custom.BrowserToolStrip browserToolStrip;
+		private Jalsanex.Custom.TextEdit NoteEdit;
+		private Jalsanex.Custom.TextLabel NoteLabel;
+		private Jalsanex.Custom.BrowserToolStrip browserToolStrip;
 		private global::RalbeRio.Login.LogViewerDataSet logViewerDataSet;
 		private System.Windows.Forms.BindingSource logBindingSource;
 		private global::RalbeRio.Login.LogViewerDataSetTableAdapters.LogTableAdapter logTableAdapter;
@@ -110,7 +110,7 @@ namespace RalbeRio.Login
 			if (ContoUserFilterMode != 1)
 				ContoUserId = null;
 
-			String Note = SqlFilter.BuildFilter(SqlFilter.Value.LikeAnywhere, NoteFilterEdit.Text);
+			String Note = SqlFilter.BuildFilter(SqlFilter.Value.Contains, NoteFilterEdit.Text);
 
 			DateTime? FromDate;
 			DateTime? ToDate;
@@ -563,7 +563,7 @@ namespace RalbeRio.Login
 			// createdColumn
 			// 
 			this.createdColumn.DataPropertyName = "Created";
-			this.createdColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.YearToSec;
+			this.createdColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfGeneral;
 			this.createdColumn.HeaderText = "Időpont";
 			this.createdColumn.Name = "createdColumn";
 			this.createdColumn.ReadOnly = true;

@@ -187,7 +187,7 @@ WHERE Id = @APIUserId;";
 		/// Offline and robot users are refused before any database work.
 		/// </summary>
 		private static void CheckActiveUserForMCPServer() {
-			if (ContoUser.LoginState == UserLoginState.Value.Offline) {
+			if (ContoUser.LoginState == ContoUser.LoginStates.Initial) {
 				throw new InvalidOperationException("ContoUser is not online.");
 			}
 			if (ContoUser.IsRobot) {

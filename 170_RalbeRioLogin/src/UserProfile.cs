@@ -227,7 +227,7 @@ namespace RalbeRio.Login
         }
         catch
         {
-          ClientProfile.DefaultFilterType = SqlFilter.Value.LIKE;
+          ClientProfile.DefaultFilterType = SqlFilter.Value.Contains;
         }
       }
 

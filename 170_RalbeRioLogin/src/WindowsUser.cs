@@ -65,12 +65,12 @@ namespace RalbeRio.Login
 
         #region Methods
 
-        public static void Attach()
+        public static void Attach(IWin32Window owner = null)
         {
 
             if (String.IsNullOrEmpty(SID))
             {
-                CMessageBox.Error(LocalText.WindowsUserNotAuthenticated);
+                CMessageBox.Error(owner, LocalText.WindowsUserNotAuthenticated);
                 return;
             }
 
@@ -105,18 +105,18 @@ namespace RalbeRio.Login
                         // writing anything.
                         if (id == ContoUser.Id)
                         {
-                            CMessageBox.Success();
+                            CMessageBox.Success(owner);
                         }
                         else
                         {
-                            CMessageBox.Warning(LocalText.WindowsUserBoundToOther);
+                            CMessageBox.Warning(owner, LocalText.WindowsUserBoundToOther);
                         }
                     }
                     else
                     {
                         // Inserts only after the user answers Yes. No leaves the table unchanged
                         // and shows nothing further.
-                        DialogResult cfmResult = CMessageBox.Show(LocalText.ConfirmUserBinding, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                        DialogResult cfmResult = CMessageBox.Show(owner, LocalText.ConfirmUserBinding, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                         if (cfmResult == DialogResult.Yes)
                         {
                             sqlComm.CommandText =
@@ -127,7 +127,7 @@ namespace RalbeRio.Login
                             // If no row is affected, no message appears.
                             if (sqlComm.ExecuteNonQuery() > 0)
                             {
-                                CMessageBox.Success();
+                                CMessageBox.Success(owner);
                             }
                         }
                     }
@@ -137,7 +137,7 @@ namespace RalbeRio.Login
                 {
                     // Any failure, including opening the connection, is only shown to the user. It
                     // is not rethrown, so the caller never learns the outcome.
-                    CMessageBox.Failed(ex.Message);
+                    CMessageBox.Failed(owner, ex.Message);
                 }
                 finally
                 {
@@ -155,11 +155,11 @@ namespace RalbeRio.Login
         /// Removes the binding only when this SID is bound to the signed-in user. A SID that is
         /// unbound or bound to another user gets a warning, and nothing is deleted.
         /// </summary>
-        public static void Detach()
+        public static void Detach(IWin32Window owner = null)
         {
             if (String.IsNullOrEmpty(SID))
             {
-                CMessageBox.Error(LocalText.WindowsUserNotAuthenticated);
+                CMessageBox.Error(owner, LocalText.WindowsUserNotAuthenticated);
                 return;
             }
 
@@ -196,23 +196,23 @@ namespace RalbeRio.Login
                             sqlComm.Parameters.AddWithValue("@SID", SID);
                             if (sqlComm.ExecuteNonQuery() > 0)
                             {
-                                CMessageBox.Success();
+                                CMessageBox.Success(owner);
                             }
                         }
                         else
                         {
-                            CMessageBox.Warning(LocalText.WindowsUserBoundToOther);
+                            CMessageBox.Warning(owner, LocalText.WindowsUserBoundToOther);
                         }
                     }
                     else
                     {
-                        CMessageBox.Warning(LocalText.WindowsUserSIDNotBound);
+                        CMessageBox.Warning(owner, LocalText.WindowsUserSIDNotBound);
                     }
 
                 }
                 catch (Exception ex)
                 {
-                    CMessageBox.Failed(ex.Message);
+                    CMessageBox.Failed(owner, ex.Message);
                 }
                 finally
                 {

@@ -110,7 +110,15 @@ namespace Tests.Db
 			// A password that is not in the encoded form is refused, not sent as it is.
 			ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
 			ConnectionManager.Password = "pw";
-			Assert.Throws<FormatException>(() => ConnectionManager.GetSqlConnection());
+			try
+			{
+				Assert.Throws<FormatException>(() => ConnectionManager.GetSqlConnection());
+			}
+			finally
+			{
+				ConnectionManager.Password = null;
+				ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Windows;
+			}
 		}
 
 		[Fact]

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+namespace RalbeRio.Data
+{
+    /// <summary>
+    /// Log of one import run, entry by entry: which voucher, which field, what value came in and why
+    /// it was refused. The importers' guards write to it and the caller reads Entries afterwards.
+    /// </summary>
+    public class StructuredImportLog
+    {
+        private readonly List<StructuredImportLogEntry> mEntries = new List<StructuredImportLogEntry>();
+
+        /// <summary>
+        /// The entries in the order they were made.
+        /// </summary>
+        public IList<StructuredImportLogEntry> Entries
+        {
+            get { return mEntries.AsReadOnly(); }
+        }
+
+        /// <summary>
+        /// Records that a field of a voucher was refused, with the value that came in and the reason.
+        /// </summary>
+        public void MakeErrorLog(string voucherIdentity, string fieldName, string value, string reason)
+        {
+            mEntries.Add(new StructuredImportLogEntry(ImportLogSeverity.Error, voucherIdentity, fieldName, value, reason));
+        }
+    }
+
+    /// <summary>
+    /// One entry of a <see cref="StructuredImportLog"/>.
+    /// </summary>
+    public class StructuredImportLogEntry
+    {
+        public StructuredImportLogEntry(ImportLogSeverity severity, string voucherIdentity, string fieldName, string value, string reason)
+        {
+            Severity = severity;
+            VoucherIdentity = voucherIdentity;
+            FieldName = fieldName;
+            Value = value;
+            Reason = reason;
+        }
+
+        public ImportLogSeverity Severity { get; private set; }
+
+        public string VoucherIdentity { get; private set; }
+
+        public string FieldName { get; private set; }
+
+        public string Value { get; private set; }
+
+        public string Reason { get; private set; }
+    }
+}
