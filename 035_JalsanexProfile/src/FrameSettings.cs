@@ -32,7 +32,7 @@ namespace Jalsanex.Profile
     [XmlAttribute]
     public string Name { get; set; }
     [DefaultValue(true)]
-    public bool ShowSplash { get; set; }
+    public bool ShowSplash { get; set; } = true;
     [XmlAttribute]
     [DefaultValue(FormWindowState.Normal)]
     public FormWindowState State { get; set; }

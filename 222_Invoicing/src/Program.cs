@@ -5,6 +5,7 @@ using VisualUtility = Jalsanex.Util;
 using PixelSize     = Lorlalia.Util.CSize;
 
 using Jalsanex.Context;
+using Jalsanex.Context.UI;
 
 using Config      = Jalsanex.Config;
 using Profile     = Jalsanex.Profile;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Reflection;
 using Jalsanex.Context;
+using Jalsanex.Context.UI;
 
 namespace Invoicing
 {

@@ -116,6 +116,15 @@ namespace Tests.Profile
 					Assert.Equal(new System.Drawing.Size(640, 480), form.Size);
 				}
 				Assert.NotNull(UserConfig.LoadPageSettings("LAP"));
+				Assert.True(UserConfig.ShowSplash);
+				UserConfig.ShowSplash = false;
+				UserConfig.Save();
+				UserConfig.Load();
+				Assert.False(UserConfig.ShowSplash);
+				UserConfig.ShowSplash = true;
+				UserConfig.Save();
+				UserConfig.Load();
+				Assert.True(UserConfig.ShowSplash);
 				UserConfig.ForgetFormState("Partner");
 				Assert.Null(UserConfig.FormSettings.FindByFormName("Partner"));
 			}
