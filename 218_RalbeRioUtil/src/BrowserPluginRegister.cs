@@ -75,13 +75,13 @@ namespace RalbeRio.Util {
     public static void Load(CBrowserGrid browser) =>
       new BrowserPluginRegister(browser).Load();
 
-    public static void Load(CBrowserGrid browser, SqlConnection connection, SqlTransaction transaction) =>
+    public static void Load(CBrowserGrid browser, SqlConnection connection, SqlTransaction transaction = null) =>
       new BrowserPluginRegister(browser, connection, transaction).Load();
 
     public static void Load(XBrowserBarManager browserBarManager) =>
       new BrowserPluginRegister(browserBarManager).Load();
 
-    public static void Load(XBrowserBarManager browserBarManager, SqlConnection connection, SqlTransaction transaction) =>
+    public static void Load(XBrowserBarManager browserBarManager, SqlConnection connection, SqlTransaction transaction = null) =>
       new BrowserPluginRegister(browserBarManager, connection, transaction).Load();
 
     #endregion

@@ -30,7 +30,7 @@ namespace RalbeRio.Util {
       return retVal;
     }
     
-    public static void ReadXml(DataSet dataSet, int avatarId, Guid guid, SqlConnection connection, SqlTransaction transaction) {
+    public static void ReadXml(DataSet dataSet, int avatarId, Guid guid, SqlConnection connection, SqlTransaction transaction = null) {
       var xml = LoadXml(avatarId, guid, connection, transaction);
       // When the stored XML is missing or blank, the target is left unchanged.
       if (!string.IsNullOrWhiteSpace(xml)) PluginParam.ReadXml(dataSet, xml);
@@ -107,7 +107,7 @@ namespace RalbeRio.Util {
       }
     }
 
-    public static void WriteXml(DataSet dataSet, int avatarId, Guid guid, SqlConnection connection, SqlTransaction transaction) {
+    public static void WriteXml(DataSet dataSet, int avatarId, Guid guid, SqlConnection connection, SqlTransaction transaction = null) {
       using (var txtWriter = new StringWriter()) {
         // The schema is written inline with the data, so the saved text is never blank and this
         // path never deletes the row.

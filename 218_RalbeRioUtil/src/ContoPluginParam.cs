@@ -19,7 +19,7 @@ public class ContoPluginParam : PluginParam
 	/// <param name="connection">数据库连接</param>
 	/// <param name="transaction">事务</param>
 	/// <returns> string</returns>
-	public static string LoadXml(System.Guid guid, SqlConnection connection, SqlTransaction transaction)
+	public static string LoadXml(System.Guid guid, SqlConnection connection, SqlTransaction transaction = null)
 	{
 		string result = null;
 		using (new LocalOpen(connection))
@@ -51,7 +51,7 @@ public class ContoPluginParam : PluginParam
 	/// <param name="guid">guid</param>
 	/// <param name="connection">数据库连接</param>
 	/// <param name="transaction">事务</param>
-	public static void ReadXml(DataSet dataSet, System.Guid guid, SqlConnection connection, SqlTransaction transaction)
+	public static void ReadXml(DataSet dataSet, System.Guid guid, SqlConnection connection, SqlTransaction transaction = null)
 	{
 		string xml = LoadXml(guid, connection, transaction);
 		// Blank or missing XML leaves dataSet unchanged, so it keeps whatever rows it already
@@ -69,7 +69,7 @@ public class ContoPluginParam : PluginParam
 	/// <param name="guid">guid</param>
 	/// <param name="connection">数据库连接</param>
 	/// <param name="transaction">事务</param>
-	public static void ReadXml(DataTable dataTable, System.Guid guid, SqlConnection connection, SqlTransaction transaction)
+	public static void ReadXml(DataTable dataTable, System.Guid guid, SqlConnection connection, SqlTransaction transaction = null)
 	{
 		string xml = LoadXml(guid, connection, transaction);
 		if (!string.IsNullOrWhiteSpace(xml))
@@ -78,7 +78,7 @@ public class ContoPluginParam : PluginParam
 		}
 	}
 
-	public static void SaveXml(string xml, System.Guid guid, SqlConnection connection, SqlTransaction transaction)
+	public static void SaveXml(string xml, System.Guid guid, SqlConnection connection, SqlTransaction transaction = null)
 	{
 		// A closed connection is opened here and given its own transaction, which this method
 		// commits or rolls back. An open connection uses the caller's transaction as is, possibly
@@ -170,7 +170,7 @@ public class ContoPluginParam : PluginParam
 	/// <param name="guid">guid</param>
 	/// <param name="connection">数据库连接</param>
 	/// <param name="transaction">事务</param>
-	public static void WriteXml(DataSet dataSet, System.Guid guid, SqlConnection connection, SqlTransaction transaction)
+	public static void WriteXml(DataSet dataSet, System.Guid guid, SqlConnection connection, SqlTransaction transaction = null)
 	{
 		using (StringWriter writer = new StringWriter())
 		{
@@ -188,7 +188,7 @@ public class ContoPluginParam : PluginParam
 	/// <param name="guid">guid</param>
 	/// <param name="connection">数据库连接</param>
 	/// <param name="transaction">事务</param>
-	public static void WriteXml(DataTable dataTable, System.Guid guid, SqlConnection connection, SqlTransaction transaction)
+	public static void WriteXml(DataTable dataTable, System.Guid guid, SqlConnection connection, SqlTransaction transaction = null)
 	{
 		using (StringWriter writer = new StringWriter())
 		{
@@ -204,7 +204,7 @@ public class ContoPluginParam : PluginParam
 	/// <param name="guid">guid</param>
 	/// <param name="connection">数据库连接</param>
 	/// <param name="transaction">事务</param>
-	public static void DeleteXml(System.Guid guid, SqlConnection connection, SqlTransaction transaction)
+	public static void DeleteXml(System.Guid guid, SqlConnection connection, SqlTransaction transaction = null)
 	{
 		using (new LocalOpen(connection))
 		{

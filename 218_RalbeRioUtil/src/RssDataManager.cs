@@ -114,7 +114,7 @@ namespace RalbeRio.Util
 			rss.Url = NewsChannelUrl;
 			rss.GetFeed();
 
-			List<Jalsanex.Cloud.Rss.Items> lista = rss.RssItems;
+			IList<Jalsanex.Cloud.Rss.Items> lista = rss.RssItems;
 
 			// The range includes today. For example, NewsDays 60 gives a start of Today minus 59
 			// days, and NewsDays 1 gives today from midnight.

@@ -135,8 +135,8 @@ namespace RalbeRio.Util
 		{
 			// Edits still open in the grid or the checkboxes are committed first. Without this, a
 			// value still being edited would not show in HasChanges.
-			Developer.EndEditBinding(rssSettingsBindingSource);
-			Developer.EndEditBinding(rssChannelsBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(rssSettingsBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(rssChannelsBindingSource);
 
 			return rssDataSet.HasChanges();
 		}

@@ -12,9 +12,9 @@ namespace RalbeRio.Util
 {
   public sealed class UpdaterManager
   {
-    private const string ConsoleExeName = "Cobra.Updater.Console.exe";
-    private const string ClientExeName = "Cobra.Updater.Client.exe";
-    private const string SettingsArgument = "--settings";
+    private const string ConsoleExeName = "Jalsanex.Updater.Console.exe";
+    private const string ClientExeName = "Jalsanex.Updater.Client.exe";
+    private const string SettingsArgument = "--config=";
 
     /// <summary>
     /// 5 perc – elegendő pl. nagy telepítőcsomag letöltéséhez / telepítéséhez is.
@@ -24,7 +24,7 @@ namespace RalbeRio.Util
     public enum UpdateCheckResult
     {
       Failed = -1,
-      UpToDate = 0,
+      None = 0,
       UpdateAvailable = 1,
     }
 
@@ -183,7 +183,8 @@ namespace RalbeRio.Util
 
     /// <summary>
     /// Megnyitja a grafikus updater kliens beállítások ablakát
-    /// ("--settings" kapcsoló).
+    /// ("--config=" kapcsoló az updater konfigurációs fájljával: a kliens a
+    /// beállítások ablakával indul, amíg ez a fájl nem létezik).
     /// Ha a jelenlegi példány a konzol-verzió, ugyanabból a mappából elindítja
     /// a grafikus klienst (vagy az aktuálisat, ha éppen az fut).
     /// Aszinkron – a művelet nem blokkolja a hívó folyamatát.
@@ -198,7 +199,7 @@ namespace RalbeRio.Util
       var startInfo = new ProcessStartInfo
       {
         FileName = clientPath,
-        Arguments = SettingsArgument,
+        Arguments = SettingsArgument + "\"" + ConfigFilePath + "\"",
         WorkingDirectory = WorkingDirectory,
         UseShellExecute = false,
       };

@@ -1,0 +1,29 @@
+using System;
+using System.Diagnostics;
+using RalbeRio.Plugin;
+
+namespace RalbeRio.Util
+{
+  public static partial class PluginUtil
+  {
+    /// <summary>
+    /// Creates the plug-in class that the row names from its assembly and hands it to pluginLoaded.
+    /// A plug-in that reports no valid licence is left out.
+    /// </summary>
+    private static void LoadPlugin<TPluginBase>(PluginRegisterDataSet.PluginRow pluginRow, string pluginPath, Action<TPluginBase> pluginLoaded)
+      where TPluginBase : PluginBase
+    {
+      var loadedPluginAssembly = GetPluginAssembly(pluginPath);
+      var pluginType = loadedPluginAssembly.Assembly.GetType(pluginRow.ClassName, true);
+      var plugin = (TPluginBase)Activator.CreateInstance(pluginType);
+
+      if (!plugin.HasLicense(out var message))
+      {
+        Trace.WriteLine($"{nameof(PluginUtil)}: '{pluginRow.ClassName}' ({pluginPath}): {message}");
+        return;
+      }
+
+      pluginLoaded?.Invoke(plugin);
+    }
+  }
+}
