@@ -8,13 +8,13 @@ namespace RalbeRio.MailSender {
     public static class EmailAddressUtils {
         #region Public Methods
         public static string ExtractDomain(string emailAddress) {
-            if (!Email.IsValid(emailAddress))
+            if (!Jalsanex.Validator.Email.IsValid(emailAddress))
                 throw new ArgumentException("emailAddress");
 
             return DoExtractDomain(emailAddress);
         }
         public static List<string> ExtractDomains(string emailAddressList) {
-            if (!Email.IsValidList(emailAddressList))
+            if (!Jalsanex.Validator.Email.IsValidList(emailAddressList))
                 throw new ArgumentException("emailAddressList");
 
             var res = new List<string>();
@@ -26,7 +26,7 @@ namespace RalbeRio.MailSender {
         public static List<MailAddress> ConvertEmailAddressesStringToList(string input) {
             // Unlike SplitToStrings, a null input is not handled here and any entry MailAddress
             // rejects throws.
-            var emailAddressList = input.Split(Email.ListSeparator, StringSplitOptions.RemoveEmptyEntries);
+            var emailAddressList = input.Split(Jalsanex.Validator.Email.ListSeparator, StringSplitOptions.RemoveEmptyEntries);
             var res = new List<MailAddress>();
             foreach (var emailAddress in emailAddressList)
                 res.Add(new MailAddress(emailAddress));
@@ -47,7 +47,7 @@ namespace RalbeRio.MailSender {
             if (string.IsNullOrEmpty(emailAddressList))
                 return new string[0];
             else
-                return emailAddressList.Split(Email.ListSeparator, StringSplitOptions.RemoveEmptyEntries);
+                return emailAddressList.Split(Jalsanex.Validator.Email.ListSeparator, StringSplitOptions.RemoveEmptyEntries);
         }
         #endregion
 

@@ -7,7 +7,7 @@ using System.IO;
 using System.Net.Security;
 using System.Threading;
 using System.Windows.Forms;
-using RalbeRio.MailSender.Logging;
+using Jalsanex.Notification.Logging;
 using RalbeRio.Data;
 using Jalsanex.Db;
 using MailKit;
@@ -71,7 +71,7 @@ namespace RalbeRio.MailSender
             // create rules:
             if (mFileLogRule == null)
             {
-                mFileLogRule = new LogRule(mConfig.MinLogLevel, null, new FileLogWriter());
+                mFileLogRule = new LogRule(mConfig.MinLogLevel, null, new FileLogWriter(Path.Combine(mConfig.LogPath, FileLogWriter.DefaultLogFileNameFormat)));
                 Logger.AddRule(mFileLogRule);
             }
             mFileLogRule.MinLevel = mConfig.MinLogLevel;
@@ -429,7 +429,7 @@ namespace RalbeRio.MailSender
                 string mimeType;
                 string extension;
                 string fileName;
-                FileStoreUtils.ReadFileContent(attachmentId, connection, out content, out extension, out mimeType, out fileName);
+                RalbeRio.Data.FileStoreUtils.ReadFileContent(attachmentId, connection, out content, out extension, out mimeType, out fileName);
                 string fileNameWithExtension = fileName + "." + extension;
                 var attachment = new MimePart(MimeKit.MimeTypes.GetMimeType(fileNameWithExtension))
                 {
@@ -558,7 +558,7 @@ WHERE
                     while (reader.Read())
                     {
                         string to = reader.GetString(0);
-                        if (Validator.Email.IsValidList(to))
+                        if (Jalsanex.Validator.Email.IsValidList(to))
                         {
                             foreach (string domain in EmailAddressUtils.ExtractDomains(to))
                             {

@@ -8,6 +8,7 @@ using Jalsanex.Db;
 using Jalsanex.Validator;
 using Jalsanex.Custom;
 using System.IO;
+using CobraMessageServer;
 
 namespace RalbeRio.MailSender
 {
@@ -103,11 +104,11 @@ namespace RalbeRio.MailSender
                 // The row is removed from the table outright rather than marked as deleted, so
                 // mHasChanges is what tells HasChanges about it.
                 mEmailManagerConfig.EmailManagerConfigDataSet.EmailDatabase.RemoveEmailDatabaseRow(edr);
-                res = RecResults.Deleted;
+                res = RecResults.Success;
             }
             else
             {
-                res = RecResults.NotFound;
+                res = RecResults.Deleted;
             }
 
             catalogInputBrowser.SuspendLayout();
@@ -260,7 +261,7 @@ namespace RalbeRio.MailSender
         {
             // Commits any cell edit still pending in the grid's binding so the data set holds the
             // final values before they are compared.
-            Developer.EndEditBinding(emailDatabaseDataTableBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(emailDatabaseDataTableBindingSource);
 
             // Converts the edited seconds back to milliseconds, e.g. 30 becomes 30000; this is the
             // inverse of the division in LoadValues and the two must change together.

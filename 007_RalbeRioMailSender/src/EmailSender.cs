@@ -226,7 +226,7 @@ namespace RalbeRio.MailSender
                         string fileName = string.Empty;
                         string fileSubject = string.Empty;
 
-                        FileStoreUtils.ReadFileContent(filesStoreId, Connection,
+                        RalbeRio.Data.FileStoreUtils.ReadFileContent(filesStoreId, Connection,
                             out fileContent, out fileExtansion, out fileSubject, out fileName);
 
                         MemoryStream ms = new MemoryStream();

@@ -217,7 +217,7 @@ namespace RalbeRio.MailSender {
             // sentDateColumn
             // 
             this.sentDateColumn.DataPropertyName = "SentDate";
-            this.sentDateColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.ShortDate ;
+            this.sentDateColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfShortDate ;
             resources.ApplyResources(this.sentDateColumn, "sentDateColumn");
             this.sentDateColumn.Name = "sentDateColumn";
             this.sentDateColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;

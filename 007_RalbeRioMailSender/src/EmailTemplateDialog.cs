@@ -180,13 +180,13 @@ namespace RalbeRio.MailSender
         {
             // Pushes any edit still pending in the bound controls into the row first, or
             // HasChanges would miss it.
-            Jalsanex.Util.Developer.EndEditBinding(emailTemplateBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(emailTemplateBindingSource);
             return emailTemplateDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
-            RalbeRio.Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         protected override void Dispose(bool disposing)

@@ -122,7 +122,7 @@ namespace RalbeRio.MailSender
             Write(owner, fileName, FileContent);
             // Write reports failures itself and does not throw, so the viewer is opened even when
             // the write failed.
-            BaseUtils.FileView(owner, fileName);
+            BaseUtils.FileView(owner, fileName, fileName);
         }
 
         public static void Save(Int32 FileStoreId, SqlConnection Connection)
@@ -171,7 +171,7 @@ namespace RalbeRio.MailSender
                 // Extension "pdf" gives "pdf|*.pdf" followed by the all-files entry, and the first
                 // entry is the default.
                 dialog.Filter = String.Format("{0}|*.{0}|{1}|*.*", FileExtension, LocalText.AllFilesFilterName);
-                dialog.FileName = FileNameManager.CleanFileName(OriginalName);
+                dialog.FileName = Jalsanex.Context.LoggerBase.CleanFileName(OriginalName);
                 Boolean res = false;
                 if (owner == null)
                 {

@@ -124,7 +124,7 @@ namespace RalbeRio.Data.UI
         /// <summary>	
         /// Defines the record change log table adapter.
         /// </summary>
-        private Conto.Data.UI.RecordChangeLogDataSetTableAdapters.RecordChangeLogTableAdapter recordChangeLogTableAdapter;
+        private RalbeRio.Data.RecordChangeLogDataSetTableAdapters.RecordChangeLogTableAdapter recordChangeLogTableAdapter;
 
         /// <summary>	
         /// Defines the conto user binding source.
@@ -134,7 +134,7 @@ namespace RalbeRio.Data.UI
         /// <summary>	
         /// Defines the conto user table adapter.
         /// </summary>
-        private Conto.Data.UI.RecordChangeLogDataSetTableAdapters.ContoUserTableAdapter contoUserTableAdapter;
+        private RalbeRio.Data.RecordChangeLogDataSetTableAdapters.ContoUserTableAdapter contoUserTableAdapter;
 
         /// <summary>	
         /// Defines the splitter control.
@@ -285,7 +285,7 @@ namespace RalbeRio.Data.UI
                 }
 
             // Note
-            string filterNote = SqlFilter.BuildFilter(SqlFilter.Value.Text, noteFilterEdit.Text);
+            string filterNote = SqlFilter.BuildFilter(SqlFilter.Value.Contains, noteFilterEdit.Text);
             // From date
             DateTime? fromDate = (DateTime?)(fromDateEdit.EditValue is DateTime ? (DateTime)fromDateEdit.EditValue : (DateTime?)null);
             // To date
@@ -365,7 +365,7 @@ namespace RalbeRio.Data.UI
             this.repositoryItemXCSpinEdit1 = new Jalsanex.Custom.RepositoryItemXCSpinEdit();
             this.browserGrid = new Jalsanex.Custom.XBrowserGrid();
             this.recordChangeLogBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.recordChangeLogDataSet = new RalbeRio.Data.UI.RecordChangeLogDataSet();
+            this.recordChangeLogDataSet = new RalbeRio.Data.RecordChangeLogDataSet();
             this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colCreated = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colUserName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -391,8 +391,8 @@ namespace RalbeRio.Data.UI
             this.userLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.rowCountLabel = new DevExpress.XtraBars.BarStaticItem();
-            this.recordChangeLogTableAdapter = new RalbeRio.Data.UI.RecordChangeLogDataSetTableAdapters.RecordChangeLogTableAdapter();
-            this.contoUserTableAdapter = new RalbeRio.Data.UI.RecordChangeLogDataSetTableAdapters.ContoUserTableAdapter();
+            this.recordChangeLogTableAdapter = new RalbeRio.Data.RecordChangeLogDataSetTableAdapters.RecordChangeLogTableAdapter();
+            this.contoUserTableAdapter = new RalbeRio.Data.RecordChangeLogDataSetTableAdapters.ContoUserTableAdapter();
             this.splitterControl = new DevExpress.XtraEditors.SplitterControl();
             this.DataPanel.SuspendLayout();
             this.FilterPanel.SuspendLayout();
@@ -409,7 +409,6 @@ namespace RalbeRio.Data.UI
             this.repositoryItemXCSpinEdit2.BeginInit();
             this.repositoryItemXCSpinEdit1.BeginInit();
             this.browserGrid.BeginInit();
-            this.recordChangeLogBindingSource.BeginInit();
             this.recordChangeLogDataSet.BeginInit();
             this.mainGridView.BeginInit();
             this.noteGroup.BeginInit();
@@ -420,7 +419,7 @@ namespace RalbeRio.Data.UI
             this.filterLayout.BeginInit();
             this.filterLayout.SuspendLayout();
             this.userCombo.Properties.BeginInit();
-            this.contoUserBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contoUserBindingSource)).BeginInit();
             this.fromDateEdit.Properties.CalendarTimeProperties.BeginInit();
             this.fromDateEdit.Properties.BeginInit();
             this.toDateEdit.Properties.CalendarTimeProperties.BeginInit();
@@ -610,6 +609,7 @@ namespace RalbeRio.Data.UI
             // 
             this.recordChangeLogBindingSource.DataMember = "RecordChangeLog";
             this.recordChangeLogBindingSource.DataSource = this.recordChangeLogDataSet;
+            // Set outside BeginInit/EndInit: Mono's BindingSource refuses a sort while it initialises.
             this.recordChangeLogBindingSource.Sort = "Created DESC";
             // 
             // recordChangeLogDataSet
@@ -924,7 +924,6 @@ namespace RalbeRio.Data.UI
             this.repositoryItemXCSpinEdit2.EndInit();
             this.repositoryItemXCSpinEdit1.EndInit();
             this.browserGrid.EndInit();
-            this.recordChangeLogBindingSource.EndInit();
             this.recordChangeLogDataSet.EndInit();
             this.mainGridView.EndInit();
             this.noteGroup.EndInit();
@@ -935,7 +934,7 @@ namespace RalbeRio.Data.UI
             this.filterLayout.EndInit();
             this.filterLayout.ResumeLayout(false);
             this.userCombo.Properties.EndInit();
-            this.contoUserBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contoUserBindingSource)).EndInit();
             this.fromDateEdit.Properties.CalendarTimeProperties.EndInit();
             this.fromDateEdit.Properties.EndInit();
             this.toDateEdit.Properties.CalendarTimeProperties.EndInit();

@@ -60,7 +60,7 @@ namespace RalbeRio.Data.UI
         case int id: userId = id; break;
       }
 
-      string noteFilter = SqlFilter.BuildFilter(SqlFilter.Value.Equal, noteFilterEdit.Text);
+      string noteFilter = SqlFilter.BuildFilter(SqlFilter.Value.Exact, noteFilterEdit.Text);
       DateTime? from = fromDateEdit.EditValue as DateTime?;
       DateTime? to = toDateEdit.EditValue as DateTime?;
 
@@ -121,9 +121,9 @@ namespace RalbeRio.Data.UI
     this.repositoryItemXCSpinEdit1 = new Jalsanex.Custom.RepositoryItemXCSpinEdit();
     this.tableChangeLogBindingSource = new System.Windows.Forms.BindingSource(this.components);
     this.tableChangeLogDataSet = new TableChangeLogDataSet();
-    this.tableChangeLogTableAdapter = new RalbeRio.Data.UI.TableChangeLogDataSetTableAdapters.TableChangeLogTableAdapter();
+    this.tableChangeLogTableAdapter = new RalbeRio.Data.TableChangeLogDataSetTableAdapters.TableChangeLogTableAdapter();
     this.contoUserBindingSource = new System.Windows.Forms.BindingSource(this.components);
-    this.contoUserTableAdapter = new RalbeRio.Data.UI.TableChangeLogDataSetTableAdapters.ContoUserTableAdapter();
+    this.contoUserTableAdapter = new RalbeRio.Data.TableChangeLogDataSetTableAdapters.ContoUserTableAdapter();
     this.browserToolsDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();
     this.browserGrid = new Jalsanex.Custom.XBrowserGrid();
     this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Notification.Manager.Library;
+using RalbeRio.MailSender;
 using Jalsanex.Custom;
 
 namespace CobraMessageServer

@@ -3,7 +3,7 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Notification.Manager.Library;
+using RalbeRio.MailSender;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Notification;
@@ -90,7 +90,7 @@ namespace CobraMessageServer
         {
             // Ends the pending edit first; otherwise values still sitting in the binding are not
             // in the row and HasChanges would miss them.
-            BindingSourceHelper.EndEditBinding(emailDatabaseDataTableBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(emailDatabaseDataTableBindingSource);
             return EmailManagerConfigDataSet.HasChanges();
         }
 
@@ -142,7 +142,7 @@ namespace CobraMessageServer
                     }
                     else if (sqlAuthWindowsAccountRadioButton.Checked)
                     {
-                        authenticationMode = ConnectionManager.AuthenticationMode.WindowsAccount;
+                        authenticationMode = ConnectionManager.AuthenticationMode.Windows;
                     }
                     else if (sqlAuthSpecifiedUserRadioButton.Checked)
                     {
@@ -159,8 +159,8 @@ namespace CobraMessageServer
                         sqlAuthSpecifiedUserNameTextEdit.Value.ToString(),
                         sqlAuthSpecifiedUserPasswordTextEdit.Value.ToString(),
                         false,
-                        ConnectionManager.NetworkLibraryType.TCPIP,
-                        Jalsanex.Db.ConnectionManager.ApplicationIntentType.ReadWrite);
+                        3,
+                        8);
                     // Success means only that a connection could be opened; it is closed at once
                     // and nothing is queried.
                     cnTest.Open();
@@ -250,7 +250,7 @@ namespace CobraMessageServer
 
         private void windowsAccountBinding_Format(object sender, ConvertEventArgs e)
         {
-            e.Value = (Int32)e.Value == (Int32)ConnectionManager.AuthenticationMode.WindowsAccount;
+            e.Value = (Int32)e.Value == (Int32)ConnectionManager.AuthenticationMode.Windows;
         }
 
         /// <summary>
@@ -266,7 +266,7 @@ namespace CobraMessageServer
             }
             if (sqlAuthWindowsAccountRadioButton.Checked)
             {
-                e.Value = (Int32)ConnectionManager.AuthenticationMode.WindowsAccount;
+                e.Value = (Int32)ConnectionManager.AuthenticationMode.Windows;
                 return;
             }
             if (sqlAuthSpecifiedUserRadioButton.Checked)

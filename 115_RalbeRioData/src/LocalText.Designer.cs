@@ -1589,5 +1589,76 @@ namespace RalbeRio.Data {
                 return ResourceManager.GetString("SystemProfileValueType_Bool", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to The file holds no data..
+        /// </summary>
+        internal static string MsgErrNoFileContent {
+            get {
+                return ResourceManager.GetString("MsgErrNoFileContent", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Account.
+        /// </summary>
+        internal static string TableTypes_Account {
+            get {
+                return ResourceManager.GetString("TableTypes_Account", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Collector.
+        /// </summary>
+        internal static string TableTypes_Collector {
+            get {
+                return ResourceManager.GetString("TableTypes_Collector", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Partner account notification.
+        /// </summary>
+        internal static string TableTypes_PartnerAccountNotification {
+            get {
+                return ResourceManager.GetString("TableTypes_PartnerAccountNotification", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Leave unchanged.
+        /// </summary>
+        internal static string IPT_LeaveEmpty {
+            get {
+                return ResourceManager.GetString("IPT_LeaveEmpty", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Stop on an input error.
+        /// </summary>
+        internal static string IPT_StopOnlyNotNull {
+            get {
+                return ResourceManager.GetString("IPT_StopOnlyNotNull", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Replace with default.
+        /// </summary>
+        internal static string IPT_ReplaceDefault {
+            get {
+                return ResourceManager.GetString("IPT_ReplaceDefault", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Stop on any error.
+        /// </summary>
+        internal static string IPT_StopOnAnyError {
+            get {
+                return ResourceManager.GetString("IPT_StopOnAnyError", resourceCulture);
+            }
+        }
     }
 }

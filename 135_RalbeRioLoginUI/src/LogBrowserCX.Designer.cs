@@ -582,7 +582,7 @@ namespace RalbeRio.Login.UI
                 Settings.FromDate = this.fromDateEdit.EditValue is DateTime ? (DateTime?)this.fromDateEdit.EditValue : null;
                 Settings.ToDate = this.toDateEdit.EditValue is DateTime ? (DateTime?)this.toDateEdit.EditValue : null;
             }
-            NoteFilterValue = Jalsanex.Util.SqlFilter.BuildFilter(Jalsanex.Util.SqlFilter.Value.Mask, Settings.NoteFilter);
+            NoteFilterValue = Jalsanex.Util.SqlFilter.BuildFilter(Jalsanex.Util.SqlFilter.Value.Custom, Settings.NoteFilter);
         }
 
         #region Constructor

@@ -20,7 +20,7 @@ namespace Jalsanex.PriteRix.GDPR.CandidateExport
             int result = 0;
             string configFileName = null;
             GDPRConfig cfg = null;
-            ErrorLog log = new ErrorLog();
+            Jalsanex.Context.UI.ErrorLog log = new Jalsanex.Context.UI.ErrorLog();
 
             try
             {

@@ -23,6 +23,14 @@ namespace RalbeRio.Util
         return;
       }
 
+      // The widgets of a licensed plug-in are created from its own file, so their location is
+      // registered once per loaded assembly.
+      if (!loadedPluginAssembly.WidgetsRegistered)
+      {
+        Jalsanex.Widget.WidgetManager.RegisterPluginAssembly(loadedPluginAssembly.Assembly, pluginPath);
+        loadedPluginAssembly.WidgetsRegistered = true;
+      }
+
       pluginLoaded?.Invoke(plugin);
     }
   }

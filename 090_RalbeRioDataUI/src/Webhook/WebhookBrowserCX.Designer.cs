@@ -35,8 +35,8 @@ namespace RalbeRio.Data.UI.Webhook {
             colJWTAlgorithm = new DevExpress.XtraGrid.Columns.GridColumn();
             colIsEnabled = new DevExpress.XtraGrid.Columns.GridColumn();
             colCreatedAtUtc = new DevExpress.XtraGrid.Columns.GridColumn();
-            browserCheckBoxColumn = new Custom.RepositoryItemXCheckBoxColumn();
-            browserDateTimeEdit = new Custom.RepositoryItemXCDateEdit();
+            browserCheckBoxColumn = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
+            browserDateTimeEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             ((System.ComponentModel.ISupportInitialize)browserBarManager).BeginInit();
             ((System.ComponentModel.ISupportInitialize)propertySplit).BeginInit();
             ((System.ComponentModel.ISupportInitialize)propertySplit.Panel1).BeginInit();
@@ -315,7 +315,7 @@ namespace RalbeRio.Data.UI.Webhook {
         private DevExpress.XtraGrid.Columns.GridColumn colJWTAlgorithm;
         private DevExpress.XtraGrid.Columns.GridColumn colIsEnabled;
         private DevExpress.XtraGrid.Columns.GridColumn colCreatedAtUtc;
-        private Custom.RepositoryItemXCheckBoxColumn browserCheckBoxColumn;
-        private Custom.RepositoryItemXCDateEdit browserDateTimeEdit;
+        private Jalsanex.Custom.RepositoryItemXCheckBoxColumn browserCheckBoxColumn;
+        private Jalsanex.Custom.RepositoryItemXCDateEdit browserDateTimeEdit;
     }
 }

@@ -1,5 +1,5 @@
 using Jalsanex.Base;
-using VelvoRia;
+using RalbeRio.Login;
 using RalbeRio.Data;
 using Jalsanex.Db;
 using System;
@@ -85,7 +85,7 @@ namespace RalbeRio.Data.UI.Webhook
             {
                 return;
             }
-            if (AdminUser.LoginState != AdminUser.LoginStates.Admin)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -97,7 +97,7 @@ namespace RalbeRio.Data.UI.Webhook
             {
                 return;
             }
-            RecResults lResult = RecResults.Error;
+            RecResults lResult = RecResults.Aborted;
             try
             {
                 using (WaitOverlay lWait = new WaitOverlay(this, WaitBox.WaitMsgDelete))
@@ -145,11 +145,11 @@ namespace RalbeRio.Data.UI.Webhook
                                 }
                                 if (lTimeStamp.IsNull)
                                 {
-                                    lResult = RecResults.NotFound;
+                                    lResult = RecResults.Deleted;
                                 }
                                 else if (lTimeStamp.CompareTo(lLoadedTimeStamp) != 0)
                                 {
-                                    lResult = RecResults.Conflict;
+                                    lResult = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -161,8 +161,8 @@ namespace RalbeRio.Data.UI.Webhook
                                     lCmd.Parameters.AddWithValue("@Id", lId);
                                     lCmd.ExecuteNonQuery();
 
-                                    ChangeLog.StoreTableDeleteLog(lInfo, (Int32)TableType.WebhookSubscription, ChangeLog.TypeId.Delete, Connection, lTran);
-                                    lResult = RecResults.Delete;
+                                    ChangeLog.StoreTableDeleteLog(lInfo, (Int32)TableType.WebhookSubscription, ContoUser.Id, Connection, lTran);
+                                    lResult = RecResults.Success;
                                 }
                                 // This also commits on NotFound and Conflict. Nothing was written
                                 // in those cases, so the commit only ends the transaction.
@@ -172,9 +172,9 @@ namespace RalbeRio.Data.UI.Webhook
                         catch
                         {
                             lTran.Rollback();
-                            lResult = RecResults.Error;
+                            lResult = RecResults.Aborted;
                             // The exception is rethrown so the outer handlers show it. lResult
-                            // stays Error.
+                            // stays Aborted.
                             throw;
                         }
                     }
@@ -223,14 +223,14 @@ namespace RalbeRio.Data.UI.Webhook
             RecResults lResult = lDialog.InvokeDialog(this, id, lTimeStamp);
             switch (lResult)
             {
-                case RecResults.NotFound:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The record no longer exists, so no row is refocused.
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Conflict:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     // mId still holds the key read earlier, so the same record is refocused after
@@ -238,7 +238,7 @@ namespace RalbeRio.Data.UI.Webhook
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Delete:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The key comes from the dialog, which can differ from the one passed in.

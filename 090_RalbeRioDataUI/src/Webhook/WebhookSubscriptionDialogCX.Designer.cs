@@ -112,7 +112,7 @@ namespace RalbeRio.Data.UI.Webhook
             ((System.ComponentModel.ISupportInitialize)MainPanel).BeginInit();
             MainPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)settingsMenuManager).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)barManager).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)settingsMenuManager).BeginInit();
             ((System.ComponentModel.ISupportInitialize)headRibbon).BeginInit();
             ((System.ComponentModel.ISupportInitialize)webHookSubscriptionDataSet).BeginInit();
             ((System.ComponentModel.ISupportInitialize)webhookSubscriptionBindingSource).BeginInit();
@@ -562,7 +562,7 @@ namespace RalbeRio.Data.UI.Webhook
             ((System.ComponentModel.ISupportInitialize)MainPanel).EndInit();
             MainPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)settingsMenuManager).EndInit();
-            ((System.ComponentModel.ISupportInitialize)barManager).EndInit();
+            ((System.ComponentModel.ISupportInitialize)settingsMenuManager).EndInit();
             ((System.ComponentModel.ISupportInitialize)headRibbon).EndInit();
             ((System.ComponentModel.ISupportInitialize)webHookSubscriptionDataSet).EndInit();
             ((System.ComponentModel.ISupportInitialize)webhookSubscriptionBindingSource).EndInit();

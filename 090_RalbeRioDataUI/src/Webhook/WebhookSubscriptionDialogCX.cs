@@ -4,6 +4,7 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using RalbeRio.Login;
 
 namespace RalbeRio.Data.UI.Webhook
 {
@@ -40,7 +41,7 @@ namespace RalbeRio.Data.UI.Webhook
             {
                 // Column defaults must be set before AddNew so the new row picks them up.
                 webHookSubscriptionDataSet.WebhookSubscription.IsEnabledColumn.DefaultValue = true;
-                webHookSubscriptionDataSet.WebhookSubscription.JWTAlgorithmColumn.DefaultValue = JwtAlgorithm.SymetricSha256.ToInt();
+                webHookSubscriptionDataSet.WebhookSubscription.JWTAlgorithmColumn.DefaultValue = JwtAlgorithm.HS256.ToInt();
                 webHookSubscriptionDataSet.WebhookSubscription.AuthTypeColumn.DefaultValue = AuthType.None.ToInt();
                 webHookSubscriptionDataSet.WebhookSubscription.HttpMethodColumn.DefaultValue = HttpMethodKind.Post.ToInt();
 
@@ -73,7 +74,7 @@ namespace RalbeRio.Data.UI.Webhook
         {
             // Commits pending editor values into the row first; otherwise DataSet.HasChanges would
             // miss the field being edited.
-            BindingSourceHelper.EndEditBinding(webhookSubscriptionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(webhookSubscriptionBindingSource);
 
             bool passwordModified = false;
 
@@ -155,7 +156,7 @@ namespace RalbeRio.Data.UI.Webhook
             {
                 // The change log is written in the same transaction as the update, so both commit
                 // together or neither does.
-                ChangeLog.StoreTableChangeLog(dataSet.WebhookSubscription, TableType.WebHookSubscription, ChangeLog.TypeId.Modify, sqlConnection, transaction);
+                ChangeLog.StoreTableChangeLog(dataSet.WebhookSubscription, (int)TableType.WebhookSubscription, ContoUser.Id, sqlConnection, transaction);
 
                 // The adapter has to run on this connection and transaction, or its update would
                 // fall outside the transaction.
@@ -188,7 +189,7 @@ namespace RalbeRio.Data.UI.Webhook
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.WebHookSubscription, this);
+            ChangeLog.ShowTableChangeLog(TableType.WebhookSubscription, this);
         }
 
         #endregion Base class overrides

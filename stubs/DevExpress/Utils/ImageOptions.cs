@@ -27,6 +27,7 @@ namespace DevExpress.Utils
 		public Size SvgImageSize { get; set; }
 		public DxImageUri ImageUri { get { return imageUri; } set { imageUri = value ?? new DxImageUri(); OnChanged(); } }
 		public int ImageIndex { get; set; } = -1;
+		public string ImageKey { get; set; }
 		public object Images { get; set; }
 		public DefaultBoolean AllowGlyphSkinning { get; set; }
 

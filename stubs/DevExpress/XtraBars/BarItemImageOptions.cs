@@ -7,6 +7,7 @@ namespace DevExpress.XtraBars
 	{
 		public Image LargeImage { get; set; }
 		public int LargeImageIndex { get; set; } = -1;
+		public string LargeImageKey { get; set; }
 		public DevExpress.Utils.Svg.SvgImage LargeSvgImage { get; set; }
 	}
 }

@@ -34,6 +34,7 @@ namespace DevExpress.XtraEditors
 		public SplitGroupPanel Panel2 { get; private set; }
 		public SplitFixedPanel FixedPanel { get; set; }
 		public SplitFixedPanel CollapsePanel { get; set; }
+		public DevExpress.Utils.ImageOptions CaptionImageOptions { get; } = new DevExpress.Utils.ImageOptions();
 
 		public event EventHandler SplitterPositionChanged;
 

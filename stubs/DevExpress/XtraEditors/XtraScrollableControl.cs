@@ -7,7 +7,7 @@ using DevExpress.Utils;
 namespace DevExpress.XtraEditors
 {
 	/// <summary>A panel that scrolls its content.</summary>
-	public class XtraScrollableControl : Panel
+	public class XtraScrollableControl : Panel, ISupportInitialize
 	{
 		public XtraScrollableControl()
 		{
@@ -24,5 +24,9 @@ namespace DevExpress.XtraEditors
 
 		public bool FireScrollEventOnMouseWheel { get; set; }
 		public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
+
+		/// <summary>Designer code brackets its settings with these; nothing waits for them here.</summary>
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }

@@ -41,6 +41,7 @@ namespace DevExpress.XtraLayout
 		public DevExpress.Utils.Locations TextLocation { get; set; }
 		public TextAlignModeItem TextAlignMode { get; set; }
 		public string OptionsToolTipText { get; set; }
+		public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
 
 		[Browsable(false)]
 		public LayoutControl Owner { get; internal set; }

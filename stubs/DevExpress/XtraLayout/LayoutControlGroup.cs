@@ -29,6 +29,8 @@ namespace DevExpress.XtraLayout
 		public GroupStyle GroupStyle { get; set; }
 		public LayoutGroupItemTextOptions OptionsItemText { get; } = new LayoutGroupItemTextOptions();
 		public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
+		public ImageOptions BackgroundImageOptions { get; } = new ImageOptions();
+		public ImageOptions ContentImageOptions { get; } = new ImageOptions();
 
 		public event BaseButtonEventHandler CustomButtonClick;
 		public event BaseButtonEventHandler CustomButtonChecked;

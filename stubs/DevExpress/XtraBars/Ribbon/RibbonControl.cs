@@ -42,6 +42,7 @@ namespace DevExpress.XtraBars.Ribbon
 		public BarButtonItem ExpandCollapseItem { get; private set; }
 		public BarEditItem SearchEditItem { get; private set; }
 		public int MaxItemId { get; set; }
+		public int OptionsMenuMinWidth { get; set; }
 		public RibbonControlStyle RibbonStyle { get; set; }
 		public bool Minimized { get; set; }
 		public bool ShowApplicationButton { get; set; }

@@ -8,5 +8,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
 		bool Visible { get; set; }
 		bool Enabled { get; set; }
 		bool Checked { get; set; }
+		object Tag { get; set; }
 	}
 }

@@ -34,6 +34,8 @@ namespace DevExpress.XtraEditors.Repository
 			return new MaskProperties();
 		}
 
+		/// <summary>The image shown inside the editor, before its text.</summary>
+		public ImageOptions ContextImageOptions { get; } = new ImageOptions();
 		public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
 		public CharacterCasing CharacterCasing { get { return characterCasing; } set { characterCasing = value; OnPropertiesChanged(); } }
 		public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }

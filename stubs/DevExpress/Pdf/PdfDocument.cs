@@ -1,0 +1,9 @@
+// Stand-in for DevExpress type DevExpress.Pdf.PdfDocument, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.Pdf
+{
+	/// <summary>A loaded PDF document, with the title that printing names it by.</summary>
+	public class PdfDocument
+	{
+		public string Title { get; set; }
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress type DevExpress.XtraLayout.SplitterItem, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraLayout
+{
+	/// <summary>A splitter between the items of a layout.</summary>
+	public class SplitterItem : LayoutControlItem
+	{
+		public SplitterItem()
+		{
+			TextVisible = false;
+		}
+	}
+}

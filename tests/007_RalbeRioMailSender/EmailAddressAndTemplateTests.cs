@@ -1,0 +1,58 @@
+using System;
+using RalbeRio.MailSender;
+using Xunit;
+
+namespace Tests.RalbeRioMailSender
+{
+	public class EmailAddressAndTemplateTests
+	{
+		[Fact]
+		public void DomainsAreTakenFromEveryAddressAndAMissingCcHasNone()
+		{
+			Assert.Equal(new[] { "example.com", "mail.example.org" }, EmailAddressUtils.ExtractDomains("ann@example.com;bob@mail.example.org;"));
+			// The sender collects the domains of To and Cc; an e-mail without Cc adds none.
+			Assert.Empty(EmailAddressUtils.ExtractDomains(null));
+		}
+
+		[Theory]
+		[InlineData("ann@example.com;bob")]
+		[InlineData("ann@example.com; bob@example.com")]
+		[InlineData("ann smith@example.com")]
+		public void AListWithAnInvalidAddressIsRefused(string list)
+		{
+			Assert.Throws<ArgumentException>(() => EmailAddressUtils.ExtractDomains(list));
+		}
+
+		[Fact]
+		public void NamesPairWithAddressesByPosition()
+		{
+			var addresses = new System.Collections.Generic.List<MimeKit.InternetAddress>(
+				EmailAddressUtils.SplitToEmailAddresses("a@example.com;b@example.com;c@example.com", "Ann;Bob"));
+			Assert.Equal(3, addresses.Count);
+			Assert.Equal("Bob", addresses[1].Name);
+			Assert.Equal("", addresses[2].Name);
+		}
+
+		[Fact]
+		public void OldTemplateBodiesAreUpgradedToMergeFields()
+		{
+			string body = EmailTemplateUtils.UpgradeBody("<p>Dear <input name=partner style=\"WIDTH: 80px\"></p>\r\n<p><INPUT name=\"table\"></p>");
+			Assert.Equal("<p>Dear {MERGEFIELD PartnerName}</p>\r\n<p>{MERGEFIELD Spreadsheet}</p>", body);
+		}
+
+		[Fact]
+		public void CaptionsTurnIntoFieldNamesOfTheTemplateType()
+		{
+			string text = EmailTemplateUtils.ConvertMergeFieldsForUse(EmailTemplateTypes.Value.TaskNotification,
+				"Task: «Megnevezés», due {MERGEFIELD \"Tervezett befejezés\"}, on <<Napi dátum>>", false);
+			Assert.Equal("Task: {MERGEFIELD Name}, due {MERGEFIELD PlannedEndDate}, on {MERGEFIELD Today}", text);
+		}
+
+		[Fact]
+		public void MergeSourceTableFollowsTheTemplateType()
+		{
+			Assert.Equal("InvoiceNotification", EmailTemplateUtils.GetTableName(EmailTemplateTypes.Value.InvoiceNotification));
+			Assert.Equal(string.Empty, EmailTemplateUtils.GetTableName(EmailTemplateTypes.Value.NotSet));
+		}
+	}
+}
