@@ -113,9 +113,9 @@ namespace RalbeRio.RemotePrint
                     RemotePrintClient client = new RemotePrintClient(conn, null);
 
                     // Refreshed on every run, so the shared flag follows the service state.
-                    RemotePrintUtils.IsRemotePrintSet = (client.GetServiceState() == ServiceState.Normal);
+                    RemotePrintUtils.IsRemotePrintSet = (client.GetServiceState() == ServiceState.Success);
 
-                    if (RemotePrintUtils.IsRemotePrintSet.Value && client.LoadSettings() == RemotePrintSettingsState.Normal)
+                    if (RemotePrintUtils.IsRemotePrintSet.Value && client.LoadSettings() == RemotePrintSettingsState.Ok)
                     {
                         while (!worker.CancellationPending)
                         {

@@ -46,6 +46,11 @@ namespace RalbeRio.RemotePrint
         public Uri ServerUrl { get; set; }
         public Uri EndPointUrl => new Uri(ServerUrl.OriginalString + "/" + ApiVersion);
 
+        public RemotePrintClient(SqlConnection connection)
+            : this(connection, null)
+        {
+        }
+
         public RemotePrintClient(SqlConnection connection, SqlTransaction transaction)
         {
             // Only the first construction reads "RemotePrint.Timeout", so a changed profile value
@@ -663,12 +668,16 @@ ORDER BY
 
         private ServiceState CheckLicense(bool throwException = true)
         {
-            if (LicenseReader.IsFunctionActive("Cobra.RemotePrint"))
+            if (LicenseReader.IsFunctionActive("Jalsanex.RemotePrint"))
             {
                 return ServiceState.Success;
             }
             else
             {
+                if (throwException)
+                {
+                    throw new RemotePrintException(LocalText.MsgWarnNotLicensed);
+                }
                 return ServiceState.NotLicensed;
             }
         }

@@ -169,9 +169,9 @@ namespace RalbeRio.RemotePrint
             fileExtension = string.Empty;
             originalName = string.Empty;
             fileStoreName = string.Empty;
-            // The hash type defaults to SHA512_Checking, so a row with a null HashType is hashed
+            // The hash type defaults to SHA512V3, so a row with a null HashType is hashed
             // with SHA512String.CreateV3 below.
-            hashType = HashType.SHA512_Checking;
+            hashType = HashType.SHA512V3;
             hashValue = null;
 
 			using (new LocalOpen(connection))
@@ -245,16 +245,16 @@ WHERE
             {
                 switch (hashType)
                 {
-                    case HashType.SHA512_V2:
+                    case HashType.SHA512V2:
                         hashValue = SHA512String.CreateV2(fileContent);
                         break;
-                    case HashType.SHA512_Checking:
+                    case HashType.SHA512V3:
                         hashValue = SHA512String.CreateV3(fileContent);
                         break;
-                    case HashType.SHA256_V2:
+                    case HashType.SHA256V2:
                         hashValue = SHA256String.CreateV2(fileContent);
                         break;
-                    case HashType.SHA256_Checking:
+                    case HashType.SHA256V3:
                         hashValue = SHA256String.CreateV3(fileContent);
                         break;
                 }
@@ -388,9 +388,7 @@ END
 ";
 				command.Parameters.AddWithValue("@AvatarId", avatarId);
 				command.Parameters.AddWithValue("@JalsanexStatus", 0);
-				// The SQL text refers to @CobrastatusTime, while this parameter is named
-				// @JalsanexStatusTime.
-				command.Parameters.AddWithValue("@JalsanexStatusTime", SqlDateTime.MinValue.Value);
+				command.Parameters.AddWithValue("@CobrastatusTime", SqlDateTime.MinValue.Value);
 				command.Parameters.AddWithValue("@ServerStatus", 0);
 				command.Parameters.AddWithValue("@ServerStatusTime", SqlDateTime.MinValue.Value);
 				command.Parameters.AddWithValue("@State", int.MinValue);

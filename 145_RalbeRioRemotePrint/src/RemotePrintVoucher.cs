@@ -140,7 +140,7 @@ namespace RalbeRio.RemotePrint
             // matches and the check below throws.
             switch (LicenseReader.ProductCode)
             {
-                case LicenseReader.ProductId.Conto:
+                case LicenseReader.ProductId.RalbeRioNet:
                     // The Conto edition picks the branch from the avatar's TableType name. If no
                     // name matches, the batch returns no row and Load throws. The
                     // RemotePrintVoucherTypeId literals 0, 1, 2, 3 and 6 are cast straight to
@@ -360,7 +360,7 @@ END";
                     // Only the Conto and ContoBase editions have a query. Any other product code
                     // leaves the result empty.
                     break;
-                case LicenseReader.ProductId.ContoBase:
+                case LicenseReader.ProductId.QuaraTorNet:
                     // The ContoBase edition supports invoices only, so its type id is always 0.
                     // Avatars of any other kind return no row, and Load throws. The customer comes
                     // from VoucherAddress with TypeId 1, where the Conto invoice branch uses

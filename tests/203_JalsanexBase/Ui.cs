@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Jalsanex.Profile;
 
 namespace Tests.Base
 {
@@ -11,6 +12,9 @@ namespace Tests.Base
 	/// test's thread posts the next step to the message loop, so a step that opens a modal box
 	/// returns control to that box's loop and the following step can answer it. Steps left over
 	/// when the time is up fail the test; open forms are closed then, so no loop hangs the run.
+	/// The message boxes' beeps are off meanwhile (the user's BeepEvents setting): under Mono on a
+	/// machine without a sound device each beep keeps a thread-pool thread spinning for the rest
+	/// of the run, and a dozen of them starve the pool that later tests' timers run on.
 	/// </summary>
 	internal sealed class Ui : IDisposable
 	{
@@ -18,12 +22,14 @@ namespace Tests.Base
 		private readonly Timer mTimer = new Timer { Interval = 50 };
 		private readonly Control mPoster = new Control();
 		private readonly DateTime mDeadline;
+		private readonly BeepEvent mBeepEvents = ClientProfile.BeepEvents;
 		private bool mPosted;
 		private int mRunning;
 
 		public Ui(int seconds = 20)
 		{
 			mDeadline = DateTime.Now.AddSeconds(seconds);
+			ClientProfile.BeepEvents = BeepEvent.None;
 			mPoster.CreateControl();
 			mTimer.Tick += OnTick;
 			mTimer.Start();
@@ -72,6 +78,7 @@ namespace Tests.Base
 			mTimer.Stop();
 			mTimer.Dispose();
 			mPoster.Dispose();
+			ClientProfile.BeepEvents = mBeepEvents;
 		}
 
 		/// <summary>The open form of the given class name (the message box's class is internal).</summary>

@@ -149,12 +149,14 @@ namespace DevExpress.XtraLayout
 			return new Rectangle((int)(bounds.X * scale), bounds.Y, (int)Math.Ceiling(bounds.Width * scale), bounds.Height);
 		}
 
-		private void LayoutGroup(LayoutControlGroup group, Point origin, bool shown, double scale, HashSet<Control> placed)
+		private void LayoutGroup(LayoutControlGroup group, Point origin, bool shown, double scale, HashSet<Control> placed, bool tabPage = false)
 		{
-			var offset = group.ClientOffset;
+			// A tab page shows no caption or border of its own: its tab stands for them.
+			var offset = tabPage ? Point.Empty : group.ClientOffset;
 			var inner = new Point(origin.X + offset.X, origin.Y + offset.Y);
 			bool childrenShown = shown && group.Visible && group.Expanded;
-			foreach (var item in group.Items) LayoutItem(item, new Point(inner.X, inner.Y - group.ShiftOf(item)), childrenShown, scale, placed);
+			var tops = group.Tops();
+			foreach (var item in group.Items) LayoutItem(item, new Point(inner.X, inner.Y + tops[item] - item.Location.Y), childrenShown, scale, placed);
 		}
 
 		private void LayoutItem(BaseLayoutItem item, Point origin, bool shown, double scale, HashSet<Control> placed)
@@ -186,29 +188,48 @@ namespace DevExpress.XtraLayout
 			var tabs = item as TabbedControlGroup;
 			if (tabs != null)
 			{
-				if (visible && tabs.ShowTabHeader != DevExpress.Utils.DefaultBoolean.False)
+				bool tabHeaderShown = tabs.ShowTabHeader != DevExpress.Utils.DefaultBoolean.False;
+				int headerHeight = tabHeaderShown ? 24 : 0;
+				if (visible && tabHeaderShown)
 				{
 					var tabHeader = TabHeaderOf(tabs);
 					tabHeader.Location = new Point(bounds.X, bounds.Y);
 					tabHeader.Visible = true;
 					tabHeader.BringToFront();
+					headerHeight = tabHeader.Height;
 				}
 				for (int i = 0; i < tabs.TabPages.Count; i++)
 				{
 					var page = tabs.TabPages[i] as LayoutControlGroup;
-					if (page != null) LayoutGroup(page, new Point(bounds.X, bounds.Y + 24), visible && i == tabs.SelectedTabPageIndex, 1.0, placed);
+					if (page == null) continue;
+					// The page sits where the designer put it: inside the tab group's border, below its header.
+					int dx = page.Size.Width > 0 && page.Size.Width <= tabs.Size.Width ? (tabs.Size.Width - page.Size.Width) / 2 : 0;
+					int dy = page.Size.Height > 0 && page.Size.Height < tabs.Size.Height ? tabs.Size.Height - page.Size.Height - dx : headerHeight;
+					dy = tabHeaderShown ? Math.Max(headerHeight, dy) : dx;
+					LayoutGroup(page, new Point(bounds.X + dx, bounds.Y + dy), visible && i == tabs.SelectedTabPageIndex, 1.0, placed, true);
 				}
 				return;
 			}
 			var controlItem = item as LayoutControlItem;
-			if (controlItem == null || controlItem.Control == null) return;
+			if (controlItem == null) return;
+			if (controlItem.Control == null)
+			{
+				// A text item (SimpleLabelItem, or an empty item whose text is shown) shows its caption in its area.
+				if (!visible || !item.TextVisible || string.IsNullOrEmpty(item.Text)) return;
+				var textArea = new Rectangle(bounds.X + item.Padding.Left, bounds.Y + item.Padding.Top, Math.Max(0, bounds.Width - item.Padding.Width), Math.Max(0, item.EffectiveHeight - item.Padding.Height));
+				var text = CaptionOf(item);
+				text.Text = item.Text;
+				text.Bounds = new Rectangle(textArea.X, textArea.Y, textArea.Width, Math.Max(textArea.Height, CaptionHeight(item)));
+				text.Visible = true;
+				return;
+			}
 			var control = controlItem.Control;
 			placed.Add(control);
 			if (control.Parent != this) Controls.Add(control);
 			control.Visible = visible;
 			if (!visible) return;
 			var padding = item.Padding;
-			var area = new Rectangle(bounds.X + padding.Left, bounds.Y + padding.Top, Math.Max(0, bounds.Width - padding.Width), Math.Max(0, bounds.Height - padding.Height));
+			var area = new Rectangle(bounds.X + padding.Left, bounds.Y + padding.Top, Math.Max(0, bounds.Width - padding.Width), Math.Max(0, item.EffectiveHeight - padding.Height));
 			if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
 			{
 				var label = CaptionOf(item);
@@ -216,19 +237,49 @@ namespace DevExpress.XtraLayout
 				var textWidth = Math.Max(item.TextSize.Width, TextRenderer.MeasureText(item.Text, Font).Width + 2);
 				if (item.TextLocation == DevExpress.Utils.Locations.Top)
 				{
-					var textHeight = item.TextSize.Height > 0 ? item.TextSize.Height : Font.Height;
+					var textHeight = CaptionHeight(item);
 					label.Bounds = new Rectangle(area.X, area.Y, area.Width, textHeight);
 					area = new Rectangle(area.X, area.Y + textHeight + 2, area.Width, Math.Max(0, area.Height - textHeight - 2));
 				}
 				else
 				{
-					label.Bounds = new Rectangle(area.X, area.Y, textWidth, Math.Max(area.Height, Font.Height));
+					label.Bounds = new Rectangle(area.X, area.Y, textWidth, Math.Max(area.Height, CaptionHeight(item)));
 					int distance = textWidth + item.TextToControlDistance;
 					area = new Rectangle(area.X + distance, area.Y, Math.Max(0, area.Width - distance), area.Height);
 				}
 				label.Visible = true;
 			}
 			control.Bounds = area;
+		}
+
+		/// <summary>Measures captions in the layout's font; never shown.</summary>
+		private readonly Label measure = new Label { AutoSize = false };
+
+		/// <summary>The height a caption needs to be drawn whole: its text's height in the layout's font, at least TextSize.</summary>
+		private int CaptionHeight(BaseLayoutItem item)
+		{
+			measure.Font = Font;
+			measure.Text = item.Text;
+			return Math.Max(item.TextSize.Height, measure.PreferredSize.Height);
+		}
+
+		/// <summary>
+		/// The height an item needs: its control's preferred height (a label's text height; an auto-sized
+		/// control's preferred size) beside or below its caption, and its padding. Zero when nothing needs room.
+		/// </summary>
+		internal int NeededHeight(LayoutControlItem item)
+		{
+			var control = item.Control;
+			var label = control as Label;
+			int controlHeight = 0;
+			if (label != null) controlHeight = label.AutoSize ? label.PreferredSize.Height : label.PreferredHeight;
+			else if (control != null && control.AutoSize) controlHeight = control.PreferredSize.Height;
+			bool text = item.TextVisible && !string.IsNullOrEmpty(item.Text);
+			int textHeight = text ? CaptionHeight(item) : 0;
+			int content = control == null ? textHeight
+				: text && item.TextLocation == DevExpress.Utils.Locations.Top ? textHeight + 2 + controlHeight
+				: Math.Max(textHeight, controlHeight);
+			return content > 0 ? content + item.Padding.Top + item.Padding.Bottom : 0;
 		}
 
 		private Label CaptionOf(BaseLayoutItem item)

@@ -64,11 +64,12 @@ namespace DevExpress.XtraLayout
 			{
 				if (!minSize.IsEmpty) return minSize;
 				int width = 0, height = 0;
+				var tops = Tops();
 				foreach (var item in Items)
 				{
 					if (!item.Visible) continue;
 					width = System.Math.Max(width, item.Location.X + item.Size.Width);
-					height = System.Math.Max(height, item.Location.Y - ShiftOf(item) + item.EffectiveHeight);
+					height = System.Math.Max(height, tops[item] + item.EffectiveHeight);
 				}
 				var offset = ClientOffset;
 				return new Size(width + 2 * offset.X, height + (offset.Y > 0 ? offset.Y + 6 : 0));
@@ -91,18 +92,41 @@ namespace DevExpress.XtraLayout
 
 		/// <summary>
 		/// How far an item moves up because items above it (in the same columns) are hidden or collapsed
-		/// and give up their height.
+		/// and give up their height; negative when items above grow to fit their contents.
 		/// </summary>
 		internal int ShiftOf(BaseLayoutItem item)
 		{
-			int shift = 0;
-			foreach (var other in Items)
+			return item.Location.Y - Tops()[item];
+		}
+
+		/// <summary>
+		/// The top of each item once the items above it (in the same columns) take their effective height:
+		/// an item moves with the nearest row above it and never overlaps an item above it.
+		/// </summary>
+		internal System.Collections.Generic.Dictionary<BaseLayoutItem, int> Tops()
+		{
+			var tops = new System.Collections.Generic.Dictionary<BaseLayoutItem, int>();
+			var bottoms = new System.Collections.Generic.Dictionary<BaseLayoutItem, int>();
+			var ordered = new System.Collections.Generic.List<BaseLayoutItem>(Items);
+			ordered.Sort((a, b) => a.Location.Y.CompareTo(b.Location.Y));
+			foreach (var item in ordered)
 			{
-				if (other == item || other.Location.Y + other.Size.Height > item.Location.Y) continue;
-				if (other.Location.X >= item.Location.X + item.Size.Width || item.Location.X >= other.Location.X + other.Size.Width) continue;
-				shift += other.Size.Height - other.EffectiveHeight;
+				int nearest = int.MinValue, delta = 0, lowest = int.MinValue;
+				foreach (var other in ordered)
+				{
+					if (other == item || !bottoms.ContainsKey(other) || other.Location.Y + other.Size.Height > item.Location.Y) continue;
+					if (other.Location.X >= item.Location.X + item.Size.Width || item.Location.X >= other.Location.X + other.Size.Width) continue;
+					int oldBottom = other.Location.Y + other.Size.Height, newBottom = bottoms[other];
+					if (oldBottom > nearest) { nearest = oldBottom; delta = newBottom - oldBottom; }
+					else if (oldBottom == nearest) delta = System.Math.Max(delta, newBottom - oldBottom);
+					lowest = System.Math.Max(lowest, newBottom);
+				}
+				int top = item.Location.Y + delta;
+				if (nearest != int.MinValue) top = System.Math.Max(top, lowest);
+				tops[item] = top;
+				bottoms[item] = top + item.EffectiveHeight;
 			}
-			return shift;
+			return tops;
 		}
 
 		/// <summary>A collapsed group keeps only its caption; an open one gives up what its items give up.</summary>
@@ -113,10 +137,11 @@ namespace DevExpress.XtraLayout
 				if (!Visible) return 0;
 				if (!expanded) return groupBordersVisible ? 22 : 0;
 				int oldBottom = 0, newBottom = 0;
+				var tops = Tops();
 				foreach (var item in Items)
 				{
 					oldBottom = System.Math.Max(oldBottom, item.Location.Y + item.Size.Height);
-					newBottom = System.Math.Max(newBottom, item.Location.Y - ShiftOf(item) + item.EffectiveHeight);
+					newBottom = System.Math.Max(newBottom, tops[item] + item.EffectiveHeight);
 				}
 				return System.Math.Max(0, Size.Height - (oldBottom - newBottom));
 			}

@@ -48,5 +48,11 @@ namespace DevExpress.XtraLayout
 		}
 
 		private bool enabled = true;
+
+		/// <summary>The item's height, grown where its control or caption needs more (see LayoutControl.NeededHeight).</summary>
+		internal override int EffectiveHeight
+		{
+			get { return Visible ? System.Math.Max(Size.Height, Owner?.NeededHeight(this) ?? 0) : 0; }
+		}
 	}
 }

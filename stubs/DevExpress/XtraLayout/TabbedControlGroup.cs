@@ -7,10 +7,26 @@ namespace DevExpress.XtraLayout
 	public class TabbedControlGroup : BaseLayoutItem
 	{
 		private int selectedTabPageIndex;
+		private readonly LayoutControlGroup pagesHolder = new LayoutControlGroup();
+		private LayoutControlGroup pendingPage;
 
 		public TabbedControlGroup()
 		{
-			TabPages = new LayoutGroupItemCollection(new LayoutControlGroup());
+			TabPages = new PageCollection(this);
+		}
+
+		/// <summary>The pages; a page named as SelectedTabPage before it was added is selected when it is added.</summary>
+		private class PageCollection : LayoutGroupItemCollection
+		{
+			private readonly TabbedControlGroup tabs;
+
+			public PageCollection(TabbedControlGroup tabs) : base(tabs.pagesHolder) { this.tabs = tabs; }
+
+			protected override void InsertItem(int index, BaseLayoutItem item)
+			{
+				base.InsertItem(index, item);
+				if (item != null && item == tabs.pendingPage) tabs.SelectedTabPageIndex = index;
+			}
 		}
 
 		public LayoutGroupItemCollection TabPages { get; private set; }
@@ -19,18 +35,38 @@ namespace DevExpress.XtraLayout
 		public int SelectedTabPageIndex
 		{
 			get { return selectedTabPageIndex; }
-			set { selectedTabPageIndex = value; OnChanged(); }
+			set { pendingPage = null; selectedTabPageIndex = value; OnChanged(); }
 		}
 
 		public LayoutControlGroup SelectedTabPage
 		{
 			get { return selectedTabPageIndex >= 0 && selectedTabPageIndex < TabPages.Count ? TabPages[selectedTabPageIndex] as LayoutControlGroup : null; }
-			set { SelectedTabPageIndex = TabPages.IndexOf(value); }
+			set
+			{
+				int index = TabPages.IndexOf(value);
+				if (index < 0 && value != null) pendingPage = value;
+				else SelectedTabPageIndex = index;
+			}
+		}
+
+		/// <summary>The group's height, grown by as much as its tallest shown page grows.</summary>
+		internal override int EffectiveHeight
+		{
+			get
+			{
+				if (!Visible) return 0;
+				int growth = 0;
+				foreach (var page in TabPages)
+					if (page.Visible) growth = System.Math.Max(growth, page.EffectiveHeight - page.Size.Height);
+				return Size.Height + growth;
+			}
 		}
 
 		internal override void SetOwner(LayoutControl owner)
 		{
 			base.SetOwner(owner);
+			// Pages added later take their owner from the holder, so their changes lay the control out again.
+			pagesHolder.Owner = owner;
 			foreach (var page in TabPages) page.SetOwner(owner);
 		}
 	}

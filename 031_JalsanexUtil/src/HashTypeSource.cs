@@ -1,0 +1,18 @@
+namespace Jalsanex.Util
+{
+  /// <summary>
+  /// The hashing schemes (HashType) as a data source, written from its callers
+  /// (RemotePrintUtils.LoadFile reads FileStore.HashType through FromInt).
+  /// </summary>
+  public class HashTypeSource : EnumDataSource
+  {
+    /// <summary>
+    /// The stored number as a HashType; a number no scheme has is kept as it is, so a caller's
+    /// switch over the schemes falls through for it.
+    /// </summary>
+    public static HashType FromInt(int value)
+    {
+      return (HashType)value;
+    }
+  }
+}

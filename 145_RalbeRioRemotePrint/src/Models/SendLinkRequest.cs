@@ -1,0 +1,15 @@
+// The client's own model of the remote print API's JSON, written from its callers in this part
+// (RemotePrintClient) and in the settings dialogs of part 043.
+using System;
+using System.Collections.Generic;
+
+namespace Jalsanex.RemotePrint.Models
+{
+    /// <summary>
+    /// The addressees the voucher's link is sent to.
+    /// </summary>
+    public class SendLinkRequest
+    {
+        public List<Recipient> Recipients { get; set; }
+    }
+}

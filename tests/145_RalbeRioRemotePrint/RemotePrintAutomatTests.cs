@@ -1,0 +1,120 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using RalbeRio.RemotePrint;
+using Xunit;
+
+namespace Tests.RalbeRioRemotePrint
+{
+	/// <summary>
+	/// The automat that ContoFrame.StartRemotePrintAutomat creates and starts after the login and
+	/// stops when the frame closes. Its query reaches SQL Server, which this machine has none of: a
+	/// run here fails to connect, and the automat ends such a run quietly as it does any failure.
+	/// Its timer and worker are read as the frame's message loop would drive them.
+	/// </summary>
+	public class RemotePrintAutomatTests
+	{
+		private static System.Windows.Forms.Timer Timer(RemotePrintAutomat automat)
+		{
+			return (System.Windows.Forms.Timer)typeof(RemotePrintAutomat).GetField("mTimerQuery", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(automat);
+		}
+
+		private static BackgroundWorker Worker(RemotePrintAutomat automat)
+		{
+			return (BackgroundWorker)typeof(RemotePrintAutomat).GetField("mBackgroundWorkerQuery", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(automat);
+		}
+
+		/// <summary>What the timer does when its interval has passed.</summary>
+		private static void Tick(RemotePrintAutomat automat)
+		{
+			typeof(System.Windows.Forms.Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(Timer(automat), new object[] { EventArgs.Empty });
+		}
+
+		/// <summary>Pumps the UI thread's messages until the run has ended and reported back.</summary>
+		private static void WaitForRun(RemotePrintAutomat automat)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			while (Worker(automat).IsBusy)
+			{
+				Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "The query run did not end.");
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+		}
+
+		private static void OnUiThread()
+		{
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+		}
+
+		[Fact]
+		public void ATimedAutomatFirstRunsAfterThirtySecondsThenEveryIntervalInMinutesUntilStopped()
+		{
+			OnUiThread();
+			RemotePrintAutomat automat = new RemotePrintAutomat(15);
+			automat.Start();
+			Assert.True(Timer(automat).Enabled);
+			Assert.Equal(30 * 1000, Timer(automat).Interval);
+
+			Tick(automat);
+			// The timer is off while the query runs, so runs never overlap.
+			Assert.False(Timer(automat).Enabled);
+			Assert.True(Worker(automat).IsBusy);
+			WaitForRun(automat);
+			// The failed run is over and the next one comes after 15 minutes.
+			Assert.True(Timer(automat).Enabled);
+			Assert.Equal(15 * 60 * 1000, Timer(automat).Interval);
+
+			automat.Stop();
+			Assert.False(Timer(automat).Enabled);
+		}
+
+		[Fact]
+		public void MinusOneRunsTheQueryOnceAtOnceAndZeroNeverRunsIt()
+		{
+			OnUiThread();
+			RemotePrintAutomat once = new RemotePrintAutomat(Timeout.Infinite);
+			once.Start();
+			Assert.True(Worker(once).IsBusy);
+			Assert.False(Timer(once).Enabled);
+			WaitForRun(once);
+			Assert.False(Timer(once).Enabled);
+
+			RemotePrintAutomat never = new RemotePrintAutomat(0);
+			never.Start();
+			Assert.False(Worker(never).IsBusy);
+			Assert.False(Timer(never).Enabled);
+			Assert.Equal(0, never.TimerIntervalQuery);
+		}
+
+		[Fact]
+		public void TheIntervalIsMinusOneZeroOrMinutesWhoseMillisecondsFitTheTimer()
+		{
+			Assert.Equal(35791, new RemotePrintAutomat(35791).TimerIntervalQuery);
+			Assert.Throws<ArgumentOutOfRangeException>(() => new RemotePrintAutomat(35792));
+			Assert.Throws<ArgumentOutOfRangeException>(() => new RemotePrintAutomat(-2));
+		}
+
+		[Fact]
+		public void WithoutALicenceRemotePrintingStaysOffWhateverTheServiceStateSays()
+		{
+			// No licence is loaded here (it comes from SQL Server), so the function is not licensed.
+			bool? set = RemotePrintUtils.IsRemotePrintSet;
+			try
+			{
+				RemotePrintUtils.IsRemotePrintSet = true;
+				Assert.False(RemotePrintUtils.IsRemotePrintLicensed);
+				RemotePrintUtils.IsRemotePrintSet = null;
+				Assert.False(RemotePrintUtils.IsRemotePrintLicensed);
+			}
+			finally
+			{
+				RemotePrintUtils.IsRemotePrintSet = set;
+			}
+		}
+	}
+}
