@@ -42,7 +42,7 @@ namespace VelvoRia
             // returns 0.
             get
             {
-                Admin.Browsers.APIUserBrowserDataSet.APIUserRow row = mainGridView.GetFocusedDataRow() as Admin.Browsers.APIUserBrowserDataSet.APIUserRow;
+                VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow row = mainGridView.GetFocusedDataRow() as VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow;
                 mId = (row != null ? row.Id : 0);
                 return mId;
             }
@@ -53,7 +53,7 @@ namespace VelvoRia
         {
             get
             {
-                Admin.Browsers.APIUserBrowserDataSet.APIUserRow row = mainGridView.GetFocusedDataRow() as Admin.Browsers.APIUserBrowserDataSet.APIUserRow;
+                VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow row = mainGridView.GetFocusedDataRow() as VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow;
                 if (row == null)
                     return null;
                 return row.Name;
@@ -64,7 +64,7 @@ namespace VelvoRia
         {
             get
             {
-                Admin.Browsers.APIUserBrowserDataSet.APIUserRow row = mainGridView.GetFocusedDataRow() as Admin.Browsers.APIUserBrowserDataSet.APIUserRow;
+                VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow row = mainGridView.GetFocusedDataRow() as VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow;
                 if (row == null)
                     return Guid.Empty;
                 return row.APIKey;
@@ -130,7 +130,7 @@ namespace VelvoRia
 			{
                 // This calls Id, which also stores the focused key in mId. The Stale branch below
                 // relies on that value to refocus the row.
-                Admin.Browsers.APIUserBrowserDataSet.APIUserRow row = this.aPIUserBrowserDataSet.APIUser.FindById(Id);
+                VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow row = this.aPIUserBrowserDataSet.APIUser.FindById(Id);
 				if (row != null)
 				{
 					tms = new SqlBinary(row.timestamp);
@@ -153,7 +153,7 @@ namespace VelvoRia
 						browserGrid.ResumeLayout(false);
 						break;
 					}
-				case RecResults.Stale:
+				case RecResults.Changed:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -161,7 +161,7 @@ namespace VelvoRia
 						browserGrid.ResumeLayout(false);
 						break;
 					}
-				case RecResults.OK:
+				case RecResults.Success:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -221,16 +221,16 @@ namespace VelvoRia
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults res = RecResults.OK;
+			RecResults res = RecResults.Success;
 
 			// The walk starts at the focused row and follows visible order, so sorting and
 			// filtering decide the sequence. It stops after the last visible row, or as soon as a
 			// dialog is canceled.
 			int index = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int handle = this.mainGridView.GetVisibleRowHandle(index);
-			while (res != RecResults.Canceled && handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (res != RecResults.Cancelled && handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
-                Admin.Browsers.APIUserBrowserDataSet.APIUserRow row = this.mainGridView.GetDataRow(handle) as Admin.Browsers.APIUserBrowserDataSet.APIUserRow;
+                VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow row = this.mainGridView.GetDataRow(handle) as VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow;
 				if (row != null)
 				{
 					// Focus moves to each row before its dialog opens, so the Id getter inside
@@ -257,7 +257,7 @@ namespace VelvoRia
 
 			// Only an active admin login may delete. Other states get a rights message and nothing
 			// is changed.
-			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -269,7 +269,7 @@ namespace VelvoRia
 				return;
 			}
 
-			RecResults res = RecResults.FAIL;
+			RecResults res = RecResults.Initial;
 			try
             {               
                 // Before the window handle exists, no overlay is shown. The using block accepts
@@ -328,7 +328,7 @@ namespace VelvoRia
                                 // chose delete. Any difference from the database value means
                                 // someone else changed the row since then.
                                 SqlBinary stms = SqlBinary.Null;
-                                Admin.Browsers.APIUserBrowserDataSet.APIUserRow row = this.aPIUserBrowserDataSet.APIUser.FindById(id);
+                                VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow row = this.aPIUserBrowserDataSet.APIUser.FindById(id);
                                 if (row != null)
                                 {
                                     stms = new SqlBinary(row.timestamp);
@@ -343,7 +343,7 @@ namespace VelvoRia
                                 else if (ltms.CompareTo(stms) != 0)
                                 {
                                     // row has been changed by another user
-                                    res = RecResults.Stale;
+                                    res = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -388,9 +388,9 @@ namespace VelvoRia
                                     if (RalbeRio.Login.ContoUser.LoginState == RalbeRio.Login.ContoUser.LoginStates.Active && RalbeRio.Login.ContoUser.Id > 0)
                                         ChangeLog.StoreTableDeleteLog(info, tableTypeId, RalbeRio.Login.ContoUser.Id, Connection, transaction);
                                     else
-                                        ChangeLog.StoreTableDeleteLog(info, tableTypeId, ChangeLog.TypeId.Base, Connection, transaction);
+                                        ChangeLog.StoreTableDeleteLog(info, tableTypeId, ChangeLog.TypeId.Admin, Connection, transaction);
 
-                                    res = RecResults.OK;
+                                    res = RecResults.Success;
                                 }
 
                                 // commit
@@ -402,7 +402,7 @@ namespace VelvoRia
                             // Rolling back here undoes lock release, state change and log
                             // together. The rethrow lets the outer handlers show the message.
                             transaction.Rollback();
-                            res = RecResults.FAIL;
+                            res = RecResults.Initial;
                             throw;
                         }
                     }

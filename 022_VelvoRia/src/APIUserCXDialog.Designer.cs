@@ -276,11 +276,11 @@ partial class APIUserCXDialog
 
 	private DevExpress.XtraLayout.LayoutControl layoutControl1;
 	private DevExpress.XtraLayout.LayoutControlGroup Root;
-	private Custom.XCTextEdit apiKeyEdit;
+	private Jalsanex.Custom.XCTextEdit apiKeyEdit;
 	private DevExpress.XtraLayout.LayoutControlItem apiKeyLayoutControlItem;
-	private Custom.XCTextEdit nameEdit;
+	private Jalsanex.Custom.XCTextEdit nameEdit;
 	private DevExpress.XtraLayout.LayoutControlItem nameLayoutControlItem;
-	private Custom.XCLookUpEdit stateIdLookUpEdit;
+	private Jalsanex.Custom.XCLookUpEdit stateIdLookUpEdit;
 	private DevExpress.XtraLayout.LayoutControlItem stateIdLayoutControlItem;
 	private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
 	private System.Windows.Forms.BindingSource aPIUserBindingSource;

@@ -97,7 +97,7 @@ internal partial class APIUserCXDialog : CXDialogBase
 #region HasChanges
 	protected override bool HasChanges()
 	{
-		BindingSourceHelper.EndEditBinding(this.aPIUserBindingSource);
+		Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.aPIUserBindingSource);
 		
 		return this.aPIUserDataSet.HasChanges();
 	}
@@ -121,7 +121,7 @@ internal partial class APIUserCXDialog : CXDialogBase
 			
 			// The change log is written inside the same transaction, so it is rolled back together
 			// with a failed save.
-			RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSetChanges.APIUser, (int)RalbeRio.Data.TableType.Api_User, RalbeRio.Data.ChangeLog.TypeId.Modified, sqlConn, transaction);
+			RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSetChanges.APIUser, (int)RalbeRio.Data.TableType.APIUser, RalbeRio.Data.ChangeLog.TypeId.Admin, sqlConn, transaction);
 			
 			// Deletes run before updates and inserts, so a freed key can be reused within one
 			// save.
@@ -155,7 +155,7 @@ internal partial class APIUserCXDialog : CXDialogBase
 #region OnFormChangeLog
 	protected override void OnFormChangeLog()
 	{
-		RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.Api_User, this);
+		RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.APIUser, this);
 	}
 #endregion OnFormChangeLog
 }

@@ -28,11 +28,11 @@ public class APIUserDialogHandler
 	public RecResults InvokeDialog(IWin32Window owner)
 	{
 		//Ellenőrzés
-		if (AdminUser.LoginState != AdminUser.LoginStates.Active) //Törzsadat jog
+		if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active) //Törzsadat jog
 		{
 			CMessageBox.NoAdminRights(owner);
 			
-			return RecResults.NoRight;
+			return RecResults.NoRights;
 		}
 		
 		this.Id = 0;
@@ -45,7 +45,7 @@ public class APIUserDialogHandler
 #region Modify
 	public RecResults InvokeDialog(IWin32Window owner, int id, SqlBinary timeStamp)
 	{
-		RecResults retVal = RecResults.None;
+		RecResults retVal = RecResults.Initial;
 		
 		if (id < 1)
 			return this.InvokeDialog(owner);
@@ -57,9 +57,9 @@ public class APIUserDialogHandler
 		
 		// A null timestamp here means no row had that Id.
 		if (this.TimeStamp.IsNull) //Nincs a rekord
-			retVal = RecResults.NotFound;
+			retVal = RecResults.Deleted;
 		else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0) //Verziókövetés
-			retVal = RecResults.NotValid;
+			retVal = RecResults.Changed;
 		else //Dialógus Másolás mód
 			retVal = this.InvokeDialogPrivate(owner, id);
 		
@@ -75,7 +75,7 @@ public class APIUserDialogHandler
 	/// </summary>
 	private RecResults InvokeDialogPrivate(IWin32Window owner, int id)
 	{
-		RecResults retVal = RecResults.Cancel;
+		RecResults retVal = RecResults.Cancelled;
 		
 		using (APIUserCXDialog dlg = new APIUserCXDialog(id))
 		{
@@ -84,10 +84,10 @@ public class APIUserDialogHandler
 			if (dlgRes == DialogResult.OK)
 			{
 				this.Id = dlg.Id;
-				retVal = RecResults.Modified;
+				retVal = RecResults.Success;
 			}
 			else if (dlgRes == DialogResult.Abort)
-				retVal = RecResults.NoRight;
+				retVal = RecResults.NoRights;
 		}
 		
 		return retVal;

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraEditors.ButtonsPanelControl;
 
 namespace VelvoRia

@@ -176,7 +176,7 @@ namespace VelvoRia
 							mFullName = (string)dr["FullName"];
 							return;
 						}
-						throw new InvalidValueException(LocalText.CUE_NameNotFound);
+						throw new Jalsanex.Base.InvalidValueException(LocalText.CUE_NameNotFound);
 					}
 				}
 				finally

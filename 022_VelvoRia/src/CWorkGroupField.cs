@@ -172,7 +172,7 @@ namespace VelvoRia
 							mName = (string)dr["Name"];
 							return;
 						}
-						throw new InvalidValueException(LocalText.CUE_NameNotFound);
+						throw new Jalsanex.Base.InvalidValueException(LocalText.CUE_NameNotFound);
 					}
 				}
 				finally

@@ -114,7 +114,7 @@ namespace VelvoRia
         /// </summary>
         protected override void OnValidate()
         {
-            if (AdminUser.LoginStates.Active != AdminUser.LoginState)
+            if (RalbeRio.Login.ContoUser.LoginStates.Active != RalbeRio.Login.ContoUser.LoginState)
             {
                 CMessageBox.NoAdminRights(this);
 

@@ -41,7 +41,7 @@ namespace VelvoRia
             dataGrid.SuspendLayout();
 
             // Any login state other than Active opens the screen read-only.
-            if (AdminUser.LoginStates.Active != AdminUser.LoginState)
+            if (RalbeRio.Login.ContoUser.LoginStates.Active != RalbeRio.Login.ContoUser.LoginState)
             {
                 ReadOnly = true;
             }
@@ -188,7 +188,7 @@ namespace VelvoRia
 
                 // The change log is written from the pending row states, before Update marks them
                 // unchanged, and inside the same transaction.
-                Data.ChangeLog.StoreTableChangeLog(changes.FuncSpace, (int)TableType.FuncSpace, Data.ChangeLog.TypeId.Modification, conn, trans);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(changes.FuncSpace, (int)TableType.FuncSpace, RalbeRio.Data.ChangeLog.TypeId.Admin, conn, trans);
 
                 // Deletes go first, then modifications, then inserts, so a name freed by a delete
                 // can be reused by a new row.
@@ -231,7 +231,7 @@ namespace VelvoRia
 
         protected override void OnFormChangeLog()
         {
-            Data.UI.ChangeLog.ShowTableChangeLog(TableType.FuncSpace, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.FuncSpace, this);
         }
 
         #endregion Update

@@ -47,7 +47,7 @@ namespace VelvoRia
     {
       Grid.SuspendLayout();
 
-      if (AdminUser.LoginState != AdminUser.LoginStates.Active)
+      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
       {
         ReadOnly = true;
       }
@@ -90,7 +90,7 @@ namespace VelvoRia
 
         // The log is written before the updates, because Update accepts each row and erases the
         // Added, Modified or Deleted state the log reads.
-        ChangeLog.StoreTableChangeLog(changes.FuncSpace, (int) TableType.FuncSpace, ChangeLog.TypeId.Data, conn, trans);
+        ChangeLog.StoreTableChangeLog(changes.FuncSpace, (int) TableType.FuncSpace, ChangeLog.TypeId.Admin, conn, trans);
 
         funcSpaceTableAdapter.Update(changes.FuncSpace.Select(null, null, DataViewRowState.Deleted));
         funcSpaceTableAdapter.Update(changes.FuncSpace.Select(null, null, DataViewRowState.ModifiedCurrent));
@@ -129,7 +129,7 @@ namespace VelvoRia
     {
       // Commits an unfinished cell edit first; otherwise a checkbox still being edited would not
       // count as a change.
-      Developer.EndEditBinding(funcSpaceBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(funcSpaceBindingSource);
 
       return funcSpacesDataSet.HasChanges();
     }
@@ -139,7 +139,7 @@ namespace VelvoRia
 
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
-      ChangeLog.ShowTableChangeLog(TableType.FuncSpace, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.FuncSpace, this);
     }
 
     private void AllAllowedBtn_Click(object sender, EventArgs e)

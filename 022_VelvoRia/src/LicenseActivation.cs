@@ -114,7 +114,7 @@ namespace VelvoRia
             }
             // Checks connectivity first, so a missing connection gets its own message instead of a
             // service error.
-            if (!Cloud.InternetCheck.HasWorkingConnection("support.vendor.example", null, "http"))
+            if (!Jalsanex.Cloud.InternetCheck.HasWorkingConnection("support.vendor.example", null, "http").Success)
             {
                 CMessageBox.NoInternet(owner);
                 return false;

@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using LocalText = RalbeRio.Login.LocalText;
+using LocalText = VelvoRia.LocalText;
 using PrivateLocalText = VelvoRia.LocalText;
 
 namespace VelvoRia
@@ -84,9 +84,7 @@ namespace VelvoRia
                 throw new NoNullAllowedException (activationCodeLayoutItem.Text);
 
             // The code reaches IsActivationCodeValid exactly as the editor holds it, untrimmed.
-            // Leading or trailing spaces are checked and, if accepted, stored along with it. The
-            // message comes from the Login text table through the LocalText alias, not from the
-            // Admin one.
+            // Leading or trailing spaces are checked and, if accepted, stored along with it.
             if (!LicenseReader.IsActivationCodeValid (activationCode))
                 throw new InvalidValueException (LocalText.ActivationCodeError);
 

@@ -192,10 +192,10 @@ namespace VelvoRia
         this.licenseValueTableAdapter.Connection = connection;
         this.licenseValueTableAdapter.Transaction = transaction;
 
-        if (ContoUser.LoginStates.Auth == ContoUser.LoginState && ContoUser.Id > 0)
-          Data.ChangeLog.StoreTableChangeLog(temp.LicenseInfo, (int)TableType.License, ContoUser.Id, connection, transaction);
+        if (ContoUser.LoginStates.Active == ContoUser.LoginState && ContoUser.Id > 0)
+          RalbeRio.Data.ChangeLog.StoreTableChangeLog(temp.LicenseInfo, (int)TableType.LicenseInfo, ContoUser.Id, connection, transaction);
         else
-          Data.ChangeLog.StoreTableChangeLog(temp.LicenseInfo, (int)TableType.License, Data.ChangeLog.TypeId.System, connection, transaction);
+          RalbeRio.Data.ChangeLog.StoreTableChangeLog(temp.LicenseInfo, (int)TableType.LicenseInfo, RalbeRio.Data.ChangeLog.TypeId.Admin, connection, transaction);
 
         this.licenseInfoTableAdapter.Update(temp.LicenseInfo.Select(null, null, DataViewRowState.Deleted));
         this.licenseInfoTableAdapter.Update(temp.LicenseInfo.Select(null, null, DataViewRowState.ModifiedCurrent));
@@ -237,7 +237,7 @@ namespace VelvoRia
 
     protected override void OnFormChangeLog()
     {
-      Data.UI.ChangeLog.ShowTableChangeLog(TableType.License, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.LicenseInfo, this);
     }
 
     protected override void Dispose(bool disposing)

@@ -24,10 +24,10 @@ namespace VelvoRia
     {
       // Only this overload checks the admin login; the timestamp overload opens the dialog without
       // that check.
-      if (AdminUser.LoginState != AdminUser.LoginStates.Active)
+      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
       {
         CMessageBox.NoAdminRights(owner);
-        return RecResults.Nothing;
+        return RecResults.NoRights;
       }
 
       Id = id;
@@ -55,11 +55,11 @@ namespace VelvoRia
       // missing.
       if (TimeStamp.IsNull)
       {
-        return RecResults.NotFound;
+        return RecResults.Deleted;
       }
       else if ((!timeStamp.IsNull) && (timeStamp.CompareTo(TimeStamp) != 0))
       {
-        return RecResults.TimeStamp;
+        return RecResults.Changed;
       }
 
       return InvokeDialogPrivate(owner, id, null);
@@ -67,7 +67,7 @@ namespace VelvoRia
 
     private RecResults InvokeDialogPrivate(IWin32Window owner, string id, byte[] value)
     {
-      RecResults result = RecResults.Cancel;
+      RecResults result = RecResults.Cancelled;
 
       using (var form = value == null ? new LicenseCXDialog(id) : new LicenseCXDialog(id, value))
       {
@@ -79,11 +79,11 @@ namespace VelvoRia
         {
           // Id is taken back from the form because the dialog can change or assign it.
           Id = form.Id;
-          result = RecResults.Ok;
+          result = RecResults.Success;
         }
         else if (dialogResult == DialogResult.Abort)
         {
-          result = RecResults.Nothing;
+          result = RecResults.NoRights;
         }
       }
 
@@ -92,7 +92,7 @@ namespace VelvoRia
 
     private void GetDataById()
     {
-      using (var sqlConnection = Db.ConnectionManager.GetSqlConnection())
+      using (var sqlConnection = Jalsanex.Db.ConnectionManager.GetSqlConnection())
       {
         sqlConnection.Open();
 

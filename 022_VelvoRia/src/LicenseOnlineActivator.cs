@@ -152,7 +152,7 @@ namespace VelvoRia
                 return false;
             }
             // check internet
-            if (!InternetCheck.HasWorkingConnection())
+            if (!Jalsanex.Cloud.InternetCheck.HasWorkingConnection())
             {
                 CMessageBox.NoInternet(owner);
                 return false;
@@ -231,7 +231,7 @@ namespace VelvoRia
 
             // show form, user must enter a valid activation code
             bool retVal = false;
-            using (LicenseActivationCXForm frm = new LicenseActivationCXForm())
+            using (LicenseActivationCXForm frm = new LicenseActivationCXForm(new LicenseActivation()))
             {
                 if (frm.SafeShowDialog(owner) == DialogResult.OK)
                 { retVal = true; }

@@ -280,5 +280,211 @@ namespace VelvoRia {
                 return ResourceManager.GetString("UserNeedPassword", resourceCulture);
             }
         }
+        /// <summary>
+        ///   Looks up a localized string similar to The activation code is not valid for this licence..
+        /// </summary>
+        internal static string ActivationCodeError {
+            get {
+                return ResourceManager.GetString("ActivationCodeError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The backup was written on the database server; its folder can only be opened on that machine..
+        /// </summary>
+        internal static string DatabaseBackup_MsgWar_Remote {
+            get {
+                return ResourceManager.GetString("DatabaseBackup_MsgWar_Remote", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to remote server.
+        /// </summary>
+        internal static string DatabaseBackup_Remote {
+            get {
+                return ResourceManager.GetString("DatabaseBackup_Remote", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The new password could not be created..
+        /// </summary>
+        internal static string ErrorPassword {
+            get {
+                return ResourceManager.GetString("ErrorPassword", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Dynamic.
+        /// </summary>
+        internal static string FuncSpaceTypeDynamic {
+            get {
+                return ResourceManager.GetString("FuncSpaceTypeDynamic", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Static.
+        /// </summary>
+        internal static string FuncSpaceTypeStatic {
+            get {
+                return ResourceManager.GetString("FuncSpaceTypeStatic", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Licence ID.
+        /// </summary>
+        internal static string LicenseActivation_LicenseId {
+            get {
+                return ResourceManager.GetString("LicenseActivation_LicenseId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A demo licence cannot be activated..
+        /// </summary>
+        internal static string LicenseActivation_LicenseIsDemo {
+            get {
+                return ResourceManager.GetString("LicenseActivation_LicenseIsDemo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No licence is loaded..
+        /// </summary>
+        internal static string LicenseActivation_LicenseNotFound {
+            get {
+                return ResourceManager.GetString("LicenseActivation_LicenseNotFound", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Licensee.
+        /// </summary>
+        internal static string LicenseActivation_Licensee {
+            get {
+                return ResourceManager.GetString("LicenseActivation_Licensee", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Do you want to activate the licence?.
+        /// </summary>
+        internal static string LicenseActivation_MsgConfirmActivation {
+            get {
+                return ResourceManager.GetString("LicenseActivation_MsgConfirmActivation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The licence {0} is already active..
+        /// </summary>
+        internal static string LicenseActivation_MsgWarAlreadyActive {
+            get {
+                return ResourceManager.GetString("LicenseActivation_MsgWarAlreadyActive", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The licence belongs to another database and cannot be activated here..
+        /// </summary>
+        internal static string LicenseActivation_MsgWarForeignLicense {
+            get {
+                return ResourceManager.GetString("LicenseActivation_MsgWarForeignLicense", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Valid from.
+        /// </summary>
+        internal static string LicenseActivation_ValidFrom {
+            get {
+                return ResourceManager.GetString("LicenseActivation_ValidFrom", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A new password has been created. The user must change it at the next login..
+        /// </summary>
+        internal static string MessagePassword {
+            get {
+                return ResourceManager.GetString("MessagePassword", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to New password: {0}.
+        /// </summary>
+        internal static string MessagePasswordDetails {
+            get {
+                return ResourceManager.GetString("MessagePasswordDetails", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No.
+        /// </summary>
+        internal static string No {
+            get {
+                return ResourceManager.GetString("No", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Password.
+        /// </summary>
+        internal static string Password {
+            get {
+                return ResourceManager.GetString("Password", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Do you want to create a new password for the user?.
+        /// </summary>
+        internal static string QuestionResetPassword {
+            get {
+                return ResourceManager.GetString("QuestionResetPassword", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Active.
+        /// </summary>
+        internal static string UserStatusActive {
+            get {
+                return ResourceManager.GetString("UserStatusActive", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Deleted.
+        /// </summary>
+        internal static string UserStatusDeleted {
+            get {
+                return ResourceManager.GetString("UserStatusDeleted", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Suspended.
+        /// </summary>
+        internal static string UserStatusSuspended {
+            get {
+                return ResourceManager.GetString("UserStatusSuspended", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Yes.
+        /// </summary>
+        internal static string Yes {
+            get {
+                return ResourceManager.GetString("Yes", resourceCulture);
+            }
+        }
     }
 }

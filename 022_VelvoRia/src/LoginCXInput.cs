@@ -14,7 +14,7 @@ namespace VelvoRia
     private IContainer components;
     private LayoutControl layoutControl;
     private LayoutControlGroup mainLayoutGroup;
-    private Custom.XCButtonEdit passwordEdit;
+    private Jalsanex.Custom.XCButtonEdit passwordEdit;
     private LayoutControlItem passwordLayout;
     private PictureBox ImageBox;
     private LayoutControlItem imageLayout;

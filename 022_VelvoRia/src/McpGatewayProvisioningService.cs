@@ -125,7 +125,7 @@ namespace VelvoRia
             LastAnnouncementError = null;
             try
             {
-                if (!Conto.Data.LicenseReader.Loaded || Conto.Data.LicenseReader.LicenseNr < 1)
+                if (!RalbeRio.Data.LicenseReader.Loaded || RalbeRio.Data.LicenseReader.LicenseNr < 1)
                 {
                     LastAnnouncementError = "a licenc nincs betöltve, vagy nincs licencszáma";
                     return;
@@ -153,7 +153,7 @@ namespace VelvoRia
                 // sent with culture-specific formatting.
                 string payload = mSerializer.Serialize(new
                 {
-                    licenseNr = Conto.Data.LicenseReader.LicenseNr
+                    licenseNr = RalbeRio.Data.LicenseReader.LicenseNr
                         .ToString(CultureInfo.InvariantCulture),
                     taxNumber = normalized,
                     aliasName = alias == null ? null : alias.Name,
@@ -203,7 +203,7 @@ namespace VelvoRia
             }
             using (SqlConnection connection = OpenPinnedConnection(companyId))
             {
-                if (!Conto.Data.LicenseReader.Loaded || Conto.Data.LicenseReader.LicenseNr < 1)
+                if (!RalbeRio.Data.LicenseReader.Loaded || RalbeRio.Data.LicenseReader.LicenseNr < 1)
                 {
                     throw new InvalidOperationException(
                         "A licenc nincs betöltve, így a hozzáférés nem adható meg.");
@@ -212,7 +212,7 @@ namespace VelvoRia
                 string payload = mSerializer.Serialize(new
                 {
                     companyId = centralCompanyId.ToString("D"),
-                    licenseNr = Conto.Data.LicenseReader.LicenseNr
+                    licenseNr = RalbeRio.Data.LicenseReader.LicenseNr
                         .ToString(CultureInfo.InvariantCulture),
                     identityPublicId = identityPublicId.Trim()
                 });
@@ -234,13 +234,13 @@ namespace VelvoRia
         {
             using (OpenPinnedConnection(companyId))
             {
-                if (!Conto.Data.LicenseReader.Loaded || Conto.Data.LicenseReader.LicenseNr < 1)
+                if (!RalbeRio.Data.LicenseReader.Loaded || RalbeRio.Data.LicenseReader.LicenseNr < 1)
                 {
                     return null;
                 }
                 string payload = mSerializer.Serialize(new
                 {
-                    licenseNr = Conto.Data.LicenseReader.LicenseNr
+                    licenseNr = RalbeRio.Data.LicenseReader.LicenseNr
                         .ToString(CultureInfo.InvariantCulture)
                 });
                 string response = await SendToAgentAsync("get-tenant-seats", payload);
@@ -441,7 +441,7 @@ namespace VelvoRia
                     string rollbackPayload = mSerializer.Serialize(new
                     {
                         companyId = centralCompanyId.ToString("D"),
-                        licenseNr = Conto.Data.LicenseReader.LicenseNr
+                        licenseNr = RalbeRio.Data.LicenseReader.LicenseNr
                             .ToString(CultureInfo.InvariantCulture),
                         grantId = grant.grantId
                     });
@@ -1068,7 +1068,7 @@ WHERE mg.CompanyId = @CompanyId;";
         /// </summary>
         private static void ValidateAccess(Guid companyId, DbAlias alias)
         {
-            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 throw new UnauthorizedAccessException("A művelethez Jalsanex Admin jogosultság szükséges.");
             }

@@ -5,7 +5,7 @@ using RalbeRio.Login;
 
 namespace VelvoRia
 {
-    class UserAnonymizer
+    public class UserAnonymizer
     {
         public UserAnonymizer()
         {
@@ -34,19 +34,19 @@ namespace VelvoRia
                 command.Parameters.AddWithValue("@ContoUserId", contoUserId);
                 object o = command.ExecuteScalar();
                 // ExecuteScalar gives null for a missing user and DBNull for a null flag, and both
-                // count as NonSuccess_Other.
+                // count as NotFound.
                 if (o is bool)
                 {
                     bool anonymized = (bool)o;
 
                     if (anonymized)
-                        result = AnonymizationResult.NonSuccess_AlreadyAnonymized;
+                        result = AnonymizationResult.AlreadyAnonymized;
                     else
                         result = AnonymizationResult.Success; 
                 }
                 else
                 {
-                    result = AnonymizationResult.NonSuccess_Other;
+                    result = AnonymizationResult.NotFound;
                 }
 
                 // Returns before anything is changed, so a refused account stays untouched.
@@ -127,11 +127,11 @@ INSERT INTO RecordChangeLog (SrcAvatarId, TypeId, ContoUserId, Created, Note)
                 Int32 recordChangeLogTypeId = 1;
                 // The order sets precedence: a SID-authenticated user is logged with type 1 and
                 // its Id, then admin is type 2, then robot is type 3, and otherwise type 1.
-                if (ContoUser.LoginState == ContoUser.LoginStates.SIDAuthenticated)
+                if (ContoUser.LoginState == ContoUser.LoginStates.Active)
                 {
                     activeContoUserId = ContoUser.Id;
                 }
-                else if (AdminUser.LoginState == AdminUser.LoginStates.Active)
+                else if (ContoUser.LoginState == ContoUser.LoginStates.Active)
                 {
                     recordChangeLogTypeId = 2;
                 }

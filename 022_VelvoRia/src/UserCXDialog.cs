@@ -59,9 +59,9 @@ namespace VelvoRia
 			defaultDataRightCombo.Properties.DisplayMember = EnumDataSource.NameMember;
 			defaultDataRightCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
 
-			stateCombo.Properties.DataSource = UserStatus.NamesBindingSource;
-			stateCombo.Properties.ValueMember = UserStatus.ValueMember;
-			stateCombo.Properties.DisplayMember = UserStatus.DisplayMember;
+			stateCombo.Properties.DataSource = RalbeRio.Login.UserStatus.Instance.Names;
+			stateCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
+			stateCombo.Properties.DisplayMember = EnumDataSource.NameMember;
 
 			dataRightAccessEdit.DataSource = DataRights.Instance.Names;
 			dataRightAccessEdit.DisplayMember = EnumDataSource.NameMember;
@@ -291,7 +291,7 @@ namespace VelvoRia
 				}
 
 				// A kért rekord módosítási napló bejegyzése
-				RalbeRio.Data.ChangeLog.StoreRecordChangeLog(logInfo, avatarId, RalbeRio.Data.ChangeLog.TypeId.RecUpdated, conn, transaction);
+				RalbeRio.Data.ChangeLog.StoreRecordChangeLog(logInfo, avatarId, RalbeRio.Data.ChangeLog.TypeId.Admin, conn, transaction);
 
 				// Commit comes only after the log entry is stored, so the save and its log entry
 				// succeed or fail together.

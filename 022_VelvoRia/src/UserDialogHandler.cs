@@ -35,12 +35,12 @@ namespace VelvoRia
 
         public RecResults InvokeDialog(IWin32Window owner)
         {
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Initial;
 
-            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
             
             Id = 0;
@@ -62,12 +62,12 @@ namespace VelvoRia
                 return InvokeDialog(owner);
             }
 
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Initial;
 
-            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
             
             Id = id;
@@ -79,7 +79,7 @@ namespace VelvoRia
 
             if (TimeStamp.IsNull)
             {
-                result = RecResults.NoRec;
+                result = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
@@ -100,7 +100,7 @@ namespace VelvoRia
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            RecResults result = RecResults.NoChanges;
+            RecResults result = RecResults.Cancelled;
             
             using (UserCXDialog dialog = new UserCXDialog(Id))
             {
@@ -111,11 +111,11 @@ namespace VelvoRia
                 if (dialogResult == DialogResult.OK)
                 {
                     Id = dialog.Id;
-                    result = RecResults.Changes;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
-                    result = RecResults.AccessDenied;
+                    result = RecResults.NoRights;
                 }
             }
 

@@ -112,15 +112,15 @@ namespace VelvoRia
     /// Вызывает диалог записи. Возвращает результат.
     /// </summary>
     /// <param name="id"></param>
-    private Base.RecResults InvokeDetailDialog(int id)
+    private Jalsanex.Base.RecResults InvokeDetailDialog(int id)
     {
       // Only an active administrator login may open the dialog. Anything else counts as Cancelled.
-      if (Admin.AdminUser.LoginState != Admin.AdminUser.LoginStates.Active)
+      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
       {
-        Base.CMessageBox.NoRights(this);
-        return Base.RecResults.Cancelled;
+        Jalsanex.Base.CMessageBox.NoRights(this);
+        return Jalsanex.Base.RecResults.Cancelled;
       }
-      Base.RecResults execRes = Base.RecResults.Default;
+      Jalsanex.Base.RecResults execRes = Jalsanex.Base.RecResults.Initial;
       using (UserGroupDialog detailDlg = new UserGroupDialog(id))
       {
         // Проверяем изменилась ли строка data-источника
@@ -142,7 +142,7 @@ namespace VelvoRia
             // This only resets the remembered key; the cursor is not moved here.
             this.Id = 0; // переходим на начало
             this.Browser.ResumeLayout(false);
-            execRes = Base.RecResults.Deleted;
+            execRes = Jalsanex.Base.RecResults.Deleted;
           }
           // Затем проверяем была ли изменена запись
           else if (timeStamp.CompareTo(detailDlg.TimeStamp) != 0)
@@ -151,16 +151,16 @@ namespace VelvoRia
             this.Refill();
             this.SetPrimaryKey();
             this.Browser.ResumeLayout(false);
-            execRes = Base.RecResults.Changed;
+            execRes = Jalsanex.Base.RecResults.Changed;
           }
         }
         // Если с записью все в порядке показываем диалог
-        if (execRes == Base.RecResults.Default)
+        if (execRes == Jalsanex.Base.RecResults.Initial)
         {
           DialogResult dlgRes = detailDlg.SafeShowDialog(this);
           if (dlgRes == DialogResult.OK)
           {
-            execRes = Base.RecResults.Saved;
+            execRes = Jalsanex.Base.RecResults.Success;
             this.Browser.SuspendLayout();
             this.Refill();
             this.Id = detailDlg.Id;
@@ -169,11 +169,11 @@ namespace VelvoRia
           }
           else if (dlgRes == DialogResult.Abort)
           {
-            execRes = Base.RecResults.Cancelled;
+            execRes = Jalsanex.Base.RecResults.Cancelled;
           }
           else
           {
-            execRes = Base.RecResults.NoChanges;
+            execRes = Jalsanex.Base.RecResults.Initial;
           }
         }
       }
@@ -190,7 +190,7 @@ namespace VelvoRia
       if (this.Id == 0) return; // no rows
       string recInfo = Browser.GetCurrentRecInfo();
       if (!this.ConfirmRecDelete(recInfo)) return;
-      Jalsanex.Base.RecResults recResult = Base.RecResults.Default;
+      Jalsanex.Base.RecResults recResult = Jalsanex.Base.RecResults.Initial;
       try
       {
         bool localConnection = false;
@@ -236,11 +236,11 @@ namespace VelvoRia
             }
             if (streamTimeStamp.IsNull)
             {
-              recResult = Base.RecResults.Deleted;
+              recResult = Jalsanex.Base.RecResults.Deleted;
             }
             else if (streamTimeStamp.CompareTo(timeStamp) != 0)
             {
-              recResult = Base.RecResults.Changed;
+              recResult = Jalsanex.Base.RecResults.Changed;
             }
             else
             {
@@ -254,8 +254,8 @@ namespace VelvoRia
               command.ExecuteNonQuery();
               // The log entry uses the same connection and transaction, so it is committed or
               // rolled back together with the deletes.
-              RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)Data.TableType.UserGroup, 0, command.Connection, command.Transaction);
-              recResult = Base.RecResults.Saved;
+              RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)RalbeRio.Data.TableType.UserGroup, 0, command.Connection, command.Transaction);
+              recResult = Jalsanex.Base.RecResults.Success;
             }
             // This also commits on the Deleted and Changed paths, where nothing was written.
             transaction.Commit();
@@ -264,7 +264,7 @@ namespace VelvoRia
         catch (System.Exception ex)
         {
           transaction.Rollback();
-          recResult = Base.RecResults.Default;
+          recResult = Jalsanex.Base.RecResults.Initial;
           throw ex;
         }
         finally
@@ -283,7 +283,7 @@ namespace VelvoRia
       }
       catch (Exception E)
       {
-        Base.CMessageBox.Error(this, Base.CMessageBox.MsgErrSave, E.Message);
+        Jalsanex.Base.CMessageBox.Error(this, Jalsanex.Base.CMessageBox.MsgErrSave, E.Message);
       }
       // The list is reloaded after every outcome, including errors. After an error, recResult is
       // back to Default.
@@ -308,9 +308,9 @@ namespace VelvoRia
     /// </summary>
     private void browserGrid_RecInsertMultiCommand(object sender, EventArgs e)
     {
-      Base.RecResults execRes = Base.RecResults.Saved;
+      Jalsanex.Base.RecResults execRes = Jalsanex.Base.RecResults.Success;
       // New dialogs keep opening while each one is saved. Any other result ends the loop.
-      while (execRes == Base.RecResults.Saved)
+      while (execRes == Jalsanex.Base.RecResults.Success)
       {
         execRes = this.InvokeDetailDialog(0);
       }
@@ -331,10 +331,10 @@ namespace VelvoRia
     {
       if (this.Browser.CurrentRow == null) return;
       int rIndex = this.Browser.CurrentRow.Index;
-      Base.RecResults execRes = Base.RecResults.Saved;
-      // Only Cancelled or the end of the grid stops the loop. Deleted, Changed and NoChanges move
+      Jalsanex.Base.RecResults execRes = Jalsanex.Base.RecResults.Success;
+      // Only Cancelled or the end of the grid stops the loop. Deleted, Changed and an unsaved dialog (Initial) move
       // on to the next row.
-      while (execRes != Base.RecResults.Cancelled && rIndex < this.Browser.RowCount)
+      while (execRes != Jalsanex.Base.RecResults.Cancelled && rIndex < this.Browser.RowCount)
       {
         int id = (int)this.Browser.Rows[rIndex].Cells[this.idColumn.Index].Value;
         this.userGroupBindingSource.Position = this.userGroupBindingSource.Find(
@@ -385,7 +385,7 @@ namespace VelvoRia
     /// <summary>Отобразить журнал</summary>
     private void formManager_FormChangeLog(object sender, System.EventArgs e)
     {
-      Data.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.UserGroup, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.UserGroup, this);
     }
   }
 }

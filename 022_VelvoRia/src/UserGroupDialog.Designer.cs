@@ -393,20 +393,20 @@ namespace VelvoRia
 
         #endregion
 
-        private Admin.UserGroupDialogDataSet userGroupDialogDataSet;
+        private VelvoRia.UserGroupDialogDataSet userGroupDialogDataSet;
         private System.Windows.Forms.BindingSource userGroupBindingSource;
-        private Admin.UserGroupDialogDataSetTableAdapters.UserGroupTableAdapter userGroupTableAdapter;
-        private Admin.UserGroupDialogDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private VelvoRia.UserGroupDialogDataSetTableAdapters.UserGroupTableAdapter userGroupTableAdapter;
+        private VelvoRia.UserGroupDialogDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private System.Windows.Forms.GroupBox funcRightGroup;
         private System.Windows.Forms.GroupBox dataRightGroup;
-        private Admin.UserGroupDialogDataSetTableAdapters.GroupDataRightTableAdapter groupDataRightTableAdapter;
+        private VelvoRia.UserGroupDialogDataSetTableAdapters.GroupDataRightTableAdapter groupDataRightTableAdapter;
         private System.Windows.Forms.BindingSource groupDataRightBindingSource;
         private Jalsanex.Custom.CDataGrid dataRightGrid;
-        private Admin.UserGroupDialogDataSetTableAdapters.GroupFuncRightTableAdapter groupFuncRightTableAdapter;
+        private VelvoRia.UserGroupDialogDataSetTableAdapters.GroupFuncRightTableAdapter groupFuncRightTableAdapter;
         private System.Windows.Forms.BindingSource groupFuncRightBindingSource;
         private Jalsanex.Custom.CDataGrid funcRightGrid;
-        private Admin.UserGroupDialogDataSetTableAdapters.DataSpaceTableAdapter dataSpaceTableAdapter;
-        private Admin.UserGroupDialogDataSetTableAdapters.FuncSpaceTableAdapter funcSpaceTableAdapter;
+        private VelvoRia.UserGroupDialogDataSetTableAdapters.DataSpaceTableAdapter dataSpaceTableAdapter;
+        private VelvoRia.UserGroupDialogDataSetTableAdapters.FuncSpaceTableAdapter funcSpaceTableAdapter;
         private System.Windows.Forms.BindingSource funcSpaceBindingSource;
         private Jalsanex.Custom.DataGridToolStrip funcRightTools;
         private System.Windows.Forms.Panel funcRightSeparator;

@@ -31,9 +31,9 @@ namespace VelvoRia
 
 			SetConnection();
 
-			rightNameColumn.DataSource = DataRights.Names;
-			rightNameColumn.DisplayMember = DataRights.DisplayMember;
-			rightNameColumn.ValueMember = DataRights.ValueMember;
+			rightNameColumn.DataSource = DataRights.Instance.Names;
+			rightNameColumn.DisplayMember = EnumDataSource.NameMember;
+			rightNameColumn.ValueMember = EnumDataSource.IdIntMember;
 
 			funcSpaceTableAdapter.Fill(userGroupDialogDataSet.FuncSpace);
 			dataSpaceTableAdapter.Fill(userGroupDialogDataSet.DataSpace);
@@ -188,16 +188,16 @@ namespace VelvoRia
 		{
 			// Pending cell and field edits are committed first, so HasChanges also sees a value
 			// that is still being edited.
-			Developer.EndEditBinding(userGroupBindingSource);
-			Developer.EndEditBinding(groupFuncRightBindingSource);
-			Developer.EndEditBinding(groupDataRightBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(userGroupBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(groupFuncRightBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(groupDataRightBindingSource);
 
 			return userGroupDialogDataSet.HasChanges();
 		}
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(TableType.UserGroup, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.UserGroup, this);
 		}
 
 		#endregion

@@ -26,6 +26,14 @@ namespace Jalsanex.Db
 		public bool Active { get; set; }
 
 		/// <summary>
+		/// A copy of the alias' settings, taken so that later changes to this alias do not reach it.
+		/// </summary>
+		public DbAlias ShallowCopy()
+		{
+			return (DbAlias)MemberwiseClone();
+		}
+
+		/// <summary>
 		/// Resets every connection setting to the values of a new alias; Id, Name, Server and
 		/// Catalog stay as they are.
 		/// </summary>

@@ -58,5 +58,25 @@ namespace Jalsanex.Base
         protected GridView mainGridView;
 
         #endregion
+
+        /// <summary>
+        /// Focuses the first row whose cell in the column holds the key (strings compared without
+        /// case); the focus stays where it is when no row does.
+        /// </summary>
+        protected virtual void SetPrimaryKey(DevExpress.XtraGrid.Columns.GridColumn column, object keyValue)
+        {
+            for (int handle = 0; handle < mainGridView.DataRowCount; handle++)
+            {
+                object cellValue = mainGridView.GetRowCellValue(handle, column);
+                bool found = keyValue is string && cellValue is string
+                    ? ((string)cellValue).Equals((string)keyValue, System.StringComparison.CurrentCultureIgnoreCase)
+                    : cellValue != null && cellValue.Equals(keyValue);
+                if (found)
+                {
+                    mainGridView.FocusedRowHandle = handle;
+                    return;
+                }
+            }
+        }
     }
 }

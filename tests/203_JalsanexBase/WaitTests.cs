@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Jalsanex.Base;
+using Jalsanex.Profile;
 using Xunit;
 
 namespace Tests.Base
@@ -46,6 +47,9 @@ namespace Tests.Base
 		[Fact]
 		public void WaitBoxShowsTitleAndLineUntilStoppedAndAbortAsksFirst()
 		{
+			// No beep from the question box, as under Ui.
+			BeepEvent beeps = ClientProfile.BeepEvents;
+			ClientProfile.BeepEvents = BeepEvent.None;
 			var box = new WaitBox();
 			box.Line = "Reading the file";
 			box.Start("Import", true);
@@ -75,6 +79,7 @@ namespace Tests.Base
 			finally
 			{
 				box.Stop();
+				ClientProfile.BeepEvents = beeps;
 			}
 			Assert.Null(Ui.Find("XWaitForm"));
 		}

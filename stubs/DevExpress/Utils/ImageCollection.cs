@@ -29,6 +29,12 @@ namespace DevExpress.Utils
 			Images.Add(image, name);
 		}
 
+		/// <summary>Puts an image under a name at an index (at the end when the index is past it).</summary>
+		public void InsertImage(Image image, string name, System.Type resourceType, int index)
+		{
+			Images.Insert(index, image, name);
+		}
+
 		public void Clear()
 		{
 			Images.Clear();

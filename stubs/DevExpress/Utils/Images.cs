@@ -34,6 +34,20 @@ namespace DevExpress.Utils
 
 		public int IndexOf(Image image) { return images.IndexOf(image); }
 
+		/// <summary>Puts an image under a name at an index, or at the end when the index is past the last.</summary>
+		public void Insert(int index, Image image, string name)
+		{
+			index = System.Math.Max(0, System.Math.Min(index, images.Count));
+			images.Insert(index, image);
+			names.Insert(index, name);
+		}
+
+		/// <summary>Renames the image at an index.</summary>
+		public void SetKeyName(int index, string name)
+		{
+			names[index] = name;
+		}
+
 		public int IndexOf(string name) { return names.IndexOf(name); }
 
 		public void Clear()

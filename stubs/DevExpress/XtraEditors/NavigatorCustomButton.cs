@@ -16,6 +16,13 @@ namespace DevExpress.XtraEditors
 
 		public NavigatorCustomButton(int imageIndex, string hint) : this(-1, imageIndex, true, hint) { }
 
+		public NavigatorCustomButton(int index, int imageIndex, bool enabled, bool visible, string hint, object tag)
+			: this(index, imageIndex, enabled, hint)
+		{
+			Visible = visible;
+			Tag = tag;
+		}
+
 		public override NavigatorButtonType ButtonType { get { return NavigatorButtonType.Custom; } }
 
 		/// <summary>The position among the navigator's buttons; -1 puts it after them.</summary>

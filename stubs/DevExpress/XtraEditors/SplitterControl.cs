@@ -6,5 +6,6 @@ namespace DevExpress.XtraEditors
 	/// <summary>A movable splitter between docked controls.</summary>
 	public class SplitterControl : Splitter
 	{
+		public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
 	}
 }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraLayout
 	/// </summary>
 	public class LayoutControlGroup : BaseLayoutItem
 	{
-		private bool expanded = true, groupBordersVisible = true;
+		private bool expanded = true, groupBordersVisible = true, enabled = true;
 
 		public LayoutControlGroup()
 		{
@@ -26,6 +26,22 @@ namespace DevExpress.XtraLayout
 		/// <summary>Buttons in the group's caption; a CheckButton toggles Checked when clicked.</summary>
 		public BaseButtonCollection CustomHeaderButtons { get; private set; }
 		public GroupElementLocation HeaderButtonsLocation { get; set; }
+		/// <summary>Whether the controls of the group's items take input.</summary>
+		public bool Enabled
+		{
+			get { return enabled; }
+			set
+			{
+				enabled = value;
+				foreach (var item in Items)
+				{
+					var controlItem = item as LayoutControlItem;
+					if (controlItem != null && controlItem.Control != null) controlItem.Control.Enabled = value;
+					var group = item as LayoutControlGroup;
+					if (group != null) group.Enabled = value;
+				}
+			}
+		}
 		public GroupStyle GroupStyle { get; set; }
 		public LayoutGroupItemTextOptions OptionsItemText { get; } = new LayoutGroupItemTextOptions();
 		public ImageOptions CaptionImageOptions { get; } = new ImageOptions();

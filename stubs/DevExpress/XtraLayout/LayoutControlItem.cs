@@ -11,6 +11,8 @@ namespace DevExpress.XtraLayout
 
 		public LayoutControlItem() { }
 
+		public System.Drawing.ContentAlignment ControlAlignment { get; set; }
+
 		public LayoutControlItem(LayoutControl owner, Control control)
 		{
 			this.control = control;

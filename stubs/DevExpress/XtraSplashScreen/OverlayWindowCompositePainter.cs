@@ -16,5 +16,11 @@ namespace DevExpress.XtraSplashScreen
 		}
 
 		public OverlayWindowPainterBase[] Painters { get; private set; }
+
+		/// <summary>A single painter where a composite one is asked for.</summary>
+		public static implicit operator OverlayWindowCompositePainter(OverlayWindowPainterBase painter)
+		{
+			return painter == null ? null : new OverlayWindowCompositePainter(painter);
+		}
 	}
 }

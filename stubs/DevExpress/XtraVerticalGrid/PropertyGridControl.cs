@@ -8,6 +8,7 @@ namespace DevExpress.XtraVerticalGrid
 	{
 		public PropertyGridOptionsView OptionsView { get; } = new PropertyGridOptionsView();
 		public object MenuManager { get; set; }
+		public new VGridAppearanceCollection Appearance { get; } = new VGridAppearanceCollection();
 
 		public void BeginInit() { }
 		public void EndInit() { }

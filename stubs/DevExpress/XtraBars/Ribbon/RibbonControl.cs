@@ -40,6 +40,7 @@ namespace DevExpress.XtraBars.Ribbon
 		public RibbonQuickAccessToolbar Toolbar { get; private set; }
 		public BarItemLinkCollection PageHeaderItemLinks { get; private set; }
 		public BarButtonItem ExpandCollapseItem { get; private set; }
+		public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
 		public BarEditItem SearchEditItem { get; private set; }
 		public int MaxItemId { get; set; }
 		public int OptionsMenuMinWidth { get; set; }

@@ -48,6 +48,18 @@ namespace DevExpress.XtraEditors.Controls
 			SuperTip = superTip;
 		}
 
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+			ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag,
+			SuperToolTip superTip, bool enableImageTransparency)
+			: this(kind, caption, width, enabled, visible, isLeft, imageLocation, image)
+		{
+			Shortcut = shortcut ?? KeyShortcut.Empty;
+			if (appearance != null) Appearance = appearance;
+			ToolTip = toolTip;
+			Tag = tag;
+			SuperTip = superTip;
+		}
+
 		public event EventHandler Changed;
 		public event EventHandler Click;
 

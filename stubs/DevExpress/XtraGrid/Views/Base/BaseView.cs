@@ -168,6 +168,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public void BeginDataUpdate() { BeginUpdate(); }
 		public void EndDataUpdate() { EndUpdate(); }
+		public void BeginSort() { BeginUpdate(); }
+		public void EndSort() { EndUpdate(); }
 
 		/// <summary>Shows the data source's current rows.</summary>
 		public virtual void RefreshData()

@@ -55,6 +55,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public new GridViewAppearances Appearance { get; private set; }
 		public string GroupPanelText { get; set; }
 		public int RowHeight { get; set; } = -1;
+		public int DetailHeight { get; set; } = 350;
+		public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 		public int IndicatorWidth { get; set; } = -1;
 		public string ViewCaption { get; set; }

@@ -1,0 +1,13 @@
+namespace VelvoRia
+{
+    /// <summary>
+    /// Outcome of anonymizing a user (UserAnonymizer.Perform).
+    /// </summary>
+    public enum AnonymizationResult
+    {
+        Success,
+        AlreadyAnonymized,
+        NotFound,
+        NotAllowed
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemProgressBar, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraEditors.Repository
+{
+	/// <summary>Settings of a progress bar: the range its position runs in.</summary>
+	public class RepositoryItemProgressBar : RepositoryItem
+	{
+		public override string EditorTypeName { get { return "ProgressBarControl"; } }
+
+		public int Minimum { get; set; }
+		public int Maximum { get; set; } = 100;
+	}
+}
