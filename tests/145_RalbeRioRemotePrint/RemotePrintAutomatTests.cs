@@ -15,8 +15,27 @@ namespace Tests.RalbeRioRemotePrint
 	/// run here fails to connect, and the automat ends such a run quietly as it does any failure.
 	/// Its timer and worker are read as the frame's message loop would drive them.
 	/// </summary>
-	public class RemotePrintAutomatTests
+	public class RemotePrintAutomatTests : IDisposable
 	{
+		private readonly string mServer = Jalsanex.Db.ConnectionManager.Server;
+		private readonly int mTimeout = Jalsanex.Db.ConnectionManager.Timeout;
+
+		/// <summary>
+		/// Other tests leave the shared connection settings pointing at hosts that time out slowly;
+		/// a closed port on this machine refuses the run's connection at once.
+		/// </summary>
+		public RemotePrintAutomatTests()
+		{
+			Jalsanex.Db.ConnectionManager.Server = "127.0.0.1,1";
+			Jalsanex.Db.ConnectionManager.Timeout = 2;
+		}
+
+		public void Dispose()
+		{
+			Jalsanex.Db.ConnectionManager.Server = mServer;
+			Jalsanex.Db.ConnectionManager.Timeout = mTimeout;
+		}
+
 		private static System.Windows.Forms.Timer Timer(RemotePrintAutomat automat)
 		{
 			return (System.Windows.Forms.Timer)typeof(RemotePrintAutomat).GetField("mTimerQuery", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(automat);
