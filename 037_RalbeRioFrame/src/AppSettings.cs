@@ -24,7 +24,7 @@ namespace RalbeRio.Frame
 
     public AppSettings()
     {
-      mFileName = Path.Combine(Jalsanex.Context.CApplicationContext.AppDataFolder, "User.cfg");
+      mFileName = Path.Combine(Jalsanex.Context.UI.CApplicationContext.AppDataFolder, "User.cfg");
       Load();
     }
 

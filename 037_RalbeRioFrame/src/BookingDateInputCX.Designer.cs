@@ -13,7 +13,7 @@ namespace RalbeRio.Frame
         private IContainer components = null;
         private LayoutControl layoutControl;
         private LayoutControlGroup rootLayoutGroup;
-        private Custom.XCDateEdit currentBookingDateEdit;
+        private Jalsanex.Custom.XCDateEdit currentBookingDateEdit;
         private CheckEdit useSystemDateCheck;
         private LayoutControlItem useSystemDateLayoutItem;
         private LayoutControlItem currentBookingDateLayoutItem;

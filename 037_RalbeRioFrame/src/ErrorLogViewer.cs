@@ -30,11 +30,11 @@ namespace RalbeRio.Frame
         private void ErrorLogViewer_Load(object sender, EventArgs e)
         {
             memoBox.Text = string.Empty;
-            fileNameLabel.Text = Jalsanex.Context.CApplicationContext.LogFileName;
+            fileNameLabel.Text = Jalsanex.Context.UI.CApplicationContext.LogFileName;
 
             try
             {
-                memoBox.Text = File.ReadAllText(Jalsanex.Context.CApplicationContext.LogFileName);
+                memoBox.Text = File.ReadAllText(Jalsanex.Context.UI.CApplicationContext.LogFileName);
             }
             catch (FileNotFoundException)
             {

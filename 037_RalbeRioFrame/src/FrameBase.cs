@@ -203,7 +203,7 @@ namespace RalbeRio.Frame
 		{
 			// F1 is handled here and marked as handled so it opens the help instead of reaching
 			// other controls. KeyPreview on the form makes the frame see the key first.
-			if (VirtualKeyMap.GetKeyCode(e.KeyData).Equals(VirtualKeyCode.F1))
+			if (VirtualKeyMap.GetKeyCode(e.KeyData).Equals(VirtualKeyCode.VKC_HELP))
 			{
 				e.Handled = true;
 				ShowHelp();
@@ -332,12 +332,12 @@ namespace RalbeRio.Frame
 				{
 					if (UseAdminProfile)
 					{
-						if (VelvoRia.AdminUser.LoginState == VelvoRia.AdminUser.LoginStates.Online)
-							confirm = VelvoRia.AdminUser.ConfirmExit;
+						if (ContoUser.LoginState == ContoUser.LoginStates.Active)
+							confirm = ContoUser.ConfirmExit;
 					}
 					else
 					{
-						if (ContoUser.LoginState == ContoUser.LoginStates.Online)
+						if (ContoUser.LoginState == ContoUser.LoginStates.Active)
 							confirm = ContoUser.ConfirmExit;
 					}
 				}
@@ -391,7 +391,6 @@ namespace RalbeRio.Frame
 						, AppConfig.CfgFileName + ": " + ex.Message);
 				}
 
-				VelvoRia.AdminUser.Logout();
 				ContoUser.Logout();
 			}
 			CloseFrameConnection();
@@ -535,7 +534,7 @@ namespace RalbeRio.Frame
 							ConnectionManager.UserId = string.Empty;
 							ConnectionManager.Password = string.Empty;
 
-							if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SqalmeRex)
+							if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SpecifiedUser)
 							{
 								if (!string.IsNullOrEmpty(AppConfig.CurrentAlias?.UserId))
 									ConnectionManager.UserId = AppConfig.CurrentAlias.UserId;
@@ -620,8 +619,8 @@ namespace RalbeRio.Frame
 
 			AliasDialogHandler dialogHandler = new AliasDialogHandler();
 			RecResults result = dialogHandler.InvokeImportDialog(this, false, aliasFileName);
-			// The imported alias is saved and selected only when the import created a new one.
-			if (result == RecResults.New)
+			// The imported alias is saved and selected only when the import succeeded.
+			if (result == RecResults.Success)
 			{
 				AliasDialogHandler.PersistAliases(this);
 				UserConfig.LastAlias = dialogHandler.Id.ToString();
@@ -1823,7 +1822,10 @@ namespace RalbeRio.Frame
 					{
 						// With the license kept in the main database the license browser opens.
 						// With a separate license server only the license info is shown.
+#if VELVORIA_UI
+						// The licence browser is in part 039 (VelvoRia.UI), which is not built yet.
 						new VelvoRia.UI.LicenseBrowserHandler().Show(null);
+#endif
 					}
 					else
 					{
@@ -1875,7 +1877,7 @@ namespace RalbeRio.Frame
 				false,
 				delegate ()
 				{
-					Jalsanex.Base.BaseUtils.StartBrowser(this, jalsanexHuUrl);
+					Jalsanex.Base.BaseUtils.StartBrowser(this, jalsanexHuUrl, true);
 				}));
 
 			ActivityRepository.TryAdd(new Jalsanex.Base.Activity(
@@ -1888,7 +1890,7 @@ namespace RalbeRio.Frame
 				false,
 				delegate ()
 				{
-					Jalsanex.Base.BaseUtils.StartBrowser(this, onlineHelpUrl);
+					Jalsanex.Base.BaseUtils.StartBrowser(this, onlineHelpUrl, true);
 				}));
 
 			ActivityRepository.TryAdd(new Jalsanex.Base.Activity(
@@ -1924,7 +1926,7 @@ namespace RalbeRio.Frame
 				false,
 				delegate ()
 				{
-					Jalsanex.Base.BaseUtils.StartProcess(this, Path.Combine(Application.StartupPath, "AnyDeskJalsanex.exe"));
+					Jalsanex.Base.BaseUtils.StartProcess(this, Path.Combine(Application.StartupPath, "AnyDeskJalsanex.exe"), true);
 				})
 			{
 				Linkable = false
@@ -1940,7 +1942,7 @@ namespace RalbeRio.Frame
 				false,
 				delegate()
 				{
-					Jalsanex.Base.BaseUtils.StartProcess(this, Path.Combine(Application.StartupPath, "TeamViewerQSJalsanex.exe"));
+					Jalsanex.Base.BaseUtils.StartProcess(this, Path.Combine(Application.StartupPath, "TeamViewerQSJalsanex.exe"), true);
 				})
 			{
 				Linkable = false
@@ -1956,7 +1958,7 @@ namespace RalbeRio.Frame
 				false,
 				delegate ()
 				{
-					Jalsanex.Base.BaseUtils.StartBrowser(this, versionHistoryUrl);
+					Jalsanex.Base.BaseUtils.StartBrowser(this, versionHistoryUrl, true);
 				}));
 
 			ActivityRepository.TryAdd(new Jalsanex.Base.Activity(
@@ -1983,7 +1985,7 @@ namespace RalbeRio.Frame
 				false,
 				delegate ()
 				{
-					Jalsanex.Base.BaseUtils.StartProcess(this, Path.Combine(Application.StartupPath, "TeamViewerQSJalsanex.exe"));
+					Jalsanex.Base.BaseUtils.StartProcess(this, Path.Combine(Application.StartupPath, "TeamViewerQSJalsanex.exe"), true);
 				})
 			{
 				Linkable = false

@@ -75,9 +75,9 @@ namespace RalbeRio.Frame
 
 			if (UseAdminProfile)
 			{
-				confirmExitCheck.Checked = VelvoRia.AdminUser.ConfirmExit;
-				startFavoritesCheck.Checked = VelvoRia.AdminUser.StartFavorites;
-				navigatorFontString = VelvoRia.AdminUser.MenuTreeFont;
+				confirmExitCheck.Checked = RalbeRio.Login.ContoUser.ConfirmExit;
+				startFavoritesCheck.Checked = RalbeRio.Login.ContoUser.StartWithFavorites;
+				navigatorFontString = RalbeRio.Login.ContoUser.MenuTreeFont;
 
 				// The upgrade check and the intervals exist only in the user profile. In the admin
 				// profile they are shown disabled, and they are neither loaded nor saved.
@@ -87,7 +87,7 @@ namespace RalbeRio.Frame
 			else
 			{
 				confirmExitCheck.Checked = RalbeRio.Login.ContoUser.ConfirmExit;
-				startFavoritesCheck.Checked = RalbeRio.Login.ContoUser.StartFavorites;
+				startFavoritesCheck.Checked = RalbeRio.Login.ContoUser.StartWithFavorites;
 				navigatorFontString = RalbeRio.Login.ContoUser.MenuTreeFont;
 
 				checkForUpgradeCheck.Checked = RalbeRio.Login.ContoUser.GetProfileValueAsBool("CheckForUpgrade", false);
@@ -182,14 +182,14 @@ namespace RalbeRio.Frame
 
 			if (UseAdminProfile)
 			{
-				VelvoRia.AdminUser.ConfirmExit = confirmExitCheck.Checked;
-				VelvoRia.AdminUser.StartFavorites = startFavoritesCheck.Checked;
-				VelvoRia.AdminUser.MenuTreeFont = Jalsanex.Util.FontUtils.ConvertToString(NavigatorFont);
+				RalbeRio.Login.ContoUser.ConfirmExit = confirmExitCheck.Checked;
+				RalbeRio.Login.ContoUser.StartWithFavorites = startFavoritesCheck.Checked;
+				RalbeRio.Login.ContoUser.MenuTreeFont = Jalsanex.Util.FontUtils.ConvertToString(NavigatorFont);
 			}
 			else
 			{
 				RalbeRio.Login.ContoUser.ConfirmExit = confirmExitCheck.Checked;
-				RalbeRio.Login.ContoUser.StartFavorites = startFavoritesCheck.Checked;
+				RalbeRio.Login.ContoUser.StartWithFavorites = startFavoritesCheck.Checked;
 				RalbeRio.Login.ContoUser.MenuTreeFont = Jalsanex.Util.FontUtils.ConvertToString(NavigatorFont);
 				// Only the user profile stores these three values.
 				RalbeRio.Login.ContoUser.SetProfileValueAsBool("CheckForUpgrade", checkForUpgradeCheck.Checked);
@@ -225,11 +225,11 @@ namespace RalbeRio.Frame
 			{
 				if (UseAdminProfile)
 				{
-					hasChanges = VelvoRia.AdminUser.ConfirmExit != confirmExitCheck.Checked;
+					hasChanges = RalbeRio.Login.ContoUser.ConfirmExit != confirmExitCheck.Checked;
 
 					if (!hasChanges)
 					{
-						hasChanges = VelvoRia.AdminUser.StartFavorites != startFavoritesCheck.Checked;
+						hasChanges = RalbeRio.Login.ContoUser.StartWithFavorites != startFavoritesCheck.Checked;
 					}
 				}
 				else
@@ -238,7 +238,7 @@ namespace RalbeRio.Frame
 
 					if (!hasChanges)
 					{
-						hasChanges = RalbeRio.Login.ContoUser.StartFavorites != startFavoritesCheck.Checked;
+						hasChanges = RalbeRio.Login.ContoUser.StartWithFavorites != startFavoritesCheck.Checked;
 					}
 
 					if (!hasChanges)

@@ -65,15 +65,15 @@ namespace RalbeRio.Frame
             if (UseAdminProfile)
             {
 
-                this.confirmExitCheck.Checked = AdminUser.ConfirmExit;
-                this.startFavoritesCheck.Checked = AdminUser.StartFavorites;
-                navFont = AdminUser.MenuTreeFont;
+                this.confirmExitCheck.Checked = ContoUser.ConfirmExit;
+                this.startFavoritesCheck.Checked = ContoUser.StartWithFavorites;
+                navFont = ContoUser.MenuTreeFont;
                 this.checkForUpgradeCheck.Enabled = false;
             }
             else
             {
                 this.confirmExitCheck.Checked = ContoUser.ConfirmExit;
-                this.startFavoritesCheck.Checked = ContoUser.StartFavorites;
+                this.startFavoritesCheck.Checked = ContoUser.StartWithFavorites;
                 navFont = ContoUser.MenuTreeFont;
                 this.checkForUpgradeCheck.Checked = ContoUser.GetProfileValueAsBool("CheckForUpgrade", false);
             }
@@ -114,14 +114,14 @@ namespace RalbeRio.Frame
 
             if (UseAdminProfile)
             {
-                AdminUser.ConfirmExit = this.confirmExitCheck.Checked;
-                AdminUser.StartFavorites = this.startFavoritesCheck.Checked;
-                AdminUser.MenuTreeFont = FontUtils.ConvertToString(this.NavigatorFont);
+                ContoUser.ConfirmExit = this.confirmExitCheck.Checked;
+                ContoUser.StartWithFavorites = this.startFavoritesCheck.Checked;
+                ContoUser.MenuTreeFont = FontUtils.ConvertToString(this.NavigatorFont);
             }
             else
             {
                 ContoUser.ConfirmExit = confirmExitCheck.Checked;
-                ContoUser.StartFavorites = startFavoritesCheck.Checked;
+                ContoUser.StartWithFavorites = startFavoritesCheck.Checked;
                 ContoUser.MenuTreeFont = FontUtils.ConvertToString(this.NavigatorFont);
                 ContoUser.SetProfileValueAsBool("CheckForUpgrade", this.checkForUpgradeCheck.Checked);
             }
@@ -154,15 +154,15 @@ namespace RalbeRio.Frame
             {
                 if (UseAdminProfile)
                 {
-                    changed = AdminUser.ConfirmExit != this.confirmExitCheck.Checked;
+                    changed = ContoUser.ConfirmExit != this.confirmExitCheck.Checked;
                     if (!changed)
-                        changed = AdminUser.StartFavorites != this.startFavoritesCheck.Checked;
+                        changed = ContoUser.StartWithFavorites != this.startFavoritesCheck.Checked;
                 }
                 else
                 {
                     changed = ContoUser.ConfirmExit != this.confirmExitCheck.Checked;
                     if (!changed)
-                        changed = ContoUser.StartFavorites != this.startFavoritesCheck.Checked;
+                        changed = ContoUser.StartWithFavorites != this.startFavoritesCheck.Checked;
 
                     if (!changed)
                     {

@@ -86,8 +86,8 @@ namespace RalbeRio.Frame
             {
                 // The admin profile stores only these two settings. All other controls keep their
                 // designer defaults and are never saved.
-                confirmExitCheck.Checked = AdminUser.ConfirmExit;
-                navigatorStartWithFavoritesCheck.Checked = AdminUser.StartFavorites;
+                confirmExitCheck.Checked = ContoUser.ConfirmExit;
+                navigatorStartWithFavoritesCheck.Checked = ContoUser.StartWithFavorites;
             }
             else
             {
@@ -159,8 +159,8 @@ namespace RalbeRio.Frame
             UserConfig.ShowSplash = showSplashCheck.Checked;
             if (UseAdminProfile)
             {
-                AdminUser.ConfirmExit = confirmExitCheck.Checked;
-                AdminUser.StartFavorites = navigatorStartWithFavoritesCheck.Checked;
+                ContoUser.ConfirmExit = confirmExitCheck.Checked;
+                ContoUser.StartWithFavorites = navigatorStartWithFavoritesCheck.Checked;
             }
             else
             {
@@ -200,8 +200,8 @@ namespace RalbeRio.Frame
             {
                 if (UseAdminProfile)
                 {
-                    hasChanges = AdminUser.ConfirmExit != confirmExitCheck.Checked;
-                    if (!hasChanges) hasChanges = AdminUser.StartFavorites != navigatorStartWithFavoritesCheck.Checked;
+                    hasChanges = ContoUser.ConfirmExit != confirmExitCheck.Checked;
+                    if (!hasChanges) hasChanges = ContoUser.StartWithFavorites != navigatorStartWithFavoritesCheck.Checked;
                 }
                 else
                 {
@@ -732,8 +732,8 @@ namespace RalbeRio.Frame
         private DevExpress.XtraLayout.LayoutControlItem navigatorStartWithFavoritesLayoutItem;
         private DevExpress.XtraEditors.CheckEdit checkForUpgradeCheck;
         private DevExpress.XtraLayout.LayoutControlItem checkForUpgradeLayoutItem;
-        private Custom.XCSpinEdit galrefenAutomatIntervalSendEdit;
-        private Custom.XCSpinEdit galrefenAutomatIntervalQueryEdit;
+        private Jalsanex.Custom.XCSpinEdit galrefenAutomatIntervalSendEdit;
+        private Jalsanex.Custom.XCSpinEdit galrefenAutomatIntervalQueryEdit;
         private DevExpress.XtraLayout.LayoutControlItem galrefenAutomatIntervalQueryLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem galrefenAutomatIntervalSendLayoutItem;
         private DevExpress.XtraLayout.LayoutControlGroup galrefenAutomatLayoutGroup;
@@ -741,17 +741,17 @@ namespace RalbeRio.Frame
         private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem2;
         private DevExpress.XtraEditors.CheckEdit navigatorExecuteOnDoubleClickCheckEdit;
         private DevExpress.XtraLayout.LayoutControlItem navigatorExecuteOnDoubleClickLayoutControlItem;
-        private Custom.XCSpinEdit navigatorRecentMenuSizeSpinEdit;
+        private Jalsanex.Custom.XCSpinEdit navigatorRecentMenuSizeSpinEdit;
         private DevExpress.XtraLayout.LayoutControlGroup navigatorLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlItem navigatorRecentMenuSizeLayoutControlItem;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private Custom.XCLookUpEdit navigatorRecentVoucherPositionLookUpEdit;
-        private Custom.XCLookUpEdit navigatorRecentMenuPositionLookUpEdit;
-        private Custom.XCLookUpEdit navigatorFavoritesPositionLookUpEdit;
+        private Jalsanex.Custom.XCLookUpEdit navigatorRecentVoucherPositionLookUpEdit;
+        private Jalsanex.Custom.XCLookUpEdit navigatorRecentMenuPositionLookUpEdit;
+        private Jalsanex.Custom.XCLookUpEdit navigatorFavoritesPositionLookUpEdit;
         private DevExpress.XtraLayout.LayoutControlItem navigatorFavoritesPositionLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem navigatorRecentMenuPositionLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem navigatorRecentVoucherPositionLayoutControlItem;
-        private Custom.XCSpinEdit navigatorRecentVoucherSizeSpinEdit;
+        private Jalsanex.Custom.XCSpinEdit navigatorRecentVoucherSizeSpinEdit;
         private DevExpress.XtraLayout.LayoutControlItem navigatorRecentVoucherSizeLayoutControlItem;
         #endregion
     }

@@ -406,5 +406,13 @@ namespace RalbeRio.Frame {
                 return ResourceManager.GetString("VersionLabelUpgradeToolTip", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Enter both the login name and the password..
+        /// </summary>
+        internal static string LoginNameEmpty {
+            get {
+                return ResourceManager.GetString("LoginNameEmpty", resourceCulture);
+            }
+        }
     }
 }

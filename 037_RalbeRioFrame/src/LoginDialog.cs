@@ -217,7 +217,7 @@ namespace RalbeRio.Frame
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = null;
-            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Info;
+            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Medium;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Icon = null;
             this.KeyPreview = true;

@@ -239,12 +239,12 @@ namespace RalbeRio.Frame
 		#endregion
 		private DevExpress.XtraLayout.LayoutControl mainLayoutControl;
 		private DevExpress.XtraLayout.LayoutControlGroup Root;
-		private Custom.XCTextEdit textTextEdit;
+		private Jalsanex.Custom.XCTextEdit textTextEdit;
 		private DevExpress.XtraLayout.LayoutControlItem textTextEditLayoutControlItem;
-		private Custom.XCTextEdit nameTextEdit;
+		private Jalsanex.Custom.XCTextEdit nameTextEdit;
 		private DevExpress.XtraLayout.LayoutControlItem nameTextEditLayoutControlItem;
-		private Custom.XCTextEdit guidTextEdit;
-		private Custom.XCTextEdit pathTextEdit;
+		private Jalsanex.Custom.XCTextEdit guidTextEdit;
+		private Jalsanex.Custom.XCTextEdit pathTextEdit;
 		private DevExpress.XtraLayout.LayoutControlItem pathTextEditLayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlItem guidTextEditLayoutControlItem;
 	}

@@ -75,7 +75,7 @@ namespace Jalsanex.Context
 		public void Log(Exception ex)
 		{
 			System.IO.File.AppendAllText(System.IO.Path.Combine(AppDataFolder, "ErrorLog.txt"),
-				DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine + CreateDetails(ex, false, "Exception:", "InnerException:", true, int.MaxValue) + Environment.NewLine + Environment.NewLine);
+				"Time: " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine + CreateDetails(ex, false, "Exception:", "InnerException:", true, int.MaxValue) + Environment.NewLine + Environment.NewLine);
 		}
 	}
 }

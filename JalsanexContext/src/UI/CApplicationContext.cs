@@ -34,5 +34,14 @@ namespace Jalsanex.Context.UI
 				return folder;
 			}
 		}
+
+		/// <summary>
+		/// The program's error log (ErrorLog.txt in AppDataFolder), where ErrorLog.Log appends and the
+		/// frame's error log viewer reads.
+		/// </summary>
+		public static string LogFileName
+		{
+			get { return Path.Combine(AppDataFolder, "ErrorLog.txt"); }
+		}
 	}
 }

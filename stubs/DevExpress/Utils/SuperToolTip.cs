@@ -9,10 +9,18 @@ namespace DevExpress.Utils
 	{
 		public SuperToolTip()
 		{
-			Items = new List<object>();
+			Items = new ToolTipItemCollection();
 		}
 
-		public List<object> Items { get; private set; }
+		public ToolTipItemCollection Items { get; private set; }
+
+		/// <summary>Replaces the items with the title (when it has a text) and the contents.</summary>
+		public void Setup(SuperToolTipSetupArgs info)
+		{
+			Items.Clear();
+			if (!string.IsNullOrEmpty(info.Title.Text)) Items.Add((object)info.Title);
+			Items.Add((object)info.Contents);
+		}
 
 		public bool IsEmpty { get { return Items.Count == 0; } }
 

@@ -5,6 +5,7 @@ namespace DevExpress.XtraBars
 	{
 		Default = 0,
 		Left = 1,
-		Right = 2
+		Right = 2,
+		Far = Right
 	}
 }

@@ -7,6 +7,7 @@ namespace DevExpress.XtraBars
 		None = 0,
 		Caption = 1,
 		PaintStyle = 2,
-		Width = 4
+		Width = 4,
+		KeyTip = 8
 	}
 }

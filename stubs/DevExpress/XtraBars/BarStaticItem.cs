@@ -13,6 +13,17 @@ namespace DevExpress.XtraBars
 		public int Width { get; set; }
 		public System.Drawing.StringAlignment TextAlignment { get; set; }
 
+		/// <summary>Whether the caption is HTML text (its links raise HyperlinkClick on the status bar).</summary>
+		public new DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; }
+		public DevExpress.Utils.DefaultBoolean AllowFocus { get; set; }
+
+		public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
+
+		internal void RaiseHyperlinkClick(DevExpress.Utils.HyperlinkClickEventArgs e)
+		{
+			HyperlinkClick?.Invoke(this, e);
+		}
+
 		public override ToolStripItem CreateToolbarItem()
 		{
 			var label = new ToolStripLabel(Caption, ImageOptions.GetImage()) { Tag = this };

@@ -13,6 +13,12 @@ namespace DevExpress.XtraSplashScreen
 			return new OverlayWindow(owner, customPainter, null, null);
 		}
 
+		/// <summary>Covers the control with an overlay drawn by the painter.</summary>
+		public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, OverlayWindowCompositePainter overlayWindowPainter)
+		{
+			return new OverlayWindow(owner, overlayWindowPainter, null, null);
+		}
+
 		/// <summary>Covers the control with an overlay in the given colours, drawn by the painter.</summary>
 		public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, bool? fadeIn = null, bool? fadeOut = null, Color? backColor = null,
 			Color? foreColor = null, int? opacity = null, Font font = null, OverlayWindowCompositePainter customPainter = null, Image image = null,

@@ -14,6 +14,7 @@ namespace DevExpress.XtraBars.Ribbon
 		protected internal override void OnItemChanged(BarItem item)
 		{
 			ribbon.ShowItems();
+			ribbon.StatusBar?.ShowItems();
 		}
 	}
 }

@@ -43,6 +43,8 @@ namespace DevExpress.XtraBars.Ribbon
 		public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
 		public BarEditItem SearchEditItem { get; private set; }
 		public int MaxItemId { get; set; }
+		public RibbonStatusBar StatusBar { get; set; }
+		public BarItemLinkCollection QuickToolbarItemLinks { get { return Toolbar.ItemLinks; } }
 		public int OptionsMenuMinWidth { get; set; }
 		public RibbonControlStyle RibbonStyle { get; set; }
 		public bool Minimized { get; set; }

@@ -23,6 +23,7 @@ namespace DevExpress.XtraBars.Ribbon
 		}
 
 		public bool AllowRibbonQAT { get; set; }
+		public RibbonStatusBar StatusBar { get; set; }
 
 		private void ApplyVisibility()
 		{

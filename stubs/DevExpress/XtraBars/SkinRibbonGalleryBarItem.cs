@@ -1,0 +1,36 @@
+// Stand-in for DevExpress type DevExpress.XtraBars.SkinRibbonGalleryBarItem, written from the suite's callers (no registry serves DevExpress).
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Skins;
+using DevExpress.XtraBars.Ribbon;
+
+namespace DevExpress.XtraBars
+{
+	/// <summary>
+	/// The skin chooser: a drop-down of the skins the skin manager knows; choosing one makes it the
+	/// default look and feel's skin. Each skin is a gallery item whose Tag is the skin's name.
+	/// </summary>
+	public class SkinRibbonGalleryBarItem : BarItem
+	{
+		public InRibbonGallery Gallery { get; } = new InRibbonGallery();
+
+		public override ToolStripItem CreateToolbarItem()
+		{
+			var button = new ToolStripDropDownButton(Caption, ImageOptions.GetImage()) { Tag = this };
+			button.DisplayStyle = button.Image != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
+			button.ToolTipText = Caption;
+			foreach (string skinName in SkinManager.Default.SkinNames)
+			{
+				var galleryItem = new GalleryItem(skinName, skinName);
+				var menuItem = new ToolStripMenuItem(skinName, Gallery.DrawItemImage(galleryItem, new Size(32, 32)))
+				{
+					Checked = skinName == UserLookAndFeel.Default.ActiveSkinName
+				};
+				menuItem.Click += (s, e) => UserLookAndFeel.Default.SetSkinStyle((string)galleryItem.Tag);
+				button.DropDownItems.Add(menuItem);
+			}
+			return button;
+		}
+	}
+}
