@@ -19,6 +19,7 @@ namespace Tests.RalbeRioRemotePrint
 	{
 		private readonly string mServer = Jalsanex.Db.ConnectionManager.Server;
 		private readonly int mTimeout = Jalsanex.Db.ConnectionManager.Timeout;
+		private readonly int mRetryCount = Jalsanex.Db.ConnectionManager.RetryCount;
 
 		/// <summary>
 		/// Other tests leave the shared connection settings pointing at hosts that time out slowly;
@@ -28,12 +29,14 @@ namespace Tests.RalbeRioRemotePrint
 		{
 			Jalsanex.Db.ConnectionManager.Server = "127.0.0.1,1";
 			Jalsanex.Db.ConnectionManager.Timeout = 2;
+			Jalsanex.Db.ConnectionManager.RetryCount = 0;
 		}
 
 		public void Dispose()
 		{
 			Jalsanex.Db.ConnectionManager.Server = mServer;
 			Jalsanex.Db.ConnectionManager.Timeout = mTimeout;
+			Jalsanex.Db.ConnectionManager.RetryCount = mRetryCount;
 		}
 
 		private static System.Windows.Forms.Timer Timer(RemotePrintAutomat automat)
