@@ -30,6 +30,9 @@ namespace Tests.RalbeRioRemotePrint
 			Jalsanex.Db.ConnectionManager.Server = "127.0.0.1,1";
 			Jalsanex.Db.ConnectionManager.Timeout = 2;
 			Jalsanex.Db.ConnectionManager.RetryCount = 0;
+			// Settings that an earlier test left cached would let the run go past the database to the
+			// web service; setting the product drops that cache, so the run reads the database first.
+			RalbeRio.Data.SystemProfile.ProductId = RalbeRio.Data.SystemProfile.ProductId;
 		}
 
 		public void Dispose()
