@@ -66,14 +66,43 @@ namespace Tests.RalbeRioRemotePrint
 			while (Worker(automat).IsBusy)
 			{
 				Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "The query run did not end.");
+				((UiThread)SynchronizationContext.Current).Pump();
 				Application.DoEvents();
 				Thread.Sleep(10);
 			}
 		}
 
+		/// <summary>
+		/// The frame's message loop as the worker sees it: completions posted back run on this test's
+		/// thread when it pumps. (Mono's WindowsFormsSynchronizationContext posts to the thread that
+		/// first used it, which under xunit need not be this one.)
+		/// </summary>
+		private sealed class UiThread : SynchronizationContext
+		{
+			private readonly System.Collections.Concurrent.ConcurrentQueue<Tuple<SendOrPostCallback, object>> mPosted =
+				new System.Collections.Concurrent.ConcurrentQueue<Tuple<SendOrPostCallback, object>>();
+
+			public override void Post(SendOrPostCallback d, object state)
+			{
+				mPosted.Enqueue(Tuple.Create(d, state));
+			}
+
+			public override SynchronizationContext CreateCopy()
+			{
+				return this;
+			}
+
+			public void Pump()
+			{
+				Tuple<SendOrPostCallback, object> posted;
+				while (mPosted.TryDequeue(out posted))
+					posted.Item1(posted.Item2);
+			}
+		}
+
 		private static void OnUiThread()
 		{
-			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			SynchronizationContext.SetSynchronizationContext(new UiThread());
 		}
 
 		[Fact]
