@@ -376,6 +376,15 @@ namespace Jalsanex.Util {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Null printer.
+        /// </summary>
+        internal static string PrinterNames_NullPrinter {
+            get {
+                return ResourceManager.GetString("PrinterNames_NullPrinter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Id.
         /// </summary>
         internal static string CustomComboBoxItem_ValueMemberCaption {

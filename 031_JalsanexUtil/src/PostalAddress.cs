@@ -35,6 +35,21 @@ namespace Jalsanex.Util
         }
 
         /// <summary>
+        /// The postal address in lines, as it goes on an envelope or a voucher: with a format its
+        /// placeholders are {0} zip, {1} region, {2} city and {3} street, and "\n" in it starts a new
+        /// line; without one the lines are "city region", "street" and "zip". Empty lines are left out.
+        /// </summary>
+        public static string Make(string format, string zip, string region, string city, string street)
+        {
+            string[] lines;
+            if (!string.IsNullOrWhiteSpace(format))
+                lines = string.Format(format.Replace("\\n", "\n"), zip ?? string.Empty, region ?? string.Empty, city ?? string.Empty, street ?? string.Empty).Split('\n');
+            else
+                lines = new[] { string.Join(" ", new[] { city, region }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s.Trim())), street, zip };
+            return string.Join(Environment.NewLine, lines.Select(l => (l ?? string.Empty).Trim()).Where(l => l.Length > 0));
+        }
+
+        /// <summary>
         /// The street part: with a format its placeholders are {0} district, {1} public place name,
         /// {2} its kind, {3} number, {4} building, {5} stairway, {6} storey and {7} door; without
         /// one the parts that are given are joined by spaces ("Fő utca 1. B 2 3 4").

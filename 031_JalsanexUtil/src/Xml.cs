@@ -33,6 +33,16 @@ namespace Jalsanex.Util
         }
 
         /// <summary>
+        /// Indented XML text for display; text that is not well-formed XML comes back unchanged.
+        /// </summary>
+        public static string PrettyPrint(string xml)
+        {
+            string text;
+            TryFormatToIdented(xml, out text);
+            return text;
+        }
+
+        /// <summary>
         /// Writes a document as indented XML text; an empty document gives an empty text and false.
         /// </summary>
         public static bool TryFormatToIdented(XmlDocument document, out string text)

@@ -1822,10 +1822,7 @@ namespace RalbeRio.Frame
 					{
 						// With the license kept in the main database the license browser opens.
 						// With a separate license server only the license info is shown.
-#if VELVORIA_UI
-						// The licence browser is in part 039 (VelvoRia.UI), which is not built yet.
 						new VelvoRia.UI.LicenseBrowserHandler().Show(null);
-#endif
 					}
 					else
 					{

@@ -18,8 +18,6 @@ using Jalsanex.Db;
 using Jalsanex.Util;
 using Jalsanex.Profile;
 using Jalsanex.Custom;
-using Jalsanex.Custom.UI;
-using Jalsanex.Custom.Configuration;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
@@ -191,7 +189,7 @@ namespace VelvoRia.UI
 					browserGrid.ResumeLayout(false);
 					break;
 				}
-				case RecResults.New:
+				case RecResults.Success:
 				{
 					browserGrid.SuspendLayout();
 					Refill(); // must refill before id resetting because of Id getter
@@ -244,14 +242,14 @@ namespace VelvoRia.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults results = RecResults.New;
+			RecResults results = RecResults.Success;
 
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
 			// The loop walks the visible rows, starting at the focused one, and opens each in
 			// turn. It stops when the user cancels a dialog or the last row is passed.
-			while (results != RecResults.Cancel && rowHandle != GridControl.InvalidRowHandle)
+			while (results != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
 			{
 				VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow row = mainGridView.GetDataRow(rowHandle) as VelvoRia.Browsers.APIUserBrowserDataSet.APIUserRow;
 
@@ -277,7 +275,7 @@ namespace VelvoRia.UI
 				return;
 			
 			// Admin User is logged in?
-			if (AdminUser.LoginState != AdminUser.LoginStates.UserLoggedIn)
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -290,7 +288,7 @@ namespace VelvoRia.UI
 			if (ConfirmRecDelete(recInfo) == false)
 				return;
 
-			RecResults results = RecResults.Nothing;
+			RecResults results = RecResults.Initial;
 
 			try
 			{
@@ -356,9 +354,9 @@ namespace VelvoRia.UI
 
 						    // distinguish results
 						    if (timestamp.IsNull == true)
-							    results = RecResults.NoLongerAvailable;
+							    results = RecResults.Deleted;
 						    else if (timestamp.CompareTo(currentTimestamp) != 0)
-							    results = RecResults.ConcurrencyConflict;
+							    results = RecResults.Changed;
 						    else
 						    {
 							    // delete rec
@@ -396,12 +394,12 @@ namespace VelvoRia.UI
                   }
 
                   // store delete log
-                  if (ContoUser.LoginStates.UserLoggedIn == ContoUser.LoginState && ContoUser.Id > 0)
+                  if (ContoUser.LoginStates.Active == ContoUser.LoginState && ContoUser.Id > 0)
                     RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.APIUser, ContoUser.Id, Connection, sqlTransaction);
                   else
-                    RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.APIUser, RalbeRio.Data.ChangeLog.TypeId.System, Connection, sqlTransaction);
+                    RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.APIUser, RalbeRio.Data.ChangeLog.TypeId.Admin, Connection, sqlTransaction);
 
-						      results = RecResults.Deleted;
+						      results = RecResults.Success;
 						    }
               
 						    // The commit happens only after every step above has succeeded. Any
@@ -414,7 +412,7 @@ namespace VelvoRia.UI
 					    // The transaction is rolled back and the exception rethrown, so the outer
 					    // handlers show the message. The result then stays Nothing.
 					    sqlTransaction.Rollback();
-					    results = RecResults.Nothing;
+					    results = RecResults.Initial;
 					    throw;
 				    }
 				  }

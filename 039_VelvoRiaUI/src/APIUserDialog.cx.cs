@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -165,7 +166,7 @@ internal class APIUserDialogCX: CXDialogBase
             aPIUserTableAdapter.Transaction = transaction;
 
             //Log changes
-            RalbeRio.Data.ChangeLog.StoreTableChangeLog(modifiedData.APIUser, (int)TableType.APIUser, RalbeRio.Data.ChangeLog.TypeId.Modified, connection, transaction);
+            RalbeRio.Data.ChangeLog.StoreTableChangeLog(modifiedData.APIUser, (int)TableType.APIUser, RalbeRio.Data.ChangeLog.TypeId.Admin, connection, transaction);
 
             //Save Deleted
             aPIUserTableAdapter.Update(modifiedData.APIUser.Select(null, null, DataViewRowState.Deleted));

@@ -22,10 +22,10 @@ public class APIUserDialogHandler
     public RecResults InvokeDialog(IWin32Window owner)
     {
         //New Record
-        if (AdminUser.LoginState != AdminUser.LoginStates.UserAccessGranted)
+        if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
         {
             CMessageBox.NoAdminRights(owner);
-            return RecResults.Abort;
+            return RecResults.NoRights;
         }
         // Resets Id and TimeStamp so values left from an earlier call do not carry over into a new
         // record.
@@ -52,7 +52,7 @@ public class APIUserDialogHandler
         // someone else.
         if (TimeStamp.IsNull)
         {
-            return RecResults.Dirty;
+            return RecResults.Deleted;
         }
 
         //RecordChanged
@@ -66,14 +66,14 @@ public class APIUserDialogHandler
 
     private RecResults InvokeDialogPrivate(IWin32Window owner, int id)
     {
-        var result = RecResults.Undefined;
+        var result = RecResults.Initial;
         using (var dialog = new APIUserDialogCX(id))
         {
             var dialogResult = dialog.SafeShowDialog(owner);
             if (dialogResult == DialogResult.OK)
             {
                 Id = dialog.Id;
-                result = RecResults.Saved;
+                result = RecResults.Success;
             }
             else
             {
@@ -81,7 +81,7 @@ public class APIUserDialogHandler
                 // is cancelled.
                 if (dialogResult == DialogResult.Abort)
                 {
-                    result = RecResults.Abort;
+                    result = RecResults.Aborted;
                 }
             }
         }

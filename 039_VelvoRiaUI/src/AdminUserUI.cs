@@ -10,11 +10,11 @@ namespace VelvoRia.UI
   /// <summary>
   /// Keeps prompting while the entered login fails and CanRetry allows another try. The result is
   /// true only when the login dialog was declined; loginResult then holds the previous attempt's
-  /// value, or Ok if no attempt was made.
+  /// value, or Success if no attempt was made.
   /// </summary>
   public static bool Login(IWin32Window owner, out UserLoginResult.Value loginResult)
   {
-   loginResult = UserLoginResult.Value.Ok;
+   loginResult = UserLoginResult.Value.Success;
    bool canRetry;
    do
    {
@@ -22,8 +22,8 @@ namespace VelvoRia.UI
     canRetry = !LoginInputCX.GetLogin(owner, out login);
     if (!canRetry)
     {
-     loginResult = AdminUser.Login(login);
-     if (loginResult != UserLoginResult.Value.Ok)
+     loginResult = ContoUser.Login(Environment.UserName, login);
+     if (loginResult != UserLoginResult.Value.Success)
       CMessageBox.Warning(owner, UserLoginResult.Instance.GetLoginResultMessage(loginResult));
     }
    }
@@ -37,10 +37,10 @@ namespace VelvoRia.UI
   /// </summary>
   public static bool ChangePassword(IWin32Window owner)
   {
-   if (AdminUser.LoginState == AdminUser.LoginStates.Offline)
-    AdminUser.ThrowAdminNotOnline();
+   if (ContoUser.LoginState == ContoUser.LoginStates.Initial)
+    throw new InvalidOperationException("ContoUser is not online.");
    bool succeeded = true;
-   AdminUser.PasswordValidity validity = AdminUser.PasswordValidity.Ok;
+   ContoUser.PasswordValidity validity = ContoUser.PasswordValidity.Valid;
    bool bad;
    do
    {
@@ -48,13 +48,13 @@ namespace VelvoRia.UI
     bad = !PasswordInputCX.GetPassword(owner, out password);
     if (!bad)
     {
-     validity = AdminUser.SetPassword(password);
-     if (validity != AdminUser.PasswordValidity.Ok)
-      CMessageBox.Warning(owner, AdminUser.PasswordValidityMessage(validity));
+     validity = ContoUser.SetPassword(password);
+     if (validity != ContoUser.PasswordValidity.Valid)
+      CMessageBox.Warning(owner, ContoUser.PasswordValidityMessage(validity));
     }
    }
-   while (!bad && validity != AdminUser.PasswordValidity.Ok);
-   if (bad || validity != AdminUser.PasswordValidity.Ok) succeeded = false;
+   while (!bad && validity != ContoUser.PasswordValidity.Valid);
+   if (bad || validity != ContoUser.PasswordValidity.Valid) succeeded = false;
    return succeeded;
   }
 
@@ -63,11 +63,11 @@ namespace VelvoRia.UI
    bool ok;
    // Only the NeedPassword state prompts for a new password. Every other online state counts as
    // success without asking.
-   switch (AdminUser.LoginState)
+   switch (ContoUser.LoginState)
    {
-    case AdminUser.LoginStates.Offline:
-     throw new InvalidOperationException("AdminUser is not online.");
-    case AdminUser.LoginStates.NeedPassword:
+    case ContoUser.LoginStates.Initial:
+     throw new InvalidOperationException("ContoUser is not online.");
+    case ContoUser.LoginStates.NeedPassword:
      CMessageBox.Warning(owner, LocalText.UserNeedPassword);
      ok = ChangePassword(owner);
      break;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace VelvoRia.UI
 {
     partial class CDCSettingsFormCX
@@ -169,7 +170,7 @@ namespace VelvoRia.UI
             // 
             // cDCSettingsBindingSource
             // 
-            this.cDCSettingsBindingSource.DataSource = typeof(RalbeRio.Data.UI.CDCSettings);
+            this.cDCSettingsBindingSource.DataSource = typeof(VelvoRia.CDCSettings);
             // 
             // worksheetWorkerBindingSource
             // 

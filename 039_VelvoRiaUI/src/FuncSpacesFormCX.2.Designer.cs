@@ -33,7 +33,7 @@ namespace VelvoRia.UI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(FuncSpacesFormCX));
-            this.funcSpacesDataSet = new VelvoRia.UI.FuncSpacesDataSet();
+            this.funcSpacesDataSet = new VelvoRia.FuncSpacesDataSet();
             this.funcSpaceBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.funcSpaceTableAdapter =
                 new VelvoRia.FuncSpacesDataSetTableAdapters.FuncSpaceTableAdapter();

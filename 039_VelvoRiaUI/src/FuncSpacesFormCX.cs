@@ -1,3 +1,5 @@
+using Base = Jalsanex.Base;
+using Data = RalbeRio.Data;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -33,7 +35,7 @@ namespace VelvoRia.UI
         {
             dataGrid.SuspendLayout();
 
-            if (AdminUser.LoginState != AdminUser.LoginStates.AUTHENTICATED)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 ReadOnly = true;
             }
@@ -69,7 +71,7 @@ namespace VelvoRia.UI
             foreach (var defaultsRow in mFuncSpaceDataSet.DefaultValues)
             {
                 if (defaultsRow.IsProductIdNull() ||
-                    defaultsRow.ProductId == ProductEnum.NONE ||
+                    defaultsRow.ProductId == 0 ||
                     defaultsRow.ProductId == SystemProfile.ProductId)
                 {
                     if (!funcSpacesDataSet.FuncSpace.Any(x => (x.Name.Equals(defaultsRow.Name,
@@ -180,8 +182,8 @@ namespace VelvoRia.UI
                 // The change log is written before the updates, while the row states still show
                 // what changed, and in the same transaction.
                 ChangeLog.StoreTableChangeLog(newFuncSpacesDataSet.FuncSpace,
-                                              TableType.FUNC_SPACE,
-                                              ChangeLog.TypeId.UPDATE,
+                                              (int)TableType.FuncSpace,
+                                              ChangeLog.TypeId.Admin,
                                               connection,
                                               trans);
 
@@ -236,7 +238,7 @@ namespace VelvoRia.UI
 
         protected override void OnFormChangeLog()
         {
-            Data.UI.ChangeLog.ShowTableChangeLog(TableType.FUNC_SPACE, this);
+            Data.UI.ChangeLog.ShowTableChangeLog(TableType.FuncSpace, this);
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Cloud;
-using Jalsanex.Cloud.JalsanexLicense;
+using Jalsanex.Cloud.CobraLicense;
 using RalbeRio.Data;
 using Jalsanex.Db;
 using Jalsanex.Profile;
@@ -78,7 +78,7 @@ namespace VelvoRia.UI
             //force .NET to skip the 100-continue header
             ServicePointManager.Expect100Continue = false;
             
-            JalsanexLicense jalsanexLicense = new JalsanexLicense();
+            CobraLicense jalsanexLicense = new CobraLicense();
             return jalsanexLicense.GetActivationCode( (int)LicenseReader.ProductCode
                        , LicenseReader.LicenseNr
                        , LicenseReader.Id

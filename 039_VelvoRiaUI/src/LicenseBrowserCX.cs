@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -132,13 +133,13 @@ namespace VelvoRia.UI
                     this.Id = string.Empty;
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Reload:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey(this.colId, mId);
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Saved:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // The dialog may return a different id than it was opened with, for example
@@ -186,12 +187,12 @@ namespace VelvoRia.UI
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResults = RecResults.Saved;
+            RecResults recResults = RecResults.Success;
 
             // Find first row in view
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while ((recResults != RecResults.Cancel) &&
+            while ((recResults != RecResults.Cancelled) &&
                    (rowHandle != GridControl.InvalidRowHandle))
             {
                 Browsers.LicenseBrowserDataSet.LicenseRow row =
@@ -221,7 +222,7 @@ namespace VelvoRia.UI
             }
 
             // Verify operator has admin rights
-            if (AdminUser.LoginState != AdminUser.LoginStates.Administrator)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(this);
                 return;
@@ -234,7 +235,7 @@ namespace VelvoRia.UI
                 return;
             }
 
-            RecResults recResults = RecResults.Failure;
+            RecResults recResults = RecResults.Aborted;
             try
             {
                 using (new WaitOverlay(this, 
@@ -293,7 +294,7 @@ namespace VelvoRia.UI
                                 // Detect change by other user
                                 else if (currentStamp.CompareTo(recTimestamp) != 0)
                                 {
-                                    recResults = RecResults.Reload;
+                                    recResults = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -313,23 +314,23 @@ namespace VelvoRia.UI
                                     // transaction, so a rollback also discards it. It is
                                     // attributed to the operator only when one is logged in with a
                                     // positive id, otherwise to the Win32 type id.
-                                    if ((ContoUser.LoginStates.ContoOperator ==
+                                    if ((ContoUser.LoginStates.Active ==
                                             ContoUser.LoginState) &&
                                             (ContoUser.Id > 0))
                                     {
                                         RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo,
-                                            (int)TableType.License, ContoUser.Id,
+                                            (int)TableType.LicenseInfo, ContoUser.Id,
                                                 cmd.Connection, cmd.Transaction);
                                     }
                                     else
                                     {
                                         RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo,
-                                            (int)TableType.License,
-                                            RalbeRio.Data.ChangeLog.TypeId.Win32,
+                                            (int)TableType.LicenseInfo,
+                                            RalbeRio.Data.ChangeLog.TypeId.Admin,
                                             cmd.Connection, cmd.Transaction);
                                     }
 
-                                    recResults = RecResults.Deleted;
+                                    recResults = RecResults.Success;
                                 }
 
                                 // Committed in every branch, including Deleted and Reload where
@@ -347,7 +348,7 @@ namespace VelvoRia.UI
                             // the outer handlers show the message. The grid is still refilled
                             // afterwards.
                             transaction.Rollback();
-                            recResults = RecResults.Failure;
+                            recResults = RecResults.Aborted;
                             throw;
                         }
                     }
@@ -375,7 +376,7 @@ namespace VelvoRia.UI
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.License, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.LicenseInfo, this);
         }
 
         protected override void PerformApplyFormSetting(string value)
@@ -399,7 +400,7 @@ namespace VelvoRia.UI
         private void ImportBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Importing likewise requires administrator rights.
-            if (AdminUser.LoginState != AdminUser.LoginStates.Administrator)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(this);
                 return;
@@ -480,7 +481,7 @@ namespace VelvoRia.UI
                         // Cancelling leaves licenseId empty, so neither the grid nor the active
                         // licence is reloaded.
                         if (dialog.InvokeDialog(this, key, license) ==
-                            RecResults.Saved)
+                            RecResults.Success)
                         {
                             licenseId = dialog.Id;
                         }
@@ -952,7 +953,7 @@ namespace VelvoRia.UI
             // 
             this.colValidFromEdit.CalendarTimeProperties.Caption.AccessibleDescription = resources.GetString("colValidFromEdit.CalendarTimeProperties.Caption.AccessibleDescription");
             this.colValidFromEdit.CalendarTimeProperties.Caption.AccessibleName = resources.GetString("colValidFromEdit.CalendarTimeProperties.Caption.AccessibleName");
-            this.colValidFromEdit.CalendarTimeProperties.CharacterCasing = ((DevExpress.XtraEditors.Controls.CharacterCasing)(resources.GetObject("colValidFromEdit.CalendarTimeProperties.CharacterCasing")));
+            this.colValidFromEdit.CalendarTimeProperties.CharacterCasing = ((System.Windows.Forms.CharacterCasing)(resources.GetObject("colValidFromEdit.CalendarTimeProperties.CharacterCasing")));
             this.colValidFromEdit.CalendarTimeProperties.ContextImageOptions.Alignment = ((System.Drawing.ContentAlignment)(resources.GetObject("colValidFromEdit.CalendarTimeProperties.ContextImageOptions.Alignment")));
             this.colValidFromEdit.CalendarTimeProperties.ContextImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("colValidFromEdit.CalendarTimeProperties.ContextImageOptions.Image")));
             this.colValidFromEdit.CalendarTimeProperties.ContextImageOptions.ImageIndex = ((int)(resources.GetObject("colValidFromEdit.CalendarTimeProperties.ContextImageOptions.ImageIndex")));
@@ -966,7 +967,7 @@ namespace VelvoRia.UI
             this.colValidFromEdit.CalendarTimeProperties.ContextImageOptions.ToolTipLocation = ((DevExpress.Utils.ToolTipLocation)(resources.GetObject("colValidFromEdit.CalendarTimeProperties.ContextImageOptions.ToolTipLocation")));
             this.colValidFromEdit.CalendarTimeProperties.ContextImageOptions.ToolTipTitle = resources.GetString("colValidFromEdit.CalendarTimeProperties.ContextImageOptions.ToolTipTitle");
             resources.ApplyResources(this.colValidFromEdit.CalendarTimeProperties.DisplayFormat, "colValidFromEdit.CalendarTimeProperties.DisplayFormat");
-            this.colValidFromEdit.CalendarTimeProperties.EditFormat.Format = resources.GetString("colValidFromEdit.CalendarTimeProperties.EditFormat.Format");
+            this.colValidFromEdit.CalendarTimeProperties.EditFormat.Format = (System.IFormatProvider)resources.GetObject("colValidFromEdit.CalendarTimeProperties.EditFormat.Format");
             this.colValidFromEdit.CalendarTimeProperties.EditFormat.FormatString = resources.GetString("colValidFromEdit.CalendarTimeProperties.EditFormat.FormatString");
             this.colValidFromEdit.CalendarTimeProperties.EditValueChangedDelay = ((int)(resources.GetObject("colValidFromEdit.CalendarTimeProperties.EditValueChangedDelay")));
             this.colValidFromEdit.CalendarTimeProperties.ErrorImageOptions.Alignment = ((System.Drawing.ContentAlignment)(resources.GetObject("colValidFromEdit.CalendarTimeProperties.ErrorImageOptions.Alignment")));

@@ -120,7 +120,7 @@ namespace VelvoRia.UI
             aes.Key = key;
             using (var sr = new StringReader(aes.Decrypt(value)))
             {
-                var license = new Data.LicenseDataSet();
+                var license = new RalbeRio.Data.LicenseDataSet();
                 license.ReadXml(sr);
 
                 List<HeadValue> head = new List<HeadValue>();
@@ -140,7 +140,7 @@ namespace VelvoRia.UI
                     {
                         var dateObj = ((System.Data.DataRow)headRow)[column];
                         if (dateObj is Boolean b)
-                            hv.Value = b ? RalbeRio.Util.LocalText.Yes : RalbeRio.Util.LocalText.No;
+                            hv.Value = b ? LocalText.Yes : LocalText.No;
                     }
                     else
                         hv.Value = ((System.Data.DataRow)headRow)[column].ToString();
@@ -180,20 +180,20 @@ namespace VelvoRia.UI
                 licenseValueTableAdapter.Connection = con;
                 licenseValueTableAdapter.Transaction = tran;
 
-                if (Login.ContoUser.LoginState == Login.ContoUser.LoginStates.AuthenticatedNetworkUser &&
-                    Login.ContoUser.Id > 0)
+                if (RalbeRio.Login.ContoUser.LoginState == RalbeRio.Login.ContoUser.LoginStates.Active &&
+                    RalbeRio.Login.ContoUser.Id > 0)
                     RalbeRio.Data.ChangeLog.StoreTableChangeLog(
                         licenseDataSetUpdate.LicenseInfo,
-                        TableType.License,
-                        Login.ContoUser.Id,
+                        (int)TableType.LicenseInfo,
+                        RalbeRio.Login.ContoUser.Id,
                         con,
                         tran
                         );
                 else
                     RalbeRio.Data.ChangeLog.StoreTableChangeLog(
                         licenseDataSetUpdate.LicenseInfo,
-                        TableType.License,
-                        RalbeRio.Data.ChangeLog.TypeId.SqlUser,
+                        (int)TableType.LicenseInfo,
+                        RalbeRio.Data.ChangeLog.TypeId.Admin,
                         con,
                         tran
                         );
@@ -235,7 +235,7 @@ namespace VelvoRia.UI
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.License, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.LicenseInfo, this);
         }
 
         protected override void Dispose(bool disposing)

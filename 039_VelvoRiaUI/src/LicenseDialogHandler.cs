@@ -49,10 +49,10 @@ namespace VelvoRia.UI
 		{
 			// New records need admin rights. TimeStamp stays null because a record that has not
 			// been stored has no version to compare.
-			if (AdminUser.LoginState != AdminUser.LoginStates.Granted)
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(owner);
-				return RecResults.NoAdminRights;
+				return RecResults.NoRights;
 			}
 			this.Id = id;
 			this.TimeStamp = SqlBinary.Null;
@@ -74,11 +74,11 @@ namespace VelvoRia.UI
 			this.TimeStamp = SqlBinary.Null;
 			GetDataById();
 			if (TimeStamp.IsNull)
-				return RecResults.NotFound; // record not found
+				return RecResults.Deleted; // record not found
 			// A null caller timestamp skips the concurrency check. Any difference means the row
 			// changed after the caller loaded it.
 			if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
-				return RecResults.Updated; // record was updated since last time - need refresh
+				return RecResults.Changed; // record was updated since last time - need refresh
 			return InvokeDialogPrivate(owner, id, null);
 		}
 
@@ -88,7 +88,7 @@ namespace VelvoRia.UI
 
 		private RecResults InvokeDialogPrivate(IWin32Window owner, string id, byte[] value)
 		{
-			RecResults res = RecResults.Cancel;
+			RecResults res = RecResults.Cancelled;
 			using (var ld = value == null ? new LicenseDialogCX(id) : new LicenseDialogCX(id, value))
 			{
 				var dialogResult = ld.SafeShowDialog(owner);
@@ -97,10 +97,10 @@ namespace VelvoRia.UI
 					// Id is taken back from the dialog only on OK. On cancel or abort it keeps the
 					// requested id.
 					this.Id = ld.Id;
-					res = RecResults.Ok;
+					res = RecResults.Success;
 				}
 				else if (dialogResult == DialogResult.Abort)
-					res = RecResults.NoAdminRights;
+					res = RecResults.NoRights;
 			}
 			return res;
 		}

@@ -456,5 +456,23 @@ namespace VelvoRia.UI {
                 return ResourceManager.GetString("Yes", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to A kulcs nincs megadva..
+        /// </summary>
+        internal static string APIProviderConfiguration_KeyNotSet {
+            get {
+                return ResourceManager.GetString("APIProviderConfiguration_KeyNotSet", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Az érték nincs megadva..
+        /// </summary>
+        internal static string APIProviderConfiguration_ValueNotSet {
+            get {
+                return ResourceManager.GetString("APIProviderConfiguration_ValueNotSet", resourceCulture);
+            }
+        }
+    
     }
 }

@@ -219,7 +219,7 @@ namespace VelvoRia.UI {
 					? candidates
 					: grants.Where(item => string.Equals(item.grantId, grantId, StringComparison.Ordinal)).ToList();
 				McpGatewayProvisioningDialogHandler handler = new McpGatewayProvisioningDialogHandler();
-				if (handler.InvokeDialog(this, selectableCandidates, grantId, contoUserId) != RecResults.OK)
+				if (handler.InvokeDialog(this, selectableCandidates, grantId, contoUserId) != RecResults.Success)
 					return;
 
 				McpGatewayProvisioningResult result = await mProvisioningService.ProvisionAsync(mCompanyId, handler.Grant, handler.ContoUserId);

@@ -12,7 +12,7 @@ namespace VelvoRia.UI
     {
         public void Show(System.Windows.Forms.IWin32Window owner = null)
         {
-            if (AdminUser.LoginState != AdminUser.LoginStates.Admin)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(owner);
                 return;

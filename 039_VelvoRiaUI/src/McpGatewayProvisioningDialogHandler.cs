@@ -14,10 +14,10 @@ namespace VelvoRia.UI
         public RecResults InvokeDialog(System.Windows.Forms.IWin32Window owner,
             IReadOnlyList<McpGatewayGrantInfo> grants, string grantId, int? contoUserId)
         {
-            if (AdminUser.LoginState != AdminUser.LoginStates.Admin)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(owner);
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
             using (var form = new McpGatewayProvisioningDialogCX(grants, grantId, contoUserId))
@@ -28,14 +28,14 @@ namespace VelvoRia.UI
                 {
                     Grant = form.Grant;
                     ContoUserId = form.ContoUserId;
-                    return RecResults.Saved;
+                    return RecResults.Success;
                 }
 
                 // Abort maps to Canceled; any other non-OK result, such as Cancel, counts as
                 // NotSaved.
                 return result == System.Windows.Forms.DialogResult.Abort
-                    ? RecResults.Canceled
-                    : RecResults.NotSaved;
+                    ? RecResults.Cancelled
+                    : RecResults.Initial;
             }
         }
     }

@@ -142,11 +142,11 @@ namespace VelvoRia.UI
 						Refill();
 						Id = null;
 						break;
-					case RecResults.Concurrence:
+					case RecResults.Changed:
 						Refill();
 						SetPrimaryKey(colId, mId);
 						break;
-					case RecResults.Saved:
+					case RecResults.Success:
 						Refill();
 						Id = dialogHandler.Id;
 						SetPrimaryKey(colId, mId);
@@ -191,10 +191,10 @@ namespace VelvoRia.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults funcResult = RecResults.Saved;
+			RecResults funcResult = RecResults.Success;
 			int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int handle = mainGridView.GetVisibleRowHandle(index);
-			while ((funcResult != RecResults.AllSelected) && (handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+			while ((funcResult != RecResults.Cancelled) && (handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				Browsers.PluginBrowserDataSet.PluginRow row = mainGridView.GetDataRow(handle) as Browsers.PluginBrowserDataSet.PluginRow;
 				if (row != null)
@@ -215,7 +215,7 @@ namespace VelvoRia.UI
 			{
 				return;
 			}
-			if (AdminUser.LoginState != AdminUser.LoginStates.Admin)
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(this);
 				return;
@@ -281,7 +281,7 @@ namespace VelvoRia.UI
 						return;
 					}
 				}
-				RecResults deleteResult = RecResults.NotDeleted;
+				RecResults deleteResult = RecResults.Initial;
 				try
 				{
 					// The overlay is shown only when a window handle exists; a null handle in
@@ -335,7 +335,7 @@ namespace VelvoRia.UI
 										else if (timestamp.CompareTo(originalTimestamp) != 0)
 										{
 											// Timestamp does not match => Concurrence
-											deleteResult = RecResults.Concurrence;
+											deleteResult = RecResults.Changed;
 										}
 										else
 										{
@@ -363,8 +363,8 @@ namespace VelvoRia.UI
 											// The change log is written on the same connection and
 											// transaction, so it is rolled back together with the
 											// delete.
-											RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Plugin, RalbeRio.Data.ChangeLog.TypeId.Delete, cmd.Connection, cmd.Transaction);
-											deleteResult = RecResults.Saved;
+											RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Plugin, RalbeRio.Data.ChangeLog.TypeId.Admin, cmd.Connection, cmd.Transaction);
+											deleteResult = RecResults.Success;
 										}
 										trans.Commit();
 									}
@@ -372,7 +372,7 @@ namespace VelvoRia.UI
 								catch
 								{
 									trans.Rollback();
-									deleteResult = RecResults.NotDeleted;
+									deleteResult = RecResults.Initial;
 									// The exception is thrown again so the outer handlers show the
 									// warning. The result is reset so that NotDeleted is reported.
 									throw;
@@ -405,7 +405,7 @@ namespace VelvoRia.UI
 
 		private void ImportBtn_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (AdminUser.LoginState != AdminUser.LoginStates.Admin)
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(this);
 				return;
@@ -507,7 +507,7 @@ namespace VelvoRia.UI
 									cmd.Parameters.AddWithValue("@Name", importSpaceRow.Name);
 									cmd.Parameters.AddWithValue("@Description", importSpaceRow.Description);
 									cmd.Parameters.AddWithValue("@Allowed", importSpaceRow.Allowed);
-									cmd.Parameters.AddWithValue("@TypeId", (int)FuncSpace.Type.PluginFunction);
+									cmd.Parameters.AddWithValue("@TypeId", RalbeRio.Data.FuncSpaceTypes.Dynamic);
 									cmd.ExecuteNonQuery();
 								}
 							}
@@ -519,7 +519,7 @@ namespace VelvoRia.UI
 						cmd.Parameters.Clear();
 						cmd.Parameters.AddWithValue("@TableId", (int)TableType.Plugin);
 						cmd.Parameters.Add("@UserId", SqlDbType.Int).Value = DBNull.Value;
-						cmd.Parameters.AddWithValue("@TypeId", RalbeRio.Data.ChangeLog.TypeId.Delete);
+						cmd.Parameters.AddWithValue("@TypeId", RalbeRio.Data.ChangeLog.TypeId.Admin);
 						cmd.Parameters.AddWithValue("@Note", changeLogText.ToString());
 						cmd.ExecuteNonQuery();
 						trans.Commit();

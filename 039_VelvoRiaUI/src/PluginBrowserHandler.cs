@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Jalsanex.Base;
-using VelvoRia.UI.Custom;
 
 namespace VelvoRia.UI
 {

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -67,7 +68,7 @@ namespace VelvoRia.UI {
 
         protected override void SafeLoad() {
             // Any state other than logged on leaves the dialog read-only.
-            if (VelvoRia.AdminUser.LoginStates.LoggedOn != AdminUser.LoginState) {
+            if (RalbeRio.Login.ContoUser.LoginStates.Active != RalbeRio.Login.ContoUser.LoginState) {
                 this.ReadOnly = true;
             }
 
@@ -109,7 +110,7 @@ namespace VelvoRia.UI {
                 // The change log is written from the copy before Update runs, while rows still
                 // carry their Deleted state and original values; after Update or AcceptChanges
                 // those states are gone.
-                CoreData.ChangeLog.StoreTableChangeLog(ds.Plugin, (int)CoreData.TableType.Plugin, CoreData.ChangeLog.TypeId.Delete, con, tran);
+                CoreData.ChangeLog.StoreTableChangeLog(ds.Plugin, (int)CoreData.TableType.Plugin, CoreData.ChangeLog.TypeId.Admin, con, tran);
 
                 // Deleted, modified and added rows are sent separately, in that order, all on the
                 // same connection and transaction, so a failure in any batch rolls back the log

@@ -2,7 +2,6 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Profile;
-using VelvoRia.UI.Custom;
 using RalbeRio.Plugin;
 using RalbeRio.Util;
 
@@ -33,11 +32,11 @@ namespace VelvoRia.UI
             // A missing row leaves TimeStamp as SqlBinary.Null, which is read as the plugin having
             // been deleted since the caller loaded it.
             if (TimeStamp.IsNull)
-                return RecResults.RecDeleted;
+                return RecResults.Deleted;
             // A null caller timestamp skips the concurrency check; any other value must match the
             // stored row version exactly, or the record counts as changed by someone else.
             if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
-                return RecResults.RecOccupated;
+                return RecResults.Changed;
 
             return this.InvokeDialogPrivate(owner);
         }
@@ -45,7 +44,7 @@ namespace VelvoRia.UI
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Cancel and any result other than OK or Abort fall through as RecFail.
-            var retRes = RecResults.RecFail;
+            var retRes = RecResults.Initial;
 
             using (var dialog = new PluginDialogCX(Id))
             {
@@ -56,11 +55,11 @@ namespace VelvoRia.UI
                     // The dialog may report a different Id than it was opened with, so the handler
                     // takes it back.
                     Id = dialog.Id;
-                    retRes = RecResults.RecUpdated;
+                    retRes = RecResults.Success;
                 }
                 else if (res == DialogResult.Abort)
                 {
-                    retRes = RecResults.RecErrors;
+                    retRes = RecResults.Aborted;
                 }
             }
 
@@ -69,7 +68,7 @@ namespace VelvoRia.UI
 
         private void GetLicenseDataById()
         {
-            using (var cnn = Db.ConnectionManager.GetSqlConnection())
+            using (var cnn = Jalsanex.Db.ConnectionManager.GetSqlConnection())
             {
                 cnn.Open();
 

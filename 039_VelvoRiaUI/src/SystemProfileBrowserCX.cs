@@ -201,7 +201,7 @@ namespace VelvoRia.UI {
 			}
 
 			switch (res) {
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					// Update the Grid
 					browserGrid.SuspendLayout();
 					Refill();
@@ -210,14 +210,14 @@ namespace VelvoRia.UI {
 					Id = null;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Update:
+				case RecResults.Changed:
 					// Update the Grid
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Insert:
+				case RecResults.Success:
 					// Update the Grid
 					browserGrid.SuspendLayout();
 					Refill();
@@ -264,7 +264,7 @@ namespace VelvoRia.UI {
 			// not Insert.
 			do {
 				res = InvokeDetailDialog(null);
-			} while (res == RecResults.Insert);
+			} while (res == RecResults.Success);
 		}
 
 
@@ -285,14 +285,14 @@ namespace VelvoRia.UI {
 		protected override void OnRecOpenMultiCommand() {
 			// This starts as Insert only so the loop body runs at least once; any result other
 			// than Cancel moves on to the next row.
-			RecResults res = RecResults.Insert;
+			RecResults res = RecResults.Success;
 			// Get the visual and actual index of the focused row
 			int ix = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			// The walk goes by visible index, so it follows the current sort and filter. It starts
 			// at the focused row and runs to the last visible row.
 			int handle = mainGridView.GetVisibleRowHandle(ix);
 			// Process all selected rows
-			while (res != RecResults.Cancel && handle != GridControl.InvalidRowHandle) {
+			while (res != RecResults.Cancelled && handle != GridControl.InvalidRowHandle) {
 				SystemProfileBrowserDataSet.SystemProfileRow row = mainGridView.GetDataRow(handle) as SystemProfileBrowserDataSet.SystemProfileRow;
 				if (row != null) {
 					string id = row.Id;
@@ -315,7 +315,7 @@ namespace VelvoRia.UI {
 		/// Shows the "Change Log"
 		/// </summary>
 		protected override void OnFormChangeLog() {
-			ChangeLog.ShowTableChangeLog(TableType.SystemProfile, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemProfile, this);
 		}
 
 		#endregion Form

@@ -26,7 +26,7 @@ namespace VelvoRia.UI
 
 		protected override void SafeLoad()
 		{
-			if (AdminUser.LoginState != AdminUser.LoginStates.Admin)
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				ReadOnly = true;
 			}
@@ -208,7 +208,7 @@ namespace VelvoRia.UI
 
 				// The change log is written before the updates, inside the same transaction, so a
 				// failed update also rolls back its log entry.
-				RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSet.SystemProfile, (int)TableType.SystemProfileId, RalbeRio.Data.ChangeLog.TypeId.Edit, conn, trans);
+				RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSet.SystemProfile, (int)TableType.SystemProfile, RalbeRio.Data.ChangeLog.TypeId.Admin, conn, trans);
 
 				// Updates run in the order deleted, modified, added, each with its own row
 				// selection.
@@ -294,7 +294,7 @@ namespace VelvoRia.UI
 
 		protected override void OnFormChangeLog()
 		{
-			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemProfileId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemProfile, this);
 		}
 	}
 }

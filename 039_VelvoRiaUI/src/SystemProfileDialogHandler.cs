@@ -4,7 +4,6 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using Jalsanex.Db;
 using Jalsanex.Util;
-using Cobra.Var;
 
 using System;
 using System.Windows.Forms;
@@ -53,8 +52,8 @@ namespace VelvoRia.UI
         // found".
         TimeStamp = SqlBinary.Null;
         GetDataById();
-        if (TimeStamp.IsNull) { return RecResults.NotFound; }
-        else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) { return RecResults.Obsolete; }
+        if (TimeStamp.IsNull) { return RecResults.Deleted; }
+        else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) { return RecResults.Changed; }
         else { return InvokeDialogPrivate(owner); }
       }
     }
@@ -78,7 +77,7 @@ namespace VelvoRia.UI
     /// </summary>
     RecResults InvokeDialogPrivate(IWin32Window owner)
     {
-      RecResults invokeResult = RecResults.Exception;
+      RecResults invokeResult = RecResults.Initial;
       using (SystemProfileDialogCX propDlg = new SystemProfileDialogCX(Id))
       {
         DialogResult dlgResult = propDlg.SafeShowDialog(owner);
@@ -86,9 +85,9 @@ namespace VelvoRia.UI
         {
           // The dialog may have created a new record, so the Id is taken back from it.
           Id = propDlg.Id;
-          invokeResult = RecResults.CanReload;
+          invokeResult = RecResults.Success;
         }
-        else if(dlgResult == DialogResult.Abort) { invokeResult  = RecResults.DatabaseError; }
+        else if(dlgResult == DialogResult.Abort) { invokeResult  = RecResults.Aborted; }
       }
       return invokeResult;
     }

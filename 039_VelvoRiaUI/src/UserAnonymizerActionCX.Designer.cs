@@ -2,7 +2,6 @@
 
 using Jalsanex.Custom;
 using Jalsanex.Profile;
-using Cobra.Var;
 
 using System;
 using System.Data;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace VelvoRia.UI
 {
   partial class UserBrowserCX

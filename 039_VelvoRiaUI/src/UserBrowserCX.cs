@@ -21,6 +21,7 @@ using System.Xml.Serialization;
 
 namespace VelvoRia.UI
 {
+    using UserBrowserSettings = VelvoRia.Browsers.UserBrowserSettings;
   internal partial class UserBrowserCX : CXBrowserBase
   {
     #region Properties
@@ -105,7 +106,7 @@ namespace VelvoRia.UI
       #region rights
 
       // Normál felhasználó csak a saját loginnevét és jelszavát tudja módosítani
-      if (AdminUser.LoginState != AdminUser.LoginStates.RootAccess)
+      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
       {
         colLoginName.Visible = false;
         colLoginName.OptionsColumn.ShowInCustomizationForm = false;
@@ -200,13 +201,13 @@ namespace VelvoRia.UI
       RecResults result = handler.InvokeDialog(this, id, dataRowTimestamp);
       switch (result)
       {
-        case RecResults.Del:
+        case RecResults.Deleted:
           browserGrid.SuspendLayout();
           Refill();
           Id = 0;
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Mod:
+        case RecResults.Changed:
           browserGrid.SuspendLayout();
           Refill();
           SetPrimaryKey(colId, mId);
@@ -214,7 +215,7 @@ namespace VelvoRia.UI
           break;
         // Dup means a new record was saved. The new id comes from the handler so focus moves to
         // it.
-        case RecResults.Dup:      // Új rekord
+        case RecResults.Success:      // Új rekord
           browserGrid.SuspendLayout();
           Refill();
           Id = handler.Id;
@@ -262,7 +263,7 @@ namespace VelvoRia.UI
       do
       {
         result = InvokeDetailDialog(0);
-      } while (result == RecResults.Dup);
+      } while (result == RecResults.Success);
     }
 
     protected override void OnRecOpenCommand()
@@ -278,12 +279,12 @@ namespace VelvoRia.UI
     {
       // Starting from Dup makes the loop run at least once. Exit from any dialog stops the walk
       // through the visible rows.
-      RecResults result = RecResults.Dup;
+      RecResults result = RecResults.Success;
 
       int focusedVisibleRowHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int visibleRowHandle = mainGridView.GetVisibleRowHandle(focusedVisibleRowHandle);
 
-      while (result != RecResults.Exit && visibleRowHandle != GridControl.InvalidRowHandle)
+      while (result != RecResults.Cancelled && visibleRowHandle != GridControl.InvalidRowHandle)
       {
         UserBrowserDataSet.ContoUserRow row = mainGridView.GetDataRow(visibleRowHandle) as UserBrowserDataSet.ContoUserRow;
         if (row != null)
@@ -312,7 +313,7 @@ namespace VelvoRia.UI
       // the row being deleted.
       int avatarId = AvatarId;
 
-      if (AdminUser.LoginState != AdminUser.LoginStates.RootAccess)
+      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
       {
         CMessageBox.NoRights(this, null);
         return;
@@ -321,13 +322,13 @@ namespace VelvoRia.UI
       string formRefInfo = GetCurrentRecInfo();
       if (!ConfirmRecDelete(formRefInfo)) return;
 
-      RecResults result = RecResults.Noth;
+      RecResults result = RecResults.Initial;
 
       try
       {
         using (new WaitOverlay(this, WaitBox.WaitMsgDelete))
         {
-          using (new Db.LocalOpen(Connection))
+          using (new Jalsanex.Db.LocalOpen(Connection))
           {
             // The delete runs in one transaction: the row's current timestamp is re-read and
             // compared with the one loaded into the grid, so a row changed or removed since the
@@ -369,11 +370,11 @@ namespace VelvoRia.UI
                 // and the transaction commits empty.
                 if (readTimestamp.IsNull)
                 {
-                  result = RecResults.Del;
+                  result = RecResults.Deleted;
                 }
                 else if (readTimestamp.CompareTo(originalTimestamp) != 0)
                 {
-                  result = RecResults.Mod;
+                  result = RecResults.Changed;
                 }
                 else
                 {
@@ -389,10 +390,10 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
 
                   // The change log entry is written on the same connection and transaction, so a
                   // rolled-back delete leaves no log record.
-                  RalbeRio.Data.ChangeLog.StoreTableDeleteLog(formRefInfo, 25, RalbeRio.Data.ChangeLog.TypeId.Delete, sqlCmd.Connection, sqlCmd.Transaction);
+                  RalbeRio.Data.ChangeLog.StoreTableDeleteLog(formRefInfo, 25, RalbeRio.Data.ChangeLog.TypeId.Admin, sqlCmd.Connection, sqlCmd.Transaction);
 
                   // Dup here signals a completed delete to ShowRecDeleteResult.
-                  result = RecResults.Dup;
+                  result = RecResults.Success;
                 }
 
                 transaction.Commit();
@@ -401,7 +402,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
             catch
             {
               transaction.Rollback();
-              result = RecResults.Noth;
+              result = RecResults.Initial;
               throw;
             }
           }

@@ -6,6 +6,7 @@ using VelvoRia.Browsers;
 
 namespace VelvoRia.UI
 {
+    using UserBrowserSettings = VelvoRia.Browsers.UserBrowserSettings;
     /// <summary>
     /// Id is passed in and read back. Only an OK result from ShowDialog updates Id and FullName;
     /// any other result leaves them unchanged.

@@ -1,7 +1,6 @@
 #region Using directives
 
 using Jalsanex.Custom;
-using Cobra.Var;
 
 using System;
 using System.ComponentModel;

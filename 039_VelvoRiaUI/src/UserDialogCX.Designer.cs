@@ -321,7 +321,7 @@ namespace VelvoRia.UI
             // 
             resources.ApplyResources(this.stateTimeLabel, "stateTimeLabel");
             this.stateTimeLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.contoUserBindingSource, "StateTime", true));
-            this.stateTimeLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.Pattern;
+            this.stateTimeLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfCustom;
             this.stateTimeLabel.DisplayPattern = "g";
             this.stateTimeLabel.Name = "stateTimeLabel";
             this.stateTimeLabel.StyleController = this.layoutControl;
@@ -511,7 +511,7 @@ namespace VelvoRia.UI
             // 
             resources.ApplyResources(this.lastLoginSuccessLabel, "lastLoginSuccessLabel");
             this.lastLoginSuccessLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.contoUserLoginBindingSource, "LastLoginSuccess", true));
-            this.lastLoginSuccessLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.Pattern;
+            this.lastLoginSuccessLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfCustom;
             this.lastLoginSuccessLabel.DisplayPattern = "g";
             this.lastLoginSuccessLabel.Name = "lastLoginSuccessLabel";
             this.lastLoginSuccessLabel.StyleController = this.layoutControl;
@@ -525,7 +525,7 @@ namespace VelvoRia.UI
             // 
             resources.ApplyResources(this.lastLoginAttemptLabel, "lastLoginAttemptLabel");
             this.lastLoginAttemptLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.contoUserLoginBindingSource, "LastLoginAttempt", true));
-            this.lastLoginAttemptLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.Pattern;
+            this.lastLoginAttemptLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfCustom;
             this.lastLoginAttemptLabel.DisplayPattern = "g";
             this.lastLoginAttemptLabel.Name = "lastLoginAttemptLabel";
             this.lastLoginAttemptLabel.StyleController = this.layoutControl;

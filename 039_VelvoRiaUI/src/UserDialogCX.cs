@@ -18,6 +18,7 @@ namespace VelvoRia.UI
     using Jalsanex.Base;
     using Jalsanex.Custom;
     using RalbeRio.Data;
+    using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
     internal partial class UserDialogCX : CXDialogBase
     {
@@ -95,7 +96,7 @@ namespace VelvoRia.UI
                 row.Id = -1;
                 row.FullName = string.Empty;
                 row.LoginName = string.Empty;
-                row.State = (int)CUserStatus.Status.New;
+                row.State = (int)RalbeRio.Login.UserStatus.Value.Active;
                 row.GALREFENObserver = false;
                 row.Anonymized = false;
                 userDataSet.ContoUser.AddContoUserRow(row);
@@ -127,7 +128,7 @@ namespace VelvoRia.UI
                     if (!userDataSet.FuncSpace.Any(x => x.Name.Equals(defaultValuesRow.Name, StringComparison.InvariantCultureIgnoreCase)))
                     {
                         UserDataSet.FuncSpaceRow newFuncSpaceRow = userDataSet.FuncSpace.NewFuncSpaceRow();
-                        newFuncSpaceRow.TypeId = (int)FuncSpace.TypeId.Function;
+                        newFuncSpaceRow.TypeId = RalbeRio.Data.FuncSpaceTypes.Static;
                         newFuncSpaceRow.Name = defaultValuesRow.Name;
                         newFuncSpaceRow.Allowed = defaultValuesRow.Allowed;
                         newFuncSpaceRow.Description = defaultValuesRow.Description;
@@ -254,7 +255,7 @@ namespace VelvoRia.UI
                             avatarId = id;
 
                     // write change log
-                    ChangeLog.StoreRecordChangeLog(changeLogData, avatarId, ChangeLog.TypeId.Save, upCon, transaction);
+                    ChangeLog.StoreRecordChangeLog(changeLogData, avatarId, ChangeLog.TypeId.Admin, upCon, transaction);
 
                     transaction.Commit();
 

@@ -38,10 +38,10 @@ namespace VelvoRia.UI
         {
             // Only the Admin login state may open the editor. Any other state shows the no-rights
             // message and returns Error, and leaves Id and TimeStamp as they were.
-            if (AdminUser.LoginState != AdminUser.LoginStates.Admin)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Error;
+                return RecResults.NoRights;
             }
 
             // Clearing values left by an earlier call makes the dialog start a new record rather
@@ -63,10 +63,10 @@ namespace VelvoRia.UI
                 return InvokeDialog(owner);
             }
 
-            if (AdminUser.LoginState != AdminUser.LoginStates.Admin)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Error;
+                return RecResults.NoRights;
             }
 
             // TimeStamp is cleared before the lookup because GetUserDataById only sets it when a
@@ -83,7 +83,7 @@ namespace VelvoRia.UI
             if (TimeStamp.IsNull)
             {
                 // Nincs ilyen rekord.
-                res = RecResults.NotFound;
+                res = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
@@ -104,7 +104,7 @@ namespace VelvoRia.UI
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Any dialog result other than OK or Abort counts as Canceled.
-            RecResults res = RecResults.Canceled;
+            RecResults res = RecResults.Cancelled;
 
             using (UserDialogCX cx = new UserDialogCX(this.Id))
             {
@@ -116,11 +116,11 @@ namespace VelvoRia.UI
                     // gets the Id the dialog reports.
                     Id = cx.Id;
 
-                    res = RecResults.Saved;
+                    res = RecResults.Success;
                 }
                 else if (userRes == DialogResult.Abort)
                 {
-                    res = RecResults.Error;
+                    res = RecResults.Aborted;
                 }
             }
 

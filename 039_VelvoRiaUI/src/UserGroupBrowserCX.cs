@@ -14,6 +14,7 @@ using VelvoRia.Browsers.UserGroupBrowserDataSetTableAdapters;
 
 namespace VelvoRia.UI
 {
+    using UserGroupBrowserDataSet = VelvoRia.Browsers.UserGroupBrowserDataSet;
 	internal class UserGroupBrowserCX : CXBrowserBase
 	{
         private int mId = 0;
@@ -111,7 +112,7 @@ namespace VelvoRia.UI
 			switch (result)
 			{
 				// After a plain save the kept id is reset to 0, so focus is not restored to a row.
-				case RecResults.Saved:
+				case RecResults.Deleted:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					this.Id = 0;
@@ -123,7 +124,7 @@ namespace VelvoRia.UI
 					this.SetPrimaryKey(this.colId, this.mId);
                     this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.SavedAndNew:
+				case RecResults.Success:
                     this.browserGrid.SuspendLayout();
 					this.Refill();
 					// The dialog reports the id of the record it just saved, and focus moves to
@@ -164,7 +165,7 @@ namespace VelvoRia.UI
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (this.InvokeDetailDialog(0) == RecResults.SavedAndNew) ;
+			while (this.InvokeDetailDialog(0) == RecResults.Success) ;
 		}
 
 		protected override void OnRecOpenCommand()
@@ -180,10 +181,10 @@ namespace VelvoRia.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.SavedAndNew;
+			RecResults result = RecResults.Success;
 			int handleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandle = this.mainGridView.GetVisibleRowHandle(handleIndex);
-            while (result != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 UserGroupBrowserDataSet.UserGroupRow dataRow = this.mainGridView.GetDataRow(rowHandle) as UserGroupBrowserDataSet.UserGroupRow;
                 if (dataRow != null)
@@ -207,7 +208,7 @@ namespace VelvoRia.UI
 				return;
 			
 			// Only an administrator login may delete.
-			if (AdminUser.LoginState != AdminUser.LoginStates.Administrator )
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active )
 			{
 				CMessageBox.NoRights(this, null);
 				return;
@@ -215,7 +216,7 @@ namespace VelvoRia.UI
 			string txt = GetCurrentRecInfo();
 			if (!base.ConfirmRecDelete(txt))
 				return;
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -275,11 +276,11 @@ namespace VelvoRia.UI
 								cmd.ExecuteNonQuery();
 
 									// System Log
-                                ChangeLog.StoreTableDeleteLog(txt, (int)TableType.UserGroup, ChangeLog.TypeId.Delete, cmd.Connection, cmd.Transaction);
+                                ChangeLog.StoreTableDeleteLog(txt, (int)TableType.UserGroup, ChangeLog.TypeId.Admin, cmd.Connection, cmd.Transaction);
 									// A successful delete is reported as SavedAndNew. The log
 									// entry is written in the same transaction, so it is kept only
 									// when the delete commits.
-									result = RecResults.SavedAndNew;
+									result = RecResults.Success;
 								}
 								trans.Commit();
 							}
@@ -290,7 +291,7 @@ namespace VelvoRia.UI
 							// together, and the exception is rethrown so the outer handlers can
 							// show it.
 							trans.Rollback();
-							result = RecResults.Error;
+							result = RecResults.Initial;
 							throw;
 						}
 					}

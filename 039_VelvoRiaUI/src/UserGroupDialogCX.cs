@@ -188,7 +188,7 @@ namespace VelvoRia.UI {
                 // The log entry is written on the same connection and transaction, so it is rolled
                 // back together with the data if any later step fails.
                 RalbeRio.Data.ChangeLog.StoreTableChangeLog(log.ToString(), (int)TableType.UserGroup, 0,
-                                              RalbeRio.Data.ChangeLog.TypeId.Local, connection, transaction);
+                                              RalbeRio.Data.ChangeLog.TypeId.Admin, connection, transaction);
                 // delete removed
                 this.groupFuncRightTableAdapter.Update(dataSet.GroupFuncRight.Select(null, null, DataViewRowState.Deleted));
                 this.groupDataRightTableAdapter.Update(dataSet.GroupDataRight.Select(null, null, DataViewRowState.Deleted));
@@ -228,9 +228,9 @@ namespace VelvoRia.UI {
 
         protected override bool HasChanges() {
             // Ends pending cell and field edits so values still in an editor count as changes.
-            this.userGroupBindingSource.EndEditBinding();
-            this.fGroupDataRightUserGroupBindingSource.EndEditBinding();
-            this.fGroupFuncRightUserGroupBindingSource.EndEditBinding();
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.userGroupBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fGroupDataRightUserGroupBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fGroupFuncRightUserGroupBindingSource);
 
             return this.userGroupDataSet.HasChanges();
         }

@@ -22,10 +22,10 @@ namespace VelvoRia.UI
         {
             // Rights are checked first, so a user who is not logged in as admin never reaches the
             // dialog.
-            if (AdminUser.LoginState != AdminUser.LoginStates.LoggedIn)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.No_Rights;
+                return RecResults.NoRights;
             }
 
             // Id 0 opens the dialog on a new group instead of the one from a previous call.
@@ -43,10 +43,10 @@ namespace VelvoRia.UI
                 return InvokeDialog(owner);
             }
 
-            if (AdminUser.LoginState != AdminUser.LoginStates.LoggedIn)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.No_Rights;
+                return RecResults.NoRights;
             }
 
             Id = id;
@@ -58,12 +58,12 @@ namespace VelvoRia.UI
             // Id no longer exists?
             if (TimeStamp.IsNull)
             {
-                return RecResults.Not_Found;
+                return RecResults.Deleted;
             }
 
             // is the record unchanged?
             if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
-                return RecResults.Duplicate;
+                return RecResults.Changed;
 
             // Reached only when the caller passed no timestamp or one equal to the stored row
             // version, so a group changed by someone else is never opened for editing.
@@ -73,7 +73,7 @@ namespace VelvoRia.UI
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // default return value
-            var DialogHandlerResult = RecResults.Cancel;
+            var DialogHandlerResult = RecResults.Cancelled;
 
             using (var Form = new UserGroupDialogCX(Id))
             {
@@ -88,7 +88,7 @@ namespace VelvoRia.UI
                 }
                 else if (FormResult == DialogResult.Abort)
                 {
-                    DialogHandlerResult = RecResults.No_Rights;
+                    DialogHandlerResult = RecResults.NoRights;
                 }
             }
 

@@ -154,14 +154,14 @@ namespace VelvoRia.UI
 
                 // mId still holds the id read before the dialog opened, so the same record is
                 // refocused after reloading its newer version.
-                case RecResults.Conflict:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Saved:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The dialog reports the record's id, which for a new insert is the id the
@@ -205,7 +205,7 @@ namespace VelvoRia.UI
 
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.Saved) { };
+            while (InvokeDetailDialog(0) == RecResults.Success) { };
         }
 
         protected override void OnRecOpenCommand()
@@ -219,7 +219,7 @@ namespace VelvoRia.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Saved;
+            RecResults result = RecResults.Success;
 
             // The walk follows visible rows, so it keeps the user's current filter and sort order.
             // It starts at the focused row and ends after the last visible row or when a dialog
@@ -227,7 +227,7 @@ namespace VelvoRia.UI
             int focusedVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int gridRowHandle = mainGridView.GetVisibleRowHandle(focusedVisibleIndex);
 
-            while (result != RecResults.Stop && gridRowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && gridRowHandle != GridControl.InvalidRowHandle)
             {
                 WorkGroupBrowserDataSet.WorkGroupRow row = mainGridView.GetDataRow(gridRowHandle) as WorkGroupBrowserDataSet.WorkGroupRow;
                 if (row != null)
@@ -256,7 +256,7 @@ namespace VelvoRia.UI
 
             // Check security
 
-            if (AdminUser.LoginState != AdminUser.LoginStates.Authorized)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(this, null);
                 return;
@@ -269,7 +269,7 @@ namespace VelvoRia.UI
 
             // Delete
 
-            RecResults result = RecResults.Unknown;
+            RecResults result = RecResults.Initial;
             try
             {
                 using (new WaitOverlay(this, WaitBox.WaitMsgDelete))
@@ -321,7 +321,7 @@ namespace VelvoRia.UI
                             }
                             else if (timestampCurrent.CompareTo(timestamp) != 0)
                             {
-                                result = RecResults.Conflict;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -336,8 +336,8 @@ namespace VelvoRia.UI
                                 cmd.ExecuteNonQuery();
                                 // The log entry uses the same connection and transaction, so the
                                 // delete and its log entry commit or roll back together.
-                                ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.WorkGroup, ChangeLog.TypeId.Change, cmd.Connection, cmd.Transaction);
-                                result = RecResults.Saved;
+                                ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.WorkGroup, ChangeLog.TypeId.Admin, cmd.Connection, cmd.Transaction);
+                                result = RecResults.Success;
                             }
 
                             // Return success
@@ -349,7 +349,7 @@ namespace VelvoRia.UI
                         // The rollback happens before the exception is rethrown. The outer
                         // handlers then show the error, and result stays Unknown.
                         trans.Rollback();
-                        result = RecResults.Unknown;
+                        result = RecResults.Initial;
                         throw;
                     }
                 }

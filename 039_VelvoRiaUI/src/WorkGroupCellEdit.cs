@@ -99,8 +99,8 @@ namespace VelvoRia.UI
 
             // When the client profile asks for a focused colour, it replaces the cell's back
             // colour while editing.
-            if (Profile.ClientProfile.UseFocusedColor)
-                this.BackColor = Profile.ClientProfile.FocusedColor;
+            if (Jalsanex.Profile.ClientProfile.UseFocusedColor)
+                this.BackColor = Jalsanex.Profile.ClientProfile.FocusedColor;
             else
                 this.BackColor = dataGridViewCellStyle.BackColor;
 

@@ -74,7 +74,7 @@ namespace VelvoRia.UI
         {
             // Anyone who is not a supervisor gets a read-only dialog. The name field and both
             // grids are locked as well as the form.
-            if (AdminUser.LoginState != AdminUser.LoginStates.Supervisor)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 this.ReadOnly = true;
                 this.nameEdit.Properties.ReadOnly = true;
@@ -191,7 +191,7 @@ namespace VelvoRia.UI
                 // The change log is built from the copy before any Update call, while its rows
                 // still carry their Added, Modified and Deleted states. It is stored in the same
                 // transaction, so it is committed or rolled back together with the data.
-                ChangeLog.StoreTableChangeLog(changeLog.ToString(), (int)TableType.WorkGroup, 0, ChangeLog.TypeId.Edit, cnn, tr);
+                ChangeLog.StoreTableChangeLog(changeLog.ToString(), (int)TableType.WorkGroup, 0, ChangeLog.TypeId.Admin, cnn, tr);
 
                 // Controller und Operators nur Löschen: Die WorkGroup-ID ist der PrimaryKey
                 this.workGroupControllerTableAdapter.Update(dataSet.WorkGroupController.Select(null, null, DataViewRowState.Deleted));

@@ -45,7 +45,7 @@ namespace VelvoRia.UI
         {
             // Without an OK admin login the dialog for a new work group is not shown, and the
             // caller gets Aborted.
-            if (AdminUser.LoginState != AdminUser.LoginStates.OK)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(owner);
                 return Aborted;
@@ -76,9 +76,9 @@ namespace VelvoRia.UI
             this.TimeStamp = SqlBinary.Null;
             this.GetWorkGroupDataById();
             // Checked in this order: a missing row gives Deleted; a non-null caller timestamp that
-            // differs from the stored one gives BrokenTransaction; a null caller timestamp skips
+            // differs from the stored one gives Changed; a null caller timestamp skips
             // the version check. The dialog opens only when both checks pass.
-            return this.TimeStamp.IsNull ? Deleted : !timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0 ? BrokenTransaction : this.InvokeDialogPrivate(owner);
+            return this.TimeStamp.IsNull ? Deleted : !timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0 ? Changed : this.InvokeDialogPrivate(owner);
         }
 
         /// <summary>

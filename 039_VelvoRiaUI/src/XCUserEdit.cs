@@ -9,6 +9,7 @@ using System.ComponentModel;
 
 namespace VelvoRia.UI
 {
+    using UserBrowserSettings = VelvoRia.Browsers.UserBrowserSettings;
     /// <summary>
     /// XtraGrid-be integrálható felhasználó szerkesztető Custom Edit vezérlő.
     /// </summary>

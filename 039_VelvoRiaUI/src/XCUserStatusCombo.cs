@@ -16,6 +16,7 @@ using System.Reflection;
 
 namespace VelvoRia.UI
 {
+    using UserStatus = RalbeRio.Login.UserStatus;
     /// <summary>
     /// Jalsanex specifikus beégetett felhasználói állapot mező.
     /// </summary>

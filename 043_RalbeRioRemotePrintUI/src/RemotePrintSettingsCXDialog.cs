@@ -50,10 +50,10 @@ namespace RalbeRio.RemotePrint.UI
     private DevExpress.XtraLayout.LayoutControlItem defaultChannelLayoutItem;
     private RemotePrintSettingsLookupDataSet remotePrintSettingsLookupDataSet;
     private BindingSource channelBindingSource;
-    private Conto.RemotePrint.RemotePrintSettingsLookupDataSetTableAdapters.ChannelTableAdapter channelTableAdapter;
+    private RalbeRio.RemotePrint.RemotePrintSettingsLookupDataSetTableAdapters.ChannelTableAdapter channelTableAdapter;
     private BindingSource systemDefaultBindingSource;
-    private Conto.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintSettingsTableAdapter remotePrintSettingsTableAdapter;
-    private Conto.RemotePrint.RemotePrintSettingsDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
+    private RalbeRio.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintSettingsTableAdapter remotePrintSettingsTableAdapter;
+    private RalbeRio.RemotePrint.RemotePrintSettingsDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
     private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
     private DevExpress.XtraLayout.LayoutControlGroup contactLayoutControlGroup;
     private DevExpress.XtraLayout.LayoutControlGroup licenseLayoutControlGroup;
@@ -64,7 +64,7 @@ namespace RalbeRio.RemotePrint.UI
     private DevExpress.XtraGrid.Views.Grid.GridView contactGridView;
     private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
     private BindingSource remotePrintTableTypeContactBindingSource;
-    private Conto.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintTableTypeContactTableAdapter remotePrintTableTypeContactTableAdapter;
+    private RalbeRio.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintTableTypeContactTableAdapter remotePrintTableTypeContactTableAdapter;
     private DevExpress.XtraGrid.Columns.GridColumn colTableTypeId;
     private RepositoryItemXCLookUpEdit tableTypeIdLookUpEdit;
     private DevExpress.XtraGrid.Columns.GridColumn colName;
@@ -381,9 +381,9 @@ namespace RalbeRio.RemotePrint.UI
     {
       if (!ReadOnly)
       {
-        BindingSourceHelper.EndEditBinding(settingsBindingSource);
-        BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
-        BindingSourceHelper.EndEditBinding(remotePrintTableTypeContactBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(settingsBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(remotePrintTableTypeContactBindingSource);
         return remotePrintSettingsDataSet.HasChanges() || mValidity != DataValidity.Value.Valid;
       }
 

@@ -61,10 +61,10 @@ namespace RalbeRio.RemotePrint.UI
         private LayoutControlItem defaultChannelLayoutItem;
         private RemotePrintSettingsLookupDataSet remotePrintSettingsLookupDataSet;
         private BindingSource channelBindingSource;
-        private Conto.RemotePrint.RemotePrintSettingsLookupDataSetTableAdapters.ChannelTableAdapter channelTableAdapter;
+        private RalbeRio.RemotePrint.RemotePrintSettingsLookupDataSetTableAdapters.ChannelTableAdapter channelTableAdapter;
         private BindingSource systemDefaultBindingSource;
-        private Conto.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintSettingsTableAdapter remotePrintSettingsTableAdapter;
-        private Conto.RemotePrint.RemotePrintSettingsDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
+        private RalbeRio.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintSettingsTableAdapter remotePrintSettingsTableAdapter;
+        private RalbeRio.RemotePrint.RemotePrintSettingsDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
         private TabbedControlGroup tabbedControlGroup1;
         private LayoutControlGroup contactLayoutControlGroup;
         private LayoutControlGroup licenseLayoutControlGroup;
@@ -75,7 +75,7 @@ namespace RalbeRio.RemotePrint.UI
         private DevExpress.XtraGrid.Views.Grid.GridView contactGridView;
         private LayoutControlItem voucherContactLayoutControlItem;
         private BindingSource remotePrintTableTypeContactBindingSource;
-        private Conto.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintTableTypeContactTableAdapter remotePrintTableTypeContactTableAdapter;
+        private RalbeRio.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintTableTypeContactTableAdapter remotePrintTableTypeContactTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colTableTypeId;
         private RepositoryItemXCLookUpEdit tableTypeIdLookUpEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colName;
@@ -108,7 +108,7 @@ namespace RalbeRio.RemotePrint.UI
         private BindingSource remotePrintTableTypeExclusionBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colTableTypeId1;
         private RepositoryItemXCLookUpEdit colTableTypeId1RepositoryItem;
-        private Conto.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintTableTypeExclusionTableAdapter remotePrintTableTypeExclusionTableAdapter;
+        private RalbeRio.RemotePrint.RemotePrintSettingsDataSetTableAdapters.RemotePrintTableTypeExclusionTableAdapter remotePrintTableTypeExclusionTableAdapter;
         #endregion
         public RemotePrintSettingsDialogCX()
         {
@@ -118,12 +118,12 @@ namespace RalbeRio.RemotePrint.UI
 
         protected override void SafeLoad()
         {
-            tableTypeIdLookUpEdit.DataSource = Conto.Data.UI.RemotePrintTableTypes.NamesBindingSource;
-            tableTypeIdLookUpEdit.DisplayMember = Conto.Data.RemotePrintTableTypes.DisplayMember;
-            tableTypeIdLookUpEdit.ValueMember = Conto.Data.RemotePrintTableTypes.ValueMember;
-            colTableTypeId1RepositoryItem.DataSource = Conto.Data.UI.RemotePrintTableTypes.NamesBindingSource;
-            colTableTypeId1RepositoryItem.DisplayMember = Conto.Data.RemotePrintTableTypes.DisplayMember;
-            colTableTypeId1RepositoryItem.ValueMember = Conto.Data.RemotePrintTableTypes.ValueMember;
+            tableTypeIdLookUpEdit.DataSource = RalbeRio.Data.UI.RemotePrintTableTypes.NamesBindingSource;
+            tableTypeIdLookUpEdit.DisplayMember = RalbeRio.Data.RemotePrintTableTypes.DisplayMember;
+            tableTypeIdLookUpEdit.ValueMember = RalbeRio.Data.RemotePrintTableTypes.ValueMember;
+            colTableTypeId1RepositoryItem.DataSource = RalbeRio.Data.UI.RemotePrintTableTypes.NamesBindingSource;
+            colTableTypeId1RepositoryItem.DisplayMember = RalbeRio.Data.RemotePrintTableTypes.DisplayMember;
+            colTableTypeId1RepositoryItem.ValueMember = RalbeRio.Data.RemotePrintTableTypes.ValueMember;
             vatNumberBaseTextEdit.EditValue = RemotePrintUtils.GetVatNumberBase();
             licenseIdTextEdit.EditValue = RemotePrintUtils.GetLicenseId();
             channelTableAdapter.Fill(remotePrintSettingsLookupDataSet.Channel);
@@ -391,9 +391,9 @@ namespace RalbeRio.RemotePrint.UI
                     // The change log is written before the adapters' Update calls. Update accepts
                     // the changes and resets the row states, so after it there would be nothing
                     // left to log.
-                    ChangeLog.StoreTableChangeLog(tempInvoiceSetDataSet.RemotePrintSettings, ChangeLog.Type.RemotePrintSettings, ContoUser.Id, c, t);
-                    ChangeLog.StoreTableChangeLog(tempInvoiceSetDataSet.RemotePrintTableTypeContact, ChangeLog.Type.RemotePrintTableTypeContact, ContoUser.Id, c, t);
-                    ChangeLog.StoreTableChangeLog(tempInvoiceSetDataSet.RemotePrintTableTypeExclusion, ChangeLog.Type.RemotePrintTableTypeExclusion, ContoUser.Id, c, t);
+                    RalbeRio.Data.ChangeLog.StoreTableChangeLog(tempInvoiceSetDataSet.RemotePrintSettings, (int)TableType.RemotePrintSettings, ContoUser.Id, c, t);
+                    RalbeRio.Data.ChangeLog.StoreTableChangeLog(tempInvoiceSetDataSet.RemotePrintTableTypeContact, (int)TableType.RemotePrintTableTypeContact, ContoUser.Id, c, t);
+                    RalbeRio.Data.ChangeLog.StoreTableChangeLog(tempInvoiceSetDataSet.RemotePrintTableTypeExclusion, (int)TableType.RemotePrintTableTypeExclusion, ContoUser.Id, c, t);
                     remotePrintSettingsTableAdapter.Update(tempInvoiceSetDataSet.RemotePrintSettings);
                     systemDefaultTableAdapter.Update(tempInvoiceSetDataSet.SystemDefault);
                     remotePrintTableTypeContactTableAdapter.Update(tempInvoiceSetDataSet.RemotePrintTableTypeContact);
@@ -433,9 +433,9 @@ namespace RalbeRio.RemotePrint.UI
             {
                 // Ending the edits pushes pending control values into their rows. Without this,
                 // HasChanges would miss an edit that has not been committed yet.
-                BindingSourceHelper.EndEditBinding(settingsBindingSource);
-                BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
-                BindingSourceHelper.EndEditBinding(remotePrintTableTypeContactBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(settingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(remotePrintTableTypeContactBindingSource);
                 // An unconfirmed validity counts as a change. Closing after an address edit
                 // therefore still goes through validation and saving.
                 bool hasChanges = remotePrintSettingsDataSet.HasChanges() || (mValidity != DataValidity.Value.Valid);

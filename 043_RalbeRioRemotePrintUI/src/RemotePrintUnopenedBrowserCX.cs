@@ -100,7 +100,7 @@ namespace RalbeRio.RemotePrint.UI
                     {
                         // Uses its own connection because this runs off the UI thread, separate
                         // from the form's connection.
-                        using (var connection = Db.ConnectionManager.GetSqlConnection())
+                        using (var connection = Jalsanex.Db.ConnectionManager.GetSqlConnection())
                             failure = RemotePrintUnopenedVouchers.QueryServerStates(connection, avatarIds, waitOverlay.AbortToken, progress);
                         return waitOverlay.AbortToken.IsCancellationRequested;
                     });

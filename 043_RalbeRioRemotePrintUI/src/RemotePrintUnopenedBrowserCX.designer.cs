@@ -341,7 +341,7 @@ namespace RalbeRio.RemotePrint.UI
         private System.Windows.Forms.BindingSource unopenedVoucherBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
         private DevExpress.XtraGrid.Columns.GridColumn colRemotePrintVoucherTypeId;
-        private Custom.RepositoryItemXCLookUpEdit voucherTypeLookUpEdit;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit voucherTypeLookUpEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colFileId;
         private DevExpress.XtraGrid.Columns.GridColumn colVoucherNum;
         private DevExpress.XtraGrid.Columns.GridColumn colPartnerId;

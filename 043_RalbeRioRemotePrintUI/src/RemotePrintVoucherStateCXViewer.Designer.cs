@@ -336,7 +336,7 @@ namespace RalbeRio.RemotePrint.UI {
 			// readStateButton
 			// 
 			this.readStateButton.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("readStateButton.ImageOptions.Image")));
-			this.readStateButton.Kind = Jalsanex.Custom.CButton.Kinds.Open;
+			this.readStateButton.Kind = Jalsanex.Custom.CButton.Kinds.Refresh;
 			this.readStateButton.Location = new System.Drawing.Point(4, 6);
 			this.readStateButton.Name = "readStateButton";
 			this.readStateButton.Size = new System.Drawing.Size(84, 30);

@@ -83,9 +83,9 @@ namespace RalbeRio.RemotePrint.UI
             stateLookUpEdit.Properties.ValueMember = AvatarRemotePrintStates.ValueMember;
 
             // Voucher state look up repository
-            colVoucherStateEdit.DataSource = VoucherStates.Names;
-            colVoucherStateEdit.DisplayMember = VoucherStates.DisplayMember;
-            colVoucherStateEdit.ValueMember = VoucherStates.ValueMember;
+            colVoucherStateEdit.DataSource = Jalsanex.RemotePrint.VoucherStates.Names;
+            colVoucherStateEdit.DisplayMember = Jalsanex.RemotePrint.VoucherStates.DisplayMember;
+            colVoucherStateEdit.ValueMember = Jalsanex.RemotePrint.VoucherStates.ValueMember;
 
             // Server connection state look up repository
             coalmeRexConnectionStateEdit.DataSource = ServerConnectionStates.Names;

@@ -34,17 +34,17 @@ namespace RalbeRio.RemotePrint.UI
 		{
 			// Any dialog result other than OK or Abort, such as Cancel or closing the window, is
 			// reported as Cancel.
-			var ret = RecResults.Cancel;
+			var ret = RecResults.Cancelled;
 			using (var form = new RemotePrintVoucherStateViewerCX(AvatarId))
 			{
 				var res = form.SafeShowDialog(owner);
 				switch (res)
 				{
 					case DialogResult.OK:
-						ret = RecResults.Ok;
+						ret = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						ret = RecResults.Failure;
+						ret = RecResults.Aborted;
 						break;
 					default:
 						break;

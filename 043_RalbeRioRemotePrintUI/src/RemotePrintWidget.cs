@@ -52,7 +52,7 @@ namespace RalbeRio.RemotePrint.UI
 		{
 			// The widget is offered only in the Conto product, and only when the remote print
 			// function is licensed.
-			if (LicenseReader.ProductCode != LicenseReader.ProductId.Conto)
+			if (LicenseReader.ProductCode != LicenseReader.ProductId.RalbeRioNet)
 				return false;
 
 			return LicenseReader.IsFunctionActive("Jalsanex.RemotePrint");

@@ -29,10 +29,10 @@ namespace Jalsanex.M2M.UI
             // Images is filled only by RegisterXM2MDocumentStateColumn, which the static
             // constructor runs before any instance exists, so the collection is set here.
             this.SmallImages = Images;
-            AddItem(M2MDocumentBrowserState.Value.Draft, 0);
-            AddItem(M2MDocumentBrowserState.Value.Active, 1);
-            AddItem(M2MDocumentBrowserState.Value.Error, 2);
-            AddItem(M2MDocumentBrowserState.Value.Seen, 3);
+            AddItem(M2MDocumentBrowserState.Value.Submitted, 0);
+            AddItem(M2MDocumentBrowserState.Value.InvalidDocument, 1);
+            AddItem(M2MDocumentBrowserState.Value.Resumable, 2);
+            AddItem(M2MDocumentBrowserState.Value.SubmittedWithErrors, 3);
         }
 
         private void AddItem(M2MDocumentBrowserState.Value value, int index)

@@ -50,6 +50,14 @@ namespace Jalsanex.Validator
             return digits.Substring(0, 8) + "-" + digits.Substring(8, 1) + "-" + digits.Substring(9, 2);
         }
 
+        /// <summary>
+        /// The number without dashes and spaces ("12345676-1-42" gives "12345676142"); null stays null.
+        /// </summary>
+        public static string ElectronicFormat(string value)
+        {
+            return Clean(value);
+        }
+
         private static string Clean(string value)
         {
             return value == null ? null : Regex.Replace(value, @"[-\s]", string.Empty);

@@ -76,11 +76,11 @@ namespace RalbeRio.M2M
             public IProgress<string> Progress;
         }
 
-        private readonly M2MManager mM2MManager;
+        private readonly Jalsanex.M2M.M2MManager mM2MManager;
 
         public BizonylatSender(SqlConnection connection, SqlTransaction transaction, M2MSettings settings) : base(connection, transaction)
         {
-            mM2MManager = new M2MManager(settings ?? throw new ArgumentNullException("settings"));
+            mM2MManager = new Jalsanex.M2M.M2MManager(settings ?? throw new ArgumentNullException("settings"));
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace RalbeRio.M2M
                 return await RunBekuldesAsync(ctx);
             // A Submitted record is reported as success without contacting the service again.
             case SendBizonylatStage.Value.Submitted:
-                ctx.Result.Result = OperationResult.Value.Succeeded;
+                ctx.Result.Result = OperationResult.Value.Success;
                 return true;
             case SendBizonylatStage.Value.SubmitUnverified:
                 ctx.Result.Result = OperationResult.Value.Failed;
@@ -754,7 +754,7 @@ namespace RalbeRio.M2M
         {
             // Success is set before the stage is saved, so the stored operation result and the
             // Submitted stage agree.
-            ctx.Result.Result = OperationResult.Value.Succeeded;
+            ctx.Result.Result = OperationResult.Value.Success;
             UpdateStage(ctx, SendBizonylatStage.Value.Submitted);
             return true;
         }
@@ -806,15 +806,15 @@ namespace RalbeRio.M2M
         internal static StepVerdict EvaluateStep(OperationResult.Value result, BizonylatMuveletStatusz.Value statusz, string navResultCode)
         {
             switch (result) {
-            case OperationResult.Value.Succeeded:
+            case OperationResult.Value.Success:
                 // Only a successful result looks at the service status. DONE, PENDING and FAILED
                 // map directly, and any other status is treated as transient.
                 switch (EffectiveStatusz(result, statusz)) {
-                case BizonylatMuveletStatusz.Value.DONE:
+                case BizonylatMuveletStatusz.Value.Success:
                     return StepVerdict.Completed;
-                case BizonylatMuveletStatusz.Value.PENDING:
+                case BizonylatMuveletStatusz.Value.InProgress:
                     return StepVerdict.InProgress;
-                case BizonylatMuveletStatusz.Value.FAILED:
+                case BizonylatMuveletStatusz.Value.Failed:
                     return StepVerdict.BusinessFailure;
                 default:
                     return StepVerdict.Transient;
@@ -835,7 +835,7 @@ namespace RalbeRio.M2M
         {
             // A non-successful call yields INVALID, so the stored status never shows a stale value
             // from an earlier response.
-            return result == OperationResult.Value.Succeeded ? statusz : BizonylatMuveletStatusz.Value.INVALID;
+            return result == OperationResult.Value.Success ? statusz : BizonylatMuveletStatusz.Value.Unknown;
         }
 
         internal static bool IsCaseExpired(DateTimeOffsetType caseTime)

@@ -52,10 +52,10 @@ VALUES
                 command.Parameters.AddWithValue("@ReplyStoreId", DbValue(replyStoreId));
                 command.Parameters.AddWithValue("@SkipKalkulacio", skipKalkulacio);
                 command.Parameters.AddWithValue("@SkipValidacio", skipValidacio);
-                command.Parameters.AddWithValue("@KalkulacioStatusz", (int)BizonylatMuveletStatusz.Value.Nincs);
-                command.Parameters.AddWithValue("@ValidacioStatusz", (int)BizonylatMuveletStatusz.Value.Nincs);
-                command.Parameters.AddWithValue("@BekuldesStatusz", (int)BizonylatMuveletStatusz.Value.Nincs);
-                command.Parameters.AddWithValue("@OperationResult", (int)OperationResult.Value.Unknown);
+                command.Parameters.AddWithValue("@KalkulacioStatusz", (int)BizonylatMuveletStatusz.Value.Unknown);
+                command.Parameters.AddWithValue("@ValidacioStatusz", (int)BizonylatMuveletStatusz.Value.Unknown);
+                command.Parameters.AddWithValue("@BekuldesStatusz", (int)BizonylatMuveletStatusz.Value.Unknown);
+                command.Parameters.AddWithValue("@OperationResult", (int)OperationResult.Value.Failed);
                 command.Parameters.AddWithValue("@SendBizonylatStage", (int)stage);
                 command.ExecuteNonQuery();
             }
@@ -261,7 +261,7 @@ ORDER BY CreateDate DESC;",
 
             // TemporaryError and Duplication are the only results that let an in-progress stage
             // resume. Any other result, including Unknown, makes the record non-resumable.
-            if (operationResult != OperationResult.Value.TemporaryError && operationResult != OperationResult.Value.Duplication)
+            if (operationResult != OperationResult.Value.Error && operationResult != OperationResult.Value.Aborted)
             {
                 return false;
             }
@@ -304,7 +304,7 @@ ORDER BY CreateDate DESC;",
 
             if (!CanResumeSendBizonylat(operationResult, sendBizonylatStage))
             {
-                return M2MBizonylatBrowserState.Value.Failed;
+                return M2MBizonylatBrowserState.Value.InvalidBizonylat;
             }
 
             return M2MBizonylatBrowserState.Value.Resumable;
@@ -556,7 +556,7 @@ ORDER BY CreateDate DESC;",
 
         private static OperationResult.Value GetOperationResult(DataRow row, string columnName)
         {
-            return !HasColumn(row, columnName) || row[columnName] == DBNull.Value ? OperationResult.Value.Unknown : (OperationResult.Value)Convert.ToInt32(row[columnName], CultureInfo.InvariantCulture);
+            return !HasColumn(row, columnName) || row[columnName] == DBNull.Value ? OperationResult.Value.Failed : (OperationResult.Value)Convert.ToInt32(row[columnName], CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -588,11 +588,11 @@ ORDER BY CreateDate DESC;",
         {
             if (!HasColumn(row, columnName) || row[columnName] == DBNull.Value)
             {
-                return BizonylatMuveletStatusz.Value.Nincs;
+                return BizonylatMuveletStatusz.Value.Unknown;
             }
 
             int value = Convert.ToInt32(row[columnName], CultureInfo.InvariantCulture);
-            return Enum.IsDefined(typeof(BizonylatMuveletStatusz.Value), value) ? (BizonylatMuveletStatusz.Value)value : BizonylatMuveletStatusz.Value.Nincs;
+            return Enum.IsDefined(typeof(BizonylatMuveletStatusz.Value), value) ? (BizonylatMuveletStatusz.Value)value : BizonylatMuveletStatusz.Value.Unknown;
         }
     }
 

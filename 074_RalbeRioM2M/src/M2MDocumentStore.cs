@@ -26,6 +26,31 @@ namespace RalbeRio.M2M
         {
         }
 
+        /// <summary>
+        /// Inserts the row of an uploaded document, owned by the current user, with the result and
+        /// stage reached so far.
+        /// </summary>
+        public void InsertUploadedDocument(string fileId, string documentName, string content, OperationResultSendDocument result, SendDocumentStage.Value stage)
+        {
+            using (new LocalOpen(Connection))
+            using (SqlCommand command = CreateSqlCommand())
+            {
+                command.CommandText = @"INSERT INTO dbo.M2MDocument
+  (FileId, ContoUserId, DocumentName, Content, ArrivalNumber, SendDocumentResult, OperationResult, SendDocumentStage, CreateDate, ModifyDate)
+VALUES
+  (@FileId, @ContoUserId, @DocumentName, @Content, @ArrivalNumber, @SendDocumentResult, @OperationResult, @SendDocumentStage, GETDATE(), GETDATE());";
+                command.Parameters.AddWithValue("@FileId", fileId);
+                command.Parameters.AddWithValue("@ContoUserId", ContoUser.Id);
+                command.Parameters.AddWithValue("@DocumentName", NormalizeDocumentName(documentName));
+                command.Parameters.AddWithValue("@Content", content ?? string.Empty);
+                command.Parameters.AddWithValue("@ArrivalNumber", DbValue(result == null ? null : result.ArrivalNumber));
+                command.Parameters.AddWithValue("@SendDocumentResult", DbValue(SerializeSendDocumentResult(result)));
+                command.Parameters.AddWithValue("@OperationResult", (int)(result == null ? OperationResult.Value.Failed : result.Result));
+                command.Parameters.AddWithValue("@SendDocumentStage", (int)stage);
+                command.ExecuteNonQuery();
+            }
+        }
+
         public void UpdateProgress(OperationResultSendDocument result, SendDocumentStage.Value stage)
         {
             // A result without a FileId cannot match any row, so nothing is written.
@@ -138,20 +163,20 @@ ORDER BY CreateDate DESC;",
             // A send counts as finished when it ended Ok and either reached Submitted or the
             // gateway reports SuccessfullyProcessed. Reported errors turn this into
             // RepairableError instead of Completed.
-            if (operationResult == OperationResult.Value.Ok &&
+            if (operationResult == OperationResult.Value.Success &&
                 (sendDocumentStage == SendDocumentStage.Value.Submitted ||
-                 documentStatus == DocumentStatus.Value.SuccessfullyProcessed))
+                 documentStatus == DocumentStatus.Value.Submitted))
             {
                 return hasErrors
-                    ? M2MDocumentBrowserState.Value.RepairableError
-                    : M2MDocumentBrowserState.Value.Completed;
+                    ? M2MDocumentBrowserState.Value.SubmittedWithErrors
+                    : M2MDocumentBrowserState.Value.Submitted;
             }
 
             // Anything not finished is Repairable only if the same rule that sets the CanResume
             // column allows it, so the browser state and that flag always agree.
             return CanResumeSendDocument(operationResult, sendDocumentStage, documentStatus)
-                ? M2MDocumentBrowserState.Value.Repairable
-                : M2MDocumentBrowserState.Value.Unrepairable;
+                ? M2MDocumentBrowserState.Value.Resumable
+                : M2MDocumentBrowserState.Value.InvalidDocument;
         }
 
         /// <summary>
@@ -161,7 +186,7 @@ ORDER BY CreateDate DESC;",
         /// </summary>
         internal static bool CanResumeSendDocument(OperationResult.Value operationResult, SendDocumentStage.Value sendDocumentStage, DocumentStatus.Value documentStatus)
         {
-            if (operationResult != OperationResult.Value.RepairableError &&
+            if (operationResult != OperationResult.Value.Aborted &&
                 operationResult != OperationResult.Value.Error)
             {
                 return false;
@@ -171,11 +196,11 @@ ORDER BY CreateDate DESC;",
             // cannot change the outcome.
             switch (documentStatus)
             {
-                case DocumentStatus.Value.ValidationErrors:
-                case DocumentStatus.Value.AttachmentErrors:
-                case DocumentStatus.Value.SuccessfullyProcessed:
-                case DocumentStatus.Value.ErrorsInProcessing:
-                case DocumentStatus.Value.Canceled:
+                case DocumentStatus.Value.PreValidationError:
+                case DocumentStatus.Value.ValidationError:
+                case DocumentStatus.Value.Submitted:
+                case DocumentStatus.Value.SubmitError:
+                case DocumentStatus.Value.Deleted:
                     return false;
             }
 
@@ -301,7 +326,7 @@ ORDER BY CreateDate DESC;",
                 // DocumentStatus.Invalid. Invalid is not in the excluded list, so such a row can
                 // still be resumable.
                 DocumentStatus.Value documentStatus = record.SendDocumentResult == null ?
-                    DocumentStatus.Value.Invalid :
+                    DocumentStatus.Value.Unknown :
                     record.SendDocumentResult.DocumentStatus;
                 OperationResult.Value operationResult = record.OperationResult;
                 SendDocumentStage.Value sendDocumentStage = record.SendDocumentStage;
@@ -343,8 +368,8 @@ ORDER BY CreateDate DESC;",
             // on the enum's numeric order placing SubmitRequested below Submitted.
             if ((int)sendDocumentStage >= (int)SendDocumentStage.Value.SubmitRequested &&
                 (int)sendDocumentStage < (int)SendDocumentStage.Value.Submitted &&
-                (documentStatus == DocumentStatus.Value.ValidationErrors ||
-                 documentStatus == DocumentStatus.Value.AttachmentErrors ||
+                (documentStatus == DocumentStatus.Value.PreValidationError ||
+                 documentStatus == DocumentStatus.Value.ValidationError ||
                  documentStatus == DocumentStatus.Value.Validated))
             {
                 return SendDocumentStage.Value.Validated;
@@ -416,7 +441,7 @@ ORDER BY CreateDate DESC;",
         {
             // A missing or NULL OperationResult is read as Warning. Warning is neither Error nor
             // RepairableError, so such a row is never resumable.
-            return !HasColumn(row, columnName) || row[columnName] == DBNull.Value ? OperationResult.Value.Warning : (OperationResult.Value)Convert.ToInt32(row[columnName], CultureInfo.InvariantCulture);
+            return !HasColumn(row, columnName) || row[columnName] == DBNull.Value ? OperationResult.Value.Failed : (OperationResult.Value)Convert.ToInt32(row[columnName], CultureInfo.InvariantCulture);
         }
 
         private static SendDocumentStage.Value GetSendDocumentStage(DataRow row, string columnName)

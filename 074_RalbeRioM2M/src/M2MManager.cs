@@ -35,6 +35,9 @@ namespace RalbeRio.M2M
         public M2MManager() : this(null, null)
         { }
 
+        public M2MManager(SqlConnection connection) : this(connection, null)
+        { }
+
         /// <summary>
         /// Read once per instance. It is passed to every settings load and switches the queries
         /// below to fixed test tax numbers.
@@ -79,7 +82,7 @@ namespace RalbeRio.M2M
             var result = new OperationResultSendDocument
             {
                 // ReSharper disable once RedundantNameQualifier
-                Result = Jalsanex.M2M.OperationResult.Value.Failure
+                Result = Jalsanex.M2M.OperationResult.Value.Failed
             };
             // The lambda below captures this local. The finally block therefore persists the last
             // stage reached, not the initial one.
@@ -130,14 +133,14 @@ namespace RalbeRio.M2M
                 result.CopyResult(uploadResult);
                 result.FileId = uploadResult.FileId;
 
-                if (result.Result != Jalsanex.M2M.OperationResult.Value.Successful)
+                if (result.Result != Jalsanex.M2M.OperationResult.Value.Success)
                     return result;
 
                 // A successful upload without a file id cannot be tracked or resumed, because the
                 // store record is keyed by file id.
                 if (string.IsNullOrEmpty(result.FileId))
                 {
-                    result.Result = Jalsanex.M2M.OperationResult.Value.Failure;
+                    result.Result = Jalsanex.M2M.OperationResult.Value.Failed;
                     result.Message = LocalText.MsgWarMissingFileId;
                     return result;
                 }
@@ -179,7 +182,7 @@ namespace RalbeRio.M2M
             var result = new OperationResultSendDocument
             {
                 // ReSharper disable once RedundantNameQualifier
-                Result = Jalsanex.M2M.OperationResult.Value.Failure,
+                Result = Jalsanex.M2M.OperationResult.Value.Failed,
                 FileId = fileId
             };
             SendDocumentStage.Value stage = SendDocumentStage.Value.Unknown;
@@ -236,7 +239,7 @@ namespace RalbeRio.M2M
                 // allowed. If it is not, the call fails without contacting the service.
                 if (!M2MDocumentStore.CanResumeSendDocument(result.Result, stage, result.DocumentStatus))
                 {
-                    result.Result = Jalsanex.M2M.OperationResult.Value.Failure;
+                    result.Result = Jalsanex.M2M.OperationResult.Value.Failed;
                     result.Message = LocalText.MsgWarM2MDocumentNotResumable;
                     return result;
                 }
@@ -325,10 +328,10 @@ namespace RalbeRio.M2M
                     return await ContinueFromSubmitRequestedAsync(result, cancellationToken, progress, updateStage);
                 // Already finished; no remote call is made.
                 case SendDocumentStage.Value.Submitted:
-                    result.Result = Jalsanex.M2M.OperationResult.Value.Successful;
+                    result.Result = Jalsanex.M2M.OperationResult.Value.Success;
                     return true;
                 default:
-                    result.Result = Jalsanex.M2M.OperationResult.Value.Failure;
+                    result.Result = Jalsanex.M2M.OperationResult.Value.Failed;
                     result.Message = LocalText.MsgWarM2MDocumentNotResumable;
                     return false;
             }
@@ -356,7 +359,7 @@ namespace RalbeRio.M2M
             result.CopyResult(operationResult);
             result.DocumentStatus = operationResult.DocumentStatus;
 
-            if (result.Result != Jalsanex.M2M.OperationResult.Value.Successful)
+            if (result.Result != Jalsanex.M2M.OperationResult.Value.Success)
             {
                 // Rewritten on failure so the stored result carries this stage together with the
                 // failure message.
@@ -377,7 +380,7 @@ namespace RalbeRio.M2M
             OperationResultGetDocument operationResult = await GetDocumentStatusAsync(result, result.FileId, cancellationToken, progress);
             updateStage?.Invoke(SendDocumentStage.Value.CreateDocumentRequested);
 
-            if (result.Result == Jalsanex.M2M.OperationResult.Value.Successful)
+            if (result.Result == Jalsanex.M2M.OperationResult.Value.Success)
                 return await ContinueFromDocumentStatusAsync(result, operationResult.DocumentStatus,
                                                              cancellationToken, progress, updateStage,
                                                              retryCreateIfMissing: true);
@@ -385,7 +388,7 @@ namespace RalbeRio.M2M
             // Creation is retried only when the status query itself returned Failure. Timeout,
             // Aborted or other results stop here, so the document is not created twice while its
             // state is unknown.
-            return result.Result == Jalsanex.M2M.OperationResult.Value.Failure &&
+            return result.Result == Jalsanex.M2M.OperationResult.Value.Failed &&
                    await ContinueFromFileStatusPassedAsync(result, cancellationToken, progress, updateStage);
         }
 
@@ -412,7 +415,7 @@ namespace RalbeRio.M2M
             // with the value the service reports.
             result.ArrivalNumber = operationResult.ArrivalNumber;
 
-            if (result.Result != Jalsanex.M2M.OperationResult.Value.Successful)
+            if (result.Result != Jalsanex.M2M.OperationResult.Value.Success)
             {
                 updateStage?.Invoke(SendDocumentStage.Value.SubmitRequested);
                 return false;
@@ -429,7 +432,7 @@ namespace RalbeRio.M2M
             OperationResultGetDocument operationResult = await GetDocumentStatusAsync(result, result.FileId, cancellationToken, progress);
             updateStage?.Invoke(SendDocumentStage.Value.SubmitRequested);
 
-            if (result.Result != Jalsanex.M2M.OperationResult.Value.Successful)
+            if (result.Result != Jalsanex.M2M.OperationResult.Value.Success)
                 return false;
 
             return await ContinueFromDocumentStatusAsync(result, operationResult.DocumentStatus,
@@ -447,28 +450,28 @@ namespace RalbeRio.M2M
         {
             switch (documentStatus)
             {
-                case DocumentStatus.Value.Success:
+                case DocumentStatus.Value.Validated:
                     updateStage?.Invoke(SendDocumentStage.Value.Validated);
                     return await ContinueFromValidatedAsync(result, cancellationToken, progress, updateStage);
-                case DocumentStatus.Value.Warning:
-                case DocumentStatus.Value.Error:
+                case DocumentStatus.Value.PreValidationError:
+                case DocumentStatus.Value.ValidationError:
                     updateStage?.Invoke(SendDocumentStage.Value.Validated);
                     return SetDocumentStatusFailure(result, documentStatus);
-                case DocumentStatus.Value.Received:
-                case DocumentStatus.Value.InProgress:
+                case DocumentStatus.Value.UnderPreValidation:
+                case DocumentStatus.Value.UnderValidation:
                     updateStage?.Invoke(SendDocumentStage.Value.ValidationPolling);
                     return await ContinueFromDocumentCreatedAsync(result, cancellationToken, progress, updateStage);
-                case DocumentStatus.Value.Submitted:
+                case DocumentStatus.Value.UnderSubmit:
                     updateStage?.Invoke(SendDocumentStage.Value.SubmitPolling);
                     return await WaitForSubmittedDocumentAsync(result, result.FileId, cancellationToken, progress, updateStage);
-                case DocumentStatus.Value.ArrivalNumberAssigned:
-                    result.Result = Jalsanex.M2M.OperationResult.Value.Successful;
+                case DocumentStatus.Value.Submitted:
+                    result.Result = Jalsanex.M2M.OperationResult.Value.Success;
                     updateStage?.Invoke(SendDocumentStage.Value.Submitted);
                     return true;
                 // A missing document is recreated only when the caller allows it: true after a
                 // create request, false after a submit request. Recreating after a submit could
                 // produce a second submission.
-                case DocumentStatus.Value.NotFound:
+                case DocumentStatus.Value.Unknown:
                     return retryCreateIfMissing
                         ? await ContinueFromFileStatusPassedAsync(result, cancellationToken, progress, updateStage)
                         : SetDocumentStatusFailure(result, documentStatus);
@@ -479,7 +482,7 @@ namespace RalbeRio.M2M
 
         private bool SetDocumentStatusFailure(OperationResultSendDocument result, DocumentStatus.Value documentStatus)
         {
-            result.Result = Jalsanex.M2M.OperationResult.Value.Failure;
+            result.Result = Jalsanex.M2M.OperationResult.Value.Failed;
             result.DocumentStatus = documentStatus;
             // The status name itself becomes the user-facing message.
             result.Message = DocumentStatus.Instance.Name(documentStatus);
@@ -505,7 +508,7 @@ namespace RalbeRio.M2M
                 // while the stage stays the same.
                 updateStage?.Invoke(SendDocumentStage.Value.FileStatusPolling);
 
-                if (result.Result != Jalsanex.M2M.OperationResult.Value.Successful)
+                if (result.Result != Jalsanex.M2M.OperationResult.Value.Success)
                     return false;
 
                 switch (operationResult.VirusScanResult)
@@ -513,10 +516,10 @@ namespace RalbeRio.M2M
                     case VirusScanResult.Value.Passed:
                         updateStage?.Invoke(SendDocumentStage.Value.FileStatusPassed);
                         return true;
-                    case VirusScanResult.Value.InProgress:
+                    case VirusScanResult.Value.Waiting:
                         break;
                     default:
-                        result.Result = Jalsanex.M2M.OperationResult.Value.Failure;
+                        result.Result = Jalsanex.M2M.OperationResult.Value.Failed;
                         // Prefers the service's own message and falls back to the local text when
                         // it is empty.
                         result.Message = string.IsNullOrEmpty(operationResult.Message)
@@ -533,7 +536,7 @@ namespace RalbeRio.M2M
 
             // Timeout leaves the stage at FileStatusPolling, so a later resume restarts the scan
             // wait.
-            result.Result = Jalsanex.M2M.OperationResult.Value.Timeout;
+            result.Result = Jalsanex.M2M.OperationResult.Value.Error;
             result.Message = LocalText.MsgWarFileStatusTimeout;
             updateStage?.Invoke(SendDocumentStage.Value.FileStatusPolling);
             return false;
@@ -554,27 +557,27 @@ namespace RalbeRio.M2M
                 OperationResultGetDocument operationResult = await GetDocumentStatusAsync(result, fileId, cancellationToken, progress);
                 updateStage?.Invoke(SendDocumentStage.Value.ValidationPolling);
 
-                if (result.Result != Jalsanex.M2M.OperationResult.Value.Successful)
+                if (result.Result != Jalsanex.M2M.OperationResult.Value.Success)
                     return false;
 
                 switch (operationResult.DocumentStatus)
                 {
-                    case DocumentStatus.Value.Success:
+                    case DocumentStatus.Value.Validated:
                         updateStage?.Invoke(SendDocumentStage.Value.Validated);
                         return true;
-                    case DocumentStatus.Value.Error:
-                    case DocumentStatus.Value.Warning:
-                        result.Result = Jalsanex.M2M.OperationResult.Value.Failure;
+                    case DocumentStatus.Value.ValidationError:
+                    case DocumentStatus.Value.PreValidationError:
+                        result.Result = Jalsanex.M2M.OperationResult.Value.Failed;
                         result.Message = DocumentStatus.Instance.Name(operationResult.DocumentStatus);
                         // Validated is recorded even for Error and Warning, so the stored stage
                         // shows that validation completed with a negative outcome.
                         updateStage?.Invoke(SendDocumentStage.Value.Validated);
                         return false;
-                    case DocumentStatus.Value.Received:
-                    case DocumentStatus.Value.InProgress:
+                    case DocumentStatus.Value.UnderPreValidation:
+                    case DocumentStatus.Value.UnderValidation:
                         break;
                     default:
-                        result.Result = Jalsanex.M2M.OperationResult.Value.Failure;
+                        result.Result = Jalsanex.M2M.OperationResult.Value.Failed;
                         result.Message = DocumentStatus.Instance.Name(operationResult.DocumentStatus);
                         updateStage?.Invoke(SendDocumentStage.Value.ValidationPolling);
                         return false;
@@ -583,7 +586,7 @@ namespace RalbeRio.M2M
                 await Task.Delay(PollInterval, cancellationToken);
             }
 
-            result.Result = Jalsanex.M2M.OperationResult.Value.Timeout;
+            result.Result = Jalsanex.M2M.OperationResult.Value.Error;
             result.Message = LocalText.MsgWarDocumentStatusTimeout;
             updateStage?.Invoke(SendDocumentStage.Value.ValidationPolling);
             return false;
@@ -603,22 +606,22 @@ namespace RalbeRio.M2M
                 OperationResultGetDocument operationResult = await GetDocumentStatusAsync(result, fileId, cancellationToken, progress);
                 updateStage?.Invoke(SendDocumentStage.Value.SubmitPolling);
 
-                if (result.Result != Jalsanex.M2M.OperationResult.Value.Successful)
+                if (result.Result != Jalsanex.M2M.OperationResult.Value.Success)
                     return false;
 
                 switch (operationResult.DocumentStatus)
                 {
-                    case DocumentStatus.Value.Submitted:
+                    case DocumentStatus.Value.UnderSubmit:
                         // The delay sits inside this case because of the continue; the loop has no
                         // delay after the switch.
                         await Task.Delay(PollInterval, cancellationToken);
                         continue;
-                    case DocumentStatus.Value.ArrivalNumberAssigned:
-                        result.Result = Jalsanex.M2M.OperationResult.Value.Successful;
+                    case DocumentStatus.Value.Submitted:
+                        result.Result = Jalsanex.M2M.OperationResult.Value.Success;
                         updateStage?.Invoke(SendDocumentStage.Value.Submitted);
                         return true;
                     default:
-                        result.Result = Jalsanex.M2M.OperationResult.Value.Failure;
+                        result.Result = Jalsanex.M2M.OperationResult.Value.Failed;
                         result.Message = DocumentStatus.Instance.Name(operationResult.DocumentStatus);
                         updateStage?.Invoke(SendDocumentStage.Value.SubmitPolling);
                         return false;
@@ -627,7 +630,7 @@ namespace RalbeRio.M2M
 
             // A timeout keeps the stage at SubmitPolling. Resume then only polls again and never
             // resubmits.
-            result.Result = Jalsanex.M2M.OperationResult.Value.Timeout;
+            result.Result = Jalsanex.M2M.OperationResult.Value.Error;
             result.Message = LocalText.MsgWarDocumentStatusTimeout;
             updateStage?.Invoke(SendDocumentStage.Value.SubmitPolling);
             return false;
@@ -721,7 +724,7 @@ namespace RalbeRio.M2M
             progress?.Report(M2MSettings.MsgInfVerify);
             var result = new OperationResultGetHianyzoBevallas
             {
-                Result = Jalsanex.M2M.OperationResult.Value.Failure
+                Result = Jalsanex.M2M.OperationResult.Value.Failed
             };
 
             // The fixed test tax number is set after loading. Loading after the assignment would
@@ -775,7 +778,7 @@ namespace RalbeRio.M2M
             progress?.Report(M2MSettings.MsgInfVerify);
             var result = new OperationResultGetKoztartozasEgyenleg
             {
-                Result = Jalsanex.M2M.OperationResult.Value.Failure
+                Result = Jalsanex.M2M.OperationResult.Value.Failed
             };
 
             mM2MSettingsLoader.Load(TestMode);
@@ -828,7 +831,7 @@ namespace RalbeRio.M2M
             progress?.Report(M2MSettings.MsgInfVerify);
             var result = new OperationResultGetKoztartozasMentesseg
             {
-                Result = Jalsanex.M2M.OperationResult.Value.Failure
+                Result = Jalsanex.M2M.OperationResult.Value.Failed
             };
 
             mM2MSettingsLoader.Load(TestMode);
@@ -874,7 +877,7 @@ namespace RalbeRio.M2M
             progress?.Report(M2MSettings.MsgInfVerify);
             var result = new OperationResultGetOsszesitettAdoszamla
             {
-                Result = Jalsanex.M2M.OperationResult.Value.Failure
+                Result = Jalsanex.M2M.OperationResult.Value.Failed
             };
 
             mM2MSettingsLoader.Load(TestMode);
@@ -925,7 +928,7 @@ namespace RalbeRio.M2M
             progress?.Report(M2MSettings.MsgInfVerify);
             var result = new OperationResultGetTetelesAdoszamla
             {
-                Result = Jalsanex.M2M.OperationResult.Value.Failure
+                Result = Jalsanex.M2M.OperationResult.Value.Failed
             };
 
             mM2MSettingsLoader.Load(TestMode);
@@ -960,7 +963,7 @@ namespace RalbeRio.M2M
             // Cancelled items are excluded, and a null taxTypeCodes is passed instead of a filter
             // list.
             result = await mM2MManager.GetTetelesAdoszamlaAsync(endDate,
-                                                                includeCancelled: false, taxTypeCodes: null,
+                                                                csakKonyvelt: false, adonemKodok: null,
                                                                 mM2MManager.Settings.TaxNumber, cancellationToken);
 
             return result;
@@ -977,7 +980,7 @@ namespace RalbeRio.M2M
 
             var result = new OperationResultSendBizonylat
             {
-                Result = Jalsanex.M2M.OperationResult.Value.Failure
+                Result = Jalsanex.M2M.OperationResult.Value.Failed
             };
 
             mM2MSettingsLoader.Load(TestMode);
@@ -1030,7 +1033,7 @@ namespace RalbeRio.M2M
             var result = new OperationResultSendBizonylat
             {
                 BizonylatId = bizonylatId,
-                Result = Jalsanex.M2M.OperationResult.Value.Failure
+                Result = Jalsanex.M2M.OperationResult.Value.Failed
             };
 
             mM2MSettingsLoader.Load(TestMode);

@@ -82,7 +82,7 @@ namespace RalbeRio.M2M
         Settings.User.Nonce = "<M2M_TEST_USER_NONCE>";
         Settings.User.SignatureKeyFirstPart = "<M2M_TEST_SIGNATURE_KEY_FIRST_PART>";
         Settings.User.SignatureKeySecondPart = "<M2M_TEST_SIGNATURE_KEY_SECOND_PART>";
-        Settings.User.Validity = DataValidity.Value.New;
+        Settings.User.Validity = DataValidity.Value.Undefined;
       }
     }
 
@@ -126,7 +126,7 @@ END";
             command.ExecuteNonQuery();
             // The change log is written with the same transaction, so a logging failure also rolls
             // back the settings write.
-            ChangeLog.StoreRecordChangeLog(LocalText.M2MUserChangedLog, ContoUser.AvatarId, ChangeLog.TypeId.Update, connection, transaction);
+            ChangeLog.StoreRecordChangeLog(LocalText.M2MUserChangedLog, ContoUser.AvatarId, ChangeLog.TypeId.User, connection, transaction);
             transaction?.Commit();
           }
           catch {

@@ -95,20 +95,20 @@ namespace RalbeRio.Standard.UI {
 			CountryDialogHandler handler = new CountryDialogHandler();
 			RecResults res = handler.InvokeDialog(this, id, sqlTimestamp, modal);
 			switch(res) {
-				case RecResults.deleted:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// Once the record is deleted, focus is not restored to it.
 					Id = string.Empty;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.expired:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.saved:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// The handler's Id is used so that a newly inserted record gets focus after
@@ -153,7 +153,7 @@ namespace RalbeRio.Standard.UI {
 				// Insert dialogs keep opening while each one is saved; any other result ends the
 				// loop.
 				res = InvokeDetailDialog(null);
-			} while(res == RecResults.saved);
+			} while(res == RecResults.Success);
 		}
 
 		/// <summary>
@@ -177,13 +177,13 @@ namespace RalbeRio.Standard.UI {
 		/// IClass.Open Multi
 		/// </summary>
 		protected override void OnRecOpenMultiCommand() {
-			RecResults res = RecResults.saved;
+			RecResults res = RecResults.Success;
 			int row = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int handle = mainGridView.GetVisibleRowHandle(row);
 
 			// Records are opened one after another in visible order until the user cancels or the
 			// last visible row is passed, which GetVisibleRowHandle marks with int.MinValue.
-			while(res != RecResults.cancel && handle != int.MinValue) {
+			while(res != RecResults.Cancelled && handle != int.MinValue) {
 				CountryBrowserDataSet.CountryRow dataRow = mainGridView.GetDataRow(handle) as CountryBrowserDataSet.CountryRow;
 				if(dataRow != null) {
 					string id = dataRow.Id;
@@ -230,7 +230,7 @@ namespace RalbeRio.Standard.UI {
 				return;
 			}
 
-			RecResults res = RecResults.none;
+			RecResults res = RecResults.Initial;
 			try {
 				using(LocalOpen lo = new LocalOpen(Connection)) {
 
@@ -263,11 +263,11 @@ namespace RalbeRio.Standard.UI {
 
 							/* Record has been deleted */
 							if(sqlDbTimestamp.IsNull) {
-								res = RecResults.deleted;
+								res = RecResults.Deleted;
 							}
 							/* Changed if binary is not equal*/
 							else if(sqlDbTimestamp.CompareTo(sqlTimestamp) != 0) {
-								res = RecResults.expired;
+								res = RecResults.Changed;
 							} else {
 								cmd.Parameters.Clear();
 								cmd.CommandText = "DELETE FROM dbo.Country WHERE (Id = @Id)";
@@ -281,14 +281,14 @@ namespace RalbeRio.Standard.UI {
 									(int)RalbeRio.Data.TableType.Country,
 									ContoUser.Id, cmd.Connection, cmd.Transaction);
 
-								res = RecResults.saved;
+								res = RecResults.Success;
 							}
 
 							transaction.Commit();
 						}
 					} catch {
 						transaction.Rollback();
-						res = RecResults.none;
+						res = RecResults.Initial;
 						throw;
 					}
 				}

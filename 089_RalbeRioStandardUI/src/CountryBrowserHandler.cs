@@ -36,7 +36,7 @@ namespace RalbeRio.Standard.UI
         public void Show(IWin32Window owner = null)
         {
             string noRightMessage = null;
-            if (AldedexUser.HasAccessRight("Standard", out noRightMessage) == false)
+            if (ContoUser.HasAccessRight("Standard", out noRightMessage) == false)
             {
                 CMessageBox.NoRights(owner, noRightMessage);
             }
@@ -60,7 +60,7 @@ namespace RalbeRio.Standard.UI
             DialogResult result = DialogResult.Cancel;
 
             string noRightMessage = null;
-            if (AldedexUser.HasAccessRight("Standard", out noRightMessage) == false)
+            if (ContoUser.HasAccessRight("Standard", out noRightMessage) == false)
             {
                 CMessageBox.NoRights(owner, noRightMessage);
 

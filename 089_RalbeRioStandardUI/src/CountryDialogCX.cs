@@ -105,7 +105,7 @@ namespace RalbeRio.Standard.UI
                 // The change log is written before Update, while the rows still carry their
                 // pending states and original values, and inside the same transaction so log and
                 // data commit or roll back together.
-                ChangeLog.StoreTableChangeLog(copyData.Country, TableType.Country, ContoUser.Id, connection, transaction);
+                ChangeLog.StoreTableChangeLog(copyData.Country, (int)TableType.Country, ContoUser.Id, connection, transaction);
                 this.countryTableAdapter.Update(copyData.Country);
                 transaction.Commit();
                 // AcceptChanges runs only after Commit, so a rollback keeps the copy's rows
@@ -143,7 +143,7 @@ namespace RalbeRio.Standard.UI
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Country, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Country, this);
         }
 
         private void mainLayoutControl_MouseClick(object sender, MouseEventArgs e)

@@ -35,7 +35,7 @@ namespace RalbeRio.Standard.UI
 		    if (!ContoUser.HasDetailRight("Standard", out noRightsReason))
 		    {
 			    CMessageBox.NoRights(owner, noRightsReason);
-			    return RecResults.Unknown;
+			    return RecResults.NoRights;
 		    }
 
 			// A new record has no key and no row version, so the dialog opens empty.
@@ -57,7 +57,7 @@ namespace RalbeRio.Standard.UI
 			if (!ContoUser.HasDetailRight("Standard", out noRightsReason))
 			{
 				CMessageBox.NoRights(owner, noRightsReason);
-				return RecResults.Unknown;
+				return RecResults.NoRights;
 			}
 
 			Id = id;
@@ -71,11 +71,11 @@ namespace RalbeRio.Standard.UI
             // No row was found for the id, so the record was deleted after the caller loaded it.
             if (TimeStamp.IsNull)
             {
-				result = RecResults.RecordDeleted;
+				result = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-				result = RecResults.RecordConflict;
+				result = RecResults.Changed;
             }
             else
             {
@@ -103,11 +103,11 @@ namespace RalbeRio.Standard.UI
 						// Takes the key back from the dialog, since a new record gets its id only
 						// while the dialog is open.
 						this.Id = dialog.Id;
-						result = RecResults.RecordModified;
+						result = RecResults.Success;
 					}
 					else if (dialogResult == DialogResult.Abort)
 					{
-						result = RecResults.Unknown;
+						result = RecResults.NoRights;
 					}
 				}
 			}

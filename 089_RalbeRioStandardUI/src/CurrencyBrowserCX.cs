@@ -116,7 +116,7 @@ namespace RalbeRio.Standard.UI
 
             switch (result)
             {
-                case RecResults.RecordDeleted:
+                case RecResults.Deleted:
                     {
                         this.browserGrid.SuspendLayout();
                         this.Refill();
@@ -126,7 +126,7 @@ namespace RalbeRio.Standard.UI
 
 						break;
                     }
-                case RecResults.RecordConflict:
+                case RecResults.Changed:
                     {
                         this.browserGrid.SuspendLayout();
                         this.Refill();
@@ -136,7 +136,7 @@ namespace RalbeRio.Standard.UI
                         this.browserGrid.ResumeLayout(false);
 						break;
                     }
-                case RecResults.RecordModified:
+                case RecResults.Success:
                     {
                         this.browserGrid.SuspendLayout();
                         this.Refill();
@@ -188,7 +188,7 @@ namespace RalbeRio.Standard.UI
             {
                 result = InvokeDetailDialog(null, true);
             }
-            while (result == RecResults.RecordModified);
+            while (result == RecResults.Success);
         }
 
         protected override void OnRecInsertNonModalCommand()
@@ -210,13 +210,13 @@ namespace RalbeRio.Standard.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            // Starts as RecordModified so the loop runs at least once. The walk stops when a
-            // dialog returns Unknown or the visible rows run out. Int32.MinValue is the grid's
+            // Starts as Success so the loop runs at least once. The walk stops when a
+            // dialog returns NoRights or the visible rows run out. Int32.MinValue is the grid's
             // invalid row handle.
-            RecResults result = RecResults.RecordModified;
+            RecResults result = RecResults.Success;
             int focusedRow = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int visibleRow = this.mainGridView.GetVisibleRowHandle(focusedRow);
-            while (result != RecResults.Unknown && visibleRow != Int32.MinValue)
+            while (result != RecResults.NoRights && visibleRow != Int32.MinValue)
             {
                 DataRow dr = this.mainGridView.GetDataRow(visibleRow);
                 // Group rows and other non-data rows are skipped, but the walk keeps going.
@@ -259,9 +259,9 @@ namespace RalbeRio.Standard.UI
 	        if (!ConfirmRecDelete(recInfo))
 		        return;
 
-            // If the transaction fails, the result stays None, because the catch block resets it
+            // If the transaction fails, the result stays Initial, because the catch block resets it
             // before rethrowing.
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
 				using (new LocalOpen(Connection)) {
@@ -303,11 +303,11 @@ namespace RalbeRio.Standard.UI
 							// Null.
 							if (currentTs.IsNull)
 							{
-								result = RecResults.RecordDeleted;
+								result = RecResults.Deleted;
 							}
 							else if (currentTs.CompareTo(loadedTs) != 0)
 							{
-								result = RecResults.RecordConflict;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -323,7 +323,7 @@ namespace RalbeRio.Standard.UI
 								// also leaves no log entry.
 								RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, 29, ContoUser.Id,
 									comm.Connection, comm.Transaction);
-								result = RecResults.RecordModified;
+								result = RecResults.Success;
 							}
 							trans.Commit();
 						}
@@ -332,7 +332,7 @@ namespace RalbeRio.Standard.UI
 					{
 						// Rolls back, then rethrows so that the outer handlers show the message.
 						trans.Rollback();
-						result = RecResults.None;
+						result = RecResults.Initial;
 						throw;
 					}
 				}

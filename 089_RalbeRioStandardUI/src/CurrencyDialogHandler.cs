@@ -42,7 +42,7 @@ namespace RalbeRio.Standard.UI
             if (!ContoUser.HasDetailRight("Standard", out detail))
             {
                 CMessageBox.NoRights(owner, detail);
-                return RecResults.KO;
+                return RecResults.NoRights;
             }
             // Clears any earlier Id so the form opens in insert mode and does not reload the
             // previous record.
@@ -78,7 +78,7 @@ namespace RalbeRio.Standard.UI
 			if (!ContoUser.HasDetailRight("Standard", out detail))
 			{
 				CMessageBox.NoRights(owner, detail);
-				return RecResults.KO;
+				return RecResults.NoRights;
 			}
 			
             // TimeStamp is reset to Null so that if the query finds no row it stays Null, which is
@@ -90,11 +90,11 @@ namespace RalbeRio.Standard.UI
             RecResults result;
 			if (TimeStamp.IsNull)
 			{
-				result = RecResults.ER;
+				result = RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
 			{
-				result = RecResults.UD;
+				result = RecResults.Changed;
 			}
 			else
 			{
@@ -144,9 +144,9 @@ namespace RalbeRio.Standard.UI
 		/// <returns>The result of the insertion or update operations.</returns>
 		private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
         {
-            // ND is returned when the dialog closes with neither OK nor Abort, and always in
+            // Cancelled is returned when the dialog closes with neither OK nor Abort, and always in
             // non-modal mode.
-            RecResults result = RecResults.ND;
+            RecResults result = RecResults.Cancelled;
             if (modal)
             {
                 using (CurrencyDialogCX form = new CurrencyDialogCX(Id))
@@ -156,11 +156,11 @@ namespace RalbeRio.Standard.UI
                     {
                         Id = form.Id;
                         AvatarId = form.AvatarId;
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                     }
                     else if (dialogResult == DialogResult.Abort)
                     {
-                        result = RecResults.KO;
+                        result = RecResults.NoRights;
                     }
                 }
             }

@@ -33,7 +33,11 @@ namespace RalbeRio.Data
             /// <summary>
             /// Intro edition; its users are never locked for inactivity (ContoUser).
             /// </summary>
-            Intro = 10
+            Intro = 10,
+            /// <summary>
+            /// GoldTrade edition; the currency dialog hides its denomination list for it.
+            /// </summary>
+            GoldTrade = 11
         }
 
         private static int mTimeout = 0;

@@ -36,14 +36,12 @@ namespace Jalsanex.EKAER.UI {
 			// Blank first entry with value -1 and no image, so -1 shows as an empty cell rather
 			// than a status name.
 			this.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(string.Empty, -1, -1));
-			AddItem(EKAERTradeCardStatus.Value.Pending, 0);
-			AddItem(EKAERTradeCardStatus.Value.Receipted, 1);
-			AddItem(EKAERTradeCardStatus.Value.Started, 2);
-			AddItem(EKAERTradeCardStatus.Value.Closed, 3);
-			AddItem(EKAERTradeCardStatus.Value.Revoked, 4);
-			// Failed gets image index -1, so it shows its name with no icon; only five images are
-			// loaded for the other statuses.
-			AddItem(EKAERTradeCardStatus.Value.Failed, -1);
+			AddItem(EKAERTradeCardStatus.Value.Prepare, 0);
+			AddItem(EKAERTradeCardStatus.Value.Active, 2);
+			AddItem(EKAERTradeCardStatus.Value.Finalized, 3);
+			AddItem(EKAERTradeCardStatus.Value.Deleted, 4);
+			// Inactive gets image index -1, so it shows its name with no icon.
+			AddItem(EKAERTradeCardStatus.Value.Inactive, -1);
 		}
 
 		private void AddItem(EKAERTradeCardStatus.Value value, int index) {
@@ -60,8 +58,8 @@ namespace Jalsanex.EKAER.UI {
             Images = new ImageCollection();
             DxImageUri image = new DxImageUri();
             image.Uri = "Recurrence";
-            // Image order must follow the indexes passed to AddItem: Pending 0, Receipted 1,
-            // Started 2, Closed 3, Revoked 4.
+            // Image order must follow the indexes passed to AddItem: Prepare 0, (1 unused),
+            // Active 2, Finalized 3, Deleted 4.
             Images.AddImage(image.GetImage());
             image.Uri = "shipment";
             Images.AddImage(image.GetImage());

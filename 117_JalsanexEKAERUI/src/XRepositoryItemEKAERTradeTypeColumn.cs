@@ -31,10 +31,10 @@ namespace Jalsanex.EKAER.UI {
 			// Blank entry uses value 0 with no image, so a zero value renders as an empty cell.
 			this.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(string.Empty, 0, -1));
 			AddItem(EKAERTradeType.Value.Import, 0);
-			AddItem(EKAERTradeType.Value.Purchase, 1);
+			AddItem(EKAERTradeType.Value.Domestic, 1);
 			// Image indexes 0 to 2 must stay aligned with the three images loaded in registration
 			// order.
-			AddItem(EKAERTradeType.Value.Sale, 2);
+			AddItem(EKAERTradeType.Value.Export, 2);
 		}
 
 		private void AddItem(EKAERTradeType.Value value, int index) {

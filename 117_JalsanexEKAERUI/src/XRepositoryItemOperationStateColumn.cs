@@ -29,13 +29,14 @@ namespace Jalsanex.EKAER.UI {
 			this.SmallImages = (Images);
 			// Blank entry with value 0 and no image shows a zero value as an empty cell.
 			this.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(string.Empty, 0, -1));
-			AddItem(OperationState.Value.Draft, 0);
-			AddItem(OperationState.Value.Pending, 1);
-			AddItem(OperationState.Value.Revoked, 2);
-			AddItem(OperationState.Value.Done, 3);
-			AddItem(OperationState.Value.Failed, 4);
-			// Each state has its own icon; indexes 0 to 5 map to the six images in load order.
-			AddItem(OperationState.Value.Pending_plus, 5);
+			AddItem(OperationState.Value.Initial, 5);
+			AddItem(OperationState.Value.Processing, 0);
+			AddItem(OperationState.Value.Failed, 1);
+			AddItem(OperationState.Value.Okay, 2);
+			AddItem(OperationState.Value.Error, 3);
+			AddItem(OperationState.Value.Warning, 4);
+			// Indexes 0 to 5 map to the six images in load order; Solved shares Okay's icon.
+			AddItem(OperationState.Value.Solved, 2);
 		}
 
 		private void AddItem(OperationState.Value value, int index) {
@@ -50,8 +51,8 @@ namespace Jalsanex.EKAER.UI {
             Images = new ImageCollection();
             DxImageUri image = new DxImageUri();
             image.Uri = "Recurrence";
-            // Loading order defines image indexes: Draft 0, Pending 1, Revoked 2, Done 3, Failed
-            // 4, Pending_plus 5. Reordering these calls changes every state's icon.
+            // Loading order defines image indexes: Processing 0, Failed 1, Okay and Solved 2,
+            // Error 3, Warning 4, Initial 5. Reordering these calls changes every state's icon.
             Images.AddImage(image.GetImage());
             image.Uri = "Cancel";
             Images.AddImage(image.GetImage());

@@ -1,10 +1,10 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using Jalsanex.Context;
 using Jalsanex.M2M;
 using Jalsanex.Util;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using System;
@@ -116,10 +116,10 @@ namespace RalbeRio.M2M.UI
                 {
                     switch (OsszesitettAdoszamlaResult.Result)
                     {
-                        case OperationResult.Value.Warning:
+                        case OperationResult.Value.Failed:
                             CMessageBox.Warning(this, OsszesitettAdoszamlaResult.Message);
                             break;
-                        case OperationResult.Value.Info:
+                        case OperationResult.Value.Aborted:
                             // For an abort the message is the status name, not the stored Message
                             // text.
                             CMessageBox.Info(this, OperationResult.Instance.Name(OsszesitettAdoszamlaResult.Result));
@@ -161,21 +161,21 @@ namespace RalbeRio.M2M.UI
                 // its status, so cancelling never leaves the field null for the switch in
                 // OnPerformAction.
                 OsszesitettAdoszamlaResult = OsszesitettAdoszamlaResult ?? new OperationResultGetOsszesitettAdoszamla();
-                OsszesitettAdoszamlaResult.Result = OperationResult.Value.Info;
+                OsszesitettAdoszamlaResult.Result = OperationResult.Value.Aborted;
                 OsszesitettAdoszamlaResult.Message = WaitBox.WaitMsgAborted;
             }
             catch (Exception ex)
             {
                 OsszesitettAdoszamlaResult = new OperationResultGetOsszesitettAdoszamla
                 {
-                    Result = OperationResult.Value.Warning,
+                    Result = OperationResult.Value.Failed,
                     Message = ErrorLog.CreateDetails(ex)
                 };
             }
 
             // True only for the abort outcome (Info); a completed fetch keeps whatever Result the
             // manager returned, and exceptions become Warning.
-            return OsszesitettAdoszamlaResult.Result == OperationResult.Value.Info;
+            return OsszesitettAdoszamlaResult.Result == OperationResult.Value.Aborted;
         }
 
         protected override void Dispose(bool disposing)
@@ -243,7 +243,7 @@ namespace RalbeRio.M2M.UI
             // ButtonsPanel
             // 
             resources.ApplyResources(this.ButtonsPanel, "ButtonsPanel");
-            this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.OK_Action;
+            this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Ok;
             // 
             // FunctionSeparatorPanel
             // 

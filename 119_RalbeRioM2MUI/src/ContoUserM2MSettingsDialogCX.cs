@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using RalbeRio.Login;
 using Jalsanex.Custom;
@@ -99,7 +100,7 @@ namespace RalbeRio.M2M.UI {
                     // An imported API key replaces credentials that have not been checked yet, so
                     // the user is marked Dirty. ResetBindings then shows the new values and the
                     // new validity.
-                    mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Dirty;
+                    mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Undefined;
                     m2MUserBindingSource.ResetBindings(false);
                 }
             }
@@ -111,7 +112,7 @@ namespace RalbeRio.M2M.UI {
         protected override bool HasChanges() {
             // Pending editor values are committed first; otherwise the last edited field would be
             // missing from the encrypted comparison.
-            BindingSourceHelper.EndEditBinding(m2MUserBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(m2MUserBindingSource);
 
             string newUser = mM2MSettingsLoader.Settings.User.GetEncrypted();
 
@@ -120,7 +121,7 @@ namespace RalbeRio.M2M.UI {
             // Any edit makes a previously validated user Dirty, so a stale Valid state is never
             // kept alongside changed credentials.
             if (changed) {
-                mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Dirty;
+                mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Undefined;
             }
 
             // With activation ticked, an unchanged user still counts as changed until it is Valid,
@@ -147,8 +148,8 @@ namespace RalbeRio.M2M.UI {
 
                     // Dirty is never persisted. It is lowered to Missing here, and ValidateUser
                     // may then raise it to Valid or Invalid.
-                    if (mM2MSettingsLoader.Settings.User.Validity == DataValidity.Value.Dirty)
-                        mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Missing;
+                    if (mM2MSettingsLoader.Settings.User.Validity == DataValidity.Value.Undefined)
+                        mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Undefined;
 
                     if (this.activationCheck.Checked) {
                         waitOverlay.Text = M2MSettings.MsgInfWaitForNAV;
@@ -194,16 +195,16 @@ namespace RalbeRio.M2M.UI {
             var aborted = false;
 
             try {
-                var m2mManager = new M2MManager(mM2MSettingsLoader.Settings);
+                var m2mManager = new Jalsanex.M2M.M2MManager(mM2MSettingsLoader.Settings);
 
                 // StoreSignatureKeySecondPart is passed as a callback and saves the key as soon as
                 // it arrives. The key is therefore kept even if a later step fails.
                 var result = await m2mManager.ActivateUserRegistrationAsync(StoreSignatureKeySecondPart, waitOverlay.AbortToken);
 
-                if (result.Result == OperationResult.Value.Wait)
+                if (result.Result == OperationResult.Value.Aborted)
                     return true;
 
-                if (result.Result != OperationResult.Value.OK)
+                if (result.Result != OperationResult.Value.Success)
                     throw new Exception(GetOperationResultMessage(result));
 
                 // The callback must have delivered a key part by now; an OK result without one is
@@ -224,7 +225,7 @@ namespace RalbeRio.M2M.UI {
         /// </summary>
         private void StoreSignatureKeySecondPart(string signatureKeySecondPart) {
             mM2MSettingsLoader.Settings.User.SignatureKeySecondPart = signatureKeySecondPart;
-            mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Missing;
+            mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Undefined;
             mM2MSettingsLoader.Save();
             OrigUser = mM2MSettingsLoader.Settings.User.GetEncrypted();
         }
@@ -249,10 +250,10 @@ namespace RalbeRio.M2M.UI {
             var aborted = false;
 
             try {
-                var m2mManager = new M2MManager(mM2MSettingsLoader.Settings);
+                var m2mManager = new Jalsanex.M2M.M2MManager(mM2MSettingsLoader.Settings);
                 var result = await m2mManager.CreateTokenAsync(null, waitOverlay.AbortToken);
 
-                if (result.Result == OperationResult.Value.OK) {
+                if (result.Result == OperationResult.Value.Success) {
                     mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Valid;
                 } else {
                     mM2MSettingsLoader.Settings.User.Validity = DataValidity.Value.Invalid;

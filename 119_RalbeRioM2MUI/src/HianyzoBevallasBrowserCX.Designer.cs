@@ -105,7 +105,7 @@ namespace RalbeRio.M2M.UI
       this.mainGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
       this.mainGridView.OptionsView.EnableAppearanceEvenRow = true;
       this.mainGridView.OptionsView.ShowAutoFilterRow = true;
-      this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.CheckBox;
+      this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
       this.mainGridView.OptionsView.ShowGroupPanel = false;
       this.mainGridView.OptionsView.ShowIndicator = false;
       // 

@@ -45,7 +45,7 @@ namespace RalbeRio.M2M.UI
         {
           switch(HianyzoBevallasResult!.Result)
           {
-            case OperationResult.Value.OK:
+            case OperationResult.Value.Success:
               // A successful call with zero rows gets its own notice so that an empty grid is not
               // taken for a failure.
               if(HianyzoBevallasResult.HianyzoBevallasok.Count == 0)
@@ -53,13 +53,13 @@ namespace RalbeRio.M2M.UI
                 CMessageBox.Info(this, LocalText.MsgInfNoMissingReports);
               }
               break;
-            case OperationResult.Value.Warning:
+            case OperationResult.Value.Error:
               CMessageBox.Warning(this, HianyzoBevallasResult.Message);
               break;
-            case OperationResult.Value.Canceled:
+            case OperationResult.Value.Aborted:
               CMessageBox.Info(this, OperationResult.Instance.Name(HianyzoBevallasResult.Result));
               break;
-            case OperationResult.Value.Exception:
+            case OperationResult.Value.Failed:
               CMessageBox.Failed(this, HianyzoBevallasResult.Message);
               break;
           }
@@ -87,7 +87,7 @@ namespace RalbeRio.M2M.UI
           waitOverlay.Text = progressReport;
         });
 
-        var mgr = new M2MManager(Connection);
+        var mgr = new RalbeRio.M2M.M2MManager(Connection);
         this.HianyzoBevallasResult = await mgr.GetHianyzoBevallasAsync(waitOverlay.AbortToken, progress);
         waitOverlay.Text = WaitBox.WaitMsgLoad;
         this.hianyzoBevallasInfoBindingSource.DataSource = this.HianyzoBevallasResult!.HianyzoBevallasok;
@@ -97,7 +97,7 @@ namespace RalbeRio.M2M.UI
         // Cancellation keeps any result already received and only overrides its status and
         // message.
         this.HianyzoBevallasResult ??= new OperationResultGetHianyzoBevallas();
-        this.HianyzoBevallasResult.Result = OperationResult.Value.Canceled;
+        this.HianyzoBevallasResult.Result = OperationResult.Value.Aborted;
         this.HianyzoBevallasResult.Message = WaitBox.WaitMsgAborted;
       }
       catch(Exception ex)
@@ -105,12 +105,12 @@ namespace RalbeRio.M2M.UI
         // Other errors are reported as warnings carrying the full inner exception details.
         this.HianyzoBevallasResult = new OperationResultGetHianyzoBevallas
         {
-          Result = OperationResult.Value.Warning,
+          Result = OperationResult.Value.Error,
           Message = ErrorLog.CreateDetails(ex, false, null, "InnerException:", true, int.MaxValue)
         };
       }
       // True only when the operation was cancelled.
-      return this.HianyzoBevallasResult?.Result == OperationResult.Value.Canceled;
+      return this.HianyzoBevallasResult?.Result == OperationResult.Value.Aborted;
     }
 
     #endregion commands

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using Jalsanex.Util;
 using DevExpress.XtraGrid.Columns;
@@ -298,7 +299,7 @@ namespace RalbeRio.M2M.UI
             hatralekEdit.Properties.Appearance.Options.UseTextOptions = true;
             hatralekEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             hatralekEdit.Properties.ReadOnly = true;
-            hatralekEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.Dash;
+            hatralekEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.zdString;
             hatralekEdit.StyleController = layoutControl;
             // 
             // koztartozasEgyenlegInfoBindingSource
@@ -314,7 +315,7 @@ namespace RalbeRio.M2M.UI
             befizetesEdit.Properties.Appearance.Options.UseTextOptions = true;
             befizetesEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             befizetesEdit.Properties.ReadOnly = true;
-            befizetesEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.Dash;
+            befizetesEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.zdString;
             befizetesEdit.StyleController = layoutControl;
             // 
             // visszafizetesEdit
@@ -326,7 +327,7 @@ namespace RalbeRio.M2M.UI
             visszafizetesEdit.Properties.Appearance.Options.UseTextOptions = true;
             visszafizetesEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             visszafizetesEdit.Properties.ReadOnly = true;
-            visszafizetesEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.Dash;
+            visszafizetesEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.zdString;
             visszafizetesEdit.StyleController = layoutControl;
             // 
             // jovairasEdit
@@ -338,7 +339,7 @@ namespace RalbeRio.M2M.UI
             jovairasEdit.Properties.Appearance.Options.UseTextOptions = true;
             jovairasEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             jovairasEdit.Properties.ReadOnly = true;
-            jovairasEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.Dash;
+            jovairasEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.zdString;
             jovairasEdit.StyleController = layoutControl;
             // 
             // eloirasEdit
@@ -350,7 +351,7 @@ namespace RalbeRio.M2M.UI
             eloirasEdit.Properties.Appearance.Options.UseTextOptions = true;
             eloirasEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             eloirasEdit.Properties.ReadOnly = true;
-            eloirasEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.Dash;
+            eloirasEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.zdString;
             eloirasEdit.StyleController = layoutControl;
             // 
             // navLogoImageBox

@@ -80,13 +80,13 @@ namespace RalbeRio.M2M.UI
                 {
                     switch (KoztartozasEgyenlegResult.Result)
                     {
-                        case OperationResult.Value.WARNING:
+                        case OperationResult.Value.Error:
                             CMessageBox.Warning(this, KoztartozasEgyenlegResult.Message);
                             break;
-                        case OperationResult.Value.ABORTED:
+                        case OperationResult.Value.Aborted:
                             CMessageBox.Info(this, OperationResult.Instance.Name(KoztartozasEgyenlegResult.Result));
                             break;
-                        case OperationResult.Value.FAILED:
+                        case OperationResult.Value.Failed:
                             CMessageBox.Failed(this, KoztartozasEgyenlegResult.Message);
                             break;
                         default:
@@ -131,19 +131,19 @@ namespace RalbeRio.M2M.UI
                 // The result field may still be null here if cancellation came before the manager
                 // returned, so a fresh result is created before marking it aborted.
                 KoztartozasEgyenlegResult = KoztartozasEgyenlegResult ?? new OperationResultGetKoztartozasEgyenleg();
-                KoztartozasEgyenlegResult.Result = OperationResult.Value.ABORTED;
+                KoztartozasEgyenlegResult.Result = OperationResult.Value.Aborted;
                 KoztartozasEgyenlegResult.Message = WaitBox.WaitMsgAborted;
             }
             catch (Exception ex)
             {
                 // Any other exception is turned into a WARNING, not FAILED, so the user sees the
                 // error details after the overlay closes.
-                KoztartozasEgyenlegResult = new OperationResultGetKoztartozasEgyenleg() { Result = OperationResult.Value.WARNING, Message = ErrorLog.CreateDetails(ex) };
+                KoztartozasEgyenlegResult = new OperationResultGetKoztartozasEgyenleg() { Result = OperationResult.Value.Error, Message = ErrorLog.CreateDetails(ex) };
             }
 
             // Returns true only when the download was cancelled, which tells the overlay the run
             // ended by abort; warnings and failures return false.
-            return KoztartozasEgyenlegResult.Result == OperationResult.Value.ABORTED;
+            return KoztartozasEgyenlegResult.Result == OperationResult.Value.Aborted;
         }
     }
 }

@@ -1,3 +1,4 @@
+using Validator = Jalsanex.Validator;
 using Jalsanex.Base;
 using Jalsanex.Context;
 using Jalsanex.Custom;
@@ -122,7 +123,7 @@ namespace RalbeRio.M2M.UI
                     CMessageBox.Info(this, OperationResult.Instance.Name(KoztartozasMentessegResult.Result));
                     break;
 
-                case OperationResult.Value.NoAccess:
+                case OperationResult.Value.Error:
                     CMessageBox.Failed(this, KoztartozasMentessegResult.Message);
                     break;
             }
@@ -261,7 +262,7 @@ namespace RalbeRio.M2M.UI
             // 
             // ActionBtn
             // 
-            this.ActionBtn.Kind = CButton.Kinds.Select;
+            this.ActionBtn.Kind = CButton.Kinds.Ok;
             // 
             // FunctionSeparatorPanel
             // 

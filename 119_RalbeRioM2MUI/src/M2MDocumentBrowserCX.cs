@@ -270,7 +270,7 @@ namespace RalbeRio.M2M.UI {
 				return;
 
 			switch (ResumeResult.Result) {
-				case Jalsanex.M2M.OperationResult.Value.Successful:
+				case Jalsanex.M2M.OperationResult.Value.Success:
 					string successMessage = DocumentErrorText.FormatSuccessMessage(
 						string.IsNullOrEmpty(ResumeResult.ArrivalNumber)
 							? LocalText.MsgInfM2MDocumentSent
@@ -285,7 +285,7 @@ namespace RalbeRio.M2M.UI {
 						CMessageBox.Info(this, successMessage);
 					break;
 
-				case Jalsanex.M2M.OperationResult.Value.WithErrors:
+				case Jalsanex.M2M.OperationResult.Value.Error:
 					CMessageBox.Warning(this, ResumeResult.Message);
 					break;
 

@@ -335,10 +335,10 @@ namespace RalbeRio.M2M.UI
       // message with the queried tax number.
       switch (validity)
       {
-        case Jalsanex.Util.DataValidity.Value.Full:
+        case Jalsanex.Util.DataValidity.Value.Valid:
           this.ApplyPartnerInfo(partnerInfo);
           break;
-        case Jalsanex.Util.DataValidity.Value.Partially:
+        case Jalsanex.Util.DataValidity.Value.Warning:
         case Jalsanex.Util.DataValidity.Value.Invalid:
           Jalsanex.Base.CMessageBox.Warning(this, taxNumber + System.Environment.NewLine + partnerInfoMessage);
           break;

@@ -72,7 +72,7 @@ namespace RalbeRio.M2M.UI
 
             switch (SendDocumentResult.Result)
             {
-                case OperationResult.Value.Sent:
+                case OperationResult.Value.Success:
                     // On a successful send, the arrival number is included in the message when the
                     // response has one. Document and attachment errors are appended to the same
                     // text.
@@ -162,8 +162,8 @@ namespace RalbeRio.M2M.UI
             return new List<EnumComboItem>
             {
                 new EnumComboItem(NavIgazolDeliveryMode.Electronic, "elektronikus"),
-                new EnumComboItem(NavIgazolDeliveryMode.PostalToTaxpayerAddress, "postai - adózó székhely címére"),
-                new EnumComboItem(NavIgazolDeliveryMode.PostalToApplicantAddress, "postai - kérelmező levelezési címére"),
+                new EnumComboItem(NavIgazolDeliveryMode.PostalToTaxpayerSeatAddress, "postai - adózó székhely címére"),
+                new EnumComboItem(NavIgazolDeliveryMode.PostalToApplicantMailingAddress, "postai - kérelmező levelezési címére"),
             };
         }
 

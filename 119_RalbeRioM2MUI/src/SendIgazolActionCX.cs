@@ -57,7 +57,7 @@ namespace RalbeRio.M2M.UI
         private CheckEdit includeAddressCheck;
         private MemoEdit certificateCommentMemo;
         private XCTextEdit signaturePlaceEdit;
-        private DateEdit signatureDateEdit;
+        private DevExpress.XtraEditors.DateEdit signatureDateEdit;
         private XCIntegerEdit recipientCopiesEdit1;
         private XCTextEdit recipientNameEdit1;
         private CheckEdit recipientIncludeNameCheck1;
@@ -307,7 +307,7 @@ namespace RalbeRio.M2M.UI
         private bool IsEpPurpose
         {
             // This is false when no purpose is selected.
-            get { return SelectedPurpose == NavIgazolCertificatePurpose.E_P; }
+            get { return SelectedPurpose == NavIgazolCertificatePurpose.A259; }
         }
 
         private void CertificatePurposeCombo_EditValueChanged(object sender, EventArgs e)
@@ -339,7 +339,7 @@ namespace RalbeRio.M2M.UI
             }
             // This flag is driven only by the purpose: true only for T_A. Its checkbox is always
             // disabled, so the user cannot override it.
-            Request.TaxCertificate.IncludePublicDebtFreeTaxpayerInfo = SelectedPurpose == NavIgazolCertificatePurpose.T_A;
+            Request.TaxCertificate.IncludePublicDebtFreeTaxpayerInfo = SelectedPurpose == NavIgazolCertificatePurpose.A298;
 
             // Request was changed directly rather than through the controls, so a reset is needed
             // for the check boxes and the memo to show the new values.
@@ -438,11 +438,11 @@ namespace RalbeRio.M2M.UI
             // An existing entry is edited as a clone, so cancelling the dialog leaves the listed
             // recipient unchanged. A new entry starts with one copy.
             EpRecipientData editRecipient = isNew ? new EpRecipientData { Copies = 1 } : recipient.Clone();
-            // An address can be entered only when delivery is by mail. The mode is read when the
-            // dialog opens, so changing delivery later does not revisit recipients already
+            // With electronic delivery the dialog locks sending to the recipient. The mode is read
+            // when the dialog opens, so changing delivery later does not revisit recipients already
             // entered.
-            bool allowAddressInput = Request.Delivery.Mode == NavIgazolDeliveryMode.Mail;
-            using (RecipientInputCX dlg = new RecipientInputCX(editRecipient, isNew, PartnerLookup, allowAddressInput, Request.Taxpayer.TaxNumber))
+            bool electronicDelivery = Request.Delivery.Mode == NavIgazolDeliveryMode.Electronic;
+            using (RecipientInputCX dlg = new RecipientInputCX(editRecipient, isNew, PartnerLookup, electronicDelivery, Request.Taxpayer.TaxNumber))
             {
                 if (dlg.SafeShowDialog(this) != DialogResult.OK)
                 {
@@ -482,12 +482,12 @@ namespace RalbeRio.M2M.UI
         protected override async void OnPerformAction()
         {
             // Az formon lévő, még el nem küldött módosítások beemelése.
-            navIgazolRequestBindingSource.EndEditBinding();
-            recipientBindingSource1.EndEditBinding();
-            recipientBindingSource2.EndEditBinding();
-            recipientBindingSource3.EndEditBinding();
-            recipientBindingSource4.EndEditBinding();
-            recipientBindingSource5.EndEditBinding();
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(navIgazolRequestBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(recipientBindingSource1);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(recipientBindingSource2);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(recipientBindingSource3);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(recipientBindingSource4);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(recipientBindingSource5);
 
             DateTime? signatureDate = Request.TaxCertificate.Signature.Date;
             // Only the date part is compared, so any time today is accepted and tomorrow or later

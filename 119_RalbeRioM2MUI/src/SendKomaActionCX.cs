@@ -145,7 +145,7 @@ namespace RalbeRio.M2M.UI
 		private void UpdateTypeState()
 		{
 			var type = SelectedType;
-			var isDeclaration = (type == NavKomaRequestType.Value.Declaration);
+			var isDeclaration = (type == NavKomaRequestType.Value.Request);
 			var isWithdrawal = (type == NavKomaRequestType.Value.Withdrawal);
 			var isDeletion = (type == NavKomaRequestType.Value.Deletion);
 
@@ -174,7 +174,7 @@ namespace RalbeRio.M2M.UI
 		{
 			// Pending editor input is committed to Request first, so the checks below see what the
 			// user typed.
-			BindingSourceHelper.EndEditBinding(navKomaRequestBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(navKomaRequestBindingSource);
 			// The type is read again from the combo, because changes made before Loaded never
 			// reached Request.
 			Request.Type = SelectedType;
@@ -184,7 +184,7 @@ namespace RalbeRio.M2M.UI
 				requestTypeCombo.Focus();
 				return;
 			}
-			if ((Request.Type == NavKomaRequestType.Value.Declaration) && !Request.Declaration)
+			if ((Request.Type == NavKomaRequestType.Value.Request) && !Request.Declaration)
 			{
 				CMessageBox.Warning(this, LocalText.MsgWarKomaDeclarationRequired);
 				declarationCheck.Focus();
@@ -250,13 +250,13 @@ namespace RalbeRio.M2M.UI
 			catch (NavKomaRequestValidationException valEx)
 			{
 				SendDocumentResult = new OperationResultSendDocument();
-				SendDocumentResult.Result = OperationResult.Value.NotSent;
+				SendDocumentResult.Result = OperationResult.Value.Error;
 				SendDocumentResult.Message = valEx.Message;
 			}
 			catch (Exception ex)
 			{
 				SendDocumentResult = new OperationResultSendDocument();
-				SendDocumentResult.Result = OperationResult.Value.NotSent;
+				SendDocumentResult.Result = OperationResult.Value.Error;
 				SendDocumentResult.Message = ErrorLog.CreateDetails(ex, false, null, "InnerException:");
 			}
 			// Returns true only for an aborted send. Validation and other errors come back as
@@ -274,7 +274,7 @@ namespace RalbeRio.M2M.UI
 			}
 			switch (SendDocumentResult.Result)
 			{
-				case OperationResult.Value.Perfomed:
+				case OperationResult.Value.Success:
 					{
 						var successMessage = DocumentErrorText.FormatSuccessMessage(
 							String.IsNullOrEmpty(SendDocumentResult.ArrivalNumber)
@@ -293,7 +293,7 @@ namespace RalbeRio.M2M.UI
 						}
 					}
 					break;
-				case OperationResult.Value.NotSent:
+				case OperationResult.Value.Error:
 					CMessageBox.Warning(this, SendDocumentResult.Message);
 					break;
 				case OperationResult.Value.Aborted:

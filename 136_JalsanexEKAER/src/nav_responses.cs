@@ -33,6 +33,22 @@ namespace Jalsanex.EKAER
     }
 
     [System.SerializableAttribute()]
+    public class Header
+    {
+        [System.Xml.Serialization.XmlElement("requestId")]
+        public string requestId { get; set; }
+
+        [System.Xml.Serialization.XmlElement("timestamp")]
+        public string timestamp { get; set; }
+
+        [System.Xml.Serialization.XmlElement("requestVersion")]
+        public string requestVersion { get; set; }
+
+        [System.Xml.Serialization.XmlElement("headerVersion")]
+        public string headerVersion { get; set; }
+    }
+
+    [System.SerializableAttribute()]
     public class Result
     {
         [System.Xml.Serialization.XmlElement("funcCode")]

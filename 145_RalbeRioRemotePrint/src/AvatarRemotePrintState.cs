@@ -16,5 +16,8 @@ namespace Jalsanex.RemotePrint
         Completed = 5,
         Revoked = 6,
         Unauthorized = 7,
+        LicenseNotExists = 8,
+        AcceptReadySent = 9,
+        Opened = 10,
     }
 }

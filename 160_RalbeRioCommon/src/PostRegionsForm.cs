@@ -246,7 +246,7 @@ namespace RalbeRio.Common
         protected override bool HasChanges()
         {
 			// Ends a pending grid edit first so that it counts as a change.
-			Jalsanex.Util.Developer.EndEditBinding(postRegionBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(postRegionBindingSource);
 
             // visszaaddja, hogy van-e v&#225;ltoz&#225;s
             return (postRegionsDataSet.HasChanges());
@@ -256,7 +256,7 @@ namespace RalbeRio.Common
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.PostRegion, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.PostRegion, this);
 		}
 
 		/// <summary>

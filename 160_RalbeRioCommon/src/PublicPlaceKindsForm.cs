@@ -155,7 +155,7 @@ namespace RalbeRio.Common
                 // The change log is written from the copy before the updates run, while the rows
                 // still carry their row states and original values, and it is part of the same
                 // transaction.
-                ChangeLog.StoreTableChangeLog(cloneDataSet.PublicPlaceKind, TableType.PublicPlaceKind, ContoUser.Id, connection, transaction);
+                ChangeLog.StoreTableChangeLog(cloneDataSet.PublicPlaceKind, (int)TableType.PublicPlaceKind, ContoUser.Id, connection, transaction);
 
                 // Saving data
                 publicPlaceKindTableAdapter.Update(cloneDataSet.PublicPlaceKind.Select(null, null, DataViewRowState.Deleted));
@@ -191,7 +191,7 @@ namespace RalbeRio.Common
         {
             // Pending grid edits are pushed into the data set first, otherwise an edit still open
             // in a cell would not count as a change.
-            Jalsanex.Util.Developer.EndEditBinding(publicPlaceKindBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(publicPlaceKindBindingSource);
             return publicPlaceKindsDataSet.HasChanges();
         }
 
@@ -200,7 +200,7 @@ namespace RalbeRio.Common
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.PublicPlaceKind, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.PublicPlaceKind, this);
         }
 
         #endregion

@@ -87,7 +87,7 @@ namespace RalbeRio.Common {
 		#region Details
 
 		private bool InvokeDetailDialog(string AZipCountry, string AZipCode, string AZipName) {
-			RecResults vResults = RecResults.None;
+			RecResults vResults = RecResults.Initial;
 			ZipDialog vZipDialog = new ZipDialog(AZipCountry, AZipCode, AZipName);
 			try {
 				// An empty code means insert, and no concurrency check is needed.
@@ -106,11 +106,11 @@ namespace RalbeRio.Common {
 						Browser.SuspendLayout();
 						Refill();
 						Browser.ResumeLayout(false);
-						vResults = RecResults.ConcurrencyError;
+						vResults = RecResults.Changed;
 					}
 				}
 
-				if (vResults == RecResults.None && vZipDialog.SafeShowDialog(this) == DialogResult.OK) {
+				if (vResults == RecResults.Initial && vZipDialog.SafeShowDialog(this) == DialogResult.OK) {
 					Browser.SuspendLayout();
 					// Setting the combo first makes Refill load the country the dialog saved into.
 					// ZipCode and ZipName are then set so SetPrimaryKey can reposition on the
@@ -121,7 +121,7 @@ namespace RalbeRio.Common {
 					ZipName = vZipDialog.ZipName;
 					SetPrimaryKey();
 					Browser.ResumeLayout(false);
-					vResults = RecResults.OK;
+					vResults = RecResults.Success;
 				}
 			} finally {
 				if (vZipDialog != null)
@@ -129,7 +129,7 @@ namespace RalbeRio.Common {
 			}
 
 			ShowRecDetailResult(vResults);
-			return vResults == RecResults.OK;
+			return vResults == RecResults.Success;
 		}
 
 		#endregion
@@ -193,7 +193,7 @@ namespace RalbeRio.Common {
 			string vRecInfo = Browser.GetCurrentRecInfo();
 			if (!ConfirmRecDelete(vRecInfo))
 				return;
-			RecResults vResults = RecResults.None;
+			RecResults vResults = RecResults.Initial;
 			try {
 				bool vOpenedHere = false;
 				string vSqlSelectString = @"SELECT CountryId, Code, [Name], timestamp FROM [dbo].[Zip] WHERE ([CountryId] = @CountryId) AND ([Code] = @Code) AND ([Name] = @Name)";
@@ -239,7 +239,7 @@ namespace RalbeRio.Common {
 						SqlBinary vDataTimeStamp = new SqlBinary(vDataBinTimeStamp);
 
 						if (vTimeStamp.CompareTo(vDataTimeStamp) != 0)
-							vResults = RecResults.ConcurrencyError;
+							vResults = RecResults.Changed;
 						else {
 							// The delete and its log entry share one transaction, so they commit
 							// or roll back together.
@@ -250,16 +250,16 @@ namespace RalbeRio.Common {
 							vUpdateCommand.Parameters.Add(new SqlParameter("@Name", ZipName));
 							vUpdateCommand.ExecuteNonQuery();
 
-							ChangeLog.StoreTableDeleteLog(vRecInfo, TableType.ZipTable, ContoUser.Id, vUpdateCommand.Connection, vUpdateCommand.Transaction);
+							ChangeLog.StoreTableDeleteLog(vRecInfo, (int)TableType.Zip, ContoUser.Id, vUpdateCommand.Connection, vUpdateCommand.Transaction);
 
-							vResults = RecResults.OK;
+							vResults = RecResults.Success;
 						}
 
 						vTransaction.Commit();
 					}
 				} catch (Exception vException) {
 					vTransaction.Rollback();
-					vResults = RecResults.None;
+					vResults = RecResults.Initial;
 					throw vException;
 				} finally {
 					if (vOpenedHere) {
@@ -314,7 +314,7 @@ namespace RalbeRio.Common {
 		#region Help
 
 		private void formManager_FormChangeLog(object sender, EventArgs e) {
-			ChangeLog.ShowTableChangeLog(TableType.ZipTable, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Zip, this);
 		}
 
 		#endregion

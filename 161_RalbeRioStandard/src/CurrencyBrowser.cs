@@ -352,9 +352,9 @@ namespace RalbeRio.Standard
             if (!ContoUser.HasDetailRight("Standard"))
             {
                 CMessageBox.NoRights(this);
-                return RecResults.NotAllowed;
+                return RecResults.NoRights;
             }
-            RecResults recRes = RecResults.Error;
+            RecResults recRes = RecResults.Initial;
             using (var dialog = new CurrencyDialog(id))
             {
                 // An empty id means a new record, so the staleness checks are skipped and the
@@ -399,7 +399,7 @@ namespace RalbeRio.Standard
                     }
                 }
                 // Error here only means no check above ended the call, so the dialog is shown.
-                if (recRes == RecResults.Error)
+                if (recRes == RecResults.Initial)
                 {
                     DialogResult dr;
                     dr = dialog.SafeShowDialog(this);
@@ -407,7 +407,7 @@ namespace RalbeRio.Standard
                     {
                         // Inserted stands for a successful save, for a new record and for an edit
                         // alike.
-                        recRes = RecResults.Inserted;
+                        recRes = RecResults.Success;
                         Browser.SuspendLayout();
                         Refill();
                         Id = dialog.Id;
@@ -418,11 +418,11 @@ namespace RalbeRio.Standard
                     {
                         // Abort maps to NotAllowed, which also ends the loop in
                         // Browser_RecOpenMultiCommand.
-                        recRes = RecResults.NotAllowed;
+                        recRes = RecResults.NoRights;
                     }
                     else
                     {
-                        recRes = RecResults.NotChanged;
+                        recRes = RecResults.Cancelled;
                     }
                 }
             }	//using
@@ -445,7 +445,7 @@ namespace RalbeRio.Standard
             }
             string Info = Browser.GetCurrentRecInfo();
             if (!this.ConfirmRecDelete(Info)) return;
-            RecResults recRes = RecResults.Error;
+            RecResults recRes = RecResults.Initial;
             try
             {
                 bool opened = false;
@@ -519,7 +519,7 @@ namespace RalbeRio.Standard
                             ChangeLog.StoreTableDeleteLog(Info, 29, ContoUser.Id, cm.Connection, cm.Transaction);
                             // Written in the same transaction as the delete, so a failure rolls
                             // both back.
-                            recRes = RecResults.Inserted;
+                            recRes = RecResults.Success;
                         }
 
                         // Reached on every branch; only an exception leads to a rollback.
@@ -529,7 +529,7 @@ namespace RalbeRio.Standard
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    recRes = RecResults.Error;
+                    recRes = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -561,7 +561,7 @@ namespace RalbeRio.Standard
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
             // Keeps opening new-record dialogs until one ends with anything other than a save.
-            while (InvokeDetailDialog(null) == RecResults.Inserted) { }
+            while (InvokeDetailDialog(null) == RecResults.Success) { }
         }
 
         private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -577,8 +577,8 @@ namespace RalbeRio.Standard
             // Walks from the current row to the end, stopping early when a dialog reports
             // NotAllowed.
             int i = Browser.CurrentRow.Index;
-            RecResults recRes = RecResults.Inserted;
-            while ((recRes != RecResults.NotAllowed) && (i < Browser.RowCount))
+            RecResults recRes = RecResults.Success;
+            while ((recRes != RecResults.NoRights) && (i < Browser.RowCount))
             {
                 string id = (string)Browser.Rows[i].Cells[idColumn.Index].Value;
                 // Each record is made current before its dialog opens, so Id and AvatarId refer to
@@ -624,7 +624,7 @@ namespace RalbeRio.Standard
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         #endregion

@@ -25,7 +25,7 @@ namespace RalbeRio.Standard
             else
             {
                 // The modeless browser is not disposed here.
-                var br = new CurrencyCXBrowser() { Id = Id };
+                var br = new CurrencyBrowser() { Id = Id };
                 br.SafeShow(owner);
             }
         }
@@ -41,7 +41,7 @@ namespace RalbeRio.Standard
             }
             else
             {
-                using (var browser = new CurrencyCXBrowser())
+                using (var browser = new CurrencyBrowser())
                 {
                     browser.Id = Id;
                     userClick = browser.SafeShowDialog(owner);

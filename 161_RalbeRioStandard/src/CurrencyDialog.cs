@@ -9,6 +9,7 @@ using System.Data.SqlTypes;
 using System.Data;
 using Jalsanex.Util;
 using RalbeRio.Data;
+using Custom = Jalsanex.Custom;
 #endregion
 
 namespace RalbeRio.Standard
@@ -258,8 +259,8 @@ namespace RalbeRio.Standard
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(currencyBindingSource);
-            Developer.EndEditBinding(currencyDenominationBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(currencyBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(currencyDenominationBindingSource);
             return currencyDataSet.HasChanges();
         }
 
@@ -267,7 +268,7 @@ namespace RalbeRio.Standard
 
         void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
 		#region Dispose

@@ -157,7 +157,7 @@ namespace RalbeRio.DataCollection
                     this.mainGridView.ActiveFilter.Clear();
 
                     // Szűrő érték beállítása a szűrő sorban
-                    this.mainGridView.SetRowCellValue(GridControl.FilterRowHandle, this.colReference, this.Settings.ReferenceFilter);
+                    this.mainGridView.SetRowCellValue(GridControl.AutoFilterRowHandle, this.colReference, this.Settings.ReferenceFilter);
                 }
             }
             finally
@@ -208,7 +208,7 @@ namespace RalbeRio.DataCollection
         /// <summary>
         /// Változás naplók megjelenítése
         /// </summary>
-        protected override void OnFormChangeLog() => ChangeLog.ShowTableChangeLog(TableType.DataCollection, this);
+        protected override void OnFormChangeLog() => RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.DataCollection, this);
 
         /// <summary>
         /// Adatok frissítése

@@ -29,5 +29,12 @@ namespace Jalsanex.Custom
       get => base.TabStop;
       set => base.TabStop = value;
     }
+
+    /// <summary>
+    /// Text shown for the panel in a layout customization list; the designer sets it, nothing
+    /// reads it.
+    /// </summary>
+    [DefaultValue(null)]
+    public string CustomizationFormText { get; set; }
   }
 }

@@ -159,6 +159,13 @@ namespace Jalsanex.Custom
             }
         }
         #endregion
+
+        /// <summary>
+        /// Designer setting of browsers that list the part's own reports in the grid's menu; no
+        /// reports menu is built here, so it is only kept.
+        /// </summary>
+        public bool UseEmbeddedReportsMenu { get; set; }
+
         #region TopCount
 
         /// <summary>

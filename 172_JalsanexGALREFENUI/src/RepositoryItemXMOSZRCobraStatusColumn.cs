@@ -29,16 +29,16 @@ namespace Jalsanex.GALREFEN.UI {
 			// The third argument of each item is a position in Images, so item order here must
 			// match the order images are added in the registration method.
 			this.SmallImages = Images;
-			AddItem(GALREFENCobraStatus.New, 0);
-			AddItem(GALREFENCobraStatus.Base, 1);
-			AddItem(GALREFENCobraStatus.Blocked, 2);
-			AddItem(GALREFENCobraStatus.AssistInProgress, 3);
-			AddItem(GALREFENCobraStatus.AssistApplied, 4);
-			AddItem(GALREFENCobraStatus.DemandedDocument, 5);
-			AddItem(GALREFENCobraStatus.AnalyzeInProgress, 6);
-			AddItem(GALREFENCobraStatus.AnalyzeCompleted, 7);
-			AddItem(GALREFENCobraStatus.AnalyzeReport, 8);
-			AddItem(GALREFENCobraStatus.Inquiry, 9);
+			AddItem(GALREFENCobraStatus.Value.NotSet, 0);
+			AddItem(GALREFENCobraStatus.Value.UnderTAXLimit, 1);
+			AddItem(GALREFENCobraStatus.Value.NotHungarianTaxPayer, 2);
+			AddItem(GALREFENCobraStatus.Value.NotRegisteredTaxPayer, 3);
+			AddItem(GALREFENCobraStatus.Value.Sent, 4);
+			AddItem(GALREFENCobraStatus.Value.SendError, 5);
+			AddItem(GALREFENCobraStatus.Value.UploadManual, 6);
+			AddItem(GALREFENCobraStatus.Value.NeedService, 7);
+			AddItem(GALREFENCobraStatus.Value.Processing, 8);
+			AddItem(GALREFENCobraStatus.Value.OutOfScope, 9);
 		}
 
 		/// <summary>

@@ -29,9 +29,9 @@ namespace Jalsanex.GALREFEN.UI {
 			this.SmallImages = Images;
 			// Index arguments 0 to 2 point into Images in the order the registration method adds
 			// them.
-			AddItem(GALREFENInvoiceOperation.On, 0);
-			AddItem(GALREFENInvoiceOperation.Modification, 1);
-			AddItem(GALREFENInvoiceOperation.Off, 2);
+			AddItem(GALREFENInvoiceOperation.Value.Create, 0);
+			AddItem(GALREFENInvoiceOperation.Value.Modify, 1);
+			AddItem(GALREFENInvoiceOperation.Value.Storno, 2);
 		}
 
 		private void AddItem(GALREFENInvoiceOperation.Value value, int index) {

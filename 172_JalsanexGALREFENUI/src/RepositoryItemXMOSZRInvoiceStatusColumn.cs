@@ -30,13 +30,13 @@ namespace Jalsanex.GALREFEN.UI {
 			// comes first, so the lookup finds it before any status that also equals 0.
 			Items.Add(new ImageComboBoxItem(string.Empty, 0, -1));
 			// Image indexes 0 to 6 follow the order in which the registration method adds images.
-			AddItem(GALREFENInvoiceStatus.Archived, 0);
-			AddItem(GALREFENInvoiceStatus.DraftBase, 1);
-			AddItem(GALREFENInvoiceStatus.OrderForInvoice, 2);
-			AddItem(GALREFENInvoiceStatus.InvoiceProjectFromBase, 3);
-			AddItem(GALREFENInvoiceStatus.InvoiceComes, 4);
-			AddItem(GALREFENInvoiceStatus.InvoiceFromBase, 5);
-			AddItem(GALREFENInvoiceStatus.Todo, 6);
+			AddItem(GALREFENInvoiceStatus.Value.Error, 0);
+			AddItem(GALREFENInvoiceStatus.Value.Received, 1);
+			AddItem(GALREFENInvoiceStatus.Value.Processing, 2);
+			AddItem(GALREFENInvoiceStatus.Value.Done, 3);
+			AddItem(GALREFENInvoiceStatus.Value.Aborted, 4);
+			AddItem(GALREFENInvoiceStatus.Value.Saved, 5);
+			AddItem(GALREFENInvoiceStatus.Value.Error, 6);
 		}
 
 		public override string EditorTypeName { get { return CustomEditName; } }

@@ -32,13 +32,13 @@ namespace Jalsanex.GALREFEN.UI {
 			Items.Add(new ImageComboBoxItem(string.Empty, 0, -1));
 			// Index arguments 0 to 6 must stay aligned with the image order in the registration
 			// method.
-			AddItem(GALREFENState.Counted, 0);
-			AddItem(GALREFENState.AssistPaid, 1);
-			AddItem(GALREFENState.Integrated, 2);
-			AddItem(GALREFENState.Unreasonable, 3);
-			AddItem(GALREFENState.Verification, 4);
-			AddItem(GALREFENState.Paid, 5);
-			AddItem(GALREFENState.InvoiceGenerated, 6);
+			AddItem(GALREFENState.Value.Processing, 0);
+			AddItem(GALREFENState.Value.Failed, 1);
+			AddItem(GALREFENState.Value.Okay, 2);
+			AddItem(GALREFENState.Value.Error, 3);
+			AddItem(GALREFENState.Value.Warning, 4);
+			AddItem(GALREFENState.Value.Solved, 5);
+			AddItem(GALREFENState.Value.Info, 6);
 		}
 
 		private void AddItem(GALREFENState.Value value, int index) {

@@ -142,7 +142,7 @@ namespace VelvoRia.UI.AIClient
 				return;
 			}
 
-			if (AdminUser.LoginState != AdminUser.LoginStates.IsConnected)
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				CMessageBox.NoRights(this);
 				return;

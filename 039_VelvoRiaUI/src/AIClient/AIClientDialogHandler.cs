@@ -27,7 +27,7 @@ namespace VelvoRia.UI.AIClient
 
         public RecResults InvokeDialog(IWin32Window owner) 
         {
-            if (AdminUser.LoginState != AdminUser.LoginStates.ADMIN )
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active )
             {        
                 CMessageBox.NoAdminRights(owner);
                 return RecResults.UNDEFINED;

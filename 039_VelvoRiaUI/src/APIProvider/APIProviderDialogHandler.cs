@@ -49,7 +49,7 @@ namespace VelvoRia.UI.APIProvider
 		{
 			// Only a connected admin may create a record. Anyone else gets Abort, and the dialog
 			// never opens.
-			if (AdminUser.LoginState != AdminUser.LoginStates.IsConnected)
+			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(owner);
 				return RecResults.Abort;

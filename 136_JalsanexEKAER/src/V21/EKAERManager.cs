@@ -58,7 +58,7 @@ namespace Jalsanex.EKAER.V21
             TradeCardManager tradeCardManager = new TradeCardManager(serviceUri, user);
             BaseResultType1 result;
 
-            if (tradeCardManager.Query("AT001", out queryTradeCardsResponse response, out result) && (result.funcCode == FunctionCodeType.OK))
+            if (tradeCardManager.Query("AT001", out queryTradeCardsResponse response, out result) && (result.funcCode == FunctionCodeType1.OK))
             {
                 returnValue = true;
             }
@@ -365,7 +365,7 @@ namespace Jalsanex.EKAER.V21
             queryTradeCardsResponse response;
             BaseResultType1 result;
 
-            if (tradeCardManager.Query(tradeCardNumber, out response, out result) && (result.funcCode == FunctionCodeType.OK))
+            if (tradeCardManager.Query(tradeCardNumber, out response, out result) && (result.funcCode == FunctionCodeType1.OK))
             {
                 if (response.tradeCards == null || response.tradeCards.Length < 1)
                 {
@@ -438,7 +438,7 @@ namespace Jalsanex.EKAER.V21
                     break;
             }
 
-            if (tradeCardManager.Query(qp, out queryTradeCardsResponse response, out BaseResultType1 result) && (result.funcCode == FunctionCodeType.OK))
+            if (tradeCardManager.Query(qp, out queryTradeCardsResponse response, out BaseResultType1 result) && (result.funcCode == FunctionCodeType1.OK))
             {
                 returnValue = true;
 
@@ -473,7 +473,7 @@ namespace Jalsanex.EKAER.V21
 
             TradeCardManager tradeCardManager = new TradeCardManager(mServiceUri, mEKAERUser);
 
-            if (tradeCardManager.Create(tradeCard, out manageTradeCardsResponse manCardResponse, out BaseResultType1 result, validation) && (result.funcCode == FunctionCodeType.OK))
+            if (tradeCardManager.Create(tradeCard, out manageTradeCardsResponse manCardResponse, out BaseResultType1 result, validation) && (result.funcCode == FunctionCodeType1.OK))
             {
                 if (manCardResponse.tradeCardOperationsResults == null || manCardResponse.tradeCardOperationsResults.Length < 1)
                 {
@@ -483,7 +483,7 @@ namespace Jalsanex.EKAER.V21
                 {
                     TradeCardOperationResultType operationResult = manCardResponse.tradeCardOperationsResults[0];
 
-                    if (operationResult.result.funcCode == FunctionCodeType.OK)
+                    if (operationResult.result.funcCode == FunctionCodeType1.OK)
                     {
                         if (operationResult.tradeCardInfo != null)
                         {
@@ -540,7 +540,7 @@ namespace Jalsanex.EKAER.V21
 
             TradeCardManager tradeCardManager = new TradeCardManager(mServiceUri, mEKAERUser);
 
-            if (tradeCardManager.Modify(tradeCard, out manageTradeCardsResponse manCardResponse, out BaseResultType1 result, validation) && (result.funcCode == FunctionCodeType.OK))
+            if (tradeCardManager.Modify(tradeCard, out manageTradeCardsResponse manCardResponse, out BaseResultType1 result, validation) && (result.funcCode == FunctionCodeType1.OK))
             {
                 if (manCardResponse.tradeCardOperationsResults == null || manCardResponse.tradeCardOperationsResults.Length < 1)
                 {
@@ -550,7 +550,7 @@ namespace Jalsanex.EKAER.V21
                 {
                     TradeCardOperationResultType operationResult = manCardResponse.tradeCardOperationsResults[0];
 
-                    if (operationResult.result.funcCode == FunctionCodeType.OK)
+                    if (operationResult.result.funcCode == FunctionCodeType1.OK)
                     {
                         if (operationResult.tradeCardInfo != null)
                         {
@@ -654,7 +654,7 @@ namespace Jalsanex.EKAER.V21
 
             if (tradeCardObj.Item.Value.HasValue)
             {
-                tradeCardObj.ItemElementName = tradeCardObj.Item.Value.Value.TimeOfDay == TimeSpan.Zero ? ItemChoiceType.timeNotAssociated : ItemChoiceType.timeAssociated;
+                tradeCardObj.ItemElementName = tradeCardObj.Item.Value.Value.TimeOfDay == TimeSpan.Zero ? ItemChoiceType.loadDateOnly : ItemChoiceType.loadDate;
             }
 
             if (tradeCardInfo.Vehicle != null)

@@ -165,7 +165,7 @@ namespace Jalsanex.EKAER.V21
                 // A midnight time is sent as arrivalDate; any other time is sent as
                 // arrivalDateTime. This matches the date-only or date-time text OptionalDateTime
                 // produces.
-                operation.Item1ElementName = operation.Item1.Value.Value.TimeOfDay == TimeSpan.Zero ? Item1ChoiceType1.arrivalDate : Item1ChoiceType1.arrivalDateTime;
+                operation.Item1ElementName = operation.Item1.Value.Value.TimeOfDay == TimeSpan.Zero ? Item1ChoiceType1.arrivalDateOnly : Item1ChoiceType1.arrivalDate;
             }
 
             return PostManageTradeCards(operation, "F", out response, out result);

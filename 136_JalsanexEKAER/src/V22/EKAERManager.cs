@@ -70,7 +70,7 @@ namespace Jalsanex.EKAER.V22
             // The login is tested by running a query for a fixed trade card number with the given
             // credentials, not the configured ones. Only a funcCode of OK counts as success,
             // whether or not any card is found.
-            if (manager.Query("AT001", out queryTradeCardsResponse resp, out result) && result.funcCode == FuncCodeType.OK)
+            if (manager.Query("AT001", out queryTradeCardsResponse resp, out result) && result.funcCode == FunctionCodeType1.OK)
             {
                 retval = true;
             }
@@ -342,7 +342,7 @@ namespace Jalsanex.EKAER.V22
             queryTradeCardsResponse resp;
             BaseResultType1 result;
 
-            if (manager.Query(tradeCardNumber, out resp, out result) && result.funcCode == FuncCodeType.OK)
+            if (manager.Query(tradeCardNumber, out resp, out result) && result.funcCode == FunctionCodeType1.OK)
             {
                 // A successful query with no cards counts as "not found" and returns false. When
                 // cards are found, only the first one is mapped.
@@ -379,7 +379,7 @@ namespace Jalsanex.EKAER.V22
                 insertFromDate = queryParams.FromDate.Value,
                 insertToDate = queryParams.ToDate.Value,
                 orderNumber = queryParams.OrderNumber,
-                tradeTypeSpecified = queryParams.TradeType != EKAERTradeType.Value.None,
+                tradeTypeSpecified = queryParams.TradeType != EKAERTradeType.Value.All,
                 statusSpecified = queryParams.Status != EKAERTradeCardStatus.Value.All && queryParams.Status != EKAERTradeCardStatus.Value.None,
                 plateNumber = queryParams.PlateNumber,
                 sellerVatNumber = queryParams.SellerVATNumber,
@@ -425,7 +425,7 @@ namespace Jalsanex.EKAER.V22
                     break;
             }
 
-            if (manager.Query(qryParams, out queryTradeCardsResponse resp, out BaseResultType1 result) && result.funcCode == FuncCodeType.OK)
+            if (manager.Query(qryParams, out queryTradeCardsResponse resp, out BaseResultType1 result) && result.funcCode == FunctionCodeType1.OK)
             {
                 retval = true;
 
@@ -465,7 +465,7 @@ namespace Jalsanex.EKAER.V22
             manageTradeCardsResponse resp;
             BaseResultType1 result;
 
-            if (manager.Create(tradeCard, out resp, out result, validation) && result.funcCode == FuncCodeType.OK)
+            if (manager.Create(tradeCard, out resp, out result, validation) && result.funcCode == FunctionCodeType1.OK)
             {
                 if (resp.tradeCardOperationsResults == null || resp.tradeCardOperationsResults.Length < 1)
                 {
@@ -480,7 +480,7 @@ namespace Jalsanex.EKAER.V22
                     // The outer result can be OK while the result for the individual card is a
                     // failure. Only the first operation result is read, because one card is sent
                     // per call.
-                    if (operationResult.result.funcCode == FuncCodeType.OK)
+                    if (operationResult.result.funcCode == FunctionCodeType1.OK)
                     {
                         if (operationResult.tradeCardInfo != null)
                         {
@@ -541,7 +541,7 @@ namespace Jalsanex.EKAER.V22
             manageTradeCardsResponse resp;
             BaseResultType1 result;
 
-            if (manager.Modify(tradeCard, out resp, out result, validation) && result.funcCode == FuncCodeType.OK)
+            if (manager.Modify(tradeCard, out resp, out result, validation) && result.funcCode == FunctionCodeType1.OK)
             {
                 if (resp.tradeCardOperationsResults == null || resp.tradeCardOperationsResults.Length < 1)
                 {
@@ -551,7 +551,7 @@ namespace Jalsanex.EKAER.V22
                 {
                     var operationResult = resp.tradeCardOperationsResults[0];
 
-                    if (operationResult.result.funcCode == FuncCodeType.OK)
+                    if (operationResult.result.funcCode == FunctionCodeType1.OK)
                     {
                         if (operationResult.tradeCardInfo != null)
                         {
@@ -659,12 +659,12 @@ namespace Jalsanex.EKAER.V22
             if (retval.Item.Value.HasValue)
             {
                 // A load date whose time of day is exactly midnight is sent as a load day, and any
-                // other time is sent as a load date-time. For example, 2.3 00:00 becomes loadDay
-                // and 2.3 08:30 becomes loadDateTime. A real load at midnight is therefore
+                // other time is sent as a load date-time. For example, 2.3 00:00 becomes loadDateOnly
+                // and 2.3 08:30 becomes loadDate. A real load at midnight is therefore
                 // reported as a day only.
                 retval.ItemElementName = retval.Item.Value.Value.TimeOfDay == TimeSpan.Zero
-                    ? ItemChoiceType.loadDay
-                    : ItemChoiceType.loadDateTime;
+                    ? ItemChoiceType.loadDateOnly
+                    : ItemChoiceType.loadDate;
             }
 
             // A vehicle is written only when the model has one. Its plate is upper-cased and
@@ -747,7 +747,7 @@ namespace Jalsanex.EKAER.V22
 
             string retval = null;
 
-            using (var sw = new Cobra.Util.StringWriterWithEncoding(Encoding.UTF8))
+            using (var sw = new Jalsanex.Util.StringWriterWithEncoding(Encoding.UTF8))
             {
                 // The XML declaration is omitted and repeated namespace declarations are removed,
                 // which produces a compact fragment rather than a standalone document.
@@ -823,7 +823,7 @@ namespace Jalsanex.EKAER.V22
     #region ------------ EKAERUser ---------------------
 
     [Serializable()]
-    public sealed class EKAERUser : Cobra.Context.SerializableBase
+    public sealed class EKAERUser : Jalsanex.Context.SerializableBase
     {
         private string mVATNumber;
 

@@ -139,7 +139,7 @@ namespace Jalsanex.EKAER.V22
                 // A MinValue arrival becomes a null Value, so no element name is chosen.
                 if (tradeCardOperation.Item1.Value != null )
                     tradeCardOperation.Item1ElementName = tradeCardOperation.Item1.Value.Value.TimeOfDay == TimeSpan.Zero
-                                                          ? Item1ChoiceType1.arriveDate : Item1ChoiceType1.arriveTime;
+                                                          ? Item1ChoiceType1.arrivalDateOnly : Item1ChoiceType1.arrivalDate;
             }
 
             return PostManageTradeCards(tradeCardOperation, "F", out response, out result);

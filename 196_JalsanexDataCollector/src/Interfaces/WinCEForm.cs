@@ -291,7 +291,7 @@ namespace Jalsanex.DataCollector.Interfaces
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BannerType = BaseForm.BannerTypes.Windows;
+            this.BannerType = BaseForm.BannerTypes.Small;
             this.CancelButton = this.abortBtn;
             this.ClientSize = new System.Drawing.Size(324, 144);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;

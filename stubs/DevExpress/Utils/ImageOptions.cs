@@ -30,6 +30,13 @@ namespace DevExpress.Utils
 		public string ImageKey { get; set; }
 		public object Images { get; set; }
 		public DefaultBoolean AllowGlyphSkinning { get; set; }
+		public ContentAlignment Alignment { get; set; }
+		public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
+		public string ToolTip { get; set; }
+		public string ToolTipTitle { get; set; }
+		public ToolTipAnchor ToolTipAnchor { get; set; }
+		public ToolTipIconType ToolTipIconType { get; set; }
+		public ToolTipLocation ToolTipLocation { get; set; }
 
 		public virtual bool ShouldSerializeImageUri()
 		{

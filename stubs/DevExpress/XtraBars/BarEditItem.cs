@@ -24,6 +24,8 @@ namespace DevExpress.XtraBars
 		public event EventHandler HiddenEditor;
 
 		public int EditWidth { get; set; } = 100;
+		/// <summary>The editor's width (older name of EditWidth).</summary>
+		public int Width { get { return EditWidth; } set { EditWidth = value; } }
 		public int EditHeight { get; set; }
 		public bool CausesValidation { get; set; }
 

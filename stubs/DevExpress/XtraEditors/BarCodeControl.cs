@@ -65,6 +65,33 @@ namespace DevExpress.XtraEditors
 			}
 		}
 
+		/// <summary>
+		/// The code drawn on a white image, each module Module pixels at 96 dpi (scaled to dpi), encoded
+		/// in the given format, so that Save(fileName) writes that format.
+		/// </summary>
+		public Image ExportToImage(System.Drawing.Imaging.ImageFormat format, int dpi)
+		{
+			var modules = GetModules();
+			float size = (float)(Math.Max(1D, module) * dpi / 96D);
+			int side = Math.Max(1, (int)Math.Ceiling(size * modules.Count));
+			using (var bitmap = new Bitmap(side, side))
+			{
+				bitmap.SetResolution(dpi, dpi);
+				using (var g = Graphics.FromImage(bitmap))
+				using (var brush = new SolidBrush(ForeColor == Color.Empty ? Color.Black : ForeColor))
+				{
+					g.Clear(BackColor == Color.Empty ? Color.White : BackColor);
+					for (int row = 0; row < modules.Count; row++)
+						for (int col = 0; col < modules[row].Count; col++)
+							if (modules[row][col]) g.FillRectangle(brush, col * size, row * size, size, size);
+				}
+				var stream = new System.IO.MemoryStream();
+				bitmap.Save(stream, format ?? System.Drawing.Imaging.ImageFormat.Png);
+				stream.Position = 0;
+				return Image.FromStream(stream);
+			}
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);

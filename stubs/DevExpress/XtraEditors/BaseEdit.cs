@@ -210,8 +210,16 @@ namespace DevExpress.XtraEditors
 
 		protected virtual void OnEditValueChanged()
 		{
+			if (editValueChangedLock > 0) return;
 			properties.RaiseEditValueChanged(this, EventArgs.Empty);
 		}
+
+		private int editValueChangedLock;
+
+		/// <summary>Holds back EditValueChanged until the matching UnLockEditValueChanged.</summary>
+		protected void LockEditValueChanged() { editValueChangedLock++; }
+
+		protected void UnLockEditValueChanged() { if (editValueChangedLock > 0) editValueChangedLock--; }
 
 		public event EventHandler EditValueChanged
 		{

@@ -15,6 +15,8 @@ namespace DevExpress.XtraEditors
 	{
 		private bool syncing;
 
+		public bool AutoSizeInLayoutControl { get; set; }
+
 		public CheckEdit()
 		{
 			EditValue = Properties.ValueUnchecked;

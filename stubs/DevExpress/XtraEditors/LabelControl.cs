@@ -123,6 +123,33 @@ namespace DevExpress.XtraEditors
 			}
 		}
 
+		private AppearanceObject appearancePressed;
+		private Color? backColorBeforePress;
+
+		/// <summary>The colours shown while the mouse button is held down on the label.</summary>
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public AppearanceObject AppearancePressed => appearancePressed ?? (appearancePressed = new AppearanceObject());
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			if (appearancePressed != null && appearancePressed.Options.UseBackColor)
+			{
+				backColorBeforePress = BackColor;
+				BackColor = appearancePressed.BackColor;
+			}
+			base.OnMouseDown(e);
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			if (backColorBeforePress.HasValue)
+			{
+				BackColor = backColorBeforePress.Value;
+				backColorBeforePress = null;
+			}
+			base.OnMouseUp(e);
+		}
+
 		/// <summary>The appearance object of this label (a LabelControlAppearanceObject).</summary>
 		protected virtual AppearanceObject CreateAppearance()
 		{

@@ -288,6 +288,9 @@ namespace DevExpress.XtraLayout
 			if (!captions.TryGetValue(item, out label))
 			{
 				label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
+				// A click on a caption is a click on the layout at that point (see CalcHitInfo).
+				var caption = label;
+				caption.MouseClick += (s, e) => OnMouseClick(new MouseEventArgs(e.Button, e.Clicks, e.X + caption.Left, e.Y + caption.Top, e.Delta));
 				captions[item] = label;
 				Controls.Add(label);
 			}
@@ -409,6 +412,22 @@ namespace DevExpress.XtraLayout
 		public void RestoreLayoutFromXml(string fileName)
 		{
 			using (var stream = File.OpenRead(fileName)) RestoreLayoutFromStream(stream);
+		}
+
+		/// <summary>The customization form; the stand-in offers no run-time customization, so there is none.</summary>
+		[Browsable(false)]
+		public Form CustomizationForm { get { return null; } }
+
+		/// <summary>What lies at a point of the layout: an item's caption (TextArea) or its control (ControlsArea).</summary>
+		public DevExpress.XtraLayout.HitInfo.BaseLayoutItemHitInfo CalcHitInfo(Point point)
+		{
+			foreach (var pair in captions)
+				if (pair.Value.Visible && pair.Value.Bounds.Contains(point))
+					return new DevExpress.XtraLayout.HitInfo.BaseLayoutItemHitInfo(pair.Key, DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.TextArea, point);
+			foreach (var item in Items.OfType<LayoutControlItem>())
+				if (item.Control != null && item.Control.Visible && item.Control.Parent == this && item.Control.Bounds.Contains(point))
+					return new DevExpress.XtraLayout.HitInfo.BaseLayoutItemHitInfo(item, DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.ControlsArea, point);
+			return new DevExpress.XtraLayout.HitInfo.BaseLayoutItemHitInfo(null, DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.None, point);
 		}
 
 		public LayoutControlItem GetItemByControl(Control control)

@@ -45,6 +45,8 @@ namespace DevExpress.XtraLayout
 		public GroupStyle GroupStyle { get; set; }
 		public LayoutGroupItemTextOptions OptionsItemText { get; } = new LayoutGroupItemTextOptions();
 		public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
+		/// <summary>The caption's image (kept in CaptionImageOptions).</summary>
+		public System.Drawing.Image CaptionImage { get { return CaptionImageOptions.Image; } set { CaptionImageOptions.Image = value; } }
 		public ImageOptions BackgroundImageOptions { get; } = new ImageOptions();
 		public ImageOptions ContentImageOptions { get; } = new ImageOptions();
 

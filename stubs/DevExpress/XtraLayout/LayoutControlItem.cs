@@ -37,6 +37,7 @@ namespace DevExpress.XtraLayout
 		public DevExpress.Utils.VertAlignment ContentVertAlignment { get; set; }
 		public bool ContentVisible { get; set; } = true;
 		public bool FillControlToClientArea { get; set; } = true;
+		public bool AllowHtmlStringInCaption { get; set; }
 
 		/// <summary>Whether the item's control takes input; a disabled item disables its control.</summary>
 		public bool Enabled

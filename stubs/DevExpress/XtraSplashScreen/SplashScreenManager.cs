@@ -37,6 +37,12 @@ namespace DevExpress.XtraSplashScreen
 			return new OverlayWindow(owner, customPainter, backColor, opacity);
 		}
 
+		/// <summary>Covers the control with an overlay drawn by one painter.</summary>
+		public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, OverlayWindowPainterBase painter)
+		{
+			return new OverlayWindow(owner, painter, null, null);
+		}
+
 		public static void CloseOverlayForm(IOverlaySplashScreenHandle handle)
 		{
 			handle?.Close();

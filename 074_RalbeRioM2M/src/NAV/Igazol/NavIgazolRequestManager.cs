@@ -719,16 +719,16 @@ namespace RalbeRio.M2M.NAV.Igazol
         {
             switch (role)
             {
-                case NavApplicantRole.Value.Seller:
+                case NavApplicantRole.Value.Taxpayer:
                     return "A";
 
-                case NavApplicantRole.Value.PowerOfAttorney:
+                case NavApplicantRole.Value.Representative:
                     return "K";
 
-                case NavApplicantRole.Value.Successor:
+                case NavApplicantRole.Value.FinancialRepresentative:
                     return "L";
 
-                case NavApplicantRole.Value.TaxpayerAdvisor:
+                case NavApplicantRole.Value.Proxy:
                     return "M";
 
                 case NavApplicantRole.Value.PermanentProxy:

@@ -37,6 +37,7 @@ namespace DevExpress.XtraBars.Ribbon
 		public RibbonBarManager Manager { get; private set; }
 
 		public BarItems Items { get { return Manager.Items; } }
+		public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get { return Manager.RepositoryItems; } }
 		public RibbonQuickAccessToolbar Toolbar { get; private set; }
 		public BarItemLinkCollection PageHeaderItemLinks { get; private set; }
 		public BarButtonItem ExpandCollapseItem { get; private set; }
@@ -50,6 +51,10 @@ namespace DevExpress.XtraBars.Ribbon
 		public bool Minimized { get; set; }
 		public bool ShowApplicationButton { get; set; }
 		public bool ShowPageHeadersMode { get; set; }
+		public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
+		public bool AllowMinimizeRibbon { get; set; }
+		/// <summary>The MDI tab controller the ribbon merges with; a plain designer property here.</summary>
+		public object MdiController { get; set; }
 
 		public Image ApplicationIcon
 		{

@@ -60,6 +60,25 @@ namespace DevExpress.XtraEditors.Controls
 			SuperTip = superTip;
 		}
 
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+			ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, ToolTipAnchor toolTipAnchor)
+			: this(kind, caption, width, enabled, visible, isLeft, imageLocation, image)
+		{
+			Shortcut = shortcut ?? KeyShortcut.Empty;
+			if (appearance != null) Appearance = appearance;
+		}
+
+		/// <summary>The order a localizable designer writes: caption, image, kind, anchor, tool tip, tag, super tip, transparency.</summary>
+		public EditorButton(string caption, Image image, ButtonPredefines kind, ToolTipAnchor toolTipAnchor, string toolTip, object tag,
+			SuperToolTip superTip, bool enableImageTransparency)
+			: this(kind, caption)
+		{
+			ImageOptions.Image = image;
+			ToolTip = toolTip;
+			Tag = tag;
+			SuperTip = superTip;
+		}
+
 		public event EventHandler Changed;
 		public event EventHandler Click;
 

@@ -69,7 +69,7 @@ namespace DevExpress.XtraEditors.Repository
 		public string AccessibleName { get; set; }
 		public string AccessibleDescription { get; set; }
 		public BorderStyles BorderStyle { get; set; }
-		public ExportMode ExportMode { get; set; }
+		public virtual ExportMode ExportMode { get; set; }
 		public AppearanceObject Appearance { get; private set; }
 		public AppearanceObject AppearanceFocused { get; private set; }
 		public AppearanceObject AppearanceReadOnly { get; private set; }

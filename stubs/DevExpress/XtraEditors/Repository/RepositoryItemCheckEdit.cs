@@ -42,6 +42,7 @@ namespace DevExpress.XtraEditors.Repository
 		public string DisplayValueUnchecked { get; set; }
 		public string DisplayValueGrayed { get; set; }
 		public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
+		public DevExpress.Utils.VertAlignment GlyphVerticalAlignment { get; set; }
 		public int RadioGroupIndex { get; set; } = -1;
 
 		public CheckImageOptions ImageOptions { get { return imageOptions ?? (imageOptions = new CheckImageOptions()); } }

@@ -11,5 +11,7 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEdit
 	{
 		public GridView View { get; set; }
+		/// <summary>The view of the drop-down grid (the same view as View).</summary>
+		public GridView PopupView { get { return View; } set { View = value; } }
 	}
 }

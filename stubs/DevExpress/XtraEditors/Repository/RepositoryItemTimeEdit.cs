@@ -6,6 +6,22 @@ namespace DevExpress.XtraEditors.Repository
 	{
 		public override string EditorTypeName { get { return "TimeEdit"; } }
 
+		// Designer settings of the time part of a date editor's calendar: plain values.
+		public System.Windows.Forms.AccessibleRole AccessibleRole { get; set; }
+		public int ActionButtonIndex { get; set; }
+		public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
+		public bool AllowRenderMultiSelectColorInGrid { get; set; }
+		public DevExpress.XtraEditors.Controls.CheckBoxOptions Caption { get; } = new DevExpress.XtraEditors.Controls.CheckBoxOptions();
+		public int EditValueChangedDelay { get; set; }
+		public DevExpress.Utils.ImageOptions ErrorImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+		public System.Windows.Forms.ImeMode ImeMode { get; set; }
+		public System.DateTime MaxValue { get; set; } = System.DateTime.MaxValue;
+		public System.DateTime MinValue { get; set; } = System.DateTime.MinValue;
+		public DevExpress.XtraEditors.Controls.PopupBorderStyles PopupBorderStyle { get; set; }
+		public bool PopupSizeable { get; set; }
+		public bool ShowToday { get; set; } = true;
+		public DevExpress.XtraEditors.Controls.SpinStyles SpinStyle { get; set; }
+
 		protected override DevExpress.XtraEditors.Controls.ButtonPredefines DefaultButtonKind { get { return DevExpress.XtraEditors.Controls.ButtonPredefines.SpinUp; } }
 	}
 }

@@ -9,7 +9,7 @@ namespace DevExpress.XtraEditors.ViewInfo
 	/// What an editor shows for a value: its display text and tooltip. Grids ask it for the cells
 	/// of a column that has the editor's repository item.
 	/// </summary>
-	public class BaseEditViewInfo
+	public class BaseEditViewInfo : BaseControlViewInfo
 	{
 		public BaseEditViewInfo(RepositoryItem item)
 		{
@@ -28,6 +28,23 @@ namespace DevExpress.XtraEditors.ViewInfo
 		public virtual ToolTipControlInfo GetToolTipInfo(Point point)
 		{
 			return null;
+		}
+
+		/// <summary>Takes over the other view info's bounds and edit value.</summary>
+		protected override void Assign(BaseControlViewInfo info)
+		{
+			base.Assign(info);
+			var editInfo = info as BaseEditViewInfo;
+			if (editInfo == null) return;
+			Bounds = editInfo.Bounds;
+			EditValue = editInfo.EditValue;
+		}
+
+		/// <summary>Clears the edit value.</summary>
+		public override void Reset()
+		{
+			base.Reset();
+			EditValue = null;
 		}
 	}
 }

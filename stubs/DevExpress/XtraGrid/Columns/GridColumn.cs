@@ -50,7 +50,10 @@ namespace DevExpress.XtraGrid.Columns
 		public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
 		public string CustomizationCaption { get; set; }
 		public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
+		/// <summary>Whether the column sorts by its values or by their display texts.</summary>
+		public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
 		public GridSummaryItem SummaryItem { get; } = new GridSummaryItem();
+		public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
 
 		public string FieldName
 		{

@@ -9,6 +9,7 @@ namespace DevExpress.XtraPrinting.BarCode
 		Version02 = 2,
 		Version03 = 3,
 		Version04 = 4,
+		Version4 = 4,
 		Version05 = 5,
 		Version06 = 6,
 		Version07 = 7,

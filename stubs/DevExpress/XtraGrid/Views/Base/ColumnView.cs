@@ -52,6 +52,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public GridColumnSortInfoCollection SortInfo { get; private set; }
 		public string ActiveFilterString { get; set; }
 		public bool ActiveFilterEnabled { get; set; } = true;
+		public ViewFilter ActiveFilter { get { return new ViewFilter(this); } }
 
 		public event FocusedRowChangedEventHandler FocusedRowChanged;
 		public event EventHandler FocusedColumnChanged;

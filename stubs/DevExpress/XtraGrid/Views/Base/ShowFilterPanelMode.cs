@@ -5,6 +5,8 @@ namespace DevExpress.XtraGrid.Views.Base
 	{
 		Default = 0,
 		ShowAlways = 1,
-		Never = 2
+		Never = 2,
+		ColumnFilterButton = 3,
+		ApplyFilter = 4
 	}
 }

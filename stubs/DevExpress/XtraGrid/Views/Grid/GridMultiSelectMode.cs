@@ -5,6 +5,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 	{
 		RowSelect = 0,
 		CellSelect = 1,
-		CheckBoxRowSelect = 2
+		CheckBoxRowSelect = 2,
+		CtrlSelect = 3
 	}
 }

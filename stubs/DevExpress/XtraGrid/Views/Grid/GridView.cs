@@ -60,8 +60,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 		public int IndicatorWidth { get; set; } = -1;
 		public string ViewCaption { get; set; }
+
+		private readonly HashSet<int> expandedMasterRows = new HashSet<int>();
+
+		/// <summary>Opens or closes a master row's detail level (the expanded rows are kept by handle).</summary>
+		public void SetMasterRowExpanded(int rowHandle, bool expand)
+		{
+			if (!IsValidRowHandle(rowHandle)) return;
+			if (expand) expandedMasterRows.Add(rowHandle); else expandedMasterRows.Remove(rowHandle);
+		}
+
+		public bool GetMasterRowExpanded(int rowHandle)
+		{
+			return expandedMasterRows.Contains(rowHandle);
+		}
 		public object FixedLineWidth { get; set; }
-		public int GroupCount { get { return 0; } }
+		/// <summary>How many of the first SortInfo columns group the rows (kept as set; the stand-in shows rows ungrouped).</summary>
+		public int GroupCount { get; set; }
 
 		public event PopupMenuShowingEventHandler PopupMenuShowing;
 		public event RowStyleEventHandler RowStyle;

@@ -1,0 +1,28 @@
+// Stand-in for DevExpress type DevExpress.Drawing.DXFont, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.Drawing
+{
+	/// <summary>A font of a report control: family, size, style and unit.</summary>
+	public class DXFont
+	{
+		public DXFont(string name, float size) : this(name, size, DXFontStyle.Regular) { }
+
+		public DXFont(string name, float size, DXFontStyle style) : this(name, size, style, DXGraphicsUnit.Point) { }
+
+		public DXFont(string name, float size, DXFontStyle style, DXGraphicsUnit unit, params DXFontAdditionalProperty[] additionalProperties)
+		{
+			Name = name;
+			Size = size;
+			Style = style;
+			Unit = unit;
+			AdditionalProperties = additionalProperties ?? new DXFontAdditionalProperty[0];
+		}
+
+		public string Name { get; }
+		public float Size { get; }
+		public DXFontStyle Style { get; }
+		public DXGraphicsUnit Unit { get; }
+		public DXFontAdditionalProperty[] AdditionalProperties { get; }
+		public bool Bold { get { return (Style & DXFontStyle.Bold) != 0; } }
+		public bool Italic { get { return (Style & DXFontStyle.Italic) != 0; } }
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for DevExpress type DevExpress.XtraLayout.HitInfo.LayoutItemHitTest, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraLayout.HitInfo
+{
+	/// <summary>The part of a layout item at a point.</summary>
+	public enum LayoutItemHitTest
+	{
+		None = 0,
+		TextArea = 1,
+		ControlsArea = 2
+	}
+}

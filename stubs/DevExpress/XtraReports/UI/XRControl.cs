@@ -1,0 +1,93 @@
+// Stand-in for DevExpress type DevExpress.XtraReports.UI.XRControl, written from the suite's callers (no registry serves DevExpress).
+using System.ComponentModel;
+using System.Drawing;
+using DevExpress.Drawing;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.UI
+{
+	/// <summary>
+	/// A report control: its texts, bound value, layout values, children, expression bindings and the
+	/// BeforePrint event that the report raises when it lays the control out (see XtraReport.CreateDocument).
+	/// </summary>
+	public class XRControl : Component
+	{
+		private string text = string.Empty;
+
+		public XRControl()
+		{
+			Controls = new XRControlCollection(this);
+		}
+
+		public event CancelEventHandler BeforePrint;
+
+		public string Name { get; set; }
+		public virtual string Text { get { return text; } set { text = value ?? string.Empty; } }
+		/// <summary>The value that the last evaluated binding gave.</summary>
+		public object Value { get; set; }
+		public bool Visible { get; set; } = true;
+		public float Dpi { get; set; } = 100F;
+		public PointFloat LocationFloat { get; set; }
+		public SizeF SizeF { get; set; }
+		public virtual float HeightF { get { return SizeF.Height; } set { SizeF = new SizeF(SizeF.Width, value); } }
+		public virtual float WidthF { get { return SizeF.Width; } set { SizeF = new SizeF(value, SizeF.Height); } }
+		public PaddingInfo Padding { get; set; }
+		public BorderSide Borders { get; set; }
+		public Color BorderColor { get; set; }
+		public float BorderWidth { get; set; }
+		public Color BackColor { get; set; }
+		public Color ForeColor { get; set; }
+		public DXFont Font { get; set; }
+		public TextAlignment TextAlignment { get; set; } = TextAlignment.TopLeft;
+		public string StyleName { get; set; }
+		public string OddStyleName { get; set; }
+		public string EvenStyleName { get; set; }
+		public StylePriority StylePriority { get; } = new StylePriority();
+		public HorizontalAnchorStyles AnchorHorizontal { get; set; }
+		public bool Multiline { get; set; }
+		public bool WordWrap { get; set; } = true;
+		public bool KeepTogether { get; set; }
+		public string TextFormatString { get; set; }
+		public object Tag { get; set; }
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public XRControlCollection Controls { get; private set; }
+		public ExpressionBindingCollection ExpressionBindings { get; } = new ExpressionBindingCollection();
+		public XRControl Parent { get; internal set; }
+
+		/// <summary>The report (or detail report) this control belongs to.</summary>
+		public XtraReportBase Report
+		{
+			get
+			{
+				for (var c = Parent; c != null; c = c.Parent)
+					if (c is XtraReportBase r) return r;
+				return null;
+			}
+		}
+
+		/// <summary>The top report this control belongs to.</summary>
+		public XtraReport RootReport
+		{
+			get
+			{
+				XRControl c = this;
+				while (c.Parent != null) c = c.Parent;
+				return c as XtraReport;
+			}
+		}
+
+		/// <summary>Raises BeforePrint; a handler may cancel the printing of this control.</summary>
+		protected internal virtual void OnBeforePrint(CancelEventArgs e)
+		{
+			BeforePrint?.Invoke(this, e);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+				foreach (var c in Controls) c.Dispose();
+			base.Dispose(disposing);
+		}
+	}
+}

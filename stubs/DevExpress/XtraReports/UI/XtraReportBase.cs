@@ -1,0 +1,14 @@
+// Stand-in for DevExpress type DevExpress.XtraReports.UI.XtraReportBase, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraReports.UI
+{
+	/// <summary>A report or detail report: bands and the data they print.</summary>
+	public class XtraReportBase : Band
+	{
+		public XtraReportBase() { Bands = new BandCollection(this); }
+
+		public BandCollection Bands { get; private set; }
+		public object DataSource { get; set; }
+		public string DataMember { get; set; }
+		public string FilterString { get; set; }
+	}
+}
