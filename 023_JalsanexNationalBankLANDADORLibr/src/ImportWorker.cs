@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using ExchangeRate = Jalsanex.Cloud.ExchangeRate;
 
 namespace Jalsanex.NationalBank.LANDADOR.Library
 {
@@ -47,7 +48,7 @@ namespace Jalsanex.NationalBank.LANDADOR.Library
 				}
 
 				// Log.
-				Logger?.Log(LogEntryType.Debug, "Alias: " + alias.Name);
+				Logger?.Log(LogEntryType.Information, "Alias: " + alias.Name);
 
 				// Setup connection.
 				alias.SetupConnectionManager();
@@ -67,6 +68,7 @@ namespace Jalsanex.NationalBank.LANDADOR.Library
 				AppConfig.ProxyHost = Settings.ProxyHost;
 				AppConfig.ProxyPort = Settings.ProxyPort;
 				AppConfig.ProxyBypass = Settings.ProxyBypass;
+				mLANDADORService.Proxy = AppConfig.Proxy;
 				ContoUser.RobotLogin("Robot");
 
 				// The logout in finally runs even when the download throws. The exception still
@@ -102,7 +104,7 @@ namespace Jalsanex.NationalBank.LANDADOR.Library
 			// No currencies means nothing is missing, so the service is not called for ranges.
 			if (mLANDADORDownloadExchangeRatesDataSet.Currencies.Count < 1)
 			{
-				Logger?.Log(LogEntryType.Note, "No rates needed.");
+				Logger?.Log(LogEntryType.Information, "No rates needed.");
 				return;
 			}
 
@@ -118,7 +120,7 @@ namespace Jalsanex.NationalBank.LANDADOR.Library
 				});
 			}
 
-			Logger?.Log(LogEntryType.Debug, string.Join(";", rates.Select(x => x.ToString())));
+			Logger?.Log(LogEntryType.Information, string.Join(";", rates.Select(x => x.ToString())));
 
 			var results = new List<ExchangeRate>();
 			// One service request per currency, made one after another.
@@ -130,12 +132,12 @@ namespace Jalsanex.NationalBank.LANDADOR.Library
 
 			if (results.Count < 1)
 			{
-				Logger?.Log(LogEntryType.Note, "No rates found.");
+				Logger?.Log(LogEntryType.Information, "No rates found.");
 				return;
 			}
 
 			// Store.
-			Logger?.Log(LogEntryType.Debug, string.Join(";", results.Select(x => x.ToString())));
+			Logger?.Log(LogEntryType.Information, string.Join(";", results.Select(x => x.ToString())));
 			NationalBankCurrencyExchange.StoreExchangesRates(results, false, mDstCurrencyId, connection, null);
 		}
 	}

@@ -63,5 +63,22 @@ namespace Jalsanex.Util
         /// 資料庫連線是否為本物件自行建立。
         /// </summary>
         protected bool OwnConnection { get; private set; }
+
+        /// <summary>
+        /// Seconds that the commands created by CreateSqlCommand may run.
+        /// </summary>
+        public int CommandTimeout { get; set; } = 30;
+
+        /// <summary>
+        /// A new command on the object's connection, enlisted in its transaction.
+        /// </summary>
+        protected SqlCommand CreateSqlCommand()
+        {
+            SqlCommand command = new SqlCommand();
+            command.Connection = Connection;
+            command.Transaction = Transaction;
+            command.CommandTimeout = CommandTimeout;
+            return command;
+        }
     }
 }

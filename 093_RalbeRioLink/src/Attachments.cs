@@ -16,7 +16,7 @@ namespace RalbeRio.Link
 	[ToolboxBitmap(typeof(Attachments))]
 	[Description("Csatolmány-kezelő.")]
 	[ToolboxItem(true)]
-	public class Attachments : UserControl
+	public partial class Attachments : UserControl
 	{
 		public const bool DefAutoSave = false;
 
@@ -81,7 +81,7 @@ namespace RalbeRio.Link
 		public bool HasChanges()
 		{
 			// Pending cell edits are ended first so they count as changes.
-			Developer.EndEditBinding(attachmentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(attachmentBindingSource);
 			return attachmentsDataSet.HasChanges();
 		}
 
@@ -398,7 +398,7 @@ namespace RalbeRio.Link
             {
                 // Each file can be linked only once per record, so an existing link is selected
                 // instead.
-                int bindingSourcePosition = FindFileStoreId(fileStoreBrowser.FileStoreId);
+                int bindingSourcePosition = FindFileStoreId(fileStoreBrowser.Id);
                 if (bindingSourcePosition >= 0)
                 {
                     attachmentBindingSource.Position = bindingSourcePosition;
@@ -410,7 +410,7 @@ namespace RalbeRio.Link
                     attachmentsDataSet.Attachment.NewAttachmentRow();
 
                 attachmentRow.FromAvatarId = mFromAvatarId;
-                attachmentRow.ToFileStoreId = fileStoreBrowser.FileStoreId;
+                attachmentRow.ToFileStoreId = fileStoreBrowser.Id;
                 attachmentRow.IsDefault = false;
                 attachmentRow.IsGenerated = false;
                 attachmentRow.Name = fileStoreBrowser.FileStoreName;
@@ -421,7 +421,7 @@ namespace RalbeRio.Link
 
                 // Looked up again after adding because the grid's sorting can place the new row
                 // anywhere.
-                bindingSourcePosition = FindFileStoreId(fileStoreBrowser.FileStoreId);
+                bindingSourcePosition = FindFileStoreId(fileStoreBrowser.Id);
                 attachmentBindingSource.Position = bindingSourcePosition;
                 grid.ResumeLayout(false);
 
@@ -547,7 +547,7 @@ namespace RalbeRio.Link
 					}
 					else
 					{
-                        BaseUtils.FileView(this, fileStoreRow.FileName);
+                        BaseUtils.FileView(this, fileStoreRow.FileName, fileStoreRow.Name);
 					}
 				}
 			}
@@ -722,7 +722,7 @@ namespace RalbeRio.Link
 		{
 			ScanPreviewDialogHandler handler =
 				new ScanPreviewDialogHandler();
-			if (handler.InvokeDialog(this) != RecResults.OK)
+			if (handler.InvokeDialog(this) != RecResults.Success)
 			{
 				return;
 			}

@@ -185,7 +185,7 @@ namespace RalbeRio.Link
         public bool HasChanges()
         {
             // The pending cell edit is ended first, so a change still being typed counts.
-            Jalsanex.Util.Developer.EndEditBinding(attachmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(attachmentBindingSource);
             return attachmentsDataSet.HasChanges();
         }
 
@@ -205,7 +205,7 @@ namespace RalbeRio.Link
             }
             // The pending grid edit is ended before Copy, so a cell still being edited is part of
             // the saved copy.
-            Developer.EndEditBinding(attachmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(attachmentBindingSource);
             workDataSet = (AttachmentsDataSet)attachmentsDataSet.Copy();
             workFromAvatarId = mFromAvatarId;
 
@@ -975,7 +975,7 @@ namespace RalbeRio.Link
             ScanPreviewDialogHandler dialogHandler = new ScanPreviewDialogHandler();
 
             // Any result other than Yes leaves the dataset unchanged.
-            if (dialogHandler.InvokeDialog(this) != RecResults.Yes)
+            if (dialogHandler.InvokeDialog(this) != RecResults.Success)
             {
                 return;
             }

@@ -87,10 +87,10 @@ namespace RalbeRio.Link
             }
             else
             {
-                int find = BindingSourceHelper.Find(
+                int find = Jalsanex.Custom.BindingSourceHelper.Find(
                     avatarCategoryBindingSource
-                    , new BindingSourceHelper.Key { PropertyName = "AvatarId", Value = this.AvatarId }
-                    , new BindingSourceHelper.Key { PropertyName = "CategoryId", Value = this.CategoryId }
+                    , new Jalsanex.Custom.BindingSourceHelper.Key { PropertyName = "AvatarId", Value = this.AvatarId }
+                    , new Jalsanex.Custom.BindingSourceHelper.Key { PropertyName = "CategoryId", Value = this.CategoryId }
                 );
                 this.avatarCategoryBindingSource.Position = find;
             }
@@ -115,7 +115,7 @@ namespace RalbeRio.Link
         protected override void OnValidate()
         {
             // The pending edit is committed first so the combo value read next is the bound one.
-            Developer.EndEditBinding(this.avatarCategoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.avatarCategoryBindingSource);
             this.CategoryId = (int)this.categoryCombo.EditValue;
         }
 

@@ -30,11 +30,19 @@ namespace RalbeRio.Link {
         #endregion
 
         #region Member Variables
+        /// <summary>
+        /// True when no connection was handed in: the collector then opens, commits and closes its
+        /// own.
+        /// </summary>
+        private bool OwnConnection { get; }
+
         private readonly AvatarCollectorDataSetTableAdapters.AvatarCollectorTableAdapter avatarCollectorTableAdapter = new RalbeRio.Link.AvatarCollectorDataSetTableAdapters.AvatarCollectorTableAdapter();
         #endregion
 
         #region Constructor
-        public AvatarCollector(int avatarId) {
+        public AvatarCollector(int avatarId) :
+            base(ConnectionManager.GetSqlConnection(), null) {
+            this.OwnConnection = true;
             this.AvatarId = avatarId;
             Load();
         }

@@ -15,10 +15,10 @@ namespace RalbeRio.Link {
     internal class AvatarCommentCXInput : CXInputBase {
         private LayoutControl layoutControl;
         private LayoutControlGroup mainLayoutGroup;
-        private Custom.XCDateEdit createdEdit;
+        private Jalsanex.Custom.XCDateEdit createdEdit;
         private LayoutControlItem createdLayoutItem;
         private MemoEdit noteEdit;
-        private XCUserEdit contoUserEdit;
+        private VelvoRia.UI.XCUserEdit contoUserEdit;
         private LayoutControlItem contoUserLayoutItem;
         private LayoutControlItem noteLayoutItem;
 
@@ -100,7 +100,7 @@ namespace RalbeRio.Link {
             this.mainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.createdEdit = new Jalsanex.Custom.XCDateEdit();
             this.createdLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.contoUserEdit = new VelvoRia.XCUserEdit();
+            this.contoUserEdit = new VelvoRia.UI.XCUserEdit();
             this.contoUserLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.noteEdit = new DevExpress.XtraEditors.MemoEdit();
             this.noteLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();

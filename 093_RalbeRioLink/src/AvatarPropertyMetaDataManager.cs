@@ -17,7 +17,6 @@ using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.DocumentTemplate;
-using ContoContext = Jalsanex.Context.Context;
 
 namespace RalbeRio.Link
 {

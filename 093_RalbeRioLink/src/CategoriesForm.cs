@@ -68,7 +68,7 @@ namespace RalbeRio.Link
             // ---
             // check out rights
             //
-            if (!ContoUser.HasModifyRight(Locals.DataSpaceName))
+            if (!ContoUser.HasModifyRight(Locals.DataSpaceName_Link))
             {
                 // Without modify rights, both the form and the grid are locked.
                 this.ReadOnly = true;
@@ -78,7 +78,7 @@ namespace RalbeRio.Link
             //
             // Type filter
             //
-            this.tableTypeFilterCombo.DataSource = CategorizedTableTypes.NamesBindingSource;
+            this.tableTypeFilterCombo.DataSource = RalbeRio.Data.UI.CategorizedTableTypes.NamesBindingSource;
             this.tableTypeFilterCombo.ValueMember = CategorizedTableTypes.ValueMember;
             this.tableTypeFilterCombo.DisplayMember = CategorizedTableTypes.DisplayMember;
             // With no type requested, the user may pick any type in the combo. Otherwise the combo
@@ -201,14 +201,14 @@ namespace RalbeRio.Link
             // ---
             // finalize current edit
             //
-            Developer.EndEditBinding(this.categoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.categoryBindingSource);
             // Ends a pending grid edit first, so an unfinished edit counts as a change.
             return this.categoriesDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.Category, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Category, this);
         }
 
         private void Grid_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)

@@ -32,7 +32,7 @@ namespace RalbeRio.Link
         public void Show(IWin32Window owner)
         {
             // Users without access rights see a message and no form is created.
-            if (!ContoUser.HasAccessRight(Locals.DataSpaceName))
+            if (!ContoUser.HasAccessRight(Locals.DataSpaceName_Link))
             {
                 CMessageBox.NoRights(owner);
                 return;
@@ -61,7 +61,7 @@ namespace RalbeRio.Link
         {
             // Cancel is returned when access is refused.
             DialogResult dlgResult = DialogResult.Cancel;
-            if (!ContoUser.HasAccessRight(Locals.DataSpaceName))
+            if (!ContoUser.HasAccessRight(Locals.DataSpaceName_Link))
             {
                 CMessageBox.NoRights(owner);
                 return dlgResult;

@@ -83,7 +83,7 @@ namespace RalbeRio.Link {
             try {
                 this.browserGrid.ForceInitialize();
 
-                this.tableTypeFilterCombo.Properties.DataSource = CategorizedTableTypes.NamesBindingSource;
+                this.tableTypeFilterCombo.Properties.DataSource = RalbeRio.Data.UI.CategorizedTableTypes.NamesBindingSource;
                 this.tableTypeFilterCombo.Properties.ValueMember = CategorizedTableTypes.ValueMember;
                 this.tableTypeFilterCombo.Properties.DisplayMember = CategorizedTableTypes.DisplayMember;
                 this.tableTypeFilterCombo.Properties.ForceInitialize();
@@ -187,8 +187,8 @@ namespace RalbeRio.Link {
         /// Keeps opening empty dialogs while each one saves; any other result ends the loop.
         /// </summary>
         protected override void OnRecInsertMultiCommand() {
-            RecResults result = RecResults.Save;
-            while (result == RecResults.Save) {
+            RecResults result = RecResults.Success;
+            while (result == RecResults.Success) {
                 result = InvokeDetailDialog(0);
             }
         }
@@ -206,10 +206,10 @@ namespace RalbeRio.Link {
         /// stops.
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (result != RecResults.SaveAndClose && rowHandle != int.MinValue) {
+            while (result != RecResults.Aborted && rowHandle != int.MinValue) {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
                 if (row is CategoryBrowserDataSet.CategoryRow) {
                     int holdId = (row as CategoryBrowserDataSet.CategoryRow).Id;
@@ -240,7 +240,7 @@ namespace RalbeRio.Link {
                 return;
             }
 
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             try {
                 bool initiallyClosed = false;
                 WaitBox waitBox = new WaitBox(); 
@@ -286,10 +286,10 @@ namespace RalbeRio.Link {
                         }
 
                         if (dbTimeStamp.IsNull) {
-                            result = RecResults.NotFound;
+                            result = RecResults.Deleted;
                         }
                         else if (dbTimeStamp.CompareTo(dataSetRowTimeStamp) != 0) {
-                            result = RecResults.DataChanged;
+                            result = RecResults.Changed;
                         }
                         else {
                             // Töröljük tényleg a rekordot:
@@ -304,7 +304,7 @@ namespace RalbeRio.Link {
 							// The log entry shares the transaction with the delete, so a failure
 							// in either rolls back both.
 							ChangeLog.StoreTableDeleteLog(currentRecInfo, (int)TableType.Category, ContoUser.Id, Connection, transaction);
-                            result = RecResults.Save;
+                            result = RecResults.Success;
                         }
 						// Also commits on NotFound and DataChanged, when nothing has been written.
 						transaction.Commit();
@@ -312,7 +312,7 @@ namespace RalbeRio.Link {
 				}
 				catch (Exception ex) {
 					transaction.Rollback();
-					result = RecResults.Cancel;
+					result = RecResults.Cancelled;
 					throw ex;
 				}
 				finally {
@@ -341,7 +341,7 @@ namespace RalbeRio.Link {
         }
 
         protected override void OnFormChangeLog() {
-            ChangeLog.ShowTableChangeLog(TableType.Category, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Category, this);
         }
 
         private RecResults InvokeDetailDialog(int id) {
@@ -349,10 +349,10 @@ namespace RalbeRio.Link {
             // loops.
             if (id < 1 && TableTypeId == TableType.None) {
                 CMessageBox.Warning(this, LocalText.MsgWarCategoryTypeNone);
-                return RecResults.SaveAndClose;
+                return RecResults.Aborted;
             }
 
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             SqlBinary timestamp = SqlBinary.Null;
             // Takes the stamp of the focused row so the dialog handler can detect a concurrent
             // change.
@@ -365,20 +365,20 @@ namespace RalbeRio.Link {
             result = handler.InvokeDialog(this, id, timestamp);
             switch (result) {
                 // The record is gone, so the focus is cleared.
-                case RecResults.NotFound: // A rekord nem található
+                case RecResults.Deleted: // A rekord nem található
                     this.browserGrid.SuspendLayout(); 
                     this.Refill();
                     this.Id = 0;
                     this.browserGrid.ResumeLayout(false);
                     break;
                 // Refocuses the same record after reloading its current data.
-                case RecResults.DataChanged: // Összeütközés az időbélyegző miatt
+                case RecResults.Changed: // Összeütközés az időbélyegző miatt
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey();
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Save:           // Rekord mentve
+                case RecResults.Success:           // Rekord mentve
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // The handler's Id selects the saved record, which for an insert is the new

@@ -189,8 +189,8 @@ namespace RalbeRio.Link
         {
             // Pending cell or editor edits are committed to the rows first; otherwise a value
             // still being typed would not count as a change.
-            Developer.EndEditBinding(this.categoryBindingSource);
-            Developer.EndEditBinding(this.fCategoryPrintNameCategoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.categoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fCategoryPrintNameCategoryBindingSource);
             return this.categoryDataSet.HasChanges();
         }
 
@@ -257,7 +257,7 @@ namespace RalbeRio.Link
         // ------------------------------------------------------------------------------------
         private void ShowLanguagesForm(string id)
         {
-            LanguagesFormHandler handler = new LanguagesFormHandler();
+            RalbeRio.Standard.UI.LanguagesFormHandler handler = new RalbeRio.Standard.UI.LanguagesFormHandler();
             handler.Id = id;
             if (handler.ShowDialog(this) != DialogResult.OK)
             {
@@ -463,9 +463,9 @@ namespace RalbeRio.Link
             // colValueRepositoryItem
             // 
             this.colValueRepositoryItem.AutoHeight = false;
-            DevExpress.XtraEditors.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.EditorButtonImageOptions();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
             SerializableAppearanceObject serializableAppearanceObject1 = new SerializableAppearanceObject();
-            DevExpress.XtraEditors.EditorButtonImageOptions editorButtonImageOptions2 = new DevExpress.XtraEditors.EditorButtonImageOptions();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions2 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
             SerializableAppearanceObject serializableAppearanceObject2 = new SerializableAppearanceObject();
             this.colValueRepositoryItem.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F9), serializableAppearanceObject1, "Tallózás (F9)", null, null, true),
@@ -638,7 +638,7 @@ namespace RalbeRio.Link
                 return RecResults.Aborted;
             }
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             this.Id = id;
             this.TimeStamp = SqlBinary.Null;
 
@@ -651,7 +651,7 @@ namespace RalbeRio.Link
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
-                result = RecResults.Modified;
+                result = RecResults.Changed;
             }
             else
             {
@@ -668,13 +668,13 @@ namespace RalbeRio.Link
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // A new record needs a table type; an existing record takes its own from the database.
-            if (this.Id < 1 && this.TableTypeId == TableType.NotSelected)
+            if (this.Id < 1 && this.TableTypeId == TableType.None)
             {
                 return RecResults.Aborted;
             }
 
             // Any dialog result other than OK or Abort counts as canceled.
-            RecResults result = RecResults.Canceled;
+            RecResults result = RecResults.Cancelled;
 
             using (CategoryCXDialog dlg = new CategoryCXDialog(this.Id, this.TableTypeId))
             {
@@ -683,7 +683,7 @@ namespace RalbeRio.Link
                 {
                     this.Id = dlg.Id;
                     this.TimeStamp = dlg.TimeStamp;
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
                 }
                 else if (dlgRes == DialogResult.Abort)
                 {

@@ -46,12 +46,12 @@ namespace RalbeRio.Link
             this.browserToolStrip = new global::Jalsanex.Custom.BrowserToolStrip();
             this.Browser = new global::Jalsanex.Custom.CBrowserGrid();
             this.nameColumn = new Jalsanex.Custom.TextColumn();
-            this.contoUserIdColumn = new VelvoRia.UserColumn();
+            this.contoUserIdColumn = new VelvoRia.UI.UserColumn();
             this.plannedEndDateColumn = new Jalsanex.Custom.DateColumn();
             this.taskStateNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.realEndDateColumn = new Jalsanex.Custom.DateColumn();
-            this.responsibleContoUserIdColumn = new VelvoRia.UserColumn();
-            this.responsibleWorkGroupIdColumn = new VelvoRia.WorkGroupColumn();
+            this.responsibleContoUserIdColumn = new VelvoRia.UI.UserColumn();
+            this.responsibleWorkGroupIdColumn = new VelvoRia.UI.WorkGroupColumn();
             this.srcAvatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.controlledTaskBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -384,12 +384,12 @@ namespace RalbeRio.Link
         private ControlledTasksControlDataSetTableAdapters.ControlledTaskTableAdapter controlledTaskTableAdapter;
         private ControlledTasksControlDataSetTableAdapters.TaskStateTableAdapter taskStateTableAdapter;
         private global::Jalsanex.Custom.TextColumn nameColumn;
-        private global::VelvoRia.UserColumn contoUserIdColumn;
+        private global::VelvoRia.UI.UserColumn contoUserIdColumn;
         private global::Jalsanex.Custom.DateColumn plannedEndDateColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn taskStateNameDataGridViewTextBoxColumn;
         private global::Jalsanex.Custom.DateColumn realEndDateColumn;
-        private global::VelvoRia.UserColumn responsibleContoUserIdColumn;
-        private global::VelvoRia.WorkGroupColumn responsibleWorkGroupIdColumn;
+        private global::VelvoRia.UI.UserColumn responsibleContoUserIdColumn;
+        private global::VelvoRia.UI.WorkGroupColumn responsibleWorkGroupIdColumn;
         private global::Jalsanex.Custom.IdentityColumn srcAvatarIdColumn;
         private global::Jalsanex.Custom.IdentityColumn idColumn;
     }

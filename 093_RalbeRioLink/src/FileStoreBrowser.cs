@@ -114,9 +114,9 @@ namespace RalbeRio.Link {
 			NameFilterTypeCombo.FilterType = QueryFilter.Value.Contains;
 			KeywordFilterTypeCombo.FilterType = QueryFilter.Value.Contains;
 			Browser.SuspendLayout();
-			accessLevelIdColumn.DataSource = FileStoreAccessLevel.NamesBindingSource;
-			accessLevelIdColumn.ValueMember = FileStoreAccessLevel.ValueMember;
-			accessLevelIdColumn.DisplayMember = FileStoreAccessLevel.DisplayMember;
+			accessLevelIdColumn.DataSource = FileStoreAccessLevel.Instance.Names;
+			accessLevelIdColumn.ValueMember = EnumDataSource.IdIntMember;
+			accessLevelIdColumn.DisplayMember = EnumDataSource.NameMember;
 			NameFilterValueEdit.Value = NameFilter;
 			KeywordFilterValueEdit.Value = KeywordFilter;
 			Browser.Sort(nameColumn, ListSortDirection.Ascending);
@@ -152,7 +152,7 @@ namespace RalbeRio.Link {
 		/// the cached row. The list is refilled instead, and NotFound or Changed is reported.
 		/// </summary>
 		private bool InvokeDetailDialog(int fileStoreId) {
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			using (var dialog = new FileStoreDialog(fileStoreId, SrcAvatarIdFilter)) {
                 if (fileStoreId > 0) {
 					SqlBinary dbTimeStamp = SqlBinary.Null;
@@ -168,7 +168,7 @@ namespace RalbeRio.Link {
 						Refill();
 						Id = 0;
 						Browser.ResumeLayout(false);
-						recResult = RecResults.NotFound;
+						recResult = RecResults.Deleted;
 					} else if (dbTimeStamp.CompareTo(dialog.TimeStamp) != 0) {
 						Browser.SuspendLayout();
 						Refill();
@@ -177,8 +177,8 @@ namespace RalbeRio.Link {
 						recResult = RecResults.Changed;
 					}
 				}
-				if ((recResult == RecResults.None) && (dialog.SafeShowDialog(this) == DialogResult.OK)) {
-					recResult = RecResults.Ok;
+				if ((recResult == RecResults.Initial) && (dialog.SafeShowDialog(this) == DialogResult.OK)) {
+					recResult = RecResults.Success;
 					Browser.SuspendLayout();
 					Refill();
 					// Id must be set before SetPrimaryKey and not read in between. The getter
@@ -190,7 +190,7 @@ namespace RalbeRio.Link {
 				}
 			}
 			ShowRecDetailResult(recResult);
-			return recResult == RecResults.Ok;
+			return recResult == RecResults.Success;
 		}
 
 		private void Browser_RecDeleteCommand(object sender, EventArgs e) {
@@ -206,7 +206,7 @@ namespace RalbeRio.Link {
             }
             string info = Browser.GetCurrentRecInfo();
 			if (ConfirmRecDelete(info)) {
-				RecResults recResult = RecResults.None;
+				RecResults recResult = RecResults.Initial;
 				try {
 					//
 					// Only one action here, no need for explicit transaction,
@@ -250,7 +250,7 @@ namespace RalbeRio.Link {
 							// the one cached in the grid row. A row changed or removed by another
 							// session since the last Refill is left alone.
 							if (dbTimeStamp.IsNull) {
-								recResult = RecResults.NotFound;
+								recResult = RecResults.Deleted;
 							} else if (dbTimeStamp.CompareTo(clientTimeStamp) != 0) {
 								recResult = RecResults.Changed;
 							} else {
@@ -269,7 +269,7 @@ namespace RalbeRio.Link {
 								cmd.CommandText = "DELETE FROM [dbo].[FileStore] WHERE ([Id] = @Id)";
 								cmd.Parameters.Add(new SqlParameter("@Id", Id));
 								cmd.ExecuteNonQuery();
-								recResult = RecResults.Ok;
+								recResult = RecResults.Success;
 							}
 							// This also commits on NotFound and Changed. Nothing has been written
 							// in those cases.
@@ -280,7 +280,7 @@ namespace RalbeRio.Link {
 						// show it to the user. recResult is reset so the result message does not
 						// report success.
 						transaction.Rollback();
-						recResult = RecResults.None;
+						recResult = RecResults.Initial;
 						throw err;
 					} finally {
 						if (connectionLocker) Connection.Close();
@@ -340,7 +340,7 @@ namespace RalbeRio.Link {
 		}
 
 		private void formManager_FormChangeLog(object sender, EventArgs e) {
-			ChangeLog.ShowTableChangeLog(TableType.FileStore, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.FileStore, this);
 		}
 
 		private void Browser_ViewCommand(object sender, EventArgs e) {
@@ -512,9 +512,6 @@ namespace RalbeRio.Link {
             // 
             // Browser
             // 
-            this.Browser.AllowUserToAddRows = false;
-            this.Browser.AllowUserToDeleteRows = false;
-            this.Browser.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
             this.Browser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.Browser.AutoGenerateColumns = false;
@@ -656,7 +653,7 @@ namespace RalbeRio.Link {
             // createDateColumn
             // 
             this.createDateColumn.DataPropertyName = "CreateDate";
-            this.createDateColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.HHmmyyMMdd;
+            this.createDateColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             this.createDateColumn.DisplayPattern = "yyyy.MM.dd HH:mm";
             resources.ApplyResources(this.createDateColumn, "createDateColumn");
             this.createDateColumn.Name = "createDateColumn";

@@ -26,13 +26,13 @@ namespace RalbeRio.Link
         /// DefaultValue only tells serializers and designers which value counts as default; it
         /// never initializes the property.
         /// </summary>
-        [DefaultValue(SqlFilter.Value.StartWith)]
+        [DefaultValue(SqlFilter.Value.Begins)]
         public SqlFilter.Value NameFilterType { get; set; }
 
         [DefaultValue(null)]
         public string NameFilter { get; set; }
 
-        [DefaultValue(SqlFilter.Value.StartWith)]
+        [DefaultValue(SqlFilter.Value.Begins)]
         public SqlFilter.Value KeywordFilterType { get; set; }
 
         [DefaultValue(null)]

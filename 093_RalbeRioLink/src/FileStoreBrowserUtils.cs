@@ -79,7 +79,7 @@ namespace RalbeRio.Link
 					
 					command.Parameters.AddWithValue("@GUID", Guid.NewGuid());
 					command.Parameters.AddWithValue("@ContoUserId", ContoUser.Id);
-					command.Parameters.AddWithValue("@AccessLevelId", FileStoreAccessLevel.Values.Public);
+					command.Parameters.AddWithValue("@AccessLevelId", FileStoreAccessLevel.Value.Public);
 					command.Parameters.AddWithValue("@IsGenerated", false);
 					command.Parameters.AddWithValue("@IsArchiveable", true);
 					command.Parameters.AddWithValue("@IsArchived", false);

@@ -115,9 +115,9 @@ namespace RalbeRio.Link
         Settings.KeywordFilterType = ClientProfile.DefaultFilterType;
         browserGrid.TopCount = 100;
         // The lookup is bound before the first fill so access levels show as names, not raw ids.
-        accessLevelLookUpEdit.DataSource = FileStoreAccessLevel.NamesBindingSource;
-        accessLevelLookUpEdit.DisplayMember = FileStoreAccessLevel.DisplayMember;
-        accessLevelLookUpEdit.ValueMember = FileStoreAccessLevel.ValueMember;
+        accessLevelLookUpEdit.DataSource = FileStoreAccessLevel.Instance.Names;
+        accessLevelLookUpEdit.DisplayMember = EnumDataSource.NameMember;
+        accessLevelLookUpEdit.ValueMember = EnumDataSource.IdIntMember;
         accessLevelLookUpEdit.ForceInitialize();
         ApplySettings();
         if (AutoFill)
@@ -153,7 +153,7 @@ namespace RalbeRio.Link
 
     private RecResults InvokeDetailDialog(int id)
     {
-      RecResults res = RecResults.Undefined;
+      RecResults res = RecResults.Initial;
       // Stays null for a new record (id 0) or when the row is no longer in the table.
       SqlBinary timestamp = SqlBinary.Null;
       if (id > 0)
@@ -178,7 +178,7 @@ namespace RalbeRio.Link
           browserGrid.ResumeLayout(false);
           break;
         }
-        case RecResults.Edited:
+        case RecResults.Changed:
         {
           browserGrid.SuspendLayout();
           Refill();
@@ -187,7 +187,7 @@ namespace RalbeRio.Link
           browserGrid.ResumeLayout(false);
           break;
         }
-        case RecResults.Added:
+        case RecResults.Success:
         {
           browserGrid.SuspendLayout();
           Refill();
@@ -230,12 +230,12 @@ namespace RalbeRio.Link
     protected override void OnRecOpenMultiCommand()
     {
       // Any value other than Break lets the loop run at least once.
-      RecResults res = RecResults.Added;
+      RecResults res = RecResults.Success;
       int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
       // Walks the visible rows from the focused one downward. It ends after the last row or when a
       // dialog returns Break.
-      while (res != RecResults.Break && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+      while (res != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
       {
         DataRow dataRow = mainGridView.GetDataRow(rowHandle);
         if (dataRow is FileStoreBrowserDataSet.FileStoreRow)
@@ -252,7 +252,7 @@ namespace RalbeRio.Link
 
     protected override void OnFormChangeLog()
     {
-      ChangeLog.ShowTableChangeLog(TableType.FileStore, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.FileStore, this);
     }
 
     protected override void OnFileViewCommand()

@@ -153,7 +153,7 @@ namespace RalbeRio.Link
             // fileOpenSaveBtn
             // 
             this.fileOpenSaveBtn.Image = ((System.Drawing.Image)(resources.GetObject("fileOpenSaveBtn.Image")));
-            this.fileOpenSaveBtn.Kind = Jalsanex.Custom.CButton.Kinds.Save;
+            this.fileOpenSaveBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
             this.fileOpenSaveBtn.Location = new System.Drawing.Point(4, 4);
             this.fileOpenSaveBtn.Name = "fileOpenSaveBtn";
             this.fileOpenSaveBtn.Size = new System.Drawing.Size(84, 30);
@@ -163,7 +163,7 @@ namespace RalbeRio.Link
             // fileViewScanBtn
             // 
             this.fileViewScanBtn.Image = ((System.Drawing.Image)(resources.GetObject("fileViewScanBtn.Image")));
-            this.fileViewScanBtn.Kind = Jalsanex.Custom.CButton.Kinds.View;
+            this.fileViewScanBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             this.fileViewScanBtn.Location = new System.Drawing.Point(96, 4);
             this.fileViewScanBtn.Name = "fileViewScanBtn";
             this.fileViewScanBtn.Size = new System.Drawing.Size(84, 30);
@@ -225,7 +225,7 @@ namespace RalbeRio.Link
             // originalDateLabel
             // 
             this.originalDateLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.fileStoreBindingSource, "OriginalDate", true));
-            this.originalDateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
+            this.originalDateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             this.originalDateLabel.Location = new System.Drawing.Point(101, 260);
             this.originalDateLabel.Name = "originalDateLabel";
             this.originalDateLabel.Size = new System.Drawing.Size(187, 13);
@@ -245,7 +245,7 @@ namespace RalbeRio.Link
             // dateLabel
             // 
             this.dateLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.fileStoreBindingSource, "CreateDate", true));
-            this.dateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
+            this.dateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             this.dateLabel.Location = new System.Drawing.Point(101, 226);
             this.dateLabel.Name = "dateLabel";
             this.dateLabel.Size = new System.Drawing.Size(187, 13);

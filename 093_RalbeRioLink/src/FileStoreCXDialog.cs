@@ -99,9 +99,9 @@ namespace RalbeRio.Link
                 ReadOnly = true;
             }
             
-            accessLevelCombo.Properties.DataSource = FileStoreAccessLevel.NamesBindingSource;
-            accessLevelCombo.Properties.ValueMember = FileStoreAccessLevel.ValueMember;
-            accessLevelCombo.Properties.DisplayMember = FileStoreAccessLevel.DisplayMember;
+            accessLevelCombo.Properties.DataSource = FileStoreAccessLevel.Instance.Names;
+            accessLevelCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
+            accessLevelCombo.Properties.DisplayMember = EnumDataSource.NameMember;
 
             // Any Id below 1, including 0 and negative values, opens a new record.
             if (Id < 1)
@@ -115,15 +115,15 @@ namespace RalbeRio.Link
                 fileStoreDataSet.FileStore.GUIDColumn.DefaultValue = Guid.NewGuid();
                 fileStoreDataSet.FileStore.IsArchiveableColumn.DefaultValue = true;
                 fileStoreDataSet.FileStore.IsArchivedColumn.DefaultValue = false;
-                fileStoreDataSet.FileStore.AccessLevelIdColumn.DefaultValue = FileStoreAccessLevel.Values.Public;
+                fileStoreDataSet.FileStore.AccessLevelIdColumn.DefaultValue = FileStoreAccessLevel.Value.Public;
                 fileStoreDataSet.FileStore.IsSignedColumn.DefaultValue = false;
 
                 fileStoreBindingSource.AddNew();
 
                 // For new records the buttons become Open/Scan. Existing records keep the designer
                 // kinds Save/View.
-                fileOpenSaveBtn.Kind = CButton.Kinds.Open;
-                fileViewScanBtn.Kind = CButton.Kinds.Scan;
+                fileOpenSaveBtn.Kind = CButton.Kinds.FileOpen;
+                fileViewScanBtn.Kind = CButton.Kinds.FileScan;
             }
             else
             {
@@ -211,7 +211,7 @@ namespace RalbeRio.Link
         {
             // Pending editor values are pushed into the row first, so that an unfinished edit
             // counts as a change.
-            Developer.EndEditBinding(fileStoreBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fileStoreBindingSource);
             return fileStoreDataSet.HasChanges();
         }
 
@@ -243,7 +243,7 @@ namespace RalbeRio.Link
                         // The server clock replaces the client-side DateTime.Now default from
                         // SafeLoad, so the stored create date does not depend on the workstation
                         // clock.
-                        fileStoreDataSet.FileStore[0].CreateDate = ConnectionManager.GetServerTimeStamp();
+                        fileStoreDataSet.FileStore[0].CreateDate = ConnectionManager.GetServerTimeStamp(connection, transaction);
                     }
                     else
                     {
@@ -270,7 +270,7 @@ namespace RalbeRio.Link
                             sqlCommand.Parameters.Clear();
                             sqlCommand.CommandText = "INSERT INTO dbo.TableChangeLog(TableTypeId, TypeId, ContoUserId, Created, Note) VALUES (@TableId, @TypeId, @UserId, getdate(), @Note)";
                             sqlCommand.Parameters.AddWithValue("@TableId", (int)RalbeRio.Data.TableType.FileStore);
-                            sqlCommand.Parameters.AddWithValue("@TypeId", (int)ChangeLog.TypeId.Modified);
+                            sqlCommand.Parameters.AddWithValue("@TypeId", (int)ChangeLog.TypeId.User);
                             sqlCommand.Parameters.AddWithValue("@UserId", ContoUser.Id);
                             sqlCommand.Parameters.AddWithValue("@Note", notStringBuilder.ToString());
                             sqlCommand.ExecuteNonQuery();

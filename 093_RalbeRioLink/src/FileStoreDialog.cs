@@ -36,9 +36,9 @@ namespace RalbeRio.Link
 			mFileStoreId = fileStoreId;
 			mSrcAvatarId = srcAvatarId;
 
-			accessLevelCombo.DataSource= FileStoreAccessLevel.NamesBindingSource;
-			accessLevelCombo.ValueMember= FileStoreAccessLevel.ValueMember;
-			accessLevelCombo.DisplayMember= FileStoreAccessLevel.DisplayMember;
+			accessLevelCombo.DataSource= FileStoreAccessLevel.Instance.Names;
+			accessLevelCombo.ValueMember= EnumDataSource.IdIntMember;
+			accessLevelCombo.DisplayMember= EnumDataSource.NameMember;
 
 			int rowCount = fileStoreTableAdapter.Fill( fileStoreDialogDataSet.FileStore
 							                         , mFileStoreId);
@@ -67,14 +67,14 @@ namespace RalbeRio.Link
 				fileStoreDialogDataSet.FileStore.IsArchiveableColumn.DefaultValue= true;
 				fileStoreDialogDataSet.FileStore.IsArchivedColumn.DefaultValue  = false;
 
-				fileStoreDialogDataSet.FileStore.AccessLevelIdColumn.DefaultValue = FileStoreAccessLevel.Values.Public;
+				fileStoreDialogDataSet.FileStore.AccessLevelIdColumn.DefaultValue = FileStoreAccessLevel.Value.Public;
 
 				fileStoreDialogDataSet.FileStore.IsSignedColumn.DefaultValue = false;
 
 				fileStoreBindingSource.AddNew();
 
-				FileOpenSaveBtn.Kind = CButton.Kinds.Open;
-				FileViewScanBtn.Kind = CButton.Kinds.Scan;
+				FileOpenSaveBtn.Kind = CButton.Kinds.FileOpen;
+				FileViewScanBtn.Kind = CButton.Kinds.FileScan;
 			}
 			else if (!ReadOnly)
 			{
@@ -139,7 +139,7 @@ namespace RalbeRio.Link
                 FileStoreDialogDataSet.FileStoreRow rndRow = (FileStoreDialogDataSet.FileStoreRow)fileStoreDialogDataSet.FileStore.Rows[0];
                 // The client-side default date is replaced with the server time, so create dates
                 // do not depend on the workstation clock.
-                rndRow[fileStoreDialogDataSet.FileStore.CreateDateColumn] = ConnectionManager.GetServerTimeStamp();
+                rndRow[fileStoreDialogDataSet.FileStore.CreateDateColumn] = ConnectionManager.GetServerTimeStamp(Connection);
 			}
 
 			UpdateAll();
@@ -163,7 +163,7 @@ namespace RalbeRio.Link
 		{
 			// Ends pending binding edits first, so that values still in the controls count as
 			// changes.
-			Developer.EndEditBinding(fileStoreBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fileStoreBindingSource);
 
 			return fileStoreDialogDataSet.HasChanges();
 		}
@@ -217,7 +217,7 @@ namespace RalbeRio.Link
 
 							cm.CommandText= "INSERT INTO dbo.TableChangeLog(TableTypeId, TypeId, ContoUserId, Created, Note) VALUES (@TableId, @TypeId, @UserId, getdate(), @Note)";
 							cm.Parameters.Add(new SqlParameter("@TableId",   TableType.FileStore));
-							cm.Parameters.Add(new SqlParameter("@TypeId",    ChangeLog.TypeId.Modified));
+							cm.Parameters.Add(new SqlParameter("@TypeId",    ChangeLog.TypeId.User));
 							cm.Parameters.Add(new SqlParameter("@UserId",    ContoUser.Id));
 							cm.Parameters.Add(new SqlParameter("@Note",      strLogBuilderRnd.ToString()));
 
@@ -591,7 +591,7 @@ namespace RalbeRio.Link
 			// createDateValueLabel
 			// 
 			this.createDateValueLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.fileStoreBindingSource, "CreateDate", true));
-			this.createDateValueLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
+			this.createDateValueLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
 			resources.ApplyResources(this.createDateValueLabel, "createDateValueLabel");
 			this.createDateValueLabel.Name = "createDateValueLabel";
 			// 
@@ -626,7 +626,7 @@ namespace RalbeRio.Link
 			// originalDateValueLabel
 			// 
 			this.originalDateValueLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.fileStoreBindingSource, "OriginalDate", true));
-			this.originalDateValueLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
+			this.originalDateValueLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
 			resources.ApplyResources(this.originalDateValueLabel, "originalDateValueLabel");
 			this.originalDateValueLabel.Name = "originalDateValueLabel";
 			// 
@@ -677,7 +677,7 @@ namespace RalbeRio.Link
 			// FileOpenSaveBtn
 			// 
 			this.FileOpenSaveBtn.Image = ((System.Drawing.Image)(resources.GetObject("FileOpenSaveBtn.Image")));
-			this.FileOpenSaveBtn.Kind = Jalsanex.Custom.CButton.Kinds.OpenSave;
+			this.FileOpenSaveBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileOpen;
 			resources.ApplyResources(this.FileOpenSaveBtn, "FileOpenSaveBtn");
 			this.FileOpenSaveBtn.Name = "FileOpenSaveBtn";
 			this.FileOpenSaveBtn.Click += new System.EventHandler(this.FileOpenSaveBtn_Click);
@@ -685,7 +685,7 @@ namespace RalbeRio.Link
 			// FileViewScanBtn
 			// 
 			this.FileViewScanBtn.Image = ((System.Drawing.Image)(resources.GetObject("FileViewScanBtn.Image")));
-			this.FileViewScanBtn.Kind = Jalsanex.Custom.CButton.Kinds.ViewScan;
+			this.FileViewScanBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
 			resources.ApplyResources(this.FileViewScanBtn, "FileViewScanBtn");
 			this.FileViewScanBtn.Name = "FileViewScanBtn";
 			this.FileViewScanBtn.Click += new System.EventHandler(this.FileViewScanBtn_Click);

@@ -36,7 +36,7 @@ namespace RalbeRio.Link
 			if (!ContoUser.HasDetailRight("Link"))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.Locked;
+				return RecResults.NoRights;
 			}
 
 			this.Id         = 0;
@@ -62,10 +62,10 @@ namespace RalbeRio.Link
 			if (!ContoUser.HasDetailRight("Link"))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.Locked;
+				return RecResults.NoRights;
 			}
 
-			RecResults recResult = RecResults.Ok;
+			RecResults recResult = RecResults.Success;
 
 			this.Id        = id;
 			this.TimeStamp = SqlBinary.Null;
@@ -76,12 +76,12 @@ namespace RalbeRio.Link
 			if (this.TimeStamp.IsNull)
 			{
 				//rec not found
-				recResult = RecResults.RecNotFound;
+				recResult = RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && (timeStamp.CompareTo(this.TimeStamp) != 0))
 			{
 				//Other user Changed the Record values
-				recResult = RecResults.TimeStampChanged;
+				recResult = RecResults.Changed;
 			}
 			else
 			{
@@ -97,19 +97,19 @@ namespace RalbeRio.Link
 		/// </summary>
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
-			RecResults recResult = RecResults.Cancel;
+			RecResults recResult = RecResults.Cancelled;
 			using (FileStoreCXDialog dialog = new FileStoreCXDialog(this.Id, SrcAvatarId))
 			{
 				DialogResult dialogResult = dialog.SafeShowDialog(owner);
 				if (dialogResult == DialogResult.OK)
 				{
 					this.Id = dialog.Id;
-					recResult = RecResults.Save;
+					recResult = RecResults.Success;
 				}
 				else if (dialogResult == DialogResult.Abort)
 				{
 					//No Rights, ...
-					recResult = RecResults.Locked;
+					recResult = RecResults.Aborted;
 				}
 			}
 			return recResult;

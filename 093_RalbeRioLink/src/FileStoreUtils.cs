@@ -171,7 +171,7 @@ namespace RalbeRio.Link
             FileStoreUtils.View(null, FileContent, FileExtension);
         }
 
-        public static void View(IWin32Window owner, byte[] FileContent, String FileExtension)
+        public static void View(IWin32Window owner, byte[] FileContent, String FileExtension, String caption = null)
         {
             String ext = FileExtension;
             if (String.IsNullOrEmpty(ext))
@@ -182,7 +182,7 @@ namespace RalbeRio.Link
             }
             String fileName = String.Format("{0}.{1}", FileNameManager.TempFileName, ext);
             FileStoreUtils.Write(owner, fileName, FileContent);
-            BaseUtils.FileView(owner, fileName);
+            BaseUtils.FileView(owner, fileName, caption);
         }
 
         #endregion
@@ -237,7 +237,7 @@ namespace RalbeRio.Link
                 fDlg.Filter = String.Format("{0}|*.{0}|{1}|*.*", FileExtension, LocalText.AllFilesFilterName);
                 // The stored original name is cleaned before it is offered as the default file
                 // name.
-                fDlg.FileName = FileNameManager.CleanFileName(OriginalName);
+                fDlg.FileName = Jalsanex.Context.LoggerBase.CleanFileName(OriginalName);
                 bool result = false;
                 if (owner == null)
                 {
@@ -368,7 +368,7 @@ namespace RalbeRio.Link
                     command.Parameters.Add(new SqlParameter("@ContoUserId", ContoUser.Id));
                     // New files are stored as public, not generated, archiveable and not yet
                     // archived.
-                    command.Parameters.Add(new SqlParameter("@AccessLevelId", FileStoreAccessLevel.Values.Public));
+                    command.Parameters.Add(new SqlParameter("@AccessLevelId", FileStoreAccessLevel.Value.Public));
                     command.Parameters.Add(new SqlParameter("@IsGenerated", false));
                     command.Parameters.Add(new SqlParameter("@IsArchiveable", true));
                     command.Parameters.Add(new SqlParameter("@IsArchived", false));

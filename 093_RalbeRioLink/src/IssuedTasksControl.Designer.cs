@@ -45,15 +45,15 @@ namespace RalbeRio.Link
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
             this.nameColumn = new Jalsanex.Custom.TextColumn();
-            this.responsibleContoUserIdColumn = new VelvoRia.UserColumn();
-            this.responsibleWorkGroupIdColumn = new VelvoRia.WorkGroupColumn();
+            this.responsibleContoUserIdColumn = new VelvoRia.UI.UserColumn();
+            this.responsibleWorkGroupIdColumn = new VelvoRia.UI.WorkGroupColumn();
             this.plannedEndDateColumn = new Jalsanex.Custom.DateColumn();
             this.taskStateNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.realEndDateColumn = new Jalsanex.Custom.DateColumn();
             this.srcAvatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.taskStateIdColumn = new Jalsanex.Custom.IntegerColumn();
-            this.contoUserIdColumn = new VelvoRia.UserColumn();
+            this.contoUserIdColumn = new VelvoRia.UI.UserColumn();
             this.issuedTasksBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.sepPanel = new System.Windows.Forms.Panel();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
@@ -396,14 +396,14 @@ namespace RalbeRio.Link
         private System.Windows.Forms.BindingSource taskStateBindingSource;
         private RalbeRio.Link.IssuedTasksControlDataSetTableAdapters.TaskStateTableAdapter taskStateTableAdapter;
         private Jalsanex.Custom.TextColumn nameColumn;
-        private VelvoRia.UserColumn responsibleContoUserIdColumn;
-        private VelvoRia.WorkGroupColumn responsibleWorkGroupIdColumn;
+        private VelvoRia.UI.UserColumn responsibleContoUserIdColumn;
+        private VelvoRia.UI.WorkGroupColumn responsibleWorkGroupIdColumn;
         private Jalsanex.Custom.DateColumn plannedEndDateColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn taskStateNameColumn;
         private Jalsanex.Custom.DateColumn realEndDateColumn;
         private Jalsanex.Custom.IdentityColumn srcAvatarIdColumn;
         private Jalsanex.Custom.IdentityColumn idColumn;
         private Jalsanex.Custom.IntegerColumn taskStateIdColumn;
-        private VelvoRia.UserColumn contoUserIdColumn;
+        private VelvoRia.UI.UserColumn contoUserIdColumn;
     }
 }

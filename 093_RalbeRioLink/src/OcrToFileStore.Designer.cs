@@ -6,7 +6,7 @@ namespace RalbeRio.Link
     public partial class OcrToFileStore
     {
         private OpenFileDialog openFileDialog = new OpenFileDialog();
-        private Base.WaitBox waitBox = new Base.WaitBox();
+        private Jalsanex.Base.WaitBox waitBox = new Jalsanex.Base.WaitBox();
         private System.Windows.Forms.PictureBox pictureBox;
         private System.Windows.Forms.Label HelpLabel;
         private System.Windows.Forms.SplitContainer splitContainer1;

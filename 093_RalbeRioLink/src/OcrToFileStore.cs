@@ -31,7 +31,7 @@ namespace RalbeRio.Link
             // input is taken.
             if (mAvatarId == 0)
             {
-                Base.CMessageBox.Warning(this, @"Csatolási azonosító értékének 1-nél nagyobbnak kell lenni");
+                Jalsanex.Base.CMessageBox.Warning(this, @"Csatolási azonosító értékének 1-nél nagyobbnak kell lenni");
                 this.Close();
             }
         }
@@ -197,7 +197,7 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
             {
                 waitBox.Stop();
 
-                Base.CMessageBox.Warning(this, exc.Message);
+                Jalsanex.Base.CMessageBox.Warning(this, exc.Message);
             }
             finally
             {
@@ -232,7 +232,7 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
                 {
                     waitBox.Stop();
 
-                    Base.CMessageBox.Warning(this, exc.Message);
+                    Jalsanex.Base.CMessageBox.Warning(this, exc.Message);
                 }
             }
         }

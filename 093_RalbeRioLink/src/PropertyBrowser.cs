@@ -64,7 +64,7 @@ namespace RalbeRio.Link
 
       try
       {
-        Text += String.Format(" - {0}", PropertyType.Name(TypeId));
+        Text += String.Format(" - {0}", PropertyType.Instance.Name(TypeId));
         Browser.Sort(nameColumn, ListSortDirection.Ascending);
         nameColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.Ascending;
         Refill();
@@ -106,13 +106,13 @@ namespace RalbeRio.Link
 
     private Jalsanex.Base.RecResults InvokeDetailDialog(int AId)
     {
-      if (!Conto.Login.ContoUser.HasDetailRight(Locals.DataSpaceName))
+      if (!RalbeRio.Login.ContoUser.HasDetailRight(Locals.DataSpaceName_Link))
       {
         Jalsanex.Base.CMessageBox.NoRights(this);
-        return Jalsanex.Base.RecResults.rrNoRights;
+        return Jalsanex.Base.RecResults.NoRights;
       }
 
-      Jalsanex.Base.RecResults RetVal = Jalsanex.Base.RecResults.rrCancel;
+      Jalsanex.Base.RecResults RetVal = Jalsanex.Base.RecResults.Cancelled;
       using (PropertyDialog frmPropertyDialog = new PropertyDialog(AId, TypeId))
       {
         if (AId > 0)
@@ -133,7 +133,7 @@ namespace RalbeRio.Link
             Refill();
             Id = 0;
             Browser.ResumeLayout(false);
-            RetVal = Jalsanex.Base.RecResults.rrDeleted;
+            RetVal = Jalsanex.Base.RecResults.Deleted;
           }
           else
           {
@@ -146,19 +146,19 @@ namespace RalbeRio.Link
               Refill();
               SetPrimaryKey();
               Browser.ResumeLayout(false);
-              RetVal = Jalsanex.Base.RecResults.rrChecked;
+              RetVal = Jalsanex.Base.RecResults.Changed;
             }
           }
         }
 
         // The dialog opens only when neither check fired, so it always opens for a new record (AId
         // 0).
-        if (RetVal == Jalsanex.Base.RecResults.rrCancel)
+        if (RetVal == Jalsanex.Base.RecResults.Cancelled)
         {
           DialogResult Res = frmPropertyDialog.SafeShowDialog(this);
           if (Res == DialogResult.OK)
           {
-            RetVal = Jalsanex.Base.RecResults.rrSaved;
+            RetVal = Jalsanex.Base.RecResults.Success;
 
             Browser.SuspendLayout();
             Refill();
@@ -169,7 +169,7 @@ namespace RalbeRio.Link
           else if (Res == DialogResult.Abort)
           {
             // The dialog reports missing rights as Abort, and that ends the multi-open loop.
-            RetVal = Jalsanex.Base.RecResults.rrNoRights;
+            RetVal = Jalsanex.Base.RecResults.NoRights;
           }
         }
       }
@@ -186,7 +186,7 @@ namespace RalbeRio.Link
         return;
       }
 
-      if (!Conto.Login.ContoUser.HasModifyRight(Locals.DataSpaceName))
+      if (!RalbeRio.Login.ContoUser.HasModifyRight(Locals.DataSpaceName_Link))
       {
         Jalsanex.Base.CMessageBox.NoRights(this);
         return;
@@ -198,7 +198,7 @@ namespace RalbeRio.Link
         return;
       }
 
-      Jalsanex.Base.RecResults rrRes = Jalsanex.Base.RecResults.rrCancel;
+      Jalsanex.Base.RecResults rrRes = Jalsanex.Base.RecResults.Cancelled;
       try
       {
         bool blConnectionOpen = false;
@@ -250,7 +250,7 @@ namespace RalbeRio.Link
             // No row means someone else already deleted it, so nothing is written.
             if (SB_Last.IsNull)
             {
-              rrRes = Jalsanex.Base.RecResults.rrDeleted;
+              rrRes = Jalsanex.Base.RecResults.Deleted;
             }
             else
             {
@@ -258,7 +258,7 @@ namespace RalbeRio.Link
               // grid.
               if (SB_Last.CompareTo(SB_New) != 0)
               {
-                rrRes = Jalsanex.Base.RecResults.rrChecked;
+                rrRes = Jalsanex.Base.RecResults.Changed;
               }
               else
               {
@@ -269,10 +269,10 @@ namespace RalbeRio.Link
 
                 // The log is written on the same connection and transaction, so it rolls back
                 // together with the delete.
-                Conto.Data.ChangeLog.StoreTableDeleteLog(LMessage, 115, Conto.Login.ContoUser.Id,
+                RalbeRio.Data.ChangeLog.StoreTableDeleteLog(LMessage, 115, RalbeRio.Login.ContoUser.Id,
                   cmdQuery.Connection, cmdQuery.Transaction);
 
-                rrRes = Jalsanex.Base.RecResults.rrSaved;
+                rrRes = Jalsanex.Base.RecResults.Success;
               }
             }
             // Commit runs for the rrDeleted and rrChecked outcomes too, even though nothing was
@@ -283,7 +283,7 @@ namespace RalbeRio.Link
         catch (Exception ex)
         {
           transaction.Rollback();
-          rrRes = Jalsanex.Base.RecResults.rrCancel;
+          rrRes = Jalsanex.Base.RecResults.Cancelled;
           throw ex;
         }
         finally
@@ -317,10 +317,10 @@ namespace RalbeRio.Link
 
     private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
     {
-      Jalsanex.Base.RecResults rrRes = Jalsanex.Base.RecResults.rrSaved;
+      Jalsanex.Base.RecResults rrRes = Jalsanex.Base.RecResults.Success;
       // Keeps opening blank dialogs while each one is saved. A cancel or any other result stops
       // the loop.
-      while (rrRes == Jalsanex.Base.RecResults.rrSaved)
+      while (rrRes == Jalsanex.Base.RecResults.Success)
       {
         rrRes = InvokeDetailDialog(0);
       }
@@ -343,10 +343,10 @@ namespace RalbeRio.Link
       }
 
       int rowIndex = Browser.CurrentRow.Index;
-      Jalsanex.Base.RecResults rrRes = Jalsanex.Base.RecResults.rrSaved;
+      Jalsanex.Base.RecResults rrRes = Jalsanex.Base.RecResults.Success;
       // Walks from the current row to the last one, opening each row in turn, and stops early on
       // missing rights.
-      while ((rrRes != Jalsanex.Base.RecResults.rrNoRights) &&
+      while ((rrRes != Jalsanex.Base.RecResults.NoRights) &&
         (rowIndex < Browser.RowCount))
       {
         int Id = (int)Browser.Rows[rowIndex].Cells[idColumn.Index].Value;
@@ -390,7 +390,7 @@ namespace RalbeRio.Link
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
       // The change history is keyed by AvatarId, not by Id.
-      Conto.Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }
   }
 }

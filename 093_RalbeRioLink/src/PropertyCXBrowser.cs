@@ -67,9 +67,9 @@ namespace RalbeRio.Link {
 		}
 
 		protected override void SafeLoad() {
-			colDataTypeRepositoryItem.DataSource = PropertyDataType.NamesBindingSource;
-			colDataTypeRepositoryItem.DisplayMember = PropertyDataType.DisplayMember;
-			colDataTypeRepositoryItem.ValueMember = PropertyDataType.ValueMember;
+			colDataTypeRepositoryItem.DataSource = PropertyDataType.Instance.Names;
+			colDataTypeRepositoryItem.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+			colDataTypeRepositoryItem.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
 			browserGrid.SuspendLayout();
 			try {
 				if (AutoFill) {
@@ -81,7 +81,7 @@ namespace RalbeRio.Link {
 			} finally {
 				browserGrid.ResumeLayout(false);
 			}
-			Text = string.Format("{0} : {1}", Text, PropertyType.Name(TypeId));
+			Text = string.Format("{0} : {1}", Text, PropertyType.Instance.Name(TypeId));
 		}
 
 		private void Refill() {
@@ -94,7 +94,7 @@ namespace RalbeRio.Link {
 		}
 
 		private RecResults InvokeDetailDialog(int id) {
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			var sqlBinary = SqlBinary.Null;
 			// Reading Id here also refreshes mId from the focused row, which the RecordWasModified
 			// branch uses to restore focus. A null timestamp is passed when that row is absent
@@ -107,21 +107,21 @@ namespace RalbeRio.Link {
 			var dialogHandler = new PropertyDialogHandler();
 			result = dialogHandler.InvokeDialog(this, id, sqlBinary, TypeId);
 			switch (result) {
-				case RecResults.Cancel:
+				case RecResults.Cancelled:
 					break;
-				case RecResults.RecordNotFound:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.RecordWasModified:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Ok:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = dialogHandler.Id;
@@ -152,7 +152,7 @@ namespace RalbeRio.Link {
 
 		protected override void OnRecInsertMultiCommand() {
 			// Opens insert dialogs one after another until one returns anything other than Ok.
-			while (InvokeDetailDialog(0) == RecResults.Ok) {
+			while (InvokeDetailDialog(0) == RecResults.Success) {
 			}
 		}
 
@@ -164,12 +164,12 @@ namespace RalbeRio.Link {
 		}
 
 		protected override void OnRecOpenMultiCommand() {
-			RecResults recResult = RecResults.Ok;
+			RecResults recResult = RecResults.Success;
 			int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
 			// Walks visible rows down from the focused one, focusing and opening each property
 			// row. Only Cancel stops early; any other result moves on. Non-data rows are skipped.
-			while (recResult != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+			while (recResult != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
 				var drv = mainGridView.GetDataRow(rowHandle);
 				if (drv is PropertyBrowserDataSet.PropertyRow) {
 					int recId = (drv as PropertyBrowserDataSet.PropertyRow).Id;
@@ -197,7 +197,7 @@ namespace RalbeRio.Link {
 			if (!ConfirmRecDelete(infoMsg)) {
 				return;
 			}
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			try {
 				bool connected = false;
 				var _waitBox = new WaitBox {Line = WaitBox.WaitMsgDelete};
@@ -242,9 +242,9 @@ namespace RalbeRio.Link {
 						// from the local table leaves Null, which compares lower than any value.
 						// In both cases nothing is deleted, and the transaction still commits.
 						if (timestamp.IsNull) {
-							recResult = RecResults.RecordNotFound;
+							recResult = RecResults.Deleted;
 						} else if (timestamp.CompareTo(tableTimestamp) != 0) {
-							recResult = RecResults.RecordWasModified;
+							recResult = RecResults.Changed;
 						} else {
 							sqlCommand.Parameters.Clear();
 							sqlCommand.CommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
@@ -252,13 +252,13 @@ namespace RalbeRio.Link {
 							sqlCommand.ExecuteNonQuery();
 							// log
 							ChangeLog.StoreTableDeleteLog(infoMsg, 115, ContoUser.Id, Connection, trans);
-							recResult = RecResults.Ok;
+							recResult = RecResults.Success;
 						}
 						trans.Commit();
 					}
 				} catch (Exception ex) {
 					trans.Rollback();
-					recResult = RecResults.None;
+					recResult = RecResults.Initial;
 					throw ex;
 				} finally {
 					if (connected) {
@@ -281,7 +281,7 @@ namespace RalbeRio.Link {
 
 
 		protected override void OnFormChangeLog() {
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		protected override void PerformApplyFormSetting(string value) {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using RalbeRio.Data.TableValuedParamHelperDataSet;
+using static RalbeRio.Data.TableValuedParamHelperDataSet;
 
 namespace RalbeRio.Link
 {

@@ -88,7 +88,7 @@ namespace RalbeRio.Link
 
 		protected override void SafeLoad()
 		{
-            if (!AldedexUser.HasModifyRight(Locals.DataSpaceName))
+            if (!ContoUser.HasModifyRight(Locals.DataSpaceName_Link))
             {
                 ReadOnly = true;
             }
@@ -102,8 +102,8 @@ namespace RalbeRio.Link
                 // from the row after saving.
                 propertyRow.Id = -1;
                 propertyRow.Name = String.Empty;
-				propertyRow.TypeId = (int) PropertyType.Value.Link;
-                propertyRow.DataType = (int) PropertyType.DataType.String;
+				propertyRow.TypeId = (int) TypeId;
+                propertyRow.DataType = (int) PropertyDataType.Value.StringFormat;
 
                 propertyDataSet.Property.AddPropertyRow(propertyRow);
 
@@ -165,7 +165,7 @@ namespace RalbeRio.Link
                     }
                 }
 
-                ChangeLog.StoreRecordChangeLog(changes, avatarId, AldedexUser.Id, sqlConnection, sqlTransaction);
+                ChangeLog.StoreRecordChangeLog(changes, avatarId, ContoUser.Id, sqlConnection, sqlTransaction);
 
 				sqlTransaction.Commit();
 				
@@ -199,8 +199,8 @@ namespace RalbeRio.Link
 		protected override bool HasChanges()
 		{
 			// Pending edits in bound controls are committed first so HasChanges sees them.
-			Developer.EndEditBinding(propertyBindingSource);
-			Developer.EndEditBinding(propertyPrintNameBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(propertyBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(propertyPrintNameBindingSource);
 
 			return propertyDataSet.HasChanges();
 		}
@@ -222,7 +222,7 @@ namespace RalbeRio.Link
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
 		#endregion 

@@ -51,7 +51,7 @@ namespace RalbeRio.Link
                 CMessageBox.NoRights(owner);
                 return RecResults.NoRights;
             }
-            RecResults values = RecResults.NoDataRead;
+            RecResults values = RecResults.Initial;
             Id = id;
             // Cleared first so a missing row leaves it null and is reported as deleted.
             TimeStamp = SqlBinary.Null;
@@ -59,11 +59,11 @@ namespace RalbeRio.Link
             // A null stamp from the caller skips the change check.
             if (TimeStamp.IsNull)
             {
-                values = RecResults.RecDeleted;
+                values = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                values = RecResults.RecChanged;
+                values = RecResults.Changed;
             }
             else
             {
@@ -79,14 +79,14 @@ namespace RalbeRio.Link
         /// </summary>
         private RecResults InvokeDialogPrivate(IWin32Window owner, PropertyType.Value typeId)
         {
-            RecResults res = RecResults.Error;
-            using (PropertyCXDialog dialog = new PropertyCXDialog(Id, typeId))
+            RecResults res = RecResults.Initial;
+            using (PropertyDialog dialog = new PropertyDialog(Id, typeId))
             {
                 DialogResult dlgRes = dialog.SafeShowDialog(owner);
                 if (dlgRes == DialogResult.OK)
                 {
                     Id = dialog.Id;
-                    res = RecResults.Saved;
+                    res = RecResults.Success;
                 }
                 else if (dlgRes == DialogResult.Abort)
                 {

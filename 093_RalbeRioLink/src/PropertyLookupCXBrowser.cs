@@ -72,7 +72,7 @@ namespace RalbeRio.Link
                         AutoFilterCondition cond = AutoFilterCondition.Default;
                         switch (ClientProfile.DefaultFilterType)
                         {
-                            case SqlFilter.Value.Equal:
+                            case SqlFilter.Value.Exact:
                                 cond = AutoFilterCondition.Equals;
                                 break;
                             case SqlFilter.Value.Contains:

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
-using Jalsanex.TWAIN;
+using Cobra.TWAIN;
 using Jalsanex.Util;
 
 using Microsoft.Reporting.WinForms;
@@ -36,10 +36,10 @@ namespace RalbeRio.Link
         private void ScanPreviewDialog_Load(object sender, EventArgs e)
         {
             // Shows at least 20 entries, or every zoom name when there are more.
-            zoomCombo.MaxDropDownItems = Math.Max(ZoomLevels.Names.Count, 20);
-            zoomCombo.ComboBox.DataSource = ZoomLevels.NamesBindingSource;
-            zoomCombo.ComboBox.ValueMember = ZoomLevels.ValueMember;
-            zoomCombo.ComboBox.DisplayMember = ZoomLevels.DisplayMember;
+            zoomCombo.MaxDropDownItems = Math.Max(ZoomLevels.Instance.Names.Count, 20);
+            zoomCombo.ComboBox.DataSource = ZoomLevels.Instance.Names;
+            zoomCombo.ComboBox.ValueMember = EnumDataSource.IdIntMember;
+            zoomCombo.ComboBox.DisplayMember = EnumDataSource.NameMember;
             // Value 2 is the one SetZoomLevel maps to full-page view.
             zoomCombo.ComboBox.SelectedValue = 2;
 

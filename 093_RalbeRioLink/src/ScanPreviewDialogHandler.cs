@@ -21,7 +21,7 @@ namespace RalbeRio.Link
         
         public RecResults InvokeDialog(IWin32Window Owner)
         {
-            RecResults Result = RecResults.Cancel;
+            RecResults Result = RecResults.Cancelled;
             using (ScanPreviewDialog dlg = new ScanPreviewDialog())
             {
                 try
@@ -30,13 +30,13 @@ namespace RalbeRio.Link
                     {
                         PdfName = dlg.PdfName;
                         PdfContent = dlg.PdfContent;
-                        Result = RecResults.Ok;
+                        Result = RecResults.Success;
                     }
                 }
                 catch (System.IO.FileNotFoundException exc)
                 {
                     CMessageBox.Warning(Owner, LocalText.ScanPreview_ComponentMissig, exc);
-                    Result = RecResults.Cancel;
+                    Result = RecResults.Cancelled;
                 }
             }
             return Result;

@@ -30,8 +30,8 @@ namespace RalbeRio.Link
         private CLabel responsibleUserGroupLabel;
         private CLabel responsibleContoUserLabel;
         private CLabel contoUserLabel;
-        private VelvoRia.UserEdit responsibleContoUserEdit;
-        private VelvoRia.UserEdit contoUserEdit;
+        private VelvoRia.UI.UserEdit responsibleContoUserEdit;
+        private VelvoRia.UI.UserEdit contoUserEdit;
         private GroupBox responsibleGroup;
         private CComboBox responsibleUserGroupCombo;
         private BindingSource userGroupBindingSource;
@@ -75,7 +75,7 @@ namespace RalbeRio.Link
         private WorkGroupTableAdapter workGroupTableAdapter;
         private CDataGrid taskOperatorDataGrid;
         private TaskOperatorTableAdapter taskOperatorTableAdapter;
-        private VelvoRia.UserColumn taskOperatorContoUserIdColumn;
+        private VelvoRia.UI.UserColumn taskOperatorContoUserIdColumn;
         private IdentityColumn taskOperatorTaskIdColumn;
         private SplitContainer splitContainer2;
         private CDataGrid taskControllerDataGrid;
@@ -88,11 +88,11 @@ namespace RalbeRio.Link
         private CDataGrid taskWorkGroupControllerDataGrid;
         private BindingSource fTaskWorkGroupControllerTaskBindingSource;
         private TaskWorkGroupControllerTableAdapter taskWorkGroupControllerTableAdapter;
-        private VelvoRia.UserColumn taskControllerContoUserIdColumn;
+        private VelvoRia.UI.UserColumn taskControllerContoUserIdColumn;
         private IdentityColumn taskControllerTaskIdColumn;
-        private VelvoRia.WorkGroupColumn taskWorkGroupControllerWorkGroupIdColumn;
+        private VelvoRia.UI.WorkGroupColumn taskWorkGroupControllerWorkGroupIdColumn;
         private IdentityColumn taskWorkGroupControllerTaskIdColumn;
-        private VelvoRia.WorkGroupColumn taskWorkGroupOperatorWorkGroupIdColumn;
+        private VelvoRia.UI.WorkGroupColumn taskWorkGroupOperatorWorkGroupIdColumn;
         private IdentityColumn taskWorkGroupOperatorTaskIdColumn;
         private BindingSource fTaskOperatorTaskBindingSource;
         private TabPage taskNoteTabPage;
@@ -117,6 +117,17 @@ namespace RalbeRio.Link
             get
             {
                 return mTimeStamp;
+            }
+        }
+        /// <summary>
+        /// The avatar of the task shown, 0 while the task has none yet.
+        /// </summary>
+        public int AvatarId
+        {
+            get
+            {
+                return (this.mTaskRow == null || this.mTaskRow.RowState == System.Data.DataRowState.Detached
+                    || this.mTaskRow.RowState == System.Data.DataRowState.Deleted || this.mTaskRow.IsAvatarIdNull()) ? 0 : this.mTaskRow.AvatarId;
             }
         }
         protected bool ExternalDataSet
@@ -166,21 +177,21 @@ namespace RalbeRio.Link
             this.InitializeComponent();
             base.SetConnection();
             this.ExternalDataSet = false;
-            this.timeShiftUnitCombo.DataSource = TimeUnit.NamesBindingSource;
-            this.timeShiftUnitCombo.ValueMember = TimeUnit.ValueMember;
-            this.timeShiftUnitCombo.DisplayMember = TimeUnit.DisplayMember;
-            this.plannedDurationUnitCombo.DataSource = TimeUnit.NamesBindingSource;
-            this.plannedDurationUnitCombo.ValueMember = TimeUnit.ValueMember;
-            this.plannedDurationUnitCombo.DisplayMember = TimeUnit.DisplayMember;
-            this.realDurationUnitCombo.DataSource = TimeUnit.NamesBindingSource;
-            this.realDurationUnitCombo.ValueMember = TimeUnit.ValueMember;
-            this.realDurationUnitCombo.DisplayMember = TimeUnit.DisplayMember;
-            this.vituperativeResultCombo.DataSource = VituperativeResult.NamesBindingSource;
-            this.vituperativeResultCombo.ValueMember = VituperativeResult.ValueMember;
-            this.vituperativeResultCombo.DisplayMember = VituperativeResult.DisplayMember;
-            this.responsibeEmailNoticeUnitCombo.DataSource = TimeUnit.NamesBindingSource;
-            this.responsibeEmailNoticeUnitCombo.ValueMember = TimeUnit.ValueMember;
-            this.responsibeEmailNoticeUnitCombo.DisplayMember = TimeUnit.DisplayMember;
+            this.timeShiftUnitCombo.DataSource = TimeUnit.Instance.Names;
+            this.timeShiftUnitCombo.ValueMember = EnumDataSource.IdIntMember;
+            this.timeShiftUnitCombo.DisplayMember = EnumDataSource.NameMember;
+            this.plannedDurationUnitCombo.DataSource = TimeUnit.Instance.Names;
+            this.plannedDurationUnitCombo.ValueMember = EnumDataSource.IdIntMember;
+            this.plannedDurationUnitCombo.DisplayMember = EnumDataSource.NameMember;
+            this.realDurationUnitCombo.DataSource = TimeUnit.Instance.Names;
+            this.realDurationUnitCombo.ValueMember = EnumDataSource.IdIntMember;
+            this.realDurationUnitCombo.DisplayMember = EnumDataSource.NameMember;
+            this.vituperativeResultCombo.DataSource = VituperativeResult.Instance.Names;
+            this.vituperativeResultCombo.ValueMember = EnumDataSource.IdIntMember;
+            this.vituperativeResultCombo.DisplayMember = EnumDataSource.NameMember;
+            this.responsibeEmailNoticeUnitCombo.DataSource = TimeUnit.Instance.Names;
+            this.responsibeEmailNoticeUnitCombo.ValueMember = EnumDataSource.IdIntMember;
+            this.responsibeEmailNoticeUnitCombo.DisplayMember = EnumDataSource.NameMember;
             this.userGroupTableAdapter.Fill(this.tasksDataSet.UserGroup);
             this.taskStateTableAdapter.Fill(this.tasksDataSet.TaskState);
             this.workGroupTableAdapter.Fill(this.tasksDataSet.WorkGroup);
@@ -325,7 +336,7 @@ namespace RalbeRio.Link
                 if (this.mTaskRow.Name == string.Empty)
                 {
                     // 名称を入力してください。
-                    throw new Base.InvalidValueException(Base.CMessageBox.MsgErrNotNull);
+                    throw new Jalsanex.Base.InvalidValueException(Jalsanex.Base.CMessageBox.MsgErrNotNull);
                 }
                 if ((this.mTaskRow.IsEmailNoticeNull() == false && this.mTaskRow.EmailNotice)
                 || (this.mTaskRow.IsResponsibleEmailNoticeNull() == false && this.mTaskRow.ResponsibleEmailNotice))
@@ -334,26 +345,26 @@ namespace RalbeRio.Link
                     {
                         //「電子メール経由チャンネル(正社員)」が選択されていません。
                         //通知機能は、使用できません。
-                        throw new Base.InvalidValueException(LocalText.TaskError_OfficialEmployeeEmailChannelNull);
+                        throw new Jalsanex.Base.InvalidValueException(LocalText.TaskError_OfficialEmployeeEmailChannelNull);
                     }
                 }
                 if ((this.mTaskRow.IsEmailNoticeNull() == false && this.mTaskRow.EmailNotice)
                     && this.mTaskRow.IsContoUserIdNull())
                 {
                     // 自分の通知するユーザを入力してください。
-                    throw new Base.InvalidValueException(LocalText.TaskError_EmailContoUserNull);
+                    throw new Jalsanex.Base.InvalidValueException(LocalText.TaskError_EmailContoUserNull);
                 }
                 if ((this.mTaskRow.IsResponsibleEmailNoticeNull() == false && this.mTaskRow.ResponsibleEmailNotice)
                     && this.mTaskRow.IsResponsibleContoUserIdNull() && this.mTaskRow.IsResponsibleWorkGroupIdNull())
                 {
                     // 責任者が自分の場合、責任者を入力してください。
-                    throw new Base.InvalidValueException(LocalText.TaskError_EmailResponsibleContoUserNull);
+                    throw new Jalsanex.Base.InvalidValueException(LocalText.TaskError_EmailResponsibleContoUserNull);
                 }
 
                 if (this.mTaskRow.IsSrcAvatarIdNull() && this.mTaskRow.IsContoUserIdNull())
                 {
                     //業務ファイルとユーザがともに指定されていません。
-                    throw new Base.InvalidValueException(LocalText.TaskError_SrcAvatarAndContoUserNull);
+                    throw new Jalsanex.Base.InvalidValueException(LocalText.TaskError_SrcAvatarAndContoUserNull);
                 }
             }
         }
@@ -445,11 +456,11 @@ namespace RalbeRio.Link
         }
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(this.taskBindingSource);
-            Developer.EndEditBinding(this.fTaskOperatorTaskBindingSource);
-            Developer.EndEditBinding(this.fTaskControllerTaskBindingSource);
-            Developer.EndEditBinding(this.fTaskWorkGroupControllerTaskBindingSource);
-            Developer.EndEditBinding(this.fTaskWorkGroupOperatorTaskBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taskBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fTaskOperatorTaskBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fTaskControllerTaskBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fTaskWorkGroupControllerTaskBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fTaskWorkGroupOperatorTaskBindingSource);
             return tasksDataSet.HasChanges();
         }
         private void taskStateLabel_Click(object sender, EventArgs e)
@@ -558,8 +569,8 @@ namespace RalbeRio.Link
             this.realStartDateLabel = new CLabel();
             this.realEndDateLabel = new CLabel();
             this.nameLabel = new CLabel();
-            this.contoUserEdit = new VelvoRia.UserEdit();
-            this.responsibleContoUserEdit = new VelvoRia.UserEdit();
+            this.contoUserEdit = new VelvoRia.UI.UserEdit();
+            this.responsibleContoUserEdit = new VelvoRia.UI.UserEdit();
             this.responsibleGroup = new GroupBox();
             this.responsibleUserGroupCombo = new CComboBox();
             this.workGroupBindingSource = new BindingSource(this.components);
@@ -594,13 +605,13 @@ namespace RalbeRio.Link
             this.taskOperatorTabPage = new TabPage();
             this.splitContainer1 = new SplitContainer();
             this.taskOperatorDataGrid = new CDataGrid();
-            this.taskOperatorContoUserIdColumn = new VelvoRia.UserColumn();
+            this.taskOperatorContoUserIdColumn = new VelvoRia.UI.UserColumn();
             this.taskOperatorTaskIdColumn = new IdentityColumn();
             this.fTaskOperatorTaskBindingSource = new BindingSource(this.components);
             this.separator = new System.Windows.Forms.Panel();
             this.taskOperatorDataGridTools = new DataGridToolStrip();
             this.taskWorkGroupOperatorDataGrid = new CDataGrid();
-            this.taskWorkGroupOperatorWorkGroupIdColumn = new VelvoRia.WorkGroupColumn();
+            this.taskWorkGroupOperatorWorkGroupIdColumn = new VelvoRia.UI.WorkGroupColumn();
             this.taskWorkGroupOperatorTaskIdColumn = new IdentityColumn();
             this.fTaskWorkGroupOperatorTaskBindingSource = new BindingSource(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
@@ -608,13 +619,13 @@ namespace RalbeRio.Link
             this.taskControllerTabPage = new TabPage();
             this.splitContainer2 = new SplitContainer();
             this.taskControllerDataGrid = new CDataGrid();
-            this.taskControllerContoUserIdColumn = new VelvoRia.UserColumn();
+            this.taskControllerContoUserIdColumn = new VelvoRia.UI.UserColumn();
             this.taskControllerTaskIdColumn = new IdentityColumn();
             this.fTaskControllerTaskBindingSource = new BindingSource(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
             this.taskControllerDataGridTools = new DataGridToolStrip();
             this.taskWorkGroupControllerDataGrid = new CDataGrid();
-            this.taskWorkGroupControllerWorkGroupIdColumn = new VelvoRia.WorkGroupColumn();
+            this.taskWorkGroupControllerWorkGroupIdColumn = new VelvoRia.UI.WorkGroupColumn();
             this.taskWorkGroupControllerTaskIdColumn = new IdentityColumn();
             this.fTaskWorkGroupControllerTaskBindingSource = new BindingSource(this.components);
             this.panel3 = new System.Windows.Forms.Panel();
@@ -927,8 +938,8 @@ namespace RalbeRio.Link
             //
             this.plannedEndDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.plannedEndDateEdit.DataBindings.Add(new Binding("Value", this.taskBindingSource, "PlannedEndDate", true));
-            this.plannedEndDateEdit.DisplayFormat = CDateTimeField.DisplayFormats.ymd;
-            this.plannedEndDateEdit.EditFormat = CDateTimeField.DisplayFormats.ymd;
+            this.plannedEndDateEdit.DisplayFormat = CDateTimeField.DisplayFormats.dfShortDate;
+            this.plannedEndDateEdit.EditFormat = CDateTimeField.DisplayFormats.dfShortDate;
             resources.ApplyResources(this.plannedEndDateEdit, "plannedEndDateEdit");
             this.plannedEndDateEdit.Name = "plannedEndDateEdit";
             //
@@ -941,8 +952,8 @@ namespace RalbeRio.Link
             //
             this.plannedStartDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.plannedStartDateEdit.DataBindings.Add(new Binding("Value", this.taskBindingSource, "PlannedStartDate", true));
-            this.plannedStartDateEdit.DisplayFormat = CDateTimeField.DisplayFormats.ymd;
-            this.plannedStartDateEdit.EditFormat = CDateTimeField.DisplayFormats.ymd;
+            this.plannedStartDateEdit.DisplayFormat = CDateTimeField.DisplayFormats.dfShortDate;
+            this.plannedStartDateEdit.EditFormat = CDateTimeField.DisplayFormats.dfShortDate;
             resources.ApplyResources(this.plannedStartDateEdit, "plannedStartDateEdit");
             this.plannedStartDateEdit.Name = "plannedStartDateEdit";
             //
@@ -963,8 +974,8 @@ namespace RalbeRio.Link
             //
             this.realEndDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.realEndDateEdit.DataBindings.Add(new Binding("Value", this.taskBindingSource, "RealEndDate", true));
-            this.realEndDateEdit.DisplayFormat = CDateTimeField.DisplayFormats.ymd;
-            this.realEndDateEdit.EditFormat = CDateTimeField.DisplayFormats.ymd;
+            this.realEndDateEdit.DisplayFormat = CDateTimeField.DisplayFormats.dfShortDate;
+            this.realEndDateEdit.EditFormat = CDateTimeField.DisplayFormats.dfShortDate;
             resources.ApplyResources(this.realEndDateEdit, "realEndDateEdit");
             this.realEndDateEdit.Name = "realEndDateEdit";
             //
@@ -972,8 +983,8 @@ namespace RalbeRio.Link
             //
             this.realStartDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.realStartDateEdit.DataBindings.Add(new Binding("Value", this.taskBindingSource, "RealStartDate", true));
-            this.realStartDateEdit.DisplayFormat = CDateTimeField.DisplayFormats.ymd;
-            this.realStartDateEdit.EditFormat = CDateTimeField.DisplayFormats.ymd;
+            this.realStartDateEdit.DisplayFormat = CDateTimeField.DisplayFormats.dfShortDate;
+            this.realStartDateEdit.EditFormat = CDateTimeField.DisplayFormats.dfShortDate;
             resources.ApplyResources(this.realStartDateEdit, "realStartDateEdit");
             this.realStartDateEdit.Name = "realStartDateEdit";
             //

@@ -61,7 +61,7 @@ namespace RalbeRio.Link
         {
             if (!ContoUser.HasDetailRight("Link"))
             {
-                return RecResults.NoPermission;
+                return RecResults.NoRights;
             }
 
             Id = 0;
@@ -83,10 +83,10 @@ namespace RalbeRio.Link
 
             if (!ContoUser.HasDetailRight("Link"))
             {
-                return RecResults.NoPermission;
+                return RecResults.NoRights;
             }
 
-            RecResults ret = RecResults.None;
+            RecResults ret = RecResults.Initial;
 
             Id = id;
             SrcAvatarId = srcAvatarId;
@@ -100,11 +100,11 @@ namespace RalbeRio.Link
             // row sets it.
             if (TimeStamp.IsNull)
             {
-                ret = RecResults.NotFound;
+                ret = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
             {
-                ret = RecResults.Expired;
+                ret = RecResults.Changed;
             }
             else
             {
@@ -126,10 +126,10 @@ namespace RalbeRio.Link
 
             if (!ContoUser.HasDetailRight("Link"))
             {
-                return RecResults.NoPermission;
+                return RecResults.NoRights;
             }
 
-            RecResults ret = RecResults.None;
+            RecResults ret = RecResults.Initial;
 
             Id = 0;
             SrcAvatarId = 0;
@@ -141,11 +141,11 @@ namespace RalbeRio.Link
 
             if (TimeStamp.IsNull)
             {
-                ret = RecResults.NotFound;
+                ret = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
             {
-                ret = RecResults.Expired;
+                ret = RecResults.Changed;
             }
             else
             {
@@ -161,8 +161,8 @@ namespace RalbeRio.Link
         /// </summary>
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            RecResults ret = RecResults.Cancel;
-            using (TaskCXDialog dlg = new TaskCXDialog(Id, SrcAvatarId))
+            RecResults ret = RecResults.Cancelled;
+            using (TaskDialog dlg = new TaskDialog(Id, SrcAvatarId))
             {
                 dlg.ReadOnly = ReadOnly;
                 if (dlg.SafeShowDialog(owner) == DialogResult.OK)
@@ -172,7 +172,7 @@ namespace RalbeRio.Link
                     this.AvatarId = dlg.AvatarId;
                     this.TimeStamp = dlg.TimeStamp;
                     this.TaskStateTableChanged = dlg.TaskStateTableChanged;
-                    ret = RecResults.Ok;
+                    ret = RecResults.Success;
                 }
             }
             return ret;

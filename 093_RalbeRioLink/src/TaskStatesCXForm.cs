@@ -45,10 +45,10 @@ namespace RalbeRio.Link
 			try
 			{
 				// New rows start with the Initial flag.
-				taskStatesDataSet.TaskState.StateFlagColumn.DefaultValue = TaskStateFlag.Values.Initial;
-				colStateFlagEdit.DataSource = TaskStateFlag.NamesBindingSource;
-				colStateFlagEdit.ValueMember = TaskStateFlag.ValueMember;
-				colStateFlagEdit.DisplayMember = TaskStateFlag.DisplayMember;
+				taskStatesDataSet.TaskState.StateFlagColumn.DefaultValue = TaskStateFlag.Value.Initial;
+				colStateFlagEdit.DataSource = TaskStateFlag.Instance.Names;
+				colStateFlagEdit.ValueMember = EnumDataSource.IdIntMember;
+				colStateFlagEdit.DisplayMember = EnumDataSource.NameMember;
 				if (!ContoUser.HasModifyRight("Link"))
 				{
 					ReadOnly = true;
@@ -91,7 +91,7 @@ namespace RalbeRio.Link
 				taskStateTableAdapter.Transaction = transact;
 				// Log before the updates, because Update accepts each row it writes and deleted
 				// rows then leave the table.
-				ChangeLog.StoreTableChangeLog(changes.TaskState, (int)TableType.TaskStates, ContoUser.Id, conn, transact);
+				ChangeLog.StoreTableChangeLog(changes.TaskState, (int)TableType.TaskState, ContoUser.Id, conn, transact);
 				// Separate calls fix the order as deletes, then modifications, then inserts; one
 				// Update over the table would send rows in table order.
 				taskStateTableAdapter.Update(changes.TaskState.Select(null, null, DataViewRowState.Deleted));
@@ -124,13 +124,13 @@ namespace RalbeRio.Link
 		protected override bool HasChanges()
 		{
 			// Ends a pending cell edit so it counts as a change.
-			Developer.EndEditBinding(taskStateBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taskStateBindingSource);
 			return taskStatesDataSet.HasChanges();
 		}
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.TaskStates, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaskState, this);
 		}
 		#endregion Data
 

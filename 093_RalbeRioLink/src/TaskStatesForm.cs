@@ -29,14 +29,14 @@ namespace RalbeRio.Link
             Id = 0;
 
             // New rows start with the Initial flag.
-            taskStatesDataSet.TaskState.StateFlagColumn.DefaultValue = TaskStateFlag.Values.Initial;
+            taskStatesDataSet.TaskState.StateFlagColumn.DefaultValue = TaskStateFlag.Value.Initial;
         }
 
         private void TaskStatesForm_Load(object sender, System.EventArgs e)
         {
             Grid.SuspendLayout();
 
-            if (!ContoUser.HasModifyRight(Locals.DataSpaceName))
+            if (!ContoUser.HasModifyRight(Locals.DataSpaceName_Link))
             {
                 this.ReadOnly = true;
                 Grid.ReadOnly = true;
@@ -45,9 +45,9 @@ namespace RalbeRio.Link
             Grid.Sort(nameColumn, ListSortDirection.Ascending);
             nameColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.Ascending;
 
-            stateFlagColumn.DataSource = TaskStateFlag.NamesBindingSource;
-            stateFlagColumn.ValueMember = TaskStateFlag.ValueMember;
-            stateFlagColumn.DisplayMember = TaskStateFlag.DisplayMember;
+            stateFlagColumn.DataSource = TaskStateFlag.Instance.Names;
+            stateFlagColumn.ValueMember = EnumDataSource.IdIntMember;
+            stateFlagColumn.DisplayMember = EnumDataSource.NameMember;
 
             taskStateTableAdapter.Fill(taskStatesDataSet.TaskState);
 
@@ -104,7 +104,7 @@ namespace RalbeRio.Link
 
                 // Must run before the Update calls, because each Update accepts the rows it writes
                 // and so clears the Deleted, Modified and Added states passed here.
-                ChangeLog.StoreTableChangeLog(taskStatesDataSet.TaskState, TableType.TaskState, ContoUser.Id, sqlConn, sqlTrans);
+                ChangeLog.StoreTableChangeLog(taskStatesDataSet.TaskState, (int)TableType.TaskState, ContoUser.Id, sqlConn, sqlTrans);
 
                 // Deletions go first, then edits, then inserts, so a removed row reaches the
                 // database before any row that replaces it.
@@ -144,13 +144,13 @@ namespace RalbeRio.Link
         protected override bool HasChanges()
         {
             // Ends a pending cell edit first so a value still being typed counts as a change.
-            Developer.EndEditBinding(taskStateBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taskStateBindingSource);
             return taskStatesDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.TaskState, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaskState, this);
         }
 
         #region Windows Form Designer generated code

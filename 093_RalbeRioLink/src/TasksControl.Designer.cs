@@ -37,11 +37,11 @@ namespace RalbeRio.Link
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
             this.CreatedDate = new Jalsanex.Custom.DateColumn();
-            this.ContoUserId = new VelvoRia.UserColumn();
+            this.ContoUserId = new VelvoRia.UI.UserColumn();
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.responsibleContoUserIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.contoUserBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.responsibleWorkGroupIdColumn = new VelvoRia.WorkGroupColumn();
+            this.responsibleWorkGroupIdColumn = new VelvoRia.UI.WorkGroupColumn();
             this.plannedEndDateColumn = new Jalsanex.Custom.DateColumn();
             this.realEndDateColumn = new Jalsanex.Custom.DateColumn();
             this.taskStateIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -413,10 +413,10 @@ namespace RalbeRio.Link
         private System.Windows.Forms.RadioButton stateRadioBtn;
         private System.Windows.Forms.RadioButton openRadioBtn;
         private Jalsanex.Custom.DateColumn CreatedDate;
-        private VelvoRia.UserColumn ContoUserId;
+        private VelvoRia.UI.UserColumn ContoUserId;
         private System.Windows.Forms.DataGridViewTextBoxColumn nameColumn;
         private System.Windows.Forms.DataGridViewComboBoxColumn responsibleContoUserIdColumn;
-        private VelvoRia.WorkGroupColumn responsibleWorkGroupIdColumn;
+        private VelvoRia.UI.WorkGroupColumn responsibleWorkGroupIdColumn;
         private Jalsanex.Custom.DateColumn plannedEndDateColumn;
         private Jalsanex.Custom.DateColumn realEndDateColumn;
         private System.Windows.Forms.DataGridViewComboBoxColumn taskStateIdColumn;

@@ -126,7 +126,7 @@ namespace RalbeRio.Link
 
 		public bool HasChanges()
 		{
-			Developer.EndEditBinding(attachmentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(attachmentBindingSource);
 			return attachmentsDataSet.HasChanges();
 		}
 
@@ -138,7 +138,7 @@ namespace RalbeRio.Link
 				workDataSet.Dispose();
 				workDataSet = null;
 			}
-			Developer.EndEditBinding(attachmentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(attachmentBindingSource);
 			// All work is done on a copy, so a failed or rolled back save leaves the bound dataset
 			// untouched; CommitSave copies the result back only after the caller commits.
 			workDataSet = (AttachmentsDataSet)this.attachmentsDataSet.Copy();
@@ -176,7 +176,7 @@ namespace RalbeRio.Link
 			ChangeLog.MakeTableLog(workDataSet.Attachment, changeLog);
 			if (changeLog.Length > 0)
 			{
-				ChangeLog.StoreRecordChangeLog(string.Format("Attachment log:\n{0}", changeLog.ToString()), workFromAvatarId, AldedexUser.Id, connection, transaction);
+				ChangeLog.StoreRecordChangeLog(string.Format("Attachment log:\n{0}", changeLog.ToString()), workFromAvatarId, ContoUser.Id, connection, transaction);
 			}
 
 #region fileStoreId
@@ -896,7 +896,7 @@ namespace RalbeRio.Link
 			// uploads them.
 			ScanPreviewDialogHandler scanPreviewDialogHandler = new ScanPreviewDialogHandler();
 
-			if (scanPreviewDialogHandler.InvokeDialog(this) != RecResults.REC_OK)
+			if (scanPreviewDialogHandler.InvokeDialog(this) != RecResults.Success)
 			{
 				return;
 			}

@@ -395,9 +395,9 @@ namespace RalbeRio.Link
     private System.Windows.Forms.BindingSource taskBindingSource;
     private AvatarTasksDataSet avatarTasksDataSet;
     private AvatarTasksDataSetTableAdapters.TaskStateTableAdapter taskStateTableAdapter;
-    private Custom.XInputBrowser inputBrowser;
+    private Jalsanex.Custom.XInputBrowser inputBrowser;
     private DevExpress.XtraGrid.Views.Grid.GridView mainGridView;
-    private Custom.XInputBrowserBarManager inputBrowserBarManager;
+    private Jalsanex.Custom.XInputBrowserBarManager inputBrowserBarManager;
     private DevExpress.XtraBars.Bar inputBrowserTools;
     private DevExpress.XtraBars.BarDockControl barDockControlTop;
     private DevExpress.XtraBars.BarDockControl barDockControlBottom;

@@ -343,7 +343,7 @@ namespace RalbeRio.Link
     public bool HasChanges()
     {
       // Any pending grid edit is committed first, so it is counted as a change.
-      Developer.EndEditBinding(taskBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taskBindingSource);
       // Tasks kept only in UnsavedTaskList also count as changes, because the data set alone does
       // not hold them.
       return avatarTasksDataSet.HasChanges() ||

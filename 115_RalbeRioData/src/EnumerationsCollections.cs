@@ -28,6 +28,28 @@ namespace RalbeRio.Data
 		public static string ValueMember { get { return CustomComboBoxItem.ValueMember; } }
 
 		public static string DisplayMember { get { return CustomComboBoxItem.DisplayMember; } }
+
+		/// <summary>The display name of a table kind; empty when it takes no categories.</summary>
+		public static string Name(TableType value)
+		{
+			foreach (CustomComboBoxItem item in Names)
+			{
+				if (item.Id == (int)value)
+					return item.Name;
+			}
+			return string.Empty;
+		}
+
+		/// <summary>Whether records of the table kind can be given categories.</summary>
+		public static bool Contains(TableType value)
+		{
+			return Name(value).Length > 0;
+		}
+
+		public static bool Contains(int value)
+		{
+			return Contains((TableType)value);
+		}
 	}
 
 	/// <summary>

@@ -48,7 +48,7 @@ namespace RalbeRio.Report
             RefreshOnShow = false;
 
             refreshBtn.ToolTipText = string.Format("{0} ({1})", refreshBtn.Text,
-                VirtualKeyMap.GetKey(VirtualKeyCode.RefreshForm));
+                VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH));
 
             // The time stamp and user name options start from the system profile and can be
             // changed per print.
@@ -85,7 +85,7 @@ namespace RalbeRio.Report
             printerCombo.SelectedIndex = index;
 
             // reportCombo.
-            if (mReportType != ReportTypes.Value.Unknown)
+            if (mReportType != ReportTypes.Value.NotSet)
             {
                 LoadReportTable(mReportType);
                 reportCombo.Properties.DataSource = mReportDataTable;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using CrystalDecisions.ReportSource;
 using CrystalDecisions.Windows.Forms;
 using DevExpress.XtraEditors;
 using Jalsanex.Base;
@@ -134,7 +133,7 @@ namespace RalbeRio.Report
 
       RefreshOnShow = false;
 
-      refreshBtn.ToolTipText = String.Format("{0} ({1})", refreshBtn.Text, VirtualKeyMap.GetKey(VirtualKeyCode.R));
+      refreshBtn.ToolTipText = String.Format("{0} ({1})", refreshBtn.Text, VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH));
 
       foreach (string s in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
       {
@@ -750,7 +749,7 @@ namespace RalbeRio.Report
             // okBtn
             // 
             resources.ApplyResources(this.okBtn, "okBtn");
-            this.okBtn.Kind = Jalsanex.Custom.CButton.Kinds.Printer;
+            this.okBtn.Kind = Jalsanex.Custom.CButton.Kinds.Print;
             this.okBtn.Name = "okBtn";
             this.okBtn.Click += new System.EventHandler(this.OkBtn_Click);
             // 

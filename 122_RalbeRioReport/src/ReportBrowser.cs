@@ -130,10 +130,10 @@ namespace RalbeRio.Report
 			if ((reportId < 1) && (reportTypeId < 1))
 			{
 				CMessageBox.Warning(this, LocalText.ReportTypeNotSelected);
-				return (RecResults.Abort);
+				return (RecResults.Aborted);
 			}
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			using (var dlg = new ReportDialog(reportId, reportTypeId))
 			{
 				dlg.AdminMode = AdminMode;
@@ -164,7 +164,7 @@ namespace RalbeRio.Report
 						finally
 						{ Browser.ResumeLayout(false); }
 
-						result = RecResults.DeletedByAnotherUser;
+						result = RecResults.Deleted;
 					}
 					else if (ts.CompareTo(dlg.TimeStamp) != 0)
 					{
@@ -177,16 +177,16 @@ namespace RalbeRio.Report
 						finally
 						{ Browser.ResumeLayout(false); }
 
-						result = RecResults.ModifiedByAnotherUser;
+						result = RecResults.Changed;
 					}
 				}
 
-				if (result == RecResults.None)
+				if (result == RecResults.Initial)
 				{
 					var res = dlg.SafeShowDialog(this);
 					if (res == DialogResult.OK)
 					{
-						result = RecResults.Updated;
+						result = RecResults.Success;
 
 						Browser.SuspendLayout();
 						Refill();
@@ -197,9 +197,9 @@ namespace RalbeRio.Report
 						Browser.ResumeLayout(false);
 					}
 					else if (res == DialogResult.Abort)
-					{ result = RecResults.Abort; }
+					{ result = RecResults.Aborted; }
 					else
-					{ result = RecResults.NotUpdated; }
+					{ result = RecResults.Cancelled; }
 
 				}
 			}
@@ -217,7 +217,7 @@ namespace RalbeRio.Report
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
 		{
 			// Keeps opening new-record dialogs until one is not saved.
-			while (InvokeDetailDialog(0) == RecResults.Updated) { }
+			while (InvokeDetailDialog(0) == RecResults.Success) { }
 		}
 
 		private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -230,10 +230,10 @@ namespace RalbeRio.Report
 			if (Browser.CurrentRow != null)
 			{
 				var i = Browser.CurrentRow.Index;
-				var xResult = RecResults.Updated;
+				var xResult = RecResults.Success;
 				// Opens each row from the current one down, until a dialog is aborted or the rows
 				// run out.
-				while (xResult != RecResults.Abort && i < Browser.RowCount)
+				while (xResult != RecResults.Aborted && i < Browser.RowCount)
 				{
 					xResult = InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value);
 					i++;
@@ -270,7 +270,7 @@ namespace RalbeRio.Report
 			var recInfo = Browser.GetCurrentRecInfo();
 			if (!ConfirmRecDelete(recInfo)) return;
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				bool mustClose = false;
@@ -328,11 +328,11 @@ namespace RalbeRio.Report
 						// when the two match is the delete run.
 						if (sqlTimeStamp1.IsNull)
 						{
-							result = RecResults.DeletedByAnotherUser;
+							result = RecResults.Deleted;
 						}
 						else if (sqlTimeStamp1.CompareTo(sqlTimeStamp2) != 0)
 						{
-							result = RecResults.ModifiedByAnotherUser;
+							result = RecResults.Changed;
 						}
 						else
 						{
@@ -341,7 +341,7 @@ namespace RalbeRio.Report
 							cmd.Parameters.Add(new SqlParameter("@Id", Id));
 							cmd.ExecuteNonQuery();
 
-							result = RecResults.Updated;
+							result = RecResults.Success;
 						}
 
 						trans.Commit();
@@ -349,10 +349,10 @@ namespace RalbeRio.Report
 				}
 				catch (Exception ex)
 				{
-					// On failure the result is reset to None and the exception passes on to the
+					// On failure the result is reset to Initial and the exception passes on to the
 					// outer handlers.
 					trans.Rollback();
-					result = RecResults.None;
+					result = RecResults.Initial;
 					throw ex;
 				}
 				finally

@@ -21,7 +21,7 @@ namespace RalbeRio.Report
 		private ReportBrowserDataSet reportBrowserDataSet;
 		private BindingSource reportBindingSource;
 
-		private Report.ReportBrowserDataSetTableAdapters.ReportTableAdapter reportTableAdapter;
+		private RalbeRio.Report.ReportBrowserDataSetTableAdapters.ReportTableAdapter reportTableAdapter;
 
 		private Jalsanex.Custom.TextColumn nameColumn;
 		private DataGridViewComboBoxColumn reportTypeIdColumn;

@@ -82,11 +82,11 @@ namespace RalbeRio.Report
 		
 		protected override void SafeLoad()
 		{
-        	reportTypeIdLookUpEdit.DataSource = RalbeRio.Data.UI.ReportTypes.NamesBindingSource;
+        	reportTypeIdLookUpEdit.DataSource = ReportTypes.NamesBindingSource;
             reportTypeIdLookUpEdit.ValueMember = RalbeRio.Data.ReportTypes.ValueMember;
             reportTypeIdLookUpEdit.DisplayMember = RalbeRio.Data.ReportTypes.DisplayMember;
             
-            reportTypeFilterCombo.Properties.DataSource = RalbeRio.Data.UI.ReportTypes.NamesBindingSource;
+            reportTypeFilterCombo.Properties.DataSource = ReportTypes.NamesBindingSource;
             reportTypeFilterCombo.Properties.ValueMember = RalbeRio.Data.ReportTypes.ValueMember;
             reportTypeFilterCombo.Properties.DisplayMember = RalbeRio.Data.ReportTypes.DisplayMember;
 			// The preset filter is pushed into the combo before the first fill, which reads the
@@ -153,7 +153,7 @@ namespace RalbeRio.Report
 				"FROM dbo.Report "+
 				"WHERE (Id = @Id)";
 				
-			RecResults recResult = RecResults.Failure;
+			RecResults recResult = RecResults.Initial;
 			try
 			{
 				// Only a connection opened here is closed again; one already open is left as the
@@ -202,9 +202,9 @@ namespace RalbeRio.Report
                         // Only when both match is the row deleted, inside the same transaction as
                         // the read.
                         if (oldTimeStamp.IsNull)
-                        	recResult = RecResults.IsAlreadyDeletedByAnotherUser;
+                        	recResult = RecResults.Deleted;
                         else if (oldTimeStamp.CompareTo(currentTimeStamp) != 0)
-                        	recResult = RecResults.IsAlreadyModifiedByAnotherUser;
+                        	recResult = RecResults.Changed;
                         else
                         {
                             cmd.Parameters.Clear();			
@@ -213,7 +213,7 @@ namespace RalbeRio.Report
 							cmd.Parameters.Add(new SqlParameter("@Id", Id));						
 							cmd.ExecuteNonQuery();				
 							
-							recResult = RecResults.OkModified;				
+							recResult = RecResults.Success;				
 						}
 						
 						tran.Commit();							
@@ -224,7 +224,7 @@ namespace RalbeRio.Report
 					// Any failure rolls back and is rethrown to the outer handlers, which show SQL
 					// errors as warnings and everything else as a save error.
 					tran.Rollback();
-					recResult = RecResults.Failure;	
+					recResult = RecResults.Initial;	
 					throw ex;								
 				}
 				finally
@@ -276,10 +276,10 @@ namespace RalbeRio.Report
             if ((reportId < 1) && (reportTypeId < 1))
             {
             	CMessageBox.Warning(this, LocalText.ReportTypeNotSelected);
-            	return RecResults.ValidationError;
+            	return RecResults.Aborted;
             }
             			
-            RecResults recResult = RecResults.Failure;
+            RecResults recResult = RecResults.Initial;
 			using (var frm = new ReportDialog(reportId, reportTypeId))
 			{	
 				frm.AdminMode = AdminMode;
@@ -309,7 +309,7 @@ namespace RalbeRio.Report
 					        browserGrid.ResumeLayout(false);
 					    }
 
-						recResult = RecResults.IsAlreadyDeletedByAnotherUser;
+						recResult = RecResults.Deleted;
 					}
 					else if (oldTimeStamp.CompareTo(frm.TimeStamp) != 0)
 					{
@@ -324,17 +324,17 @@ namespace RalbeRio.Report
 			        	    browserGrid.ResumeLayout(false);
 						}
 							
-						recResult = RecResults.IsAlreadyModifiedByAnotherUser;
+						recResult = RecResults.Changed;
 					}
 				}
 
-				// Failure here still means no conflict was found, so the dialog may be shown.
-				if (recResult == RecResults.Failure)
+				// Initial here still means no conflict was found, so the dialog may be shown.
+				if (recResult == RecResults.Initial)
 				{
 					DialogResult result = frm.SafeShowDialog(this);
 					if (result == DialogResult.OK)
 					{
-						recResult = RecResults.OkModified;
+						recResult = RecResults.Success;
 							                                       
 						browserGrid.SuspendLayout();
 						Refill();
@@ -347,9 +347,9 @@ namespace RalbeRio.Report
 				        browserGrid.ResumeLayout(false);
 					}
 					else if (result == DialogResult.Abort)
-						recResult = RecResults.ValidationError;
+						recResult = RecResults.Aborted;
 					else
-						recResult = RecResults.NoData;
+						recResult = RecResults.Cancelled;
 				}
 			}						
 

@@ -1066,7 +1066,7 @@ namespace RalbeRio.Report
             // ReportDownloadButton
             // 
             this.ReportDownloadButton.Image = ((System.Drawing.Image)(resources.GetObject("ReportDownloadButton.Image")));
-            this.ReportDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.Download;
+            this.ReportDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
             resources.ApplyResources(this.ReportDownloadButton, "ReportDownloadButton");
             this.ReportDownloadButton.Name = "ReportDownloadButton";
             this.ReportDownloadButton.Click += new System.EventHandler(this.ReportDownloadButton_Click);
@@ -1074,7 +1074,7 @@ namespace RalbeRio.Report
             // ReportUploadButton
             // 
             this.ReportUploadButton.Image = ((System.Drawing.Image)(resources.GetObject("ReportUploadButton.Image")));
-            this.ReportUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.Upload;
+            this.ReportUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.FileOpen;
             resources.ApplyResources(this.ReportUploadButton, "ReportUploadButton");
             this.ReportUploadButton.Name = "ReportUploadButton";
             this.ReportUploadButton.Click += new System.EventHandler(this.ReportUploadButton_Click);
@@ -1082,7 +1082,7 @@ namespace RalbeRio.Report
             // LanguageDeleteButton
             // 
             this.LanguageDeleteButton.Image = ((System.Drawing.Image)(resources.GetObject("LanguageDeleteButton.Image")));
-            this.LanguageDeleteButton.Kind = Jalsanex.Custom.CButton.Kinds.Delete;
+            this.LanguageDeleteButton.Kind = Jalsanex.Custom.CButton.Kinds.FileDelete;
             resources.ApplyResources(this.LanguageDeleteButton, "LanguageDeleteButton");
             this.LanguageDeleteButton.Name = "LanguageDeleteButton";
             this.LanguageDeleteButton.Click += new System.EventHandler(this.LanguageDeleteButton_Click);
@@ -1090,7 +1090,7 @@ namespace RalbeRio.Report
             // LanguageUploadButton
             // 
             this.LanguageUploadButton.Image = ((System.Drawing.Image)(resources.GetObject("LanguageUploadButton.Image")));
-            this.LanguageUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.Upload;
+            this.LanguageUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.FileOpen;
             resources.ApplyResources(this.LanguageUploadButton, "LanguageUploadButton");
             this.LanguageUploadButton.Name = "LanguageUploadButton";
             this.LanguageUploadButton.Click += new System.EventHandler(this.LanguageUploadButton_Click);
@@ -1098,7 +1098,7 @@ namespace RalbeRio.Report
             // LanguageDownloadButton
             // 
             this.LanguageDownloadButton.Image = ((System.Drawing.Image)(resources.GetObject("LanguageDownloadButton.Image")));
-            this.LanguageDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.Download;
+            this.LanguageDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
             resources.ApplyResources(this.LanguageDownloadButton, "LanguageDownloadButton");
             this.LanguageDownloadButton.Name = "LanguageDownloadButton";
             this.LanguageDownloadButton.Click += new System.EventHandler(this.LanguageDownloadButton_Click);
@@ -1106,7 +1106,7 @@ namespace RalbeRio.Report
             // SampleDeleteButton
             // 
             this.SampleDeleteButton.Image = ((System.Drawing.Image)(resources.GetObject("SampleDeleteButton.Image")));
-            this.SampleDeleteButton.Kind = Jalsanex.Custom.CButton.Kinds.Delete;
+            this.SampleDeleteButton.Kind = Jalsanex.Custom.CButton.Kinds.FileDelete;
             resources.ApplyResources(this.SampleDeleteButton, "SampleDeleteButton");
             this.SampleDeleteButton.Name = "SampleDeleteButton";
             this.SampleDeleteButton.Click += new System.EventHandler(this.SampleDeleteButton_Click);
@@ -1114,7 +1114,7 @@ namespace RalbeRio.Report
             // SampleUploadButton
             // 
             this.SampleUploadButton.Image = ((System.Drawing.Image)(resources.GetObject("SampleUploadButton.Image")));
-            this.SampleUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.Upload;
+            this.SampleUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.FileOpen;
             resources.ApplyResources(this.SampleUploadButton, "SampleUploadButton");
             this.SampleUploadButton.Name = "SampleUploadButton";
             this.SampleUploadButton.Click += new System.EventHandler(this.SampleUploadButton_Click);
@@ -1122,7 +1122,7 @@ namespace RalbeRio.Report
             // SampleDownloadButton
             // 
             this.SampleDownloadButton.Image = ((System.Drawing.Image)(resources.GetObject("SampleDownloadButton.Image")));
-            this.SampleDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.Download;
+            this.SampleDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
             resources.ApplyResources(this.SampleDownloadButton, "SampleDownloadButton");
             this.SampleDownloadButton.Name = "SampleDownloadButton";
             this.SampleDownloadButton.Click += new System.EventHandler(this.SampleDownloadButton_Click);
@@ -1157,14 +1157,14 @@ namespace RalbeRio.Report
             // 
             this.LanguageEditButton.Image = ((System.Drawing.Image)(resources.GetObject("LanguageEditButton.Image")));
             resources.ApplyResources(this.LanguageEditButton, "LanguageEditButton");
-            this.LanguageEditButton.Kind = Jalsanex.Custom.CButton.Kinds.Edit;
+            this.LanguageEditButton.Kind = Jalsanex.Custom.CButton.Kinds.Custom;
             this.LanguageEditButton.Name = "LanguageEditButton";
             this.LanguageEditButton.Click += new System.EventHandler(this.LanguageEditButton_Click);
             // 
             // ReportViewButton
             // 
             this.ReportViewButton.Image = ((System.Drawing.Image)(resources.GetObject("ReportViewButton.Image")));
-            this.ReportViewButton.Kind = Jalsanex.Custom.CButton.Kinds.Preview;
+            this.ReportViewButton.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             resources.ApplyResources(this.ReportViewButton, "ReportViewButton");
             this.ReportViewButton.Name = "ReportViewButton";
             this.ReportViewButton.Click += new System.EventHandler(this.ReportViewButton_Click);

@@ -159,7 +159,7 @@ namespace RalbeRio.Report
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.BannerType = BaseForm.BannerTypes.Print;
+            this.BannerType = BaseForm.BannerTypes.Small;
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Name = "ReportForm";
             this.FunctionPanel.ResumeLayout(false);

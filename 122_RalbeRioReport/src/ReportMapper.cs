@@ -122,32 +122,30 @@ namespace RalbeRio.Report
             int fieldsFound = 0;
             foreach (FormulaFieldDefinition ffd in crDoc.DataDefinition.FormulaFields)
             {
-                string fieldName = string.Empty;
+                string fieldName = ffd.Name;
                 string fieldText = string.Empty;
-                if (ffd.Name.StartsWith(labelFilter, StringComparison.Ordinal))
+                // A formula with no text is stored as an empty label rather than null.
+                fieldText = ffd.Text == null ? string.Empty : ffd.Text;
+                if (fieldName.Length >= labelFilter.Length && fieldName.Substring(0, labelFilter.Length) == labelFilter)
                 {
-                    fieldName = ffd.Name;
-                    // A formula with no text is stored as an empty label rather than null.
-                    fieldText = ffd.Text == null ? string.Empty : ffd.Text;
-                    if (fieldName.Length >= labelFilter.Length && fieldName.Substring(0, labelFilter.Length) == labelFilter)
+                    // A quoted string literal is stored without its quotes, so "'Total'"
+                    // becomes "Total". Texts of two characters or fewer, such as "''", are
+                    // kept unchanged.
+                    if (fieldText.Length > 2 && fieldText.Substring(0, 1) == "'" && fieldText.Substring(fieldText.Length - 1, 1) == "'")
                     {
-                        // A quoted string literal is stored without its quotes, so "'Total'"
-                        // becomes "Total". Texts of two characters or fewer, such as "''", are
-                        // kept unchanged.
-                        if (fieldText.Length > 2 && fieldText.Substring(0, 1) == "'" && fieldText.Substring(fieldText.Length - 1, 1) == "'")
-                        {
-                            fieldText = fieldText.Substring(1, fieldText.Length - 2);
-                        }
+                        fieldText = fieldText.Substring(1, fieldText.Length - 2);
+                    }
 
-                        ds.addNewItemInReportObject(reportName, fieldName, fieldText, this.LanguageId);
-                        fieldsFound++;
-                    }
-                    else
-                    {
-                        if (labelFilter == "ldl" && !this.IsBilingual)
-                            if (fieldName.Substring(0, 3) == "lfl")
-                                this.IsBilingual = true;
-                    }
+                    ds.addNewItemInReportObject(reportName, fieldName, fieldText, this.LanguageId);
+                    fieldsFound++;
+                }
+                else
+                {
+                    // A foreign-language label ("lfl") beside the default ones makes the
+                    // report bilingual.
+                    if (labelFilter == "ldl" && !this.IsBilingual)
+                        if (fieldName.StartsWith("lfl", StringComparison.Ordinal))
+                            this.IsBilingual = true;
                 }
             }
             return fieldsFound;

@@ -395,7 +395,7 @@ namespace RalbeRio.Report {
                             // feedback rows, so each local record matches what was sent.
                             DateTime uploadDate = DateTime.Now;
 
-                            Jalsanex.Cloud.CobraReport.ReportFeedBackWSParamDataSet ds1 = new Cloud.CobraReport.ReportFeedBackWSParamDataSet();
+                            Jalsanex.Cloud.CobraReport.ReportFeedBackWSParamDataSet ds1 = new Jalsanex.Cloud.CobraReport.ReportFeedBackWSParamDataSet();
 
                             ReportFeedBackDataSet ds2 = new ReportFeedBackDataSet();
                             ReportFeedBackDataSetTableAdapters.ReportUsageSummaryTableAdapter ta1 = new ReportFeedBackDataSetTableAdapters.ReportUsageSummaryTableAdapter();

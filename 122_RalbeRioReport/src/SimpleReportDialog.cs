@@ -76,7 +76,7 @@ namespace RalbeRio.Report
             SetFileButtonStates();
             ApplyRestrictions();            
             // Read after loading; the preview and the variable import both use it as the language.
-            defaultLanguage = SystemProfile.GetCurrentValueAsString(Connection, "Data.Language.Default");
+            defaultLanguage = SystemProfile.GetCurrentValueAsString(Connection, null, "Data.Language.Default");
         }
 
         #endregion
@@ -256,9 +256,9 @@ namespace RalbeRio.Report
         {
             // Ends pending edits in the bound controls so typed but uncommitted values count as
             // changes.
-            Developer.EndEditBinding(reportBindingSource);
-            Developer.EndEditBinding(reportLogoBindingSource);
-            Developer.EndEditBinding(reportObjectBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(reportBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(reportLogoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(reportObjectBindingSource);
 
             return reportDataSet.HasChanges();
         }
@@ -646,7 +646,7 @@ namespace RalbeRio.Report
             // 
             // ReportDownloadButton
             // 
-            this.ReportDownloadButton.Kind = CButton.Kinds.Download;
+            this.ReportDownloadButton.Kind = CButton.Kinds.FileSave;
             resources.ApplyResources(this.ReportDownloadButton, "ReportDownloadButton");
             this.ReportDownloadButton.Name = "ReportDownloadButton";
             this.ReportDownloadButton.Click += new EventHandler(this.ReportDownloadButton_Click);
@@ -654,13 +654,13 @@ namespace RalbeRio.Report
             // ReportUploadButton
             // 
             resources.ApplyResources(this.ReportUploadButton, "ReportUploadButton");
-            this.ReportUploadButton.Kind = CButton.Kinds.Upload;
+            this.ReportUploadButton.Kind = CButton.Kinds.FileOpen;
             this.ReportUploadButton.Name = "ReportUploadButton";
             this.ReportUploadButton.Click += new EventHandler(this.ReportUploadButton_Click);
             // 
             // ReportViewButton
             // 
-            this.ReportViewButton.Kind = CButton.Kinds.View;
+            this.ReportViewButton.Kind = CButton.Kinds.FileView;
             resources.ApplyResources(this.ReportViewButton, "ReportViewButton");
             this.ReportViewButton.Name = "ReportViewButton";
             this.ReportViewButton.Click += new EventHandler(this.ReportViewButton_Click);

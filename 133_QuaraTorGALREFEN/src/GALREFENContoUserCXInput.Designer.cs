@@ -34,7 +34,7 @@ namespace QuaraTor.GALREFEN
             this.components = new System.ComponentModel.Container();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.contoUserEdit =
-                new Conto.Admin.UI.XCUserEdit();
+                new VelvoRia.UI.XCUserEdit();
             this.galreFenContoUserManagementBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.galreFenSettingsDataSet = new QuaraTor.GALREFEN.
                 GALREFENSettingsDataSet();
@@ -480,10 +480,10 @@ namespace QuaraTor.GALREFEN
         #endregion
 
         private DevExpress.XtraLayout.LayoutControl layoutControl;
-        private Custom.XCTextEdit replacementKeyEdit;
-        private Custom.XCTextEdit signatureKeyEdit;
-        private Custom.XCTextEdit passwordHashEdit;
-        private Custom.XCTextEdit technicalUserEdit;
+        private Jalsanex.Custom.XCTextEdit replacementKeyEdit;
+        private Jalsanex.Custom.XCTextEdit signatureKeyEdit;
+        private Jalsanex.Custom.XCTextEdit passwordHashEdit;
+        private Jalsanex.Custom.XCTextEdit technicalUserEdit;
         private DevExpress.XtraLayout.LayoutControlGroup mainLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlItem
             technicalUserLayoutItem;
@@ -496,7 +496,7 @@ namespace QuaraTor.GALREFEN
         private GALREFENSettingsDataSet galreFenSettingsDataSet;
         private System.Windows.Forms.BindingSource
             galreFenContoUserManagementBindingSource;
-        private Conto.Admin.UI.XCUserEdit contoUserEdit;
+        private VelvoRia.UI.XCUserEdit contoUserEdit;
         private DevExpress.XtraLayout.LayoutControlItem
             contoUserLayoutItem;
     }

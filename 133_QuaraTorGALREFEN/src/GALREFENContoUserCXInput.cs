@@ -120,7 +120,7 @@ namespace QuaraTor.GALREFEN
         {
             // Pending control edits are pushed into the row first. Otherwise the null checks below
             // would see stale values.
-            BindingSourceHelper.EndEditBinding(
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(
                 galreFenContoUserManagementBindingSource);
 
             if (galreFenContoUserManagementRow.IsTechnicalUserNull() ||
@@ -166,7 +166,7 @@ namespace QuaraTor.GALREFEN
             errorMessage)
         {
             errorMessage = null;
-            DataValidity.Value res = DataValidity.Value.Unverifiable;
+            DataValidity.Value res = DataValidity.Value.Undefined;
             // The row is marked unverifiable first, so it keeps that state if the test throws
             // before a result is set.
             galreFenContoUserManagementRow.Validity = (int)res;
@@ -195,7 +195,7 @@ namespace QuaraTor.GALREFEN
 
                 // A missing protocol version is passed on as None.
                 GALREFENVersion.Value mokettitesVersion = GALREFENVersion.
-                    Value.None;
+                    Value.NotSet;
                 if (!mokettitesRow.IsProtocolVersionNull())
                 {
                     mokettitesVersion = GALREFENVersion.FromInt(

@@ -93,21 +93,21 @@ namespace QuaraTor.GALREFEN
             {
                 // A settings row with no live protocol version gets 2.0. This marks the row
                 // modified, so such a dialog reports changes right after opening.
-                row.ProtocolVersion = (int)GALREFENVersion.VERSION_2_0;
+                row.ProtocolVersion = (int)GALREFENVersion.Value.Ver20;
             }
-            if ( !row.IsTechnicalUserNull() && row.Validity == (int)DataValidity.NOT_CHECKED )
+            if ( !row.IsTechnicalUserNull() && row.Validity == (int)DataValidity.Value.Undefined )
             {
-                row.Validity = (int)DataValidity.NOT_CHECKED;
+                row.Validity = (int)DataValidity.Value.Undefined;
             }
-            if ( !row.IsTestTechnicalUserNull() && row.TestValidity == (int)DataValidity.NOT_CHECKED )
+            if ( !row.IsTestTechnicalUserNull() && row.TestValidity == (int)DataValidity.Value.Undefined )
             {
-                row.TestValidity = (int)DataValidity.NOT_CHECKED;
+                row.TestValidity = (int)DataValidity.Value.Undefined;
             }
             foreach ( GALREFENSettingsDataSet.GALREFENContoUserManagementRow contoRow in this.galreFenSettingsDataSet.GALREFENContoUserManagement )
             {
-                if ( contoRow.Validity == (int)DataValidity.NOT_CHECKED )
+                if ( contoRow.Validity == (int)DataValidity.Value.Undefined )
                 {
-                    contoRow.Validity = (int)DataValidity.NOT_CHECKED;
+                    contoRow.Validity = (int)DataValidity.Value.Undefined;
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace QuaraTor.GALREFEN
         {
             // Pushes a value still held in the focused editor into the row. Without this, an edit
             // not yet committed would not count as a change.
-            BindingSourceHelper.EndEditBinding( this.galreFenSettingsBindingSource );
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding( this.galreFenSettingsBindingSource );
             return this.galreFenSettingsDataSet.HasChanges();
         }
 
@@ -146,7 +146,7 @@ namespace QuaraTor.GALREFEN
 
                 // The change log must be written before Update, because Update accepts the rows it
                 // saves, and afterwards the original and current values would no longer differ.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog( copy.GALREFENSettings, (int)RalbeRio.Data.TableType.GALREFEN_SETTINGS, Conto.Login.ContoUser.Id, conn, trans );
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog( copy.GALREFENSettings, (int)RalbeRio.Data.TableType.GALREFENSettings, RalbeRio.Login.ContoUser.Id, conn, trans );
                 this.galreFenSettingsTableAdapter.Update( copy.GALREFENSettings );
 
                 // Deletes run first, then modifications, then inserts. ContoUserId is the row key
@@ -189,7 +189,7 @@ namespace QuaraTor.GALREFEN
         {
             GALREFENSettingsDataSet.GALREFENSettingsRow settingsRow = this.galreFenSettingsDataSet.GALREFENSettings[0];
 
-            GALREFENVersion.Value protocolVersion = GALREFENVersion.VERSION_2_0;
+            GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Ver20;
             if ( !settingsRow.IsProtocolVersionNull() )
             {
                 protocolVersion = GALREFENVersion.FromInt( settingsRow.ProtocolVersion );
@@ -203,15 +203,15 @@ namespace QuaraTor.GALREFEN
             // modified.
             if ( settingsRow.IsTechnicalUserNull() )
             {
-                if ( settingsRow.Validity != (int)DataValidity.NOT_CHECKED )
+                if ( settingsRow.Validity != (int)DataValidity.Value.Undefined )
                 {
-                    settingsRow.Validity = (int)DataValidity.NOT_CHECKED;
+                    settingsRow.Validity = (int)DataValidity.Value.Undefined;
                 }
             }
             else
             {
                 validity = ValidateAuthentication( out errMessage );
-                if ( validity != DataValidity.VALID )
+                if ( validity != DataValidity.Value.Valid )
                 {
                     if ( CMessageBox.Show( this, this.userSettingsGroup.Text + ":" + Environment.NewLine + LocalText.MsgWarValidateAuthenticationFailed, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, errMessage ) != DialogResult.Yes )
                     {
@@ -224,15 +224,15 @@ namespace QuaraTor.GALREFEN
 
             if ( settingsRow.IsTestTechnicalUserNull() )
             {
-                if ( settingsRow.TestValidity != (int)DataValidity.NOT_CHECKED )
+                if ( settingsRow.TestValidity != (int)DataValidity.Value.Undefined )
                 {
-                    settingsRow.TestValidity = (int)DataValidity.NOT_CHECKED;
+                    settingsRow.TestValidity = (int)DataValidity.Value.Undefined;
                 }
             }
             else
             {
                 validity = ValidateTestAuthentication( out errMessage );
-                if ( validity != DataValidity.VALID )
+                if ( validity != DataValidity.Value.Valid )
                 {
                     if ( CMessageBox.Show( this, this.testUserSettingsGroup.Text + ":" + Environment.NewLine + LocalText.MsgWarValidateAuthenticationFailed, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, errMessage ) != DialogResult.Yes )
                     {
@@ -247,7 +247,7 @@ namespace QuaraTor.GALREFEN
             if ( contoUsersRows.Length > 0 )
             {
                 this.mWaitBox.Line = WaitBox.WaitMsgVerify;
-                this.mWaitBox.Start( WaitBox.WaitCapProcess );
+                this.mWaitBox.Start( WaitBox.WaitCapProcess, false );
                 bool validateSuccess = false;
                 try
                 {
@@ -283,7 +283,7 @@ namespace QuaraTor.GALREFEN
 
                         validateSuccess = this.mGALREFENManager.AuthenticationTest( TEST_MODE, version, technicalUser, passwordHash, xmlSignatureKey, xmlReplacementKey, this.mVATNumber, out errMessage );
 
-                        validity = validateSuccess ? DataValidity.VALID : DataValidity.INVALID;
+                        validity = validateSuccess ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
                         contoUsersRow.Validity = (int)validity;
                         if ( !validateSuccess )
                         {
@@ -324,10 +324,10 @@ namespace QuaraTor.GALREFEN
         /// </summary>
         private DataValidity.Value ValidateAuthentication( out string errorMessage )
         {
-            DataValidity.Value validity = DataValidity.NOT_CHECKED;
+            DataValidity.Value validity = DataValidity.Value.Undefined;
 
             this.mWaitBox.Line = WaitBox.WaitMsgVerify;
-            this.mWaitBox.Start( WaitBox.WaitCapProcess );
+            this.mWaitBox.Start( WaitBox.WaitCapProcess, false );
             try
             {
                 bool TEST_MODE = false;
@@ -360,14 +360,14 @@ namespace QuaraTor.GALREFEN
 
                 // A missing live protocol version falls back to 2.0, the same default that
                 // SafeLoad writes.
-                GALREFENVersion.Value protocolVersion = GALREFENVersion.VERSION_2_0;
+                GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Ver20;
                 if ( !settingsRow.IsProtocolVersionNull() )
                 {
                     protocolVersion = GALREFENVersion.FromInt( settingsRow.ProtocolVersion );
                 }
                 GALREFENVersion.Value version = GALREFENVersion.ApplyVersion( protocolVersion, TEST_MODE );
 
-                validity = this.mGALREFENManager.AuthenticationTest( TEST_MODE, version, technicalUser, passwordHash, xmlSignatureKey, xmlReplacementKey, this.mVATNumber, out errorMessage ) ? DataValidity.VALID : DataValidity.INVALID;
+                validity = this.mGALREFENManager.AuthenticationTest( TEST_MODE, version, technicalUser, passwordHash, xmlSignatureKey, xmlReplacementKey, this.mVATNumber, out errorMessage ) ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
 
                 // Validity is written only when it differs, so a repeated check with the same
                 // result does not mark the row changed.
@@ -390,10 +390,10 @@ namespace QuaraTor.GALREFEN
         /// </summary>
         private DataValidity.Value ValidateTestAuthentication( out string errorMessage )
         {
-            DataValidity.Value validity = DataValidity.NOT_CHECKED;
+            DataValidity.Value validity = DataValidity.Value.Undefined;
 
             this.mWaitBox.Line = WaitBox.WaitMsgVerify;
-            this.mWaitBox.Start( WaitBox.WaitCapProcess );
+            this.mWaitBox.Start( WaitBox.WaitCapProcess, false );
             try
             {
                 bool TEST_MODE = true;
@@ -425,7 +425,7 @@ namespace QuaraTor.GALREFEN
                 GALREFENVersion.Value protocolVersion = GALREFENVersion.FromInt( settingsRow.TestProtocolVersion );
                 GALREFENVersion.Value version = GALREFENVersion.ApplyVersion( protocolVersion, TEST_MODE );
 
-                validity = this.mGALREFENManager.AuthenticationTest( TEST_MODE, version, technicalUser, passwordHash, xmlSignatureKey, xmlReplacementKey, this.mVATNumber, out errorMessage ) ? DataValidity.VALID : DataValidity.INVALID;
+                validity = this.mGALREFENManager.AuthenticationTest( TEST_MODE, version, technicalUser, passwordHash, xmlSignatureKey, xmlReplacementKey, this.mVATNumber, out errorMessage ) ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
 
                 if ( settingsRow.TestValidity != (int)validity )
                 {
@@ -487,7 +487,7 @@ namespace QuaraTor.GALREFEN
             {
                 multiResult = InvokeGALREFENContoUserInput( 0 );
             }
-            while ( multiResult == RecResults.SUCCESS );
+            while ( multiResult == RecResults.Success );
         }
 
         private void galreFenContoUserBarManager_RecOpenCommand( object sender, EventArgs e )
@@ -512,11 +512,11 @@ namespace QuaraTor.GALREFEN
         /// </summary>
         private void galreFenContoUserBarManager_RecOpenMultiCommand( object sender, EventArgs e )
         {
-            RecResults multiResult = RecResults.SUCCESS;
+            RecResults multiResult = RecResults.Success;
             int visibleIndex = this.galreFenContoUserMainGridView.GetVisibleIndex( this.galreFenContoUserMainGridView.FocusedRowHandle );
             int rowHandle = this.galreFenContoUserMainGridView.GetVisibleRowHandle( visibleIndex );
 
-            while ( multiResult != RecResults.ABORT_CANCEL && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle )
+            while ( multiResult != RecResults.Aborted && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle )
             {
                 DataRow row = this.galreFenContoUserMainGridView.GetDataRow( rowHandle );
                 if ( row is GALREFENSettingsDataSet.GALREFENContoUserManagementRow currentRow )
@@ -540,7 +540,7 @@ namespace QuaraTor.GALREFEN
         /// </summary>
         private RecResults InvokeGALREFENContoUserInput( int contoUserId )
         {
-            RecResults result = RecResults.ABORT;
+            RecResults result = RecResults.Initial;
             int focusId = contoUserId;
 
             using ( GALREFENContoUserCXInput f = new GALREFENContoUserCXInput( contoUserId, this.galreFenSettingsDataSet, this.mVATNumber ) )
@@ -550,13 +550,13 @@ namespace QuaraTor.GALREFEN
                 {
                     case DialogResult.OK:
                         focusId = f.ContoUserId;
-                        result = RecResults.SUCCESS;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.ABORT_CANCEL;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.ABORT_SAVE;
+                        result = RecResults.Cancelled;
                         break;
                     default:
                         break;
@@ -619,7 +619,7 @@ namespace QuaraTor.GALREFEN
                 // The test uses the current editor values, not the stored row, so unsaved input
                 // can be tried before saving.
                 this.mWaitBox.Line = WaitBox.WaitMsgVerify;
-                this.mWaitBox.Start( WaitBox.WaitCapProcess );
+                this.mWaitBox.Start( WaitBox.WaitCapProcess, false );
 
                 string errorMessage = null;
                 bool bLoginSuccess = false;
@@ -627,7 +627,7 @@ namespace QuaraTor.GALREFEN
                 {
                     bool TEST_MODE = true;
 
-                    GALREFENVersion.Value protocolVersion = GALREFENVersion.VERSION_2_0;
+                    GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Ver20;
                     // The combo may hold null or DBNull, in which case version 2.0 is used.
                     if ( this.testProtocolVersionCombo.EditValue is int )
                     {
@@ -687,7 +687,7 @@ namespace QuaraTor.GALREFEN
                 }
 
                 this.mWaitBox.Line = WaitBox.WaitMsgVerify;
-                this.mWaitBox.Start( WaitBox.WaitCapProcess );
+                this.mWaitBox.Start( WaitBox.WaitCapProcess, false );
 
                 string errorMessage = null;
                 bool bLoginSuccess = false;
@@ -695,7 +695,7 @@ namespace QuaraTor.GALREFEN
                 {
                     bool TEST_MODE = false;
 
-                    GALREFENVersion.Value protocolVersion = GALREFENVersion.VERSION_2_0;
+                    GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Ver20;
                     // The combo may hold null or DBNull, in which case version 2.0 is used.
                     if ( this.protocolVersionCombo.EditValue is int )
                     {
@@ -741,7 +741,7 @@ namespace QuaraTor.GALREFEN
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog( Conto.Data.TableType.GALREFEN_SETTINGS, this );
+            ChangeLog.ShowTableChangeLog( RalbeRio.Data.TableType.GALREFENSettings, this );
         }
         #endregion
     }

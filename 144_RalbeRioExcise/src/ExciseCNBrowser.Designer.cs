@@ -283,23 +283,23 @@ namespace RalbeRio.Excise
 
         #endregion
 
-        private Custom.CBrowserGrid Browser;
+        private Jalsanex.Custom.CBrowserGrid Browser;
         private ExciseCNBrowserDataSet exciseCNBrowserDataSet;
         private System.Windows.Forms.BindingSource exciseCNBindingSource;
         private ExciseCNBrowserDataSetTableAdapters.ExciseCNTableAdapter exciseCNTableAdapter;
-        private Custom.BrowserToolStrip browserToolStrip1;
-        private Custom.CLabel codeFilterLabel;
-        private Custom.DateEdit referenceDateEdit;
-        private Custom.TextEdit nameFilterValueEdit;
-        private Custom.TextEdit codeFilterValueEdit;
-        private Custom.CLabel referenceDateLabel;
-        private Custom.CLabel nameFilterLabel;
-        private Custom.FComboBox codeFilterTypeCombo;
-        private Custom.FComboBox nameFilterTypeCombo;
+        private Jalsanex.Custom.BrowserToolStrip browserToolStrip1;
+        private Jalsanex.Custom.CLabel codeFilterLabel;
+        private Jalsanex.Custom.DateEdit referenceDateEdit;
+        private Jalsanex.Custom.TextEdit nameFilterValueEdit;
+        private Jalsanex.Custom.TextEdit codeFilterValueEdit;
+        private Jalsanex.Custom.CLabel referenceDateLabel;
+        private Jalsanex.Custom.CLabel nameFilterLabel;
+        private Jalsanex.Custom.FComboBox codeFilterTypeCombo;
+        private Jalsanex.Custom.FComboBox nameFilterTypeCombo;
         private System.Windows.Forms.DataGridViewTextBoxColumn codeColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn nameColumn;
-        private Custom.DateColumn validFromColumn;
-        private Custom.DateColumn validUntilColumn;
-        private Custom.IdentityColumn idColumn;
+        private Jalsanex.Custom.DateColumn validFromColumn;
+        private Jalsanex.Custom.DateColumn validUntilColumn;
+        private Jalsanex.Custom.IdentityColumn idColumn;
     }
 }

@@ -148,10 +148,10 @@ namespace RalbeRio.Excise
             if (!ContoUser.HasDetailRight("Excise"))
             {
                 CMessageBox.NoRights(this, null);
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
-            RecResults detailResult = RecResults.Undefined;
+            RecResults detailResult = RecResults.Initial;
 
             using (ExciseCNDialog child = new ExciseCNDialog(AId))
             {
@@ -193,13 +193,13 @@ namespace RalbeRio.Excise
                     }
                 }
 
-                if (detailResult == RecResults.Undefined)
+                if (detailResult == RecResults.Initial)
                 {
                     DialogResult result = child.SafeShowDialog(this);
                  
                     if (result == DialogResult.OK)
                     {
-                        detailResult = RecResults.Refilled;
+                        detailResult = RecResults.Success;
 
                         this.Browser.SuspendLayout();
 
@@ -211,11 +211,11 @@ namespace RalbeRio.Excise
                     }
                     else if (result == DialogResult.Abort)
                     {
-                        detailResult = RecResults.NotFound;
+                        detailResult = RecResults.Aborted;
                     }
                     else
                     {
-                        detailResult = RecResults.Canceled;
+                        detailResult = RecResults.Cancelled;
                     }
                 }
             }
@@ -246,7 +246,7 @@ namespace RalbeRio.Excise
                 return;
             }
 
-            RecResults deleteResult =  RecResults.Undefined;
+            RecResults deleteResult =  RecResults.Initial;
 
             try
             {
@@ -315,9 +315,9 @@ namespace RalbeRio.Excise
 
                             // The log entry is written in the same transaction, so a rollback also
                             // discards it.
-                            RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, 14, ContoUser.Id, command.Connection, command.Transaction);
+                            RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.ExciseCN, ContoUser.Id, command.Connection, command.Transaction);
 
-                            deleteResult = RecResults.Refilled;
+                            deleteResult = RecResults.Success;
                         }
 
                         transaction.Commit();
@@ -326,7 +326,7 @@ namespace RalbeRio.Excise
                 catch (Exception innerEx)
                 {
                     transaction.Rollback();
-                    deleteResult = RecResults.Undefined;
+                    deleteResult = RecResults.Initial;
                     throw innerEx;
                 }
                 finally
@@ -365,7 +365,7 @@ namespace RalbeRio.Excise
             // The starting value only enters the loop, and the first dialog opens in the increment
             // step. New-record dialogs keep opening while each one is saved and stop at the first
             // cancel or other result.
-            for (RecResults result = RecResults.Refilled; result == RecResults.Refilled; result = this.InvokeDetailDialog(0)) { }
+            for (RecResults result = RecResults.Success; result == RecResults.Success; result = this.InvokeDetailDialog(0)) { }
         }
 
         private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -384,9 +384,9 @@ namespace RalbeRio.Excise
                 int rowIndex = this.Browser.CurrentRow.Index;
 
                 // Walks from the current row to the end and stops early when a record is reported
-                // NotFound.
-                for (RecResults detailResult = RecResults.Refilled;
-                        detailResult != RecResults.NotFound && rowIndex < this.Browser.RowCount; 
+                // Aborted.
+                for (RecResults detailResult = RecResults.Success;
+                        detailResult != RecResults.Aborted && rowIndex < this.Browser.RowCount; 
                         rowIndex++)
                 {
                     int currId = (int)this.Browser.Rows[rowIndex].Cells[this.idColumn.Index].Value;

@@ -321,7 +321,7 @@ namespace RalbeRio.Excise {
         protected override bool HasChanges() {
             // Pushes an edit still open in a control into the row first. Otherwise HasChanges
             // would miss it.
-            BindingSourceHelper.EndEditBinding(exciseCNBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(exciseCNBindingSource);
             return exciseCNDataSet.HasChanges();
         }
 

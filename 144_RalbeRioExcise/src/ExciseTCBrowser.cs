@@ -184,17 +184,17 @@ namespace RalbeRio.Excise
             if (!ContoUser.HasDetailRight("Excise"))
             {
                 CMessageBox.NoRights(this);
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
-            RecResults ActionResult = RecResults.None;
+            RecResults ActionResult = RecResults.Initial;
             using (ExciseTCDialog Dlg = new ExciseTCDialog(AId))
             {
                 // Timestamp des Datensatzes in der Liste mit dem des Dlg-Fensters vergleichen.
                 if (AId > 0)
                 {
                     // Stays Null when the record is not in the filled list. Against a non-null
-                    // dialog timestamp this yields RowInvalid, not an open dialog.
+                    // dialog timestamp this yields Changed, not an open dialog.
                     SqlBinary BinaryRowTimestamp = SqlBinary.Null;
                     ExciseTCBrowserDataSet.ExciseTCRow Row = exciseTCBrowserDataSet.ExciseTC.FindById(AId);
                     if (Row != null)
@@ -213,7 +213,7 @@ namespace RalbeRio.Excise
                         Id = 0;
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
-                        ActionResult = RecResults.RowDeleted;
+                        ActionResult = RecResults.Deleted;
                     }
                     // Die erzeugten Timestamps sind nicht identisch. Der Datensatz wurde inzwischen verändert. Datensatz-Liste neu aufbauen.
                     else if (BinaryRowTimestamp.CompareTo(Dlg.TimeStamp) != 0)
@@ -221,19 +221,19 @@ namespace RalbeRio.Excise
                         Browser.SuspendLayout();
                         Refill();
                         Browser.ResumeLayout(false);
-                        ActionResult = RecResults.RowInvalid;
+                        ActionResult = RecResults.Changed;
                     }
                 }
 
                 // The dialog is shown only for new records (AId 0 skips the checks) or when the
                 // list and the dialog saw the same timestamp.
-                if (ActionResult == RecResults.None)
+                if (ActionResult == RecResults.Initial)
                 {
                     // jetzt kann das Formular ganz normal gezeigt werden
                     DialogResult Result = Dlg.SafeShowDialog(this);
                     if (Result == DialogResult.OK)
                     {
-                        ActionResult = RecResults.Save;
+                        ActionResult = RecResults.Success;
                         Browser.SuspendLayout();
                         Refill();
                         // Dlg.Id carries the saved record's Id, including a newly created one, so
@@ -244,12 +244,12 @@ namespace RalbeRio.Excise
                     }
                     else if (Result == DialogResult.Abort)
                     {
-                        // Abort maps to RecChanged, which ends the multi-open loop.
-                        ActionResult = RecResults.RecChanged;
+                        // Abort maps to Aborted, which ends the multi-open loop.
+                        ActionResult = RecResults.Aborted;
                     }
                     else
                     {
-                        ActionResult = RecResults.Canceled;
+                        ActionResult = RecResults.Cancelled;
                     }
                 }
             }
@@ -283,7 +283,7 @@ namespace RalbeRio.Excise
                 return;
 
 
-            RecResults ActionResult = RecResults.None;
+            RecResults ActionResult = RecResults.Initial;
             try
             {
                 bool IsClosed = false;
@@ -329,7 +329,7 @@ namespace RalbeRio.Excise
                         dr.Close();
                         // If the row is no longer in the local table, this stays Null. SqlBinary
                         // orders Null below any value, so the comparison fails and the result is
-                        // RowInvalid.
+                        // Changed.
                         SqlBinary CompareTimestamp = SqlBinary.Null;
                         ExciseTCBrowserDataSet.ExciseTCRow Row = exciseTCBrowserDataSet.ExciseTC.FindById(Id);
                         if (Row != null)
@@ -342,12 +342,12 @@ namespace RalbeRio.Excise
                         // Der Datensatz wurde inzwischen gelöscht
                         if (DbTimestamp.IsNull)
                         {
-                            ActionResult = RecResults.RowDeleted;
+                            ActionResult = RecResults.Deleted;
                         }
                         // Die erzeugten Timestamps sind nicht identisch. Datensatz wurde geändert
                         else if (DbTimestamp.CompareTo(CompareTimestamp) != 0)
                         {
-                            ActionResult = RecResults.RowInvalid;
+                            ActionResult = RecResults.Changed;
                         }
                         // löschen
                         else
@@ -358,10 +358,10 @@ namespace RalbeRio.Excise
                             Cmd.ExecuteNonQuery();
 
                             // Store LogData
-                            Data.ChangeLog.StoreTableDeleteLog(DeletedRecInfo, 14, ContoUser.Id, Cmd.Connection, Cmd.Transaction);
+                            Data.ChangeLog.StoreTableDeleteLog(DeletedRecInfo, (int)TableType.ExciseTC, ContoUser.Id, Cmd.Connection, Cmd.Transaction);
 
                             // Ergebnis für Feedback setzen
-                            ActionResult = RecResults.Deleted;
+                            ActionResult = RecResults.Success;
                         }
                         // Also runs when nothing was deleted, which only ends the read-only
                         // transaction.
@@ -373,7 +373,7 @@ namespace RalbeRio.Excise
                     SqlTrans.Rollback();
                     // Resetting to None means ShowRecDeleteResult never reports a deletion that
                     // was rolled back.
-                    ActionResult = RecResults.None;
+                    ActionResult = RecResults.Initial;
                     throw Exc;
                 }
                 finally
@@ -416,7 +416,7 @@ namespace RalbeRio.Excise
         {
             // Starting at Save only enters the loop. It repeats while the dialog saves, and any
             // other result ends it.
-            for (RecResults ActionResult = RecResults.Save; ActionResult == RecResults.Save; ActionResult = InvokeDetailDialog(0)) ;
+            for (RecResults ActionResult = RecResults.Success; ActionResult == RecResults.Success; ActionResult = InvokeDetailDialog(0)) ;
         }
 
         /// <summary>Übergang zum Detailfenster: Auswahl ändern.</summary> 
@@ -441,8 +441,8 @@ namespace RalbeRio.Excise
             {
                 int RowIndex = Browser.CurrentRow.Index;
                 // RowCount is read again on every pass, because each save refills the list. A
-                // cancelled dialog moves on to the next row; only RecChanged stops.
-                for (RecResults ActionResult = RecResults.Save; ((ActionResult != RecResults.RecChanged) && (RowIndex < Browser.RowCount)); RowIndex++)
+                // cancelled dialog moves on to the next row; only Aborted stops.
+                for (RecResults ActionResult = RecResults.Success; ((ActionResult != RecResults.Aborted) && (RowIndex < Browser.RowCount)); RowIndex++)
                 {
                     // den aktuellen Datensatz der Zeile RowIndex öffnen
                     int RowId = (int)Browser.Rows[RowIndex].Cells[idColumn.Index].Value;

@@ -82,7 +82,7 @@ namespace RalbeRio.Excise {
                 exciseTCTableAdapter.Transaction = trans;
                 // The change log is written in the same transaction and before the updates, while
                 // the copy still carries its row states.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSet.ExciseTC, 276,
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSet.ExciseTC, (int)TableType.ExciseTC,
                     ContoUser.Id, conn, trans);
                 // Deletes go first, then modifications, then inserts. A value released by a
                 // removed or changed row is gone before an added row claims it.
@@ -113,7 +113,7 @@ namespace RalbeRio.Excise {
             return exciseTCDataSet.HasChanges();
         }
         void formManager_FormChangeLog(object sender, EventArgs e) {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ConExciseTCEncoder, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ExciseTC, this);
         }
         protected override void Dispose(Boolean disposing) {
 

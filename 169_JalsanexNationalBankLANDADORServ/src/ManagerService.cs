@@ -90,7 +90,7 @@ namespace Jalsanex.NationalBank.LANDADOR.Service {
             logLevelLimit: Settings.Logging.Level,
             autoCleanup: true
           );
-          Automat = new WorkerAutomat(Worker: Worker, Logger: Logger);
+          Automat = new WorkerAutomat(worker: Worker, logger: Logger);
           Automat.OnDone += Automat_OnDone;
           // In service mode the run is not started here; each trigger fire starts it.
           Trigger.Start();
@@ -98,19 +98,19 @@ namespace Jalsanex.NationalBank.LANDADOR.Service {
         else {
           Trigger = null;
           Logger = new Jalsanex.Context.UI.FileLogger(
-            loggerConfig: Settings.Logging
+            settings: Settings.Logging
           );
-          Automat = new WorkerAutomat(Worker: Worker, Logger: Logger);
+          Automat = new WorkerAutomat(worker: Worker, logger: Logger);
           Automat.Start();
         }
 
       }
       catch (Exception ex) {
         var details = ErrorLog.CreateDetails(
-                      exception: ex,
-                      fullDetailsMode: false,
-                      detailsPrefix: @"Exception:",
-                      innerDetailsPrefix: @"InnerException:"
+                      ex: ex,
+                      truncMessage: false,
+                      prefix: @"Exception:",
+                      postfix: @"InnerException:"
                     );
         // Logger is null when the failure happened before it was created.
         Logger?.Log(ex);
@@ -119,10 +119,10 @@ namespace Jalsanex.NationalBank.LANDADOR.Service {
           if (Logger == null) {
             EventLog.WriteEntry(
               message: ErrorLog.CreateDetails(
-                      exception: ex,
-                      fullDetailsMode: false,
-                      detailsPrefix: @"Exception:",
-                      innerDetailsPrefix: @"InnerException:"
+                      ex: ex,
+                      truncMessage: false,
+                      prefix: @"Exception:",
+                      postfix: @"InnerException:"
               ),
               type: System.Diagnostics.EventLogEntryType.Error
             );

@@ -52,6 +52,12 @@ namespace Jalsanex.Custom
                 case CButton.Kinds.Start: text = LocalText.Start; uriString = "Next;Size16x16"; break;
                 case CButton.Kinds.Next: text = LocalText.Next; uriString = "DoubleNext;Size16x16"; break;
 
+                case CButton.Kinds.Edit: text = LocalText.BtnEdit; uriString = "Edit;Size16x16"; break;
+                case CButton.Kinds.Delete: text = LocalText.BtnDelete; uriString = "Delete;Size16x16"; break;
+                case CButton.Kinds.Upload: text = LocalText.BtnUpload; uriString = "Up;Size16x16"; break;
+                case CButton.Kinds.Download: text = LocalText.BtnDownload; uriString = "Down;Size16x16"; break;
+                case CButton.Kinds.Preview: text = LocalText.BtnPreview; uriString = "Preview;Size16x16"; break;
+
 
                 default:
                     handled = false;

@@ -35,7 +35,8 @@ namespace Jalsanex.Custom
             FileView, FileSave, FileOpen, FileExport, FileImport, FileDelete, FileScan,
             Print, PrintPreview,
             Magnifier, Refresh,
-            Start, Next
+            Start, Next,
+            Edit, Delete, Upload, Download, Preview
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace Jalsanex.WebhookDispatcher.Service
         {
             foreach (var alias in Settings.Aliases)
             {
-                Logger?.Log(Jalsanex.Context.LogEntryType.M, "Alias: " + alias.Name);
+                Logger?.Log(Jalsanex.Context.LogEntryType.Information, "Alias: " + alias.Name);
                 alias.SetupConnectionManager();
 
                 // Reset forces the revision to be re-read for the alias just configured instead of
@@ -67,11 +67,11 @@ namespace Jalsanex.WebhookDispatcher.Service
                 {
                     if ((bool)Settings.SkipRevisionCheck)
                     {
-                        Logger?.Log(Jalsanex.Context.LogEntryType.W, $"Obsolate database revision: {Revision.Current} (expected: {Revision.Expected}). Forced to run by 'SkipRevisionCheck = true' in application settings, if error happens consider update app.");
+                        Logger?.Log(Jalsanex.Context.LogEntryType.Warning, $"Obsolate database revision: {Revision.Current} (expected: {Revision.Expected}). Forced to run by 'SkipRevisionCheck = true' in application settings, if error happens consider update app.");
                     }
                     else
                     {
-                        Logger?.Log(Jalsanex.Context.LogEntryType.E, $"Invalid database revision: {Revision.Current} (expected: {Revision.Expected})");
+                        Logger?.Log(Jalsanex.Context.LogEntryType.Error, $"Invalid database revision: {Revision.Current} (expected: {Revision.Expected})");
                         // A mismatched alias is skipped without loading a license, logging in or
                         // sleeping, so the loop moves straight to the next alias.
                         continue;
@@ -119,7 +119,7 @@ namespace Jalsanex.WebhookDispatcher.Service
                     try
                     {
                         string error;
-                        int status = httpClient.Send(row.Url, row.PayloadJson, row.SubscriptionRow.HmacSecret, row.SubscriptionRow, out error);
+                        int status = httpClient.Send(row.Url, row.PayloadJson, (row.SubscriptionRow.IsHMACSecretNull() ? null : row.SubscriptionRow.HMACSecret), row.SubscriptionRow, out error);
                         // Only a 2xx status counts as delivered; any other status is recorded as a
                         // failed attempt with the error text from Send.
                         if (status >= 200 && status < 300)
@@ -133,14 +133,14 @@ namespace Jalsanex.WebhookDispatcher.Service
                     }
                     catch (Exception ex)
                     {
-                        Logger?.Log(Jalsanex.Context.LogEntryType.E, ex.Message);
+                        Logger?.Log(Jalsanex.Context.LogEntryType.Error, ex.Message);
                         WebhookRepository.MarkFailure(row.Id, row.AttemptCount, Settings.MaxAttempts, ex.Message);
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger?.Log(Jalsanex.Context.LogEntryType.E, ex.Message);
+                Logger?.Log(Jalsanex.Context.LogEntryType.Error, ex.Message);
             }
         }
 

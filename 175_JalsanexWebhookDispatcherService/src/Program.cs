@@ -1,5 +1,6 @@
 using Jalsanex.Context;
 using Jalsanex.Context.UI;
+using Jalsanex.Util;
 using System;
 using System.Diagnostics;
 using System.Reflection;
@@ -27,17 +28,19 @@ namespace Jalsanex.WebhookDispatcher.Service
                 // Load has already validated; calling it again does no harm as the clamps are
                 // idempotent.
                 settings.Validate();
-                if (Environment.UserInteractive)
+                // Mono reports UserInteractive false in every console, so outside a Windows
+                // service the console run is taken too.
+                if (Environment.UserInteractive || !Process.GetCurrentProcess().IsWindowsService())
                 {
                     _logger = new FileLogger(settings.Logging);
-                    _logger?.Log(Jalsanex.Context.LogEntryType.M, "Program started");
+                    _logger?.Log(Jalsanex.Context.LogEntryType.Information, "Program started");
                     // "--once" makes one pass over all aliases and exits; without it the console
                     // loop runs until the process is killed.
                     if (args.Length > 0 && args[0].Equals("--once", StringComparison.OrdinalIgnoreCase))
                     {
                         var dispatcher = new Dispatcher(_logger, settings);
                         dispatcher.RunOnce();
-                        _logger?.Log(Jalsanex.Context.LogEntryType.M, "Program finished => --once");
+                        _logger?.Log(Jalsanex.Context.LogEntryType.Information, "Program finished => --once");
                         return;
                     }
                     Console.WriteLine("DRANENEX Webhook Dispatcher (console). Press Ctrl+C to exit.");
@@ -54,7 +57,7 @@ namespace Jalsanex.WebhookDispatcher.Service
             {
                 // Logged only if a logger already exists; errors while loading settings are
                 // rethrown without being logged.
-                _logger?.Log(Jalsanex.Context.LogEntryType.E, ex.Message);
+                _logger?.Log(Jalsanex.Context.LogEntryType.Error, ex.Message);
                 throw;
             }
         }

@@ -36,13 +36,13 @@ namespace Jalsanex.WebhookDispatcher.Service
                 {
                     // A failure that escapes the loop ends the worker; the service keeps running
                     // but dispatches nothing more until restarted.
-                    mLogger?.Log(Jalsanex.Context.LogEntryType.E, ex.Message);
+                    mLogger?.Log(Jalsanex.Context.LogEntryType.Error, ex.Message);
                 }
             })
             {
                 IsBackground = true,
             };
-            mLogger?.Log(Jalsanex.Context.LogEntryType.M, "Service started");
+            mLogger?.Log(Jalsanex.Context.LogEntryType.Information, "Service started");
             this.mWorker.Start();
         }
 
@@ -51,7 +51,7 @@ namespace Jalsanex.WebhookDispatcher.Service
             // Interrupt takes effect only when the worker blocks or sleeps, such as the poll
             // sleep; OnStop does not wait for it, and the background thread ends with the process.
             this.mWorker?.Interrupt();
-            mLogger?.Log(Jalsanex.Context.LogEntryType.M, "Service stopped");
+            mLogger?.Log(Jalsanex.Context.LogEntryType.Information, "Service stopped");
 
             base.OnStop();
         }

@@ -102,9 +102,9 @@ namespace RalbeRio.Intrastat
 			try
 			{
 				string CodeFilter = this.CodeFilter;
-				SqlFilter.Value CodeFilterType = SqlFilter.Value.Ignore;
+				SqlFilter.Value CodeFilterType = SqlFilter.Value.Contains;
 				string NameFilter = this.NameFilter;
-				SqlFilter.Value NameFilterType = SqlFilter.Value.Ignore;
+				SqlFilter.Value NameFilterType = SqlFilter.Value.Contains;
 				System.DateTime? ReferenceDate = null;
 				// Before the form is loaded, both text filters are ignored and no date is applied.
 				// After loading, the edits are read and copied back to the properties so the
@@ -150,9 +150,9 @@ namespace RalbeRio.Intrastat
 			if (!ContoUser.HasDetailRight("Intrastat"))
 			{
 				CMessageBox.NoRights(this, null);
-				return RecResults.Fail;
+				return RecResults.Aborted;
 			}
-			RecResults Result = RecResults.Ok;
+			RecResults Result = RecResults.Initial;
 			using (var Dlg = new IntrastatCNDialog(id))
 			{
 				if (id > 0)
@@ -175,7 +175,7 @@ namespace RalbeRio.Intrastat
 							SetPrimaryKey();
 						}
 						Browser.ResumeLayout(false);
-						Result = RecResults.NoInsert;
+						Result = RecResults.Deleted;
 					}
 					else if (TimeStamp.CompareTo(Dlg.TimeStamp) != 0)
 					{
@@ -184,15 +184,15 @@ namespace RalbeRio.Intrastat
 							Refill();
 						}
 						Browser.ResumeLayout(false);
-						Result = RecResults.ConcurrencyError;
+						Result = RecResults.Changed;
 					}
 				}
-				if (Result == RecResults.Ok)
+				if (Result == RecResults.Initial)
 				{
 					var DR = Dlg.SafeShowDialog(this);
 					if (DR == DialogResult.OK)
 					{
-						Result = RecResults.Update;
+						Result = RecResults.Success;
 						Browser.SuspendLayout();
 						{
 							Refill();
@@ -204,9 +204,9 @@ namespace RalbeRio.Intrastat
 						Browser.ResumeLayout(false);
 					}
 					else if (DR == DialogResult.Abort)
-						Result = RecResults.Error;
+						Result = RecResults.Aborted;
 					else
-						Result = RecResults.Abort;
+						Result = RecResults.Cancelled;
 				}
 			}
 			ShowRecDetailResult(Result);
@@ -231,7 +231,7 @@ namespace RalbeRio.Intrastat
 			string RecInfo = Browser.GetCurrentRecInfo();
 			if (!ConfirmRecDelete(RecInfo))
 				return;
-			var Result = RecResults.Ok;
+			var Result = RecResults.Initial;
 			try
 			{
 				bool ConnectionCreated = false;
@@ -276,17 +276,17 @@ namespace RalbeRio.Intrastat
 						// timestamp, or no local row, means it has changed since the list was
 						// filled.
 						if (newTimestamp.IsNull)
-							Result = RecResults.NoDelete;
+							Result = RecResults.Deleted;
 						else if (newTimestamp.CompareTo(oldTimestamp) != 0)
-							Result = RecResults.ConcurrencyError;
+							Result = RecResults.Changed;
 						else
 						{
 							Cmd.Parameters.Clear();
 							Cmd.CommandText = DeleteCommandText;
 							Cmd.Parameters.Add(new SqlParameter("@Id", Id));
 							Cmd.ExecuteNonQuery();
-							Data.ChangeLog.StoreTableDeleteLog(RecInfo, TableType.IT_INTRASTAT_CN, ContoUser.Id, Cmd.Connection, Cmd.Transaction);
-							Result = RecResults.Delete;
+							Data.ChangeLog.StoreTableDeleteLog(RecInfo, (int)TableType.IntrastatCN, ContoUser.Id, Cmd.Connection, Cmd.Transaction);
+							Result = RecResults.Success;
 						}
 						Trans.Commit();
 					}
@@ -294,7 +294,7 @@ namespace RalbeRio.Intrastat
 				catch (System.Exception Ex)
 				{
 					Trans.Rollback();
-					Result = RecResults.Ok;
+					Result = RecResults.Initial;
 					throw Ex;
 				}
 				finally
@@ -322,9 +322,9 @@ namespace RalbeRio.Intrastat
 
 		private void Browser_RecInsertMultiCommand(object sender, System.EventArgs e)
 		{
-			var Result = RecResults.Update;
+			var Result = RecResults.Success;
 			// Keeps opening empty dialogs until one is not saved.
-			while (Result == RecResults.Update)
+			while (Result == RecResults.Success)
 			{
 				Result = InvokeDetailDialog(0);
 			}
@@ -342,10 +342,10 @@ namespace RalbeRio.Intrastat
 			if (Browser.CurrentRow == null)
 				return;
 			int i = Browser.CurrentRow.Index;
-			var Result = RecResults.Update;
+			var Result = RecResults.Success;
 			// Walks the following rows; only an Error result stops early, so cancelling one record
 			// moves on to the next.
-			while (Result != RecResults.Error && i < Browser.RowCount)
+			while (Result != RecResults.Aborted && i < Browser.RowCount)
 			{
 				int I = (int)Browser.Rows[i].Cells[idColumn.Index].Value;
 				// Moves the grid to the record being edited.
@@ -380,7 +380,7 @@ namespace RalbeRio.Intrastat
 		/// </summary>
 		private void Browser_Sorted(object sender, System.EventArgs e) => intrastatCNBindingSource.Position = 0;
 
-		private void formManager_FormChangeLog(object sender, System.EventArgs e) => Data.UI.ChangeLog.ShowTableChangeLog(TableType.IT_INTRASTAT_CN, this);
+		private void formManager_FormChangeLog(object sender, System.EventArgs e) => Data.UI.ChangeLog.ShowTableChangeLog(TableType.IntrastatCN, this);
 
 		#endregion Browser events
 

@@ -105,7 +105,7 @@ namespace RalbeRio.Intrastat
             // ClearBeforeFill is set, so this replaces the table with at most CurrentTopCount
             // rows.
             this.intrastatCtTableAdapter.Fill(intrastatCtBrowserDataSet.IntrastatCt, this.Browser.CurrentTopCount,
-                Db.ConnectionManager.GetServerTimeStamp(this.Connection), filter);
+                Jalsanex.Db.ConnectionManager.GetServerTimeStamp(this.Connection), filter);
 
             Browser.ResumeLayout(false);
         }
@@ -125,10 +125,10 @@ namespace RalbeRio.Intrastat
             {
                 CMessageBox.NoRights(this);
 
-                return RecResults.RecNoRights;
+                return RecResults.NoRights;
             }
 
-            RecResults result = RecResults.RecNone;
+            RecResults result = RecResults.Initial;
 
             using (IntrastatCtDialog dialog = new IntrastatCtDialog(id))
             {
@@ -158,7 +158,7 @@ namespace RalbeRio.Intrastat
 
                         Browser.ResumeLayout(false);
 
-                        result = RecResults.RecDeleted;
+                        result = RecResults.Deleted;
                     }
                     // Check if record has been modified
                     else if (sqlBinary.CompareTo(dialog.TimeStamp) != 0)
@@ -170,7 +170,7 @@ namespace RalbeRio.Intrastat
 
                         Browser.ResumeLayout(false);
 
-                        result = RecResults.RecModified;
+                        result = RecResults.Changed;
                     }
                 }
 
@@ -178,13 +178,13 @@ namespace RalbeRio.Intrastat
 
                 // The dialog is shown only when the cached row still matches the database;
                 // otherwise the refreshed grid and the result message replace it.
-                if (result == RecResults.RecNone)
+                if (result == RecResults.Initial)
                 {
                     DialogResult dlgRes = dialog.SafeShowDialog(this);
 
                     if (dlgRes == DialogResult.OK)
                     {
-                        result = RecResults.RecOK;
+                        result = RecResults.Success;
 
                         Browser.SuspendLayout();
 
@@ -198,11 +198,11 @@ namespace RalbeRio.Intrastat
                     else if (dlgRes == DialogResult.Abort)
                     {
                         // Abort is treated as missing rights, which ends the open-multi loop.
-                        result = RecResults.RecNoRights;
+                        result = RecResults.NoRights;
                     }
                     else
                     {
-                        result = RecResults.RecCanceled;
+                        result = RecResults.Cancelled;
                     }
                 }
             }
@@ -241,7 +241,7 @@ namespace RalbeRio.Intrastat
                 return;
             }
 
-            RecResults result = RecResults.RecNone;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -301,12 +301,12 @@ namespace RalbeRio.Intrastat
                         if (dbTimeStamp.IsNull)
                         {
                             // Record is deleted
-                            result = RecResults.RecDeleted;
+                            result = RecResults.Deleted;
                         }
                         else if (dbTimeStamp.CompareTo(formTimeStamp) != 0)
                         {
                             // Record is modified
-                            result = RecResults.RecModified;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -317,9 +317,9 @@ namespace RalbeRio.Intrastat
                             cmd.Parameters.AddWithValue("@Id", id);
                             cmd.ExecuteNonQuery();
 
-                            Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.intrastatct, ContoUser.Id, cmd.Connection, cmd.Transaction);
+                            Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.IntrastatCt, ContoUser.Id, cmd.Connection, cmd.Transaction);
 
-                            result = RecResults.RecOK;
+                            result = RecResults.Success;
                         }
 
                         // Commit also runs on the deleted and modified branches, where nothing was
@@ -332,7 +332,7 @@ namespace RalbeRio.Intrastat
                     // Roll back, then rethrow so the outer handlers show a warning for
                     // SqlException and a save error for anything else.
                     transaction.Rollback();
-                    result = RecResults.RecNone;
+                    result = RecResults.Initial;
                     throw;
                 }
                 finally
@@ -365,10 +365,10 @@ namespace RalbeRio.Intrastat
         }
         void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.RecOK;
+            RecResults result = RecResults.Success;
 
             // Keeps opening empty dialogs until one is not confirmed with OK.
-            while (result == RecResults.RecOK)
+            while (result == RecResults.Success)
             {
                 result = InvokeDetailDialog(string.Empty);
             }
@@ -386,12 +386,12 @@ namespace RalbeRio.Intrastat
 
             Int32 index = Browser.CurrentRow.Index;
             string id;
-            RecResults result = RecResults.RecOK;
+            RecResults result = RecResults.Success;
 
             // Walks rows downward from the current one and stops at the last row or when rights
             // are missing. A cancelled dialog moves on to the next row, and index is checked
             // against the row count after each refill.
-            while ((result != RecResults.RecNoRights) && (index < Browser.RowCount))
+            while ((result != RecResults.NoRights) && (index < Browser.RowCount))
             {
                 id = (string)Browser.Rows[index].Cells[idColumn.Index].Value;
                 // Moves the grid's current row to the record being opened.
@@ -424,7 +424,7 @@ namespace RalbeRio.Intrastat
         }
         void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            Data.UI.ChangeLog.ShowTableChangeLog(TableType.intrastatct, this);
+            Data.UI.ChangeLog.ShowTableChangeLog(TableType.IntrastatCt, this);
         }
 
         #endregion

@@ -108,7 +108,7 @@ namespace RalbeRio.Intrastat
                 // the copy no longer shows what changed. Both run in the same transaction.
                 RalbeRio.Data.ChangeLog.StoreTableChangeLog(
                     clone.IntrastatCt,
-                    RalbeRio.Data.TableType.Intrastat,
+                    (int)RalbeRio.Data.TableType.IntrastatCt,
                     RalbeRio.Login.ContoUser.Id, this.Connection, tran);
                 this.intrastatCtTableAdapter.Update(clone.IntrastatCt);
 
@@ -151,7 +151,7 @@ namespace RalbeRio.Intrastat
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Intrastat, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.IntrastatCt, this);
         }
     }
 }

@@ -240,8 +240,8 @@ namespace RalbeRio.Intrastat
 
         #endregion
 
-        private Custom.DataGridToolStrip dataGridToolStrip;
-        private Custom.CDataGrid Grid;
+        private Jalsanex.Custom.DataGridToolStrip dataGridToolStrip;
+        private Jalsanex.Custom.CDataGrid Grid;
         private System.Windows.Forms.Panel SepPanel;
         private DevExpress.XtraEditors.GroupControl notePanel;
         private System.Windows.Forms.TextBox noteEdit;
@@ -249,9 +249,9 @@ namespace RalbeRio.Intrastat
         private System.Windows.Forms.BindingSource intrastatCtBindingSource;
         private IntrastatCtFormDataSetTableAdapters.IntrastatCtTableAdapter intrastatCtTableAdapter;
         private System.Windows.Forms.PictureBox logoPic;
-        private Custom.TextColumn nameColumn;
-        private Custom.TextColumn idColumn;
-        private Custom.TextColumn nameEnglishColumn;
-        private Custom.DateColumn eUMembershipColumn;
+        private Jalsanex.Custom.TextColumn nameColumn;
+        private Jalsanex.Custom.TextColumn idColumn;
+        private Jalsanex.Custom.TextColumn nameEnglishColumn;
+        private Jalsanex.Custom.DateColumn eUMembershipColumn;
     }
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using Cobra.Common;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using Jalsanex.Util;
@@ -68,7 +67,7 @@ namespace RalbeRio.Intrastat
                 intrastatCtTableAdapter.Transaction = tran;
                 // The change log is read from row states before Update resets them, and shares the
                 // transaction so a rollback drops it too.
-                ChangeLog.StoreTableChangeLog(dataSetCopy.IntrastatCt, TableType.IntrastatCt, ContoUser.Id, conn, tran);
+                ChangeLog.StoreTableChangeLog(dataSetCopy.IntrastatCt, (int)TableType.IntrastatCt, ContoUser.Id, conn, tran);
 
                 // Deletes go first, then edits, then inserts, so a row re-added with a deleted
                 // row's Id is written after the old one is gone.
@@ -104,13 +103,13 @@ namespace RalbeRio.Intrastat
         {
             // Ends any pending edit first, so an unfinished cell or note edit still counts as a
             // change.
-            Developer.EndEditBinding(intrastatCtBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(intrastatCtBindingSource);
             return intrastatCtFormDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.IntrastatCt, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.IntrastatCt, this);
         }
     }
 }

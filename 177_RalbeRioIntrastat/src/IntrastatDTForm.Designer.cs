@@ -125,7 +125,7 @@ namespace RalbeRio.Intrastat
             // 
             // formManager
             // 
-            this.formManager.Form = this;
+            this.formManager.Parent = this;
             this.formManager.FormChangeLog += new System.EventHandler(this.formManager_FormChangeLog);
             // 
             // FunctionSeparatorPanel
@@ -152,7 +152,7 @@ namespace RalbeRio.Intrastat
             this.headRibbon.BackgroundImage = null;
             this.headRibbon.ExpandCollapseItem.Id = 0;
             this.headRibbon.Font = null;
-            this.headRibbon.Icon = null;
+            this.headRibbon.ApplicationIcon = null;
             this.headRibbon.MdiController = null;
             // 
             // dataGridToolStrip

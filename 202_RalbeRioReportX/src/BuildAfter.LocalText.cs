@@ -178,5 +178,102 @@ namespace RalbeRio.ReportX
                 return ResourceManager.GetString("ReportXPrintToolRibbonPageText", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Print.
+        /// </summary>
+        internal static string PreviewPrint {
+            get {
+                return ResourceManager.GetString("PreviewPrint", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Settings.
+        /// </summary>
+        internal static string PreviewSettings {
+            get {
+                return ResourceManager.GetString("PreviewSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Languages.
+        /// </summary>
+        internal static string PreviewLanguage {
+            get {
+                return ResourceManager.GetString("PreviewLanguage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Localization.
+        /// </summary>
+        internal static string PreviewLocalization {
+            get {
+                return ResourceManager.GetString("PreviewLocalization", resourceCulture);
+            }
+        }
+            /// <summary>
+        ///   Looks up a localized string similar to Add language.
+        /// </summary>
+        internal static string AddLanguageCaption {
+            get {
+                return ResourceManager.GetString("AddLanguageCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Language.
+        /// </summary>
+        internal static string LanguageColumnCaption {
+            get {
+                return ResourceManager.GetString("LanguageColumnCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Choose a language..
+        /// </summary>
+        internal static string MsgLanguageMissing {
+            get {
+                return ResourceManager.GetString("MsgLanguageMissing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Declaration of legal conformity.
+        /// </summary>
+        internal static string DeclarationTitle {
+            get {
+                return ResourceManager.GetString("DeclarationTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Program: {0}.
+        /// </summary>
+        internal static string DeclarationProduct {
+            get {
+                return ResourceManager.GetString("DeclarationProduct", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Licensee: {0}.
+        /// </summary>
+        internal static string DeclarationLicensee {
+            get {
+                return ResourceManager.GetString("DeclarationLicensee", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Date: {0:d}.
+        /// </summary>
+        internal static string DeclarationDate {
+            get {
+                return ResourceManager.GetString("DeclarationDate", resourceCulture);
+            }
+        }
     }
 }

@@ -318,7 +318,7 @@ namespace RalbeRio.ReportX
         private DevExpress.XtraLayout.LayoutControlItem showUserNameLayoutItem;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem;
         private DevExpress.XtraEditors.CheckEdit collateCheck;
-        private Custom.XCSpinEdit copiesSpinEdit;
+        private Jalsanex.Custom.XCSpinEdit copiesSpinEdit;
         private DevExpress.XtraLayout.LayoutControlItem copiesLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem collateLayoutItem;
         private DevExpress.XtraEditors.CheckEdit useGlobalTimeStampParamsCheck;

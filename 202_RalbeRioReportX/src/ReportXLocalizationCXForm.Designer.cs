@@ -340,7 +340,7 @@ namespace RalbeRio.ReportX
         private System.Windows.Forms.BindingSource reportXItemBindingSource;
         private ReportXDataSetTableAdapters.ReportXItemTableAdapter reportXItemTableAdapter;
         private BarEditItem selectLanguageItem;
-        private Custom.RepositoryItemXCLookUpEdit selectLanguageCombo;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit selectLanguageCombo;
         private System.Windows.Forms.BindingSource reportLanguageBindingSource;
         private ReportXDataSetTableAdapters.ReportLanguageTableAdapter reportLanguageTableAdapter;
         private BarButtonItem addlanguageItem;
@@ -348,11 +348,11 @@ namespace RalbeRio.ReportX
         private DevExpress.XtraGrid.Columns.GridColumn colItemName;
         private DevExpress.XtraGrid.Columns.GridColumn colOriginalValue;
         private DevExpress.XtraGrid.Columns.GridColumn colValue;
-        private Custom.RepositoryItemXCLookUpEdit originalValueCombo;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit originalValueCombo;
         private System.Windows.Forms.BindingSource reportXBindingSource;
         private ReportXDataSetTableAdapters.ReportXTableAdapter reportXTableAdapter;
-        private Custom.RepositoryItemXCTextEdit valueEdit;
-        private Custom.XCLabelControl reportNameLabel;
+        private Jalsanex.Custom.RepositoryItemXCTextEdit valueEdit;
+        private Jalsanex.Custom.XCLabelControl reportNameLabel;
         private System.Windows.Forms.BindingSource reportXItemLocalizationBindingSource;
         private ReportXDataSet reportXDataSet;
         #endregion Fields

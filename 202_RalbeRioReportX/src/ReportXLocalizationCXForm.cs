@@ -20,6 +20,7 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Data.UI;
 using System.Linq;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.ReportX
 {

@@ -25,7 +25,7 @@ namespace RalbeRio.ReportX
         CMessageBox.NoRights(owner, errorLText);
         return;
       }
-      new ReportXLocalizationFormCX(Report).SafeShow(owner);
+      new ReportXLocalizationCXForm(Report).SafeShow(owner);
     }
 
     public DialogResult ShowDialog(IWin32Window owner = null)
@@ -40,7 +40,7 @@ namespace RalbeRio.ReportX
         return DialogResult.Abort;
       }
       // Disposing the modal form releases its window handle; a modeless Show cannot dispose here.
-      using (ReportXLocalizationFormCX frm = new ReportXLocalizationFormCX(Report))
+      using (ReportXLocalizationCXForm frm = new ReportXLocalizationCXForm(Report))
       {
         result = frm.SafeShowDialog(owner);
       }

@@ -80,6 +80,11 @@ namespace Jalsanex.Base {
             }
         }
 
+        /// <summary>Starts the box without an abort button.</summary>
+        public void Start(string title) {
+            Start(title, false);
+        }
+
         public void Start(string title, bool showAbort) {
             // While a box is running, further calls are ignored and keep the old title.
             if (mThread == null) {

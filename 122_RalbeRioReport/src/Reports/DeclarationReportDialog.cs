@@ -8,17 +8,7 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RalbeRio.Data;
-using RalbeRio.Data.DataSetReport;
-using RalbeRio.Data.BOWrappers;
-using RalbeRio.Data.DataSets;
-using RalbeRio.Data.DataSets.ContoDataSetTableAdapters;
-using RalbeRio.Data.MasterReader;
-using RalbeRio.Data.Ribbon;
 using RalbeRio.Data.UI;
-using RalbeRio.Data.UI.Controls;
-using RalbeRio.Data.UI.Dialogs;
-using RalbeRio.Report.Sources;
-using Cobra.Common;
 
 namespace RalbeRio.Report.Reports
 {
@@ -39,7 +29,7 @@ namespace RalbeRio.Report.Reports
             : base()
         {
             InitializeComponent();
-            mReportType = ReportTypes.Value.TreasurerDeclaration;
+            mReportType = ReportTypes.Value.Declaration;
         }
 
         #region protected methods

@@ -54,6 +54,16 @@ namespace Jalsanex.Cloud.Properties {
                 return ((string)(this["Cobra_Cloud_CobraQuery_CobraQuery"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.landador.example/arfolyamok.asmx")]
+        public string Jalsanex_Cloud_LANDADOR_ExchangeRates {
+            get {
+                return ((string)(this["Jalsanex_Cloud_LANDADOR_ExchangeRates"]));
+            }
+        }
     }
 }
 

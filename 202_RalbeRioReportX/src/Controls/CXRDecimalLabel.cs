@@ -87,7 +87,7 @@ namespace RalbeRio.ReportX.Controls
         /// Zérus érték megjelenítési módja.
         /// </summary>
         [Category("Cobra")]
-        [DefaultValue(CDecimalField.ZeroStyles.Normal)]
+        [DefaultValue(CDecimalField.ZeroStyles.zdString)]
         [Description("A Zérus érték megjelenítési módja.")]
         public CDecimalField.ZeroStyles ZeroStyle
         {

@@ -10,7 +10,7 @@ using Jalsanex.Custom;
 
 namespace RalbeRio.ReportX.Reports
 {
-    internal partial class DeclarationXReportCXDialog : RalbeRio.Standard.UI.CXPrintBase
+    internal partial class DeclarationXReportCXDialog : CXPrintBase
     {
         public DeclarationXReportCXDialog()
         {

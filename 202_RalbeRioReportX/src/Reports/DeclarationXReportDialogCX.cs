@@ -1,6 +1,5 @@
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Standard.UI;
 using Jalsanex.Db;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;

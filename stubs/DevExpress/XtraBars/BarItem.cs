@@ -60,6 +60,7 @@ namespace DevExpress.XtraBars
 		public BarItemLinkAlignment Alignment { get; set; }
 		public string AccessibleName { get; set; }
 		public string AccessibleDescription { get; set; }
+		public System.Windows.Forms.AccessibleRole AccessibleRole { get; set; }
 
 		public string Caption { get { return caption; } set { caption = value ?? string.Empty; OnChanged(); } }
 		public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; OnChanged(); } }

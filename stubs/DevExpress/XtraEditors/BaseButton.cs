@@ -4,8 +4,12 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors
 {
 	/// <summary>Base of the DevExpress buttons.</summary>
-	public class BaseButton : Button
+	public class BaseButton : Button, System.ComponentModel.ISupportInitialize
 	{
+		/// <summary>Designer code brackets its settings with these; nothing waits for them here.</summary>
+		public void BeginInit() { }
+		public void EndInit() { }
+
 		public object StyleController { get; set; }
 		public bool ShowToolTips { get; set; } = true;
 	}

@@ -89,6 +89,14 @@ namespace DevExpress.XtraLayout
 		public void BeginInit() { }
 		public void EndInit() { }
 
+		/// <summary>Raised when the user clicks the item's caption.</summary>
+		public event EventHandler Click;
+
+		internal void RaiseItemClick()
+		{
+			Click?.Invoke(this, EventArgs.Empty);
+		}
+
 		protected void OnChanged()
 		{
 			Owner?.OnItemChanged(this);

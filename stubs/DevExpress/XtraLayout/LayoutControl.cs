@@ -291,6 +291,7 @@ namespace DevExpress.XtraLayout
 				// A click on a caption is a click on the layout at that point (see CalcHitInfo).
 				var caption = label;
 				caption.MouseClick += (s, e) => OnMouseClick(new MouseEventArgs(e.Button, e.Clicks, e.X + caption.Left, e.Y + caption.Top, e.Delta));
+				caption.Click += (s, e) => item.RaiseItemClick();
 				captions[item] = label;
 				Controls.Add(label);
 			}

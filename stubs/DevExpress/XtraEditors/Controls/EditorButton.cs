@@ -10,6 +10,7 @@ namespace DevExpress.XtraEditors.Controls
 	/// A button inside a button editor. Its Click fires when the user clicks it or presses its
 	/// Shortcut in the editor; Changed tells the editor to redraw its buttons.
 	/// </summary>
+	[TypeConverter(typeof(EditorButtonConverter))]
 	public class EditorButton
 	{
 		private bool visible = true, enabled = true;
@@ -34,6 +35,23 @@ namespace DevExpress.XtraEditors.Controls
 			EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
 			AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip,
 			ToolTipAnchor toolTipAnchor)
+			: this(kind, caption)
+		{
+			this.width = width;
+			this.enabled = enabled;
+			this.visible = visible;
+			IsLeft = isLeft;
+			if (imageOptions != null) ImageOptions = imageOptions;
+			Shortcut = shortcut ?? KeyShortcut.Empty;
+			if (appearance != null) Appearance = appearance;
+			ToolTip = toolTip;
+			Tag = tag;
+			SuperTip = superTip;
+		}
+
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+			EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag,
+			SuperToolTip superTip, bool enableImageTransparency)
 			: this(kind, caption)
 		{
 			this.width = width;

@@ -10,6 +10,9 @@ namespace DevExpress.XtraEditors.ViewInfo
 	{
 		public ImageComboBoxEditViewInfo(RepositoryItem item) : base(item) { }
 
+		/// <summary>The image combo box item whose values and images the view info shows.</summary>
+		public new RepositoryItemImageComboBox Item { get { return base.Item as RepositoryItemImageComboBox; } }
+
 		public override ToolTipControlInfo GetToolTipInfo(Point point)
 		{
 			return null;

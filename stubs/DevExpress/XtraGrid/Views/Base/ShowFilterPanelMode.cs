@@ -7,6 +7,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		ShowAlways = 1,
 		Never = 2,
 		ColumnFilterButton = 3,
-		ApplyFilter = 4
+		ApplyFilter = 4,
+		ApplyEditChanges = 5
 	}
 }

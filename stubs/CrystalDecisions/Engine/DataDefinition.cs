@@ -1,0 +1,9 @@
+// Stand-in for Crystal Reports type CrystalDecisions.CrystalReports.Engine.DataDefinition, written from the suite's callers.
+namespace CrystalDecisions.CrystalReports.Engine
+{
+	public class DataDefinition
+	{
+		private readonly FormulaFieldDefinitions formulaFields = new FormulaFieldDefinitions();
+		public FormulaFieldDefinitions FormulaFields { get { return formulaFields; } }
+	}
+}
