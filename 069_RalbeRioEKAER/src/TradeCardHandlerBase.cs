@@ -8,7 +8,7 @@ namespace RalbeRio.EKAER
     /// <summary>
     /// Base class for handlers which has to deal with TradeCardDataSet.
     /// </summary>
-    public abstract class TradeCardHandlerBase : RalbeRio.Util.VoucherHandlerBase
+    public abstract class TradeCardHandlerBase : Jalsanex.Util.VoucherHandlerBase
     {
         protected TradeCardDataSet mTradeCardDataSet;
 

@@ -67,16 +67,16 @@ namespace RalbeRio.EKAER
       {
         // The server clock, not the client clock, stamps both the status time and the operation
         // time, so both carry the same value.
-        DateTime serverTimeStamp = Db.ConnectionManager.GetServerTimeStamp(Connection, Transaction);
+        DateTime serverTimeStamp = Jalsanex.Db.ConnectionManager.GetServerTimeStamp(Connection, Transaction);
 
         // Az attribútumok frissítése.
         TradeCardUtil.UpdateTradeCardRow(ref openedTradeCardRow, resultTradeCardInfo, serverTimeStamp);
 
         // Állapot mentése.
         openedTradeCardRow.EKAEROperation = (int) EKAERTradeCardOperation.Value.Create;
-        // Inside this branch created is always true, so the Fault arm is never taken; the state is
-        // Finished or FinishedWithMessage depending on whether the service returned a message.
-        openedTradeCardRow.OperationState = created ? (string.IsNullOrEmpty(resultMessage) ? (int) OperationState.Value.Finished : (int) OperationState.Value.FinishedWithMessage) : (int) OperationState.Value.Fault;
+        // Inside this branch created is always true, so the Error arm is never taken; the state is
+        // Okay or Warning depending on whether the service returned a message.
+        openedTradeCardRow.OperationState = created ? (string.IsNullOrEmpty(resultMessage) ? (int) OperationState.Value.Okay : (int) OperationState.Value.Warning) : (int) OperationState.Value.Error;
         openedTradeCardRow.OperationTime = serverTimeStamp;
         openedTradeCardRow.OperationMessage = resultMessage;
 

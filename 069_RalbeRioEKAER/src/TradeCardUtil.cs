@@ -49,20 +49,19 @@ namespace RalbeRio.EKAER
     /// <returns>A konvertált szállítólevél tranzakció típus.</returns>
     public static EKAERTradeType.Value GetTradeType(VoucherTransactionType voucherTransactionType, int stockMoveSide)
     {
-      // Delivery keeps this default, so a customer delivery note always maps to
-      // TransferSaleToPurchase whatever the stock side.
-      EKAERTradeType.Value result = EKAERTradeType.Value.TransferSaleToPurchase;
+      // A domestic transaction keeps this default whatever the stock side.
+      EKAERTradeType.Value result = EKAERTradeType.Value.Domestic;
       switch (voucherTransactionType)
       {
-        case VoucherTransactionType.Delivery: // Vevői szállítólevél.
+        case VoucherTransactionType.Domestic: // Belföldi.
           break;
-        case VoucherTransactionType.Receipt: // Beszállítói szállítólevél.
-          // For a receipt, stock side 1 gives TransferSale; every other side value, including 0 or
-          // negative, gives TransferPurchase.
-          result = (stockMoveSide == 1) ? EKAERTradeType.Value.TransferSale : EKAERTradeType.Value.TransferPurchase;
+        case VoucherTransactionType.EU: // Közösségi.
+          // Stock side 1 (incoming) gives Import; every other side value, including 0 or
+          // negative, gives Export.
+          result = (stockMoveSide == 1) ? EKAERTradeType.Value.Import : EKAERTradeType.Value.Export;
           break;
         default:
-          // Only Delivery and Receipt are supported; any other transaction type throws.
+          // Only Domestic and EU are supported; any other transaction type throws.
           throw new ArgumentOutOfRangeException("voucherTransactionType");
       }
 
@@ -99,13 +98,13 @@ namespace RalbeRio.EKAER
       result.TradeCardDataSet.EnforceConstraints = false;
 
       // Alapértékeket állítok.
-      result.TradeCardDataSet.EKAERTradeCard.TypeIdColumn.DefaultValue = (int) EKAERTradeType.Value.TransferSaleToPurchase;
-      result.TradeCardDataSet.EKAERTradeCard.TradeTypeColumn.DefaultValue = (int) EKAERTradeType.Value.TransferSaleToPurchase;
-      result.TradeCardDataSet.EKAERTradeCard.TradeReasonColumn.DefaultValue = (int) EKAERTradeReason.Value.Sale;
-      result.TradeCardDataSet.EKAERTradeCard.OperationStateColumn.DefaultValue = (int) OperationState.Value.NotExist;
-      result.TradeCardDataSet.EKAERTradeCard.TradeCardStatusColumn.DefaultValue = (int) EKAERTradeCardStatus.Value.NewData;
+      result.TradeCardDataSet.EKAERTradeCard.TypeIdColumn.DefaultValue = (int) TradeCardType.Value.Draft;
+      result.TradeCardDataSet.EKAERTradeCard.TradeTypeColumn.DefaultValue = (int) EKAERTradeType.Value.Domestic;
+      result.TradeCardDataSet.EKAERTradeCard.TradeReasonColumn.DefaultValue = (int) EKAERTradeReason.Value.Sell;
+      result.TradeCardDataSet.EKAERTradeCard.OperationStateColumn.DefaultValue = (int) OperationState.Value.Initial;
+      result.TradeCardDataSet.EKAERTradeCard.TradeCardStatusColumn.DefaultValue = (int) EKAERTradeCardStatus.Value.None;
       result.TradeCardDataSet.EKAERTradeCard.ModByCarrierEnabledColumn.DefaultValue = false;
-      result.TradeCardDataSet.EKAERTradeCard.UnloadReporterColumn.DefaultValue = (int) EKAERUnloadReporter.Value.Bearer;
+      result.TradeCardDataSet.EKAERTradeCard.UnloadReporterColumn.DefaultValue = (int) EKAERUnloadReporter.Value.Seller;
 
       TradeCardDataSet.EKAERTradeCardRow tradeCardRow = result.TradeCardDataSet.EKAERTradeCard.NewEKAERTradeCardRow();
       // The new row gets the temporary id -1 until it is saved.
@@ -138,7 +137,7 @@ namespace RalbeRio.EKAER
     {
       bool isInactiveStatus = false;
       // Only the two closed statuses count as inactive; every other status keeps the links.
-      if ((tradeCardStatus == EKAERTradeCardStatus.Value.ClosedByTime) || (tradeCardStatus == EKAERTradeCardStatus.Value.ClosedByUser))
+      if ((tradeCardStatus == EKAERTradeCardStatus.Value.Inactive) || (tradeCardStatus == EKAERTradeCardStatus.Value.Finalized))
       {
         isInactiveStatus = true;
       }
@@ -534,11 +533,11 @@ WHERE
       // foreign partners use only the EU VAT number. Any of them may be null.
       string vatNumber = isDomesticAddress ? divisionInfoRow.IsVATNumberGroupNull() ? (divisionInfoRow.IsVATNumberNull() ? null : divisionInfoRow.VATNumber) : divisionInfoRow.VATNumberGroup : divisionInfoRow.IsVATNumberEUNull() ? null : divisionInfoRow.VATNumberEU;
 
-      // A TransferSale trade card fills the destination side; TransferPurchase and
-      // TransferSaleToPurchase fill the seller side. Any other trade type changes nothing.
+      // An Import trade card fills the destination side; Export and Domestic fill the seller
+      // side. Any other trade type changes nothing.
       switch (tradeCardRow.TradeType)
       {
-        case (int) EKAERTradeType.Value.TransferSale:
+        case (int) EKAERTradeType.Value.Import:
           tradeCardRow[tradeCardTable.DestinationDivisionIdColumn] = divisionInfoRow[divisionInfoTable.IdColumn];
           tradeCardRow[tradeCardTable.DestinationNameColumn] = divisionInfoRow[divisionInfoTable.VoucherNameColumn];
           // The number is cleaned according to whether the address is domestic, so domestic and EU
@@ -547,8 +546,8 @@ WHERE
           tradeCardRow[tradeCardTable.DestinationCountryIdColumn] = divisionCountryId;
           tradeCardRow[tradeCardTable.DestinationAddressColumn] = divisionInfoRow[divisionInfoTable.RealAddressColumn];
           break;
-        case (int) EKAERTradeType.Value.TransferPurchase:
-        case (int) EKAERTradeType.Value.TransferSaleToPurchase:
+        case (int) EKAERTradeType.Value.Export:
+        case (int) EKAERTradeType.Value.Domestic:
           tradeCardRow[tradeCardTable.SellerDivisionIdColumn] = divisionInfoRow[divisionInfoTable.IdColumn];
           tradeCardRow[tradeCardTable.SellerNameColumn] = divisionInfoRow[divisionInfoTable.VoucherNameColumn];
           tradeCardRow[tradeCardTable.SellerVATNumberColumn] = NumberCleaner.CleanValue(vatNumber, isDomesticAddress);

@@ -92,7 +92,7 @@ WHERE
             string xml = tradeCardRow.IsTradeCardXmlNull() ? null : tradeCardRow.TradeCardXml;
             var ekaerVersion = EKAERVersion.FromInt(tradeCardRow.IsTradeCardVersionNull() ? 0 : tradeCardRow.TradeCardVersion);
 
-            if (string.IsNullOrEmpty(xml) || ekaerVersion == EKAERVersion.Value.Unknown)
+            if (string.IsNullOrEmpty(xml) || ekaerVersion == EKAERVersion.Value.NotSet)
                 ThrowException("TradeCardXml is empty or TradeCardVersion is unknown.");
 
             var tradeCardObject = ekaerManager.BuildTradeCardObject(xml, ekaerVersion);

@@ -37,7 +37,12 @@ namespace RalbeRio.Data
             /// <summary>
             /// GoldTrade edition; the currency dialog hides its denomination list for it.
             /// </summary>
-            GoldTrade = 11
+            GoldTrade = 11,
+            /// <summary>
+            /// Camping guide edition; the bank dialog hides its banking software choice for it. The first
+            /// commit names the edition but not its number: it takes the next free one.
+            /// </summary>
+            ContoCampingfuehrer = 12
         }
 
         private static int mTimeout = 0;

@@ -89,7 +89,7 @@ namespace RalbeRio.Common.UI
 
 			switch (recResult)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// The deleted row is gone, so the remembered Id is reset to 0 instead of being
@@ -97,13 +97,13 @@ namespace RalbeRio.Common.UI
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Change:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.New:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// A newly inserted bank is focused using the Id the dialog handler reports.
@@ -143,7 +143,7 @@ namespace RalbeRio.Common.UI
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0) == RecResults.New);
+			while (InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -158,13 +158,13 @@ namespace RalbeRio.Common.UI
 		protected override void OnRecOpenMultiCommand()
 		{
 
-			RecResults result = RecResults.New;
+			RecResults result = RecResults.Success;
 			int firstIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int mainIndex = mainGridView.GetVisibleRowHandle(firstIndex);
 
-			// Opens each visible row from the focused one onward until the dialog returns Close or
+			// Opens each visible row from the focused one onward until the dialog returns Cancelled or
 			// the last visible row is passed, signalled by int.MinValue.
-			while (result != RecResults.Close && mainIndex != int.MinValue)
+			while (result != RecResults.Cancelled && mainIndex != int.MinValue)
 			{
 				// Rows without a BankRow, such as group rows, are skipped.
 				if ((mainGridView.GetDataRow(mainIndex) as BankBrowserDataSet.BankRow) != null)
@@ -193,7 +193,7 @@ namespace RalbeRio.Common.UI
 			}
 
 			string recInfo;
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 
 			if (!ContoUser.HasModifyRight("Common"))
 			{
@@ -252,14 +252,14 @@ namespace RalbeRio.Common.UI
 							#region "Check record timestamp"
 
 							// A missing database row means another user already deleted it;
-							// nothing is deleted here and the result reports Delete.
+							// nothing is deleted here and the result reports Deleted.
 							if (recTimestamp.IsNull) // Is record deleted?
 							{
-								recResult = RecResults.Delete;
+								recResult = RecResults.Deleted;
 							}
 							else if (recTimestamp.CompareTo(grdTimestamp) != 0) // Is record changed?
 							{
-								recResult = RecResults.Change;
+								recResult = RecResults.Changed;
 							}
 							else
 							{
@@ -276,9 +276,8 @@ namespace RalbeRio.Common.UI
 									ContoUser.Id, sqlCmd.Connection, sqlCmd.Transaction);
 								#endregion
 
-								// New is used here as the outcome of a successful delete, unlike
-								// in InvokeDetailDialog.
-								recResult = RecResults.New;
+								// Success reports the completed delete.
+								recResult = RecResults.Success;
 							}
 							#endregion
 
@@ -288,7 +287,7 @@ namespace RalbeRio.Common.UI
 					catch
 					{
 						transaction.Rollback();
-						recResult = RecResults.None;
+						recResult = RecResults.Initial;
 						throw;
 					}
 				}

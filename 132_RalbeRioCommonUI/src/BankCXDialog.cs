@@ -21,7 +21,7 @@ namespace RalbeRio.Common.UI
 			SetConnection();
             Id = id;
             
-            if (LicenseReader.ProductCode == LicenseReader.ProductId.Compatibility)
+            if (LicenseReader.ProductCode == LicenseReader.ProductId.ContoCampingfuehrer)
             {
                 softwareIdLayoutItem.Visibility = 
                     DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -77,7 +77,7 @@ namespace RalbeRio.Common.UI
 
                 // The change log is written before the rows are updated, using the still-pending
                 // row states, inside the same transaction.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(tempDataSet.Bank, TableType.Bank,
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(tempDataSet.Bank, (int)TableType.Bank,
                                               ContoUser.Id, conn, trans);
 
                 // Rows are sent in the order deleted, modified, added, each set filtered by row

@@ -1,6 +1,7 @@
 namespace RalbeRio.Common.UI
 {
     using System;
+    using Custom = Jalsanex.Custom;
 
     partial class BankDialogCX
     {

@@ -15,7 +15,7 @@ using DevExpress.XtraSplashScreen;
 
 namespace RalbeRio.Common.UI
 {
-	internal partial class BankDialogCX : Base.CXDialogBase
+	internal partial class BankDialogCX : Jalsanex.Base.CXDialogBase
 	{
 		public int Id { get; private set; }
 

@@ -25,7 +25,7 @@ namespace RalbeRio.Common.UI
 			if (!ContoUser.HasDetailRight("Common", out string rightsDeniedMessage))
 			{
 				CMessageBox.NoRights(owner, rightsDeniedMessage);
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
 
 			Id = 0;
@@ -43,7 +43,7 @@ namespace RalbeRio.Common.UI
 			if (!ContoUser.HasDetailRight("Common", out string rightsDeniedMessage))
 			{
 				CMessageBox.NoRights(owner, rightsDeniedMessage);
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
 
 			Id = id;
@@ -59,14 +59,14 @@ namespace RalbeRio.Common.UI
 			// A caller passing a null timestamp skips the change check; any other mismatch asks
 			// the caller to reload first.
 			if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
-				return RecResults.Refresh;
+				return RecResults.Changed;
 
 			return InvokeDialogPrivate(owner);
 		}
 
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
-			RecResults result = RecResults.NotSaved;
+			RecResults result = RecResults.Cancelled;
 
 			using BankDialogCX dialog = new BankDialogCX(Id);
 			DialogResult dialogResult = dialog.SafeShowDialog(owner);
@@ -75,11 +75,11 @@ namespace RalbeRio.Common.UI
 				// Id takes the saved record's Id, which for a new record is the one assigned on
 				// insert.
 				Id = dialog.Id;
-				result = RecResults.Saved;
+				result = RecResults.Success;
 			}
 			else if (dialogResult == DialogResult.Abort)
 			{
-				result = RecResults.Abort;
+				result = RecResults.Aborted;
 			}
 
 			return result;

@@ -173,7 +173,7 @@ namespace RalbeRio.Common.UI
 
         // The change log is written from the same copy and inside the same transaction, so history
         // and data commit or roll back together.
-        ChangeLog.StoreTableChangeLog(dsCopy.PostRegion, TableType.PostRegion, ContoUser.Id, Connection, Transaction);
+        ChangeLog.StoreTableChangeLog(dsCopy.PostRegion, (int)TableType.PostRegion, ContoUser.Id, Connection, Transaction);
         // Deletes go first, then updates, then inserts, so a new row can reuse a key freed by a
         // deleted or changed row.
         postRegionTableAdapter.Update(dsCopy.PostRegion.Select(null, null, System.Data.DataViewRowState.Deleted));

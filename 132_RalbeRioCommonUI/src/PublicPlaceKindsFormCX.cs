@@ -190,7 +190,7 @@ namespace RalbeRio.Common.UI
 
         // The change log is written inside the same transaction, so it is rolled back together
         // with the data.
-        ChangeLog.StoreTableChangeLog( tempDataSet.PublicPlaceKind, TableType.PublicPlaceKindCountry,
+        ChangeLog.StoreTableChangeLog( tempDataSet.PublicPlaceKind, (int)TableType.PublicPlaceKind,
           ContoUser.Id, connection, transaction );
         // Deletes go first, then updates, then inserts; this way a name freed by a delete or
         // rename can be reused in the same save without a key clash.
@@ -247,7 +247,7 @@ namespace RalbeRio.Common.UI
     /// </summary>
     protected override void OnFormChangeLog()
     {
-      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog( TableType.PublicPlaceKindCountry, this );
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog( TableType.PublicPlaceKind, this );
     } // OnFormChangeLog
     #endregion
     #region Event handlers

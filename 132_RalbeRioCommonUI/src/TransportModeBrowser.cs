@@ -144,7 +144,7 @@ namespace RalbeRio.Common.UI
 				CMessageBox.NoRights(this, null);
 				return RecResults.NoRights;
 			}
-			RecResults lRecRes = RecResults.None;
+			RecResults lRecRes = RecResults.Initial;
 			using(TransportModeDialog lDialog = new TransportModeDialog(AId))
 			{
 				if (AId > 0)
@@ -173,15 +173,15 @@ namespace RalbeRio.Common.UI
                         Refill();
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
-						lRecRes = RecResults.Modified;
+						lRecRes = RecResults.Changed;
 					}
 				}
-				if (lRecRes == RecResults.None)
+				if (lRecRes == RecResults.Initial)
 				{
 					DialogResult lDialogRes = lDialog.SafeShowDialog(this);
 					if (lDialogRes == DialogResult.OK)
 					{
-						lRecRes = RecResults.Saved;
+						lRecRes = RecResults.Success;
                         Browser.SuspendLayout();
                         Refill();
                         // For a new record the dialog's Id is the one just created, so the grid
@@ -196,7 +196,7 @@ namespace RalbeRio.Common.UI
 					}
 					else //DialogResult.Cancel
 					{
-						lRecRes = RecResults.Cancel;
+						lRecRes = RecResults.Cancelled;
 					}
 				}
 			}
@@ -226,7 +226,7 @@ namespace RalbeRio.Common.UI
 			{
 				return;
 			}
-			RecResults lRecRes = RecResults.None;
+			RecResults lRecRes = RecResults.Initial;
 			try
 			{
 				bool lConnOpenBefore = false;
@@ -282,7 +282,7 @@ namespace RalbeRio.Common.UI
 						}
 						else if (lDbTimestamp.CompareTo(lTimeStamp) != 0)
 						{
-							lRecRes = RecResults.Modified;
+							lRecRes = RecResults.Changed;
 						}
 						else
 						{
@@ -294,7 +294,7 @@ namespace RalbeRio.Common.UI
 							// The log entry is written on the same connection and transaction as
 							// the delete, so a failed log rolls the delete back too.
 							ChangeLog.StoreTableDeleteLog(lChangeLogInfo, 298, ContoUser.Id, lCommand.Connection, lCommand.Transaction);
-							lRecRes = RecResults.Saved;
+							lRecRes = RecResults.Success;
 						}
 						lTransaction.Commit();
 					}
@@ -304,7 +304,7 @@ namespace RalbeRio.Common.UI
 					lTransaction.Rollback();
 					// Resetting the result keeps ShowRecDeleteResult from reporting a deletion
 					// that was rolled back.
-					lRecRes = RecResults.None;  //the data wasn't saved to the db, so the changes are rolled back
+					lRecRes = RecResults.Initial;  //the data wasn't saved to the db, so the changes are rolled back
 					throw e1;
 				}
 				finally
@@ -344,10 +344,10 @@ namespace RalbeRio.Common.UI
 
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e) 
 		{
-			RecResults lRecRes = RecResults.Saved;
+			RecResults lRecRes = RecResults.Success;
 			// Keeps opening empty detail dialogs while each one is saved; Cancel or missing rights
 			// ends the series.
-			while (lRecRes == RecResults.Saved){
+			while (lRecRes == RecResults.Success){
 				lRecRes = InvokeDetailDialog(0);
 			}
 		}
@@ -374,7 +374,7 @@ namespace RalbeRio.Common.UI
 				return;
 			}
 			int lRow = Browser.CurrentRow.Index;
-			RecResults lRecRes = RecResults.Saved;
+			RecResults lRecRes = RecResults.Success;
 			// Walks from the current row to the last one, stopping early only on missing rights;
 			// Cancel moves on to the next row.
 			while (lRecRes != RecResults.NoRights && lRow < Browser.RowCount)

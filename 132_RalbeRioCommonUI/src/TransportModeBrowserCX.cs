@@ -118,7 +118,7 @@ namespace RalbeRio.Common.UI
             switch (result)
             {
                 // The record no longer exists, so focus is cleared instead of restored.
-                case RecResults.CanceledRec:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
@@ -127,14 +127,14 @@ namespace RalbeRio.Common.UI
 
                 // Refocuses mId, which holds the Id last read or set, so the user lands back on
                 // the record that was busy.
-                case RecResults.BusyRec:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Saved:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // Taking the handler's Id lets a newly inserted record receive focus after the
@@ -181,12 +181,12 @@ namespace RalbeRio.Common.UI
         protected override void OnRecInsertMultiCommand()
         {
             // Opens blank dialogs one after another until a dialog returns anything other than
-            // Saved.
+            // Success.
             RecResults result;
             do
             {
                 result = InvokeDetailDialog(0);
-            } while (result == RecResults.Saved);
+            } while (result == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -200,15 +200,15 @@ namespace RalbeRio.Common.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Saved;
+            RecResults result = RecResults.Success;
             // Starts at the focused row and walks forward in visible order, so filtering and
             // sorting decide the sequence.
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-            // Stops when a dialog returns Quit or after the last visible row; other results move
+            // Stops when a dialog returns Cancelled or after the last visible row; other results move
             // on to the next row.
-            while (result != RecResults.Quit && rowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 // Rows that are not data rows, such as group rows, are skipped without opening a
                 // dialog.
@@ -242,7 +242,7 @@ namespace RalbeRio.Common.UI
             // deleted.
             int avatarId = AvatarId;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 using (new LocalOpen(Connection))
@@ -276,7 +276,7 @@ namespace RalbeRio.Common.UI
                             }
 
                             // Stays Null if the row is not in the cached table; it then differs
-                            // from any non-null stamp and the result is BusyRec.
+                            // from any non-null stamp and the result is Changed.
                             SqlBinary rowVer = SqlBinary.Null;
                             if (transportModeBrowserDataSet.TransportMode.FindById(id) is TransportModeBrowserDataSet.TransportModeRow row)
                             {
@@ -293,12 +293,12 @@ namespace RalbeRio.Common.UI
                             // Se il timestamp e nullo => la riga e stata cancellata
                             if (stamp.IsNull)
                             {
-                                result = RecResults.CanceledRec;
+                                result = RecResults.Deleted;
                             }
                             // Se il timestamp e cambiato => la riga e stata modificata
                             else if (stamp.CompareTo(rowVer) != 0)
                             {
-                                result = RecResults.BusyRec;
+                                result = RecResults.Changed;
                             }
                             // Riga non modificata => la cancello
                             else
@@ -312,7 +312,7 @@ namespace RalbeRio.Common.UI
                                 // so it is committed or rolled back together with the delete.
                                 RalbeRio.Data.ChangeLog.StoreTableDeleteLog(info, 298, ContoUser.Id, cmd.Connection, cmd.Transaction);
 
-                                result = RecResults.Saved;
+                                result = RecResults.Success;
                             }
 
                             #endregion
@@ -325,7 +325,7 @@ namespace RalbeRio.Common.UI
                         // Any failure inside the transaction undoes all of its statements; the
                         // exception is then passed on to the outer handlers, which report it.
                         transaction.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Initial;
                         throw;
                     }
                 }

@@ -160,7 +160,7 @@ namespace RalbeRio.Common.UI {
         }
 
         protected override void OnFormChangeLog() {
-            Conto.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
         #endregion
         #region Event handlers
@@ -179,7 +179,7 @@ namespace RalbeRio.Common.UI {
         #endregion
         #region Private Methods
         private void ShowLanguagesForm(string id) {
-            Standard.UI.LanguagesFormHandler fh = new Conto.Standard.UI.LanguagesFormHandler {
+            Standard.UI.LanguagesFormHandler fh = new RalbeRio.Standard.UI.LanguagesFormHandler {
                 Id = id
             };
             // The language list is reloaded only when the form returns OK, so the lookup shows

@@ -52,24 +52,24 @@ namespace RalbeRio.Common.UI
 			// A null caller timestamp skips the concurrency check; otherwise any byte difference
 			// from the stored row version means another user saved first, so the dialog is not
 			// opened.
-			if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) return RecResults.Modified;
+			if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) return RecResults.Changed;
 			return InvokeDialogPrivate(owner);
 		}
 
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
-			RecResults recResult = RecResults.Cancel;
+			RecResults recResult = RecResults.Cancelled;
 			using (var transportModeDialog = new TransportModeDialogCX(Id))
 			{
 				// Abort from the dialog is reported as NoRights; any result other than OK or Abort
-				// is reported as Cancel.
+				// is reported as Cancelled.
 				var dialogResult = ((CXBaseForm)transportModeDialog).SafeShowDialog(owner);
 				if (dialogResult == DialogResult.OK)
 				{
 					// On OK, Id takes the dialog's Id, so a newly created record's Id reaches the
 					// caller.
 					Id = transportModeDialog.Id;
-					recResult = RecResults.Ok;
+					recResult = RecResults.Success;
 				}
 				else if (dialogResult == DialogResult.Abort)
 				{

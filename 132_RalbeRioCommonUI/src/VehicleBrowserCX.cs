@@ -201,7 +201,7 @@ namespace RalbeRio.Common.UI
 
       switch (result)
       {
-        case RecResults.Insert:
+        case RecResults.Deleted:
           browserGrid.SuspendLayout();
           Refill();
           // The cached key is cleared here, but the auto filter row is not reset on this path.
@@ -210,7 +210,7 @@ namespace RalbeRio.Common.UI
           browserGrid.ResumeLayout(false);
           break;
 
-        case RecResults.Update:
+        case RecResults.Changed:
           browserGrid.SuspendLayout();
           Refill();
           // mCountry still holds the value cached when the caller read Country before opening the
@@ -219,7 +219,7 @@ namespace RalbeRio.Common.UI
           browserGrid.ResumeLayout(false);
           break;
 
-        case RecResults.InsertRepeat:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           // The setters store the key the dialog just saved, so SetPrimaryKey filters to that new
@@ -273,7 +273,7 @@ namespace RalbeRio.Common.UI
     /// </summary>
     protected override void OnRecInsertMultiCommand()
     {
-      while (InvokeDetailDialog(null, null) == RecResults.InsertRepeat)
+      while (InvokeDetailDialog(null, null) == RecResults.Success)
       {
       }
     }
@@ -297,13 +297,13 @@ namespace RalbeRio.Common.UI
     /// </summary>
     protected override void OnRecOpenMultiCommand()
     {
-      // Starting from InsertRepeat guarantees the loop body runs at least once. The loop ends on
-      // Cancel or after the last visible row.
-      RecResults result = RecResults.InsertRepeat;
+      // Starting from Success guarantees the loop body runs at least once. The loop ends on
+      // Cancelled or after the last visible row.
+      RecResults result = RecResults.Success;
 
       int i = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int handle = mainGridView.GetVisibleRowHandle(i);
-      while ((result != RecResults.Cancel) && (handle != GridControl.InvalidRowHandle))
+      while ((result != RecResults.Cancelled) && (handle != GridControl.InvalidRowHandle))
       {
         if (mainGridView.GetDataRow(handle) is VehicleBrowserDataSet.VehicleRow vehicleRow)
         {
@@ -350,7 +350,7 @@ namespace RalbeRio.Common.UI
       if (!ConfirmRecDelete(recInfo)) return;
 
       //main deletion code
-      RecResults deleteResult = RecResults.None;
+      RecResults deleteResult = RecResults.Initial;
       try
       {
         // This flag is true only when this method opened the connection, so a connection that was
@@ -409,16 +409,16 @@ namespace RalbeRio.Common.UI
               vehicleRow = null;
             }
 
-            // Null goes to Refresh. A different row version goes to Reopen, because someone
+            // Null goes to Deleted. A different row version goes to Changed, because someone
             // changed the record since the browser loaded it. The delete runs only when both
             // versions are equal.
             if (timestampOld.IsNull)        // Deleted already
             {
-              deleteResult = RecResults.Refresh;
+              deleteResult = RecResults.Deleted;
             }
             else if (timestampOld.CompareTo(timestamp) != 0)    // Changed
             {
-              deleteResult = RecResults.Reopen;
+              deleteResult = RecResults.Changed;
             }
             else        // Ok
             {
@@ -435,7 +435,7 @@ namespace RalbeRio.Common.UI
               // entry commit or roll back together.
               RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, 471, ContoUser.Id, command.Connection, command.Transaction);
 
-              deleteResult = RecResults.Delete;
+              deleteResult = RecResults.Success;
             }
           }
 
@@ -448,9 +448,9 @@ namespace RalbeRio.Common.UI
         {
           // rollback on error
           transaction.Rollback();
-          // This reset stops a Delete result from being reported after a rollback. The rethrow is
+          // This reset stops a Success result from being reported after a rollback. The rethrow is
           // then shown by one of the outer catch blocks.
-          deleteResult = RecResults.None;
+          deleteResult = RecResults.Initial;
 
           throw;
         }

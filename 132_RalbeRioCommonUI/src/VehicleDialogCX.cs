@@ -129,7 +129,7 @@ namespace RalbeRio.Common.UI
         {
             // Pending edits in the bound control are pushed into the row first; otherwise an edit
             // still in progress would not count as a change.
-            BindingSourceHelper.EndEditBinding(vehicleBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(vehicleBindingSource);
             bool hasChanges = vehicleDataSet.HasChanges();
             return hasChanges;
         }

@@ -27,7 +27,7 @@ namespace RalbeRio.Common.UI
             if (!ContoUser.HasDetailRight("Common", out var withdrawedMessage))
             {
                 CMessageBox.NoRights(owner, withdrawedMessage);
-                return RecResults.Denied;
+                return RecResults.Aborted;
             }
 
             Country = null;
@@ -46,7 +46,7 @@ namespace RalbeRio.Common.UI
             if (!ContoUser.HasDetailRight("Common", out var withdrawedMessage))
             {
                 CMessageBox.NoRights(owner, withdrawedMessage);
-                return RecResults.Denied;
+                return RecResults.Aborted;
             }
 
             Country = country;
@@ -62,15 +62,15 @@ namespace RalbeRio.Common.UI
             // A different timestamp means someone else changed the row, so the caller must reload
             // before editing; a Null timestamp from the caller skips this check.
             if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
-                return RecResults.Refreshed;
+                return RecResults.Changed;
 
             return InvokeDialogPrivate(owner);
         }
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            // Cancel and any other dialog result count as Unchanged; Abort maps to Denied.
-            RecResults result = RecResults.Unchanged;
+            // Cancel and any other dialog result count as Cancelled; Abort maps to Aborted.
+            RecResults result = RecResults.Cancelled;
             using (VehicleDialogCX dlg = new VehicleDialogCX(Country, PlateNumber))
             {
                 DialogResult dlgResult = dlg.SafeShowDialog(owner);
@@ -81,11 +81,11 @@ namespace RalbeRio.Common.UI
                         // Country and PlateNumber rather than the ones it passed in.
                         Country = dlg.Country;
                         PlateNumber = dlg.PlateNumber;
-                        result = RecResults.Changed;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Denied;
+                        result = RecResults.Aborted;
                         break;
                 }
             }

@@ -163,7 +163,7 @@ namespace RalbeRio.Common.UI
 
             switch ( result )
             {
-            case RecResults.Saved:
+            case RecResults.Deleted:
                 this.browserGrid.SuspendLayout();
                 this.Refill();
                 ZipCountry = null;
@@ -172,7 +172,7 @@ namespace RalbeRio.Common.UI
                 this.browserGrid.ResumeLayout( false );
                 break;
 
-            case RecResults.Updated:
+            case RecResults.Changed:
                 this.browserGrid.SuspendLayout();
                 this.Refill();
                 SetPrimaryKey();
@@ -181,7 +181,7 @@ namespace RalbeRio.Common.UI
 
             // After "save and add another" the key returned by the dialog is stored, so the next
             // call of SetPrimaryKey can prefill it.
-            case RecResults.SavedAnother:
+            case RecResults.Success:
                 this.browserGrid.SuspendLayout();
                 this.Refill();
                 ZipCountry = zipDialog.ZipCountry;
@@ -219,7 +219,7 @@ namespace RalbeRio.Common.UI
 
         protected override void OnRecInsertMultiCommand()
         {
-            while ( InvokeDetailDialog( this.CountryFilter, null, null ) == RecResults.SavedAnother );
+            while ( InvokeDetailDialog( this.CountryFilter, null, null ) == RecResults.Success );
         }
 
         protected override void OnRecOpenCommand()
@@ -232,14 +232,14 @@ namespace RalbeRio.Common.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResult = RecResults.SavedAnother;
+            RecResults recResult = RecResults.Success;
 
             {
                 int rowIndex = this.mainGridView.GetVisibleIndex( this.mainGridView.FocusedRowHandle );
                 int rowHandle = this.mainGridView.GetVisibleRowHandle( rowIndex );
-                // The loop ends when the dialog returns UpdateAll or when no visible row is left
+                // The loop ends when the dialog returns Aborted (cancelled) or when no visible row is left
                 // after the current one.
-                while ( recResult != RecResults.UpdateAll && rowHandle != GridControl.InvalidRowHandle ) {
+                while ( recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle ) {
                     ZipBrowserDataSet.ZipRow row = this.mainGridView.GetDataRow( rowHandle ) as ZipBrowserDataSet.ZipRow;
                     if ( row != null ) {
                         string zipCountry = row.CountryId;
@@ -276,7 +276,7 @@ namespace RalbeRio.Common.UI
             string recInfo = this.GetCurrentRecInfo();
             if ( !ConfirmRecDelete( recInfo ) ) return;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 bool localConnection = false;
@@ -325,16 +325,16 @@ namespace RalbeRio.Common.UI
                         }
 
                         // The timestamp read inside the transaction is compared with the one
-                        // cached in the grid row. A missing database row gives NotFound. Any
-                        // difference gives NotUpdated, and nothing is deleted. If the cached row
+                        // cached in the grid row. A missing database row gives Deleted. Any
+                        // difference gives Changed, and nothing is deleted. If the cached row
                         // is missing, newTimestamp stays Null, which never compares equal to a
                         // stored value, so that case is also refused.
                         if ( oldTimestamp.IsNull ) {
                             // 지우고자 하는 자료가 데이터베이스에 없는 경우
-                            result = RecResults.NotFound;
+                            result = RecResults.Deleted;
                         } else if ( oldTimestamp.CompareTo( newTimestamp ) != 0 ) {
                             // 읽기 전용모드로 데이터를 읽었는데 데이터가 변경된 경우
-                            result = RecResults.NotUpdated;
+                            result = RecResults.Changed;
                         } else {
                             tableCommand.Parameters.Clear();
                             tableCommand.CommandText = "DELETE FROM dbo.Zip WHERE (CountryId = @CountryId) AND (Code = @Code) AND (Name = @Name);";
@@ -348,10 +348,10 @@ namespace RalbeRio.Common.UI
                             ChangeLog.StoreTableDeleteLog( recInfo, (int)TableType.Zip, ContoUser.Id, tableCommand.Connection, tableCommand.Transaction );
 
                             // 지우고자 하는 자료의 삭제가 정상적으로 진행됨.
-                            result = RecResults.Deleted;
+                            result = RecResults.Success;
                         }
 
-                        // The commit runs on every path, including NotFound and NotUpdated, so the
+                        // The commit runs on every path, including Deleted and Changed, so the
                         // transaction that did the read is always ended here.
                         transaction.Commit();
                     }
@@ -362,7 +362,7 @@ namespace RalbeRio.Common.UI
                     // The result returns to None, and the exception is rethrown so the outer
                     // handlers can show it.
                     transaction.Rollback();
-                    result = RecResults.None;
+                    result = RecResults.Initial;
                     throw;
                 }
                 finally
@@ -392,7 +392,7 @@ namespace RalbeRio.Common.UI
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog( TableType.Zip, this );
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog( TableType.Zip, this );
         }
 
         private void countryCombo_EditValueChanged( object sender, EventArgs e )

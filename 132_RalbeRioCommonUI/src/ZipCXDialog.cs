@@ -150,7 +150,7 @@ namespace RalbeRio.Common.UI
                 // The change log is written from the copy before the adapter updates, while the
                 // row states still show what changed; after the updates the log runs on the same
                 // transaction, so a failed save rolls back both.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(_zipDataSetTmp.Zip, TableType.ZipCodeTable, ContoUser.Id, _connection, _transaction);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(_zipDataSetTmp.Zip, (int)TableType.Zip, ContoUser.Id, _connection, _transaction);
 
                 // Deleted rows go first, then modified, then added, so a code freed by a delete or
                 // a change can be reused by a new row in the same save without a key clash.
@@ -283,7 +283,7 @@ namespace RalbeRio.Common.UI
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ZipCodeTable, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Zip, this);
         }
 
         /// <summary>

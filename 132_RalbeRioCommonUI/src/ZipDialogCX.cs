@@ -123,7 +123,7 @@ class ZipDialogCX : CXDialogBase
         this.zipTableAdapter.Transaction = sqlTransaction;
         // The change log is written from the copy before the update, while row states still tell
         // which rows were added, changed or deleted.
-        ChangeLog.StoreTableChangeLog((DataTable) changes.Zip, TableType.Zip, ContoUser.Id, connection, sqlTransaction);
+        ChangeLog.StoreTableChangeLog((DataTable) changes.Zip, (int)TableType.Zip, ContoUser.Id, connection, sqlTransaction);
         // Rows go out in the order deleted, modified, added, so a key freed by a deletion or
         // change in this save can be reused by an insert in the same transaction.
         this.zipTableAdapter.Update(changes.Zip.Select((string) null, (string) null, DataViewRowState.Deleted));

@@ -35,7 +35,7 @@ namespace RalbeRio.Common.UI
       if (!ContoUser.HasDetailRight("Common", out verb))
       {
         CMessageBox.NoRights(owner, verb);
-        return RecResults.NoLocalRights;
+        return RecResults.NoRights;
       }
       this.TimeStamp = SqlBinary.Null;
       return this.InvokeDialogPrivate(owner);
@@ -54,7 +54,7 @@ namespace RalbeRio.Common.UI
       if (!ContoUser.HasDetailRight("Common", out verb))
       {
         CMessageBox.NoRights(owner, verb);
-        return RecResults.NoLocalRights;
+        return RecResults.NoRights;
       }
       this.ZipCode = zipCode;
       this.ZipName = zipName;
@@ -68,7 +68,7 @@ namespace RalbeRio.Common.UI
       // A caller timestamp that differs means the record was changed since the caller loaded it,
       // so it must refresh first. A null caller timestamp skips this check.
       if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
-        return RecResults.Refreshed;
+        return RecResults.Changed;
       return this.InvokeDialogPrivate(owner);
     }
 
@@ -89,10 +89,10 @@ namespace RalbeRio.Common.UI
           this.ZipCountry = zipDialog.ZipCountry;
           this.ZipCode = zipDialog.ZipCode;
           this.ZipName = zipDialog.ZipName;
-          recResults = RecResults.Stored;
+          recResults = RecResults.Success;
         }
         else if (dialogResult == DialogResult.Abort)
-          recResults = RecResults.NoLocalRights;
+          recResults = RecResults.NoRights;
       }
       return recResults;
     }

@@ -166,7 +166,7 @@ namespace RalbeRio.Common {
       // 
       this.countryCombo.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
       this.countryCombo.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-      this.countryCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.ZipBindingSource, "Country", true));
+      this.countryCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.ZipBindingSource, "CountryId", true));
       this.countryCombo.DataSource = this.CountryBindingSource;
       this.countryCombo.DisplayMember = "Name";
       this.countryCombo.FormattingEnabled = true;
@@ -204,7 +204,7 @@ namespace RalbeRio.Common {
       // 
       this.regionCombo.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
       this.regionCombo.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-      this.regionCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.ZipBindingSource, "Region", true));
+      this.regionCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.ZipBindingSource, "PostRegionId", true));
       this.regionCombo.DataSource = this.PostRegionBindingSource;
       this.regionCombo.DisplayMember = "Name";
       this.regionCombo.FormattingEnabled = true;

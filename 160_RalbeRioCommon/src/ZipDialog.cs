@@ -8,6 +8,8 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Standard;
 using RalbeRio.Login;
+using RalbeRio.Standard.UI;
+using RalbeRio.Common.UI;
 
 namespace RalbeRio.Common {
   
@@ -79,7 +81,7 @@ namespace RalbeRio.Common {
       this.ZipCode = String.Empty;
       this.ZipName = String.Empty;
       if (this.zipDataSet.Zip.Count > 0) {
-        this.ZipCountry = (string)this.zipDataSet.Zip.Rows[0][this.zipDataSet.Zip.CountryColumn];
+        this.ZipCountry = (string)this.zipDataSet.Zip.Rows[0][this.zipDataSet.Zip.CountryIdColumn];
         this.ZipCode = (string)this.zipDataSet.Zip.Rows[0][this.zipDataSet.Zip.CodeColumn];
         this.ZipName = (string)this.zipDataSet.Zip.Rows[0][this.zipDataSet.Zip.NameColumn];
       }
@@ -123,7 +125,7 @@ namespace RalbeRio.Common {
 
     protected override bool HasChanges() {
       // Ends any edit still pending in a bound control so it counts as a change.
-      Developer.EndEditBinding(ZipBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ZipBindingSource);
       return zipDataSet.HasChanges();
     }
 
@@ -141,7 +143,7 @@ namespace RalbeRio.Common {
     }
 
     private void ShowCountriesForm(string id) {
-      CountriesFormHandler formHandler = new CountriesFormHandler();
+      CountryBrowserHandler formHandler = new CountryBrowserHandler();
       formHandler.Id = id;
       if (formHandler.ShowDialog(this) == DialogResult.OK) {
         try {
@@ -188,7 +190,7 @@ namespace RalbeRio.Common {
     }
 
     private void formManager_FormChangeLog(object sender, EventArgs e) {
-      ChangeLog.ShowTableChangeLog(TableType.Zip, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Zip, this);
     }
     #endregion
   }

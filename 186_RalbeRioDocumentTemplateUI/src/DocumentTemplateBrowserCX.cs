@@ -8,7 +8,6 @@ using System.IO;
 using System.Xml.Serialization;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraSplashScreen;
 
 using Jalsanex.Base;
@@ -158,7 +157,7 @@ namespace RalbeRio.DocumentTemplate.UI
 
 			switch (result)
 			{
-				case RecResults.Insert:
+				case RecResults.Success when id < 1:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After an insert the focus key is reset to 0 rather than restored to a
@@ -167,14 +166,14 @@ namespace RalbeRio.DocumentTemplate.UI
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Update:
+				case RecResults.Success when mDetailDialog.Id == id:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.OpenMulti:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// The dialog reports which record it ended on, and the grid refocuses that
@@ -224,14 +223,14 @@ namespace RalbeRio.DocumentTemplate.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Update;
+			RecResults result = RecResults.Success;
 
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
 			// The loop stops when a dialog is cancelled or when GetVisibleRowHandle returns
 			// int.MinValue past the last visible row.
-			while (result != RecResults.Cancel && rowHandle != int.MinValue)
+			while (result != RecResults.Cancelled && rowHandle != int.MinValue)
 			{
 				if (mainGridView.GetDataRow(rowHandle) is DocumentTemplateBrowserDataSet.DocumentTemplateRow row)
 				{
@@ -266,7 +265,7 @@ namespace RalbeRio.DocumentTemplate.UI
 
 				// Inserting repeats only while the dialog returns OpenMulti; any other result ends
 				// the loop.
-				if (result != RecResults.OpenMulti)
+				if (result != RecResults.Success)
 					break;
 			}
 		}
@@ -301,7 +300,7 @@ namespace RalbeRio.DocumentTemplate.UI
 
 			int avatarId = AvatarId;
 
-			RecResults result = RecResults.Fail;
+			RecResults result = RecResults.Aborted;
 
 			try
 			{
@@ -346,7 +345,7 @@ namespace RalbeRio.DocumentTemplate.UI
 					// database, so nothing is deleted and the result is Missing.
 					if (currentTimeStamp.IsNull)
 					{
-						result = RecResults.Missing;
+						result = RecResults.Deleted;
 					}
 					else if (currentTimeStamp.CompareTo(recordTimeStamp) != 0)
 					{
@@ -363,9 +362,9 @@ namespace RalbeRio.DocumentTemplate.UI
 
 						// The change log entry is written on the same connection and transaction,
 						// so it commits or rolls back together with the delete.
-						RalbeRio.Data.ChangeLog.StoreTableDeleteLog(infoString, (int)ChangeLogEntityType.DocumentTemplate, ContoUser.Id, cmd.Connection, cmd.Transaction);
+						RalbeRio.Data.ChangeLog.StoreTableDeleteLog(infoString, (int)TableType.DocumentTemplate, ContoUser.Id, cmd.Connection, cmd.Transaction);
 
-						result = RecResults.Delete;
+						result = RecResults.Success;
 					}
 
 					// Commit also runs for Missing and Changed, which made no changes.
@@ -376,7 +375,7 @@ namespace RalbeRio.DocumentTemplate.UI
 					// Any failure inside the transaction rolls back and is rethrown so the outer
 					// handlers show the message; the grid is still refilled below.
 					transaction.Rollback();
-					result = RecResults.Fail;
+					result = RecResults.Aborted;
 
 					throw;
 				}

@@ -72,11 +72,11 @@ namespace RalbeRio.DocumentTemplate.UI
                     if (result == DialogResult.OK)
                     {
                         Id = fDialog.Id;
-                        return RecResults.ReadyOk;
+                        return RecResults.Success;
                     }
                     // Abort from the editor is reported as missing rights, any other result as
                     // Cancel.
-                    return result == DialogResult.Abort ? RecResults.NoRights : RecResults.Cancel;
+                    return result == DialogResult.Abort ? RecResults.NoRights : RecResults.Cancelled;
                 }
             }
 
@@ -86,7 +86,7 @@ namespace RalbeRio.DocumentTemplate.UI
             // result is always Cancel.
             Id = f.Id;
 
-            return RecResults.Cancel;
+            return RecResults.Cancelled;
         }
 
         private void GetDataById()

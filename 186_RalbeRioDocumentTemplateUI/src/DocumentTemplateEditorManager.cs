@@ -767,7 +767,7 @@ namespace RalbeRio.DocumentTemplate.UI
 
         private void BrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeDocumentTableInputDialog(null) == RecResults.Next);
+            while (InvokeDocumentTableInputDialog(null) == RecResults.Success);
         }
 
         private void BrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -783,12 +783,12 @@ namespace RalbeRio.DocumentTemplate.UI
             // Walks the visible rows from the focused one, focusing each table before editing it.
             // Abort (Prev) stops the walk, Cancel only skips to the next row, and the walk also
             // ends when it runs past the last visible row.
-            RecResults modalResult = RecResults.Next;
+            RecResults modalResult = RecResults.Success;
 
             int i = mTableBrowser.GridView.GetVisibleIndex(mTableBrowser.GridView.FocusedRowHandle);
             int rowHandle = mTableBrowser.GridView.GetVisibleRowHandle(i);
 
-            while (modalResult != RecResults.Prev && rowHandle != GridControl.InvalidRowHandle)
+            while (modalResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
             {
                 if (mTableBrowser.GridView.GetRow(rowHandle) is DocumentTable documentTable)
                 {
@@ -823,7 +823,7 @@ namespace RalbeRio.DocumentTemplate.UI
 
         private RecResults InvokeDocumentTableInputDialog(DocumentTable documentTable)
         {
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
 
             // Edits work on a clone, so cancelling leaves the original untouched. New tables get a
             // default name from the current count plus one, for example "Táblázat 3" when two
@@ -840,18 +840,18 @@ namespace RalbeRio.DocumentTemplate.UI
                 switch (dialogResult)
                 {
                     case DialogResult.OK:
-                        recResult = RecResults.Next;
+                        recResult = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        recResult = RecResults.Prev;
+                        recResult = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        recResult = RecResults.Cancel;
+                        recResult = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (recResult == RecResults.Next)
+            if (recResult == RecResults.Success)
             {
                 if (mDocumentTemplate.Tables != null)
                 {
@@ -874,7 +874,7 @@ namespace RalbeRio.DocumentTemplate.UI
 
                         documentMergerDataSetMetaDataRow.DataSourceGuid = workDocumentTable.Guid;
                         documentMergerDataSetMetaDataRow.DataSourceId = 0;
-                        documentMergerDataSetMetaDataRow.DataSourceName = MetaDataGroupType.Instance.Name(MetaDataGroupType.Value.Virtual);
+                        documentMergerDataSetMetaDataRow.DataSourceName = MetaDataGroupType.Instance.Name(MetaDataGroupType.Value.Table);
                         documentMergerDataSetMetaDataRow.DataSourceIndex = -1;
                         documentMergerDataSetMetaDataRow.Name = workDocumentTable.Name;
                         mDocumentMerger.MetaDataTable.AddMetaDataRow(documentMergerDataSetMetaDataRow);
@@ -894,7 +894,7 @@ namespace RalbeRio.DocumentTemplate.UI
                 }
             }
 
-            if (recResult == RecResults.Next)
+            if (recResult == RecResults.Success)
             {
                 // Only a confirmed edit triggers a re-merge of the document view.
                 Refresh();

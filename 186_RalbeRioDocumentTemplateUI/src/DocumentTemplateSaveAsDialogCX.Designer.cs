@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.DocumentTemplate.UI {
 	partial class DocumentTemplateSaveAsDialogCX {
 		/// <summary> 

@@ -124,9 +124,9 @@ namespace RalbeRio.DocumentTemplate.UI {
 						languageId = this.attachLanguageLookUpEdit.EditValue as string;
 					}
 
-					RalbeRio.DocumentTemplate.DocumentTemplateDataSetTableAdapters.DocumentTemplateTableAdapter documentTemplateAdapter = new DocumentTemplate.DocumentTemplateDataSetTableAdapters.DocumentTemplateTableAdapter();
+					RalbeRio.DocumentTemplate.DocumentTemplateDataSetTableAdapters.DocumentTemplateTableAdapter documentTemplateAdapter = new RalbeRio.DocumentTemplate.DocumentTemplateDataSetTableAdapters.DocumentTemplateTableAdapter();
 					Jalsanex.Db.ConnectionManager.SetTableAdapterConnection(documentTemplateAdapter, connection, transaction, 30);
-					RalbeRio.DocumentTemplate.DocumentTemplateDataSetTableAdapters.DocumentTemplateLocalizationTableAdapter documentTemplateLocalizationAdapter = new DocumentTemplate.DocumentTemplateDataSetTableAdapters.DocumentTemplateLocalizationTableAdapter();
+					RalbeRio.DocumentTemplate.DocumentTemplateDataSetTableAdapters.DocumentTemplateLocalizationTableAdapter documentTemplateLocalizationAdapter = new RalbeRio.DocumentTemplate.DocumentTemplateDataSetTableAdapters.DocumentTemplateLocalizationTableAdapter();
 					Jalsanex.Db.ConnectionManager.SetTableAdapterConnection(documentTemplateLocalizationAdapter, connection, transaction, 30);
 
 					DocumentTemplateDataSet ds = new DocumentTemplateDataSet();
@@ -153,7 +153,7 @@ namespace RalbeRio.DocumentTemplate.UI {
 
 					// The change log is built before Update, because after Update the rows are
 					// accepted and no longer carry their pending changes.
-					string changeLog = ChangeLog.MakeRecordChangeLog(ds.DocumentTemplate);
+					string changeLog = RalbeRio.Data.ChangeLog.MakeRecordChangeLog(ds.DocumentTemplate);
 
 					documentTemplateAdapter.Update(ds.DocumentTemplate);
 
@@ -180,13 +180,13 @@ namespace RalbeRio.DocumentTemplate.UI {
 						docTemplLocRow.Content = this.Content;
 					}
 
-					changeLog += ChangeLog.MakeRecordChangeLog(ds.DocumentTemplateLocalization);
+					changeLog += RalbeRio.Data.ChangeLog.MakeRecordChangeLog(ds.DocumentTemplateLocalization);
 
 					documentTemplateLocalizationAdapter.Update(ds.DocumentTemplateLocalization);
 
 					// The template's AvatarId and the current user are stored with the combined
 					// log of both tables.
-					ChangeLog.StoreRecordChangeLog(changeLog, avatarId, ContoUser.Id, connection, transaction);
+					RalbeRio.Data.ChangeLog.StoreRecordChangeLog(changeLog, avatarId, ContoUser.Id, connection, transaction);
 
 					transaction.Commit();
 				} catch {

@@ -162,7 +162,7 @@ namespace Jalsanex.Db
 				foreach (FieldInfo field in type.GetFields(fields))
 				{
 					object value = field.GetValue(owner);
-					if (value is Component && value.GetType().GetProperty("Connection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null)
+					if (value is Component && value.GetType().GetProperty("Connection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.CanWrite == true)
 					{
 						SetTableAdapterConnection(value, connection, transaction, commandTimeout);
 					}

@@ -31,9 +31,17 @@ namespace RalbeRio.ReportX
         {
         }
 
+        /// <summary>Show the wait overlay while the report is rebuilt; off for dialogs that show their own.</summary>
+        public bool WaitOverlayOnRefresh { get; set; } = true;
+
         /// <summary>Builds the report again (after the filters changed).</summary>
         public void RefreshReport()
         {
+            if (!WaitOverlayOnRefresh)
+            {
+                PrepareReport();
+                return;
+            }
             using (new WaitOverlay(this))
             {
                 PrepareReport();

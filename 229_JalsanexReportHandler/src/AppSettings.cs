@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Xml;
-using System.Ext;
 using System.Windows.Forms;
 using System.IO;
 

@@ -792,9 +792,7 @@ namespace Jalsanex.ReportHandler
             // reportToolStrip
             // 
             this.reportToolStrip.BackColor = System.Drawing.Color.FromArgb(249, 247, 242);
-            this.reportToolStrip.DataControlPanel = null;
             this.reportToolStrip.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.reportToolStrip.ExtendedItems = 0;
             this.reportToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.reportToolStrip.InputBrowser = this.reportInputBrowser;
             this.reportToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -805,15 +803,10 @@ namespace Jalsanex.ReportHandler
             this.sourcePathTextBox});
             this.reportToolStrip.Location = new System.Drawing.Point(0, 299);
             this.reportToolStrip.Name = "reportToolStrip";
-            this.reportToolStrip.ReportViewer = null;
-            this.reportToolStrip.ReportViewerCaption = "";
-            this.reportToolStrip.ReportViewerMenu = null;
             this.reportToolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.reportToolStrip.Size = new System.Drawing.Size(1018, 25);
             this.reportToolStrip.TabIndex = 1;
             this.reportToolStrip.Text = "inputBrowserToolStrip1";
-            this.reportToolStrip.TopPanel = null;
-            this.reportToolStrip.ViewerLocked = false;
             // 
             // toolStripSeparator1
             // 
@@ -1040,24 +1033,17 @@ namespace Jalsanex.ReportHandler
             // versionToolStrip
             // 
             this.versionToolStrip.BackColor = System.Drawing.Color.FromArgb(249, 247, 242);
-            this.versionToolStrip.DataControlPanel = null;
             this.versionToolStrip.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.versionToolStrip.ExtendedItems = 0;
             this.versionToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.versionToolStrip.InputBrowser = this.versionInputBrowser;
             this.versionToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.uploadUserButton});
             this.versionToolStrip.Location = new System.Drawing.Point(0, 160);
             this.versionToolStrip.Name = "versionToolStrip";
-            this.versionToolStrip.ReportViewer = null;
-            this.versionToolStrip.ReportViewerCaption = "";
-            this.versionToolStrip.ReportViewerMenu = null;
             this.versionToolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.versionToolStrip.Size = new System.Drawing.Size(1018, 25);
             this.versionToolStrip.TabIndex = 1;
             this.versionToolStrip.Text = "cInputBrowserToolStrip1";
-            this.versionToolStrip.TopPanel = null;
-            this.versionToolStrip.ViewerLocked = false;
             // 
             // uploadUserButton
             // 
@@ -1391,7 +1377,7 @@ namespace Jalsanex.ReportHandler
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Report;
+            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Medium;
             this.ClientSize = new System.Drawing.Size(1018, 612);
             this.Controls.Add(this.statusStrip1);
             this.MinimumSize = new System.Drawing.Size(173, 73);

@@ -108,7 +108,7 @@ namespace Jalsanex.ReportHandler
 
 		protected override bool HasChanges()
 		{
-			Developer.EndEditBinding(this.reportBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.reportBindingSource);
 			return this.reportDataSet.HasChanges();
 		}
 

@@ -157,6 +157,7 @@ namespace Jalsanex.ReportHandler
             this.Grid.Name = "Grid";
             this.Grid.Size = new Size(442, 344);
             this.Grid.TabIndex = 3;
+            this.Grid.DefaultValuesNeeded += new DataGridViewRowEventHandler(this.Grid_DefaultValuesNeeded);
             // 
             // ToolStrip
             // 

@@ -464,7 +464,7 @@ namespace Jalsanex.ReportHandler
                     lWaitBox.Line = "Lokalizálható elemek kigyűjtése ...";
                     lWaitBox.Start("Riport feltérképezés", false);
 
-                    RalbeRio.Report.ReportMapper lReportMapper = new Conto.Report.ReportMapper();
+                    RalbeRio.Report.ReportMapper lReportMapper = new RalbeRio.Report.ReportMapper();
                     lLanguageXml = lReportMapper.MapLocalisables(this.versionRow.ReportFile);
                     this.isBilingualCheckBox.Checked = lReportMapper.IsBilingual;
                     lReportMapper = null;
@@ -558,7 +558,7 @@ namespace Jalsanex.ReportHandler
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(this.reportVersionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.reportVersionBindingSource);
             return this.reportDataSet.HasChanges();
         }
 

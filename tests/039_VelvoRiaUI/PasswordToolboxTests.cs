@@ -20,7 +20,8 @@ namespace Tests.VelvoRiaUI
 
 		public PasswordToolboxTests()
 		{
-			mForm = new PasswordToolboxFormCX();
+			// Off screen, so that no pointer motion reaches the window after it is disposed.
+			mForm = new PasswordToolboxFormCX { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(-3000, -3000) };
 			mForm.Show();
 			Application.DoEvents();
 		}
@@ -28,6 +29,7 @@ namespace Tests.VelvoRiaUI
 		public void Dispose()
 		{
 			mForm.Close();
+			Application.DoEvents();
 			mForm.Dispose();
 		}
 

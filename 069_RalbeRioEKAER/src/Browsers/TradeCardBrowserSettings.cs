@@ -26,7 +26,7 @@ namespace RalbeRio.EKAER.Browsers {
         /// </summary>
         public TradeCardBrowserSettings ShallowCopy() => (TradeCardBrowserSettings)MemberwiseClone();
 
-        [DefaultValue(EKAERTradeCardStatus.All)]
+        [DefaultValue(EKAERTradeCardStatus.Value.All)]
         public EKAERTradeCardStatus.Value TradeCardStatusFilter {get; set; }
 
         public bool ShouldSerializeFromLoadDate() => FromVoucherDate != null;
@@ -35,7 +35,7 @@ namespace RalbeRio.EKAER.Browsers {
         public bool ShouldSerializeToLoadDate() => ToVoucherDate != null;
         public void ResetToLoadDate() => ToVoucherDate = null;
 
-        [DefaultValue(EKAERTradeType.All)]
+        [DefaultValue(EKAERTradeType.Value.All)]
         public EKAERTradeType.Value TradeTypeFilter {get; set; }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace RalbeRio.EKAER.Browsers {
         [DefaultValue(null)]
         public string VoucherNumFilter {get; set;}
 
-        [DefaultValue(EKAERPartnerType.All)]
+        [DefaultValue(EKAERPartnerType.Value.All)]
         public EKAERPartnerType.Value PartnerType { get; set; }
 
         public bool ShouldSerializePartnerFilterType() => PartnerFilterType != ClientProfile.DefaultFilterType;

@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using RalbeRio.ReportX.Reports;
-using Cobra.Data;
+using RalbeRio.Data;
 using DevExpress.XtraReports.UI;
 
 namespace RalbeRio.EKAER.Reports

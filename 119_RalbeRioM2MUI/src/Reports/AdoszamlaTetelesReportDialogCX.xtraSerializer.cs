@@ -57,10 +57,10 @@ namespace RalbeRio.M2M.UI.Reports
             {
                 switch (TetelesAdoszamlaResult.Result)
                 {
-                    case OperationResult.Value.Abort:
+                    case OperationResult.Value.Error:
                         CMessageBox.Warning(this, TetelesAdoszamlaResult.Message);
                         break;
-                    case OperationResult.Value.Timeout:
+                    case OperationResult.Value.Aborted:
                         CMessageBox.Info(this, OperationResult.Instance.Name(TetelesAdoszamlaResult.Result));
                         break;
                     case OperationResult.Value.Failed:
@@ -97,24 +97,24 @@ namespace RalbeRio.M2M.UI.Reports
                 {
                     if (waitOverlay != null) waitOverlay.Text = progressReport;
                 });
-                TetelesAdoszamlaResult = await new M2MManager(Connection).GetTetelesAdoszamlaAsync(abortToken: waitOverlay?.AbortToken ?? CancellationToken.None, progress: progress);
+                TetelesAdoszamlaResult = await new M2MManager(Connection).GetTetelesAdoszamlaAsync(null, waitOverlay?.AbortToken ?? CancellationToken.None, progress);
                 if (waitOverlay != null) waitOverlay.Text = WaitBox.WaitCapRefresh;
             }
             catch (TaskCanceledException)
             {
-                // Cancellation from the abort token is reported as Timeout with the aborted
+                // Cancellation from the abort token is reported as Aborted with the aborted
                 // message. An existing result object is reused rather than replaced.
                 TetelesAdoszamlaResult = TetelesAdoszamlaResult ?? new OperationResultGetTetelesAdoszamla();
-                TetelesAdoszamlaResult.Result = OperationResult.Value.Timeout;
+                TetelesAdoszamlaResult.Result = OperationResult.Value.Aborted;
                 TetelesAdoszamlaResult.Message = WaitBox.WaitMsgAborted;
             }
             catch (Exception ex)
             {
-                // Any other exception becomes Abort with the error details, which PrepareReport
+                // Any other exception becomes Error with the error details, which PrepareReport
                 // shows as a warning.
                 TetelesAdoszamlaResult = new OperationResultGetTetelesAdoszamla
                 {
-                    Result = OperationResult.Value.Abort,
+                    Result = OperationResult.Value.Error,
                     Message = ErrorLog.CreateDetails(ex)
                 };
             }

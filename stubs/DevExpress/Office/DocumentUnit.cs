@@ -6,6 +6,9 @@ namespace DevExpress.Office
 	{
 		/// <summary>1/300 inch.</summary>
 		Document = 0,
+		Inch = 1,
 		Millimeter = 2,
+		Centimeter = 3,
+		Point = 4,
 	}
 }

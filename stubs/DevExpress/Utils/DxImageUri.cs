@@ -7,9 +7,13 @@ namespace DevExpress.Utils
 	/// Names an image of the DevExpress image gallery ("Apply;Size16x16"). The stand-in has no
 	/// gallery, so the name is kept and no image is found for it.
 	/// </summary>
-	public class DxImageUri
+	public class DxImageUri : System.ComponentModel.ISupportInitialize
 	{
 		public DxImageUri() { }
+
+		// The designer brackets a form's setup with these; nothing is deferred here.
+		public void BeginInit() { }
+		public void EndInit() { }
 		public DxImageUri(string uri) { Uri = uri; }
 
 		public string Uri { get; set; }

@@ -262,6 +262,7 @@ namespace DevExpress.XtraGrid
 		public void ExportToCsv(string fileName, DevExpress.XtraPrinting.CsvExportOptionsEx options) { MainView.ExportToCsv(fileName, options); }
 		public void ExportToCsv(System.IO.Stream stream, DevExpress.XtraPrinting.CsvExportOptionsEx options) { MainView.ExportToCsv(stream, options); }
 		public void ExportToXlsx(string fileName, DevExpress.XtraPrinting.XlsxExportOptionsEx options) { MainView.ExportToXlsx(fileName, options); }
+		public void ExportToXlsx(string fileName) { ExportToXlsx(fileName, new DevExpress.XtraPrinting.XlsxExportOptionsEx()); }
 		public void ExportToXml(string fileName) { MainView.ExportToXml(fileName); }
 	}
 }

@@ -49,6 +49,12 @@ namespace DevExpress.XtraLayout
 		[Browsable(false)]
 		public LayoutControlGroup Parent { get; internal set; }
 
+		/// <summary>The caption as shown.</summary>
+		public string GetDisplayText()
+		{
+			return Text;
+		}
+
 		public virtual string Text
 		{
 			get { return text; }

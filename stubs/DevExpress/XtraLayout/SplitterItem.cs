@@ -8,5 +8,8 @@ namespace DevExpress.XtraLayout
 		{
 			TextVisible = false;
 		}
+
+		/// <summary>Which neighbouring items a drag of the splitter resizes.</summary>
+		public SplitterItemResizeMode ResizeMode { get; set; }
 	}
 }

@@ -14,5 +14,8 @@ namespace DevExpress.XtraRichEdit
 		byte[] SaveDocument(DocumentFormat documentFormat);
 
 		bool CreateNewDocument();
+
+		/// <summary>Raised for each DOCVARIABLE field when the document's fields are updated.</summary>
+		event CalculateDocumentVariableEventHandler CalculateDocumentVariable;
 	}
 }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraRichEdit
 	/// the edited text as HTML paragraphs.
 	/// </summary>
 	[DefaultBindingProperty("HtmlText")]
-	public class RichEditControl : Control
+	public partial class RichEditControl : Control
 	{
 		private readonly RichTextBox box;
 		private string htmlText = string.Empty;

@@ -15,7 +15,10 @@ namespace DevExpress.XtraRichEdit
 		public RichEditDocumentServer()
 		{
 			Document = new Document(DocumentModel.CreateEmpty());
+			Document.CalculateVariable = e => CalculateDocumentVariable?.Invoke(this, e);
 		}
+
+		public event CalculateDocumentVariableEventHandler CalculateDocumentVariable;
 
 		public Document Document { get; private set; }
 

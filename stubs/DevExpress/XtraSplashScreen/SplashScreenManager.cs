@@ -47,5 +47,44 @@ namespace DevExpress.XtraSplashScreen
 		{
 			handle?.Close();
 		}
+
+		private readonly Form parentForm;
+		private readonly System.Type waitFormType;
+		private Form waitForm;
+
+		/// <summary>A manager that shows a wait form of the given type over the parent form.</summary>
+		public SplashScreenManager(Form parentForm, System.Type splashFormType, bool useFadeIn, bool useFadeOut)
+		{
+			this.parentForm = parentForm;
+			waitFormType = splashFormType;
+		}
+
+		/// <summary>How long (ms) the wait form stays after CloseWaitForm; kept, the stand-in closes at once.</summary>
+		public int ClosingDelay { get; set; }
+
+		public bool IsSplashFormVisible { get { return waitForm != null && !waitForm.IsDisposed && waitForm.Visible; } }
+
+		/// <summary>Creates the wait form and shows it, centred on the screen, without blocking.</summary>
+		public void ShowWaitForm()
+		{
+			if (IsSplashFormVisible || waitFormType == null)
+				return;
+			waitForm = (Form)System.Activator.CreateInstance(waitFormType);
+			waitForm.StartPosition = FormStartPosition.CenterScreen;
+			waitForm.ShowInTaskbar = false;
+			waitForm.TopMost = true;
+			waitForm.Show();
+			waitForm.Update();
+		}
+
+		public void CloseWaitForm()
+		{
+			if (waitForm != null)
+			{
+				waitForm.Close();
+				waitForm.Dispose();
+				waitForm = null;
+			}
+		}
 	}
 }

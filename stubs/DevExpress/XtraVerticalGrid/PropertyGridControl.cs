@@ -8,6 +8,8 @@ namespace DevExpress.XtraVerticalGrid
 	{
 		public PropertyGridOptionsView OptionsView { get; } = new PropertyGridOptionsView();
 		public object MenuManager { get; set; }
+		/// <summary>Rows are made from the selected object's properties (the PropertyGrid always does so).</summary>
+		public bool AutoGenerateRows { get; set; } = true;
 		public new VGridAppearanceCollection Appearance { get; } = new VGridAppearanceCollection();
 
 		public void BeginInit() { }

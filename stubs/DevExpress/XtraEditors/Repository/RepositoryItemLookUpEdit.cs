@@ -26,6 +26,8 @@ namespace DevExpress.XtraEditors.Repository
 		public LookUpColumnInfoCollection Columns { get; private set; }
 		public BestFitMode BestFitMode { get; set; }
 		public string KeyMember { get; set; }
+		/// <summary>Whether the user may resize the drop-down (kept; the stand-in's drop-down has a fixed size).</summary>
+		public bool PopupSizeable { get; set; } = true;
 		public int AutoSearchColumnIndex { get; set; }
 		public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
 		public HorzAlignment HeaderClickMode { get; set; }

@@ -55,6 +55,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event KeyEventHandler KeyUp;
 		public event KeyPressEventHandler KeyPress;
 		public event MouseEventHandler MouseDown;
+
+		public event MouseEventHandler MouseMove;
 		public event MouseEventHandler MouseUp;
 		public event EventHandler GotFocus;
 		public event EventHandler LostFocus;
@@ -99,6 +101,27 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		[Browsable(false)]
 		public int DataRowCount { get { return RowCount; } }
+
+		/// <summary>Writes the view's layout as XML (a view without columns has an empty one).</summary>
+		public virtual void SaveLayoutToStream(System.IO.Stream stream, DevExpress.Utils.OptionsLayoutBase options)
+		{
+			new System.Xml.Linq.XElement("Layout").Save(stream);
+		}
+
+		public void SaveLayoutToStream(System.IO.Stream stream)
+		{
+			SaveLayoutToStream(stream, DevExpress.Utils.OptionsLayoutBase.FullLayout);
+		}
+
+		/// <summary>Applies a layout written by SaveLayoutToStream.</summary>
+		public virtual void RestoreLayoutFromStream(System.IO.Stream stream, DevExpress.Utils.OptionsLayoutBase options)
+		{
+		}
+
+		public void RestoreLayoutFromStream(System.IO.Stream stream)
+		{
+			RestoreLayoutFromStream(stream, DevExpress.Utils.OptionsLayoutBase.FullLayout);
+		}
 
 		public bool IsValidRowHandle(int rowHandle)
 		{
@@ -202,6 +225,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		protected internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
 		protected internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
 		protected internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
+
+		protected internal void RaiseMouseMove(MouseEventArgs e) { MouseMove?.Invoke(this, e); }
 		protected internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
 		protected internal void RaiseGotFocus(EventArgs e) { GotFocus?.Invoke(this, e); }
 		protected internal void RaiseLostFocus(EventArgs e) { LostFocus?.Invoke(this, e); }

@@ -90,6 +90,35 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 
 		/// <summary>A column for each field of the data source (all shown).</summary>
+		/// <summary>Writes the columns' layout (field, caption, visibility, order, width) as XML.</summary>
+		public override void SaveLayoutToStream(System.IO.Stream stream, DevExpress.Utils.OptionsLayoutBase options)
+		{
+			var root = new System.Xml.Linq.XElement("Layout",
+				Columns.Cast<GridColumn>().Select(c => new System.Xml.Linq.XElement("Column",
+					new System.Xml.Linq.XAttribute("FieldName", c.FieldName ?? string.Empty),
+					new System.Xml.Linq.XAttribute("Caption", c.Caption ?? string.Empty),
+					new System.Xml.Linq.XAttribute("Visible", c.Visible),
+					new System.Xml.Linq.XAttribute("VisibleIndex", c.VisibleIndex),
+					new System.Xml.Linq.XAttribute("Width", c.Width))));
+			root.Save(stream);
+		}
+
+		/// <summary>Applies a layout written by SaveLayoutToStream to the columns of the same fields.</summary>
+		public override void RestoreLayoutFromStream(System.IO.Stream stream, DevExpress.Utils.OptionsLayoutBase options)
+		{
+			var root = System.Xml.Linq.XElement.Load(stream);
+			foreach (var element in root.Elements("Column"))
+			{
+				string fieldName = (string)element.Attribute("FieldName");
+				var column = Columns.Cast<GridColumn>().FirstOrDefault(c => c.FieldName == fieldName);
+				if (column == null) continue;
+				column.Caption = (string)element.Attribute("Caption");
+				column.Width = (int)element.Attribute("Width");
+				column.Visible = (bool)element.Attribute("Visible");
+				if (column.Visible) column.VisibleIndex = (int)element.Attribute("VisibleIndex");
+			}
+		}
+
 		public void PopulateColumns()
 		{
 			BeginUpdate();

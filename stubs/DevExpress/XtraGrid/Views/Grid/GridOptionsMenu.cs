@@ -8,5 +8,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool EnableGroupPanelMenu { get; set; } = true;
 		public bool ShowAutoFilterRowItem { get; set; } = true;
 		public bool ShowGroupSortSummaryItems { get; set; } = true;
+		public bool ShowConditionalFormattingItem { get; set; }
 	}
 }

@@ -26,6 +26,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 		private DataGridView display;
 		private bool syncing;
 
+		/// <summary>The caption pattern of group rows.</summary>
+		public string GroupFormat { get; set; }
+
 		public GridView()
 		{
 			OptionsView = new GridOptionsView();
@@ -68,6 +71,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			if (!IsValidRowHandle(rowHandle)) return;
 			if (expand) expandedMasterRows.Add(rowHandle); else expandedMasterRows.Remove(rowHandle);
+			if (expand) MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0));
 		}
 
 		public bool GetMasterRowExpanded(int rowHandle)
@@ -82,6 +86,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public event RowStyleEventHandler RowStyle;
 		public event InitNewRowEventHandler InitNewRow;
 		public event EventHandler RowClick;
+
+		/// <summary>The columns that group the rows (GroupIndex 0 or more), in group order.</summary>
+		public IList<GridColumn> GroupedColumns
+		{
+			get { return Columns.Cast<GridColumn>().Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList(); }
+		}
+
+		/// <summary>The stand-in shows the rows ungrouped, so it has no group rows: every group row handle is invalid.</summary>
+		public string GetGroupRowDisplayText(int rowHandle) { return string.Empty; }
+		public int GetChildRowCount(int rowHandle) { return 0; }
+		public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
+		/// <summary>Raised after the user resized a column.</summary>
+		public event DevExpress.XtraGrid.Views.Base.ColumnEventHandler ColumnWidthChanged;
+		/// <summary>Raised after SetMasterRowExpanded opened a master row's detail.</summary>
+		public event CustomMasterRowEventHandler MasterRowExpanded;
 
 		/// <summary>The row handle shown at a visible index (rows show in data order here).</summary>
 		public int GetVisibleRowHandle(int visibleIndex)
@@ -121,7 +140,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 				rows.Y += display.ColumnHeadersHeight;
 				rows.Height -= display.ColumnHeadersHeight;
 			}
-			return new ViewInfo.GridViewInfo(rowHeight * RowCount, rows);
+			var info = new ViewInfo.GridViewInfo(rowHeight * RowCount, rows);
+			for (int handle = 0; handle < RowCount; handle++) info.RowsLoadInfo.ResultRows.Add(new ViewInfo.GridRow(handle));
+			return info;
 		}
 
 		/// <summary>Drawing over an empty grid (no rows): the handler may draw a message and set Handled.</summary>
@@ -503,6 +524,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 				syncing = true;
 				try { column.Width = e.Column.Width; }
 				finally { syncing = false; }
+				ColumnWidthChanged?.Invoke(this, new DevExpress.XtraGrid.Views.Base.ColumnEventArgs(column));
 			}
 		}
 

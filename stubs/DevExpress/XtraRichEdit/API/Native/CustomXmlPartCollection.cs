@@ -16,6 +16,13 @@ namespace DevExpress.XtraRichEdit.API.Native
 			this.model = model;
 		}
 
+		/// <summary>Stores a new custom XML part with the document.</summary>
+		public CustomXmlPart Add(System.Xml.XmlDocument document)
+		{
+			model.CustomXmlParts.Add(document);
+			return new OfficeCustomXmlPart(document);
+		}
+
 		public IEnumerator<CustomXmlPart> GetEnumerator()
 		{
 			foreach (var document in model.CustomXmlParts)

@@ -25,6 +25,16 @@ namespace DevExpress.XtraRichEdit.API.Native
 			}
 		}
 
+		/// <summary>The whole field, from its start character to its end character.</summary>
+		public DocumentRange Range
+		{
+			get
+			{
+				var span = document.Model.Fields()[index];
+				return new DocumentRange(span.Start, span.End + 1);
+			}
+		}
+
 		public DocumentRange ResultRange
 		{
 			get

@@ -13,5 +13,24 @@ namespace DevExpress.XtraRichEdit.API.Native
 		public SectionPage Page { get; private set; }
 
 		public SectionMargins Margins { get; private set; }
+
+		// The stand-in keeps no page headers or footers with the document: each is a sub-document of its own.
+		public SubDocument BeginUpdateHeader()
+		{
+			return new SubDocument(Model.DocumentModel.CreateEmpty());
+		}
+
+		public void EndUpdateHeader(SubDocument document)
+		{
+		}
+
+		public SubDocument BeginUpdateFooter()
+		{
+			return new SubDocument(Model.DocumentModel.CreateEmpty());
+		}
+
+		public void EndUpdateFooter(SubDocument document)
+		{
+		}
 	}
 }

@@ -14,6 +14,18 @@ namespace DevExpress.XtraRichEdit.API.Native
 			this.document = document;
 		}
 
+		public Section this[int index]
+		{
+			get
+			{
+				if (index != 0)
+				{
+					throw new System.ArgumentOutOfRangeException(nameof(index));
+				}
+				return new Section(document);
+			}
+		}
+
 		public IEnumerator<Section> GetEnumerator()
 		{
 			yield return new Section(document);

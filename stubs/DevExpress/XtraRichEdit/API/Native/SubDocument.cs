@@ -17,6 +17,9 @@ namespace DevExpress.XtraRichEdit.API.Native
 
 		internal DocumentModel Model { get; set; }
 
+		/// <summary>The server's CalculateDocumentVariable, raised by Fields.Update.</summary>
+		internal Action<CalculateDocumentVariableEventArgs> CalculateVariable { get; set; }
+
 		public DocumentRange Range
 		{
 			get { return new DocumentRange(0, Model.Length); }

@@ -12,5 +12,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 		public int VisibleRowsHeight { get; private set; }
 		public GridViewRects ViewRects { get; private set; }
+		/// <summary>The rows the view shows.</summary>
+		public GridRowsLoadInfo RowsLoadInfo { get; } = new GridRowsLoadInfo();
 	}
 }

@@ -1,0 +1,13 @@
+// Stand-in for DevExpress type DevExpress.XtraCharts.SeriesBase, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraCharts
+{
+	/// <summary>How a series takes its points from the chart's data source.</summary>
+	public class SeriesBase
+	{
+		public string ArgumentDataMember { get; set; }
+		public ScaleType ArgumentScaleType { get; set; } = ScaleType.Auto;
+		public string SeriesDataMember { get; set; }
+		/// <summary>The value members, separated by semicolons.</summary>
+		public string ValueDataMembersSerializable { get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for DevExpress type DevExpress.XtraPivotGrid.PivotGridField, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraPivotGrid
+{
+	/// <summary>A field of a pivot grid: a column of its data source placed in one area.</summary>
+	public class PivotGridField
+	{
+		public PivotGridField() { }
+
+		public PivotGridField(string fieldName, PivotArea area)
+		{
+			FieldName = fieldName;
+			Caption = fieldName;
+			Area = area;
+		}
+
+		public string FieldName { get; set; }
+		public string Caption { get; set; }
+		public PivotArea Area { get; set; }
+		public int AreaIndex { get; set; }
+		public bool Visible { get; set; } = true;
+
+		public override string ToString() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+	}
+}
