@@ -50,7 +50,7 @@ namespace Jalsanex.Priterix.Import.Library
 			{
 				switch (value)
 				{
-					case ConnectionManager.AuthenticationMode.WindowsAutentication:
+					case ConnectionManager.AuthenticationMode.Windows:
 						this.windowsAuthGroupBox.Checked = true;
 						break;
 					case ConnectionManager.AuthenticationMode.SpecifiedUser:
@@ -65,10 +65,10 @@ namespace Jalsanex.Priterix.Import.Library
 			{
 				// When no radio button is checked, the getter returns BuildInUser, matching the
 				// setter's default branch.
-				ConnectionManager.AuthenticationMode authenticationMode = ConnectionManager.AuthenticationMode.BuildInUser;
+				ConnectionManager.AuthenticationMode authenticationMode = ConnectionManager.AuthenticationMode.BuiltInUser;
 				if (this.windowsAuthGroupBox.Checked)
 				{
-					authenticationMode = ConnectionManager.AuthenticationMode.WindowsAutentication;
+					authenticationMode = ConnectionManager.AuthenticationMode.Windows;
 				}
 				else if (this.specifiedUserRadio.Checked)
 				{
@@ -120,7 +120,7 @@ namespace Jalsanex.Priterix.Import.Library
 				// name and password fields. Without it, those fields would keep their designer
 				// state when the radio was never toggled.
 				this.Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
-				this.Authentication = ConnectionManager.AuthenticationMode.BuildInUser;
+				this.Authentication = ConnectionManager.AuthenticationMode.BuiltInUser;
 			}
 			else
 			{
@@ -418,7 +418,7 @@ namespace Jalsanex.Priterix.Import.Library
 			this.ActionBtn.Appearance.Options.UseTextOptions = true;
 			this.ActionBtn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
 			this.ActionBtn.Image = ((System.Drawing.Image)(resources.GetObject("ActionBtn.Image")));
-			this.ActionBtn.Kind = global::Jalsanex.Custom.CButton.Kinds.Select;
+			this.ActionBtn.Kind = global::Jalsanex.Custom.CButton.Kinds.Ok;
 			this.ActionBtn.TabIndex = 12;
 			// 
 			// FunctionSeparatorPanel

@@ -11,7 +11,7 @@ using Jalsanex.Db;
 using Jalsanex.Priterix.Import.InvoiceKernel;
 using RalbeRio.Login;
 
-using PriterixLogger = PriterixLibrary.PriterixLogger;
+using PriterixLogger = Jalsanex.Priterix.Import.Library.PriterixLogger;
 
 namespace Jalsanex.Priterix.Import.Library
 {
@@ -147,7 +147,7 @@ namespace Jalsanex.Priterix.Import.Library
             {
                 ImportSettings.Load(settingsDataSet);
 
-                if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+                if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 {
                     throw new Exception(LocalText.MsgLoginFailed);
                 }

@@ -150,13 +150,13 @@ namespace Jalsanex.Priterix.Import.Library
             }
         }
         /// <summary>
-        /// Defaults to Domain when there is no Connections row.
+        /// Defaults to Windows when there is no Connections row.
         /// </summary>
         public static ConnectionManager.AuthenticationMode AuthenticationMode
         {
             get
             {
-                ConnectionManager.AuthenticationMode retMode = ConnectionManager.AuthenticationMode.Domain;
+                ConnectionManager.AuthenticationMode retMode = ConnectionManager.AuthenticationMode.Windows;
                 if (mSettingDataSet.Connections.Rows.Count > 0)
                 {
                     SettingsDataSet.ConnectionsRow connectionsRow = (SettingsDataSet.ConnectionsRow)mSettingDataSet.Connections.Rows[0];
@@ -270,14 +270,14 @@ namespace Jalsanex.Priterix.Import.Library
         }
 
         /// <summary>
-        /// Defaults to GetByCopy. The stored integer is cast straight to NoteImportType, so an
+        /// Defaults to CopyOrDefault. The stored integer is cast straight to NoteImportType, so an
         /// unlisted number yields an undefined enum value rather than an error.
         /// </summary>
         public static NoteImportType NoteHandleMode
         {
             get
             {
-                NoteImportType retImportType = NoteImportType.GetByCopy;
+                NoteImportType retImportType = NoteImportType.CopyOrDefault;
                 if (mSettingDataSet.Parameters.Rows.Count > 0)
                 {
                     SettingsDataSet.ParametersRow paramsRow = (SettingsDataSet.ParametersRow)mSettingDataSet.Parameters.Rows[0];
@@ -450,12 +450,12 @@ namespace Jalsanex.Priterix.Import.Library
             Jalsanex.Db.ConnectionManager.Server = ImportSettings.Server;
             Jalsanex.Db.ConnectionManager.Catalog = ImportSettings.Catalog;
             Jalsanex.Db.ConnectionManager.Authentication = ImportSettings.AuthenticationMode;
-            // UserId and Password are reset first so switching to Domain authentication leaves no
-            // earlier credentials behind. They are filled only in Server mode and only when
+            // UserId and Password are reset first so switching to Windows authentication leaves no
+            // earlier credentials behind. They are filled only in SpecifiedUser mode and only when
             // non-empty.
             Jalsanex.Db.ConnectionManager.UserId = string.Empty;
             Jalsanex.Db.ConnectionManager.Password = string.Empty;
-            if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.Server)
+            if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SpecifiedUser)
             {
                 if (!string.IsNullOrEmpty(ImportSettings.UserName))
                 {

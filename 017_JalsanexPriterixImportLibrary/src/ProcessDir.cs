@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 
 using Jalsanex.Priterix.Import.InvoiceKernel;
 
-using PriterixLogger = PriterixLibrary.PriterixLogger;
+using PriterixLogger = Jalsanex.Priterix.Import.Library.PriterixLogger;
 
 namespace Jalsanex.Priterix.Import.Library
 {

@@ -148,13 +148,13 @@ namespace RalbeRio.Query {
 
       // eventuell sichtbaren Datensatz ändern
       switch (result) {
-        case RecResults.Add:
+        case RecResults.Deleted:
           ReFill(0);
           break;
-        case RecResults.Update:
+        case RecResults.Changed:
           ReFill(id);
           break;
-        case RecResults.Insert:
+        case RecResults.Success:
           // After a non-modal insert the list is not refilled here.
           if (modal) {
             ReFill(dialogHandler.Id);

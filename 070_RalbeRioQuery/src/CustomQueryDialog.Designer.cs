@@ -88,7 +88,7 @@ namespace RalbeRio.Query
             // 
             this.importButton.Image = ((System.Drawing.Image)(resources.GetObject("importButton.Image")));
             resources.ApplyResources(this.importButton, "importButton");
-            this.importButton.Kind = Jalsanex.Custom.CButton.Kinds.Import;
+            this.importButton.Kind = Jalsanex.Custom.CButton.Kinds.FileImport;
             this.importButton.Name = "importButton";
             this.importButton.Click += new System.EventHandler(this.importButton_Click);
             // 

@@ -1,3 +1,4 @@
+using Jalsanex.Custom;
 namespace RalbeRio.Query
 {
     partial class CustomQueryDialogCX
@@ -108,7 +109,7 @@ namespace RalbeRio.Query
             // importButton
             // 
             resources.ApplyResources(this.importButton, "importButton");
-            this.importButton.Kind = CButton.Kinds.Import;
+            this.importButton.Kind = CButton.Kinds.FileImport;
             this.importButton.Name = "importButton";
             this.importButton.Click += new System.EventHandler(this.importButton_Click);
             // 

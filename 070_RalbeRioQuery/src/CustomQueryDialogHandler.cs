@@ -68,16 +68,16 @@ namespace RalbeRio.Query
             TimeStamp = SqlBinary.Null;
             GetDataById();
             // GetDataById leaves TimeStamp Null when no row has this Id, which is reported as
-            // NoData.
+            // Aborted.
             if (TimeStamp.IsNull)
             {
-                return RecResults.NoData;
+                return RecResults.Aborted;
             }
             // A caller stamp that differs from the stored one means the row changed since the
             // caller read it. A Null caller stamp skips this check.
             if ((!timeStamp.IsNull) && (timeStamp.CompareTo(this.TimeStamp) != 0))
             {
-                return RecResults.Modified;
+                return RecResults.Changed;
             }
             return this.InvokeDialogPrivate(owner, modal);
         }
@@ -85,11 +85,11 @@ namespace RalbeRio.Query
         #region InvokeDialogPrivate
         RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
         {
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
             if (modal)
             {
                 // Id and MenuPath are copied back only on OK. Abort maps to NoRights, and any
-                // other result stays Undefined.
+                // other result stays Initial.
                 using (CustomQueryDialogCX dialog = new CustomQueryDialogCX(Id))
                 {
                     dialog.MenuPath = this.MenuPath;
@@ -100,7 +100,7 @@ namespace RalbeRio.Query
                     {
                         Id = dialog.Id;
                         MenuPath = dialog.MenuPath;
-                        result = RecResults.Save;
+                        result = RecResults.Success;
                     }
                     else if (dialogRes == DialogResult.Abort)
                     {
@@ -110,13 +110,13 @@ namespace RalbeRio.Query
             }
             else
             {
-                // Non-modal: returns Save as soon as the form is shown, and Id and MenuPath are
+                // Non-modal: returns Success as soon as the form is shown, and Id and MenuPath are
                 // not read back.
                 CustomQueryDialogCX dialog = new CustomQueryDialogCX(Id);
                 dialog.MenuPath = this.MenuPath;
                 dialog.MenuDataTable = this.MenuDataTable;
                 dialog.SafeShow();
-                result = RecResults.Save;
+                result = RecResults.Success;
             }
             return result;
         } // InvokeDialogPrivate

@@ -67,7 +67,7 @@ namespace RalbeRio.Query
             if (e.AvatarId == 0)
                 return;
 
-            Avatar.ShowAvatarObject(this, e.AvatarId);
+            RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, e.AvatarId);
         }
 
         private void ViewerForm_Load(object sender, EventArgs e)
@@ -140,7 +140,7 @@ namespace RalbeRio.Query
             // The note editor opens only when a note exists. Otherwise a warning is shown instead.
             if (dranenexQueryViewer.HasNote)
             {
-                using (ScriptEditorForm dialog = new ScriptEditorForm())
+                using (ScriptEditorInputCX dialog = new ScriptEditorInputCX())
                 {
                     dialog.Text = "Lekérdezés info";
                     dialog.ScriptText = dranenexQueryViewer.Note;

@@ -177,7 +177,7 @@ namespace RalbeRio.Query
                 switch (keyCode)
                 {
                     // R is the only form key handled here. Any other key leaves Handled false.
-                    case VirtualKeyCode.VK_R:
+                    case VirtualKeyCode.VKC_REFRESH:
                         {
                             OnFormRefresh();
                             e.Handled = true;

@@ -1,4 +1,3 @@
-using Cobra.Common;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Util;
@@ -11,7 +10,6 @@ using System;
 using System.CodeDom;
 using System.Data.SqlClient;
 using System.Drawing;
-using System.Windows;
 using System.Windows.Forms;
 using System.Xml.Schema;
 
@@ -20,10 +18,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 
-using RalbeRio.Query.UI;
 using DevExpress.XtraGrid;
 using RalbeRio.Data.UI;
-using RalbeRio.Query.Grids;
 
 namespace RalbeRio.Query
 {
@@ -74,7 +70,7 @@ namespace RalbeRio.Query
             string sCustomQueryId = Wrapper.Properties[sPropertyId_CustomQueryId];
             if (!string.IsNullOrEmpty(sCustomQueryId) && int.TryParse(sCustomQueryId, out mQueryId))
             {
-                mQuery = RalbeRioQuery.CreateQuery(DataEntityTypeEnum.SHRep_LstType);
+                mQuery = RalbeRioQuery.CreateQuery(2);
                 mQuery.Fill(mQueryId);
 
                 customQueryViewer.Connection = ConnectionManager.GetSqlConnection();
@@ -94,7 +90,7 @@ namespace RalbeRio.Query
             {
                 // The right is checked for this query before every refill. The exception stops the
                 // refill before BeforeRefill runs.
-                if (!AldedexUser.GetFuncRight(CustomQueryUtil.GetFuncSpaceName(mQueryId)))
+                if (!ContoUser.GetFuncRight(CustomQueryUtil.GetFuncSpaceName(mQueryId)))
                 {
                     throw new UnauthorizedAccessException();
                 }
@@ -130,7 +126,7 @@ namespace RalbeRio.Query
             if (e.AvatarId != 0)
             {
                 bool updateWorkspace = !ClientProfile.DefaultParallelDetails;
-                Avatar.ShowAvatarObject(this, e.AvatarId, updateWorkspace);
+                RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, e.AvatarId, updateWorkspace);
             }
         }
 

@@ -195,9 +195,9 @@ namespace RalbeRio.Query
 		/// </summary>
 		protected override bool HasChanges()
 		{
-			Developer.EndEditBinding(queryBindingSource);
-			Developer.EndEditBinding(queryBuildingBindingSource);
-			Developer.EndEditBinding(queryBuildingItemBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
 			return queryBuilderDataSet.HasChanges() || queryBuilderParamDataSet.HasChanges();
 		}
 
@@ -409,7 +409,7 @@ namespace RalbeRio.Query
 
 		private void formManager_FormChangeLog(object sender,EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog((int) queryBuilderDataSet.Query.Rows[0]["AvatarId"],this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int) queryBuilderDataSet.Query.Rows[0]["AvatarId"],this);
 		}
 
 		private void formerMenuItem_Click(object sender,EventArgs e)
@@ -423,7 +423,7 @@ namespace RalbeRio.Query
 			
 			try
 			{
-				QueryBuilderBrowser queryBuilderBrowser = new QueryBuilderBrowser();
+				ServiceQuery.QueryBuilderBrowserHandler queryBuilderBrowser = new ServiceQuery.QueryBuilderBrowserHandler();
 				if (queryBuilderBrowser.ShowDialog() == DialogResult.OK)
 				{
 					queryCloneTableAdapter.Fill(queryBuilderDataSet.QueryClone,queryBuilderBrowser.Id);

@@ -119,7 +119,7 @@ namespace RalbeRio.Query
             {
                 try
                 {
-                    Developer.EndEditBinding(queryBuildingItemBindingSource);
+                    Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
                     // The keyword test runs before anything is executed. Only
                     // InvalidValueException is turned into a warning here; other exceptions
                     // propagate.
@@ -363,7 +363,7 @@ namespace RalbeRio.Query
                 throw new ArgumentException("ProfileId is empty.");
             }
 
-            Developer.EndEditBinding(queryBuildingItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
 
             // The dictionary is rebuilt from the grid as it is now, so widths of columns the
             // current result lacks are discarded on save.

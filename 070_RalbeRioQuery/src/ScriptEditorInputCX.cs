@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Base;
 
-using Cobra.Common;
 using RalbeRio.Data;
 
 namespace RalbeRio.Query

@@ -2,6 +2,7 @@ namespace RalbeRio.Query {
     using System;
     using System.Data;
     using System.Linq;
+    using Custom = Jalsanex.Custom;
 
     internal class ucCustomQueryControlCDataGrid : System.Windows.Forms.UserControl {
 

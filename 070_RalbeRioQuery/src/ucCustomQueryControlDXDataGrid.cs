@@ -533,7 +533,7 @@ namespace RalbeRio.Query
                     {
                         using (SqlConnection sqlConnection = ConnectionManager.GetSqlConnection())
                         {
-                            Conto.Data.UI.FileStoreUtils.View(this, id, sqlConnection);
+                            RalbeRio.Data.UI.FileStoreUtils.View(this, id, sqlConnection);
                         }
                     }
                     else

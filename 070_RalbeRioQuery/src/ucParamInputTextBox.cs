@@ -297,21 +297,21 @@ namespace RalbeRio.Query
             VirtualKeyCode vKC = VirtualKeyMap.GetKeyCode(e.KeyData);
             // Every mapped edit key in the open range is marked handled, so the text box does not
             // process it further, even when the switch has no case for it.
-            if ((vKC > VirtualKeyCode.VK_NONE) && 
-                (vKC < VirtualKeyCode.VK_MAXEDITKEY))
+            if ((vKC > VirtualKeyCode.VKC_NULL) && 
+                (vKC < VirtualKeyCode.VKC_FORM))
             {
                 switch (vKC)
                 {
-                    case VirtualKeyCode.VK_CANCEL:
+                    case VirtualKeyCode.VKC_CLEAR:
                         this.Text = String.Empty;
                         break;
-                    case VirtualKeyCode.VK_UPPER:
+                    case VirtualKeyCode.VKC_TOUPPER:
                         this.Text = this.Text.ToLower();
                         break;
-                    case VirtualKeyCode.VK_LOWER:
+                    case VirtualKeyCode.VKC_TOLOWER:
                         this.Text = this.Text.ToUpper();
                         break;
-                    case VirtualKeyCode.VK_SEARCH:
+                    case VirtualKeyCode.VKC_LOOKUP:
                         if (IsDbValue()) 
                             this.browseButton_Click(sender, e);
                         break;
@@ -380,7 +380,7 @@ namespace RalbeRio.Query
 
             resources.ApplyResources(this.triangleButton, "triangleButton");
             this.triangleButton.BackColor = Color.Green;
-            this.triangleButton.Kind = TriangleButton.Kinds.Down;
+            this.triangleButton.Kind = TriangleButton.Kinds.BottomRight;
             this.triangleButton.Name = "triangleButton";
             this.triangleButton.TabStop = false;
             this.triangleButton.Click += new EventHandler(this.browseButton_Click);

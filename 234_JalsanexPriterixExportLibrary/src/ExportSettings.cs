@@ -149,7 +149,7 @@ namespace Jalsanex.Priterix.Export.Library
     {
       get
       {
-        ConnectionManager.AuthenticationMode val = ConnectionManager.AuthenticationMode.SqalmeRexAuthentication;
+        ConnectionManager.AuthenticationMode val = ConnectionManager.AuthenticationMode.BuiltInUser;
         if (mSettingDataSet.Connections.Rows.Count > 0)
         {
           SettingsDataSet.ConnectionsRow row = (SettingsDataSet.ConnectionsRow)mSettingDataSet.Connections.Rows[0];
@@ -217,7 +217,7 @@ namespace Jalsanex.Priterix.Export.Library
     {
       get
       {
-        return new SqlConnection(ConnectionManager.BuildConnectionString(false, Server, Catalog, TimeOut, ConnectionManager.AuthenticationMode.SqalmeRexAuthentication, null, null, false));
+        return new SqlConnection(ConnectionManager.BuildConnectionString(false, Server, Catalog, TimeOut, ConnectionManager.AuthenticationMode.BuiltInUser, null, null, false));
       }
       set { mConnection = value; }
     }

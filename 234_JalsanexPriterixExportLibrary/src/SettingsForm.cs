@@ -96,9 +96,9 @@ namespace Jalsanex.Priterix.Export.Library
         {
             // Pending edits in bound controls must be committed before the copy below, or the last
             // changed value would be lost.
-            Developer.EndEditBinding(loggingBindingSource);
-            Developer.EndEditBinding(parametersBindingSource);
-            Developer.EndEditBinding(taxConvertBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(loggingBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(parametersBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxConvertBindingSource);
 
             // Each target table is cleared before copying, so the saved settings end up holding
             // exactly the rows of the working copy.

@@ -76,7 +76,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
             }
             // Set last because the setter touches the buttons and trayMenu, which
             // InitializeComponent and InitContextMenu must have created first.
-            mImportStatus = ImportManager.ImportManagerStatus.NotWorking;
+            mImportStatus = ImportManager.ImportManagerStatus.Stopped;
         }
 
         private void InitTrayIcon()
@@ -113,7 +113,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
         {
             switch (mImportStatus)
             {
-                case ImportManager.ImportManagerStatus.NotWorking:
+                case ImportManager.ImportManagerStatus.Stopped:
                     // Items are looked up by the Name given in InitContextMenu, so renaming one
                     // there breaks this lookup.
                     startButton.Enabled = trayMenu.MenuItems["startMenuItem"].Enabled = true;
@@ -122,7 +122,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
                     continueButton.Enabled = trayMenu.MenuItems["continueMenuItem"].Enabled = false;
                     restartButton.Enabled = trayMenu.MenuItems["restartMenuItem"].Enabled = false;
                     break;
-                case ImportManager.ImportManagerStatus.Working:
+                case ImportManager.ImportManagerStatus.Started:
                     startButton.Enabled = trayMenu.MenuItems["startMenuItem"].Enabled = false;
                     stopButton.Enabled = trayMenu.MenuItems["stopMenuItem"].Enabled = true;
                     pauseButton.Enabled = trayMenu.MenuItems["pauseMenuItem"].Enabled = true;
@@ -244,7 +244,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
             }
             // A config change during a run restarts the watcher so the new settings take effect.
             // When paused or stopped, the change only takes effect on the next start.
-            if (status == ImportManager.ImportManagerStatus.Working)
+            if (status == ImportManager.ImportManagerStatus.Started)
             {
                 Restart_Click(null, null);
             }
@@ -252,7 +252,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
 
         void mImportManager_ImportStarted(ImportManager.ImportManagerStatus status)
         {
-            mImportStatus = ImportManager.ImportManagerStatus.Working;
+            mImportStatus = ImportManager.ImportManagerStatus.Started;
             if (mSystemTrayMode)
             {
                 trayIcon.Icon = new Icon(Resources.import_start, new Size(32, 32));
@@ -307,7 +307,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
                         trayIcon.BalloonTipText = LocalText.MsgBalloon_Stopped;
                         trayIcon.ShowBalloonTip(10000);
                     }
-                    mImportStatus = ImportManager.ImportManagerStatus.NotWorking;
+                    mImportStatus = ImportManager.ImportManagerStatus.Stopped;
                 }
             }
         }
@@ -321,7 +321,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
                 trayIcon.BalloonTipText = LocalText.MsgBalloon_Continued;
                 trayIcon.ShowBalloonTip(10000);
             }
-            mImportStatus = ImportManager.ImportManagerStatus.Working;
+            mImportStatus = ImportManager.ImportManagerStatus.Started;
         }
 
         void mImportManager_ImportPaused(ImportManager.ImportManagerStatus status)

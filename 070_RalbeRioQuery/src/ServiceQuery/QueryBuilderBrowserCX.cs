@@ -110,8 +110,8 @@ namespace RalbeRio.Query.ServiceQuery {
                 CMessageBox.NoRights(this);
 				return false;
 			}
-			RecResults result = RecResults.NoResult;
-			if (result == RecResults.NoResult) {
+			RecResults result = RecResults.Initial;
+			if (result == RecResults.Initial) {
 				using (QueryBuilderEditDialogCX dialog = new QueryBuilderEditDialogCX(id)) {
 					if (id > 0) {
 						SqlBinary oldTimestamp = null;
@@ -130,13 +130,13 @@ namespace RalbeRio.Query.ServiceQuery {
 						}
 						else if (oldTimestamp == null || oldTimestamp.CompareTo(dialog.TimeStamp) != 0) { // record was edited by someone else
 							ReFill(id);
-							result = RecResults.AlreadyEdited;
+							result = RecResults.Changed;
 						}
 					}
 					// Only reached when neither the deleted nor the stale check fired, so an
 					// existing record is never edited from an outdated row.
-					if (result == RecResults.NoResult && dialog.SafeShowDialog(this) == DialogResult.OK) {
-						result = RecResults.OK;
+					if (result == RecResults.Initial && dialog.SafeShowDialog(this) == DialogResult.OK) {
+						result = RecResults.Success;
 						// Refilling with the dialog's id keeps a newly created query focused after
 						// the list reloads.
 						Id = dialog.QueryId;
@@ -145,7 +145,7 @@ namespace RalbeRio.Query.ServiceQuery {
 				}
 			}
 			ShowRecDetailResult(result);
-			return result == RecResults.OK;
+			return result == RecResults.Success;
 		}
 
 		protected override void OnRecOpenCommand() {
@@ -177,7 +177,7 @@ namespace RalbeRio.Query.ServiceQuery {
 					dialog.FileName = QueryName;
 
 					if (dialog.ShowDialog() == DialogResult.OK) {
-						RalbeRioQuery query = RalbeRioQuery.CreateQuery( SqlFormat.ServiceQuery);
+						RalbeRioQuery query = RalbeRioQuery.CreateQuery(1);
 						query.Fill(Id);
 						query.ExportQuery(dialog.FileName);
 					}

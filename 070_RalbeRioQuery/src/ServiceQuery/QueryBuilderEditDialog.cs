@@ -155,11 +155,11 @@ namespace RalbeRio.Query.ServiceQuery
                 queryBuilderDataSet.Query.Rows[0]["Value"] = sw;
                 // The change log is built from the row states before Update, because Update
                 // accepts the rows and the differences would be gone afterwards.
-                string log = Conto.Data.ChangeLog.MakeRecordChangeLog(queryBuilderDataSet.Query);
+                string log = RalbeRio.Data.ChangeLog.MakeRecordChangeLog(queryBuilderDataSet.Query);
                 queryTableAdapter.Update(queryBuilderDataSet.Query);
                 // The log is stored on the same connection and transaction as the update, so the
                 // query and its history are committed or rolled back together.
-                Conto.Data.ChangeLog.StoreRecordChangeLog(log, (int)queryBuilderDataSet.Query.Rows[0]["AvatarId"], ContoUser.Id, cn, tr);
+                RalbeRio.Data.ChangeLog.StoreRecordChangeLog(log, (int)queryBuilderDataSet.Query.Rows[0]["AvatarId"], ContoUser.Id, cn, tr);
                 tr.Commit();
                 queryBuilderDataSet.AcceptChanges();
             }
@@ -183,9 +183,9 @@ namespace RalbeRio.Query.ServiceQuery
         {
             // Pending grid and text-box edits are pushed into the datasets first, otherwise
             // HasChanges would miss the value still being edited.
-            BindingSourceHelper.EndEditBinding(queryBindingSource);
-            BindingSourceHelper.EndEditBinding(queryBuildingBindingSource);
-            BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
             return queryBuilderDataSet.HasChanges() || queryBuilderParamDataSet.HasChanges();
         }
         private bool IsKeyWords()
@@ -399,7 +399,7 @@ namespace RalbeRio.Query.ServiceQuery
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            Conto.Data.UI.ChangeLog.ShowRecordChangeLog((int)queryBuilderDataSet.Query.Rows[0]["AvatarId"], this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)queryBuilderDataSet.Query.Rows[0]["AvatarId"], this);
         }
         private void formerMenuItem_Click(object sender, EventArgs e)
         {

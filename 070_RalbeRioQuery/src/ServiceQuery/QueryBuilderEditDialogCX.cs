@@ -82,7 +82,7 @@ namespace RalbeRio.Query.ServiceQuery
                 // A negative Id marks the row as not yet stored; the constructor and SafeLoad
                 // treat any Id below 1 as a new record.
                 newQueryRow.Id = -1;
-                newQueryRow.TypeId = ((int)QueryBuilding.QueryType.Query);
+                newQueryRow.TypeId = 1;
                 newQueryRow.Name = string.Empty;
                 newQueryRow.Value = string.Empty;
 
@@ -197,9 +197,9 @@ namespace RalbeRio.Query.ServiceQuery
         {
             // Pending edits in the bound editors and the grid are pushed into the rows first,
             // otherwise a value still being typed would not count as a change.
-            BindingSourceHelper.EndEditBinding(queryBindingSource);
-            BindingSourceHelper.EndEditBinding(queryBuildingBindingSource);
-            BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
 
             if (queryBuilderDataSet.HasChanges())
             {
@@ -443,9 +443,9 @@ namespace RalbeRio.Query.ServiceQuery
         {
             // Pending edits are committed first so the preview and the parameter detection see the
             // current script and grid values.
-            BindingSourceHelper.EndEditBinding(queryBindingSource);
-            BindingSourceHelper.EndEditBinding(queryBuildingBindingSource);
-            BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
 
             FillGridWithFilter();
 

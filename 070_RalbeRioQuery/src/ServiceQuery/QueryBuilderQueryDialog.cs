@@ -66,7 +66,7 @@ namespace RalbeRio.Query.ServiceQuery
             Browser.SuspendLayout();
 
             try {
-                BindingSourceHelper.EndEditBinding( queryBuildingItemBindingSource );
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding( queryBuildingItemBindingSource );
 
                 // The keyword check runs before RefreshBrowser, so a refused statement never
                 // reaches the connection and the previous results stay in the grid.
@@ -267,7 +267,7 @@ namespace RalbeRio.Query.ServiceQuery
                 throw new ArgumentException( "ProfileId is empty." );
             }
 
-            BindingSourceHelper.EndEditBinding( queryBuildingItemBindingSource );
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding( queryBuildingItemBindingSource );
 
             // The width map is rebuilt from the current grid, so widths of columns the last run
             // did not produce are dropped from the profile.

@@ -127,7 +127,7 @@ namespace RalbeRio.Query.ServiceQuery {
             try {
                 // Ending the edit commits a value still being typed in the parameters grid, so it
                 // is used in this run.
-                BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
                 if (IsKeyWords()) {
                     throw new InvalidValueException(LocalText.NotAllowedKeyWords);
                 }
@@ -385,7 +385,7 @@ namespace RalbeRio.Query.ServiceQuery {
             if (string.IsNullOrEmpty(this.profileId)) {
                 return;
             }
-            BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBuildingItemBindingSource);
             // Widths are rebuilt from the columns currently in the grid. Saving before any run
             // therefore stores no widths.
             this.ColumnWidths.Clear();

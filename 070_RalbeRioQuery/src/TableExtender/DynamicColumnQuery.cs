@@ -178,10 +178,10 @@ namespace RalbeRio.Query.TableExtender
 
                 // The four single-key types fill a one-column key table from the distinct values
                 // of Id1Src.
-                if (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.IntKeyTableTypeValue ||
-                (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.StrKeyTableTypeValue) ||
-                (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.DateKeyTableTypeValue) ||
-                (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.GuidKeyTableTypeValue))
+                if (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.IntKey ||
+                (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.StrKey) ||
+                (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.DateKey) ||
+                (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.GuidKey))
                 {
                     List<object> lstIds = (from row in dt.AsEnumerable()
                                            select row[dcqRow.Id1Src])
@@ -197,7 +197,7 @@ namespace RalbeRio.Query.TableExtender
                         keyTable.Rows.Add(id);
                     }
                 }
-                else if (dcqRow.KeyTableTypeId != (int)KeyTableTypeValue.CompoundKeyTableTypeValue)
+                else if (dcqRow.KeyTableTypeId != (int)KeyTableTypeValue.CompoundKey)
                 {
                     List<Tuple<object, object>> lstValues = (from row in dt.AsEnumerable()
                                                              select new Tuple<object, object>(row[dcqRow.Id1Src], row[dcqRow.Id2Src]))
@@ -300,17 +300,17 @@ namespace RalbeRio.Query.TableExtender
                 return;
 
             // Compound key
-            if (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.CompoundKeyTableTypeValue)
+            if (dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.CompoundKey)
             {
                 MergeCompoundKeyResults(dt, tbl, dcqRow, colTag);
                 return;
             }
 
             // Simple key (1 or 2 parameters)
-            bool simpleKey = dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.IntKeyTableTypeValue ||
-                             dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.StrKeyTableTypeValue ||
-                             dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.DateKeyTableTypeValue ||
-                             dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.GuidKeyTableTypeValue;
+            bool simpleKey = dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.IntKey ||
+                             dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.StrKey ||
+                             dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.DateKey ||
+                             dcqRow.KeyTableTypeId == (int)KeyTableTypeValue.GuidKey;
 
             foreach (DataRow dtRow in dt.Rows)
             {
@@ -412,18 +412,18 @@ namespace RalbeRio.Query.TableExtender
             // table-valued parameter DataTable.
             switch(KeyTableTypes.Instance.FromInt(keyTableTypeId))
             {
-                case KeyTableTypeValue.IntKeyTableTypeValue:        return new TableValuedParamHelperDataSet.IntKeyTableTypeDataTable();
-                case KeyTableTypeValue.StrKeyTableTypeValue:        return new TableValuedParamHelperDataSet.StrKeyTableTypeDataTable();
-                case KeyTableTypeValue.DateKeyTableTypeValue:       return new TableValuedParamHelperDataSet.DateKeyTableTypeDataTable();
-                case KeyTableTypeValue.GuidKeyTableTypeValue:       return new TableValuedParamHelperDataSet.GuidKeyTableTypeDataTable();
-                case KeyTableTypeValue.IntIntKeyTableTypeValue:     return new TableValuedParamHelperDataSet.IntIntKeyTableTypeDataTable();
-                case KeyTableTypeValue.IntStrKeyTableTypeValue:     return new TableValuedParamHelperDataSet.IntStrKeyTableTypeDataTable();
-                case KeyTableTypeValue.IntDateKeyTableTypeValue:    return new TableValuedParamHelperDataSet.IntDateKeyTableTypeDataTable();
-                case KeyTableTypeValue.IntGuidKeyTableTypeValue:    return new TableValuedParamHelperDataSet.IntGuidKeyTableTypeDataTable();
-                case KeyTableTypeValue.StrStrKeyTableTypeValue:     return new TableValuedParamHelperDataSet.StrStrKeyTableTypeDataTable();
-                case KeyTableTypeValue.StrDateKeyTableTypeValue:    return new TableValuedParamHelperDataSet.StrDateKeyTableTypeDataTable();
-                case KeyTableTypeValue.StrGuidKeyTableTypeValue:    return new TableValuedParamHelperDataSet.StrGuidKeyTableTypeDataTable();
-                case KeyTableTypeValue.CompoundKeyTableTypeValue:   return new TableValuedParamHelperDataSet.CompoundKeyTableTypeDataTable();
+                case KeyTableTypeValue.IntKey:        return new TableValuedParamHelperDataSet.IntKeyTableTypeDataTable();
+                case KeyTableTypeValue.StrKey:        return new TableValuedParamHelperDataSet.StrKeyTableTypeDataTable();
+                case KeyTableTypeValue.DateKey:       return new TableValuedParamHelperDataSet.DateKeyTableTypeDataTable();
+                case KeyTableTypeValue.GuidKey:       return new TableValuedParamHelperDataSet.GuidKeyTableTypeDataTable();
+                case KeyTableTypeValue.IntIntKey:     return new TableValuedParamHelperDataSet.IntIntKeyTableTypeDataTable();
+                case KeyTableTypeValue.IntStrKey:     return new TableValuedParamHelperDataSet.IntStrKeyTableTypeDataTable();
+                case KeyTableTypeValue.IntDateKey:    return new TableValuedParamHelperDataSet.IntDateKeyTableTypeDataTable();
+                case KeyTableTypeValue.IntGuidKey:    return new TableValuedParamHelperDataSet.IntGuidKeyTableTypeDataTable();
+                case KeyTableTypeValue.StrStrKey:     return new TableValuedParamHelperDataSet.StrStrKeyTableTypeDataTable();
+                case KeyTableTypeValue.StrDateKey:    return new TableValuedParamHelperDataSet.StrDateKeyTableTypeDataTable();
+                case KeyTableTypeValue.StrGuidKey:    return new TableValuedParamHelperDataSet.StrGuidKeyTableTypeDataTable();
+                case KeyTableTypeValue.CompoundKey:   return new TableValuedParamHelperDataSet.CompoundKeyTableTypeDataTable();
                 // Returning null makes FillByBrowserData stop without running the query.
                 default: return null;
             }

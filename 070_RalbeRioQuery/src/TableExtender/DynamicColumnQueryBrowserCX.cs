@@ -209,12 +209,12 @@ namespace RalbeRio.Query.TableExtender
 			case RecResults.Deleted:
 				ReFill(0);
 				break;
-			case RecResults.Modified:
+			case RecResults.Changed:
 				ReFill(id);
 				break;
 			// A non-modal insert does not refill here, because the new Id is only read back when
 			// the dialog was modal.
-			case RecResults.Inserted:
+			case RecResults.Success:
 				if (modal)
 				{
 					ReFill(dynamicColumnQueryDialogHandler.Id);

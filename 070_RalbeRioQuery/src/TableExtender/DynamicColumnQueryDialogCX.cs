@@ -154,7 +154,7 @@ namespace RalbeRio.Query.TableExtender
 			// imported queries show nothing.
 			if(!IsNewRec && !ralbeRioQueryDataSet.Query[0].IsAvatarIdNull())
 			{
-				ChangeLog.ShowRecordChangeLog(ralbeRioQueryDataSet.Query[0].AvatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(ralbeRioQueryDataSet.Query[0].AvatarId, this);
 			}
 		}
 
@@ -235,9 +235,9 @@ namespace RalbeRio.Query.TableExtender
 		{
 			// Pending edits in bound controls are committed first. Otherwise HasChanges would miss
 			// the value still being typed.
-			BindingSourceHelper.EndEditBinding(this.queryBindingSource);
-			BindingSourceHelper.EndEditBinding(this.queryMappingBindingSource);
-			BindingSourceHelper.EndEditBinding(this.dynamicColumnQueryBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.queryBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.queryMappingBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.dynamicColumnQueryBindingSource);
 			return this.ralbeRioQueryDataSet.HasChanges() || this.dynamicColumnQueryDataSet.HasChanges();
 		}
 
@@ -283,7 +283,7 @@ namespace RalbeRio.Query.TableExtender
 				LayoutVisibility visibility = (value == 0) ? LayoutVisibility.Always : LayoutVisibility.Never;
 				// Key types numbered above Guid always show Id2 in addition to Id1. Zero shows
 				// every mapping field. Any other value shows only Id1.
-				this.id2LayoutControlItem.Visibility = (value > (Int32)KeyTableTypeValue.Guid) ? LayoutVisibility.Always : visibility;
+				this.id2LayoutControlItem.Visibility = (value > (Int32)KeyTableTypeValue.GuidKey) ? LayoutVisibility.Always : visibility;
 				this.id3LayoutControlItem.Visibility = this.id4LayoutControlItem.Visibility = this.str1LayoutControlItem.Visibility =
 					this.str2LayoutControlItem.Visibility = this.str3LayoutControlItem.Visibility = this.date1LayoutControlItem.Visibility =
 					this.date2LayoutControlItem.Visibility = this.guid1LayoutControlItem.Visibility = visibility;
@@ -292,7 +292,7 @@ namespace RalbeRio.Query.TableExtender
 				// select, the rest select Id1 and Id2.
 				if(string.IsNullOrWhiteSpace(this.sqlScriptText.Text))
 				{
-					this.sqlScriptText.Text = (value < (Int32)KeyTableTypeValue.IntInt) ? "SELECT ktbl.Id1 FROM @KeyTable AS ktbl" : "SELECT ktbl.Id1, ktbl.Id2 FROM @KeyTable AS ktbl";
+					this.sqlScriptText.Text = (value < (Int32)KeyTableTypeValue.IntIntKey) ? "SELECT ktbl.Id1 FROM @KeyTable AS ktbl" : "SELECT ktbl.Id1, ktbl.Id2 FROM @KeyTable AS ktbl";
 				}
 			}
 		}
@@ -310,51 +310,51 @@ namespace RalbeRio.Query.TableExtender
 		{
 			switch(KeyTableTypes.Instance.FromInt(value))
 			{
-				case KeyTableTypeValue.Int:
+				case KeyTableTypeValue.IntKey:
 					var intData = new TableValuedParamHelperDataSet.IntKeyTableTypeDataTable();
 					intData.AddIntKeyTableTypeRow(1);
 					return intData;
-				case KeyTableTypeValue.Str:
+				case KeyTableTypeValue.StrKey:
 					var strData = new TableValuedParamHelperDataSet.StrKeyTableTypeDataTable();
 					strData.AddStrKeyTableTypeRow("HUF");
 					return strData;
-				case KeyTableTypeValue.Date:
+				case KeyTableTypeValue.DateKey:
 					var dateData = new TableValuedParamHelperDataSet.DateKeyTableTypeDataTable();
 					dateData.AddDateKeyTableTypeRow(DateTime.Now);
 					return dateData;
-				case KeyTableTypeValue.Guid:
+				case KeyTableTypeValue.GuidKey:
 					var guidData = new TableValuedParamHelperDataSet.GuidKeyTableTypeDataTable();
 					guidData.AddGuidKeyTableTypeRow(Guid.NewGuid());
 					return guidData;
-				case KeyTableTypeValue.IntInt:
+				case KeyTableTypeValue.IntIntKey:
 					var intIntData = new TableValuedParamHelperDataSet.IntIntKeyTableTypeDataTable();
 					intIntData.AddIntIntKeyTableTypeRow(1, 1);
 					return intIntData;
-				case KeyTableTypeValue.IntStr:
+				case KeyTableTypeValue.IntStrKey:
 					var strIntData = new TableValuedParamHelperDataSet.IntStrKeyTableTypeDataTable();
 					strIntData.AddIntStrKeyTableTypeRow(1, "HUF");
 					return strIntData;
-				case KeyTableTypeValue.IntDate:
+				case KeyTableTypeValue.IntDateKey:
 					var dateIntData = new TableValuedParamHelperDataSet.IntDateKeyTableTypeDataTable();
 					dateIntData.AddIntDateKeyTableTypeRow(1, DateTime.Now);
 					return dateIntData;
-				case KeyTableTypeValue.IntGuid:
+				case KeyTableTypeValue.IntGuidKey:
 					var guidIntData = new TableValuedParamHelperDataSet.IntGuidKeyTableTypeDataTable();
 					guidIntData.AddIntGuidKeyTableTypeRow(1, Guid.NewGuid());
 					return guidIntData;
-				case KeyTableTypeValue.StrStr:
+				case KeyTableTypeValue.StrStrKey:
 					var strStrData = new TableValuedParamHelperDataSet.StrStrKeyTableTypeDataTable();
 					strStrData.AddStrStrKeyTableTypeRow("HUF", "hu");
 					return strStrData;
-				case KeyTableTypeValue.StrDate:
+				case KeyTableTypeValue.StrDateKey:
 					var dateStrData = new TableValuedParamHelperDataSet.StrDateKeyTableTypeDataTable();
 					dateStrData.AddStrDateKeyTableTypeRow("HUF", DateTime.Now);
 					return dateStrData;
-				case KeyTableTypeValue.StrGuid:
+				case KeyTableTypeValue.StrGuidKey:
 					var guidStrData = new TableValuedParamHelperDataSet.StrGuidKeyTableTypeDataTable();
 					guidStrData.AddStrGuidKeyTableTypeRow("HUF", Guid.NewGuid());
 					return guidStrData;
-				case KeyTableTypeValue.Compound:
+				case KeyTableTypeValue.CompoundKey:
 					var compoundData = new TableValuedParamHelperDataSet.CompoundKeyTableTypeDataTable();
 					compoundData.AddCompoundKeyTableTypeRow(1, 2, 3, 4, "A", "B", "C", DateTime.Now, DateTime.Today, Guid.NewGuid());
 					return compoundData;

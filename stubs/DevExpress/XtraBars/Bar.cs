@@ -52,6 +52,7 @@ namespace DevExpress.XtraBars
 		public string Text { get; set; }
 		public int DockCol { get; set; }
 		public int DockRow { get; set; }
+		public int Offset { get; set; }
 		public Point FloatLocation { get; set; }
 		public Size FloatSize { get; set; }
 		public Control StandaloneBarDockControl { get; set; }

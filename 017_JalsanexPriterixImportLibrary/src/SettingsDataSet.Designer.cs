@@ -1,0 +1,2861 @@
+#pragma warning disable 1591
+
+namespace Jalsanex.Priterix.Import.Library {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlRootAttribute("SettingsDataSet")]
+    public partial class SettingsDataSet : global::System.Data.DataSet {
+        
+        private ConnectionsDataTable tableConnections;
+        
+        private UserDataTable tableUser;
+        
+        private ContoUserDataTable tableContoUser;
+        
+        private LoggingDataTable tableLogging;
+        
+        private PrintingDataTable tablePrinting;
+        
+        private ParametersDataTable tableParameters;
+        
+        private DirectoriesDataTable tableDirectories;
+        
+        private TaxConvertDataTable tableTaxConvert;
+        
+        private PaymentConvertDataTable tablePaymentConvert;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SettingsDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ConnectionsDataTable Connections {
+            get {
+                return this.tableConnections;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public UserDataTable User {
+            get {
+                return this.tableUser;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ContoUserDataTable ContoUser {
+            get {
+                return this.tableContoUser;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public LoggingDataTable Logging {
+            get {
+                return this.tableLogging;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PrintingDataTable Printing {
+            get {
+                return this.tablePrinting;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ParametersDataTable Parameters {
+            get {
+                return this.tableParameters;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DirectoriesDataTable Directories {
+            get {
+                return this.tableDirectories;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TaxConvertDataTable TaxConvert {
+            get {
+                return this.tableTaxConvert;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PaymentConvertDataTable PaymentConvert {
+            get {
+                return this.tablePaymentConvert;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            SettingsDataSet cln = ((SettingsDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableConnections = ((ConnectionsDataTable)(base.Tables["Connections"]));
+            if ((initTable == true)) {
+                if ((this.tableConnections != null)) {
+                    this.tableConnections.InitVars();
+                }
+            }
+            this.tableUser = ((UserDataTable)(base.Tables["User"]));
+            if ((initTable == true)) {
+                if ((this.tableUser != null)) {
+                    this.tableUser.InitVars();
+                }
+            }
+            this.tableContoUser = ((ContoUserDataTable)(base.Tables["ContoUser"]));
+            if ((initTable == true)) {
+                if ((this.tableContoUser != null)) {
+                    this.tableContoUser.InitVars();
+                }
+            }
+            this.tableLogging = ((LoggingDataTable)(base.Tables["Logging"]));
+            if ((initTable == true)) {
+                if ((this.tableLogging != null)) {
+                    this.tableLogging.InitVars();
+                }
+            }
+            this.tablePrinting = ((PrintingDataTable)(base.Tables["Printing"]));
+            if ((initTable == true)) {
+                if ((this.tablePrinting != null)) {
+                    this.tablePrinting.InitVars();
+                }
+            }
+            this.tableParameters = ((ParametersDataTable)(base.Tables["Parameters"]));
+            if ((initTable == true)) {
+                if ((this.tableParameters != null)) {
+                    this.tableParameters.InitVars();
+                }
+            }
+            this.tableDirectories = ((DirectoriesDataTable)(base.Tables["Directories"]));
+            if ((initTable == true)) {
+                if ((this.tableDirectories != null)) {
+                    this.tableDirectories.InitVars();
+                }
+            }
+            this.tableTaxConvert = ((TaxConvertDataTable)(base.Tables["TaxConvert"]));
+            if ((initTable == true)) {
+                if ((this.tableTaxConvert != null)) {
+                    this.tableTaxConvert.InitVars();
+                }
+            }
+            this.tablePaymentConvert = ((PaymentConvertDataTable)(base.Tables["PaymentConvert"]));
+            if ((initTable == true)) {
+                if ((this.tablePaymentConvert != null)) {
+                    this.tablePaymentConvert.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "SettingsDataSet";
+            this.Namespace = "http://tempuri.org/SettingsDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableConnections = new ConnectionsDataTable();
+            base.Tables.Add(this.tableConnections);
+            this.tableUser = new UserDataTable();
+            base.Tables.Add(this.tableUser);
+            this.tableContoUser = new ContoUserDataTable();
+            base.Tables.Add(this.tableContoUser);
+            this.tableLogging = new LoggingDataTable();
+            base.Tables.Add(this.tableLogging);
+            this.tablePrinting = new PrintingDataTable();
+            base.Tables.Add(this.tablePrinting);
+            this.tableParameters = new ParametersDataTable();
+            base.Tables.Add(this.tableParameters);
+            this.tableDirectories = new DirectoriesDataTable();
+            base.Tables.Add(this.tableDirectories);
+            this.tableTaxConvert = new TaxConvertDataTable();
+            base.Tables.Add(this.tableTaxConvert);
+            this.tablePaymentConvert = new PaymentConvertDataTable();
+            base.Tables.Add(this.tablePaymentConvert);
+        }
+        
+        public delegate void ConnectionsRowChangeEventHandler(object sender, ConnectionsRowChangeEvent e);
+        
+        public delegate void UserRowChangeEventHandler(object sender, UserRowChangeEvent e);
+        
+        public delegate void ContoUserRowChangeEventHandler(object sender, ContoUserRowChangeEvent e);
+        
+        public delegate void LoggingRowChangeEventHandler(object sender, LoggingRowChangeEvent e);
+        
+        public delegate void PrintingRowChangeEventHandler(object sender, PrintingRowChangeEvent e);
+        
+        public delegate void ParametersRowChangeEventHandler(object sender, ParametersRowChangeEvent e);
+        
+        public delegate void DirectoriesRowChangeEventHandler(object sender, DirectoriesRowChangeEvent e);
+        
+        public delegate void TaxConvertRowChangeEventHandler(object sender, TaxConvertRowChangeEvent e);
+        
+        public delegate void PaymentConvertRowChangeEventHandler(object sender, PaymentConvertRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ConnectionsDataTable : global::System.Data.TypedTableBase<ConnectionsRow> {
+            
+            private global::System.Data.DataColumn columnServer;
+            
+            private global::System.Data.DataColumn columnCatalog;
+            
+            private global::System.Data.DataColumn columnAuthenticationMode;
+            
+            private global::System.Data.DataColumn columnTimeOut;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConnectionsDataTable() {
+                this.TableName = "Connections";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ConnectionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServerColumn {
+                get {
+                    return this.columnServer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CatalogColumn {
+                get {
+                    return this.columnCatalog;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthenticationModeColumn {
+                get {
+                    return this.columnAuthenticationMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeOutColumn {
+                get {
+                    return this.columnTimeOut;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConnectionsRow this[int index] {
+                get {
+                    return ((ConnectionsRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.ConnectionsRowChangeEventHandler ConnectionsRowChanging;
+            
+            public event SettingsDataSet.ConnectionsRowChangeEventHandler ConnectionsRowChanged;
+            
+            public event SettingsDataSet.ConnectionsRowChangeEventHandler ConnectionsRowDeleting;
+            
+            public event SettingsDataSet.ConnectionsRowChangeEventHandler ConnectionsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddConnectionsRow(ConnectionsRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConnectionsRow AddConnectionsRow(string Server, string Catalog, int AuthenticationMode, int TimeOut) {
+                ConnectionsRow rowConnectionsRow = ((ConnectionsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Server,
+                        Catalog,
+                        AuthenticationMode,
+                        TimeOut};
+                rowConnectionsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowConnectionsRow);
+                return rowConnectionsRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ConnectionsDataTable cln = ((ConnectionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ConnectionsDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnServer = base.Columns["Server"];
+                this.columnCatalog = base.Columns["Catalog"];
+                this.columnAuthenticationMode = base.Columns["AuthenticationMode"];
+                this.columnTimeOut = base.Columns["TimeOut"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnServer = new global::System.Data.DataColumn("Server", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnServer);
+                this.columnCatalog = new global::System.Data.DataColumn("Catalog", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCatalog);
+                this.columnAuthenticationMode = new global::System.Data.DataColumn("AuthenticationMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthenticationMode);
+                this.columnTimeOut = new global::System.Data.DataColumn("TimeOut", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeOut);
+                this.columnServer.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConnectionsRow NewConnectionsRow() {
+                return ((ConnectionsRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ConnectionsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ConnectionsRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ConnectionsRowChanged != null)) {
+                    this.ConnectionsRowChanged(this, new ConnectionsRowChangeEvent(((ConnectionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ConnectionsRowChanging != null)) {
+                    this.ConnectionsRowChanging(this, new ConnectionsRowChangeEvent(((ConnectionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ConnectionsRowDeleted != null)) {
+                    this.ConnectionsRowDeleted(this, new ConnectionsRowChangeEvent(((ConnectionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ConnectionsRowDeleting != null)) {
+                    this.ConnectionsRowDeleting(this, new ConnectionsRowChangeEvent(((ConnectionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveConnectionsRow(ConnectionsRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ConnectionsRow : global::System.Data.DataRow {
+            
+            private ConnectionsDataTable tableConnections;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ConnectionsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableConnections = ((ConnectionsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Server {
+                get {
+                    return ((string)(this[this.tableConnections.ServerColumn]));
+                }
+                set {
+                    this[this.tableConnections.ServerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Catalog {
+                get {
+                    try {
+                        return ((string)(this[this.tableConnections.CatalogColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Catalog\' in table \'Connections\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableConnections.CatalogColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AuthenticationMode {
+                get {
+                    try {
+                        return ((int)(this[this.tableConnections.AuthenticationModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AuthenticationMode\' in table \'Connections\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableConnections.AuthenticationModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TimeOut {
+                get {
+                    try {
+                        return ((int)(this[this.tableConnections.TimeOutColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TimeOut\' in table \'Connections\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableConnections.TimeOutColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCatalogNull() {
+                return this.IsNull(this.tableConnections.CatalogColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCatalogNull() {
+                this[this.tableConnections.CatalogColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAuthenticationModeNull() {
+                return this.IsNull(this.tableConnections.AuthenticationModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAuthenticationModeNull() {
+                this[this.tableConnections.AuthenticationModeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeOutNull() {
+                return this.IsNull(this.tableConnections.TimeOutColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeOutNull() {
+                this[this.tableConnections.TimeOutColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ConnectionsRowChangeEvent : global::System.EventArgs {
+            
+            private ConnectionsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConnectionsRowChangeEvent(ConnectionsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConnectionsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class UserDataTable : global::System.Data.TypedTableBase<UserRow> {
+            
+            private global::System.Data.DataColumn columnUserName;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserDataTable() {
+                this.TableName = "User";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal UserDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UserNameColumn {
+                get {
+                    return this.columnUserName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserRow this[int index] {
+                get {
+                    return ((UserRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.UserRowChangeEventHandler UserRowChanging;
+            
+            public event SettingsDataSet.UserRowChangeEventHandler UserRowChanged;
+            
+            public event SettingsDataSet.UserRowChangeEventHandler UserRowDeleting;
+            
+            public event SettingsDataSet.UserRowChangeEventHandler UserRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddUserRow(UserRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserRow AddUserRow(string UserName, string Password) {
+                UserRow rowUserRow = ((UserRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        UserName,
+                        Password};
+                rowUserRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowUserRow);
+                return rowUserRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                UserDataTable cln = ((UserDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new UserDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnUserName = base.Columns["UserName"];
+                this.columnPassword = base.Columns["Password"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnUserName = new global::System.Data.DataColumn("UserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserName);
+                this.columnPassword = new global::System.Data.DataColumn("Password", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPassword);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserRow NewUserRow() {
+                return ((UserRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new UserRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(UserRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.UserRowChanged != null)) {
+                    this.UserRowChanged(this, new UserRowChangeEvent(((UserRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.UserRowChanging != null)) {
+                    this.UserRowChanging(this, new UserRowChangeEvent(((UserRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.UserRowDeleted != null)) {
+                    this.UserRowDeleted(this, new UserRowChangeEvent(((UserRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.UserRowDeleting != null)) {
+                    this.UserRowDeleting(this, new UserRowChangeEvent(((UserRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveUserRow(UserRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class UserRow : global::System.Data.DataRow {
+            
+            private UserDataTable tableUser;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal UserRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableUser = ((UserDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableUser.UserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserName\' in table \'User\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUser.UserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Password {
+                get {
+                    try {
+                        return ((string)(this[this.tableUser.PasswordColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Password\' in table \'User\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUser.PasswordColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUserNameNull() {
+                return this.IsNull(this.tableUser.UserNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUserNameNull() {
+                this[this.tableUser.UserNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPasswordNull() {
+                return this.IsNull(this.tableUser.PasswordColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPasswordNull() {
+                this[this.tableUser.PasswordColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class UserRowChangeEvent : global::System.EventArgs {
+            
+            private UserRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserRowChangeEvent(UserRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ContoUserDataTable : global::System.Data.TypedTableBase<ContoUserRow> {
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnPasswordCrypt;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContoUserDataTable() {
+                this.TableName = "ContoUser";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ContoUserDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordCryptColumn {
+                get {
+                    return this.columnPasswordCrypt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContoUserRow this[int index] {
+                get {
+                    return ((ContoUserRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.ContoUserRowChangeEventHandler ContoUserRowChanging;
+            
+            public event SettingsDataSet.ContoUserRowChangeEventHandler ContoUserRowChanged;
+            
+            public event SettingsDataSet.ContoUserRowChangeEventHandler ContoUserRowDeleting;
+            
+            public event SettingsDataSet.ContoUserRowChangeEventHandler ContoUserRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddContoUserRow(ContoUserRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContoUserRow AddContoUserRow(string Name, string PasswordCrypt) {
+                ContoUserRow rowContoUserRow = ((ContoUserRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Name,
+                        PasswordCrypt};
+                rowContoUserRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowContoUserRow);
+                return rowContoUserRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ContoUserDataTable cln = ((ContoUserDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ContoUserDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnPasswordCrypt = base.Columns["PasswordCrypt"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnPasswordCrypt = new global::System.Data.DataColumn("PasswordCrypt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPasswordCrypt);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContoUserRow NewContoUserRow() {
+                return ((ContoUserRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ContoUserRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ContoUserRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ContoUserRowChanged != null)) {
+                    this.ContoUserRowChanged(this, new ContoUserRowChangeEvent(((ContoUserRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ContoUserRowChanging != null)) {
+                    this.ContoUserRowChanging(this, new ContoUserRowChangeEvent(((ContoUserRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ContoUserRowDeleted != null)) {
+                    this.ContoUserRowDeleted(this, new ContoUserRowChangeEvent(((ContoUserRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ContoUserRowDeleting != null)) {
+                    this.ContoUserRowDeleting(this, new ContoUserRowChangeEvent(((ContoUserRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveContoUserRow(ContoUserRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ContoUserRow : global::System.Data.DataRow {
+            
+            private ContoUserDataTable tableContoUser;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ContoUserRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableContoUser = ((ContoUserDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableContoUser.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ContoUser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContoUser.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PasswordCrypt {
+                get {
+                    try {
+                        return ((string)(this[this.tableContoUser.PasswordCryptColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PasswordCrypt\' in table \'ContoUser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContoUser.PasswordCryptColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableContoUser.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableContoUser.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPasswordCryptNull() {
+                return this.IsNull(this.tableContoUser.PasswordCryptColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPasswordCryptNull() {
+                this[this.tableContoUser.PasswordCryptColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ContoUserRowChangeEvent : global::System.EventArgs {
+            
+            private ContoUserRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContoUserRowChangeEvent(ContoUserRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContoUserRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class LoggingDataTable : global::System.Data.TypedTableBase<LoggingRow> {
+            
+            private global::System.Data.DataColumn columnLogPath;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LoggingDataTable() {
+                this.TableName = "Logging";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LoggingDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LogPathColumn {
+                get {
+                    return this.columnLogPath;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LoggingRow this[int index] {
+                get {
+                    return ((LoggingRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.LoggingRowChangeEventHandler LoggingRowChanging;
+            
+            public event SettingsDataSet.LoggingRowChangeEventHandler LoggingRowChanged;
+            
+            public event SettingsDataSet.LoggingRowChangeEventHandler LoggingRowDeleting;
+            
+            public event SettingsDataSet.LoggingRowChangeEventHandler LoggingRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddLoggingRow(LoggingRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LoggingRow AddLoggingRow(string LogPath) {
+                LoggingRow rowLoggingRow = ((LoggingRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        LogPath};
+                rowLoggingRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowLoggingRow);
+                return rowLoggingRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LoggingDataTable cln = ((LoggingDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new LoggingDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnLogPath = base.Columns["LogPath"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnLogPath = new global::System.Data.DataColumn("LogPath", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLogPath);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LoggingRow NewLoggingRow() {
+                return ((LoggingRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LoggingRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(LoggingRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.LoggingRowChanged != null)) {
+                    this.LoggingRowChanged(this, new LoggingRowChangeEvent(((LoggingRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.LoggingRowChanging != null)) {
+                    this.LoggingRowChanging(this, new LoggingRowChangeEvent(((LoggingRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.LoggingRowDeleted != null)) {
+                    this.LoggingRowDeleted(this, new LoggingRowChangeEvent(((LoggingRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.LoggingRowDeleting != null)) {
+                    this.LoggingRowDeleting(this, new LoggingRowChangeEvent(((LoggingRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveLoggingRow(LoggingRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class LoggingRow : global::System.Data.DataRow {
+            
+            private LoggingDataTable tableLogging;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LoggingRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableLogging = ((LoggingDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LogPath {
+                get {
+                    try {
+                        return ((string)(this[this.tableLogging.LogPathColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LogPath\' in table \'Logging\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLogging.LogPathColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLogPathNull() {
+                return this.IsNull(this.tableLogging.LogPathColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLogPathNull() {
+                this[this.tableLogging.LogPathColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class LoggingRowChangeEvent : global::System.EventArgs {
+            
+            private LoggingRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LoggingRowChangeEvent(LoggingRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LoggingRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class PrintingDataTable : global::System.Data.TypedTableBase<PrintingRow> {
+            
+            private global::System.Data.DataColumn columnPrinterName;
+            
+            private global::System.Data.DataColumn columnCopies;
+            
+            private global::System.Data.DataColumn columnReportId;
+            
+            private global::System.Data.DataColumn columnDstPath;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrintingDataTable() {
+                this.TableName = "Printing";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PrintingDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrinterNameColumn {
+                get {
+                    return this.columnPrinterName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopiesColumn {
+                get {
+                    return this.columnCopies;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReportIdColumn {
+                get {
+                    return this.columnReportId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DstPathColumn {
+                get {
+                    return this.columnDstPath;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrintingRow this[int index] {
+                get {
+                    return ((PrintingRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.PrintingRowChangeEventHandler PrintingRowChanging;
+            
+            public event SettingsDataSet.PrintingRowChangeEventHandler PrintingRowChanged;
+            
+            public event SettingsDataSet.PrintingRowChangeEventHandler PrintingRowDeleting;
+            
+            public event SettingsDataSet.PrintingRowChangeEventHandler PrintingRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddPrintingRow(PrintingRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrintingRow AddPrintingRow(string PrinterName, int Copies, int ReportId, string DstPath) {
+                PrintingRow rowPrintingRow = ((PrintingRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        PrinterName,
+                        Copies,
+                        ReportId,
+                        DstPath};
+                rowPrintingRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPrintingRow);
+                return rowPrintingRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PrintingDataTable cln = ((PrintingDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new PrintingDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPrinterName = base.Columns["PrinterName"];
+                this.columnCopies = base.Columns["Copies"];
+                this.columnReportId = base.Columns["ReportId"];
+                this.columnDstPath = base.Columns["DstPath"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPrinterName = new global::System.Data.DataColumn("PrinterName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrinterName);
+                this.columnCopies = new global::System.Data.DataColumn("Copies", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopies);
+                this.columnReportId = new global::System.Data.DataColumn("ReportId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReportId);
+                this.columnDstPath = new global::System.Data.DataColumn("DstPath", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDstPath);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrintingRow NewPrintingRow() {
+                return ((PrintingRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PrintingRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PrintingRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PrintingRowChanged != null)) {
+                    this.PrintingRowChanged(this, new PrintingRowChangeEvent(((PrintingRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PrintingRowChanging != null)) {
+                    this.PrintingRowChanging(this, new PrintingRowChangeEvent(((PrintingRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PrintingRowDeleted != null)) {
+                    this.PrintingRowDeleted(this, new PrintingRowChangeEvent(((PrintingRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PrintingRowDeleting != null)) {
+                    this.PrintingRowDeleting(this, new PrintingRowChangeEvent(((PrintingRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovePrintingRow(PrintingRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class PrintingRow : global::System.Data.DataRow {
+            
+            private PrintingDataTable tablePrinting;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PrintingRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePrinting = ((PrintingDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PrinterName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePrinting.PrinterNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrinterName\' in table \'Printing\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrinting.PrinterNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Copies {
+                get {
+                    try {
+                        return ((int)(this[this.tablePrinting.CopiesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Copies\' in table \'Printing\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrinting.CopiesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReportId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePrinting.ReportIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReportId\' in table \'Printing\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrinting.ReportIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DstPath {
+                get {
+                    try {
+                        return ((string)(this[this.tablePrinting.DstPathColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DstPath\' in table \'Printing\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrinting.DstPathColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrinterNameNull() {
+                return this.IsNull(this.tablePrinting.PrinterNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrinterNameNull() {
+                this[this.tablePrinting.PrinterNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopiesNull() {
+                return this.IsNull(this.tablePrinting.CopiesColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopiesNull() {
+                this[this.tablePrinting.CopiesColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReportIdNull() {
+                return this.IsNull(this.tablePrinting.ReportIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReportIdNull() {
+                this[this.tablePrinting.ReportIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDstPathNull() {
+                return this.IsNull(this.tablePrinting.DstPathColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDstPathNull() {
+                this[this.tablePrinting.DstPathColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class PrintingRowChangeEvent : global::System.EventArgs {
+            
+            private PrintingRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrintingRowChangeEvent(PrintingRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrintingRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ParametersDataTable : global::System.Data.TypedTableBase<ParametersRow> {
+            
+            private global::System.Data.DataColumn columnNoteHandleMode;
+            
+            private global::System.Data.DataColumn columnExciseUsage;
+            
+            private global::System.Data.DataColumn columnClientNoUsage;
+            
+            private global::System.Data.DataColumn columnClientNoId;
+            
+            private global::System.Data.DataColumn columnVatNoId;
+            
+            private global::System.Data.DataColumn columnExciseId;
+            
+            private global::System.Data.DataColumn columnOnlySelectedTaxYearFiles;
+            
+            private global::System.Data.DataColumn columnAllReportsOfFile;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParametersDataTable() {
+                this.TableName = "Parameters";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ParametersDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteHandleModeColumn {
+                get {
+                    return this.columnNoteHandleMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExciseUsageColumn {
+                get {
+                    return this.columnExciseUsage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNoUsageColumn {
+                get {
+                    return this.columnClientNoUsage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNoIdColumn {
+                get {
+                    return this.columnClientNoId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VatNoIdColumn {
+                get {
+                    return this.columnVatNoId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExciseIdColumn {
+                get {
+                    return this.columnExciseId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OnlySelectedTaxYearFilesColumn {
+                get {
+                    return this.columnOnlySelectedTaxYearFiles;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AllReportsOfFileColumn {
+                get {
+                    return this.columnAllReportsOfFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParametersRow this[int index] {
+                get {
+                    return ((ParametersRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.ParametersRowChangeEventHandler ParametersRowChanging;
+            
+            public event SettingsDataSet.ParametersRowChangeEventHandler ParametersRowChanged;
+            
+            public event SettingsDataSet.ParametersRowChangeEventHandler ParametersRowDeleting;
+            
+            public event SettingsDataSet.ParametersRowChangeEventHandler ParametersRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddParametersRow(ParametersRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParametersRow AddParametersRow(int NoteHandleMode, bool ExciseUsage, bool ClientNoUsage, int ClientNoId, int VatNoId, int ExciseId, bool OnlySelectedTaxYearFiles, bool AllReportsOfFile) {
+                ParametersRow rowParametersRow = ((ParametersRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        NoteHandleMode,
+                        ExciseUsage,
+                        ClientNoUsage,
+                        ClientNoId,
+                        VatNoId,
+                        ExciseId,
+                        OnlySelectedTaxYearFiles,
+                        AllReportsOfFile};
+                rowParametersRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowParametersRow);
+                return rowParametersRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ParametersDataTable cln = ((ParametersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ParametersDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnNoteHandleMode = base.Columns["NoteHandleMode"];
+                this.columnExciseUsage = base.Columns["ExciseUsage"];
+                this.columnClientNoUsage = base.Columns["ClientNoUsage"];
+                this.columnClientNoId = base.Columns["ClientNoId"];
+                this.columnVatNoId = base.Columns["VatNoId"];
+                this.columnExciseId = base.Columns["ExciseId"];
+                this.columnOnlySelectedTaxYearFiles = base.Columns["OnlySelectedTaxYearFiles"];
+                this.columnAllReportsOfFile = base.Columns["AllReportsOfFile"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnNoteHandleMode = new global::System.Data.DataColumn("NoteHandleMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoteHandleMode);
+                this.columnExciseUsage = new global::System.Data.DataColumn("ExciseUsage", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExciseUsage);
+                this.columnClientNoUsage = new global::System.Data.DataColumn("ClientNoUsage", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientNoUsage);
+                this.columnClientNoId = new global::System.Data.DataColumn("ClientNoId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientNoId);
+                this.columnVatNoId = new global::System.Data.DataColumn("VatNoId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVatNoId);
+                this.columnExciseId = new global::System.Data.DataColumn("ExciseId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExciseId);
+                this.columnOnlySelectedTaxYearFiles = new global::System.Data.DataColumn("OnlySelectedTaxYearFiles", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOnlySelectedTaxYearFiles);
+                this.columnAllReportsOfFile = new global::System.Data.DataColumn("AllReportsOfFile", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAllReportsOfFile);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParametersRow NewParametersRow() {
+                return ((ParametersRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ParametersRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ParametersRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ParametersRowChanged != null)) {
+                    this.ParametersRowChanged(this, new ParametersRowChangeEvent(((ParametersRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ParametersRowChanging != null)) {
+                    this.ParametersRowChanging(this, new ParametersRowChangeEvent(((ParametersRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ParametersRowDeleted != null)) {
+                    this.ParametersRowDeleted(this, new ParametersRowChangeEvent(((ParametersRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ParametersRowDeleting != null)) {
+                    this.ParametersRowDeleting(this, new ParametersRowChangeEvent(((ParametersRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveParametersRow(ParametersRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ParametersRow : global::System.Data.DataRow {
+            
+            private ParametersDataTable tableParameters;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ParametersRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableParameters = ((ParametersDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NoteHandleMode {
+                get {
+                    try {
+                        return ((int)(this[this.tableParameters.NoteHandleModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NoteHandleMode\' in table \'Parameters\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParameters.NoteHandleModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ExciseUsage {
+                get {
+                    try {
+                        return ((bool)(this[this.tableParameters.ExciseUsageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExciseUsage\' in table \'Parameters\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParameters.ExciseUsageColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ClientNoUsage {
+                get {
+                    try {
+                        return ((bool)(this[this.tableParameters.ClientNoUsageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNoUsage\' in table \'Parameters\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParameters.ClientNoUsageColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ClientNoId {
+                get {
+                    try {
+                        return ((int)(this[this.tableParameters.ClientNoIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNoId\' in table \'Parameters\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParameters.ClientNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VatNoId {
+                get {
+                    try {
+                        return ((int)(this[this.tableParameters.VatNoIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VatNoId\' in table \'Parameters\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParameters.VatNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ExciseId {
+                get {
+                    try {
+                        return ((int)(this[this.tableParameters.ExciseIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExciseId\' in table \'Parameters\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParameters.ExciseIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool OnlySelectedTaxYearFiles {
+                get {
+                    try {
+                        return ((bool)(this[this.tableParameters.OnlySelectedTaxYearFilesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OnlySelectedTaxYearFiles\' in table \'Parameters\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParameters.OnlySelectedTaxYearFilesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool AllReportsOfFile {
+                get {
+                    try {
+                        return ((bool)(this[this.tableParameters.AllReportsOfFileColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AllReportsOfFile\' in table \'Parameters\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParameters.AllReportsOfFileColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteHandleModeNull() {
+                return this.IsNull(this.tableParameters.NoteHandleModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteHandleModeNull() {
+                this[this.tableParameters.NoteHandleModeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExciseUsageNull() {
+                return this.IsNull(this.tableParameters.ExciseUsageColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExciseUsageNull() {
+                this[this.tableParameters.ExciseUsageColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoUsageNull() {
+                return this.IsNull(this.tableParameters.ClientNoUsageColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoUsageNull() {
+                this[this.tableParameters.ClientNoUsageColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoIdNull() {
+                return this.IsNull(this.tableParameters.ClientNoIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoIdNull() {
+                this[this.tableParameters.ClientNoIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVatNoIdNull() {
+                return this.IsNull(this.tableParameters.VatNoIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVatNoIdNull() {
+                this[this.tableParameters.VatNoIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExciseIdNull() {
+                return this.IsNull(this.tableParameters.ExciseIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExciseIdNull() {
+                this[this.tableParameters.ExciseIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOnlySelectedTaxYearFilesNull() {
+                return this.IsNull(this.tableParameters.OnlySelectedTaxYearFilesColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOnlySelectedTaxYearFilesNull() {
+                this[this.tableParameters.OnlySelectedTaxYearFilesColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAllReportsOfFileNull() {
+                return this.IsNull(this.tableParameters.AllReportsOfFileColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAllReportsOfFileNull() {
+                this[this.tableParameters.AllReportsOfFileColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ParametersRowChangeEvent : global::System.EventArgs {
+            
+            private ParametersRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParametersRowChangeEvent(ParametersRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParametersRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class DirectoriesDataTable : global::System.Data.TypedTableBase<DirectoriesRow> {
+            
+            private global::System.Data.DataColumn columnPath;
+            
+            private global::System.Data.DataColumn columnInvoiceFileId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DirectoriesDataTable() {
+                this.TableName = "Directories";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DirectoriesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PathColumn {
+                get {
+                    return this.columnPath;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceFileIdColumn {
+                get {
+                    return this.columnInvoiceFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DirectoriesRow this[int index] {
+                get {
+                    return ((DirectoriesRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.DirectoriesRowChangeEventHandler DirectoriesRowChanging;
+            
+            public event SettingsDataSet.DirectoriesRowChangeEventHandler DirectoriesRowChanged;
+            
+            public event SettingsDataSet.DirectoriesRowChangeEventHandler DirectoriesRowDeleting;
+            
+            public event SettingsDataSet.DirectoriesRowChangeEventHandler DirectoriesRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDirectoriesRow(DirectoriesRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DirectoriesRow AddDirectoriesRow(string Path, int InvoiceFileId) {
+                DirectoriesRow rowDirectoriesRow = ((DirectoriesRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Path,
+                        InvoiceFileId};
+                rowDirectoriesRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDirectoriesRow);
+                return rowDirectoriesRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DirectoriesRow FindByPath(string Path) {
+                return ((DirectoriesRow)(this.Rows.Find(new object[] {
+                            Path})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DirectoriesDataTable cln = ((DirectoriesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DirectoriesDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPath = base.Columns["Path"];
+                this.columnInvoiceFileId = base.Columns["InvoiceFileId"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPath = new global::System.Data.DataColumn("Path", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPath);
+                this.columnInvoiceFileId = new global::System.Data.DataColumn("InvoiceFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceFileId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPath}, true));
+                this.columnPath.AllowDBNull = false;
+                this.columnPath.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DirectoriesRow NewDirectoriesRow() {
+                return ((DirectoriesRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DirectoriesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DirectoriesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DirectoriesRowChanged != null)) {
+                    this.DirectoriesRowChanged(this, new DirectoriesRowChangeEvent(((DirectoriesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DirectoriesRowChanging != null)) {
+                    this.DirectoriesRowChanging(this, new DirectoriesRowChangeEvent(((DirectoriesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DirectoriesRowDeleted != null)) {
+                    this.DirectoriesRowDeleted(this, new DirectoriesRowChangeEvent(((DirectoriesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DirectoriesRowDeleting != null)) {
+                    this.DirectoriesRowDeleting(this, new DirectoriesRowChangeEvent(((DirectoriesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveDirectoriesRow(DirectoriesRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DirectoriesRow : global::System.Data.DataRow {
+            
+            private DirectoriesDataTable tableDirectories;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DirectoriesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDirectories = ((DirectoriesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Path {
+                get {
+                    return ((string)(this[this.tableDirectories.PathColumn]));
+                }
+                set {
+                    this[this.tableDirectories.PathColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDirectories.InvoiceFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceFileId\' in table \'Directories\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDirectories.InvoiceFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceFileIdNull() {
+                return this.IsNull(this.tableDirectories.InvoiceFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceFileIdNull() {
+                this[this.tableDirectories.InvoiceFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class DirectoriesRowChangeEvent : global::System.EventArgs {
+            
+            private DirectoriesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DirectoriesRowChangeEvent(DirectoriesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DirectoriesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class TaxConvertDataTable : global::System.Data.TypedTableBase<TaxConvertRow> {
+            
+            private global::System.Data.DataColumn columnTaxRate;
+            
+            private global::System.Data.DataColumn columnTaxId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxConvertDataTable() {
+                this.TableName = "TaxConvert";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TaxConvertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxRateColumn {
+                get {
+                    return this.columnTaxRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxIdColumn {
+                get {
+                    return this.columnTaxId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxConvertRow this[int index] {
+                get {
+                    return ((TaxConvertRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.TaxConvertRowChangeEventHandler TaxConvertRowChanging;
+            
+            public event SettingsDataSet.TaxConvertRowChangeEventHandler TaxConvertRowChanged;
+            
+            public event SettingsDataSet.TaxConvertRowChangeEventHandler TaxConvertRowDeleting;
+            
+            public event SettingsDataSet.TaxConvertRowChangeEventHandler TaxConvertRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTaxConvertRow(TaxConvertRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxConvertRow AddTaxConvertRow(decimal TaxRate, int TaxId) {
+                TaxConvertRow rowTaxConvertRow = ((TaxConvertRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        TaxRate,
+                        TaxId};
+                rowTaxConvertRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTaxConvertRow);
+                return rowTaxConvertRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TaxConvertDataTable cln = ((TaxConvertDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TaxConvertDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTaxRate = base.Columns["TaxRate"];
+                this.columnTaxId = base.Columns["TaxId"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTaxRate = new global::System.Data.DataColumn("TaxRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxRate);
+                this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.columnTaxRate.AllowDBNull = false;
+                this.columnTaxId.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxConvertRow NewTaxConvertRow() {
+                return ((TaxConvertRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TaxConvertRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TaxConvertRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TaxConvertRowChanged != null)) {
+                    this.TaxConvertRowChanged(this, new TaxConvertRowChangeEvent(((TaxConvertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TaxConvertRowChanging != null)) {
+                    this.TaxConvertRowChanging(this, new TaxConvertRowChangeEvent(((TaxConvertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TaxConvertRowDeleted != null)) {
+                    this.TaxConvertRowDeleted(this, new TaxConvertRowChangeEvent(((TaxConvertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TaxConvertRowDeleting != null)) {
+                    this.TaxConvertRowDeleting(this, new TaxConvertRowChangeEvent(((TaxConvertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTaxConvertRow(TaxConvertRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TaxConvertRow : global::System.Data.DataRow {
+            
+            private TaxConvertDataTable tableTaxConvert;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TaxConvertRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTaxConvert = ((TaxConvertDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TaxRate {
+                get {
+                    return ((decimal)(this[this.tableTaxConvert.TaxRateColumn]));
+                }
+                set {
+                    this[this.tableTaxConvert.TaxRateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxId {
+                get {
+                    return ((int)(this[this.tableTaxConvert.TaxIdColumn]));
+                }
+                set {
+                    this[this.tableTaxConvert.TaxIdColumn] = value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class TaxConvertRowChangeEvent : global::System.EventArgs {
+            
+            private TaxConvertRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxConvertRowChangeEvent(TaxConvertRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxConvertRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class PaymentConvertDataTable : global::System.Data.TypedTableBase<PaymentConvertRow> {
+            
+            private global::System.Data.DataColumn columnPaymentCode;
+            
+            private global::System.Data.DataColumn columnPaymentId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PaymentConvertDataTable() {
+                this.TableName = "PaymentConvert";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PaymentConvertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentCodeColumn {
+                get {
+                    return this.columnPaymentCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentIdColumn {
+                get {
+                    return this.columnPaymentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PaymentConvertRow this[int index] {
+                get {
+                    return ((PaymentConvertRow)(this.Rows[index]));
+                }
+            }
+            
+            public event SettingsDataSet.PaymentConvertRowChangeEventHandler PaymentConvertRowChanging;
+            
+            public event SettingsDataSet.PaymentConvertRowChangeEventHandler PaymentConvertRowChanged;
+            
+            public event SettingsDataSet.PaymentConvertRowChangeEventHandler PaymentConvertRowDeleting;
+            
+            public event SettingsDataSet.PaymentConvertRowChangeEventHandler PaymentConvertRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddPaymentConvertRow(PaymentConvertRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PaymentConvertRow AddPaymentConvertRow(string PaymentCode, int PaymentId) {
+                PaymentConvertRow rowPaymentConvertRow = ((PaymentConvertRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        PaymentCode,
+                        PaymentId};
+                rowPaymentConvertRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPaymentConvertRow);
+                return rowPaymentConvertRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PaymentConvertDataTable cln = ((PaymentConvertDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new PaymentConvertDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPaymentCode = base.Columns["PaymentCode"];
+                this.columnPaymentId = base.Columns["PaymentId"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPaymentCode = new global::System.Data.DataColumn("PaymentCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentCode);
+                this.columnPaymentId = new global::System.Data.DataColumn("PaymentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentId);
+                this.columnPaymentCode.AllowDBNull = false;
+                this.columnPaymentId.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PaymentConvertRow NewPaymentConvertRow() {
+                return ((PaymentConvertRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PaymentConvertRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PaymentConvertRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PaymentConvertRowChanged != null)) {
+                    this.PaymentConvertRowChanged(this, new PaymentConvertRowChangeEvent(((PaymentConvertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PaymentConvertRowChanging != null)) {
+                    this.PaymentConvertRowChanging(this, new PaymentConvertRowChangeEvent(((PaymentConvertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PaymentConvertRowDeleted != null)) {
+                    this.PaymentConvertRowDeleted(this, new PaymentConvertRowChangeEvent(((PaymentConvertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PaymentConvertRowDeleting != null)) {
+                    this.PaymentConvertRowDeleting(this, new PaymentConvertRowChangeEvent(((PaymentConvertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovePaymentConvertRow(PaymentConvertRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class PaymentConvertRow : global::System.Data.DataRow {
+            
+            private PaymentConvertDataTable tablePaymentConvert;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PaymentConvertRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePaymentConvert = ((PaymentConvertDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PaymentCode {
+                get {
+                    return ((string)(this[this.tablePaymentConvert.PaymentCodeColumn]));
+                }
+                set {
+                    this[this.tablePaymentConvert.PaymentCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PaymentId {
+                get {
+                    return ((int)(this[this.tablePaymentConvert.PaymentIdColumn]));
+                }
+                set {
+                    this[this.tablePaymentConvert.PaymentIdColumn] = value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class PaymentConvertRowChangeEvent : global::System.EventArgs {
+            
+            private PaymentConvertRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PaymentConvertRowChangeEvent(PaymentConvertRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PaymentConvertRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+    }
+}
