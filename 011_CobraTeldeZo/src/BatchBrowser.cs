@@ -12,6 +12,7 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using VoucherState = Jalsanex.Util.VoucherState;
 
 namespace Cobra.TeldeZo
 {
@@ -155,7 +156,7 @@ namespace Cobra.TeldeZo
             }
             // Batches that are already being cancelled or are cancelled are rejected before the
             // confirmation is shown.
-            if (row.CancellationState== (int)VoucherState.Cancelling)
+            if (row.CancellationState== (int)VoucherState.Canceller)
             {
                 ContoMessageBox.CancelCanceller(this);
                 return;
@@ -177,7 +178,7 @@ namespace Cobra.TeldeZo
             SqlBinary actualTimestamp = new SqlBinary(row.timestamp);
             string errorMessage = string.Empty;
             int openerId = 0;
-            RecResults result = RecResults.Fail;
+            RecResults result = RecResults.Aborted;
             errorMessage = string.Empty;
 
             using (SqlConnection connectionMaster = ConnectionManager.GetSqlConnection())
@@ -219,11 +220,11 @@ namespace Cobra.TeldeZo
                     // was removed after the grid was filled.
                     if (dbTimestamp.IsNull)   // NINCS REKORD A TABLÁBAN
                     {
-                        result = RecResults.NotExists;   //NotExists
+                        result = RecResults.Deleted;   //NotExists
                     }
                     else if (!actualTimestamp.IsNull && (actualTimestamp.CompareTo(dbTimestamp) != 0))
                     {
-                        result = RecResults.Modified;  //Modified
+                        result = RecResults.Changed;  //Modified
                     }
                     else
                     {
@@ -242,9 +243,9 @@ namespace Cobra.TeldeZo
 
                     // result is still Fail only when the update branch ran without throwing, so
                     // that case becomes Updated.
-                    if (result == RecResults.Fail)
+                    if (result == RecResults.Aborted)
                     {
-                        result = RecResults.Updated;
+                        result = RecResults.Success;
                     }
                 }
                 catch (Exception ex)
@@ -252,7 +253,7 @@ namespace Cobra.TeldeZo
                     // The exception text is kept so ShowRecDeleteResult can report it after the
                     // grid is refilled.
                     transaction.Rollback();
-                    result = RecResults.InternalError;
+                    result = RecResults.Aborted;
                     errorMessage = ex.Message;
                 }
                 finally
@@ -263,19 +264,18 @@ namespace Cobra.TeldeZo
             // Every outcome refills the grid, so it reflects the database state after the attempt.
             switch (result)
             {
-                case RecResults.NotExists:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Modified:
-                case RecResults.InternalError:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.ForeignKeyConflict:
+                case RecResults.Aborted:
                     Browser.SuspendLayout();
                     Refill();
                     if (openerId > 0)
@@ -284,7 +284,7 @@ namespace Cobra.TeldeZo
                     }
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Updated:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = openerId;
@@ -304,7 +304,7 @@ namespace Cobra.TeldeZo
                 return;
             }
 
-            RecResults result = RecResults.Fail;
+            RecResults result = RecResults.Aborted;
 
             BatchGenerateDialogHandler batchGenerateDialog = new BatchGenerateDialogHandler() { BatchFileId = BatchFileIdFilter };
             result = batchGenerateDialog.ShowDialog();
@@ -312,9 +312,9 @@ namespace Cobra.TeldeZo
             // it.
             switch (result)
             {
-                case RecResults.Fail:
-                case RecResults.Unknown:
-                case RecResults.Inconsistent:
+                case RecResults.Aborted:
+                case RecResults.Initial:
+                case RecResults.DeletedOrChanged:
                     break;
                 default:
                     Browser.SuspendLayout();
@@ -334,7 +334,7 @@ namespace Cobra.TeldeZo
 
         private bool InvokeDetailDialog(int ActualId)
         {
-            RecResults result = RecResults.Fail;
+            RecResults result = RecResults.Aborted;
 
             try
             {
@@ -359,9 +359,9 @@ namespace Cobra.TeldeZo
 
                     switch (result)
                     {
-                        case RecResults.Fail:
-                        case RecResults.Unknown:
-                        case RecResults.Inconsistent:
+                        case RecResults.Aborted:
+                        case RecResults.Initial:
+                        case RecResults.DeletedOrChanged:
                             break;
                         default:
                             Browser.SuspendLayout();
@@ -373,10 +373,10 @@ namespace Cobra.TeldeZo
                     // After the refill, an updated batch is selected again by its Id.
                     switch (result)
                     {
-                        case RecResults.NotExists:
+                        case RecResults.Deleted:
                             Id = 0;
                             break;
-                        case RecResults.Updated:
+                        case RecResults.Success:
                             Browser.SuspendLayout();
                             int dataSourceIndex = batchBindingSource.Find("Id", IDialog.BatchId);
                             batchBindingSource.Position = dataSourceIndex;
@@ -391,7 +391,7 @@ namespace Cobra.TeldeZo
                 CMessageBox.Warning(this, ex.Message);
             }
             // The method returns true only when the dialog reports Updated.
-            return (result == RecResults.Updated);
+            return (result == RecResults.Success);
         }
     }
 }

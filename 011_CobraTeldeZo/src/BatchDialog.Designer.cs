@@ -1,6 +1,7 @@
 using System;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using VoucherState = Jalsanex.Util.VoucherState;
 
 namespace Cobra.TeldeZo
 {
@@ -38,7 +39,7 @@ namespace Cobra.TeldeZo
         {
             SuspendLayout();
 
-            if (!ContoDataRight.HasModifyRight(Conto.Login.ContoUser.Id, ContoRightTypes.Value.Data, Connection))
+            if (!ContoDataRight.HasModifyRight(RalbeRio.Login.ContoUser.Id, ContoRightTypes.Value.Data, Connection))
             {
                 ReadOnly = true;
             }
@@ -117,8 +118,8 @@ namespace Cobra.TeldeZo
         
         protected override bool HasChanges()
         {
-            BindingSourceHelper.EndEditBinding( batchBindingSource );
-            BindingSourceHelper.EndEditBinding( batchLinkBatchBindingSource );
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding( batchBindingSource );
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding( batchLinkBatchBindingSource );
 
             return batchDataSet.HasChanges();
         }
@@ -158,10 +159,10 @@ namespace Cobra.TeldeZo
 
                 switch ( (VoucherState)row.CancellationState)
                 {
-                    case VoucherState.Cancelled:
-                        Conto.Util.ContoMessageBox.CancelCanceller(this);
-                        break;
                     case VoucherState.Canceller:
+                        RalbeRio.Util.ContoMessageBox.CancelCanceller(this);
+                        break;
+                    case VoucherState.Cancelled:
                         Jalsanex.Base.CMessageBox.Warning(LocalText.WarningCancelCancelled);
                         break;
                     default:

@@ -61,7 +61,7 @@ namespace Cobra.TeldeZo
 		/// </summary>
 		public RecResults ShowDialog(IWin32Window owner)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 
 			if (!ContoDataRight.HasDetailRight(RalbeRio.Login.ContoUser.Id, ContoRightTypes.Value.Data))
 			{
@@ -79,20 +79,20 @@ namespace Cobra.TeldeZo
 				{
 					if (dlg.TimeStamp.IsNull)
 					{
-						result = RecResults.DeletedByOther;
+						result = RecResults.Deleted;
 					}
 					else if (TimeStamp.CompareTo(dlg.TimeStamp) != 0)
 					{
-						result = RecResults.ModifiedByOther;
+						result = RecResults.Changed;
 					}
 				}
 				// The dialog is shown even after a conflict, but a conflict result wins, so OK
 				// then neither copies the return values nor reports ModifyOK.
 				dialogResult = dlg.SafeShowDialog(owner);
-				if (result == RecResults.None && dialogResult == DialogResult.OK)
+				if (result == RecResults.Initial && dialogResult == DialogResult.OK)
 				{
 					SetReturnProperties(dlg);
-					result = RecResults.ModifyOK;
+					result = RecResults.Success;
 				}
 			}
 
@@ -105,7 +105,7 @@ namespace Cobra.TeldeZo
 		/// </summary>
 		public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 
 			if (!ContoDataRight.HasAccessRight(RalbeRio.Login.ContoUser.Id, ContoRightTypes.Value.Data))
 			{
@@ -116,17 +116,17 @@ namespace Cobra.TeldeZo
 			{
 				if (BatchId > 0)
 				{
-					if (dlg.TimeStamp.IsNull) result = RecResults.DeletedByOther;
+					if (dlg.TimeStamp.IsNull) result = RecResults.Deleted;
 					else
 					{
-						if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0) result = RecResults.ModifiedByOther;
+						if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0) result = RecResults.Changed;
 					}
 				}
 				dialogResult = dlg.SafeShowDialog(owner);
-				if (result == RecResults.None && dialogResult == DialogResult.OK)
+				if (result == RecResults.Initial && dialogResult == DialogResult.OK)
 				{
 					SetReturnProperties(dlg);
-					result = RecResults.ModifyOK;
+					result = RecResults.Success;
 				}
 			}
 			return result;

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Data;
+using Custom = Jalsanex.Custom;
 
 namespace Cobra.TeldeZo
 {

@@ -80,9 +80,9 @@ namespace Cobra.TeldeZo
             if (!ContoDataRight.HasDetailRight(RalbeRio.Login.ContoUser.Id, ContoRightTypes.Value.Base, Connection))
             {
                 CMessageBox.NoRights(this);
-                return RecResults.CloseNoModify;
+                return RecResults.Cancelled;
             }
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             using (BatchFileDialog dlg = new BatchFileDialog(ABatchFileId))
             {
                 if (ABatchFileId > 0)
@@ -105,7 +105,7 @@ namespace Cobra.TeldeZo
                         Refill();
                         this.BatchFileId = 0;
                         this.Browser.ResumeLayout(false);
-                        result = RecResults.DeletedByOther;
+                        result = RecResults.Deleted;
                     }
                     else if (knownBinary.CompareTo(dlg.TimeStamp) != 0)
                     {
@@ -113,12 +113,12 @@ namespace Cobra.TeldeZo
                         Refill();
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
-                        result = RecResults.ModifiedByOther;
+                        result = RecResults.Changed;
                     }
                 }
-                if (result == RecResults.None && dlg.SafeShowDialog(this) == DialogResult.OK)
+                if (result == RecResults.Initial && dlg.SafeShowDialog(this) == DialogResult.OK)
                 {
-                    result = RecResults.ModifyOK;
+                    result = RecResults.Success;
                     Browser.SuspendLayout();
                     Refill();
                     // Stores the saved id so that SetPrimaryKey selects the new or edited row
@@ -168,7 +168,7 @@ namespace Cobra.TeldeZo
             String currentRecInfo = this.Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(currentRecInfo))
             {
-                RecResults result = RecResults.None;
+                RecResults result = RecResults.Initial;
 
                 try
                 {
@@ -226,8 +226,8 @@ namespace Cobra.TeldeZo
                             SqlBinary current = new SqlBinary(newbytes);
                             // When no row was read, the file was already deleted. The transaction
                             // still commits, with nothing changed.
-                            if (knownBinary.IsNull) result = RecResults.DeletedByOther;
-                            else if (knownBinary.CompareTo(current) != 0) result = RecResults.ModifiedByOther;
+                            if (knownBinary.IsNull) result = RecResults.Deleted;
+                            else if (knownBinary.CompareTo(current) != 0) result = RecResults.Changed;
                             else
                             {
 
@@ -235,7 +235,7 @@ namespace Cobra.TeldeZo
                                 cmd.CommandText = deleteCommand;
                                 cmd.Parameters.Add(new SqlParameter("@BatchFileId", BatchFileId));
                                 cmd.ExecuteNonQuery();
-                                result = RecResults.ModifyOK;
+                                result = RecResults.Success;
 
                             }
                             tran.Commit();
@@ -246,7 +246,7 @@ namespace Cobra.TeldeZo
                         // Rolls back and rethrows, so the outer catch blocks choose the message
                         // from the exception type. Result stays None.
                         tran.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Initial;
                         throw ex;
                     }
                     finally
@@ -285,10 +285,10 @@ namespace Cobra.TeldeZo
 
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.ModifyOK;
+            RecResults result = RecResults.Success;
             // Keeps opening empty dialogs until one does not end in a save, for example on cancel
             // or missing rights.
-            while (result == RecResults.ModifyOK)
+            while (result == RecResults.Success)
             {
                 result = InvokeDetailDialog(0);
             }
@@ -309,10 +309,10 @@ namespace Cobra.TeldeZo
             {
                 int index = Browser.CurrentRow.Index;
 
-                RecResults result = RecResults.ModifyOK;
+                RecResults result = RecResults.Success;
                 // Walks down from the current row. A cancel moves on to the next row, and only
                 // CloseNoModify or the last row stops the loop.
-                while (result != RecResults.CloseNoModify && index < Browser.RowCount)
+                while (result != RecResults.Cancelled && index < Browser.RowCount)
                 {
                     int actualId = (int)Browser.Rows[index].Cells[this.idColumn.Index].Value;
                     result = InvokeDetailDialog(actualId);

@@ -154,7 +154,7 @@ namespace Cobra.TeldeZo
         {
             // Pending control edits are pushed into the row first; otherwise HasChanges could miss
             // them.
-            BindingSourceHelper.EndEditBinding(batchFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(batchFileBindingSource);
 
                             return batchFileDataSet.HasChanges();
         }

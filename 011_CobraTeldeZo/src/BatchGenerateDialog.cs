@@ -9,6 +9,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Util;
 using Jalsanex.Util;
+using VoucherState = Jalsanex.Util.VoucherState;
 using Jalsanex.Custom;
 using Cobra.TeldeZo.BatchGenerateDataSetTableAdapters;
 
@@ -56,7 +57,7 @@ namespace Cobra.TeldeZo
                 // Example: with CurrentCounter 41 and batchCount 3, the lots get ordinal numbers
                 // 42, 43 and 44, and the counter is left at 44.
                 toAdd.OrdinalNumber = counter += 1;
-                toAdd.CancellationState = (int)VoucherState.Ok;
+                toAdd.CancellationState = (int)VoucherState.Normal;
                 if (batchGenerateDataSet.BatchFile[0].IsVoucherSignNull())
                 {
                     // The number is padded to ten digits with zeros, so 42 becomes "0000000042".
@@ -125,7 +126,7 @@ namespace Cobra.TeldeZo
                     // lots in any other state get a link row.
                     switch ((VoucherState)batch.CancellationState)
                     {
-                        case VoucherState.Cancelling:
+                        case VoucherState.Canceller:
                             ContoMessageBox.CancelCanceller(this);
                             return;
                         case VoucherState.Cancelled:
@@ -211,8 +212,8 @@ namespace Cobra.TeldeZo
         {
             // Open edits in both binding sources are ended first, so that values still being typed
             // count as changes.
-            BindingSourceHelper.EndEditBinding(batchBindingSource);
-            BindingSourceHelper.EndEditBinding(fBatchBatchLinkBatchBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(batchBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fBatchBatchLinkBatchBindingSource);
             return batchGenerateDataSet.HasChanges();
         }
         #endregion

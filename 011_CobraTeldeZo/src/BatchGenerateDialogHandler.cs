@@ -73,7 +73,7 @@ namespace Cobra.TeldeZo
         /// </summary>
         public Jalsanex.Base.RecResults ShowDialog(IWin32Window owner)
         {
-            Jalsanex.Base.RecResults rec = Jalsanex.Base.RecResults.None;
+            Jalsanex.Base.RecResults rec = Jalsanex.Base.RecResults.Initial;
 
             // Without modify rights on data, a no-rights message is shown and None is returned
             // before any input is asked, so BatchCount and BatchFileId stay unchanged.
@@ -96,7 +96,7 @@ namespace Cobra.TeldeZo
                 using (BatchGenerateDialog dlg = new BatchGenerateDialog(BatchCount, BatchFileId))
                 {
                     this.dialogResult = ((Jalsanex.Base.XBaseForm)dlg).SafeShowDialog(owner);
-                    if (rec == Jalsanex.Base.RecResults.None)
+                    if (rec == Jalsanex.Base.RecResults.Initial)
                     {
                         // Only an OK result copies the file id back and reports LoadDone; any
                         // other result returns None while dialogResult still holds what the window
@@ -105,7 +105,7 @@ namespace Cobra.TeldeZo
                         {
                             // The id is read before the using block disposes the window.
                             SetReturnProperties(dlg);
-                            rec = Jalsanex.Base.RecResults.LoadDone;
+                            rec = Jalsanex.Base.RecResults.Success;
                         }
                     }
                 } // using

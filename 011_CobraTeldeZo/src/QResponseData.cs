@@ -72,7 +72,7 @@ namespace Cobra.TeldeZo
         public static bool HasModifyRight(int ContoUserId, ContoRightTypes.Value RightType, System.Data.SqlClient.SqlConnection AConnection, System.Data.SqlClient.SqlTransaction ATransaction)
         {
             // Only Edit counts as a modify right.
-            return (GetRight(ContoUserId, RightType, AConnection, ATransaction) == Jalsanex.Util.DataRights.Value.Edit);
+            return (GetRight(ContoUserId, RightType, AConnection, ATransaction) == Jalsanex.Util.DataRights.Value.Modify);
         }
         public static bool HasDetailRight(int ContoUserId, ContoRightTypes.Value RightType)
         {
@@ -89,10 +89,10 @@ namespace Cobra.TeldeZo
             // Edit implies Detail. Every other level denies.
             switch (GetRight(ContoUserId, RightType, AConnection, ATransaction))
             {
-                case Jalsanex.Util.DataRights.Value.Detail:
+                case Jalsanex.Util.DataRights.Value.Read:
                     Result = true;
                     break;
-                case Jalsanex.Util.DataRights.Value.Edit:
+                case Jalsanex.Util.DataRights.Value.Modify:
                     Result = true;
                     break;
                 default:

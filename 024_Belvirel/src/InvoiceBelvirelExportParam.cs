@@ -113,8 +113,8 @@ namespace Belvirel
         {
             // Pending edits in the bound controls are pushed into the rows first; otherwise a
             // value still being typed would not count toward HasChanges.
-            Developer.EndEditBinding(belvirelCollectorBindingSource);
-            Developer.EndEditBinding(belvirelParamBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(belvirelCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(belvirelParamBindingSource);
             return belvirelExportParamDataSet.HasChanges();
         }
 

@@ -102,7 +102,7 @@ namespace QuaraTor.Invoice {
 		// ==============================================================================================
 
 		private RecResults InvokeDetailDialog(int id) {
-			RecResults RecResult = RecResults.rrCancel;
+			RecResults RecResult = RecResults.Cancelled;
 			// verzió
 			SqlBinary timestamp = SqlBinary.Null;
 			// FindById uses the focused row's Id rather than the id argument, so for an insert (id
@@ -115,7 +115,7 @@ namespace QuaraTor.Invoice {
 			InvoiceFileDialogHandler InvoiceFileDialogHandlerLink = new InvoiceFileDialogHandler();
 			RecResult = InvoiceFileDialogHandlerLink.InvokeDialog(this, id, timestamp);
 			switch (RecResult) {
-				case RecResults.rrNoRecord:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// A record that no longer exists cannot be refocused, so the focus key is
@@ -123,14 +123,14 @@ namespace QuaraTor.Invoice {
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.rrConcurrency:
+				case RecResults.Changed:
 					// ha egy változtatott rekordot nem lehetett lezárni
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey();
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.rrSuccess:
+				case RecResults.Success:
 					// ha sikerült új rekordot rögzíteni akár sokadikra is..
 					browserGrid.SuspendLayout();
 					Refill();
@@ -172,7 +172,7 @@ namespace QuaraTor.Invoice {
 			// rrSuccess.
 			do {
 				RecResult = InvokeDetailDialog(0);
-			} while (RecResult == RecResults.rrSuccess);
+			} while (RecResult == RecResults.Success);
 		}
 
 		// ==============================================================================================
@@ -187,12 +187,12 @@ namespace QuaraTor.Invoice {
 		// ==============================================================================================
 
 		protected override void OnRecOpenMultiCommand() { // ha van multinevezés, akkor ebben szabad megvalósítani az ablakok többszörözését, ha nem, akkor nem kell felüldefiniálni
-			RecResults RecResult = RecResults.rrSuccess;
+			RecResults RecResult = RecResults.Success;
 			int _index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int r = mainGridView.GetVisibleRowHandle(_index);
 			// Walks the visible rows from the focused one downward, opening each in turn, and
 			// stops when a dialog returns rrCanceled or the rows run out.
-			while ((RecResult != RecResults.rrCanceled) && (r != GridControl.InvalidRowHandle)) {
+			while ((RecResult != RecResults.Cancelled) && (r != GridControl.InvalidRowHandle)) {
 				DataRow factRow = mainGridView.GetDataRow(r);
 				if (factRow is InvoiceFileCXBrowserDataSet.InvoiceFileRow) {
 					int id = (factRow as InvoiceFileCXBrowserDataSet.InvoiceFileRow).Id;
@@ -225,7 +225,7 @@ namespace QuaraTor.Invoice {
 				return;
 			}
 
-			RecResults RecResult = RecResults.rrCancel;
+			RecResults RecResult = RecResults.Cancelled;
 			try {
 				bool _closeOnExit = false;
 				string sqlLockText = @"SELECT Id, [timestamp] FROM dbo.InvoiceFile WHERE (Id = @Id)";
@@ -273,13 +273,13 @@ namespace QuaraTor.Invoice {
 						}
 
 						if (dataTimestamp.IsNull) {
-							RecResult = RecResults.rrNoRecord;
+							RecResult = RecResults.Deleted;
 						} else {
 							// A differing timestamp means someone changed the row after this list
 							// was filled, so nothing is deleted and rrConcurrency is reported; the
 							// transaction is still committed because no write took place.
 							if (dataTimestamp.CompareTo(viewTimestamp) != 0) {
-								RecResult = RecResults.rrConcurrency;
+								RecResult = RecResults.Changed;
 							} else {
 								sqlCommand.Parameters.Clear();
 								sqlCommand.CommandText = sqlDeleteText;
@@ -288,7 +288,7 @@ namespace QuaraTor.Invoice {
 								// The change log is written on the same connection and
 								// transaction, so a failure here rolls back the delete as well.
 								ChangeLog.StoreTableDeleteLog(_CurrentRecInfo, (int)TableType.InvoiceFile, ContoUser.Id, Connection, sqlTransation);
-								RecResult = RecResults.rrSuccess;
+								RecResult = RecResults.Success;
 							}
 						}
 
@@ -299,7 +299,7 @@ namespace QuaraTor.Invoice {
 					// the outer handlers, which show SqlException as a warning and anything else
 					// as an error.
 					sqlTransation.Rollback();
-					RecResult = RecResults.rrCancel;
+					RecResult = RecResults.Cancelled;
 					throw exc;
 				} finally {
 					// The connection is closed only if this method opened it, leaving a connection
@@ -329,7 +329,7 @@ namespace QuaraTor.Invoice {
 		// ==============================================================================================
 
 		protected override void OnFormChangeLog() {
-			ChangeLog.ShowTableChangeLog(TableType.InvoiceFile, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.InvoiceFile, this);
 		}
 
 		// ==============================================================================================

@@ -34,6 +34,8 @@ namespace DevExpress.XtraLayout
 		public bool AllowHotTrack { get; set; }
 		public AppearanceObject AppearanceItemCaption { get; private set; }
 		public ImageOptions ImageOptions { get; private set; }
+		/// <summary>The image shown beside the caption (ImageOptions.Image).</summary>
+		public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
 		public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
 		public Utils.Padding Spacing { get; set; }
 		public Size TextSize { get; set; }

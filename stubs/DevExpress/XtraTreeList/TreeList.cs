@@ -42,7 +42,96 @@ namespace DevExpress.XtraTreeList
 			view.MouseUp += OnViewMouseUp;
 			view.DoubleClick += (s, e) => OnDoubleClick(e);
 			view.KeyDown += (s, e) => OnKeyDown(e);
+			view.ItemDrag += OnViewItemDrag;
+			view.DragOver += (s, e) => OnDragOver(e);
+			view.DragDrop += (s, e) => OnDragDrop(e);
+			view.DragEnter += (s, e) => OnDragEnter(e);
 			Controls.Add(view);
+		}
+
+		public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
+		public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+
+		/// <summary>The field whose value is a node's image index.</summary>
+		public string ImageIndexFieldName { get; set; }
+
+		/// <summary>Raised while a node is dragged over the tree: the image shown (-1 for none).</summary>
+		public event CalcNodeDragImageIndexEventHandler CalcNodeDragImageIndex;
+
+		/// <summary>The data source row that a node shows.</summary>
+		public object GetDataRecordByNode(TreeListNode node)
+		{
+			return node == null ? null : node.Row;
+		}
+
+		private bool CanDragNodes
+		{
+			get
+			{
+				return OptionsBehavior.DragNodes || OptionsDragAndDrop.DragNodesMode == DragNodesMode.Single
+					|| OptionsDragAndDrop.DragNodesMode == DragNodesMode.Multiple;
+			}
+		}
+
+		public override bool AllowDrop
+		{
+			get { return base.AllowDrop; }
+			set { base.AllowDrop = value; view.AllowDrop = value; }
+		}
+
+		/// <summary>Starts dragging the node the user pulls (its data is the TreeListNode).</summary>
+		private void OnViewItemDrag(object sender, ItemDragEventArgs e)
+		{
+			var node = (e.Item as TreeNode)?.Tag as TreeListNode;
+			if (node == null || !CanDragNodes) return;
+			view.AllowDrop = true;
+			FocusedNode = node;
+			DoDragDrop(node, DragDropEffects.Move | DragDropEffects.Copy);
+		}
+
+		protected override void OnDragOver(DragEventArgs drgevent)
+		{
+			base.OnDragOver(drgevent);
+			var shown = view.GetNodeAt(view.PointToClient(new Point(drgevent.X, drgevent.Y)));
+			var args = new CalcNodeDragImageIndexEventArgs(shown?.Tag as TreeListNode, drgevent.Effect == DragDropEffects.None ? -1 : 0, drgevent);
+			CalcNodeDragImageIndex?.Invoke(this, args);
+			if (args.ImageIndex < 0) drgevent.Effect = DragDropEffects.None;
+		}
+
+		private string activeFilterString;
+
+		/// <summary>
+		/// The filter criteria (StartsWith/EndsWith/Contains([Field], 'text'), [Field] = / LIKE 'text',
+		/// joined by AND/OR): only matching nodes are shown, with their parents.
+		/// </summary>
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public string ActiveFilterString
+		{
+			get { return activeFilterString; }
+			set { activeFilterString = string.IsNullOrWhiteSpace(value) ? null : value; ShowNodes(); }
+		}
+
+		/// <summary>The criteria as a DataView row filter.</summary>
+		private static string ToRowFilter(string criteria)
+		{
+			var text = System.Text.RegularExpressions.Regex.Replace(criteria, @"StartsWith\s*\((\[[^\]]+\])\s*,\s*'((?:[^']|'')*)'\)", "$1 LIKE '$2%'");
+			text = System.Text.RegularExpressions.Regex.Replace(text, @"EndsWith\s*\((\[[^\]]+\])\s*,\s*'((?:[^']|'')*)'\)", "$1 LIKE '%$2'");
+			return System.Text.RegularExpressions.Regex.Replace(text, @"Contains\s*\((\[[^\]]+\])\s*,\s*'((?:[^']|'')*)'\)", "$1 LIKE '%$2%'");
+		}
+
+		/// <summary>Whether a node's row meets ActiveFilterString.</summary>
+		private bool Matches(TreeListNode node, System.Data.DataView filterView)
+		{
+			var rowView = node.Row as System.Data.DataRowView;
+			if (filterView == null || rowView == null) return true;
+			foreach (System.Data.DataRowView match in filterView)
+				if (match.Row == rowView.Row) return true;
+			return false;
+		}
+
+		private bool IsShown(TreeListNode node, System.Data.DataView filterView)
+		{
+			return Matches(node, filterView) || node.Nodes.Any(child => IsShown(child, filterView));
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -179,15 +268,21 @@ namespace DevExpress.XtraTreeList
 		{
 			view.BeginUpdate();
 			view.Nodes.Clear();
-			foreach (var node in nodes) view.Nodes.Add(CreateShownNode(node));
+			System.Data.DataView filterView = null;
+			var firstRow = nodes.Select(n => n.Row).OfType<System.Data.DataRowView>().FirstOrDefault();
+			if (activeFilterString != null && firstRow != null)
+				filterView = new System.Data.DataView(firstRow.Row.Table, ToRowFilter(activeFilterString), null, System.Data.DataViewRowState.CurrentRows);
+			foreach (var node in nodes)
+				if (IsShown(node, filterView)) view.Nodes.Add(CreateShownNode(node, filterView));
 			view.EndUpdate();
 		}
 
-		private TreeNode CreateShownNode(TreeListNode node)
+		private TreeNode CreateShownNode(TreeListNode node, System.Data.DataView filterView = null)
 		{
 			var texts = VisibleColumns.Select(c => node.GetDisplayText(c)).Where(t => !string.IsNullOrEmpty(t));
 			var shown = new TreeNode(string.Join("  |  ", texts)) { Tag = node };
-			foreach (var child in node.Nodes) shown.Nodes.Add(CreateShownNode(child));
+			foreach (var child in node.Nodes)
+				if (IsShown(child, filterView)) shown.Nodes.Add(CreateShownNode(child, filterView));
 			if (node.Expanded) shown.Expand();
 			return shown;
 		}

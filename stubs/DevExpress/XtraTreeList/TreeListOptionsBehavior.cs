@@ -8,5 +8,7 @@ namespace DevExpress.XtraTreeList
 		public bool EnableFiltering { get; set; }
 		public bool PopulateServiceColumns { get; set; }
 		public bool AutoPopulateColumns { get; set; } = true;
+		public bool AutoChangeParent { get; set; } = true;
+		public bool DragNodes { get; set; }
 	}
 }

@@ -18,6 +18,10 @@ namespace DevExpress.XtraTreeList.Columns
 		public RepositoryItem ColumnEdit { get; set; }
 		public FormatInfo Format { get; } = new FormatInfo();
 		public object Tag { get; set; }
+		public string ToolTip { get; set; }
+		public System.Windows.Forms.SortOrder SortOrder { get; set; }
+		public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
+		public TreeListOptionsColumnFilter OptionsFilter { get; } = new TreeListOptionsColumnFilter();
 
 		public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value < 0 ? -1 : value; } }
 

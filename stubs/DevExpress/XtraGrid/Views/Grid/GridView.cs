@@ -70,9 +70,53 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public void SetMasterRowExpanded(int rowHandle, bool expand)
 		{
 			if (!IsValidRowHandle(rowHandle)) return;
+			if (expand && MasterRowEmpty != null && IsMasterRowEmpty(rowHandle)) return;
 			if (expand) expandedMasterRows.Add(rowHandle); else expandedMasterRows.Remove(rowHandle);
 			if (expand) MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0));
 		}
+
+		/// <summary>Whether every detail relation of a master row is empty (MasterRowEmpty answers where handled).</summary>
+		public bool IsMasterRowEmpty(int rowHandle)
+		{
+			int count = GetRelationCount(rowHandle);
+			for (int i = 0; i < count; i++)
+			{
+				var e = new MasterRowEmptyEventArgs(rowHandle, i);
+				if (MasterRowEmpty != null) MasterRowEmpty(this, e);
+				if (!e.IsEmpty) return false;
+			}
+			return true;
+		}
+
+		/// <summary>How many detail relations a master row has (MasterRowGetRelationCount answers where handled).</summary>
+		public int GetRelationCount(int rowHandle)
+		{
+			// One detail level unless MasterRowGetRelationCount says otherwise.
+			var e = new MasterRowGetRelationCountEventArgs(rowHandle, -1) { RelationCount = 1 };
+			if (MasterRowGetRelationCount != null) MasterRowGetRelationCount(this, e);
+			return e.RelationCount;
+		}
+
+		/// <summary>The name of a master row's detail relation (MasterRowGetRelationName answers where handled).</summary>
+		public string GetRelationName(int rowHandle, int relationIndex)
+		{
+			var e = new MasterRowGetRelationNameEventArgs(rowHandle, relationIndex);
+			if (MasterRowGetRelationName != null) MasterRowGetRelationName(this, e);
+			return e.RelationName;
+		}
+
+		/// <summary>The rows of a master row's detail relation (MasterRowGetChildList answers where handled).</summary>
+		public System.Collections.IList GetDetailList(int rowHandle, int relationIndex)
+		{
+			var e = new MasterRowGetChildListEventArgs(rowHandle, relationIndex);
+			if (MasterRowGetChildList != null) MasterRowGetChildList(this, e);
+			return e.ChildList;
+		}
+
+		public event MasterRowEmptyEventHandler MasterRowEmpty;
+		public event MasterRowGetChildListEventHandler MasterRowGetChildList;
+		public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
+		public event MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
 
 		public bool GetMasterRowExpanded(int rowHandle)
 		{
@@ -81,6 +125,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public object FixedLineWidth { get; set; }
 		/// <summary>How many of the first SortInfo columns group the rows (kept as set; the stand-in shows rows ungrouped).</summary>
 		public int GroupCount { get; set; }
+		/// <summary>The summaries per group (kept as set; the stand-in shows rows ungrouped).</summary>
+		public DevExpress.XtraGrid.GridGroupSummaryItemCollection GroupSummary { get; } = new DevExpress.XtraGrid.GridGroupSummaryItemCollection();
 
 		public event PopupMenuShowingEventHandler PopupMenuShowing;
 		public event RowStyleEventHandler RowStyle;
