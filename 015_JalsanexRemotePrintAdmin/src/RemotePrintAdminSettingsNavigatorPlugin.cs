@@ -42,7 +42,7 @@ namespace Jalsanex.RemotePrint.Admin
 
     /// <summary>
     /// Menu root for the remote print entries; its empty Path places it at the top of the
-    /// GlobalPlugins menu.
+    /// Main menu.
     /// </summary>
     class RemotePrintAdminRootNavigatorPluginCommand : NavigatorPluginCommand
     {
@@ -60,7 +60,7 @@ namespace Jalsanex.RemotePrint.Admin
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.GlobalPlugins;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 
@@ -133,7 +133,7 @@ namespace Jalsanex.RemotePrint.Admin
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.GlobalPlugins;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 
@@ -190,7 +190,7 @@ namespace Jalsanex.RemotePrint.Admin
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.GlobalPlugins;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 
@@ -245,7 +245,7 @@ namespace Jalsanex.RemotePrint.Admin
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.GlobalPlugins;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 

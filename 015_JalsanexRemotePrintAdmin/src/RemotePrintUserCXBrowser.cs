@@ -222,12 +222,12 @@ namespace Jalsanex.RemotePrint.Admin
 
         private RecResults InvokeNewDialog()
         {
-            RecResults ret = RecResults.Rec_None;
+            RecResults ret = RecResults.Initial;
 
             RemotePrintUserDialogHandler dialog = new RemotePrintUserDialogHandler();
             ret = dialog.InvokeDialog(this);
 
-            if (ret == RecResults.Rec_Created)
+            if (ret == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -243,7 +243,7 @@ namespace Jalsanex.RemotePrint.Admin
 
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults ret = RecResults.Rec_None;
+            RecResults ret = RecResults.Initial;
             // Stays Null when the row is not in the loaded table. The dialog receives this
             // timestamp for its own change check.
             System.Data.SqlTypes.SqlBinary timestampBinary = System.Data.SqlTypes.SqlBinary.Null;
@@ -260,20 +260,20 @@ namespace Jalsanex.RemotePrint.Admin
 
             switch (ret)
             {
-                case RecResults.Rec_Deleted:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The record is gone, so no row is refocused after the reload.
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Rec_Updated:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Rec_Created:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // Focus the newly created record by the Id the dialog reports.
@@ -304,14 +304,14 @@ namespace Jalsanex.RemotePrint.Admin
 
         protected override void OnRecOpenMultiCommand()
         {
-            // Starts as Rec_Created only so the loop is entered.
-            RecResults ret = RecResults.Rec_Created;
+            // Starts as Success only so the loop is entered.
+            RecResults ret = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             // Opens each visible row from the focused one downward until a dialog is cancelled or
             // the rows run out. Rows that are not user rows, such as group rows, are skipped
             // without a dialog.
-            while (ret != RecResults.Rec_Cancel && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (ret != RecResults.Cancelled && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 System.Data.DataRow focusedRow = mainGridView.GetDataRow(visibleRowHandle);
                 if (focusedRow is Jalsanex.RemotePrint.Admin.RemotePrintUserBrowserDataSet.RemotePrintUserRow)
@@ -343,7 +343,7 @@ namespace Jalsanex.RemotePrint.Admin
             mWaitBox.Line = WaitBox.WaitMsgVerify;
             mWaitBox.Start(WaitBox.WaitCapDelete);
 
-            RecResults ret = RecResults.Rec_None;
+            RecResults ret = RecResults.Initial;
             try
             {
                 // Only close the connection here if this method opened it, so a connection the
@@ -381,7 +381,7 @@ namespace Jalsanex.RemotePrint.Admin
 
                         // This stays Null when the row is not in the loaded table. A Null
                         // SqlBinary compares below any non-null value, so that case also ends as
-                        // Rec_Updated.
+                        // Changed.
                         SqlBinary clientTimestampBinary = System.Data.SqlTypes.SqlBinary.Null;
                         RemotePrintUserBrowserDataSet.RemotePrintUserRow row = remotePrintUserBrowserDataSet.RemotePrintUser.FindById(id);
                         if (row != null)
@@ -396,16 +396,16 @@ namespace Jalsanex.RemotePrint.Admin
                         // else changed it.
                         if (serverTimestampBinary.IsNull)
                         {
-                            ret = RecResults.Rec_Deleted;
+                            ret = RecResults.Deleted;
                         }
                         else if (serverTimestampBinary.CompareTo(clientTimestampBinary) != 0)
                         {
-                            ret = RecResults.Rec_Updated;
+                            ret = RecResults.Changed;
                         }
                         else
                         {
                             mWaitBox.Line = WaitBox.WaitMsgDelete;
-                            ret = RecResults.Rec_Created;
+                            ret = RecResults.Success;
                         }
 
                         transaction.Commit();
@@ -416,7 +416,7 @@ namespace Jalsanex.RemotePrint.Admin
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    ret = RecResults.Rec_None;
+                    ret = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -474,7 +474,7 @@ namespace Jalsanex.RemotePrint.Admin
                 again = false;
                 // Keeps offering a new dialog as long as each one creates a record. Any other
                 // result ends the loop.
-                if (InvokeNewDialog() == RecResults.Rec_Created)
+                if (InvokeNewDialog() == RecResults.Success)
                 {
                     again = true;
                 }

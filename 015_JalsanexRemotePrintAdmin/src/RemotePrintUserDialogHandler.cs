@@ -38,8 +38,8 @@ namespace Jalsanex.RemotePrint.Admin
         // 新規作成
         public RecResults InvokeDialog(IWin32Window owner)
         {
-            // 新規作成では、RecResults.Notmatchは発生しません。
-            RecResults ret = RecResults.Cancel;
+            // 新規作成では、RecResults.Changedは発生しません。
+            RecResults ret = RecResults.Cancelled;
 
             using (RemotePrintUserCXDialog dlg = new RemotePrintUserCXDialog())
             {
@@ -51,7 +51,7 @@ namespace Jalsanex.RemotePrint.Admin
                 {
                     this.Id = dlg.Id;
                     this.TimeStamp = dlg.TimeStamp;
-                    ret = RecResults.Ok;
+                    ret = RecResults.Success;
                 }
                 else if (result == DialogResult.Abort)
                 {
@@ -72,9 +72,9 @@ namespace Jalsanex.RemotePrint.Admin
                 throw new ArgumentException("id < 1");
             }
 
-            // Failed is used as "no problem found yet"; only while it stays Failed is the dialog
+            // Aborted is used as "no problem found yet"; only while it stays Aborted is the dialog
             // shown.
-            RecResults ret = RecResults.Failed;
+            RecResults ret = RecResults.Aborted;
             this.Id = id;
 
             // データベースからタイムスタンプだけを取得する
@@ -82,18 +82,18 @@ namespace Jalsanex.RemotePrint.Admin
             // A null timestamp back from the lookup means the row no longer exists.
             this.GetRemotePrintUserData(this.Id, out rTimeStamp);
 
-            // A missing row is reported before any timestamp comparison, so Notmatch always
+            // A missing row is reported before any timestamp comparison, so Changed always
             // implies the row still exists.
             if (rTimeStamp.IsNull)
             {
-                ret = RecResults.RecordNotFound;
+                ret = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(rTimeStamp) != 0)
             {
-                ret = RecResults.Notmatch;
+                ret = RecResults.Changed;
             }
 
-            if (ret == RecResults.Failed)
+            if (ret == RecResults.Aborted)
             {
                 using (RemotePrintUserCXDialog dlg = new RemotePrintUserCXDialog(this.Id))
                 {
@@ -103,7 +103,7 @@ namespace Jalsanex.RemotePrint.Admin
                     {
                         this.Id = dlg.Id;
                         this.TimeStamp = dlg.TimeStamp;
-                        ret = RecResults.Ok;
+                        ret = RecResults.Success;
                     }
                     else if (result == DialogResult.Abort)
                     {
@@ -119,7 +119,7 @@ namespace Jalsanex.RemotePrint.Admin
         // ---------------------------------------------------------------------
         private void GetRemotePrintUserData(int id, out SqlBinary timeStamp)
         {
-            // Stays null when no row matches, which callers read as RecordNotFound.
+            // Stays null when no row matches, which callers read as Deleted.
             timeStamp = SqlBinary.Null;
 
             using (SqlConnection connection = mPluginParamManager.CreateRemotePrintSqlConnection())

@@ -35,7 +35,7 @@ namespace RalbeRio.Webshop.UNAS {
         protected override void SafeLoad() {
             // The Guid selects which stored parameter record is read; AcceptChanges writes back
             // under the same key.
-            Conto.Util.ContoPluginParam.ReadXml(this.webRequestParamsFormDataSet, this.Guid, this.Connection, (SqlTransaction)null);
+            RalbeRio.Util.ContoPluginParam.ReadXml(this.webRequestParamsFormDataSet, this.Guid, this.Connection, (SqlTransaction)null);
             if ( this.webRequestParamsFormDataSet.UNASWebRequestParams.Count == 0 ) {
                 // The editors need a current row, so when no record is stored an empty one is
                 // added for input to go into and be saved.
@@ -47,7 +47,7 @@ namespace RalbeRio.Webshop.UNAS {
             // Commit the value still held by the focused editor into the row first, or WriteXml
             // would store the record without the last edit.
             this.uNASWebRequestParamsBindingSource.EndEdit();
-            Conto.Util.ContoPluginParam.WriteXml(this.webRequestParamsFormDataSet, this.Guid, this.Connection, (SqlTransaction)null);
+            RalbeRio.Util.ContoPluginParam.WriteXml(this.webRequestParamsFormDataSet, this.Guid, this.Connection, (SqlTransaction)null);
         }
 
         /// <summary>

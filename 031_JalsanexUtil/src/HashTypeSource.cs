@@ -1,3 +1,5 @@
+using System;
+
 namespace Jalsanex.Util
 {
   /// <summary>
@@ -6,6 +8,21 @@ namespace Jalsanex.Util
   /// </summary>
   public class HashTypeSource : EnumDataSource
   {
+    private static HashTypeSource mInstance;
+
+    /// <summary>
+    /// Every scheme, named as it is stored (FileStore.HashType), for combo boxes.
+    /// </summary>
+    public static HashTypeSource Instance { get { return mInstance ?? (mInstance = new HashTypeSource()); } }
+
+    public HashTypeSource()
+    {
+      foreach (HashType value in Enum.GetValues(typeof(HashType)))
+      {
+        Names.Add(new EnumComboItem(value, value.ToString()));
+      }
+    }
+
     /// <summary>
     /// The stored number as a HashType; a number no scheme has is kept as it is, so a caller's
     /// switch over the schemes falls through for it.

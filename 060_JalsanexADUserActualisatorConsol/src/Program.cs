@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 
 using Jalsanex.ADUserActualisator.Library;
-using Jalsanex.ADUserActualisator.Library.Logger;
+using static Jalsanex.ADUserActualisator.Library.Logger;
 
 namespace Jalsanex.ADUserActualisator.Console
 {

@@ -268,23 +268,23 @@ namespace RalbeRio.Browser.SzamadoExport {
             // any format not listed falls back to year, separator, sign, separator before the
             // digits.
             switch ((VoucherNumber.Formats)voucherFormat) {
-                case VoucherNumber.Formats.S_YY:
+                case VoucherNumber.Formats.NSY:
                     // The pattern captures the run of digits directly before separator, sign,
                     // separator and year, so a voucher number shaped like number + sign + year
                     // yields its leading number. Separators and sign go into the pattern
                     // unescaped, so regex metacharacters in them change the match.
                     regexValue = @"\d*(?=" + voucherSepFirst + deliveryNoteSign + voucherSepLast + yearNum.ToString() + ")";
                     break;
-                case VoucherNumber.Formats.S_YY_D:
+                case VoucherNumber.Formats.NYS:
                     regexValue = @"\d*(?=" + voucherSepFirst + yearNum.ToString() + voucherSepLast + deliveryNoteSign + ")";
                     break;
-                case VoucherNumber.Formats.YY_S_S_Y:
+                case VoucherNumber.Formats.YNS:
                     regexValue = @"(?<=" + yearNum.ToString() + voucherSepFirst + @")\d*(?=" + voucherSepLast + deliveryNoteSign + ")";
                     break;
-                case VoucherNumber.Formats.S_Y_Y_S:
+                case VoucherNumber.Formats.SNY:
                     regexValue = @"(?<=" + deliveryNoteSign + voucherSepFirst + @")\d*(?=" + voucherSepLast + yearNum.ToString() + ")";
                     break;
-                case VoucherNumber.Formats.S_Y_Y_S_Y:
+                case VoucherNumber.Formats.SYN:
                     regexValue = @"(?<=" + deliveryNoteSign + voucherSepFirst + yearNum.ToString() + voucherSepLast + @")\d*";
                     break;
                 default:

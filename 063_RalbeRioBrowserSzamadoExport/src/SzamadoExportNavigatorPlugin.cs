@@ -34,7 +34,7 @@ namespace RalbeRio.Browser.SzamadoExport
 
         public override Guid Guid { get { return new Guid("CB686968-95FB-4040-9EC4-490467C421F3"); } }
 
-        public override RalbeRio.Plugin.NavigatorPlugin.PluggableMenu Menu { get { return RalbeRio.Plugin.NavigatorPlugin.PluggableMenu.NAVIGATOR_MENU; } }
+        public override RalbeRio.Plugin.NavigatorPlugin.PluggableMenu Menu { get { return RalbeRio.Plugin.NavigatorPlugin.PluggableMenu.Main; } }
 
         public override string Path { get { return "Stock.Maintenance"; } }
 

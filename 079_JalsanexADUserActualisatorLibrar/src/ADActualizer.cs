@@ -191,10 +191,10 @@ namespace Jalsanex.ADUserActualisator.Library
                                                             // A disabled account is stored as Blocked even when
                                                             // it is also locked out. Locked applies only to
                                                             // enabled accounts.
-                                                            UserStatus.Value status = UserStatus.Value.OK;
+                                                            UserStatus.Value status = UserStatus.Value.Active;
 
                                                             if (!isEnabled)
-                                                                status = UserStatus.Value.Blocked;
+                                                                status = UserStatus.Value.Suspended;
                                                             else if (isLocked)
                                                                 status = UserStatus.Value.Locked;
 

@@ -405,10 +405,10 @@ namespace Jalsanex.ADUserActualisator.Library
             Jalsanex.Db.ConnectionManager.UserId = String.Empty;
             Jalsanex.Db.ConnectionManager.Password = String.Empty;
 
-            if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SQAlmeRex)
+            if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SpecifiedUser)
             {
                 if (!String.IsNullOrEmpty(ActualisatorSettings.UserName)) Jalsanex.Db.ConnectionManager.UserId = ActualisatorSettings.UserName;
-                if (!String.IsNullOrEmpty(ActualisatorSettings.Password)) Jalsanex.Db.ConnectionManager.Password = ActualisatorSettings.Password;
+                if (!String.IsNullOrEmpty(ActualisatorSettings.Password)) Jalsanex.Db.ConnectionManager.Password = ConnectionManager.EncodePassword(ActualisatorSettings.Password);
             }
 
             Jalsanex.Db.ConnectionManager.Encrypt = ActualisatorSettings.Encrypt;

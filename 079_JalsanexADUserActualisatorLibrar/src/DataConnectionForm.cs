@@ -36,7 +36,7 @@ namespace Jalsanex.ADUserActualisator.Library
     {
       get
       {
-        ConnectionManager.AuthenticationMode result = ConnectionManager.AuthenticationMode.BuildIn;
+        ConnectionManager.AuthenticationMode result = ConnectionManager.AuthenticationMode.BuiltInUser;
         if (this.windowsAuthGroupBox.Checked)
         {
           result = ConnectionManager.AuthenticationMode.Windows;
@@ -79,7 +79,7 @@ namespace Jalsanex.ADUserActualisator.Library
         connectionsBindingSource.AddNew();
         
         this.Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
-        this.Authentication = ConnectionManager.AuthenticationMode.BuildIn;
+        this.Authentication = ConnectionManager.AuthenticationMode.BuiltInUser;
       }
       else
       {
@@ -321,7 +321,7 @@ namespace Jalsanex.ADUserActualisator.Library
       this.ActionBtn.Appearance.Options.UseTextOptions = true;
       this.ActionBtn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
       this.ActionBtn.Image = ((System.Drawing.Image)(resources.GetObject("ActionBtn.Image")));
-      this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Update;
+      this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Ok;
       this.ActionBtn.TabIndex = 7;
       // 
       // FunctionSeparatorPanel

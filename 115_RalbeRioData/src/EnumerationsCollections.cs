@@ -40,6 +40,17 @@ namespace RalbeRio.Data
 			return string.Empty;
 		}
 
+		/// <summary>The table kind's item that has this display name; null when none has it.</summary>
+		public static CustomComboBoxItem Value(string name)
+		{
+			foreach (CustomComboBoxItem item in Names)
+			{
+				if (item.Name == name)
+					return item;
+			}
+			return null;
+		}
+
 		/// <summary>Whether records of the table kind can be given categories.</summary>
 		public static bool Contains(TableType value)
 		{

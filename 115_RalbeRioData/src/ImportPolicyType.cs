@@ -14,5 +14,28 @@ namespace RalbeRio.Data
         StopOnAnyError = 4,
 
         PartnerSync = 5,
+
+        // The policies that the IXROTIX importers of part 101 (accounts, collectors) tell apart.
+        MustSuccess = 6,
+
+        MustNotSucces = 7,
+
+        NoMatterIfSuccess = 8,
+
+        OptionalSuccess = 9,
+
+        Overwrite = 10,
+
+        ErrorOnVoid = 11,
+
+        DefaultOnVoid = 12,
+
+        Hiba = 13,
+
+        HibaMindenKell = 14,
+
+        Kotelezo = 15,
+
+        KotelezoMindenKell = 16,
     }
 }

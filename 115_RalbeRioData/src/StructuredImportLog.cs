@@ -25,6 +25,14 @@ namespace RalbeRio.Data
         {
             mEntries.Add(new StructuredImportLogEntry(ImportLogSeverity.Error, voucherIdentity, fieldName, value, reason));
         }
+
+        /// <summary>
+        /// Records that a field of a voucher was taken with a remark (for instance a default put in its place).
+        /// </summary>
+        public void MakeWarningLog(string voucherIdentity, string fieldName, string value, string reason)
+        {
+            mEntries.Add(new StructuredImportLogEntry(ImportLogSeverity.Warning, voucherIdentity, fieldName, value, reason));
+        }
     }
 
     /// <summary>

@@ -49,11 +49,11 @@ namespace RalbeRio.MoveInput.GarviTo {
             // position 0.
             if (gs1AI.Symbology.CodeId(input, out _, out _)) {
                 switch (gs1AI.Symbology.CodeIdentifier) {
-                    case BarcodeSymbology.CodeIdentifiers.Code128:
+                    case RalbeRio.Plugin.BarcodeSymbology.CodeIdentifiers.Symbol:
                         startPos = 2;
                         break;
 
-                    case BarcodeSymbology.CodeIdentifiers.Code128FNC1:
+                    case RalbeRio.Plugin.BarcodeSymbology.CodeIdentifiers.AIM:
                         startPos = 3;
                         break;
                 }

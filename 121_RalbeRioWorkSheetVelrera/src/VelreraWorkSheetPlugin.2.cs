@@ -45,7 +45,7 @@ namespace RalbeRio.WorkSheet.Velrera
 
         public override NavigatorPlugin.PluggableMenu Menu
         {
-            get { return NavigatorPlugin.PluggableMenu.Maintenance; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path

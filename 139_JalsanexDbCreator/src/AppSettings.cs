@@ -81,7 +81,7 @@ namespace Jalsanex.Db.Creator
 
 					if (trustedConnection)
 					{
-						DbCreator.DbAlias.Authentication = ConnectionManager.AuthenticationMode.Windows;
+						DbCreator.DbAlias.AuthenticationMode = ConnectionManager.AuthenticationMode.Windows;
 					}
 					else
 					{
@@ -102,13 +102,13 @@ namespace Jalsanex.Db.Creator
 
 						if (string.IsNullOrEmpty( userName) || string.IsNullOrEmpty( pwd))
 						{
-							DbCreator.DbAlias.Authentication = ConnectionManager.AuthenticationMode.Database;
+							DbCreator.DbAlias.AuthenticationMode = ConnectionManager.AuthenticationMode.BuiltInUser;
 						}
 						else
 						{
-							DbCreator.DbAlias.Authentication = ConnectionManager.AuthenticationMode.Server;
+							DbCreator.DbAlias.AuthenticationMode = ConnectionManager.AuthenticationMode.SpecifiedUser;
 							DbCreator.DbAlias.UserId         = userName;
-							DbCreator.DbAlias.Password       = pwd;
+							DbCreator.DbAlias.Password       = ConnectionManager.EncodePassword(pwd);
 						}
 					}
 
@@ -162,18 +162,18 @@ namespace Jalsanex.Db.Creator
 			{
 				writer.WriteElementString("TrustedConnection", true.ToString());
 			}
-			else if (DbCreator.DbAlias.AuthenticationMode == ConnectionManager.AuthenticationMode.Server)
+			else if (DbCreator.DbAlias.AuthenticationMode == ConnectionManager.AuthenticationMode.SpecifiedUser)
 			{
 				writer.WriteElementString("SqlUser", DbCreator.DbAlias.UserId);
-				writer.WriteElementString("SqlPassword", TripleDESCryptoService.EncryptString(DbCreator.DbAlias.Password, DbCreator.DbAlias.UserId));
+				writer.WriteElementString("SqlPassword", TripleDESCryptoService.EncryptString(ConnectionManager.DecodePassword(DbCreator.DbAlias.Password), DbCreator.DbAlias.UserId));
 			}
-			else if (DbCreator.DbAlias.AuthenticationMode == ConnectionManager.AuthenticationMode.Database)
+			else if (DbCreator.DbAlias.AuthenticationMode == ConnectionManager.AuthenticationMode.BuiltInUser)
 			{
 				writer.WriteElementString("SqlUser", string.Empty);
 				writer.WriteElementString("SqlPassword", string.Empty);
 			}
 			
-			writer.WriteElementString("Encrypt", DbCreator.DbAlias.EncryptString);
+			writer.WriteElementString("Encrypt", DbCreator.DbAlias.Encrypt.ToString());
 			writer.WriteElementString("TimeOut", DbCreator.DbAlias.Timeout.ToString());
 			
 			// DEVELEOPER

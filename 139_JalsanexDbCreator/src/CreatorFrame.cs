@@ -281,7 +281,7 @@ namespace Jalsanex.Db.Creator
             for (int i = 0; i < max_tries; i++)
             {
                 var result = new AliasDialogHandler().InvokeDialog(this, DbCreator.DbAlias.Id, false, false, false, false, false, false, true);
-                if (result != RecResults.Save)
+                if (result != RecResults.Success)
                 {
                     break;
                 }

@@ -252,7 +252,7 @@ namespace Jalsanex.Db.Creator
 
         private void ReportUploadForm_Load(object sender, EventArgs e)
         {
-            Browser.EditMode = DataGridViewEditMode.EditOnEnter;
+            ((DataGridView)Browser).EditMode = DataGridViewEditMode.EditOnEnter;
             Text = Text + ". Cél adatbázis: " + InitialCatalog;
 
             LoadReportList();

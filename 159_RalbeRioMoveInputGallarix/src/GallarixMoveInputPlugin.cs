@@ -45,10 +45,10 @@ namespace RalbeRio.MoveInput.Gallarix
 				{
 				// The prefix lengths are fixed per symbology; a new symbology needs its own case,
 				// otherwise its prefix stays in the payload.
-				case BarcodeSymbology.CodeIdentifiers.EAN128:
-					prefixLenght = 2; // ]C1
+				case RalbeRio.Plugin.BarcodeSymbology.CodeIdentifiers.Symbol:
+					prefixLenght = 2; // ]E
 					break;
-				case BarcodeSymbology.CodeIdentifiers.GS1DataBar:
+				case RalbeRio.Plugin.BarcodeSymbology.CodeIdentifiers.AIM:
 					prefixLenght = 3; // ]em
 					break;
 				}

@@ -35,5 +35,68 @@ namespace Jalsanex.Db
 			}
 			return databases;
 		}
+
+		/// <summary>
+		/// Whether the instance holds a database of this name (in any state).
+		/// </summary>
+		public static bool IsDatabaseExists(string catalog, SqlConnection connection, SqlTransaction transaction = null)
+		{
+			return Sql.GetBool("SELECT 1 FROM master.sys.databases WHERE [name] = @Catalog",
+				new Dictionary<string, object> { { "@Catalog", catalog } }, connection, transaction, 100);
+		}
+
+		/// <summary>
+		/// Copies a database on the same instance: a copy-only backup of the source into the
+		/// instance's backup folder (kept afterwards), restored under the target name with its files
+		/// moved to the instance's data and log folders. With overwrite an existing target is replaced.
+		/// Both names must have been validated (SqlScriptBuilder.ValidateCatalogName).
+		/// </summary>
+		public static DatabaseCloneResult CloneDatabase(string sourceCatalog, string targetCatalog, bool overwrite, SqlConnection connection, System.IProgress<string> progress = null)
+		{
+			using (new LocalOpen(connection))
+			{
+				string backupFolder = Sql.GetString("SELECT COALESCE(CAST(SERVERPROPERTY('InstanceDefaultBackupPath') AS nvarchar(4000)), CAST(SERVERPROPERTY('InstanceDefaultDataPath') AS nvarchar(4000)))",
+					null, connection, null, 100);
+				string dataFolder = Sql.GetString("SELECT CAST(SERVERPROPERTY('InstanceDefaultDataPath') AS nvarchar(4000))", null, connection, null, 100);
+				string logFolder = Sql.GetString("SELECT CAST(SERVERPROPERTY('InstanceDefaultLogPath') AS nvarchar(4000))", null, connection, null, 100);
+				// The paths are the server's, so they are joined with its separator, not this machine's.
+				string backupPath = JoinServerPath(backupFolder, sourceCatalog + "_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".bak");
+
+				progress?.Report("Backing up " + sourceCatalog + " to " + backupPath);
+				Sql.ExecuteNonQuery("BACKUP DATABASE " + SqlScriptBuilder.QuoteCatalogName(sourceCatalog) + " TO DISK = @BackupPath WITH COPY_ONLY, INIT",
+					new Dictionary<string, object> { { "@BackupPath", backupPath } }, connection, null, 0);
+
+				// One MOVE per file of the backup: data files to the data folder, the log to the log
+				// folder, each named after the target.
+				Dictionary<string, object> parameters = new Dictionary<string, object> { { "@BackupPath", backupPath } };
+				System.Text.StringBuilder moves = new System.Text.StringBuilder();
+				System.Data.DataTable files = Sql.GetDataTable("RESTORE FILELISTONLY FROM DISK = @BackupPath", parameters, connection, null, 0);
+				for (int index = 0; index < files.Rows.Count; index++)
+				{
+					System.Data.DataRow file = files.Rows[index];
+					bool isLog = string.Equals(file["Type"] as string, "L", System.StringComparison.OrdinalIgnoreCase);
+					string physicalName = file["PhysicalName"] as string ?? string.Empty;
+					string extension = System.IO.Path.GetExtension(physicalName.Replace('\\', '/'));
+					string suffix = index == 0 ? string.Empty : "_" + index;
+					parameters.Add("@Logical" + index, file["LogicalName"]);
+					parameters.Add("@Physical" + index, JoinServerPath(isLog ? logFolder : dataFolder, targetCatalog + suffix + extension));
+					moves.Append(", MOVE @Logical" + index + " TO @Physical" + index);
+				}
+
+				progress?.Report("Restoring " + targetCatalog + " from " + backupPath);
+				Sql.ExecuteNonQuery("RESTORE DATABASE " + SqlScriptBuilder.QuoteCatalogName(targetCatalog) + " FROM DISK = @BackupPath WITH RECOVERY"
+					+ (overwrite ? ", REPLACE" : string.Empty) + moves, parameters, connection, null, 0);
+
+				return new DatabaseCloneResult { BackupPath = backupPath };
+			}
+		}
+
+		static string JoinServerPath(string folder, string fileName)
+		{
+			if (string.IsNullOrEmpty(folder))
+				return fileName;
+			char separator = folder.Contains("/") && !folder.Contains("\\") ? '/' : '\\';
+			return folder.TrimEnd('/', '\\') + separator + fileName;
+		}
 	}
 }

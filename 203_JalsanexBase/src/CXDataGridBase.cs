@@ -15,6 +15,15 @@ namespace Jalsanex.Base
         public CXDataGridBase()
         {
             InitializeComponent();
+            dataGrid.SetAsDefaultCommand += (sender, e) => OnSetAsDefaultCommand();
+        }
+
+        /// <summary>
+        /// The grid's "set as default" button (shown where a form sets ShowSetAsDefault); the
+        /// derived form marks the focused row as the default one.
+        /// </summary>
+        protected virtual void OnSetAsDefaultCommand()
+        {
         }
 
         #region WinForm

@@ -269,6 +269,8 @@ namespace RalbeRio.Util
           Trace.WriteLine($"UpdaterManager: '{arguments}' időtúllépés miatt megszakadt.");
           return -1;
         }
+        // Waits for the redirected output to be read to its end before the output is used.
+        process.WaitForExit();
 
         if (process.ExitCode != 0)
         {

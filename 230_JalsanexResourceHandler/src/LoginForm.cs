@@ -266,7 +266,7 @@ namespace Jalsanex.ResourceHandler
             this.AcceptButton = this.loginButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.On;
+            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Medium;
             this.CancelButton = this.cancelButton;
             this.ClientSize = new System.Drawing.Size(337, 292);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

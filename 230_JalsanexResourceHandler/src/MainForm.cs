@@ -70,6 +70,9 @@ namespace Jalsanex.ResourceHandler
 
                 ConnectionManager.Server = SqlManager.ServerName;
                 ConnectionManager.Catalog = SqlManager.InitialCatalog;
+                ConnectionManager.Authentication = SqlManager.TrustedConnection ? ConnectionManager.AuthenticationMode.Windows : ConnectionManager.AuthenticationMode.SpecifiedUser;
+                ConnectionManager.UserId = SqlManager.SqlUser;
+                ConnectionManager.Password = ConnectionManager.EncodePassword(SqlManager.SqlPassword);
                 
                 //Ha még nincs beállítva felhasználó, akkor megjelenik ez az ablak:
                 if (UserAccount.UserCount() == 0)
@@ -211,7 +214,7 @@ namespace Jalsanex.ResourceHandler
 
             do
             {
-                GoOn = !PasswordDialog.GetPassword(this, out password);
+                GoOn = !PasswordCXInput.GetPassword(this, out password);
                 if (!GoOn)
                 {
                     pv = UserAccount.SetPassword(password);

@@ -662,7 +662,7 @@ namespace Jalsanex.ResourceHandler {
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.QueryCsv;
+			this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Medium;
 			this.ClientSize = new System.Drawing.Size(1018, 612);
 			this.MinimumSize = new System.Drawing.Size(173, 73);
 			this.Name = "QueryBrowser";

@@ -133,7 +133,7 @@ namespace Jalsanex.ResourceHandler
         protected override bool HasChanges()
         {
             // Kezelő lezárása:
-            Developer.EndEditBinding(this.queryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.queryBindingSource);
 
             // Achtung! Adatkészlet változásainak igazat adó feltételei:
             return this.queryDataSet.HasChanges();

@@ -220,7 +220,7 @@ namespace Jalsanex.ResourceHandler
             // LanguageEditButton
             // 
             this.LanguageEditButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.LanguageEditButton.Kind = Jalsanex.Custom.CButton.Kinds.edit;
+            this.LanguageEditButton.Kind = Jalsanex.Custom.CButton.Kinds.Edit;
             this.LanguageEditButton.Location = new System.Drawing.Point(343, 48);
             this.LanguageEditButton.Name = "LanguageEditButton";
             this.LanguageEditButton.Size = new System.Drawing.Size(84, 30);
@@ -242,7 +242,7 @@ namespace Jalsanex.ResourceHandler
             // SampleDeleteButton
             // 
             this.SampleDeleteButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.SampleDeleteButton.Kind = Jalsanex.Custom.CButton.Kinds.delete;
+            this.SampleDeleteButton.Kind = Jalsanex.Custom.CButton.Kinds.Delete;
             this.SampleDeleteButton.Location = new System.Drawing.Point(527, 83);
             this.SampleDeleteButton.Name = "SampleDeleteButton";
             this.SampleDeleteButton.Size = new System.Drawing.Size(84, 30);
@@ -252,7 +252,7 @@ namespace Jalsanex.ResourceHandler
             // SampleUploadButton
             // 
             this.SampleUploadButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.SampleUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.upload;
+            this.SampleUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.Upload;
             this.SampleUploadButton.Location = new System.Drawing.Point(251, 83);
             this.SampleUploadButton.Name = "SampleUploadButton";
             this.SampleUploadButton.Size = new System.Drawing.Size(84, 30);
@@ -262,7 +262,7 @@ namespace Jalsanex.ResourceHandler
             // SampleDownloadButton
             // 
             this.SampleDownloadButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.SampleDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.download;
+            this.SampleDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.Download;
             this.SampleDownloadButton.Location = new System.Drawing.Point(435, 83);
             this.SampleDownloadButton.Name = "SampleDownloadButton";
             this.SampleDownloadButton.Size = new System.Drawing.Size(84, 30);
@@ -284,7 +284,7 @@ namespace Jalsanex.ResourceHandler
             // LanguageDeleteButton
             // 
             this.LanguageDeleteButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.LanguageDeleteButton.Kind = Jalsanex.Custom.CButton.Kinds.delete;
+            this.LanguageDeleteButton.Kind = Jalsanex.Custom.CButton.Kinds.Delete;
             this.LanguageDeleteButton.Location = new System.Drawing.Point(527, 48);
             this.LanguageDeleteButton.Name = "LanguageDeleteButton";
             this.LanguageDeleteButton.Size = new System.Drawing.Size(84, 30);
@@ -294,7 +294,7 @@ namespace Jalsanex.ResourceHandler
             // LanguageUploadButton
             // 
             this.LanguageUploadButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.LanguageUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.upload;
+            this.LanguageUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.Upload;
             this.LanguageUploadButton.Location = new System.Drawing.Point(251, 48);
             this.LanguageUploadButton.Name = "LanguageUploadButton";
             this.LanguageUploadButton.Size = new System.Drawing.Size(84, 30);
@@ -304,7 +304,7 @@ namespace Jalsanex.ResourceHandler
             // LanguageDownloadButton
             // 
             this.LanguageDownloadButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.LanguageDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.download;
+            this.LanguageDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.Download;
             this.LanguageDownloadButton.Location = new System.Drawing.Point(435, 48);
             this.LanguageDownloadButton.Name = "LanguageDownloadButton";
             this.LanguageDownloadButton.Size = new System.Drawing.Size(84, 30);
@@ -314,7 +314,7 @@ namespace Jalsanex.ResourceHandler
             // QueryViewButton
             // 
             this.QueryViewButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.QueryViewButton.Kind = Jalsanex.Custom.CButton.Kinds.view;
+            this.QueryViewButton.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             this.QueryViewButton.Location = new System.Drawing.Point(527, 14);
             this.QueryViewButton.Name = "QueryViewButton";
             this.QueryViewButton.Size = new System.Drawing.Size(84, 30);
@@ -324,7 +324,7 @@ namespace Jalsanex.ResourceHandler
             // QueryUploadButton
             // 
             this.QueryUploadButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.QueryUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.upload;
+            this.QueryUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.Upload;
             this.QueryUploadButton.Location = new System.Drawing.Point(251, 14);
             this.QueryUploadButton.Name = "QueryUploadButton";
             this.QueryUploadButton.Size = new System.Drawing.Size(84, 30);
@@ -334,7 +334,7 @@ namespace Jalsanex.ResourceHandler
             // QueryDownloadButton
             // 
             this.QueryDownloadButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.QueryDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.download;
+            this.QueryDownloadButton.Kind = Jalsanex.Custom.CButton.Kinds.Download;
             this.QueryDownloadButton.Location = new System.Drawing.Point(435, 14);
             this.QueryDownloadButton.Name = "QueryDownloadButton";
             this.QueryDownloadButton.Size = new System.Drawing.Size(84, 30);

@@ -117,7 +117,7 @@ namespace Jalsanex.ResourceHandler
         {
             // Pending edits in the bound controls are committed to the row first, otherwise a
             // value still being typed would not count as a change.
-            Jalsanex.Util.Developer.EndEditBinding(this.queryVersionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.queryVersionBindingSource);
             return queryDataSet.HasChanges();
         }
 

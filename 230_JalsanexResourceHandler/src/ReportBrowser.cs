@@ -401,8 +401,6 @@ private System.Windows.Forms.DataGridViewTextBoxColumn nameDataGridViewTextBoxCo
 		// 
 		// reportInputBrowser
 		// 
-		this.reportInputBrowser.AllowUserToAddRows = false;
-		this.reportInputBrowser.AllowUserToDeleteRows = false;
 		dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
 		this.reportInputBrowser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
 		this.reportInputBrowser.AutoGenerateColumns = false;
@@ -579,8 +577,6 @@ private System.Windows.Forms.DataGridViewTextBoxColumn nameDataGridViewTextBoxCo
 		// 
 		// versionInputBrowser
 		// 
-		this.versionInputBrowser.AllowUserToAddRows = false;
-		this.versionInputBrowser.AllowUserToDeleteRows = false;
 		dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
 		this.versionInputBrowser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle3;
 		this.versionInputBrowser.AutoGenerateColumns = false;
@@ -1054,7 +1050,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn nameDataGridViewTextBoxCo
 		// 
 		this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-		this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Bottom;
+		this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Medium;
 		this.ClientSize = new System.Drawing.Size(1018, 612);
 		this.MinimumSize = new System.Drawing.Size(173, 73);
 		this.Name = "ReportBrowser";

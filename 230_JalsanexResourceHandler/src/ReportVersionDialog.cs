@@ -204,9 +204,9 @@ namespace Jalsanex.ResourceHandler
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(reportVersionBindingSource);
-            Developer.EndEditBinding(reportVersionVariableBindingSource);
-            Developer.EndEditBinding(reportVersionTableBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(reportVersionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(reportVersionVariableBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(reportVersionTableBindingSource);
 
             return reportDataSet.HasChanges();
         }
@@ -837,7 +837,7 @@ namespace Jalsanex.ResourceHandler
             // LanguageEditButton
             // 
             LanguageEditButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            LanguageEditButton.Kind = Jalsanex.Custom.CButton.Kinds.Edit3;
+            LanguageEditButton.Kind = Jalsanex.Custom.CButton.Kinds.Edit;
             LanguageEditButton.Location = new System.Drawing.Point(343, 48);
             LanguageEditButton.Name = "LanguageEditButton";
             LanguageEditButton.Size = new System.Drawing.Size(84, 30);
@@ -1124,8 +1124,6 @@ namespace Jalsanex.ResourceHandler
             // 
             // variableToolStrip
             // 
-            variableToolStrip.ActionPrint = false;
-            variableToolStrip.ActionRefresh = false;
             variableToolStrip.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(247)))), ((int)(((byte)(242)))));
             variableToolStrip.DataGrid = variableGrid;
             variableToolStrip.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -1175,9 +1173,6 @@ namespace Jalsanex.ResourceHandler
             // 
             // tableToolStrip
             // 
-            tableToolStrip.ActionPrint = false;
-            tableToolStrip.ActionRefresh = false;
-            tableToolStrip.AllowInsert = false;
             tableToolStrip.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(247)))), ((int)(((byte)(242)))));
             tableToolStrip.Dock = System.Windows.Forms.DockStyle.Bottom;
             tableToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;

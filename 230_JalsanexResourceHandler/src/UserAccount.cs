@@ -468,7 +468,7 @@ namespace Jalsanex.ResourceHandler
                                              SqlTransaction ATransaction)
         {
           DataRights.Value RightValue = GetDataRight(DataSpaceName, AConnection, ATransaction);
-          return (RightValue != DataRights.Value.Noaccess);
+          return (RightValue != DataRights.Value.None);
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace Jalsanex.ResourceHandler
             case DataRights.Value.Modify:
               Result = true;
               break;
-            case DataRights.Value.ReadOnly:
+            case DataRights.Value.Read:
               Result = true;
               break;
           }

@@ -59,17 +59,17 @@ namespace Jalsanex.ResourceHandler
 
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults result = RecResults.Unkown;
+			RecResults result = RecResults.Initial;
 
 			using (UserAccountDialog dlg = new UserAccountDialog(id))
 			{
-				if (result == RecResults.Unkown)
+				if (result == RecResults.Initial)
 				{
 					DialogResult res = dlg.SafeShowDialog(this);
 
 					if (res == DialogResult.OK)
 					{
-						result = RecResults.Ok;
+						result = RecResults.Success;
 
 						// Layout is suspended while reloading and refocusing, so the grid is not
 						// redrawn between the two steps.
@@ -83,11 +83,11 @@ namespace Jalsanex.ResourceHandler
 					}
 					else if (res == DialogResult.Abort)
 					{
-						result = RecResults.NotFound;
+						result = RecResults.Aborted;
 					}
 					else
 					{
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 					}
 				}
 			}

@@ -1,4 +1,5 @@
 using Jalsanex.Base;
+using Jalsanex.Custom;
 using VelvoRia;
 using System;
 using System.Windows.Forms;
@@ -19,9 +20,9 @@ namespace Jalsanex.ResourceHandler
 
         protected override void SafeLoad()
         {
-            stateCombo.DataSource = UserStatus.NamesBindingSource;
-            stateCombo.ValueMember = UserStatus.ValueMember;
-            stateCombo.DisplayMember = UserStatus.DisplayMember;
+            stateCombo.DataSource = UserStatus.Instance.NamesBindingSource();
+            stateCombo.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
+            stateCombo.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
             //
             //Adatok beállítása:
             userAccountTableAdapter.Fill(userAccountDataSet.UserAccount, UserAccountId);
@@ -91,7 +92,7 @@ namespace Jalsanex.ResourceHandler
         {
             // A pending edit in the bound control is pushed into the row first; otherwise an
             // unfinished edit would not count as a change.
-            Util.Developer.EndEditBinding(userAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(userAccountBindingSource);
             return userAccountDataSet.HasChanges();
         }
 

@@ -81,17 +81,17 @@ internal abstract class DatabaseCommand : ICommand
 
         if (SqlUser == null)
         {
-            ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.IntegratedSecurity;
+            ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Windows;
         }
         else if (SqlUser == "ccnuser")
         {
-            ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Jalsanex;
+            ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.BuiltInUser;
         }
         else
         {
-            ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SqalmeRex;
+            ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
             ConnectionManager.UserId = SqlUser;
-            ConnectionManager.Password = SqlPassword;
+            ConnectionManager.Password = ConnectionManager.EncodePassword(SqlPassword);
         }
     }
 }

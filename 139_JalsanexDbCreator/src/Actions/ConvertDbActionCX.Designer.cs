@@ -32,7 +32,7 @@ namespace Jalsanex.Db.Creator.Actions
 			this.components = new System.ComponentModel.Container();
 			this.revisionCombo = new Jalsanex.Custom.XCLookUpEdit();
 			this.publishedRevisionBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.catalogDataSet = new VelvoRia.Db.CatalogDataSet();
+			this.catalogDataSet = new CatalogDataSet();
 			this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
 			this.statusLogMemoEdit = new Jalsanex.Custom.XCMemoEdit();
 			this.statusProgressBarControl = new DevExpress.XtraEditors.ProgressBarControl();
@@ -273,7 +273,7 @@ namespace Jalsanex.Db.Creator.Actions
 			this.gridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
 			this.gridView.OptionsView.EnableAppearanceEvenRow = true;
 			this.gridView.OptionsView.ShowAutoFilterRow = true;
-			this.gridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Always;
+			this.gridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ShowAlways;
 			this.gridView.OptionsView.ShowGroupPanel = false;
 			this.gridView.OptionsView.ShowIndicator = false;
 			this.gridView.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
@@ -491,7 +491,7 @@ namespace Jalsanex.Db.Creator.Actions
 		private Jalsanex.Custom.RepositoryItemXCLookUpEdit colProgramVersionRepositoryItem;
 		private DevExpress.XtraGrid.Columns.GridColumn colFirm;
 		private System.Windows.Forms.BindingSource catalogBindingSource;
-		private Conto.Admin.Db.CatalogDataSet catalogDataSet;
+		private CatalogDataSet catalogDataSet;
 		private DevExpress.XtraEditors.CheckEdit refreshReportsCheckBox;
 		private DevExpress.XtraLayout.LayoutControlItem refreshRiportLayoutControlItem;
 		private DevExpress.XtraEditors.CheckEdit backupCheckBox;
@@ -504,7 +504,7 @@ namespace Jalsanex.Db.Creator.Actions
 		private Custom.XCMemoEdit statusLogMemoEdit;
 		private DevExpress.XtraLayout.LayoutControlItem statusLogMemoEditLayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlGroup statusLayoutControlGroup;
-		private BackgroundWorker backgroundWorker;
+		private System.ComponentModel.BackgroundWorker backgroundWorker;
 		private DevExpress.XtraLayout.LayoutControlGroup baseLayoutControlGroup;
 	}
 }

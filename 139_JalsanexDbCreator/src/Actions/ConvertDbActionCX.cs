@@ -1,6 +1,5 @@
 using Jalsanex.Base;
 using VelvoRia;
-using VelvoRia.Db;
 using Jalsanex.Custom;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -67,7 +66,7 @@ namespace Jalsanex.Db.Creator.Actions
 
 		protected override void OnPerformAction()
 		{
-			if(ActionBtn.Kind == CButton.Kinds.ok)
+			if(ActionBtn.Kind == CButton.Kinds.Ok)
 			{
 				mStatusPercentage = 0;
 				mStatusText = string.Empty;
@@ -115,7 +114,7 @@ namespace Jalsanex.Db.Creator.Actions
 				mRunning = true;
 				backgroundWorker.RunWorkerAsync();
 			}
-			else if(ActionBtn.Kind == CButton.Kinds.cancel)
+			else if(ActionBtn.Kind == CButton.Kinds.Cancel)
 			{
 				if(CMessageBox.Show(LocalText.ConfirmCancelUpdate, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 				{
@@ -175,7 +174,7 @@ namespace Jalsanex.Db.Creator.Actions
 			statusProgressBarControl.EditValue = mStatusPercentage;
 			statusLogMemoEdit.Text = mStatusLog.ToString();
 			ActionBtn.Enabled = !mBusy;
-			ActionBtn.Kind = mRunning ? CButton.Kinds.cancel : CButton.Kinds.ok;
+			ActionBtn.Kind = mRunning ? CButton.Kinds.Cancel : CButton.Kinds.Ok;
 
 			layoutControl.Update();
 		}
@@ -316,7 +315,7 @@ namespace Jalsanex.Db.Creator.Actions
 							Invoke(new Action(() =>
 							{
 								ConnectionManager.Catalog = name;
-								new Conto.Report.ReportServiceActionCX(DbCreator.GetRalbeRioVersion(), int.Parse(toRevision), autoRefresh).SafeShowDialog(this);
+								new RalbeRio.Report.ReportServiceActionCX(DbCreator.GetRalbeRioVersion(), int.Parse(toRevision), autoRefresh).SafeShowDialog(this);
 							}));
 						}
 

@@ -1,5 +1,4 @@
 using Jalsanex.Base;
-using Cobra.Common;
 using RalbeRio.Report;
 using Jalsanex.Custom;
 using DevExpress.Utils.Menu;

@@ -65,6 +65,24 @@ namespace CrystalDecisions.CrystalReports.Engine
 			IsLoaded = true;
 		}
 
+		/// <summary>Loads a layout of this stand-in from a stream (a typed report's embedded layout, see ReportClass).</summary>
+		internal void LoadLayout(Stream stream)
+		{
+			Clear();
+			XElement root = null;
+			try
+			{
+				root = XDocument.Load(stream).Root;
+			}
+			catch (XmlException)
+			{
+				// Not a layout of this stand-in: an empty layout.
+			}
+			if (root != null && root.Name.LocalName == LayoutRoot)
+				ReadLayout(root);
+			IsLoaded = true;
+		}
+
 		public void Close()
 		{
 			IsLoaded = false;
@@ -268,6 +286,23 @@ namespace CrystalDecisions.CrystalReports.Engine
 					throw new NotSupportedException("The export format " + formatType + " needs the report renderer, which is not available.");
 			}
 			return new MemoryStream(new UTF8Encoding(false).GetBytes(content));
+		}
+
+		/// <summary>Prints on PrintOptions.PrinterName (empty: the default printer) the given copies; page numbers 0 print all pages.</summary>
+		public void PrintToPrinter(int nCopies, bool collated, int startPageN, int endPageN)
+		{
+			PrinterSettings settings = new PrinterSettings();
+			if (!string.IsNullOrEmpty(printOptions.PrinterName))
+				settings.PrinterName = printOptions.PrinterName;
+			settings.Copies = (short)Math.Max(1, nCopies);
+			settings.Collate = collated;
+			if (startPageN > 0 || endPageN > 0)
+			{
+				settings.PrintRange = PrintRange.SomePages;
+				settings.FromPage = Math.Max(1, startPageN);
+				settings.ToPage = endPageN > 0 ? endPageN : int.MaxValue;
+			}
+			PrintToPrinter(settings, null, false);
 		}
 
 		/// <summary>Prints the text rendering on the given printer, page by page.</summary>

@@ -8,5 +8,8 @@ namespace DevExpress.XtraEditors.Repository
 
 		public int Minimum { get; set; }
 		public int Maximum { get; set; } = 100;
+		/// <summary>Whether the bar shows its position as text.</summary>
+		public bool ShowTitle { get; set; }
+		public bool FlowAnimationEnabled { get; set; }
 	}
 }

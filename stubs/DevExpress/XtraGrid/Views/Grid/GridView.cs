@@ -62,6 +62,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 		public int IndicatorWidth { get; set; } = -1;
+		/// <summary>The column that takes up the width left over by the others.</summary>
+		public GridColumn AutoFillColumn { get; set; }
 		public string ViewCaption { get; set; }
 
 		private readonly HashSet<int> expandedMasterRows = new HashSet<int>();
@@ -130,6 +132,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public event PopupMenuShowingEventHandler PopupMenuShowing;
 		public event RowStyleEventHandler RowStyle;
+		public event RowCellStyleEventHandler RowCellStyle;
+		public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
 		public event InitNewRowEventHandler InitNewRow;
 		public event EventHandler RowClick;
 
@@ -483,6 +487,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		private void OnDisplayCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
+			if (e.ColumnIndex < 0 && e.RowIndex >= 0 && CustomDrawRowIndicator != null)
+			{
+				var info = new DevExpress.XtraGrid.Drawing.IndicatorObjectInfoArgs { IsRowIndicator = true, DisplayText = e.Value as string };
+				CustomDrawRowIndicator(this, new RowIndicatorCustomDrawEventArgs(e.RowIndex, info));
+				e.Value = info.DisplayText;
+				e.FormattingApplied = true;
+				return;
+			}
 			var column = ColumnOf(e.ColumnIndex);
 			if (column == null || e.RowIndex < 0) return;
 			if (!(display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
@@ -498,6 +510,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 				if (appearance.Options.UseBackColor) e.CellStyle.BackColor = appearance.BackColor;
 				if (appearance.Options.UseForeColor) e.CellStyle.ForeColor = appearance.ForeColor;
 				if (appearance.Options.UseFont) e.CellStyle.Font = appearance.Font;
+			}
+			var cellStyle = RowCellStyle;
+			if (cellStyle != null)
+			{
+				var appearance = new AppearanceObject();
+				appearance.BackColor = e.CellStyle.BackColor;
+				cellStyle(this, new RowCellStyleEventArgs(e.RowIndex, column, appearance, GetRowCellValue(e.RowIndex, column)));
+				if (appearance.BackColor != e.CellStyle.BackColor) e.CellStyle.BackColor = appearance.BackColor;
+				if (appearance.Options.UseForeColor) e.CellStyle.ForeColor = appearance.ForeColor;
 			}
 		}
 
