@@ -2,7 +2,6 @@ namespace RalbeRio.Link.UI
 {
     using Jalsanex.Base;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraPdfViewer;
     using System;
     using System.Collections.Generic;
     using System.Data.SqlClient;

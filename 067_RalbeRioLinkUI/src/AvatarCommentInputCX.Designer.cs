@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Link.UI {
     partial class AvatarCommentInputCX {
         /// <summary> 
@@ -9,7 +11,7 @@ namespace RalbeRio.Link.UI {
         private Custom.XCDateEdit createdEdit;
         private DevExpress.XtraLayout.LayoutControlItem createdLayoutItem;
         private DevExpress.XtraEditors.MemoEdit noteEdit;
-        private Admin.UI.XCUserEdit contoUserEdit;
+        private VelvoRia.UI.XCUserEdit contoUserEdit;
         private DevExpress.XtraLayout.LayoutControlItem contoUserLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem noteLayoutItem;
 
@@ -35,7 +37,7 @@ namespace RalbeRio.Link.UI {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AvatarCommentInputCX));
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.noteEdit = new DevExpress.XtraEditors.MemoEdit();
-            this.contoUserEdit = new Conto.Admin.UI.XCUserEdit();
+            this.contoUserEdit = new VelvoRia.UI.XCUserEdit();
             this.createdEdit = new Jalsanex.Custom.XCDateEdit();
             this.rootLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.createdLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();

@@ -1,3 +1,4 @@
+using Base = Jalsanex.Base;
 using VelvoRia;
 using DevExpress.XtraEditors;
 using System;

@@ -207,7 +207,7 @@ namespace RalbeRio.Link.UI {
          // If AddRange throws, the exception is swallowed, so generation continues with whatever
          // recipients were already there.
          try {
-            Recipients.AddRange(channelValue, 0, 0);
+            Recipients.AddRange(channelValue);
          }
          catch {
          }
@@ -253,7 +253,7 @@ namespace RalbeRio.Link.UI {
       public List<VoucherDocument> VoucherDocuments { get; private set; }
 
       [Category("Cobra")]
-      public Communication.EmailTemplateTypes.Value EmailTemplateTypeId { get; set; }
+      public RalbeRio.Notification.EmailTemplateTypes.Value EmailTemplateTypeId { get; set; }
       [Category("Cobra")]
       [Browsable(false)]
       public int EmailTemplateId => mEmailTemplateLookUpEdit.EditValue is int id ? id : 0;

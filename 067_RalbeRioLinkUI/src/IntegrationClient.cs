@@ -126,7 +126,7 @@ FROM
 	AvatarIntegration
 WHERE 
 	(AvatarIntegration.AvatarId = {avatarId})
-	AND (AvatarIntegration.TypeId = { (int) Enums.IntegrationType.ms365 })
+	AND (AvatarIntegration.TypeId = { (int) RalbeRio.Notification.IntegrationTypeId.Value.O365 })
 	AND (AvatarIntegration.SubType = { (int) Enums.MicrosoftProvider.Mail })";
 			string integrationId = Sql.GetString(sql);
 

@@ -35,7 +35,7 @@ namespace RalbeRio.Link.UI
          out int count
       )
       {
-         RecResults result = RecResults.DontSave;
+         RecResults result = RecResults.Initial;
          count = 0;
 
          using (RowAttachmentInputCX form = new RowAttachmentInputCX(
@@ -51,13 +51,13 @@ namespace RalbeRio.Link.UI
             {
                case DialogResult.OK:
                   count = form.Count;
-                  result = RecResults.Save;
+                  result = RecResults.Success;
                   break;
                case DialogResult.Abort:
-                  result = RecResults.Invalid;
+                  result = RecResults.Aborted;
                   break;
                case DialogResult.Cancel:
-                  result = RecResults.Cancel;
+                  result = RecResults.Cancelled;
                   break;
             }
          }

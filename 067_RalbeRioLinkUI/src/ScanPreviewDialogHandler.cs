@@ -18,8 +18,8 @@ namespace RalbeRio.Link.UI
         {
             // Stays cancel unless the dialog returns OK. PdfName and PdfContent are assigned only
             // then, so otherwise they keep the values from an earlier call.
-            RecResults result = RecResults.rsCancel;
-            using (ScanPreviewInputCX dialog = new ScanPreviewInputCX())
+            RecResults result = RecResults.Cancelled;
+            using (ScanPreviewDialog dialog = new ScanPreviewDialog())
             {
                 try
                 {
@@ -28,7 +28,7 @@ namespace RalbeRio.Link.UI
                         PdfName = dialog.PdfName;
                         PdfContent = dialog.PdfContent;
 
-                        result = RecResults.rsOk;
+                        result = RecResults.Success;
                     }
                 }
                 catch (System.IO.FileNotFoundException ex)
@@ -37,7 +37,7 @@ namespace RalbeRio.Link.UI
                     // propagate to the caller.
                     CMessageBox.Warning(owner, LocalText.ScanPreview_ComponentMissig, ex);
 
-                    result = RecResults.rsCancel;
+                    result = RecResults.Cancelled;
                 }
             }
 

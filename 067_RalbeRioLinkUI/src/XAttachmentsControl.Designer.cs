@@ -37,7 +37,7 @@ namespace RalbeRio.Link.UI
             this.attachmentsDataSet = new RalbeRio.Link.AttachmentsDataSet();
             this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colFileType = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.repositoryItemXFileTypeColumn = new RalbeRio.Link.UI.RepositoryItemXFileTypeColumn();
+            this.repositoryItemXFileTypeColumn = new RalbeRio.Link.RepositoryItemXFileTypeColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCreateDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCreateDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();

@@ -420,7 +420,7 @@ namespace RalbeRio.Link.UI
         public bool HasChanges()
         {
             // A cell still being edited is ended first, so its value counts as a change.
-            BindingSourceHelper.EndEditBinding(attachmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(attachmentBindingSource);
 
             return attachmentsDataSet.HasChanges();
         }
@@ -441,7 +441,7 @@ namespace RalbeRio.Link.UI
                 workDataSet = null;
             }
 
-            BindingSourceHelper.EndEditBinding(attachmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(attachmentBindingSource);
 
             // Save works on a copy so the bound data stays untouched until CommitSave. If the
             // transaction rolls back, the grid still holds every pending change and the save can
@@ -594,7 +594,7 @@ namespace RalbeRio.Link.UI
             StringBuilder details = new StringBuilder() { Length = 0 };
             // The change log is built before Update, because Update accepts the row changes and
             // the row states it reads would be gone afterwards.
-            ChangeLog.MakeTableLog(workDataSet.Attachment, details, false);
+            RalbeRio.Data.ChangeLog.MakeTableLog(workDataSet.Attachment, details, false);
 
             // Three passes run in a fixed order: deleted rows, then modified, then added. Each
             // Select returns only rows in that state.
@@ -609,11 +609,11 @@ namespace RalbeRio.Link.UI
                 // user. Otherwise it is appended to the avatar's latest record.
                 if (separateChangeLogEntry)
                 {
-                    ChangeLog.StoreRecordChangeLog(string.Format("Attachment log:{0}{1}", Environment.NewLine, details), this.workFromAvatarId, ContoUser.Id, connection, transaction);
+                    RalbeRio.Data.ChangeLog.StoreRecordChangeLog(string.Format("Attachment log:{0}{1}", Environment.NewLine, details), this.workFromAvatarId, ContoUser.Id, connection, transaction);
                 }
                 else
                 {
-                    ChangeLog.AppendLastRecordChangeLog(string.Format("Attachment log:{0}{1}", Environment.NewLine, details), this.workFromAvatarId, connection, transaction);
+                    RalbeRio.Data.ChangeLog.AppendLastRecordChangeLog(string.Format("Attachment log:{0}{1}", Environment.NewLine, details), this.workFromAvatarId, connection, transaction);
                 }
             }
         }
@@ -1001,7 +1001,7 @@ WHERE
                 return;
             }
 
-            using (var dialog = new FileStoreBrowserCX())
+            using (var dialog = new RalbeRio.Link.FileStoreCXBrowser())
             {
                 dialog.SrcAvatarIdFilter = mFromAvatarId;
                 dialog.AutoFill = true;
@@ -1221,15 +1221,15 @@ WHERE
                 SqlTransaction transaction = Connection.BeginTransaction();
                 try
                 {
-                    EmailTemplateMerger emailMerger = new EmailTemplateMerger(0, null, Connection, transaction);
+                    RalbeRio.MailSender.EmailTemplateMerger emailMerger = new RalbeRio.MailSender.EmailTemplateMerger(0, null, Connection, transaction);
                     emailMerger.SrcAvatarId = attachmentRow.FromAvatarId;
                     emailMerger.Subject = mailSubject;
                     emailMerger.Body = mailBody;
-                    emailMerger.Recipient.AddRange(recipients);
+                    emailMerger.To.AddRange(recipients);
                     emailMerger.AttachmentFileStoreIds.Add(attachmentRow.ToFileStoreId);
                     emailMerger.Save();
 
-                    int? eventLogTypeId = RalbeRio.EventLog.EventLog.GetEventLogTypeId(this.Connection, transaction, RalbeRio.EventLog.EventLog.EventLogTypeSettings.EmailSend);
+                    int? eventLogTypeId = RalbeRio.EventLog.EventLog.GetEventLogTypeId(this.Connection, transaction, RalbeRio.EventLog.EventLog.EventLogTypeSettings.EmailSentEventLogTypeId);
                     if (eventLogTypeId != null)
                     {
                         RalbeRio.EventLog.EventLog eventLog = new RalbeRio.EventLog.EventLog(0, this.Connection, transaction);
@@ -1476,7 +1476,7 @@ WHERE
         public int ScanAttachment(bool isDefault)
         {
             ScanPreviewDialogHandler dialog = new ScanPreviewDialogHandler();
-            if (dialog.InvokeDialog(this) != RecResults.PreviewAcceptRecResult)
+            if (dialog.InvokeDialog(this) != RecResults.Success)
             {
                 return 0; // Canceled
             }

@@ -1,4 +1,6 @@
 using System;
+using RalbeRio.Link.Communication;
+using RalbeRio.Link.UI.Communication;
 
 namespace RalbeRio.Notification.UI
 {
@@ -27,7 +29,7 @@ namespace RalbeRio.Notification.UI
 		{
 			// Without the "Firm" right the dialog stays empty: no data is loaded and the buttons
 			// keep their designer state.
-			if (!Conto.Login.ContoUser.HasAccessRight("Firm"))
+			if (!RalbeRio.Login.ContoUser.HasAccessRight("Firm"))
 			{
 				Jalsanex.Base.CMessageBox.NoRights();
 				return;
@@ -101,23 +103,23 @@ namespace RalbeRio.Notification.UI
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EmailCXDialog));
 			this.headerLayoutControl = new DevExpress.XtraLayout.LayoutControl();
-			this.providerStatusLookUpEdit = new Custom.XCLookUpEdit();
-			this.openEmailBtn = new Custom.CButton();
-			this.providerLookUpEdit = new Custom.XCLookUpEdit();
+			this.providerStatusLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
+			this.openEmailBtn = new Jalsanex.Custom.CButton();
+			this.providerLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
 			this.emailDataSet = new EmailDataSet();
-			this.fromAddressTextEdit = new Custom.XCTextEdit();
+			this.fromAddressTextEdit = new Jalsanex.Custom.XCTextEdit();
 			this.emailBindingSource = new System.Windows.Forms.BindingSource();
-			this.bccTextEdit = new Custom.XCTextEdit();
+			this.bccTextEdit = new Jalsanex.Custom.XCTextEdit();
 			this.emailBodyWebBrowser = new System.Windows.Forms.WebBrowser();
 			this.attachmentsBrowser = new EmailAttachmentsControlX();
 			this.errorLogMemoEdit = new DevExpress.XtraEditors.MemoEdit();
-			this.templateTypeIdLookUpEdit = new Custom.XCLookUpEdit();
-			this.sentDateDateEdit = new Custom.XCDateEdit();
-			this.dueDateDateEdit = new Custom.XCDateEdit();
-			this.stateLookUpEdit = new Custom.XCLookUpEdit();
-			this.subjectTextEdit = new Custom.XCTextEdit();
-			this.ccTextEdit = new Custom.XCTextEdit();
-			this.toTextEdit = new Custom.XCTextEdit();
+			this.templateTypeIdLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
+			this.sentDateDateEdit = new Jalsanex.Custom.XCDateEdit();
+			this.dueDateDateEdit = new Jalsanex.Custom.XCDateEdit();
+			this.stateLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
+			this.subjectTextEdit = new Jalsanex.Custom.XCTextEdit();
+			this.ccTextEdit = new Jalsanex.Custom.XCTextEdit();
+			this.toTextEdit = new Jalsanex.Custom.XCTextEdit();
 			this.mainLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.mainTabbedControlGroup = new DevExpress.XtraLayout.TabbedControlGroup();
 			this.emailBodyLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -143,9 +145,9 @@ namespace RalbeRio.Notification.UI
 			this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
 			this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.templateTypeIdLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
-			this.emailTableAdapter = new EmailDataSetTableAdapters.EmailTableAdapter();
-			this.openSrcAvatarObjectBtn = new Custom.CButton();
-			this.avatarIntegrationTableAdapter = new Notification.EmailDataSetTableAdapters.AvatarIntegrationTableAdapter();
+			this.emailTableAdapter = new RalbeRio.Link.Communication.EmailDataSetTableAdapters.EmailTableAdapter();
+			this.openSrcAvatarObjectBtn = new Jalsanex.Custom.CButton();
+			this.avatarIntegrationTableAdapter = new RalbeRio.Link.Communication.EmailDataSetTableAdapters.AvatarIntegrationTableAdapter();
 			this.FunctionPanel.SuspendLayout();
 			this.DataPanel.SuspendLayout();
 			this.ButtonsPanel.SuspendLayout();
@@ -613,25 +615,25 @@ namespace RalbeRio.Notification.UI
 		private System.ComponentModel.IContainer components;
 
 		private DevExpress.XtraLayout.LayoutControl headerLayoutControl;
-		private Custom.XCTextEdit toTextEdit;
+		private Jalsanex.Custom.XCTextEdit toTextEdit;
 		private DevExpress.XtraLayout.LayoutControlGroup mainLayoutControlGroup;
 		private DevExpress.XtraLayout.LayoutControlItem toLayoutControlItem;
-		private Custom.XCTextEdit ccTextEdit;
+		private Jalsanex.Custom.XCTextEdit ccTextEdit;
 		private DevExpress.XtraLayout.LayoutControlItem ccLayoutControlItem;
-		private Custom.XCTextEdit subjectTextEdit;
+		private Jalsanex.Custom.XCTextEdit subjectTextEdit;
 		private DevExpress.XtraLayout.LayoutControlItem subjectLayoutControlItem;
 		private System.Windows.Forms.WebBrowser emailBodyWebBrowser;
 		private DevExpress.XtraEditors.MemoEdit errorLogMemoEdit;
 		private System.Windows.Forms.BindingSource emailBindingSource;
 		private EmailDataSet emailDataSet;
-		private EmailDataSetTableAdapters.EmailTableAdapter emailTableAdapter;
-		private Custom.XCLookUpEdit stateLookUpEdit;
+		private RalbeRio.Link.Communication.EmailDataSetTableAdapters.EmailTableAdapter emailTableAdapter;
+		private Jalsanex.Custom.XCLookUpEdit stateLookUpEdit;
 		private DevExpress.XtraLayout.LayoutControlItem stateLayoutControlItem;
-		private Custom.XCDateEdit sentDateDateEdit;
-		private Custom.XCDateEdit dueDateDateEdit;
+		private Jalsanex.Custom.XCDateEdit sentDateDateEdit;
+		private Jalsanex.Custom.XCDateEdit dueDateDateEdit;
 		private DevExpress.XtraLayout.LayoutControlItem dueDateLayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlItem sentDateLayoutControlItem;
-		private Custom.XCLookUpEdit templateTypeIdLookUpEdit;
+		private Jalsanex.Custom.XCLookUpEdit templateTypeIdLookUpEdit;
 		private DevExpress.XtraLayout.LayoutControlItem templateTypeIdLayoutControlItem;
 		private EmailAttachmentsControlX attachmentsBrowser;
 		private DevExpress.XtraLayout.TabbedControlGroup mainTabbedControlGroup;
@@ -641,22 +643,22 @@ namespace RalbeRio.Notification.UI
 		private DevExpress.XtraLayout.LayoutControlItem emailBodyLayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlGroup errorLogLayoutControlGroup;
 		private DevExpress.XtraLayout.LayoutControlItem errorLogLayoutControlItem;
-		private Custom.XCTextEdit bccTextEdit;
+		private Jalsanex.Custom.XCTextEdit bccTextEdit;
 		private DevExpress.XtraLayout.LayoutControlItem bccLayoutControlItem;
-		private Custom.CButton openSrcAvatarObjectBtn;
+		private Jalsanex.Custom.CButton openSrcAvatarObjectBtn;
 		private DevExpress.XtraLayout.SplitterItem splitterItem1;
-		private Custom.XCTextEdit fromAddressTextEdit;
+		private Jalsanex.Custom.XCTextEdit fromAddressTextEdit;
 		private DevExpress.XtraLayout.LayoutControlItem fromAddressTextEditLayoutControlItem;
-		private Custom.CButton openEmailBtn;
+		private Jalsanex.Custom.CButton openEmailBtn;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
 		private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-		private Custom.XCLookUpEdit providerLookUpEdit;
+		private Jalsanex.Custom.XCLookUpEdit providerLookUpEdit;
 		private DevExpress.XtraLayout.LayoutControlItem providerLookUpEditLayoutControlItem;
-		private Custom.XCLookUpEdit providerStatusLookUpEdit;
+		private Jalsanex.Custom.XCLookUpEdit providerStatusLookUpEdit;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
 		private DevExpress.XtraLayout.LayoutControlItem providerStatusLookUpEditLayoutControlItem;
-		private Notification.EmailDataSetTableAdapters.AvatarIntegrationTableAdapter avatarIntegrationTableAdapter;
+		private RalbeRio.Link.Communication.EmailDataSetTableAdapters.AvatarIntegrationTableAdapter avatarIntegrationTableAdapter;
 	}
 }

@@ -1,3 +1,4 @@
+using RalbeRio.Link.UI.Communication;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

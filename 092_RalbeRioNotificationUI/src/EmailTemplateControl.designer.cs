@@ -113,7 +113,7 @@ namespace RalbeRio.Notification.UI
         #endregion
 
         private System.Windows.Forms.Button emailStateBrowserBtn;
-        private CComboBox EmailTypeCombo;
+        private Jalsanex.Custom.CComboBox EmailTypeCombo;
         private System.Windows.Forms.BindingSource emailTemplateBindingSource;
         private EmailTemplateControlDataSet emailTemplateControlDataSet;
         private RalbeRio.Notification.UI.EmailTemplateControlDataSetTableAdapters.EmailTemplateTableAdapter emailTemplateTableAdapter;

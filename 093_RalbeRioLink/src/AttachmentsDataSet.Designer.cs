@@ -135,6 +135,10 @@ namespace RalbeRio.Link {
             
             private global::System.Data.DataColumn columnOriginalDate;
             
+            private global::System.Data.DataColumn columnGlobalRowId;
+            
+            private global::System.Data.DataColumn columnIsObsolete;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AttachmentDataTable() {
                 this.TableName = "Attachment";
@@ -237,6 +241,20 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GlobalRowIdColumn {
+                get {
+                    return this.columnGlobalRowId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsObsoleteColumn {
+                get {
+                    return this.columnIsObsolete;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -265,7 +283,7 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AttachmentRow AddAttachmentRow(int FromAvatarId, int ToFileStoreId, bool IsDefault, bool IsGenerated, bool RemotePrint, bool Notify, string Name, string FileExtension, bool IsSigned, global::System.DateTime CreateDate, global::System.DateTime OriginalDate) {
+            public AttachmentRow AddAttachmentRow(int FromAvatarId, int ToFileStoreId, bool IsDefault, bool IsGenerated, bool RemotePrint, bool Notify, string Name, string FileExtension, bool IsSigned, global::System.DateTime CreateDate, global::System.DateTime OriginalDate, global::System.Guid GlobalRowId, bool IsObsolete) {
                 AttachmentRow rowAttachmentRow = ((AttachmentRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         FromAvatarId,
@@ -278,7 +296,9 @@ namespace RalbeRio.Link {
                         FileExtension,
                         IsSigned,
                         CreateDate,
-                        OriginalDate};
+                        OriginalDate,
+                        GlobalRowId,
+                        IsObsolete};
                 rowAttachmentRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAttachmentRow);
                 return rowAttachmentRow;
@@ -316,6 +336,8 @@ namespace RalbeRio.Link {
                 this.columnIsSigned = base.Columns["IsSigned"];
                 this.columnCreateDate = base.Columns["CreateDate"];
                 this.columnOriginalDate = base.Columns["OriginalDate"];
+                this.columnGlobalRowId = base.Columns["GlobalRowId"];
+                this.columnIsObsolete = base.Columns["IsObsolete"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -342,6 +364,10 @@ namespace RalbeRio.Link {
                 base.Columns.Add(this.columnCreateDate);
                 this.columnOriginalDate = new global::System.Data.DataColumn("OriginalDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOriginalDate);
+                this.columnGlobalRowId = new global::System.Data.DataColumn("GlobalRowId", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGlobalRowId);
+                this.columnIsObsolete = new global::System.Data.DataColumn("IsObsolete", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsObsolete);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnFromAvatarId,
                                 this.columnToFileStoreId}, true));
@@ -357,6 +383,8 @@ namespace RalbeRio.Link {
                 this.columnName.MaxLength = 255;
                 this.columnFileExtension.AllowDBNull = false;
                 this.columnFileExtension.MaxLength = 10;
+                this.columnIsObsolete.AllowDBNull = false;
+                this.columnIsObsolete.DefaultValue = ((bool)(false));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -551,6 +579,31 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid GlobalRowId {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableAttachment.GlobalRowIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GlobalRowId\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.GlobalRowIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsObsolete {
+                get {
+                    return ((bool)(this[this.tableAttachment.IsObsoleteColumn]));
+                }
+                set {
+                    this[this.tableAttachment.IsObsoleteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsSignedNull() {
                 return this.IsNull(this.tableAttachment.IsSignedColumn);
             }
@@ -578,6 +631,16 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOriginalDateNull() {
                 this[this.tableAttachment.OriginalDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGlobalRowIdNull() {
+                return this.IsNull(this.tableAttachment.GlobalRowIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGlobalRowIdNull() {
+                this[this.tableAttachment.GlobalRowIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1828,6 +1891,8 @@ namespace RalbeRio.Link.AttachmentsDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IsSigned", "IsSigned");
             tableMapping.ColumnMappings.Add("CreateDate", "CreateDate");
             tableMapping.ColumnMappings.Add("OriginalDate", "OriginalDate");
+            tableMapping.ColumnMappings.Add("GlobalRowId", "GlobalRowId");
+            tableMapping.ColumnMappings.Add("IsObsolete", "IsObsolete");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1837,7 +1902,7 @@ namespace RalbeRio.Link.AttachmentsDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ToFileStoreId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToFileStoreId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsDefault, IsGenerated, RemotePrint, Notify) VALUES (@FromAvatarId, @ToFileStoreId, @IsDefault, @IsGenerated, @RemotePrint, @Notify)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsDefault, IsGenerated, RemotePrint, Notify, GlobalRowId) VALUES (@FromAvatarId, @ToFileStoreId, @IsDefault, @IsGenerated, @RemotePrint, @Notify, @GlobalRowId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToFileStoreId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToFileStoreId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1845,9 +1910,10 @@ namespace RalbeRio.Link.AttachmentsDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsGenerated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsGenerated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemotePrint", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RemotePrint", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Notify", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Notify", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GlobalRowId", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GlobalRowId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Attachment SET FromAvatarId = @FromAvatarId, ToFileStoreId = @ToFileStoreId, IsDefault = @IsDefault, IsGenerated = @IsGenerated, RemotePrint = @RemotePrint, Notify = @Notify WHERE (FromAvatarId = @Original_FromAvatarId) AND (ToFileStoreId = @Original_ToFileStoreId)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Attachment SET FromAvatarId = @FromAvatarId, ToFileStoreId = @ToFileStoreId, IsDefault = @IsDefault, IsGenerated = @IsGenerated, RemotePrint = @RemotePrint, Notify = @Notify, GlobalRowId = @GlobalRowId WHERE (FromAvatarId = @Original_FromAvatarId) AND (ToFileStoreId = @Original_ToFileStoreId)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToFileStoreId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToFileStoreId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1855,6 +1921,7 @@ namespace RalbeRio.Link.AttachmentsDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsGenerated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsGenerated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemotePrint", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RemotePrint", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Notify", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Notify", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GlobalRowId", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GlobalRowId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ToFileStoreId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToFileStoreId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -1866,12 +1933,18 @@ namespace RalbeRio.Link.AttachmentsDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Attachment.FromAvatarId, Attachment.ToFileStoreId, Attachment.IsDefault, Attachment.IsGenerated, Attachment.RemotePrint, Attachment.Notify, FileStore.Name, FileStore.FileExtension, FileStore.IsSigned, FileStore.CreateDate, FileStore.OriginalDate FROM dbo.Attachment INNER JOIN dbo.FileStore ON FileStore.Id = Attachment.ToFileStoreId WHERE (Attachment.FromAvatarId = @FromAvatarId) ORDER BY FileStore.Name";
+            this._commandCollection[0].CommandText = "SELECT Attachment.FromAvatarId, Attachment.ToFileStoreId, Attachment.IsDefault, Attachment.IsGenerated, Attachment.RemotePrint, Attachment.Notify, FileStore.Name, FileStore.FileExtension, FileStore.IsSigned, FileStore.CreateDate, FileStore.OriginalDate, Attachment.GlobalRowId, FileStore.IsObsolate AS IsObsolete FROM dbo.Attachment INNER JOIN dbo.FileStore ON FileStore.Id = Attachment.ToFileStoreId WHERE (Attachment.FromAvatarId = @FromAvatarId) ORDER BY FileStore.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Attachment.FromAvatarId, Attachment.ToFileStoreId, Attachment.IsDefault, Attachment.IsGenerated, Attachment.RemotePrint, Attachment.Notify, FileStore.Name, FileStore.FileExtension, FileStore.IsSigned, FileStore.CreateDate, FileStore.OriginalDate, Attachment.GlobalRowId, FileStore.IsObsolate AS IsObsolete FROM dbo.Attachment INNER JOIN dbo.FileStore ON FileStore.Id = Attachment.ToFileStoreId WHERE ((Attachment.FromAvatarId = @FromAvatarId) OR (Attachment.FromAvatarId IN (SELECT CAST(value AS int) FROM STRING_SPLIT(@RelatedAvatarIds, ',') WHERE value <> ''))) ORDER BY FileStore.Name";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RelatedAvatarIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1891,6 +1964,40 @@ namespace RalbeRio.Link.AttachmentsDataSetTableAdapters {
         public virtual AttachmentsDataSet.AttachmentDataTable GetData(int FromAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromAvatarId));
+            AttachmentsDataSet.AttachmentDataTable dataTable = new AttachmentsDataSet.AttachmentDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(AttachmentsDataSet.AttachmentDataTable dataTable, int FromAvatarId, string RelatedAvatarIds) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromAvatarId));
+            if ((RelatedAvatarIds == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(RelatedAvatarIds));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual AttachmentsDataSet.AttachmentDataTable GetData(int FromAvatarId, string RelatedAvatarIds) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromAvatarId));
+            if ((RelatedAvatarIds == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(RelatedAvatarIds));
+            }
             AttachmentsDataSet.AttachmentDataTable dataTable = new AttachmentsDataSet.AttachmentDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

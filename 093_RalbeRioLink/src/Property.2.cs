@@ -92,7 +92,22 @@ namespace RalbeRio.Link
 			/// <summary>
 			/// Voucher property
 			/// </summary>
-			Voucher = 2
+			Voucher = 2,
+
+			/// <summary>
+			/// Property picked for a table type (selector)
+			/// </summary>
+			Selector = 3,
+
+			/// <summary>
+			/// Contract property
+			/// </summary>
+			Contract = 4,
+
+			/// <summary>
+			/// Product model number property
+			/// </summary>
+			ProductModelNumber = 5
 		}
 
 		private PropertyType()

@@ -162,6 +162,10 @@ namespace RalbeRio.Link {
             
             private global::System.Data.DataColumn columnMetaDataGuid;
             
+            private global::System.Data.DataColumn columnKind;
+            
+            private global::System.Data.DataColumn columnDataFormat;
+            
             private global::System.Data.DataColumn columntimestamp;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -238,6 +242,20 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KindColumn {
+                get {
+                    return this.columnKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DataFormatColumn {
+                get {
+                    return this.columnDataFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
@@ -273,7 +291,7 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PropertyRow AddPropertyRow(int Id, string Name, int AvatarId, int DataType, int TypeId, string DataSource, global::System.Guid MetaDataGuid, byte[] timestamp) {
+            public PropertyRow AddPropertyRow(int Id, string Name, int AvatarId, int DataType, int TypeId, string DataSource, global::System.Guid MetaDataGuid, int Kind, string DataFormat, byte[] timestamp) {
                 PropertyRow rowPropertyRow = ((PropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -283,6 +301,8 @@ namespace RalbeRio.Link {
                         TypeId,
                         DataSource,
                         MetaDataGuid,
+                        Kind,
+                        DataFormat,
                         timestamp};
                 rowPropertyRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPropertyRow);
@@ -316,6 +336,8 @@ namespace RalbeRio.Link {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnDataSource = base.Columns["DataSource"];
                 this.columnMetaDataGuid = base.Columns["MetaDataGuid"];
+                this.columnKind = base.Columns["Kind"];
+                this.columnDataFormat = base.Columns["DataFormat"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
@@ -335,6 +357,10 @@ namespace RalbeRio.Link {
                 base.Columns.Add(this.columnDataSource);
                 this.columnMetaDataGuid = new global::System.Data.DataColumn("MetaDataGuid", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMetaDataGuid);
+                this.columnKind = new global::System.Data.DataColumn("Kind", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKind);
+                this.columnDataFormat = new global::System.Data.DataColumn("DataFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDataFormat);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -345,6 +371,8 @@ namespace RalbeRio.Link {
                 this.columnName.MaxLength = 100;
                 this.columnDataType.AllowDBNull = false;
                 this.columnTypeId.AllowDBNull = false;
+                this.columnKind.AllowDBNull = false;
+                this.columnKind.DefaultValue = ((int)(1));
                 this.columntimestamp.ReadOnly = true;
             }
             
@@ -500,6 +528,31 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Kind {
+                get {
+                    return ((int)(this[this.tableProperty.KindColumn]));
+                }
+                set {
+                    this[this.tableProperty.KindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DataFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableProperty.DataFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataFormat\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.DataFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public byte[] timestamp {
                 get {
                     try {
@@ -542,6 +595,16 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMetaDataGuidNull() {
                 this[this.tableProperty.MetaDataGuidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDataFormatNull() {
+                return this.IsNull(this.tableProperty.DataFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDataFormatNull() {
+                this[this.tableProperty.DataFormatColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -920,6 +983,8 @@ namespace RalbeRio.Link {
             
             private global::System.Data.DataColumn columnDefaultGUIElement;
             
+            private global::System.Data.DataColumn columnDefaultBrowserVisibility;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyTableTypeDataTable() {
                 this.TableName = "PropertyTableType";
@@ -987,6 +1052,13 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultBrowserVisibilityColumn {
+                get {
+                    return this.columnDefaultBrowserVisibility;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1015,7 +1087,7 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PropertyTableTypeRow AddPropertyTableTypeRow(PropertyRow parentPropertyByfPropertyTableTypeProperty, int TableTypeId, bool Mandatory, bool General, bool report, bool DefaultGUIElement) {
+            public PropertyTableTypeRow AddPropertyTableTypeRow(PropertyRow parentPropertyByfPropertyTableTypeProperty, int TableTypeId, bool Mandatory, bool General, bool report, bool DefaultGUIElement, bool DefaultBrowserVisibility) {
                 PropertyTableTypeRow rowPropertyTableTypeRow = ((PropertyTableTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1023,7 +1095,8 @@ namespace RalbeRio.Link {
                         Mandatory,
                         General,
                         report,
-                        DefaultGUIElement};
+                        DefaultGUIElement,
+                        DefaultBrowserVisibility};
                 if ((parentPropertyByfPropertyTableTypeProperty != null)) {
                     columnValuesArray[0] = parentPropertyByfPropertyTableTypeProperty[0];
                 }
@@ -1059,6 +1132,7 @@ namespace RalbeRio.Link {
                 this.columnGeneral = base.Columns["General"];
                 this.columnreport = base.Columns["report"];
                 this.columnDefaultGUIElement = base.Columns["DefaultGUIElement"];
+                this.columnDefaultBrowserVisibility = base.Columns["DefaultBrowserVisibility"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1075,6 +1149,8 @@ namespace RalbeRio.Link {
                 base.Columns.Add(this.columnreport);
                 this.columnDefaultGUIElement = new global::System.Data.DataColumn("DefaultGUIElement", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultGUIElement);
+                this.columnDefaultBrowserVisibility = new global::System.Data.DataColumn("DefaultBrowserVisibility", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultBrowserVisibility);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPropertyId,
                                 this.columnTableTypeId}, true));
@@ -1088,6 +1164,8 @@ namespace RalbeRio.Link {
                 this.columnreport.DefaultValue = ((bool)(false));
                 this.columnDefaultGUIElement.AllowDBNull = false;
                 this.columnDefaultGUIElement.DefaultValue = ((bool)(false));
+                this.columnDefaultBrowserVisibility.AllowDBNull = false;
+                this.columnDefaultBrowserVisibility.DefaultValue = ((bool)(false));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1213,6 +1291,16 @@ namespace RalbeRio.Link {
                 }
                 set {
                     this[this.tablePropertyTableType.DefaultGUIElementColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool DefaultBrowserVisibility {
+                get {
+                    return ((bool)(this[this.tablePropertyTableType.DefaultBrowserVisibilityColumn]));
+                }
+                set {
+                    this[this.tablePropertyTableType.DefaultBrowserVisibilityColumn] = value;
                 }
             }
             
@@ -1624,6 +1712,8 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             tableMapping.ColumnMappings.Add("DataSource", "DataSource");
             tableMapping.ColumnMappings.Add("MetaDataGuid", "MetaDataGuid");
+            tableMapping.ColumnMappings.Add("Kind", "Kind");
+            tableMapping.ColumnMappings.Add("DataFormat", "DataFormat");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1634,20 +1724,24 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Property (Name, DataType, TypeId, DataSource) VALUES (@Name, @DataType, @TypeId, @DataSource); SELECT Id, Name, AvatarId, DataType, TypeId, DataSource, MetaDataGuid, [timestamp] FROM dbo.Property WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Property (Name, DataType, TypeId, DataSource, Kind, DataFormat) VALUES (@Name, @DataType, @TypeId, @DataSource, @Kind, @DataFormat); SELECT Id, Name, AvatarId, DataType, TypeId, DataSource, MetaDataGuid, Kind, DataFormat, [timestamp] FROM dbo.Property WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataSource", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataSource", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Kind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Kind", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataFormat", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Property SET Name = @Name, DataType = @DataType, TypeId = @TypeId, DataSource = @DataSource WHERE (Id = @Original_Id) AND ([timestamp] = @Original_timestamp); SELECT Id, Name, AvatarId, DataType, TypeId, DataSource, MetaDataGuid, [timestamp] FROM dbo.Property WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Property SET Name = @Name, DataType = @DataType, TypeId = @TypeId, DataSource = @DataSource, Kind = @Kind, DataFormat = @DataFormat WHERE (Id = @Original_Id) AND ([timestamp] = @Original_timestamp); SELECT Id, Name, AvatarId, DataType, TypeId, DataSource, MetaDataGuid, Kind, DataFormat, [timestamp] FROM dbo.Property WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataSource", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataSource", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Kind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Kind", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataFormat", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -1662,7 +1756,7 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, AvatarId, DataType, TypeId, DataSource, MetaDataGuid, [timestamp] FROM dbo.Property WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, AvatarId, DataType, TypeId, DataSource, MetaDataGuid, Kind, DataFormat, [timestamp] FROM dbo.Property WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2048,6 +2142,7 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("General", "General");
             tableMapping.ColumnMappings.Add("report", "report");
             tableMapping.ColumnMappings.Add("DefaultGUIElement", "DefaultGUIElement");
+            tableMapping.ColumnMappings.Add("DefaultBrowserVisibility", "DefaultBrowserVisibility");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2057,7 +2152,7 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TableTypeId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PropertyTableType (PropertyId, TableTypeId, Mandatory, General, report, DefaultGUIElement) VALUES (@PropertyId, @TableTypeId, @Mandatory, @General, @report, @DefaultGUIElement)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PropertyTableType (PropertyId, TableTypeId, Mandatory, General, report, DefaultGUIElement, DefaultBrowserVisibility) VALUES (@PropertyId, @TableTypeId, @Mandatory, @General, @report, @DefaultGUIElement, @DefaultBrowserVisibility)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TableTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2065,9 +2160,10 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@General", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "General", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@report", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "report", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultGUIElement", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultGUIElement", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultBrowserVisibility", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultBrowserVisibility", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PropertyTableType SET PropertyId = @PropertyId, TableTypeId = @TableTypeId, Mandatory = @Mandatory, General = @General, report = @report, DefaultGUIElement = @DefaultGUIElement WHERE (PropertyId = @Original_PropertyId) AND (TableTypeId = @Original_TableTypeId)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PropertyTableType SET PropertyId = @PropertyId, TableTypeId = @TableTypeId, Mandatory = @Mandatory, General = @General, report = @report, DefaultGUIElement = @DefaultGUIElement, DefaultBrowserVisibility = @DefaultBrowserVisibility WHERE (PropertyId = @Original_PropertyId) AND (TableTypeId = @Original_TableTypeId)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TableTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2075,6 +2171,7 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@General", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "General", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@report", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "report", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultGUIElement", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultGUIElement", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultBrowserVisibility", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultBrowserVisibility", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TableTypeId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -2089,7 +2186,7 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PropertyId, TableTypeId, Mandatory, General, report, DefaultGUIElement FROM dbo.PropertyTableType WHERE (PropertyId = @PropertyId)";
+            this._commandCollection[0].CommandText = "SELECT PropertyId, TableTypeId, Mandatory, General, report, DefaultGUIElement, DefaultBrowserVisibility FROM dbo.PropertyTableType WHERE (PropertyId = @PropertyId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2262,11 +2359,16 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name FROM dbo.Language UNION SELECT LanguageId, LanguageId FROM dbo.PropertyPrintName WHERE (PropertyId = @PropertyId) AND (LanguageId NOT IN (SELECT Id FROM dbo.Language)) ORDER BY Name";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2284,6 +2386,28 @@ namespace RalbeRio.Link.PropertyDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual PropertyDataSet.LanguageDataTable GetData() {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            PropertyDataSet.LanguageDataTable dataTable = new PropertyDataSet.LanguageDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(PropertyDataSet.LanguageDataTable dataTable, int PropertyId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PropertyId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual PropertyDataSet.LanguageDataTable GetData(int PropertyId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PropertyId));
             PropertyDataSet.LanguageDataTable dataTable = new PropertyDataSet.LanguageDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -20,6 +20,13 @@ namespace Jalsanex.Custom
     }
 
     /// <summary>
+    /// Whether the user may rearrange the panel's layout at run time (the forms' designers turn it
+    /// off; the panel itself offers no rearranging).
+    /// </summary>
+    [System.ComponentModel.DefaultValue(true)]
+    public bool AllowCustomization { get; set; } = true;
+
+    /// <summary>
     /// The default matches the constructor, so the designer serializes TabStop only when it is
     /// true.
     /// </summary>

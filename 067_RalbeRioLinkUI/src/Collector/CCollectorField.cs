@@ -193,7 +193,7 @@ namespace RalbeRio.Link.UI.Collector {
 								mDefaultCategoryId = (int)val;
 							}
             } else {
-              throw new Base.InvalidValueException( LocalText.CE_NameNotFound );
+              throw new Jalsanex.Base.InvalidValueException( LocalText.CE_NameNotFound );
             }
           }
         } finally {
@@ -254,7 +254,7 @@ ORDER BY
 								mDefaultCategoryId = (int)val;
 							}
             } else {
-              throw new Base.InvalidValueException( LocalText.CE_NameNotFound );
+              throw new Jalsanex.Base.InvalidValueException( LocalText.CE_NameNotFound );
             }
           }
         } finally {

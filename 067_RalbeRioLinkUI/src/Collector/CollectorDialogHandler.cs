@@ -46,7 +46,7 @@ namespace RalbeRio.Link.UI.Collector
             if (!ContoUser.HasModifyRight("Firm.Collector"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Denyed;
+                return RecResults.NoRights;
             }
 
             return Show(owner, modal);
@@ -60,7 +60,7 @@ namespace RalbeRio.Link.UI.Collector
         /// <returns>A dialógus kezelésének eredménye</returns>
         public RecResults InvokeDialog(IWin32Window owner, int id, SqlBinary timeStamp, bool modal)
         {
-            var result = RecResults.OK;
+            var result = RecResults.Success;
             Id = id;
 
             // A null stamp from the lookup means no row matched the id, so the record no longer
@@ -69,22 +69,22 @@ namespace RalbeRio.Link.UI.Collector
 
             if (tObj.IsNull)
             {
-                result = RecResults.Zero;
+                result = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(tObj) != 0)
             {
-                result = RecResults.ConcurrencyError;
+                result = RecResults.Changed;
             }
 
             // The rights check runs only after the existence and stamp checks, so a missing or
             // changed record is reported without showing the no-rights message.
-            if (result == RecResults.OK && !ContoUser.HasDetailRight("Firm.Collector"))
+            if (result == RecResults.Success && !ContoUser.HasDetailRight("Firm.Collector"))
             {
                 CMessageBox.NoRights(owner);
-                result = RecResults.Denyed;
+                result = RecResults.NoRights;
             }
 
-            if (result == RecResults.OK)
+            if (result == RecResults.Success)
             {
                 result = Show(owner, modal);
             }
@@ -98,7 +98,7 @@ namespace RalbeRio.Link.UI.Collector
         /// </summary>
         private RecResults Show(IWin32Window owner, bool modal)
         {
-            RecResults res = RecResults.Error;
+            RecResults res = RecResults.Aborted;
 
             if (modal)
             {
@@ -127,7 +127,7 @@ namespace RalbeRio.Link.UI.Collector
                         // Abort from the dialog is reported as Denyed, the same as a failed rights
                         // check.
                         case DialogResult.Abort:
-                            res = RecResults.Denyed;
+                            res = RecResults.NoRights;
                             break;
                     }
                 }
@@ -154,7 +154,7 @@ namespace RalbeRio.Link.UI.Collector
                             res = RecResults.Changed;
                             break;
                         case DialogResult.Abort:
-                            res = RecResults.Denyed;
+                            res = RecResults.NoRights;
                             break;
                     }
                 }

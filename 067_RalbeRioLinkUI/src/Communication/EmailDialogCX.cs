@@ -6,6 +6,7 @@ using VelvoRia.UI;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Link.Communication;
+using RalbeRio.Notification;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Util;
@@ -82,7 +83,7 @@ namespace RalbeRio.Link.UI.Communication
     }
 
     private void openSrcAvatarObjectBtn_Click(object sender, EventArgs e)
-      => Avatar.ShowAvatarObject(this, this.emailDataSet.Email[0].SrcAvatarId, true);
+      => RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, this.emailDataSet.Email[0].SrcAvatarId, true);
 
     private void openEmailBtn_Click(object sender, EventArgs e)
     {
@@ -90,10 +91,8 @@ namespace RalbeRio.Link.UI.Communication
       {
         using (new WaitOverlay(this))
         {
-          var openUri = new CommunicationClient(Connection).GetEmailUri(AvatarId);
-          // A null URI opens nothing and shows no message.
-          if (openUri != null)
-            BaseUtils.StartBrowser(this, openUri.ToString(), true);
+          // The integration service finds the e-mail's link and opens it, or says why it cannot.
+          new IntegrationClient().OpenInBrowser(AvatarId);
         }
       }
       catch (Exception err)

@@ -27,13 +27,13 @@ namespace RalbeRio.Link.UI.Communication
             // change.
             if (id < 1)
             {
-                return RecResults.Read;
+                return RecResults.Initial;
             }
 
             if (!ContoUser.HasDetailRight("Firm"))
             {
                 CMessageBox.NoRights(owner, null);
-                return RecResults.Read;
+                return RecResults.Initial;
             }
 
             Id = id;
@@ -43,7 +43,7 @@ namespace RalbeRio.Link.UI.Communication
         private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
         {
             // Any modal result other than OK or Abort, and every non-modal show, reports Cancel.
-            var result = RecResults.Cancel;
+            var result = RecResults.Cancelled;
 
             var dlg = new EmailDialogCX(Id);
             if (modal)
@@ -58,10 +58,10 @@ namespace RalbeRio.Link.UI.Communication
                             // The dialog may report a different id than it was opened with, so it
                             // is copied back.
                             Id = dlg.Id;
-                            result = RecResults.Ok;
+                            result = RecResults.Success;
                             break;
                         case DialogResult.Abort:
-                            result = RecResults.Read;
+                            result = RecResults.Initial;
                             break;
                     }
                 }

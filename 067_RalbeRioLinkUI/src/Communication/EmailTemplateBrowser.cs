@@ -13,6 +13,7 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Link.Browsers;
 using RalbeRio.Link.Communication;
+using RalbeRio.Notification;
 using RalbeRio.Login;
 using Jalsanex.Custom;
 using Jalsanex.Util;
@@ -182,8 +183,8 @@ namespace RalbeRio.Link.UI.Communication
                 return RecResults.NoRights;
             }
 
-            RecResults result = RecResults.NotFound;
-            EmailTemplateDialog dialog = new EmailTemplateDialog(id);
+            RecResults result = RecResults.Initial;
+            RalbeRio.MailSender.EmailTemplateDialog dialog = new RalbeRio.MailSender.EmailTemplateDialog(id);
             using (dialog)
             {
                 // Se pravi dali slogot sto e editiran odnosno brisan e sto i pokazuva ekranot
@@ -213,17 +214,17 @@ namespace RalbeRio.Link.UI.Communication
                         Refill();
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
-                        result = RecResults.Modified;
+                        result = RecResults.Changed;
                     }
                 }
 
                 // Se otvara dijaloog za azuriranje odnosno dodavanje na svojstvo
                 // Zemeto od bazata
-                if (result == RecResults.NotFound)
+                if (result == RecResults.Initial)
                 {
                     if (dialog.SafeShowDialog(this) == DialogResult.OK)
                     {
-                        result = RecResults.Updated;
+                        result = RecResults.Success;
                         Browser.SuspendLayout();
                         Refill();
                         Id = dialog.Id;
@@ -249,7 +250,7 @@ namespace RalbeRio.Link.UI.Communication
         {
             // Inserting repeats while each dialog ends with OK; the first pass is entered by
             // starting at Updated, and any other result stops the loop.
-            for (RecResults result = RecResults.Updated; result == RecResults.Updated; result = InvokeDetailDialog(0)) ;
+            for (RecResults result = RecResults.Success; result == RecResults.Success; result = InvokeDetailDialog(0)) ;
         }
 
         private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -266,11 +267,11 @@ namespace RalbeRio.Link.UI.Communication
             if (Browser.CurrentRow != null)
             {
                 int index = Browser.CurrentRow.Index;
-                RecResults result = RecResults.Updated;
+                RecResults result = RecResults.Success;
                 // Records are opened one after another from the current row to the end of the
                 // grid; only a Failed result stops early, so Deleted, Modified or a cancelled
                 // dialog move on to the next row.
-                while (result != RecResults.Failed && index < Browser.RowCount)
+                while (result != RecResults.Aborted && index < Browser.RowCount)
                 {
                     int cellId = (Int32)Browser.Rows[index].Cells[idColumn.Index].Value;
                     result = InvokeDetailDialog(cellId);
@@ -315,7 +316,7 @@ namespace RalbeRio.Link.UI.Communication
                 return;
             }
 
-            RecResults result = RecResults.NotFound;
+            RecResults result = RecResults.Initial;
             try
             {
                 Boolean openconnectionexist = false;
@@ -370,7 +371,7 @@ namespace RalbeRio.Link.UI.Communication
                         }
                         else if (prevTimeStamp.CompareTo(currTimeStamp) != 0)
                         {
-                            result = RecResults.Modified;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -389,7 +390,7 @@ namespace RalbeRio.Link.UI.Communication
 
                             cmd.ExecuteNonQuery();
                             #endregion
-                            result = RecResults.Updated;
+                            result = RecResults.Success;
 
                         }
                         transaction.Commit();
@@ -401,7 +402,7 @@ namespace RalbeRio.Link.UI.Communication
                     // handlers show it and the result passed to ShowRecDeleteResult stays
                     // NotFound.
                     transaction.Rollback();
-                    result = RecResults.NotFound;
+                    result = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -439,7 +440,7 @@ namespace RalbeRio.Link.UI.Communication
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.EmailTemplate, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.EmailTemplate, this);
         }
 
         private void LocalizationBtn_Click(object sender, EventArgs e)
@@ -752,7 +753,7 @@ namespace RalbeRio.Link.UI.Communication
         private BrowserToolStrip browserToolStrip1;
         private EmailTemplateBrowserDataSet emailTemplateBrowserDataSet;
         private BindingSource emailTemplateBindingSource;
-        private EmailTemplateBrowserDataSetTableAdapters.EmailTemplateTableAdapter emailTemplateTableAdapter;
+        private RalbeRio.Link.Browsers.EmailTemplateBrowserDataSetTableAdapters.EmailTemplateTableAdapter emailTemplateTableAdapter;
         private CComboBox typeFilterCombo;
         private CLabel typeIdFilterLabel;
         private CLabel nameFilterLabel;

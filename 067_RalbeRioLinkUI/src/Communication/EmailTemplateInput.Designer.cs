@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Link.UI.Communication
 {
     partial class EmailTemplateInput

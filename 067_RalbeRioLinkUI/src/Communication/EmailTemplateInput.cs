@@ -1,4 +1,6 @@
+using Base = Jalsanex.Base;
 using RalbeRio.Link.Communication;
+using RalbeRio.Notification;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -66,8 +66,6 @@ namespace RalbeRio.Link.UI.Communication {
             // 
             // Browser
             // 
-            this.Browser.AllowUserToAddRows = false;
-            this.Browser.AllowUserToDeleteRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
             this.Browser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.Browser.AutoGenerateColumns = false;
@@ -94,7 +92,7 @@ namespace RalbeRio.Link.UI.Communication {
             this.Browser.ReadOnly = true;
             this.Browser.RecDeleteCommand += new System.EventHandler(this.Browser_RecDeleteCommand);
             this.Browser.RecInsertCommand += new System.EventHandler(this.Browser_RecInsertCommand);
-            this.Browser.RecMultiInsertCommand += new System.EventHandler(this.Browser_RecMultiInsertCommand);
+            this.Browser.RecInsertMultiCommand += new System.EventHandler(this.Browser_RecMultiInsertCommand);
             this.Browser.RecOpenCommand += new System.EventHandler(this.Browser_RecOpenCommand);
             this.Browser.RecRefreshCommand += new System.EventHandler(this.Browser_RecRefreshCommand);
             // 

@@ -28,6 +28,7 @@ using RalbeRio.Login;
 
 using RalbeRio.Link.Browsers;
 using RalbeRio.Link.Communication;
+using RalbeRio.Notification;
 
 #endregion
 
@@ -94,7 +95,7 @@ namespace RalbeRio.Link.UI.Communication {
             base.SetConnection();
 
             mEmailTemplateId = emailTemplateId;
-            TemplateType = EmailTemplateTypes.Value.Undefined;
+            TemplateType = EmailTemplateTypes.Value.CommonNotificationType;
             TemplateName = String.Empty;
         }
         #endregion
@@ -136,8 +137,8 @@ namespace RalbeRio.Link.UI.Communication {
         private bool InvokeDetailDialog(int id) {
             EmailTemplateLocalizationDialogHandler dialogHandler = new EmailTemplateLocalizationDialogHandler(id, mEmailTemplateId);
             RecResults result = dialogHandler.ShowDialog(this);
-            if (result == RecResults.DataChanged) Refill();
-            return result == RecResults.DataChanged;
+            if (result == RecResults.Success) Refill();
+            return result == RecResults.Success;
         }
         #endregion
         #region Command handlers
@@ -172,7 +173,7 @@ namespace RalbeRio.Link.UI.Communication {
             }
             string recInfo = Browser.GetCurrentRecInfo();
             if (!CMessageBox.ConfirmRecDelete(this, recInfo)) return;
-            RecResults delResult = RecResults.NoAction;
+            RecResults delResult = RecResults.Initial;
             try {
                 bool alreadyOpen = false;
 
@@ -228,7 +229,7 @@ namespace RalbeRio.Link.UI.Communication {
                             command.Parameters.Add(new SqlParameter("@Id", this.Id));
                             command.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
                             command.ExecuteNonQuery();
-                            delResult = RecResults.DataChanged;
+                            delResult = RecResults.Success;
                         }
                         transaction.Commit();
                     }
@@ -236,7 +237,7 @@ namespace RalbeRio.Link.UI.Communication {
                     // Any failure undoes both deletes and resets the result, then rethrows so the
                     // outer handlers can show it.
                     transaction.Rollback();
-                    delResult = RecResults.NoAction;
+                    delResult = RecResults.Initial;
                     throw receptie;
                 } finally {
                     if (alreadyOpen) Connection.Close();
@@ -258,7 +259,7 @@ namespace RalbeRio.Link.UI.Communication {
 
         #region formManager_FormChangeLog
         private void formManager_FormChangeLog(object sender, System.EventArgs e) {
-            ChangeLog.ShowTableChangeLog(TableType.EmailTemplateLocalization, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.EmailTemplateLocalization, this);
         }
         #endregion
 

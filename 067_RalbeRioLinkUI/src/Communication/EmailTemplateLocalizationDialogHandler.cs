@@ -19,11 +19,11 @@ internal class EmailTemplateLocalizationDialogHandler
 	{
 		// Stays Cancel unless the dialog returns OK, so closing it any other way reports no
 		// change.
-		RecResults result = RecResults.Cancel;
+		RecResults result = RecResults.Cancelled;
 		using EmailTemplateLocalizationDialogCX form = new EmailTemplateLocalizationDialogCX(mId, mEmailTemplateId);
 		if (form.SafeShowDialog(owner) == DialogResult.OK)
 		{
-			result = RecResults.Modified;
+			result = RecResults.Success;
 		}
 		return result;
 	}

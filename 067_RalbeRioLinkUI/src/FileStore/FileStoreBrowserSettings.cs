@@ -27,13 +27,13 @@ namespace RalbeRio.Link.UI.FileStore
         /// DefaultValue does not initialise the property; it only tells designers and serializers
         /// which value to omit. The empty constructor leaves it at the enum's zero value.
         /// </summary>
-        [DefaultValue(SqlFilter.Value.BEGINS_WITH)]
+        [DefaultValue(SqlFilter.Value.Begins)]
         public SqlFilter.Value NameFilterType { get; set; }
 
         [DefaultValue(null)]
         public string NameFilter { get; set; }
 
-        [DefaultValue(SqlFilter.Value.BEGINS_WITH)]
+        [DefaultValue(SqlFilter.Value.Begins)]
         public SqlFilter.Value KeywordFilterType { get; set; }
 
         [DefaultValue(null)]

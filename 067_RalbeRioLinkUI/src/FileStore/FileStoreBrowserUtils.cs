@@ -63,7 +63,7 @@ internal class FileStoreBrowserUtils
 						SELECT Id FROM FileStore WHERE (Id = SCOPE_IDENTITY())";
 			command.Parameters.AddWithValue("@GUID", System.Guid.NewGuid());
 			command.Parameters.AddWithValue("@ContoUserId", RalbeRio.Login.ContoUser.Id);
-			command.Parameters.AddWithValue("@AccessLevelId", FileStoreAccessLevel.Value.Default);
+			command.Parameters.AddWithValue("@AccessLevelId", FileStoreAccessLevel.Value.Public);
 			command.Parameters.AddWithValue("@IsGenerated", false);
 			command.Parameters.AddWithValue("@IsArchiveable", true);
 			command.Parameters.AddWithValue("@IsArchived", false);

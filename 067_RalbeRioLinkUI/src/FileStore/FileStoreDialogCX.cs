@@ -86,11 +86,11 @@ namespace RalbeRio.Link.UI.FileStore
         fileStoreDataSet.FileStore.GUIDColumn.DefaultValue = Guid.NewGuid();
         fileStoreDataSet.FileStore.IsArchiveableColumn.DefaultValue = true;
         fileStoreDataSet.FileStore.IsArchivedColumn.DefaultValue = false;
-        fileStoreDataSet.FileStore.AccessLevelIdColumn.DefaultValue = FileStoreAccessLevel.Value.Normal;
+        fileStoreDataSet.FileStore.AccessLevelIdColumn.DefaultValue = FileStoreAccessLevel.Value.Public;
         fileStoreDataSet.FileStore.IsSignedColumn.DefaultValue = false;
         fileStoreBindingSource.AddNew();
-        fileOpenSaveBtn.Kind = CButton.Kinds.SaveAs;
-        fileViewScanBtn.Kind = CButton.Kinds.Scan;
+        fileOpenSaveBtn.Kind = CButton.Kinds.FileSave;
+        fileViewScanBtn.Kind = CButton.Kinds.FileScan;
       }
       else
       {
@@ -177,7 +177,7 @@ namespace RalbeRio.Link.UI.FileStore
     protected override bool HasChanges()
     {
       // Pending edits in the bound editors are ended first so they count as changes.
-      BindingSourceHelper.EndEditBinding(fileStoreBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fileStoreBindingSource);
       return fileStoreDataSet.HasChanges();
     }
 
@@ -196,14 +196,13 @@ namespace RalbeRio.Link.UI.FileStore
           command.Connection = conn;
           command.Transaction = tran;
 
-          fileStoreTableAdapter.Connection = conn;
-          fileStoreTableAdapter.Transaction = tran;
+          ConnectionManager.SetTableAdapterConnection(fileStoreTableAdapter, conn, tran);
 
           if (IsNewRec)
           {
             // New records take their creation time from the server, replacing the local
             // DateTime.Now default set when the dialog loaded.
-            fileStoreDataSet.FileStore[0].CreateDate = ConnectionManager.GetServerTimeStamp();
+            fileStoreDataSet.FileStore[0].CreateDate = ConnectionManager.GetServerTimeStamp(conn, tran);
           }
           else
           {
@@ -226,7 +225,7 @@ namespace RalbeRio.Link.UI.FileStore
               command.Parameters.Clear();
               command.CommandText = @"INSERT INTO dbo.TableChangeLog(TableTypeId, TypeId, ContoUserId, Created, Note) VALUES (@TableId, @TypeId, @UserId, getdate(), @Note)";
               command.Parameters.AddWithValue("@TableId", TableType.FileStore);
-              command.Parameters.AddWithValue("@TypeId", ChangeLog.TypeId.Modified);
+              command.Parameters.AddWithValue("@TypeId", RalbeRio.Data.ChangeLog.TypeId.User);
               command.Parameters.AddWithValue("@UserId", ContoUser.Id);
               command.Parameters.AddWithValue("@Note", messageText.ToString());
 
@@ -423,7 +422,7 @@ namespace RalbeRio.Link.UI.FileStore
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.hashValueEdit = new Jalsanex.Custom.XCTextEdit();
             this.fileStoreBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.fileStoreDataSet = new RalbeRio.Link.UI.FileStore.FileStoreDataSet();
+            this.fileStoreDataSet = new RalbeRio.Link.FileStoreDataSet();
             this.hashTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.isObsoleteCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.isVoucherCheckEdit = new DevExpress.XtraEditors.CheckEdit();
@@ -462,8 +461,8 @@ namespace RalbeRio.Link.UI.FileStore
             this.hashTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.hashValueLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
-            this.fileStoreTableAdapter = new RalbeRio.Link.UI.FileStore.FileStoreDataSetTableAdapters.FileStoreTableAdapter();
-            this.tableAdapterManager = new RalbeRio.Link.UI.FileStore.FileStoreDataSetTableAdapters.TableAdapterManager();
+            this.fileStoreTableAdapter = new RalbeRio.Link.FileStoreDataSetTableAdapters.FileStoreTableAdapter();
+            this.tableAdapterManager = new RalbeRio.Link.FileStoreDataSetTableAdapters.TableAdapterManager();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -580,14 +579,14 @@ namespace RalbeRio.Link.UI.FileStore
             // 
             // fileOpenSaveBtn
             // 
-            this.fileOpenSaveBtn.Kind = Jalsanex.Custom.CButton.Kinds.Open;
+            this.fileOpenSaveBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileOpen;
             resources.ApplyResources(this.fileOpenSaveBtn, "fileOpenSaveBtn");
             this.fileOpenSaveBtn.Name = "fileOpenSaveBtn";
             this.fileOpenSaveBtn.Click += new System.EventHandler(this.FileOpenSaveBtn_Click);
             // 
             // fileViewScanBtn
             // 
-            this.fileViewScanBtn.Kind = Jalsanex.Custom.CButton.Kinds.View;
+            this.fileViewScanBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             resources.ApplyResources(this.fileViewScanBtn, "fileViewScanBtn");
             this.fileViewScanBtn.Name = "fileViewScanBtn";
             this.fileViewScanBtn.Click += new System.EventHandler(this.FileViewScanBtn_Click);
@@ -1016,7 +1015,7 @@ namespace RalbeRio.Link.UI.FileStore
             // 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.FileStoreTableAdapter = this.fileStoreTableAdapter;
-            this.tableAdapterManager.UpdateOrder = RalbeRio.Link.UI.FileStore.FileStoreDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = RalbeRio.Link.FileStoreDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // FileStoreDialogCX
             // 
@@ -1118,8 +1117,8 @@ namespace RalbeRio.Link.UI.FileStore
     private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
     private FileStoreDataSet fileStoreDataSet;
     private System.Windows.Forms.BindingSource fileStoreBindingSource;
-    private RalbeRio.Link.UI.FileStore.FileStoreDataSetTableAdapters.FileStoreTableAdapter fileStoreTableAdapter;
-    private RalbeRio.Link.UI.FileStore.FileStoreDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+    private RalbeRio.Link.FileStoreDataSetTableAdapters.FileStoreTableAdapter fileStoreTableAdapter;
+    private RalbeRio.Link.FileStoreDataSetTableAdapters.TableAdapterManager tableAdapterManager;
     private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
     private DevExpress.XtraEditors.CheckEdit isObsoleteCheckEdit;
     private DevExpress.XtraEditors.CheckEdit isVoucherCheckEdit;

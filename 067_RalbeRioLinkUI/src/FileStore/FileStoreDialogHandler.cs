@@ -80,7 +80,7 @@ public class FileStoreDialogHandler
 		if (dialogResult == DialogResult.OK)
 		{
 			Id = dialog.Id;
-			result = RecResults.OK;
+			result = RecResults.Success;
 		}
 		else if (dialogResult == DialogResult.Abort)
 		{

@@ -458,16 +458,16 @@ namespace RalbeRio.Link.UI.Property
       {
         switch (keyCode)
         {
-          case VirtualKeyCode.GS2:
+          case VirtualKeyCode.VKC_CLEAR:
             valueTextBox.Text = string.Empty;
             break;
-          case VirtualKeyCode.GS3:
+          case VirtualKeyCode.VKC_TOLOWER:
             valueTextBox.Text = valueTextBox.Text.ToLower();
             break;
-          case VirtualKeyCode.GS4:
+          case VirtualKeyCode.VKC_TOUPPER:
             valueTextBox.Text = valueTextBox.Text.ToUpper();
             break;
-          case VirtualKeyCode.GS7:
+          case VirtualKeyCode.VKC_LOOKUP:
             // Opens the lookup browser from the keyboard, same as clicking the triangle.
             triangleButton_Click(sender, e);
             break;
@@ -618,7 +618,7 @@ namespace RalbeRio.Link.UI.Property
       // triangleButton
       // 
       this.triangleButton.BackColor = System.Drawing.Color.Green;
-      this.triangleButton.Kind = TriangleButton.Kinds.UpperRight;
+      this.triangleButton.Kind = TriangleButton.Kinds.TopRight;
       this.triangleButton.Name = "triangleButton";
       this.triangleButton.Size = new System.Drawing.Size(7, 7);
       this.triangleButton.TabStop = false;

@@ -31,7 +31,7 @@ namespace RalbeRio.Link.UI.Property
          this.Id = 0;
          this.AvatarId = 0;
          this.TypeId = typeId;
-         this.TableTypeId = TableType.Undefined;
+         this.TableTypeId = TableType.None;
          this.PropertyName = null;
       }
       /// <summary>
@@ -90,7 +90,7 @@ namespace RalbeRio.Link.UI.Property
             {
                form.SelectedIdentifiers.AddRange(this.SelectedProperties);
             }
-            else if (form.MultiSelect && this.TableTypeId != TableType.Undefined)
+            else if (form.MultiSelect && this.TableTypeId != TableType.None)
             {
                // load the properties which have been flagged as 'ShowInBrowser'
                string propertyQry = string.Format(
@@ -154,7 +154,7 @@ namespace RalbeRio.Link.UI.Property
       {
          // The modeless form is read back right after SafeShow returns, so Id and AvatarId reflect
          // the form's state at that moment.
-         var form = new PropertyBrowser { Id = this.Id };
+         var form = new PropertyBrowser(this.TypeId) { Id = this.Id };
          form.SafeShow(owner);
          this.Id = form.Id;
          this.AvatarId = form.AvatarId;
@@ -180,7 +180,7 @@ namespace RalbeRio.Link.UI.Property
          var result = DialogResult.Cancel;
          // This legacy variant does no access-right check and does not return PropertyName or a
          // selection.
-         using (var form = new PropertyBrowser())
+         using (var form = new PropertyBrowser(this.TypeId))
          {
             form.Id = this.Id;
             result = form.SafeShowDialog(owner);

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Link.UI.Property
 {
     partial class PropertyDialog
@@ -42,7 +44,7 @@ namespace RalbeRio.Link.UI.Property
             this.label2 = new System.Windows.Forms.Label();
             this.kindCombo = new Jalsanex.Custom.CComboBox();
             this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.propertyDataSet = new RalbeRio.Link.UI.Property.PropertyDataSet();
+            this.propertyDataSet = new RalbeRio.Link.PropertyDataSet();
             this.dataTypeCombo = new Jalsanex.Custom.CComboBox();
             this.dataFormatEdit = new Jalsanex.Custom.TextEdit();
             this.label1 = new System.Windows.Forms.Label();

@@ -7,8 +7,6 @@ using DevExpress.XtraEditors.Controls;
 
 using Jalsanex.Base;
 using Jalsanex.Custom;
-using IS = Jalsanex.Base.CInternalString;
-using LS = Jalsanex.Base.CLocalString;
 using RalbeRio.Login;
 
 namespace RalbeRio.Link.UI.Property
@@ -119,8 +117,8 @@ namespace RalbeRio.Link.UI.Property
                 PropertyDataSet.PropertyRow row = propertyDataSet.Property.NewPropertyRow();
                 row.TypeId = (int)PropertyTypes.Normal;
                 row.Name = string.Empty;
-                row.Kind = (int)PropertyKinds.Entry;
-                row.DataType = (int)PropertyDataTypes.Text;
+                row.Kind = (int)PropertyKind.Value.TextEdit;
+                row.DataType = (int)PropertyDataType.Value.StringFormat;
                 propertyDataSet.Property.AddPropertyRow(row);
             }
             else
@@ -169,7 +167,7 @@ namespace RalbeRio.Link.UI.Property
                     case 0:
                         // A combo property must have a list or a query to pick from, so source
                         // type 0 is refused for it.
-                        if (kind == (int)PropertyKinds.Combo)
+                        if (kind == (int)PropertyKind.Value.ComboBox)
                         {
                             throw new InvalidValueException(LocalText.Property_ComboDataSourceNotSpecified);
                         }

@@ -26,7 +26,7 @@ namespace RalbeRio.Link.UI.Recurrence
             if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Recurrence", TableType.Recurrence, 2))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 2);
-                return RecResults.Denied;
+                return RecResults.NoRights;
             }
 
             TypeId = typeId;
@@ -61,13 +61,13 @@ namespace RalbeRio.Link.UI.Recurrence
 
             CMessageBox.NoRights(owner, typeName);
 
-            return RecResults.Denied;
+            return RecResults.NoRights;
         }
 
         private RecResults InvokeDialogPrivate(IWin32Window owner, Boolean modal)
         {
             // Stays Undefined when the editor is closed by any other result or shown modeless.
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
 
             RecurrenceDialogCX dialog = new RecurrenceDialogCX(TypeId, Id);
 
@@ -83,11 +83,11 @@ namespace RalbeRio.Link.UI.Recurrence
                     {
                         Id = dialog.Id;
                         AvatarId = dialog.AvatarId;
-                        result = RecResults.Inserted;
+                        result = RecResults.Success;
                     }
                     else if (dialogResult == DialogResult.Abort)
                     {
-                        result = RecResults.Denied;
+                        result = RecResults.NoRights;
                     }
                 }
             }

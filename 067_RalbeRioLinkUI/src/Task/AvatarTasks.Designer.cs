@@ -186,7 +186,7 @@ namespace RalbeRio.Link.UI.Task
             // lastStateChangingTimeColumn
             // 
             this.lastStateChangingTimeColumn.DataPropertyName = "LastStateChangingTime";
-            this.lastStateChangingTimeColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.OnlyDatePart;
+            this.lastStateChangingTimeColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfShortDate;
             resources.ApplyResources(this.lastStateChangingTimeColumn, "lastStateChangingTimeColumn");
             this.lastStateChangingTimeColumn.Name = "lastStateChangingTimeColumn";
             // 

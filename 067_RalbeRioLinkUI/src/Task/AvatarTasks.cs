@@ -435,7 +435,7 @@ namespace RalbeRio.Link.UI.Task
                     return;
                 }
 
-                RecResults results = RecResults.DbError;
+                RecResults results = RecResults.Aborted;
                 try
                 {
                     bool newConnection = false;
@@ -479,14 +479,14 @@ namespace RalbeRio.Link.UI.Task
                             // No row was read, so the record is gone from the database.
                             if (timestamp.IsNull)
                             {
-                                results = RecResults.DeletedByOthers;
+                                results = RecResults.Deleted;
                             }
                             else
                             {
                                 // Ellenörzés, hogy módosították-e a rekordot:
                                 if (timestamp.CompareTo(modifiedTimestamp) != 0)
                                 {
-                                    results = RecResults.ModifiedByOthers;
+                                    results = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -507,7 +507,7 @@ namespace RalbeRio.Link.UI.Task
                     catch (Exception exception)
                     {
                         transaction.Rollback();
-                        results = RecResults.DbError;
+                        results = RecResults.Aborted;
                         throw exception;
                     }
                     finally
@@ -549,7 +549,7 @@ namespace RalbeRio.Link.UI.Task
                 return InvokeDetailDialogWithExternalDataSet(taskId);
             }
 
-            RecResults results = RecResults.DbError;
+            RecResults results = RecResults.Aborted;
             SqlBinary timestamp = SqlBinary.Null;
             var row = avatarTasksDataSet.Task.FindById(taskId);
             // If the task has no local row, timestamp stays null when it is passed to the dialog.
@@ -566,13 +566,13 @@ namespace RalbeRio.Link.UI.Task
             // Any other result leaves the grid and its selection unchanged.
             switch (results)
             {
-                case RecResults.DeletedByOthers:
+                case RecResults.Deleted:
                     grid.SuspendLayout();
                     Refill();
                     Id = 0;
                     grid.ResumeLayout(false);
                     break;
-                case RecResults.ModifiedByOthers:
+                case RecResults.Changed:
                     grid.SuspendLayout();
                     Refill();
                     SetPrimaryKey();

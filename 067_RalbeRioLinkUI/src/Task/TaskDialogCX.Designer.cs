@@ -818,7 +818,7 @@ namespace RalbeRio.Link.UI.Task {
             responsibleContoUserEdit.MenuManager = settingsMenuManager;
             responsibleContoUserEdit.Name = "responsibleContoUserEdit";
             responsibleContoUserEdit.StyleController = layoutControl;
-            responsibleContoUserEdit.UserStatusFilter = RalbeRio.Login.UserStatus.Value.Active;
+            responsibleContoUserEdit.UserStatusFilter = VelvoRia.UserStatus.Value.Active;
             // 
             // emailNoticeCheck
             // 

@@ -54,6 +54,7 @@ namespace DevExpress.XtraBars
 		public bool ShowFullMenus { get; set; }
 		public bool ShowScreenTipsInToolbars { get; set; } = true;
 		public bool CloseButtonAffectAllTabs { get; set; }
+		public int MenuPanelWidth { get; set; }
 		public object Controller { get; set; }
 		public object DockManager { get; set; }
 		public DevExpress.Utils.ToolTipController ToolTipController { get; set; }

@@ -24,5 +24,6 @@ namespace DevExpress.XtraEditors
 		public NavigatorButton Edit { get { return ButtonByButtonType(NavigatorButtonType.Edit); } }
 		public NavigatorButton EndEdit { get { return ButtonByButtonType(NavigatorButtonType.EndEdit); } }
 		public NavigatorButton CancelEdit { get { return ButtonByButtonType(NavigatorButtonType.CancelEdit); } }
+		public ControlNavigatorButtonsOptionsBehavior OptionsBehavior { get; } = new ControlNavigatorButtonsOptionsBehavior();
 	}
 }

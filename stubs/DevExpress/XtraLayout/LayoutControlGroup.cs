@@ -96,6 +96,9 @@ namespace DevExpress.XtraLayout
 		}
 		public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
 
+		/// <summary>A double click on the caption expands or collapses the group.</summary>
+		public bool ExpandOnDoubleClick { get; set; }
+
 		public bool Expanded
 		{
 			get { return expanded; }

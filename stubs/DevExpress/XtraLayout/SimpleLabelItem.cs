@@ -8,5 +8,8 @@ namespace DevExpress.XtraLayout
 		{
 			TextVisible = true;
 		}
+
+		/// <summary>Where the image sits in the item (ImageOptions.Alignment).</summary>
+		public System.Drawing.ContentAlignment ImageAlignment { get { return ImageOptions.Alignment; } set { ImageOptions.Alignment = value; } }
 	}
 }

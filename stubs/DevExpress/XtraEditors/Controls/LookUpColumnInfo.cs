@@ -17,6 +17,9 @@ namespace DevExpress.XtraEditors.Controls
 			Width = width;
 			Visible = true;
 		}
+		public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption, width) { }
+		public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString)
+			: this(fieldName, caption, width, formatType, formatString, true, HorzAlignment.Default) { }
 		public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
 			: this(fieldName, caption, width)
 		{

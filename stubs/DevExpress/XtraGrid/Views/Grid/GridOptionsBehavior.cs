@@ -3,8 +3,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
 	public class GridOptionsBehavior : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior
 	{
-		public bool AllowAddRows { get; set; }
-		public bool AllowDeleteRows { get; set; }
+		public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+		public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 		public bool EnableFiltering { get; set; } = true;
 		public bool AutoExpandAllGroups { get; set; }
 		public bool AllowFixedGroups { get; set; }

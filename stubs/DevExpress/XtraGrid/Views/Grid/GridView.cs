@@ -287,7 +287,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 				display.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
 				display.MultiSelect = OptionsSelection.MultiSelect;
 				display.AllowUserToAddRows = false;
-				display.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows && Editable;
+				display.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DevExpress.Utils.DefaultBoolean.True && Editable;
 				display.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
 				if (OptionsView.EnableAppearanceEvenRow)
 					display.AlternatingRowsDefaultCellStyle.BackColor = Appearance.EvenRow.BackColor.IsEmpty ? Color.FromArgb(245, 245, 250) : Appearance.EvenRow.BackColor;
