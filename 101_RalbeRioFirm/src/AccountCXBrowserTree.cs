@@ -319,13 +319,13 @@ namespace RalbeRio.Firm
                     }
                 }
 
-                layerCombo.Properties.DataSource = AccountLayer.NamesBindingSource;
-                layerCombo.Properties.DisplayMember = AccountLayer.DisplayMember;
-                layerCombo.Properties.ValueMember = AccountLayer.ValueMember;
+                layerCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(AccountLayer.Instance);
+                layerCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+                layerCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
-                typeIdXCLookUpEdit.DataSource = AccountType.NamesBindingSource;
-                typeIdXCLookUpEdit.DisplayMember = AccountType.DisplayMember;
-                typeIdXCLookUpEdit.ValueMember = AccountType.ValueMember;
+                typeIdXCLookUpEdit.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(AccountType.Instance);
+                typeIdXCLookUpEdit.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+                typeIdXCLookUpEdit.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
                 // Tax years are filled and both lookups initialised before ApplySettings assigns
                 // EditValue, so the assigned values can be matched to list items.
@@ -388,7 +388,7 @@ namespace RalbeRio.Firm
             var taxYear = accountHierarchyDataSet.TaxYear.FindById(Settings.TaxYearFilter);
 			// Gives "<original title> - <YearNum>:<layer name>". The year part is empty when the
 			// chosen tax year is not among the loaded rows.
-			this.Text = string.Format("{0} - {1}:{2}", mOrigText, taxYear == null ? string.Empty : taxYear.YearNum.ToString(), AccountLayer.Name(Settings.LayerId));
+			this.Text = string.Format("{0} - {1}:{2}", mOrigText, taxYear == null ? string.Empty : taxYear.YearNum.ToString(), AccountLayer.Instance.Name(Settings.LayerId));
 		}
 
 
@@ -409,7 +409,7 @@ namespace RalbeRio.Firm
 			RecResults res = adh.InvokeDialog(this, id, timestamp);
 			switch (res)
 			{
-				case RecResults.New :
+				case RecResults.Deleted :
                     browserTree.SuspendLayout();
                     Refill();
 					// Setting Id to 0 leaves the focus where Refill puts it.
@@ -424,7 +424,7 @@ namespace RalbeRio.Firm
                     browserTree.ResumeLayout(false);
                     break;
 
-				case RecResults.MultipleNew :
+				case RecResults.Success :
                     browserTree.SuspendLayout();
                     Refill();
 					// After a multiple insert, the focus moves to the account the dialog reports.
@@ -446,7 +446,7 @@ namespace RalbeRio.Firm
 			RecResults res = adh.InvokeDialog(this, taxYearId, layerId);
 			switch (res) 
 			{
-				case RecResults.New :
+				case RecResults.Deleted :
                     browserTree.SuspendLayout();
                     Refill();
 					this.Id = 0;
@@ -460,7 +460,7 @@ namespace RalbeRio.Firm
                     browserTree.ResumeLayout(false);
                     break;
 
-				case RecResults.MultipleNew :
+				case RecResults.Success :
                     browserTree.SuspendLayout();
                     Refill();
 					this.Id = adh.AccountId;
@@ -509,7 +509,7 @@ namespace RalbeRio.Firm
 			for(;;)
 			{
                 RecResults res = InvokeDetailDialog(Settings.TaxYearFilter, Settings.LayerId);
-                if (res != RecResults.MultipleNew)
+                if (res != RecResults.Success)
                 {
                     break;
                 }
@@ -557,7 +557,7 @@ namespace RalbeRio.Firm
 			SqlBinary timestamp = SqlBinary.Null;
 			int avatarId = AvatarId;
 
-			RecResults res = RecResults.Unknown;
+			RecResults res = RecResults.Initial;
 
 			try
 			{
@@ -613,14 +613,14 @@ namespace RalbeRio.Firm
 							// mert időközben valamelyik közbülső rekordot letörölték
 							if (timestamp.IsNull)
 							{
-								res = RecResults.RecNotFound;
+								res = RecResults.Aborted;
 							}
 
 							// elkészítettem a lekérdezést, de a timestamp-ek nem egyeznek,
 							// mert időközben valamelyik közbülső rekordot módosították
 							else if (timestamp.CompareTo(rectimestamp) != 0)
 							{
-								res = RecResults.RecChanged;
+								res = RecResults.Changed;
 							}
 
 							else
@@ -638,10 +638,10 @@ namespace RalbeRio.Firm
 								theCommand.ExecuteNonQuery();
 
                                 ChangeLog.StoreTableDeleteLog(recInfo,
-                                    ChangeLogTypes.Account,
+                                    (int)TableType.Account,
                                     ContoUser.Id, Connection, tran);
 
-                                res = RecResults.Deleted;
+                                res = RecResults.Success;
 
 								#endregion
 							}
@@ -654,7 +654,7 @@ namespace RalbeRio.Firm
 					catch (Exception ex) 
 					{
 						tran.Rollback();
-						res = RecResults.Unknown;
+						res = RecResults.Initial;
 						
 						throw ex;
 					}
@@ -696,7 +696,7 @@ namespace RalbeRio.Firm
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
 		}
 
 

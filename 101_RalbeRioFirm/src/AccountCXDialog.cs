@@ -94,11 +94,11 @@ namespace RalbeRio.Firm
             }
 
             accountTypeLookUpEdit.Properties.ForceInitialize();
-            accountTypeLookUpEdit.Properties.DataSource = AccountType.NamesBindingSource;
-            accountTypeLookUpEdit.Properties.DisplayMember = AccountType.DisplayMember;
-            accountTypeLookUpEdit.Properties.ValueMember = AccountType.ValueMember;
+            accountTypeLookUpEdit.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(AccountType.Instance);
+            accountTypeLookUpEdit.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+            accountTypeLookUpEdit.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
-            tableTypeLookUpEdit.DataSource = AccountExpectedCollectorCategoryTableTypes.NamesBindingSource;
+            tableTypeLookUpEdit.DataSource = RalbeRio.Data.UI.AccountExpectedCollectorCategoryTableTypes.NamesBindingSource;
             tableTypeLookUpEdit.DisplayMember = AccountExpectedCollectorCategoryTableTypes.DisplayMember;
             tableTypeLookUpEdit.ValueMember = AccountExpectedCollectorCategoryTableTypes.ValueMember;
 
@@ -229,7 +229,7 @@ namespace RalbeRio.Firm
 
             // Builds e.g. "<tax year name> - <layer text>". If the tax year did not load, it
             // starts from whatever FolderName already held.
-            this.FolderName = this.FolderName + " - " + string.Format(LocalText.AccountLayerName, AccountLayer.Name(LayerId));
+            this.FolderName = this.FolderName + " - " + string.Format(LocalText.AccountLayerName, AccountLayer.Instance.Name(LayerId));
         }
 
         /// <summary>Űrlap adatainak ellenőrzése mentés előtt
@@ -331,9 +331,9 @@ namespace RalbeRio.Firm
         {
             // Values still in editors are pushed into the rows first, or they would not count as
             // changes.
-            Developer.EndEditBinding(accountBindingSource);
-            Developer.EndEditBinding(accountNameBindingSource);
-            Developer.EndEditBinding(accountExpectedCollectorCategoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountExpectedCollectorCategoryBindingSource);
             return this.accountDataSet.HasChanges();
         }
 
@@ -379,7 +379,7 @@ namespace RalbeRio.Firm
         /// <summary>Meghívja a Űrlap változásainak naplóző űrlapját</summary>
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         #region accountNameBarManager - InputBrowser
@@ -428,13 +428,13 @@ namespace RalbeRio.Firm
 
         private RecResults InvokeAccountNameInput(string languageId)
         {
-            RecResults recordResult = RecResults.None;
+            RecResults recordResult = RecResults.Initial;
 
             try
             {
                 // The account edit is ended so the copy given to the dialog includes what was
                 // typed. If that fails, a warning is shown, no dialog opens and None is returned.
-                Developer.EndEditBinding(accountBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountBindingSource);
             }
             catch (Exception ex)
             {
@@ -445,27 +445,27 @@ namespace RalbeRio.Firm
             // The input dialog works on a copy. Cancel or error simply drops it.
             AccountDataSet currentDataSet = accountDataSet.Copy() as AccountDataSet;
             string currentLanguageId = languageId;
-            using (AccountNameCXInput recordDialog = new AccountNameCXInput(currentLanguageId, currentDataSet))
+            using (UI.AccountNameInputCX recordDialog = new UI.AccountNameInputCX(currentLanguageId, currentDataSet))
             {
                 recordDialog.ReadOnly = ReadOnly;
                 switch (recordDialog.SafeShowDialog(this))
                 {
                     case DialogResult.OK:
                         currentLanguageId = recordDialog.LanguageId;
-                        recordResult = RecResults.Save;
+                        recordResult = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        recordResult = RecResults.SystemError;
+                        recordResult = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        recordResult = RecResults.Cancel;
+                        recordResult = RecResults.Cancelled;
                         break;
                     default:
                         break;
                 }
             }
 
-            if (recordResult == RecResults.Save)
+            if (recordResult == RecResults.Success)
             {
                 // Constraints are off during Merge so rows can arrive in any order. Setting
                 // EnforceConstraints back to true rechecks them and throws ConstraintException if
@@ -551,11 +551,11 @@ namespace RalbeRio.Firm
 
         private RecResults InvokeAccountExpectedCollectorCategoryInput(int tableTypeId, int categoryId)
         {
-            RecResults recordResult = RecResults.None;
+            RecResults recordResult = RecResults.Initial;
 
             try
             {
-                Developer.EndEditBinding(accountBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountBindingSource);
             }
             catch (Exception ex)
             {
@@ -574,20 +574,20 @@ namespace RalbeRio.Firm
                     case DialogResult.OK:
                         currentTableTypeId = recordDialog.TableTypeId;
                         currentCategoryId = recordDialog.CategoryId;
-                        recordResult = RecResults.Save;
+                        recordResult = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        recordResult = RecResults.SystemError;
+                        recordResult = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        recordResult = RecResults.Cancel;
+                        recordResult = RecResults.Cancelled;
                         break;
                     default:
                         break;
                 }
             }
 
-            if (recordResult == RecResults.Save)
+            if (recordResult == RecResults.Success)
             {
                 this.accountDataSet.EnforceConstraints = false;
                 accountBindingSource.RaiseListChangedEvents = false;

@@ -675,8 +675,8 @@ namespace RalbeRio.Firm
         {
             // Pending edits in the bound controls are committed into the dataset first, so
             // HasChanges sees a value the user is still typing.
-            Jalsanex.Util.Developer.EndEditBinding(accountBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(accountNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountNameBindingSource);
             return accountDataSet.HasChanges();
         }
         
@@ -726,7 +726,7 @@ namespace RalbeRio.Firm
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void TaxRelatedCheck_CheckedChanged(object sender, EventArgs e)
@@ -778,7 +778,7 @@ namespace RalbeRio.Firm
 
         private void Grid_LookupCommand(object sender, System.EventArgs e)
         {
-            LanguagesFormHandler languagesForm = new LanguagesFormHandler();
+            RalbeRio.Standard.UI.LanguagesFormHandler languagesForm = new RalbeRio.Standard.UI.LanguagesFormHandler();
             if (languagesForm.ShowDialog(this) == DialogResult.OK)
             {
                 languageTableAdapter.Fill(accountDataSet.Language);

@@ -48,7 +48,7 @@ namespace RalbeRio.Firm
             {
                 CMessageBox.NoRights(owner);
 
-                return RecResults.Norights;
+                return RecResults.NoRights;
             }
 
             // Clear keys from any earlier call, so that after a cancel the properties do not
@@ -80,10 +80,10 @@ namespace RalbeRio.Firm
             {
                 CMessageBox.NoRights(owner);
 
-                return RecResults.Norights;
+                return RecResults.NoRights;
             }
 
-            results = RecResults.Canceled;
+            results = RecResults.Cancelled;
 
             AccountId = id;
             AvatarId = 0;
@@ -101,7 +101,7 @@ namespace RalbeRio.Firm
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                results = RecResults.DataMod;
+                results = RecResults.Changed;
             }
             else
             {
@@ -124,10 +124,10 @@ namespace RalbeRio.Firm
             {
                 CMessageBox.NoRights(owner);
 
-                return RecResults.Norights;
+                return RecResults.NoRights;
             }
 
-            results = RecResults.Canceled;
+            results = RecResults.Cancelled;
 
             AccountId = 0;
             AvatarId = avatarId;
@@ -155,7 +155,7 @@ namespace RalbeRio.Firm
         {
             RecResults results;
 
-            results = RecResults.Canceled;
+            results = RecResults.Cancelled;
 
             // On the new-record path AccountId is 0, and the tax year and layer come from the
             // caller.
@@ -170,11 +170,11 @@ namespace RalbeRio.Firm
                     AccountId = dialog.AccountId;
                     AvatarId = dialog.AvatarId;
                     TimeStamp = dialog.TimeStamp;
-                    results = RecResults.Accepted;
+                    results = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
-                    results = RecResults.Norights;
+                    results = RecResults.NoRights;
                 }
             }
 

@@ -47,7 +47,7 @@ namespace RalbeRio.Firm
 
 		protected override void SafeLoad()
 		{
-			tableTypeIdLookUpEdit.Properties.DataSource = AccountExpectedCollectorCategoryTableTypes.NamesBindingSource;
+			tableTypeIdLookUpEdit.Properties.DataSource = RalbeRio.Data.UI.AccountExpectedCollectorCategoryTableTypes.NamesBindingSource;
 			tableTypeIdLookUpEdit.Properties.DisplayMember = AccountExpectedCollectorCategoryTableTypes.DisplayMember;
 			tableTypeIdLookUpEdit.Properties.ValueMember = AccountExpectedCollectorCategoryTableTypes.ValueMember;
 			// InitializeComponent bound these sources to its own dataset, which the constructor
@@ -69,7 +69,7 @@ namespace RalbeRio.Firm
 			}
 			else
 			{
-				accountExpectedCollectorCategoryBindingSource.Position = BindingSourceHelper.Find(accountExpectedCollectorCategoryBindingSource, new BindingSourceHelper.Key[] { new BindingSourceHelper.Key() { PropertyName = accountDataSet.AccountExpectedCollectorCategory.TableTypeIdColumn.ColumnName, Value = TableTypeId }, new BindingSourceHelper.Key() { PropertyName = accountDataSet.AccountExpectedCollectorCategory.CategoryIdColumn.ColumnName, Value = CategoryId } });
+				accountExpectedCollectorCategoryBindingSource.Position = Jalsanex.Custom.BindingSourceHelper.Find(accountExpectedCollectorCategoryBindingSource, new Jalsanex.Custom.BindingSourceHelper.Key[] { new Jalsanex.Custom.BindingSourceHelper.Key() { PropertyName = accountDataSet.AccountExpectedCollectorCategory.TableTypeIdColumn.ColumnName, Value = TableTypeId }, new Jalsanex.Custom.BindingSourceHelper.Key() { PropertyName = accountDataSet.AccountExpectedCollectorCategory.CategoryIdColumn.ColumnName, Value = CategoryId } });
 			}
 						
 			// When there is no current row, the row stays null and OnValidate leaves both ids
@@ -82,7 +82,7 @@ namespace RalbeRio.Firm
 		{
 			// Pending editor values are pushed into the row first, otherwise the ids read below
 			// would be stale.
-			Developer.EndEditBinding(accountExpectedCollectorCategoryBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountExpectedCollectorCategoryBindingSource);
 			if (mAccountExpectedCollectorCategoryRow != null)
 			{
 				TableTypeId = mAccountExpectedCollectorCategoryRow.TableTypeId;

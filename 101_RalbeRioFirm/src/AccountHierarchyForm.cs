@@ -37,13 +37,13 @@ namespace RalbeRio.Firm
 			TaxYearFilter = 0;
 			TaxYearLocked = false;
 			LayerId = 1;
-			CodeFilterType = SqlFilter.Value.CONTAIN;
+			CodeFilterType = SqlFilter.Value.Contains;
 			CodeFilter = null;
-			NameFilterType = SqlFilter.Value.STARTWITH;
+			NameFilterType = SqlFilter.Value.Begins;
 			NameFilter = null;
-			layerLookupEdit.Properties.DataSource = AccountLayer.NamesBindingSource;
-			layerLookupEdit.Properties.DisplayMember = AccountLayer.DisplayMember;
-			layerLookupEdit.Properties.ValueMember = AccountLayer.ValueMember;
+			layerLookupEdit.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(AccountLayer.Instance);
+			layerLookupEdit.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+			layerLookupEdit.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 			mOrigText = Text;
 		}
 		#endregion
@@ -225,7 +225,7 @@ namespace RalbeRio.Firm
 			browserTree.ResumeLayout(false);
 			// The window title is rebuilt from the saved original each time, so the layer suffix
 			// never piles up on repeated refills.
-			Text = mOrigText + " - " + string.Format(LocalText.AccountLayerName, AccountLayer.Name(LayerId));
+			Text = mOrigText + " - " + string.Format(LocalText.AccountLayerName, AccountLayer.Instance.Name(LayerId));
 		}
 		/// <summary>
 		/// Az aktuális (datasource) elemet beállítja a memberben tárolt azonosítóra (Id).
@@ -256,7 +256,7 @@ namespace RalbeRio.Firm
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		#endregion

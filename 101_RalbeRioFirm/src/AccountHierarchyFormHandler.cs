@@ -36,7 +36,7 @@ namespace RalbeRio.Firm
             TaxYearLocked = false;
             // The form opens on layer 1 unless the caller sets another layer.
             LayerId = 1;
-            CodeFilterType = SqlFilter.Value.Empty;
+            CodeFilterType = SqlFilter.Value.Begins;
             CodeFilter = null;
             NameFilterType = SqlFilter.Value.Contains;
             NameFilter = null;

@@ -808,10 +808,10 @@ namespace RalbeRio.Firm
             // 
             this.grid.AccessibleDescription = null;
             this.grid.AccessibleName = null;
-            this.grid.AllowNew = false;
+            this.grid.AllowUserToAddRows = false;
             resources.ApplyResources(this.grid, "grid");
             this.grid.BackgroundImage = null;
-            this.grid.Editable = false;
+            this.grid.ReadOnly = true;
             this.grid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
             this.grid.Font = null;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));

@@ -6,6 +6,8 @@ using RalbeRio.Login;
 using Jalsanex.Base;
 using Jalsanex.Util;
 
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Firm
 {
     internal class AccountSimpleDialog : XDialogBase
@@ -218,8 +220,8 @@ namespace RalbeRio.Firm
         {
             // Pending edits in the bound controls are pushed into the rows first; otherwise
             // unsaved typing would not count as a change.
-            Developer.EndEditBinding(accountBindingSource);
-            Developer.EndEditBinding(accountNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountNameBindingSource);
             return accountSimpleDataSet.HasChanges();
         }
 
@@ -289,7 +291,7 @@ namespace RalbeRio.Firm
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void TreasuryLabel_Click(object sender, EventArgs e)

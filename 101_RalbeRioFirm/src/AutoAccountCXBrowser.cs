@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Jalsanex.Util;
-using Jalsanex.Db.Tools;
 using RalbeRio.Common;
 using Jalsanex.Base;
 using Jalsanex.Profile;
@@ -176,7 +175,7 @@ namespace RalbeRio.Firm
 		/// <returns></returns>
 		private RecResults InvokeDetailDialog(int taxYearId, int eventTypeId)
 		{
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			//
             byte[] ts = null;
 			System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
@@ -196,20 +195,20 @@ namespace RalbeRio.Firm
 			switch (recResult)
 			{
 					//Módosított létező rekord esetén lefut a grid feltöltése, az ELSŐ rekord aktívvá tétele
-				case RecResults.DBDelete:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					EventTypeId = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.AppModify:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey();
 					browserGrid.ResumeLayout(false);
 					break;
 					//Új rekord felvitelnél lefut a grid feltöltése, és beállítjuk az új rekord elsődleges keyre mutató pozíciót
-				case RecResults.DBInsert:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					EventTypeId = handler.EventTypeId;
@@ -287,7 +286,7 @@ namespace RalbeRio.Firm
 		{
 			if (!CheckForInsert()) return;
 			//Dialosz meghivása while ciklusban , 4-es visszatérésig, ami jelenti a rekord dialózban való felvitelét. 
-			while (InvokeDetailDialog(this.TaxYearFilter, 0) == RecResults.DBInsert)
+			while (InvokeDetailDialog(this.TaxYearFilter, 0) == RecResults.Success)
 			{
 			}
 		}
@@ -310,14 +309,14 @@ namespace RalbeRio.Firm
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResult = RecResults.DBInsert;
+			RecResults recResult = RecResults.Success;
 			//Lekérjük a kiválasztott rekord indexét.
 			int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			//Lekérjük a rekord indexe alapján, a rekord handle-jét.
 			int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
 			//Ciklusban végig olvassuk a vonatkozó rekordokat, 6-os visszatérésig, ami jelenti a rekordok végét.
 			//Ha rekord Hanlde-je érvényes, akkor még vannak megjelenített rekordok.
-			while (recResult != RecResults.Last && rowHandle != int.MinValue)
+			while (recResult != RecResults.Cancelled && rowHandle != int.MinValue)
 			{
 				//DataRow objektum létrehozása, az aktuális rekord továbbadására.
 				System.Data.DataRow trow = mainGridView.GetDataRow(rowHandle);
@@ -355,7 +354,7 @@ namespace RalbeRio.Firm
 			if (!ConfirmRecDelete(curInfo))
 				return;
 			//
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			//
 			try
 			{
@@ -414,11 +413,11 @@ namespace RalbeRio.Firm
 						//
 						if (timestampAtDb.IsNull)
 						{
-							recResult = RecResults.DBDelete;
+							recResult = RecResults.Deleted;
 						}
 						else if (timestampAtDb.CompareTo(timestampAtScreen) != 0)
 						{
-							recResult = RecResults.AppModify;
+							recResult = RecResults.Changed;
 						}
 						else
 						{
@@ -440,7 +439,7 @@ namespace RalbeRio.Firm
 								Connection,
 								tr);
 							//
-							recResult = RecResults.DBInsert;
+							recResult = RecResults.Success;
 						}
 						tr.Commit();
 					}
@@ -448,7 +447,7 @@ namespace RalbeRio.Firm
 				catch (System.Exception ex)
 				{
 					tr.Rollback();
-					recResult = RecResults.None;
+					recResult = RecResults.Initial;
 					throw ex;
 				}
 				finally
@@ -478,7 +477,7 @@ namespace RalbeRio.Firm
 		/// </summary>
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.AutoAccount, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.AutoAccount, this);
 		}
 		
 		/// <summary>

@@ -131,7 +131,7 @@ namespace RalbeRio.Firm
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.AutoAccount, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.AutoAccount, this);
         }
 
         protected override void OnValidate()
@@ -182,7 +182,7 @@ namespace RalbeRio.Firm
         protected override bool HasChanges()
         {
             // Commits the value still in the active editor, which HasChanges would otherwise miss.
-            Developer.EndEditBinding(autoAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(autoAccountBindingSource);
 
             return autoAccountDataSet.HasChanges();
         }
@@ -205,7 +205,7 @@ namespace RalbeRio.Firm
 
                 // Runs before Update while the rows still carry their added, modified or deleted
                 // states, and in the same transaction, so the log rolls back with the data.
-                Conto.Data.ChangeLog.StoreTableChangeLog(dataSet.AutoAccount, (int)TableType.AutoAccount, ContoUser.Id, conn, trans);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSet.AutoAccount, (int)TableType.AutoAccount, ContoUser.Id, conn, trans);
 
                 autoAccountTableAdapter.Update(dataSet.AutoAccount);
 

@@ -31,7 +31,7 @@ namespace RalbeRio.Firm
             if (!ContoUser.HasDetailRight("Firm"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.rrCancel;
+                return RecResults.Cancelled;
             }
             EventTypeId = 0;
             TaxYearId = taxYearId;
@@ -40,7 +40,7 @@ namespace RalbeRio.Firm
             if (TaxYearId < 1)
             {
                 ContoMessageBox.NoTaxYear(owner);
-                return RecResults.rrCancel;
+                return RecResults.Cancelled;
             }
             RecResults result = InvokeDialogPrivate(owner);
             return result;
@@ -51,9 +51,9 @@ namespace RalbeRio.Firm
             if (!ContoUser.HasDetailRight("Firm"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.rrCancel;
+                return RecResults.Cancelled;
             }
-            RecResults result = RecResults.rrOk;
+            RecResults result = RecResults.Success;
             TaxYearId = taxYearId;
             EventTypeId = eventTypeId;
             // Cleared first so that GetDataById leaves it null when no row matches the key.
@@ -64,11 +64,11 @@ namespace RalbeRio.Firm
             // one means another user changed it (rrDirty). A null caller stamp skips that check.
             if (TimeStamp.IsNull)
             {
-                result = RecResults.rrRemove;
+                result = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                result = RecResults.rrDirty;
+                result = RecResults.Changed;
             }
             else
             {
@@ -80,7 +80,7 @@ namespace RalbeRio.Firm
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Stays rrNone when the dialog closes with anything other than OK or Abort.
-            RecResults result = RecResults.rrNone;
+            RecResults result = RecResults.Initial;
 
             using (AutoAccountCXDialog dlg = new AutoAccountCXDialog(TaxYearId, EventTypeId))
             {
@@ -92,11 +92,11 @@ namespace RalbeRio.Firm
                     TaxYearId = dlg.TaxYearId;
                     EventTypeId = dlg.EventTypeId;
                     TimeStamp = dlg.TimeStamp;
-                    result = RecResults.rrSave;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
-                    result = RecResults.rrCancel;
+                    result = RecResults.Cancelled;
                 }
             }
             return result;

@@ -90,7 +90,7 @@ namespace RalbeRio.Firm
                 autoAccountTableAdapter.Transaction = transaction;
                 // The change log is written before the updates because Update accepts each saved
                 // row, which clears the row states and original values the log reads.
-                ChangeLog.StoreTableChangeLog(autoAccountFormDataSet.AutoAccount, TableType.AutoAccount, ContoUser.Id, conn, transaction);
+                ChangeLog.StoreTableChangeLog(autoAccountFormDataSet.AutoAccount, (int)TableType.AutoAccount, ContoUser.Id, conn, transaction);
                 // Deletes go first, then modifications, then inserts, so removals reach the
                 // database before rows that may reuse their values.
                 autoAccountTableAdapter.Update(autoAccountFormDataSet.AutoAccount.Select(null,
@@ -123,7 +123,7 @@ namespace RalbeRio.Firm
         protected override bool HasChanges()
         {
             // Ends the pending edit first so an uncommitted cell edit counts as a change.
-            Developer.EndEditBinding(autoAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(autoAccountBindingSource);
             return autoAccountFormDataSet.HasChanges();
         }
 
@@ -144,7 +144,7 @@ namespace RalbeRio.Firm
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.AutoAccount, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.AutoAccount, this);
         }
     }
 }

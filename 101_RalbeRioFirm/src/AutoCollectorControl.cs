@@ -237,7 +237,7 @@ namespace RalbeRio.Firm {
             if (this.mReadOnly) return false;
 
             // Pushes an unfinished grid edit into the dataset so it counts as a change.
-            Developer.EndEditBinding(this.autoCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.autoCollectorBindingSource);
             return autoCollectorDataSet.HasChanges();
         }
 

@@ -41,6 +41,10 @@ namespace RalbeRio.Firm
         private AvatarCollectorDataSetTableAdapters.AvatarCollectorTableAdapter avatarCollectorTableAdapter
             = new AvatarCollectorDataSetTableAdapters.AvatarCollectorTableAdapter();
 
+        /// <summary>
+        /// True when no connection was handed in: the collector then opens, commits and closes its own.
+        /// </summary>
+        private bool OwnConnection { get; }
         #endregion members
 
         #region constructor
@@ -51,7 +55,9 @@ namespace RalbeRio.Firm
         /// then load form database.
         /// </param>
         public AvatarCollector(int avatarId)
+            : base(Jalsanex.Db.ConnectionManager.GetSqlConnection(), null)
         {
+            OwnConnection = true;
             AvatarId = avatarId;
             Load();
         }

@@ -9,8 +9,12 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 
-namespace RalbeRio.Firm
+namespace RalbeRio.Link.UI.Collector
 {
+    // Inside the namespace, so that part 101's DataSet comes before part 093's of the same name.
+    using RalbeRio.Firm;
+    using AvatarCollectorDataSetTableAdapters = RalbeRio.Firm.AvatarCollectorDataSetTableAdapters;
+
     [Description("Jalsanex bizonylatgyűjtő kontrol.")]
     [ToolboxItem(true)]
     public class AvatarCollectorControl : UserControl
@@ -40,8 +44,8 @@ namespace RalbeRio.Firm
         private int mFromAvatarId = 0;
         private int mSqlCommandTimeout = 1000;
 	    private SqlConnection mConnection = null;
-		private bool mCollectorCategoryStrictAmount = Conto.Data.SystemProfile.GetValueAsBool("Collector.Category.StrictAmount");
-		private bool mCollectorCategoryMandatory = Conto.Data.SystemProfile.GetValueAsBool("Collector.Category.Mandatory");
+		private bool mCollectorCategoryStrictAmount = RalbeRio.Data.SystemProfile.GetValueAsBool("Collector.Category.StrictAmount");
+		private bool mCollectorCategoryMandatory = RalbeRio.Data.SystemProfile.GetValueAsBool("Collector.Category.Mandatory");
 		private bool mReadOnly = false;
         private IContainer components = null;
         #endregion members
@@ -199,7 +203,7 @@ namespace RalbeRio.Firm
         public bool HasChanges()
         {
             if (mReadOnly) return false;
-            Jalsanex.Util.Developer.EndEditBinding(this.avatarCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.avatarCollectorBindingSource);
             return this.avatarCollectorDataSet.HasChanges();
         }
 
@@ -249,7 +253,7 @@ namespace RalbeRio.Firm
 			if (mCollectorCategoryMandatory &&
 				avatarCollectorDataSet.AvatarCollector.Select("CategoryId IS NULL", null, DataViewRowState.CurrentRows).Length > 0)
 			{
-				throw new InvalidValueException(Conto.Util.ContoMessageBox.WarningCollectorCategoryIsMandatory);
+				throw new InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningCollectorCategoryIsMandatory);
 			}
 			if (mCollectorCategoryStrictAmount)
 			{
@@ -266,7 +270,7 @@ namespace RalbeRio.Firm
 						decimal total = qs.Sum(x => x.Field<decimal>(avatarCollectorDataSet.AvatarCollector.PercentColumn));
 						if (Math.Round(total, 0) != 100)
 						{
-							throw new InvalidValueException(Conto.Util.ContoMessageBox.WarningCollectorCategoryAmountMismatch);
+							throw new InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningCollectorCategoryAmountMismatch);
 						}
 					}
 				}

@@ -80,7 +80,7 @@ namespace RalbeRio.Firm
 		{
 			// The pending edit must be pushed into the row before it is read, or the last look-up
 			// selection would be missed.
-			Developer.EndEditBinding(this.avatarFileExpectedCollectorCategoryBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.avatarFileExpectedCollectorCategoryBindingSource);
 
 			if (mAvatarFileExpectedCollectorCategoryRow != null)
 			{

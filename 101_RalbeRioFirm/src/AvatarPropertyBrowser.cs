@@ -70,9 +70,9 @@ namespace RalbeRio.Firm
             kindColumn.DisplayMember = PropertyKind.DisplayMember;
             kindColumn.ValueMember = PropertyKind.ValueMember;
 
-            dataTypeColumn.DataSource = RalbeRio.Link.PropertyDataType.NamesBindingSource;
-            dataTypeColumn.DisplayMember = RalbeRio.Link.PropertyDataType.DisplayMember;
-            dataTypeColumn.ValueMember = RalbeRio.Link.PropertyDataType.ValueMember;
+            dataTypeColumn.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(RalbeRio.Link.PropertyDataType.Instance);
+            dataTypeColumn.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+            dataTypeColumn.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
             nameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }

@@ -1,5 +1,7 @@
-namespace RalbeRio.Firm
+namespace RalbeRio.Link.UI.Property
 {
+    using RalbeRio.Firm;
+
     partial class AvatarPropertyControl
     {
         private System.ComponentModel.IContainer components = null;

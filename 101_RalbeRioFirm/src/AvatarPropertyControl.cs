@@ -12,8 +12,11 @@ using RalbeRio.Firm.AvatarPropertyDataSetTableAdapters;
 using RalbeRio.Data;
 using System.Text;
 
-namespace RalbeRio.Firm
+namespace RalbeRio.Link.UI.Property
 {
+    // Inside the namespace, so that part 101's DataSets come before part 093's of the same names.
+    using RalbeRio.Firm;
+
     public partial class AvatarPropertyControl : System.Windows.Forms.UserControl
     {
         public event CustomAvatarPropertyItemSqlFilterEventHandler BeforeBrowse;
@@ -323,7 +326,7 @@ namespace RalbeRio.Firm
 
         void lookupButton_Click(object sender, EventArgs e)
         {
-            var x = new PropertyBrowserHandler();
+            var x = new RalbeRio.Link.PropertyBrowserHandler((RalbeRio.Link.PropertyType.Value)mPropertyTypeId);
 
             if (x.ShowDialog() == DialogResult.OK)
             {

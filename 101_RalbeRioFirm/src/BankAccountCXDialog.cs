@@ -65,7 +65,7 @@ namespace RalbeRio.Firm
         /// <param name="id"></param>
         private void ShowBankBrowser(int id)
         {
-            Common.BankBrowserHandler browser = new Common.BankBrowserHandler();
+            RalbeRio.Common.UI.BankBrowserHandler browser = new RalbeRio.Common.UI.BankBrowserHandler();
             browser.Id = id;
             if (browser.ShowDialog(this) == DialogResult.OK)
             {
@@ -233,13 +233,13 @@ namespace RalbeRio.Firm
         {
             // Any pending edit is pushed into the row first, otherwise a change still held in an
             // editor would not be counted.
-            Jalsanex.Util.Developer.EndEditBinding(bankAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankAccountBindingSource);
             return bankAccountDataSet.HasChanges();
         }
 
         protected override void OnFormChangeLog()
         {
-            Data.ChangeLog.ShowTableChangeLog(Data.TableType.BankAccount, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(Data.TableType.BankAccount, this);
         }
 
         /// <summary> 

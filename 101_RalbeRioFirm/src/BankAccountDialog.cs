@@ -133,7 +133,7 @@ namespace RalbeRio.Firm
         protected override bool HasChanges()
         {
             // Ends the pending binding edit so values still in the controls count as changes.
-            Developer.EndEditBinding(bankAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankAccountBindingSource);
             return bankAccountDataSet.HasChanges();
         }
         private void BankLabel_Click(object sender, EventArgs e)
@@ -198,7 +198,7 @@ namespace RalbeRio.Firm
         }
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.BankAccount, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.BankAccount, this);
         }
         protected override void Dispose(bool disposing)
         {

@@ -19,7 +19,7 @@ namespace RalbeRio.Firm {
 		public RecResults InvokeDialog(IWin32Window owner) {
 			if (ContoUser.HasDetailRight("Firm") == false) {
 				CMessageBox.NoRights(owner);
-				return RecResults.Error;
+				return RecResults.Aborted;
 			}
 
 			// neuer Datensatz
@@ -37,10 +37,10 @@ namespace RalbeRio.Firm {
 
 			if (ContoUser.HasDetailRight("Firm") == false) {
 				CMessageBox.NoRights(owner);
-				return RecResults.Error;
+				return RecResults.Aborted;
 			}
 
-			RecResults retVal = RecResults.OK;
+			RecResults retVal = RecResults.Success;
 
 			// vorhandener Datensatz anzeigen
 			Id = id;
@@ -49,10 +49,10 @@ namespace RalbeRio.Firm {
 			TimeStamp = SqlBinary.Null;
 			GetTimestampById();
 			if (TimeStamp.IsNull == true) {
-				retVal = RecResults.NoRecord; // Datensatz wurde inzwischen gelöscht
+				retVal = RecResults.Aborted; // Datensatz wurde inzwischen gelöscht
 			}
 			else if ((timeStamp.IsNull == false) && (timeStamp.CompareTo(TimeStamp) != 0)) {
-				retVal = RecResults.Dirty;	// Datensatz zwischenzeitlich verändert
+				retVal = RecResults.Changed;	// Datensatz zwischenzeitlich verändert
 			}
 			else {
 				retVal = InvokeDialogPrivate(owner);
@@ -65,17 +65,17 @@ namespace RalbeRio.Firm {
 		/// new record is the one just assigned.
 		/// </summary>
 		RecResults InvokeDialogPrivate(IWin32Window owner) {
-			RecResults retVal = RecResults.Undefined;
+			RecResults retVal = RecResults.Initial;
 
 			using (BankAccountCXDialog dialog = new BankAccountCXDialog(Id)) {
 				DialogResult result = dialog.SafeShowDialog(owner);
 
 				if (result == DialogResult.OK) {
 					Id = dialog.Id;
-					retVal = RecResults.Saved;
+					retVal = RecResults.Success;
 				}
 				else if (result == DialogResult.Abort) {
-					retVal = RecResults.Error;
+					retVal = RecResults.Aborted;
 				}
 			}
 

@@ -15,7 +15,7 @@ namespace RalbeRio.Firm
     public BankAccountMetaDataManager() : this(null, null) { }
 
     public BankAccountMetaDataManager(SqlConnection connection, SqlTransaction transaction) :
-      base(MetaDataGroupType.Value.Company, connection, transaction) { }
+      base(MetaDataGroupType.Value.Firm, connection, transaction) { }
 
     /// <summary>
     /// Each field's value is read from the Number column of its row. Its label is the localized
@@ -23,10 +23,10 @@ namespace RalbeRio.Firm
     /// </summary>
     protected override void OnUpdateMetaData(DocumentTemplate.DocumentTemplate documentTemplate, DataSet sourceDataSet, DocumentMergerDataSet targetDataSet)
     {
-      var tr = GetTable(sourceDataSet, TableName.Encode("BankAccount"));
-      var cActive = GetColumn(tr, ColumnName.Encode("Active"));
-      var cName = GetColumn(tr, ColumnName.Encode("Name"));
-      var cNumber = GetColumn(tr, ColumnName.Encode("Number"));
+      var tr = GetTable(sourceDataSet, "BankAccount");
+      var cActive = GetColumn(tr, "Active");
+      var cName = GetColumn(tr, "Name");
+      var cNumber = GetColumn(tr, "Number");
       // The loop index is the row position in the source table, not a count of active accounts. An
       // inactive row still uses up its slot. For example, if row 0 is inactive and row 1 is
       // active, the active account gets the second identifier and the first is never emitted. So a
@@ -42,7 +42,7 @@ namespace RalbeRio.Firm
         // used directly, with no bounds handling. The identifier is passed as the key, so
         // refreshing the same table updates the existing fields instead of adding new ones.
         AddOrUpdateMetadataRow(targetDataSet.MetaData, MetaData_BankAccountNumber[i], null,
-          string.Format(ResourceHelper.Conto_Firm.GetString("IDS_Konto_Firm_MetaData_BankAccount"), dr[cName]), 
+          string.Format(LocalText.MetaData_BankAccount, dr[cName]), 
           dr, cNumber);
       }
     }

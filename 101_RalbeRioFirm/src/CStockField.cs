@@ -7,6 +7,8 @@ using Jalsanex.Base;
 
 // Pomocna bunka, pro natahovani ID skladu
 // podle jeho nazvu.
+using Base = Jalsanex.Base;
+
 namespace RalbeRio.Firm
 {
     /// <summary>

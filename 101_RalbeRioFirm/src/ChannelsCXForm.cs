@@ -163,7 +163,7 @@ namespace RalbeRio.Firm
 		protected override bool HasChanges()
 		{
 			// Ends the row being edited so its changes are counted.
-			Developer.EndEditBinding(channelBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(channelBindingSource);
 			return channelDataSet.HasChanges();
 		}
 		
@@ -172,7 +172,7 @@ namespace RalbeRio.Firm
 		/// </summary>
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.Channel, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Channel, this);
 		}
 		
 		/// <summary>

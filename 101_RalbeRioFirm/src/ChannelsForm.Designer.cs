@@ -125,7 +125,7 @@ namespace RalbeRio.Firm
         /// <returns>true dacă datele s-au modificat, altfel - false.</returns>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(this.channelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.channelBindingSource);
             return this.channelsDataSet.HasChanges();
         }
         #endregion
@@ -134,7 +134,7 @@ namespace RalbeRio.Firm
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			RalbeRio.Data.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.Channel, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.Channel, this);
 		}
 
 		#endregion

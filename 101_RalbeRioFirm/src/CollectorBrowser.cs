@@ -134,13 +134,13 @@ namespace RalbeRio.Firm
 
         private RecResults InvokeDetailDialog(int ACollectorId)
         {
-            RecResults entryResult = RecResults.rrNone;
+            RecResults entryResult = RecResults.Initial;
 
             // Without the detail right, no dialog is shown and rrNoRights is returned.
             if (!ContoUser.HasDetailRight("Firm.Collector"))
             {
                 CMessageBox.NoRights(this);
-                return RecResults.rrNoRights;
+                return RecResults.NoRights;
             }
 
             // Chooses between CollectorSimpleDialog and CollectorDialog. Both branches follow the
@@ -173,7 +173,7 @@ namespace RalbeRio.Firm
                             Refill();
                             SetPrimaryKey();
                             Browser.ResumeLayout(false);
-                            entryResult = RecResults.rrDeleted;
+                            entryResult = RecResults.Deleted;
                         }
                         else if (oldTimeStamp.CompareTo(detail.TimeStamp) != 0)
                         {
@@ -182,7 +182,7 @@ namespace RalbeRio.Firm
                             Refill();
                             SetPrimaryKey();
                             Browser.ResumeLayout(false);
-                            entryResult = RecResults.rrModified;
+                            entryResult = RecResults.Changed;
                         }
                     }
                     else
@@ -198,11 +198,11 @@ namespace RalbeRio.Firm
                     DialogResult dialogResult = detail.ShowDialog(this);
                     if (dialogResult == DialogResult.Abort)
                     {
-                        entryResult = RecResults.rrAborted;
+                        entryResult = RecResults.Aborted;
                     }
-                    else if (entryResult == RecResults.rrNone && dialogResult == DialogResult.OK)
+                    else if (entryResult == RecResults.Initial && dialogResult == DialogResult.OK)
                     {
-                        entryResult = RecResults.rrOK;
+                        entryResult = RecResults.Success;
                         Refill();
                         // mId is set after Refill, so a newly inserted record becomes the current
                         // row.
@@ -237,7 +237,7 @@ namespace RalbeRio.Firm
                             Refill();
                             SetPrimaryKey();
                             Browser.ResumeLayout(false);
-                            entryResult = RecResults.rrDeleted;
+                            entryResult = RecResults.Deleted;
                         }
                         else if (oldTimeStamp.CompareTo(detail.TimeStamp) != 0)
                         {
@@ -246,7 +246,7 @@ namespace RalbeRio.Firm
                             Refill();
                             SetPrimaryKey();
                             Browser.ResumeLayout(false);
-                            entryResult = RecResults.rrModified;
+                            entryResult = RecResults.Changed;
                         }
                     }
                     else
@@ -260,11 +260,11 @@ namespace RalbeRio.Firm
                     DialogResult dialogResult = detail.ShowDialog(this);
                     if (dialogResult == DialogResult.Abort)
                     {
-                        entryResult = RecResults.rrAborted;
+                        entryResult = RecResults.Aborted;
                     }
-                    else if (entryResult == RecResults.rrNone && dialogResult == DialogResult.OK)
+                    else if (entryResult == RecResults.Initial && dialogResult == DialogResult.OK)
                     {
-                        entryResult = RecResults.rrOK;
+                        entryResult = RecResults.Success;
                         Browser.SuspendLayout();
                         Refill();
                         this.mId = detail.CollectorId;
@@ -311,10 +311,10 @@ namespace RalbeRio.Firm
 
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.rrOK;
+            RecResults result = RecResults.Success;
             // Keeps opening empty dialogs until one ends with anything other than OK, such as
             // cancel, abort or missing rights.
-            while (result == RecResults.rrOK)
+            while (result == RecResults.Success)
             {
                 result = InvokeDetailDialog(0);
             }
@@ -335,11 +335,11 @@ namespace RalbeRio.Firm
             if (Browser.CurrentRow != null)
             {
                 int index = Browser.CurrentRow.Index;
-                RecResults result = RecResults.rrOK;
+                RecResults result = RecResults.Success;
                 // Walks from the current row down, one dialog per row, and stops on Abort or after
                 // the last row. Each OK refills the grid, so the index points into the refreshed
                 // list.
-                while (result != RecResults.rrAborted && index < Browser.RowCount)
+                while (result != RecResults.Aborted && index < Browser.RowCount)
                 {
                     result = InvokeDetailDialog((int)Browser.Rows[index].Cells[idColumn.Index].Value);
                     index++;
@@ -381,7 +381,7 @@ namespace RalbeRio.Firm
             // Read before any database work, while the confirmed row is still current.
             int avatarId = AvatarId;
 
-            RecResults delResult = RecResults.rrNone;
+            RecResults delResult = RecResults.Initial;
 
             try
             {
@@ -430,11 +430,11 @@ namespace RalbeRio.Firm
 
                         if (dbTimeStamp.IsNull)
                         {
-                            delResult = RecResults.rrDeleted;
+                            delResult = RecResults.Deleted;
                         }
                         else if (dbTimeStamp.CompareTo(browserTimeStamp) != 0)
                         {
-                            delResult = RecResults.rrModified;
+                            delResult = RecResults.Changed;
                         }
                         else
                         {
@@ -444,7 +444,7 @@ namespace RalbeRio.Firm
                             SQLCommand.Parameters.AddWithValue("@AvatarId", avatarId);
                             SQLCommand.ExecuteNonQuery();
 
-                            delResult = RecResults.rrOK;
+                            delResult = RecResults.Success;
                         }
 
                         // Also commits when nothing was deleted, which only ends the transaction.
@@ -456,7 +456,7 @@ namespace RalbeRio.Firm
                     SQLTransaction.Rollback();
                     // After a failure the result is reset, so ShowRecDeleteResult reports no
                     // outcome; the warning comes from the outer handlers.
-                    delResult = RecResults.rrNone;
+                    delResult = RecResults.Initial;
                     throw exception;
                 }
                 finally
@@ -497,7 +497,7 @@ namespace RalbeRio.Firm
         {
             // The change history is looked up by the current row's AvatarId, not by its collector
             // Id.
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         protected override bool HasSelectedItem()

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using RalbeRio.Link.UI.Collector;
 
 namespace RalbeRio.Firm
 {

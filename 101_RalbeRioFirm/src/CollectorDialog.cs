@@ -142,9 +142,9 @@ namespace RalbeRio.Firm {
         protected override bool HasChanges() {
             // Pending edits in bound controls are pushed into the rows first; otherwise HasChanges
             // misses the field being edited.
-            Developer.EndEditBinding(this.collectorBindingSource);
-            Developer.EndEditBinding(this.collectorNameBindingSource);
-            Developer.EndEditBinding(this.collectorGatherNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.collectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.collectorNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.collectorGatherNoBindingSource);
             return (collectorDataSet.HasChanges() || avatarCategories.HasChanges() || avatarPropertyControl.HasChanges());
         }
 
@@ -211,11 +211,11 @@ namespace RalbeRio.Firm {
         
         #region UI inerate function
         private void formManager_FormChangeLog(object sender, EventArgs e) {
-            RalbeRio.Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void Grid_LookupCommand(object sender, System.EventArgs e) {
-            LanguagesFormHandler formHandler = new LanguagesFormHandler();
+            RalbeRio.Standard.UI.LanguagesFormHandler formHandler = new RalbeRio.Standard.UI.LanguagesFormHandler();
             if (formHandler.ShowDialog(this) == DialogResult.OK) {
                 // Reloaded so languages added in the lookup dialog appear in the grid's combo
                 // column.
@@ -237,7 +237,7 @@ namespace RalbeRio.Firm {
 
         #region Collector Gather No related events
         private void GatherGrid_LookupCommand(object sender, EventArgs e) {
-            GatherNoFormHandler formHandler = new GatherNoFormHandler();
+            RalbeRio.Link.UI.Collector.GatherNoFormHandler formHandler = new RalbeRio.Link.UI.Collector.GatherNoFormHandler();
             if (formHandler.ShowDialog(this) == DialogResult.OK) {
                 // Reloaded so gather numbers added in the lookup dialog become selectable.
                 gatherNoTableAdapter.Fill(this.collectorDataSet.GatherNo);

@@ -147,7 +147,7 @@ namespace RalbeRio.Firm
 		private void gatherNoLabel_Click(object sender, EventArgs e)
 		{
 			object selectedValue = gatherNoComboBox.SelectedValue;
-			GatherNoFormHandler selectDialogHandler = new GatherNoFormHandler();
+			RalbeRio.Link.UI.Collector.GatherNoFormHandler selectDialogHandler = new RalbeRio.Link.UI.Collector.GatherNoFormHandler();
 			// The current series is passed only when one is selected. The list is reloaded after
 			// OK so new entries appear.
 			if (selectedValue is int)
@@ -163,7 +163,7 @@ namespace RalbeRio.Firm
 		private void languageIdLabel_Click(object sender, EventArgs e)
 		{
 			object selectedValue = languageIdComboBox.SelectedValue;
-			LanguagesFormHandler selectDialogHandler = new LanguagesFormHandler();
+			RalbeRio.Standard.UI.LanguagesFormHandler selectDialogHandler = new RalbeRio.Standard.UI.LanguagesFormHandler();
 			if (selectedValue is string)
 			{
 				selectDialogHandler.Id = (string) selectedValue;

@@ -12,6 +12,7 @@ using RalbeRio.Common;
 using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Firm.CollectorTransferDataSetTableAdapters;
+using RalbeRio.Firm.IXROTIX;
 
 namespace RalbeRio.Firm
 {
@@ -340,7 +341,7 @@ namespace RalbeRio.Firm
         protected override void OnValidate()
         {
             // Commits pending edits on the settings binding before the path is read.
-            Developer.EndEditBinding(this.settingsBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.settingsBindingSource);
             // An empty target path stops the action before anything is exported.
             if(this.FilePathEdit.Value.ToString()==string.Empty)
             {

@@ -44,7 +44,7 @@ namespace RalbeRio.Firm
             }
         }
 
-        public static string Name(StockEvaluationModes.Value value)
+        public static string Name(StockEvalutionModes.Value value)
         {
             // Matches on the numeric Id; returns an empty string if no item has that number.
             string name = string.Empty;

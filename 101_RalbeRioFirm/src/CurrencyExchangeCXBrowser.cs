@@ -86,13 +86,13 @@ namespace RalbeRio.Firm
 
 			SetConnection();
 
-			typeFilterCombo.Properties.DataSource = ExchangeTypes.NamesBindingSource;
-			typeFilterCombo.Properties.DisplayMember = ExchangeTypes.DisplayMember;
-			typeFilterCombo.Properties.ValueMember = ExchangeTypes.ValueMember;
+			typeFilterCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(ExchangeTypes.Instance);
+			typeFilterCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+			typeFilterCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
-			exchangeTypeColumnLookUpEdit.DataSource = ExchangeTypes.NamesBindingSource;
-			exchangeTypeColumnLookUpEdit.DisplayMember = ExchangeTypes.DisplayMember;
-			exchangeTypeColumnLookUpEdit.ValueMember = ExchangeTypes.ValueMember;
+			exchangeTypeColumnLookUpEdit.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(ExchangeTypes.Instance);
+			exchangeTypeColumnLookUpEdit.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+			exchangeTypeColumnLookUpEdit.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 			
 			// Refill passes browserGrid.CurrentTopCount to the query, so the list is capped by
 			// this setting.
@@ -208,11 +208,11 @@ namespace RalbeRio.Firm
 			// focused.
 			if (mCurrencyExchangeKey != null && mCurrencyExchangeKey.Valid != null)
 			{
-				idx = BindingSourceHelper.Find(currencyExchangeBindingSource, new BindingSourceHelper.Key[] {
-                new BindingSourceHelper.Key{ PropertyName = colValid.FieldName, Value = mCurrencyExchangeKey.Valid },
-                new BindingSourceHelper.Key{ PropertyName = colExchangeType.FieldName, Value = mCurrencyExchangeKey.ExchangeType },
-                new BindingSourceHelper.Key{ PropertyName = colSrcCurrencyId.FieldName, Value = mCurrencyExchangeKey.SrcCurrencyId },
-                new BindingSourceHelper.Key{ PropertyName = colDstCurrencyId.FieldName, Value = mCurrencyExchangeKey.DstCurrencyId }});
+				idx = Jalsanex.Custom.BindingSourceHelper.Find(currencyExchangeBindingSource, new Jalsanex.Custom.BindingSourceHelper.Key[] {
+                new Jalsanex.Custom.BindingSourceHelper.Key{ PropertyName = colValid.FieldName, Value = mCurrencyExchangeKey.Valid },
+                new Jalsanex.Custom.BindingSourceHelper.Key{ PropertyName = colExchangeType.FieldName, Value = mCurrencyExchangeKey.ExchangeType },
+                new Jalsanex.Custom.BindingSourceHelper.Key{ PropertyName = colSrcCurrencyId.FieldName, Value = mCurrencyExchangeKey.SrcCurrencyId },
+                new Jalsanex.Custom.BindingSourceHelper.Key{ PropertyName = colDstCurrencyId.FieldName, Value = mCurrencyExchangeKey.DstCurrencyId }});
 			}
 			currencyExchangeBindingSource.Position = idx;
 
@@ -230,7 +230,7 @@ namespace RalbeRio.Firm
 		{
 			// Reachability is checked before the download dialog opens; with no connection the
 			// user gets a message and nothing else happens.
-			if (!InternetCheck.HasWorkingConnection("www.landador.hu", "arfolyamok.asmx"))
+			if (!InternetCheck.HasWorkingConnection("www.landador.hu", "arfolyamok.asmx").Success)
 			{
 				CMessageBox.NoInternet(this);
 				return;
@@ -318,20 +318,20 @@ namespace RalbeRio.Firm
 			switch (result)
 			{
 				// After a delete the key is reset because its row no longer exists.
-				case RecResults.Delete :
+				case RecResults.Deleted :
 					browserGrid.SuspendLayout();
 					Refill();
 					mCurrencyExchangeKey.Reset();
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Modify :
+				case RecResults.Changed :
 					browserGrid.SuspendLayout();
 					Refill();
 					// After a modify the edited row is focused again.
 					SetPrimaryKey();
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.New :
+				case RecResults.Success :
 					browserGrid.SuspendLayout();
 					Refill();
 					// The key is reset before SetPrimaryKey, so focus does not follow the record
@@ -381,7 +381,7 @@ namespace RalbeRio.Firm
 		protected override void OnRecInsertMultiCommand()
 		{
 			// Keeps opening the new-record dialog until it returns anything other than New.
-			while (InvokeDetailDialog(null) == RecResults.New) { }
+			while (InvokeDetailDialog(null) == RecResults.Success) { }
 		}
 		
 		/// <summary>
@@ -399,14 +399,14 @@ namespace RalbeRio.Firm
 		{
 			// Starts as New only so the loop runs. The loop stops on Cancel or when there is no
 			// further visible row.
-			RecResults recResult = RecResults.New;
+			RecResults recResult = RecResults.Success;
 			int nextIdx = 0;
 			int nextHandler = 0;
 
 			nextIdx = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			nextHandler = mainGridView.GetVisibleRowHandle(nextIdx);
 
-			while ((recResult != RecResults.Cancel) && (nextHandler != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+			while ((recResult != RecResults.Cancelled) && (nextHandler != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				DataRow dataRow = mainGridView.GetDataRow(nextHandler);
 				// Group and other non-data rows are skipped. Each data row is focused before the
@@ -440,7 +440,7 @@ namespace RalbeRio.Firm
 			if (!ConfirmRecDelete(recInfo))
 				return;
 
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Aborted;
 			try
 			{
 				bool reopenConnection = false;
@@ -494,12 +494,12 @@ namespace RalbeRio.Firm
 						// Rekord meletti törés ellenőrzés
 						if (timestampTable.IsNull)
 						{
-							result = RecResults.DeleteAlreadyDone;
+							result = RecResults.Deleted;
 						}
 						else if (timestampTable.CompareTo(timestampDataSet) != 0)
 						{
 							// elrontva
-							result = RecResults.DeleteSpoiled;
+							result = RecResults.Changed;
 						}
 						else
 						{
@@ -511,7 +511,7 @@ namespace RalbeRio.Firm
 							sqlCommand.Parameters.AddWithValue("@DstCurrencyId", CurrencyExchangeKey.DstCurrencyId);
 							sqlCommand.ExecuteNonQuery();
 
-							result = RecResults.Delete;
+							result = RecResults.Success;
 						}
 						// The commit also runs for the already-deleted and spoiled outcomes, when
 						// nothing was written.
@@ -524,7 +524,7 @@ namespace RalbeRio.Firm
 					// SqlException is shown as a warning; any other exception is shown as a save
 					// error.
 					transaction.Rollback();
-					result = RecResults.Error;
+					result = RecResults.Aborted;
 					throw;
 				}
 				finally
@@ -557,7 +557,7 @@ namespace RalbeRio.Firm
 		/// </summary>
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.CurrencyExchange, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.CurrencyExchange, this);
 		}
 
 		#region Beállítások mentése, visszaállítása, inicializálása

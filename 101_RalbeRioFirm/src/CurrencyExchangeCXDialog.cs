@@ -52,9 +52,9 @@ namespace RalbeRio.Firm {
    if (!ContoUser.HasModifyRight("Firm.CurrencyRate"))
     this.ReadOnly = true;
 
-   exchangeTypeCombo.Properties.DataSource = ExchangeTypes.NamesBindingSource;
-   exchangeTypeCombo.Properties.DisplayMember = ExchangeTypes.DisplayMember;
-   exchangeTypeCombo.Properties.ValueMember = ExchangeTypes.ValueMember;
+   exchangeTypeCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(ExchangeTypes.Instance);
+   exchangeTypeCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+   exchangeTypeCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
    currencyTableAdapter.Fill(currencyExchangeDataSet.Currency);
    taxYearTableAdapter.Fill(currencyExchangeDataSet.TaxYear, Globals.CurrentTaxYearId);
    try {
@@ -98,7 +98,7 @@ namespace RalbeRio.Firm {
     if (!(srcCurrencyId__ != null && dstCurrencyId__ != null && (bool)srcCurrencyId__ && (bool)dstCurrencyId__))
      throw new InvalidValueException(LocalText.InvalidCurrency);
     // Runs before Update, because Update accepts the row changes and the log would then see none.
-    ChangeLog.StoreTableChangeLog(dataSet.CurrencyExchange, TableType.CurrencyExchange, ContoUser.Id, connection, transaction);
+    ChangeLog.StoreTableChangeLog(dataSet.CurrencyExchange, (int)TableType.CurrencyExchange, ContoUser.Id, connection, transaction);
     this.currencyExchangeTableAdapter.Update(dataSet.CurrencyExchange);
     transaction.Commit();
     dataSet.AcceptChanges();
@@ -146,12 +146,12 @@ namespace RalbeRio.Firm {
 
   protected override bool HasChanges() {
    // Ends any pending editor input so that it counts as a change.
-   Developer.EndEditBinding(this.currencyExchangeBindingSource);
+   Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.currencyExchangeBindingSource);
    return this.currencyExchangeDataSet.HasChanges();
   }
 
   protected override void OnFormChangeLog() {
-   ChangeLog.ShowTableChangeLog(TableType.CurrencyExchange, this);
+   RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.CurrencyExchange, this);
   }
 
   #region Windows Form Designer generated code

@@ -28,7 +28,7 @@ namespace RalbeRio.Firm
             if (!ContoUser.HasDetailRight("Firm.CurrencyRate"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
             // A null key opens the dialog for a new record.
             this.CurrencyExchangeKey = null;
@@ -51,9 +51,9 @@ namespace RalbeRio.Firm
             if (!ContoUser.HasDetailRight("Firm.CurrencyRate"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
-            RecResults ret = RecResults.None;
+            RecResults ret = RecResults.Initial;
             this.CurrencyExchangeKey = currencyExchangeKey;
             // Reset before the lookup so a value left from an earlier call cannot pass as a found
             // row.
@@ -63,13 +63,13 @@ namespace RalbeRio.Firm
             // record is reported as not found.
             if (this.TimeStamp.IsNull)
             {
-                ret = RecResults.NotFound;
+                ret = RecResults.Aborted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
                 // A Null timeStamp from the caller skips this check; otherwise any difference from
                 // the stored row version means the row changed since the caller read it.
-                ret = RecResults.VersionError;
+                ret = RecResults.Changed;
             }
             else
             {
@@ -81,7 +81,7 @@ namespace RalbeRio.Firm
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Any dialog result other than OK or Abort is reported as Cancel.
-            RecResults ret = RecResults.Cancel;
+            RecResults ret = RecResults.Cancelled;
             using (CurrencyExchangeCXDialog dlg = new CurrencyExchangeCXDialog(this.CurrencyExchangeKey))
             {
                 DialogResult result = dlg.SafeShowDialog(owner);
@@ -90,11 +90,11 @@ namespace RalbeRio.Firm
                     // The key is taken back from the dialog because a new record starts with a
                     // null key.
                     this.CurrencyExchangeKey = dlg.CurrencyExchangeKey;
-                    ret = RecResults.Ok;
+                    ret = RecResults.Success;
                 }
                 else if (result == DialogResult.Abort)
                 {
-                    ret = RecResults.Abort;
+                    ret = RecResults.Aborted;
                 }
             }
             return ret;

@@ -9,13 +9,12 @@ namespace RalbeRio.Firm
     {
         /// <summary>
         /// Each value is the number of revaluation periods in a year: 12 for monthly, 4 for
-        /// quarterly. These are static fields, not constants, and the list takes their values when
-        /// Instance is first read.
+        /// quarterly. They are constants, so a switch can take them as case labels.
         /// </summary>
-        public static int Annual = 1;
-        public static int SemiAnnual = 2;
-        public static int QuarterYear = 4;
-        public static int Monthly = 12;
+        public const int Annual = 1;
+        public const int SemiAnnual = 2;
+        public const int QuarterYear = 4;
+        public const int Monthly = 12;
         private static CurrencyRevaluationPeriod mInstance = null;
 
         private CurrencyRevaluationPeriod()

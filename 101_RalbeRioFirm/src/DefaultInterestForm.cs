@@ -172,13 +172,13 @@ namespace RalbeRio.Firm
         protected override Boolean HasChanges()
 		{
 			// The binding edit is ended first, so a row still being edited counts as a change.
-			Developer.EndEditBinding(this.defaultInterestBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.defaultInterestBindingSource);
 			return (defaultInterestsDataSet.HasChanges());
 		}
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.DefaultInterest, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.DefaultInterest, this);
         }
         #endregion
 

@@ -105,7 +105,7 @@ namespace RalbeRio.Firm {
         protected override bool HasChanges() {
             // Ends any open edit first so that a value still in the grid editor counts as a
             // change.
-            Developer.EndEditBinding(defaultInterestBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(defaultInterestBindingSource);
 
             return defaultInterestsDataSet.HasChanges();
         }
@@ -114,7 +114,7 @@ namespace RalbeRio.Firm {
         /// Show change log.
         /// </summary>
         protected override void OnFormChangeLog() {
-            ChangeLog.ShowTableChangeLog(TableType.DefaultInterest, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.DefaultInterest, this);
         }
     }
 }

@@ -160,7 +160,7 @@ namespace RalbeRio.Firm
 				// The change log is written before the updates, while the copied rows still carry
 				// their Added, Modified or Deleted state, and on the same transaction, so the log
 				// entry and the data commit or roll back together.
-				ChangeLog.StoreTableChangeLog(changes.DirectDebitOriginator, TableType.DirectDebitOriginator, ContoUser.Id, conn, trans);
+				ChangeLog.StoreTableChangeLog(changes.DirectDebitOriginator, (int)TableType.DirectDebitOriginator, ContoUser.Id, conn, trans);
 
 				// Rows go to the database in the order deleted, modified, added.
 				this.directDebitOriginatorTableAdapter.Update(changes.DirectDebitOriginator.Select(null, null, DataViewRowState.Deleted));
@@ -206,7 +206,7 @@ namespace RalbeRio.Firm
 		{
 			// Ends any edit still open in a control, so a typed but uncommitted value counts as a
 			// change.
-			Developer.EndEditBinding(this.directDebitOriginatorBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.directDebitOriginatorBindingSource);
 			return this.directDebitOriginatorDataSet.HasChanges();
 		}
 
@@ -215,7 +215,7 @@ namespace RalbeRio.Firm
 		/// </summary>
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.DirectDebitOriginator, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.DirectDebitOriginator, this);
 		}
 
 		/// <summary>

@@ -180,7 +180,7 @@ namespace RalbeRio.Firm
                     // nincs változás
                     break;
                 // The list is reloaded first, then the row saved in the dialog is focused.
-                case RecResults.Save:
+                case RecResults.Success:
                     // mentés
                     browserGrid.SuspendLayout();
                     // adatok feltöltése
@@ -232,11 +232,11 @@ namespace RalbeRio.Firm
         {
             // Starting with Save lets the loop run at least once; it ends when a dialog returns
             // SaveAll or no visible row is left.
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
             // The walk starts at the focused row, not at the first row.
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while ((result != RecResults.SaveAll) && (visibleRowHandle != GridControl.InvalidRowHandle))
+            while ((result != RecResults.Success) && (visibleRowHandle != GridControl.InvalidRowHandle))
             {
                 DataRow dataRow = mainGridView.GetDataRow(visibleRowHandle);
                 if (dataRow is EmailStateBrowserDataSet.EmailStateRow)
@@ -402,10 +402,10 @@ namespace RalbeRio.Firm
                                 sqlCommand.CommandTimeout = 500;
                                 sqlCommand.Parameters.Clear();
                                 // The resend is queued by setting the e-mail's state to
-                                // EmailTypes.Value.None.
+                                // EmailTypes.Value.Wait.
                                 sqlCommand.CommandText = "UPDATE Email SET TypeId = @TypeId WHERE (Id = @Id)";
                                 sqlCommand.Parameters.AddWithValue("@Id", id);
-                                sqlCommand.Parameters.Add(new SqlParameter("@TypeId", EmailTypes.Value.None));
+                                sqlCommand.Parameters.Add(new SqlParameter("@TypeId", EmailTypes.Value.Wait));
                                 sqlCommand.ExecuteNonQuery();
                             }
                         }

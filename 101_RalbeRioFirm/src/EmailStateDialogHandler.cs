@@ -32,11 +32,11 @@ namespace RalbeRio.Firm
 		{
 			// Ids below 1 return Cancel before the rights check, so no message is shown for them.
 			if (id < 1)
-				return RecResults.Cancel;
+				return RecResults.Cancelled;
 			if (!ContoUser.HasDetailRight("Firm"))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.Cancel;
+				return RecResults.Cancelled;
 			}
 
 			// Id is set only after both checks pass, so a rejected call keeps the previous Id.
@@ -47,19 +47,19 @@ namespace RalbeRio.Firm
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
 			// Any dialog result other than OK or Abort leaves Nothing.
-			RecResults res = RecResults.Nothing;
-			using (EmailStateCXDialog emailStateCXDialog = new EmailStateCXDialog(Id))
+			RecResults res = RecResults.Initial;
+			using (RalbeRio.MailSender.EmailStateCXDialog emailStateCXDialog = new RalbeRio.MailSender.EmailStateCXDialog(Id))
 			{
 				DialogResult dialogResult = emailStateCXDialog.SafeShowDialog(owner);
 
 				if (dialogResult == DialogResult.OK)
 				{
 					Id = emailStateCXDialog.Id;
-					res = RecResults.Edit;
+					res = RecResults.Success;
 				}
 				else if (dialogResult == DialogResult.Abort)
 				{
-					res = RecResults.Cancel;
+					res = RecResults.Cancelled;
 				}
 			}
 

@@ -147,41 +147,41 @@ namespace RalbeRio.Firm
             // A type with no case here leaves the designer's field list in place.
             switch (TemplateType)
             {
-                case EmailTemplateTypes.Value.Reminder:
+                case EmailTemplateTypes.Value.PaymentNotice:
                     fields.Add(new DictionaryEntry("table", "Táblázat"));
                     fields.Add(new DictionaryEntry("partner", "Partnernév"));
                     fields.Add(new DictionaryEntry("today", "Napi dátum"));
                     htmlEditUserControl1.CobraFields = fields;
                     break;
-                case EmailTemplateTypes.Value.Invoice:
+                case EmailTemplateTypes.Value.InvoiceNotification:
                     fields.Add(new DictionaryEntry("partner", "Partnernév"));
                     fields.Add(new DictionaryEntry("today", "Napi dátum"));
                     htmlEditUserControl1.CobraFields = fields;
                     break;
-                case EmailTemplateTypes.Value.General:
+                case EmailTemplateTypes.Value.NotSet:
                     fields.Add(new DictionaryEntry("partner", "Partnernév"));
                     fields.Add(new DictionaryEntry("today", "Napi dátum"));
                     htmlEditUserControl1.CobraFields = fields;
                     break;
-                case EmailTemplateTypes.Value.Offer:
+                case EmailTemplateTypes.Value.SalesOfferNotification:
                     fields.Add(new DictionaryEntry("partner", "Partnernév"));
                     fields.Add(new DictionaryEntry("vouchernum", "Ajánlat száma"));
                     fields.Add(new DictionaryEntry("today", "Napi dátum"));
                     htmlEditUserControl1.CobraFields = fields;
                     break;
-                case EmailTemplateTypes.Value.Order:
+                case EmailTemplateTypes.Value.SalesOrderNotification:
                     fields.Add(new DictionaryEntry("partner", "Partnernév"));
                     fields.Add(new DictionaryEntry("vouchernum", "Rendelés száma"));
                     fields.Add(new DictionaryEntry("today", "Napi dátum"));
                     htmlEditUserControl1.CobraFields = fields;
                     break;
-                case EmailTemplateTypes.Value.Delivery:
+                case EmailTemplateTypes.Value.SalesCompletionNotification:
                     fields.Add(new DictionaryEntry("partner", "Partnernév"));
                     fields.Add(new DictionaryEntry("vouchernum", "Teljesítés száma"));
                     fields.Add(new DictionaryEntry("today", "Napi dátum"));
                     htmlEditUserControl1.CobraFields = fields;
                     break;
-                case EmailTemplateTypes.Value.Task:
+                case EmailTemplateTypes.Value.TaskNotification:
                     fields.Add(new DictionaryEntry("Name", "Megnevezés"));
                     fields.Add(new DictionaryEntry("TaskState", "Állapot"));
                     fields.Add(new DictionaryEntry("OwnerContoUser", "Tulajdonos"));
@@ -198,7 +198,7 @@ namespace RalbeRio.Firm
                     fields.Add(new DictionaryEntry("Note", "Leírás"));
                     htmlEditUserControl1.CobraFields = fields;
                     break;
-                case EmailTemplateTypes.Value.WorkSheet:
+                case EmailTemplateTypes.Value.WorkSheetSending:
                     fields.Add(new DictionaryEntry("WorkPartnerName", "Partner (munkavégzés)"));
                     fields.Add(new DictionaryEntry("WorkAddress", "Munkavégzési cím"));
                     fields.Add(new DictionaryEntry("PartnerName", "Partner (számlázás)"));
@@ -345,13 +345,13 @@ namespace RalbeRio.Firm
             emailTemplateLocalizationDataSet.EmailTemplateLocalization.Rows[0][emailTemplateLocalizationDataSet.EmailTemplateLocalization.BodyColumn] = htmlEditUserControl1.HTMLValue;
             // Pending binding edits, such as a subject still being typed, are ended so that
             // HasChanges sees them.
-            Developer.EndEditBinding(emailTemplateLocalizationBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(emailTemplateLocalizationBindingSource);
             return emailTemplateLocalizationDataSet.HasChanges() || AttachmentBrowser.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(mAvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(mAvatarId, this);
         }
     }
 }

@@ -18,14 +18,14 @@ namespace RalbeRio.Firm
         {
             // Stays RecNone unless the user confirms with OK, so cancelling or closing the dialog
             // reports no change.
-            RecResults results = RecResults.RecNone;
+            RecResults results = RecResults.Initial;
 
             // The dialog is disposed after it closes, whatever the result.
             using (EmailTemplateLocalizationCXDialog dlg = new EmailTemplateLocalizationCXDialog(mId, mEmailTemplateId))
             {
                 if (dlg.SafeShowDialog(owner) == DialogResult.OK)
                 {
-                    results = RecResults.RecUpdated;
+                    results = RecResults.Success;
                 }
             }
 

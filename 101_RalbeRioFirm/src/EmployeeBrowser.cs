@@ -112,7 +112,7 @@ namespace RalbeRio.Firm
 		{
 			Browser.SuspendLayout();
 			string tmpName = this.NameFilter;
-			SqlFilter.Value tmpType = SqlFilter.Value.BeginsWith;
+			SqlFilter.Value tmpType = SqlFilter.Value.Begins;
 			// Before the form is loaded, the filter comes from NameFilter with a begins-with
 			// match. After loading, the controls are read and NameFilter is kept in step with
 			// them.
@@ -141,7 +141,7 @@ namespace RalbeRio.Firm
 				return RecResults.NoRights;
 			}
 
-			RecResults tmpRes = RecResults.None;
+			RecResults tmpRes = RecResults.Initial;
 			using (EmployeeDialog tmpDialog = new EmployeeDialog(id))
 			{
 				if (id > 0)
@@ -173,16 +173,16 @@ namespace RalbeRio.Firm
 							this.Refill();
 							this.SetPrimaryKey();
 							Browser.ResumeLayout(false);
-							tmpRes = RecResults.Modified;
+							tmpRes = RecResults.Changed;
 						}
 					}
 				}
-				if (tmpRes == RecResults.None)
+				if (tmpRes == RecResults.Initial)
 				{
 					DialogResult tmpResult = tmpDialog.SafeShowDialog(this);
 					if (tmpResult == DialogResult.OK)
 					{
-						tmpRes = RecResults.OK;
+						tmpRes = RecResults.Success;
 						Browser.SuspendLayout();
 						this.Refill();
 						this.Id = tmpDialog.Id;
@@ -195,7 +195,7 @@ namespace RalbeRio.Firm
 					}
 					else
 					{
-						tmpRes = RecResults.Cancel;
+						tmpRes = RecResults.Cancelled;
 					}
 				}
 			}
@@ -213,7 +213,7 @@ namespace RalbeRio.Firm
 			}
 			string tmpRecInfo = Browser.GetCurrentRecInfo();
 			if (!this.ConfirmRecDelete(tmpRecInfo)) return;
-			RecResults tmpRes = RecResults.None;
+			RecResults tmpRes = RecResults.Initial;
 			try
 			{
 				bool connectionOpened = false;
@@ -270,7 +270,7 @@ namespace RalbeRio.Firm
 						}
 						else if (tmpBinary.CompareTo(tmpBinaryLocal) != 0)
 						{
-							tmpRes = RecResults.Modified;
+							tmpRes = RecResults.Changed;
 						}
 						else
 						{
@@ -283,7 +283,7 @@ namespace RalbeRio.Firm
 							// The change-log entry uses the same connection and transaction, so a
 							// rollback also discards it.
 							ChangeLog.StoreTableDeleteLog(tmpRecInfo, (int)TableType.Employee, ContoUser.Id, cmd.Connection, cmd.Transaction);
-							tmpRes = RecResults.OK;
+							tmpRes = RecResults.Success;
 						}
 
 						tmpTrans.Commit();
@@ -294,7 +294,7 @@ namespace RalbeRio.Firm
 					tmpTrans.Rollback();
 					// After any failure the result is reset to None, yet the grid below is still
 					// refilled.
-					tmpRes = RecResults.None;
+					tmpRes = RecResults.Initial;
 					throw ex;
 				}
 				finally
@@ -334,7 +334,7 @@ namespace RalbeRio.Firm
 			{
 				tmpRes = this.InvokeDetailDialog(0);
 			}
-			while (tmpRes == RecResults.OK);
+			while (tmpRes == RecResults.Success);
 		}
 
 		private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -346,7 +346,7 @@ namespace RalbeRio.Firm
 		{
 			if (Browser.CurrentRow == null) return;
 			int tmpRow = Browser.CurrentRow.Index;
-			RecResults tmpResult = RecResults.OK;
+			RecResults tmpResult = RecResults.Success;
 			// The loop walks down from the current row and moves the binding position so the grid
 			// follows each opened record.
 			while ((tmpResult != RecResults.NoRights)
@@ -386,7 +386,7 @@ namespace RalbeRio.Firm
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(TableType.Employee, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Employee, this);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -152,7 +152,7 @@ namespace RalbeRio.Firm
 
             try
             {
-                if(AdminUser.LoginState != AdminUser.LoginStates.Superuser)
+                if(ContoUser.LoginState != ContoUser.LoginStates.Active)
     			{
     				// For non-superusers the login column is hidden and also removed from the
     				// customization form, so it cannot be shown again.
@@ -225,7 +225,7 @@ namespace RalbeRio.Firm
 
             switch(tResult)
             {
-                case Jalsanex.Base.RecResults.RecDeleted:
+                case Jalsanex.Base.RecResults.Deleted:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -235,7 +235,7 @@ namespace RalbeRio.Firm
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case Jalsanex.Base.RecResults.RecModified:
+                case Jalsanex.Base.RecResults.Changed:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -244,7 +244,7 @@ namespace RalbeRio.Firm
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case Jalsanex.Base.RecResults.RecInserted:
+                case Jalsanex.Base.RecResults.Success:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -286,7 +286,7 @@ namespace RalbeRio.Firm
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			while(InvokeDetailDialog(0) == Jalsanex.Base.RecResults.RecInserted);
+			while(InvokeDetailDialog(0) == Jalsanex.Base.RecResults.Success);
 		}
 
         protected override void OnRecOpenCommand()
@@ -304,12 +304,12 @@ namespace RalbeRio.Firm
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            Jalsanex.Base.RecResults tResult = Jalsanex.Base.RecResults.RecInserted;
+            Jalsanex.Base.RecResults tResult = Jalsanex.Base.RecResults.Success;
 
             int tVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int tRow = mainGridView.GetVisibleRowHandle(tVisibleIndex);
 
-            while(tResult != Jalsanex.Base.RecResults.PreviousRecInsert && tRow != int.MinValue)
+            while(tResult != Jalsanex.Base.RecResults.Success && tRow != int.MinValue)
             {
 				DataRow tGridRow = mainGridView.GetDataRow(tRow);
 
@@ -411,11 +411,11 @@ namespace RalbeRio.Firm
                         // No row came back for the id, so there is nothing left to delete.
                         if(tTimestamp.IsNull)
                         {
-                            tResult = Jalsanex.Base.RecResults.RecNotExists;
+                            tResult = Jalsanex.Base.RecResults.Aborted;
                         }
                         else if(tTimestamp.CompareTo(tTestTimestamp) != 0)
                         {
-                            tResult = Jalsanex.Base.RecResults.RecAlreadyModified;
+                            tResult = Jalsanex.Base.RecResults.Changed;
                         } 
                         else
                         {
@@ -431,7 +431,7 @@ namespace RalbeRio.Firm
                             // The log entry is written inside the transaction, so it survives only
                             // if the delete commits.
                             ChangeLog.StoreTableDeleteLog(tInfo, (int)TableType.Employee, ContoUser.Id, Connection, tTransaction);
-                            tResult = Jalsanex.Base.RecResults.RecDeleted;
+                            tResult = Jalsanex.Base.RecResults.Success;
                         }
 
                         tTransaction.Commit();
@@ -474,7 +474,7 @@ namespace RalbeRio.Firm
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.Employee, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Employee, this);
 		}
 
         protected override void PerformApplyFormSetting(string value)

@@ -1,5 +1,8 @@
 using System;
 
+using Custom = Jalsanex.Custom;
+using Base = Jalsanex.Base;
+
 namespace RalbeRio.Firm
 {
     /// <summary>
@@ -37,7 +40,7 @@ namespace RalbeRio.Firm
 
         protected override void SafeLoad()
         {
-            if (!Conto.Login.ContoUser.HasModifyRight("Firm")) this.ReadOnly = true;
+            if (!RalbeRio.Login.ContoUser.HasModifyRight("Firm")) this.ReadOnly = true;
 
             //
             // A Channel tablat tolteni kell mindenkeppen, nem csak rekord beszurasakor
@@ -155,8 +158,8 @@ namespace RalbeRio.Firm
         protected override bool HasChanges()
         {
             // Ends pending edits first, so values still in an editor count as changes.
-            Jalsanex.Util.Developer.EndEditBinding(this.employeeBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(this.employeeChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.employeeBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.employeeChannelBindingSource);
 
             return this.employeeDataSet.HasChanges();
         }
@@ -220,7 +223,7 @@ namespace RalbeRio.Firm
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.ChangeLog.ShowTableChangeLog(Conto.Data.TableType.Employee,this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.Employee,this);
         }
 
         private void employeeChannelBrowserBarManager_RecDeleteCommand(object sender, System.EventArgs e)
@@ -261,11 +264,11 @@ namespace RalbeRio.Firm
         /// </summary>
         private Base.RecResults InvokeEmployeeChannelInput(int channelId)
         {
-            Base.RecResults results = Base.RecResults.rrNoData;
+            Base.RecResults results = Base.RecResults.Aborted;
 
             // Pushes pending editor values into the employee row before copying. If that fails, a
             // warning is shown and rrNoData is returned without opening the input.
-            try { Jalsanex.Util.Developer.EndEditBinding(this.employeeBindingSource); }
+            try { Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.employeeBindingSource); }
             catch (Exception ex) { Base.CMessageBox.Warning(this, ex.Message); return results; }
 
             Firm.EmployeeDataSet tempDs = (Firm.EmployeeDataSet)this.employeeDataSet.Copy();
@@ -278,13 +281,13 @@ namespace RalbeRio.Firm
 
                 switch (fm.SafeShowDialog(this))
                 {
-                    case System.Windows.Forms.DialogResult.OK: currentChannelId=fm.ChannelId; results = Base.RecResults.rrAll; break;
-                    case System.Windows.Forms.DialogResult.Abort: results = Base.RecResults.rrAbort; break;
-                    case System.Windows.Forms.DialogResult.Cancel: results = Base.RecResults.rrCancel; break;
+                    case System.Windows.Forms.DialogResult.OK: currentChannelId=fm.ChannelId; results = Base.RecResults.Success; break;
+                    case System.Windows.Forms.DialogResult.Abort: results = Base.RecResults.Aborted; break;
+                    case System.Windows.Forms.DialogResult.Cancel: results = Base.RecResults.Cancelled; break;
                 }
             }
 
-            if (results == Base.RecResults.rrAll)
+            if (results == Base.RecResults.Success)
             {
                 this.employeeDataSet.EnforceConstraints = false; // a tempDs mar teljesiti a belso fugg. felteteleket
 
@@ -343,7 +346,7 @@ namespace RalbeRio.Firm
                 if (this.bankCombo.EditValue is Int32) oldId = (int)this.bankCombo.EditValue;
 
                 int newId = oldId;
-                Common.BankBrowserHandler fm = new RalbeRio.Common.BankBrowserHandler();
+                RalbeRio.Common.UI.BankBrowserHandler fm = new RalbeRio.Common.UI.BankBrowserHandler();
                 fm.Id = oldId;
                 if (fm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) newId = fm.Id;
                 try

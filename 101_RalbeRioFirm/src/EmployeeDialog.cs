@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 
+using Base = Jalsanex.Base;
+
 namespace RalbeRio.Firm
 {
 	/// <summary>
@@ -90,7 +92,7 @@ namespace RalbeRio.Firm
 		protected override void SafeLoad()
 		{
 			// Without modify rights the dialog opens read-only.
-			if (!Conto.Login.ContoUser.HasModifyRight(Locals.DataSpaceName))
+			if (!RalbeRio.Login.ContoUser.HasModifyRight(Locals.DataSpaceName))
 			{
 				base.ReadOnly = true;
 			}
@@ -130,8 +132,8 @@ namespace RalbeRio.Firm
 		protected override bool HasChanges()
 		{
 			// Pending edits in the bound controls are committed first, so they count as changes.
-			Developer.EndEditBinding(this.employeeBindingSource);
-			Developer.EndEditBinding(this.employeeChannelBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.employeeBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.employeeChannelBindingSource);
 			return this.employeeDataSet.HasChanges();
 		}
 
@@ -155,7 +157,7 @@ namespace RalbeRio.Firm
 
 				// The change log is written before the updates because an adapter update accepts
 				// the rows and clears their change state.
-				Conto.Data.ChangeLog.StoreTableChangeLog(workDataSet.Employee, Conto.Data.TableType.Employee, Conto.Login.ContoUser.Id, cn, transaction);
+				RalbeRio.Data.ChangeLog.StoreTableChangeLog(workDataSet.Employee, (int)RalbeRio.Data.TableType.Employee, RalbeRio.Login.ContoUser.Id, cn, transaction);
 				// Deleted channel rows go first, then the employee row, then modified and added
 				// channels. This way added channels are written only after their employee row is
 				// saved.
@@ -198,7 +200,7 @@ namespace RalbeRio.Firm
 			}
 			using (ChannelsForm form = new ChannelsForm())
 			{
-				form.ChannelId = channelId;
+				form.Id = channelId;
 				if (form.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 				{
 					this.Grid.SuspendLayout();
@@ -212,7 +214,7 @@ namespace RalbeRio.Firm
 		}
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			Conto.Data.ChangeLog.ShowTableChangeLog(Conto.Data.TableType.Employee, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.Employee, this);
 		}
 
 		protected override void Dispose(bool disposing)

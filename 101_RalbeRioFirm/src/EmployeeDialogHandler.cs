@@ -54,7 +54,7 @@ namespace RalbeRio.Firm
         return RecResults.NoRights;
       }
 
-      RecResults retVal = RecResults.Undefined;
+      RecResults retVal = RecResults.Initial;
 
       Id = id;
       TimeStamp = SqlBinary.Null;
@@ -83,7 +83,7 @@ namespace RalbeRio.Firm
 
     private RecResults InvokeDialogPrivate(IWin32Window owner)
     {
-      RecResults retVal = RecResults.Failed;
+      RecResults retVal = RecResults.Aborted;
 
       using (var dlg = new EmployeeCXDialog(this.Id))
       {
@@ -94,7 +94,7 @@ namespace RalbeRio.Firm
         {
           this.Id = dlg.Id;
           this.TimeStamp = dlg.TimeStamp;
-          retVal = RecResults.Ok;
+          retVal = RecResults.Success;
         }
         else if (drs == DialogResult.Abort)
         {

@@ -1,6 +1,8 @@
 using RalbeRio.Login;
 using System.Windows.Forms;
 
+using Base = Jalsanex.Base;
+
 namespace RalbeRio.Firm
 {
   public class ExtraChargeRateBrowserHandler

@@ -144,7 +144,7 @@ namespace RalbeRio.Firm
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.TaxRate, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Tax, this);
 		}
 
 		protected override void OnValidate()
@@ -229,9 +229,9 @@ namespace RalbeRio.Firm
 		protected override bool HasChanges()
 		{
 			// Pending cell and editor edits are ended first so they count as changes.
-			Developer.EndEditBinding(taxBindingSource);
-			Developer.EndEditBinding(fTaxDescriptionTaxBindingSource);
-			Developer.EndEditBinding(fExtraChargeRateTypeTaxBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fTaxDescriptionTaxBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fExtraChargeRateTypeTaxBindingSource);
 
 			return taxDataSet.HasChanges();
 		}
@@ -263,7 +263,7 @@ namespace RalbeRio.Firm
 				extraChargeRateTypeTableAdapter.Transaction = myTransaction;
 
 				// change log
-				ChangeLog.StoreTableChangeLog(taxDataSet.Tax, (int) TableType.TaxRate, ContoUser.Id, myConnection, myTransaction);
+				ChangeLog.StoreTableChangeLog(taxDataSet.Tax, (int) TableType.Tax, ContoUser.Id, myConnection, myTransaction);
 
 				// Deletes.
 				taxDescriptionTableAdapter.Update(changedDataSet.TaxDescription.Select(null, null, DataViewRowState.Deleted));
@@ -319,7 +319,7 @@ namespace RalbeRio.Firm
 
 		private void ShowLanguagesForm(string id)
 		{
-			LanguagesFormHandler form = new LanguagesFormHandler();
+			RalbeRio.Standard.UI.LanguagesFormHandler form = new RalbeRio.Standard.UI.LanguagesFormHandler();
 
 			form.Id = id;
 
@@ -387,13 +387,13 @@ namespace RalbeRio.Firm
 		/// </summary>
 		private RecResults InvokeVoucherFileInput(int taxYearId)
 		{
-			RecResults results = RecResults.Unknown;
+			RecResults results = RecResults.Initial;
 
 			try
 			{
 				// If a pending edit cannot be ended, the user is warned and the dialog is not
 				// opened. The result stays Unknown.
-				Developer.EndEditBinding(fExtraChargeRateTypeTaxBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fExtraChargeRateTypeTaxBindingSource);
 			}
 			catch (Exception ex)
 			{
@@ -413,7 +413,7 @@ namespace RalbeRio.Firm
 				{
 					case DialogResult.OK:
 						taxYearIdTemp = cxInputVF.TaxYearId;
-						results = RecResults.Modified;
+						results = RecResults.Changed;
 						break;
 
 					case DialogResult.Abort:
@@ -421,12 +421,12 @@ namespace RalbeRio.Firm
 						break;
 					
 					case DialogResult.Cancel:
-						results = RecResults.None;
+						results = RecResults.Initial;
 						break;
 				}
 			}
 
-			if (results == RecResults.Modified)
+			if (results == RecResults.Changed)
 			{
 				// Constraints are checked again when EnforceConstraints is set back to true in the
 				// finally block, so a merge that leaves invalid rows still throws there.
@@ -795,7 +795,7 @@ namespace RalbeRio.Firm
 			this.rateEdit.Location = new System.Drawing.Point(303, 30);
 			this.rateEdit.MenuManager = this.settingsMenuManager;
 			this.rateEdit.Name = "rateEdit";
-			this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.AsEmpty;
+			this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
 			this.rateEdit.Size = new System.Drawing.Size(130, 20);
 			this.rateEdit.StyleController = this.layoutControl;
 			this.rateEdit.TabIndex = 2;

@@ -133,7 +133,7 @@ namespace RalbeRio.Firm
 
         protected override void OnValidate()
         {
-            Developer.EndEditBinding(extraChargeRateTypeBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(extraChargeRateTypeBindingSource);
 
             // Names are cleared first so a stale name does not survive when the lookup has no
             // matching row.

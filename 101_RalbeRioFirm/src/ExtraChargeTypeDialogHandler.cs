@@ -29,7 +29,7 @@ namespace RalbeRio.Firm
             if (!AldedexUser.HasDetailRight("Firm"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Cancel;
+                return RecResults.Cancelled;
             }
 
             Id = 0;
@@ -40,7 +40,7 @@ namespace RalbeRio.Firm
             if (TaxYearId < 1)
             {
                 AldedexMessageBox.NoTaxYear(owner);
-                return RecResults.Cancel;
+                return RecResults.Cancelled;
             }
 
             var result = InvokeDialogPrivate(owner);
@@ -52,10 +52,10 @@ namespace RalbeRio.Firm
             if (!AldedexUser.HasDetailRight("Firm"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Cancel;
+                return RecResults.Cancelled;
             }
 
-            var result = RecResults.Save;
+            var result = RecResults.Success;
 
             Id = id;
             // Reset so that, if GetDataById finds no row, the stamp stays null and the record is
@@ -65,13 +65,13 @@ namespace RalbeRio.Firm
 
             if (TimeStamp.IsNull)
             {
-                result = RecResults.NotFound;
+                result = RecResults.Aborted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
                 // A null stamp from the caller skips this check, so only a given stamp that
                 // differs from the stored one counts as changed by someone else.
-                result = RecResults.ChangedRecord;
+                result = RecResults.Changed;
             }
             else
             {
@@ -84,7 +84,7 @@ namespace RalbeRio.Firm
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Stays UnSet when the dialog closes with neither OK nor Abort.
-            var result = RecResults.UnSet;
+            var result = RecResults.Initial;
 
             using (var dialog = new ExtraChargeTypeCXDialog(Id, TaxYearId))
             {
@@ -95,11 +95,11 @@ namespace RalbeRio.Firm
                     Id = dialog.Id;
                     TaxYearId = dialog.TaxYearId;
                     TimeStamp = dialog.TimeStamp;
-                    result = RecResults.Ok;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
-                    result = RecResults.Cancel;
+                    result = RecResults.Cancelled;
                 }
             }
 

@@ -100,7 +100,7 @@ namespace RalbeRio.Firm
 		{ return ShowDialog(null, knownTimestamp); }
 		public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp)
 		{
-			RecResults recResults = RecResults.NoOperation;
+			RecResults recResults = RecResults.Initial;
 			if (!ContoUser.HasDetailRight("Firm"))
 			{
 				CMessageBox.NoRights(owner);
@@ -116,14 +116,14 @@ namespace RalbeRio.Firm
 					// A null stamp after loading means the record was not found, so the dialog is
 					// not shown.
 					if (detailDialog.TimeStamp.IsNull)
-						recResults = RecResults.NotFoundOrOtherChanged;
+						recResults = RecResults.DeletedOrChanged;
 					else if (knownTimestamp.CompareTo(detailDialog.TimeStamp) != 0)
-						recResults = RecResults.TimestampNotMatch;
+						recResults = RecResults.Changed;
 				}
 				
 				// NoOperation is returned for missing rights or Cancel. OneRecUpdated is returned
 				// only on OK.
-				if (recResults == RecResults.NoOperation)
+				if (recResults == RecResults.Initial)
 				{
 					DialogResult dialogResult = DialogResult.Cancel; 
 
@@ -133,7 +133,7 @@ namespace RalbeRio.Firm
 					{
 						mAvatarId = detailDialog.AvatarId;
 						Id = detailDialog.Id;
-						recResults = RecResults.OneRecUpdated;
+						recResults = RecResults.Success;
 					}
 				}
 			}

@@ -54,7 +54,7 @@ namespace RalbeRio.Firm {
       this.colIsClosed = new DevExpress.XtraGrid.Columns.GridColumn();
       this.isClosedColumn = new Jalsanex.Custom.RepositoryItemXLockStateColumn();
       this.voucherFileBrowserToolsBarDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();
-      this.xAddressPanel = new global::RalbeRio.Common.XAddressPanel();
+      this.xAddressPanel = new global::RalbeRio.Common.UI.XAddressPanel();
       this.lockDateEdit = new Jalsanex.Custom.XCDateEdit();
       this.glnEdit = new Jalsanex.Custom.XCTextEdit();
       this.mainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -1035,7 +1035,7 @@ namespace RalbeRio.Firm {
     private DevExpress.XtraGrid.Columns.GridColumn colIsClosed;
     private Jalsanex.Custom.RepositoryItemXLockStateColumn isClosedColumn;
     private DevExpress.XtraLayout.LayoutControl layoutControl;
-    private global::RalbeRio.Common.XAddressPanel xAddressPanel;
+    private global::RalbeRio.Common.UI.XAddressPanel xAddressPanel;
     private DevExpress.XtraLayout.LayoutControlGroup mainLayoutGroup;
     private DevExpress.XtraLayout.LayoutControlGroup addressLayoutGroup;
     private DevExpress.XtraLayout.LayoutControlItem addressLayoutItem;

@@ -84,7 +84,7 @@ namespace RalbeRio.Firm {
 
 
     protected override void OnFormChangeLog() {
-      ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }
 
     protected override void OnValidate() {
@@ -124,9 +124,9 @@ namespace RalbeRio.Firm {
 
     protected override Boolean HasChanges() {
       // Bound edits are ended first so that a value still held by a control counts as a change.
-      Developer.EndEditBinding(stockBindingSource);
-      Developer.EndEditBinding(stockVoucherFileBindingSource);
-      Developer.EndEditBinding(locationBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockVoucherFileBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(locationBindingSource);
       return stockDataSet.HasChanges();
     }
 
@@ -226,7 +226,7 @@ namespace RalbeRio.Firm {
     private RecResults InvokeVoucherFileInput(Int32 id) {
       RecResults result = default(RecResults);
       try { 
-        Developer.EndEditBinding(stockBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockBindingSource);
       } catch (Exception ex) {
         CMessageBox.Warning(this, ex.Message);
         return result;
@@ -239,17 +239,17 @@ namespace RalbeRio.Firm {
           case DialogResult.OK:
             // For a new pad, the dialog's Id is used to focus the new row afterwards.
             tmpId = cxDialog.Id;
-            result = RecResults.Modified;
+            result = RecResults.Changed;
             break;
           case DialogResult.Abort:
-            result = RecResults.CXException;
+            result = RecResults.Aborted;
             break;
           case DialogResult.Cancel:
-            result = RecResults.CXCancel; 
+            result = RecResults.Cancelled; 
             break;
         }
       }
-      if (result == RecResults.Modified) {
+      if (result == RecResults.Changed) {
         stockDataSet.EnforceConstraints = false;         // mivel a detail összevonása miatt a FKs nem konzisztens
         stockBindingSource.RaiseListChangedEvents = false;
         stockVoucherFileBindingSource.RaiseListChangedEvents = false;
@@ -305,7 +305,7 @@ namespace RalbeRio.Firm {
         return result;
       }
       try {
-        Developer.EndEditBinding(stockBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockBindingSource);
       } catch (Exception ex) {
         CMessageBox.Warning(this, ex.Message);
         return result;
@@ -318,7 +318,7 @@ namespace RalbeRio.Firm {
       // Cancel returns CXException. An empty name returns the default result with the rows
       // unchanged.
       if (CInputBox.Show(this, "Raktárhely", "Raktárhely megnevezése:", ref tempStr, null) != DialogResult.OK) {
-        return RecResults.CXException;
+        return RecResults.Aborted;
       } else if (String.IsNullOrEmpty(tempStr)) {
         return result;
       }
@@ -448,7 +448,7 @@ namespace RalbeRio.Firm {
     private RecResults InvokeAccountExpectedCollectorCategoryInput(Int32 categoryId, Int32 collectorPlacementId) {
       RecResults result = default(RecResults);
       try {
-        Developer.EndEditBinding(stockBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockBindingSource);
       } catch (Exception ex) {
         CMessageBox.Warning(this, ex.Message);
         return result;
@@ -463,17 +463,17 @@ namespace RalbeRio.Firm {
           case DialogResult.OK:
             tmpCategoryId = cxDialog.CategoryId;
             tmpCollectorPlacementId = cxDialog.CollectorPlacementId;
-            result = RecResults.Modified;
+            result = RecResults.Changed;
             break;
           case DialogResult.Abort:
-            result = RecResults.CXException;
+            result = RecResults.Aborted;
             break;
           case DialogResult.Cancel:
-            result = RecResults.CXCancel;
+            result = RecResults.Cancelled;
             break;
         }
       }
-      if (result == RecResults.Modified) {
+      if (result == RecResults.Changed) {
         stockDataSet.EnforceConstraints = false;         // mivel a detail összevonása miatt a FKs nem konzisztens
         stockBindingSource.RaiseListChangedEvents = false;
         avatarFileExpectedCollectorCategoryBindingSource.RaiseListChangedEvents = false;

@@ -5,6 +5,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Firm
 {
     /// <summary>
@@ -104,9 +106,9 @@ namespace RalbeRio.Firm
             this.costPriceCheckModeCombo.Properties.DisplayMember = CostPriceCheckMode.DisplayMember;
             this.costPriceCheckModeCombo.Properties.ValueMember = CostPriceCheckMode.ValueMember;
             
-            this.defaultTaskResponsibeEmailNoticeUnitCombo.Properties.DataSource = RalbeRio.Link.TimeUnit.NamesBindingSource;
-            this.defaultTaskResponsibeEmailNoticeUnitCombo.Properties.DisplayMember = RalbeRio.Link.TimeUnit.DisplayMember;
-            this.defaultTaskResponsibeEmailNoticeUnitCombo.Properties.ValueMember = RalbeRio.Link.TimeUnit.ValueMember;
+            this.defaultTaskResponsibeEmailNoticeUnitCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(RalbeRio.Link.TimeUnit.Instance);
+            this.defaultTaskResponsibeEmailNoticeUnitCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+            this.defaultTaskResponsibeEmailNoticeUnitCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
             this.clientNoTableAdapter.Fill(this.systemDefaultDataSet.ClientNo);
             this.partNoTableAdapter.Fill(this.systemDefaultDataSet.PartNo);
@@ -131,7 +133,7 @@ namespace RalbeRio.Firm
         protected override void OnFormChangeLog()
         {
             // megmutatjuk ennek a tablanak az changelog-ot
-            RalbeRio.Data.ChangeLog.ShowTableChangeLog(Data.TableType.SystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(Data.TableType.SystemDefault, this);
         }
 
         #region Form functions
@@ -174,7 +176,7 @@ namespace RalbeRio.Firm
         {
             // Ends the pending edit on the current row, so a value still being typed counts as a
             // change.
-            Jalsanex.Util.Developer.EndEditBinding(this.systemDefaultBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.systemDefaultBindingSource);
             return this.systemDefaultDataSet.HasChanges();
         }
 

@@ -79,9 +79,9 @@ namespace RalbeRio.Firm
 			 costPriceCheckModeCombo.DisplayMember = CostPriceCheckMode.DisplayMember;
 			 costPriceCheckModeCombo.ValueMember = CostPriceCheckMode.ValueMember;
 
-			 defaultTaskResponsibeEmailNoticeUnitCombo.DataSource = TimeUnit.NamesBindingSource;
-			 defaultTaskResponsibeEmailNoticeUnitCombo.DisplayMember = TimeUnit.DisplayMember;
-			 defaultTaskResponsibeEmailNoticeUnitCombo.ValueMember = TimeUnit.ValueMember;
+			 defaultTaskResponsibeEmailNoticeUnitCombo.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(TimeUnit.Instance);
+			 defaultTaskResponsibeEmailNoticeUnitCombo.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+			 defaultTaskResponsibeEmailNoticeUnitCombo.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
 			 clientNoTableAdapter.Fill(systemDefaultFormDataSet.ClientNo);
 			 partNoTableAdapter.Fill(systemDefaultFormDataSet.PartNo);
@@ -110,7 +110,7 @@ namespace RalbeRio.Firm
         {
             // Pending edits on the binding source are ended first, so a value still being edited
             // counts as a change.
-            Developer.EndEditBinding(systemDefaultBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
             return systemDefaultFormDataSet.HasChanges();
         }
 
@@ -165,7 +165,7 @@ namespace RalbeRio.Firm
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
 
         /// <summary>

@@ -22,6 +22,9 @@ using CA = VelvoRia;
 using CLNK = RalbeRio.Link;
 using DevExpress.Utils.Animation;
 
+using Custom = Jalsanex.Custom;
+using Base = Jalsanex.Base;
+
 namespace RalbeRio.Firm
 {
     public class TaskControl : DevExpress.XtraEditors.XtraUserControl
@@ -48,7 +51,7 @@ namespace RalbeRio.Firm
         private DevExpress.XtraLayout.LayoutControlGroup rootLayoutGroup;
         private DevExpress.XtraEditors.RadioGroup stateFilterRadioGroup;
         private Custom.XCLookUpEdit taskStateFilterLookUpEdit;
-        private VelvoRia.XCUserEdit userFilterEdit;
+        private VelvoRia.UI.XCUserEdit userFilterEdit;
         private DevExpress.XtraLayout.LayoutControlGroup taskStateFilterLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlItem stateFilterLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem clientNoLayoutControlItem1;
@@ -60,7 +63,7 @@ namespace RalbeRio.Firm
         private DevExpress.XtraLayout.LayoutControlItem nameAndNoteFilterTypeLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem nameAndNoteFilterLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlGroup collectorFilterLayoutGroup;
-        private XCCollectorEdit collectorFilterEdit;
+        private RalbeRio.Link.UI.Collector.XCCollectorEdit collectorFilterEdit;
         private DevExpress.XtraLayout.LayoutControlItem collectorFilterLayoutControlItem;
         private TaskControlDataSet taskControlDataSet;
         private System.Windows.Forms.BindingSource taskBindingSource;
@@ -76,7 +79,7 @@ namespace RalbeRio.Firm
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
         private Custom.RepositoryItemXCLookUpEdit taskStateIdLookUpEdit;
-        private Conto.Firm.TaskControlDataSetTableAdapters.TaskTableAdapter taskTableAdapter;
+        private RalbeRio.Firm.TaskControlDataSetTableAdapters.TaskTableAdapter taskTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colContoUserName;
         private DevExpress.XtraGrid.Columns.GridColumn colResponsibleContoUserName;
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit noteMemoEdit;
@@ -85,7 +88,7 @@ namespace RalbeRio.Firm
         private DevExpress.XtraBars.Bar extraBar;
         private DevExpress.XtraBars.BarButtonItem srcAvatarButton;
         private DevExpress.XtraGrid.Columns.GridColumn colLastStateChangingTime;
-        private VelvoRia.RepositoryItemXCUserEdit repositoryItemXCUserEdit1;
+        private VelvoRia.UI.RepositoryItemXCUserEdit repositoryItemXCUserEdit1;
         private DevExpress.XtraGrid.Columns.GridColumn colLastStateChangingUser;
         private DevExpress.XtraGrid.Columns.GridColumn colVoucherFileName;
         private DevExpress.XtraGrid.Columns.GridColumn colPartnerName;
@@ -241,7 +244,8 @@ namespace RalbeRio.Firm
         }
         private String mSettingsName = null;
 
-        private Boolean Loaded = false;
+        [Browsable(false)]
+        public Boolean Loaded { get; set; } = false;
 
         #endregion Properties
 
@@ -264,9 +268,9 @@ namespace RalbeRio.Firm
 
         public void LoadTaskControl(SqlConnection connection)
         {
-            taskStateFilterLookUpEdit.Properties.DataSource = CLNK.TaskStateFlag.NamesBindingSource;
-            taskStateFilterLookUpEdit.Properties.DisplayMember = CLNK.TaskStateFlag.DisplayMember;
-            taskStateFilterLookUpEdit.Properties.ValueMember = CLNK.TaskStateFlag.ValueMember;
+            taskStateFilterLookUpEdit.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(CLNK.TaskStateFlag.Instance);
+            taskStateFilterLookUpEdit.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+            taskStateFilterLookUpEdit.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
             taskStateFilterLookUpEdit.Properties.ForceInitialize();
 
             ConnectionManager.SetConnection(this, connection, 1000);
@@ -453,7 +457,7 @@ namespace RalbeRio.Firm
             {
                 CLNK.TaskDialogHandler handler = new CLNK.TaskDialogHandler();
 
-                if (handler.InvokeDialog(this, this.Id, this.SrcAvatarId, System.Data.SqlTypes.SqlBinary.Null) == RecResults.Modify)
+                if (handler.InvokeDialog(this, this.Id, this.SrcAvatarId, System.Data.SqlTypes.SqlBinary.Null) == RecResults.Changed)
                 {
                     Refill();
                 }
@@ -469,7 +473,7 @@ namespace RalbeRio.Firm
         {
             if (this.Id > 0)
             {
-                Conto.Data.ChangeLog.ShowRecordChangeLog(this.Id, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.Id, this);
             }
         }
 
@@ -478,7 +482,7 @@ namespace RalbeRio.Firm
             // SrcAvatarId is 0 when no row is focused or its source is null, so nothing opens.
             if (this.SrcAvatarId > 0)
             {
-                Data.Avatar.ShowAvatarObject(
+                RalbeRio.Data.UI.Avatar.ShowAvatarObject(
                     this, this.SrcAvatarId);
             }
         }
@@ -566,7 +570,7 @@ namespace RalbeRio.Firm
 
             // Id 0 opens the dialog for a new task, passing the focused row's SrcAvatarId, or 0
             // when none.
-            if (handler.InvokeDialog(this, 0, this.SrcAvatarId, System.Data.SqlTypes.SqlBinary.Null) == RecResults.Modify)
+            if (handler.InvokeDialog(this, 0, this.SrcAvatarId, System.Data.SqlTypes.SqlBinary.Null) == RecResults.Changed)
             {
                 Refill();
             }
@@ -1071,7 +1075,7 @@ namespace RalbeRio.Firm
             this.colVoucherFileName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPartnerName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.taskStateIdLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
-            this.repositoryItemXCUserEdit1 = new VelvoRia.RepositoryItemXCUserEdit();
+            this.repositoryItemXCUserEdit1 = new VelvoRia.UI.RepositoryItemXCUserEdit();
             this.standaloneBarDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();
             this.xBrowserBarManager = new Jalsanex.Custom.XBrowserBarManager(this.components);
             this.bar = new DevExpress.XtraBars.Bar();
@@ -1094,8 +1098,8 @@ namespace RalbeRio.Firm
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.collectorFilterEdit = new RalbeRio.Firm.XCCollectorEdit();
-            this.userFilterEdit = new VelvoRia.XCUserEdit();
+            this.collectorFilterEdit = new RalbeRio.Link.UI.Collector.XCCollectorEdit();
+            this.userFilterEdit = new VelvoRia.UI.XCUserEdit();
             this.stateFilterRadioGroup = new DevExpress.XtraEditors.RadioGroup();
             this.taskStateFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.nameAndNoteFilterFLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();

@@ -165,7 +165,7 @@ namespace RalbeRio.Firm
 			}
 
 			// Error means "no conflict found yet"; the dialog is shown only while it stays Error.
-			RecResults RecResult = RecResults.Error;
+			RecResults RecResult = RecResults.Aborted;
 
 			using (TaxDialog dialog = new TaxDialog(ATaxId))
 			{
@@ -212,11 +212,11 @@ namespace RalbeRio.Firm
 					}
 				}
 
-				if (RecResult == RecResults.Error)
+				if (RecResult == RecResults.Aborted)
 				{
 					if (dialog.ShowDialog(this) == DialogResult.OK)
 					{
-						RecResult = RecResults.OkButRefresh;
+						RecResult = RecResults.Success;
 
 						Browser.SuspendLayout();
 
@@ -233,7 +233,7 @@ namespace RalbeRio.Firm
 
 			// True only when the dialog closed with OK; RecInsertMultiCommand keeps adding while
 			// this holds.
-			return RecResult == RecResults.OkButRefresh;
+			return RecResult == RecResults.Success;
 		}
 
 		/// <summary>
@@ -260,7 +260,7 @@ namespace RalbeRio.Firm
 
 			if (ConfirmRecDelete(DataInfo))
 			{
-				RecResults RecResult = RecResults.Error;
+				RecResults RecResult = RecResults.Aborted;
 				try
 				{
 					bool OpenConnection = false;
@@ -340,7 +340,7 @@ namespace RalbeRio.Firm
 
 								command.ExecuteNonQuery();
 
-								RecResult = RecResults.OkButRefresh;
+								RecResult = RecResults.Success;
 							}
 
 							// The transaction is committed for all three outcomes; only the last
@@ -354,7 +354,7 @@ namespace RalbeRio.Firm
 						// show the message.
 						transaction.Rollback();
 
-						RecResult = RecResults.Error;
+						RecResult = RecResults.Aborted;
 
 						throw ex;
 					}
@@ -460,7 +460,7 @@ namespace RalbeRio.Firm
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(TableType.TaxControl, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Tax, this);
 		}
 	}
 }

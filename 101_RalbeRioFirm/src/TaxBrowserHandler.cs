@@ -7,14 +7,14 @@ namespace RalbeRio.Firm
 {
     ///------------------------------------------------------------------------------------------------
     /// <summary>
-    /// Accesorul pentru fereastra TaxCXBrowser.
+    /// Accesorul pentru fereastra TaxBrowser.
     /// </summary>
     ///------------------------------------------------------------------------------------------------
     public class TaxBrowserHandler
     {
         ///==============================================================================================
         /// <summary>
-        /// Initializează un obiect <see cref="TaxBrowserHandler"/> pentru fereastra TaxCXBrowser.
+        /// Initializează un obiect <see cref="TaxBrowserHandler"/> pentru fereastra TaxBrowser.
         /// </summary>
         ///==============================================================================================
         public TaxBrowserHandler()
@@ -31,7 +31,7 @@ namespace RalbeRio.Firm
         /// <summary>
         /// Identificatorul articolului selectat.
         /// </summary>
-        /// <seealso cref="TaxCXBrowser.Id"/>.
+        /// <seealso cref="TaxBrowser.Id"/>.
         ///==============================================================================================
         public int Id { get; set; }
 
@@ -39,7 +39,7 @@ namespace RalbeRio.Firm
         /// <summary>
         /// Denumirea articolului selectat.
         /// </summary>
-        /// <seealso cref="TaxCXBrowser.TaxName"/>.
+        /// <seealso cref="TaxBrowser.TaxName"/>.
         ///==============================================================================================
         public string TaxName { get; private set; }
 
@@ -47,7 +47,7 @@ namespace RalbeRio.Firm
         /// <summary>
         /// Data de referință.
         /// </summary>
-        /// <seealso cref="TaxCXBrowser.ReferenceDate"/>.
+        /// <seealso cref="TaxBrowser.ReferenceDate"/>.
         ///==============================================================================================
         public object ReferenceDate { get; set; }
 
@@ -55,13 +55,13 @@ namespace RalbeRio.Firm
         /// <summary>
         /// Specifică dacă fereastra trebuie să se deschidă cu datele filtrului pre-completate.
         /// </summary>
-        /// <seealso cref="TaxCXBrowser.AutoFill"/>.
+        /// <seealso cref="TaxBrowser.AutoFill"/>.
         ///==============================================================================================
         public bool AutoFill { get; set; }
 
         ///==============================================================================================
         /// <summary>
-        /// Deschide fereastra TaxCXBrowser.
+        /// Deschide fereastra TaxBrowser.
         /// </summary>
         ///==============================================================================================
         public void Show()
@@ -71,7 +71,7 @@ namespace RalbeRio.Firm
 
         ///==============================================================================================
         /// <summary>
-        /// Deschide fereastra TaxCXBrowser.
+        /// Deschide fereastra TaxBrowser.
         /// </summary>
         /// <param name="owner">Proprietarul ferestrei.</param>
         ///==============================================================================================
@@ -86,8 +86,8 @@ namespace RalbeRio.Firm
             }
 
             // afisăm forma
-            TaxCXBrowser form = new TaxCXBrowser();
-            form.Id = this.Id;
+            TaxBrowser form = new TaxBrowser();
+            form.TaxId = this.Id;
             form.ReferenceDate = this.ReferenceDate;
             form.AutoFill = this.AutoFill;
             // Modeless display: the form is not disposed here and nothing is read back from it, so
@@ -97,7 +97,7 @@ namespace RalbeRio.Firm
 
         ///==============================================================================================
         /// <summary>
-        /// Deschide fereastra TaxCXBrowser.
+        /// Deschide fereastra TaxBrowser.
         /// </summary>
         /// <returns>Una din valorile <see cref="DialogResult"/>.</returns>
         ///==============================================================================================
@@ -108,7 +108,7 @@ namespace RalbeRio.Firm
 
         ///==============================================================================================
         /// <summary>
-        /// Deschide fereastra TaxCXBrowser.
+        /// Deschide fereastra TaxBrowser.
         /// </summary>
         /// <param name="owner">Proprietarul ferestrei.</param>
         /// <returns>Una din valorile <see cref="DialogResult"/>.</returns>
@@ -128,11 +128,11 @@ namespace RalbeRio.Firm
             }
 
             // afisăm forma
-            using (TaxCXBrowser form = new TaxCXBrowser())
+            using (TaxBrowser form = new TaxBrowser())
             {
                 // All three inputs must be copied before the form is shown, because the form reads
                 // them when it opens.
-                form.Id = this.Id;
+                form.TaxId = this.Id;
                 form.ReferenceDate = this.ReferenceDate;
                 form.AutoFill = this.AutoFill;
 
@@ -140,7 +140,7 @@ namespace RalbeRio.Firm
 
                 if (result == DialogResult.OK)
                 {
-                    this.Id = form.Id;
+                    this.Id = form.TaxId;
                     // TaxName is set only here. It stays empty on a new handler and keeps its old
                     // value after a cancel or after Show.
                     this.TaxName = form.TaxName;

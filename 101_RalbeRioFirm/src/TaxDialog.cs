@@ -115,7 +115,7 @@ namespace RalbeRio.Firm
 		{
 			// Ends the pending edit first; otherwise a value still in an editor would not count as
 			// a change.
-			Developer.EndEditBinding(taxBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxBindingSource);
 			return taxDataSet.HasChanges();
 		}
 
@@ -124,7 +124,7 @@ namespace RalbeRio.Firm
 		/// </summary>
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(TableType.Adoszazalek, (IWin32Window)this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Tax, (IWin32Window)this);
 		}
 
 		private void isBAFRateCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -147,7 +147,7 @@ namespace RalbeRio.Firm
 
 				// log
 				ChangeLog.StoreTableChangeLog(taxDataSet.Tax,
-					(Int32)TableType.Adoszazalek, ContoUser.Id, sqlConn, Trans);
+					(Int32)TableType.Tax, ContoUser.Id, sqlConn, Trans);
 
 				taxTableAdapter.Update(taxDataSet.Tax);
 				Trans.Commit();

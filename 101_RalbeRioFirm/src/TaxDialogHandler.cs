@@ -37,7 +37,7 @@ namespace RalbeRio.Firm {
         public RecResults InvokeDialog(IWin32Window owner) {
             if (!ContoUser.HasDetailRight("Firm.VAT")) {
                 CMessageBox.NoRights(owner);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
             Id = 0;
             // Starts without a row version, since a new record has none until the dialog saves it.
@@ -61,7 +61,7 @@ namespace RalbeRio.Firm {
             }
             if (!ContoUser.HasDetailRight("Firm.VAT")) {
                 CMessageBox.NoRights(owner);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
             Id = id;
             // Cleared so a timestamp left from an earlier call cannot hide a deleted record.
@@ -71,7 +71,7 @@ namespace RalbeRio.Firm {
             // TimeStamp was reset to Null before the lookup, so it stays Null only when no row
             // matched the Id.
             if (TimeStamp.IsNull) {
-                result = RecResults.NotExists;
+                result = RecResults.Aborted;
             } else if ((!timeStamp.IsNull) && (timeStamp.CompareTo(TimeStamp) != 0)) {
                 result = RecResults.Changed;
             } else {
@@ -87,7 +87,7 @@ namespace RalbeRio.Firm {
         /// <returns>Common results of the operation.</returns>
         private RecResults InvokeDialogPrivate(IWin32Window owner) {
             // Any dialog result other than OK or Abort counts as Cancel.
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             // The dialog receives Id, which is 0 for a new tax class.
             using (TaxCXDialog dialog = new TaxCXDialog(Id)) {
                 DialogResult dr = dialog.SafeShowDialog(owner);
@@ -96,9 +96,9 @@ namespace RalbeRio.Firm {
                     // or abort they keep the values they had before the dialog opened.
                     Id = dialog.Id;
                     TimeStamp = dialog.TimeStamp;
-                    result = RecResults.Save;
+                    result = RecResults.Success;
                 } else if (dr == DialogResult.Abort) {
-                    result = RecResults.Abort;
+                    result = RecResults.Aborted;
                 }
             }
             return result;

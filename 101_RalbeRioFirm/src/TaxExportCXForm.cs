@@ -44,9 +44,9 @@ namespace RalbeRio.Firm
                 taxExportDataSet.TaxExport.TaxColumnColumn.DefaultValue = 'c';
                 taxYearFilterCombo.Properties.ForceInitialize();
                 dataGrid.ForceInitialize();
-                colSideEdit.DataSource = FinanceTaxSide.NamesBindingSource;
-                colSideEdit.DisplayMember = FinanceTaxSide.DisplayMember;
-                colSideEdit.ValueMember = FinanceTaxSide.ValueMember;
+                colSideEdit.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(FinanceTaxSide.Instance);
+                colSideEdit.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+                colSideEdit.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
                 colSideEdit.ForceInitialize();
                 // Tax years and tax rates are filled once. Tax types are filled again on every
                 // Refill.
@@ -169,7 +169,7 @@ namespace RalbeRio.Firm
         protected override bool HasChanges()
         {
             // Ends a pending cell edit so that it counts as a change.
-            Developer.EndEditBinding(taxExportBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxExportBindingSource);
             return taxExportDataSet.HasChanges();
         }
         protected override void OnValidate()
@@ -200,7 +200,7 @@ namespace RalbeRio.Firm
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.TaxExport, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaxExport, this);
         }
 
         private void taxYearIdFilterCombo_EditValueChanged(object sender, EventArgs e)

@@ -59,9 +59,9 @@ namespace RalbeRio.Firm
             this.euTaxKindCombo.Properties.ValueMember = EUTaxKinds.ValueMember;
             this.euTaxKindCombo.Properties.DisplayMember = EUTaxKinds.DisplayMember;
 
-            this.colSideCombo.DataSource = FinanceTaxSide.NamesBindingSource;
-            this.colSideCombo.DisplayMember = FinanceTaxSide.DisplayMember;
-            this.colSideCombo.ValueMember = FinanceTaxSide.ValueMember;
+            this.colSideCombo.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(FinanceTaxSide.Instance);
+            this.colSideCombo.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+            this.colSideCombo.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
             // A new record needs a tax year, because its accounts and defaults come from that
             // year.
@@ -150,7 +150,7 @@ namespace RalbeRio.Firm
 
 
         protected override void OnFormChangeLog() {
-            ChangeLog.ShowTableChangeLog(TableType.TaxType, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaxType, this);
         }
 
 
@@ -274,8 +274,8 @@ namespace RalbeRio.Firm
         {
             // Commits pending editor and grid edits first, so an edit still in progress counts as
             // a change.
-            Developer.EndEditBinding(taxTypeBindingSource);
-            Developer.EndEditBinding(taxExportBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxTypeBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxExportBindingSource);
 
             return taxTypeDataSet.HasChanges();
         }

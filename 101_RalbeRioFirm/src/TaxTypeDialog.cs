@@ -135,9 +135,9 @@ namespace RalbeRio.Firm
 			EUTaxRetursCombo.ValueMember = EUTaxReturns.ValueMember;
 			EUTaxRetursCombo.DisplayMember = EUTaxReturns.DisplayMember;
 
-			sideColumn.DataSource = FinanceTaxSide.NamesBindingSource;
-			sideColumn.DisplayMember = FinanceTaxSide.DisplayMember;
-			sideColumn.ValueMember = FinanceTaxSide.ValueMember;
+			sideColumn.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(FinanceTaxSide.Instance);
+			sideColumn.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+			sideColumn.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
 			if (mTaxYearId > 0)
 			{
@@ -386,7 +386,7 @@ namespace RalbeRio.Firm
 			resources.ApplyResources(this.inputRateDecimalEdit, "inputRateDecimalEdit");
 			this.inputRateDecimalEdit.Name = "inputRateDecimalEdit";
 			this.inputRateDecimalEdit.ZeroString = "0";
-			this.inputRateDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.EmptyString;
+			this.inputRateDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
 			// 
 			// outputRateDecimalEdit
 			// 
@@ -395,7 +395,7 @@ namespace RalbeRio.Firm
 			resources.ApplyResources(this.outputRateDecimalEdit, "outputRateDecimalEdit");
 			this.outputRateDecimalEdit.Name = "outputRateDecimalEdit";
 			this.outputRateDecimalEdit.ZeroString = "0";
-			this.outputRateDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.EmptyString;
+			this.outputRateDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
 			// 
 			// output2AccountIdLabel
 			// 
@@ -882,7 +882,7 @@ namespace RalbeRio.Firm
 		{
 			// Pushes any pending edit from the bound controls into the row first. Without this,
 			// HasChanges could miss the field being edited.
-			Developer.EndEditBinding(taxTypeBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxTypeBindingSource);
 			return taxTypeDataSet.HasChanges();
 		}
 
@@ -1032,7 +1032,7 @@ namespace RalbeRio.Firm
 		//------------------------------------------------------------
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(TableType.TaxType, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaxType, this);
 		}
 
 		//-----------------------------------------------------------------------

@@ -36,7 +36,7 @@ namespace RalbeRio.Firm
             if (!ContoUser.HasDetailRight("Firm.VAT"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.rrNoAccess;
+                return RecResults.NoRights;
             }
             
             Id = 0;
@@ -48,7 +48,7 @@ namespace RalbeRio.Firm
             if (TaxYearId < 1)
             {
                 ContoMessageBox.NoTaxYear(owner);
-                return RecResults.rrNoAccess;
+                return RecResults.NoRights;
             }
 
             RecResults result = InvokeDialogPrivate(owner);
@@ -65,7 +65,7 @@ namespace RalbeRio.Firm
             if (!ContoUser.HasDetailRight("Firm.VAT"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.rrNoAccess;
+                return RecResults.NoRights;
             }
             
             Id = id;
@@ -79,11 +79,11 @@ namespace RalbeRio.Firm
             RecResults result;
             if (TimeStamp.IsNull)
             {
-                result = RecResults.rrNotFound;
+                result = RecResults.Aborted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                result = RecResults.rrInUse;
+                result = RecResults.Aborted;
             }
             else
             {
@@ -97,7 +97,7 @@ namespace RalbeRio.Firm
         {
             // Any result other than OK or Abort, such as Cancel, counts as no change. Abort maps
             // to rrNoAccess.
-            RecResults result = RecResults.rrNoChanges;
+            RecResults result = RecResults.Initial;
 
             using (TaxTypeCXDialog subForm = new TaxTypeCXDialog(Id, TaxYearId))
             {
@@ -109,11 +109,11 @@ namespace RalbeRio.Firm
                     Id = subForm.Id;
                     TaxYearId = subForm.TaxYearId;
                     TimeStamp = subForm.TimeStamp;
-                    result = RecResults.rrUpdated;
+                    result = RecResults.Success;
                 }
                 else if (dRes == DialogResult.Abort)
                 {
-                    result = RecResults.rrNoAccess;
+                    result = RecResults.NoRights;
                 }
             }
 

@@ -7,7 +7,6 @@ using System.Data.SqlTypes;
 
 using Jalsanex.Base;
 using Jalsanex.Custom;
-using Jalsanex.Custom.DataAccess;
 
 using RalbeRio.MailSender;
 using RalbeRio.Util;
@@ -125,7 +124,7 @@ namespace RalbeRio.Firm
         {
             // Without detail rights, no dialog is created and NoRights is returned, which also
             // ends the open-multi loop.
-            if (!AldedexUser.HasDetailRight(Locals.DataSpaceName))
+            if (!ContoUser.HasDetailRight(Locals.DataSpaceName))
             {
                 CMessageBox.NoRights(this);
                 return RecResults.NoRights;
@@ -133,7 +132,7 @@ namespace RalbeRio.Firm
 
             // Error works as a "no conflict found" marker here. Only while it is still Error is
             // the dialog shown.
-            RecResults results = RecResults.Error;
+            RecResults results = RecResults.Aborted;
             using (TaxYearDialog taxYearDialog = new TaxYearDialog(AId))
             {
                 // An id of 0 means a new record, so there is no stored stamp to check.
@@ -168,19 +167,19 @@ namespace RalbeRio.Firm
                         Browser.SuspendLayout(); 
                         Refill();
                         Browser.ResumeLayout(false);
-                        results = RecResults.ChangedByOtherUser;
+                        results = RecResults.Changed;
                     }
                 }
                 //
                 // if record has been deleted by another user
                 // not necessary to show edit dialog
                 //
-                if (results == RecResults.Error)
+                if (results == RecResults.Aborted)
                 {
                     DialogResult dialogResult = taxYearDialog.SafeShowDialog(this);
                     if (dialogResult == DialogResult.OK)
                     {
-                        results = RecResults.Saved;
+                        results = RecResults.Success;
                         Browser.SuspendLayout(); 
                         Refill();
                         // Uses the dialog's id so that a newly inserted record is selected as
@@ -196,7 +195,7 @@ namespace RalbeRio.Firm
                     }
                     else
                     {
-                        results = RecResults.Invalid;
+                        results = RecResults.Aborted;
                     }
                 }
             }
@@ -221,7 +220,7 @@ namespace RalbeRio.Firm
             {
                 return;
             }
-            if (!AldedexUser.HasModifyRight(Locals.DataSpaceName))
+            if (!ContoUser.HasModifyRight(Locals.DataSpaceName))
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -231,7 +230,7 @@ namespace RalbeRio.Firm
             {
                 return;
             }
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
             try
             {
                 bool openConn = false;
@@ -281,7 +280,7 @@ namespace RalbeRio.Firm
                         }
                         else if (TimeStamp.CompareTo(TimeStamp2) != 0)
                         {
-                            result = RecResults.ChangedByOtherUser;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -292,7 +291,7 @@ namespace RalbeRio.Firm
                             Command.CommandText = cmdDelete;
                             Command.Parameters.Add(new SqlParameter("@Id", TaxYearId));
                             Command.ExecuteNonQuery();
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                         }
                         // The transaction is also committed when nothing was deleted. In that case
                         // it only ends the transaction.
@@ -305,7 +304,7 @@ namespace RalbeRio.Firm
                     // handlers show SQL errors as a warning and any other error as a save error,
                     // and the result stays Error.
                     Transaction.Rollback();
-                    result = RecResults.Error;
+                    result = RecResults.Aborted;
                     throw exc;
                 }
                 finally
@@ -346,9 +345,9 @@ namespace RalbeRio.Firm
         /// <param name="e">Event information</param>
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            RecResults results = RecResults.Saved;
+            RecResults results = RecResults.Success;
             // Repeats until a dialog ends without saving.
-            while (results == RecResults.Saved)
+            while (results == RecResults.Success)
             {
                 results = InvokeDetailDialog(0);
             }
@@ -372,7 +371,7 @@ namespace RalbeRio.Firm
                 return;
             }
             int index = Browser.CurrentRow.Index;
-            RecResults results = RecResults.Saved;
+            RecResults results = RecResults.Success;
             // The loop goes forward by grid index and stops at the last row or on NoRights. A
             // cancelled dialog moves on to the next row.
             while (results != RecResults.NoRights && index < Browser.RowCount)
@@ -423,7 +422,7 @@ namespace RalbeRio.Firm
         /// <param name="e">Event informationsender.</param>
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            RalbeRio.Data.ChangeLog.ShowTableChangeLog(TableType.TaxYear, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaxYear, this);
         }
 
         #endregion

@@ -38,8 +38,8 @@ namespace RalbeRio.Firm
                 return;
             }
 
-            TaxYearCXBrowser cxBrw = new TaxYearCXBrowser();
-            cxBrw.Id = Id;
+            TaxYearBrowser cxBrw = new TaxYearBrowser();
+            cxBrw.TaxYearId = Id;
             cxBrw.AutoFill = true;
             cxBrw.SafeShow(owner);
         }
@@ -60,14 +60,14 @@ namespace RalbeRio.Firm
                 return DialogResult.Abort;
             }
 
-            using (TaxYearCXBrowser cxBrw = new TaxYearCXBrowser())
+            using (TaxYearBrowser cxBrw = new TaxYearBrowser())
             {
-                cxBrw.Id = Id;
+                cxBrw.TaxYearId = Id;
                 cxBrw.AutoFill = true;
                 res = cxBrw.SafeShowDialog(owner);
                 if (DialogResult.OK == res)
                 {
-                    Id = cxBrw.Id;
+                    Id = cxBrw.TaxYearId;
                     TaxYearName = cxBrw.TaxYearName;
                 }
             }

@@ -778,7 +778,7 @@ namespace RalbeRio.Firm
       // 
       this.prevTaxYearImportButton.Enabled = false;
       this.prevTaxYearImportButton.Image = ((System.Drawing.Image)(resources.GetObject("prevTaxYearImportButton.Image")));
-      this.prevTaxYearImportButton.Kind = Jalsanex.Custom.CButton.Kinds.LoadSettings;
+      this.prevTaxYearImportButton.Kind = Jalsanex.Custom.CButton.Kinds.Custom;
       this.prevTaxYearImportButton.Location = new System.Drawing.Point(597, 34);
       this.prevTaxYearImportButton.Name = "prevTaxYearImportButton";
       this.prevTaxYearImportButton.Size = new System.Drawing.Size(69, 25);

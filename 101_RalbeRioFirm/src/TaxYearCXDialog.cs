@@ -42,37 +42,37 @@ namespace RalbeRio.Firm
 			mVoucherNumber.Counter = 1;
 			mVoucherNumber.Sign = "XX";
 
-			voucherFormatCombo.Properties.DataSource = Jalsanex.Util.VoucherNumber.NamesBindingSource;
-			voucherFormatCombo.Properties.ValueMember = Jalsanex.Util.VoucherNumber.ValueMember;
-			voucherFormatCombo.Properties.DisplayMember = Jalsanex.Util.VoucherNumber.DisplayMember;
+			voucherFormatCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(Jalsanex.Util.VoucherNumberFormats.Instance);
+			voucherFormatCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
+			voucherFormatCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
 
-			referenceFormatCombo.Properties.DataSource = Jalsanex.Util.VoucherNumber.NamesBindingSource;
-			referenceFormatCombo.Properties.ValueMember = Jalsanex.Util.VoucherNumber.ValueMember;
-			referenceFormatCombo.Properties.DisplayMember = Jalsanex.Util.VoucherNumber.DisplayMember;
+			referenceFormatCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(Jalsanex.Util.VoucherNumberFormats.Instance);
+			referenceFormatCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
+			referenceFormatCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
 
       currencyEvaluationModeCombo.Properties.DataSource = CurrencyEvaluationMode.NamesBindingSource;
       currencyEvaluationModeCombo.Properties.DisplayMember = CurrencyEvaluationMode.DisplayMember;
       currencyEvaluationModeCombo.Properties.ValueMember = CurrencyEvaluationMode.ValueMember;
 
-      currencyExchangeTypeCombo.Properties.DataSource = ExchangeTypes.NamesBindingSource;
-      currencyExchangeTypeCombo.Properties.DisplayMember = ExchangeTypes.DisplayMember;
-      currencyExchangeTypeCombo.Properties.ValueMember = ExchangeTypes.ValueMember;
+      currencyExchangeTypeCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(ExchangeTypes.Instance);
+      currencyExchangeTypeCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+      currencyExchangeTypeCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
-      salesExchanceTypeCombo.Properties.DataSource = ExchangeTypes.NamesBindingSource;
-      salesExchanceTypeCombo.Properties.DisplayMember = ExchangeTypes.DisplayMember;
-      salesExchanceTypeCombo.Properties.ValueMember = ExchangeTypes.ValueMember;
+      salesExchanceTypeCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(ExchangeTypes.Instance);
+      salesExchanceTypeCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+      salesExchanceTypeCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
-      bookingExchangeTypeCombo.Properties.DataSource = ExchangeTypes.NamesBindingSource;
-      bookingExchangeTypeCombo.Properties.DisplayMember = ExchangeTypes.DisplayMember;
-      bookingExchangeTypeCombo.Properties.ValueMember = ExchangeTypes.ValueMember;
+      bookingExchangeTypeCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(ExchangeTypes.Instance);
+      bookingExchangeTypeCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+      bookingExchangeTypeCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
 
-      stockEvaluationModeCombo.Properties.DataSource = StockEvaluationModes.NamesBindingSource;
-      stockEvaluationModeCombo.Properties.ValueMember = StockEvaluationModes.ValueMember;
-      stockEvaluationModeCombo.Properties.DisplayMember = StockEvaluationModes.DisplayMember;
+      stockEvaluationModeCombo.Properties.DataSource = StockEvalutionModes.NamesBindingSource;
+      stockEvaluationModeCombo.Properties.ValueMember = StockEvalutionModes.ValueMember;
+      stockEvaluationModeCombo.Properties.DisplayMember = StockEvalutionModes.DisplayMember;
 
-      currencyEvauationPeriodCombo.Properties.DataSource = CurrencyRevaluationPeriod.NamesBindingSource;
-      currencyEvauationPeriodCombo.Properties.ValueMember = CurrencyRevaluationPeriod.ValueMember;
-      currencyEvauationPeriodCombo.Properties.DisplayMember = CurrencyRevaluationPeriod.DisplayMember;
+      currencyEvauationPeriodCombo.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(CurrencyRevaluationPeriod.Instance);
+      currencyEvauationPeriodCombo.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;
+      currencyEvauationPeriodCombo.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
 
       groupTaxMembershipCombo.Properties.DataSource = GroupTaxMembership.Instance.Names;
       groupTaxMembershipCombo.Properties.DisplayMember = EnumDataSource.NameMember;
@@ -81,10 +81,10 @@ namespace RalbeRio.Firm
       // These defaults only affect rows created in this table later, which means the new row added
       // for a new year.
       this.taxYearDataSet.TaxYear.CurrencyEvaluationModeColumn.DefaultValue = CurrencyEvaluationMode.Value.FIFO;
-      this.taxYearDataSet.TaxYear.CurrencyExchangeTypeColumn.DefaultValue = ExchangeTypes.Value.Eladasi;
-      this.taxYearDataSet.TaxYear.SalesExchanceTypeColumn.DefaultValue = ExchangeTypes.Value.Eladasi_megelozoho;
-      this.taxYearDataSet.TaxYear.BookingExchangeTypeColumn.DefaultValue = ExchangeTypes.Value.Eladasi;
-      this.taxYearDataSet.TaxYear.StockEvaluationModeColumn.DefaultValue = StockEvaluationModes.Value.FIFO;
+      this.taxYearDataSet.TaxYear.CurrencyExchangeTypeColumn.DefaultValue = ExchangeTypes.Value.Sell;
+      this.taxYearDataSet.TaxYear.SalesExchanceTypeColumn.DefaultValue = ExchangeTypes.Value.Sell;
+      this.taxYearDataSet.TaxYear.BookingExchangeTypeColumn.DefaultValue = ExchangeTypes.Value.Sell;
+      this.taxYearDataSet.TaxYear.StockEvaluationModeColumn.DefaultValue = StockEvalutionModes.Value.FIFO;
       this.taxYearDataSet.TaxYear.SecondaryAccountAllowedColumn.DefaultValue = false;
       this.taxYearDataSet.TaxYear.LedgerItemCollectorToSecondaryAccountColumn.DefaultValue = false;
       this.taxYearDataSet.TaxYear.LedgerRoundingThresholdAmountColumn.DefaultValue = decimal.Zero;
@@ -203,7 +203,7 @@ namespace RalbeRio.Firm
           // SEMIANNUAL gives Jun 30, Dec 31. With the end moved to 2024-05-15, QUARTERLY gives Mar
           // 31, May 15.
           switch (row.CurrencyRevaluationPeriod) {
-            case CurrencyRevaluationPeriod.SEMIANNUAL:
+            case CurrencyRevaluationPeriod.SemiAnnual:
               scheduleDate = DateUtils.EndOfDay(DateUtils.EndOfMonth(row.StartDate.AddMonths(5)));
               if (scheduleDate >= DateUtils.EndOfDay(row.EndDate)) {
                 scheduleDate = DateUtils.EndOfDay(row.EndDate);
@@ -224,7 +224,7 @@ namespace RalbeRio.Firm
                                              DateUtils.EndOfDay(row.EndDate),
                                              null});
               break;
-            case CurrencyRevaluationPeriod.QUARTERLY:
+            case CurrencyRevaluationPeriod.QuarterYear:
               scheduleDate = DateUtils.EndOfDay(DateUtils.EndOfMonth(row.StartDate.AddMonths(2)));
               if (scheduleDate >= DateUtils.EndOfDay(row.EndDate)) {
                 scheduleDate = DateUtils.EndOfDay(row.EndDate);
@@ -266,7 +266,7 @@ namespace RalbeRio.Firm
                                              DateUtils.EndOfDay(row.EndDate),
                                              null});
               break;
-            case CurrencyRevaluationPeriod.MONTHLY:
+            case CurrencyRevaluationPeriod.Monthly:
               scheduleDate = DateUtils.EndOfDay(DateUtils.EndOfMonth(row.StartDate));
               if (scheduleDate >= DateUtils.EndOfDay(row.EndDate)) {
                 scheduleDate = DateUtils.EndOfDay(row.EndDate);
@@ -459,7 +459,7 @@ namespace RalbeRio.Firm
     protected override bool HasChanges() {
       // This pushes a value still being edited into the row. Without it, an uncommitted edit would
       // not be counted as a change.
-      Developer.EndEditBinding(this.taxYearBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxYearBindingSource);
       return this.taxYearDataSet.HasChanges();
 		}
 
@@ -760,7 +760,7 @@ namespace RalbeRio.Firm
     #region IFormPlugIn Members
 
     protected override void OnFormChangeLog() {
-      ChangeLog.ShowTableChangeLog(TableType.TaxYear, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaxYear, this);
     }
 
     protected override void PerformApplyFormSetting(string value) {

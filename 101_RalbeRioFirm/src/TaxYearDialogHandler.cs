@@ -54,7 +54,7 @@ namespace RalbeRio.Firm
 				// A missing right gives NoChange, not Cancel, so callers do not treat it as a user
 				// cancel.
 				CMessageBox.NoRights(owner);
-				return RecResults.NoChange;
+				return RecResults.Initial;
 			}
 
 			// Clears state left by an earlier call on the same handler, so the dialog is built
@@ -87,12 +87,12 @@ namespace RalbeRio.Firm
 			if(ContoUser.HasDetailRight("Firm") == false)
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.NoChange;
+				return RecResults.Initial;
 			}
 
 			// A null timeStamp from the caller skips the comparison. Only a missing row (Deleted)
 			// or a different stamp (Changed) keeps the dialog from opening.
-			RecResults result = RecResults.New;
+			RecResults result = RecResults.Success;
 
 			this.Id = id;
 			// Cleared before the read so that, when no row matches the id, TimeStamp stays Null
@@ -125,7 +125,7 @@ namespace RalbeRio.Firm
 		private RecResults InvokeDialogPrivate(System.Windows.Forms.IWin32Window owner)
 		{
 			// Any dialog result other than OK or Abort ends as Cancel. Abort becomes NoChange.
-			RecResults result = RecResults.Cancel;
+			RecResults result = RecResults.Cancelled;
 
 			// afisam fereastra
 			using(TaxYearCXDialog form = new TaxYearCXDialog(this.Id))
@@ -137,10 +137,10 @@ namespace RalbeRio.Firm
 					// After OK the handler's Id follows the dialog's Id, so callers read the
 					// outcome from this property.
 					this.Id = form.Id;
-					result = RecResults.Accept;
+					result = RecResults.Success;
 				}
 				else if(formResult == System.Windows.Forms.DialogResult.Abort)
-					result = RecResults.NoChange;
+					result = RecResults.Initial;
 			}
 
 			return result;

@@ -124,14 +124,14 @@ namespace RalbeRio.Firm
         protected override bool HasChanges()
         {
             // Ends any pending cell edit, so that it counts as a change.
-            Developer.EndEditBinding(treasuryAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(treasuryAccountBindingSource);
 
             return treasuryAccountDataSet.HasChanges();
         }
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.TreasuryAccount, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TreasuryAccount, this);
         }
 
         protected override void Dispose(bool disposing)

@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.Linq;
 using Jalsanex.Util;
 using Jalsanex.Base;
-using Cobra.Common;
 using RalbeRio.Util;
 
 namespace RalbeRio.Firm

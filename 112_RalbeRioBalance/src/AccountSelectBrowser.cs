@@ -54,7 +54,7 @@ namespace RalbeRio.Balance
             // Stays 0 until the caller sets it, and Fill and the lookups filter by it.
             TaxYearId = 0;
             // EditOnEnter lets a single click toggle a checkbox.
-            Browser.EditMode = DataGridViewEditMode.EditOnEnter;
+            ((DataGridView)Browser).EditMode = DataGridViewEditMode.EditOnEnter;
         }
 
         private void AccountSelectBrowser_Load(object sender, EventArgs e)
@@ -173,7 +173,7 @@ namespace RalbeRio.Balance
         #region Account range
         private void FromAccountEdit_EditLookup(object sender, EventArgs e)
         {
-            RalbeRio.Firm.UI.AccountBrowserHandler accountHdl = new RalbeRio.Firm.UI.AccountBrowserHandler();
+            RalbeRio.Firm.AccountBrowserHandler accountHdl = new RalbeRio.Firm.AccountBrowserHandler();
             accountHdl.Settings.TaxYearFilter = this.TaxYearId;
             accountHdl.Settings.CodeFilter = this.FromAccountEdit.Text;
             // The lookup starts from the typed text and the current fiscal year; the code changes
@@ -186,7 +186,7 @@ namespace RalbeRio.Balance
 
         private void ToAccountEdit_EditLookup(object sender, EventArgs e)
         {
-            RalbeRio.Firm.UI.AccountBrowserHandler accountHdl = new RalbeRio.Firm.UI.AccountBrowserHandler();
+            RalbeRio.Firm.AccountBrowserHandler accountHdl = new RalbeRio.Firm.AccountBrowserHandler();
             accountHdl.Settings.TaxYearFilter = this.TaxYearId;
             accountHdl.Settings.CodeFilter = this.ToAccountEdit.Text;
             if (accountHdl.ShowDialog(null) == DialogResult.OK)

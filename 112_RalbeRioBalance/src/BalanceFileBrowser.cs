@@ -151,7 +151,7 @@ namespace RalbeRio.Balance
                 return false;
             }
 
-            RecResults recResult = RecResults.Ignored;
+            RecResults recResult = RecResults.Initial;
             using (BalanceFileDialog balanceFileDialog = new BalanceFileDialog(ABalanceId))
             {
                 // A Count above zero marks a layout that already has items.
@@ -194,14 +194,14 @@ namespace RalbeRio.Balance
                         Refill();
                         Browser.ResumeLayout(false);
 
-                        recResult = RecResults.Modified;
+                        recResult = RecResults.Changed;
                     }
                 }
 
                 // The dialog opens only when neither check above fired.
-                if (recResult == RecResults.Ignored && balanceFileDialog.ShowDialog(this) == DialogResult.OK)
+                if (recResult == RecResults.Initial && balanceFileDialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    recResult = RecResults.Saved;
+                    recResult = RecResults.Success;
 
                     Browser.SuspendLayout();
                     Refill();
@@ -214,7 +214,7 @@ namespace RalbeRio.Balance
             ShowRecDetailResult(recResult);
             // Only a save returns true, which keeps the insert-multi loop going until the user
             // cancels or a check stops it.
-            return recResult == RecResults.Saved;
+            return recResult == RecResults.Success;
         } // InvokeDetailDialog
 
         private void SetPrimeryKey()
@@ -251,7 +251,7 @@ namespace RalbeRio.Balance
             if (!ConfirmRecDelete(currentNameDate))
                 return;
 
-            RecResults recResult = RecResults.Ignored;
+            RecResults recResult = RecResults.Initial;
             try
             {
                 // The connection is closed again only if it was opened here, so a connection that
@@ -304,7 +304,7 @@ namespace RalbeRio.Balance
                         }
                         else if (recordTimestamp.CompareTo(tableTimestamp) != 0)
                         {
-                            recResult = RecResults.Modified;
+                            recResult = RecResults.Changed;
                         }
                         else
                         {
@@ -329,31 +329,31 @@ namespace RalbeRio.Balance
                             cmd.CommandText = "DELETE FROM [dbo].[LedgerBalanceItemValues] WHERE ([LedgerBalanceItemId] IN (SELECT Id FROM LedgerBalanceItem WHERE LedgerBalanceId = @Id))";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            recResult = RecResults.Saved;
+                            recResult = RecResults.Success;
 
                             cmd.Parameters.Clear();
                             cmd.CommandText = "DELETE FROM [dbo].[LedgerBalanceItemAccount] WHERE ([LedgerBalanceItemId] IN (SELECT Id FROM LedgerBalanceItem WHERE LedgerBalanceId = @Id))";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            recResult = RecResults.Saved;
+                            recResult = RecResults.Success;
 
                             cmd.Parameters.Clear();
                             cmd.CommandText = "DELETE FROM [dbo].[LedgerBalanceItemLink] WHERE ([ParentLedgerBalanceItemId] IN (SELECT Id FROM LedgerBalanceItem WHERE LedgerBalanceId = @Id))";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            recResult = RecResults.Saved;
+                            recResult = RecResults.Success;
 
                             cmd.Parameters.Clear();
                             cmd.CommandText = "DELETE FROM [dbo].[LedgerBalanceItem] WHERE ([LedgerBalanceId] = @Id)";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            recResult = RecResults.Saved;
+                            recResult = RecResults.Success;
 
                             cmd.Parameters.Clear();
                             cmd.CommandText = "DELETE FROM [dbo].[LedgerBalance] WHERE ([Id] = @Id)";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            recResult = RecResults.Saved;
+                            recResult = RecResults.Success;
                         }
 
                         tr.Commit();
@@ -364,7 +364,7 @@ namespace RalbeRio.Balance
                     // Any failure rolls back every delete in the batch; the exception is rethrown
                     // so the outer handlers can show it.
                     tr.Rollback();
-                    recResult = RecResults.Ignored;
+                    recResult = RecResults.Initial;
                     throw eTransaction;
                 }
                 finally
@@ -436,7 +436,7 @@ namespace RalbeRio.Balance
         /// </summary>
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.LedgerBalance, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.LedgerBalance, this);
         } // formManager_FormChangeLog
 
         private void taxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)

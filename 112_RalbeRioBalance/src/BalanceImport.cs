@@ -248,8 +248,8 @@ namespace RalbeRio.Balance
                 {
                     BalanceExportImportDataSet.LedgerBalanceItemValuesRow lbivRow =
                         (BalanceExportImportDataSet.LedgerBalanceItemValuesRow)lbItemValuesRow;
-                    BalanceBuilderDataSet.LedgerBalanceItemValuesRow newLBIVRow = 
-                        builder.LedgerBalanceItemValuesDataTable.NewLedgerBalanceItemValuesRow();
+                    BalanceBuilderDataSet.LedgerBalanceItemValueRow newLBIVRow = 
+                        builder.LedgerBalanceItemValuesDataTable.NewLedgerBalanceItemValueRow();
                     newLBIVRow.LedgerBalanceItemId = newLBItemRow.Id;
                     newLBIVRow.PeriodId = lbivRow.PeriodId;
                     // Null plan or base values in the file are left unset on the new row rather

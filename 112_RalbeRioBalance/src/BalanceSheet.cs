@@ -1,3 +1,5 @@
+using RalbeRio.Balance.Reports;
+
 namespace RalbeRio.Balance
 {
     internal class BalanceSheet
@@ -26,7 +28,7 @@ namespace RalbeRio.Balance
                 foreach(BalanceSheetReportDataSet.BalanceSheetRow dataRowLevel2 in
                         balanceSheetReportDataSet.BalanceSheet.Rows)
                 {
-                    if(dataRowLevel2.TypeId == (int)PersianDate.TypeId.Level2 &&
+                    if(dataRowLevel2.TypeId == (int)LedgerBalanceItemType.Value.LineSummary &&
                         dataRowLevel2.IsSumAmountNull() && dataRowLevel2.LinkCount > 0)
                     {
                         sumAmount = null;

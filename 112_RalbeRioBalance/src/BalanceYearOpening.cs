@@ -21,7 +21,7 @@ namespace RalbeRio.Balance
         BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemAccountTableAdapter ledgerBalanceItemAccountTableAdapter = new BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemAccountTableAdapter();
         BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemLinkTableAdapter ledgerBalanceItemLinkTableAdapter = new BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemLinkTableAdapter();
         BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemTableAdapter ledgerBalanceItemTableAdapter = new BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemTableAdapter();
-        BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemValuesTableAdapter ledgerBalanceItemValuesTableAdapter = new BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemValuesTableAdapter();
+        BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemValueTableAdapter ledgerBalanceItemValuesTableAdapter = new BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemValueTableAdapter();
         BalanceYearOpeningDataSetTableAdapters.LedgerBalanceTableAdapter ledgerBalanceTableAdapter = new BalanceYearOpeningDataSetTableAdapters.LedgerBalanceTableAdapter();
         
         BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemLinkSourceTableAdapter ledgerBalanceItemLinkSourceTableAdapter = new BalanceYearOpeningDataSetTableAdapters.LedgerBalanceItemLinkSourceTableAdapter();
@@ -264,16 +264,16 @@ namespace RalbeRio.Balance
                         {
                             IdD = (int)balanceYearOpeningDataSet.GetLedgerBalanceItemId.Rows[0][balanceYearOpeningDataSet.GetLedgerBalanceItemId.DestinationIdColumn];
 
-                            BalanceYearOpeningDataSet.LedgerBalanceItemValuesRow newRow = balanceYearOpeningDataSet.LedgerBalanceItemValues.NewLedgerBalanceItemValuesRow();
+                            BalanceYearOpeningDataSet.LedgerBalanceItemValueRow newRow = balanceYearOpeningDataSet.LedgerBalanceItemValue.NewLedgerBalanceItemValueRow();
                             newRow.LedgerBalanceItemId = IdD;
                             // PeriodId is carried over unchanged. Only the item reference is
                             // remapped to the destination item.
                             newRow.PeriodId = rowLS.PeriodId;
-                            balanceYearOpeningDataSet.LedgerBalanceItemValues.Rows.Add(newRow);
+                            balanceYearOpeningDataSet.LedgerBalanceItemValue.Rows.Add(newRow);
                         }
                     }
                 }
-                ledgerBalanceItemValuesTableAdapter.Update(balanceYearOpeningDataSet.LedgerBalanceItemValues);
+                ledgerBalanceItemValuesTableAdapter.Update(balanceYearOpeningDataSet.LedgerBalanceItemValue);
             }
             #endregion
         }

@@ -154,8 +154,8 @@ namespace RalbeRio.Balance
             this.checkBalanceAccountsDataSet = new RalbeRio.Balance.CheckBalanceAccountsDataSet();
             this.FilterPanel = new System.Windows.Forms.Panel();
             this.accountRangeLabel = new Jalsanex.Custom.TextLabel();
-            this.FromAccountEdit = new RalbeRio.Firm.UI.AccountEdit();
-            this.ToAccountEdit = new RalbeRio.Firm.UI.AccountEdit();
+            this.FromAccountEdit = new RalbeRio.Firm.AccountEdit();
+            this.ToAccountEdit = new RalbeRio.Firm.AccountEdit();
             this.label1 = new System.Windows.Forms.Label();
             this.browserToolStrip1 = new Jalsanex.Custom.BrowserToolStrip();
             this.ledgerBalanceLabel = new Jalsanex.Custom.TextLabel();
@@ -399,8 +399,8 @@ namespace RalbeRio.Balance
         private BindingSource ledgerBalanceBindingSource;
         private RalbeRio.Balance.CheckBalanceAccountsDataSetTableAdapters.LedgerBalanceTableAdapter ledgerBalanceTableAdapter;
         private Jalsanex.Custom.TextLabel accountRangeLabel;
-        private RalbeRio.Firm.UI.AccountEdit FromAccountEdit;
-        private RalbeRio.Firm.UI.AccountEdit ToAccountEdit;
+        private RalbeRio.Firm.AccountEdit FromAccountEdit;
+        private RalbeRio.Firm.AccountEdit ToAccountEdit;
         private Label label1;
         private DataGridViewTextBoxColumn bookedAccountColumn;
         private DataGridViewTextBoxColumn accountNameColumn;

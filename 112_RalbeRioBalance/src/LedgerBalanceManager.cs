@@ -42,11 +42,11 @@ namespace RalbeRio.Balance
                         // No timestamp means the row no longer exists.
                         if (cTimestamp.IsNull)
                         {
-                            Result = RecResults.NoRecords;
+                            Result = RecResults.Deleted;
                         }
                         else if (cTimestamp.CompareTo(timestamp) != 0)
                         {
-                            Result = RecResults.ConcurrencyConflict;
+                            Result = RecResults.Changed;
                         }
                         else
                         {
@@ -75,12 +75,12 @@ WHERE
                             command.Parameters.Clear();
                             command.Parameters.AddWithValue("@Id", id);
                             command.ExecuteNonQuery();
-                            Result = RecResults.Deleted;
+                            Result = RecResults.Success;
 
                             // The deletion is logged inside the same transaction, so a failed log
                             // entry rolls back the delete as well.
                             ChangeLog.StoreTableDeleteLog(recInfo, 478, ContoUser.Id, connection, transaction);
-                            Result = RecResults.Deleted;
+                            Result = RecResults.Success;
                         }
                         if (ExternalTransaction)
                         {

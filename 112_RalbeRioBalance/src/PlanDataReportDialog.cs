@@ -50,7 +50,7 @@ namespace RalbeRio.Balance
 		{
 			InitializeComponent();
 			base.SetConnection();
-			mReportType = ReportTypes.Value.LedgerBalancePlanData;
+			mReportType = RalbeRio.Report.ReportTypes.Value.BalancePlanData;
 			mFuncSpaceName = "RalbeRio.LedgerBalance";
 			AccountId = 0;
 		}
@@ -128,7 +128,7 @@ namespace RalbeRio.Balance
 			fromDateList.Clear();
 			toDateList.Clear();
 
-			TaxYear taxYear = new TaxYear((int)TaxYearCombo.SelectedValue);
+			RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear((int)TaxYearCombo.SelectedValue);
 
 			string tempDate = string.Empty;
 
@@ -262,7 +262,7 @@ namespace RalbeRio.Balance
 
 				foreach (PlanDataReportDataSet.LedgerBalanceItemValuesRow row in planDataReportDataSet.LedgerBalanceItemValues.Rows)
 				{
-					if (row.TypeId == (int)BalanceItemType.Type.Summary && row.IsSumAmountNull() && row.LinkCount > 0)
+					if (row.TypeId == (int)BalanceLine.Type.LineSummary && row.IsSumAmountNull() && row.LinkCount > 0)
 					{
 						isNotCalculated = true;
 						summaryValue = null;

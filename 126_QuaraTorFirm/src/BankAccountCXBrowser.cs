@@ -136,13 +136,13 @@ namespace QuaraTor.Firm
       RecResults recResults = handler.InvokeDialog(this, id, timeStamp);
       switch (recResults)
       {
-        case RecResults.NotExists :
+        case RecResults.Deleted :
           browserGrid.SuspendLayout();
           Refill();
           Id = 0;
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.NotLastVersion:
+        case RecResults.Changed:
           browserGrid.SuspendLayout();
           Refill();
           // mId still holds the Id read at the start of this method, so focus returns to that
@@ -150,7 +150,7 @@ namespace QuaraTor.Firm
           SetPrimaryKey();
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Ok:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           // mId is set before SetPrimaryKey so the saved record, a new one included, gets the
@@ -193,7 +193,7 @@ namespace QuaraTor.Firm
       do
       {
         result = InvokeDetailDialog(0);
-      } while (result == RecResults.Ok);
+      } while (result == RecResults.Success);
     }
 
     protected override void OnRecOpenCommand()
@@ -207,13 +207,13 @@ namespace QuaraTor.Firm
 
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults result = RecResults.Ok;
+      RecResults result = RecResults.Success;
 
       int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
       // This walks the visible rows from the focused one onward and stops on Cancel or after the
       // last visible row, while any other result goes on to the next row.
-      while (result != RecResults.Cancel && rowHandle != GridControl.InvalidRowHandle)
+      while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
       {
         BankAccountBrowserDataSet.BankAccountRow row;
         DataRow dataRow = mainGridView.GetDataRow(rowHandle);
@@ -247,7 +247,7 @@ namespace QuaraTor.Firm
 
       if (!ConfirmRecDelete(recInfo)) return;
 
-      RecResults recResults = RecResults.Default;
+      RecResults recResults = RecResults.Initial;
       try
       {
         bool isOpenedHere = false;
@@ -293,11 +293,11 @@ namespace QuaraTor.Firm
             // timestamp means it changed after the list was loaded.
             if (timeStampFromSQL.IsNull)
             {
-              recResults = RecResults.NotExists;
+              recResults = RecResults.Deleted;
             }
             else if (timeStampFromSQL.CompareTo(timeStamp) != 0)
             {
-              recResults = RecResults.NotLastVersion;
+              recResults = RecResults.Changed;
             }
             else
             {
@@ -309,7 +309,7 @@ namespace QuaraTor.Firm
               // The log entry is written in the same transaction, so the delete and its log are
               // committed or rolled back together.
               RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.BankAccount, ContoUser.Id, cmd.Connection, cmd.Transaction);
-              recResults = RecResults.Ok;
+              recResults = RecResults.Success;
             }
             transaction.Commit();
           }
@@ -318,7 +318,7 @@ namespace QuaraTor.Firm
         {
           // The exception is rethrown so the outer handlers show it, and recResults stays Default.
           transaction.Rollback();
-          recResults = RecResults.Default;
+          recResults = RecResults.Initial;
           throw;
         }
         finally

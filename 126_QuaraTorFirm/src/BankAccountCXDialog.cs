@@ -200,7 +200,7 @@ namespace QuaraTor.Firm
                 bankAccountTableAdapter.Transaction = tran;
                 // The change log is written before Update, inside the same transaction, while the
                 // rows still carry their Added/Modified/Deleted states and original values.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(saveSet.BankAccount, TableType.BankAccount, ContoUser.Id, c, tran);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(saveSet.BankAccount, (int)TableType.BankAccount, ContoUser.Id, c, tran);
                 bankAccountTableAdapter.Update(saveSet.BankAccount);
 
                 tran.Commit();
@@ -233,7 +233,7 @@ namespace QuaraTor.Firm
         {
             // Pending edits in the bound control are ended first so a value still being typed
             // counts as a change.
-            BindingSourceHelper.EndEditBinding(bankAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankAccountBindingSource);
             return bankAccountDataSet.HasChanges();
         }
 

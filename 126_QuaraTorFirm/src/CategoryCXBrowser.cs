@@ -240,7 +240,7 @@ namespace QuaraTor.Firm
 			do
 			{
 				recResult = InvokeDetailDialog(0);
-			} while (recResult == RecResults.OK);
+			} while (recResult == RecResults.Success);
 		}
 
 		/// <summary>
@@ -262,11 +262,11 @@ namespace QuaraTor.Firm
 		{
 			// Steps through the visible rows from the focused one onward, refocusing each before
 			// opening it; stops on Cancel or after the last visible row.
-			RecResults recResult = RecResults.OK;
+			RecResults recResult = RecResults.Success;
 			int realIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(realIndex);
 
-			while (recResult != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (recResult != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				DataRow dataRow = mainGridView.GetDataRow(rowHandle);
 				if (dataRow is CategoryBrowserDataSet.CategoryRow)
@@ -309,7 +309,7 @@ namespace QuaraTor.Firm
 			}
 
 			//--- adatbázisból való törlés
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			// The timestamp read inside the same transaction as the delete is compared with the
 			// one loaded into the grid; a missing row yields Damaged, a differing one Modified,
 			// and only an equal one is deleted.
@@ -364,11 +364,11 @@ namespace QuaraTor.Firm
 						// equal.
 						if (sqlBinary.IsNull)
 						{	//--- a rekord már nem létezik
-							recResult = RecResults.Damaged;
+							recResult = RecResults.Deleted;
 						}
 						else if (sqlBinary.CompareTo(dataSetBinary) != 0)
 						{	//--- megnyitás óta módosult
-							recResult = RecResults.Modified;
+							recResult = RecResults.Changed;
 						}
 						else
 						{	//--- töröl
@@ -378,8 +378,8 @@ namespace QuaraTor.Firm
 							command.ExecuteNonQuery();
 
 							//--- napló
-							ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.VcCategory, ContoUser.Id, Connection, transaction);
-							recResult = RecResults.OK;
+							ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Category, ContoUser.Id, Connection, transaction);
+							recResult = RecResults.Success;
 						}
 
 						// Reached in all three outcomes; for Damaged and Modified the transaction
@@ -390,7 +390,7 @@ namespace QuaraTor.Firm
 				catch (Exception error)
 				{
 					transaction.Rollback();
-					recResult = RecResults.None;
+					recResult = RecResults.Initial;
 					throw error;
 				}
 				finally
@@ -426,7 +426,7 @@ namespace QuaraTor.Firm
 		/// </summary>
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.VcCategory, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Category, this);
 		}
 
 		#endregion
@@ -440,7 +440,7 @@ namespace QuaraTor.Firm
 		/// <returns>Visszatér a dialógustól kapott eredmény kódjával.</returns>
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 
 			SqlBinary initBinary = SqlBinary.Null;
 			int initTableType = 0;
@@ -471,7 +471,7 @@ namespace QuaraTor.Firm
 			{
 				// The record vanished meanwhile, so the focus key is reset to 0 instead of trying
 				// to refocus it.
-				case RecResults.Damaged:
+				case RecResults.Deleted:
 				{
 					this.browserGrid.SuspendLayout();
 					Refill();
@@ -480,7 +480,7 @@ namespace QuaraTor.Firm
 				}
 				break;
 
-				case RecResults.Modified:
+				case RecResults.Changed:
 				{	//--- frissítés
 					this.browserGrid.SuspendLayout();
 					Refill();
@@ -491,7 +491,7 @@ namespace QuaraTor.Firm
 
 				// The focus moves to the id reported by the dialog, which for an insert is the new
 				// record.
-				case RecResults.OK:
+				case RecResults.Success:
 				{
 					this.browserGrid.SuspendLayout();
 					Refill();

@@ -242,14 +242,14 @@ namespace QuaraTor.Firm
 
         #endregion
 
-        private Custom.XDataGrid mainDataGrid;
+        private Jalsanex.Custom.XDataGrid mainDataGrid;
         private System.Windows.Forms.BindingSource fCategoryPrintNameCategoryBindingSource;
         private System.Windows.Forms.BindingSource categoryBindingSource;
         private CategoryDataSet categoryDataSet;
         private DevExpress.XtraGrid.Views.Grid.GridView mainDataGridView;
         private DevExpress.XtraGrid.Columns.GridColumn colCategoryId;
         private DevExpress.XtraGrid.Columns.GridColumn colLanguageId;
-        private Custom.RepositoryItemXCLookUpEdit repositoryItemXCLookUpEdit1;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit repositoryItemXCLookUpEdit1;
         private DevExpress.XtraGrid.Columns.GridColumn colValue;
         private QuaraTor.Firm.CategoryDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
         private QuaraTor.Firm.CategoryDataSetTableAdapters.CategoryPrintNameTableAdapter categoryPrintNameTableAdapter;

@@ -130,7 +130,7 @@ namespace QuaraTor.Firm
                     break;
                 // After a save the dialog's key becomes the focus target, so a newly inserted row
                 // is selected after the refill.
-                case RecResults.Saved:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();                    
                     Refill();
                     Id = handler.Id;
@@ -173,7 +173,7 @@ namespace QuaraTor.Firm
 			{
                 result = InvokeDetailDialog(0);
 			}
-			while (result == RecResults.Saved);
+			while (result == RecResults.Success);
 		}
 
         protected override void OnRecOpenCommand()
@@ -191,10 +191,10 @@ namespace QuaraTor.Firm
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Saved;
+			RecResults result = RecResults.Success;
 			int ind = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rh = mainGridView.GetVisibleRowHandle(ind);
-			while ((result != RecResults.Canceled) && (rh != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+			while ((result != RecResults.Cancelled) && (rh != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				DataRow row = mainGridView.GetDataRow(rh);
 				if (row is ChannelBrowserDataSet.ChannelRow)
@@ -232,7 +232,7 @@ namespace QuaraTor.Firm
 				return;
 			}
 
-			RecResults deleteResult = RecResults.Error;
+			RecResults deleteResult = RecResults.Aborted;
 			try
 			{
 				bool connectionOpened = false;
@@ -303,7 +303,7 @@ namespace QuaraTor.Firm
 							command.ExecuteNonQuery();
 							ChangeLog.StoreTableDeleteLog(logMsg, (int)TableType.Channel, ContoUser.Id, Connection, transaction);			
 			
-							deleteResult = RecResults.Saved;
+							deleteResult = RecResults.Success;
 						}
 						transaction.Commit();
 					}				
@@ -311,7 +311,7 @@ namespace QuaraTor.Firm
 				catch
 				{
 					transaction.Rollback();
-					deleteResult = RecResults.Error;
+					deleteResult = RecResults.Aborted;
 					throw;
 				}
 				finally

@@ -11,6 +11,7 @@ using RalbeRio.Login;
 using RalbeRio.Standard.UI;
 using Jalsanex.Custom;
 using QuaraTor.Firm.NationalBanks;
+using RalbeRio.Firm;
 
 namespace QuaraTor.Firm
 {
@@ -286,7 +287,7 @@ namespace QuaraTor.Firm
 		#region << Overridable Record Command handlers >>
 		private RecResults InvokeDetailDialog(CurrencyExchangeKey currencyExchangeKey)
 		{
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			SqlBinary timestamp = SqlBinary.Null;
 
 			CurrencyExchangeDialogHandler client = new CurrencyExchangeDialogHandler();
@@ -295,13 +296,13 @@ namespace QuaraTor.Firm
 			{
 				// After an insert the key is reset, so focus goes to the first row rather than to
 				// a stale record.
-				case RecResults.Inserted:
+				case RecResults.Success:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					mCurrencyExchangeKey.Reset();
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Modified:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// After a modify, focus returns to the edited record by its four-part key.
@@ -366,7 +367,7 @@ namespace QuaraTor.Firm
 			// Exit or when the handle reaches Int32.MinValue after the last row.
 			int handle = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int rowHandle = this.mainGridView.GetVisibleRowHandle(handle);
-			while (cmdResult != RecResults.Exit && rowHandle != Int32.MinValue)
+			while (cmdResult != RecResults.Cancelled && rowHandle != Int32.MinValue)
 			{
 				DataRow drv = this.mainGridView.GetDataRow(rowHandle);
 				if (drv is CurrencyExchangeBrowserDataSet.CurrencyExchangeRow)
@@ -399,7 +400,7 @@ namespace QuaraTor.Firm
 				return;
 			}
 
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 
 			try
 			{
@@ -463,11 +464,11 @@ namespace QuaraTor.Firm
 						// after the list was loaded (DataModified).
 						if (timestamp.IsNull)
 						{
-							recResult = RecResults.NoData;
+							recResult = RecResults.Deleted;
 						}
 						else if (timestamp.CompareTo(actual) != 0)
 						{
-							recResult = RecResults.DataModified;
+							recResult = RecResults.Changed;
 						}
 						else
 						{
@@ -487,7 +488,7 @@ namespace QuaraTor.Firm
 				catch (System.Exception)
 				{
 					transaction.Rollback();
-					recResult = RecResults.None;
+					recResult = RecResults.Initial;
 					throw;
 				}
 				finally
@@ -518,7 +519,7 @@ namespace QuaraTor.Firm
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.CurrencyExchange, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.CurrencyExchange, this);
 		}
 		#endregion
 

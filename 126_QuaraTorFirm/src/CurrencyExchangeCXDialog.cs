@@ -15,6 +15,7 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Standard.UI;
 using Jalsanex.Base;
+using RalbeRio.Firm;
 using System.Linq;
 
 namespace QuaraTor.Firm
@@ -168,7 +169,7 @@ namespace QuaraTor.Firm
 
     protected override bool HasChanges()
     {
-      BindingSourceHelper.EndEditBinding(currencyExchangeBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(currencyExchangeBindingSource);
       return currencyExchangeDataSet.HasChanges();
     }
 

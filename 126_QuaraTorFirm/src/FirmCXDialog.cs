@@ -144,9 +144,9 @@ namespace QuaraTor.Firm
         {
             // Commit pending edits in the editors first. Otherwise a value still being typed would
             // not count as a change.
-            BindingSourceHelper.EndEditBinding(firmBindingSource);
-            BindingSourceHelper.EndEditBinding(seatDivisionBindingSource);
-            BindingSourceHelper.EndEditBinding(divisionChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(firmBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(seatDivisionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(divisionChannelBindingSource);
 
             return firmDataSet.HasChanges();
         }

@@ -39,7 +39,7 @@ namespace QuaraTor.Firm
             if (!ContoUser.HasDetailRight("Firm", out errText))
             {
                 CMessageBox.NoRights(owner, errText);
-                return RecResults.ABORT;
+                return RecResults.Aborted;
             }
 
             this.TimeStamp = System.Data.SqlTypes.SqlBinary.Null;
@@ -70,7 +70,7 @@ namespace QuaraTor.Firm
             if (!ContoUser.HasDetailRight("Firm", out errText))
             {
                 CMessageBox.NoRights(owner, errText);
-                return RecResults.ABORT;
+                return RecResults.Aborted;
             }
 
             // Reset before the read so a stamp from an earlier call cannot hide a deleted record.
@@ -85,11 +85,11 @@ namespace QuaraTor.Firm
             // read.
             if (this.TimeStamp.IsNull)
             {
-                retVal = RecResults.DELETED;
+                retVal = RecResults.Deleted;
             }
             else if (timeStamp.CompareTo(this.TimeStamp) != 0)
             {
-                retVal = RecResults.UPDATED;
+                retVal = RecResults.Changed;
             }
             else
             {
@@ -102,7 +102,7 @@ namespace QuaraTor.Firm
         private Jalsanex.Base.RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Any dialog result other than OK or Abort, such as Cancel, returns ERR.
-            Jalsanex.Base.RecResults retVal = RecResults.ERR;
+            Jalsanex.Base.RecResults retVal = RecResults.Cancelled;
 
             // Proslijedi dijaloški prozor za unos/ispravu u bazi
             using (FirmCXDialog dialog = new FirmCXDialog())
@@ -110,11 +110,11 @@ namespace QuaraTor.Firm
                 DialogResult result = dialog.SafeShowDialog(owner);
                 if (result == DialogResult.OK)
                 {
-                    retVal = RecResults.OK;
+                    retVal = RecResults.Success;
                 }
                 else if (result == DialogResult.Abort) // user has no rights
                 {
-                    retVal = RecResults.ABORT;
+                    retVal = RecResults.Aborted;
                 }
             }
 

@@ -366,7 +366,6 @@ namespace QuaraTor.Firm
             this.dataGrid.TabStop = false;
             this.dataGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.mainGridView});
-            this.dataGrid.DoSetAsDefault += new System.EventHandler(this.SetAsDefaultCommand);
             // 
             // mainGridView
             // 

@@ -129,7 +129,7 @@ namespace QuaraTor.Firm
             // reports, which for an insert is the new record.
             switch (RecResult)
             {
-                case RecResults.NotFound:
+                case RecResults.Deleted:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.Id = 0;
@@ -141,7 +141,7 @@ namespace QuaraTor.Firm
                     this.SetPrimaryKey();
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Succeeded:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.Id = paymentDialogHandler.Id;
@@ -176,7 +176,7 @@ namespace QuaraTor.Firm
         {
             // Reopens an empty insert dialog after each saved record and stops at the first result
             // that is not Succeeded.
-            while (this.InvokeDetailDialog(0) == RecResults.Succeeded)
+            while (this.InvokeDetailDialog(0) == RecResults.Success)
             {
             }
         }
@@ -195,10 +195,10 @@ namespace QuaraTor.Firm
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResults = RecResults.Succeeded;
+            RecResults recResults = RecResults.Success;
             int num1 = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandle = this.mainGridView.GetVisibleRowHandle(num1);
-            while (recResults != RecResults.Cancel && rowHandle != int.MinValue)
+            while (recResults != RecResults.Cancelled && rowHandle != int.MinValue)
             {
                 DataRow dataRow = this.mainGridView.GetDataRow(rowHandle);
                 if (dataRow is PaymentBrowserDataSet.PaymentRow)
@@ -231,7 +231,7 @@ namespace QuaraTor.Firm
                 string currentRecInfo = this.GetCurrentRecInfo();
                 if (!this.ConfirmRecDelete(currentRecInfo))
                     return;
-                RecResults recResult = RecResults.Error;
+                RecResults recResult = RecResults.Aborted;
                 try
                 {
                     bool flag = false;
@@ -284,7 +284,7 @@ namespace QuaraTor.Firm
                             // nothing is deleted and the transaction still commits.
                             if (timestamp1.IsNull)
                             {
-                                recResult = RecResults.NotFound;
+                                recResult = RecResults.Deleted;
                             }
                             else if (timestamp1.CompareTo(sqlBinary) != 0)
                             {
@@ -299,7 +299,7 @@ namespace QuaraTor.Firm
                                 // The delete is logged under table code 101 with the current user,
                                 // on the same connection and transaction.
                                 RalbeRio.Data.ChangeLog.StoreTableDeleteLog(currentRecInfo, 101, RalbeRio.Login.ContoUser.Id, base.Connection, sqlTransaction);
-                                recResult = RecResults.Succeeded;
+                                recResult = RecResults.Success;
                             }
                             sqlTransaction.Commit();
                         }
@@ -307,7 +307,7 @@ namespace QuaraTor.Firm
                     catch
                     {
                         sqlTransaction.Rollback();
-                        recResult = RecResults.Error;
+                        recResult = RecResults.Aborted;
                         throw;
                     }
                     finally

@@ -194,8 +194,8 @@ namespace QuaraTor.Firm
         {
             // Pending edits in the bound controls are committed first, otherwise a value still
             // being typed would not count as a change.
-            BindingSourceHelper.EndEditBinding(this.paymentBindingSource);
-            BindingSourceHelper.EndEditBinding(this.paymentPrintNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.paymentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.paymentPrintNameBindingSource);
             return (this.paymentDataSet.HasChanges());
         }
         #endregion

@@ -29,7 +29,7 @@ namespace QuaraTor.Firm
             if (!ContoUser.HasDetailRight("Firm", out string sMsg))
             {
                 CMessageBox.NoRights(owner, sMsg);
-                return RecResults.Err;
+                return RecResults.Aborted;
             }
             Id = 0;
             TimeStamp = SqlBinary.Null;
@@ -48,7 +48,7 @@ namespace QuaraTor.Firm
             if (!ContoUser.HasDetailRight("Firm", out string sMsg))
             {
                 CMessageBox.NoRights(owner, sMsg);
-                return RecResults.Err;
+                return RecResults.Aborted;
             }
             Id = id;
             // Cleared first so that a missing row, or a row with a null timestamp, leaves it null
@@ -56,15 +56,15 @@ namespace QuaraTor.Firm
             TimeStamp = SqlBinary.Null;
             GetPaymentDataById();
             if (TimeStamp.IsNull)
-                return RecResults.NoRow;
+                return RecResults.Deleted;
             if ((!timeStamp.IsNull) && timeStamp.CompareTo(TimeStamp) != 0)
-                return RecResults.OtherUpd;
+                return RecResults.Changed;
             return InvokeDialogPrivate(owner);
         }
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            RecResults res = RecResults.Cancel;
+            RecResults res = RecResults.Cancelled;
             using (PaymentCXDialog form = new PaymentCXDialog(Id))
             {
                 DialogResult dr = form.SafeShowDialog(owner);
@@ -75,10 +75,10 @@ namespace QuaraTor.Firm
                     case DialogResult.OK:
                         Id = form.Id;
                         TimeStamp = form.TimeStamp;
-                        res = RecResults.Updated;
+                        res = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        res = RecResults.Err;
+                        res = RecResults.Aborted;
                         break;
                 }
             }

@@ -64,7 +64,7 @@ namespace QuaraTor.Firm {
                 this.priceTypeTableAdapter.Transaction = trans;
                 // Logged before Update, while row states still show what changed, and in the same
                 // transaction so log and data commit or roll back together.
-                ChangeLog.StoreTableChangeLog(data.PriceType, TableType.PriceType,
+                ChangeLog.StoreTableChangeLog(data.PriceType, (int)TableType.PriceType,
                                               ContoUser.Id, conn, trans);
                 // Deleted, then modified, then added rows, all within the transaction.
                 this.priceTypeTableAdapter.Update(data.PriceType.Select(null, null, DataViewRowState.Deleted));
@@ -90,12 +90,12 @@ namespace QuaraTor.Firm {
 
         protected override bool HasChanges() {
             // Ends a pending cell edit so HasChanges counts it.
-            Developer.EndEditBinding(this.priceTypeBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.priceTypeBindingSource);
             return this.priceTypeDataSet.HasChanges();
         }
 
         private void PriceTypesForm_FormChangeLog(object sender, EventArgs e) {
-            ChangeLog.ShowTableChangeLog(TableType.PriceType, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.PriceType, this);
         }
 
         /// Funktion für Setzung von Standardpreistyp

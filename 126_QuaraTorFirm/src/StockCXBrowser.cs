@@ -111,7 +111,7 @@ namespace QuaraTor.Firm
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Initial;
             SqlBinary timeStamp = SqlBinary.Null;
             StockBrowserDataSet.StockRow row = stockBrowserDataSet.Stock.FindById(Id);
             if (row != null)
@@ -123,19 +123,19 @@ namespace QuaraTor.Firm
             res = logic.InvokeDialog(this, id, timeStamp);
             switch (res)
             {
-                case RecResults.NoRow:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.OtherUpd:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Updated:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = logic.Id;
@@ -177,12 +177,12 @@ namespace QuaraTor.Firm
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults res = RecResults.Updated;
+            RecResults res = RecResults.Success;
             do
             {
                 res = InvokeDetailDialog(0);
             }
-            while (res == RecResults.Updated);
+            while (res == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -201,10 +201,10 @@ namespace QuaraTor.Firm
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults res = RecResults.Updated;
+            RecResults res = RecResults.Success;
             int ix = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rh = mainGridView.GetVisibleRowHandle(ix);
-            while ((res != RecResults.Err) && (rh != GridControl.InvalidRowHandle))
+            while ((res != RecResults.Aborted) && (rh != GridControl.InvalidRowHandle))
             {
                 DataRow dr = mainGridView.GetDataRow(rh);
                 if (dr is StockBrowserDataSet.StockRow row)
@@ -237,7 +237,7 @@ namespace QuaraTor.Firm
             if (!ConfirmRecDelete(cap))
                 return;
             // Raktár törlése
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Initial;
             try
             {
                 bool needClose = false;
@@ -290,11 +290,11 @@ namespace QuaraTor.Firm
                         // nothing is deleted and the commit is empty.
                         if (timeStamp.IsNull)
                         {
-                            res = RecResults.NoRow;
+                            res = RecResults.Deleted;
                         }
                         else if (timeStamp.CompareTo(othTimeStamp) != 0)
                         {
-                            res = RecResults.OtherUpd;
+                            res = RecResults.Changed;
                         }
                         else
                         {
@@ -304,7 +304,7 @@ namespace QuaraTor.Firm
                             command.Parameters.AddWithValue("@AvatarId", avatarId);
                             command.ExecuteNonQuery();
                             RalbeRio.Data.ChangeLog.StoreTableDeleteLog(cap, 121, ContoUser.Id, Connection, transaction);
-                            res = RecResults.Updated;
+                            res = RecResults.Success;
                         }
                         transaction.Commit();
                     }
@@ -314,7 +314,7 @@ namespace QuaraTor.Firm
                     transaction.Rollback();
                     // Rethrown to the outer handlers, which show the message. The grid is refilled
                     // afterwards in every case.
-                    res = RecResults.None;
+                    res = RecResults.Initial;
                     throw;
                 }
                 finally

@@ -391,7 +391,7 @@ namespace QuaraTor.Firm
 
         private RecResults InvokeVoucherFileInput(int id)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -418,18 +418,18 @@ namespace QuaraTor.Firm
                 {
                     case DialogResult.OK:
                         currId = dialog.Id;
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.DataChanged;
+                        result = RecResults.Changed;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Continue;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.OK)
+            if (result == RecResults.Success)
             {
                 // Constraints are switched off during the merge, so rows that only briefly break a
                 // relation do not throw. Turning them back on in finally checks the merged result.

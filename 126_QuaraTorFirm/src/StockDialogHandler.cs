@@ -71,7 +71,7 @@ namespace QuaraTor.Firm
       // timestamp returns Changed, and the editor is not opened.
       if (TimeStamp.IsNull)
       {
-        result = RecResults.NotExist;
+        result = RecResults.Deleted;
       }
       else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
       {
@@ -91,7 +91,7 @@ namespace QuaraTor.Firm
     /// </summary>
     private RecResults InvokeDialogPrivate(IWin32Window owner)
     {
-      RecResults result = RecResults.Cancel;
+      RecResults result = RecResults.Cancelled;
 
       using (StockCXDialog dialog = new StockCXDialog(Id))
       {
@@ -100,7 +100,7 @@ namespace QuaraTor.Firm
         {
           // The editor may have created the record, so the Id is read back from it.
           Id = dialog.Id;
-          result = RecResults.OK;
+          result = RecResults.Success;
         }
         else if (dResult == DialogResult.Abort)
         {

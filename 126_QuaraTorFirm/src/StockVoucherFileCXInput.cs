@@ -87,7 +87,7 @@ namespace QuaraTor.Firm
 
 				// Edits are committed first, so the duplicate and length checks read the values
 				// just entered rather than the stale row.
-				BindingSourceHelper.EndEditBinding(stockVoucherFileBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockVoucherFileBindingSource);
 				// Only the edited row is left out, so a second file for the same tax year is
 				// rejected. The Id and TaxYearId values are written straight into the filter text.
 				string whereExpression

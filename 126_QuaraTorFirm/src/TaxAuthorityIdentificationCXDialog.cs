@@ -105,7 +105,7 @@ namespace QuaraTor.Firm
         {
             // Pushes a pending edit from a bound control into the row; without it, an unfinished
             // edit would not count as a change.
-            BindingSourceHelper.EndEditBinding(taxAuthorityIdentificationBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxAuthorityIdentificationBindingSource);
 
             return taxAuthorityIdentificationDataSet.HasChanges();
         }

@@ -204,7 +204,7 @@ namespace QuaraTor.Firm {
 			// 
 			this.rateEdit.AutoHeight = false;
 			this.rateEdit.Name = "rateEdit";
-			this.rateEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Zero;
+			this.rateEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
 			// 
 			// colValidFrom
 			// 

@@ -148,7 +148,7 @@ namespace QuaraTor.Firm {
 		protected override void OnRecInsertMultiCommand() {
 			// The dialog opens again after every saved new record. Any other result, such as
 			// cancel or failure, ends the loop.
-			while (this.InvokeDetailDialog(0) == RecResults.AsInsert) {
+			while (this.InvokeDetailDialog(0) == RecResults.Success) {
 				// Nothing to do here.
 			}
 		}
@@ -171,7 +171,7 @@ namespace QuaraTor.Firm {
 		protected override void OnRecOpenMultiCommand() {
 			// AsInsert only serves to enter the loop. The loop stops on Cancelled or after the
 			// last visible row, starting from the focused row.
-			RecResults retVal = RecResults.AsInsert;
+			RecResults retVal = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Amíg mindadig van rekord.
@@ -218,7 +218,7 @@ namespace QuaraTor.Firm {
 				return;
 			}
 
-			RecResults retVal = RecResults.Failed;
+			RecResults retVal = RecResults.Aborted;
 
 			try {
 				bool wasConnectionOpen = false;
@@ -282,9 +282,9 @@ namespace QuaraTor.Firm {
 						// it was loaded, so AsUpdate is reported and nothing is deleted. Only a
 						// matching timestamp lets the delete run.
 						if (dbTimeStamp.IsNull) {
-							retVal = RecResults.AsDelete;
+							retVal = RecResults.Deleted;
 						} else if (dbTimeStamp.CompareTo(dataTimestamp) != 0) {
-							retVal = RecResults.AsUpdate;
+							retVal = RecResults.Changed;
 						} else {
 							// SQL command text összeállítása.
 							sqlCommand.Parameters.Clear();
@@ -300,14 +300,14 @@ namespace QuaraTor.Firm {
 							RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Tax, ContoUser.Id, this.Connection, transaction);
 							// AsInsert is the value used here to report a successful delete to
 							// ShowRecDeleteResult.
-							retVal = RecResults.AsInsert;
+							retVal = RecResults.Success;
 						}
 
 						transaction.Commit();
 					}
 				} catch (Exception currentException) {
 					transaction.Rollback();
-					retVal = RecResults.Failed;
+					retVal = RecResults.Aborted;
 					throw currentException;
 				} finally {
 					if (wasConnectionOpen) {
@@ -334,7 +334,7 @@ namespace QuaraTor.Firm {
 
 		#region InvokeDetailDialog
 		private RecResults InvokeDetailDialog(int id) {
-			RecResults retVal = RecResults.Failed;
+			RecResults retVal = RecResults.Aborted;
 			System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
 			// Id 0 (insert) or a row not loaded gives a Null timestamp to the dialog.
 			TaxBrowserDataSet.TaxRow dataRow = taxBrowserDataSet.Tax.FindById(id);
@@ -347,20 +347,20 @@ namespace QuaraTor.Firm {
 			retVal = dialogHandler.InvokeDialog(this, id, timestamp);
 
 			switch (retVal) {
-				case RecResults.AsDelete:
+				case RecResults.Deleted:
 					this.browserGrid.SuspendLayout();
 					Refill();
 					// After a delete no row is kept in focus.
 					TaxId = 0;
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.AsUpdate:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, id);
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.AsInsert:
+				case RecResults.Success:
 					this.browserGrid.SuspendLayout();
 					Refill();
 					// The new record's Id comes from the dialog handler, so the inserted row gets

@@ -71,17 +71,17 @@ namespace QuaraTor.Firm
                 {
                     var row = taxDataSet.Tax[0];
                     var type = GALREFENVatType.FromInt(row.GALREFENType);
-                    if (type == GALREFENVatType.Value.AEUTaxAlanyi || type == GALREFENVatType.Value.AEUTaxAlanyTobbInformaciosAdattal || type == GALREFENVatType.Value.AEUTaxAlanyEgyebAdattal)
+                    if (type == GALREFENVatType.Value.Exemption || type == GALREFENVatType.Value.OutOfScope || type == GALREFENVatType.Value.MarginSchemeIndicator || type == GALREFENVatType.Value.AmountMismatch)
                     {
-                        // For these three report types a null code is turned into an empty string
-                        // before it is edited.
+                        // For the report types that carry a code (GALREFENVatTypeCase) a null code is
+                        // turned into an empty string before it is edited.
                         if (row.IsGALREFENTypeCaseNull())
                             row.GALREFENTypeCase = string.Empty;
                     }
                 }
             }
 
-            if (LicenseReader.ProductCode == LicenseReader.ProductId.Light)
+            if (LicenseReader.ProductCode == LicenseReader.ProductId.Intro)
             {
                 isBAFRateLayoutItem.Visibility = LayoutVisibility.Never;
                 bafRateLayoutItem.Visibility = LayoutVisibility.Never;
@@ -178,7 +178,7 @@ namespace QuaraTor.Firm
         {
             // Ends the pending edit first; otherwise a value still being typed would not count as
             // a change.
-            BindingSourceHelper.EndEditBinding(taxBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxBindingSource);
             return taxDataSet.HasChanges();
         }
 

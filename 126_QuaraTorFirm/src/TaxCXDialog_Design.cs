@@ -98,7 +98,7 @@ namespace QuaraTor.Firm
             this.settingsMenuManager.BeginInit();
             this.headRibbon.BeginInit();
             this.nameTextEdit.Properties.BeginInit();
-            this.taxBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxBindingSource)).BeginInit();
             this.taxDataSet.BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl)).BeginInit();
             this.layoutControl.SuspendLayout();
@@ -290,7 +290,7 @@ namespace QuaraTor.Firm
             this.bafRateEdit.Location = new System.Drawing.Point(361, 54);
             this.bafRateEdit.MenuManager = this.settingsMenuManager;
             this.bafRateEdit.Name = "bafRateEdit";
-            this.bafRateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.AlwaysEmpty;
+            this.bafRateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             this.bafRateEdit.Size = new System.Drawing.Size(75, 20);
             this.bafRateEdit.StyleController = this.layoutControl;
             this.bafRateEdit.TabIndex = 7;
@@ -315,7 +315,7 @@ namespace QuaraTor.Firm
             this.rateEdit.Location = new System.Drawing.Point(116, 54);
             this.rateEdit.MenuManager = this.settingsMenuManager;
             this.rateEdit.Name = "rateEdit";
-            this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.AlwaysEmpty;
+            this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             this.rateEdit.Size = new System.Drawing.Size(91, 20);
             this.rateEdit.StyleController = this.layoutControl;
             this.rateEdit.TabIndex = 5;
@@ -518,7 +518,7 @@ namespace QuaraTor.Firm
             this.settingsMenuManager.EndInit();
             this.headRibbon.EndInit();
             this.nameTextEdit.Properties.EndInit();
-            this.taxBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxBindingSource)).EndInit();
             this.taxDataSet.EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl)).EndInit();
             this.layoutControl.ResumeLayout(false);

@@ -49,7 +49,7 @@ namespace QuaraTor.Firm
             if (!ContoUser.HasDetailRight("Firm", out errMsg))
             {
                 CMessageBox.NoRights(owner, errMsg);
-                return RecResults.IsDeleted;
+                return RecResults.Deleted;
             }
 
             // Reset so that a reused handler opens the dialog for a new tax rate, because this Id
@@ -80,7 +80,7 @@ namespace QuaraTor.Firm
             if (!ContoUser.HasDetailRight("Firm", out errMsg))
             {
                 CMessageBox.NoRights(owner, errMsg);
-                return RecResults.IsDeleted;
+                return RecResults.Deleted;
             }
 
             this.Id = id;
@@ -91,13 +91,13 @@ namespace QuaraTor.Firm
             GetTaxDataById();
             if (this.TimeStamp.IsNull)
             {
-                return RecResults.IsNotFound;
+                return RecResults.Deleted;
             }
             // A null timestamp from the caller skips the change check. Otherwise any byte
             // difference reports the record as changed since the caller read it.
             if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
-                return RecResults.HasChanged;
+                return RecResults.Changed;
             }
 
             return InvokeDialogPrivate(owner);
@@ -111,7 +111,7 @@ namespace QuaraTor.Firm
         private RecResults InvokeDialogPrivate(System.Windows.Forms.IWin32Window owner)
         {
             // Any dialog result other than OK or Abort ends as Cancel.
-            RecResults results = RecResults.Cancel;
+            RecResults results = RecResults.Cancelled;
             using (TaxCXDialog dlg = new TaxCXDialog(this.Id))
             {
                 DialogResult dlgResult = dlg.SafeShowDialog(owner);
@@ -120,11 +120,11 @@ namespace QuaraTor.Firm
                     // Id is taken from the dialog only on OK. TimeStamp keeps the value read
                     // before the dialog opened.
                     this.Id = dlg.Id;
-                    results = RecResults.OK;
+                    results = RecResults.Success;
                 }
                 else if (dlgResult == DialogResult.Abort)
                 {
-                    results = RecResults.IsDeleted;
+                    results = RecResults.Deleted;
                 }
             }
             return results;

@@ -125,20 +125,20 @@ namespace QuaraTor.Firm
       RecResults rslt = handler.InvokeDialog(this, id, timestamp);
       switch (rslt)
       {
-        case RecResults.recDeleted:
+        case RecResults.Deleted:
           this.browserGrid.SuspendLayout();
           Refill();
           // The deleted record can no longer be focused, so the stored key is reset to 0.
           Id = 0;
           this.browserGrid.ResumeLayout(false);
           break;
-        case RecResults.recChanged:
+        case RecResults.Changed:
           this.browserGrid.SuspendLayout();
           Refill();
           SetPrimaryKey();
           this.browserGrid.ResumeLayout(false);
           break;
-        case RecResults.recUpdated:
+        case RecResults.Success:
           this.browserGrid.SuspendLayout();
           Refill();
           // This stores the saved record's Id in mId, so the SetPrimaryKey call below focuses the
@@ -177,7 +177,7 @@ namespace QuaraTor.Firm
     /// </summary>
     protected override void OnRecInsertMultiCommand()
     {
-      while (InvokeDetailDialog(0) == RecResults.recUpdated) ;
+      while (InvokeDetailDialog(0) == RecResults.Success) ;
     }
     protected override void OnRecOpenCommand()
     {
@@ -187,12 +187,12 @@ namespace QuaraTor.Firm
     }
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults rslt = RecResults.recUpdated;
+      RecResults rslt = RecResults.Success;
       int visIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rhndl = mainGridView.GetVisibleRowHandle(visIndex);
       // This steps through the visible rows, starting at the focused one. It stops when a dialog
       // returns recNotChanged or when there are no more visible rows.
-      while (rslt != RecResults.recNotChanged && rhndl != GridControl.InvalidRowHandle)
+      while (rslt != RecResults.Cancelled && rhndl != GridControl.InvalidRowHandle)
       {
         DataRow row = mainGridView.GetDataRow(rhndl);
         if (row is TaxYearBrowserDataSet.TaxYearRow)
@@ -228,7 +228,7 @@ namespace QuaraTor.Firm
       if (!ConfirmRecDelete(roushInfo))
         return;
 
-      RecResults result = RecResults.recNothing;
+      RecResults result = RecResults.Initial;
       try
       {
         Boolean closeConn = false;
@@ -279,9 +279,9 @@ namespace QuaraTor.Firm
             // it. A differing timestamp means another user changed it after the grid was filled.
             // The delete runs only when the database timestamp equals the one held in the grid.
             if (cTimestamp.IsNull)
-              result = RecResults.recDeleted;
+              result = RecResults.Deleted;
             else if (cTimestamp.CompareTo(rTimestamp) != 0)
-              result = RecResults.recChanged;
+              result = RecResults.Changed;
             else
             {
               cmd.Parameters.Clear();
@@ -290,8 +290,8 @@ namespace QuaraTor.Firm
               cmd.ExecuteNonQuery();
               // The change-log entry is written on the same connection and transaction. The delete
               // and its log entry therefore commit or roll back together.
-              RalbeRio.Data.ChangeLog.StoreTableDeleteLog(roushInfo, (int)RalbeRio.Data.TableType.permTaxYear, ContoUser.Id, Connection, trans);
-              result = RecResults.recUpdated;
+              RalbeRio.Data.ChangeLog.StoreTableDeleteLog(roushInfo, (int)RalbeRio.Data.TableType.TaxYear, ContoUser.Id, Connection, trans);
+              result = RecResults.Success;
             }
             trans.Commit();
           }
@@ -301,7 +301,7 @@ namespace QuaraTor.Firm
           // After a rollback the exception is rethrown. The outer handlers show SqlException as a
           // warning and any other exception as a save error.
           trans.Rollback();
-          result = RecResults.recNothing;
+          result = RecResults.Initial;
           throw;
         }
         finally
@@ -329,7 +329,7 @@ namespace QuaraTor.Firm
 
     protected override void OnFormChangeLog()
     {
-      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.permTaxYear, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.TaxYear, this);
     }
     protected override void PerformApplyFormSetting(string value)
     {

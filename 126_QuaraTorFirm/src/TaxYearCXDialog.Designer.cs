@@ -564,7 +564,7 @@ namespace QuaraTor.Firm
             // prevTaxYearImportButton
             // 
             this.prevTaxYearImportButton.Enabled = false;
-            this.prevTaxYearImportButton.Kind = Jalsanex.Custom.CButton.Kinds.Import;
+            this.prevTaxYearImportButton.Kind = Jalsanex.Custom.CButton.Kinds.FileImport;
             this.prevTaxYearImportButton.Location = new System.Drawing.Point(597, 34);
             this.prevTaxYearImportButton.Name = "prevTaxYearImportButton";
             this.prevTaxYearImportButton.Size = new System.Drawing.Size(69, 25);

@@ -201,7 +201,7 @@ namespace QuaraTor.Firm
 
         protected override bool HasChanges()
         {
-            BindingSourceHelper.EndEditBinding(taxYearBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxYearBindingSource);
 
             return taxYearDataSet.HasChanges();
         }

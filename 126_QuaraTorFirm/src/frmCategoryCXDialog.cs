@@ -29,7 +29,7 @@ namespace QuaraTor.Firm
     // ReSharper disable once ClassWithVirtualMembersNeverInherited.Global
     internal partial class CategoryCXDialog : CXDialogBase
     {
-        private string mDataLanguage = Conto.Data.SystemProfile.GetValueAsString("Data.Language.Default");
+        private string mDataLanguage = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
 
         public int Id { get; private set; }
 
@@ -142,8 +142,8 @@ namespace QuaraTor.Firm
         {
             // Edits still pending in the binding sources are pushed into the dataset first,
             // otherwise the value being typed in a cell would not count as a change.
-            Developer.EndEditBinding(categoryBindingSource);
-            Developer.EndEditBinding(fCategoryPrintNameCategoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(categoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fCategoryPrintNameCategoryBindingSource);
             return categoryDataSet.HasChanges();
         }
 
@@ -205,7 +205,7 @@ namespace QuaraTor.Firm
                 {
                     id = (string)mainDataGridView.FocusedValue;
                 }
-                LanguagesFormHandler form = new LanguagesFormHandler();
+                RalbeRio.Standard.UI.LanguagesFormHandler form = new RalbeRio.Standard.UI.LanguagesFormHandler();
                 form.Id = id;
                 form.ShowDialog(this);
             }
@@ -232,7 +232,7 @@ namespace QuaraTor.Firm
             if (!ContoUser.HasDetailRight(Locals.DataSpaceName))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
             Id = 0;
             TimeStamp = SqlBinary.Null;
@@ -255,10 +255,10 @@ namespace QuaraTor.Firm
             if (!ContoUser.HasDetailRight(Locals.DataSpaceName))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
-            RecResults result = RecResults.Empty;
+            RecResults result = RecResults.Initial;
             Id = id;
             TimeStamp = SqlBinary.Null;
             GetCategoryDataById();
@@ -266,11 +266,11 @@ namespace QuaraTor.Firm
             // be opened.
             if (TimeStamp.IsNull)
             {
-                result = RecResults.OpenMistake;
+                result = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                result = RecResults.TimestampChanged;
+                result = RecResults.Changed;
             }
             else
             {
@@ -282,7 +282,7 @@ namespace QuaraTor.Firm
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Any result other than OK or Abort, such as Cancel, is reported as NoChange.
-            RecResults result = RecResults.NoChange;
+            RecResults result = RecResults.Cancelled;
             using (CategoryCXDialog form = new CategoryCXDialog(Id, TableTypeId))
             {
                 DialogResult res = form.SafeShowDialog(owner);
@@ -290,11 +290,11 @@ namespace QuaraTor.Firm
                 {
                     Id = form.Id;
                     TimeStamp = form.TimeStamp;
-                    result = RecResults.Ok;
+                    result = RecResults.Success;
                 }
                 else if (res == DialogResult.Abort)
                 {
-                    result = RecResults.Abort;
+                    result = RecResults.Aborted;
                 }
             }
             return result;

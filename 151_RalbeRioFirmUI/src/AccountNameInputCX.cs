@@ -2,10 +2,11 @@ using System.Linq;
 
 using RalbeRio.Data;
 using RalbeRio.Link;
-using RalbeRio.Link.UI;
 using RalbeRio.Util;
 using System;
 using System.Data;
+using Base = Jalsanex.Base;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Firm.UI
 {

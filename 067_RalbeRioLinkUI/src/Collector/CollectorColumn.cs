@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Globalization;
 using Jalsanex.Util;
 using Jalsanex.Custom;
+using RalbeRio.Firm;
 
 namespace RalbeRio.Link.UI.Collector
 {

@@ -1,4 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
+using RalbeRio.Firm;
 
 namespace RalbeRio.Link.UI.Task;
 

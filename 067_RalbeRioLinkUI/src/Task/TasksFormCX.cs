@@ -2,6 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using DevExpress.XtraLayout;
+using RalbeRio.Firm;
 
 namespace RalbeRio.Link.UI.Task;
 
@@ -18,7 +19,7 @@ public partial class TasksFormCX : CXBaseForm
   public static void ShowForm(IWin32Window owner = null)
   {
     TasksFormCX frmTasksFormCX = new();
-    _ = frmTasksFormCX.SafeShow(owner);
+    frmTasksFormCX.SafeShow(owner);
   }
 
   #endregion Public Methods

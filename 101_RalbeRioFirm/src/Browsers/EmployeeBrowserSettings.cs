@@ -4,7 +4,7 @@ using System.ComponentModel.Design.Serialization;
 using Jalsanex.Db;
 using Jalsanex.Profile;
 using Jalsanex.Util;
-using Jalsanex.Util.SqlFilter;
+using Value = Jalsanex.Util.SqlFilter.Value;
 
 namespace RalbeRio.Firm.Browsers {
 	[Serializable]

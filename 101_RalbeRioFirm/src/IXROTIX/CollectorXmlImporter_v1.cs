@@ -194,7 +194,7 @@ namespace RalbeRio.Firm.IXROTIX
                                     // assigns the real Id. Name and number rows below copy
                                     // CollectorRow.Id before Save, so they rely on Save to carry
                                     // the key over to child rows.
-                                    RalbeRio.Link.Collector Collector = new RalbeRio.Link.Collector(0, conn, trans);
+                                    Collector Collector = new Collector(0, conn, trans);
                                     if (!row.IsDefaultCategoryNameNull())
                                     {
                                         cmd.CommandText = "SELECT TOP(1) Id FROM Category WHERE Name = @Name";
@@ -721,7 +721,7 @@ namespace RalbeRio.Firm.IXROTIX
                                     // int, since isNewRec is false only where the lookup returned
                                     // an int. Fields missing from the XML keep their stored
                                     // values.
-                                    Collector _Collector = new RalbeRio.Link.Collector((int)_CollectorId, conn, trans);
+                                    Collector _Collector = new Collector((int)_CollectorId, conn, trans);
                                     if (!row.IsDefaultCategoryNameNull())
                                     {
                                         cmd.CommandText = "SELECT TOP(1) Id FROM Category WHERE Name = @Name";

@@ -31,7 +31,7 @@ namespace RalbeRio.Firm.IXROTIX {
 			// The detail right is checked before any lookup, so a user without it learns nothing
 			// about whether the code exists.
 			if(!ContoUser.HasDetailRight("Firm.Account", connection, transaction, out rightsFailure)) {
-				return new IxrotixReadResult(IxrotixReadOutcome.InsufficientRights, null,
+				return new IxrotixReadResult(IxrotixReadOutcome.NotPermitted, null,
 					"nincs reszletes olvasasi jog a fokonyvi szamlak adatteren: " + (rightsFailure ?? "Firm.Account"), true);
 			}
 
@@ -71,7 +71,7 @@ namespace RalbeRio.Firm.IXROTIX {
 
 			String rightsFailure;
 			if(!ContoUser.HasDetailRight("Firm.Collector", connection, transaction, out rightsFailure)) {
-				return new IxrotixReadResult(IxrotixReadOutcome.InsufficientRights, null,
+				return new IxrotixReadResult(IxrotixReadOutcome.NotPermitted, null,
 					"nincs reszletes olvasasi jog a gyujtok adatteren: " + (rightsFailure ?? "Firm.Collector"), true);
 			}
 

@@ -31,7 +31,7 @@ namespace QuaraTor.Firm.NationalBanks
             this.components = new System.ComponentModel.Container();
             this.dataGrid = new Jalsanex.Custom.XDataGrid();
             this.currenciesBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.landaDorDownloadExchangeRatesCXActionDataSet = new QuaraTor.Firm.NationalBanks.LANDADORDownloadExchangeRatesCXActionDataSet();
+            this.landaDorDownloadExchangeRatesCXActionDataSet = new RalbeRio.Firm.NationalBanks.LANDADORDownloadExchangeRatesDataSet();
             this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -41,7 +41,7 @@ namespace QuaraTor.Firm.NationalBanks
             this.startDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.colEndDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.endDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
-            this.currenciesTableAdapter = new QuaraTor.Firm.NationalBanks.LANDADORDownloadExchangeRatesCXActionDataSetTableAdapters.CurrenciesTableAdapter();
+            this.currenciesTableAdapter = new RalbeRio.Firm.NationalBanks.LANDADORDownloadExchangeRatesDataSetTableAdapters.CurrenciesTableAdapter();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.lastPublishedLabel = new Jalsanex.Custom.XDateLabel();
             this.rootLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -289,7 +289,7 @@ namespace QuaraTor.Firm.NationalBanks
             // 
             // lastPublishedLabel
             // 
-            this.lastPublishedLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.Date;
+            this.lastPublishedLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfShortDate;
             this.lastPublishedLabel.Location = new System.Drawing.Point(150, 45);
             this.lastPublishedLabel.Name = "lastPublishedLabel";
             this.lastPublishedLabel.Size = new System.Drawing.Size(171, 13);
@@ -417,13 +417,13 @@ namespace QuaraTor.Firm.NationalBanks
         private Jalsanex.Custom.XDataGrid dataGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView mainGridView;
         private System.Windows.Forms.BindingSource currenciesBindingSource;
-        private LANDADORDownloadExchangeRatesCXActionDataSet landaDorDownloadExchangeRatesCXActionDataSet;
+        private RalbeRio.Firm.NationalBanks.LANDADORDownloadExchangeRatesDataSet landaDorDownloadExchangeRatesCXActionDataSet;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colName;
         private DevExpress.XtraGrid.Columns.GridColumn colCurrencyEndDate;
         private DevExpress.XtraGrid.Columns.GridColumn colStartDate;
         private DevExpress.XtraGrid.Columns.GridColumn colEndDate;
-        private LANDADORDownloadExchangeRatesCXActionDataSetTableAdapters.CurrenciesTableAdapter currenciesTableAdapter;
+        private RalbeRio.Firm.NationalBanks.LANDADORDownloadExchangeRatesDataSetTableAdapters.CurrenciesTableAdapter currenciesTableAdapter;
         private Jalsanex.Custom.RepositoryItemXCDateEdit currencyEndDateEdit;
         private Jalsanex.Custom.RepositoryItemXCDateEdit startDateEdit;
         private Jalsanex.Custom.RepositoryItemXCDateEdit endDateEdit;

@@ -8,6 +8,7 @@ using RalbeRio.Login;
 using Jalsanex.Util;
 using DevExpress.XtraGrid.Views.Grid;
 using Jalsanex.Custom;
+using RalbeRio.Firm.NationalBanks;
 using InvalidValueException = Jalsanex.Base.InvalidValueException;
 
 namespace QuaraTor.Firm.NationalBanks
@@ -76,7 +77,7 @@ namespace QuaraTor.Firm.NationalBanks
             lastPublishedLabel.Text = defaultDate.ToShortDateString();
             // The currency list and its default dates are filled for the latest publication date,
             // or for today when the service returns no current rates.
-            currenciesTableAdapter.Fill(landaDorDownloadExchangeRatesCXActionDataSet.Currencies, defaultDate, mDstCurrencyId);
+            currenciesTableAdapter.Fill(landaDorDownloadExchangeRatesCXActionDataSet.Currencies, defaultDate, mDstCurrencyId, (int)ExchangeTypes.Value.NationalBank);
         }
 
         protected override void OnValidate()
@@ -90,7 +91,7 @@ namespace QuaraTor.Firm.NationalBanks
                 throw new InvalidValueException() { SupressWarning = true };
             }
 
-            LANDADORDownloadExchangeRatesCXActionDataSet.CurrenciesRow CurrenciesRow;
+            LANDADORDownloadExchangeRatesDataSet.CurrenciesRow CurrenciesRow;
 
             // Hibák visszaállítása a dataset-ben
             foreach (DataRow cRow in landaDorDownloadExchangeRatesCXActionDataSet.Currencies.Select(null, null, DataViewRowState.CurrentRows))
@@ -107,9 +108,9 @@ namespace QuaraTor.Firm.NationalBanks
             foreach (int pos in mainGridView.GetSelectedRows())
             {
                 DataRow myRow = mainGridView.GetDataRow(pos);
-                if (myRow is LANDADORDownloadExchangeRatesCXActionDataSet.CurrenciesRow)
+                if (myRow is LANDADORDownloadExchangeRatesDataSet.CurrenciesRow)
                 {
-                    CurrenciesRow = myRow as LANDADORDownloadExchangeRatesCXActionDataSet.CurrenciesRow;
+                    CurrenciesRow = myRow as LANDADORDownloadExchangeRatesDataSet.CurrenciesRow;
                     if (CurrenciesRow.IsStartDateNull())
                     {
                         CurrenciesRow.SetColumnError(colStartDate.FieldName, "Az kezdő dátum nem lehet üres.");
@@ -128,7 +129,7 @@ namespace QuaraTor.Firm.NationalBanks
             }
 
             // Hibás soron ugrás
-            foreach (LANDADORDownloadExchangeRatesCXActionDataSet.CurrenciesRow cRow in landaDorDownloadExchangeRatesCXActionDataSet.Currencies.Select(null, null, DataViewRowState.CurrentRows))
+            foreach (LANDADORDownloadExchangeRatesDataSet.CurrenciesRow cRow in landaDorDownloadExchangeRatesCXActionDataSet.Currencies.Select(null, null, DataViewRowState.CurrentRows))
             {
                 if (cRow.HasErrors)
                 {
@@ -207,10 +208,10 @@ namespace QuaraTor.Firm.NationalBanks
             foreach (int pos in mainGridView.GetSelectedRows())
             {
                 DataRow myRow = mainGridView.GetDataRow(pos);
-                if (myRow is LANDADORDownloadExchangeRatesCXActionDataSet.CurrenciesRow)
+                if (myRow is LANDADORDownloadExchangeRatesDataSet.CurrenciesRow)
                 {
-                    LANDADORDownloadExchangeRatesCXActionDataSet.CurrenciesRow currenciesRow = 
-                        myRow as LANDADORDownloadExchangeRatesCXActionDataSet.CurrenciesRow;
+                    LANDADORDownloadExchangeRatesDataSet.CurrenciesRow currenciesRow = 
+                        myRow as LANDADORDownloadExchangeRatesDataSet.CurrenciesRow;
                     requests.Add(new ExchangeRateRequest() { Currency=currenciesRow.Id, StartDate=currenciesRow.StartDate, EndDate=currenciesRow.EndDate});
                 }
             }

@@ -5,5 +5,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 	{
 		private readonly FormulaFieldDefinitions formulaFields = new FormulaFieldDefinitions();
 		public FormulaFieldDefinitions FormulaFields { get { return formulaFields; } }
+		private readonly ParameterFieldDefinitions parameterFields = new ParameterFieldDefinitions();
+		public ParameterFieldDefinitions ParameterFields { get { return parameterFields; } }
 	}
 }

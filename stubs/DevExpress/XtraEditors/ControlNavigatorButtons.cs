@@ -25,5 +25,7 @@ namespace DevExpress.XtraEditors
 		public NavigatorButton EndEdit { get { return ButtonByButtonType(NavigatorButtonType.EndEdit); } }
 		public NavigatorButton CancelEdit { get { return ButtonByButtonType(NavigatorButtonType.CancelEdit); } }
 		public ControlNavigatorButtonsOptionsBehavior OptionsBehavior { get; } = new ControlNavigatorButtonsOptionsBehavior();
+		public bool Enabled { get; set; } = true;
+		public NavigatorButtonsEditMode EditMode { get; set; }
 	}
 }

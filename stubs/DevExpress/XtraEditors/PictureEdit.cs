@@ -82,6 +82,16 @@ namespace DevExpress.XtraEditors
 			set { EditValue = value; }
 		}
 
+		/// <summary>Loads the picture from a file; stored as the file's bytes when PictureStoreMode is ByteArray.</summary>
+		public void LoadAsync(string url)
+		{
+			byte[] bytes = File.ReadAllBytes(url);
+			if (Properties.PictureStoreMode == PictureStoreMode.ByteArray)
+				EditValue = bytes;
+			else
+				EditValue = Image.FromStream(new MemoryStream(bytes));
+		}
+
 		public event EventHandler ImageChanged
 		{
 			add { EditValueChanged += value; }

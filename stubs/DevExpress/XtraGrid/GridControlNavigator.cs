@@ -15,6 +15,10 @@ namespace DevExpress.XtraGrid
 
 		public GridControl GridControl { get; private set; }
 
+		public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
+		public System.Drawing.Color BorderColor { get; set; }
+
 		public new ControlNavigatorButtons Buttons { get { return (ControlNavigatorButtons)base.Buttons; } }
 
 		protected override NavigatorButtonsBase CreateButtons()

@@ -18,7 +18,7 @@ namespace DevExpress.XtraLayout
 	/// when the item shows its text. Hidden items and the items of collapsed groups and of unselected
 	/// tab pages are not shown. SaveLayoutToStream keeps the items' visibility, expansion and texts.
 	/// </summary>
-	public class LayoutControl : Control, ISupportInitialize
+	public class LayoutControl : Control, ISupportInitialize, DevExpress.XtraEditors.IStyleController
 	{
 		private LayoutControlGroup root;
 		private int updateCount;

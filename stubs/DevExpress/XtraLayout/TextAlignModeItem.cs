@@ -5,6 +5,7 @@ namespace DevExpress.XtraLayout
 	{
 		UseParentOptions = 0,
 		AutoSize = 1,
-		CustomSize = 2
+		CustomSize = 2,
+		AlignLocal = 3
 	}
 }

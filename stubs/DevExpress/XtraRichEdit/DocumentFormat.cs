@@ -7,5 +7,6 @@ namespace DevExpress.XtraRichEdit
 		Undefined = 0,
 		/// <summary>Office Open XML (.docx).</summary>
 		OpenXml = 4,
+		Html = 5,
 	}
 }

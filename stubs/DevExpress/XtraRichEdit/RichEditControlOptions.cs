@@ -14,5 +14,11 @@ namespace DevExpress.XtraRichEdit
 		public RichEditMailMergeOptions MailMerge { get; private set; }
 
 		public RichEditBehaviorOptions Behavior { get; } = new RichEditBehaviorOptions();
+
+		public DocumentSaveOptions DocumentSaveOptions { get; } = new DocumentSaveOptions();
+
+		public HorizontalRulerOptions HorizontalRuler { get; } = new HorizontalRulerOptions();
+
+		public VerticalRulerOptions VerticalRuler { get; } = new VerticalRulerOptions();
 	}
 }

@@ -21,6 +21,21 @@ namespace DevExpress.XtraTab
 			set { SelectedTab = value; }
 		}
 
+		private XtraTabPage mShownPage;
+
+		/// <summary>Raised when another page becomes the selected one.</summary>
+		public event TabPageChangedEventHandler SelectedPageChanged;
+
+		protected override void OnSelectedIndexChanged(System.EventArgs e)
+		{
+			base.OnSelectedIndexChanged(e);
+			XtraTabPage page = SelectedTabPage;
+			XtraTabPage prevPage = mShownPage;
+			mShownPage = page;
+			if (page != prevPage && SelectedPageChanged != null)
+				SelectedPageChanged(this, new TabPageChangedEventArgs(prevPage, page));
+		}
+
 		public void BeginInit() { }
 		public void EndInit() { }
 	}

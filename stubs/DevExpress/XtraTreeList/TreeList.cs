@@ -100,6 +100,59 @@ namespace DevExpress.XtraTreeList
 
 		private string activeFilterString;
 
+		private readonly Dictionary<TreeListColumn, string> autoFilters = new Dictionary<TreeListColumn, string>();
+
+		private TreeListFilterInfo activeFilter;
+
+		/// <summary>The filter that the auto filter row values make up; Clear removes them all.</summary>
+		[Browsable(false)]
+		public TreeListFilterInfo ActiveFilter { get { return activeFilter ?? (activeFilter = new TreeListFilterInfo(ClearAutoFilters)); } }
+
+		/// <summary>Sets a column's auto filter row value (null or empty clears it) and filters the nodes.</summary>
+		public void SetAutoFilterValue(TreeListColumn column, object value, AutoFilterCondition condition)
+		{
+			if (value == null || value is DBNull || (value is string && ((string)value).Length == 0))
+				autoFilters.Remove(column);
+			else
+			{
+				string field = "[" + column.FieldName + "]";
+				string text = System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''");
+				switch (condition)
+				{
+					case AutoFilterCondition.Equals:
+						autoFilters[column] = value is string ? field + " = '" + text + "'" : field + " = " + (value is bool ? text.ToLowerInvariant() : text);
+						break;
+					case AutoFilterCondition.Contains:
+						autoFilters[column] = "Contains(" + field + ", '" + text + "')";
+						break;
+					case AutoFilterCondition.EndsWith:
+						autoFilters[column] = "EndsWith(" + field + ", '" + text + "')";
+						break;
+					default:
+						autoFilters[column] = "StartsWith(" + field + ", '" + text + "')";
+						break;
+				}
+			}
+			ActiveFilterString = string.Join(" AND ", autoFilters.Values);
+		}
+
+		private void ClearAutoFilters()
+		{
+			autoFilters.Clear();
+			ActiveFilterString = null;
+		}
+
+		/// <summary>The stand-in builds its nodes as data arrives, so nothing is left to initialize.</summary>
+		public void ForceInitialize() { }
+
+		public int MinWidth { get; set; }
+
+		public int TreeLevelWidth { get; set; }
+
+		/// <summary>The container of the in-place editors (the RepositoryItems).</summary>
+		[Browsable(false)]
+		public TreeList EditorContainer { get { return this; } }
+
 		/// <summary>
 		/// The filter criteria (StartsWith/EndsWith/Contains([Field], 'text'), [Field] = / LIKE 'text',
 		/// joined by AND/OR): only matching nodes are shown, with their parents.

@@ -18,6 +18,14 @@ namespace DevExpress.XtraTreeList.Nodes
 		public TreeList TreeList { get; private set; }
 		public object Row { get; private set; }
 		public TreeListNode ParentNode { get; internal set; }
+
+		/// <summary>Whether the given node stands above this one (its parent, or that one's parent, ...).</summary>
+		public bool HasAsParent(TreeListNode node)
+		{
+			for (var parent = ParentNode; parent != null; parent = parent.ParentNode)
+				if (parent == node) return true;
+			return false;
+		}
 		public List<TreeListNode> Nodes { get; private set; }
 		public bool Expanded { get; set; }
 		public bool Checked { get; set; }

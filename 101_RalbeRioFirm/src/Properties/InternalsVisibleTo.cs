@@ -1,0 +1,7 @@
+using System.Runtime.CompilerServices;
+
+// Part 067 (RalbeRio.Link.UI) compiles this part's AvatarPropertyControl, AvatarCollectorControl and TaskControl,
+// which use this part's Properties.Resources and the TableAdapters' Connection and Transaction.
+[assembly: InternalsVisibleTo("RalbeRio.Link.UI")]
+// Part 151 (RalbeRio.Firm.UI) opens the AccountNameInputCX that this part builds.
+[assembly: InternalsVisibleTo("RalbeRio.Firm.UI")]
