@@ -1,18 +1,24 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 
+using DevExpress.XtraBars;
 using Jalsanex.Base;
 using VelvoRia;
+using VelvoRia.UI;
+using QuaraTor.Firm;
 using RalbeRio.Common;
+using RalbeRio.Common.UI;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Frame;
 using RalbeRio.Login;
 using RalbeRio.Standard;
+using RalbeRio.Standard.UI;
 using RalbeRio.Util;
 using Jalsanex.Profile;
 using Jalsanex.Util;
@@ -22,6 +28,14 @@ namespace QuaraTor
 	public partial class LightFrame : FrameBase
 	{
 		protected Image UILanguageFlag;
+
+		private readonly List<UILanguageInfo> UILanguages = new List<UILanguageInfo>()
+		{
+			new UILanguageInfo() { Id = "hu-HU", Name = "magyar", Flag = global::QuaraTor.Properties.Resources.flag_16_hu },
+			new UILanguageInfo() { Id = "en-US", Name = "English", Flag = global::QuaraTor.Properties.Resources.flag_16_us },
+			new UILanguageInfo() { Id = "en-GB", Name = "English", Flag = global::QuaraTor.Properties.Resources.flag_16_gb },
+			new UILanguageInfo() { Id = "de-DE", Name = "Deutsch", Flag = global::QuaraTor.Properties.Resources.flag_16_de },
+		};
 
 		/// <summary>
 		/// The menu definition is read as an embedded resource named after this type's namespace,
@@ -34,6 +48,7 @@ namespace QuaraTor
 			Type AssemblyType = this.GetType();
 			string Resource = string.Format("{0}.{1}", AssemblyType.Namespace, "Navigator.xml");
 			this.FrameNavigator.LoadFromResource(AssemblyType.Assembly, Resource, UserConfig.Language);
+			this.FrameNavigator.BindCommands();
 		}
 
 		private void LightFrame_Load(object sender, EventArgs e)
@@ -96,10 +111,16 @@ namespace QuaraTor
 					MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, string.Empty);
 				if (Answer == System.Windows.Forms.DialogResult.Yes)
 				{
+#if DATABASE_REVISION_ENGINE
 					DatabaseRevision DbAdmins = new DatabaseRevision();
+#endif
 					try
 					{
+#if DATABASE_REVISION_ENGINE
 						DbAdmins.ProcessNewRevisions(true, Revision.Expected);
+#else
+						throw new NotSupportedException("The database revision engine is not part of this program.");
+#endif
 						// Reset is called after the upgrade so that Revision.Current is read again
 						// and the success message shows the version actually reached.
 						Revision.Reset();
@@ -110,7 +131,9 @@ namespace QuaraTor
 					{
 						CMessageBox.Error(this, LocalText.DbVersionUpdateFailed, exc);
 					}
+#if DATABASE_REVISION_ENGINE
 					DbAdmins = null;
+#endif
 				}
 
 				// Declining the upgrade and a failed upgrade both end here, so the frame never
@@ -138,9 +161,8 @@ namespace QuaraTor
 			this.SetUILanguageFlag();
 
 			// add the UILanguage sensitive label
-			ToolStripStatusLabel UILanguageLabel = this.AddStatusLineItem(ClientProfile.UILanguageName, this.UILanguageFlag, "Language", null);
-			UILanguageLabel.IsLink = true;
-			UILanguageLabel.Click += new EventHandler(this.LanguageLabel_Click);
+			// A link item: FrameBase hands its click to PerformStatusBarHyperlinkClick by its name.
+			this.AddStatusBarItem(ClientProfile.UILanguageName, this.UILanguageFlag, "Language", null, null, true);
 
 			// license setup
 			if (!base.SetupLicense(9))
@@ -162,7 +184,7 @@ namespace QuaraTor
 			}
 
 			bool LoginIsCanceled = false;
-			int LoginState = ContoUser.LoginUnknown;
+			UserLoginResult.Value LoginState = UserLoginResult.Value.UnknownUser;
 			bool TryAutologin = true;
 			// An automatic login is tried first. Only LoginUnknown leads to the login dialog;
 			// other failure codes are reported in the else branch below.
@@ -171,7 +193,7 @@ namespace QuaraTor
 				LoginState = ContoUser.Login();
 			}
 
-			if (LoginState == ContoUser.LoginUnknown)
+			if (LoginState == UserLoginResult.Value.UnknownUser)
 			{
 				string VoucherPrefix = string.Empty;
 				string UserId = string.Empty;
@@ -181,7 +203,7 @@ namespace QuaraTor
 				{
 					// In a one-user alias the first pass logs in with fixed credentials without
 					// showing the dialog; if that fails, later passes fall back to the dialog.
-					OneUser = (bool)AppConfig.CurrentAlias[AppConfig.Aliases.OneUserColumn];
+					OneUser = AppConfig.CurrentAlias.OneUser;
 				}
 
 				do
@@ -203,26 +225,26 @@ namespace QuaraTor
 						LoginState = ContoUser.Login(VoucherPrefix, UserId);
 						switch (LoginState)
 						{
-							case ContoUser.LoginTooltry: CMessageBox.Warning(this, LocalText.LoginTryCountReached); break;
-							case ContoUser.LoginUnknown: CMessageBox.Warning(this, LocalText.LoginUnknownUser); break;
-							case ContoUser.LoginLocked: CMessageBox.Warning(this, LocalText.LoginLockedUser); break;
+							case UserLoginResult.Value.TryCountReached: CMessageBox.Warning(this, LocalText.LoginTryCountReached); break;
+							case UserLoginResult.Value.UnknownUser: CMessageBox.Warning(this, LocalText.LoginUnknownUser); break;
+							case UserLoginResult.Value.LockedUser: CMessageBox.Warning(this, LocalText.LoginLockedUser); break;
 						}
 					}
 					// Cancelling the dialog leaves the loop whatever LoginState holds.
 					if (LoginIsCanceled) break;
-				} while (LoginState > ContoUser.LoginTooltry);
+				} while (LoginState > UserLoginResult.Value.TryCountReached);
 			}
 			else
 			{
 				switch (LoginState)
 				{
-					case ContoUser.LoginTooltry: CMessageBox.Warning(this, LocalText.LoginTryCountReached); break;
-					case ContoUser.LoginLocked: CMessageBox.Warning(this, LocalText.LoginLockedUser); break;
+					case UserLoginResult.Value.TryCountReached: CMessageBox.Warning(this, LocalText.LoginTryCountReached); break;
+					case UserLoginResult.Value.LockedUser: CMessageBox.Warning(this, LocalText.LoginLockedUser); break;
 				}
 			}
 
 			// Any positive login state counts as a failure here, as does a cancelled dialog.
-			if (LoginIsCanceled || LoginState > 0)
+			if (LoginIsCanceled || LoginState != UserLoginResult.Value.Success)
 			{
 				this.Tag = System.Windows.Forms.DialogResult.Abort;
 				this.Close();
@@ -243,7 +265,7 @@ namespace QuaraTor
 			}
 
 			// login was successful, set the UI informations
-			base.AddStatusLineUser(ContoUser.FullName);
+			base.AddStatusBarUser(ContoUser.FullName);
 
 			XmlDocument Favorites = new XmlDocument();
 			// With the resolver cleared, the stored favourites XML cannot pull in external
@@ -266,9 +288,9 @@ namespace QuaraTor
 				Favorites = null;
 			}
 
-			if (ContoUser.StartFavorites)
+			if (ContoUser.StartWithFavorites)
 			{
-				this.FrameNavigator.VisibleTree = Navigator.MenuTypes.Favorites;
+				this.FrameNavigator.SelectRootElement(Navigator.MenuTypes.Favorites.ToString());
 			}
 
 			if (!string.IsNullOrEmpty(ContoUser.MenuTreeFont))
@@ -301,11 +323,11 @@ namespace QuaraTor
 			{
 				Globals.CurrentTaxYearId = ContoUser.TaxYearId;
 				TaxYearBrowserHandler YearDialog = new TaxYearBrowserHandler();
-				YearDialog.TaxYearId = Globals.CurrentTaxYearId;
+				YearDialog.Id = Globals.CurrentTaxYearId;
 				DialogResult YearAnswer = YearDialog.ShowDialog(this);
 				if (YearAnswer == System.Windows.Forms.DialogResult.OK)
 				{
-                    Globals.CurrentTaxYearId = YearDialog.TaxYearId;
+                    Globals.CurrentTaxYearId = YearDialog.Id;
                     Globals.CurrentTaxYearName = YearDialog.TaxYearName;
 				}
                 else
@@ -317,19 +339,19 @@ namespace QuaraTor
             // A cancelled year dialog leaves no year name, so the status bar shows "-".
             if (!string.IsNullOrEmpty(Globals.CurrentTaxYearName))
             {
-                base.AddStatusLineYear(Globals.CurrentTaxYearName);
+                base.AddStatusBarYear(Globals.CurrentTaxYearName);
             }
             else
             {
-                base.AddStatusLineYear("-");
+                base.AddStatusBarYear("-");
             }
-			base.AddStatusLineDate();
+			base.AddStatusBarDate();
 
 			// The upgrade check runs asynchronously and only when the user profile option is on;
 			// it is off by default.
 			if (ContoUser.GetProfileValueAsBool("CheckForUpgrade", false))
 			{
-				base.CheckForUpgradeAsync("http://ftp.updates.example/dranenex/dranenex100hu/repo/x86/repo.xrs");
+				base.CheckForUpgradeAsync();
 			}
 		}
 
@@ -343,16 +365,16 @@ namespace QuaraTor
 
 			bool IsNoPassword = false;
 			string NewPassword = string.Empty;
-			ContoUser.PasswordValidity PasswordIsValid = ContoUser.PasswordValidity.Ok;
+			ContoUser.PasswordValidity PasswordIsValid = ContoUser.PasswordValidity.Valid;
 			do
 			{
-				IsNoPassword = !PasswordDialog.GetPassword(this, out NewPassword);
+				IsNoPassword = !RalbeRio.Login.PasswordCXInput.GetPassword(this, out NewPassword);
 				if (!IsNoPassword)
 				{
 					try
 					{
 						PasswordIsValid = ContoUser.SetPassword(NewPassword);
-						if (PasswordIsValid != ContoUser.PasswordValidity.Ok)
+						if (PasswordIsValid != ContoUser.PasswordValidity.Valid)
 						{
 							CMessageBox.Warning(this, ContoUser.PasswordValidityMessage(PasswordIsValid));
 						}
@@ -364,9 +386,9 @@ namespace QuaraTor
 						CMessageBox.Warning(this, exc);
 					}
 				}
-			} while (!IsNoPassword && PasswordIsValid != ContoUser.PasswordValidity.Ok);
+			} while (!IsNoPassword && PasswordIsValid != ContoUser.PasswordValidity.Valid);
 
-			if (IsNoPassword || PasswordIsValid != ContoUser.PasswordValidity.Ok)
+			if (IsNoPassword || PasswordIsValid != ContoUser.PasswordValidity.Valid)
 			{
 				IsSucceeded = false;
 			}
@@ -378,22 +400,31 @@ namespace QuaraTor
 		/// Lets the user change the working fiscal year from the status bar. Cancelling leaves both
 		/// the year and the label unchanged; an empty year name is shown as "?".
 		/// </summary>
-		protected override void YearLabelClick(ToolStripStatusLabel YearLabel)
+		protected override void PerformStatusBarHyperlinkClick(string link)
+		{
+			switch (link)
+			{
+				case "Year": this.YearLabelClick(base.YearStatusLabel); break;
+				case "Language": this.LanguageLabel_Click(this, EventArgs.Empty); break;
+			}
+		}
+
+		protected void YearLabelClick(BarStaticItem YearLabel)
 		{
 			TaxYearBrowserHandler YearDialog = new TaxYearBrowserHandler();
-			YearDialog.TaxYearId = Globals.CurrentTaxYearId;
+			YearDialog.Id = Globals.CurrentTaxYearId;
 			DialogResult YearAnswer = YearDialog.ShowDialog(this);
 			if (YearAnswer == System.Windows.Forms.DialogResult.OK)
 			{
-				Globals.CurrentTaxYearId = YearDialog.TaxYearId;
+				Globals.CurrentTaxYearId = YearDialog.Id;
                 Globals.CurrentTaxYearName = YearDialog.TaxYearName;
                 if (string.IsNullOrEmpty(Globals.CurrentTaxYearName))
 				{
-					YearLabel.Text = "?";
+					base.SetStatusBarItemCaption(YearLabel, "?", true);
 				}
 				else
 				{
-                    YearLabel.Text = Globals.CurrentTaxYearName;
+                    base.SetStatusBarItemCaption(YearLabel, Globals.CurrentTaxYearName, true);
 				}
 			}
 		}
@@ -407,25 +438,7 @@ namespace QuaraTor
 		{
 			bool NeedRestart = false;
 
-			using (UILangBrowser UILangDialog = new UILangBrowser())
-			{
-				UILangDialog.UILanguageId = ClientProfile.UILanguageId;
-
-				if (UILangDialog.ShowDialog(this) == DialogResult.OK)
-				{
-					if (UserConfig.Language != UILangDialog.UILanguageId)
-					{
-						DialogResult RestartAnswer = CMessageBox.Show(this, this.MsgConfirmRestart,
-							CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-							MessageBoxDefaultButton.Button2, string.Empty);
-						if (RestartAnswer == System.Windows.Forms.DialogResult.Yes)
-						{
-							UserConfig.Language = UILangDialog.UILanguageId;
-							NeedRestart = true;
-						}
-					}
-				}
-			}
+			NeedRestart = UILangBrowserCX.ChangeUILanguage(this, this.UILanguages);
 
 			if (NeedRestart)
 			{
@@ -441,7 +454,7 @@ namespace QuaraTor
 			// The profile is saved only after a successful login, so an aborted start never
 			// overwrites the stored favourites, year or font. The fiscal year is saved even when
 			// it is zero after a cancelled year dialog.
-			if (ContoUser.LoginState == ContoUser.LoginStates.Ok)
+			if (ContoUser.LoginState == ContoUser.LoginStates.Active)
 			{
 				XmlDocument Favorites = new XmlDocument();
 				// Favourites are saved under a single Favorites root, the same element name the
@@ -516,7 +529,7 @@ namespace QuaraTor
 				case "Internet.Telehelp": BaseUtils.StartBrowser(this, "http://telehelp.vendor.example", true); break;
 				case "Internet.Forum": BaseUtils.StartBrowser(this, "http://forum.vendor.example", true); break;
 				case "Internet.Mantis": BaseUtils.StartBrowser(this, "http://www.vendor.example/bt/login_page.php", true); break;
-				case "Internet.CheckForUpgrade": this.CheckForUpgrade("http://ftp.updates.example/dranenex/dranenex100hu/repo/x86/repo.xrs"); break;
+				case "Internet.CheckForUpgrade": this.CheckForUpgrade(); break;
 
 				case "ErrorLog": base.ShowErrorLog(); break;
 
@@ -533,10 +546,8 @@ namespace QuaraTor
 					break;
 
 				case "Function.ClientProfile":
-					using (ClientProfileDialog ProfileDialog = new ClientProfileDialog())
-					{
-						ProfileDialog.ShowDialog(this);
-					}
+					ClientProfileDialogHandler ProfileDialog = new ClientProfileDialogHandler();
+					ProfileDialog.ShowDialog(this);
 					break;
 
 				case "Function.UserSettings":
@@ -547,11 +558,11 @@ namespace QuaraTor
 					break;
 
 				case "Function.Printer":
-					Config.PrintersDialog.SetupPrinters(this);
+					Jalsanex.Config.PrintersDialog.SetupPrinters(this);
 					break;
 
 				case "Function.Scanner":
-					Config.ScannersDialog.SetupScanner(this);
+					Jalsanex.Config.ScannersDialog.SetupScanner(this);
 					break;
 
 				case "Function.SystemProfile":
@@ -576,7 +587,7 @@ namespace QuaraTor
 					break;
 
                 case "Alias":
-                    Config.AliasBrowser AliasBrowserDialog = new Config.AliasBrowser();
+                    Jalsanex.Config.AliasBrowserHandler AliasBrowserDialog = new Jalsanex.Config.AliasBrowserHandler(false);
                     AliasBrowserDialog.Show();
                     break;
 
@@ -589,7 +600,7 @@ namespace QuaraTor
 			switch (Command)
 			{
                 case "Standard.Country":
-                    CountriesFormHandler CountriesDialog = new CountriesFormHandler();
+                    CountryBrowserHandler CountriesDialog = new CountryBrowserHandler();
                     CountriesDialog.Show();
                     break;
 
@@ -599,7 +610,7 @@ namespace QuaraTor
                     break;
 
                 case "Standard.Currency":
-                    CurrenciesFormHandler CurrenciesDialog = new CurrenciesFormHandler();
+                    RalbeRio.Standard.UI.CurrencyBrowserHandler CurrenciesDialog = new RalbeRio.Standard.UI.CurrencyBrowserHandler();
                     CurrenciesDialog.Show();
                     break;
 
@@ -623,7 +634,7 @@ namespace QuaraTor
 
 				case "Firm.FirmDivision":
                     FirmDialogHandler FirmDialog = new FirmDialogHandler();
-                    FirmDialog.ShowDialog(this);
+                    FirmDialog.InvokeDialog(this);
 					break;
 
                 case "Firm.TaxYear":
@@ -647,7 +658,7 @@ namespace QuaraTor
 					break;
 
 				case "Firm.Payment":
-                    PaymentsFormHandler PaymentsDialog = new PaymentsFormHandler();
+                    PaymentBrowserHandler PaymentsDialog = new PaymentBrowserHandler();
                     PaymentsDialog.Show();
 					break;
 
@@ -695,7 +706,7 @@ namespace QuaraTor
 					break;
 
 				case "Product.PartNo":
-                    RalbeRio.Product.PartNosFormHandler ProductNosDialog = new RalbeRio.Product.PartNosFormHandler();
+                    QuaraTor.Firm.PartNosFormHandler ProductNosDialog = new QuaraTor.Firm.PartNosFormHandler();
                     ProductNosDialog.Show();
 					break;
 
@@ -792,7 +803,7 @@ namespace QuaraTor
 					break;
 
 				case "Stock.Maintenance.StockVoucherFile":
-					RalbeRio.Firm.StockBrowserHandler StockBrowser = new RalbeRio.Firm.StockBrowserHandler();
+					QuaraTor.Firm.StockBrowserHandler StockBrowser = new QuaraTor.Firm.StockBrowserHandler();
 					StockBrowser.Show();
 					break;
 
