@@ -125,7 +125,7 @@ namespace QuaraTor.Product
 
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.recrOK) ;
+            while (InvokeDetailDialog(0) == RecResults.Success) ;
         }
 
 		protected override void OnRecOpenCommand()
@@ -137,12 +137,12 @@ namespace QuaraTor.Product
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults myDetailResult = RecResults.recrOK;
+            RecResults myDetailResult = RecResults.Success;
             int itemVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int gridRow = mainGridView.GetVisibleRowHandle(itemVisibleIndex);
             // Walks the visible rows in sort order from the focused one and stops when the dialog
             // returns Abort or the rows run out; Cancel only skips to the next row.
-            while (myDetailResult != RecResults.recrAbort && gridRow != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (myDetailResult != RecResults.Aborted && gridRow != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 DataRow row = mainGridView.GetDataRow(gridRow);
 
@@ -177,7 +177,7 @@ namespace QuaraTor.Product
 				return;
 
 			//Sztornó
-			RecResults result = RecResults.recrNone;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				bool conn_open = false;
@@ -232,10 +232,10 @@ namespace QuaraTor.Product
 						
 						if (currTimeStamp.IsNull)
 							//Not existing
-							result = RecResults.recrNoRec;
+							result = RecResults.Deleted;
 						else if (currTimeStamp.CompareTo(refTimeStamp) != 0)
 							//Needs to refresh
-							result = RecResults.recrRefreshNeeded;
+							result = RecResults.Changed;
 						else
 						{
 							myCommand.Parameters.Clear();
@@ -247,7 +247,7 @@ namespace QuaraTor.Product
 							// The change-log entry runs in the same transaction, so a failed log
 							// write rolls back the delete as well.
 							ChangeLog.StoreTableDeleteLog(row_info, 300, ContoUser.Id, myCommand.Connection, myCommand.Transaction);
-							result = RecResults.recrOK;
+							result = RecResults.Success;
 						}
 
 						myTransaction.Commit();
@@ -256,7 +256,7 @@ namespace QuaraTor.Product
 				catch (Exception myException)
 				{
 					myTransaction.Rollback();
-					result = RecResults.recrNone;
+					result = RecResults.Initial;
 					// Rethrown so the outer handlers below show the message; the rollback has
 					// already run.
 					throw myException;				
@@ -298,10 +298,10 @@ namespace QuaraTor.Product
 			if (!(ContoUser.HasDetailRight("Product")))
 			{
 				CMessageBox.NoRights(this);
-				return RecResults.recrCancel;
+				return RecResults.Cancelled;
 			}
 
-			RecResults myResult = RecResults.recrNone;
+			RecResults myResult = RecResults.Initial;
 
 			using (EcoTaxCategoryCXDialog detailDialog = new EcoTaxCategoryCXDialog(AId))
 			{
@@ -326,7 +326,7 @@ namespace QuaraTor.Product
                         Id = 0;
 						browserGrid.ResumeLayout(false);
 						
-						myResult = RecResults.recrNoRec;
+						myResult = RecResults.Deleted;
 					}
 					else
 					if (recTimeStamp.CompareTo(detailDialog.TimeStamp) != 0)
@@ -340,11 +340,11 @@ namespace QuaraTor.Product
 
 						browserGrid.ResumeLayout(false);
 
-						myResult = RecResults.recrRefreshNeeded;						
+						myResult = RecResults.Changed;						
 					}
 				}
 
-				if (myResult == RecResults.recrNone)					
+				if (myResult == RecResults.Initial)					
 				//Ok lehet tovább
 				{
 					// OK saves and keeps the browser stepping on; Abort ends a multi-record loop
@@ -355,7 +355,7 @@ namespace QuaraTor.Product
 					if (res == DialogResult.OK)
 					//Store+update ok (but not close!)
 					{
-						myResult = RecResults.recrOK;
+						myResult = RecResults.Success;
 						browserGrid.SuspendLayout();
 						Refill();
 						Id = detailDialog.Id;
@@ -364,9 +364,9 @@ namespace QuaraTor.Product
 					}
 					else if (res == DialogResult.Abort)
 					//Store+close (ok, new) or close (so nothing has changed)!
-						myResult = RecResults.recrAbort;
+						myResult = RecResults.Aborted;
 					else
-						myResult = RecResults.recrCancel;
+						myResult = RecResults.Cancelled;
 				}
 			}
 

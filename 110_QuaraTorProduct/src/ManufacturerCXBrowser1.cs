@@ -178,7 +178,7 @@ namespace QuaraTor.Product
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.OKAndContinueAccepted) ;
+            while (InvokeDetailDialog(0) == RecResults.Success) ;
         } //OnRecInsertMultiCommand
 
 
@@ -200,15 +200,15 @@ namespace QuaraTor.Product
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.OKAndContinueAccepted;
+            RecResults result = RecResults.Success;
 
             // Visits every visible row from the focused one downward; the loop treats int.MinValue
             // as past the last visible row.
             int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(index);
-            // Stops when a dialog returns CloseRecord, which happens on Abort or a missing detail
+            // Stops when a dialog returns Aborted, which happens on Abort or a missing detail
             // right.
-            while (result != RecResults.CloseRecord && rowHandle != int.MinValue)
+            while (result != RecResults.Aborted && rowHandle != int.MinValue)
             {
                 System.Data.DataRow row = mainGridView.GetDataRow(rowHandle);
                 // Rows without a ManufacturerRow, such as group rows, are skipped.
@@ -255,7 +255,7 @@ namespace QuaraTor.Product
             // Deleting the record.
             //
 
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Initial;
             try
             {
                 bool isStateChanged = false;
@@ -321,11 +321,11 @@ namespace QuaraTor.Product
 
                         if (dbtimestamp.IsNull)
                         {
-                            result = RecResults.NotFound;
+                            result = RecResults.Deleted;
                         }
                         else if (dbtimestamp.CompareTo(cltimestamp) != 0)
                         {
-                            result = RecResults.OutOfDate;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -336,7 +336,7 @@ namespace QuaraTor.Product
                             command.Parameters.AddWithValue("@AvatarId", AvatarId);
                             command.ExecuteNonQuery();
 
-                            result = RecResults.OKAndContinueAccepted;
+                            result = RecResults.Success;
                         }
 
                         // Also committed for NotFound and OutOfDate, where only the select ran.
@@ -348,7 +348,7 @@ namespace QuaraTor.Product
                     // result becomes Error and the exception passes on to the handlers below,
                     // which only show a message.
                     trans.Rollback();
-                    result = RecResults.Error;
+                    result = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -404,15 +404,15 @@ namespace QuaraTor.Product
         /// <returns>Result code.</returns>
         private RecResults InvokeDetailDialog(int id)
         {
-            // CloseRecord here also ends the multi-open loop.
+            // Aborted here also ends the multi-open loop.
             if (!ContoUser.HasDetailRight("Product"))
             {
                 CMessageBox.NoRights(this, null);
-                return RecResults.CloseRecord;
+                return RecResults.Aborted;
             }
 
-            // Error marks an undecided result; the dialog opens only if no check below changes it.
-            RecResults result = RecResults.Error;
+            // Initial marks an undecided result; the dialog opens only if no check below changes it.
+            RecResults result = RecResults.Initial;
 
             using (var form = new BrandCXDialog(id))
             {
@@ -436,7 +436,7 @@ namespace QuaraTor.Product
                         Id = 0;
                         SetPrimaryKey(colId, mId);
                         browserGrid.ResumeLayout(false);
-                        result = RecResults.NotFound;
+                        result = RecResults.Deleted;
                     }
                     else if (cltimestamp.CompareTo(form.TimeStamp) != 0)
                     {
@@ -448,18 +448,18 @@ namespace QuaraTor.Product
                         Id = id1;
                         SetPrimaryKey(colId, mId);
                         browserGrid.ResumeLayout(false);
-                        result = RecResults.OutOfDate;
+                        result = RecResults.Changed;
                     }
                 }
 
-                if (result == RecResults.Error)
+                if (result == RecResults.Initial)
                 {
                     DialogResult dialogResult = form.SafeShowDialog(this);
 
                     if (dialogResult == DialogResult.OK)
                     {
-                        // OKAndContinueAccepted keeps the multi-insert and multi-open loops going.
-                        result = RecResults.OKAndContinueAccepted;
+                        // Success keeps the multi-insert and multi-open loops going.
+                        result = RecResults.Success;
                         //
                         // Refilling the data in a locked mode.
                         //
@@ -472,14 +472,14 @@ namespace QuaraTor.Product
                     }
                     else if (dialogResult == DialogResult.Abort)
                     {
-                        // Abort maps to CloseRecord, which ends the multi-open loop.
-                        result = RecResults.CloseRecord;
+                        // Abort maps to Aborted, which ends the multi-open loop.
+                        result = RecResults.Aborted;
                     }
                     else
                     {
                         // Any other result ends the multi-insert loop, which continues only on
-                        // OKAndContinueAccepted.
-                        result = RecResults.Cancel;
+                        // Success.
+                        result = RecResults.Cancelled;
                     }
                 }
             }

@@ -51,8 +51,6 @@ namespace QuaraTor.Product
             this.browserGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemXCTextEdit1});
             this.browserGrid.Size = new System.Drawing.Size(414, 156);
-            this.browserGrid.DoubleClick += new System.EventHandler(this.UIOnGridDoubleClick);
-            this.browserGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.UIOnGridKeyDown);
             // 
             // mainGridView
             // 

@@ -133,7 +133,7 @@ namespace QuaraTor.Product
 
       int avatarId = AvatarId;
 
-      RecResults recResult = RecResults.None;
+      RecResults recResult = RecResults.Initial;
 
       try
       {
@@ -182,12 +182,12 @@ namespace QuaraTor.Product
                 if (fetchTimeStamp.IsNull)
                 {
                   // Item was deleted by an other client
-                  recResult = RecResults.ItemWasDeleted;
+                  recResult = RecResults.Deleted;
                 }
                 else if (fetchTimeStamp.CompareTo(dataSetTimeStamp) != 0)
                 {
                   // Item was changed be an other client
-                  recResult = RecResults.ItemWasChanged;
+                  recResult = RecResults.Changed;
                 }
                 else
                 {
@@ -199,8 +199,8 @@ namespace QuaraTor.Product
                   cmd.Parameters.AddWithValue("@AvatarId", avatarId);
                   cmd.ExecuteNonQuery();
 
-                  // ItemIsModified is what ShowRecDeleteResult takes as a successful delete.
-                  recResult = RecResults.ItemIsModified;
+                  // Success is what ShowRecDeleteResult takes as a successful delete.
+                  recResult = RecResults.Success;
                 }
 
                 // Reached in all three branches, so the grid is refilled even when the record was
@@ -220,7 +220,7 @@ namespace QuaraTor.Product
             {
               sqlTran.Rollback();
               // Reset so a failed attempt is never reported as a successful delete.
-              recResult = RecResults.None;
+              recResult = RecResults.Initial;
 
               throw ex2;
             }
@@ -250,9 +250,9 @@ namespace QuaraTor.Product
     {
       // Keeps opening a new empty dialog for as long as each one is saved with OK. Cancel, missing
       // rights or any other result ends the loop.
-      RecResults result = RecResults.ItemIsModified;
+      RecResults result = RecResults.Success;
 
-      while (result == RecResults.ItemIsModified)
+      while (result == RecResults.Success)
       {
         result = InvokeDetailDialog(0);
       }
@@ -269,7 +269,7 @@ namespace QuaraTor.Product
 
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults result = RecResults.ItemIsModified;
+      RecResults result = RecResults.Success;
       // Walks the rows in visible order, starting at the focused one. Each row is focused before
       // its dialog, so the refill inside the dialog keeps that row focused. Cancel moves on to the
       // next row; only NoRights or the end of the list stops the walk.
@@ -326,7 +326,7 @@ namespace QuaraTor.Product
     protected override void OnFormChangeLog()
     {
       // The change log is keyed by AvatarId, not by the measure Id.
-      Conto.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }
 
     /// <summary>
@@ -341,7 +341,7 @@ namespace QuaraTor.Product
         return RecResults.NoRights;
       }
 
-      RecResults recResult = RecResults.None;
+      RecResults recResult = RecResults.Initial;
       using (MeasureCXDialog dialog = new MeasureCXDialog(measureId))
       {
         // Check if selected record is changed by an other user before
@@ -365,7 +365,7 @@ namespace QuaraTor.Product
             Id = 0;
             browserGrid.ResumeLayout(false);
 
-            recResult = RecResults.ItemWasDeleted;
+            recResult = RecResults.Deleted;
           }
           else if (actualTimeStamp.CompareTo(dialog.TimeStamp) != 0)
           {
@@ -377,18 +377,18 @@ namespace QuaraTor.Product
             SetPrimaryKey(colId, mId);
             browserGrid.ResumeLayout(false);
 
-            recResult = RecResults.ItemWasChanged;
+            recResult = RecResults.Changed;
           }
         }
 
         // SqlTimeStamp is the same show dialog box
-        if (recResult == RecResults.None)
+        if (recResult == RecResults.Initial)
         {
           DialogResult dialogResult = dialog.SafeShowDialog(this);
           switch (dialogResult)
           {
             case DialogResult.OK:
-              recResult = RecResults.ItemIsModified;
+              recResult = RecResults.Success;
 
               browserGrid.SuspendLayout();
               int savedId = Id;
@@ -403,7 +403,7 @@ namespace QuaraTor.Product
               recResult = RecResults.NoRights;
               break;
             default:
-              recResult = RecResults.Cancel;
+              recResult = RecResults.Cancelled;
               break;
           }
         }

@@ -451,24 +451,24 @@ namespace QuaraTor.Product
 	public class ProductBrowserSettings
 	{
 		/// <summary>
-		/// Each DefaultValue attribute matches its field's initial value: And for filter types,
+		/// Each DefaultValue attribute matches its field's initial value: Begins for filter types,
 		/// null for strings, 0 for ints. Serializers that honor the attribute can leave such values
 		/// out.
 		/// </summary>
-		[DefaultValue(Jalsanex.Util.SqlFilter.Value.And)]
-		public Jalsanex.Util.SqlFilter.Value NameFilterType = Jalsanex.Util.SqlFilter.Value.And;
+		[DefaultValue(Jalsanex.Util.SqlFilter.Value.Begins)]
+		public Jalsanex.Util.SqlFilter.Value NameFilterType = Jalsanex.Util.SqlFilter.Value.Begins;
 		[DefaultValue(null)]
 		public string NameFilter;
 		[DefaultValue(0)]
 		public int PartNoType;
-		[DefaultValue(Jalsanex.Util.SqlFilter.Value.And)]
-		public Jalsanex.Util.SqlFilter.Value PartNoFilterType = Jalsanex.Util.SqlFilter.Value.And;
+		[DefaultValue(Jalsanex.Util.SqlFilter.Value.Begins)]
+		public Jalsanex.Util.SqlFilter.Value PartNoFilterType = Jalsanex.Util.SqlFilter.Value.Begins;
 		[DefaultValue(null)]
 		public string PartNoFilter;
 		[DefaultValue(0)]
 		public int PropertyType;
-		[DefaultValue(Jalsanex.Util.SqlFilter.Value.And)]
-		public Jalsanex.Util.SqlFilter.Value PropertyFilterType = Jalsanex.Util.SqlFilter.Value.And;
+		[DefaultValue(Jalsanex.Util.SqlFilter.Value.Begins)]
+		public Jalsanex.Util.SqlFilter.Value PropertyFilterType = Jalsanex.Util.SqlFilter.Value.Begins;
 		[DefaultValue(null)]
 		public string PropertyFilter;
 		[DefaultValue(0)]

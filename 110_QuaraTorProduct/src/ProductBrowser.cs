@@ -184,8 +184,8 @@ namespace QuaraTor.Product
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			RecResults results = RecResults.OK;
-			while (results == RecResults.OK)
+			RecResults results = RecResults.Success;
+			while (results == RecResults.Success)
 			{
 				results = InvokeDetailDialog(0);
 			};
@@ -206,11 +206,11 @@ namespace QuaraTor.Product
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults results = RecResults.OK;
+			RecResults results = RecResults.Success;
 
 			int gridRow = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(gridRow);
-			while ((results != RecResults.Abort) && (rowHandle != GridControl.InvalidRowHandle))
+			while ((results != RecResults.Aborted) && (rowHandle != GridControl.InvalidRowHandle))
 			{
 				DataRow row = mainGridView.GetDataRow(rowHandle);
 				if (row is CnCtnBrowserDataSet.CNCTNRow)
@@ -245,7 +245,7 @@ namespace QuaraTor.Product
 			if (!ConfirmRecDelete(recDescript)) { return; };
 
 			// hibaüzenet, ha nem sikerül a törlés
-			RecResults recResults = RecResults.None;
+			RecResults recResults = RecResults.Initial;
 			try
 			{
 				bool closeConn = false;
@@ -311,7 +311,7 @@ namespace QuaraTor.Product
 						if (srcTimeStamp.IsNull)
 							recResults = RecResults.Deleted;
 						else if (srcTimeStamp.CompareTo(recTimeStamp) != 0)
-							recResults = RecResults.Updated;
+							recResults = RecResults.Changed;
 						else
 						{
 							SelectCommand.Parameters.Clear();
@@ -324,7 +324,7 @@ namespace QuaraTor.Product
 							// together.
 							RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recDescript, (int)TableType.CNCTN,	ContoUser.Id, SelectCommand.Connection, SelectCommand.Transaction);
 
-							recResults = RecResults.OK;
+							recResults = RecResults.Success;
 						};
 
 						transaction.Commit();
@@ -333,7 +333,7 @@ namespace QuaraTor.Product
 				catch (Exception E)
 				{
 					transaction.Rollback();
-					recResults = RecResults.None;
+					recResults = RecResults.Initial;
 					throw E;
 				}
 				finally
@@ -380,11 +380,11 @@ namespace QuaraTor.Product
 			if (!ContoUser.HasDetailRight("Product"))
 			{
 				CMessageBox.NoRights(this);
-				return RecResults.Cancel;
+				return RecResults.Cancelled;
 			}
 			else
 			{
-				RecResults results = RecResults.None;
+				RecResults results = RecResults.Initial;
 				using (var viewer = new CnCtnCXDialog(AId))
 				{
 					// For an existing row, the dialog's freshly read timestamp is compared with
@@ -416,15 +416,15 @@ namespace QuaraTor.Product
 							Id = viewer.Id;
 							SetPrimaryKey(colId, mId);
 							browserGrid.ResumeLayout(false);
-							results = RecResults.Updated;
+							results = RecResults.Changed;
 						};
 					};
-					if (results == RecResults.None)
+					if (results == RecResults.Initial)
 					{
 						DialogResult drOK = viewer.SafeShowDialog(this);
 						if (drOK == DialogResult.OK)
 						{
-							results = RecResults.OK;
+							results = RecResults.Success;
 							browserGrid.SuspendLayout();
 							Refill();
 							Id = viewer.Id;
@@ -432,9 +432,9 @@ namespace QuaraTor.Product
 							browserGrid.ResumeLayout(false);
 						}
 						else if (drOK == DialogResult.Abort)
-							results = RecResults.Abort;
+							results = RecResults.Aborted;
 						else
-							results = RecResults.Cancel;
+							results = RecResults.Cancelled;
 					};
 				};
 

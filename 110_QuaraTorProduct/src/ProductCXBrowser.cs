@@ -387,7 +387,7 @@ namespace QuaraTor.Product
 
 			switch (result)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After a delete, the stored id is cleared so no row is re-focused by that
@@ -396,7 +396,7 @@ namespace QuaraTor.Product
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Modify:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					// mProductId still holds the id the caller read through ProductId before
@@ -405,7 +405,7 @@ namespace QuaraTor.Product
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.New:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// Focus the record the dialog just created, not the one focused before.
@@ -448,7 +448,7 @@ namespace QuaraTor.Product
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0, 0) == RecResults.New) ;
+			while (InvokeDetailDialog(0, 0) == RecResults.Success) ;
 		}
 
 		protected override void OnRecInsertCopyCommand()
@@ -475,13 +475,13 @@ namespace QuaraTor.Product
 		protected override void OnRecOpenMultiCommand()
 		{
 			// Open multi records.
-			RecResults result = RecResults.New;
+			RecResults result = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int openHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
 			// Walks the visible rows downward from the focused one. It stops when a dialog is
 			// cancelled or when the last visible row has been passed.
-			while (result != RecResults.Cancel && openHandle != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && openHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow row = mainGridView.GetDataRow(openHandle);
 
@@ -517,7 +517,7 @@ namespace QuaraTor.Product
 			{
 				return;
 			}
-			RecResults result = RecResults.Empty;
+			RecResults result = RecResults.Initial;
 
 			try
 			{
@@ -567,11 +567,11 @@ namespace QuaraTor.Product
 								// outcome is reported instead.
 								if (timestamp.IsNull)
 								{ // Record not found
-									result = RecResults.Delete;
+									result = RecResults.Deleted;
 								}
 								else if (timestamp.CompareTo(hostTimestamp) != 0)
 								{ // Different records.
-									result = RecResults.Modify;
+									result = RecResults.Changed;
 								}
 								else
 								{ // Record found and timestamps match.
@@ -583,7 +583,7 @@ namespace QuaraTor.Product
 									command.CommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
 									command.Parameters.AddWithValue("@AvatarId", AvatarId);
 									command.ExecuteNonQuery();
-									result = RecResults.New;
+									result = RecResults.Success;
 								}
 								// Commit runs in all three branches. The list is refilled only
 								// after the commit, so the grid shows the outcome already stored
@@ -598,9 +598,9 @@ namespace QuaraTor.Product
 						catch
 						{
 							// Roll back before rethrowing. The outer catches then show the
-							// warning, and ShowRecDeleteResult still runs with Empty.
+							// warning, and ShowRecDeleteResult still runs with Initial.
 							transaction.Rollback();
-							result = RecResults.Empty;
+							result = RecResults.Initial;
 							throw;
 						}
 					}
@@ -619,7 +619,7 @@ namespace QuaraTor.Product
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		protected override void PerformApplyFormSetting(string value)

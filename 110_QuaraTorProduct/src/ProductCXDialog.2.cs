@@ -16,7 +16,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using QuaraTor.Firm;
 using RalbeRio.Link.UI;
-using RalbeRio.Link.UI.Category;
+using CategoryBrowserHandler = RalbeRio.Link.CategoryBrowserHandler;
 
 namespace QuaraTor.Product
 {
@@ -519,8 +519,8 @@ namespace QuaraTor.Product
 				if (lCBO is int) lTaxId = (int)lCBO;
 				else lTaxId = 0;
 
-				TaxBrowserHandler lBrowser = new TaxBrowserHandler();
-				lBrowser.TaxId = lTaxId;
+				RalbeRio.Firm.TaxBrowserHandler lBrowser = new RalbeRio.Firm.TaxBrowserHandler();
+				lBrowser.Id = lTaxId;
 				lBrowser.ShowDialog(this);
 
 				this.productTAXGrid.SuspendLayout();
@@ -625,7 +625,7 @@ namespace QuaraTor.Product
         // matching categories appear.
         CategoryBrowserHandler lBrowser = new CategoryBrowserHandler(mTableType);
         lBrowser.Id = lCategoryId;
-        lBrowser.ShowDialog();
+        lBrowser.ShowDialog(this);
 
         try
         {

@@ -39,7 +39,7 @@ namespace QuaraTor.Product
             if (!ContoUser.HasDetailRight("Product.Product", out message)) {
 
                 CMessageBox.NoRights(owner, message);
-                return RecResults.NoRecInRange;
+                return RecResults.Aborted;
             }
 
             this.ProductId = 0;
@@ -63,7 +63,7 @@ namespace QuaraTor.Product
             if (!ContoUser.HasDetailRight("Product.Product", out message)) {
 
                 CMessageBox.NoRights(owner, message);
-                return RecResults.NoRecInRange;
+                return RecResults.Aborted;
             }
 
             this.ProductId = productId;
@@ -76,7 +76,7 @@ namespace QuaraTor.Product
             // means no product has this id.
             if (this.TimeStamp.IsNull) {
 
-                return RecResults.IndexOutOfRange;
+                return RecResults.Deleted;
 
             } else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0) {
 
@@ -100,7 +100,7 @@ namespace QuaraTor.Product
             if (!ContoUser.HasDetailRight("Product.Product", out message)) {
 
                 CMessageBox.NoRights(owner, message);
-                return RecResults.NoRecInRange;
+                return RecResults.Aborted;
             }
 
             this.ProductId = 0;
@@ -112,7 +112,7 @@ namespace QuaraTor.Product
             // Null here means no product is linked to this avatar id.
             if (this.TimeStamp.IsNull) {
 
-                return RecResults.IndexOutOfRange;
+                return RecResults.Deleted;
             }
 
             return this.InvokeDialogPrivate(owner);
@@ -120,9 +120,9 @@ namespace QuaraTor.Product
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            // Any result other than OK or Abort, such as Cancel, reports NoChange and keeps the
+            // Any result other than OK or Abort, such as Cancel, reports Cancelled and keeps the
             // ids set before the dialog.
-            RecResults recResult = RecResults.NoChange;
+            RecResults recResult = RecResults.Cancelled;
 
             using (var dialog = new ProductCXDialog(ProductId, SrcProductId)) {
 
@@ -135,11 +135,11 @@ namespace QuaraTor.Product
                     this.ProductId = dialog.ProductId;
                     this.AvatarId = dialog.AvatarId;
 
-                    recResult = RecResults.Okay;
+                    recResult = RecResults.Success;
 
                 } else if (result == DialogResult.Abort) {
 
-                    recResult = RecResults.NoRecInRange;
+                    recResult = RecResults.Aborted;
                 }
             }
 

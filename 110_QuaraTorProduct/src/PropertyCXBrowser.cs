@@ -250,13 +250,13 @@ namespace QuaraTor.Product
                         // ha az adatbázisban nincs benne, akkor töröltek.
                         if (actRowBin.IsNull)
                         {
-                            result = RecResults.DataConcurrencyDeleted;
+                            result = RecResults.Deleted;
                         }
                         // ha nem egyezik meg az adatbázisban található
                         // rekord esetleg módosították
                         else if (actRowBin.CompareTo(origRowBin) != 0)
                         {
-                            result = RecResults.DataConcurrencyUpdate;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -273,7 +273,7 @@ namespace QuaraTor.Product
                             command.Parameters.AddWithValue("@AvatarId", (avatarId));
                             command.ExecuteNonQuery();
 
-                            result = RecResults.DataSaveSucces;
+                            result = RecResults.Success;
                         } 
 
                         // The commit also runs in the concurrency branches, where only a SELECT
@@ -329,10 +329,10 @@ namespace QuaraTor.Product
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults result = RecResults.DataSaveSucces;
+            RecResults result = RecResults.Success;
             // New-record dialogs keep opening while each one saves. Any other result, such as
             // Cancel, ends the loop.
-            while (result == RecResults.DataSaveSucces)
+            while (result == RecResults.Success)
             {
                 result = InvokeDetailDialog(0);
             }
@@ -355,7 +355,7 @@ namespace QuaraTor.Product
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.DataSaveSucces;
+            RecResults result = RecResults.Success;
             // The walk starts at the focused row and follows visible order, so it respects the
             // grid's current sorting and filtering.
             int vi = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
@@ -365,7 +365,7 @@ namespace QuaraTor.Product
 
             // The loop stops when the user cancels or when the visible rows run out. Other
             // non-success results move on to the next row.
-            while (result != RecResults.Cancel &&
+            while (result != RecResults.Cancelled &&
                 rh != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 // Megkapjuk a sor handle-t.
@@ -418,7 +418,7 @@ namespace QuaraTor.Product
         protected override void OnFormChangeLog()
         {
             // The change log is looked up by AvatarId, which is 0 when no row is focused.
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace QuaraTor.Product
             RecResults result = handler.InvokeDialog(this, id, timestamp);
             switch (result)
             {
-                case RecResults.DataConcurrencyDeleted:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The record is gone, so the stored Id is cleared and no primary key is
@@ -458,7 +458,7 @@ namespace QuaraTor.Product
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.DataConcurrencyUpdate:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     // mId still holds the record's Id here, so focus returns to the updated
@@ -467,7 +467,7 @@ namespace QuaraTor.Product
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.DataSaveSucces:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // handler.Id supplies the saved record's Id, which for a new record is only

@@ -6,7 +6,7 @@ namespace DevExpress.XtraBars
 {
 	/// <summary>The strip at a side of the form that holds the bars docked there; it sizes itself to them.</summary>
 	[ToolboxItem(false)]
-	public class BarDockControl : Panel
+	public class BarDockControl : DevExpress.XtraBars.Controls.CustomControl
 	{
 		private BarManager manager;
 
@@ -17,6 +17,9 @@ namespace DevExpress.XtraBars
 		}
 
 		public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
+		public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return lookAndFeel ?? (lookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel(this)); } }
+		private DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel;
 
 		public BarManager Manager
 		{

@@ -66,6 +66,9 @@ namespace DevExpress.XtraGrid
 		protected internal DataGridView Display { get { return display; } }
 
 		public RepositoryItemCollection RepositoryItems { get; private set; }
+		/// <summary>The grid itself, which holds the repository items of its views (designer code adds them here).</summary>
+		[Browsable(false)]
+		public GridControl EditorContainer { get { return this; } }
 		public ViewRepositoryCollection Views { get; private set; }
 		public ViewRepositoryCollection ViewCollection { get; private set; }
 		public GridLevelTree LevelTree { get; private set; }

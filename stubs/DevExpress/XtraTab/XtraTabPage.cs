@@ -6,5 +6,6 @@ namespace DevExpress.XtraTab
 	/// <summary>A page of an XtraTabControl: its text is the tab's caption, its controls the page.</summary>
 	public class XtraTabPage : TabPage
 	{
+		public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
 	}
 }

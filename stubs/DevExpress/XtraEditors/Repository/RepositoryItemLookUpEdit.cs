@@ -32,6 +32,17 @@ namespace DevExpress.XtraEditors.Repository
 		public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
 		public HorzAlignment HeaderClickMode { get; set; }
 
+		/// <summary>Raised for a lookup column whose field the data source does not hold.</summary>
+		public event GetNotInListValueEventHandler GetNotInListValue;
+
+		/// <summary>The value of the unbound column fieldName in the record recordIndex, as the GetNotInListValue handlers give it.</summary>
+		public object RaiseGetNotInListValue(string fieldName, int recordIndex)
+		{
+			GetNotInListValueEventArgs e = new GetNotInListValueEventArgs(fieldName, recordIndex);
+			GetNotInListValue?.Invoke(this, e);
+			return e.Value;
+		}
+
 		public LookUpListDataAdapter DataAdapter
 		{
 			get { return dataAdapter ?? (dataAdapter = CreateDataAdapter()); }

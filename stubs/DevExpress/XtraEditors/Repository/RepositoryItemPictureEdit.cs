@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Repository
 		public bool ShowMenu { get; set; } = true;
 		public bool ShowZoomSubMenu { get; set; }
 		public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
-		public DevExpress.Utils.DefaultBoolean ShowCameraMenuItem { get; set; }
+		public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
 		public System.Drawing.ContentAlignment PictureAlignment { get; set; } = System.Drawing.ContentAlignment.MiddleCenter;
 		public System.Drawing.Image ErrorImage { get; set; }
 		public System.Drawing.Image InitialImage { get; set; }

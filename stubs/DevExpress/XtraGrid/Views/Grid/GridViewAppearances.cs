@@ -16,5 +16,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public AppearanceObject FooterPanel { get; } = new AppearanceObject();
 		public AppearanceObject Empty { get; } = new AppearanceObject();
 		public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+		public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
+		public AppearanceObject Preview { get; } = new AppearanceObject();
 	}
 }
