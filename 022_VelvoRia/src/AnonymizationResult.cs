@@ -8,6 +8,8 @@ namespace VelvoRia
         Success,
         AlreadyAnonymized,
         NotFound,
-        NotAllowed
+        NotAllowed,
+        // The partner row holds values of unexpected types (QuaraTor.Partner.PartnerAnonymizer).
+        Error
     }
 }

@@ -71,6 +71,8 @@ namespace RalbeRio.Firm {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChannelDataTable : global::System.Data.TypedTableBase<ChannelRow> {
             
+            private global::System.Data.DataColumn columnDefaultBrowserVisibility;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
@@ -99,6 +101,13 @@ namespace RalbeRio.Firm {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultBrowserVisibilityColumn {
+                get {
+                    return this.columnDefaultBrowserVisibility;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -151,9 +160,10 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ChannelRow AddChannelRow(string Name, int ValidatorId) {
+            public ChannelRow AddChannelRow(bool DefaultBrowserVisibility, string Name, int ValidatorId) {
                 ChannelRow rowChannelRow = ((ChannelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        DefaultBrowserVisibility,
                         null,
                         Name,
                         ValidatorId};
@@ -182,6 +192,7 @@ namespace RalbeRio.Firm {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnDefaultBrowserVisibility = base.Columns["DefaultBrowserVisibility"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValidatorId = base.Columns["ValidatorId"];
@@ -189,6 +200,8 @@ namespace RalbeRio.Firm {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnDefaultBrowserVisibility = new global::System.Data.DataColumn("DefaultBrowserVisibility", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultBrowserVisibility);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
@@ -271,6 +284,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool DefaultBrowserVisibility {
+                get {
+                    try {
+                        return ((bool)(this[this.tableChannel.DefaultBrowserVisibilityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultBrowserVisibility\' in table \'Channel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableChannel.DefaultBrowserVisibilityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableChannel.IdColumn]));
@@ -308,6 +336,16 @@ namespace RalbeRio.Firm {
                 set {
                     this[this.tableChannel.ValidatorIdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultBrowserVisibilityNull() {
+                return this.IsNull(this.tableChannel.DefaultBrowserVisibilityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultBrowserVisibilityNull() {
+                this[this.tableChannel.DefaultBrowserVisibilityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -478,6 +516,7 @@ namespace RalbeRio.Firm.ChannelsDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Channel";
+            tableMapping.ColumnMappings.Add("DefaultBrowserVisibility", "DefaultBrowserVisibility");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("ValidatorId", "ValidatorId");
@@ -489,14 +528,16 @@ namespace RalbeRio.Firm.ChannelsDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Channel (Name, ValidatorId) VALUES (@Name, @ValidatorId); SELECT Id, Name, ValidatorId FROM dbo.Channel WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Channel (DefaultBrowserVisibility, Name, ValidatorId) VALUES (@DefaultBrowserVisibility, @Name, @ValidatorId); SELECT DefaultBrowserVisibility, Id, Name, ValidatorId FROM dbo.Channel WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultBrowserVisibility", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultBrowserVisibility", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidatorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidatorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Channel SET Name = @Name, ValidatorId = @ValidatorId WHERE (Id = @Original_Id); SELECT Id, Name, ValidatorId FROM dbo.Channel WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Channel SET DefaultBrowserVisibility = @DefaultBrowserVisibility, Name = @Name, ValidatorId = @ValidatorId WHERE (Id = @Original_Id); SELECT DefaultBrowserVisibility, Id, Name, ValidatorId FROM dbo.Channel WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultBrowserVisibility", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultBrowserVisibility", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidatorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidatorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
@@ -512,7 +553,7 @@ namespace RalbeRio.Firm.ChannelsDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, ValidatorId FROM dbo.Channel";
+            this._commandCollection[0].CommandText = "SELECT DefaultBrowserVisibility, Id, Name, ValidatorId FROM dbo.Channel";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -898,17 +898,27 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnBankAccountNumber;
             
+            private global::System.Data.DataColumn columnBankId;
+            
             private global::System.Data.DataColumn columnBirthDate;
             
             private global::System.Data.DataColumn columnBirthLocation;
             
             private global::System.Data.DataColumn columnContoUserId;
             
+            private global::System.Data.DataColumn columnEmailSignature;
+            
             private global::System.Data.DataColumn columnFullName;
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnIsActive;
+            
+            private global::System.Data.DataColumn columnIsExternal;
+            
             private global::System.Data.DataColumn columnShortName;
+            
+            private global::System.Data.DataColumn columnSignature;
             
             private global::System.Data.DataColumn columntimestamp;
             
@@ -951,6 +961,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BankIdColumn {
+                get {
+                    return this.columnBankId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BirthDateColumn {
                 get {
                     return this.columnBirthDate;
@@ -972,6 +989,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmailSignatureColumn {
+                get {
+                    return this.columnEmailSignature;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FullNameColumn {
                 get {
                     return this.columnFullName;
@@ -986,9 +1010,30 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsActiveColumn {
+                get {
+                    return this.columnIsActive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsExternalColumn {
+                get {
+                    return this.columnIsExternal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ShortNameColumn {
                 get {
                     return this.columnShortName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SignatureColumn {
+                get {
+                    return this.columnSignature;
                 }
             }
             
@@ -1028,17 +1073,22 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EmployeeRow AddEmployeeRow(bool Anonymized, string BankAccountNumber, global::System.DateTime BirthDate, string BirthLocation, int ContoUserId, string FullName, string ShortName, byte[] timestamp) {
+            public EmployeeRow AddEmployeeRow(bool Anonymized, string BankAccountNumber, int BankId, global::System.DateTime BirthDate, string BirthLocation, int ContoUserId, string EmailSignature, string FullName, bool IsActive, bool IsExternal, string ShortName, byte[] Signature, byte[] timestamp) {
                 EmployeeRow rowEmployeeRow = ((EmployeeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Anonymized,
                         BankAccountNumber,
+                        BankId,
                         BirthDate,
                         BirthLocation,
                         ContoUserId,
+                        EmailSignature,
                         FullName,
                         null,
+                        IsActive,
+                        IsExternal,
                         ShortName,
+                        Signature,
                         timestamp};
                 rowEmployeeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEmployeeRow);
@@ -1067,12 +1117,17 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnAnonymized = base.Columns["Anonymized"];
                 this.columnBankAccountNumber = base.Columns["BankAccountNumber"];
+                this.columnBankId = base.Columns["BankId"];
                 this.columnBirthDate = base.Columns["BirthDate"];
                 this.columnBirthLocation = base.Columns["BirthLocation"];
                 this.columnContoUserId = base.Columns["ContoUserId"];
+                this.columnEmailSignature = base.Columns["EmailSignature"];
                 this.columnFullName = base.Columns["FullName"];
                 this.columnId = base.Columns["Id"];
+                this.columnIsActive = base.Columns["IsActive"];
+                this.columnIsExternal = base.Columns["IsExternal"];
                 this.columnShortName = base.Columns["ShortName"];
+                this.columnSignature = base.Columns["Signature"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
@@ -1082,18 +1137,28 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnAnonymized);
                 this.columnBankAccountNumber = new global::System.Data.DataColumn("BankAccountNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBankAccountNumber);
+                this.columnBankId = new global::System.Data.DataColumn("BankId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankId);
                 this.columnBirthDate = new global::System.Data.DataColumn("BirthDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBirthDate);
                 this.columnBirthLocation = new global::System.Data.DataColumn("BirthLocation", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBirthLocation);
                 this.columnContoUserId = new global::System.Data.DataColumn("ContoUserId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContoUserId);
+                this.columnEmailSignature = new global::System.Data.DataColumn("EmailSignature", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmailSignature);
                 this.columnFullName = new global::System.Data.DataColumn("FullName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFullName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnIsActive = new global::System.Data.DataColumn("IsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsActive);
+                this.columnIsExternal = new global::System.Data.DataColumn("IsExternal", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsExternal);
                 this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnShortName);
+                this.columnSignature = new global::System.Data.DataColumn("Signature", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSignature);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -1202,6 +1267,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BankId {
+                get {
+                    try {
+                        return ((int)(this[this.tableEmployee.BankIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BankId\' in table \'Employee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmployee.BankIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime BirthDate {
                 get {
                     try {
@@ -1247,6 +1327,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EmailSignature {
+                get {
+                    try {
+                        return ((string)(this[this.tableEmployee.EmailSignatureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmailSignature\' in table \'Employee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmployee.EmailSignatureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FullName {
                 get {
                     try {
@@ -1272,6 +1367,36 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActive {
+                get {
+                    try {
+                        return ((bool)(this[this.tableEmployee.IsActiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsActive\' in table \'Employee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmployee.IsActiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExternal {
+                get {
+                    try {
+                        return ((bool)(this[this.tableEmployee.IsExternalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsExternal\' in table \'Employee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmployee.IsExternalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ShortName {
                 get {
                     try {
@@ -1283,6 +1408,21 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableEmployee.ShortNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] Signature {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableEmployee.SignatureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Signature\' in table \'Employee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmployee.SignatureColumn] = value;
                 }
             }
             
@@ -1322,6 +1462,16 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBankIdNull() {
+                return this.IsNull(this.tableEmployee.BankIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBankIdNull() {
+                this[this.tableEmployee.BankIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBirthDateNull() {
                 return this.IsNull(this.tableEmployee.BirthDateColumn);
             }
@@ -1352,6 +1502,16 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmailSignatureNull() {
+                return this.IsNull(this.tableEmployee.EmailSignatureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmailSignatureNull() {
+                this[this.tableEmployee.EmailSignatureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFullNameNull() {
                 return this.IsNull(this.tableEmployee.FullNameColumn);
             }
@@ -1362,6 +1522,26 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsActiveNull() {
+                return this.IsNull(this.tableEmployee.IsActiveColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsActiveNull() {
+                this[this.tableEmployee.IsActiveColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsExternalNull() {
+                return this.IsNull(this.tableEmployee.IsExternalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsExternalNull() {
+                this[this.tableEmployee.IsExternalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShortNameNull() {
                 return this.IsNull(this.tableEmployee.ShortNameColumn);
             }
@@ -1369,6 +1549,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShortNameNull() {
                 this[this.tableEmployee.ShortNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSignatureNull() {
+                return this.IsNull(this.tableEmployee.SignatureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSignatureNull() {
+                this[this.tableEmployee.SignatureColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1517,7 +1707,7 @@ namespace RalbeRio.Firm {
                         null,
                         Value};
                 if ((parentEmployeeByfEmployeeChannelEmployee != null)) {
-                    columnValuesArray[1] = parentEmployeeByfEmployeeChannelEmployee[6];
+                    columnValuesArray[1] = parentEmployeeByfEmployeeChannelEmployee[8];
                 }
                 rowEmployeeChannelRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEmployeeChannelRow);
@@ -2264,12 +2454,17 @@ namespace RalbeRio.Firm.EmployeeDataSetTableAdapters {
             tableMapping.DataSetTable = "Employee";
             tableMapping.ColumnMappings.Add("Anonymized", "Anonymized");
             tableMapping.ColumnMappings.Add("BankAccountNumber", "BankAccountNumber");
+            tableMapping.ColumnMappings.Add("BankId", "BankId");
             tableMapping.ColumnMappings.Add("BirthDate", "BirthDate");
             tableMapping.ColumnMappings.Add("BirthLocation", "BirthLocation");
             tableMapping.ColumnMappings.Add("ContoUserId", "ContoUserId");
+            tableMapping.ColumnMappings.Add("EmailSignature", "EmailSignature");
             tableMapping.ColumnMappings.Add("FullName", "FullName");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("IsActive", "IsActive");
+            tableMapping.ColumnMappings.Add("IsExternal", "IsExternal");
             tableMapping.ColumnMappings.Add("ShortName", "ShortName");
+            tableMapping.ColumnMappings.Add("Signature", "Signature");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -2279,26 +2474,36 @@ namespace RalbeRio.Firm.EmployeeDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Employee (Anonymized, BankAccountNumber, BirthDate, BirthLocation, ContoUserId, FullName, ShortName) VALUES (@Anonymized, @BankAccountNumber, @BirthDate, @BirthLocation, @ContoUserId, @FullName, @ShortName); SELECT Anonymized, BankAccountNumber, BirthDate, BirthLocation, ContoUserId, FullName, Id, ShortName, timestamp FROM dbo.Employee WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Employee (Anonymized, BankAccountNumber, BankId, BirthDate, BirthLocation, ContoUserId, EmailSignature, FullName, IsActive, IsExternal, ShortName, Signature) VALUES (@Anonymized, @BankAccountNumber, @BankId, @BirthDate, @BirthLocation, @ContoUserId, @EmailSignature, @FullName, @IsActive, @IsExternal, @ShortName, @Signature); SELECT Anonymized, BankAccountNumber, BankId, BirthDate, BirthLocation, ContoUserId, EmailSignature, FullName, Id, IsActive, IsExternal, ShortName, Signature, timestamp FROM dbo.Employee WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankAccountNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BirthDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BirthDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BirthLocation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BirthLocation", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailSignature", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailSignature", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FullName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FullName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsActive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsActive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsExternal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsExternal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ShortName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ShortName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Signature", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Signature", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Employee SET Anonymized = @Anonymized, BankAccountNumber = @BankAccountNumber, BirthDate = @BirthDate, BirthLocation = @BirthLocation, ContoUserId = @ContoUserId, FullName = @FullName, ShortName = @ShortName WHERE (Id = @Original_Id); SELECT Anonymized, BankAccountNumber, BirthDate, BirthLocation, ContoUserId, FullName, Id, ShortName, timestamp FROM dbo.Employee WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Employee SET Anonymized = @Anonymized, BankAccountNumber = @BankAccountNumber, BankId = @BankId, BirthDate = @BirthDate, BirthLocation = @BirthLocation, ContoUserId = @ContoUserId, EmailSignature = @EmailSignature, FullName = @FullName, IsActive = @IsActive, IsExternal = @IsExternal, ShortName = @ShortName, Signature = @Signature WHERE (Id = @Original_Id); SELECT Anonymized, BankAccountNumber, BankId, BirthDate, BirthLocation, ContoUserId, EmailSignature, FullName, Id, IsActive, IsExternal, ShortName, Signature, timestamp FROM dbo.Employee WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankAccountNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BirthDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BirthDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BirthLocation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BirthLocation", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailSignature", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailSignature", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FullName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FullName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsActive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsActive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsExternal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsExternal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ShortName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ShortName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Signature", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Signature", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -2312,12 +2517,12 @@ namespace RalbeRio.Firm.EmployeeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Anonymized, BankAccountNumber, BirthDate, BirthLocation, ContoUserId, FullName, Id, ShortName, timestamp FROM dbo.Employee WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Anonymized, BankAccountNumber, BankId, BirthDate, BirthLocation, ContoUserId, EmailSignature, FullName, Id, IsActive, IsExternal, ShortName, Signature, timestamp FROM dbo.Employee WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Anonymized, BankAccountNumber, BirthDate, BirthLocation, ContoUserId, FullName, Id, ShortName, timestamp FROM dbo.Employee WHERE (Id = @Id)";
+            this._commandCollection[1].CommandText = "SELECT Anonymized, BankAccountNumber, BankId, BirthDate, BirthLocation, ContoUserId, EmailSignature, FullName, Id, IsActive, IsExternal, ShortName, Signature, timestamp FROM dbo.Employee WHERE (Id = @Id)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -7,6 +7,9 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Common;
+// Compiled in part 151 (RalbeRio.Firm.UI), whose voucher pad input it opens; StockProcessResult stands in 126.
+using StockVoucherFileInputCX = RalbeRio.Firm.UI.StockVoucherFileInputCX;
+using StockProcessResult = QuaraTor.Firm.StockProcessResult;
 
 namespace RalbeRio.Firm {
   internal partial class StockCXDialog : CXDialogBase {
@@ -233,7 +236,7 @@ namespace RalbeRio.Firm {
       }
       StockDataSet sampleDataSet = (StockDataSet)stockDataSet.Copy();
       Int32 tmpId = id;
-      using (StockVoucherFileCXInput cxDialog = new StockVoucherFileCXInput(id, sampleDataSet)) {
+      using (StockVoucherFileInputCX cxDialog = new StockVoucherFileInputCX(id, sampleDataSet)) {
         cxDialog.ReadOnly = ReadOnly;
         switch (cxDialog.SafeShowDialog(this)) {
           case DialogResult.OK:

@@ -28,6 +28,10 @@ namespace RalbeRio.Firm {
         
         private global::System.Data.DataRelation relationfStockAvatarFileExpectedCollectorCategory;
         
+        private global::System.Data.DataRelation relationfStockVoucherFileStock;
+        
+        private global::System.Data.DataRelation relationfLocationStock;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public StockDataSet() {
             this.BeginInit();
@@ -155,6 +159,8 @@ namespace RalbeRio.Firm {
                 }
             }
             this.relationfStockAvatarFileExpectedCollectorCategory = this.Relations["fStockAvatarFileExpectedCollectorCategory"];
+            this.relationfStockVoucherFileStock = this.Relations["fStockVoucherFileStock"];
+            this.relationfLocationStock = this.Relations["fLocationStock"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -181,6 +187,14 @@ namespace RalbeRio.Firm {
                         this.tableStock.AvatarIdColumn}, new global::System.Data.DataColumn[] {
                         this.tableAvatarFileExpectedCollectorCategory.AvatarIdColumn}, false);
             this.Relations.Add(this.relationfStockAvatarFileExpectedCollectorCategory);
+            this.relationfStockVoucherFileStock = new global::System.Data.DataRelation("fStockVoucherFileStock", new global::System.Data.DataColumn[] {
+                        this.tableStock.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableStockVoucherFile.StockIdColumn}, false);
+            this.Relations.Add(this.relationfStockVoucherFileStock);
+            this.relationfLocationStock = new global::System.Data.DataRelation("fLocationStock", new global::System.Data.DataColumn[] {
+                        this.tableStock.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableLocation.StockIdColumn}, false);
+            this.Relations.Add(this.relationfLocationStock);
         }
         
         public delegate void AvatarFileExpectedCollectorCategoryRowChangeEventHandler(object sender, AvatarFileExpectedCollectorCategoryRowChangeEvent e);
@@ -1078,12 +1092,15 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationRow AddLocationRow(string Name, int StockId) {
+            public LocationRow AddLocationRow(string Name, StockRow parentStockByfLocationStock) {
                 LocationRow rowLocationRow = ((LocationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         Name,
-                        StockId};
+                        null};
+                if ((parentStockByfLocationStock != null)) {
+                    columnValuesArray[2] = parentStockByfLocationStock[2];
+                }
                 rowLocationRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLocationRow);
                 return rowLocationRow;
@@ -1234,6 +1251,16 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableLocation.StockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockRow StockRow {
+                get {
+                    return ((StockRow)(this.GetParentRow(this.Table.ParentRelations["fLocationStock"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fLocationStock"]);
                 }
             }
             
@@ -1603,6 +1630,26 @@ namespace RalbeRio.Firm {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockVoucherFileRow[] GetStockVoucherFileRows() {
+                if ((this.Table.ChildRelations["fStockVoucherFileStock"] == null)) {
+                    return new StockVoucherFileRow[0];
+                }
+                else {
+                    return ((StockVoucherFileRow[])(base.GetChildRows(this.Table.ChildRelations["fStockVoucherFileStock"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LocationRow[] GetLocationRows() {
+                if ((this.Table.ChildRelations["fLocationStock"] == null)) {
+                    return new LocationRow[0];
+                }
+                else {
+                    return ((LocationRow[])(base.GetChildRows(this.Table.ChildRelations["fLocationStock"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1642,11 +1689,15 @@ namespace RalbeRio.Firm {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class StockVoucherFileDataTable : global::System.Data.TypedTableBase<StockVoucherFileRow> {
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
             private global::System.Data.DataColumn columnCurrentCounterIn;
             
             private global::System.Data.DataColumn columnCurrentCounterOut;
             
             private global::System.Data.DataColumn columnDeliveryNoteCounter;
+            
+            private global::System.Data.DataColumn columnDeliveryNoteSign;
             
             private global::System.Data.DataColumn columnDiscontinued;
             
@@ -1656,9 +1707,23 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnLedgerRelatedFile;
             
+            private global::System.Data.DataColumn columnNullDeliveryNoteNum;
+            
+            private global::System.Data.DataColumn columnNullVoucherNum;
+            
             private global::System.Data.DataColumn columnServiceDriven;
             
+            private global::System.Data.DataColumn columnStockId;
+            
             private global::System.Data.DataColumn columnStockMoveBookingTypeRequired;
+            
+            private global::System.Data.DataColumn columnTaxYearId;
+            
+            private global::System.Data.DataColumn columnVoucherSign;
+            
+            private global::System.Data.DataColumn columnYearName;
+            
+            private global::System.Data.DataColumn columnYearNum;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockVoucherFileDataTable() {
@@ -1685,6 +1750,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CurrentCounterInColumn {
                 get {
                     return this.columnCurrentCounterIn;
@@ -1702,6 +1774,13 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn DeliveryNoteCounterColumn {
                 get {
                     return this.columnDeliveryNoteCounter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryNoteSignColumn {
+                get {
+                    return this.columnDeliveryNoteSign;
                 }
             }
             
@@ -1734,6 +1813,20 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NullDeliveryNoteNumColumn {
+                get {
+                    return this.columnNullDeliveryNoteNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NullVoucherNumColumn {
+                get {
+                    return this.columnNullVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ServiceDrivenColumn {
                 get {
                     return this.columnServiceDriven;
@@ -1741,9 +1834,44 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockIdColumn {
+                get {
+                    return this.columnStockId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StockMoveBookingTypeRequiredColumn {
                 get {
                     return this.columnStockMoveBookingTypeRequired;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearIdColumn {
+                get {
+                    return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherSignColumn {
+                get {
+                    return this.columnVoucherSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNameColumn {
+                get {
+                    return this.columnYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
                 }
             }
             
@@ -1776,18 +1904,30 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockVoucherFileRow AddStockVoucherFileRow(int CurrentCounterIn, int CurrentCounterOut, int DeliveryNoteCounter, bool Discontinued, bool IsClosed, string LedgerRelatedFile, string ServiceDriven, string StockMoveBookingTypeRequired) {
+            public StockVoucherFileRow AddStockVoucherFileRow(int AvatarId, int CurrentCounterIn, int CurrentCounterOut, int DeliveryNoteCounter, string DeliveryNoteSign, bool Discontinued, bool IsClosed, string LedgerRelatedFile, string NullDeliveryNoteNum, string NullVoucherNum, string ServiceDriven, StockRow parentStockByfStockVoucherFileStock, string StockMoveBookingTypeRequired, int TaxYearId, string VoucherSign, string YearName, int YearNum) {
                 StockVoucherFileRow rowStockVoucherFileRow = ((StockVoucherFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        AvatarId,
                         CurrentCounterIn,
                         CurrentCounterOut,
                         DeliveryNoteCounter,
+                        DeliveryNoteSign,
                         Discontinued,
                         null,
                         IsClosed,
                         LedgerRelatedFile,
+                        NullDeliveryNoteNum,
+                        NullVoucherNum,
                         ServiceDriven,
-                        StockMoveBookingTypeRequired};
+                        null,
+                        StockMoveBookingTypeRequired,
+                        TaxYearId,
+                        VoucherSign,
+                        YearName,
+                        YearNum};
+                if ((parentStockByfStockVoucherFileStock != null)) {
+                    columnValuesArray[12] = parentStockByfStockVoucherFileStock[2];
+                }
                 rowStockVoucherFileRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowStockVoucherFileRow);
                 return rowStockVoucherFileRow;
@@ -1813,25 +1953,38 @@ namespace RalbeRio.Firm {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnCurrentCounterIn = base.Columns["CurrentCounterIn"];
                 this.columnCurrentCounterOut = base.Columns["CurrentCounterOut"];
                 this.columnDeliveryNoteCounter = base.Columns["DeliveryNoteCounter"];
+                this.columnDeliveryNoteSign = base.Columns["DeliveryNoteSign"];
                 this.columnDiscontinued = base.Columns["Discontinued"];
                 this.columnId = base.Columns["Id"];
                 this.columnIsClosed = base.Columns["IsClosed"];
                 this.columnLedgerRelatedFile = base.Columns["LedgerRelatedFile"];
+                this.columnNullDeliveryNoteNum = base.Columns["NullDeliveryNoteNum"];
+                this.columnNullVoucherNum = base.Columns["NullVoucherNum"];
                 this.columnServiceDriven = base.Columns["ServiceDriven"];
+                this.columnStockId = base.Columns["StockId"];
                 this.columnStockMoveBookingTypeRequired = base.Columns["StockMoveBookingTypeRequired"];
+                this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnYearName = base.Columns["YearName"];
+                this.columnYearNum = base.Columns["YearNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
                 this.columnCurrentCounterIn = new global::System.Data.DataColumn("CurrentCounterIn", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounterIn);
                 this.columnCurrentCounterOut = new global::System.Data.DataColumn("CurrentCounterOut", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounterOut);
                 this.columnDeliveryNoteCounter = new global::System.Data.DataColumn("DeliveryNoteCounter", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDeliveryNoteCounter);
+                this.columnDeliveryNoteSign = new global::System.Data.DataColumn("DeliveryNoteSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryNoteSign);
                 this.columnDiscontinued = new global::System.Data.DataColumn("Discontinued", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDiscontinued);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1840,10 +1993,24 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnIsClosed);
                 this.columnLedgerRelatedFile = new global::System.Data.DataColumn("LedgerRelatedFile", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelatedFile);
+                this.columnNullDeliveryNoteNum = new global::System.Data.DataColumn("NullDeliveryNoteNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNullDeliveryNoteNum);
+                this.columnNullVoucherNum = new global::System.Data.DataColumn("NullVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNullVoucherNum);
                 this.columnServiceDriven = new global::System.Data.DataColumn("ServiceDriven", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnServiceDriven);
+                this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockId);
                 this.columnStockMoveBookingTypeRequired = new global::System.Data.DataColumn("StockMoveBookingTypeRequired", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockMoveBookingTypeRequired);
+                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearId);
+                this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherSign);
+                this.columnYearName = new global::System.Data.DataColumn("YearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearName);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1920,6 +2087,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockVoucherFile.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CurrentCounterIn {
                 get {
                     try {
@@ -1961,6 +2143,21 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableStockVoucherFile.DeliveryNoteCounterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeliveryNoteSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockVoucherFile.DeliveryNoteSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryNoteSign\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.DeliveryNoteSignColumn] = value;
                 }
             }
             
@@ -2020,6 +2217,36 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NullDeliveryNoteNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockVoucherFile.NullDeliveryNoteNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NullDeliveryNoteNum\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.NullDeliveryNoteNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NullVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockVoucherFile.NullVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NullVoucherNum\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.NullVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ServiceDriven {
                 get {
                     try {
@@ -2031,6 +2258,21 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableStockVoucherFile.ServiceDrivenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockId {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockVoucherFile.StockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockId\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.StockIdColumn] = value;
                 }
             }
             
@@ -2047,6 +2289,86 @@ namespace RalbeRio.Firm {
                 set {
                     this[this.tableStockVoucherFile.StockMoveBookingTypeRequiredColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockVoucherFile.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockVoucherFile.VoucherSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherSign\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.VoucherSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string YearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockVoucherFile.YearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearName\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.YearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockVoucherFile.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockRow StockRow {
+                get {
+                    return ((StockRow)(this.GetParentRow(this.Table.ParentRelations["fStockVoucherFileStock"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fStockVoucherFileStock"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableStockVoucherFile.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableStockVoucherFile.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2080,6 +2402,16 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryNoteSignNull() {
+                return this.IsNull(this.tableStockVoucherFile.DeliveryNoteSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryNoteSignNull() {
+                this[this.tableStockVoucherFile.DeliveryNoteSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiscontinuedNull() {
                 return this.IsNull(this.tableStockVoucherFile.DiscontinuedColumn);
             }
@@ -2110,6 +2442,26 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNullDeliveryNoteNumNull() {
+                return this.IsNull(this.tableStockVoucherFile.NullDeliveryNoteNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNullDeliveryNoteNumNull() {
+                this[this.tableStockVoucherFile.NullDeliveryNoteNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNullVoucherNumNull() {
+                return this.IsNull(this.tableStockVoucherFile.NullVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNullVoucherNumNull() {
+                this[this.tableStockVoucherFile.NullVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsServiceDrivenNull() {
                 return this.IsNull(this.tableStockVoucherFile.ServiceDrivenColumn);
             }
@@ -2120,6 +2472,16 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockIdNull() {
+                return this.IsNull(this.tableStockVoucherFile.StockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockIdNull() {
+                this[this.tableStockVoucherFile.StockIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStockMoveBookingTypeRequiredNull() {
                 return this.IsNull(this.tableStockVoucherFile.StockMoveBookingTypeRequiredColumn);
             }
@@ -2127,6 +2489,46 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStockMoveBookingTypeRequiredNull() {
                 this[this.tableStockVoucherFile.StockMoveBookingTypeRequiredColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableStockVoucherFile.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableStockVoucherFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherSignNull() {
+                return this.IsNull(this.tableStockVoucherFile.VoucherSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherSignNull() {
+                this[this.tableStockVoucherFile.VoucherSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNameNull() {
+                return this.IsNull(this.tableStockVoucherFile.YearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNameNull() {
+                this[this.tableStockVoucherFile.YearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableStockVoucherFile.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableStockVoucherFile.YearNumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2170,6 +2572,10 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnYearNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -2202,6 +2608,20 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2230,6 +2650,18 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxYearRow AddTaxYearRow(string Name, int YearNum) {
+                TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Name,
+                        YearNum};
+                rowTaxYearRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTaxYearRow);
+                return rowTaxYearRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearRow FindById(int Id) {
                 return ((TaxYearRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -2250,12 +2682,18 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnYearNum = base.Columns["YearNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2339,6 +2777,56 @@ namespace RalbeRio.Firm {
                 set {
                     this[this.tableTaxYear.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableTaxYear.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3341,45 +3829,67 @@ namespace RalbeRio.Firm.StockDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockVoucherFile";
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CurrentCounterIn", "CurrentCounterIn");
             tableMapping.ColumnMappings.Add("CurrentCounterOut", "CurrentCounterOut");
             tableMapping.ColumnMappings.Add("DeliveryNoteCounter", "DeliveryNoteCounter");
+            tableMapping.ColumnMappings.Add("DeliveryNoteSign", "DeliveryNoteSign");
             tableMapping.ColumnMappings.Add("Discontinued", "Discontinued");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
             tableMapping.ColumnMappings.Add("LedgerRelatedFile", "LedgerRelatedFile");
+            tableMapping.ColumnMappings.Add("NullDeliveryNoteNum", "NullDeliveryNoteNum");
+            tableMapping.ColumnMappings.Add("NullVoucherNum", "NullVoucherNum");
             tableMapping.ColumnMappings.Add("ServiceDriven", "ServiceDriven");
+            tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("StockMoveBookingTypeRequired", "StockMoveBookingTypeRequired");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
+            tableMapping.ColumnMappings.Add("YearName", "YearName");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.StockVoucherFile WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.StockVoucherFile WHERE (Id = @Original_Id) AND ((@Original_AvatarId IS NULL) OR (AvatarId = @Original_AvatarId))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.StockVoucherFile (CurrentCounterIn, CurrentCounterOut, DeliveryNoteCounter, Discontinued, IsClosed, LedgerRelatedFile, ServiceDriven, StockMoveBookingTypeRequired) VALUES (@CurrentCounterIn, @CurrentCounterOut, @DeliveryNoteCounter, @Discontinued, @IsClosed, @LedgerRelatedFile, @ServiceDriven, @StockMoveBookingTypeRequired); SELECT CurrentCounterIn, CurrentCounterOut, DeliveryNoteCounter, Discontinued, Id, IsClosed, LedgerRelatedFile, ServiceDriven, StockMoveBookingTypeRequired FROM dbo.StockVoucherFile WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.StockVoucherFile (CurrentCounterIn, CurrentCounterOut, DeliveryNoteCounter, DeliveryNoteSign, Discontinued, IsClosed, LedgerRelatedFile, NullDeliveryNoteNum, NullVoucherNum, ServiceDriven, StockId, StockMoveBookingTypeRequired, TaxYearId, VoucherSign) VALUES (@CurrentCounterIn, @CurrentCounterOut, @DeliveryNoteCounter, @DeliveryNoteSign, @Discontinued, @IsClosed, @LedgerRelatedFile, @NullDeliveryNoteNum, @NullVoucherNum, @ServiceDriven, @StockId, @StockMoveBookingTypeRequired, @TaxYearId, @VoucherSign); SELECT StockVoucherFile.AvatarId, StockVoucherFile.CurrentCounterIn, StockVoucherFile.CurrentCounterOut, StockVoucherFile.DeliveryNoteCounter, StockVoucherFile.DeliveryNoteSign, StockVoucherFile.Discontinued, StockVoucherFile.Id, StockVoucherFile.IsClosed, StockVoucherFile.LedgerRelatedFile, StockVoucherFile.NullDeliveryNoteNum, StockVoucherFile.NullVoucherNum, StockVoucherFile.ServiceDriven, StockVoucherFile.StockId, StockVoucherFile.StockMoveBookingTypeRequired, StockVoucherFile.TaxYearId, StockVoucherFile.VoucherSign, TaxYear.Name AS YearName, TaxYear.YearNum FROM dbo.StockVoucherFile LEFT OUTER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId WHERE (StockVoucherFile.Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterIn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterOut", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterOut", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryNoteCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeliveryNoteCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryNoteSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeliveryNoteSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Discontinued", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Discontinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsClosed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsClosed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelatedFile", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelatedFile", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullDeliveryNoteNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullDeliveryNoteNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ServiceDriven", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ServiceDriven", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveBookingTypeRequired", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveBookingTypeRequired", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.StockVoucherFile SET CurrentCounterIn = @CurrentCounterIn, CurrentCounterOut = @CurrentCounterOut, DeliveryNoteCounter = @DeliveryNoteCounter, Discontinued = @Discontinued, IsClosed = @IsClosed, LedgerRelatedFile = @LedgerRelatedFile, ServiceDriven = @ServiceDriven, StockMoveBookingTypeRequired = @StockMoveBookingTypeRequired WHERE (Id = @Original_Id); SELECT CurrentCounterIn, CurrentCounterOut, DeliveryNoteCounter, Discontinued, Id, IsClosed, LedgerRelatedFile, ServiceDriven, StockMoveBookingTypeRequired FROM dbo.StockVoucherFile WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.StockVoucherFile SET CurrentCounterIn = @CurrentCounterIn, CurrentCounterOut = @CurrentCounterOut, DeliveryNoteCounter = @DeliveryNoteCounter, DeliveryNoteSign = @DeliveryNoteSign, Discontinued = @Discontinued, IsClosed = @IsClosed, LedgerRelatedFile = @LedgerRelatedFile, NullDeliveryNoteNum = @NullDeliveryNoteNum, NullVoucherNum = @NullVoucherNum, ServiceDriven = @ServiceDriven, StockId = @StockId, StockMoveBookingTypeRequired = @StockMoveBookingTypeRequired, TaxYearId = @TaxYearId, VoucherSign = @VoucherSign WHERE (Id = @Original_Id); SELECT StockVoucherFile.AvatarId, StockVoucherFile.CurrentCounterIn, StockVoucherFile.CurrentCounterOut, StockVoucherFile.DeliveryNoteCounter, StockVoucherFile.DeliveryNoteSign, StockVoucherFile.Discontinued, StockVoucherFile.Id, StockVoucherFile.IsClosed, StockVoucherFile.LedgerRelatedFile, StockVoucherFile.NullDeliveryNoteNum, StockVoucherFile.NullVoucherNum, StockVoucherFile.ServiceDriven, StockVoucherFile.StockId, StockVoucherFile.StockMoveBookingTypeRequired, StockVoucherFile.TaxYearId, StockVoucherFile.VoucherSign, TaxYear.Name AS YearName, TaxYear.YearNum FROM dbo.StockVoucherFile LEFT OUTER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId WHERE (StockVoucherFile.Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterIn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterOut", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterOut", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryNoteCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeliveryNoteCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryNoteSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeliveryNoteSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Discontinued", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Discontinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsClosed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsClosed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelatedFile", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelatedFile", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullDeliveryNoteNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullDeliveryNoteNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ServiceDriven", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ServiceDriven", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveBookingTypeRequired", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveBookingTypeRequired", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -3393,7 +3903,7 @@ namespace RalbeRio.Firm.StockDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrentCounterIn, CurrentCounterOut, DeliveryNoteCounter, Discontinued, Id, IsClosed, LedgerRelatedFile, ServiceDriven, StockMoveBookingTypeRequired FROM dbo.StockVoucherFile WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.AvatarId, StockVoucherFile.CurrentCounterIn, StockVoucherFile.CurrentCounterOut, StockVoucherFile.DeliveryNoteCounter, StockVoucherFile.DeliveryNoteSign, StockVoucherFile.Discontinued, StockVoucherFile.Id, StockVoucherFile.IsClosed, StockVoucherFile.LedgerRelatedFile, StockVoucherFile.NullDeliveryNoteNum, StockVoucherFile.NullVoucherNum, StockVoucherFile.ServiceDriven, StockVoucherFile.StockId, StockVoucherFile.StockMoveBookingTypeRequired, StockVoucherFile.TaxYearId, StockVoucherFile.VoucherSign, TaxYear.Name AS YearName, TaxYear.YearNum FROM dbo.StockVoucherFile LEFT OUTER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId WHERE (StockVoucherFile.StockId = @Id) ORDER BY TaxYear.YearNum";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3545,6 +4055,8 @@ namespace RalbeRio.Firm.StockDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3558,7 +4070,7 @@ namespace RalbeRio.Firm.StockDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, YearNum FROM dbo.TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -332,9 +332,32 @@ namespace RalbeRio.Firm
         #region Refill
 
 
-        private void Refill()
+        /// <summary>
+        /// A widget's refresh runs in three steps: this one on the GUI thread reads the filters and
+        /// holds back the grid's updates, Refill fills on the update thread, AfterRefill refocuses.
+        /// </summary>
+        public void BeforeRefill()
         {
             UpdateSettings();
+            mWidgetRefill = true;
+            this.taskBindingSource.RaiseListChangedEvents = false;
+        }
+
+        public void AfterRefill()
+        {
+            mWidgetRefill = false;
+            this.taskBindingSource.RaiseListChangedEvents = true;
+            this.taskBindingSource.ResetBindings(false);
+            this.SetPrimaryKey();
+        }
+
+        /// <summary>True between BeforeRefill and AfterRefill: Refill then leaves the controls alone.</summary>
+        private Boolean mWidgetRefill;
+
+        public void Refill()
+        {
+            if (!mWidgetRefill)
+                UpdateSettings();
 
             Int32 colUserId = CL.ContoUser.Id;
 
@@ -402,7 +425,8 @@ namespace RalbeRio.Firm
 
             #region SetBrowserRow
 
-            this.SetPrimaryKey();
+            if (!mWidgetRefill)
+                this.SetPrimaryKey();
 
             #endregion SetBrowserRow
         }

@@ -647,12 +647,18 @@ namespace RalbeRio.Firm.TaxBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, Name, ShortName, Rate, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (@ReferenceDate IS NULL) OR (((ValidFrom IS NULL) OR (ValidFrom <= @ReferenceDate)) AND ((ValidUntil IS NULL) OR (ValidUntil >= @ReferenceDate)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name, ShortName, Rate, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (ISNULL(IsExtraChargeRate, 0) = @IsExtraChargeRate) AND ((@ReferenceDate IS NULL) OR (((ValidFrom IS NULL) OR (ValidFrom <= @ReferenceDate)) AND ((ValidUntil IS NULL) OR (ValidUntil >= @ReferenceDate))))";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsExtraChargeRate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -665,6 +671,24 @@ namespace RalbeRio.Firm.TaxBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(TaxBrowserDataSet.TaxDataTable dataTable, global::System.Nullable<global::System.DateTime> ReferenceDate, bool IsExtraChargeRate) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((ReferenceDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(ReferenceDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsExtraChargeRate));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

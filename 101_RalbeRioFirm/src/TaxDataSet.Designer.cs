@@ -744,6 +744,10 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnGALREFENType;
             
+            private global::System.Data.DataColumn columnGALREFENTypeCase;
+            
+            private global::System.Data.DataColumn columnGroupTaxCode;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsBAFRate;
@@ -806,6 +810,20 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn GALREFENTypeColumn {
                 get {
                     return this.columnGALREFENType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GALREFENTypeCaseColumn {
+                get {
+                    return this.columnGALREFENTypeCase;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GroupTaxCodeColumn {
+                get {
+                    return this.columnGroupTaxCode;
                 }
             }
             
@@ -908,12 +926,14 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxRow AddTaxRow(decimal BAFRate, int EcrTaxId, int GALREFENType, bool IsBAFRate, bool IsExtraChargeRate, bool IsGroupTaxMember, string Name, decimal Rate, string ShortName, global::System.DateTime ValidFrom, global::System.DateTime ValidUntil, byte[] timestamp) {
+            public TaxRow AddTaxRow(decimal BAFRate, int EcrTaxId, int GALREFENType, string GALREFENTypeCase, string GroupTaxCode, bool IsBAFRate, bool IsExtraChargeRate, bool IsGroupTaxMember, string Name, decimal Rate, string ShortName, global::System.DateTime ValidFrom, global::System.DateTime ValidUntil, byte[] timestamp) {
                 TaxRow rowTaxRow = ((TaxRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BAFRate,
                         EcrTaxId,
                         GALREFENType,
+                        GALREFENTypeCase,
+                        GroupTaxCode,
                         null,
                         IsBAFRate,
                         IsExtraChargeRate,
@@ -952,6 +972,8 @@ namespace RalbeRio.Firm {
                 this.columnBAFRate = base.Columns["BAFRate"];
                 this.columnEcrTaxId = base.Columns["EcrTaxId"];
                 this.columnGALREFENType = base.Columns["GALREFENType"];
+                this.columnGALREFENTypeCase = base.Columns["GALREFENTypeCase"];
+                this.columnGroupTaxCode = base.Columns["GroupTaxCode"];
                 this.columnId = base.Columns["Id"];
                 this.columnIsBAFRate = base.Columns["IsBAFRate"];
                 this.columnIsExtraChargeRate = base.Columns["IsExtraChargeRate"];
@@ -972,6 +994,10 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnEcrTaxId);
                 this.columnGALREFENType = new global::System.Data.DataColumn("GALREFENType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGALREFENType);
+                this.columnGALREFENTypeCase = new global::System.Data.DataColumn("GALREFENTypeCase", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGALREFENTypeCase);
+                this.columnGroupTaxCode = new global::System.Data.DataColumn("GroupTaxCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGroupTaxCode);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnIsBAFRate = new global::System.Data.DataColumn("IsBAFRate", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -1109,6 +1135,36 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableTax.GALREFENTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GALREFENTypeCase {
+                get {
+                    try {
+                        return ((string)(this[this.tableTax.GALREFENTypeCaseColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GALREFENTypeCase\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.GALREFENTypeCaseColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GroupTaxCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableTax.GroupTaxCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GroupTaxCode\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.GroupTaxCodeColumn] = value;
                 }
             }
             
@@ -1285,6 +1341,26 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGALREFENTypeNull() {
                 this[this.tableTax.GALREFENTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGALREFENTypeCaseNull() {
+                return this.IsNull(this.tableTax.GALREFENTypeCaseColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGALREFENTypeCaseNull() {
+                this[this.tableTax.GALREFENTypeCaseColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGroupTaxCodeNull() {
+                return this.IsNull(this.tableTax.GroupTaxCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGroupTaxCodeNull() {
+                this[this.tableTax.GroupTaxCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2080,6 +2156,8 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("BAFRate", "BAFRate");
             tableMapping.ColumnMappings.Add("EcrTaxId", "EcrTaxId");
             tableMapping.ColumnMappings.Add("GALREFENType", "GALREFENType");
+            tableMapping.ColumnMappings.Add("GALREFENTypeCase", "GALREFENTypeCase");
+            tableMapping.ColumnMappings.Add("GroupTaxCode", "GroupTaxCode");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsBAFRate", "IsBAFRate");
             tableMapping.ColumnMappings.Add("IsExtraChargeRate", "IsExtraChargeRate");
@@ -2098,11 +2176,13 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Tax (BAFRate, EcrTaxId, GALREFENType, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil) VALUES (@BAFRate, @EcrTaxId, @GALREFENType, @IsBAFRate, @IsExtraChargeRate, @IsGroupTaxMember, @Name, @Rate, @ShortName, @ValidFrom, @ValidUntil); SELECT BAFRate, EcrTaxId, GALREFENType, Id, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Tax (BAFRate, EcrTaxId, GALREFENType, GALREFENTypeCase, GroupTaxCode, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil) VALUES (@BAFRate, @EcrTaxId, @GALREFENType, @GALREFENTypeCase, @GroupTaxCode, @IsBAFRate, @IsExtraChargeRate, @IsGroupTaxMember, @Name, @Rate, @ShortName, @ValidFrom, @ValidUntil); SELECT BAFRate, EcrTaxId, GALREFENType, GALREFENTypeCase, GroupTaxCode, Id, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BAFRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BAFRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EcrTaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EcrTaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENTypeCase", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENTypeCase", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupTaxCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GroupTaxCode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsBAFRate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsBAFRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsExtraChargeRate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsExtraChargeRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsGroupTaxMember", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsGroupTaxMember", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2113,11 +2193,13 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Tax SET BAFRate = @BAFRate, EcrTaxId = @EcrTaxId, GALREFENType = @GALREFENType, IsBAFRate = @IsBAFRate, IsExtraChargeRate = @IsExtraChargeRate, IsGroupTaxMember = @IsGroupTaxMember, Name = @Name, Rate = @Rate, ShortName = @ShortName, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil WHERE (Id = @Original_Id); SELECT BAFRate, EcrTaxId, GALREFENType, Id, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Tax SET BAFRate = @BAFRate, EcrTaxId = @EcrTaxId, GALREFENType = @GALREFENType, GALREFENTypeCase = @GALREFENTypeCase, GroupTaxCode = @GroupTaxCode, IsBAFRate = @IsBAFRate, IsExtraChargeRate = @IsExtraChargeRate, IsGroupTaxMember = @IsGroupTaxMember, Name = @Name, Rate = @Rate, ShortName = @ShortName, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil WHERE (Id = @Original_Id); SELECT BAFRate, EcrTaxId, GALREFENType, GALREFENTypeCase, GroupTaxCode, Id, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BAFRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BAFRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EcrTaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EcrTaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENTypeCase", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENTypeCase", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupTaxCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GroupTaxCode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsBAFRate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsBAFRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsExtraChargeRate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsExtraChargeRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsGroupTaxMember", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsGroupTaxMember", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2139,12 +2221,12 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT BAFRate, EcrTaxId, GALREFENType, Id, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT BAFRate, EcrTaxId, GALREFENType, GALREFENTypeCase, GroupTaxCode, Id, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT BAFRate, EcrTaxId, GALREFENType, Id, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (Id = @TaxId)";
+            this._commandCollection[1].CommandText = "SELECT BAFRate, EcrTaxId, GALREFENType, GALREFENTypeCase, GroupTaxCode, Id, IsBAFRate, IsExtraChargeRate, IsGroupTaxMember, Name, Rate, ShortName, ValidFrom, ValidUntil, timestamp FROM dbo.Tax WHERE (Id = @TaxId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -427,6 +427,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnTaxColumn;
             
+            private global::System.Data.DataColumn columnTaxColumn2;
+            
             private global::System.Data.DataColumn columnTaxId;
             
             private global::System.Data.DataColumn columnTaxTypeId;
@@ -500,6 +502,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn2Column {
+                get {
+                    return this.columnTaxColumn2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TaxIdColumn {
                 get {
                     return this.columnTaxId;
@@ -549,7 +558,7 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxExportRow AddTaxExportRow(string AmountColumn, int RowNumber, string RowNumberForNegatives, string Side, string TaxColumn, int TaxId, int TaxTypeId, int TaxYearId) {
+            public TaxExportRow AddTaxExportRow(string AmountColumn, int RowNumber, string RowNumberForNegatives, int Side, string TaxColumn, string TaxColumn2, int TaxId, int TaxTypeId, int TaxYearId) {
                 TaxExportRow rowTaxExportRow = ((TaxExportRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AmountColumn,
@@ -558,6 +567,7 @@ namespace RalbeRio.Firm {
                         RowNumberForNegatives,
                         Side,
                         TaxColumn,
+                        TaxColumn2,
                         TaxId,
                         TaxTypeId,
                         TaxYearId};
@@ -594,6 +604,7 @@ namespace RalbeRio.Firm {
                 this.columnRowNumberForNegatives = base.Columns["RowNumberForNegatives"];
                 this.columnSide = base.Columns["Side"];
                 this.columnTaxColumn = base.Columns["TaxColumn"];
+                this.columnTaxColumn2 = base.Columns["TaxColumn2"];
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTaxTypeId = base.Columns["TaxTypeId"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
@@ -609,10 +620,12 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnRowNumber);
                 this.columnRowNumberForNegatives = new global::System.Data.DataColumn("RowNumberForNegatives", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRowNumberForNegatives);
-                this.columnSide = new global::System.Data.DataColumn("Side", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSide);
                 this.columnTaxColumn = new global::System.Data.DataColumn("TaxColumn", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxColumn);
+                this.columnTaxColumn2 = new global::System.Data.DataColumn("TaxColumn2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxColumn2);
                 this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxId);
                 this.columnTaxTypeId = new global::System.Data.DataColumn("TaxTypeId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -749,10 +762,10 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Side {
+            public int Side {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxExport.SideColumn]));
+                        return ((int)(this[this.tableTaxExport.SideColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'TaxExport\' is DBNull.", e);
@@ -775,6 +788,21 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableTaxExport.TaxColumnColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxColumn2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxExport.TaxColumn2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxColumn2\' in table \'TaxExport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxExport.TaxColumn2Column] = value;
                 }
             }
             
@@ -854,6 +882,16 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxColumn2Null() {
+                return this.IsNull(this.tableTaxExport.TaxColumn2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxColumn2Null() {
+                this[this.tableTaxExport.TaxColumn2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxYearIdNull() {
                 return this.IsNull(this.tableTaxExport.TaxYearIdColumn);
             }
@@ -911,6 +949,8 @@ namespace RalbeRio.Firm {
             private global::System.Data.DataColumn columnSide;
             
             private global::System.Data.DataColumn columnTaxColumn;
+            
+            private global::System.Data.DataColumn columnTaxColumn2;
             
             private global::System.Data.DataColumn columnTaxId;
             
@@ -976,6 +1016,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn2Column {
+                get {
+                    return this.columnTaxColumn2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TaxIdColumn {
                 get {
                     return this.columnTaxId;
@@ -1018,7 +1065,7 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxExportImportRow AddTaxExportImportRow(string AmountColumn, int RowNumber, string RowNumberForNegatives, string Side, string TaxColumn, int TaxId, int TaxTypeId) {
+            public TaxExportImportRow AddTaxExportImportRow(string AmountColumn, int RowNumber, string RowNumberForNegatives, int Side, string TaxColumn, string TaxColumn2, int TaxId, int TaxTypeId) {
                 TaxExportImportRow rowTaxExportImportRow = ((TaxExportImportRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AmountColumn,
@@ -1026,6 +1073,7 @@ namespace RalbeRio.Firm {
                         RowNumberForNegatives,
                         Side,
                         TaxColumn,
+                        TaxColumn2,
                         TaxId,
                         TaxTypeId};
                 rowTaxExportImportRow.ItemArray = columnValuesArray;
@@ -1052,6 +1100,7 @@ namespace RalbeRio.Firm {
                 this.columnRowNumberForNegatives = base.Columns["RowNumberForNegatives"];
                 this.columnSide = base.Columns["Side"];
                 this.columnTaxColumn = base.Columns["TaxColumn"];
+                this.columnTaxColumn2 = base.Columns["TaxColumn2"];
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTaxTypeId = base.Columns["TaxTypeId"];
             }
@@ -1064,10 +1113,12 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnRowNumber);
                 this.columnRowNumberForNegatives = new global::System.Data.DataColumn("RowNumberForNegatives", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRowNumberForNegatives);
-                this.columnSide = new global::System.Data.DataColumn("Side", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSide);
                 this.columnTaxColumn = new global::System.Data.DataColumn("TaxColumn", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxColumn);
+                this.columnTaxColumn2 = new global::System.Data.DataColumn("TaxColumn2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxColumn2);
                 this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxId);
                 this.columnTaxTypeId = new global::System.Data.DataColumn("TaxTypeId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1186,10 +1237,10 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Side {
+            public int Side {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxExportImport.SideColumn]));
+                        return ((int)(this[this.tableTaxExportImport.SideColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'TaxExportImport\' is DBNull.", e);
@@ -1212,6 +1263,21 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableTaxExportImport.TaxColumnColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxColumn2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxExportImport.TaxColumn2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxColumn2\' in table \'TaxExportImport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxExportImport.TaxColumn2Column] = value;
                 }
             }
             
@@ -1293,6 +1359,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxColumnNull() {
                 this[this.tableTaxExportImport.TaxColumnColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxColumn2Null() {
+                return this.IsNull(this.tableTaxExportImport.TaxColumn2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxColumn2Null() {
+                this[this.tableTaxExportImport.TaxColumn2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2170,6 +2246,7 @@ namespace RalbeRio.Firm.TaxExportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RowNumberForNegatives", "RowNumberForNegatives");
             tableMapping.ColumnMappings.Add("Side", "Side");
             tableMapping.ColumnMappings.Add("TaxColumn", "TaxColumn");
+            tableMapping.ColumnMappings.Add("TaxColumn2", "TaxColumn2");
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             tableMapping.ColumnMappings.Add("TaxTypeId", "TaxTypeId");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
@@ -2183,27 +2260,29 @@ namespace RalbeRio.Firm.TaxExportDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_RowNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxExport (AmountColumn, Id, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxId, TaxTypeId, TaxYearId) VALUES (@AmountColumn, @Id, @RowNumber, @RowNumberForNegatives, @Side, @TaxColumn, @TaxId, @TaxTypeId, @TaxYearId); SELECT AmountColumn, Id, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxId, TaxTypeId, TaxYearId FROM dbo.TaxExport WHERE (TaxTypeId = @TaxTypeId) AND (TaxId = @TaxId) AND (RowNumber = @RowNumber)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxExport (AmountColumn, Id, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId, TaxYearId) VALUES (@AmountColumn, @Id, @RowNumber, @RowNumberForNegatives, @Side, @TaxColumn, @TaxColumn2, @TaxId, @TaxTypeId, @TaxYearId); SELECT AmountColumn, Id, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId, TaxYearId FROM dbo.TaxExport WHERE (TaxTypeId = @TaxTypeId) AND (TaxId = @TaxId) AND (RowNumber = @RowNumber)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RowNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RowNumberForNegatives", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumberForNegatives", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxExport SET AmountColumn = @AmountColumn, Id = @Id, RowNumber = @RowNumber, RowNumberForNegatives = @RowNumberForNegatives, Side = @Side, TaxColumn = @TaxColumn, TaxId = @TaxId, TaxTypeId = @TaxTypeId, TaxYearId = @TaxYearId WHERE (TaxTypeId = @Original_TaxTypeId) AND (TaxId = @Original_TaxId) AND (RowNumber = @Original_RowNumber); SELECT AmountColumn, Id, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxId, TaxTypeId, TaxYearId FROM dbo.TaxExport WHERE (TaxTypeId = @TaxTypeId) AND (TaxId = @TaxId) AND (RowNumber = @RowNumber)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxExport SET AmountColumn = @AmountColumn, Id = @Id, RowNumber = @RowNumber, RowNumberForNegatives = @RowNumberForNegatives, Side = @Side, TaxColumn = @TaxColumn, TaxColumn2 = @TaxColumn2, TaxId = @TaxId, TaxTypeId = @TaxTypeId, TaxYearId = @TaxYearId WHERE (TaxTypeId = @Original_TaxTypeId) AND (TaxId = @Original_TaxId) AND (RowNumber = @Original_RowNumber); SELECT AmountColumn, Id, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId, TaxYearId FROM dbo.TaxExport WHERE (TaxTypeId = @TaxTypeId) AND (TaxId = @TaxId) AND (RowNumber = @RowNumber)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RowNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RowNumberForNegatives", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumberForNegatives", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2222,7 +2301,7 @@ namespace RalbeRio.Firm.TaxExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AmountColumn, Id, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxId, TaxTypeId, TaxYearId FROM dbo.TaxExport";
+            this._commandCollection[0].CommandText = "SELECT AmountColumn, Id, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId, TaxYearId FROM dbo.TaxExport";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2376,6 +2455,7 @@ namespace RalbeRio.Firm.TaxExportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RowNumberForNegatives", "RowNumberForNegatives");
             tableMapping.ColumnMappings.Add("Side", "Side");
             tableMapping.ColumnMappings.Add("TaxColumn", "TaxColumn");
+            tableMapping.ColumnMappings.Add("TaxColumn2", "TaxColumn2");
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             tableMapping.ColumnMappings.Add("TaxTypeId", "TaxTypeId");
             this._adapter.TableMappings.Add(tableMapping);
@@ -2391,7 +2471,7 @@ namespace RalbeRio.Firm.TaxExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AmountColumn, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxId, TaxTypeId FROM dbo.TaxExportImport WHERE (DstTaxYear = @DstTaxYear)";
+            this._commandCollection[0].CommandText = "SELECT AmountColumn, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId FROM dbo.TaxExportImport WHERE (DstTaxYear = @DstTaxYear)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DstTaxYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

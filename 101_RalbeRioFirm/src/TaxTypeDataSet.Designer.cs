@@ -417,7 +417,11 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnAmountColumn;
             
+            private global::System.Data.DataColumn columnSide;
+            
             private global::System.Data.DataColumn columnTaxColumn;
+            
+            private global::System.Data.DataColumn columnTaxColumn2;
             
             private global::System.Data.DataColumn columnTaxTypeId;
             
@@ -453,9 +457,23 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TaxColumnColumn {
                 get {
                     return this.columnTaxColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn2Column {
+                get {
+                    return this.columnTaxColumn2;
                 }
             }
             
@@ -495,11 +513,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxExportRow AddTaxExportRow(string AmountColumn, string TaxColumn, int TaxTypeId) {
+            public TaxExportRow AddTaxExportRow(string AmountColumn, int Side, string TaxColumn, string TaxColumn2, int TaxTypeId) {
                 TaxExportRow rowTaxExportRow = ((TaxExportRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AmountColumn,
+                        Side,
                         TaxColumn,
+                        TaxColumn2,
                         TaxTypeId};
                 rowTaxExportRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxExportRow);
@@ -521,7 +541,9 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAmountColumn = base.Columns["AmountColumn"];
+                this.columnSide = base.Columns["Side"];
                 this.columnTaxColumn = base.Columns["TaxColumn"];
+                this.columnTaxColumn2 = base.Columns["TaxColumn2"];
                 this.columnTaxTypeId = base.Columns["TaxTypeId"];
             }
             
@@ -529,8 +551,12 @@ namespace RalbeRio.Firm {
             private void InitClass() {
                 this.columnAmountColumn = new global::System.Data.DataColumn("AmountColumn", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmountColumn);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
                 this.columnTaxColumn = new global::System.Data.DataColumn("TaxColumn", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxColumn);
+                this.columnTaxColumn2 = new global::System.Data.DataColumn("TaxColumn2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxColumn2);
                 this.columnTaxTypeId = new global::System.Data.DataColumn("TaxTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxTypeId);
             }
@@ -617,6 +643,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxExport.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'TaxExport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxExport.SideColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TaxColumn {
                 get {
                     try {
@@ -628,6 +669,21 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableTaxExport.TaxColumnColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxColumn2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxExport.TaxColumn2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxColumn2\' in table \'TaxExport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxExport.TaxColumn2Column] = value;
                 }
             }
             
@@ -657,6 +713,16 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableTaxExport.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableTaxExport.SideColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxColumnNull() {
                 return this.IsNull(this.tableTaxExport.TaxColumnColumn);
             }
@@ -664,6 +730,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxColumnNull() {
                 this[this.tableTaxExport.TaxColumnColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxColumn2Null() {
+                return this.IsNull(this.tableTaxExport.TaxColumn2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxColumn2Null() {
+                this[this.tableTaxExport.TaxColumn2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2591,7 +2667,9 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxExport";
             tableMapping.ColumnMappings.Add("AmountColumn", "AmountColumn");
+            tableMapping.ColumnMappings.Add("Side", "Side");
             tableMapping.ColumnMappings.Add("TaxColumn", "TaxColumn");
+            tableMapping.ColumnMappings.Add("TaxColumn2", "TaxColumn2");
             tableMapping.ColumnMappings.Add("TaxTypeId", "TaxTypeId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -2601,17 +2679,21 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxExport (AmountColumn, TaxColumn, TaxTypeId) VALUES (@AmountColumn, @TaxColumn, @TaxTypeId); SELECT AmountColumn, TaxColumn, TaxTypeId FROM dbo.TaxExport WHERE (AmountColumn = @AmountColumn)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxExport (AmountColumn, Side, TaxColumn, TaxColumn2, TaxTypeId) VALUES (@AmountColumn, @Side, @TaxColumn, @TaxColumn2, @TaxTypeId); SELECT AmountColumn, Side, TaxColumn, TaxColumn2, TaxTypeId FROM dbo.TaxExport WHERE (AmountColumn = @AmountColumn)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxExport SET AmountColumn = @AmountColumn, TaxColumn = @TaxColumn, TaxTypeId = @TaxTypeId WHERE (AmountColumn = @Original_AmountColumn); SELECT AmountColumn, TaxColumn, TaxTypeId FROM dbo.TaxExport WHERE (AmountColumn = @AmountColumn)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxExport SET AmountColumn = @AmountColumn, Side = @Side, TaxColumn = @TaxColumn, TaxColumn2 = @TaxColumn2, TaxTypeId = @TaxTypeId WHERE (AmountColumn = @Original_AmountColumn); SELECT AmountColumn, Side, TaxColumn, TaxColumn2, TaxTypeId FROM dbo.TaxExport WHERE (AmountColumn = @AmountColumn)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -2626,7 +2708,7 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AmountColumn, TaxColumn, TaxTypeId FROM dbo.TaxExport WHERE (TaxTypeId = @TaxTypeId)";
+            this._commandCollection[0].CommandText = "SELECT AmountColumn, Side, TaxColumn, TaxColumn2, TaxTypeId FROM dbo.TaxExport WHERE (TaxTypeId = @TaxTypeId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -9,6 +9,7 @@ using RalbeRio.Data.UI;
 using RalbeRio.Data;
 
 using APMRow = RalbeRio.Firm.APMDataSet.APMRow;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Firm.UI
 {
@@ -85,7 +86,7 @@ namespace RalbeRio.Firm.UI
         this.aPMTableAdapter.Transaction = transaction;
         // The change log is written in the same transaction while the row states are still
         // pending, so the log and the data commit or roll back together.
-        RalbeRio.Data.ChangeLog.StoreTableChangeLog( changedDataSet.APM, TableType.APMsTable, ContoUser.Id, connection, transaction );
+        RalbeRio.Data.ChangeLog.StoreTableChangeLog( changedDataSet.APM, (int)TableType.APM, ContoUser.Id, connection, transaction );
         // Deleted rows go first, then modified rows, then added rows.
         this.aPMTableAdapter.Update( changedDataSet.APM.Select( null, null, DataViewRowState.Deleted ) );
         this.aPMTableAdapter.Update( changedDataSet.APM.Select( null, null, DataViewRowState.ModifiedCurrent ) );
@@ -122,7 +123,7 @@ namespace RalbeRio.Firm.UI
 
     protected override void OnFormChangeLog()
     {
-      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog( TableType.APMsTable, this );
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog( TableType.APM, this );
     }
 
     protected override void OnSetAsDefaultCommand()

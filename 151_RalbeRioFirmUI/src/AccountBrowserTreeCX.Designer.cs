@@ -1,6 +1,7 @@
 namespace RalbeRio.Firm.UI
 {
 	using System;
+using Custom = Jalsanex.Custom;
 	
 	
 	partial class AccountBrowserTreeCX
@@ -39,14 +40,14 @@ namespace RalbeRio.Firm.UI
             this.layerCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accountHierarchyDataSet = new RalbeRio.Firm.Browsers.AccountHierarchyDataSet();
+            this.accountHierarchyDataSet = new RalbeRio.Firm.AccountHierarchyDataSet();
             this.filterLayoutMainGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.taxYearLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.layerLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
-            this.accountTableAdapter = new RalbeRio.Firm.Browsers.AccountHierarchyDataSetTableAdapters.AccountTableAdapter();
+            this.accountTableAdapter = new RalbeRio.Firm.AccountHierarchyDataSetTableAdapters.AccountTableAdapter();
             this.accountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new RalbeRio.Firm.Browsers.AccountHierarchyDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Firm.AccountHierarchyDataSetTableAdapters.TaxYearTableAdapter();
             this.placeholderColumn = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.repositoryCheckBox = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
             this.hiddenColumn = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -414,11 +415,11 @@ namespace RalbeRio.Firm.UI
 		private DevExpress.XtraLayout.LayoutControlItem taxYearLayoutItem;
 		private Custom.XCLookUpEdit layerCombo;
 		private DevExpress.XtraLayout.LayoutControlItem layerLayoutItem;
-		private Browsers.AccountHierarchyDataSet accountHierarchyDataSet;
-		private Browsers.AccountHierarchyDataSetTableAdapters.AccountTableAdapter accountTableAdapter;
+		private RalbeRio.Firm.AccountHierarchyDataSet accountHierarchyDataSet;
+		private RalbeRio.Firm.AccountHierarchyDataSetTableAdapters.AccountTableAdapter accountTableAdapter;
 		private System.Windows.Forms.BindingSource accountBindingSource;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
-		private Firm.Browsers.AccountHierarchyDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private RalbeRio.Firm.AccountHierarchyDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
 		private DevExpress.XtraTreeList.Columns.TreeListColumn codeColumn;
 		private DevExpress.XtraTreeList.Columns.TreeListColumn nameColumn;

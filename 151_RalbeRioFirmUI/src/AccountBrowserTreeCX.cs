@@ -35,11 +35,11 @@ namespace RalbeRio.Firm.UI
         private readonly string mOrigText;
         private int mId;
 
-		private Browsers.AccountHierarchyDataSet.AccountRow FocusedAccountRow
+		private RalbeRio.Firm.AccountHierarchyDataSet.AccountRow FocusedAccountRow
 		{
 			get
 			{
-				Browsers.AccountHierarchyDataSet.AccountRow accountRow = null;
+				RalbeRio.Firm.AccountHierarchyDataSet.AccountRow accountRow = null;
 
 				TreeListNode focusedNode = browserTree.FocusedNode;
 				if (focusedNode != null)
@@ -48,7 +48,7 @@ namespace RalbeRio.Firm.UI
 					System.Data.DataRowView dataRow = rowView as System.Data.DataRowView;
 					if (dataRow != null)
 					{
-						Browsers.AccountHierarchyDataSet.AccountRow row = dataRow.Row as Browsers.AccountHierarchyDataSet.AccountRow;
+						RalbeRio.Firm.AccountHierarchyDataSet.AccountRow row = dataRow.Row as RalbeRio.Firm.AccountHierarchyDataSet.AccountRow;
 						if (row != null)
 							accountRow = row;
 					}
@@ -84,13 +84,13 @@ namespace RalbeRio.Firm.UI
 			AutoFilterCondition condition = AutoFilterCondition.Default;
 			switch (sqlFilter)
 			{
-				case SqlFilter.Value.StartsWith:
+				case SqlFilter.Value.Begins:
 					condition = AutoFilterCondition.BeginsWith;
 					break;
 				case SqlFilter.Value.Exact:
 					condition = AutoFilterCondition.Equals;
 					break;
-				case SqlFilter.Value.EndsWith:
+				case SqlFilter.Value.Ends:
 					condition = AutoFilterCondition.EndsWith;
 					break;
 				case SqlFilter.Value.Contains:
@@ -239,7 +239,7 @@ namespace RalbeRio.Firm.UI
 						break;
 					}
 
-					case RecResults.Updated:
+					case RecResults.Changed:
 					{
 						browserTree.SuspendLayout();
 						Refill();
@@ -250,7 +250,7 @@ namespace RalbeRio.Firm.UI
 						break;
 					}
 
-					case RecResults.NewInserted:
+					case RecResults.Success:
                     {
 						browserTree.SuspendLayout();
 						Refill();
@@ -285,7 +285,7 @@ namespace RalbeRio.Firm.UI
 							break;
 						}
 
-					case RecResults.Updated:
+					case RecResults.Changed:
 						{
 							browserTree.SuspendLayout();
 							Refill();
@@ -294,7 +294,7 @@ namespace RalbeRio.Firm.UI
 							break;
 						}
 
-					case RecResults.NewInserted:
+					case RecResults.Success:
 						{
 							browserTree.SuspendLayout();
 							Refill();
@@ -342,7 +342,7 @@ namespace RalbeRio.Firm.UI
 			{
 				result = InvokeDetailDialog(Settings.TaxYearFilter, Settings.LayerId);
 
-			} while (result == RecResults.NewInserted);
+			} while (result == RecResults.Success);
 		}
 
 
@@ -379,7 +379,7 @@ namespace RalbeRio.Firm.UI
 			// being deleted.
 			int avatarId = AvatarId;
 
-			RecResults result = RecResults.Declined;
+			RecResults result = RecResults.Aborted;
 			try
 			{
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -422,10 +422,10 @@ namespace RalbeRio.Firm.UI
 								}
 
 								if (orig_stamp.IsNull)
-									result = RecResults.NotExists;
+									result = RecResults.Deleted;
 
 								else if (orig_stamp.CompareTo(curr_newmodified) != 0)
-									result = RecResults.Modified;
+									result = RecResults.Changed;
 
 								else
 								{
@@ -437,7 +437,7 @@ namespace RalbeRio.Firm.UI
 									command.ExecuteNonQuery();
 
 									ChangeLog.StoreTableDeleteLog(currentText, 11, ContoUser.Id, Connection, transaction);
-									result = RecResults.Deleted;
+									result = RecResults.Success;
 								}
 
 								// Commit also runs for the NotExists and Modified outcomes, which
@@ -451,7 +451,7 @@ namespace RalbeRio.Firm.UI
 							// handlers below, which show a warning. The tree is still refilled
 							// after that.
 							transaction.Rollback();
-							result = RecResults.Declined;
+							result = RecResults.Aborted;
 							throw;
 						}
 					}

@@ -168,16 +168,16 @@ namespace RalbeRio.Firm.UI
 			AutoFilterCondition condition = AutoFilterCondition.Default;
 			switch (sqlFilter)
 			{
-				case SqlFilter.Value.BEGIN_WITH:
+				case SqlFilter.Value.Begins:
 					condition = AutoFilterCondition.BeginsWith;
 					break;
-				case SqlFilter.Value.CASE_SENSITIVE_EQUAL:
+				case SqlFilter.Value.Exact:
 					condition = AutoFilterCondition.Equals;
 					break;
-				case SqlFilter.Value.CONTAIN:
+				case SqlFilter.Value.Contains:
 					condition = AutoFilterCondition.Contains;
 					break;
-				case SqlFilter.Value.END_WITH:
+				case SqlFilter.Value.Ends:
 					condition = AutoFilterCondition.EndsWith;
 					break;
 			}
@@ -321,7 +321,7 @@ namespace RalbeRio.Firm.UI
 				{
 					// The account no longer exists, so the tree is reloaded and nothing is
 					// refocused.
-					case RecResults.NOT_FOUND:
+					case RecResults.Deleted:
 						this.browserTree.SuspendLayout();
 						Refill();
 						Id = 0;
@@ -329,7 +329,7 @@ namespace RalbeRio.Firm.UI
 						break;
 					// Someone else changed the record. The tree is reloaded and the previously
 					// focused account is refocused so the user sees the current data.
-					case RecResults.TIMESTAMP:
+					case RecResults.Changed:
 						this.browserTree.SuspendLayout();
 						Refill();
 						SetPrimaryKey(mId);
@@ -337,7 +337,7 @@ namespace RalbeRio.Firm.UI
 						break;
 					// The handler reports the id of the saved account, which becomes focused after
 					// the reload.
-					case RecResults.OK:
+					case RecResults.Success:
 						this.browserTree.SuspendLayout();
 						Refill();
 						Id = handler.AccountId;
@@ -361,19 +361,19 @@ namespace RalbeRio.Firm.UI
 			{
 				switch (result)
 				{
-					case RecResults.NOT_FOUND:
+					case RecResults.Deleted:
 						this.browserTree.SuspendLayout();
 						Refill();
 						Id = 0;
 						this.browserTree.ResumeLayout(false);
 						break;
-					case RecResults.TIMESTAMP:
+					case RecResults.Changed:
 						this.browserTree.SuspendLayout();
 						Refill();
 						SetPrimaryKey(mId);
 						this.browserTree.ResumeLayout(false);
 						break;
-					case RecResults.OK:
+					case RecResults.Success:
 						this.browserTree.SuspendLayout();
 						Refill();
 						Id = handler.AccountId;
@@ -413,7 +413,7 @@ namespace RalbeRio.Firm.UI
 		}
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (RecResults.OK == InvokeDetailDialog(Settings.TaxYearFilter, Settings.LayerId)) ;
+			while (RecResults.Success == InvokeDetailDialog(Settings.TaxYearFilter, Settings.LayerId)) ;
 		}
 
 		protected override void OnRecOpenCommand()
@@ -445,7 +445,7 @@ namespace RalbeRio.Firm.UI
 			}
 			// Mert a művelet alatt a kukaccxtb változik
 			int avatarId = AvatarId;
-			RecResults result = RecResults.CANCEL;
+			RecResults result = RecResults.Cancelled;
 
 			try
 			{
@@ -488,11 +488,11 @@ namespace RalbeRio.Firm.UI
 								// A null database timestamp means the SELECT found no row.
 								if (dataBaseTimeStamp.IsNull)
 								{
-									result = RecResults.NOT_FOUND;
+									result = RecResults.Deleted;
 								}
 								else if (dataBaseTimeStamp.CompareTo(localTimeStamp) != 0)
 								{
-									result = RecResults.TIMESTAMP;
+									result = RecResults.Changed;
 								}
 								else
 								{
@@ -507,7 +507,7 @@ namespace RalbeRio.Firm.UI
 										ContoUser.Id,
 										Connection,
 										transaction);
-									result = RecResults.OK;
+									result = RecResults.Success;
 								}
 								// The transaction is committed for NOT_FOUND and TIMESTAMP as
 								// well. In those branches nothing has been written.
@@ -519,7 +519,7 @@ namespace RalbeRio.Firm.UI
 							// The transaction is rolled back and the exception rethrown, so the
 							// outer handlers show it. In that case the result stays CANCEL.
 							transaction.Rollback();
-							result = RecResults.CANCEL;
+							result = RecResults.Cancelled;
 							throw;
 						}
 					}

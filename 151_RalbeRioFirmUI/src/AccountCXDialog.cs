@@ -18,6 +18,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -128,7 +129,7 @@ namespace RalbeRio.Firm.UI
                         // locked and a differing stored type is replaced by the parent's type on
                         // load.
                         var accountTypeId = AccountUtil.GetAccountTypeIdByAccountId(accountRow.ParentAccountId,
-                            this.Connection);
+                            this.Connection, null);
 
                         // Changing TypeId here marks the row as changed, so the dialog can report
                         // unsaved changes even when the user has edited nothing.
@@ -338,7 +339,7 @@ namespace RalbeRio.Firm.UI
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         private void accountNameBarManager_RecDeleteCommand(object sender, EventArgs e)
@@ -378,7 +379,7 @@ namespace RalbeRio.Firm.UI
 
         private RecResults InvokeAccountNameInput(string languageId)
         {
-            var result = RecResults.Ignore;
+            var result = RecResults.Initial;
 
             try
             {
@@ -397,7 +398,7 @@ namespace RalbeRio.Firm.UI
 
             string currentLanguageId = languageId;
 
-            using (var dialog = new AccountNameCXInput(currentLanguageId, copyDataSet))
+            using (var dialog = new AccountNameInputCX(currentLanguageId, copyDataSet))
             {
                 dialog.ReadOnly = this.ReadOnly;
 
@@ -405,15 +406,15 @@ namespace RalbeRio.Firm.UI
                 {
                     case DialogResult.OK:
                         currentLanguageId = dialog.LanguageId;
-                        result = RecResults.Save;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Delete;
+                        result = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
 
                     default:
@@ -421,7 +422,7 @@ namespace RalbeRio.Firm.UI
                 }
             }
 
-            if (result == RecResults.Save)
+            if (result == RecResults.Success)
             {
                 // Constraints are off during the merge because the copy can carry rows that would
                 // clash for a moment while being combined, such as a changed language key; they
@@ -496,7 +497,7 @@ namespace RalbeRio.Firm.UI
         
         private RecResults InvokeAccountExpectedCollectorCategoryInput(int tableTypeId, int categoryId)
         {
-            var result = RecResults.Ignore;
+            var result = RecResults.Initial;
 
             try
             {
@@ -523,15 +524,15 @@ namespace RalbeRio.Firm.UI
                     case DialogResult.OK:
                         tableTypeIdCurrent = dialog.TableTypeId;
                         categoryIdCurrent = dialog.CategoryId;
-                        result = RecResults.Save;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Delete;
+                        result = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
 
                     default:
@@ -539,7 +540,7 @@ namespace RalbeRio.Firm.UI
                 }
             }
 
-            if (result == RecResults.Save)
+            if (result == RecResults.Success)
             {
                 this.accountDataSet.EnforceConstraints = false;
                 this.accountBindingSource.RaiseListChangedEvents = false;
@@ -591,7 +592,7 @@ namespace RalbeRio.Firm.UI
                     var accountId = (int)editValue;
                     // Picking a parent copies its type and locks the type editor; clearing the
                     // parent unlocks it without changing the type.
-                    var accountTypeId = AccountUtil.GetAccountTypeIdByAccountId(accountId, this.Connection);
+                    var accountTypeId = AccountUtil.GetAccountTypeIdByAccountId(accountId, this.Connection, null);
                     this.accountTypeLookUpEdit.EditValue = accountTypeId;
                     this.accountTypeLookUpEdit.Enabled = false;
                 }

@@ -15,6 +15,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -187,7 +188,7 @@ namespace RalbeRio.Firm.UI
 						// An account with a parent always takes the parent's type. If the stored
 						// type differs it is corrected here, which marks the row Modified, so
 						// HasChanges reports a change as soon as the dialog opens.
-						var accountTypeId = AccountUtil.GetAccountTypeIdByAccountId (account.ParentAccountId, Connection);
+						var accountTypeId = AccountUtil.GetAccountTypeIdByAccountId (account.ParentAccountId, Connection, null);
 
 						if (!account.TypeId.Equals (accountTypeId))
 							account.TypeId = accountTypeId;
@@ -408,7 +409,7 @@ namespace RalbeRio.Firm.UI
 			var parentAccountId = account.IsParentAccountIdNull () ? (int?) null : account.ParentAccountId;
 			// The expected parent is asked for with the row's own Id. For a new account that Id is
 			// still -1.
-			var expectedParentAccountId = AccountUtil.GetExpectedParentAccountId (account.TaxYearId, account.LayerId, account.Code, account.Id, Connection);
+			var expectedParentAccountId = AccountUtil.GetExpectedParentAccountId (account.TaxYearId, account.LayerId, account.Code, account.Id, Connection, null);
 
 			// Account ids match; no action required.
 			if (parentAccountId == expectedParentAccountId)
@@ -439,7 +440,7 @@ namespace RalbeRio.Firm.UI
 						// The type is copied from the suggested parent, just as
 						// parentAccountEdit_EditValueChanged does when a parent is chosen by hand,
 						// so an account always carries its parent's type.
-						account.TypeId = AccountUtil.GetAccountTypeIdByAccountId ((int) expectedParentAccountId, Connection);
+						account.TypeId = AccountUtil.GetAccountTypeIdByAccountId ((int) expectedParentAccountId, Connection, null);
 						ret = true;
 						break;
 
@@ -510,8 +511,8 @@ namespace RalbeRio.Firm.UI
 		/// <returns>The account text.</returns>
 		private string GetAccountText (int accountId)
 		{
-			var code = AccountUtil.GetAccountCodeByAccountId (accountId, Connection);
-			var name = AccountUtil.GetAccountNameByAccountId (accountId, mDataLanguage, Connection);
+			var code = AccountUtil.GetAccountCodeByAccountId (accountId, Connection, null);
+			var name = AccountUtil.GetAccountNameByAccountId (accountId, mDataLanguage, Connection, null);
 
 			return (code + " " + name).Trim ();
 		}
@@ -617,7 +618,7 @@ namespace RalbeRio.Firm.UI
 		/// <param name="languageId">The language identifier.</param>
 		private RecResults InvokeAccountNameInput (string languageId)
 		{
-			var result = RecResults.None;
+			var result = RecResults.Initial;
 
 			try
 			{
@@ -647,15 +648,15 @@ namespace RalbeRio.Firm.UI
 				{
 					case DialogResult.OK:
 						lan = input.LanguageId;
-						result = RecResults.Save;
+						result = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						result = RecResults.Delete;
+						result = RecResults.Aborted;
 						break;
 
 					case DialogResult.Cancel:
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						break;
 
 					default:
@@ -663,7 +664,7 @@ namespace RalbeRio.Firm.UI
 				}
 			}
 
-			if (result == RecResults.Save)
+			if (result == RecResults.Success)
 			{
 				// Constraints are off during the merge so that intermediate states do not throw.
 				// Turning them back on checks every constraint again, and a violation throws from
@@ -723,7 +724,7 @@ namespace RalbeRio.Firm.UI
 
 		private RecResults InvokeAccountExpectedCollectorCategoryInput (int tableTypeId, int categoryId)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 
 			try
 			{
@@ -748,15 +749,15 @@ namespace RalbeRio.Firm.UI
 					case DialogResult.OK:
 						tId = input.TableTypeId;
 						cId = input.CategoryId;
-						result = RecResults.Save;
+						result = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						result = RecResults.Delete;
+						result = RecResults.Aborted;
 						break;
 
 					case DialogResult.Cancel:
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						break;
 
 					default:
@@ -764,7 +765,7 @@ namespace RalbeRio.Firm.UI
 				}
 			}
 
-			if (result == RecResults.Save)
+			if (result == RecResults.Success)
 			{
 				accountDataSet.EnforceConstraints = false;
 				accountBindingSource.RaiseListChangedEvents = false;
@@ -810,7 +811,7 @@ namespace RalbeRio.Firm.UI
 				{
 					// Choosing a parent copies its type and locks the type editor. Clearing the
 					// parent unlocks it and keeps the last type.
-					var accountTypeId = AccountUtil.GetAccountTypeIdByAccountId (parentAccountId, Connection);
+					var accountTypeId = AccountUtil.GetAccountTypeIdByAccountId (parentAccountId, Connection, null);
 					accountTypeLookUpEdit.EditValue = accountTypeId;
 					accountTypeLookUpEdit.Enabled = false;
 				}

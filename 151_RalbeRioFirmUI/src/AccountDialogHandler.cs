@@ -43,7 +43,7 @@ namespace RalbeRio.Firm.UI
             if (!ContoUser.HasDetailRight("Firm.Account", out errorMsg))
 			{
 				CMessageBox.NoRights(owner, errorMsg);
-				return RecResults.Abort;
+				return RecResults.NoRights;
 			}
 			
 			AccountId	= 0;
@@ -75,7 +75,7 @@ namespace RalbeRio.Firm.UI
             if (!ContoUser.HasDetailRight("Firm.Account", out errorMsg))
 			{
 				CMessageBox.NoRights(owner, errorMsg);
-				return RecResults.Abort;
+				return RecResults.NoRights;
 			}
 			
 			AccountId	= id;
@@ -91,7 +91,7 @@ namespace RalbeRio.Firm.UI
 
 			if (TimeStamp.IsNull)
 			{
-				result	= RecResults.Missing;
+				result	= RecResults.Deleted;
 			}
 			else
 			{
@@ -99,7 +99,7 @@ namespace RalbeRio.Firm.UI
 				// dialog anyway.
 				if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
 				{
-					result	= RecResults.Modified;
+					result	= RecResults.Changed;
 				}
 				else
 				{
@@ -126,7 +126,7 @@ namespace RalbeRio.Firm.UI
             if (!ContoUser.HasDetailRight("Firm.Account", out errorMsg))
 			{
 				CMessageBox.NoRights(owner, errorMsg);
-				return RecResults.Abort;
+				return RecResults.NoRights;
 			}
 			
 			AccountId	= 0;
@@ -144,7 +144,7 @@ namespace RalbeRio.Firm.UI
 			}
 			else
 			{
-				result	= RecResults.Missing;
+				result	= RecResults.Deleted;
 			}
 
 			return result;
@@ -158,7 +158,7 @@ namespace RalbeRio.Firm.UI
 		{
 			RecResults	result;
 			
-			result = RecResults.Cancel;
+			result = RecResults.Cancelled;
 			
 			using (AccountDialogCX aCX = new AccountDialogCX(TaxYearId, AccountId, LayerId))
 			{
@@ -169,14 +169,14 @@ namespace RalbeRio.Firm.UI
 				switch (dialogResult)
 				{
 					case DialogResult.OK:
-						result		 = RecResults.Updated;
+						result		 = RecResults.Success;
 						AccountId	 = aCX.AccountId;
 						AvatarId	 = aCX.AvatarId;
 						TimeStamp	 = aCX.TimeStamp;
 					break;
 					
 					case DialogResult.Abort:
-						result = RecResults.Abort;
+						result = RecResults.NoRights;
 					break;
 				}
 			}

@@ -34,7 +34,7 @@ namespace RalbeRio.Firm.UI
             this.categoryIdLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.accountExpectedCollectorCategoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.accountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accountDataSet = new RalbeRio.Firm.UI.AccountDataSet();
+            this.accountDataSet = new RalbeRio.Firm.AccountDataSet();
             this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tableTypeIdLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();

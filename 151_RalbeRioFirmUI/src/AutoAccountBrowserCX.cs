@@ -39,11 +39,11 @@ namespace RalbeRio.Firm.UI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AutoAccountBrowserCX));
 
-            this.autoAccountBrowserDataSet = new RalbeRio.Firm.Browsers.AutoAccountBrowserDataSet();
+            this.autoAccountBrowserDataSet = new RalbeRio.Firm.AutoAccountBrowserDataSet();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new RalbeRio.Firm.Browsers.AutoAccountBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Firm.AutoAccountBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.autoAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.autoAccountTableAdapter = new RalbeRio.Firm.Browsers.AutoAccountBrowserDataSetTableAdapters.AutoAccountTableAdapter();
+            this.autoAccountTableAdapter = new RalbeRio.Firm.AutoAccountBrowserDataSetTableAdapters.AutoAccountTableAdapter();
             this.colEventTypeId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colEventTypeIdEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
             this.colCode = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -321,11 +321,11 @@ namespace RalbeRio.Firm.UI
         // fields
 
         private System.ComponentModel.IContainer components;
-        private Browsers.AutoAccountBrowserDataSet autoAccountBrowserDataSet;
+        private RalbeRio.Firm.AutoAccountBrowserDataSet autoAccountBrowserDataSet;
         private BindingSource taxYearBindingSource;
-        private Browsers.AutoAccountBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Firm.AutoAccountBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource autoAccountBindingSource;
-        private Browsers.AutoAccountBrowserDataSetTableAdapters.AutoAccountTableAdapter autoAccountTableAdapter;
+        private RalbeRio.Firm.AutoAccountBrowserDataSetTableAdapters.AutoAccountTableAdapter autoAccountTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colEventTypeId;
         private DevExpress.XtraGrid.Columns.GridColumn colCode;
         private DevExpress.XtraGrid.Columns.GridColumn colName;
@@ -347,8 +347,8 @@ namespace RalbeRio.Firm.UI
             get
             {
                 DataRow row = mainGridView.GetFocusedDataRow();
-                mEventTypeId = (row is Browsers.AutoAccountBrowserDataSet.AutoAccountRow ?
-                    ((Browsers.AutoAccountBrowserDataSet.AutoAccountRow)row).EventTypeId
+                mEventTypeId = (row is RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow ?
+                    ((RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow)row).EventTypeId
                     : 0);
                 return mEventTypeId;
             }
@@ -362,8 +362,8 @@ namespace RalbeRio.Firm.UI
         {
             get
             {
-                Browsers.AutoAccountBrowserDataSet.AutoAccountRow row =
-                    mainGridView.GetFocusedDataRow() as Browsers.AutoAccountBrowserDataSet.AutoAccountRow;
+                RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow row =
+                    mainGridView.GetFocusedDataRow() as RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow;
                 return (row == null ? 0 : row.TaxYearId);
             }
         }
@@ -372,8 +372,8 @@ namespace RalbeRio.Firm.UI
         {
             get
             {
-                Browsers.AutoAccountBrowserDataSet.AutoAccountRow row =
-                    mainGridView.GetFocusedDataRow() as Browsers.AutoAccountBrowserDataSet.AutoAccountRow;
+                RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow row =
+                    mainGridView.GetFocusedDataRow() as RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow;
                 return (row == null ? string.Empty : row.Name);
             }
         }
@@ -477,7 +477,7 @@ namespace RalbeRio.Firm.UI
             // A null timestamp is passed when the row is not in the local table; the dialog gets
             // the cached version so it can detect concurrent changes itself.
             SqlBinary timestamp = SqlBinary.Null;
-            Browsers.AutoAccountBrowserDataSet.AutoAccountRow row = autoAccountBrowserDataSet.AutoAccount.
+            RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow row = autoAccountBrowserDataSet.AutoAccount.
                 FindByTaxYearIdEventTypeId(taxYearId, eventTypeId);
             if (row != null)
             {
@@ -498,13 +498,13 @@ namespace RalbeRio.Firm.UI
                     EventTypeId = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Updated:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Inserted:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // Focuses the newly inserted row, whose key is known only from the dialog.
@@ -578,7 +578,7 @@ namespace RalbeRio.Firm.UI
             }
             // Keeps opening new-record dialogs as long as each one inserts, and stops on the first
             // cancel or other result.
-            while (InvokeDetailDialog(TaxYearFilter, 0) == RecResults.Inserted)
+            while (InvokeDetailDialog(TaxYearFilter, 0) == RecResults.Success)
             {
             }
         }
@@ -595,15 +595,15 @@ namespace RalbeRio.Firm.UI
         
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Inserted;
+            RecResults result = RecResults.Success;
             // Walks the visible rows from the focused one onward in the grid's current sort and
             // filter order, stopping when a dialog is cancelled or the rows run out.
             int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
-            while ((result != RecResults.Cancel) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+            while ((result != RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
             {
-                Browsers.AutoAccountBrowserDataSet.AutoAccountRow row =
-                    mainGridView.GetDataRow(rowHandle) as Browsers.AutoAccountBrowserDataSet.AutoAccountRow;
+                RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow row =
+                    mainGridView.GetDataRow(rowHandle) as RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow;
                 // Group rows have no data row and are skipped.
                 if (row != null)
                 {
@@ -641,7 +641,7 @@ namespace RalbeRio.Firm.UI
             {
                 return;
             }
-            RecResults result = RecResults.Failed;
+            RecResults result = RecResults.Aborted;
             try
             {
                 using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -680,7 +680,7 @@ namespace RalbeRio.Firm.UI
                                 // The cached timestamp stays null when the row is no longer in the
                                 // local table, so any existing server row then counts as changed.
                                 SqlBinary localTimestamp = SqlBinary.Null;
-                                Browsers.AutoAccountBrowserDataSet.AutoAccountRow cachedRow =
+                                RalbeRio.Firm.AutoAccountBrowserDataSet.AutoAccountRow cachedRow =
                                     autoAccountBrowserDataSet.AutoAccount.FindByTaxYearIdEventTypeId(taxYearId, eventTypeId);
                                 if (cachedRow != null)
                                 {
@@ -696,7 +696,7 @@ namespace RalbeRio.Firm.UI
                                 }
                                 else if (oldTimestamp.CompareTo(localTimestamp) != 0)
                                 {
-                                    result = RecResults.Updated;
+                                    result = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -711,7 +711,7 @@ namespace RalbeRio.Firm.UI
                                     RalbeRio.Data.ChangeLog.StoreTableDeleteLog(description,
                                         (int)TableType.AutoAccount, ContoUser.Id,
                                         Connection, trans);
-                                    result = RecResults.Inserted;
+                                    result = RecResults.Success;
                                 }
                                 trans.Commit();
                             }
@@ -721,7 +721,7 @@ namespace RalbeRio.Firm.UI
                             // Rolls back and rethrows so the outer handlers show the error; the
                             // grid is still refilled afterwards.
                             trans.Rollback();
-                            result = RecResults.Failed;
+                            result = RecResults.Aborted;
                             throw;
                         }
                     }

@@ -171,7 +171,7 @@ namespace RalbeRio.Firm.UI
                         browserGrid.ResumeLayout(false);
                         break;
                     }
-                case RecResults.OutDated:
+                case RecResults.Changed:
                     {
                         browserGrid.SuspendLayout();
                         Refill();
@@ -179,7 +179,7 @@ namespace RalbeRio.Firm.UI
                         browserGrid.ResumeLayout(false);
                         break;
                     }
-                case RecResults.Confirmed:
+                case RecResults.Success:
                     {
                         browserGrid.SuspendLayout();
                         Refill();
@@ -246,7 +246,7 @@ namespace RalbeRio.Firm.UI
         {
             if (!CheckForInsert())
                 return;
-            while (InvokeDetailDialog(TaxYearFilter, 0) == RecResults.Confirmed) ;
+            while (InvokeDetailDialog(TaxYearFilter, 0) == RecResults.Success) ;
         }
 
         /// <summary>
@@ -269,12 +269,12 @@ namespace RalbeRio.Firm.UI
             // Walks the visible rows from the focused one in display order, opening each record;
             // Cancel or running past the last row (int.MinValue handle) stops it. The row's keys
             // are read before the dialog, because the dialog refills the grid.
-            var result = RecResults.Confirmed;
+            var result = RecResults.Success;
             // A fókuszált sor látható indexe
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             // A sor azonosítója
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while ((result != RecResults.Cancel) && (rowHandle != int.MinValue))
+            while ((result != RecResults.Cancelled) && (rowHandle != int.MinValue))
             {
                 if  (mainGridView.GetDataRow(rowHandle) is AutoAccountBrowserDataSet.AutoAccountRow row)
                 {
@@ -318,11 +318,11 @@ namespace RalbeRio.Firm.UI
             if (!ConfirmRecDelete(recInfo))
                 return;
 
-            var result = RecResults.None;
+            var result = RecResults.Aborted;
             try
             {
                 using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
-                using (new Db.LocalOpen(Connection))
+                using (new Jalsanex.Db.LocalOpen(Connection))
                 {
                     var transaction = Connection.BeginTransaction();
                     try
@@ -369,7 +369,7 @@ namespace RalbeRio.Firm.UI
                             if (currentTimestamp.IsNull)
                                 result = RecResults.Deleted;
                             else if (currentTimestamp.CompareTo(timestamp) != 0)
-                                result = RecResults.OutDated;
+                                result = RecResults.Changed;
                             else
                             {
                                 // Törlés
@@ -384,7 +384,7 @@ namespace RalbeRio.Firm.UI
                                     recInfo, (int)TableType.AutoAccount, ContoUser.Id,
                                     Connection, transaction);
 
-                                result = RecResults.Confirmed;
+                                result = RecResults.Success;
                             }
 
                             transaction.Commit();
@@ -393,7 +393,7 @@ namespace RalbeRio.Firm.UI
                     catch
                     {
                         transaction.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Aborted;
                         throw;
                     }
                 }
@@ -471,11 +471,11 @@ namespace RalbeRio.Firm.UI
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.autoAccountBrowserDataSet = new RalbeRio.Firm.Browsers.AutoAccountBrowserDataSet();
+            this.autoAccountBrowserDataSet = new RalbeRio.Firm.AutoAccountBrowserDataSet();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new RalbeRio.Firm.Browsers.AutoAccountBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Firm.AutoAccountBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.autoAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.autoAccountTableAdapter = new RalbeRio.Firm.Browsers.AutoAccountBrowserDataSetTableAdapters.AutoAccountTableAdapter();
+            this.autoAccountTableAdapter = new RalbeRio.Firm.AutoAccountBrowserDataSetTableAdapters.AutoAccountTableAdapter();
             this.colEventTypeId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colEventTypeIdEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
             this.colCode = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -743,9 +743,9 @@ namespace RalbeRio.Firm.UI
         private System.ComponentModel.IContainer components;
         private AutoAccountBrowserDataSet autoAccountBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private RalbeRio.Firm.Browsers.AutoAccountBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Firm.AutoAccountBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource autoAccountBindingSource;
-        private RalbeRio.Firm.Browsers.AutoAccountBrowserDataSetTableAdapters.AutoAccountTableAdapter autoAccountTableAdapter;
+        private RalbeRio.Firm.AutoAccountBrowserDataSetTableAdapters.AutoAccountTableAdapter autoAccountTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colEventTypeId;
         private DevExpress.XtraGrid.Columns.GridColumn colCode;
         private DevExpress.XtraGrid.Columns.GridColumn colName;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Firm.UI
 {
     partial class AutoAccountCXDialog
@@ -35,7 +36,7 @@ namespace RalbeRio.Firm.UI
             this.taxYearEdit = new Jalsanex.Custom.XCTextEdit();
             this.collectorEdit = new RalbeRio.Link.UI.Collector.XCCollectorEdit();
             this.autoAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.autoAccountDataSet = new RalbeRio.Firm.UI.AutoAccountDataSet();
+            this.autoAccountDataSet = new RalbeRio.Firm.AutoAccountDataSet();
             this.accountEdit = new RalbeRio.Firm.UI.XCAccountEdit();
             this.nameEdit = new Jalsanex.Custom.XCTextEdit();
             this.eventTypeCombo = new Jalsanex.Custom.XCLookUpEdit();

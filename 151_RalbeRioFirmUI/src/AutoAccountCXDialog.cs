@@ -155,7 +155,7 @@ namespace RalbeRio.Firm.UI
         {
             // Pending edits in the bound control are ended first, or a value still being typed
             // would not count as a change.
-            autoAccountBindingSource.EndEditBinding();
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(autoAccountBindingSource);
             return autoAccountDataSet.HasChanges();
         }
 

@@ -94,7 +94,7 @@ namespace RalbeRio.Firm.UI {
             }
         }
         protected override void OnFormChangeLog() {
-            Data.UI.ChangeLog.ShowTableChangeLog(Data.TableType.AutoAccountByTaxYear, this);
+            Data.UI.ChangeLog.ShowTableChangeLog(Data.TableType.AutoAccount, this);
         }
 
         protected override void OnValidate() {
@@ -155,7 +155,7 @@ namespace RalbeRio.Firm.UI {
                 // The change log is written before Update, inside the same transaction, while the
                 // rows still carry their Added/Modified/Deleted states and original values; after
                 // Update those states are gone.
-                Data.ChangeLog.StoreTableChangeLog(data.AutoAccount, (int)Data.TableType.AutoAccountByTaxYear, ContoUser.Id, conn, trans);
+                Data.ChangeLog.StoreTableChangeLog(data.AutoAccount, (int)Data.TableType.AutoAccount, ContoUser.Id, conn, trans);
                 autoAccountTableAdapter.Update(data.AutoAccount);
 
                 trans.Commit();

@@ -35,7 +35,7 @@ namespace RalbeRio.Firm.UI
             if (!ContoUser.HasDetailRight("Firm", out sErrMsg))
             {
                 CMessageBox.NoRights(owner, sErrMsg);
-                return RecResults.CancelEditing;
+                return RecResults.NoRights;
             }
 
             // A new record has no event type or timestamp yet; clearing them keeps stale values
@@ -47,7 +47,7 @@ namespace RalbeRio.Firm.UI
             if (TaxYearId < 1)
             {
                 ContoMessageBox.NoTaxYear(owner);
-                return RecResults.CancelEditing;
+                return RecResults.NoRights;
             }
 
             return InvokeDialogPrivate(owner);
@@ -60,7 +60,7 @@ namespace RalbeRio.Firm.UI
             if (!ContoUser.HasDetailRight("Firm", out sErrMsg))
             {
                 CMessageBox.NoRights(owner, sErrMsg);
-                return RecResults.CancelEditing;
+                return RecResults.NoRights;
             }
 
             TaxYearId = taxYearId;
@@ -80,7 +80,7 @@ namespace RalbeRio.Firm.UI
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                result = RecResults.ConcurrentUpdates;
+                result = RecResults.Changed;
             }
             else
             {
@@ -92,7 +92,7 @@ namespace RalbeRio.Firm.UI
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            var result = RecResults.Cancel;
+            var result = RecResults.Cancelled;
 
             using (var Dlg = new AutoAccountDialogCX(TaxYearId, EventTypeId))
             {
@@ -104,11 +104,11 @@ namespace RalbeRio.Firm.UI
                     TaxYearId = Dlg.TaxYearId;
                     EventTypeId = Dlg.EventTypeId;
                     TimeStamp = Dlg.TimeStamp;
-                    result = RecResults.Updated;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
-                    result = RecResults.CancelEditing;
+                    result = RecResults.NoRights;
                 }
             }
 

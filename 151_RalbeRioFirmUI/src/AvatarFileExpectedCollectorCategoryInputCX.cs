@@ -116,10 +116,10 @@ namespace RalbeRio.Firm.UI
       this.mainLayoutControl.BeginInit();
       this.mainLayoutControl.SuspendLayout();
       this.collectorCategoryIdLookUpEdit.Properties.BeginInit();
-      this.avatarFileExpectedCollectorCategoryBindingSource.BeginInit();
-      this.stockBindingSource.BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.avatarFileExpectedCollectorCategoryBindingSource)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).BeginInit();
       this.stockDataSet.BeginInit();
-      this.categoryBindingSource.BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.categoryBindingSource)).BeginInit();
       this.layoutControlGroup1.BeginInit();
       this.collectorCategoryIdLayoutControlItem.BeginInit();
       this.SuspendLayout();
@@ -183,10 +183,10 @@ namespace RalbeRio.Firm.UI
       this.mainLayoutControl.EndInit();
       this.mainLayoutControl.ResumeLayout(false);
       this.collectorCategoryIdLookUpEdit.Properties.EndInit();
-      this.avatarFileExpectedCollectorCategoryBindingSource.EndInit();
-      this.stockBindingSource.EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.avatarFileExpectedCollectorCategoryBindingSource)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
       this.stockDataSet.EndInit();
-      this.categoryBindingSource.EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.categoryBindingSource)).EndInit();
       this.layoutControlGroup1.EndInit();
       this.collectorCategoryIdLayoutControlItem.EndInit();
       this.ResumeLayout(false);

@@ -101,20 +101,20 @@ namespace RalbeRio.Firm.UI {
 			var handler = new BankAccountDialogHandler();
 			var result = handler.InvokeDialog(this, id, timestamp);
 			switch (result) {
-			case RecResults.Delete:
+			case RecResults.Deleted:
 				browserGrid.SuspendLayout();
 				Refill();
 				// The deleted row no longer exists, so there is no key to refocus.
 				Id = 0;
 				browserGrid.ResumeLayout(false);
 				break;
-			case RecResults.Modify:
+			case RecResults.Changed:
 				browserGrid.SuspendLayout();
 				Refill();
 				SetPrimaryKey();
 				browserGrid.ResumeLayout(false);
 				break;
-			case RecResults.Ok:
+			case RecResults.Success:
 				browserGrid.SuspendLayout();
 				Refill();
 				// After an insert, the dialog handler's Id is used so the grid focuses the newly
@@ -146,7 +146,7 @@ namespace RalbeRio.Firm.UI {
 		protected override void OnRecInsertMultiCommand() {
 			// The dialog opens again after each saved insert and stops on the first result other
 			// than Ok.
-			while (InvokeDetailDialog(0) == RecResults.Ok) { }
+			while (InvokeDetailDialog(0) == RecResults.Success) { }
 		}
 
 		protected override void OnRecOpenCommand() {
@@ -157,12 +157,12 @@ namespace RalbeRio.Firm.UI {
 		}
 
 		protected override void OnRecOpenMultiCommand() {
-			RecResults currentResult = RecResults.Ok;
+			RecResults currentResult = RecResults.Success;
 			int currentVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int num = mainGridView.GetVisibleRowHandle(currentVisibleIndex);
 			// int.MinValue is the handle returned past the last visible row. The loop also stops
 			// when a dialog is cancelled.
-			while (currentResult != RecResults.Cancel && num != int.MinValue) {
+			while (currentResult != RecResults.Cancelled && num != int.MinValue) {
 				var row = mainGridView.GetDataRow(num) as BankAccountBrowserDataSet.BankAccountRow;
 				if (row != null) {
 					int id = row.Id;
@@ -191,7 +191,7 @@ namespace RalbeRio.Firm.UI {
 			if (!ConfirmRecDelete(recInfo)) {
 				return;
 			}
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Aborted;
 			try {
 				using (new LocalOpen(Connection)) {
 					// The timestamp check, the delete and the change-log entry share one
@@ -223,10 +223,10 @@ namespace RalbeRio.Firm.UI {
 								row = null;
 							}
 							if (data.IsNull) {
-								result |= RecResults.Delete;
+								result |= RecResults.Deleted;
 							}
 							else if (data.CompareTo(memData) != 0) {
-								result |= RecResults.Modify;
+								result |= RecResults.Changed;
 							}
 							else {
 								cmd.Parameters.Clear();
@@ -236,7 +236,7 @@ namespace RalbeRio.Firm.UI {
 								// The log is written on the command's connection and transaction
 								// so it commits or rolls back with the delete.
 								ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.BankAccount, ContoUser.Id, cmd.Connection, cmd.Transaction);
-								result |= RecResults.Ok;
+								result |= RecResults.Success;
 							}
 							transaction.Commit();
 						}
@@ -245,7 +245,7 @@ namespace RalbeRio.Firm.UI {
 						// The result is reset to None before rethrowing, so the outer handler
 						// shows the error and the refill below reports no deletion.
 						transaction.Rollback();
-						result = RecResults.None;
+						result = RecResults.Aborted;
 						throw;
 					}
 				}

@@ -77,9 +77,9 @@ namespace RalbeRio.Firm.UI {
             this.settingsMenuManager.BeginInit();
             this.headRibbon.BeginInit();
             this.bankAccountDataSet.BeginInit();
-            this.bankAccountBindingSource.BeginInit();
-            this.bankBindingSource.BeginInit();
-            this.currencyBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bankAccountBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bankBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyBindingSource)).BeginInit();
             this.numberEdit.Properties.BeginInit();
             this.layoutControl.BeginInit();
             this.layoutControl.SuspendLayout();
@@ -451,9 +451,9 @@ namespace RalbeRio.Firm.UI {
             this.settingsMenuManager.EndInit();
             this.headRibbon.EndInit();
             this.bankAccountDataSet.EndInit();
-            this.bankAccountBindingSource.EndInit();
-            this.bankBindingSource.EndInit();
-            this.currencyBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bankAccountBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bankBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyBindingSource)).EndInit();
             this.numberEdit.Properties.EndInit();
             this.layoutControl.EndInit();
             this.layoutControl.ResumeLayout(false);

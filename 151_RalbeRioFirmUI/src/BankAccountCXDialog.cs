@@ -132,7 +132,7 @@ namespace RalbeRio.Firm.UI {
 
                 // Writes the change log from the copy before Update, while its rows still carry
                 // their row states and original values; after Update they would read as unchanged.
-                ChangeLog.StoreTableChangeLog(copyDataSet.BankAccount, TableType.BankAccount, ContoUser.Id, connection, transaction);
+                ChangeLog.StoreTableChangeLog(copyDataSet.BankAccount, (int)TableType.BankAccount, ContoUser.Id, connection, transaction);
                 bankAccountTableAdapter.Update(copyDataSet.BankAccount);
 
                 transaction.Commit();

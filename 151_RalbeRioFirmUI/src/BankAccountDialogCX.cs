@@ -215,7 +215,7 @@ internal class BankAccountDialogCX : Jalsanex.Base.CXDialogBase
 			// The change log is written before Update, while the copy's rows still carry their
 			// Added/Modified states and original values; after Update they would already be
 			// accepted.
-			RalbeRio.Data.ChangeLog.StoreTableChangeLog(bankAccountDataSet.BankAccount, TableType.BankAccount, ContoUser.Id, connection, sqlTransaction);
+			RalbeRio.Data.ChangeLog.StoreTableChangeLog(bankAccountDataSet.BankAccount, (int)TableType.BankAccount, ContoUser.Id, connection, sqlTransaction);
 			bankAccountTableAdapter.Update(bankAccountDataSet.BankAccount);
 			sqlTransaction.Commit();
 			// Accept only after the commit, then replace the bound data with the saved copy so

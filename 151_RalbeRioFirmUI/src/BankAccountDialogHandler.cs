@@ -32,7 +32,7 @@ namespace RalbeRio.Firm.UI
       if (!ContoUser.HasDetailRight("Firm", out sMsg))
       { CMessageBox.NoRights(owner,sMsg);
         // Aborted, not Canceled, so the caller can tell a refusal from a user cancel.
-        return RecResults.Aborted;
+        return RecResults.NoRights;
       } // if (!ContoUser.HasDetailRight("Firm", out sMsg))
       // No id means a new record, so there is no row version to compare.
       Id = 0;
@@ -47,7 +47,7 @@ namespace RalbeRio.Firm.UI
       string sMsg;
       if (!ContoUser.HasDetailRight("Firm", out sMsg))
       { CMessageBox.NoRights(owner, sMsg);
-        return RecResults.Aborted;
+        return RecResults.NoRights;
       } // if (!ContoUser.HasDetailRight("Firm", out sMsg))
       // neue Werte
       Id = id;
@@ -56,19 +56,19 @@ namespace RalbeRio.Firm.UI
       // with this Id exists.
       GetTimestampById();
       // The row was deleted after the caller loaded its list.
-      if (TimeStamp.IsNull) return RecResults.NotFound;
+      if (TimeStamp.IsNull) return RecResults.Deleted;
       // A Null timeStamp from the caller skips the comparison. A non-Null one that differs from
       // the database value means someone else changed the row, so the dialog is not opened on
       // stale data.
       if ((!timeStamp.IsNull) && (timeStamp.CompareTo(TimeStamp) != 0))
-        return RecResults.Modified;
+        return RecResults.Changed;
       return InvokeDialogPrivate(owner);
     } // public RecResults InvokeDialog(IWin32Window owner, int id, SqlBinary timeStamp)
     //-------------------------------------------------------------------------
     private RecResults InvokeDialogPrivate(IWin32Window owner)
-    { // return RecResults.Canceled
+    { // return RecResults.Cancelled
       // Any result other than OK or Abort from the form is reported as Canceled.
-      RecResults recRes = RecResults.Canceled;
+      RecResults recRes = RecResults.Cancelled;
       using (var form = new BankAccountDialogCX(Id))
       {
         DialogResult dlgRes = form.SafeShowDialog(owner);
@@ -77,12 +77,12 @@ namespace RalbeRio.Firm.UI
           // After a save the form may hold a new Id, as it does after an insert, so it is copied
           // back for the caller to focus.
           Id = form.Id;
-          recRes = RecResults.Saved;
+          recRes = RecResults.Success;
         } // if (dlgRes == DialogResult.OK)
         else
         if (dlgRes == DialogResult.Abort)
         {
-          recRes = RecResults.Aborted;
+          recRes = RecResults.NoRights;
         } // if (dlgRes == DialogResult.Abort)
       } // using (var form = new RalbeRio.Firm.UI.BankAccountDialogCX(Id))
       return recRes;

@@ -107,7 +107,7 @@ namespace RalbeRio.Firm.UI
       RecResults recRes = handler.InvokeDialog(this, id, timeStamp);
       switch (recRes)
       {
-        case RecResults.NotFound:
+        case RecResults.Deleted:
           this.browserGrid.SuspendLayout();
           this.Refill();
           // The record is gone, so the remembered id is reset. Otherwise SetPrimaryKey would try
@@ -115,7 +115,7 @@ namespace RalbeRio.Firm.UI
           this.Id = 0; // letzte id löschen, da der row nicht gefunden wurde.
           this.browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Modified:
+        case RecResults.Changed:
           this.browserGrid.SuspendLayout();
           this.Refill();
           // Reloads the list so the user sees the other user's change; focus goes back to the same
@@ -123,7 +123,7 @@ namespace RalbeRio.Firm.UI
           this.SetPrimaryKey();
           this.browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Saved:
+        case RecResults.Success:
           this.browserGrid.SuspendLayout();
           this.Refill();
           // Focuses the saved record, which after an insert is the new Id.
@@ -162,7 +162,7 @@ namespace RalbeRio.Firm.UI
       RecResults res;
       // Keeps opening blank insert dialogs until the user does anything other than save.
       do { res = this.InvokeDetailDialog(0); }
-      while (res == RecResults.Saved);
+      while (res == RecResults.Success);
     } // protected override void OnRecInsertMultiCommand()
     //-------------------------------------------------------------------------
     protected override void OnRecOpenCommand()
@@ -176,7 +176,7 @@ namespace RalbeRio.Firm.UI
     //-------------------------------------------------------------------------
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults res = RecResults.Saved;
+      RecResults res = RecResults.Success;
       int rowHandle;
       int visIdx;
       // Walks the visible rows in grid order, starting at the focused row. int.MinValue as a row
@@ -184,7 +184,7 @@ namespace RalbeRio.Firm.UI
       visIdx = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       rowHandle = mainGridView.GetVisibleRowHandle(visIdx);
       // Only Aborted stops the walk. Cancel, NotFound or Modified just move on to the next row.
-      while ((res != RecResults.Aborted) && (rowHandle != int.MinValue))
+      while ((res != RecResults.Cancelled) && (rowHandle != int.MinValue))
       {
         DataRow row = mainGridView.GetDataRow(rowHandle);
         if (row is ChannelBrowserDataSet.ChannelRow)
@@ -198,7 +198,7 @@ namespace RalbeRio.Firm.UI
         } // if (row is ChannelBrowserDataSet.ChannelRow)
         visIdx = mainGridView.GetNextVisibleRow(visIdx);
         rowHandle = mainGridView.GetVisibleRowHandle(visIdx);
-      } // while ((res != RecResults.Aborted) && (rowHandle != int.MinValue))
+      } // while ((res != RecResults.Cancelled) && (rowHandle != int.MinValue))
     } // protected override void OnRecOpenMultiCommand()
     //-------------------------------------------------------------------------
     protected override void OnRecDeleteCommand()
@@ -214,7 +214,7 @@ namespace RalbeRio.Firm.UI
       var recName = GetCurrentRecInfo();
       if (!ConfirmRecDelete(recName)) return;
 
-      RecResults recRes = RecResults.NoChange;
+      RecResults recRes = RecResults.Aborted;
       try
       {
         bool openLocal = false;
@@ -263,9 +263,9 @@ namespace RalbeRio.Firm.UI
             } // if (row != null)
             //
             if (tsInDb.IsNull) // row not found
-              recRes = RecResults.NotFound; // info für Abbruch, anschließend Liste aktualisieren
+              recRes = RecResults.Deleted; // info für Abbruch, anschließend Liste aktualisieren
             else if (tsInDb.CompareTo(tsIdList) != 0) // row modified
-              recRes = RecResults.Modified; // info für Abbruch, anschließend Liste aktualisieren
+              recRes = RecResults.Changed; // info für Abbruch, anschließend Liste aktualisieren
             else
             {
               cmd.Parameters.Clear();
@@ -274,7 +274,7 @@ namespace RalbeRio.Firm.UI
               cmd.ExecuteNonQuery();
               RalbeRio.Data.ChangeLog.StoreTableDeleteLog(
                 recName, (int)TableType.Channel, ContoUser.Id, this.Connection, trans);
-              recRes = RecResults.Saved;
+              recRes = RecResults.Success;
             } // else if (tsInDb.CompareTo(tsIdList) != 0)
             // Also commits on NotFound or Modified, when nothing was written.
             trans.Commit();
@@ -284,7 +284,7 @@ namespace RalbeRio.Firm.UI
         {
           // Rollback and rethrow. The outer catch shows the error and recRes stays NoChange.
           trans.Rollback();
-          recRes = RecResults.NoChange;
+          recRes = RecResults.Aborted;
           throw;
         }
         finally

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Firm.UI {
     partial class ChannelDialogCX: Jalsanex.Base.CXDialogBase {
         private global::System.ComponentModel.IContainer components = null;

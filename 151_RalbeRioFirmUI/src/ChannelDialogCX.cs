@@ -7,6 +7,7 @@ using RalbeRio.Data;
 using RalbeRio.Standard.UI;
 using RalbeRio.Login;
 using System.Data.SqlClient;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Firm.UI {
     // Dialog for channel editing
@@ -78,7 +79,7 @@ namespace RalbeRio.Firm.UI {
 			base.OnValidate();
             if (string.IsNullOrEmpty(channelDataSet.Channel[0][channelDataSet.Channel.NameColumn].ToString()))
 			{
-				throw new Base.InvalidValueException( CMessageBox.WarningNoName );
+				throw new Jalsanex.Base.InvalidValueException( CMessageBox.WarningNoName );
 			}
 		}
 
@@ -141,7 +142,7 @@ namespace RalbeRio.Firm.UI {
 
                 // The change log is written inside the same transaction, so it rolls back with the
                 // data.
-                ChangeLog.StoreTableChangeLog(copy.Channel, TableType.Channel, ContoUser.Id, conn, transaction);
+                ChangeLog.StoreTableChangeLog(copy.Channel, (int)TableType.Channel, ContoUser.Id, conn, transaction);
 
 				//delete first and only delete has to be done
 				channelPrintNameTableAdapter.Update(copy.ChannelPrintName.Select(null, null, DataViewRowState.Deleted));

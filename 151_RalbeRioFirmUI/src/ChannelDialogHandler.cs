@@ -24,7 +24,7 @@ namespace RalbeRio.Firm.UI {
             string info;
             if( !ContoUser.HasDetailRight( "Firm", out info ) ){
                 CMessageBox.NoRights( owner, info );
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             Id = 0;
@@ -45,7 +45,7 @@ namespace RalbeRio.Firm.UI {
             string info;
             if( !ContoUser.HasDetailRight( "Firm", out info ) ){
                 CMessageBox.NoRights( owner, info );
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             Id = id;
@@ -60,7 +60,7 @@ namespace RalbeRio.Firm.UI {
                 result = RecResults.Deleted;
             }
             else if( !timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0 ) {
-                result = RecResults.Modified;
+                result = RecResults.Changed;
             }
             else {
                 result = InvokeDialogPrivate(owner);
@@ -73,17 +73,17 @@ namespace RalbeRio.Firm.UI {
         /// only on OK.
         /// </summary>
         private RecResults InvokeDialogPrivate(IWin32Window owner) {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             using( ChannelDialogCX dialog = new ChannelDialogCX( Id ) ) {
                 DialogResult dialogResult = dialog.SafeShowDialog(owner);
                 if( dialogResult == DialogResult.OK ) {
 					Id = dialog.Id;
                     TimeStamp = dialog.TimeStamp;
-                    result = RecResults.OK;
+                    result = RecResults.Success;
 				}
 				else if( dialogResult == DialogResult.Abort ) {
                     //Unexpected error happened and was not sucessfully handled
-                    result = RecResults.Abort;
+                    result = RecResults.Aborted;
 				}
 			}
             return result;

@@ -7,6 +7,7 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using VelvoRia;
 using RalbeRio.Firm.ChannelsDataSetTableAdapters;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Firm.UI
 {
@@ -115,7 +116,7 @@ namespace RalbeRio.Firm.UI
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Channel, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Channel, this);
         }
     }
 }

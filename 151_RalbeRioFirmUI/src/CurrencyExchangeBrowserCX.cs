@@ -23,6 +23,7 @@ namespace RalbeRio.Firm.UI
   using DevExpress.XtraGrid;
   using DevExpress.XtraGrid.Views.Base;
   using DevExpress.XtraLayout;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
   /// <summary>
   /// CurrencyExchangeCXBrowser Sub Form
@@ -347,7 +348,7 @@ namespace RalbeRio.Firm.UI
             browserGrid.ResumeLayout(false);
             break;
           }
-        case RecResults.Modified:
+        case RecResults.Changed:
           {
             browserGrid.SuspendLayout();
             Refill();
@@ -355,7 +356,7 @@ namespace RalbeRio.Firm.UI
             browserGrid.ResumeLayout(false);
             break;
           }
-        case RecResults.Inserted_Again:
+        case RecResults.Success:
           {
             browserGrid.SuspendLayout();
             Refill();
@@ -403,7 +404,7 @@ namespace RalbeRio.Firm.UI
       for (; ; )
       {
         RecResults rr = InvokeDetailDialog(null);
-        if (rr != RecResults.Inserted_Again)
+        if (rr != RecResults.Success)
         {
           break;
         }
@@ -422,7 +423,7 @@ namespace RalbeRio.Firm.UI
     /// </summary>
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults rr = RecResults.Inserted_Again;
+      RecResults rr = RecResults.Success;
       Int32 rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       Int32 rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
 
@@ -466,7 +467,7 @@ namespace RalbeRio.Firm.UI
         return;
       }
 
-      RecResults recResult = RecResults.NotSaved;
+      RecResults recResult = RecResults.Aborted;
 
       try
       {
@@ -540,7 +541,7 @@ namespace RalbeRio.Firm.UI
             else if (originalTimeStamp.CompareTo(databaseTimeStamp) != 0)
             {
               // Modified
-              recResult = RecResults.Modified;
+              recResult = RecResults.Changed;
             }
             else
             {
@@ -557,7 +558,7 @@ namespace RalbeRio.Firm.UI
 
               // Inserted_Again is the value this method passes to ShowRecDeleteResult after a
               // successful delete.
-              recResult = RecResults.Inserted_Again;
+              recResult = RecResults.Success;
             }
             sqlTransaction.Commit();
           }
@@ -567,7 +568,7 @@ namespace RalbeRio.Firm.UI
           // The transaction is rolled back and the exception rethrown to the outer handlers.
           // SqlException is shown as a warning, and anything else as a save error.
           sqlTransaction.Rollback();
-          recResult = RecResults.NotSaved;
+          recResult = RecResults.Aborted;
           throw;
         }
         finally
@@ -599,7 +600,7 @@ namespace RalbeRio.Firm.UI
 
     protected override void OnFormChangeLog()
     {
-      ChangeLog.ShowTableChangeLog(TableType.CurrencyRate, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.CurrencyExchange, this);
     }
     #endregion Rec Commands
 
@@ -654,15 +655,15 @@ namespace RalbeRio.Firm.UI
     private XCLookUpEdit srcCurrencyFilterCombo;
     private CButton LANDADORBtn;
     private BindingSource currencyExchangeBindingSource;
-    private RalbeRio.Firm.Browsers.CurrencyExchangeBrowserDataSet currencyExchangeBrowserDataSet;
-    private RalbeRio.Firm.Browsers.CurrencyExchangeBrowserDataSetTableAdapters.CurrencyExchangeTableAdapter currencyExchangeTableAdapter;
+    private RalbeRio.Firm.CurrencyExchangeBrowserDataSet currencyExchangeBrowserDataSet;
+    private RalbeRio.Firm.CurrencyExchangeBrowserDataSetTableAdapters.CurrencyExchangeTableAdapter currencyExchangeTableAdapter;
     private DevExpress.XtraGrid.Columns.GridColumn colValid;
     private DevExpress.XtraGrid.Columns.GridColumn colExchangeType;
     private DevExpress.XtraGrid.Columns.GridColumn colSrcCurrencyId;
     private DevExpress.XtraGrid.Columns.GridColumn colDstCurrencyId;
     private DevExpress.XtraGrid.Columns.GridColumn colRate;
     private BindingSource srcCurrencyBindingSource;
-    private RalbeRio.Firm.Browsers.CurrencyExchangeBrowserDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+    private RalbeRio.Firm.CurrencyExchangeBrowserDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
     private BindingSource dstCurrencyBindingSource;
     private RepositoryItemXCLookUpEdit exchangeTypeColumnLookUpEdit;
     private RepositoryItemXCDecimalEdit rateColumnDecimalEdit;
@@ -689,7 +690,7 @@ namespace RalbeRio.Firm.UI
       this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
       this.dstCurrencyFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
       this.dstCurrencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.currencyExchangeBrowserDataSet = new RalbeRio.Firm.Browsers.CurrencyExchangeBrowserDataSet();
+      this.currencyExchangeBrowserDataSet = new RalbeRio.Firm.CurrencyExchangeBrowserDataSet();
       this.srcCurrencyFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
       this.srcCurrencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.typeFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
@@ -705,7 +706,7 @@ namespace RalbeRio.Firm.UI
       this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
       this.LANDADORBtn = new Jalsanex.Custom.CButton();
       this.currencyExchangeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.currencyExchangeTableAdapter = new RalbeRio.Firm.Browsers.CurrencyExchangeBrowserDataSetTableAdapters.CurrencyExchangeTableAdapter();
+      this.currencyExchangeTableAdapter = new RalbeRio.Firm.CurrencyExchangeBrowserDataSetTableAdapters.CurrencyExchangeTableAdapter();
       this.colValid = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colExchangeType = new DevExpress.XtraGrid.Columns.GridColumn();
       this.exchangeTypeColumnLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
@@ -713,7 +714,7 @@ namespace RalbeRio.Firm.UI
       this.colDstCurrencyId = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colRate = new DevExpress.XtraGrid.Columns.GridColumn();
       this.rateColumnDecimalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
-      this.currencyTableAdapter = new RalbeRio.Firm.Browsers.CurrencyExchangeBrowserDataSetTableAdapters.CurrencyTableAdapter();
+      this.currencyTableAdapter = new RalbeRio.Firm.CurrencyExchangeBrowserDataSetTableAdapters.CurrencyTableAdapter();
       ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel1)).BeginInit();

@@ -19,6 +19,8 @@ using RalbeRio.Standard.UI;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using Jalsanex.Base;
 
 namespace RalbeRio.Firm.UI
 {
@@ -138,7 +140,7 @@ namespace RalbeRio.Firm.UI
 				
 				// The change log is written on the same connection and transaction as the update,
 				// so it is rolled back with the rate if any step fails.
-				ChangeLog.StoreTableChangeLog(dataSetCopy.CurrencyExchange, RalbeRio.Data.TableType.CurrencyRate, ContoUser.Id, sqlConn, sqlTran);
+				ChangeLog.StoreTableChangeLog(dataSetCopy.CurrencyExchange, (int)RalbeRio.Data.TableType.CurrencyExchange, ContoUser.Id, sqlConn, sqlTran);
 
 				this.currencyExchangeTableAdapter.Update(dataSetCopy.CurrencyExchange);
 
@@ -231,7 +233,7 @@ namespace RalbeRio.Firm.UI
 
 		protected override void OnFormChangeLog()
 		{
-			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.CurrencyRate, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.CurrencyExchange, this);
 		}
 
 		#endregion

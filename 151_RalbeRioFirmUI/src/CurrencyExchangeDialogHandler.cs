@@ -41,7 +41,7 @@ namespace RalbeRio.Firm.UI
             if (ContoUser.HasDetailRight("Firm.CurrencyRate", out msg) == false)
             {
                 CMessageBox.NoRights(owner, msg);
-                return RecResults.Canceled;
+                return RecResults.NoRights;
             }
 
             CurrencyExchangeKey = null;
@@ -63,7 +63,7 @@ namespace RalbeRio.Firm.UI
             if (ContoUser.HasDetailRight("Firm.CurrencyRate", out msg) == false)
             {
                 CMessageBox.NoRights(owner, msg);
-                return RecResults.Canceled;
+                return RecResults.NoRights;
             }
 
             CurrencyExchangeKey = currencyExchangeKey;
@@ -77,11 +77,11 @@ namespace RalbeRio.Firm.UI
             // Still null after the lookup means no row matched the key or the key was incomplete.
             if (TimeStamp.IsNull)
             {
-                recRes = RecResults.NotExists;
+                recRes = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                recRes = RecResults.HasChanged;
+                recRes = RecResults.Changed;
             }
             else
             {
@@ -98,7 +98,7 @@ namespace RalbeRio.Firm.UI
         /// </summary>
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            RecResults recRes = RecResults.Aborted;
+            RecResults recRes = RecResults.Cancelled;
 
             using (CurrencyExchangeDialogCX dlg = new CurrencyExchangeDialogCX(CurrencyExchangeKey))
             {
@@ -107,11 +107,11 @@ namespace RalbeRio.Firm.UI
                 if (dlgRes == DialogResult.OK)
                 {
                     CurrencyExchangeKey = dlg.CurrencyExchangeKey;
-                    recRes = RecResults.Modified;
+                    recRes = RecResults.Success;
                 }
                 else if (dlgRes == DialogResult.Abort)
                 {
-                    recRes = RecResults.Canceled;
+                    recRes = RecResults.NoRights;
                 }
             }
 

@@ -296,7 +296,7 @@ namespace RalbeRio.Firm.UI
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("colValidEdit.Buttons"))))});
             this.colValidEdit.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("colValidEdit.CalendarTimeProperties.Buttons"))))});
-            this.colValidEdit.CalendarTimeProperties.ShowNullValuePrompt = DevExpress.XtraEditors.ShowNullValuePromptOptions.EditingAndFocused;
+            this.colValidEdit.CalendarTimeProperties.ShowNullValuePrompt = DevExpress.XtraEditors.ShowNullValuePromptOptions.EditorFocused;
             this.colValidEdit.Name = "colValidEdit";
             // 
             // currencyBindingSource

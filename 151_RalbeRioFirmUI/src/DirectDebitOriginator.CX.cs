@@ -78,13 +78,13 @@ namespace RalbeRio.Firm.UI
             RecResults result;
             if (this.TimeStamp.IsNull)
             {
-                result = RecResults.RecordDeleted;
+                result = RecResults.Deleted;
             }
             else if (timeStamp.IsNull == false && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
                 // The caller's stamp differs from the stored one, so the row was changed after the
                 // caller read it.
-                result = RecResults.RecordModified;
+                result = RecResults.Changed;
             }
             else
             {
@@ -103,7 +103,7 @@ namespace RalbeRio.Firm.UI
         /// </summary>
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            RecResults result = RecResults.Aborted;
+            RecResults result = RecResults.Cancelled;
 
             using (DirectDebitOriginatorDialogCX form = new DirectDebitOriginatorDialogCX(this.Id))
             {
@@ -111,7 +111,7 @@ namespace RalbeRio.Firm.UI
                 if (dialogResult == DialogResult.OK)
                 {
                     this.Id = form.Id;
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {

@@ -112,7 +112,7 @@ namespace RalbeRio.Firm.UI
 
 			switch (rr) {
 				// The record no longer exists, so mId is cleared and no row is re-focused.
-				case RecResults.NoMatch:
+				case RecResults.Deleted:
 					// Suspend layout
 					browserGrid.SuspendLayout ();
 
@@ -132,7 +132,7 @@ namespace RalbeRio.Firm.UI
 					// Resume layout
 					browserGrid.ResumeLayout (false);
 					break;
-				case RecResults.Ok:
+				case RecResults.Success:
 					// Suspend layout
 					browserGrid.SuspendLayout ();
 
@@ -180,7 +180,7 @@ namespace RalbeRio.Firm.UI
 		{
 			// Keeps opening empty insert dialogs until one returns anything other than Ok.
 			do {
-			} while (InvokeDetailDialog (0) == RecResults.Ok);
+			} while (InvokeDetailDialog (0) == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -193,7 +193,7 @@ namespace RalbeRio.Firm.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			var rr = RecResults.Ok;
+			var rr = RecResults.Success;
 
 			// Starts at the focused row and walks the visible rows in grid order. The loop ends
 			// when the user cancels a dialog or when GetVisibleRowHandle returns Int32.MinValue
@@ -201,7 +201,7 @@ namespace RalbeRio.Firm.UI
 			var visIndex = mainGridView.GetVisibleIndex (mainGridView.FocusedRowHandle);
 			var rowHandle = mainGridView.GetVisibleRowHandle (visIndex);
 
-			while (rr != RecResults.Cancel && rowHandle != Int32.MinValue) {
+			while (rr != RecResults.Cancelled && rowHandle != Int32.MinValue) {
 				var aRow = mainGridView.GetDataRow (rowHandle) as DirectDebitOriginatorBrowserDataSet.DirectDebitOriginatorRow;
 				// Rows without a data row, such as group rows, are skipped without opening a
 				// dialog.
@@ -235,7 +235,7 @@ namespace RalbeRio.Firm.UI
 			if (!confirmed)
 				return;
 
-			var recordResult = RecResults.None;
+			var recordResult = RecResults.Aborted;
 			try {
 				using (new WaitOverlay (this, WaitBox.WaitMsgDelete, false)) {
 					using (new LocalOpen (Connection)) {
@@ -271,7 +271,7 @@ namespace RalbeRio.Firm.UI
 								// gives Changed, in which case nothing is deleted. Deletion
 								// happens only when both versions are equal.
 								if (dbTimeStamp.IsNull)
-									recordResult = RecResults.NoMatch;
+									recordResult = RecResults.Deleted;
 								else if (dbTimeStamp.CompareTo (timeStamp) != 0)
 									recordResult = RecResults.Changed;
 								else {
@@ -283,9 +283,9 @@ namespace RalbeRio.Firm.UI
 									// The change-log entry is written on the same connection and
 									// transaction, so it is committed or rolled back together with
 									// the delete.
-									RalbeRio.Data.ChangeLog.StoreTableDeleteLog (recInfoString, TableType.DirectDebitOriginator, ContoUser.Id, sqlCommand.Connection, sqlCommand.Transaction);
+									RalbeRio.Data.ChangeLog.StoreTableDeleteLog (recInfoString, (int)TableType.DirectDebitOriginator, ContoUser.Id, sqlCommand.Connection, sqlCommand.Transaction);
 
-									recordResult = RecResults.Ok;
+									recordResult = RecResults.Success;
 								}
 
 								// The transaction is committed even on NoMatch or Changed, because
@@ -296,7 +296,7 @@ namespace RalbeRio.Firm.UI
 							// On any failure the delete and its log entry are undone, and the
 							// exception is rethrown so the outer handlers can report it.
 							tran.Rollback ();
-							recordResult = RecResults.None;
+							recordResult = RecResults.Aborted;
 							throw;
 						}
 					}

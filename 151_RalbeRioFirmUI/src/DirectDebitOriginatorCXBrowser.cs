@@ -118,19 +118,19 @@ namespace RalbeRio.Firm.UI
             {
                 // The dialog deleted the record, so the focus key is cleared rather than pointing
                 // at a row that is gone.
-                case RecResults.DeleteEvent:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     this.Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.ChangeEvent:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey();
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.InsertEvent:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     // After an insert the new key comes from the handler, so the grid can focus
@@ -176,7 +176,7 @@ namespace RalbeRio.Firm.UI
             do
             {
             }
-            while (this.InvokeDetailDialog(0) == RecResults.InsertEvent);
+            while (this.InvokeDetailDialog(0) == RecResults.Success);
         }
         /// <summary>Rekord megnyitása</summary>
         protected override void OnRecOpenCommand()
@@ -191,13 +191,13 @@ namespace RalbeRio.Firm.UI
         {
             // The result starts as a value other than CancelEvent, so the loop body runs at least
             // once.
-            RecResults result = RecResults.InsertEvent;
+            RecResults result = RecResults.Success;
             int iHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int iRow = mainGridView.GetVisibleRowHandle(iHandle);
             // The loop walks the visible rows from the focused one on, opening each in turn. It
             // stops when a dialog is cancelled or GetVisibleRowHandle returns Int32.MinValue past
             // the last row.
-            while ((result != RecResults.CancelEvent) && (iRow != Int32.MinValue))
+            while ((result != RecResults.Cancelled) && (iRow != Int32.MinValue))
             {
                 DirectDebitOriginatorBrowserDataSet.DirectDebitOriginatorRow dataRow = mainGridView.GetDataRow(iRow) as DirectDebitOriginatorBrowserDataSet.DirectDebitOriginatorRow;
                 // Group rows and other rows that are not data rows yield null and are skipped.
@@ -230,7 +230,7 @@ namespace RalbeRio.Firm.UI
                 return;
             }
             #endregion Kérdés
-            RecResults result = RecResults.Forbidden;
+            RecResults result = RecResults.Aborted;
             try
             {
                 // The delete runs in one transaction: the stored timestamp is read, compared with
@@ -277,11 +277,11 @@ namespace RalbeRio.Firm.UI
                             // here.
                             if (timestamp.IsNull)
                             {
-                                result = RecResults.DeleteEvent;
+                                result = RecResults.Deleted;
                             }
                             else if (timestamp.CompareTo(recordBuffer) != 0)
                             {
-                                result = RecResults.ChangeEvent;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -291,11 +291,11 @@ namespace RalbeRio.Firm.UI
                                 cmd.ExecuteNonQuery();
                                 // The log entry is written on the same connection and transaction
                                 // as the DELETE, so a failed log write rolls back the delete too.
-                                ChangeLog.StoreTableDeleteLog(infoMsg, (int)TableType.DirectDebitOriginator, Conto.Login.ContoUser.Id, cmd.Connection, cmd.Transaction);
+                                ChangeLog.StoreTableDeleteLog(infoMsg, (int)TableType.DirectDebitOriginator, RalbeRio.Login.ContoUser.Id, cmd.Connection, cmd.Transaction);
                                 // A successful delete reports InsertEvent here;
                                 // ShowRecDeleteResult receives this value, so a change to it must
                                 // keep that method in step.
-                                result = RecResults.InsertEvent;
+                                result = RecResults.Success;
                             }
                             transaction.Commit();
                         }
@@ -303,7 +303,7 @@ namespace RalbeRio.Firm.UI
                     catch
                     {
                         transaction.Rollback();
-                        result = RecResults.Forbidden;
+                        result = RecResults.Aborted;
                         throw;
                     }
                 }
@@ -337,7 +337,7 @@ namespace RalbeRio.Firm.UI
         protected override void PerformApplyFormSetting(String value) { }
         protected override String PerformLoadFormSettings(String formName)
         {
-            return Conto.Login.ContoUser.LoadFormSettings(formName);
+            return RalbeRio.Login.ContoUser.LoadFormSettings(formName);
         }
         protected override String PerformMakeFormSetting()
         {
@@ -346,7 +346,7 @@ namespace RalbeRio.Firm.UI
         }
         protected override void PerformSaveFormSettings(String formName, String value)
         {
-            Conto.Login.ContoUser.SaveFormSettings(formName, value);
+            RalbeRio.Login.ContoUser.SaveFormSettings(formName, value);
         }
 
         #endregion Form beállítás és lábléc

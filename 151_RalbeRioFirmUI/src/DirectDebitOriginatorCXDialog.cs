@@ -39,11 +39,11 @@ namespace RalbeRio.Firm.UI
 
         private DirectDebitOriginatorDataSet directDebitOriginatorDataSet;
         private BindingSource directDebitOriginatorBindingSource;
-        private Conto.Firm.DirectDebitOriginatorDataSetTableAdapters.DirectDebitOriginatorTableAdapter directDebitOriginatorTableAdapter;
+        private RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters.DirectDebitOriginatorTableAdapter directDebitOriginatorTableAdapter;
         private BindingSource directDebitTitleBindingSource;
-        private Conto.Firm.DirectDebitOriginatorDataSetTableAdapters.DirectDebitTitleTableAdapter directDebitTitleTableAdapter;
+        private RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters.DirectDebitTitleTableAdapter directDebitTitleTableAdapter;
         private BindingSource bankAccountBindingSource;
-        private Conto.Firm.DirectDebitOriginatorDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
+        private RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
 
         public DirectDebitOriginatorCXDialog(int id)
         {
@@ -279,7 +279,7 @@ namespace RalbeRio.Firm.UI
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.identifierEdit = new Jalsanex.Custom.XCTextEdit();
             this.directDebitOriginatorBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.directDebitOriginatorDataSet = new RalbeRio.Firm.UI.DirectDebitOriginatorDataSet();
+            this.directDebitOriginatorDataSet = new RalbeRio.Firm.DirectDebitOriginatorDataSet();
             this.directDebitTitleCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.directDebitTitleBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.bankAccountCombo = new Jalsanex.Custom.XCLookUpEdit();

@@ -13,6 +13,7 @@ namespace RalbeRio.Firm.UI
     using RalbeRio.Login;
 
     using RalbeRio.Data.UI;
+using Custom = Jalsanex.Custom;
 
     /// <summary>
     /// Dialog window to add and edit direct debit originator data.
@@ -103,7 +104,7 @@ namespace RalbeRio.Firm.UI
         /// <summary>
         /// Table adapter for the direct debit originator.
         /// </summary>
-        private Conto.Firm.DirectDebitOriginatorDataSetTableAdapters.DirectDebitOriginatorTableAdapter directDebitOriginatorTableAdapter;
+        private RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters.DirectDebitOriginatorTableAdapter directDebitOriginatorTableAdapter;
 
         /// <summary>
         /// Binding source for direct debit titles.
@@ -113,7 +114,7 @@ namespace RalbeRio.Firm.UI
         /// <summary>
         /// Table adapter for direct debit titles.
         /// </summary>
-        private Conto.Firm.DirectDebitOriginatorDataSetTableAdapters.DirectDebitTitleTableAdapter directDebitTitleTableAdapter;
+        private RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters.DirectDebitTitleTableAdapter directDebitTitleTableAdapter;
 
         /// <summary>
         /// Binding source for bank accounts.
@@ -123,7 +124,7 @@ namespace RalbeRio.Firm.UI
         /// <summary>
         /// Table adapter for bank accounts.
         /// </summary>
-        private Conto.Firm.DirectDebitOriginatorDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
+        private RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
         #endregion
         #endregion
 

@@ -13,6 +13,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using RalbeRio.Firm.UI.Properties;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -109,7 +110,7 @@ namespace RalbeRio.Firm.UI
         /// <inheritdoc />
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(TableType.DirectDebitTitle, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.DirectDebitTitle, this);
         }
 
         #endregion Event Methods
@@ -136,7 +137,7 @@ namespace RalbeRio.Firm.UI
                 this.directDebitTitleTableAdapter.Transaction = transaction;
                 // Runs before the updates, which accept each saved row and would clear its
                 // Deleted, Modified or Added state.
-                copyDS.DirectDebitTitle.StoreTableChangeLog(383, ContoUser.Id, conn, transaction);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(copyDS.DirectDebitTitle, 383, ContoUser.Id, conn, transaction);
 
                 // Update data and commit transaction
                 this.directDebitTitleTableAdapter.Update(copyDS.DirectDebitTitle.Select(null, null, DataViewRowState.Deleted));

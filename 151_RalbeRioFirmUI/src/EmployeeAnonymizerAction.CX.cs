@@ -12,6 +12,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using RalbeRio.Firm.UI.Properties;
+using VelvoRia;
 
 namespace RalbeRio.Firm.UI
 {

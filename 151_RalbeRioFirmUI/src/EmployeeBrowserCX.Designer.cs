@@ -30,9 +30,9 @@ namespace RalbeRio.Firm.UI
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EmployeeBrowserCX));
-            this.employeeBrowserDataSet = new RalbeRio.Firm.Browsers.EmployeeBrowserDataSet();
+            this.employeeBrowserDataSet = new RalbeRio.Firm.EmployeeBrowserDataSet();
             this.employeeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.employeeTableAdapter = new RalbeRio.Firm.Browsers.EmployeeBrowserDataSetTableAdapters.EmployeeTableAdapter();
+            this.employeeTableAdapter = new RalbeRio.Firm.EmployeeBrowserDataSetTableAdapters.EmployeeTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colShortName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colFullName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -450,9 +450,9 @@ namespace RalbeRio.Firm.UI
 
         #endregion
 
-        private RalbeRio.Firm.Browsers.EmployeeBrowserDataSet employeeBrowserDataSet;
+        private RalbeRio.Firm.EmployeeBrowserDataSet employeeBrowserDataSet;
         private System.Windows.Forms.BindingSource employeeBindingSource;
-        private RalbeRio.Firm.Browsers.EmployeeBrowserDataSetTableAdapters.EmployeeTableAdapter employeeTableAdapter;
+        private RalbeRio.Firm.EmployeeBrowserDataSetTableAdapters.EmployeeTableAdapter employeeTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colShortName;
         private DevExpress.XtraGrid.Columns.GridColumn colFullName;

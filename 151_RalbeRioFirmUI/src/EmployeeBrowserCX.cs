@@ -146,7 +146,7 @@ namespace RalbeRio.Firm.UI
             {
                 // Non-admin users neither see the login column nor can they restore it from the
                 // column customization form.
-                if (AdminUser.LoginState != AdminUser.LoginStates.AdminLoggedIn)
+                if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 {
                     colLoginName.Visible = false;
                     colLoginName.OptionsColumn.ShowInCustomizationForm = false;
@@ -210,7 +210,7 @@ namespace RalbeRio.Firm.UI
 
             switch (result)
             {
-                case RecResults.RightsDenied:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // After RightsDenied the record is treated as gone, so no row is refocused.
@@ -218,14 +218,14 @@ namespace RalbeRio.Firm.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.DataChanged:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Save:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // After a save, the id comes from the handler so a newly inserted record gets
@@ -269,7 +269,7 @@ namespace RalbeRio.Firm.UI
             // the series.
             do
             {
-            } while (InvokeDetailDialog(0) == RecResults.Save);
+            } while (InvokeDetailDialog(0) == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -283,14 +283,14 @@ namespace RalbeRio.Firm.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
 
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
             // Walks the visible rows, starting at the focused one, in display order. It stops when
             // a dialog is cancelled or the last visible row has been passed.
-            while ((result != RecResults.Cancel) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+            while ((result != RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
             {
                 DataRow dataRow = mainGridView.GetDataRow(rowHandle);
                 if (dataRow is EmployeeBrowserDataSet.EmployeeRow)
@@ -324,7 +324,7 @@ namespace RalbeRio.Firm.UI
             if (!ConfirmRecDelete(recInfo))
                 return;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Aborted;
             try
             {
                 using (new WaitOverlay(this, WaitBox.WaitMsgDelete))
@@ -366,11 +366,11 @@ namespace RalbeRio.Firm.UI
                             // reported as RightsDenied and nothing is deleted.
                             if (dbTimestamp.IsNull)
                             {
-                                result = RecResults.RightsDenied;
+                                result = RecResults.Deleted;
                             }
                             else if (dbTimestamp.CompareTo(currentTimestamp) != 0)
                             {
-                                result = RecResults.DataChanged;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -386,7 +386,7 @@ namespace RalbeRio.Firm.UI
                                 // The log is written on the same connection and transaction, so a
                                 // rollback also discards the log entry.
                                 Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Employee, ContoUser.Id, Connection, transaction);
-                                result = RecResults.Save;
+                                result = RecResults.Success;
                             }
 
                             // Commit also runs on the RightsDenied and DataChanged paths, where no
@@ -399,7 +399,7 @@ namespace RalbeRio.Firm.UI
                         // Roll back, then rethrow so the outer handlers show the warning. The
                         // result is reset so no success is reported.
                         transaction.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Aborted;
                         throw;
                     }
                 }

@@ -179,7 +179,7 @@ namespace RalbeRio.Firm.UI
                 // the rows still carry their original and current versions. Inside the same
                 // transaction, a rollback discards it along with the data.
                 ChangeLog.StoreTableChangeLog(
-                    Data.Employee, (int)TableType.cFirm_Employee, ContoUser.Id, _connection, _transaction);
+                    Data.Employee, (int)TableType.Employee, ContoUser.Id, _connection, _transaction);
 
                 // Channel deletions go first and inserts and edits go after the employee row, so
                 // child rows are removed before any change to their parent and new child rows can
@@ -219,7 +219,7 @@ namespace RalbeRio.Firm.UI
         #region Menu Commands
         protected override void OnFormChangeLog()
         {
-            Data.UI.ChangeLog.ShowTableChangeLog(TableType.cFirm_Employee, this);
+            Data.UI.ChangeLog.ShowTableChangeLog(TableType.Employee, this);
         }
 
         private void employeeChannelBrowserBarManager_RecDeleteCommand(object sender, EventArgs e)
@@ -275,18 +275,18 @@ namespace RalbeRio.Firm.UI
                 {
                     case DialogResult.OK:
                         idLinked = f.ChannelId;
-                        result = RecResults.cOk;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.cNoRights;
+                        result = RecResults.NoRights;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.cAborted;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.cOk)
+            if (result == RecResults.Success)
             {
                 // Constraints are off during the merge and turned back on in the finally. Turning
                 // them back on throws if the merged rows break a constraint.

@@ -28,7 +28,7 @@ namespace RalbeRio.Firm.UI {
       string message;
       if(!ContoUser.HasDetailRight("Firm", out message)) {
         CMessageBox.NoRights(owner, message);
-        return RecResults.Abort;
+        return RecResults.NoRights;
       }
 
       this.Id = 0;
@@ -49,7 +49,7 @@ namespace RalbeRio.Firm.UI {
       string message;
       if(!ContoUser.HasDetailRight("Firm", out message)) {
         CMessageBox.NoRights(owner, message);
-        return RecResults.Abort;
+        return RecResults.NoRights;
       }
 
       this.Id = id;
@@ -61,13 +61,13 @@ namespace RalbeRio.Firm.UI {
 
       // Still null after the lookup means no Employee row has this id, so no dialog opens.
       if(this.TimeStamp.IsNull) {
-        result = RecResults.NotFound;
+        result = RecResults.Deleted;
 
       } else {
         // Any byte difference from the stored timestamp means the row changed since the caller
         // read it.
         if(!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0) {
-          result = RecResults.LockViolated;
+          result = RecResults.Changed;
         } else {
           result = InvokeDialogPrivate(owner);
         }
@@ -80,7 +80,7 @@ namespace RalbeRio.Firm.UI {
 
       // Any dialog result other than OK or Abort is reported as Cancel, leaving Id and TimeStamp
       // untouched.
-      RecResults result = RecResults.Cancel;
+      RecResults result = RecResults.Cancelled;
 
       using(EmployeeDialogCX dialog = new EmployeeDialogCX(this.Id)) {
 
@@ -90,11 +90,11 @@ namespace RalbeRio.Firm.UI {
 
           this.Id = dialog.Id;
           this.TimeStamp = dialog.TimeStamp;
-          result = RecResults.OK;
+          result = RecResults.Success;
 
         } else if(dialogResult == DialogResult.Abort) {
 
-          result = RecResults.Abort;
+          result = RecResults.NoRights;
         }
       }
 

@@ -30,9 +30,9 @@ namespace RalbeRio.Firm.UI
         {
             components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ExtraChargeRateBrowserCX));
-            this.taxBrowserDataSet = new RalbeRio.Firm.Browsers.TaxBrowserDataSet();
+            this.taxBrowserDataSet = new RalbeRio.Firm.TaxBrowserDataSet();
             this.taxBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxTableAdapter = new RalbeRio.Firm.Browsers.TaxBrowserDataSetTableAdapters.TaxTableAdapter();
+            this.taxTableAdapter = new RalbeRio.Firm.TaxBrowserDataSetTableAdapters.TaxTableAdapter();
             this.modeLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -318,8 +318,8 @@ namespace RalbeRio.Firm.UI
         #endregion
 
         private System.Windows.Forms.BindingSource taxBindingSource;
-        private RalbeRio.Firm.Browsers.TaxBrowserDataSet taxBrowserDataSet;
-        private RalbeRio.Firm.Browsers.TaxBrowserDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
+        private RalbeRio.Firm.TaxBrowserDataSet taxBrowserDataSet;
+        private RalbeRio.Firm.TaxBrowserDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
         private Jalsanex.Custom.RepositoryItemXCLookUpEdit modeLookUpEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colName;

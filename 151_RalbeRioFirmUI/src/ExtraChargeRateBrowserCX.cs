@@ -144,7 +144,7 @@ namespace RalbeRio.Firm.UI
             RecResults res = dialog.InvokeDialog(this, id, currentTimestamp);
             switch (res)
             {
-                case RecResults.DelFail:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // After DelFail the record no longer exists, so the selection is reset instead
@@ -152,13 +152,13 @@ namespace RalbeRio.Firm.UI
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Mod:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.InsDialog:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // After an insert the new record's Id comes from the dialog, so the refilled
@@ -198,13 +198,13 @@ namespace RalbeRio.Firm.UI
 
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Aborted;
             // The insert dialog reopens as long as each insert succeeds; any other result ends the
             // loop.
             do
             {
                 res = InvokeDetailDialog(0);
-            } while (res == RecResults.InsDialog);
+            } while (res == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -219,13 +219,13 @@ namespace RalbeRio.Firm.UI
         protected override void OnRecOpenMultiCommand()
         {
             // A végén lehessen, hogy az utoljára módosítottnál maradjon a böngészőben
-            RecResults res = RecResults.InsDialog;
+            RecResults res = RecResults.Success;
             int selectedIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int handleOfRow = mainGridView.GetVisibleRowHandle(selectedIndex);
             // The loop walks the visible rows from the focused one downward and stops when the
             // user cancels or when the last row is passed, at which point the handle becomes
             // int.MinValue.
-            while (res != RecResults.Cancel && handleOfRow != int.MinValue)
+            while (res != RecResults.Cancelled && handleOfRow != int.MinValue)
             {
                 if (mainGridView.GetDataRow(handleOfRow) is TaxBrowserDataSet.TaxRow currentRow)
                 {
@@ -261,7 +261,7 @@ namespace RalbeRio.Firm.UI
             if (!ConfirmRecDelete(msgData)) return;
 
             // Delete record -----------------------------------------
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Aborted;
 
             try
             {
@@ -316,11 +316,11 @@ namespace RalbeRio.Firm.UI
                                 // reports DelFail and deletes nothing.
                                 if (selectedTimestamp.IsNull)
                                 {
-                                    res = RecResults.DelFail;
+                                    res = RecResults.Deleted;
                                 }
                                 else if (selectedTimestamp.CompareTo(currentTimestamp) != 0)
                                 {
-                                    res = RecResults.Mod;
+                                    res = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -342,7 +342,7 @@ namespace RalbeRio.Firm.UI
 
                                     // InsDialog is the result used for a successful delete;
                                     // ShowRecDeleteResult receives it together with msgData.
-                                    res = RecResults.InsDialog;
+                                    res = RecResults.Success;
                                 }
                                 // Commit runs on all three outcomes; the DelFail and Mod branches
                                 // only read, so committing them changes nothing.
@@ -354,7 +354,7 @@ namespace RalbeRio.Firm.UI
                             // Any failure undoes both the delete and its log entry; the exception
                             // is rethrown to the outer handlers, which show it to the user.
                             sqlTransaction.Rollback();
-                            res = RecResults.None;
+                            res = RecResults.Aborted;
                             throw;
                         }
                     }

@@ -13,16 +13,10 @@ using Jalsanex.Util;
 using Jalsanex.Db;
 using Jalsanex.Base;
 using Jalsanex.Custom;
-using Cobra.Record;
-using Cobra.Barcode;
-using Cobra.Interface;
 using Jalsanex.Widget;
-using Cobra.Number;
-using Cobra.FormDialog;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
-using RalbeRio.Resources;
 using RalbeRio.Firm.Browsers;
 
 namespace RalbeRio.Firm.UI {
@@ -144,7 +138,7 @@ namespace RalbeRio.Firm.UI {
 
             switch (result) {
                 // The record is gone, so focus is not restored to it.
-                case RecResults.NotFound:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
@@ -156,7 +150,7 @@ namespace RalbeRio.Firm.UI {
                     SetPrimaryKey();
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.SavedAndDeleted:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // After a save the dialog's Id is used, so a newly inserted record gets focus.
@@ -194,7 +188,7 @@ namespace RalbeRio.Firm.UI {
             RecResults result;
             do {
                 result = InvokeDetailDialog(0);
-            } while (result == RecResults.SavedAndDeleted);
+            } while (result == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand() {
@@ -210,13 +204,13 @@ namespace RalbeRio.Firm.UI {
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
 
-            RecResults result = RecResults.SavedAndDeleted;
+            RecResults result = RecResults.Success;
             int itemHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(itemHandle);
 
 
             // GetVisibleRowHandle gives int.MinValue once the visible index runs past the end.
-            while (result != RecResults.Failed && rowHandle != int.MinValue) {
+            while (result != RecResults.Cancelled && rowHandle != int.MinValue) {
 
                 TaxBrowserDataSet.TaxRow rw = mainGridView.GetDataRow(rowHandle) as TaxBrowserDataSet.TaxRow;
                 // Rows that yield no data row, such as group rows, are skipped without changing
@@ -252,7 +246,7 @@ namespace RalbeRio.Firm.UI {
             // describe it in the log and result message.
             if (!ConfirmRecDelete(recInfo)) { return; }
 
-            RecResults result = RecResults.Deleted;
+            RecResults result = RecResults.Aborted;
             try {
                 // Várakoztató kép és felirat elhelyezése control fölött:
                 using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false)) {
@@ -289,7 +283,7 @@ namespace RalbeRio.Firm.UI {
 
                                 if (origTimestamp.IsNull) {
                                     // Hiba történt: Nincs az illető elemből az adatbázisban.
-                                    result = RecResults.NotFound;
+                                    result = RecResults.Deleted;
                                 }
                                 else if (origTimestamp.CompareTo(currTimestamp) != 0) {
                                     // Menet közben megváltoztak az elem adatai.
@@ -312,7 +306,7 @@ namespace RalbeRio.Firm.UI {
                                                                   this.Connection, tran);
                                     // SavedAndDeleted is the success value here; plain Deleted is
                                     // what is left when the delete did not go through.
-                                    result = RecResults.SavedAndDeleted; // Érték elmenve, és törölve.
+                                    result = RecResults.Success; // Érték elmenve, és törölve.
                                 }
                                 tran.Commit();
                             }
@@ -321,7 +315,7 @@ namespace RalbeRio.Firm.UI {
                             // result is reset to Deleted, so the reported result never claims a
                             // successful delete.
                             tran.Rollback();
-                            result = RecResults.Deleted;
+                            result = RecResults.Aborted;
                             throw;
                         }
                     }
@@ -379,9 +373,9 @@ namespace RalbeRio.Firm.UI {
         }
 
         private void InitializeComponent() {
-            this.taxBrowserDataSet = new RalbeRio.Firm.Browsers.TaxBrowserDataSet();
+            this.taxBrowserDataSet = new RalbeRio.Firm.TaxBrowserDataSet();
             this.taxBindingSource = new System.Windows.Forms.BindingSource();
-            this.taxTableAdapter = new RalbeRio.Firm.Browsers.TaxBrowserDataSetTableAdapters.TaxTableAdapter();
+            this.taxTableAdapter = new RalbeRio.Firm.TaxBrowserDataSetTableAdapters.TaxTableAdapter();
             this.modeLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -669,7 +663,7 @@ namespace RalbeRio.Firm.UI {
         private System.ComponentModel.IContainer components;
         private BindingSource taxBindingSource;
         private TaxBrowserDataSet taxBrowserDataSet;
-        private RalbeRio.Firm.Browsers.TaxBrowserDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
+        private RalbeRio.Firm.TaxBrowserDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
         private RepositoryItemXCLookUpEdit modeLookUpEdit;
         private GridColumn colId;
         private GridColumn colName;

@@ -64,7 +64,7 @@ namespace RalbeRio.Firm.UI
 
         protected override void SafeLoad()
         {
-            if (!Conto.Login.ContoUser.HasModifyRight("Firm"))
+            if (!RalbeRio.Login.ContoUser.HasModifyRight("Firm"))
             {
                 ReadOnly = true;
             }
@@ -113,7 +113,7 @@ namespace RalbeRio.Firm.UI
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(Conto.Data.TableType.ExtraChargeRate, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.Tax, this);
         }
 
         protected override void OnValidate()
@@ -211,7 +211,7 @@ namespace RalbeRio.Firm.UI
                 extraChargeRateTypeTableAdapter.Connection = cn;
                 extraChargeRateTypeTableAdapter.Transaction = tr;
 
-                Conto.Data.ChangeLog.StoreTableChangeLog(taxDataSet.Tax, (int)Conto.Data.TableType.ExtraChargeRate, Conto.Login.ContoUser.Id, cn, tr);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(taxDataSet.Tax, (int)RalbeRio.Data.TableType.Tax, RalbeRio.Login.ContoUser.Id, cn, tr);
 
                 taxDescriptionTableAdapter.Update(changedTax.TaxDescription.Select(null, null, System.Data.DataViewRowState.Deleted));
                 extraChargeRateTypeTableAdapter.Update(changedTax.ExtraChargeRateType.Select(null, null, System.Data.DataViewRowState.Deleted));
@@ -546,7 +546,7 @@ namespace RalbeRio.Firm.UI
             rateEdit.Location = new System.Drawing.Point(304, 30);
             rateEdit.MenuManager = settingsMenuManager;
             rateEdit.Name = "rateEdit";
-            rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.ZeroValue;
+            rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             rateEdit.Size = new System.Drawing.Size(129, 20);
             rateEdit.StyleController = layoutControl;
             rateEdit.TabIndex = 2;
@@ -858,7 +858,7 @@ namespace RalbeRio.Firm.UI
 
         protected override string PerformLoadFormSettings(string formName)
         {
-            return Conto.Login.ContoUser.LoadFormSettings(formName);
+            return RalbeRio.Login.ContoUser.LoadFormSettings(formName);
         }
 
         protected override string PerformMakeFormSetting()
@@ -868,7 +868,7 @@ namespace RalbeRio.Firm.UI
 
         protected override void PerformSaveFormSettings(string formName, string value)
         {
-            Conto.Login.ContoUser.SaveFormSettings(formName, value);
+            RalbeRio.Login.ContoUser.SaveFormSettings(formName, value);
         }
 
         #endregion -- Designer --

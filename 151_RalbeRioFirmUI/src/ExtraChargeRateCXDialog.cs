@@ -85,7 +85,7 @@ namespace RalbeRio.Firm.UI
         /// </summary>
         private RecResults InvokeVoucherFileInput(int taxYearId)
         {
-            RecResults commandResault = RecResults.None; 
+            RecResults commandResault = RecResults.Initial; 
 
             try
             {
@@ -110,20 +110,20 @@ namespace RalbeRio.Firm.UI
                 {
                     case DialogResult.OK:
                         focusedTaxYearId = ecrtInput.TaxYearId;
-                        commandResault = RecResults.Modify;
+                        commandResault = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        commandResault = RecResults.Insert;
+                        commandResault = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        commandResault = RecResults.Cancel;
+                        commandResault = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (commandResault == RecResults.Modify)
+            if (commandResault == RecResults.Success)
             {
                 // Merging from the copy can leave foreign keys or bound lists inconsistent partway
                 // through. Constraints and list notifications stay off until the finally block,

@@ -14,6 +14,7 @@ using RalbeRio.Firm;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Standard.UI;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -375,12 +376,12 @@ namespace RalbeRio.Firm.UI
         /// </summary>
         private RecResults InvokeVoucherFileInput(int taxYearId)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try
             {
                 // Ends the grid's pending edit before the copy is taken. If this fails, a warning
-                // is shown and RecResults.None is returned.
+                // is shown and RecResults.Initial is returned.
                 BindingSourceHelper.EndEditBinding(fExtraChargeRateTypeTaxBindingSource);
             }
             catch (Exception ex)
@@ -401,17 +402,17 @@ namespace RalbeRio.Firm.UI
                 {
                     case DialogResult.OK:
                         selectedRowTaxYearId = extraChargeRateTypeForm.TaxYearId;
-                        result = RecResults.Modified;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.CanNotEdit;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.NoChange;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
-            if (result == RecResults.Modified)
+            if (result == RecResults.Success)
             {
                 // Constraints are off during the merge and back on in the finally block, so they
                 // are checked once the whole table is merged.
@@ -716,7 +717,7 @@ namespace RalbeRio.Firm.UI
             resources.ApplyResources(rateEdit, "rateEdit");
             rateEdit.MenuManager = settingsMenuManager;
             rateEdit.Name = "rateEdit";
-            rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Empty;
+            rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             rateEdit.StyleController = layoutControl;
             // 
             // descriptionsGrid

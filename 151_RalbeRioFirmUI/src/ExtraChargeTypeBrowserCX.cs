@@ -20,6 +20,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using Jalsanex.Base;
 using Jalsanex.Db;
+using TaxTypeBrowserDataSetTableAdapters = RalbeRio.Firm.Browsers.TaxTypeBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Firm.UI
 {
@@ -210,7 +211,7 @@ namespace RalbeRio.Firm.UI
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Updated:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey();
@@ -219,7 +220,7 @@ namespace RalbeRio.Firm.UI
 
                 // A new record was saved, so its id from the dialog becomes the key to focus after
                 // the refill.
-                case RecResults.Ok:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.Id = detailDialog.Id;
@@ -267,7 +268,7 @@ namespace RalbeRio.Firm.UI
             do
             {
             }
-            while ((result = this.InvokeDetailDialog(0)) == RecResults.Ok);
+            while ((result = this.InvokeDetailDialog(0)) == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -282,7 +283,7 @@ namespace RalbeRio.Firm.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            var result = RecResults.Ok;
+            var result = RecResults.Success;
             // Walks visible rows from the focused one, so grid sorting and filtering decide the
             // order.
             int visIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
@@ -290,7 +291,7 @@ namespace RalbeRio.Firm.UI
 
             // GetVisibleRowHandle returns Int32.MinValue past the last visible row. The loop ends
             // there or on the first Cancel, while Deleted and Updated continue.
-            while (result != RecResults.Cancel && rowHandle != Int32.MinValue)
+            while (result != RecResults.Cancelled && rowHandle != Int32.MinValue)
             {
                 if (this.mainGridView.GetDataRow(rowHandle) is TaxTypeBrowserDataSet.TaxTypeRow rTaxType)
                 {
@@ -330,7 +331,7 @@ namespace RalbeRio.Firm.UI
                 return;
             }
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Aborted;
 
             try
             {
@@ -401,7 +402,7 @@ namespace RalbeRio.Firm.UI
                                 }
                                 else if (timestampCheck.CompareTo(timestampRead) != 0)
                                 {
-                                    result = RecResults.Updated;
+                                    result = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -421,7 +422,7 @@ namespace RalbeRio.Firm.UI
                                     // Store change log data
                                     RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.TaxType, ContoUser.Id, this.Connection, transaction);
 
-                                    result = RecResults.Ok;
+                                    result = RecResults.Success;
                                 }
 
                                 // Also committed when nothing was deleted. The transaction then
@@ -435,7 +436,7 @@ namespace RalbeRio.Firm.UI
                             // the outer handlers show the error. The result is None, so no success
                             // message follows.
                             transaction.Rollback();
-                            result = RecResults.None;
+                            result = RecResults.Aborted;
                             throw;
                         }
                     }

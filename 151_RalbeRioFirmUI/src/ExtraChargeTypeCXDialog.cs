@@ -8,6 +8,8 @@ using RalbeRio.Login;
 using Jalsanex.Custom;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout.Utils;
+using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -107,9 +109,9 @@ namespace RalbeRio.Firm.UI
             this.taxTableAdapter.Fill(taxTypeDataSet.Tax, true);
             
             // ReSharper disable PossibleNullReferenceException
-            this.colSideCombo.DataSource = FinanceTaxSide.NamesBindingSource;
-            this.colSideCombo.DisplayMember = FinanceTaxSide.DisplayMember;
-            this.colSideCombo.ValueMember = FinanceTaxSide.ValueMember;
+            this.colSideCombo.DataSource = FinanceTaxSide.Instance.Names;
+            this.colSideCombo.DisplayMember = EnumDataSource.NameMember;
+            this.colSideCombo.ValueMember = EnumDataSource.IdIntMember;
             // ReSharper restore PossibleNullReferenceException
 
             if (Id < 1)
@@ -183,7 +185,7 @@ namespace RalbeRio.Firm.UI
             //default c column
             taxTypeDataSet.TaxExport.TaxColumnColumn.DefaultValue = 'c';
             //default Megrendelo
-            taxTypeDataSet.TaxExport.SideColumn.DefaultValue = FinanceTaxSide.Value.Order;
+            taxTypeDataSet.TaxExport.SideColumn.DefaultValue = FinanceTaxSide.Value.BAF;
         }
 
         protected override void OnFormChangeLog()

@@ -10,6 +10,7 @@ using Jalsanex.Util;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Firm.UI.Properties;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI {
 
@@ -108,7 +109,7 @@ namespace RalbeRio.Firm.UI {
             taxTypeDataSet.TaxExport.TaxTypeIdColumn.DefaultValue = Id;
             taxTypeDataSet.TaxExport.AmountColumnColumn.DefaultValue = 'b';
             taxTypeDataSet.TaxExport.TaxColumnColumn.DefaultValue = 'c';
-            taxTypeDataSet.TaxExport.SideColumn.DefaultValue = FinanceTaxSide.Value.Both;
+            taxTypeDataSet.TaxExport.SideColumn.DefaultValue = FinanceTaxSide.Value.BAF;
         }
         protected override void OnFormChangeLog() {
             RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaxType, this);

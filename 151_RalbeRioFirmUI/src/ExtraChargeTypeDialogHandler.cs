@@ -32,7 +32,7 @@ namespace RalbeRio.Firm.UI
       if (!ContoUser.HasDetailRight("Firm", out fCaption))
       {
         CMessageBox.NoRights(owner, fCaption);
-        return RecResults.Ignored;
+        return RecResults.NoRights;
       }
       Id = 0;
       TaxYearId = taxYearId;
@@ -43,7 +43,7 @@ namespace RalbeRio.Firm.UI
       if (TaxYearId < 1)
       {
         ContoMessageBox.NoTaxYear(owner);
-        return RecResults.Ignored;
+        return RecResults.NoRights;
       }
       return InvokeDialogPrivate(owner);
     }
@@ -58,7 +58,7 @@ namespace RalbeRio.Firm.UI
       if (!ContoUser.HasDetailRight("Firm", out fCaption))
       {
         CMessageBox.NoRights(owner, fCaption);
-        return RecResults.Ignored;
+        return RecResults.NoRights;
       }
 
       Id = id;
@@ -73,7 +73,7 @@ namespace RalbeRio.Firm.UI
       if (TimeStamp.IsNull)
         lResult = RecResults.Deleted;
       else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
-        lResult = RecResults.ChkTmst;
+        lResult = RecResults.Changed;
       else
         lResult = InvokeDialogPrivate(owner);
 
@@ -86,7 +86,7 @@ namespace RalbeRio.Firm.UI
     /// </summary>
     RecResults InvokeDialogPrivate(IWin32Window owner)
     {
-      RecResults lResult = RecResults.NotSaved;
+      RecResults lResult = RecResults.Cancelled;
 
       using (ExtraChargeTypeDialogCX lForm = new ExtraChargeTypeDialogCX(this.Id, this.TaxYearId))
       {
@@ -97,10 +97,10 @@ namespace RalbeRio.Firm.UI
           TaxYearId = lForm.TaxYearId;
           TimeStamp = lForm.TimeStamp;
 
-          lResult = RecResults.Saved;
+          lResult = RecResults.Success;
         }
         else if (lDialogResult == DialogResult.Abort)
-          lResult = RecResults.Ignored;
+          lResult = RecResults.NoRights;
       }
 
       return lResult;

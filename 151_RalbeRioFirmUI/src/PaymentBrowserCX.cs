@@ -10,6 +10,7 @@ using Jalsanex.Util;
 using Jalsanex.Db;
 using Jalsanex.Base;
 using RalbeRio.Firm.Browsers;
+using PaymentBrowserDataSetTableAdapters = RalbeRio.Firm.Browsers.PaymentBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Firm.UI
 {
@@ -147,13 +148,13 @@ namespace RalbeRio.Firm.UI
 
 			switch (result)
 			{
-				case RecResults.Insert:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.ChangeDr:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey();
@@ -161,7 +162,7 @@ namespace RalbeRio.Firm.UI
 					break;
 				// InsertOnExists refocuses the record the dialog reports, so the multi-insert loop
 				// continues from it.
-				case RecResults.InsertOnExists:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = dialog.Id;
@@ -201,7 +202,7 @@ namespace RalbeRio.Firm.UI
 			do
 			{
 				result = InvokeDetailDialog(0);
-			} while (result == RecResults.InsertOnExists);
+			} while (result == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -213,12 +214,12 @@ namespace RalbeRio.Firm.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.InsertOnExists;
+			RecResults result = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Opens the visible rows from the focused one downward until the user makes no change
 			// or the rows run out.
-			while (result != RecResults.NoChange && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				var dataRow = mainGridView.GetDataRow(rowHandle);
 				if (dataRow is PaymentBrowserDataSet.PaymentRow)
@@ -259,7 +260,7 @@ namespace RalbeRio.Firm.UI
 			if (!ConfirmRecDelete(info))
 				return;
 
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Aborted;
 			try
 			{
 				using (var wb = new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -301,11 +302,11 @@ namespace RalbeRio.Firm.UI
 							// nothing is deleted.
 							if (timestamp.IsNull)
 							{
-								result = RecResults.NotFound;
+								result = RecResults.Deleted;
 							}
 							else if (timestamp.CompareTo(origTimestamp) != 0)
 							{
-								result = RecResults.DbConflict;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -316,7 +317,7 @@ namespace RalbeRio.Firm.UI
 								// The change log is written with the same connection and
 								// transaction, so a failed log entry rolls back the delete too.
 								Data.ChangeLog.StoreTableDeleteLog(info, (int)Data.TableType.Payment, Login.ContoUser.Id, Connection, transaction);
-								result = RecResults.Deleted;
+								result = RecResults.Success;
 							}
 							// Commit runs for the not-found and conflict outcomes as well; only
 							// the delete path has written anything.
@@ -326,7 +327,7 @@ namespace RalbeRio.Firm.UI
 					catch
 					{
 						transaction.Rollback();
-						result = RecResults.Error;
+						result = RecResults.Aborted;
 						throw;
 					}
 				}

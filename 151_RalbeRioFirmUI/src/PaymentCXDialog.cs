@@ -16,6 +16,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using Custom = Jalsanex.Custom;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using PaymentsPromptRelationType = QuaraTor.Firm.PaymentsPromptRelationType;
 
 namespace RalbeRio.Firm.UI
 {

@@ -17,6 +17,8 @@ using Jalsanex.Custom;
 using RalbeRio.Data;
 using Jalsanex.Base;
 using RalbeRio.Standard.UI;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using PaymentsPromptRelationType = QuaraTor.Firm.PaymentsPromptRelationType;
 
 namespace RalbeRio.Firm.UI
 {

@@ -29,7 +29,7 @@ namespace RalbeRio.Firm.UI
             if (!ContoUser.HasDetailRight("Firm", out string denyReason))
             {
                 CMessageBox.NoRights(owner, denyReason);
-                return RecResults.Abort;
+                return RecResults.NoRights;
             }
 
             Id = 0;
@@ -46,7 +46,7 @@ namespace RalbeRio.Firm.UI
             if (!ContoUser.HasDetailRight("Firm", out string denyReason))
             {
                 CMessageBox.NoRights(owner, denyReason);
-                return RecResults.Abort;
+                return RecResults.NoRights;
             }
 
             Id = id;
@@ -58,13 +58,13 @@ namespace RalbeRio.Firm.UI
             RecResults result;
             if (TimeStamp.IsNull)
             {
-                result = RecResults.NotFound;
+                result = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
                 // A caller passing a Null timestamp skips the concurrency check; otherwise any
                 // difference from the stored version means the record was changed meanwhile.
-                result = RecResults.Modified;
+                result = RecResults.Changed;
             }
             else
             {
@@ -78,7 +78,7 @@ namespace RalbeRio.Firm.UI
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Stays Invalid for Cancel or any result other than OK or Abort.
-            RecResults result = RecResults.Invalid;
+            RecResults result = RecResults.Cancelled;
             using (PaymentDialogCX dlg = new PaymentDialogCX(Id))
             {
                 DialogResult dlgResult = dlg.SafeShowDialog(owner);
@@ -87,11 +87,11 @@ namespace RalbeRio.Firm.UI
                     // Id and TimeStamp take the saved record's values only on OK.
                     Id = dlg.Id;
                     TimeStamp = dlg.TimeStamp;
-                    result = RecResults.Changed;
+                    result = RecResults.Success;
                 }
                 else if (dlgResult == DialogResult.Abort)
                 {
-                    result = RecResults.Abort;
+                    result = RecResults.NoRights;
                 }
             }
             return result;

@@ -150,7 +150,7 @@ namespace RalbeRio.Firm.UI
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(Conto.Data.TableType.PriceType, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.PriceType, this);
         } //OnFormChangeLog
 
         protected override void OnSetAsDefaultCommand()

@@ -172,7 +172,7 @@ namespace RalbeRio.Firm.UI
 
             switch (result)
             {
-                case RecResults.SaveNew:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     // After an insert, the stored key is reset to 0 and not to the new record's
@@ -181,7 +181,7 @@ namespace RalbeRio.Firm.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.SaveChg:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     // mId holds the Id read in the lookup above, so the edited record is focused
@@ -190,7 +190,7 @@ namespace RalbeRio.Firm.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.SaveChgNew:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     // Focuses the record the dialog worked on last, taken from handler.Id.
@@ -248,7 +248,7 @@ namespace RalbeRio.Firm.UI
             // other result ends the loop.
             do
             {
-            } while (this.InvokeDetailDialog(0) == RecResults.SaveChgNew);
+            } while (this.InvokeDetailDialog(0) == RecResults.Success);
 
         }
 
@@ -270,7 +270,7 @@ namespace RalbeRio.Firm.UI
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.SaveNew;
+            RecResults result = RecResults.Deleted;
 
             //the rowHandle of the first selected item
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
@@ -280,7 +280,7 @@ namespace RalbeRio.Firm.UI
 
             // Cancel stops the walk. Any other result moves on to the next visible row, until the
             // last one returns an invalid handle.
-            while (result != RecResults.Cancel && handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 RalbeRio.Firm.Browsers.StockBrowserDataSet.StockRow row = mainGridView.GetDataRow(handle) as RalbeRio.Firm.Browsers.StockBrowserDataSet.StockRow;
                 // Group rows and other non-data handles give no StockRow and are skipped without
@@ -331,7 +331,7 @@ namespace RalbeRio.Firm.UI
                 return;
             }
 
-            RecResults deleteResult = RecResults.Failed;
+            RecResults deleteResult = RecResults.Aborted;
 
             try
             {
@@ -387,7 +387,7 @@ namespace RalbeRio.Firm.UI
                                 else if (dataTimestamp.CompareTo(rowTimestamp) != 0)
                                 {
                                     // Another client has changed the record: need refreshing
-                                    deleteResult = RecResults.Refresh;
+                                    deleteResult = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -410,7 +410,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId);";
                                     // delete.
                                     RalbeRio.Data.ChangeLog.StoreTableDeleteLog(info, 121, ContoUser.Id, this.Connection, trans);
 
-                                    deleteResult = RecResults.Deleted;
+                                    deleteResult = RecResults.Success;
                                 }
 
                                 // Commit also runs on the Deleted-by-other and Refresh paths,
@@ -424,7 +424,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId);";
                             // outer handlers show the message, and the grid is still refilled
                             // below.
                             trans.Rollback();
-                            deleteResult = RecResults.Failed;
+                            deleteResult = RecResults.Aborted;
                             throw;
                         }
                     }

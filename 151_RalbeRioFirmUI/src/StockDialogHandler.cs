@@ -27,7 +27,7 @@ namespace RalbeRio.Firm.UI
 			if (!ContoUser.HasDetailRight("Firm", out info))
 			{
 				CMessageBox.NoRights(owner, info);
-				return RecResults.ResNoRights;
+				return RecResults.NoRights;
 			}
 
 			this.Id = 0;
@@ -47,7 +47,7 @@ namespace RalbeRio.Firm.UI
 			if (!ContoUser.HasDetailRight("Firm", out info))
 			{
 				CMessageBox.NoRights(owner, info);
-				return RecResults.ResNoRights;
+				return RecResults.NoRights;
 			}
 
 			this.Id = id;
@@ -59,11 +59,11 @@ namespace RalbeRio.Firm.UI
 
 			if (this.TimeStamp.IsNull)
 			{
-				return RecResults.ResDeleted;
+				return RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
 			{
-				return RecResults.ResDiffer;
+				return RecResults.Changed;
 			}
 
 			return this.InvokeDialogPrivate(owner);
@@ -71,22 +71,22 @@ namespace RalbeRio.Firm.UI
 
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
-			var res = RecResults.ResNone;
+			var res = RecResults.Cancelled;
 
-			using (var dlg = new StockDialogCX(this.Id))
+			using (var dlg = new StockCXDialog(this.Id))
 			{
 				var dialogResult = dlg.SafeShowDialog(owner);
 				if (dialogResult == DialogResult.OK)
 				{
 					// Taken from the dialog so a newly created record's id becomes known.
 					this.Id = dlg.Id;
-					res = RecResults.ResOk;
+					res = RecResults.Success;
 				}
 				else if (dialogResult == DialogResult.Abort)
 				{
 					// The dialog returns Abort when it refuses the user, so that maps to no
 					// rights.
-					res = RecResults.ResNoRights;
+					res = RecResults.NoRights;
 				}
 			}
 

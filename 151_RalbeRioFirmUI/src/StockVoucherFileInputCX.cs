@@ -213,7 +213,7 @@ namespace RalbeRio.Firm.UI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StockVoucherFileInputCX));
             this.stockBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.stockDataSet = new RalbeRio.Firm.UI.StockDataSet();
+            this.stockDataSet = new RalbeRio.Firm.StockDataSet();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.isClosedCheck = new DevExpress.XtraEditors.CheckEdit();
             this.stockVoucherFileBindingSource = new System.Windows.Forms.BindingSource(this.components);

@@ -3,13 +3,13 @@ using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using RalbeRio.Util.Help;
 using RalbeRio.Login;
-using Jalsanex.Custom.DevExpress;
 using RalbeRio.Data;
 using Jalsanex.Util;
 using Jalsanex.Custom;
 using RalbeRio.Link;
+using Custom = Jalsanex.Custom;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -18,7 +18,7 @@ namespace RalbeRio.Firm.UI
     /// numbers, part numbers, email templates, channels and event log types loaded into the same
     /// typed DataSet.
     /// </summary>
-    internal class SystemDefaultDialogCX : Base.CXDialogBase
+    internal class SystemDefaultDialogCX : Jalsanex.Base.CXDialogBase
     {
         private IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl;

@@ -35,14 +35,14 @@ namespace RalbeRio.Firm.UI
 
             // The mode is set again here because the designer assigns IsIssuer to this control;
             // without this line the own-tasks tab would show issued tasks.
-            responsibleTaskControl.SelectedOperationMode = TaskControl.OperationMode.IsResponsible;
+            responsibleTaskControl.SelectedOperationMode = TaskControl.OperationMode.Responsible;
             responsibleTaskControl.LoadTaskControl(mConnection);
 
             // Each mode must be set before LoadTaskControl, since the load uses the selected mode.
-            issuedTaskControl.SelectedOperationMode = TaskControl.OperationMode.IsIssuer;
+            issuedTaskControl.SelectedOperationMode = TaskControl.OperationMode.Issued;
             issuedTaskControl.LoadTaskControl(mConnection);
 
-            controlledTaskControl.SelectedOperationMode = TaskControl.OperationMode.IsControlled;
+            controlledTaskControl.SelectedOperationMode = TaskControl.OperationMode.Controlled;
             controlledTaskControl.LoadTaskControl(mConnection);
         }
 
@@ -134,7 +134,7 @@ namespace RalbeRio.Firm.UI
             controlledTaskControl.Loaded = false;
             controlledTaskControl.Location = new System.Drawing.Point(10, 31);
             controlledTaskControl.Name = "controlledTaskControl";
-            controlledTaskControl.SelectedOperationMode = RalbeRio.Link.UI.Task.TaskControl.OperationMode.IsControlled;
+            controlledTaskControl.SelectedOperationMode = TaskControl.OperationMode.Controlled;
             controlledTaskControl.Size = new System.Drawing.Size(560, 283);
             controlledTaskControl.TabIndex = 6;
             // 
@@ -143,7 +143,7 @@ namespace RalbeRio.Firm.UI
             responsibleTaskControl.Loaded = false;
             responsibleTaskControl.Location = new System.Drawing.Point(10, 31);
             responsibleTaskControl.Name = "responsibleTaskControl";
-            responsibleTaskControl.SelectedOperationMode = RalbeRio.Link.UI.Task.TaskControl.OperationMode.IsIssuer;
+            responsibleTaskControl.SelectedOperationMode = TaskControl.OperationMode.Issued;
             responsibleTaskControl.Size = new System.Drawing.Size(560, 283);
             responsibleTaskControl.TabIndex = 5;
             // 
@@ -152,7 +152,7 @@ namespace RalbeRio.Firm.UI
             issuedTaskControl.Loaded = false;
             issuedTaskControl.Location = new System.Drawing.Point(10, 31);
             issuedTaskControl.Name = "issuedTaskControl";
-            issuedTaskControl.SelectedOperationMode = RalbeRio.Link.UI.Task.TaskControl.OperationMode.IsIssuer;
+            issuedTaskControl.SelectedOperationMode = TaskControl.OperationMode.Issued;
             issuedTaskControl.Size = new System.Drawing.Size(560, 283);
             issuedTaskControl.TabIndex = 4;
             // 
@@ -250,9 +250,9 @@ namespace RalbeRio.Firm.UI
 
         private LayoutControl mainLayoutControl;
         private LayoutControlGroup Root;
-        private Link.UI.Task.TaskControl controlledTaskControl;
-        private Link.UI.Task.TaskControl responsibleTaskControl;
-        private Link.UI.Task.TaskControl issuedTaskControl;
+        private TaskControl controlledTaskControl;
+        private TaskControl responsibleTaskControl;
+        private TaskControl issuedTaskControl;
         private TabbedControlGroup mainTabbedControlGroup;
         private LayoutControlGroup issuedLayoutControlGroup;
         private LayoutControlItem issuedLayoutControlItem;

@@ -8,6 +8,8 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Standard.UI;
 using RalbeRio.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using TaxAuthorityIdentification = QuaraTor.Firm.TaxAuthorityIdentification;
 
 namespace RalbeRio.Firm.UI
 {
@@ -1028,7 +1030,7 @@ namespace RalbeRio.Firm.UI
             this.domestivBankAccountNumberEdit.Name = "domestivBankAccountNumberEdit";
             this.domestivBankAccountNumberEdit.Size = new System.Drawing.Size(307, 21);
             this.domestivBankAccountNumberEdit.TabIndex = 1;
-            this.domestivBankAccountNumberEdit.TextType = Jalsanex.Util.CTextField.Kinds.AccNum;
+            this.domestivBankAccountNumberEdit.TextType = Jalsanex.Util.CTextField.Kinds.GIRONumber;
             // 
             // domestivBankAccountNumberLabel
             // 

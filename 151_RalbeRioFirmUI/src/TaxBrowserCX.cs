@@ -13,7 +13,6 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTab;
 using DevExpress.XtraBars;
 using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -26,7 +25,7 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Firm;
 using RalbeRio.Firm.Browsers;
-using RalbeRio.Firm.Browsers.TaxBrowserDataSetTableAdapters;
+using RalbeRio.Firm.TaxBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Firm.UI
 {
@@ -182,21 +181,21 @@ namespace RalbeRio.Firm.UI
 
       switch (result)
       {
-        case RecResults.Insert:
+        case RecResults.Deleted:
           browserGrid.SuspendLayout();
           Refill();
           Id = 0;
           browserGrid.ResumeLayout(false);
           break;
 
-        case RecResults.Change:
+        case RecResults.Changed:
           browserGrid.SuspendLayout();
           Refill();
           SetPrimaryKey();
           browserGrid.ResumeLayout(false);
           break;
 
-        case RecResults.Delete:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           Id = handler.Id;
@@ -240,14 +239,14 @@ namespace RalbeRio.Firm.UI
     }
     protected override void OnRecInsertMultiCommand()
     {
-      RecResults result = RecResults.Cancel;
+      RecResults result = RecResults.Cancelled;
       // New-record dialogs keep opening as long as the dialog returns Delete. Any other result
       // ends the loop.
       do
       {
         result = InvokeDetailDialog(0);
       }
-      while (result == RecResults.Delete);
+      while (result == RecResults.Success);
     }
 
 
@@ -269,10 +268,10 @@ namespace RalbeRio.Firm.UI
     {
       // Starts as Delete only so that the loop runs at least once. Only Abort or going past the
       // last visible row stops it.
-      RecResults result = RecResults.Delete;
+      RecResults result = RecResults.Success;
       int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rowHandle = mainGridView.GetVisibleRowHandle(index);
-      while (result != RecResults.Abort && rowHandle != int.MinValue)
+      while (result != RecResults.Cancelled && rowHandle != int.MinValue)
       {
         DataRow dataRow = mainGridView.GetDataRow(rowHandle);
         // Rows that are not tax rows, such as group rows, are skipped without opening a dialog.
@@ -312,7 +311,7 @@ namespace RalbeRio.Firm.UI
         return;
       }
 
-      RecResults result = RecResults.Cancel;
+      RecResults result = RecResults.Cancelled;
       try
       {
         // Delete and log data ................
@@ -362,11 +361,11 @@ namespace RalbeRio.Firm.UI
 
                 if (sqlTimestamp.IsNull)
                 {
-                  result = RecResults.Locked;
+                  result = RecResults.Deleted;
                 }
                 else if (sqlTimestamp.CompareTo(tableTimestamp) != 0)
                 {
-                  result = RecResults.Refuse;
+                  result = RecResults.Changed;
                 }
                 else
                 {
@@ -376,10 +375,10 @@ namespace RalbeRio.Firm.UI
                   sqlCommand.ExecuteNonQuery();
 
                   // log table deletion
-                  RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.TAX, ContoUser.Id,
+                  RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Tax, ContoUser.Id,
                     this.Connection, allSqlTransaction);
 
-                  result = RecResults.Delete;
+                  result = RecResults.Success;
                 }
 
                 // Commits for Locked and Refuse too. In those cases nothing was written.
@@ -389,7 +388,7 @@ namespace RalbeRio.Firm.UI
             catch
             {
               allSqlTransaction.Rollback();
-              result = RecResults.Error;
+              result = RecResults.Aborted;
               // Rethrown so the handlers below show the message. result is already Error for the
               // final report.
               throw;
@@ -422,7 +421,7 @@ namespace RalbeRio.Firm.UI
     protected override void OnFormChangeLog()
     {
       RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(
-        TableType.TAX,
+        TableType.Tax,
         this);
     }
 

@@ -1,6 +1,5 @@
 #region Using directives
 using Jalsanex.Base;
-using Cobra.Common;
 using RalbeRio.Data;
 using RalbeRio.Firm.Browsers;
 using RalbeRio.Login;
@@ -13,6 +12,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows.Forms;  
+using Custom = Jalsanex.Custom;
 #endregion
 
 namespace RalbeRio.Firm.UI {
@@ -92,19 +92,19 @@ namespace RalbeRio.Firm.UI {
 			TaxDialogHandler dialogHandler = new TaxDialogHandler();
 			RecResults result = dialogHandler.InvokeDialog(this, id, timestamp);
 			switch (result) {
-				case RecResults.Inserted:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Modified:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey();
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Repeated:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After Repeated, focus moves to the record the dialog just saved.
@@ -140,7 +140,7 @@ namespace RalbeRio.Firm.UI {
 		protected override void OnRecInsertMultiCommand() {
 			// Opens a new insert dialog for as long as the user chooses to repeat.
 			do {
-			} while (InvokeDetailDialog(0) == RecResults.Repeated);
+			} while (InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand() {
@@ -151,7 +151,7 @@ namespace RalbeRio.Firm.UI {
 		}
 
 		protected override void OnRecOpenMultiCommand() {
-			RecResults result = RecResults.Repeated;
+			RecResults result = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Steps forward from the focused row until a dialog is cancelled or no visible row is
@@ -187,7 +187,7 @@ namespace RalbeRio.Firm.UI {
 				return;
 			}
 			
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Aborted;
 			try {
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false)) {
 					using (new LocalOpen(Connection)) {
@@ -222,10 +222,10 @@ namespace RalbeRio.Firm.UI {
 								// origTimestamp stays Null, and SqlBinary orders Null below any
 								// value, so the result is ModifiedRec.
 								if (timestamp.IsNull) {
-									result = RecResults.MissingRec;
+									result = RecResults.Deleted;
 								}
 								else if (timestamp.CompareTo(origTimestamp) != 0) {
-									result = RecResults.ModifiedRec;
+									result = RecResults.Changed;
 								}
 								else {
 									command.Parameters.Clear();
@@ -236,7 +236,7 @@ namespace RalbeRio.Firm.UI {
 									// transaction, so the delete and its log entry commit or roll
 									// back together.
 									ChangeLog.StoreTableDeleteLog(currentRecInfo, (int)TableType.Tax, ContoUser.Id, Connection, transaction);
-									result = RecResults.Deleted;
+									result = RecResults.Success;
 								}
 
 								// This also commits when nothing was deleted; the transaction then
@@ -248,7 +248,7 @@ namespace RalbeRio.Firm.UI {
 							// Rethrowing lets the outer handlers show the error; the refill and
 							// result message below still run.
 							transaction.Rollback();
-							result = RecResults.Error;
+							result = RecResults.Aborted;
 							throw;
 						}
 					}
@@ -353,9 +353,9 @@ namespace RalbeRio.Firm.UI {
 		/// </summary>
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
-			this.taxBrowserDataSet = new RalbeRio.Firm.Browsers.TaxBrowserDataSet();
+			this.taxBrowserDataSet = new RalbeRio.Firm.TaxBrowserDataSet();
 			this.taxBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.taxTableAdapter = new RalbeRio.Firm.Browsers.TaxBrowserDataSetTableAdapters.TaxTableAdapter();
+			this.taxTableAdapter = new RalbeRio.Firm.TaxBrowserDataSetTableAdapters.TaxTableAdapter();
 			this.modeLookUpEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
 			this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colName = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -352,7 +352,7 @@ namespace RalbeRio.Firm.UI
 			this.rateEdit.Location = new System.Drawing.Point(117, 54);
 			this.rateEdit.MenuManager = this.settingsMenuManager;
 			this.rateEdit.Name = "rateEdit";
-			this.rateEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.NullIfZero;
+			this.rateEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.zdString;
 			this.rateEdit.Size = new System.Drawing.Size(90, 20);
 			this.rateEdit.StyleController = this.layoutControl;
 			this.rateEdit.TabIndex = 5;
@@ -364,7 +364,7 @@ namespace RalbeRio.Firm.UI
 			this.bafRateEdit.Location = new System.Drawing.Point(342, 54);
 			this.bafRateEdit.MenuManager = this.settingsMenuManager;
 			this.bafRateEdit.Name = "bafRateEdit";
-			this.bafRateEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.NullIfZero;
+			this.bafRateEdit.Properties.ZeroStyle = CDecimalField.ZeroStyles.zdString;
 			this.bafRateEdit.Size = new System.Drawing.Size(94, 20);
 			this.bafRateEdit.StyleController = this.layoutControl;
 			this.bafRateEdit.TabIndex = 9;

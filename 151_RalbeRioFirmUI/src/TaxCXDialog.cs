@@ -94,9 +94,9 @@ namespace RalbeRio.Firm.UI
 
 					switch (moszrtype)
 					{
-						case GALREFENVatType.Value.AAM:
-						case GALREFENVatType.Value.TAM:
-						case GALREFENVatType.Value.MentesitettTAM:
+						case GALREFENVatType.Value.Exemption:
+						case GALREFENVatType.Value.DomesticReverseCharge:
+						case GALREFENVatType.Value.MarginSchemeIndicator:
 							// For these GALREFEN types a null code is replaced by an empty string, so
 							// the row loads with a non-null code.
 							if (row.IsGALREFENTypeCaseNull())

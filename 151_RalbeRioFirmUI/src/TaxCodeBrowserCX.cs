@@ -143,7 +143,7 @@ namespace RalbeRio.Firm.UI
 		{
 			// Keeps opening an empty dialog for as long as each new record is saved; any other
 			// result ends the loop.
-			while (InvokeDetailDialog(0) == RecResults.Saved) {
+			while (InvokeDetailDialog(0) == RecResults.Success) {
 				// repeat until not saved
 			}
 		}
@@ -158,12 +158,12 @@ namespace RalbeRio.Firm.UI
 		}
 
 		protected override void OnRecOpenMultiCommand() {
-			RecResults result = RecResults.Saved;
+			RecResults result = RecResults.Success;
 			int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
 			// Walks the visible rows from the focused one downward, opening each in turn until the
 			// user cancels or the rows run out.
-			while (result != RecResults.Canceled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+			while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
 				Firm.Browsers.TaxCodeBrowserDataSet.TaxCodeRow row = mainGridView.GetDataRow(rowHandle) as Firm.Browsers.TaxCodeBrowserDataSet.TaxCodeRow;
 				if (row != null) {
 					int id = row.Id;
@@ -201,7 +201,7 @@ namespace RalbeRio.Firm.UI
 				return;
 			}
 
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Aborted;
 
 			try
 			{
@@ -251,7 +251,7 @@ namespace RalbeRio.Firm.UI
 							}
 							else if (newTimestamp.CompareTo(oldTimestamp) != 0)
 							{
-								recResult = RecResults.Modified;
+								recResult = RecResults.Changed;
 							}
 							else
 							{
@@ -265,7 +265,7 @@ namespace RalbeRio.Firm.UI
 								RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recordIdText, (int)TableType.TaxCode,
 										ContoUser.Id, cmd.Connection, cmd.Transaction);
 
-								recResult = RecResults.Saved;
+								recResult = RecResults.Success;
 							}
 
 							// The commit also runs on the Deleted and Modified paths, where
@@ -278,7 +278,7 @@ namespace RalbeRio.Firm.UI
 						// The result is reset before rethrowing so that the message shown after
 						// the outer catch never reports a delete that was rolled back.
 						trans.Rollback();
-						recResult = RecResults.None;
+						recResult = RecResults.Aborted;
 						throw;
 					}
 				}
@@ -328,13 +328,13 @@ namespace RalbeRio.Firm.UI
 				browserGrid.ResumeLayout(false);
 				break;
 
-			case RecResults.Modified:
+			case RecResults.Changed:
 				browserGrid.SuspendLayout();
 				Refill(); SetPrimaryKey(colId, mId);
 				browserGrid.ResumeLayout(false);
 				break;
 
-			case RecResults.Saved:
+			case RecResults.Success:
 				browserGrid.SuspendLayout();
 				// After a save the focus moves to the id the dialog reports, which for a new
 				// record is its newly assigned Id.

@@ -76,7 +76,7 @@ namespace RalbeRio.Firm.UI
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Cancel or any result other than OK and Abort leaves NoAction.
-            RecResults results = RecResults.NoAction;
+            RecResults results = RecResults.Cancelled;
 
             using (TaxCodeDialogCX dialog = new TaxCodeDialogCX(Id, TaxYearFilter))
             {
@@ -86,7 +86,7 @@ namespace RalbeRio.Firm.UI
                 {
                     Id = dialog.Id;
                     TimeStamp = dialog.TimeStamp;
-                    results = RecResults.Edited;
+                    results = RecResults.Success;
                 }
                 else if (dlgResult == DialogResult.Abort)
                 {

@@ -287,7 +287,7 @@ namespace RalbeRio.Firm.UI
             resources.ApplyResources(this.rateEdit, "rateEdit");
             this.rateEdit.MenuManager = this.settingsMenuManager;
             this.rateEdit.Name = "rateEdit";
-            this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.BlankField;
+            this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             this.rateEdit.StyleController = this.layoutControl;
             // 
             // bafRateEdit
@@ -296,7 +296,7 @@ namespace RalbeRio.Firm.UI
             resources.ApplyResources(this.bafRateEdit, "bafRateEdit");
             this.bafRateEdit.MenuManager = this.settingsMenuManager;
             this.bafRateEdit.Name = "bafRateEdit";
-            this.bafRateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.BlankField;
+            this.bafRateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             this.bafRateEdit.StyleController = this.layoutControl;
             // 
             // dataGrid

@@ -11,6 +11,7 @@ using Jalsanex.Custom;
 using RalbeRio.Login;
 using RalbeRio.Standard.UI;
 using RalbeRio.Data;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -88,9 +89,9 @@ namespace RalbeRio.Firm.UI
 					// row as modified, so HasChanges reports true even before the user edits
 					// anything.
 					switch ( galrefenType ) {
-						case Jalsanex.GALREFEN.GALREFENVatType.Value.Exempted:
-						case Jalsanex.GALREFEN.GALREFENVatType.Value.ReverseCharge:
-						case Jalsanex.GALREFEN.GALREFENVatType.Value.Special:
+						case Jalsanex.GALREFEN.GALREFENVatType.Value.Exemption:
+						case Jalsanex.GALREFEN.GALREFENVatType.Value.DomesticReverseCharge:
+						case Jalsanex.GALREFEN.GALREFENVatType.Value.MarginSchemeIndicator:
 							if ( tr.IsGALREFENTypeCaseNull() ) {
 								tr.GALREFENTypeCase = String.Empty;
 							}

@@ -62,11 +62,11 @@ namespace RalbeRio.Firm.UI
             // just before the lookup and is only set when a row is read.
             if (this.TimeStamp.IsNull)
             {
-                return RecResults.NotFound;
+                return RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
-                return RecResults.Modified;
+                return RecResults.Changed;
             }
 
             return InvokeDialogPrivate(owner);
@@ -74,7 +74,7 @@ namespace RalbeRio.Firm.UI
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            RecResults rslt = RecResults.Error;
+            RecResults rslt = RecResults.Cancelled;
 
             using (TaxDialogCX form = new TaxDialogCX(this.Id))
             {
@@ -83,12 +83,12 @@ namespace RalbeRio.Firm.UI
                 {
                     this.Id = form.Id;
                     this.TimeStamp = form.TimeStamp;
-                    rslt = RecResults.OK;
+                    rslt = RecResults.Success;
                 }
                 else if (dlgRes == DialogResult.Abort)
                 {
                     // The form returns Abort when it refuses the user, which is mapped to
-                    // NoRights; any other close, such as Cancel, stays Error.
+                    // NoRights; any other close, such as Cancel, stays Cancelled.
                     rslt = RecResults.NoRights;
                 }
             }

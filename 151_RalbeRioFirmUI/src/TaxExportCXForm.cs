@@ -14,6 +14,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using RalbeRio.Data.UI;
+using Custom = Jalsanex.Custom;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -64,9 +66,9 @@ namespace RalbeRio.Firm.UI
                 taxYearFilterCombo.Properties.ForceInitialize();
                 dataGrid.ForceInitialize();
 
-                colSideEdit.DataSource = FinanceTaxSide.NamesBindingSource;
-                colSideEdit.DisplayMember = FinanceTaxSide.DisplayMember;
-                colSideEdit.ValueMember = FinanceTaxSide.ValueMember;
+                colSideEdit.DataSource = FinanceTaxSide.Instance.Names;
+                colSideEdit.DisplayMember = EnumDataSource.NameMember;
+                colSideEdit.ValueMember = EnumDataSource.IdIntMember;
                 colSideEdit.ForceInitialize();
 
                 taxYearTableAdapter.Fill(taxExportDataSet.TaxYear);
@@ -830,9 +832,9 @@ namespace RalbeRio.Firm.UI
         #endregion
         private TaxExportDataSet taxExportDataSet;
         private System.Windows.Forms.BindingSource taxExportBindingSource;
-        private Conto.Firm.TaxExportDataSetTableAdapters.TaxExportTableAdapter taxExportTableAdapter;
+        private RalbeRio.Firm.TaxExportDataSetTableAdapters.TaxExportTableAdapter taxExportTableAdapter;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private Conto.Firm.TaxExportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Firm.TaxExportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private Custom.XCLookUpEdit taxYearFilterCombo;
         private GridColumn colTaxYear;
         private LayoutControl layoutControl;
@@ -843,8 +845,8 @@ namespace RalbeRio.Firm.UI
         private LayoutControlItem copyLayoutItem;
         private System.Windows.Forms.BindingSource taxTypeBindingSource;
         private System.Windows.Forms.BindingSource taxBindingSource;
-        private Conto.Firm.TaxExportDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
-        private Conto.Firm.TaxExportDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
+        private RalbeRio.Firm.TaxExportDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
+        private RalbeRio.Firm.TaxExportDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
         private GridColumn colTaxTypeId;
         private GridColumn colTaxId;
         private GridColumn colSide;

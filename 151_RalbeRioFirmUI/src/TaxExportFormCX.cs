@@ -10,6 +10,7 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using TxData = RalbeRio.Firm.TaxExportDataSetTableAdapters;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI {
     internal partial class TaxExportFormCX : CXDataGridBase {
@@ -107,10 +108,10 @@ namespace RalbeRio.Firm.UI {
                 // the row states still show what changed. It uses the same connection and
                 // transaction, so the log commits or rolls back with the data.
                 ChangeLog.StoreTableChangeLog(
-                    changedTable: cloned.TaxExport,
+                    dataTable: cloned.TaxExport,
                     tableType: (int)TableType.TaxExport,
                     userId: ContoUser.Id,
-                    cnn: cnn,
+                    connection: cnn,
                     transaction: transaction);
                 // Rows are written in the order deleted, then modified, then added, so a row
                 // removed and re-entered with the same key frees that key before the insert. All
@@ -209,7 +210,7 @@ namespace RalbeRio.Firm.UI {
         }
 
         protected override void OnFormChangeLog() {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.TaxExport, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.TaxExport, this);
         }
         private void TaxYearIdFilterCombo_EditValueChanged(object sender, EventArgs e) {
             if (Loaded) {
@@ -282,7 +283,7 @@ namespace RalbeRio.Firm.UI {
                 return;
             }
             try {
-                using (new WaitOverlay(this, msg: WaitBox.WaitMsgProcess)) {
+                using (new WaitOverlay(this, text: WaitBox.WaitMsgProcess)) {
                     OnTaxExportImport(TaxYearFilter);
                 }
             } catch (Exception ex) {

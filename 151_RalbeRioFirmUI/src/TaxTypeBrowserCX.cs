@@ -10,6 +10,7 @@ using RalbeRio.Firm.Browsers;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using DevExpress.XtraGrid.Columns;
+using TaxTypeBrowserDataSetTableAdapters = RalbeRio.Firm.Browsers.TaxTypeBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Firm.UI
 {
@@ -143,7 +144,7 @@ namespace RalbeRio.Firm.UI
 				selectedTaxYear = taxTypeBrowserDataSet.TaxYear.FindById(TaxYearFilter);
 
 				// show tax group columns only, when all tax rates are members of a tax group
-				colGroupTaxCode.Visible = colIsGroupTaxMember.Visible = (selectedTaxYear != null && selectedTaxYear.GroupTaxMembership != (byte)TaxGroupingCode.Noone);
+				colGroupTaxCode.Visible = colIsGroupTaxMember.Visible = (selectedTaxYear != null && selectedTaxYear.GroupTaxMembership != (byte)GroupTaxMembership.None);
 		
 				// warn if no tax year is chosen
 				if(Loaded && TaxYearFilter < 1) {
@@ -209,7 +210,7 @@ namespace RalbeRio.Firm.UI
 					browserGrid.ResumeLayout(false);
 					break;
 		
-				case RecResults.Saved:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = dlg.Id; // use new
@@ -257,7 +258,7 @@ namespace RalbeRio.Firm.UI
 			RecResults result;
 			do {
 				result = InvokeDetailDialog(0);
-			} while(result == RecResults.Saved); // do again if multi-command
+			} while(result == RecResults.Success); // do again if multi-command
 		}
 
 		protected override void OnRecOpenCommand()
@@ -270,12 +271,12 @@ namespace RalbeRio.Firm.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Saved;
+			RecResults result = RecResults.Success;
 
 			// handle all selected rows
 			int handle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int row = mainGridView.GetVisibleRowHandle(handle);
-			while(result != RecResults.Cancel && row != Int32.MinValue) {
+			while(result != RecResults.Cancelled && row != Int32.MinValue) {
 				TaxTypeBrowserDataSet.TaxTypeRow r = mainGridView.GetDataRow(row) as TaxTypeBrowserDataSet.TaxTypeRow;
 				if(r != null) {
 					int id = r.Id;
@@ -312,7 +313,7 @@ namespace RalbeRio.Firm.UI
 			}
 
 			// result use by callback
-			RecResults result = RecResults.Cancelled;
+			RecResults result = RecResults.Aborted;
 			try {
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false)) {
 					using(new LocalOpen(Connection)) {
@@ -370,7 +371,7 @@ namespace RalbeRio.Firm.UI
 									// store change log
 									RalbeRio.Data.ChangeLog.StoreTableDeleteLog(userInfo, (int)TableType.TaxType, ContoUser.Id, Connection, transaction);
 
-									result = RecResults.Saved;
+									result = RecResults.Success;
 								}
 								transaction.Commit();
 
@@ -379,7 +380,7 @@ namespace RalbeRio.Firm.UI
 							// Rollback resets the result before rethrowing, so the outer handlers
 							// show the error and the final result display reports Cancelled.
 							transaction.Rollback(); // rollback on error
-							result = RecResults.Cancelled;
+							result = RecResults.Aborted;
 							throw; // fall through inner catch(close LocalOpen, and push up)
 						}
 					} // end local open

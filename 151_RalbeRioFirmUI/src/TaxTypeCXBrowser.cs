@@ -164,13 +164,13 @@ internal partial class TaxTypeCXBrowser : CXBrowserBase
 				Id = 0;
 				browserGrid.ResumeLayout(false);
 				break;
-			case RecResults.Modified:
+			case RecResults.Changed:
 				browserGrid.SuspendLayout();
 				Refill();
 				SetPrimaryKey();
 				browserGrid.ResumeLayout(false);
 				break;
-			case RecResults.Applied:
+			case RecResults.Success:
 				browserGrid.SuspendLayout();
 				Refill();
 				Id = dlgHandler.Id;
@@ -211,7 +211,7 @@ internal partial class TaxTypeCXBrowser : CXBrowserBase
 			{
 				result = InvokeDetailDialog(0);
 			}
-			while (result == RecResults.Applied);
+			while (result == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -225,12 +225,12 @@ internal partial class TaxTypeCXBrowser : CXBrowserBase
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Applied;
+			RecResults result = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Walks visible rows from the focused one, stopping at the end of the view
 			// (int.MinValue handle) or when a dialog reports a failed transaction.
-			while (result != RecResults.TransactionFailed && rowHandle != int.MinValue)
+			while (result != RecResults.Cancelled && rowHandle != int.MinValue)
 			{
 				if (mainGridView.GetDataRow(rowHandle) is TaxTypeBrowserDataSet.TaxTypeRow rec)
 				{
@@ -260,10 +260,10 @@ internal partial class TaxTypeCXBrowser : CXBrowserBase
 			{
 				return;
 			}
-			RecResults result = RecResults.NotApplied;
+			RecResults result = RecResults.Aborted;
 			try
 			{
-				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, showAnyway: false))
+				using (new WaitOverlay(this, WaitBox.WaitMsgDelete))
 				{
 					using (new LocalOpen(Connection))
 					{
@@ -303,7 +303,7 @@ internal partial class TaxTypeCXBrowser : CXBrowserBase
 							}
 							else if (timestampBefore.CompareTo(timestampAfter) != 0)
 							{
-								result = RecResults.Modified;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -311,15 +311,15 @@ internal partial class TaxTypeCXBrowser : CXBrowserBase
 								cmd.CommandText = "DELETE FROM dbo.TaxType WHERE (Id = @Id)";
 								cmd.Parameters.AddWithValue("@Id", recId);
 								cmd.ExecuteNonQuery();
-								ChangeLog.StoreTableDeleteLog(logInfo, TableType.TaxType, ContoUser.Id, Connection, trn);
-								result = RecResults.Applied;
+								ChangeLog.StoreTableDeleteLog(logInfo, (int)TableType.TaxType, ContoUser.Id, Connection, trn);
+								result = RecResults.Success;
 							}
 							trn.Commit();
 						}
 						catch
 						{
 							trn.Rollback();
-							result = RecResults.NotApplied;
+							result = RecResults.Aborted;
 							throw;
 						}
 					}

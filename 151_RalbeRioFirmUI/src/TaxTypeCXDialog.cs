@@ -9,6 +9,7 @@ using RalbeRio.Link;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -48,13 +49,13 @@ namespace RalbeRio.Firm.UI
             }
 
             taxTableAdapter.Fill(taxTypeDataSet.Tax, false);
-            euTaxKindCombo.Properties.DataSource = EUTaxKinds.Instance.Names;
+            euTaxKindCombo.Properties.DataSource = EUTaxKinds.Names;
             euTaxKindCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
             euTaxKindCombo.Properties.DisplayMember = EnumDataSource.NameMember;
 
-            colSideCombo.DataSource = FinanceTaxSide.NamesBindingSource;
-            colSideCombo.DisplayMember = FinanceTaxSide.DisplayMember;
-            colSideCombo.ValueMember = FinanceTaxSide.ValueMember;
+            colSideCombo.DataSource = FinanceTaxSide.Instance.Names;
+            colSideCombo.DisplayMember = EnumDataSource.NameMember;
+            colSideCombo.ValueMember = EnumDataSource.IdIntMember;
 
             if (Id < 1)
             {

@@ -11,6 +11,7 @@ using RalbeRio.Data.UI;
 using RalbeRio.Login;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -39,7 +40,7 @@ namespace RalbeRio.Firm.UI
             taxTableAdapter.Fill(taxTypeDataSet.Tax, false);
 
             //EU tax kind
-            euTaxKindCombo.Properties.DataSource = EUTaxKinds.Instance.Names;
+            euTaxKindCombo.Properties.DataSource = EUTaxKinds.Names;
             euTaxKindCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
             euTaxKindCombo.Properties.DisplayMember = EnumDataSource.NameMember;
 

@@ -32,7 +32,7 @@ namespace RalbeRio.Firm.UI
 			if (!ContoUser.HasDetailRight("Firm.VAT", out unauthorized))
 			{
 				CMessageBox.NoRights(owner, unauthorized);
-				return RecResults.Invalid;
+				return RecResults.NoRights;
 			}
 			// State is reset before validation so a rejected call never leaves values from an
 			// earlier edit.
@@ -44,7 +44,7 @@ namespace RalbeRio.Firm.UI
 			if (this.TaxYearId < 1)
 			{
 				ContoMessageBox.NoTaxYear(owner);
-				return RecResults.Invalid;
+				return RecResults.NoRights;
 			}
 			return this.InvokeDialogPrivate(owner);
 		}
@@ -55,7 +55,7 @@ namespace RalbeRio.Firm.UI
 			if (!ContoUser.HasDetailRight("Firm.VAT", out unauthorized))
 			{
 				CMessageBox.NoRights(owner, unauthorized);
-				return RecResults.Invalid;
+				return RecResults.NoRights;
 			}
 			this.Id = id;
 			// Cleared first so a null TimeStamp after the lookup means the row was not found.
@@ -63,13 +63,13 @@ namespace RalbeRio.Firm.UI
 			this.GetTaxTypeDataById();
 			if (this.TimeStamp.IsNull)
 			{
-				return RecResults.NotFound;
+				return RecResults.Deleted;
 			}
 			// A null caller timestamp skips the concurrency check; otherwise any difference means
 			// another user changed the row since it was read.
 			if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
 			{
-				return RecResults.ChangedByOthers;
+				return RecResults.Changed;
 			}
 			return this.InvokeDialogPrivate(owner);
 		}
@@ -77,7 +77,7 @@ namespace RalbeRio.Firm.UI
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
 			// Cancel or any other result than OK or Abort is reported as Error.
-			RecResults res = RecResults.Error;
+			RecResults res = RecResults.Cancelled;
 			using (TaxTypeDialogCX frm = new TaxTypeDialogCX(this.Id, this.TaxYearId))
 			{
 				DialogResult dialogResult = frm.SafeShowDialog(owner);
@@ -86,11 +86,11 @@ namespace RalbeRio.Firm.UI
 					this.Id = frm.Id;
 					this.TaxYearId = frm.TaxYearId;
 					this.TimeStamp = frm.TimeStamp;
-					res = RecResults.Saved;
+					res = RecResults.Success;
 				}
 				else if (dialogResult == DialogResult.Abort)
 				{
-					res = RecResults.Invalid;
+					res = RecResults.NoRights;
 				}
 			}
 			return res;

@@ -20,7 +20,7 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
 using RalbeRio.Firm.Browsers;
-using RalbeRio.Firm.Browsers.TaxYearBrowserDataSetTableAdapters;
+using RalbeRio.Firm.TaxYearBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Firm.UI
 {
@@ -174,7 +174,7 @@ namespace RalbeRio.Firm.UI
             switch (result)
             {
                 // Ha nem volt rekord ehhez, akkor frissitünk teljesen, és az Id-t is nullázzuk
-                case RecResults.Ignore:
+                case RecResults.Deleted:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // Setting the Id to 0 leaves no record to refocus, because the row no longer
@@ -185,7 +185,7 @@ namespace RalbeRio.Firm.UI
 
                 // Ha nem sikerült elmenteni, akkor frissitünk teljesen,
                 // és a navigátorban a korábbi Id marad megjelenítve.
-                case RecResults.Failed:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey();
@@ -281,7 +281,7 @@ namespace RalbeRio.Firm.UI
 
             // The loop stops when the user cancels a dialog or when there is no next visible row.
             // Any other result moves on to the next row.
-            while (result != RecResults.Cancel && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 TaxYearBrowserDataSet.TaxYearRow dataRow = this.mainGridView.GetDataRow(visibleRowHandle) as TaxYearBrowserDataSet.TaxYearRow;
 
@@ -332,7 +332,7 @@ namespace RalbeRio.Firm.UI
             {
                 return;
             }
-            RecResults result = RecResults.Abort;
+            RecResults result = RecResults.Aborted;
             try
             {
                 // Várakoztató üzenet.
@@ -383,12 +383,12 @@ namespace RalbeRio.Firm.UI
                                 // Nincs ilyen rekord!
                                 if (databaseTimeStamp.IsNull)
                                 {
-                                    result = RecResults.Ignore;
+                                    result = RecResults.Deleted;
                                 }
                                 // Nem egyezik a timestamp! Tehát valaki közben módosította!
                                 else if (databaseTimeStamp.CompareTo(currentTimeStamp) != 0)
                                 {
-                                    result = RecResults.Failed;
+                                    result = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -420,7 +420,7 @@ namespace RalbeRio.Firm.UI
                             // Rethrowing lets the outer handlers show the error, and result stays
                             // Abort.
                             transaction.Rollback();
-							result = RecResults.Abort;
+							result = RecResults.Aborted;
 							throw;
                         }
                     }
@@ -526,9 +526,9 @@ namespace RalbeRio.Firm.UI
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TaxYearBrowserCX));
-            this.taxYearBrowserDataSet = new RalbeRio.Firm.Browsers.TaxYearBrowserDataSet();
+            this.taxYearBrowserDataSet = new RalbeRio.Firm.TaxYearBrowserDataSet();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new RalbeRio.Firm.Browsers.TaxYearBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Firm.TaxYearBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colYearNum = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -11,6 +11,7 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using DevExpress.XtraEditors;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Firm.UI
 {
@@ -34,7 +35,7 @@ namespace RalbeRio.Firm.UI
       mVoucherNumber = new VoucherNumber();
 
       InitializeComponent();
-      SetConnection(taxYearTableAdapter);
+      SetConnection();
       this.Id = id;
     }
     //---------------------------------------------------------------------------
@@ -80,7 +81,7 @@ namespace RalbeRio.Firm.UI
       bookingExchangeTypeCombo.Properties.DisplayMember = EnumDataSource.NameMember;
       bookingExchangeTypeCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
 
-      stockEvaluationModeCombo.Properties.DataSource = StockEvaluationModes.Instance.Names;
+      stockEvaluationModeCombo.Properties.DataSource = StockEvalutionModes.Names;
       stockEvaluationModeCombo.Properties.DisplayMember = EnumDataSource.NameMember;
       stockEvaluationModeCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
 
@@ -94,15 +95,15 @@ namespace RalbeRio.Firm.UI
 
       // These column defaults apply to any row added later, including the new-year row added
       // below.
-      taxYearDataSet.TaxYear.CurrencyEvaluationModeColumn.DefaultValue = CurrencyEvaluationModes.Value.kOnProcess;
-      taxYearDataSet.TaxYear.CurrencyExchangeTypeColumn.DefaultValue = ExchangeTypes.Value.Static;
-      taxYearDataSet.TaxYear.SalesExchanceTypeColumn.DefaultValue = ExchangeTypes.Value.Actual;
-      taxYearDataSet.TaxYear.BookingExchangeTypeColumn.DefaultValue = ExchangeTypes.Value.Static;
-      taxYearDataSet.TaxYear.StockEvaluationModeColumn.DefaultValue = StockEvaluationModes.Value.FIFO;
+      taxYearDataSet.TaxYear.CurrencyEvaluationModeColumn.DefaultValue = CurrencyEvaluationModes.Value.FIFO;
+      taxYearDataSet.TaxYear.CurrencyExchangeTypeColumn.DefaultValue = ExchangeTypes.Value.NationalBank;
+      taxYearDataSet.TaxYear.SalesExchanceTypeColumn.DefaultValue = ExchangeTypes.Value.Commercial;
+      taxYearDataSet.TaxYear.BookingExchangeTypeColumn.DefaultValue = ExchangeTypes.Value.NationalBank;
+      taxYearDataSet.TaxYear.StockEvaluationModeColumn.DefaultValue = StockEvalutionModes.Value.FIFO;
       taxYearDataSet.TaxYear.SecondaryAccountAllowedColumn.DefaultValue = false;
       taxYearDataSet.TaxYear.LedgerItemCollectorToSecondaryAccountColumn.DefaultValue = false;
       taxYearDataSet.TaxYear.LedgerRoundingThresholdAmountColumn.DefaultValue = 0m;
-      taxYearDataSet.TaxYear.CurrencyRevaluationPeriodColumn.DefaultValue = (int)CurrencyRevaluationPeriod.Value.Year;
+      taxYearDataSet.TaxYear.CurrencyRevaluationPeriodColumn.DefaultValue = CurrencyRevaluationPeriod.Annual;
       taxYearDataSet.TaxYear.IsClosedColumn.DefaultValue = false;
       taxYearDataSet.TaxYear.LedgerRoundingColumn.DefaultValue = false;
       taxYearDataSet.TaxYear.CashAccountingColumn.DefaultValue = false;
@@ -252,7 +253,7 @@ namespace RalbeRio.Firm.UI
           bool isLastRow = false;
           switch (taxYear.CurrencyRevaluationPeriod)
           {
-            case (int)CurrencyRevaluationPeriod.Value.Quarter:
+            case CurrencyRevaluationPeriod.QuarterYear:
               {
                 // Each quarter row closes at the end of the third month counted from the start
                 // date. For a start of 2024-01-01, AddMonths(2) gives 2024-03-01, and the row
@@ -290,7 +291,7 @@ namespace RalbeRio.Firm.UI
                   saveDataSet.TaxYearCurrencyRevaluationSchedule.Rows.Add(new object[] { -4, taxYear.Id, taxYear.EndDate.EndOfDay(), null });
               }
               break;
-            case (int)CurrencyRevaluationPeriod.Value.HalfYear:
+            case CurrencyRevaluationPeriod.SemiAnnual:
               {
                 // For a start of 2024-01-01 the half-year row falls due at the end of June. The
                 // second row is the year's end date.
@@ -305,7 +306,7 @@ namespace RalbeRio.Firm.UI
                   saveDataSet.TaxYearCurrencyRevaluationSchedule.Rows.Add(new object[] { -2, taxYear.Id, taxYear.EndDate.EndOfDay(), null });
               }
               break;
-            case (int)CurrencyRevaluationPeriod.Value.Month:
+            case CurrencyRevaluationPeriod.Monthly:
               {
                 // The first monthly row is the end of the start month. Each later row adds one
                 // more month, up to eleven rows, and the twelfth is the year's end date. An end
@@ -1458,7 +1459,7 @@ namespace RalbeRio.Firm.UI
       // prevTaxYearImportButton
       // 
       resources.ApplyResources(this.prevTaxYearImportButton, "prevTaxYearImportButton");
-      this.prevTaxYearImportButton.Kind = CButton.Kinds.Request;
+      this.prevTaxYearImportButton.Kind = CButton.Kinds.FileImport;
       this.prevTaxYearImportButton.Name = "prevTaxYearImportButton";
       this.prevTaxYearImportButton.Click += new System.EventHandler(this.prevTaxYearImportButton_Click);
       // 

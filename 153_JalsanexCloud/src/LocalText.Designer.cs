@@ -78,5 +78,40 @@ namespace Jalsanex.Cloud {
             }
         }
         
+            /// <summary>
+        ///   Looks up a localized string similar to Közösségi adószám ellenőrzése a VIES rendszerben....
+        /// </summary>
+        internal static string VIES_MsgInfWaitForVIES {
+            get {
+                return ResourceManager.GetString("VIES_MsgInfWaitForVIES", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A közösségi adószám érvényes..
+        /// </summary>
+        internal static string VIES_MsgValid {
+            get {
+                return ResourceManager.GetString("VIES_MsgValid", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A közösségi adószám nem érvényes..
+        /// </summary>
+        internal static string VIES_MsgInvalid {
+            get {
+                return ResourceManager.GetString("VIES_MsgInvalid", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A VIES szolgáltatás nem kérdezhető le..
+        /// </summary>
+        internal static string VIES_MsgError {
+            get {
+                return ResourceManager.GetString("VIES_MsgError", resourceCulture);
+            }
+        }
     }
 }

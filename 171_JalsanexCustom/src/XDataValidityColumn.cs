@@ -44,6 +44,8 @@ namespace Jalsanex.Custom
             get { return CustomEditName ; }
 		}
 
+        public string Caption { get; set; }
+
         #endregion Property
 
         internal static ImageCollection Images;

@@ -30,6 +30,13 @@ namespace Jalsanex.Base {
 		[Category("Cobra"), DefaultValue(true), Description("Frissítéskor várakozás hártya megjelenítése.")]
 		public bool RefreshWaitOverlay { get; set; } = true;
 
+		/// <summary>
+		/// A böngészőhöz rendelt MCP kulcs, mint a CXBrowserBase-ben (a fa böngészőn nincs MCP címke).
+		/// </summary>
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		protected string McpBrowserKey { get; set; }
+
 		protected override void OnLoad(EventArgs e) {
 			if (!DesignMode) {
 				// The close box is shown only on non-modal browsers.

@@ -68,7 +68,7 @@ namespace QuaraTor.Partner
                 if (this.clientNoDataSet.ClientNo.Count == 1)
                     this.clientNoDataSet.ClientNo[0].IsDefault = true;
                 else
-                    throw new InvalidValueException(Conto.Util.ContoMessageBox.WarningNoDefault);
+                    throw new InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningNoDefault);
             }
         }
 
@@ -106,7 +106,7 @@ namespace QuaraTor.Partner
 
                 // Logged inside the same transaction before the rows are written, so it sees the
                 // original row states and rolls back with the data.
-                Conto.Data.ChangeLog.StoreTableChangeLog(tmpDataSet.ClientNo, (int)Conto.Data.TableType.ClientNo, ContoUser.Id, connection, tmpTransaction);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(tmpDataSet.ClientNo, (int)RalbeRio.Data.TableType.ClientNo, ContoUser.Id, connection, tmpTransaction);
                 // Rows are written in a fixed order: deleted, then modified, then added.
                 this.clientNoTableAdapter.Update(tmpDataSet.ClientNo.Select(null, null, System.Data.DataViewRowState.Deleted));
                 this.clientNoTableAdapter.Update(tmpDataSet.ClientNo.Select(null, null, System.Data.DataViewRowState.ModifiedCurrent));
@@ -147,7 +147,7 @@ namespace QuaraTor.Partner
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(Conto.Data.TableType.ClientNo, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.ClientNo, this);
         }
 
         #endregion 

@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Jalsanex.Active;
 using Jalsanex.Base;
-using RalbeRio.Client;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Util;

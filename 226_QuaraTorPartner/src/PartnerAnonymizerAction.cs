@@ -1,3 +1,4 @@
+using VelvoRia;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
@@ -20,10 +21,10 @@ namespace QuaraTor.Partner
       int partnerId,
       SqlConnection connection, SqlTransaction transaction)
     {
-      // Unknown means the checks found nothing against proceeding, which is also what the method
+      // Success means the checks found nothing against proceeding, which is also what the method
       // returns after the batch has run. It is also returned unchanged if no partner row matches
       // the id.
-      AnonymizationResult result = AnonymizationResult.Unknown;
+      AnonymizationResult result = AnonymizationResult.Success;
 
       using (SqlCommand command = new SqlCommand())
       {
@@ -50,7 +51,7 @@ namespace QuaraTor.Partner
                   bool naturalPerson = (bool)idValue;
                   if (!naturalPerson)
                   {
-                    result = AnonymizationResult.NotNaturalPerson;
+                    result = AnonymizationResult.NotAllowed;
                   }
                   else
                   {
@@ -82,9 +83,9 @@ namespace QuaraTor.Partner
           }
         }
 
-        // Any finding other than Unknown (not a natural person, already anonymized, unexpected
+        // Any finding other than Success (not a natural person, already anonymized, unexpected
         // column types) stops the method before any data is changed.
-        if (result != AnonymizationResult.Unknown)
+        if (result != AnonymizationResult.Success)
         {
           return result;
         }
@@ -207,9 +208,9 @@ INSERT INTO RecordChangeLog (SrcAvatarId, TypeId, ContoUserId, Created, Note)
         command.Parameters.AddWithValue("@AnonymizeFullAddress", anonymizeFullAddress);
         command.Parameters.AddWithValue("@RecordChangeLogAnonimized", recordChangeLogAnonimized);
         command.Parameters.AddWithValue("@ContoUserId", ContoUser.Id);
-        // Without a logged-in user (id 0 or less) the entry is recorded as a cron job, and the SQL
+        // Without a logged-in user (id 0 or less) the entry is recorded as the robot's, and the SQL
         // stores a null user.
-        command.Parameters.AddWithValue("@RecordChangeLogTypeId", ContoUser.Id > 0 ? ChangeLog.TypeId.Modify : ChangeLog.TypeId.CronJob);
+        command.Parameters.AddWithValue("@RecordChangeLogTypeId", ContoUser.Id > 0 ? ChangeLog.TypeId.User : ChangeLog.TypeId.Robot);
         command.ExecuteNonQuery();
       }
 

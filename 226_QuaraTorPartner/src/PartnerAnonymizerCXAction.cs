@@ -1,3 +1,4 @@
+using VelvoRia;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -113,7 +114,7 @@ namespace QuaraTor.Partner
             {
                 switch (result)
                 {
-                    case AnonymizationResult.Anonymized:
+                    case AnonymizationResult.Success:
                         CMessageBox.Success(this);
                         break;
                     case AnonymizationResult.AlreadyAnonymized:

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Jalsanex.Active;
 using Jalsanex.Base;
 using Jalsanex.Util;
 using RalbeRio.Login;

@@ -25,13 +25,13 @@ namespace QuaraTor.Partner
             return (PartnerBrowserSettings)MemberwiseClone();
         }
 
-        [DefaultValue(SqlFilter.Value.Eq)]
+        [DefaultValue(SqlFilter.Value.Exact)]
         public SqlFilter.Value NameFilterType { get; set; }
 
         [DefaultValue(null)]
         public string NameFilter { get; set; }
 
-        [DefaultValue(SqlFilter.Value.Eq)]
+        [DefaultValue(SqlFilter.Value.Exact)]
         public SqlFilter.Value ClientNoFilterType { get; set; }
 
         [DefaultValue(null)]
@@ -40,7 +40,7 @@ namespace QuaraTor.Partner
         [DefaultValue(null)]
         public string CountryFilter { get; set; }
 
-        [DefaultValue(SqlFilter.Value.Eq)]
+        [DefaultValue(SqlFilter.Value.Exact)]
         public SqlFilter.Value AddressFilterType { get; set; }
 
         [DefaultValue(null)]

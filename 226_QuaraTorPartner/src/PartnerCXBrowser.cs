@@ -517,7 +517,7 @@ namespace QuaraTor.Partner
 
 			switch (result)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -527,7 +527,7 @@ namespace QuaraTor.Partner
 					}
 					break;
 
-				case RecResults.Modify:
+				case RecResults.Changed:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -536,7 +536,7 @@ namespace QuaraTor.Partner
 					}
 					break;
 
-				case RecResults.New:
+				case RecResults.Success:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -586,7 +586,7 @@ namespace QuaraTor.Partner
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0) == RecResults.New) ;
+			while (InvokeDetailDialog(0) == RecResults.Success) ;
 		}
 
 		/// <summary>
@@ -608,15 +608,15 @@ namespace QuaraTor.Partner
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			// Starting with New only lets the loop begin. The walk runs from the focused row
+			// Starting with Success only lets the loop begin. The walk runs from the focused row
 			// through the visible rows and stops when the user cancels a dialog or the rows run
 			// out.
-			RecResults result = RecResults.New;
+			RecResults result = RecResults.Success;
 			int rowHandle = mainGridView.FocusedRowHandle;
 			int recPos = mainGridView.GetVisibleIndex(rowHandle);
 			int gridRowHandle = mainGridView.GetVisibleRowHandle(recPos);
 
-			while (result != RecResults.Cancel && gridRowHandle != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && gridRowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow dr = mainGridView.GetDataRow(gridRowHandle);
 
@@ -664,7 +664,7 @@ namespace QuaraTor.Partner
 
 			#endregion
 
-			RecResults result = RecResults.Nothing;
+			RecResults result = RecResults.Initial;
 
 			try
 			{
@@ -694,7 +694,7 @@ SELECT Id, [timestamp] FROM dbo.[Partner] WHERE (Id = @Id)";
 									using (SqlDataReader dr = cmd.ExecuteReader())
 									{
 										// No row leaves timestampSql Null, which the check below
-										// reports as Missing.
+										// reports as Deleted.
 										if (dr.Read())
 										{
 											byte[] bytes = dr["timestamp"] as byte[];
@@ -719,18 +719,18 @@ SELECT Id, [timestamp] FROM dbo.[Partner] WHERE (Id = @Id)";
 									partnerRow = null;
 								}
 
-								// A missing database row means the partner is gone (Missing). A
+								// A missing database row means the partner is gone (Deleted). A
 								// rowversion differing from the one loaded into the grid means
-								// someone changed it since the last fill (Locked). If the partner
+								// someone changed it since the last fill (Changed). If the partner
 								// is not in the local table, timestampData stays Null, which
-								// SqlBinary orders below any value, so the result is Locked.
+								// SqlBinary orders below any value, so the result is Changed.
 								if (timestampSql.IsNull)
 								{
-									result = RecResults.Missing;
+									result = RecResults.Deleted;
 								}
 								else if (timestampSql.CompareTo(timestampData) != 0)
 								{
-									result = RecResults.Locked;
+									result = RecResults.Changed;
 								}
 								else
 								{
@@ -743,7 +743,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
 									// AvatarId is read from the focused grid row at this moment.
 									cmd.Parameters.AddWithValue("@AvatarId", AvatarId);
 									cmd.ExecuteNonQuery();
-									result = RecResults.Complete;
+									result = RecResults.Success;
 
 									#endregion
 								}
@@ -755,9 +755,9 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
 						catch (Exception saveArgs)
 						{
 							// Roll back first, then rethrow so the outer handlers show the
-							// warning. Whatever happened, the result becomes Nothing.
+							// warning. Whatever happened, the result becomes Initial.
 							trans.Rollback();
-							result = RecResults.Nothing;
+							result = RecResults.Initial;
 							throw saveArgs;
 						}
 					}
@@ -772,7 +772,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
 				CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
 			}
 
-			// The grid is always refilled, even after a failure or a Locked or Missing result, so
+			// The grid is always refilled, even after a failure or a Changed or Deleted result, so
 			// it reflects the database state before the outcome is shown.
 			browserGrid.SuspendLayout();
 			Refill();

@@ -20,7 +20,6 @@ using Jalsanex.Validator;
 using RalbeRio.Util;
 using RalbeRio.Login;
 using RalbeRio.Standard.UI;
-using RalbeRio.Link.UI.Category;
 using RalbeRio.Common.UI;
 using RalbeRio.Data.UI;
 using QuaraTor.Firm;
@@ -302,7 +301,7 @@ namespace QuaraTor.Partner {
                 if (rawValue is int id)
                     lCategoryId = id;
 
-                CategoryBrowserHandler lHandler = new CategoryBrowserHandler(mTableType) { Id = lCategoryId };
+                RalbeRio.Link.CategoryBrowserHandler lHandler = new RalbeRio.Link.CategoryBrowserHandler(mTableType) { Id = lCategoryId };
                 lHandler.ShowDialog(this);
 
                 // The finally block guarantees list change events are turned back on and layout
@@ -473,7 +472,7 @@ namespace QuaraTor.Partner {
                 return false;
             }
 
-            DataValidity.Value lTaxNumberValueState = DataValidity.Value.None;
+            DataValidity.Value lTaxNumberValueState = DataValidity.Value.Undefined;
             GALREFENPartnerInfo lGALREFENPartnerInfo = null;
             string lMessage = null;
             bool lWorkSuccess = false;
@@ -500,19 +499,19 @@ namespace QuaraTor.Partner {
 
             if (lWorkSuccess)
             {
-                // Only a completed query reaches here; None shows the message alone, Good and
-                // Passable show the partner data, Bad shows the tax number with the reason.
+                // Only a completed query reaches here; Undefined shows the message alone, Valid and
+                // Warning show the partner data, Invalid shows the tax number with the reason.
                 switch (lTaxNumberValueState)
                 {
-                    case DataValidity.Value.None:
+                    case DataValidity.Value.Undefined:
                         CMessageBox.Warning(this, lMessage);
                         break;
-                    case DataValidity.Value.Good:
-                    case DataValidity.Value.Passable:
+                    case DataValidity.Value.Valid:
+                    case DataValidity.Value.Warning:
                         StringBuilder lStringBuilder = new StringBuilder();
                         lStringBuilder.AppendLine(taxNumber);
                         lStringBuilder.AppendLine(lMessage);
-                        // Partner info may be null even on Good or Passable, in which case only
+                        // Partner info may be null even on Valid or Warning, in which case only
                         // the tax number and message are shown.
                         if (lGALREFENPartnerInfo != null)
                         {
@@ -529,7 +528,7 @@ namespace QuaraTor.Partner {
 
                         CMessageBox.Success(this, lStringBuilder.ToString());
                         break;
-                    case DataValidity.Value.Bad:
+                    case DataValidity.Value.Invalid:
                         CMessageBox.Warning(this, taxNumber + Environment.NewLine + lMessage);
                         break;
                 }

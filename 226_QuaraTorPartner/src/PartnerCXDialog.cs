@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Cloud;
-using Cobra.Common;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Link;
@@ -18,6 +17,7 @@ using QuaraTor.GALREFEN;
 using QuaraTor.Partner;
 using QuaraTor.Partner.PartnerDataSetTableAdapters;
 using Jalsanex.GALREFEN;
+using RalbeRio.GALREFEN;
 using Jalsanex.Validator;
 using DevExpress.XtraEditors;
 
@@ -244,9 +244,9 @@ namespace QuaraTor.Partner
             partnerDataSet.Partner.AnonymizedColumn.DefaultValue = false;
             partnerDataSet.Partner.NaturalPersonColumn.DefaultValue = SystemProfile.GetValueAsBool("Partner.NaturalPerson.Default");
             partnerDataSet.Partner.InactiveColumn.DefaultValue = false;
-            partnerDataSet.Partner.VATNumberValidityColumn.DefaultValue = (int)VatNumberValidity.NotValidated;
-            partnerDataSet.Partner.VATNumberEUValidityColumn.DefaultValue = (int)VatNumberEUValidity.NotValidated;
-            partnerDataSet.Partner.VATNumberGroupValidityColumn.DefaultValue = (int)VatNumberGroupValidity.NotValidated;
+            partnerDataSet.Partner.VATNumberValidityColumn.DefaultValue = (int)Jalsanex.Util.DataValidity.Value.Undefined;
+            partnerDataSet.Partner.VATNumberEUValidityColumn.DefaultValue = (int)Jalsanex.Util.DataValidity.Value.Undefined;
+            partnerDataSet.Partner.VATNumberGroupValidityColumn.DefaultValue = (int)Jalsanex.Util.DataValidity.Value.Undefined;
             partnerDataSet.Partner.VatRegistratedColumn.DefaultValue = this.mVatRegistratedDefault;
             partnerDataSet.Partner.NAVHashInvoiceColumn.DefaultValue = false;
             
@@ -282,14 +282,14 @@ namespace QuaraTor.Partner
                 }
 
                 if (this.mGALREFENPartnerInfo != null) {
-                    // Legal entities become non-natural persons, while the Természetes and PEV
+                    // Legal entities become non-natural persons, while the TaxablePerson and SelfEmployed
                     // types become natural persons. Any other type keeps the column default set
                     // from the profile above.
-                    if (mGALREFENPartnerInfo.IncorporationType == GALREFENIncorporationType.Value.Jogi)
+                    if (mGALREFENPartnerInfo.IncorporationType == GALREFENIncorporationType.Value.Organization)
                         row.NaturalPerson = false;
 
-                    if (mGALREFENPartnerInfo.IncorporationType == GALREFENIncorporationType.Value.Természetes ||
-                        mGALREFENPartnerInfo.IncorporationType == GALREFENIncorporationType.Value.PEV)
+                    if (mGALREFENPartnerInfo.IncorporationType == GALREFENIncorporationType.Value.TaxablePerson ||
+                        mGALREFENPartnerInfo.IncorporationType == GALREFENIncorporationType.Value.SelfEmployed)
                         row.NaturalPerson = true;
 
                     if (!string.IsNullOrEmpty(mGALREFENPartnerInfo.VatGroupMembership)) {
@@ -433,7 +433,7 @@ namespace QuaraTor.Partner
 
             // The local validator always runs; the online tax number checks run only when the
             // profile enables them.
-            if (mVATNumberOnlineValidation == VATNumberOnlineValidation.NoCheck)
+            if (mVATNumberOnlineValidation == VATNumberOnlineValidation.None)
                 return;
 
             var validGALREFEN = true;
@@ -446,20 +446,20 @@ namespace QuaraTor.Partner
                 var vatNumberValidityRow = partnerDataSet.Partner[0];
                 string errorMessage = null;
 
-                // A tax number that is empty is reset to NotValidated instead of being checked.
+                // A tax number that is empty is reset to Undefined instead of being checked.
                 // Each validity value is written only when it differs, so a result that has not
                 // changed does not mark the row modified.
                 if (vatNumberValidityRow.IsVATNumberNull()) {
-                    if (vatNumberValidityRow.VATNumberValidity != (int) VatNumberValidity.NotValidated)
-                        vatNumberValidityRow.VATNumberValidity = (int) VatNumberValidity.NotValidated;
+                    if (vatNumberValidityRow.VATNumberValidity != (int)Jalsanex.Util.DataValidity.Value.Undefined)
+                        vatNumberValidityRow.VATNumberValidity = (int)Jalsanex.Util.DataValidity.Value.Undefined;
                 }
                 else {
                     wb.Text = GALREFENSettings.MsgInfWaitForNAV;
                     // If the register settings did not load, the tax number counts as invalid
                     // rather than being skipped.
                     if (this.mGALREFENPartnerManager.IsLoaded && this.mGALREFENPartnerManager.CheckTaxPayer(vatNumberValidityRow.VATNumber, out errorMessage)) {
-                        if (vatNumberValidityRow.VATNumberValidity != (int) VatNumberValidity.Valid)
-                            vatNumberValidityRow.VATNumberValidity = (int) VatNumberValidity.Valid;
+                        if (vatNumberValidityRow.VATNumberValidity != (int)Jalsanex.Util.DataValidity.Value.Valid)
+                            vatNumberValidityRow.VATNumberValidity = (int)Jalsanex.Util.DataValidity.Value.Valid;
                     }
                     else {
                         validGALREFEN = false;
@@ -467,16 +467,16 @@ namespace QuaraTor.Partner
                         sbGALREFENMessage.AppendLine();
                         if (!string.IsNullOrEmpty(errorMessage))
                             sbGALREFENMessage.AppendLine(errorMessage);
-                        if (vatNumberValidityRow.VATNumberValidity != (int) VatNumberValidity.Invalid)
-                            vatNumberValidityRow.VATNumberValidity = (int) VatNumberValidity.Invalid;
+                        if (vatNumberValidityRow.VATNumberValidity != (int)Jalsanex.Util.DataValidity.Value.Invalid)
+                            vatNumberValidityRow.VATNumberValidity = (int)Jalsanex.Util.DataValidity.Value.Invalid;
                     }
                 }
 
                 wb.Text = WaitBox.WaitMsgVerify;
 
                 if (vatNumberValidityRow.IsVATNumberEUNull()) {
-                    if (vatNumberValidityRow.VATNumberEUValidity != (int) VatNumberEUValidity.NotValidated) {
-                        vatNumberValidityRow.VATNumberEUValidity = (int) VatNumberEUValidity.NotValidated;
+                    if (vatNumberValidityRow.VATNumberEUValidity != (int)Jalsanex.Util.DataValidity.Value.Undefined) {
+                        vatNumberValidityRow.VATNumberEUValidity = (int)Jalsanex.Util.DataValidity.Value.Undefined;
                     }
                 }
                 else {
@@ -493,8 +493,8 @@ namespace QuaraTor.Partner
                         if (string.Compare(vatNumberValidityRow.VATNumberEU, checkValue) != 0) {
                             vatNumberValidityRow.VATNumberEU = checkValue;
                         }
-                        if (vatNumberValidityRow.VATNumberEUValidity != (int) VatNumberEUValidity.Valid) {
-                            vatNumberValidityRow.VATNumberEUValidity = (int) VatNumberEUValidity.Valid;
+                        if (vatNumberValidityRow.VATNumberEUValidity != (int)Jalsanex.Util.DataValidity.Value.Valid) {
+                            vatNumberValidityRow.VATNumberEUValidity = (int)Jalsanex.Util.DataValidity.Value.Valid;
                         }
                     }
                     else {
@@ -503,23 +503,23 @@ namespace QuaraTor.Partner
                         sbGALREFENMessage.AppendLine();
                         if (!string.IsNullOrEmpty(errorMessage))
                             sbGALREFENMessage.AppendLine(errorMessage);
-                        if (vatNumberValidityRow.VATNumberEUValidity != (int) VatNumberEUValidity.Invalid)
-                            vatNumberValidityRow.VATNumberEUValidity = (int) VatNumberEUValidity.Invalid;
+                        if (vatNumberValidityRow.VATNumberEUValidity != (int)Jalsanex.Util.DataValidity.Value.Invalid)
+                            vatNumberValidityRow.VATNumberEUValidity = (int)Jalsanex.Util.DataValidity.Value.Invalid;
                     }
                 }
 
                 wb.Text = WaitBox.WaitMsgVerify;
 
                 if (vatNumberValidityRow.IsVATNumberGroupNull()) {
-                    if (vatNumberValidityRow.VATNumberGroupValidity != (int) VatNumberGroupValidity.NotValidated) {
-                        vatNumberValidityRow.VATNumberGroupValidity = (int) VatNumberGroupValidity.NotValidated;
+                    if (vatNumberValidityRow.VATNumberGroupValidity != (int)Jalsanex.Util.DataValidity.Value.Undefined) {
+                        vatNumberValidityRow.VATNumberGroupValidity = (int)Jalsanex.Util.DataValidity.Value.Undefined;
                     }
                 }
                 else {
                     wb.Text = GALREFENSettings.MsgInfWaitForNAV;
                     if (this.mGALREFENPartnerManager.IsLoaded && this.mGALREFENPartnerManager.CheckTaxPayer(vatNumberValidityRow.VATNumberGroup, out errorMessage)) {
-                        if (vatNumberValidityRow.VATNumberGroupValidity != (int)VatNumberGroupValidity.Valid)
-                            vatNumberValidityRow.VATNumberGroupValidity = (int)VatNumberGroupValidity.Valid;
+                        if (vatNumberValidityRow.VATNumberGroupValidity != (int)Jalsanex.Util.DataValidity.Value.Valid)
+                            vatNumberValidityRow.VATNumberGroupValidity = (int)Jalsanex.Util.DataValidity.Value.Valid;
                     }
                     else {
                         validGALREFEN = false;
@@ -527,8 +527,8 @@ namespace QuaraTor.Partner
                         sbGALREFENMessage.AppendLine();
                         if (!string.IsNullOrEmpty(errorMessage))
                             sbGALREFENMessage.AppendLine(errorMessage);
-                        if (vatNumberValidityRow.VATNumberGroupValidity != (int)VatNumberGroupValidity.Invalid)
-                            vatNumberValidityRow.VATNumberGroupValidity = (int)VatNumberGroupValidity.Invalid;
+                        if (vatNumberValidityRow.VATNumberGroupValidity != (int)Jalsanex.Util.DataValidity.Value.Invalid)
+                            vatNumberValidityRow.VATNumberGroupValidity = (int)Jalsanex.Util.DataValidity.Value.Invalid;
                     }
                 }
             }
@@ -665,7 +665,7 @@ namespace QuaraTor.Partner
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         private void realZipTextEdit_EditLookup(object sender, EventArgs e)

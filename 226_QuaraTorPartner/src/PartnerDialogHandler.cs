@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using Jalsanex.Active;
 using Jalsanex.Base;
 using RalbeRio.Login;
 using Jalsanex.Db;
@@ -76,7 +75,7 @@ namespace QuaraTor.Partner
             if (noRights)
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.CANCELDUETORIGHTS;
+                return RecResults.NoRights;
             }
             // Reset makes InvokeDialogPrivate see PartnerId 0 and treat the call as a new partner.
             Reset();
@@ -100,7 +99,7 @@ namespace QuaraTor.Partner
             if (noRights)
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.CANCELDUETORIGHTS;
+                return RecResults.NoRights;
             }
             PartnerId = partnerId;
             AvatarId = 0;
@@ -112,11 +111,11 @@ namespace QuaraTor.Partner
             // A null timestamp after the lookup means no row has this id any more.
             if (TimeStamp.IsNull)
             {
-                result = RecResults.RECORDDELETED;
+                result = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
             {
-                result = RecResults.RECORDCHANGED;
+                result = RecResults.Changed;
             }
             else
             {
@@ -140,7 +139,7 @@ namespace QuaraTor.Partner
             if (noRights)
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.CANCELDUETORIGHTS;
+                return RecResults.NoRights;
             }
             PartnerId = 0;
             AvatarId = avatarId;
@@ -151,7 +150,7 @@ namespace QuaraTor.Partner
             // against.
             if (TimeStamp.IsNull)
             {
-                result = RecResults.RECORDDELETED;
+                result = RecResults.Deleted;
             }
             else
             {
@@ -162,8 +161,8 @@ namespace QuaraTor.Partner
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            // Closing the editor without OK or Abort leaves the result as unmodified.
-            RecResults result = RecResults.RECORDUNMODIFIED;
+            // Closing the editor without OK or Abort leaves the result as cancelled.
+            RecResults result = RecResults.Cancelled;
             GALREFENPartnerInfo partnerInfo = null;
             DialogResult dialogResult = DialogResult.Cancel;
             // Ha nem módosítás, és csak új partner esetén kérjük be az adószámot.
@@ -193,17 +192,17 @@ namespace QuaraTor.Partner
                         PartnerId = f.Id;
                         AvatarId = f.AvatarId;
                         TimeStamp = f.TimeStamp;
-                        result = RecResults.RECORDMODIFIED;
+                        result = RecResults.Success;
                     }
                     else if (dialogResult == DialogResult.Abort)
                     {
                         // Abort from the editor is reported as a rights cancellation.
-                        result = RecResults.CANCELDUETORIGHTS;
+                        result = RecResults.NoRights;
                     }
                 }
             }
             // Utófeldolgozó.
-            if (result == RecResults.RECORDMODIFIED)
+            if (result == RecResults.Success)
             {
                 // Plugin loading errors are not shown here, and a failed load skips
                 // post-processing while the save still counts as modified.

@@ -5,10 +5,8 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using Jalsanex.Active;
 using Jalsanex.Base;
 using RalbeRio.Login;
-using RalbeRio.Client;
 using RalbeRio.Util;
 using Jalsanex.Db;
 

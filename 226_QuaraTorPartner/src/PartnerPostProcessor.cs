@@ -1,3 +1,4 @@
+using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using System.Data.SqlClient;

@@ -1,3 +1,4 @@
+using Jalsanex.Util;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -58,7 +59,7 @@ namespace QuaraTor.Partner
 
             // Add-in validators run only if the plugins load. The Process result is not read, so
             // an add-in can only reject the record by throwing.
-            if (PartnerPlugins.TryLoad(Owner))
+            if (PartnerPlugins.TryLoad(Owner, true))
             {
                 for (int i = 0; i < PartnerPlugins.PartnerValidatorPlugins.Count; i++)
                 {
@@ -76,7 +77,7 @@ namespace QuaraTor.Partner
 						// Wraps any add-in failure with the add-in's name. Because the name is
 						// appended only when the cast succeeded, a failed cast gives the bare
 						// message.
-						ThrowException(CMessageBox.MsgErrPlugin + (plugin == null ? String.Empty : plugin.Name), ex);
+						throw new VoucherHandlerException(CMessageBox.MsgErrPlugin + (plugin == null ? String.Empty : plugin.Name), ex);
                     }
                 }
             }			

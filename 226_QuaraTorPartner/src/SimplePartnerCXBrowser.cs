@@ -279,7 +279,7 @@ namespace QuaraTor.Partner
   }
   private Jalsanex.Base.RecResults InvokeDetailDialog(int partnerId)
   {
-   Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Unexecuted;
+   Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Initial;
    System.Data.SqlTypes.SqlBinary rowVersion = System.Data.SqlTypes.SqlBinary.Null;
    // The row version comes from the focused row's key, not from partnerId. It stays null when that
    // row is not in the table.
@@ -292,11 +292,11 @@ namespace QuaraTor.Partner
    PartnerDialogHandler partnerDialogHandler = new PartnerDialogHandler();
    recResults = partnerDialogHandler.InvokeDialog(this, partnerId, rowVersion);
    Jalsanex.Base.RecResults recResults2 = recResults;
-   if (recResults2 != Jalsanex.Base.RecResults.Inserted)
+   if (recResults2 != Jalsanex.Base.RecResults.Deleted)
    {
-    if (recResults2 != Jalsanex.Base.RecResults.Updated)
+    if (recResults2 != Jalsanex.Base.RecResults.Changed)
     {
-     if (recResults2 == Jalsanex.Base.RecResults.InsertedAndNew)
+     if (recResults2 == Jalsanex.Base.RecResults.Success)
      {
       this.browserGrid.SuspendLayout();
       this.Refill();
@@ -307,7 +307,7 @@ namespace QuaraTor.Partner
     }
     else
     {
-     // After an update, the grid is refilled and refocused on the edited partner.
+     // After a change by another user, the grid is refilled and refocused on the edited partner.
      this.browserGrid.SuspendLayout();
      this.Refill();
      this.SetPrimaryKey(this.colPartnerId, partnerId);
@@ -316,7 +316,7 @@ namespace QuaraTor.Partner
    }
    else
    {
-    // After a plain insert the grid is refilled and the focus key cleared.
+    // After a delete by another user the grid is refilled and the focus key cleared.
     this.browserGrid.SuspendLayout();
     this.Refill();
     this.PartnerId = 0;
@@ -349,7 +349,7 @@ namespace QuaraTor.Partner
   protected override void OnRecInsertMultiCommand()
   {
    // The insert dialog repeats for as long as the user chooses to save and add another.
-   while (this.InvokeDetailDialog(0) == Jalsanex.Base.RecResults.InsertedAndNew)
+   while (this.InvokeDetailDialog(0) == Jalsanex.Base.RecResults.Success)
    {
    }
   }
@@ -364,12 +364,12 @@ namespace QuaraTor.Partner
   }
   protected override void OnRecOpenMultiCommand()
   {
-   Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.InsertedAndNew;
+   Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Success;
    int num = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
    int num2 = this.mainGridView.GetVisibleRowHandle(num);
    // -2147483648 is the grid's invalid row handle, returned once the walk passes the last visible
    // row. The loop also stops as soon as a dialog is cancelled.
-   while (recResults != Jalsanex.Base.RecResults.Canceled && num2 != -2147483648)
+   while (recResults != Jalsanex.Base.RecResults.Cancelled && num2 != -2147483648)
    {
     System.Data.DataRow dataRow = this.mainGridView.GetDataRow(num2);
     // Rows that are not partner rows are skipped and leave recResults unchanged, so the walk goes
@@ -404,7 +404,7 @@ namespace QuaraTor.Partner
    {
     return;
    }
-   Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Unexecuted;
+   Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Initial;
    try
    {
     int departmentId = this.DepartmentId;
@@ -456,7 +456,7 @@ namespace QuaraTor.Partner
       // refused.
       if (rowVersion.IsNull)
       {
-       recResults = Jalsanex.Base.RecResults.DeleteDenied;
+       recResults = Jalsanex.Base.RecResults.Deleted;
       }
       else
       {
@@ -464,7 +464,7 @@ namespace QuaraTor.Partner
        // last fill. The delete is then rejected as a concurrency conflict.
        if (rowVersion.CompareTo(rowVersion2) != 0)
        {
-        recResults = Jalsanex.Base.RecResults.ConcurrentViolated;
+        recResults = Jalsanex.Base.RecResults.Changed;
        }
        else
        {
@@ -473,7 +473,7 @@ namespace QuaraTor.Partner
         sqlCommand.CommandText = cmdText2;
         sqlCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AvatarId", this.AvatarId));
         sqlCommand.ExecuteNonQuery();
-        recResults = Jalsanex.Base.RecResults.Deleted;
+        recResults = Jalsanex.Base.RecResults.Success;
        }
       }
       // The commit runs for denied and conflicting outcomes too. In those cases only the version
@@ -484,7 +484,7 @@ namespace QuaraTor.Partner
     catch (System.Exception ex)
     {
      sqlTransaction.Rollback();
-     recResults = Jalsanex.Base.RecResults.Unexecuted;
+     recResults = Jalsanex.Base.RecResults.Initial;
      throw ex;
     }
     finally
@@ -512,7 +512,7 @@ namespace QuaraTor.Partner
   }
   protected override void OnFormChangeLog()
   {
-   RalbeRio.Data.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+   RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
   }
   protected override void PerformApplyFormSetting(string value)
   {

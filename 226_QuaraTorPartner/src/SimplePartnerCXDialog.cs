@@ -52,7 +52,7 @@ namespace QuaraTor.Partner
 
         private WaitBox mWaitBox = new WaitBox();
         private ViesVatNoValidator mViesVatNoValidator = new ViesVatNoValidator();
-        private VatNoValidator mVatNoValidator = new VatNoValidator();
+        private ViesVatNoValidator mVatNoValidator = new ViesVatNoValidator();
         /// <summary>
         /// Read once, when the dialog is built. A change to the profile setting takes effect only
         /// in dialogs opened afterwards.
@@ -220,11 +220,11 @@ namespace QuaraTor.Partner
         {
             // Pending edits in every bound editor and grid are committed first. Without this, a
             // change still being typed would not count.
-            Developer.EndEditBinding(partnerBindingSource);
-            Developer.EndEditBinding(seatDepartmentBindingSource);
-            Developer.EndEditBinding(fPartnerClientNoPartnerBindingSource);
-            Developer.EndEditBinding(fSeatDepartmentChannelDepartmentBindingSource);
-            Developer.EndEditBinding(avatarCategoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(seatDepartmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fPartnerClientNoPartnerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fSeatDepartmentChannelDepartmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(avatarCategoryBindingSource);
             return partnerDataSet.HasChanges();
         }
 
@@ -393,7 +393,7 @@ namespace QuaraTor.Partner
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         /// <summary>
@@ -407,7 +407,7 @@ namespace QuaraTor.Partner
             {
                 vCountry = realCountryIdXCLookUpEdit.EditValue.ToString();
             }
-            ZipBrowserHandler vFormHandler = new ZipBrowserHandler();
+            RalbeRio.Common.UI.ZipBrowserHandler vFormHandler = new RalbeRio.Common.UI.ZipBrowserHandler();
             vFormHandler.ZipCountry = vCountry;
             vFormHandler.ZipCode = realZipTextEdit.Text;
             vFormHandler.ZipName = realCityTextEdit.Text;
@@ -427,7 +427,7 @@ namespace QuaraTor.Partner
             {
                 vCountry = postCountryIdXCLookUpEdit.EditValue.ToString();
             }
-            ZipBrowserHandler vFormHandler = new ZipBrowserHandler();
+            RalbeRio.Common.UI.ZipBrowserHandler vFormHandler = new RalbeRio.Common.UI.ZipBrowserHandler();
             vFormHandler.ZipCountry = vCountry;
             vFormHandler.ZipCode = postZipTextEdit.Text;
             vFormHandler.ZipName = postCityTextEdit.Text;
@@ -446,7 +446,7 @@ namespace QuaraTor.Partner
         /// </summary>
         private void ShowCountriesForm(string CountryId)
         {
-            CountriesFormHandler vHandler = new CountriesFormHandler();
+            RalbeRio.Standard.UI.CountryBrowserHandler vHandler = new RalbeRio.Standard.UI.CountryBrowserHandler();
             vHandler.Id = CountryId;
             vHandler.ShowDialog(this);
             realCountryIdXCLookUpEdit.SuspendLayout();
@@ -552,7 +552,7 @@ namespace QuaraTor.Partner
             {
                 vId = languageXCLookUpEdit.EditValue.ToString();
             }
-            LanguagesFormHandler vHandler = new LanguagesFormHandler();
+            RalbeRio.Standard.UI.LanguagesFormHandler vHandler = new RalbeRio.Standard.UI.LanguagesFormHandler();
             vHandler.Id = vId;
             vHandler.ShowDialog(this);
             languageXCLookUpEdit.SuspendLayout();
@@ -643,7 +643,7 @@ namespace QuaraTor.Partner
 
         private void publicPlaceKindLabel_Click(object sender, EventArgs e)
         {
-            PublicPlaceKindsFormHandler vHandler = new PublicPlaceKindsFormHandler();
+            RalbeRio.Common.UI.PublicPlaceKindsFormHandler vHandler = new RalbeRio.Common.UI.PublicPlaceKindsFormHandler();
             // The browser is filtered to the real country only when one is set.
             if (realCountryIdXCLookUpEdit.EditValue is string)
             {

@@ -1,4 +1,5 @@
 namespace QuaraTor.Partner;
+using RalbeRio.GALREFEN;
 
 using Jalsanex.Base;
 using QuaraTor.GALREFEN;
@@ -25,7 +26,7 @@ internal class VATNumberCXInput : CXInputBase
         PartnerInfo = null;
         VATNumber = vatNumber;
 
-        mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
+        mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
         mGALREFENPartnerManager = new GALREFENPartnerManager(9, mGALREFENSettingsLoader.Settings);
     }
 
@@ -38,7 +39,7 @@ internal class VATNumberCXInput : CXInputBase
 
     protected override void OnValidate()
     {
-        DataValidity.Value partnerValidity = DataValidity.Value.Ok;
+        DataValidity.Value partnerValidity = DataValidity.Value.Valid;
         GALREFENPartnerInfo partnerInfo = null;
         string message = null;
 
@@ -69,15 +70,15 @@ internal class VATNumberCXInput : CXInputBase
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(splashHandle);
         }
 
-        // False means the lookup itself failed; true with a non-Ok validity means the service
+        // False means the lookup itself failed; true with a non-Valid validity means the service
         // answered but the partner data was not accepted.
         if (result)
         {
-            if (partnerValidity == DataValidity.Value.Ok)
+            if (partnerValidity == DataValidity.Value.Valid)
             {
                 PartnerInfo = partnerInfo;
             }
-            else if (partnerValidity == DataValidity.Value.Error || partnerValidity == DataValidity.Value.DataNotFound)
+            else if (partnerValidity == DataValidity.Value.Invalid || partnerValidity == DataValidity.Value.NotExist)
             {
                 // The VAT number is shown above the message so the user sees which number was
                 // rejected.

@@ -266,9 +266,9 @@ namespace QuaraTor.Partner {
         /// last typed value would be missing.
         /// </summary>
         protected override void OnValidate() {
-            BindingSourceHelper.EndEditBinding(this.voucherAddressBindingSource);
-            BindingSourceHelper.EndEditBinding(this.fVoucherAddressClientNoVoucherAddressBindingSource);
-            BindingSourceHelper.EndEditBinding(this.fVoucherAddressChannelVoucherAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.voucherAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fVoucherAddressClientNoVoucherAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fVoucherAddressChannelVoucherAddressBindingSource);
             // The street is built first because UpdateAddress reads the Street column.
             this.UpdateStreet();
             this.UpdateAddress();

@@ -43,7 +43,7 @@ namespace QuaraTor.Partner
     public static void RegisterXCPartnerEdit()
     {
       System.Drawing.Image img = null;
-      Registrator.EditorRegistrationInfo.Default.Editors.Add( new EditorClassInfo( CustomEditName, typeof( XCPartnerEdit ), typeof( RepositoryItemXCPartnerEdit ), typeof( ButtonEditViewInfo ), new ButtonEditPainter(), true, img ) );
+      DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors.Add( new EditorClassInfo( CustomEditName, typeof( XCPartnerEdit ), typeof( RepositoryItemXCPartnerEdit ), typeof( ButtonEditViewInfo ), new ButtonEditPainter(), true, img ) );
     }
 
     /// <summary>

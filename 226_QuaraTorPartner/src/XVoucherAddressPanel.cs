@@ -259,7 +259,7 @@ namespace QuaraTor.Partner
 		{
 			// Pushes pending editor values into the row first, so the empty-address check below
 			// sees what the user typed.
-			BindingSourceHelper.EndEditBinding(this.voucherAddressBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.voucherAddressBindingSource);
 
 			DataRow dataRow = this.VoucherAddressDataRow;
 

@@ -17,15 +17,16 @@ namespace Tests.Base
 	[Collection("WinForms")]
 	public class WaitTests
 	{
+		/// <summary>
+		/// Polls without pumping this thread: the wait box's windows live on its own thread, and Mono's X11
+		/// driver is not safe when two threads run its message loop at once.
+		/// </summary>
 		private static T WaitFor<T>(Func<T> probe) where T : class
 		{
 			DateTime deadline = DateTime.Now.AddSeconds(15);
 			T result;
 			while ((result = probe()) == null && DateTime.Now < deadline)
-			{
-				Application.DoEvents();
 				Thread.Sleep(50);
-			}
 			return result;
 		}
 

@@ -293,7 +293,7 @@ namespace RalbeRio.Firm.UI.NationalBanks
 			// 
 			// lastPublishedLabel
 			// 
-			this.lastPublishedLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.Date;
+			this.lastPublishedLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfShortDate;
 			this.lastPublishedLabel.Location = new System.Drawing.Point(150, 45);
 			this.lastPublishedLabel.Name = "lastPublishedLabel";
 			this.lastPublishedLabel.Size = new System.Drawing.Size(171, 13);

@@ -1,0 +1,109 @@
+namespace RalbeRio.Firm.ChannelDataSetTableAdapters {
+    
+    
+    /// <summary>
+    ///TableAdapterManager is used to coordinate TableAdapters in the dataset to enable Hierarchical Update scenarios
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class TableAdapterManager : global::System.ComponentModel.Component {
+        
+        private UpdateOrderOption _updateOrder;
+        
+        private ChannelTableAdapter _channelTableAdapter;
+        
+        private ChannelPrintNameTableAdapter _channelPrintNameTableAdapter;
+        
+        private LanguageTableAdapter _languageTableAdapter;
+        
+        private bool _backupDataSetBeforeUpdate;
+        
+        private global::System.Data.IDbConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public UpdateOrderOption UpdateOrder {
+            get {
+                return this._updateOrder;
+            }
+            set {
+                this._updateOrder = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ChannelTableAdapter ChannelTableAdapter {
+            get {
+                return this._channelTableAdapter;
+            }
+            set {
+                this._channelTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ChannelPrintNameTableAdapter ChannelPrintNameTableAdapter {
+            get {
+                return this._channelPrintNameTableAdapter;
+            }
+            set {
+                this._channelPrintNameTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public LanguageTableAdapter LanguageTableAdapter {
+            get {
+                return this._languageTableAdapter;
+            }
+            set {
+                this._languageTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool BackupDataSetBeforeUpdate {
+            get {
+                return this._backupDataSetBeforeUpdate;
+            }
+            set {
+                this._backupDataSetBeforeUpdate = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        public global::System.Data.IDbConnection Connection {
+            get {
+                if ((this._connection != null)) {
+                    return this._connection;
+                }
+                if (((this._channelTableAdapter != null) 
+                            && (this._channelTableAdapter.Connection != null))) {
+                    return this._channelTableAdapter.Connection;
+                }
+                if (((this._channelPrintNameTableAdapter != null) 
+                            && (this._channelPrintNameTableAdapter.Connection != null))) {
+                    return this._channelPrintNameTableAdapter.Connection;
+                }
+                if (((this._languageTableAdapter != null) 
+                            && (this._languageTableAdapter.Connection != null))) {
+                    return this._languageTableAdapter.Connection;
+                }
+                return null;
+            }
+            set {
+                this._connection = value;
+            }
+        }
+        
+        /// <summary>
+        ///Update Order Option
+        ///</summary>
+        public enum UpdateOrderOption {
+            
+            InsertUpdateDelete = 0,
+            
+            UpdateInsertDelete = 1,
+        }
+    }
+}
