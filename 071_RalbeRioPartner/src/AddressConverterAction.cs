@@ -468,7 +468,7 @@ namespace RalbeRio.Partner
         private CComboBox countryFilterCombo;
         private AddressConverterActionDataSet addressConverterActionDataSet;
         private BindingSource countryBindingSource;
-        private Conto.Partner.AddressConverterActionDataSetTableAdapters.CountryTableAdapter
+        private RalbeRio.Partner.AddressConverterActionDataSetTableAdapters.CountryTableAdapter
             countryTableAdapter;
 
         private Label taxYearLabel;
@@ -482,12 +482,12 @@ namespace RalbeRio.Partner
         private TextEdit partnerFilterEdit;
         private FComboBox partnerNameFilterTypeCombo;
         private Label label2;
-        private Conto.Partner.AddressConverterActionDataSetTableAdapters.DepartmentTableAdapter
+        private RalbeRio.Partner.AddressConverterActionDataSetTableAdapters.DepartmentTableAdapter
             departmentTableAdapter;
 
         private CButton refreshBtn;
         private BindingSource partnerBindingSource;
-        private Conto.Partner.AddressConverterActionDataSetTableAdapters.PartnerTableAdapter
+        private RalbeRio.Partner.AddressConverterActionDataSetTableAdapters.PartnerTableAdapter
             partnerTableAdapter;
 
         private TextColumn partnerNameColumn;
@@ -506,7 +506,7 @@ namespace RalbeRio.Partner
         private TextColumn realDoorNumberColumn;
         private IdentityColumn partnerIdColumn;
         private IdentityColumn idColumn;
-        private Conto.Partner.AddressConverterActionDataSetTableAdapters.PublicPlaceKindTableAdapter
+        private RalbeRio.Partner.AddressConverterActionDataSetTableAdapters.PublicPlaceKindTableAdapter
             publicPlaceKindTableAdapter;
 
         private TextEdit addressFilterEdit;

@@ -9,7 +9,6 @@ using Jalsanex.Base;
 using RalbeRio.Partner.Properties;
 using Jalsanex.Custom;
 using Jalsanex.Util;
-using Jalsanex.Util.Validator;
 
 namespace RalbeRio.Partner
 {

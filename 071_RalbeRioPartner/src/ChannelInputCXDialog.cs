@@ -103,7 +103,7 @@ namespace RalbeRio.Partner
         {
             // The pending grid edit is ended first; otherwise the row being typed into would not
             // yet count as a change.
-            Developer.EndEditBinding(departmentChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentChannelBindingSource);
             return newChannelDialogDataSet.HasChanges();
         }
 

@@ -86,7 +86,7 @@ namespace RalbeRio.Partner
         protected override bool HasChanges()
         {
             // This ends any open grid edit first, so a value still being typed counts as a change.
-            Developer.EndEditBinding(departmentChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentChannelBindingSource);
             return newChannelDialogDataSet.HasChanges();
         }
 

@@ -1,4 +1,5 @@
 using System;
+using Custom = Jalsanex.Custom;
 using System.Data.SqlTypes;
 using System.ComponentModel;
 using System.Windows.Forms;

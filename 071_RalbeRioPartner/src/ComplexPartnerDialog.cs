@@ -7,7 +7,6 @@ using RalbeRio.Link;
 using RalbeRio.Partner.ComplexPartnerDataSetTableAdapters;
 using RalbeRio.Util;
 using Jalsanex.Custom;
-using Cobra.DbLayer;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using Jalsanex.Validator;

@@ -1,6 +1,7 @@
 using System.Data.SqlClient;
 using RalbeRio.Data;
 using RalbeRio.Login;
+using VelvoRia;
 
 namespace RalbeRio.Partner
 {
@@ -25,7 +26,7 @@ namespace RalbeRio.Partner
     /// </summary>
     public AnonymizationResult Perform(int contactId, SqlConnection connection, SqlTransaction transaction) 
     {
-      AnonymizationResult result = AnonymizationResult.OK;
+      AnonymizationResult result = AnonymizationResult.Success;
 
       using (SqlCommand command = new SqlCommand())
       {
@@ -48,11 +49,11 @@ namespace RalbeRio.Partner
         result = valueObj is bool 
           ? ((bool)valueObj)
             ? AnonymizationResult.AlreadyAnonymized 
-            : AnonymizationResult.OK
-          : AnonymizationResult.DataConsistencyError
+            : AnonymizationResult.Success
+          : AnonymizationResult.Error
         ;
 
-        if (result != AnonymizationResult.OK)
+        if (result != AnonymizationResult.Success)
           return result;
         #endregion
 
@@ -138,8 +139,8 @@ INSERT INTO dbo.RecordChangeLog (SrcAvatarId, TypeId, ContoUserId, Created, Note
         // A user Id of zero or less is logged as a NULL user and as a system anonymization.
         command.Parameters.AddWithValue("@ContoUserId", ContoUser.Id);
         command.Parameters.AddWithValue("@RecordChangeLogTypeId", (ContoUser.Id > 0)
-          ? ChangeLog.TypeId.AnonymizedByUser
-          : ChangeLog.TypeId.AnonymizedBySystem
+          ? ChangeLog.TypeId.User
+          : ChangeLog.TypeId.Robot
         );
 
         command.ExecuteNonQuery();

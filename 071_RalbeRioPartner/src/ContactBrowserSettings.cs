@@ -1,6 +1,7 @@
 using System;
 using Jalsanex.Util;
 using Jalsanex.Context;
+using Profile = Jalsanex.Profile;
 
 namespace RalbeRio.Partner
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Standard;
+using RalbeRio.Standard.UI;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 

@@ -1,4 +1,5 @@
 using System;
+using Custom = Jalsanex.Custom;
 using System.Linq;
 using DevExpress.XtraEditors;
 using Jalsanex.Base;

@@ -1,10 +1,12 @@
 #region
 
 using System;
+using Custom = Jalsanex.Custom;
 using System.Data;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Common;
+using RalbeRio.Common.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.HitInfo;

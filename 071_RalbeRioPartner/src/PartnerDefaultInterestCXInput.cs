@@ -40,7 +40,7 @@ namespace RalbeRio.Partner {
             if (IsNewRec) {
                 partnerDefaultInterestBindingSource.AddNew();
         } else {
-                var index = BindingSourceHelper.Find(partnerDefaultInterestBindingSource, new[] { new BindingSourceHelper.Key() { PropertyName="PartnerId", Value = PartnerId }, new BindingSourceHelper.Key() { PropertyName="ValidFrom", Value = ValidFrom }, new BindingSourceHelper.Key() { PropertyName="CurrencyId", Value = CurrencyId } });
+                var index = Jalsanex.Custom.BindingSourceHelper.Find(partnerDefaultInterestBindingSource, new[] { new Jalsanex.Custom.BindingSourceHelper.Key() { PropertyName="PartnerId", Value = PartnerId }, new Jalsanex.Custom.BindingSourceHelper.Key() { PropertyName="ValidFrom", Value = ValidFrom }, new Jalsanex.Custom.BindingSourceHelper.Key() { PropertyName="CurrencyId", Value = CurrencyId } });
                 partnerDefaultInterestBindingSource.Position = index;
         }
 
@@ -54,7 +54,7 @@ namespace RalbeRio.Partner {
 
         protected override void OnValidate() {
             // Pushes pending editor values into the row before its fields are read.
-            BindingSourceHelper.EndEditBinding(partnerDefaultInterestBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerDefaultInterestBindingSource);
 
             // An empty end date counts as open-ended.
             var validUntil = (mPartnerDefaultInterestRow.IsValidUntilNull()) ? DateTime.MaxValue : mPartnerDefaultInterestRow.ValidUntil;

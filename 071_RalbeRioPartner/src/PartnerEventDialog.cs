@@ -153,7 +153,7 @@ namespace RalbeRio.Partner
         {
             // Push the control's pending edit into the row first, or HasChanges misses the last
             // typed value.
-            Developer.EndEditBinding(partnerEventBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerEventBindingSource);
 
             return partnerEventDataSet.HasChanges();
         }

@@ -115,7 +115,7 @@ namespace RalbeRio.Partner
         {
             // Pending edits are pushed into the row before EditValue is read. The cast throws if
             // no action has been chosen.
-            partnerForbiddenActionBindingSource.EndEditBinding();
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerForbiddenActionBindingSource);
 
             this.ActionId = (int)forbiddenActionCombo.EditValue;
 

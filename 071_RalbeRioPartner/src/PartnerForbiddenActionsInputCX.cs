@@ -163,7 +163,7 @@ namespace RalbeRio.Partner
             // Rows are deleted from the highest handle down. Deleting a row that was added in this
             // session removes it from the table, which shifts the handles of the rows after it.
             // Walking in reverse keeps the handles still to be visited valid.
-            foreach (int rowHandle in this.forbiddenActionMainView.GetSelectedRows().Reverse())
+            foreach (int rowHandle in System.Linq.Enumerable.Reverse(this.forbiddenActionMainView.GetSelectedRows()))
             {
                 if (this.forbiddenActionMainView.GetDataRow(rowHandle) is ComplexPartnerDataSet.PartnerForbiddenActionRow row)
                 {

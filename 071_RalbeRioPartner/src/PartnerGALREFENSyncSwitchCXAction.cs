@@ -10,9 +10,7 @@ using Jalsanex.Validator;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Utils.DragDrop;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.Utils.Design;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraSplashScreen;
 

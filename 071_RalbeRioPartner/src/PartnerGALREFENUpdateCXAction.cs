@@ -6,12 +6,9 @@ using System.Xml.Serialization;
 using System.Resources;
 using System.IO;
 
-using Cobra.Common;
-using Cobra.Const;
 using Jalsanex.Util;
 using Jalsanex.Custom;
 using Jalsanex.GALREFEN;
-using Cobra.EU.VATInformationExchangeSystem;
 
 using Jalsanex.Base;
 

@@ -2,6 +2,7 @@
 
 
 using System;
+using Custom = Jalsanex.Custom;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;

@@ -22,7 +22,7 @@ namespace RalbeRio.Partner {
         public VoucherAddressMetaDataManager(
             bool multiPartnerMode = false,
             int partnerCount = 1,
-            MetaDataGroupType.Value metaDataGroupType = MetaDataGroupType.Value.PartnerTransaction
+            MetaDataGroupType.Value metaDataGroupType = MetaDataGroupType.Value.VoucherAddress
             ) : this(multiPartnerMode, partnerCount, metaDataGroupType, null, null) { }
 
         /// <summary>
@@ -138,21 +138,21 @@ namespace RalbeRio.Partner {
 
             // The source data set must contain the VoucherAddress, VoucherAddressClientNo and
             // VoucherAddressChannel tables with these columns.
-            var lVoucherAddressTable = this.GetTable(sourceDataSet, "VoucherAddress");
-            var lIdColumn = this.GetColumn(lVoucherAddressTable, "Id");
-            var lTypeIdColumn = this.GetColumn(lVoucherAddressTable, "TypeId");
-            var lNameColumn = this.GetColumn(lVoucherAddressTable, "Name");
-            var lAddressLineColumn = this.GetColumn(lVoucherAddressTable, "AddressLine");
-            var lCountryIdColumn = this.GetColumn(lVoucherAddressTable, "CountryId");
-            var lRegionColumn = this.GetColumn(lVoucherAddressTable, "Region");
-            var lZipColumn = this.GetColumn(lVoucherAddressTable, "Zip");
-            var lCityColumn = this.GetColumn(lVoucherAddressTable, "City");
-            var lStreetColumn = this.GetColumn(lVoucherAddressTable, "Street");
-            var lContactColumn = this.GetColumn(lVoucherAddressTable, "Contact");
-            var lVoucherAddressClientNoTable = this.GetTable(sourceDataSet, "VoucherAddressClientNo");
-            var lVoucherAddressClientNoValueColumn = this.GetColumn(lVoucherAddressClientNoTable, "Value");
-            var lVoucherAddressChannelTable = this.GetTable(sourceDataSet, "VoucherAddressChannel");
-            var lVoucherAddressChannelValueColumn = this.GetColumn(lVoucherAddressChannelTable, "Value");
+            var lVoucherAddressTable = GetTable(sourceDataSet, "VoucherAddress");
+            var lIdColumn = GetColumn(lVoucherAddressTable, "Id");
+            var lTypeIdColumn = GetColumn(lVoucherAddressTable, "TypeId");
+            var lNameColumn = GetColumn(lVoucherAddressTable, "Name");
+            var lAddressLineColumn = GetColumn(lVoucherAddressTable, "AddressLine");
+            var lCountryIdColumn = GetColumn(lVoucherAddressTable, "CountryId");
+            var lRegionColumn = GetColumn(lVoucherAddressTable, "Region");
+            var lZipColumn = GetColumn(lVoucherAddressTable, "Zip");
+            var lCityColumn = GetColumn(lVoucherAddressTable, "City");
+            var lStreetColumn = GetColumn(lVoucherAddressTable, "Street");
+            var lContactColumn = GetColumn(lVoucherAddressTable, "Contact");
+            var lVoucherAddressClientNoTable = GetTable(sourceDataSet, "VoucherAddressClientNo");
+            var lVoucherAddressClientNoValueColumn = GetColumn(lVoucherAddressClientNoTable, "Value");
+            var lVoucherAddressChannelTable = GetTable(sourceDataSet, "VoucherAddressChannel");
+            var lVoucherAddressChannelValueColumn = GetColumn(lVoucherAddressChannelTable, "Value");
 
             // TypeId 1 rows and TypeId 2 rows are matched to partners by position after sorting by
             // Id: the first row of each kind belongs to partner 0, the second to partner 1, and so

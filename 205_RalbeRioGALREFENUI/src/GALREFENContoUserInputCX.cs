@@ -55,7 +55,7 @@ namespace RalbeRio.GALREFEN.UI
             }
 
             // Set default values
-            galreFenSettingsDataSet.GALREFENContoUserManagement.ValidityColumn.DefaultValue = (int)DataValidity.Value.InvalidOrUntested;
+            galreFenSettingsDataSet.GALREFENContoUserManagement.ValidityColumn.DefaultValue = (int)DataValidity.Value.Undefined;
 
             // The Validity default is set before binding so the row created by AddNew starts as
             // invalid or untested.
@@ -82,7 +82,7 @@ namespace RalbeRio.GALREFEN.UI
         protected override void OnValidate()
         {
             // Pending editor input must be written into the row before the null checks read it.
-            BindingSourceHelper.EndEditBinding(galreFenContoUserManagementBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(galreFenContoUserManagementBindingSource);
 
             #region Check if null values exist
 
@@ -134,7 +134,7 @@ namespace RalbeRio.GALREFEN.UI
         private DataValidity.Value ValidateAuthentication(out string errorMessage)
         {
             errorMessage = null;
-            var validity = DataValidity.Value.InvalidOrUntested;
+            var validity = DataValidity.Value.Undefined;
 
             // Validity is reset before the test, so an exception from the service leaves the row
             // untested instead of keeping an earlier Valid.
@@ -154,7 +154,7 @@ namespace RalbeRio.GALREFEN.UI
                 // the indexer throws.
                 settings = galreFenSettingsDataSet.GALREFENSettings[0];
 
-                version = GALREFENVersion.Value.None;
+                version = GALREFENVersion.Value.NotSet;
                 if (!settings.IsProtocolVersionNull())
                 {
                     version = GALREFENVersion.FromInt(settings.ProtocolVersion);

@@ -39,7 +39,7 @@ namespace RalbeRio.GALREFEN.UI
       // The settings table is expected to hold exactly one row. Index 0 throws if the dataset was
       // never filled.
       GALREFENSettingsDataSet.GALREFENSettingsRow galrefenSettingsRow = this.galreFenSettingsDataSet.GALREFENSettings[0];
-      GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Undefined;
+      GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.NotSet;
       if (!galrefenSettingsRow.IsProtocolVersionNull())
       {
         protocolVersion = GALREFENVersion.FromInt(galrefenSettingsRow.ProtocolVersion);
@@ -246,7 +246,7 @@ namespace RalbeRio.GALREFEN.UI
           replacementKey = galrefenSettingsRow.XMLReplacementKey;
         }
 
-        GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Undefined;
+        GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.NotSet;
         if (!galrefenSettingsRow.IsProtocolVersionNull())
         {
           protocolVersion = GALREFENVersion.FromInt(galrefenSettingsRow.ProtocolVersion);
@@ -342,12 +342,12 @@ namespace RalbeRio.GALREFEN.UI
     /// </summary>
     private void galreFenContoUserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
     {
-      RecResults rr = RecResults.SaveOk;
+      RecResults rr = RecResults.Success;
       do
       {
         rr = this.InvokeGALREFENContoUserInput(0);
       }
-      while (rr == RecResults.SaveOk);
+      while (rr == RecResults.Success);
     }
 
     /// <summary>
@@ -376,10 +376,10 @@ namespace RalbeRio.GALREFEN.UI
     /// </summary>
     private void galreFenContoUserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
     {
-      RecResults rr = RecResults.SaveOk;
+      RecResults rr = RecResults.Success;
       int visibleRowHandleIterator = this.galreFenContoUserMainGridView.GetVisibleIndex(this.galreFenContoUserMainGridView.FocusedRowHandle);
       int focusedRowHandle = this.galreFenContoUserMainGridView.GetVisibleRowHandle(visibleRowHandleIterator);
-      while (rr != RecResults.Abort && focusedRowHandle != Int32.MinValue)
+      while (rr != RecResults.Aborted && focusedRowHandle != Int32.MinValue)
       {
         DataRow dr = this.galreFenContoUserMainGridView.GetDataRow(focusedRowHandle);
         if (dr is GALREFENSettingsDataSet.GALREFENContoUserManagementRow)
@@ -398,11 +398,11 @@ namespace RalbeRio.GALREFEN.UI
     /// <summary>
     /// contoUserId 0 opens the input dialog for a new record. For an existing record, focus is
     /// moved back to that user's row afterwards, because saving can rebuild the grid. A result
-    /// other than OK, Abort or Cancel is reported as Error.
+    /// other than OK, Abort or Cancel is reported as Initial.
     /// </summary>
     private RecResults InvokeGALREFENContoUserInput(int contoUserId)
     {
-      RecResults result = RecResults.Error;
+      RecResults result = RecResults.Initial;
       int focusedContoUserId = contoUserId;
       using (GALREFENContoUserInputCX cx = new GALREFENContoUserInputCX(contoUserId, this.galreFenSettingsDataSet, this.mTaxNumber))
       {
@@ -413,13 +413,13 @@ namespace RalbeRio.GALREFEN.UI
             // The dialog may report a different id after saving, so focus follows the id it
             // returns.
             focusedContoUserId = cx.ContoUserId;
-            result = RecResults.SaveOk;
+            result = RecResults.Success;
             break;
           case DialogResult.Abort:
-            result = RecResults.Abort;
+            result = RecResults.Aborted;
             break;
           case DialogResult.Cancel:
-            result = RecResults.SaveFail;
+            result = RecResults.Cancelled;
             break;
         }
       }
@@ -486,7 +486,7 @@ namespace RalbeRio.GALREFEN.UI
           string passwordHash = String.Empty; // Password must be SHA512 coded.
           string signatureKey = String.Empty;
           string replacementKey = String.Empty;
-          GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Undefined;
+          GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.NotSet;
           // The protocol version comes from the shared protocolVersionCombo. A value that is not
           // an int is sent as Undefined, and ApplyVersion decides what that becomes in test mode.
           object value = this.protocolVersionCombo.EditValue;
@@ -551,7 +551,7 @@ namespace RalbeRio.GALREFEN.UI
           string passwordHash = String.Empty; // Password must be SHA512 coded.
           string signatureKey = String.Empty;
           string replacementKey = String.Empty;
-          GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Undefined;
+          GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.NotSet;
           object value = this.protocolVersionCombo.EditValue;
           if (value is int)
           {
@@ -592,7 +592,7 @@ namespace RalbeRio.GALREFEN.UI
     /// </summary>
     protected override void OnFormChangeLog()
     {
-      ChangeLog.ShowTableChangeLog(TableType.GALREFENSettings, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.GALREFENSettings, this);
     }
 
     /// <summary>
@@ -780,7 +780,7 @@ namespace RalbeRio.GALREFEN.UI
           string passwordHash = String.Empty; // Password must be SHA512 coded.
           string signatureKey = String.Empty;
           string replacementKey = String.Empty;
-          EVATVersion.Value protocolVersion = EVATVersion.Value.Undefined;
+          EVATVersion.Value protocolVersion = EVATVersion.Value.NotSet;
           object value = this.evatTestProtocolVersionCombo.EditValue;
           if (value is int)
           {
@@ -842,7 +842,7 @@ namespace RalbeRio.GALREFEN.UI
           string passwordHash = String.Empty; // Password must be SHA512 coded.
           string signatureKey = String.Empty;
           string replacementKey = String.Empty;
-          EVATVersion.Value protocolVersion = EVATVersion.Value.Undefined;
+          EVATVersion.Value protocolVersion = EVATVersion.Value.NotSet;
           object value = this.evatProtocolVersionCombo.EditValue;
           if (value is int)
           {

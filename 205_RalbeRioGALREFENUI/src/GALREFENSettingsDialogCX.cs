@@ -7,9 +7,7 @@ namespace RalbeRio.GALREFEN.UI
    using System.Linq;
    using System.Windows.Forms;
 
-   using Admin.UI;
-
-   using Custom;
+   using Jalsanex.Custom;
 
    using Data;
 
@@ -28,17 +26,18 @@ namespace RalbeRio.GALREFEN.UI
 
    using Util;
    using Jalsanex.Util;
+   using VelvoRia.UI;
 
-   using OPF;
-   using NAV.EVAT;
+   using Jalsanex.OPF;
+   using Jalsanex.NAV.EVAT;
 
    internal partial class GALREFENSettingsDialogCX : CXDialogBase
    {
       private readonly string mVATNumber = string.Empty;
       private readonly string mTaxNumber = string.Empty;
       private readonly GALREFENManager mGALREFENManager;
-      private readonly OPF.OPFSettings mOPFSettings;
-      private readonly OPF.OPFManager mOPFManager;
+      private readonly Jalsanex.OPF.OPFSettings mOPFSettings;
+      private readonly Jalsanex.OPF.OPFManager mOPFManager;
       private readonly EVATManager mEVATManager;
 
       private System.ComponentModel.IContainer components;
@@ -192,7 +191,7 @@ namespace RalbeRio.GALREFEN.UI
          evatSettingsLayoutGroup.Text = string.Format(evatSettingsLayoutGroup.Text, mVATNumber);
 
          mGALREFENManager = new GALREFENManager(8, null);
-         mOPFSettings = new OPF.OPFSettings();
+         mOPFSettings = new Jalsanex.OPF.OPFSettings();
          mOPFManager = new OPFManager(mOPFSettings, null, null);
          mEVATManager = new EVATManager(8, null);
       }
@@ -319,42 +318,42 @@ namespace RalbeRio.GALREFEN.UI
          // so a dialog opened over null columns reports changes and saves the defaults.
          if (settings.IsProtocolVersionNull())
          {
-            settings.ProtocolVersion = (int)Jalsanex.GALREFEN.GALREFENVersion.V10;
+            settings.ProtocolVersion = (int)Jalsanex.GALREFEN.GALREFENVersion.Value.Ver10;
          }
          if (settings.IsOPFProtocolVersionNull())
          {
-            settings.OPFProtocolVersion = (int)Jalsanex.OPF.OPFVersion.V10;
+            settings.OPFProtocolVersion = (int)Jalsanex.OPF.OPFVersion.Value.OPF_1_1_0;
          }
          if (settings.IsOPFTestProtocolVersionNull())
          {
-            settings.OPFTestProtocolVersion = (int)Jalsanex.OPF.OPFVersion.V10;
+            settings.OPFTestProtocolVersion = (int)Jalsanex.OPF.OPFVersion.Value.OPF_1_1_0;
          }
          if (settings.IsEVATProtocolVersionNull())
          {
-            settings.EVATProtocolVersion = (int)Jalsanex.NAV.EVAT.EVATVersion.V10;
+            settings.EVATProtocolVersion = (int)Jalsanex.NAV.EVAT.EVATVersion.Value.Ver20;
          }
          if (settings.IsEVATTestProtocolVersionNull())
          {
-            settings.EVATTestProtocolVersion = (int)Jalsanex.NAV.EVAT.EVATVersion.V10;
+            settings.EVATTestProtocolVersion = (int)Jalsanex.NAV.EVAT.EVATVersion.Value.Ver20;
          }
-         // A technical user stored with a Validity of 0 is shown as Active. This applies only when
+         // A technical user stored with a Validity of 0 is shown as valid. This applies only when
          // a user name exists, so an empty credential set keeps 0.
          if (!settings.IsTechnicalUserNull() && settings.Validity == 0)
          {
-            settings.Validity = (int)Validity.Active;
+            settings.Validity = (int)DataValidity.Value.Valid;
          }
          if (!settings.IsTestTechnicalUserNull() && settings.TestValidity == 0)
          {
-            settings.TestValidity = (int)Validity.Active;
+            settings.TestValidity = (int)DataValidity.Value.Valid;
          }
 
-         // User mapping rows with a Validity of 0 are likewise shown as Active. This also counts
+         // User mapping rows with a Validity of 0 are likewise shown as valid. This also counts
          // as a change to be saved.
          foreach (GALREFENSettingsDataSet.GALREFENContoUserManagementRow row in this.galreFenSettingsDataSet.GALREFENContoUserManagement)
          {
             if (row.Validity == 0)
             {
-               row.Validity = (int)Validity.Active;
+               row.Validity = (int)DataValidity.Value.Valid;
             }
          }
       }
@@ -363,7 +362,7 @@ namespace RalbeRio.GALREFEN.UI
       {
          // Pending edits in the bound editors are ended first. Otherwise a value still being typed
          // would not count as a change.
-         BindingSourceHelper.EndEditBinding(galreFenSettingsBindingSource);
+         Jalsanex.Custom.BindingSourceHelper.EndEditBinding(galreFenSettingsBindingSource);
 
          return galreFenSettingsDataSet.HasChanges();
       }
@@ -399,7 +398,7 @@ namespace RalbeRio.GALREFEN.UI
             // accepts the rows it saves, so after it there would be no changes left to log. It
             // runs in the same transaction, so the log and the settings commit or roll back
             // together.
-            ChangeLog.StoreTableChangeLog(changesDataSet.GALREFENSettings, (int)Log.ConfigurationGALREFEN, ContoUser.Id, connection, transaction);
+            ChangeLog.StoreTableChangeLog(changesDataSet.GALREFENSettings, (int)TableType.GALREFENSettings, ContoUser.Id, connection, transaction);
 
             galreFenSettingsTableAdapter.Update(changesDataSet.GALREFENSettings);
 

@@ -1,10 +1,8 @@
 using System;
-using Jalsanex.Common;
 using System.Windows.Forms;
 using Jalsanex.Db;
 using System.Data.SqlClient;
 using System.Data;
-using Jalsanex.Connection;
 using System.Linq;
 using DevExpress.XtraEditors;
 using QuaraTor.Partner;

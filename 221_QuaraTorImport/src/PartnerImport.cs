@@ -56,7 +56,7 @@ namespace QuaraTor.Import
                 // example, with 3 records, the first partner logs (3/1): the total comes first,
                 // then the position.
                 i++;
-                QuaraTor.Partner.Partner partner = new Light.Partner.Partner(0, Connection, Transaction);
+                QuaraTor.Partner.Partner partner = new QuaraTor.Partner.Partner(0, Connection, Transaction);
                 partner.PartnerRow.Name = transferPartner.Name;
                 ImportLogger.Instance.WriteLog(string.Format("Új partner:{0} ({1}/{2})", transferPartner.Name, recordCount, i));
                 // The default is assigned before the lookup so that an unmatched or missing
@@ -257,7 +257,7 @@ namespace QuaraTor.Import
                                 continue;
                             if (row.ImportId == departmentChannelRow.ImportChannelId)
                             {
-                                Light.Partner.PartnerDataSet.SeatDepartmentChannelRow seatDepartmentChannelRow = partner.partnerDataSet.SeatDepartmentChannel.NewSeatDepartmentChannelRow();
+                                QuaraTor.Partner.PartnerDataSet.SeatDepartmentChannelRow seatDepartmentChannelRow = partner.partnerDataSet.SeatDepartmentChannel.NewSeatDepartmentChannelRow();
                                 seatDepartmentChannelRow.PartnerId = partner.PartnerRow.Id;
                                 seatDepartmentChannelRow.DepartmentId = 1;
                                 seatDepartmentChannelRow.ChannelId = row.Id;
@@ -281,7 +281,7 @@ namespace QuaraTor.Import
                             continue;
                         if (row.ImportId == partnerTransferRow.ImportCategoryId)
                         {
-                            Light.Partner.PartnerDataSet.AvatarCategoryRow avatarCategoryRow = partner.partnerDataSet.AvatarCategory.NewAvatarCategoryRow();
+                            QuaraTor.Partner.PartnerDataSet.AvatarCategoryRow avatarCategoryRow = partner.partnerDataSet.AvatarCategory.NewAvatarCategoryRow();
                             // AvatarId is set to -1 rather than the partner id. Any link to the
                             // saved partner must come from Save.
                             avatarCategoryRow.AvatarId = -1;
@@ -303,7 +303,7 @@ namespace QuaraTor.Import
                             continue;
                         if (row.ImportId == partnerClientNoRow.ImportClientNoId)
                         {
-                            Light.Partner.PartnerDataSet.PartnerClientNoRow partnerClientNoRow2 = partner.partnerDataSet.PartnerClientNo.NewPartnerClientNoRow();
+                            QuaraTor.Partner.PartnerDataSet.PartnerClientNoRow partnerClientNoRow2 = partner.partnerDataSet.PartnerClientNo.NewPartnerClientNoRow();
                             partnerClientNoRow2.PartnerId = partner.PartnerRow.Id;
                             partnerClientNoRow2.ClientNoId = row.Id;
                             partnerClientNoRow2.Value = partnerClientNoRow.Value;

@@ -28,5 +28,11 @@ namespace Jalsanex.OPF
 
         [DefaultValue(0)]
         public int SoftwareId { get; set; }
+
+        /// <summary>
+        /// The protocol version to talk (Undefined: the legal one).
+        /// </summary>
+        [DefaultValue(OPFVersion.Value.Undefined)]
+        public OPFVersion.Value Version { get; set; }
     }
 }

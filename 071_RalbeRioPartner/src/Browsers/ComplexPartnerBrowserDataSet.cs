@@ -148,7 +148,7 @@ namespace RalbeRio.Partner.Browsers {
         /// channels, then client numbers, then properties. The names returned by the fills are
         /// dropped.
         /// </summary>
-        public IList<string> LoadPivotColumns(SqlConnection connection, PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+        public IList<string> LoadPivotColumns(SqlConnection connection, PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             var clientNoAdapter = new ClientNoTableAdapter();
             var channelAdapter = new ChannelTableAdapter();
             var propertyAdapter = new PropertyTableAdapter();
@@ -185,7 +185,7 @@ namespace RalbeRio.Partner.Browsers {
         }
 
         public IList<PropertyColumn> EnsurePropertyColumns(
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             return PropertyColumnLoader.EnsureColumnsFromRows(
                 Partner,
                 VisibleProperties(),
@@ -196,7 +196,7 @@ namespace RalbeRio.Partner.Browsers {
 
         public ICollection<string> FillPropertyValues(
             SqlConnection connection,
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             var columnNames = new List<string>();
             var dsSource = new DataSet();
             var keyTable = new RalbeRio.Data.TableValuedParamHelperDataSet.IntIntKeyTableTypeDataTable();
@@ -293,7 +293,7 @@ namespace RalbeRio.Partner.Browsers {
 
         public ICollection<string> ApplyPropertyValues(
             DataTable pivotResult,
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             // Each pivot row is matched to a Partner row by the pair Id and Id2. Both must hold
             // non-null ints or the cast throws. The prefix here must equal the one in the query
             // text.
@@ -308,7 +308,7 @@ namespace RalbeRio.Partner.Browsers {
         }
 
         public IList<PropertyColumn> EnsureChannelColumns(
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             // Channel and client number columns are always typed string. Property columns pass
             // null and leave the type to PropertyColumnLoader.
             return PropertyColumnLoader.EnsureColumnsFromRows(
@@ -320,7 +320,7 @@ namespace RalbeRio.Partner.Browsers {
         }
 
         public IList<PropertyColumn> EnsureClientNoColumns(
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             return PropertyColumnLoader.EnsureColumnsFromRows(
                 Partner,
                 VisibleClientNos(),
@@ -331,7 +331,7 @@ namespace RalbeRio.Partner.Browsers {
 
         public ICollection<string> FillChannelValues(
             SqlConnection connection,
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             var columnNames = new List<string>();
             var dsSource = new DataSet();
             var keyTable = BuildPartnerKeyTable();
@@ -397,7 +397,7 @@ namespace RalbeRio.Partner.Browsers {
 
         public ICollection<string> FillClientNoValues(
             SqlConnection connection,
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             var columnNames = new List<string>();
             var dsSource = new DataSet();
             var keyTable = BuildPartnerKeyTable();
@@ -461,7 +461,7 @@ namespace RalbeRio.Partner.Browsers {
 
         public ICollection<string> ApplyChannelValues(
             DataTable pivotResult,
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             return PropertyColumnLoader.ApplyValues(
                 Partner,
                 VisibleChannels(),
@@ -474,7 +474,7 @@ namespace RalbeRio.Partner.Browsers {
 
         public ICollection<string> ApplyClientNoValues(
             DataTable pivotResult,
-            PropertyColumnNaming naming = PropertyColumnNaming.NameWithId) {
+            PropertyColumnNaming naming = PropertyColumnNaming.Default) {
             return PropertyColumnLoader.ApplyValues(
                 Partner,
                 VisibleClientNos(),

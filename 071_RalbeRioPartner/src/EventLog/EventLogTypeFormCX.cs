@@ -128,7 +128,7 @@ namespace RalbeRio.Partner.EventLog
 
         protected override bool HasChanges()
         {
-            eventLogTypeBindingSource.EndEditBinding();
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(eventLogTypeBindingSource);
             return eventLogTypeDataSet.HasChanges();
         }
 

@@ -17,7 +17,7 @@ namespace RalbeRio.Partner.IXROTIX
         /// <summary>
         /// Returns a result instead of throwing for every expected failure; only a null connection
         /// throws. The last constructor argument is true for access and not-found outcomes and
-        /// false for the two degraded outcomes.
+        /// false for the two Failure outcomes of a missing default kind.
         /// </summary>
         public static IxrotixReadResult Read(string partnerCode, int clientNoId,
             SqlConnection connection, SqlTransaction transaction)
@@ -29,7 +29,7 @@ namespace RalbeRio.Partner.IXROTIX
             if (!ContoUser.HasDetailRight("Partner.Partner", connection, transaction, out missingRight))
             {
                 return new IxrotixReadResult(
-                    IxrotixReadOutcome.AccessError,
+                    IxrotixReadOutcome.NotPermitted,
                     null,
                     "nincs reszletes olvasasi jog a partnerek adatteren: "
                     + (missingRight ?? "Partner.Partner"),
@@ -47,7 +47,7 @@ namespace RalbeRio.Partner.IXROTIX
             if (effectiveKind <= 0)
             {
                 return new IxrotixReadResult(
-                    IxrotixReadOutcome.Degraded,
+                    IxrotixReadOutcome.Failure,
                     null,
                     "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta "
                     + "(ClientNo.IsDefault), ezert a partnerkod nem oldhato fel",
@@ -59,7 +59,7 @@ namespace RalbeRio.Partner.IXROTIX
             if (!haveSingleDefault)
             {
                 return new IxrotixReadResult(
-                    IxrotixReadOutcome.Degraded,
+                    IxrotixReadOutcome.Failure,
                     null,
                     "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta "
                     + "(ClientNo.IsDefault), ezert az ugynok-partner kodja nem nevezheto meg",

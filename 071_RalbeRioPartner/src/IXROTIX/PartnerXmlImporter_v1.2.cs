@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using Jalsanex.Util;
 using Jalsanex.Db;
 using RalbeRio.Data;
-using RalbeRio.Data.Sql;
 using RalbeRio.Util;
 using Jalsanex.Context;
 using RalbeRio.Plugin;
@@ -87,44 +86,44 @@ namespace RalbeRio.Partner.IXROTIX
                                     if (!(avatarID is int))
                                     {
                                         HasError = true;
-                                        ErrorText += Log.MakeErrorLog(voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás kapcsolattartó , AvatarId-hez nem tartozik kapcsolattartó bejegyzés");
+                                        ErrorText += MakeErrorLog(Log, voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás kapcsolattartó , AvatarId-hez nem tartozik kapcsolattartó bejegyzés");
 
                                     }
                                 }
                                 else
                                 {
                                     HasError = true;
-                                    ErrorText += Log.MakeErrorLog(voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás kapcsolattartó adat, nincs AvatarId kiosztva");
+                                    ErrorText += MakeErrorLog(Log, voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás kapcsolattartó adat, nincs AvatarId kiosztva");
                                 }
                             }
                             else
                             {
                                 HasError = true;
-                                ErrorText += Log.MakeErrorLog(voucherId, "Avatar.TableType", oResult.ToString(), "A megadott GlobalId nem kapcsolattartóhoz tartozik");
+                                ErrorText += MakeErrorLog(Log, voucherId, "Avatar.TableType", oResult.ToString(), "A megadott GlobalId nem kapcsolattartóhoz tartozik");
                             }
                         }
                     }
                     else
                     {
                         // A missing GlobalId is an error under every policy. Only the message text
-                        // differs for Accidental.
+                        // differs for ReplaceDefault.
                         switch (ImportPolicy)
                         {
-                            case ImportPolicyType.Stricted:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnlyNotNull:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Flexible:
-                            case ImportPolicyType.AddMissedOnly:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.LeaveEmpty:
+                            case ImportPolicyType.PartnerSync:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Accidental:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                            case ImportPolicyType.ReplaceDefault:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.ErrorControl:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnAnyError:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -147,21 +146,21 @@ namespace RalbeRio.Partner.IXROTIX
                     {
                         switch (ImportPolicy)
                         {
-                            case ImportPolicyType.Stricted:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnlyNotNull:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Flexible:
-                            case ImportPolicyType.AddMissedOnly:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.LeaveEmpty:
+                            case ImportPolicyType.PartnerSync:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Accidental:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                            case ImportPolicyType.ReplaceDefault:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.ErrorControl:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnAnyError:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -172,22 +171,22 @@ namespace RalbeRio.Partner.IXROTIX
                     {
                         switch (ImportPolicy)
                         {
-                            case ImportPolicyType.Stricted:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnlyNotNull:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Flexible:
-                            case ImportPolicyType.AddMissedOnly:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.LeaveEmpty:
+                            case ImportPolicyType.PartnerSync:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Accidental:
-                                // Only Accidental supplies a value for a missing language: the
+                            case ImportPolicyType.ReplaceDefault:
+                                // Only ReplaceDefault supplies a value for a missing language: the
                                 // system default language.
                                 ONE_Contact.ContactRow.LanguageId = SystemProfile.GetValueAsString("Data.Language.Default");
                                 break;
-                            case ImportPolicyType.ErrorControl:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnAnyError:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -199,21 +198,21 @@ namespace RalbeRio.Partner.IXROTIX
                     { ONE_Contact.ContactRow.BirthDate = DateTime.Parse(cr.BirthDate); }
                     else
                     {
-                        // Birth date is optional under every policy except ErrorControl. The
-                        // warnings under Flexible and AddMissedOnly are not added to ErrorText and
+                        // Birth date is optional under every policy except StopOnAnyError. The
+                        // warnings under LeaveEmpty and PartnerSync are not added to ErrorText and
                         // do not set HasError.
                         switch (ImportPolicy)
                         {
-                            case ImportPolicyType.Stricted:
+                            case ImportPolicyType.StopOnlyNotNull:
                                 break;
-                            case ImportPolicyType.Flexible:
-                            case ImportPolicyType.AddMissedOnly:
+                            case ImportPolicyType.LeaveEmpty:
+                            case ImportPolicyType.PartnerSync:
                                 Log.MakeWarningLog(voucherId, "Contact.BirthDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 break;
-                            case ImportPolicyType.Accidental:
+                            case ImportPolicyType.ReplaceDefault:
                                 break;
-                            case ImportPolicyType.ErrorControl:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.BirthDate", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnAnyError:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.BirthDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -228,21 +227,21 @@ namespace RalbeRio.Partner.IXROTIX
                     {
                         switch (ImportPolicy)
                         {
-                            case ImportPolicyType.Stricted:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnlyNotNull:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Flexible:
-                            case ImportPolicyType.AddMissedOnly:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.LeaveEmpty:
+                            case ImportPolicyType.PartnerSync:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Accidental:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                            case ImportPolicyType.ReplaceDefault:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.ErrorControl:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnAnyError:
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -275,21 +274,21 @@ namespace RalbeRio.Partner.IXROTIX
                             {
                                 switch (ImportPolicy)
                             {
-                                case ImportPolicyType.Stricted:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", cc.ChannelName.ToString(), LocalText.DataNotFound);
+                                case ImportPolicyType.StopOnlyNotNull:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", cc.ChannelName.ToString(), LocalText.DataNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.Flexible:
-                                case ImportPolicyType.AddMissedOnly:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", cc.ChannelName.ToString(), LocalText.DataNotFound);
+                                case ImportPolicyType.LeaveEmpty:
+                                case ImportPolicyType.PartnerSync:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", cc.ChannelName.ToString(), LocalText.DataNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.Accidental:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", cc.ChannelName.ToString(), LocalText.DefaultNotFound);
+                                case ImportPolicyType.ReplaceDefault:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", cc.ChannelName.ToString(), LocalText.DefaultNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.ErrorControl:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", cc.ChannelName.ToString(), LocalText.DataNotFound);
+                                case ImportPolicyType.StopOnAnyError:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", cc.ChannelName.ToString(), LocalText.DataNotFound);
                                     HasError = true;
                                     break;
                             }
@@ -299,21 +298,21 @@ namespace RalbeRio.Partner.IXROTIX
                         {
                             switch (ImportPolicy)
                             {
-                                case ImportPolicyType.Stricted:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.StopOnlyNotNull:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.Flexible:
-                                case ImportPolicyType.AddMissedOnly:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.LeaveEmpty:
+                                case ImportPolicyType.PartnerSync:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.Accidental:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                case ImportPolicyType.ReplaceDefault:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.ErrorControl:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.StopOnAnyError:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                             }
@@ -324,21 +323,21 @@ namespace RalbeRio.Partner.IXROTIX
                         {
                             switch (ImportPolicy)
                             {
-                                case ImportPolicyType.Stricted:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.StopOnlyNotNull:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.Flexible:
-                                case ImportPolicyType.AddMissedOnly:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.LeaveEmpty:
+                                case ImportPolicyType.PartnerSync:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.Accidental:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                case ImportPolicyType.ReplaceDefault:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.ErrorControl:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.StopOnAnyError:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                             }
@@ -391,21 +390,21 @@ namespace RalbeRio.Partner.IXROTIX
                                 {
                                     switch (ImportPolicy)
                                     {
-                                        case ImportPolicyType.Stricted:
-                                            ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                        case ImportPolicyType.StopOnlyNotNull:
+                                            ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                             HasError = true;
                                             break;
-                                        case ImportPolicyType.Flexible:
-                                        case ImportPolicyType.AddMissedOnly:
-                                            ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                        case ImportPolicyType.LeaveEmpty:
+                                        case ImportPolicyType.PartnerSync:
+                                            ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                             HasError = true;
                                             break;
-                                        case ImportPolicyType.Accidental:
-                                            ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                        case ImportPolicyType.ReplaceDefault:
+                                            ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                             HasError = true;
                                             break;
-                                        case ImportPolicyType.ErrorControl:
-                                            ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                        case ImportPolicyType.StopOnAnyError:
+                                            ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                             HasError = true;
                                             break;
                                     }
@@ -428,21 +427,21 @@ namespace RalbeRio.Partner.IXROTIX
                             {
                                 switch (ImportPolicy)
                                 {
-                                    case ImportPolicyType.Stricted:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", cp.PropertyName, LocalText.DataNotFound);
+                                    case ImportPolicyType.StopOnlyNotNull:
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", cp.PropertyName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
-                                    case ImportPolicyType.Flexible:
-                                    case ImportPolicyType.AddMissedOnly:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", cp.PropertyName, LocalText.DataNotFound);
+                                    case ImportPolicyType.LeaveEmpty:
+                                    case ImportPolicyType.PartnerSync:
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", cp.PropertyName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
-                                    case ImportPolicyType.Accidental:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", cp.PropertyName, LocalText.DefaultNotFound);
+                                    case ImportPolicyType.ReplaceDefault:
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", cp.PropertyName, LocalText.DefaultNotFound);
                                         HasError = true;
                                         break;
-                                    case ImportPolicyType.ErrorControl:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", cp.PropertyName, LocalText.DataNotFound);
+                                    case ImportPolicyType.StopOnAnyError:
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", cp.PropertyName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
                                 }
@@ -452,21 +451,21 @@ namespace RalbeRio.Partner.IXROTIX
                         {
                             switch (ImportPolicy)
                             {
-                                case ImportPolicyType.Stricted:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.StopOnlyNotNull:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.Flexible:
-                                case ImportPolicyType.AddMissedOnly:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.LeaveEmpty:
+                                case ImportPolicyType.PartnerSync:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.Accidental:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                case ImportPolicyType.ReplaceDefault:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                     HasError = true;
                                     break;
-                                case ImportPolicyType.ErrorControl:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                case ImportPolicyType.StopOnAnyError:
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                             }
@@ -496,21 +495,21 @@ namespace RalbeRio.Partner.IXROTIX
                     {
                         switch (ImportPolicy)
                         {
-                            case ImportPolicyType.Stricted:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnlyNotNull:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Flexible:
-                            case ImportPolicyType.AddMissedOnly:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.LeaveEmpty:
+                            case ImportPolicyType.PartnerSync:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Accidental:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                            case ImportPolicyType.ReplaceDefault:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.ErrorControl:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnAnyError:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -553,20 +552,20 @@ namespace RalbeRio.Partner.IXROTIX
                                     if (oContactId == null || oContactId == DBNull.Value)
                                     {
                                         HasError = true;
-                                        ErrorText += Log.MakeErrorLog(voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás Partner-kapcsolattartó összerendelés, AvatarId-hez nem tartozik kapcsolattartó bejegyzés");
+                                        ErrorText += MakeErrorLog(Log, voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás Partner-kapcsolattartó összerendelés, AvatarId-hez nem tartozik kapcsolattartó bejegyzés");
 
                                     }
                                 }
                                 else
                                 {
                                     HasError = true;
-                                    ErrorText += Log.MakeErrorLog(voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás Partner-kapcsolattartó adat, nincs AvatarId kiosztva");
+                                    ErrorText += MakeErrorLog(Log, voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás Partner-kapcsolattartó adat, nincs AvatarId kiosztva");
                                 }
                             }
                             else
                             {
                                 HasError = true;
-                                ErrorText += Log.MakeErrorLog(voucherId, "Avatar.TableType", oResult.ToString(), "A megadott Partner-kapcsolattartó GlobalId nem kapcsolattartóhoz tartozik");
+                                ErrorText += MakeErrorLog(Log, voucherId, "Avatar.TableType", oResult.ToString(), "A megadott Partner-kapcsolattartó GlobalId nem kapcsolattartóhoz tartozik");
                             }
                         }
                         else
@@ -575,28 +574,28 @@ namespace RalbeRio.Partner.IXROTIX
                             // treats it as a new contact. Convert.ToString renders the null
                             // oResult as an empty string.
                             HasError = true;
-                            ErrorText += Log.MakeErrorLog(voucherId, "Avatar.TableType", Convert.ToString(oResult), "A megadott GlobalId nem azonosítható a rendszerben ");
+                            ErrorText += MakeErrorLog(Log, voucherId, "Avatar.TableType", Convert.ToString(oResult), "A megadott GlobalId nem azonosítható a rendszerben ");
                         }
                     }
                     else
                     {
                         switch (ImportPolicy)
                         {
-                            case ImportPolicyType.Stricted:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnlyNotNull:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Flexible:
-                            case ImportPolicyType.AddMissedOnly:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.LeaveEmpty:
+                            case ImportPolicyType.PartnerSync:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.Accidental:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                            case ImportPolicyType.ReplaceDefault:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
-                            case ImportPolicyType.ErrorControl:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnAnyError:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -606,21 +605,21 @@ namespace RalbeRio.Partner.IXROTIX
                     { title = dcr.Title; }
                     else
                     {
-                        // A missing title blocks the link only under ErrorControl. The other
+                        // A missing title blocks the link only under StopOnAnyError. The other
                         // policies log a warning or nothing.
                         switch (ImportPolicy)
                         {
-                            case ImportPolicyType.Stricted:
+                            case ImportPolicyType.StopOnlyNotNull:
                                 break;
-                            case ImportPolicyType.Flexible:
-                            case ImportPolicyType.AddMissedOnly:
+                            case ImportPolicyType.LeaveEmpty:
+                            case ImportPolicyType.PartnerSync:
                                 Log.MakeWarningLog(voucherId, "DepartmentContact.Title", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 break;
-                            case ImportPolicyType.Accidental:
+                            case ImportPolicyType.ReplaceDefault:
                                 Log.MakeWarningLog(voucherId, "DepartmentContact.Title", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 break;
-                            case ImportPolicyType.ErrorControl:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.Title", LocalText.EmptyValue, LocalText.ValueNotFound);
+                            case ImportPolicyType.StopOnAnyError:
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.Title", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -742,7 +741,7 @@ namespace RalbeRio.Partner.IXROTIX
                     else if (result.Value != iPartnerId)
                     {
                         partnerMixUp = true;
-                        ErrorText += Log.MakeErrorLog(voucherId, "PartnerClientNo",
+                        ErrorText += MakeErrorLog(Log, voucherId, "PartnerClientNo",
                             String.Format("{0} - {1}", dr["Name"].ToString(), dr["Value"].ToString()),
                             String.Format("Már más partnerként azonosított partner (Id:{0}). Egy korábbi azonosítójával Id:{1}!",
                             iPartnerId, result.Value)

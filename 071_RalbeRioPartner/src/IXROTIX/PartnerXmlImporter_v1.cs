@@ -1,5 +1,4 @@
-using System.Data;
-using Cobra.Common;
+﻿using System.Data;
 using RalbeRio.Data;
 using System.Data.SqlClient;
 
@@ -55,5 +54,40 @@ namespace RalbeRio.Partner.IXROTIX
         /// </summary>
         bool isNewRec = false, hasGlobalId = false, foundByGlobalId = false;
         public int  Id;
+
+        /// <summary>
+        /// Imports one record: finds its partner by the unique client numbers of the transfer data,
+        /// else takes the container's partner, and imports the contacts under it. Errors go to the
+        /// log and to ErrorText, and set HasError.
+        /// </summary>
+        private void PartnerXmlImporterv1(int Container, PartnerTransferDataSet ds, string voucherId,
+            ImportPolicyType ImportPolicy, ImportLog Log, SqlConnection conn, SqlTransaction trans, bool overwrite)
+        {
+            bool partnerMixUp;
+            int? partnerId = GetPartner(voucherId, ds, conn, trans, Log, out partnerMixUp);
+            if (partnerMixUp)
+                HasError = true;
+            if (!partnerId.HasValue && Container > 0)
+                partnerId = Container;
+            if (!partnerId.HasValue)
+            {
+                HasError = true;
+                ErrorText += MakeErrorLog(Log, voucherId, "PartnerClientNo", LocalText.EmptyValue, LocalText.DataNotFound);
+            }
+            if (HasError)
+                return;
+            Partner workPartner = new Partner(partnerId.Value, conn, trans);
+            Id = workPartner.PartnerRow.Id;
+            ContactImport(ds, ImportPolicy, Log, conn, trans, workPartner, voucherId);
+        }
+
+        /// <summary>
+        /// Logs an error and returns its line for ErrorText.
+        /// </summary>
+        private static string MakeErrorLog(ImportLog log, string voucherId, string fieldName, string value, string reason)
+        {
+            log.MakeErrorLog(voucherId, fieldName, value, reason);
+            return string.Join("\t", voucherId, fieldName, value, reason) + System.Environment.NewLine;
+        }
     }
 }

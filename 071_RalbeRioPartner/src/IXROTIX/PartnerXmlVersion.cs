@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using RalbeRio.Data;
-using RalbeRio.Data.Sql;
 using RalbeRio.Util;
 using Jalsanex.Context;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Cobra.Common;
 using System.Data;
 using RalbeRio.Data;
 using System.Data.SqlClient;

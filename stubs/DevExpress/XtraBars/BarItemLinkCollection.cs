@@ -44,6 +44,20 @@ namespace DevExpress.XtraBars
 				if (link != null && links[i].Item == link.Item) links.RemoveAt(i);
 		}
 
+		/// <summary>The designer's view of the links: the collection itself.</summary>
+		public BarItemLinkCollection CoreItems { get { return this; } }
+
+		/// <summary>Adds the designer's link infos (or bar items) in order.</summary>
+		public void AddRange(object[] items)
+		{
+			foreach (var o in items)
+			{
+				var info = o as LinkPersistInfo;
+				if (info != null) links.Add(info);
+				else if (o is BarItem) links.Add(new LinkPersistInfo((BarItem)o));
+			}
+		}
+
 		public void Clear()
 		{
 			links.Clear();

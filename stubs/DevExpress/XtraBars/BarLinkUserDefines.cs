@@ -8,6 +8,7 @@ namespace DevExpress.XtraBars
 		Caption = 1,
 		PaintStyle = 2,
 		Width = 4,
-		KeyTip = 8
+		KeyTip = 8,
+		PaintAppearance = 16
 	}
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraBars.Ribbon
 
 		public BarItemLinkCollection ItemLinks { get; private set; }
 		public bool ShowCustomizeItem { get; set; } = true;
+		public bool TransparentEditors { get; set; }
 	}
 }

@@ -6,6 +6,7 @@ namespace DevExpress.XtraEditors.Controls
 		Glyph = 0,
 		Close, Right, Left, Up, Down, Ellipsis, Combo, SpinUp, SpinDown, SpinRight, SpinLeft,
 		OK, Delete, Undo, Redo, Plus, Minus, DropDown, Search, Clear, Separator,
-		PlusFilled
+		PlusFilled,
+		OpenDialog
 	}
 }

@@ -7,6 +7,7 @@ namespace DevExpress.XtraLayout.HitInfo
 		None = 0,
 		TextArea = 1,
 		ControlsArea = 2,
-		HyperLink = 3
+		HyperLink = 3,
+		Item = 4
 	}
 }
