@@ -155,7 +155,7 @@ namespace RalbeRio.Project
         // 4 = módosítás, rekord újranyitása
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.NoDbChange;
+            RecResults result = RecResults.Initial;
 
             SqlBinary timestamp = SqlBinary.Null;
             // This reads the focused row through Id, not the id argument, and in doing so stores
@@ -172,7 +172,7 @@ namespace RalbeRio.Project
             result = d.InvokeDialog(this, id, timestamp);
             switch (result)
             {
-                case RecResults.DelMaster:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The record is gone, so nothing is refocused after the reload.
@@ -180,14 +180,14 @@ namespace RalbeRio.Project
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.RefChanged:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.ModifyReopen:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // Focus moves to the key reported by the dialog, which can be a newly inserted
@@ -235,7 +235,7 @@ namespace RalbeRio.Project
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.ModifyReopen) { };
+            while (InvokeDetailDialog(0) == RecResults.Success) { };
         }
 
         /// <summary>
@@ -256,12 +256,12 @@ namespace RalbeRio.Project
         protected override void OnRecOpenMultiCommand()
         {
             // Any value other than Cancel works here; it only lets the loop start.
-            RecResults result = RecResults.ModifyReopen;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             // int.MinValue is the handle returned past the last visible row. Walking starts at the
             // focused row and stops early when a dialog is cancelled.
-            while ((result != RecResults.Cancel) && (visibleRowHandle != int.MinValue))
+            while ((result != RecResults.Cancelled) && (visibleRowHandle != int.MinValue))
             {
                 DataRow row = mainGridView.GetDataRow(visibleRowHandle);
                 if (row is ProjectBrowserDataSet.ProjectRow)
@@ -297,7 +297,7 @@ namespace RalbeRio.Project
             string s = GetCurrentRecInfo();
             if (!ConfirmRecDelete(s)) return;
 
-            RecResults result = RecResults.NoDbChange;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -353,11 +353,11 @@ namespace RalbeRio.Project
                         // deleted and focus is cleared on reload.
                         if (currentTimestamp.IsNull)
                         {
-                            result = RecResults.DelMaster;
+                            result = RecResults.Deleted;
                         }
                         else if (currentTimestamp.CompareTo(dsTimestamp) != 0)
                         {
-                            result = RecResults.RefChanged;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -368,7 +368,7 @@ namespace RalbeRio.Project
                             qc.Parameters.AddWithValue("@AvatarId", avatarId);
                             qc.ExecuteNonQuery();
                             ChangeLog.StoreTableDeleteLog(s, 214, ContoUser.Id, this.Connection, trans);
-                            result = RecResults.ModifyReopen;
+                            result = RecResults.Success;
                         }
                         // Commit runs on every branch. The first two branches only read data.
                         trans.Commit();
@@ -380,7 +380,7 @@ namespace RalbeRio.Project
                     // The log write and the delete are undone together. The result is reset before
                     // the outer handlers show the error.
                     trans.Rollback();
-                    result = RecResults.NoDbChange;
+                    result = RecResults.Initial;
                     throw ex2;
                 }
                 finally
@@ -413,7 +413,7 @@ namespace RalbeRio.Project
         protected override void OnFormChangeLog()
         {
             // The change log is looked up by AvatarId, not by the project Id.
-            ChangeLog.ShowRecordChangeLog(AvatarId, this); 
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this); 
         }
 
         /// <summary>

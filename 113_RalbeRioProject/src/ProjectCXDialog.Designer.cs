@@ -2,6 +2,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace RalbeRio.Project
 {
+    using Custom = global::Jalsanex.Custom;
     partial class ProjectCXDialog : global::Jalsanex.Base.CXDialogBase
     {
 

@@ -98,9 +98,9 @@ namespace RalbeRio.Project
         protected override bool HasChanges()
         {
             // *** végrehajtatjuk a bindingsource-on az EndEdit-et
-            Developer.EndEditBinding(projectBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(projectBindingSource);
             // Both binding sources are ended, so edits still in progress count as changes.
-            Developer.EndEditBinding(avatarCategoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(avatarCategoryBindingSource);
             return projectDataSet.HasChanges();
         }
         #endregion

@@ -4,6 +4,7 @@ namespace RalbeRio.Project
     using RalbeRio.Data;
     using RalbeRio.Login;
     using Jalsanex.Custom;
+    using RalbeRio.Project.Browsers;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
@@ -86,7 +87,7 @@ namespace RalbeRio.Project
         private RepositoryItemXCDateEdit retentionBondValidFromEdit;
         private BindingSource withholdingBindingSource;
         private WithholdingBrowserDataSet withholdingBrowserDataSet;
-        private WithholdingBrowserDataSetTableAdapters.WithholdingTableAdapter withholdingTableAdapter;
+        private Browsers.WithholdingBrowserDataSetTableAdapters.WithholdingTableAdapter withholdingTableAdapter;
         private XCLookUpEdit sideFilterLookUpEdit;
 
         // Methods
@@ -230,7 +231,7 @@ namespace RalbeRio.Project
             SerializableAppearanceObject object18 = new SerializableAppearanceObject();
             this.withholdingBrowserDataSet = new WithholdingBrowserDataSet();
             this.withholdingBindingSource = new BindingSource(this.components);
-            this.withholdingTableAdapter = new WithholdingBrowserDataSetTableAdapters.WithholdingTableAdapter();
+            this.withholdingTableAdapter = new Browsers.WithholdingBrowserDataSetTableAdapters.WithholdingTableAdapter();
             this.colProjectName = new GridColumn();
             this.colPartnerName = new GridColumn();
             this.colReference = new GridColumn();

@@ -122,7 +122,7 @@ namespace RalbeRio.Project
                 throw new InvalidValueException(LocalText.MissingName);
             }
 
-            Jalsanex.Util.Developer.EndEditBinding(withholdingTitlePrintNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(withholdingTitlePrintNameBindingSource);
         }
 
         /// <summary> 
