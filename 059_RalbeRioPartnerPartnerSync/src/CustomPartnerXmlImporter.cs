@@ -68,19 +68,19 @@ namespace RalbeRio.Partner.PartnerSync
                                     if (!(o is int))
                                     {
                                         HasError = true;
-                                        ErrorText += Log.MakeErrorLog(voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás kapcsolattartó , AvatarId-hez nem tartozik kapcsolattartó bejegyzés");
+                                        ErrorText += MakeErrorLog(Log, voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás kapcsolattartó , AvatarId-hez nem tartozik kapcsolattartó bejegyzés");
                                     }
                                 }
                                 else
                                 {
                                     HasError = true;
-                                    ErrorText += Log.MakeErrorLog(voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás kapcsolattartó adat, nincs AvatarId kiosztva");
+                                    ErrorText += MakeErrorLog(Log, voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás kapcsolattartó adat, nincs AvatarId kiosztva");
                                 }
                             }
                             else
                             {
                                 HasError = true;
-                                ErrorText += Log.MakeErrorLog(voucherId, "Avatar.TableType", o1.ToString(), "A megadott GlobalId nem kapcsolattartóhoz tartozik");
+                                ErrorText += MakeErrorLog(Log, voucherId, "Avatar.TableType", o1.ToString(), "A megadott GlobalId nem kapcsolattartóhoz tartozik");
                             }
                         }
                     }
@@ -91,20 +91,20 @@ namespace RalbeRio.Partner.PartnerSync
                         switch (ImportPolicy)
                         {
                             case ImportPolicyType.RequiredPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.RecommendedPolicy:
                             case ImportPolicyType.DefaultNotFoundPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.PolicyRestriction:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.AutoShrinkPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -133,20 +133,20 @@ namespace RalbeRio.Partner.PartnerSync
                         switch (ImportPolicy)
                         {
                             case ImportPolicyType.RequiredPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.RecommendedPolicy:
                             case ImportPolicyType.DefaultNotFoundPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.PolicyRestriction:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.AutoShrinkPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -161,12 +161,12 @@ namespace RalbeRio.Partner.PartnerSync
                         switch (ImportPolicy)
                         {
                             case ImportPolicyType.RequiredPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.RecommendedPolicy:
                             case ImportPolicyType.DefaultNotFoundPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.PolicyRestriction:
@@ -175,7 +175,7 @@ namespace RalbeRio.Partner.PartnerSync
                                 contact.ContactRow.LanguageId = SystemProfile.GetValueAsString("Data.Language.Default");
                                 break;
                             case ImportPolicyType.AutoShrinkPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.LanguageId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -203,7 +203,7 @@ namespace RalbeRio.Partner.PartnerSync
                             case ImportPolicyType.PolicyRestriction:
                                 break;
                             case ImportPolicyType.AutoShrinkPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.BirthDate", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.BirthDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -221,20 +221,20 @@ namespace RalbeRio.Partner.PartnerSync
                         switch (ImportPolicy)
                         {
                             case ImportPolicyType.RequiredPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.RecommendedPolicy:
                             case ImportPolicyType.DefaultNotFoundPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.PolicyRestriction:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.AutoShrinkPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "Contact.FileAs", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -269,20 +269,20 @@ namespace RalbeRio.Partner.PartnerSync
                                 switch (ImportPolicy)
                                 {
                                     case ImportPolicyType.RequiredPolicy:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", ContactChannelRow.ChannelName, LocalText.DataNotFound);
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", ContactChannelRow.ChannelName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
                                     case ImportPolicyType.RecommendedPolicy:
                                     case ImportPolicyType.DefaultNotFoundPolicy:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", ContactChannelRow.ChannelName, LocalText.DataNotFound);
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", ContactChannelRow.ChannelName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
                                     case ImportPolicyType.PolicyRestriction:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", ContactChannelRow.ChannelName, LocalText.DefaultNotFound);
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", ContactChannelRow.ChannelName, LocalText.DefaultNotFound);
                                         HasError = true;
                                         break;
                                     case ImportPolicyType.AutoShrinkPolicy:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", ContactChannelRow.ChannelName, LocalText.DataNotFound);
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", ContactChannelRow.ChannelName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
                                 }
@@ -293,20 +293,20 @@ namespace RalbeRio.Partner.PartnerSync
                             switch (ImportPolicy)
                             {
                                 case ImportPolicyType.RequiredPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.RecommendedPolicy:
                                 case ImportPolicyType.DefaultNotFoundPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.PolicyRestriction:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.AutoShrinkPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.ChannelName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                             }
@@ -322,20 +322,20 @@ namespace RalbeRio.Partner.PartnerSync
                             switch (ImportPolicy)
                             {
                                 case ImportPolicyType.RequiredPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.RecommendedPolicy:
                                 case ImportPolicyType.DefaultNotFoundPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.PolicyRestriction:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.AutoShrinkPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactChannel.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                             }
@@ -413,20 +413,20 @@ namespace RalbeRio.Partner.PartnerSync
                                     switch (ImportPolicy)
                                     {
                                         case ImportPolicyType.RequiredPolicy:
-                                            ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                            ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                             HasError = true;
                                             break;
                                         case ImportPolicyType.RecommendedPolicy:
                                         case ImportPolicyType.DefaultNotFoundPolicy:
-                                            ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                            ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                             HasError = true;
                                             break;
                                         case ImportPolicyType.PolicyRestriction:
-                                            ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                            ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                             HasError = true;
                                             break;
                                         case ImportPolicyType.AutoShrinkPolicy:
-                                            ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                            ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.Value", LocalText.EmptyValue, LocalText.ValueNotFound);
                                             HasError = true;
                                             break;
                                     }
@@ -437,20 +437,20 @@ namespace RalbeRio.Partner.PartnerSync
                                 switch (ImportPolicy)
                                 {
                                     case ImportPolicyType.RequiredPolicy:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", ContactPropertyRow.PropertyName, LocalText.DataNotFound);
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", ContactPropertyRow.PropertyName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
                                     case ImportPolicyType.RecommendedPolicy:
                                     case ImportPolicyType.DefaultNotFoundPolicy:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", ContactPropertyRow.PropertyName, LocalText.DataNotFound);
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", ContactPropertyRow.PropertyName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
                                     case ImportPolicyType.PolicyRestriction:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", ContactPropertyRow.PropertyName, LocalText.DefaultNotFound);
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", ContactPropertyRow.PropertyName, LocalText.DefaultNotFound);
                                         HasError = true;
                                         break;
                                     case ImportPolicyType.AutoShrinkPolicy:
-                                        ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", ContactPropertyRow.PropertyName, LocalText.DataNotFound);
+                                        ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", ContactPropertyRow.PropertyName, LocalText.DataNotFound);
                                         HasError = true;
                                         break;
                                 }
@@ -462,20 +462,20 @@ namespace RalbeRio.Partner.PartnerSync
                             {
 
                                 case ImportPolicyType.RequiredPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.RecommendedPolicy:
                                 case ImportPolicyType.DefaultNotFoundPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.PolicyRestriction:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                     HasError = true;
                                     break;
                                 case ImportPolicyType.AutoShrinkPolicy:
-                                    ErrorText += Log.MakeErrorLog(voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                    ErrorText += MakeErrorLog(Log, voucherId, "ContactProperty.PropertyName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                     HasError = true;
                                     break;
                             }
@@ -510,20 +510,20 @@ namespace RalbeRio.Partner.PartnerSync
                         {
 
                             case ImportPolicyType.RequiredPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.RecommendedPolicy:
                             case ImportPolicyType.DefaultNotFoundPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.PolicyRestriction:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.AutoShrinkPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -560,19 +560,19 @@ namespace RalbeRio.Partner.PartnerSync
                                     if (o == null || o == DBNull.Value)
                                     {
                                         HasError = true;
-                                        ErrorText += Log.MakeErrorLog(voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás Partner-kapcsolattartó összerendelés, AvatarId-hez nem tartozik kapcsolattartó bejegyzés");
+                                        ErrorText += MakeErrorLog(Log, voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás Partner-kapcsolattartó összerendelés, AvatarId-hez nem tartozik kapcsolattartó bejegyzés");
                                     }
                                 }
                                 else
                                 {
                                     HasError = true;
-                                    ErrorText += Log.MakeErrorLog(voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás Partner-kapcsolattartó adat, nincs AvatarId kiosztva");
+                                    ErrorText += MakeErrorLog(Log, voucherId, "Avatar.Id", LocalText.EmptyValue, "Hibás Partner-kapcsolattartó adat, nincs AvatarId kiosztva");
                                 }
                             }
                             else
                             {
                                 HasError = true;
-                                ErrorText += Log.MakeErrorLog(voucherId, "Avatar.TableType", o1.ToString(), "A megadott Partner-kapcsolattartó GlobalId nem kapcsolattartóhoz tartozik");
+                                ErrorText += MakeErrorLog(Log, voucherId, "Avatar.TableType", o1.ToString(), "A megadott Partner-kapcsolattartó GlobalId nem kapcsolattartóhoz tartozik");
                             }
                         }
                         else
@@ -580,7 +580,7 @@ namespace RalbeRio.Partner.PartnerSync
                             // In this loop, a GlobalId that resolves to no Avatar row is an error.
                             // In the contact loop, the same case creates a new contact instead.
                             HasError = true;
-                            ErrorText += Log.MakeErrorLog(voucherId, "Avatar.TableType", o1 == null ? LocalText.EmptyValue : o1.ToString(), "A megadott GlobalId nem azonosítható a rendszerben ");
+                            ErrorText += MakeErrorLog(Log, voucherId, "Avatar.TableType", o1 == null ? LocalText.EmptyValue : o1.ToString(), "A megadott GlobalId nem azonosítható a rendszerben ");
                         }
 
 
@@ -590,20 +590,20 @@ namespace RalbeRio.Partner.PartnerSync
                         switch (ImportPolicy)
                         {
                             case ImportPolicyType.RequiredPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.RecommendedPolicy:
                             case ImportPolicyType.DefaultNotFoundPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.PolicyRestriction:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 HasError = true;
                                 break;
                             case ImportPolicyType.AutoShrinkPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.GlobalId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -629,7 +629,7 @@ namespace RalbeRio.Partner.PartnerSync
                                 Log.MakeWarningLog(voucherId, "DepartmentContact.Title", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                 break;
                             case ImportPolicyType.AutoShrinkPolicy:
-                                ErrorText += Log.MakeErrorLog(voucherId, "DepartmentContact.Title", LocalText.EmptyValue, LocalText.ValueNotFound);
+                                ErrorText += MakeErrorLog(Log, voucherId, "DepartmentContact.Title", LocalText.EmptyValue, LocalText.ValueNotFound);
                                 HasError = true;
                                 break;
                         }
@@ -741,7 +741,7 @@ namespace RalbeRio.Partner.PartnerSync
                     else if (PartnerId.Value != pid)
                     {
                         partnerMixUp = true;
-                        ErrorText += Log.MakeErrorLog(voucherId, "PartnerClientNo", string.Format("{0} - {1}", row["Name"], row["Value"]), string.Format("Már más partnerként azonosított partner (Id:{0}). Egy korábbi azonosítójával Id:{1}!", pid, PartnerId.Value));
+                        ErrorText += MakeErrorLog(Log, voucherId, "PartnerClientNo", string.Format("{0} - {1}", row["Name"], row["Value"]), string.Format("Már más partnerként azonosított partner (Id:{0}). Egy korábbi azonosítójával Id:{1}!", pid, PartnerId.Value));
 
                     }
                 }

@@ -9,6 +9,7 @@ using RalbeRio.Login;
 using RalbeRio.Partner;
 using Jalsanex.Db;
 using Jalsanex.Worker;
+using Conto = RalbeRio;
 
 namespace Jalsanex.Partner.GALREFENSync.Library
 {

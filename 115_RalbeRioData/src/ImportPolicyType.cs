@@ -37,5 +37,16 @@ namespace RalbeRio.Data
         Kotelezo = 15,
 
         KotelezoMindenKell = 16,
+
+        // The policies that the partner sync's importer (059, CustomPartnerXmlImporter) tells apart.
+        RequiredPolicy = 17,
+
+        RecommendedPolicy = 18,
+
+        DefaultNotFoundPolicy = 19,
+
+        PolicyRestriction = 20,
+
+        AutoShrinkPolicy = 21,
     }
 }
