@@ -306,7 +306,7 @@ namespace Jalsanex.Sprint.Import
 						clientNoRow.ImportId = clientNo.ClientNoId;
 						if(clientNoRow.ImportId == "SprintKód")
 						{
-							clientNoRow.IsUnique = true;
+							clientNoRow.IsUnique = Boolean.TrueString;
 						}
 						clientNoRow.Name = clientNo.ClientNoId;
 						clientNoTransferDataSet.ClientNo.AddClientNoRow(clientNoRow);

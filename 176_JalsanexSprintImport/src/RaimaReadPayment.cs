@@ -65,16 +65,16 @@ namespace Jalsanex.Sprint.Import
                         switch (mode)
                         {
                             case 0:
-                                paymentRow.Mode = Cobra.Common.PaymentMode.Cash;
+                                paymentRow.Mode = (int)Jalsanex.Util.PaymentMode.Mode.Cash;
                                 break;
                             case 1:
-                                paymentRow.Mode = Cobra.Common.PaymentMode.Bank;
+                                paymentRow.Mode = (int)Jalsanex.Util.PaymentMode.Mode.Transfer;
                                 break;
                             case 2:
-                                paymentRow.Mode = Cobra.Common.PaymentMode.Card;
+                                paymentRow.Mode = (int)Jalsanex.Util.PaymentMode.Mode.CreditCard;
                                 break;
                             case 3:
-                                paymentRow.Mode = Cobra.Common.PaymentMode.Other;
+                                paymentRow.Mode = (int)Jalsanex.Util.PaymentMode.Mode.None;
                                 break;
                         }
 

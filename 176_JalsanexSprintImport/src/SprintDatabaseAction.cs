@@ -303,7 +303,7 @@ namespace Jalsanex.Sprint.Import
 					ImportLogger.Instance.WriteLog("Termék kategória törzs import");
 					mWaitBox.Line = "Termék kategória törzs import...";
 					CategoryImport categoryImport = new CategoryImport(Connection, trans);
-					categoryImport.transferDataSet = raimaReadCategory.CobraCategoryImportDataSet;
+					categoryImport.transferDataSet = raimaReadCategory.JalsanexCategoryImportDataSet;
 					categoryImport.Import();
 
 					ImportLogger.Instance.WriteLog("Termék ÁFA törzs import");
@@ -377,7 +377,7 @@ namespace Jalsanex.Sprint.Import
 					// A separate CategoryImport from the product one, holding only partner
 					// categories, so the two id maps stay apart.
 					CategoryImport categoryImport = new CategoryImport(Connection, trans);
-					categoryImport.transferDataSet = raimaReadPartnerCategory.CobraCategoryImportDataSet;
+					categoryImport.transferDataSet = raimaReadPartnerCategory.JalsanexCategoryImportDataSet;
 					categoryImport.Import();
 
                     
@@ -688,7 +688,7 @@ namespace Jalsanex.Sprint.Import
 					ConnectionManager.UserId = string.Empty;
 					ConnectionManager.Password = string.Empty;
 				
-					if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SqlPassword)
+					if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SpecifiedUser)
 					{
 						if (!string.IsNullOrEmpty(AppConfig.CurrentAlias?.UserId))
 						{

@@ -81,6 +81,8 @@ namespace QuaraTor.Import {
             
             private global::System.Data.DataColumn columnNote;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CNCTNDataTable() {
                 this.TableName = "CNCTN";
@@ -141,6 +143,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -169,14 +178,15 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CNCTNRow AddCNCTNRow(string ImportId, string Code, string ValidFrom, string ValidUntil, string Note) {
+            public CNCTNRow AddCNCTNRow(string ImportId, string Code, string ValidFrom, string ValidUntil, string Note, string Name) {
                 CNCTNRow rowCNCTNRow = ((CNCTNRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ImportId,
                         Code,
                         ValidFrom,
                         ValidUntil,
-                        Note};
+                        Note,
+                        Name};
                 rowCNCTNRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCNCTNRow);
                 return rowCNCTNRow;
@@ -201,6 +211,7 @@ namespace QuaraTor.Import {
                 this.columnValidFrom = base.Columns["ValidFrom"];
                 this.columnValidUntil = base.Columns["ValidUntil"];
                 this.columnNote = base.Columns["Note"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -215,6 +226,8 @@ namespace QuaraTor.Import {
                 base.Columns.Add(this.columnValidUntil);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNote);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnImportId.AllowDBNull = false;
                 this.columnCode.AllowDBNull = false;
             }
@@ -351,6 +364,21 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCNCTN.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CNCTN\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCNCTN.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValidFromNull() {
                 return this.IsNull(this.tableCNCTN.ValidFromColumn);
             }
@@ -378,6 +406,16 @@ namespace QuaraTor.Import {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNoteNull() {
                 this[this.tableCNCTN.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCNCTN.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCNCTN.NameColumn] = global::System.Convert.DBNull;
             }
             
         }

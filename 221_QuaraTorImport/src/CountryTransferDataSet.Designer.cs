@@ -94,6 +94,8 @@ namespace QuaraTor.Import {
             
             private global::System.Data.DataColumn columnImportId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryDataTable() {
                 this.TableName = "Country";
@@ -126,6 +128,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -154,10 +163,11 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CountryRow AddCountryRow(string ImportId) {
+            public CountryRow AddCountryRow(string ImportId, string Name) {
                 CountryRow rowCountryRow = ((CountryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        ImportId};
+                        ImportId,
+                        Name};
                 rowCountryRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCountryRow);
                 return rowCountryRow;
@@ -178,12 +188,15 @@ namespace QuaraTor.Import {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnImportId = base.Columns["ImportId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnImportId = new global::System.Data.DataColumn("ImportId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnImportId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnImportId.AllowDBNull = false;
             }
             
@@ -263,6 +276,31 @@ namespace QuaraTor.Import {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCountry.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Country\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCountry.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCountry.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCountry.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -306,6 +344,8 @@ namespace QuaraTor.Import {
             
             private global::System.Data.DataColumn columnImportCountryId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PublicPlaceKindDataTable() {
                 this.TableName = "PublicPlaceKind";
@@ -345,6 +385,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -373,11 +420,12 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PublicPlaceKindRow AddPublicPlaceKindRow(string ImportId, string ImportCountryId) {
+            public PublicPlaceKindRow AddPublicPlaceKindRow(string ImportId, string ImportCountryId, string Name) {
                 PublicPlaceKindRow rowPublicPlaceKindRow = ((PublicPlaceKindRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ImportId,
-                        ImportCountryId};
+                        ImportCountryId,
+                        Name};
                 rowPublicPlaceKindRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPublicPlaceKindRow);
                 return rowPublicPlaceKindRow;
@@ -399,6 +447,7 @@ namespace QuaraTor.Import {
             internal void InitVars() {
                 this.columnImportId = base.Columns["ImportId"];
                 this.columnImportCountryId = base.Columns["ImportCountryId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -407,6 +456,8 @@ namespace QuaraTor.Import {
                 base.Columns.Add(this.columnImportId);
                 this.columnImportCountryId = new global::System.Data.DataColumn("ImportCountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnImportCountryId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnImportId.AllowDBNull = false;
                 this.columnImportCountryId.AllowDBNull = false;
             }
@@ -495,6 +546,31 @@ namespace QuaraTor.Import {
                 set {
                     this[this.tablePublicPlaceKind.ImportCountryIdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePublicPlaceKind.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PublicPlaceKind\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePublicPlaceKind.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePublicPlaceKind.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePublicPlaceKind.NameColumn] = global::System.Convert.DBNull;
             }
             
         }

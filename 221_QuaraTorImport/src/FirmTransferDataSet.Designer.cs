@@ -584,6 +584,8 @@ namespace QuaraTor.Import {
             
             private global::System.Data.DataColumn columnPostAddrReal;
             
+            private global::System.Data.DataColumn columnVoucherName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DivisionDataTable() {
                 this.TableName = "Division";
@@ -749,6 +751,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNameColumn {
+                get {
+                    return this.columnVoucherName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -777,7 +786,7 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DivisionRow AddDivisionRow(string Name, string ImportRealCountry, string RealCity, string RealRegion, string RealZip, string ImportRealPublicPlaceKind, string ImportPostCountry, string PostCity, string PostRegion, string PostZip, string RealDistrict, string RealPublicPlaceName, string RealPublicPlaceNumber, string RealBuilding, string RealStairway, string RealStorey, string RealDoorNumber, bool RealAddrInherited, bool PostAddrInherited, bool PostAddrReal) {
+            public DivisionRow AddDivisionRow(string Name, string ImportRealCountry, string RealCity, string RealRegion, string RealZip, string ImportRealPublicPlaceKind, string ImportPostCountry, string PostCity, string PostRegion, string PostZip, string RealDistrict, string RealPublicPlaceName, string RealPublicPlaceNumber, string RealBuilding, string RealStairway, string RealStorey, string RealDoorNumber, bool RealAddrInherited, bool PostAddrInherited, bool PostAddrReal, string VoucherName) {
                 DivisionRow rowDivisionRow = ((DivisionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Name,
@@ -799,7 +808,8 @@ namespace QuaraTor.Import {
                         RealDoorNumber,
                         RealAddrInherited,
                         PostAddrInherited,
-                        PostAddrReal};
+                        PostAddrReal,
+                        VoucherName};
                 rowDivisionRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowDivisionRow);
                 return rowDivisionRow;
@@ -839,6 +849,7 @@ namespace QuaraTor.Import {
                 this.columnRealAddrInherited = base.Columns["RealAddrInherited"];
                 this.columnPostAddrInherited = base.Columns["PostAddrInherited"];
                 this.columnPostAddrReal = base.Columns["PostAddrReal"];
+                this.columnVoucherName = base.Columns["VoucherName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -883,6 +894,8 @@ namespace QuaraTor.Import {
                 base.Columns.Add(this.columnPostAddrInherited);
                 this.columnPostAddrReal = new global::System.Data.DataColumn("PostAddrReal", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPostAddrReal);
+                this.columnVoucherName = new global::System.Data.DataColumn("VoucherName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherName);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1252,6 +1265,21 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDivision.VoucherNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherName\' in table \'Division\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivision.VoucherNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableDivision.NameColumn);
             }
@@ -1449,6 +1477,16 @@ namespace QuaraTor.Import {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPostAddrRealNull() {
                 this[this.tableDivision.PostAddrRealColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNameNull() {
+                return this.IsNull(this.tableDivision.VoucherNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNameNull() {
+                this[this.tableDivision.VoucherNameColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -677,6 +677,8 @@ namespace QuaraTor.Import {
             
             private global::System.Data.DataColumn columnRealDoorNumber;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DepartmentDataTable() {
                 this.TableName = "Department";
@@ -912,6 +914,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -940,7 +949,7 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DepartmentRow AddDepartmentRow(string ImportPartnerId, string LanguageId, bool RealAddrInherited, bool PostAddrReal, bool PostAddrInherited, bool InvoiceAddress, bool InvoicePostAddress, string RealCountry, string RealStreet, string RealCity, string RealRegion, string RealZip, string RealAddress, string PostCountry, string PostStreet, string PostCity, string PostRegion, string PostZip, string PostAddress, string Description, string GLN, string VoucherName, string RealDistrict, string RealPublicPlaceName, string RealPublicPlaceKind, string RealPublicPlaceNumber, string RealBuilding, string RealStairWay, string RealStorey, string RealDoorNumber) {
+            public DepartmentRow AddDepartmentRow(string ImportPartnerId, string LanguageId, bool RealAddrInherited, bool PostAddrReal, bool PostAddrInherited, bool InvoiceAddress, bool InvoicePostAddress, string RealCountry, string RealStreet, string RealCity, string RealRegion, string RealZip, string RealAddress, string PostCountry, string PostStreet, string PostCity, string PostRegion, string PostZip, string PostAddress, string Description, string GLN, string VoucherName, string RealDistrict, string RealPublicPlaceName, string RealPublicPlaceKind, string RealPublicPlaceNumber, string RealBuilding, string RealStairWay, string RealStorey, string RealDoorNumber, string Name) {
                 DepartmentRow rowDepartmentRow = ((DepartmentRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ImportPartnerId,
@@ -972,7 +981,8 @@ namespace QuaraTor.Import {
                         RealBuilding,
                         RealStairWay,
                         RealStorey,
-                        RealDoorNumber};
+                        RealDoorNumber,
+                        Name};
                 rowDepartmentRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowDepartmentRow);
                 return rowDepartmentRow;
@@ -1028,6 +1038,7 @@ namespace QuaraTor.Import {
                 this.columnRealStairWay = base.Columns["RealStairWay"];
                 this.columnRealStorey = base.Columns["RealStorey"];
                 this.columnRealDoorNumber = base.Columns["RealDoorNumber"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1092,6 +1103,8 @@ namespace QuaraTor.Import {
                 base.Columns.Add(this.columnRealStorey);
                 this.columnRealDoorNumber = new global::System.Data.DataColumn("RealDoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRealDoorNumber);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnImportPartnerId}, true));
                 this.columnImportPartnerId.AllowDBNull = false;
@@ -1586,6 +1599,21 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRealCountryNull() {
                 return this.IsNull(this.tableDepartment.RealCountryColumn);
             }
@@ -1815,6 +1843,16 @@ namespace QuaraTor.Import {
                 this[this.tableDepartment.RealDoorNumberColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDepartment.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDepartment.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1859,6 +1897,8 @@ namespace QuaraTor.Import {
             private global::System.Data.DataColumn columnImportChannelId;
             
             private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnImportDepartmentId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DepartmentChannelDataTable() {
@@ -1906,6 +1946,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImportDepartmentIdColumn {
+                get {
+                    return this.columnImportDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1934,12 +1981,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DepartmentChannelRow AddDepartmentChannelRow(string ImportPartnerId, string ImportChannelId, string Value) {
+            public DepartmentChannelRow AddDepartmentChannelRow(string ImportPartnerId, string ImportChannelId, string Value, string ImportDepartmentId) {
                 DepartmentChannelRow rowDepartmentChannelRow = ((DepartmentChannelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ImportPartnerId,
                         ImportChannelId,
-                        Value};
+                        Value,
+                        ImportDepartmentId};
                 rowDepartmentChannelRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowDepartmentChannelRow);
                 return rowDepartmentChannelRow;
@@ -1962,6 +2010,7 @@ namespace QuaraTor.Import {
                 this.columnImportPartnerId = base.Columns["ImportPartnerId"];
                 this.columnImportChannelId = base.Columns["ImportChannelId"];
                 this.columnValue = base.Columns["Value"];
+                this.columnImportDepartmentId = base.Columns["ImportDepartmentId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1972,6 +2021,8 @@ namespace QuaraTor.Import {
                 base.Columns.Add(this.columnImportChannelId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnImportDepartmentId = new global::System.Data.DataColumn("ImportDepartmentId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImportDepartmentId);
                 this.columnImportPartnerId.AllowDBNull = false;
                 this.columnImportChannelId.AllowDBNull = false;
                 this.columnValue.AllowDBNull = false;
@@ -2071,6 +2122,31 @@ namespace QuaraTor.Import {
                 set {
                     this[this.tableDepartmentChannel.ValueColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ImportDepartmentId {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartmentChannel.ImportDepartmentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImportDepartmentId\' in table \'DepartmentChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartmentChannel.ImportDepartmentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImportDepartmentIdNull() {
+                return this.IsNull(this.tableDepartmentChannel.ImportDepartmentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImportDepartmentIdNull() {
+                this[this.tableDepartmentChannel.ImportDepartmentIdColumn] = global::System.Convert.DBNull;
             }
             
         }

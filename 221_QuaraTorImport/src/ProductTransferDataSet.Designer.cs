@@ -226,6 +226,8 @@ namespace QuaraTor.Import {
             
             private global::System.Data.DataColumn columnImportMeasureId;
             
+            private global::System.Data.DataColumn columnStockCurrencyId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductDataTable() {
                 this.TableName = "Product";
@@ -279,6 +281,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockCurrencyIdColumn {
+                get {
+                    return this.columnStockCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -307,13 +316,14 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductRow AddProductRow(string ImportId, bool StockManagement, int ProductRevenuesGroupId, string ImportMeasureId) {
+            public ProductRow AddProductRow(string ImportId, bool StockManagement, int ProductRevenuesGroupId, string ImportMeasureId, string StockCurrencyId) {
                 ProductRow rowProductRow = ((ProductRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ImportId,
                         StockManagement,
                         ProductRevenuesGroupId,
-                        ImportMeasureId};
+                        ImportMeasureId,
+                        StockCurrencyId};
                 rowProductRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductRow);
                 return rowProductRow;
@@ -337,6 +347,7 @@ namespace QuaraTor.Import {
                 this.columnStockManagement = base.Columns["StockManagement"];
                 this.columnProductRevenuesGroupId = base.Columns["ProductRevenuesGroupId"];
                 this.columnImportMeasureId = base.Columns["ImportMeasureId"];
+                this.columnStockCurrencyId = base.Columns["StockCurrencyId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -349,6 +360,8 @@ namespace QuaraTor.Import {
                 base.Columns.Add(this.columnProductRevenuesGroupId);
                 this.columnImportMeasureId = new global::System.Data.DataColumn("ImportMeasureId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnImportMeasureId);
+                this.columnStockCurrencyId = new global::System.Data.DataColumn("StockCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockCurrencyId);
                 this.columnImportId.AllowDBNull = false;
                 this.columnStockManagement.AllowDBNull = false;
                 this.columnProductRevenuesGroupId.AllowDBNull = false;
@@ -466,6 +479,21 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableProduct.StockCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockCurrencyId\' in table \'Product\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProduct.StockCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsImportMeasureIdNull() {
                 return this.IsNull(this.tableProduct.ImportMeasureIdColumn);
             }
@@ -473,6 +501,16 @@ namespace QuaraTor.Import {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetImportMeasureIdNull() {
                 this[this.tableProduct.ImportMeasureIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockCurrencyIdNull() {
+                return this.IsNull(this.tableProduct.StockCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockCurrencyIdNull() {
+                this[this.tableProduct.StockCurrencyIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1996,6 +2034,8 @@ namespace QuaraTor.Import {
             
             private global::System.Data.DataColumn columnValue;
             
+            private global::System.Data.DataColumn columnImportStockId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductPriceDataTable() {
                 this.TableName = "ProductPrice";
@@ -2042,6 +2082,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImportStockIdColumn {
+                get {
+                    return this.columnImportStockId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2070,12 +2117,13 @@ namespace QuaraTor.Import {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPriceRow AddProductPriceRow(string ImportProductId, string ImportPriceTypeId, decimal Value) {
+            public ProductPriceRow AddProductPriceRow(string ImportProductId, string ImportPriceTypeId, decimal Value, string ImportStockId) {
                 ProductPriceRow rowProductPriceRow = ((ProductPriceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ImportProductId,
                         ImportPriceTypeId,
-                        Value};
+                        Value,
+                        ImportStockId};
                 rowProductPriceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductPriceRow);
                 return rowProductPriceRow;
@@ -2098,6 +2146,7 @@ namespace QuaraTor.Import {
                 this.columnImportProductId = base.Columns["ImportProductId"];
                 this.columnImportPriceTypeId = base.Columns["ImportPriceTypeId"];
                 this.columnValue = base.Columns["Value"];
+                this.columnImportStockId = base.Columns["ImportStockId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2108,6 +2157,8 @@ namespace QuaraTor.Import {
                 base.Columns.Add(this.columnImportPriceTypeId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnImportStockId = new global::System.Data.DataColumn("ImportStockId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImportStockId);
                 this.columnImportProductId.AllowDBNull = false;
                 this.columnImportPriceTypeId.AllowDBNull = false;
                 this.columnValue.AllowDBNull = false;
@@ -2207,6 +2258,31 @@ namespace QuaraTor.Import {
                 set {
                     this[this.tableProductPrice.ValueColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ImportStockId {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductPrice.ImportStockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImportStockId\' in table \'ProductPrice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductPrice.ImportStockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImportStockIdNull() {
+                return this.IsNull(this.tableProductPrice.ImportStockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImportStockIdNull() {
+                this[this.tableProductPrice.ImportStockIdColumn] = global::System.Convert.DBNull;
             }
             
         }

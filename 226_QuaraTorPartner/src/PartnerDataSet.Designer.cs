@@ -1425,6 +1425,10 @@ namespace QuaraTor.Partner {
             
             private global::System.Data.DataColumn columnInvoicePostAddress;
             
+            private global::System.Data.DataColumn columnRealAddress;
+            
+            private global::System.Data.DataColumn columnPostAddress;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SeatDepartmentDataTable() {
                 this.TableName = "SeatDepartment";
@@ -1660,6 +1664,20 @@ namespace QuaraTor.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealAddressColumn {
+                get {
+                    return this.columnRealAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostAddressColumn {
+                get {
+                    return this.columnPostAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1688,7 +1706,7 @@ namespace QuaraTor.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SeatDepartmentRow AddSeatDepartmentRow(PartnerRow parentPartnerByfSeatDepartmentPartner, int Id, string Name, string VoucherName, string Description, string GLN, string LanguageId, bool RealAddrInherited, string RealCountryId, string RealZip, string RealCity, string RealRegion, string RealDistrict, string RealStreet, string RealPublicPlaceName, string RealPublicPlaceKind, string RealPublicPlaceNumber, string RealBuilding, string RealStairWay, string RealStorey, string RealDoorNumber, bool PostAddrInherited, bool PostAddrReal, string PostCountryId, string PostZip, string PostCity, string PostRegion, string PostStreet, bool InvoiceAddress, bool InvoicePostAddress) {
+            public SeatDepartmentRow AddSeatDepartmentRow(PartnerRow parentPartnerByfSeatDepartmentPartner, int Id, string Name, string VoucherName, string Description, string GLN, string LanguageId, bool RealAddrInherited, string RealCountryId, string RealZip, string RealCity, string RealRegion, string RealDistrict, string RealStreet, string RealPublicPlaceName, string RealPublicPlaceKind, string RealPublicPlaceNumber, string RealBuilding, string RealStairWay, string RealStorey, string RealDoorNumber, bool PostAddrInherited, bool PostAddrReal, string PostCountryId, string PostZip, string PostCity, string PostRegion, string PostStreet, bool InvoiceAddress, bool InvoicePostAddress, string RealAddress, string PostAddress) {
                 SeatDepartmentRow rowSeatDepartmentRow = ((SeatDepartmentRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1720,7 +1738,9 @@ namespace QuaraTor.Partner {
                         PostRegion,
                         PostStreet,
                         InvoiceAddress,
-                        InvoicePostAddress};
+                        InvoicePostAddress,
+                        RealAddress,
+                        PostAddress};
                 if ((parentPartnerByfSeatDepartmentPartner != null)) {
                     columnValuesArray[0] = parentPartnerByfSeatDepartmentPartner[0];
                 }
@@ -1780,6 +1800,8 @@ namespace QuaraTor.Partner {
                 this.columnPostStreet = base.Columns["PostStreet"];
                 this.columnInvoiceAddress = base.Columns["InvoiceAddress"];
                 this.columnInvoicePostAddress = base.Columns["InvoicePostAddress"];
+                this.columnRealAddress = base.Columns["RealAddress"];
+                this.columnPostAddress = base.Columns["PostAddress"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1844,6 +1866,10 @@ namespace QuaraTor.Partner {
                 base.Columns.Add(this.columnInvoiceAddress);
                 this.columnInvoicePostAddress = new global::System.Data.DataColumn("InvoicePostAddress", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoicePostAddress);
+                this.columnRealAddress = new global::System.Data.DataColumn("RealAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealAddress);
+                this.columnPostAddress = new global::System.Data.DataColumn("PostAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostAddress);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPartnerId,
                                 this.columnId}, true));
@@ -2344,6 +2370,36 @@ namespace QuaraTor.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RealAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableSeatDepartment.RealAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RealAddress\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDepartment.RealAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableSeatDepartment.PostAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostAddress\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDepartment.PostAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerRow PartnerRow {
                 get {
                     return ((PartnerRow)(this.GetParentRow(this.Table.ParentRelations["fSeatDepartmentPartner"])));
@@ -2571,6 +2627,26 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPostStreetNull() {
                 this[this.tableSeatDepartment.PostStreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRealAddressNull() {
+                return this.IsNull(this.tableSeatDepartment.RealAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRealAddressNull() {
+                this[this.tableSeatDepartment.RealAddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostAddressNull() {
+                return this.IsNull(this.tableSeatDepartment.PostAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostAddressNull() {
+                this[this.tableSeatDepartment.PostAddressColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8637,6 +8713,8 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PostStreet", "PostStreet");
             tableMapping.ColumnMappings.Add("InvoiceAddress", "InvoiceAddress");
             tableMapping.ColumnMappings.Add("InvoicePostAddress", "InvoicePostAddress");
+            tableMapping.ColumnMappings.Add("RealAddress", "RealAddress");
+            tableMapping.ColumnMappings.Add("PostAddress", "PostAddress");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -8646,7 +8724,7 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Department (PartnerId, Id, Name, VoucherName, Description, GLN, LanguageId, RealAddrInherited, RealCountryId, RealZip, RealCity, RealRegion, RealDistrict, RealStreet, RealPublicPlaceName, RealPublicPlaceKind, RealPublicPlaceNumber, RealBuilding, RealStairWay, RealStorey, RealDoorNumber, PostAddrInherited, PostAddrReal, PostCountryId, PostZip, PostCity, PostRegion, PostStreet, InvoiceAddress, InvoicePostAddress) VALUES (@PartnerId, @Id, @Name, @VoucherName, @Description, @GLN, @LanguageId, @RealAddrInherited, @RealCountryId, @RealZip, @RealCity, @RealRegion, @RealDistrict, @RealStreet, @RealPublicPlaceName, @RealPublicPlaceKind, @RealPublicPlaceNumber, @RealBuilding, @RealStairWay, @RealStorey, @RealDoorNumber, @PostAddrInherited, @PostAddrReal, @PostCountryId, @PostZip, @PostCity, @PostRegion, @PostStreet, @InvoiceAddress, @InvoicePostAddress)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Department (PartnerId, Id, Name, VoucherName, Description, GLN, LanguageId, RealAddrInherited, RealCountryId, RealZip, RealCity, RealRegion, RealDistrict, RealStreet, RealPublicPlaceName, RealPublicPlaceKind, RealPublicPlaceNumber, RealBuilding, RealStairWay, RealStorey, RealDoorNumber, PostAddrInherited, PostAddrReal, PostCountryId, PostZip, PostCity, PostRegion, PostStreet, InvoiceAddress, InvoicePostAddress, RealAddress, PostAddress) VALUES (@PartnerId, @Id, @Name, @VoucherName, @Description, @GLN, @LanguageId, @RealAddrInherited, @RealCountryId, @RealZip, @RealCity, @RealRegion, @RealDistrict, @RealStreet, @RealPublicPlaceName, @RealPublicPlaceKind, @RealPublicPlaceNumber, @RealBuilding, @RealStairWay, @RealStorey, @RealDoorNumber, @PostAddrInherited, @PostAddrReal, @PostCountryId, @PostZip, @PostCity, @PostRegion, @PostStreet, @InvoiceAddress, @InvoicePostAddress, @RealAddress, @PostAddress)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8678,9 +8756,11 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostStreet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostStreet", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceAddress", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePostAddress", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoicePostAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Department SET PartnerId = @PartnerId, Id = @Id, Name = @Name, VoucherName = @VoucherName, Description = @Description, GLN = @GLN, LanguageId = @LanguageId, RealAddrInherited = @RealAddrInherited, RealCountryId = @RealCountryId, RealZip = @RealZip, RealCity = @RealCity, RealRegion = @RealRegion, RealDistrict = @RealDistrict, RealStreet = @RealStreet, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealBuilding = @RealBuilding, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealDoorNumber = @RealDoorNumber, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, PostCountryId = @PostCountryId, PostZip = @PostZip, PostCity = @PostCity, PostRegion = @PostRegion, PostStreet = @PostStreet, InvoiceAddress = @InvoiceAddress, InvoicePostAddress = @InvoicePostAddress WHERE (PartnerId = @Original_PartnerId AND Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Department SET PartnerId = @PartnerId, Id = @Id, Name = @Name, VoucherName = @VoucherName, Description = @Description, GLN = @GLN, LanguageId = @LanguageId, RealAddrInherited = @RealAddrInherited, RealCountryId = @RealCountryId, RealZip = @RealZip, RealCity = @RealCity, RealRegion = @RealRegion, RealDistrict = @RealDistrict, RealStreet = @RealStreet, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealBuilding = @RealBuilding, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealDoorNumber = @RealDoorNumber, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, PostCountryId = @PostCountryId, PostZip = @PostZip, PostCity = @PostCity, PostRegion = @PostRegion, PostStreet = @PostStreet, InvoiceAddress = @InvoiceAddress, InvoicePostAddress = @InvoicePostAddress, RealAddress = @RealAddress, PostAddress = @PostAddress WHERE (PartnerId = @Original_PartnerId AND Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8712,6 +8792,8 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostStreet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostStreet", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceAddress", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePostAddress", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoicePostAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -8726,7 +8808,7 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PartnerId, Id, Name, VoucherName, Description, GLN, LanguageId, RealAddrInherited, RealCountryId, RealZip, RealCity, RealRegion, RealDistrict, RealStreet, RealPublicPlaceName, RealPublicPlaceKind, RealPublicPlaceNumber, RealBuilding, RealStairWay, RealStorey, RealDoorNumber, PostAddrInherited, PostAddrReal, PostCountryId, PostZip, PostCity, PostRegion, PostStreet, InvoiceAddress, InvoicePostAddress FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = 1)";
+            this._commandCollection[0].CommandText = "SELECT PartnerId, Id, Name, VoucherName, Description, GLN, LanguageId, RealAddrInherited, RealCountryId, RealZip, RealCity, RealRegion, RealDistrict, RealStreet, RealPublicPlaceName, RealPublicPlaceKind, RealPublicPlaceNumber, RealBuilding, RealStairWay, RealStorey, RealDoorNumber, PostAddrInherited, PostAddrReal, PostCountryId, PostZip, PostCity, PostRegion, PostStreet, InvoiceAddress, InvoicePostAddress, RealAddress, PostAddress FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
