@@ -97,7 +97,7 @@ namespace Jalsanex.Db.Creator
 						nodeProfiles = nodeProfile.SelectNodes("SqlPassword");
 						if (nodeProfiles.Count == 1 && !string.IsNullOrEmpty( nodeProfiles.Item(0).InnerText) && !string.IsNullOrEmpty( userName))
 						{
-							pwd = TripleDESCryptoService.DecryptString(nodeProfiles.Item(0).InnerText, userName);
+							pwd = Jalsanex.ReportHandler.TripleDESCryptoService.DecryptString(nodeProfiles.Item(0).InnerText, userName);
 						}
 
 						if (string.IsNullOrEmpty( userName) || string.IsNullOrEmpty( pwd))
@@ -165,7 +165,7 @@ namespace Jalsanex.Db.Creator
 			else if (DbCreator.DbAlias.AuthenticationMode == ConnectionManager.AuthenticationMode.SpecifiedUser)
 			{
 				writer.WriteElementString("SqlUser", DbCreator.DbAlias.UserId);
-				writer.WriteElementString("SqlPassword", TripleDESCryptoService.EncryptString(ConnectionManager.DecodePassword(DbCreator.DbAlias.Password), DbCreator.DbAlias.UserId));
+				writer.WriteElementString("SqlPassword", Jalsanex.ReportHandler.TripleDESCryptoService.EncryptString(ConnectionManager.DecodePassword(DbCreator.DbAlias.Password), DbCreator.DbAlias.UserId));
 			}
 			else if (DbCreator.DbAlias.AuthenticationMode == ConnectionManager.AuthenticationMode.BuiltInUser)
 			{

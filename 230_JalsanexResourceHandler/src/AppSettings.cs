@@ -90,7 +90,7 @@ namespace Jalsanex.ResourceHandler
                         {
                             if (!string.IsNullOrEmpty(selected.Item(0).InnerText) && !string.IsNullOrEmpty(SqlManager.SqlUser))
                             {
-                                SqlManager.SqlPassword = TripleDESCryptoService.DecryptString(selected.Item(0).InnerText, SqlManager.SqlUser);
+                                SqlManager.SqlPassword = Jalsanex.ReportHandler.TripleDESCryptoService.DecryptString(selected.Item(0).InnerText, SqlManager.SqlUser);
                             }
                         }
                     }
@@ -160,7 +160,7 @@ namespace Jalsanex.ResourceHandler
             if (!SqlManager.TrustedConnection)
             {
                 writer.WriteElementString("SqlUser", SqlManager.SqlUser);
-                writer.WriteElementString("SqlPassword", TripleDESCryptoService.EncryptString(SqlManager.SqlPassword, SqlManager.SqlUser));
+                writer.WriteElementString("SqlPassword", Jalsanex.ReportHandler.TripleDESCryptoService.EncryptString(SqlManager.SqlPassword, SqlManager.SqlUser));
             }
             else
             {

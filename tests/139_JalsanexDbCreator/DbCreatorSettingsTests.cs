@@ -56,7 +56,7 @@ namespace Tests.DbCreatorTool
 		public void SqlLoginFromTheFileReachesTheConnection()
 		{
 			WriteConfig("<ServerName>dbhost</ServerName><Port>1444</Port><TrustedConnection>False</TrustedConnection>"
-				+ "<SqlUser>creator</SqlUser><SqlPassword>" + TripleDESCryptoService.EncryptString("Jelszó#9", "creator") + "</SqlPassword>"
+				+ "<SqlUser>creator</SqlUser><SqlPassword>" + Jalsanex.ReportHandler.TripleDESCryptoService.EncryptString("Jelszó#9", "creator") + "</SqlPassword>"
 				+ "<TimeOut>12</TimeOut><AutoLogin>True</AutoLogin>");
 
 			new AppSettings();
@@ -91,7 +91,7 @@ namespace Tests.DbCreatorTool
 		public void SavedLoginComesBackWithThePasswordEncrypted()
 		{
 			WriteConfig("<ServerName>dbhost</ServerName><TrustedConnection>False</TrustedConnection>"
-				+ "<SqlUser>creator</SqlUser><SqlPassword>" + TripleDESCryptoService.EncryptString("Jelszó#9", "creator") + "</SqlPassword>");
+				+ "<SqlUser>creator</SqlUser><SqlPassword>" + Jalsanex.ReportHandler.TripleDESCryptoService.EncryptString("Jelszó#9", "creator") + "</SqlPassword>");
 			var settings = new AppSettings();
 
 			settings.Save();
