@@ -24,5 +24,13 @@ namespace Jalsanex.Validator
             int check = sum % 11;
             return check != 10 && check == value[9] - '0';
         }
+
+        /// <summary>
+        /// The birth date that a valid number encodes: its second to sixth digits count the days since 1 January 1867.
+        /// </summary>
+        public static System.DateTime GetBirthDate(string value)
+        {
+            return new System.DateTime(1867, 1, 1).AddDays(int.Parse(value.Substring(1, 5)));
+        }
     }
 }

@@ -465,5 +465,328 @@ namespace RalbeRio.Partner {
             }
         }
         
+            /// <summary>
+        ///   Looks up a localized string similar to Partner.
+        /// </summary>
+        internal static string ActivityText_Partner {
+            get {
+                return ResourceManager.GetString("ActivityText_Partner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Value not found.
+        /// </summary>
+        internal static string CNE_ValueNotFound {
+            get {
+                return ResourceManager.GetString("CNE_ValueNotFound", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Value not unique.
+        /// </summary>
+        internal static string CNE_ValueNotUnique {
+            get {
+                return ResourceManager.GetString("CNE_ValueNotUnique", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Channel name.
+        /// </summary>
+        internal static string ChannelName {
+            get {
+                return ResourceManager.GetString("ChannelName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Client no unique lenght warning.
+        /// </summary>
+        internal static string ClientNoUniqueLenghtWarning {
+            get {
+                return ResourceManager.GetString("ClientNoUniqueLenghtWarning", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Department data grid line.
+        /// </summary>
+        internal static string DepartmentDataGridLine {
+            get {
+                return ResourceManager.GetString("DepartmentDataGridLine", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Department data grid title.
+        /// </summary>
+        internal static string DepartmentDataGridTitle {
+            get {
+                return ResourceManager.GetString("DepartmentDataGridTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdpranonymization confirm repeat.
+        /// </summary>
+        internal static string GDPRAnonymizationConfirmRepeat {
+            get {
+                return ResourceManager.GetString("GDPRAnonymizationConfirmRepeat", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdprcontact anonymization already anonymized.
+        /// </summary>
+        internal static string GDPRContactAnonymizationAlreadyAnonymized {
+            get {
+                return ResourceManager.GetString("GDPRContactAnonymizationAlreadyAnonymized", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdprcontact anonymization confirm.
+        /// </summary>
+        internal static string GDPRContactAnonymizationConfirm {
+            get {
+                return ResourceManager.GetString("GDPRContactAnonymizationConfirm", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdprcontact anonymization not allowed.
+        /// </summary>
+        internal static string GDPRContactAnonymizationNotAllowed {
+            get {
+                return ResourceManager.GetString("GDPRContactAnonymizationNotAllowed", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdprcontact anonymization not found.
+        /// </summary>
+        internal static string GDPRContactAnonymizationNotFound {
+            get {
+                return ResourceManager.GetString("GDPRContactAnonymizationNotFound", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdprpartner anonymization already anonymized.
+        /// </summary>
+        internal static string GDPRPartnerAnonymizationAlreadyAnonymized {
+            get {
+                return ResourceManager.GetString("GDPRPartnerAnonymizationAlreadyAnonymized", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdprpartner anonymization confirm.
+        /// </summary>
+        internal static string GDPRPartnerAnonymizationConfirm {
+            get {
+                return ResourceManager.GetString("GDPRPartnerAnonymizationConfirm", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdprpartner anonymization not allowed.
+        /// </summary>
+        internal static string GDPRPartnerAnonymizationNotAllowed {
+            get {
+                return ResourceManager.GetString("GDPRPartnerAnonymizationNotAllowed", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gdprpartner anonymization not found.
+        /// </summary>
+        internal static string GDPRPartnerAnonymizationNotFound {
+            get {
+                return ResourceManager.GetString("GDPRPartnerAnonymizationNotFound", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg external maintained.
+        /// </summary>
+        internal static string MsgExternalMaintained {
+            get {
+                return ResourceManager.GetString("MsgExternalMaintained", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg inf koma hu vat number only.
+        /// </summary>
+        internal static string MsgInfKomaHuVatNumberOnly {
+            get {
+                return ResourceManager.GetString("MsgInfKomaHuVatNumberOnly", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg invalid gln.
+        /// </summary>
+        internal static string MsgInvalidGLN {
+            get {
+                return ResourceManager.GetString("MsgInvalidGLN", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg invalid taj.
+        /// </summary>
+        internal static string MsgInvalidTAJ {
+            get {
+                return ResourceManager.GetString("MsgInvalidTAJ", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg invalid tin.
+        /// </summary>
+        internal static string MsgInvalidTIN {
+            get {
+                return ResourceManager.GetString("MsgInvalidTIN", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg invalid tinto birth date.
+        /// </summary>
+        internal static string MsgInvalidTINtoBirthDate {
+            get {
+                return ResourceManager.GetString("MsgInvalidTINtoBirthDate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg war not enable delete.
+        /// </summary>
+        internal static string MsgWarNotEnableDelete {
+            get {
+                return ResourceManager.GetString("MsgWarNotEnableDelete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg war not enable new.
+        /// </summary>
+        internal static string MsgWarNotEnableNew {
+            get {
+                return ResourceManager.GetString("MsgWarNotEnableNew", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg war select country.
+        /// </summary>
+        internal static string MsgWarSelectCountry {
+            get {
+                return ResourceManager.GetString("MsgWarSelectCountry", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Name not found.
+        /// </summary>
+        internal static string PE_NameNotFound {
+            get {
+                return ResourceManager.GetString("PE_NameNotFound", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Partner control clear.
+        /// </summary>
+        internal static string PartnerControlClear {
+            get {
+                return ResourceManager.GetString("PartnerControlClear", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Partner control new.
+        /// </summary>
+        internal static string PartnerControlNew {
+            get {
+                return ResourceManager.GetString("PartnerControlNew", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Partner credit limit interval error.
+        /// </summary>
+        internal static string PartnerCreditLimitIntervalError {
+            get {
+                return ResourceManager.GetString("PartnerCreditLimitIntervalError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Partner department agent limit interval error.
+        /// </summary>
+        internal static string PartnerDepartmentAgentLimitIntervalError {
+            get {
+                return ResourceManager.GetString("PartnerDepartmentAgentLimitIntervalError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Cannot link to itself.
+        /// </summary>
+        internal static string VehicleDialog_CannotLinkToItself {
+            get {
+                return ResourceManager.GetString("VehicleDialog_CannotLinkToItself", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Cannot link to trailer.
+        /// </summary>
+        internal static string VehicleDialog_CannotLinkToTrailer {
+            get {
+                return ResourceManager.GetString("VehicleDialog_CannotLinkToTrailer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Cannot link to truck.
+        /// </summary>
+        internal static string VehicleDialog_CannotLinkToTruck {
+            get {
+                return ResourceManager.GetString("VehicleDialog_CannotLinkToTruck", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Trailer.
+        /// </summary>
+        internal static string VehicleType_Trailer {
+            get {
+                return ResourceManager.GetString("VehicleType_Trailer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Truck.
+        /// </summary>
+        internal static string VehicleType_Truck {
+            get {
+                return ResourceManager.GetString("VehicleType_Truck", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Voucher address partner clear.
+        /// </summary>
+        internal static string VoucherAddressPartnerClear {
+            get {
+                return ResourceManager.GetString("VoucherAddressPartnerClear", resourceCulture);
+            }
+        }
     }
 }

@@ -29,10 +29,14 @@ using Jalsanex.GALREFEN;
 using RalbeRio.GALREFEN;
 using DevExpress.XtraVerticalGrid;
 using RalbeRio.Plugin;
+using RalbeRio.Common.UI;
+using RalbeRio.Standard.UI;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
-namespace RalbeRio.Partner
+namespace RalbeRio.Partner.UI
 {
-    internal partial class MiniPartnerCXDialog : CXDialogBase
+    // The second half of part 214's MiniPartnerDialogCX (its MiniPartnerDialogCX.cs is the first), built there.
+    internal partial class MiniPartnerDialogCX : CXDialogBase
     {
         #region Private Methods
 
@@ -113,7 +117,7 @@ namespace RalbeRio.Partner
                 partnerClientNoTableAdapter.Transaction = transaction;
 
                 // Prepare for change log
-                string changeLogQuery = ChangeLog.MakeRecordChangeLog(cloneMiniPartnerDataSet.Partner);
+                string changeLogQuery = RalbeRio.Data.ChangeLog.MakeRecordChangeLog(cloneMiniPartnerDataSet.Partner);
 
                 // Delete old clients first
                 partnerClientNoTableAdapter.Update(cloneMiniPartnerDataSet.PartnerClientNo.Select(
@@ -158,7 +162,7 @@ namespace RalbeRio.Partner
                 Id = newPartnerId;
 
                 // Store log records
-                ChangeLog.StoreRecordChangeLog(changeLogQuery, avatarId, ContoUser.Id, connection, transaction);
+                RalbeRio.Data.ChangeLog.StoreRecordChangeLog(changeLogQuery, avatarId, ContoUser.Id, connection, transaction);
 
                 // Commit transaction
                 transaction.Commit();
@@ -397,10 +401,10 @@ namespace RalbeRio.Partner
 
         private void partnerClientNoBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
             // Keeps opening the input form until it returns anything other than Ok: Cancel, Abort,
             // or None after a failed end-edit.
-            while (result == RecResults.Ok)
+            while (result == RecResults.Success)
                 result = InvokePartnerClientNoInputDialog(0, null);
         }
 
@@ -416,13 +420,13 @@ namespace RalbeRio.Partner
 
         private void partnerClientNoBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
             // Walks the visible rows starting at the focused one. It stops on Abort or when
             // GetVisibleRowHandle returns int.MinValue past the last row. Cancel only moves on to
             // the next row. Rows without a PartnerClientNoRow are skipped.
             int rowIndex = partnerClientNoMainView.GetVisibleIndex(partnerClientNoMainView.FocusedRowHandle);
             int nextHandler = partnerClientNoMainView.GetVisibleRowHandle(rowIndex);
-            while (result != RecResults.Abort && nextHandler != int.MinValue)
+            while (result != RecResults.Aborted && nextHandler != int.MinValue)
             {
                 DataRow dataRow = partnerClientNoMainView.GetDataRow(nextHandler);
                 if (dataRow is MiniPartnerDataSet.PartnerClientNoRow)
@@ -443,7 +447,7 @@ namespace RalbeRio.Partner
         /// </summary>
         private RecResults InvokePartnerClientNoInputDialog(int clientNoId, string value)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -463,7 +467,7 @@ namespace RalbeRio.Partner
                 (from x in miniPartnerDataSet.PartnerClientNo.Select(null, null, DataViewRowState.CurrentRows).Cast<MiniPartnerDataSet.PartnerClientNoRow>()
                  select x.ClientNoId).Distinct();
 
-            using (PartnerClientNoCXInput inputForm = new PartnerClientNoCXInput(clientNoId, value, skipClientNoIds))
+            using (PartnerClientNoInputCX inputForm = new PartnerClientNoInputCX(clientNoId, value, skipClientNoIds))
             {
                 switch (inputForm.SafeShowDialog(this))
                 {
@@ -488,13 +492,13 @@ namespace RalbeRio.Partner
                             }
                         }
                         clientToFocus = inputForm.ClientNoId;
-                        result = RecResults.Ok;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.Abort;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
@@ -576,7 +580,7 @@ namespace RalbeRio.Partner
         {
             bool operationSuccessful = false;
             string changeMessage = null;
-            DataValidity.Value newValidity = DataValidity.Value.Inactive;
+            DataValidity.Value newValidity = DataValidity.Value.Undefined;
 
             //For the waiting overlay form
             using (var overlayForm = new OverlayTextPainter(WaitBox.WaitMsgVerify))
@@ -597,7 +601,7 @@ namespace RalbeRio.Partner
                     if (operationSuccessful)
                     {
                         // Decided validity
-                        newValidity = uppercaseCorrection ? DataValidity.Value.Confirmed : DataValidity.Value.Own;
+                        newValidity = uppercaseCorrection ? DataValidity.Value.Warning : DataValidity.Value.Valid;
                     }
 
                     // Value correction (uppercase)
@@ -606,10 +610,10 @@ namespace RalbeRio.Partner
                         partnerClientNoRow.Value = newValue;
                     }
 
-                    // After a failed call newValidity is still Inactive, so validity and time stay
+                    // After a failed call newValidity is still Undefined, so validity and time stay
                     // as they were.
-                    if (newValidity == DataValidity.Value.Own ||
-                        newValidity == DataValidity.Value.Confirmed ||
+                    if (newValidity == DataValidity.Value.Valid ||
+                        newValidity == DataValidity.Value.Warning ||
                         newValidity == DataValidity.Value.Invalid)
                     {
                         partnerClientNoRow.Validity = (int)newValidity;
@@ -624,11 +628,11 @@ namespace RalbeRio.Partner
             {
                 switch (newValidity)
                 {
-                    case DataValidity.Value.Inactive:
-                    case DataValidity.Value.Own:
+                    case DataValidity.Value.Undefined:
+                    case DataValidity.Value.Valid:
                         CMessageBox.Warning(this, clientNoRow.Name + ": " + partnerClientNoRow.Value + Environment.NewLine + changeMessage);
                         break;
-                    case DataValidity.Value.Confirmed:
+                    case DataValidity.Value.Warning:
                         CMessageBox.Success(this, clientNoRow.Name + ": " + partnerClientNoRow.Value + Environment.NewLine + changeMessage);
                         break;
                     case DataValidity.Value.Invalid:
@@ -651,7 +655,7 @@ namespace RalbeRio.Partner
         {
             MiniPartnerDataSet.DepartmentRow departmentRow = miniPartnerDataSet.Department[0];
             string taxNumber = partnerClientNoRow.Value;
-            DataValidity.Value newValidity = DataValidity.Value.Inactive;
+            DataValidity.Value newValidity = DataValidity.Value.Undefined;
             GALREFENPartnerInfo partnerInfo = null;
             string message = null;
             bool operationSuccessful = false;
@@ -679,11 +683,11 @@ namespace RalbeRio.Partner
                 SetGALREFENPartnerInfo(newValidity, partnerClientNoRow, partnerInfo, vatNrClientNoId, clientNoRow, departmentRow);
                 switch (newValidity)
                 {
-                    case DataValidity.Value.Inactive:
+                    case DataValidity.Value.Undefined:
                         CMessageBox.Warning(this, message);
                         break;
-                    case DataValidity.Value.Own:
-                    case DataValidity.Value.Confirmed:
+                    case DataValidity.Value.Valid:
+                    case DataValidity.Value.Warning:
                         StringBuilder sb = new StringBuilder();
                         sb.AppendLine(taxNumber);
                         sb.AppendLine(message);

@@ -603,7 +603,7 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ClientNoRow AddClientNoRow(string Name, bool Required, int ValidatorId) {
+            public ClientNoRow AddClientNoRow(string Name, int Required, int ValidatorId) {
                 ClientNoRow rowClientNoRow = ((ClientNoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -647,7 +647,7 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.columnRequired = new global::System.Data.DataColumn("Required", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnRequired = new global::System.Data.DataColumn("Required", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRequired);
                 this.columnValidatorId = new global::System.Data.DataColumn("ValidatorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValidatorId);
@@ -752,10 +752,10 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Required {
+            public int Required {
                 get {
                     try {
-                        return ((bool)(this[this.tableClientNo.RequiredColumn]));
+                        return ((int)(this[this.tableClientNo.RequiredColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Required\' in table \'ClientNo\' is DBNull.", e);
@@ -932,7 +932,7 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CountryRow FindById(int Id) {
+            public CountryRow FindById(string Id) {
                 return ((CountryRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -957,15 +957,12 @@ namespace RalbeRio.Partner {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnStreetFormat = new global::System.Data.DataColumn("StreetFormat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStreetFormat);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1037,9 +1034,9 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCountry.IdColumn]));
+                    return ((string)(this[this.tableCountry.IdColumn]));
                 }
                 set {
                     this[this.tableCountry.IdColumn] = value;
@@ -1361,7 +1358,7 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DepartmentRow AddDepartmentRow(string GALREFENHash, string GALREFENSync, string LanguageId, string Name, int PartnerId, bool PostAddrInherited, bool PostAddrReal, string PostCountryId, bool RealAddrInherited, string RealBuilding, string RealCity, string RealCountryId, string RealDoorNumber, string RealPublicPlaceKind, string RealPublicPlaceName, string RealPublicPlaceNumber, string RealStairWay, string RealStorey, string RealStreet, string RealZip, string VoucherName) {
+            public DepartmentRow AddDepartmentRow(string GALREFENHash, bool GALREFENSync, string LanguageId, string Name, int PartnerId, bool PostAddrInherited, bool PostAddrReal, string PostCountryId, bool RealAddrInherited, string RealBuilding, string RealCity, string RealCountryId, string RealDoorNumber, string RealPublicPlaceKind, string RealPublicPlaceName, string RealPublicPlaceNumber, string RealStairWay, string RealStorey, string RealStreet, string RealZip, string VoucherName) {
                 DepartmentRow rowDepartmentRow = ((DepartmentRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         GALREFENHash,
@@ -1439,7 +1436,7 @@ namespace RalbeRio.Partner {
             private void InitClass() {
                 this.columnGALREFENHash = new global::System.Data.DataColumn("GALREFENHash", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGALREFENHash);
-                this.columnGALREFENSync = new global::System.Data.DataColumn("GALREFENSync", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnGALREFENSync = new global::System.Data.DataColumn("GALREFENSync", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGALREFENSync);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -1572,10 +1569,10 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string GALREFENSync {
+            public bool GALREFENSync {
                 get {
                     try {
-                        return ((string)(this[this.tableDepartment.GALREFENSyncColumn]));
+                        return ((bool)(this[this.tableDepartment.GALREFENSyncColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'GALREFENSync\' in table \'Department\' is DBNull.", e);
@@ -2485,7 +2482,7 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PartnerRow AddPartnerRow(int AvatarId, decimal EUVatRegistrated, string Name, bool NaturalPerson, decimal OtherVatRegistrated, int PaymentId, int PriceTypeId, string VatRegistated, byte[] timestamp) {
+            public PartnerRow AddPartnerRow(int AvatarId, bool EUVatRegistrated, string Name, bool NaturalPerson, bool OtherVatRegistrated, int PaymentId, int PriceTypeId, bool VatRegistated, byte[] timestamp) {
                 PartnerRow rowPartnerRow = ((PartnerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -2539,7 +2536,7 @@ namespace RalbeRio.Partner {
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnEUVatRegistrated = new global::System.Data.DataColumn("EUVatRegistrated", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnEUVatRegistrated = new global::System.Data.DataColumn("EUVatRegistrated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEUVatRegistrated);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -2547,13 +2544,13 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnName);
                 this.columnNaturalPerson = new global::System.Data.DataColumn("NaturalPerson", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNaturalPerson);
-                this.columnOtherVatRegistrated = new global::System.Data.DataColumn("OtherVatRegistrated", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnOtherVatRegistrated = new global::System.Data.DataColumn("OtherVatRegistrated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOtherVatRegistrated);
                 this.columnPaymentId = new global::System.Data.DataColumn("PaymentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPaymentId);
                 this.columnPriceTypeId = new global::System.Data.DataColumn("PriceTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPriceTypeId);
-                this.columnVatRegistated = new global::System.Data.DataColumn("VatRegistated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVatRegistated = new global::System.Data.DataColumn("VatRegistated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVatRegistated);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
@@ -2648,10 +2645,10 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal EUVatRegistrated {
+            public bool EUVatRegistrated {
                 get {
                     try {
-                        return ((decimal)(this[this.tablePartner.EUVatRegistratedColumn]));
+                        return ((bool)(this[this.tablePartner.EUVatRegistratedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'EUVatRegistrated\' in table \'Partner\' is DBNull.", e);
@@ -2703,10 +2700,10 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal OtherVatRegistrated {
+            public bool OtherVatRegistrated {
                 get {
                     try {
-                        return ((decimal)(this[this.tablePartner.OtherVatRegistratedColumn]));
+                        return ((bool)(this[this.tablePartner.OtherVatRegistratedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'OtherVatRegistrated\' in table \'Partner\' is DBNull.", e);
@@ -2748,10 +2745,10 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VatRegistated {
+            public bool VatRegistated {
                 get {
                     try {
-                        return ((string)(this[this.tablePartner.VatRegistatedColumn]));
+                        return ((bool)(this[this.tablePartner.VatRegistatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VatRegistated\' in table \'Partner\' is DBNull.", e);
@@ -5191,7 +5188,7 @@ namespace RalbeRio.Partner.MiniPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Department (GALREFENHash, GALREFENSync, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, PostCountryId, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName) VALUES (@GALREFENHash, @GALREFENSync, @LanguageId, @Name, @PartnerId, @PostAddrInherited, @PostAddrReal, @PostCountryId, @RealAddrInherited, @RealBuilding, @RealCity, @RealCountryId, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName); SELECT GALREFENHash, GALREFENSync, Id, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, PostCountryId, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Department WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5216,7 +5213,7 @@ namespace RalbeRio.Partner.MiniPartnerDataSetTableAdapters {
             this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Department SET GALREFENHash = @GALREFENHash, GALREFENSync = @GALREFENSync, LanguageId = @LanguageId, Name = @Name, PartnerId = @PartnerId, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, PostCountryId = @PostCountryId, RealAddrInherited = @RealAddrInherited, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName WHERE (Id = @Original_Id); SELECT GALREFENHash, GALREFENSync, Id, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, PostCountryId, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Department WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5556,25 +5553,25 @@ namespace RalbeRio.Partner.MiniPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Partner (AvatarId, EUVatRegistrated, Name, NaturalPerson, OtherVatRegistrated, PaymentId, PriceTypeId, VatRegistated) VALUES (@AvatarId, @EUVatRegistrated, @Name, @NaturalPerson, @OtherVatRegistrated, @PaymentId, @PriceTypeId, @VatRegistated); SELECT AvatarId, EUVatRegistrated, Id, Name, NaturalPerson, OtherVatRegistrated, PaymentId, PriceTypeId, VatRegistated, timestamp FROM dbo.Partner WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUVatRegistrated", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUVatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NaturalPerson", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NaturalPerson", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OtherVatRegistrated", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OtherVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OtherVatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OtherVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PaymentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PaymentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Partner SET AvatarId = @AvatarId, EUVatRegistrated = @EUVatRegistrated, Name = @Name, NaturalPerson = @NaturalPerson, OtherVatRegistrated = @OtherVatRegistrated, PaymentId = @PaymentId, PriceTypeId = @PriceTypeId, VatRegistated = @VatRegistated WHERE (Id = @Original_Id); SELECT AvatarId, EUVatRegistrated, Id, Name, NaturalPerson, OtherVatRegistrated, PaymentId, PriceTypeId, VatRegistated, timestamp FROM dbo.Partner WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUVatRegistrated", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUVatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NaturalPerson", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NaturalPerson", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OtherVatRegistrated", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OtherVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OtherVatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OtherVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PaymentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PaymentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         

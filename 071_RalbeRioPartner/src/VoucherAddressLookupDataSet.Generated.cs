@@ -364,12 +364,6 @@ namespace RalbeRio.Partner {
         
         
         
-        
-        
-        
-        
-        
-        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -1075,7 +1069,7 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CountryRow FindById(int Id) {
+            public CountryRow FindById(string Id) {
                 return ((CountryRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -1099,13 +1093,10 @@ namespace RalbeRio.Partner {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1177,9 +1168,9 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCountry.IdColumn]));
+                    return ((string)(this[this.tableCountry.IdColumn]));
                 }
                 set {
                     this[this.tableCountry.IdColumn] = value;

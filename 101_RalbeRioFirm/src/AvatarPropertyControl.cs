@@ -633,6 +633,29 @@ namespace RalbeRio.Link.UI.Property
         /// Call only after the caller's transaction has committed. It replaces the loaded rows with
         /// the saved state, so HasChanges compares against what is now stored.
         /// </summary>
+        /// <summary>
+        /// SaveAvatarProperty as the partner dialog calls it: with separateChangeLogEntry (the record's own change log
+        /// is empty) the property changes are stored as a change log entry of their own.
+        /// </summary>
+        public void SaveAvatarProperty(int FromAvatarId, bool IsDraft,
+                   SqlConnection Connection, SqlTransaction Transaction, bool separateChangeLogEntry)
+        {
+            ChangeLog = null;
+            SaveAvatarProperty(FromAvatarId, IsDraft, Connection, Transaction);
+            if (separateChangeLogEntry && !string.IsNullOrEmpty(ChangeLog))
+            {
+                RalbeRio.Data.ChangeLog.StoreRecordChangeLog("Property log:" + Environment.NewLine + ChangeLog, FromAvatarId, RalbeRio.Login.ContoUser.Id, Connection, Transaction);
+            }
+        }
+
+        /// <summary>
+        /// Commit under the name that the dialogs' other detail controls use for it.
+        /// </summary>
+        public void CommitSave()
+        {
+            Commit();
+        }
+
         public void Commit()
         {
             workDataSet.AcceptChanges();

@@ -32,6 +32,18 @@ namespace RalbeRio.Project {
         
         private ProjectPriceProductDataTable tableProjectPriceProduct;
         
+        private global::System.Data.DataRelation relationfProjectPriceProject;
+        
+        private global::System.Data.DataRelation relationfProjectCollectorProject;
+        
+        private global::System.Data.DataRelation relationfProjectPriceProductProjectPrice;
+        
+        private global::System.Data.DataRelation relationfProjectPricePartnerProjectPrice;
+        
+        private global::System.Data.DataRelation relationfProjectPricePartnerRecognizedHistoryProjectPrice;
+        
+        private global::System.Data.DataRelation relationfProjectPricePartnerVolumeCommitmentProjectPrice;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProjectDataSet() {
             this.BeginInit();
@@ -203,6 +215,12 @@ namespace RalbeRio.Project {
                     this.tableProjectPriceProduct.InitVars();
                 }
             }
+            this.relationfProjectPriceProject = this.Relations["fProjectPriceProject"];
+            this.relationfProjectCollectorProject = this.Relations["fProjectCollectorProject"];
+            this.relationfProjectPriceProductProjectPrice = this.Relations["fProjectPriceProductProjectPrice"];
+            this.relationfProjectPricePartnerProjectPrice = this.Relations["fProjectPricePartnerProjectPrice"];
+            this.relationfProjectPricePartnerRecognizedHistoryProjectPrice = this.Relations["fProjectPricePartnerRecognizedHistoryProjectPrice"];
+            this.relationfProjectPricePartnerVolumeCommitmentProjectPrice = this.Relations["fProjectPricePartnerVolumeCommitmentProjectPrice"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -231,6 +249,30 @@ namespace RalbeRio.Project {
             base.Tables.Add(this.tableProjectPricePartnerVolumeCommitment);
             this.tableProjectPriceProduct = new ProjectPriceProductDataTable();
             base.Tables.Add(this.tableProjectPriceProduct);
+            this.relationfProjectPriceProject = new global::System.Data.DataRelation("fProjectPriceProject", new global::System.Data.DataColumn[] {
+                        this.tableProject.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProjectPrice.ProjectIdColumn}, true);
+            this.Relations.Add(this.relationfProjectPriceProject);
+            this.relationfProjectCollectorProject = new global::System.Data.DataRelation("fProjectCollectorProject", new global::System.Data.DataColumn[] {
+                        this.tableProject.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProjectCollector.ProjectIdColumn}, true);
+            this.Relations.Add(this.relationfProjectCollectorProject);
+            this.relationfProjectPriceProductProjectPrice = new global::System.Data.DataRelation("fProjectPriceProductProjectPrice", new global::System.Data.DataColumn[] {
+                        this.tableProjectPrice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProjectPriceProduct.ProjectPriceIdColumn}, true);
+            this.Relations.Add(this.relationfProjectPriceProductProjectPrice);
+            this.relationfProjectPricePartnerProjectPrice = new global::System.Data.DataRelation("fProjectPricePartnerProjectPrice", new global::System.Data.DataColumn[] {
+                        this.tableProjectPrice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProjectPricePartner.ProjectPriceIdColumn}, true);
+            this.Relations.Add(this.relationfProjectPricePartnerProjectPrice);
+            this.relationfProjectPricePartnerRecognizedHistoryProjectPrice = new global::System.Data.DataRelation("fProjectPricePartnerRecognizedHistoryProjectPrice", new global::System.Data.DataColumn[] {
+                        this.tableProjectPrice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProjectPricePartnerRecognizedHistory.ProjectPriceIdColumn}, true);
+            this.Relations.Add(this.relationfProjectPricePartnerRecognizedHistoryProjectPrice);
+            this.relationfProjectPricePartnerVolumeCommitmentProjectPrice = new global::System.Data.DataRelation("fProjectPricePartnerVolumeCommitmentProjectPrice", new global::System.Data.DataColumn[] {
+                        this.tableProjectPrice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProjectPricePartnerVolumeCommitment.ProjectPriceIdColumn}, true);
+            this.Relations.Add(this.relationfProjectPricePartnerVolumeCommitmentProjectPrice);
         }
         
         public delegate void AvatarCategoryRowChangeEventHandler(object sender, AvatarCategoryRowChangeEvent e);
@@ -506,6 +548,16 @@ namespace RalbeRio.Project {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnPropertyId;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnreport;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarPropertyDataTable() {
                 this.TableName = "AvatarProperty";
@@ -538,6 +590,41 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyIdColumn {
+                get {
+                    return this.columnPropertyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -566,6 +653,21 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AvatarPropertyRow AddAvatarPropertyRow(int AvatarId, int PropertyId, string Value, bool report, int OrdinalNumber) {
+                AvatarPropertyRow rowAvatarPropertyRow = ((AvatarPropertyRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        AvatarId,
+                        PropertyId,
+                        Value,
+                        report,
+                        OrdinalNumber};
+                rowAvatarPropertyRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowAvatarPropertyRow);
+                return rowAvatarPropertyRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarPropertyRow FindById(int Id) {
                 return ((AvatarPropertyRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -586,12 +688,27 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnPropertyId = base.Columns["PropertyId"];
+                this.columnValue = base.Columns["Value"];
+                this.columnreport = base.Columns["report"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnPropertyId = new global::System.Data.DataColumn("PropertyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -599,6 +716,10 @@ namespace RalbeRio.Project {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnAvatarId.AllowDBNull = false;
+                this.columnPropertyId.AllowDBNull = false;
+                this.columnreport.AllowDBNull = false;
+                this.columnOrdinalNumber.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -675,6 +796,71 @@ namespace RalbeRio.Project {
                 set {
                     this[this.tableAvatarProperty.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    return ((int)(this[this.tableAvatarProperty.AvatarIdColumn]));
+                }
+                set {
+                    this[this.tableAvatarProperty.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PropertyId {
+                get {
+                    return ((int)(this[this.tableAvatarProperty.PropertyIdColumn]));
+                }
+                set {
+                    this[this.tableAvatarProperty.PropertyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarProperty.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    return ((bool)(this[this.tableAvatarProperty.reportColumn]));
+                }
+                set {
+                    this[this.tableAvatarProperty.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    return ((int)(this[this.tableAvatarProperty.OrdinalNumberColumn]));
+                }
+                set {
+                    this[this.tableAvatarProperty.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableAvatarProperty.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableAvatarProperty.ValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -986,6 +1172,8 @@ namespace RalbeRio.Project {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnInactive;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectDataTable() {
                 this.TableName = "Project";
@@ -1046,6 +1234,13 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InactiveColumn {
+                get {
+                    return this.columnInactive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1074,14 +1269,15 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectRow AddProjectRow(int AvatarId, string Name, string Note, byte[] timestamp) {
+            public ProjectRow AddProjectRow(int AvatarId, string Name, string Note, byte[] timestamp, bool Inactive) {
                 ProjectRow rowProjectRow = ((ProjectRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
                         null,
                         Name,
                         Note,
-                        timestamp};
+                        timestamp,
+                        Inactive};
                 rowProjectRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProjectRow);
                 return rowProjectRow;
@@ -1112,6 +1308,7 @@ namespace RalbeRio.Project {
                 this.columnName = base.Columns["Name"];
                 this.columnNote = base.Columns["Note"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnInactive = base.Columns["Inactive"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1126,6 +1323,8 @@ namespace RalbeRio.Project {
                 base.Columns.Add(this.columnNote);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnInactive = new global::System.Data.DataColumn("Inactive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInactive);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1133,6 +1332,7 @@ namespace RalbeRio.Project {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnInactive.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1272,6 +1472,16 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Inactive {
+                get {
+                    return ((bool)(this[this.tableProject.InactiveColumn]));
+                }
+                set {
+                    this[this.tableProject.InactiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableProject.AvatarIdColumn);
             }
@@ -1309,6 +1519,26 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableProject.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPriceRow[] GetProjectPriceRows() {
+                if ((this.Table.ChildRelations["fProjectPriceProject"] == null)) {
+                    return new ProjectPriceRow[0];
+                }
+                else {
+                    return ((ProjectPriceRow[])(base.GetChildRows(this.Table.ChildRelations["fProjectPriceProject"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectCollectorRow[] GetProjectCollectorRows() {
+                if ((this.Table.ChildRelations["fProjectCollectorProject"] == null)) {
+                    return new ProjectCollectorRow[0];
+                }
+                else {
+                    return ((ProjectCollectorRow[])(base.GetChildRows(this.Table.ChildRelations["fProjectCollectorProject"])));
+                }
             }
             
         }
@@ -1352,6 +1582,16 @@ namespace RalbeRio.Project {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProjectId;
+            
+            private global::System.Data.DataColumn columnCollectorId;
+            
+            private global::System.Data.DataColumn columnCategoryId;
+            
+            private global::System.Data.DataColumn columnPercent;
+            
+            private global::System.Data.DataColumn columnPlacementOnVoucher;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectCollectorDataTable() {
                 this.TableName = "ProjectCollector";
@@ -1384,6 +1624,41 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIdColumn {
+                get {
+                    return this.columnProjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorIdColumn {
+                get {
+                    return this.columnCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryIdColumn {
+                get {
+                    return this.columnCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentColumn {
+                get {
+                    return this.columnPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlacementOnVoucherColumn {
+                get {
+                    return this.columnPlacementOnVoucher;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1412,6 +1687,24 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectCollectorRow AddProjectCollectorRow(ProjectRow parentProjectByfProjectCollectorProject, int CollectorId, int CategoryId, decimal Percent, int PlacementOnVoucher) {
+                ProjectCollectorRow rowProjectCollectorRow = ((ProjectCollectorRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        null,
+                        CollectorId,
+                        CategoryId,
+                        Percent,
+                        PlacementOnVoucher};
+                if ((parentProjectByfProjectCollectorProject != null)) {
+                    columnValuesArray[1] = parentProjectByfProjectCollectorProject[1];
+                }
+                rowProjectCollectorRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowProjectCollectorRow);
+                return rowProjectCollectorRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectCollectorRow FindById(int Id) {
                 return ((ProjectCollectorRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -1432,12 +1725,27 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProjectId = base.Columns["ProjectId"];
+                this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnCategoryId = base.Columns["CategoryId"];
+                this.columnPercent = base.Columns["Percent"];
+                this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectId);
+                this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorId);
+                this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryId);
+                this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPercent);
+                this.columnPlacementOnVoucher = new global::System.Data.DataColumn("PlacementOnVoucher", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlacementOnVoucher);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1445,6 +1753,10 @@ namespace RalbeRio.Project {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnProjectId.AllowDBNull = false;
+                this.columnCollectorId.AllowDBNull = false;
+                this.columnPercent.AllowDBNull = false;
+                this.columnPlacementOnVoucher.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1523,6 +1835,81 @@ namespace RalbeRio.Project {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectId {
+                get {
+                    return ((int)(this[this.tableProjectCollector.ProjectIdColumn]));
+                }
+                set {
+                    this[this.tableProjectCollector.ProjectIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CollectorId {
+                get {
+                    return ((int)(this[this.tableProjectCollector.CollectorIdColumn]));
+                }
+                set {
+                    this[this.tableProjectCollector.CollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CategoryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProjectCollector.CategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryId\' in table \'ProjectCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProjectCollector.CategoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Percent {
+                get {
+                    return ((decimal)(this[this.tableProjectCollector.PercentColumn]));
+                }
+                set {
+                    this[this.tableProjectCollector.PercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PlacementOnVoucher {
+                get {
+                    return ((int)(this[this.tableProjectCollector.PlacementOnVoucherColumn]));
+                }
+                set {
+                    this[this.tableProjectCollector.PlacementOnVoucherColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectRow ProjectRow {
+                get {
+                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["fProjectCollectorProject"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fProjectCollectorProject"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryIdNull() {
+                return this.IsNull(this.tableProjectCollector.CategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryIdNull() {
+                this[this.tableProjectCollector.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1569,6 +1956,20 @@ namespace RalbeRio.Project {
             private global::System.Data.DataColumn columnPriceTypeId;
             
             private global::System.Data.DataColumn columnTresholdValueTypeId;
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnProjectId;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnValidUntil;
+            
+            private global::System.Data.DataColumn columnIsActive;
+            
+            private global::System.Data.DataColumn columnIsPartnerScopeLimited;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectPriceDataTable() {
@@ -1623,6 +2024,55 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIdColumn {
+                get {
+                    return this.columnProjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidUntilColumn {
+                get {
+                    return this.columnValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsActiveColumn {
+                get {
+                    return this.columnIsActive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPartnerScopeLimitedColumn {
+                get {
+                    return this.columnIsPartnerScopeLimited;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1651,16 +2101,32 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectPriceRow AddProjectPriceRow(string CurrencyId, int DefaultPercentRoundingStep, int PriceTypeId, int TresholdValueTypeId) {
+            public ProjectPriceRow AddProjectPriceRow(string CurrencyId, int DefaultPercentRoundingStep, int PriceTypeId, int TresholdValueTypeId, ProjectRow parentProjectByfProjectPriceProject, int AvatarId, global::System.DateTime ValidFrom, global::System.DateTime ValidUntil, bool IsActive, bool IsPartnerScopeLimited) {
                 ProjectPriceRow rowProjectPriceRow = ((ProjectPriceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CurrencyId,
                         DefaultPercentRoundingStep,
                         PriceTypeId,
-                        TresholdValueTypeId};
+                        TresholdValueTypeId,
+                        null,
+                        null,
+                        AvatarId,
+                        ValidFrom,
+                        ValidUntil,
+                        IsActive,
+                        IsPartnerScopeLimited};
+                if ((parentProjectByfProjectPriceProject != null)) {
+                    columnValuesArray[5] = parentProjectByfProjectPriceProject[1];
+                }
                 rowProjectPriceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProjectPriceRow);
                 return rowProjectPriceRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPriceRow FindById(int Id) {
+                return ((ProjectPriceRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1681,6 +2147,13 @@ namespace RalbeRio.Project {
                 this.columnDefaultPercentRoundingStep = base.Columns["DefaultPercentRoundingStep"];
                 this.columnPriceTypeId = base.Columns["PriceTypeId"];
                 this.columnTresholdValueTypeId = base.Columns["TresholdValueTypeId"];
+                this.columnId = base.Columns["Id"];
+                this.columnProjectId = base.Columns["ProjectId"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
+                this.columnValidUntil = base.Columns["ValidUntil"];
+                this.columnIsActive = base.Columns["IsActive"];
+                this.columnIsPartnerScopeLimited = base.Columns["IsPartnerScopeLimited"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1693,6 +2166,32 @@ namespace RalbeRio.Project {
                 base.Columns.Add(this.columnPriceTypeId);
                 this.columnTresholdValueTypeId = new global::System.Data.DataColumn("TresholdValueTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTresholdValueTypeId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidUntil = new global::System.Data.DataColumn("ValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidUntil);
+                this.columnIsActive = new global::System.Data.DataColumn("IsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsActive);
+                this.columnIsPartnerScopeLimited = new global::System.Data.DataColumn("IsPartnerScopeLimited", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPartnerScopeLimited);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+                this.columnProjectId.AllowDBNull = false;
+                this.columnValidFrom.AllowDBNull = false;
+                this.columnValidUntil.AllowDBNull = false;
+                this.columnIsActive.AllowDBNull = false;
+                this.columnIsPartnerScopeLimited.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1822,6 +2321,91 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableProjectPrice.IdColumn]));
+                }
+                set {
+                    this[this.tableProjectPrice.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectId {
+                get {
+                    return ((int)(this[this.tableProjectPrice.ProjectIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPrice.ProjectIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProjectPrice.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'ProjectPrice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProjectPrice.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidFrom {
+                get {
+                    return ((global::System.DateTime)(this[this.tableProjectPrice.ValidFromColumn]));
+                }
+                set {
+                    this[this.tableProjectPrice.ValidFromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidUntil {
+                get {
+                    return ((global::System.DateTime)(this[this.tableProjectPrice.ValidUntilColumn]));
+                }
+                set {
+                    this[this.tableProjectPrice.ValidUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActive {
+                get {
+                    return ((bool)(this[this.tableProjectPrice.IsActiveColumn]));
+                }
+                set {
+                    this[this.tableProjectPrice.IsActiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerScopeLimited {
+                get {
+                    return ((bool)(this[this.tableProjectPrice.IsPartnerScopeLimitedColumn]));
+                }
+                set {
+                    this[this.tableProjectPrice.IsPartnerScopeLimitedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectRow ProjectRow {
+                get {
+                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["fProjectPriceProject"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fProjectPriceProject"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyIdNull() {
                 return this.IsNull(this.tableProjectPrice.CurrencyIdColumn);
             }
@@ -1859,6 +2443,56 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTresholdValueTypeIdNull() {
                 this[this.tableProjectPrice.TresholdValueTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableProjectPrice.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableProjectPrice.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPriceProductRow[] GetProjectPriceProductRows() {
+                if ((this.Table.ChildRelations["fProjectPriceProductProjectPrice"] == null)) {
+                    return new ProjectPriceProductRow[0];
+                }
+                else {
+                    return ((ProjectPriceProductRow[])(base.GetChildRows(this.Table.ChildRelations["fProjectPriceProductProjectPrice"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPricePartnerRow[] GetProjectPricePartnerRows() {
+                if ((this.Table.ChildRelations["fProjectPricePartnerProjectPrice"] == null)) {
+                    return new ProjectPricePartnerRow[0];
+                }
+                else {
+                    return ((ProjectPricePartnerRow[])(base.GetChildRows(this.Table.ChildRelations["fProjectPricePartnerProjectPrice"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPricePartnerRecognizedHistoryRow[] GetProjectPricePartnerRecognizedHistoryRows() {
+                if ((this.Table.ChildRelations["fProjectPricePartnerRecognizedHistoryProjectPrice"] == null)) {
+                    return new ProjectPricePartnerRecognizedHistoryRow[0];
+                }
+                else {
+                    return ((ProjectPricePartnerRecognizedHistoryRow[])(base.GetChildRows(this.Table.ChildRelations["fProjectPricePartnerRecognizedHistoryProjectPrice"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPricePartnerVolumeCommitmentRow[] GetProjectPricePartnerVolumeCommitmentRows() {
+                if ((this.Table.ChildRelations["fProjectPricePartnerVolumeCommitmentProjectPrice"] == null)) {
+                    return new ProjectPricePartnerVolumeCommitmentRow[0];
+                }
+                else {
+                    return ((ProjectPricePartnerVolumeCommitmentRow[])(base.GetChildRows(this.Table.ChildRelations["fProjectPricePartnerVolumeCommitmentProjectPrice"])));
+                }
             }
             
         }
@@ -1904,6 +2538,12 @@ namespace RalbeRio.Project {
             
             private global::System.Data.DataColumn columnPriceTypeId;
             
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnProjectPriceId;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectPricePartnerDataTable() {
                 this.TableName = "ProjectPricePartner";
@@ -1943,6 +2583,27 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectPriceIdColumn {
+                get {
+                    return this.columnProjectPriceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1971,14 +2632,26 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectPricePartnerRow AddProjectPricePartnerRow(int PercentRoundingStep, int PriceTypeId) {
+            public ProjectPricePartnerRow AddProjectPricePartnerRow(int PercentRoundingStep, int PriceTypeId, ProjectPriceRow parentProjectPriceByfProjectPricePartnerProjectPrice, int PartnerId) {
                 ProjectPricePartnerRow rowProjectPricePartnerRow = ((ProjectPricePartnerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PercentRoundingStep,
-                        PriceTypeId};
+                        PriceTypeId,
+                        null,
+                        null,
+                        PartnerId};
+                if ((parentProjectPriceByfProjectPricePartnerProjectPrice != null)) {
+                    columnValuesArray[3] = parentProjectPriceByfProjectPricePartnerProjectPrice[4];
+                }
                 rowProjectPricePartnerRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProjectPricePartnerRow);
                 return rowProjectPricePartnerRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPricePartnerRow FindById(int Id) {
+                return ((ProjectPricePartnerRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1997,6 +2670,9 @@ namespace RalbeRio.Project {
             internal void InitVars() {
                 this.columnPercentRoundingStep = base.Columns["PercentRoundingStep"];
                 this.columnPriceTypeId = base.Columns["PriceTypeId"];
+                this.columnId = base.Columns["Id"];
+                this.columnProjectPriceId = base.Columns["ProjectPriceId"];
+                this.columnPartnerId = base.Columns["PartnerId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2005,6 +2681,21 @@ namespace RalbeRio.Project {
                 base.Columns.Add(this.columnPercentRoundingStep);
                 this.columnPriceTypeId = new global::System.Data.DataColumn("PriceTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPriceTypeId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnProjectPriceId = new global::System.Data.DataColumn("ProjectPriceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectPriceId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+                this.columnProjectPriceId.AllowDBNull = false;
+                this.columnPartnerId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2104,6 +2795,46 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableProjectPricePartner.IdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartner.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectPriceId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartner.ProjectPriceIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartner.ProjectPriceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartner.PartnerIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartner.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPriceRow ProjectPriceRow {
+                get {
+                    return ((ProjectPriceRow)(this.GetParentRow(this.Table.ParentRelations["fProjectPricePartnerProjectPrice"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fProjectPricePartnerProjectPrice"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPercentRoundingStepNull() {
                 return this.IsNull(this.tableProjectPricePartner.PercentRoundingStepColumn);
             }
@@ -2164,6 +2895,24 @@ namespace RalbeRio.Project {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProjectPriceId;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnDivisionId;
+            
+            private global::System.Data.DataColumn columnInvoiceItemId;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnVoucherDate;
+            
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectPricePartnerRecognizedHistoryDataTable() {
                 this.TableName = "ProjectPricePartnerRecognizedHistory";
@@ -2196,6 +2945,69 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectPriceIdColumn {
+                get {
+                    return this.columnProjectPriceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DivisionIdColumn {
+                get {
+                    return this.columnDivisionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceItemIdColumn {
+                get {
+                    return this.columnInvoiceItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherDateColumn {
+                get {
+                    return this.columnVoucherDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2224,6 +3036,28 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPricePartnerRecognizedHistoryRow AddProjectPricePartnerRecognizedHistoryRow(ProjectPriceRow parentProjectPriceByfProjectPricePartnerRecognizedHistoryProjectPrice, int PartnerId, int DivisionId, int InvoiceItemId, string VoucherNum, global::System.DateTime VoucherDate, int ProductId, decimal Quantity, decimal UnitPrice) {
+                ProjectPricePartnerRecognizedHistoryRow rowProjectPricePartnerRecognizedHistoryRow = ((ProjectPricePartnerRecognizedHistoryRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        null,
+                        PartnerId,
+                        DivisionId,
+                        InvoiceItemId,
+                        VoucherNum,
+                        VoucherDate,
+                        ProductId,
+                        Quantity,
+                        UnitPrice};
+                if ((parentProjectPriceByfProjectPricePartnerRecognizedHistoryProjectPrice != null)) {
+                    columnValuesArray[1] = parentProjectPriceByfProjectPricePartnerRecognizedHistoryProjectPrice[4];
+                }
+                rowProjectPricePartnerRecognizedHistoryRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowProjectPricePartnerRecognizedHistoryRow);
+                return rowProjectPricePartnerRecognizedHistoryRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectPricePartnerRecognizedHistoryRow FindById(int Id) {
                 return ((ProjectPricePartnerRecognizedHistoryRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -2244,12 +3078,39 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProjectPriceId = base.Columns["ProjectPriceId"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnDivisionId = base.Columns["DivisionId"];
+                this.columnInvoiceItemId = base.Columns["InvoiceItemId"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnVoucherDate = base.Columns["VoucherDate"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProjectPriceId = new global::System.Data.DataColumn("ProjectPriceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectPriceId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDivisionId);
+                this.columnInvoiceItemId = new global::System.Data.DataColumn("InvoiceItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceItemId);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnVoucherDate = new global::System.Data.DataColumn("VoucherDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherDate);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitPrice);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2257,6 +3118,14 @@ namespace RalbeRio.Project {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnProjectPriceId.AllowDBNull = false;
+                this.columnPartnerId.AllowDBNull = false;
+                this.columnDivisionId.AllowDBNull = false;
+                this.columnVoucherNum.AllowDBNull = false;
+                this.columnVoucherDate.AllowDBNull = false;
+                this.columnProductId.AllowDBNull = false;
+                this.columnQuantity.AllowDBNull = false;
+                this.columnUnitPrice.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2335,6 +3204,121 @@ namespace RalbeRio.Project {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectPriceId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartnerRecognizedHistory.ProjectPriceIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.ProjectPriceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartnerRecognizedHistory.PartnerIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DivisionId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartnerRecognizedHistory.DivisionIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.DivisionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProjectPricePartnerRecognizedHistory.InvoiceItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceItemId\' in table \'ProjectPricePartnerRecognizedHistory\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.InvoiceItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    return ((string)(this[this.tableProjectPricePartnerRecognizedHistory.VoucherNumColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime VoucherDate {
+                get {
+                    return ((global::System.DateTime)(this[this.tableProjectPricePartnerRecognizedHistory.VoucherDateColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.VoucherDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartnerRecognizedHistory.ProductIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    return ((decimal)(this[this.tableProjectPricePartnerRecognizedHistory.QuantityColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    return ((decimal)(this[this.tableProjectPricePartnerRecognizedHistory.UnitPriceColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerRecognizedHistory.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPriceRow ProjectPriceRow {
+                get {
+                    return ((ProjectPriceRow)(this.GetParentRow(this.Table.ParentRelations["fProjectPricePartnerRecognizedHistoryProjectPrice"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fProjectPricePartnerRecognizedHistoryProjectPrice"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceItemIdNull() {
+                return this.IsNull(this.tableProjectPricePartnerRecognizedHistory.InvoiceItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceItemIdNull() {
+                this[this.tableProjectPricePartnerRecognizedHistory.InvoiceItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -2376,6 +3360,18 @@ namespace RalbeRio.Project {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProjectPriceId;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnCategoryId;
+            
+            private global::System.Data.DataColumn columnMinQuantity;
+            
+            private global::System.Data.DataColumn columnMeasureId;
+            
+            private global::System.Data.DataColumn columnSurchargePerUnit;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectPricePartnerVolumeCommitmentDataTable() {
                 this.TableName = "ProjectPricePartnerVolumeCommitment";
@@ -2408,6 +3404,48 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectPriceIdColumn {
+                get {
+                    return this.columnProjectPriceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryIdColumn {
+                get {
+                    return this.columnCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MinQuantityColumn {
+                get {
+                    return this.columnMinQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureIdColumn {
+                get {
+                    return this.columnMeasureId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SurchargePerUnitColumn {
+                get {
+                    return this.columnSurchargePerUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2436,6 +3474,25 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPricePartnerVolumeCommitmentRow AddProjectPricePartnerVolumeCommitmentRow(ProjectPriceRow parentProjectPriceByfProjectPricePartnerVolumeCommitmentProjectPrice, int PartnerId, int CategoryId, decimal MinQuantity, int MeasureId, decimal SurchargePerUnit) {
+                ProjectPricePartnerVolumeCommitmentRow rowProjectPricePartnerVolumeCommitmentRow = ((ProjectPricePartnerVolumeCommitmentRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        null,
+                        PartnerId,
+                        CategoryId,
+                        MinQuantity,
+                        MeasureId,
+                        SurchargePerUnit};
+                if ((parentProjectPriceByfProjectPricePartnerVolumeCommitmentProjectPrice != null)) {
+                    columnValuesArray[1] = parentProjectPriceByfProjectPricePartnerVolumeCommitmentProjectPrice[4];
+                }
+                rowProjectPricePartnerVolumeCommitmentRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowProjectPricePartnerVolumeCommitmentRow);
+                return rowProjectPricePartnerVolumeCommitmentRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectPricePartnerVolumeCommitmentRow FindById(int Id) {
                 return ((ProjectPricePartnerVolumeCommitmentRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -2456,12 +3513,30 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProjectPriceId = base.Columns["ProjectPriceId"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnCategoryId = base.Columns["CategoryId"];
+                this.columnMinQuantity = base.Columns["MinQuantity"];
+                this.columnMeasureId = base.Columns["MeasureId"];
+                this.columnSurchargePerUnit = base.Columns["SurchargePerUnit"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProjectPriceId = new global::System.Data.DataColumn("ProjectPriceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectPriceId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryId);
+                this.columnMinQuantity = new global::System.Data.DataColumn("MinQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMinQuantity);
+                this.columnMeasureId = new global::System.Data.DataColumn("MeasureId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureId);
+                this.columnSurchargePerUnit = new global::System.Data.DataColumn("SurchargePerUnit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSurchargePerUnit);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2469,6 +3544,11 @@ namespace RalbeRio.Project {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnProjectPriceId.AllowDBNull = false;
+                this.columnPartnerId.AllowDBNull = false;
+                this.columnCategoryId.AllowDBNull = false;
+                this.columnMinQuantity.AllowDBNull = false;
+                this.columnSurchargePerUnit.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2547,6 +3627,91 @@ namespace RalbeRio.Project {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectPriceId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartnerVolumeCommitment.ProjectPriceIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerVolumeCommitment.ProjectPriceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartnerVolumeCommitment.PartnerIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerVolumeCommitment.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CategoryId {
+                get {
+                    return ((int)(this[this.tableProjectPricePartnerVolumeCommitment.CategoryIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerVolumeCommitment.CategoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal MinQuantity {
+                get {
+                    return ((decimal)(this[this.tableProjectPricePartnerVolumeCommitment.MinQuantityColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerVolumeCommitment.MinQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MeasureId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProjectPricePartnerVolumeCommitment.MeasureIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureId\' in table \'ProjectPricePartnerVolumeCommitment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProjectPricePartnerVolumeCommitment.MeasureIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SurchargePerUnit {
+                get {
+                    return ((decimal)(this[this.tableProjectPricePartnerVolumeCommitment.SurchargePerUnitColumn]));
+                }
+                set {
+                    this[this.tableProjectPricePartnerVolumeCommitment.SurchargePerUnitColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPriceRow ProjectPriceRow {
+                get {
+                    return ((ProjectPriceRow)(this.GetParentRow(this.Table.ParentRelations["fProjectPricePartnerVolumeCommitmentProjectPrice"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fProjectPricePartnerVolumeCommitmentProjectPrice"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureIdNull() {
+                return this.IsNull(this.tableProjectPricePartnerVolumeCommitment.MeasureIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureIdNull() {
+                this[this.tableProjectPricePartnerVolumeCommitment.MeasureIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -2599,6 +3764,8 @@ namespace RalbeRio.Project {
             private global::System.Data.DataColumn columnValue;
             
             private global::System.Data.DataColumn columnValueIsPercent;
+            
+            private global::System.Data.DataColumn columnProjectPriceId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectPriceProductDataTable() {
@@ -2674,6 +3841,13 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectPriceIdColumn {
+                get {
+                    return this.columnProjectPriceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2702,7 +3876,7 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectPriceProductRow AddProjectPriceProductRow(int DivisionId, int PercentRoundingStep, int ProductId, decimal Treshold, decimal Value, bool ValueIsPercent) {
+            public ProjectPriceProductRow AddProjectPriceProductRow(int DivisionId, int PercentRoundingStep, int ProductId, decimal Treshold, decimal Value, bool ValueIsPercent, ProjectPriceRow parentProjectPriceByfProjectPriceProductProjectPrice) {
                 ProjectPriceProductRow rowProjectPriceProductRow = ((ProjectPriceProductRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         DivisionId,
@@ -2711,7 +3885,11 @@ namespace RalbeRio.Project {
                         ProductId,
                         Treshold,
                         Value,
-                        ValueIsPercent};
+                        ValueIsPercent,
+                        null};
+                if ((parentProjectPriceByfProjectPriceProductProjectPrice != null)) {
+                    columnValuesArray[7] = parentProjectPriceByfProjectPriceProductProjectPrice[4];
+                }
                 rowProjectPriceProductRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProjectPriceProductRow);
                 return rowProjectPriceProductRow;
@@ -2744,6 +3922,7 @@ namespace RalbeRio.Project {
                 this.columnTreshold = base.Columns["Treshold"];
                 this.columnValue = base.Columns["Value"];
                 this.columnValueIsPercent = base.Columns["ValueIsPercent"];
+                this.columnProjectPriceId = base.Columns["ProjectPriceId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2762,6 +3941,8 @@ namespace RalbeRio.Project {
                 base.Columns.Add(this.columnValue);
                 this.columnValueIsPercent = new global::System.Data.DataColumn("ValueIsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValueIsPercent);
+                this.columnProjectPriceId = new global::System.Data.DataColumn("ProjectPriceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectPriceId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2769,6 +3950,7 @@ namespace RalbeRio.Project {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnProjectPriceId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2934,6 +4116,26 @@ namespace RalbeRio.Project {
                 }
                 set {
                     this[this.tableProjectPriceProduct.ValueIsPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectPriceId {
+                get {
+                    return ((int)(this[this.tableProjectPriceProduct.ProjectPriceIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPriceProduct.ProjectPriceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectPriceRow ProjectPriceRow {
+                get {
+                    return ((ProjectPriceRow)(this.GetParentRow(this.Table.ParentRelations["fProjectPriceProductProjectPrice"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fProjectPriceProductProjectPrice"]);
                 }
             }
             
@@ -3332,7 +4534,37 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarProperty";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.AvatarProperty WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarProperty ([AvatarId], [PropertyId], [Value], [report], [OrdinalNumber]) VALUES (@AvatarId, @PropertyId, @Value, @report, @OrdinalNumber); SELECT [Id], [AvatarId], [PropertyId], [Value], [report], [OrdinalNumber] FROM dbo.AvatarProperty WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@report", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "report", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarProperty SET [AvatarId] = @AvatarId, [PropertyId] = @PropertyId, [Value] = @Value, [report] = @report, [OrdinalNumber] = @OrdinalNumber WHERE (Id = @Original_Id); SELECT [Id], [AvatarId], [PropertyId], [Value], [report], [OrdinalNumber] FROM dbo.AvatarProperty WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@report", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "report", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3345,8 +4577,42 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarProperty";
+            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [PropertyId], [Value], [report], [OrdinalNumber] FROM dbo.AvatarProperty WHERE (AvatarId = @AvatarId) ORDER BY OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProjectDataSet.AvatarPropertyDataTable dataTable, int AvatarId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet.AvatarPropertyDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "AvatarProperty");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -3477,7 +4743,7 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Category WHERE (TableType = @TableType)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Category WHERE (TableTypeId = @TableType)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3612,6 +4878,7 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Note", "Note");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Inactive", "Inactive");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -3620,18 +4887,20 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Project (AvatarId, Name, Note) VALUES (@AvatarId, @Name, @Note); SELECT AvatarId, Id, Name, Note, timestamp FROM dbo.Project WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Project (AvatarId, Name, Note, Inactive) VALUES (@AvatarId, @Name, @Note, @Inactive); SELECT AvatarId, Id, Name, Note, Inactive, timestamp FROM dbo.Project WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Inactive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Inactive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Project SET AvatarId = @AvatarId, Name = @Name, Note = @Note WHERE (Id = @Original_Id); SELECT AvatarId, Id, Name, Note, timestamp FROM dbo.Project WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Project SET AvatarId = @AvatarId, Name = @Name, Note = @Note, Inactive = @Inactive WHERE (Id = @Original_Id); SELECT AvatarId, Id, Name, Note, Inactive, timestamp FROM dbo.Project WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Inactive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Inactive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -3645,7 +4914,7 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarId, Id, Name, Note, timestamp FROM dbo.Project WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT AvatarId, Id, Name, Note, Inactive, timestamp FROM dbo.Project WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3797,7 +5066,37 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProjectCollector";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProjectId", "ProjectId");
+            tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
+            tableMapping.ColumnMappings.Add("Percent", "Percent");
+            tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProjectCollector WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProjectCollector ([ProjectId], [CollectorId], [CategoryId], [Percent], [PlacementOnVoucher]) VALUES (@ProjectId, @CollectorId, @CategoryId, @Percent, @PlacementOnVoucher); SELECT [Id], [ProjectId], [CollectorId], [CategoryId], [Percent], [PlacementOnVoucher] FROM dbo.ProjectCollector WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlacementOnVoucher", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlacementOnVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProjectCollector SET [ProjectId] = @ProjectId, [CollectorId] = @CollectorId, [CategoryId] = @CategoryId, [Percent] = @Percent, [PlacementOnVoucher] = @PlacementOnVoucher WHERE (Id = @Original_Id); SELECT [Id], [ProjectId], [CollectorId], [CategoryId], [Percent], [PlacementOnVoucher] FROM dbo.ProjectCollector WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlacementOnVoucher", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlacementOnVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3810,7 +5109,7 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.ProjectCollector WHERE (ProjectId = @ProjectId)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [ProjectId], [CollectorId], [CategoryId], [Percent], [PlacementOnVoucher] FROM dbo.ProjectCollector WHERE (ProjectId = @ProjectId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3825,6 +5124,27 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet.ProjectCollectorDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "ProjectCollector");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -3944,7 +5264,49 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DefaultPercentRoundingStep", "DefaultPercentRoundingStep");
             tableMapping.ColumnMappings.Add("PriceTypeId", "PriceTypeId");
             tableMapping.ColumnMappings.Add("TresholdValueTypeId", "TresholdValueTypeId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProjectId", "ProjectId");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
+            tableMapping.ColumnMappings.Add("IsActive", "IsActive");
+            tableMapping.ColumnMappings.Add("IsPartnerScopeLimited", "IsPartnerScopeLimited");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProjectPrice WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProjectPrice ([CurrencyId], [DefaultPercentRoundingStep], [PriceTypeId], [TresholdValueTypeId], [ProjectId], [AvatarId], [ValidFrom], [ValidUntil], [IsActive], [IsPartnerScopeLimited]) VALUES (@CurrencyId, @DefaultPercentRoundingStep, @PriceTypeId, @TresholdValueTypeId, @ProjectId, @AvatarId, @ValidFrom, @ValidUntil, @IsActive, @IsPartnerScopeLimited); SELECT [CurrencyId], [DefaultPercentRoundingStep], [PriceTypeId], [TresholdValueTypeId], [Id], [ProjectId], [AvatarId], [ValidFrom], [ValidUntil], [IsActive], [IsPartnerScopeLimited] FROM dbo.ProjectPrice WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultPercentRoundingStep", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultPercentRoundingStep", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TresholdValueTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TresholdValueTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsActive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsActive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPartnerScopeLimited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPartnerScopeLimited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProjectPrice SET [CurrencyId] = @CurrencyId, [DefaultPercentRoundingStep] = @DefaultPercentRoundingStep, [PriceTypeId] = @PriceTypeId, [TresholdValueTypeId] = @TresholdValueTypeId, [ProjectId] = @ProjectId, [AvatarId] = @AvatarId, [ValidFrom] = @ValidFrom, [ValidUntil] = @ValidUntil, [IsActive] = @IsActive, [IsPartnerScopeLimited] = @IsPartnerScopeLimited WHERE (Id = @Original_Id); SELECT [CurrencyId], [DefaultPercentRoundingStep], [PriceTypeId], [TresholdValueTypeId], [Id], [ProjectId], [AvatarId], [ValidFrom], [ValidUntil], [IsActive], [IsPartnerScopeLimited] FROM dbo.ProjectPrice WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultPercentRoundingStep", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultPercentRoundingStep", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TresholdValueTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TresholdValueTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsActive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsActive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPartnerScopeLimited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPartnerScopeLimited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3957,13 +5319,26 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrencyId, DefaultPercentRoundingStep, PriceTypeId, TresholdValueTypeId FROM dbo.ProjectPrice";
+            this._commandCollection[0].CommandText = "SELECT [CurrencyId], [DefaultPercentRoundingStep], [PriceTypeId], [TresholdValueTypeId], [Id], [ProjectId], [AvatarId], [ValidFrom], [ValidUntil], [IsActive], [IsPartnerScopeLimited] FROM dbo.ProjectPrice WHERE (ProjectId = @ProjectId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT CurrencyId, DefaultPercentRoundingStep, PriceTypeId, TresholdValueTypeId FROM dbo.ProjectPrice WHERE (ProjectPriceId = @ProjectPriceId)";
+            this._commandCollection[1].CommandText = "SELECT [CurrencyId], [DefaultPercentRoundingStep], [PriceTypeId], [TresholdValueTypeId], [Id], [ProjectId], [AvatarId], [ValidFrom], [ValidUntil], [IsActive], [IsPartnerScopeLimited] FROM dbo.ProjectPrice WHERE (Id = @ProjectPriceId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProjectDataSet.ProjectPriceDataTable dataTable, int ProjectId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjectId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3976,6 +5351,27 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet.ProjectPriceDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "ProjectPrice");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -4093,7 +5489,33 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             tableMapping.DataSetTable = "ProjectPricePartner";
             tableMapping.ColumnMappings.Add("PercentRoundingStep", "PercentRoundingStep");
             tableMapping.ColumnMappings.Add("PriceTypeId", "PriceTypeId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProjectPriceId", "ProjectPriceId");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProjectPricePartner WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProjectPricePartner ([PercentRoundingStep], [PriceTypeId], [ProjectPriceId], [PartnerId]) VALUES (@PercentRoundingStep, @PriceTypeId, @ProjectPriceId, @PartnerId); SELECT [PercentRoundingStep], [PriceTypeId], [Id], [ProjectPriceId], [PartnerId] FROM dbo.ProjectPricePartner WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PercentRoundingStep", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PercentRoundingStep", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProjectPricePartner SET [PercentRoundingStep] = @PercentRoundingStep, [PriceTypeId] = @PriceTypeId, [ProjectPriceId] = @ProjectPriceId, [PartnerId] = @PartnerId WHERE (Id = @Original_Id); SELECT [PercentRoundingStep], [PriceTypeId], [Id], [ProjectPriceId], [PartnerId] FROM dbo.ProjectPricePartner WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PercentRoundingStep", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PercentRoundingStep", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4106,14 +5528,27 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PercentRoundingStep, PriceTypeId FROM dbo.ProjectPricePartner";
+            this._commandCollection[0].CommandText = "SELECT [PercentRoundingStep], [PriceTypeId], [Id], [ProjectPriceId], [PartnerId] FROM dbo.ProjectPricePartner WHERE (ProjectPriceId IN (SELECT Id FROM dbo.ProjectPrice WHERE (ProjectId = @ProjectId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT PercentRoundingStep, PriceTypeId FROM dbo.ProjectPricePartner WHERE (PartnerId = @PartnerId) AND (ProjectPriceId = @ProjectPriceId)";
+            this._commandCollection[1].CommandText = "SELECT [PercentRoundingStep], [PriceTypeId], [Id], [ProjectPriceId], [PartnerId] FROM dbo.ProjectPricePartner WHERE (PartnerId = @PartnerId) AND (ProjectPriceId = @ProjectPriceId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProjectDataSet.ProjectPricePartnerDataTable dataTable, int ProjectId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjectId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4127,6 +5562,27 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet.ProjectPricePartnerDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "ProjectPricePartner");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -4243,7 +5699,49 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProjectPricePartnerRecognizedHistory";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProjectPriceId", "ProjectPriceId");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
+            tableMapping.ColumnMappings.Add("InvoiceItemId", "InvoiceItemId");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("VoucherDate", "VoucherDate");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProjectPricePartnerRecognizedHistory WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProjectPricePartnerRecognizedHistory ([ProjectPriceId], [PartnerId], [DivisionId], [InvoiceItemId], [VoucherNum], [VoucherDate], [ProductId], [Quantity], [UnitPrice]) VALUES (@ProjectPriceId, @PartnerId, @DivisionId, @InvoiceItemId, @VoucherNum, @VoucherDate, @ProductId, @Quantity, @UnitPrice); SELECT [Id], [ProjectPriceId], [PartnerId], [DivisionId], [InvoiceItemId], [VoucherNum], [VoucherDate], [ProductId], [Quantity], [UnitPrice] FROM dbo.ProjectPricePartnerRecognizedHistory WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProjectPricePartnerRecognizedHistory SET [ProjectPriceId] = @ProjectPriceId, [PartnerId] = @PartnerId, [DivisionId] = @DivisionId, [InvoiceItemId] = @InvoiceItemId, [VoucherNum] = @VoucherNum, [VoucherDate] = @VoucherDate, [ProductId] = @ProductId, [Quantity] = @Quantity, [UnitPrice] = @UnitPrice WHERE (Id = @Original_Id); SELECT [Id], [ProjectPriceId], [PartnerId], [DivisionId], [InvoiceItemId], [VoucherNum], [VoucherDate], [ProductId], [Quantity], [UnitPrice] FROM dbo.ProjectPricePartnerRecognizedHistory WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4256,8 +5754,42 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.ProjectPricePartnerRecognizedHistory";
+            this._commandCollection[0].CommandText = "SELECT [Id], [ProjectPriceId], [PartnerId], [DivisionId], [InvoiceItemId], [VoucherNum], [VoucherDate], [ProductId], [Quantity], [UnitPrice] FROM dbo.ProjectPricePartnerRecognizedHistory WHERE (ProjectPriceId IN (SELECT Id FROM dbo.ProjectPrice WHERE (ProjectId = @ProjectId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProjectDataSet.ProjectPricePartnerRecognizedHistoryDataTable dataTable, int ProjectId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjectId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet.ProjectPricePartnerRecognizedHistoryDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "ProjectPricePartnerRecognizedHistory");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -4374,7 +5906,40 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProjectPricePartnerVolumeCommitment";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProjectPriceId", "ProjectPriceId");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
+            tableMapping.ColumnMappings.Add("MinQuantity", "MinQuantity");
+            tableMapping.ColumnMappings.Add("MeasureId", "MeasureId");
+            tableMapping.ColumnMappings.Add("SurchargePerUnit", "SurchargePerUnit");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProjectPricePartnerVolumeCommitment WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProjectPricePartnerVolumeCommitment ([ProjectPriceId], [PartnerId], [CategoryId], [MinQuantity], [MeasureId], [SurchargePerUnit]) VALUES (@ProjectPriceId, @PartnerId, @CategoryId, @MinQuantity, @MeasureId, @SurchargePerUnit); SELECT [Id], [ProjectPriceId], [PartnerId], [CategoryId], [MinQuantity], [MeasureId], [SurchargePerUnit] FROM dbo.ProjectPricePartnerVolumeCommitment WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MinQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MinQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SurchargePerUnit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SurchargePerUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProjectPricePartnerVolumeCommitment SET [ProjectPriceId] = @ProjectPriceId, [PartnerId] = @PartnerId, [CategoryId] = @CategoryId, [MinQuantity] = @MinQuantity, [MeasureId] = @MeasureId, [SurchargePerUnit] = @SurchargePerUnit WHERE (Id = @Original_Id); SELECT [Id], [ProjectPriceId], [PartnerId], [CategoryId], [MinQuantity], [MeasureId], [SurchargePerUnit] FROM dbo.ProjectPricePartnerVolumeCommitment WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MinQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MinQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SurchargePerUnit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SurchargePerUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4387,8 +5952,42 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.ProjectPricePartnerVolumeCommitment";
+            this._commandCollection[0].CommandText = "SELECT [Id], [ProjectPriceId], [PartnerId], [CategoryId], [MinQuantity], [MeasureId], [SurchargePerUnit] FROM dbo.ProjectPricePartnerVolumeCommitment WHERE (ProjectPriceId IN (SELECT Id FROM dbo.ProjectPrice WHERE (ProjectId = @ProjectId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProjectDataSet.ProjectPricePartnerVolumeCommitmentDataTable dataTable, int ProjectId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjectId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet.ProjectPricePartnerVolumeCommitmentDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "ProjectPricePartnerVolumeCommitment");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -4511,7 +6110,37 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Treshold", "Treshold");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("ValueIsPercent", "ValueIsPercent");
+            tableMapping.ColumnMappings.Add("ProjectPriceId", "ProjectPriceId");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProjectPriceProduct WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProjectPriceProduct ([DivisionId], [PercentRoundingStep], [ProductId], [Treshold], [Value], [ValueIsPercent], [ProjectPriceId]) VALUES (@DivisionId, @PercentRoundingStep, @ProductId, @Treshold, @Value, @ValueIsPercent, @ProjectPriceId); SELECT [DivisionId], [Id], [PercentRoundingStep], [ProductId], [Treshold], [Value], [ValueIsPercent], [ProjectPriceId] FROM dbo.ProjectPriceProduct WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PercentRoundingStep", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PercentRoundingStep", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Treshold", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Treshold", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValueIsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValueIsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProjectPriceProduct SET [DivisionId] = @DivisionId, [PercentRoundingStep] = @PercentRoundingStep, [ProductId] = @ProductId, [Treshold] = @Treshold, [Value] = @Value, [ValueIsPercent] = @ValueIsPercent, [ProjectPriceId] = @ProjectPriceId WHERE (Id = @Original_Id); SELECT [DivisionId], [Id], [PercentRoundingStep], [ProductId], [Treshold], [Value], [ValueIsPercent], [ProjectPriceId] FROM dbo.ProjectPriceProduct WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PercentRoundingStep", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PercentRoundingStep", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Treshold", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Treshold", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValueIsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValueIsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4524,13 +6153,26 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DivisionId, Id, PercentRoundingStep, ProductId, Treshold, Value, ValueIsPercent FROM dbo.ProjectPriceProduct";
+            this._commandCollection[0].CommandText = "SELECT [DivisionId], [Id], [PercentRoundingStep], [ProductId], [Treshold], [Value], [ValueIsPercent], [ProjectPriceId] FROM dbo.ProjectPriceProduct WHERE (ProjectPriceId IN (SELECT Id FROM dbo.ProjectPrice WHERE (ProjectId = @ProjectId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT DivisionId, Id, PercentRoundingStep, ProductId, Treshold, Value, ValueIsPercent FROM dbo.ProjectPriceProduct WHERE (ProjectPriceId = @ProjectPriceId)";
+            this._commandCollection[1].CommandText = "SELECT [DivisionId], [Id], [PercentRoundingStep], [ProductId], [Treshold], [Value], [ValueIsPercent], [ProjectPriceId] FROM dbo.ProjectPriceProduct WHERE (ProjectPriceId = @ProjectPriceId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProjectDataSet.ProjectPriceProductDataTable dataTable, int ProjectId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjectId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4543,6 +6185,27 @@ namespace RalbeRio.Project.ProjectDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet.ProjectPriceProductDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ProjectDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "ProjectPriceProduct");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }

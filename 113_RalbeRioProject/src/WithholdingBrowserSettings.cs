@@ -48,6 +48,8 @@ namespace RalbeRio.Project
 
         [DefaultValue(null)] public Decimal? FromProjectValueFilter = null;
         [DefaultValue(null)] public Decimal? ToProjectValueFilter   = null;
+        // The dynamic column query chosen in the browser (null: none).
+        public int? ColumnQueryFilter = null;
 
         /// <summary>
         /// The ShouldSerializeX/ResetX pairs follow the System.ComponentModel naming convention. A
@@ -148,6 +150,11 @@ namespace RalbeRio.Project
         public void ResetToDateFilters()
         {
             ToDateFilter = null;
+        }
+
+        public Boolean ShouldSerializeColumnQueryFilter()
+        {
+            return ColumnQueryFilter.HasValue;
         }
     } //end of class WithholdingBrowserSettings
 }

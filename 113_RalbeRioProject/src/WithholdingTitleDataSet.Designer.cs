@@ -18,6 +18,8 @@ namespace RalbeRio.Project {
         
         private WithholdingTitlePrintNameDataTable tableWithholdingTitlePrintName;
         
+        private global::System.Data.DataRelation relationfWithholdingTitlePrintNameWithholdingTitle;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public WithholdingTitleDataSet() {
             this.BeginInit();
@@ -84,6 +86,7 @@ namespace RalbeRio.Project {
                     this.tableWithholdingTitlePrintName.InitVars();
                 }
             }
+            this.relationfWithholdingTitlePrintNameWithholdingTitle = this.Relations["fWithholdingTitlePrintNameWithholdingTitle"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -98,6 +101,10 @@ namespace RalbeRio.Project {
             base.Tables.Add(this.tableWithholdingTitle);
             this.tableWithholdingTitlePrintName = new WithholdingTitlePrintNameDataTable();
             base.Tables.Add(this.tableWithholdingTitlePrintName);
+            this.relationfWithholdingTitlePrintNameWithholdingTitle = new global::System.Data.DataRelation("fWithholdingTitlePrintNameWithholdingTitle", new global::System.Data.DataColumn[] {
+                        this.tableWithholdingTitle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWithholdingTitlePrintName.WithholdingTitleIdColumn}, true);
+            this.Relations.Add(this.relationfWithholdingTitlePrintNameWithholdingTitle);
         }
         
         public delegate void LanguageRowChangeEventHandler(object sender, LanguageRowChangeEvent e);
@@ -114,6 +121,8 @@ namespace RalbeRio.Project {
         public partial class LanguageDataTable : global::System.Data.TypedTableBase<LanguageRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
@@ -147,6 +156,13 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -175,7 +191,18 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow AddLanguageRow(string Id, string Name) {
+                LanguageRow rowLanguageRow = ((LanguageRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Id,
+                        Name};
+                rowLanguageRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowLanguageRow);
+                return rowLanguageRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -195,17 +222,17 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -277,13 +304,38 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -327,6 +379,16 @@ namespace RalbeRio.Project {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnDueToDays;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columntimestamp;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingTitleDataTable() {
                 this.TableName = "WithholdingTitle";
@@ -359,6 +421,41 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueToDaysColumn {
+                get {
+                    return this.columnDueToDays;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -387,6 +484,21 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingTitleRow AddWithholdingTitleRow(string Name, decimal Rate, int DueToDays, int TypeId, byte[] timestamp) {
+                WithholdingTitleRow rowWithholdingTitleRow = ((WithholdingTitleRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Name,
+                        Rate,
+                        DueToDays,
+                        TypeId,
+                        timestamp};
+                rowWithholdingTitleRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowWithholdingTitleRow);
+                return rowWithholdingTitleRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingTitleRow FindById(int Id) {
                 return ((WithholdingTitleRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -407,12 +519,27 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnDueToDays = base.Columns["DueToDays"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnDueToDays = new global::System.Data.DataColumn("DueToDays", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueToDays);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -420,6 +547,11 @@ namespace RalbeRio.Project {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnName.AllowDBNull = false;
+                this.columnRate.AllowDBNull = false;
+                this.columnDueToDays.AllowDBNull = false;
+                this.columnTypeId.AllowDBNull = false;
+                this.columntimestamp.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -495,6 +627,81 @@ namespace RalbeRio.Project {
                 }
                 set {
                     this[this.tableWithholdingTitle.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableWithholdingTitle.NameColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    return ((decimal)(this[this.tableWithholdingTitle.RateColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DueToDays {
+                get {
+                    return ((int)(this[this.tableWithholdingTitle.DueToDaysColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.DueToDaysColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    return ((int)(this[this.tableWithholdingTitle.TypeIdColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableWithholdingTitle.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'WithholdingTitle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholdingTitle.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableWithholdingTitle.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableWithholdingTitle.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingTitlePrintNameRow[] GetWithholdingTitlePrintNameRows() {
+                if ((this.Table.ChildRelations["fWithholdingTitlePrintNameWithholdingTitle"] == null)) {
+                    return new WithholdingTitlePrintNameRow[0];
+                }
+                else {
+                    return ((WithholdingTitlePrintNameRow[])(base.GetChildRows(this.Table.ChildRelations["fWithholdingTitlePrintNameWithholdingTitle"])));
                 }
             }
             
@@ -617,15 +824,25 @@ namespace RalbeRio.Project {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WithholdingTitlePrintNameRow AddWithholdingTitlePrintNameRow(string LanguageId, string Value, int WithholdingTitleId) {
+            public WithholdingTitlePrintNameRow AddWithholdingTitlePrintNameRow(string LanguageId, string Value, WithholdingTitleRow parentWithholdingTitleByfWithholdingTitlePrintNameWithholdingTitle) {
                 WithholdingTitlePrintNameRow rowWithholdingTitlePrintNameRow = ((WithholdingTitlePrintNameRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         LanguageId,
                         Value,
-                        WithholdingTitleId};
+                        null};
+                if ((parentWithholdingTitleByfWithholdingTitlePrintNameWithholdingTitle != null)) {
+                    columnValuesArray[2] = parentWithholdingTitleByfWithholdingTitlePrintNameWithholdingTitle[0];
+                }
                 rowWithholdingTitlePrintNameRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWithholdingTitlePrintNameRow);
                 return rowWithholdingTitlePrintNameRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingTitlePrintNameRow FindByWithholdingTitleIdLanguageId(int WithholdingTitleId, string LanguageId) {
+                return ((WithholdingTitlePrintNameRow)(this.Rows.Find(new object[] {
+                            WithholdingTitleId,
+                            LanguageId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -655,6 +872,9 @@ namespace RalbeRio.Project {
                 base.Columns.Add(this.columnValue);
                 this.columnWithholdingTitleId = new global::System.Data.DataColumn("WithholdingTitleId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWithholdingTitleId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnWithholdingTitleId,
+                                this.columnLanguageId}, true));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -765,6 +985,16 @@ namespace RalbeRio.Project {
                 }
                 set {
                     this[this.tableWithholdingTitlePrintName.WithholdingTitleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingTitleRow WithholdingTitleRow {
+                get {
+                    return ((WithholdingTitleRow)(this.GetParentRow(this.Table.ParentRelations["fWithholdingTitlePrintNameWithholdingTitle"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fWithholdingTitlePrintNameWithholdingTitle"]);
                 }
             }
             
@@ -947,6 +1177,7 @@ namespace RalbeRio.Project.WithholdingTitleDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -960,8 +1191,19 @@ namespace RalbeRio.Project.WithholdingTitleDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Language";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(WithholdingTitleDataSet.LanguageDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -1078,7 +1320,35 @@ namespace RalbeRio.Project.WithholdingTitleDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WithholdingTitle";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("DueToDays", "DueToDays");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.WithholdingTitle WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.WithholdingTitle (Name, Rate, DueToDays, TypeId) VALUES (@Name, @Rate, @DueToDays, @TypeId); SELECT Id, Name, Rate, DueToDays, TypeId, [timestamp] FROM dbo.WithholdingTitle WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueToDays", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueToDays", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.WithholdingTitle SET Name = @Name, Rate = @Rate, DueToDays = @DueToDays, TypeId = @TypeId WHERE (Id = @Original_Id); SELECT Id, Name, Rate, DueToDays, TypeId, [timestamp] FROM dbo.WithholdingTitle WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueToDays", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueToDays", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1091,8 +1361,42 @@ namespace RalbeRio.Project.WithholdingTitleDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WithholdingTitle";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Rate, DueToDays, TypeId, [timestamp] FROM dbo.WithholdingTitle WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(WithholdingTitleDataSet.WithholdingTitleDataTable dataTable, int Id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(WithholdingTitleDataSet.WithholdingTitleDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(WithholdingTitleDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "WithholdingTitle");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -1212,6 +1516,28 @@ namespace RalbeRio.Project.WithholdingTitleDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("WithholdingTitleId", "WithholdingTitleId");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.WithholdingTitlePrintName WHERE (WithholdingTitleId = @Original_WithholdingTitleId) AND (LanguageId = @Original_LanguageId)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingTitleId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.WithholdingTitlePrintName (WithholdingTitleId, LanguageId, Value) VALUES (@WithholdingTitleId, @LanguageId, @Value); SELECT WithholdingTitleId, LanguageId, Value FROM dbo.WithholdingTitlePrintName WHERE (WithholdingTitleId = @WithholdingTitleId) AND (LanguageId = @LanguageId)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingTitleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.WithholdingTitlePrintName SET WithholdingTitleId = @WithholdingTitleId, LanguageId = @LanguageId, Value = @Value WHERE (WithholdingTitleId = @Original_WithholdingTitleId) AND (LanguageId = @Original_LanguageId); SELECT WithholdingTitleId, LanguageId, Value FROM dbo.WithholdingTitlePrintName WHERE (WithholdingTitleId = @WithholdingTitleId) AND (LanguageId = @LanguageId)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingTitleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingTitleId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1224,8 +1550,42 @@ namespace RalbeRio.Project.WithholdingTitleDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT LanguageId, Value, WithholdingTitleId FROM dbo.WithholdingTitlePrintName";
+            this._commandCollection[0].CommandText = "SELECT WithholdingTitleId, LanguageId, Value FROM dbo.WithholdingTitlePrintName WHERE (WithholdingTitleId = @WithholdingTitleId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(WithholdingTitleDataSet.WithholdingTitlePrintNameDataTable dataTable, int WithholdingTitleId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WithholdingTitleId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(WithholdingTitleDataSet.WithholdingTitlePrintNameDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(WithholdingTitleDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "WithholdingTitlePrintName");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }

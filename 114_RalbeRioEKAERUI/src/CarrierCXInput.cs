@@ -26,13 +26,13 @@ namespace RalbeRio.EKAER.UI
                 switch (vAnswer)
                 {
                     case DialogResult.OK:
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.Delete;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
@@ -139,7 +139,7 @@ namespace RalbeRio.EKAER.UI
         protected override void OnValidate()
         {
             // Pending edits are pushed into the row before the dialog closes.
-            BindingSourceHelper.EndEditBinding(ekaerTradeCardBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ekaerTradeCardBindingSource);
         }
 
         private void ShowCountriesForm(string id)
@@ -232,16 +232,16 @@ namespace RalbeRio.EKAER.UI
             this.nameEdit = new Jalsanex.Custom.XCTextEdit();
             this.partnerEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.countryBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.addressLookupDataSet = new RalbeRio.EKAER.UI.AddressLookupDataSet();
+            this.addressLookupDataSet = new RalbeRio.EKAER.UI.PartnerLookupDataSet();
             this.mainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.partnerLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.nameLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.nameLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.ekaerIdLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem = new DevExpress.XtraLayout.EmptySpaceItem();
-            this.countryTableAdapter = new RalbeRio.EKAER.UI.AddressLookupDataSetTableAdapters.CountryTableAdapter();
+            this.countryTableAdapter = new RalbeRio.EKAER.UI.PartnerLookupDataSetTableAdapters.CountryTableAdapter();
             this.ekaerTradeCardTableAdapter = new RalbeRio.EKAER.TradeCardDataSetTableAdapters.EKAERTradeCardTableAdapter();
-            this.partnerInfoTableAdapter = new RalbeRio.EKAER.UI.AddressLookupDataSetTableAdapters.PartnerInfoTableAdapter();
+            this.partnerInfoTableAdapter = new RalbeRio.EKAER.UI.PartnerLookupDataSetTableAdapters.PartnerInfoTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -252,11 +252,11 @@ namespace RalbeRio.EKAER.UI
             this.layoutControl.BeginInit();
             this.layoutControl.SuspendLayout();
             this.ekaerIdEdit.Properties.BeginInit();
-            this.ekaerTradeCardBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ekaerTradeCardBindingSource)).BeginInit();
             this.tradeCardDataSet.BeginInit();
             this.nameEdit.Properties.BeginInit();
             this.partnerEdit.Properties.BeginInit();
-            this.countryBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.countryBindingSource)).BeginInit();
             this.addressLookupDataSet.BeginInit();
             this.mainLayoutGroup.BeginInit();
             this.partnerLayoutItem.BeginInit();
@@ -459,11 +459,11 @@ namespace RalbeRio.EKAER.UI
             this.layoutControl.EndInit();
             this.layoutControl.ResumeLayout(false);
             this.ekaerIdEdit.Properties.EndInit();
-            this.ekaerTradeCardBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ekaerTradeCardBindingSource)).EndInit();
             this.tradeCardDataSet.EndInit();
             this.nameEdit.Properties.EndInit();
             this.partnerEdit.Properties.EndInit();
-            this.countryBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.countryBindingSource)).EndInit();
             this.addressLookupDataSet.EndInit();
             this.mainLayoutGroup.EndInit();
             this.partnerLayoutItem.EndInit();
@@ -484,12 +484,12 @@ namespace RalbeRio.EKAER.UI
         private DevExpress.XtraLayout.LayoutControlItem partnerLayoutItem;
         private DevExpress.XtraLayout.LayoutControlGroup nameLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlItem nameLayoutItem;
-        private AddressLookupDataSet addressLookupDataSet;
-        private RalbeRio.EKAER.UI.AddressLookupDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
+        private PartnerLookupDataSet addressLookupDataSet;
+        private RalbeRio.EKAER.UI.PartnerLookupDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
         private System.Windows.Forms.BindingSource ekaerTradeCardBindingSource;
         private TradeCardDataSet tradeCardDataSet;
         private RalbeRio.EKAER.TradeCardDataSetTableAdapters.EKAERTradeCardTableAdapter ekaerTradeCardTableAdapter;
-        private RalbeRio.EKAER.UI.AddressLookupDataSetTableAdapters.PartnerInfoTableAdapter partnerInfoTableAdapter;
+        private RalbeRio.EKAER.UI.PartnerLookupDataSetTableAdapters.PartnerInfoTableAdapter partnerInfoTableAdapter;
         private Jalsanex.Custom.XCTextEdit ekaerIdEdit;
         private DevExpress.XtraLayout.LayoutControlItem ekaerIdLayoutItem;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem;

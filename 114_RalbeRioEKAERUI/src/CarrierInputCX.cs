@@ -22,26 +22,26 @@ namespace RalbeRio.EKAER.UI
 
         /// <summary>
         /// Shows the dialog for the first trade card row of the given data set and edits that row
-        /// in place. Any other dialog result, including a closed dialog, gives RecResults.None.
+        /// in place. Any other dialog result, including a closed dialog, gives RecResults.Initial.
         /// </summary>
         public static RecResults ShowInputModal(IWin32Window owner, TradeCardDataSet dataSet, bool readOnly, bool activeCountriesOnly = false)
         {
-            var result = RecResults.None;
+            var result = RecResults.Initial;
             using (var lCXRecord = new CarrierInputCX(dataSet, activeCountriesOnly))
             {
                 lCXRecord.ReadOnly = readOnly;
                 switch (lCXRecord.SafeShowDialog(owner))
                 {
                     case DialogResult.OK:
-                        result = RecResults.New;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Abort;
+                        result = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
@@ -161,9 +161,9 @@ namespace RalbeRio.EKAER.UI
 
             EnableNameLayoutGroup();
 
-            // Personal carriers are shown but cannot be changed, neither through the form nor
+            // Finalized cards (TypeId 1) are shown but cannot be changed, neither through the form nor
             // through the partner editor.
-            if (mEKAERTradeCardRow != null && mEKAERTradeCardRow.TypeId == (int)ConstEKAERCarrierType.Personal)
+            if (mEKAERTradeCardRow != null && mEKAERTradeCardRow.TypeId == (int)TradeCardType.Value.Finalized)
             {
                 ReadOnly = true;
                 partnerEdit.Properties.ReadOnly = true;

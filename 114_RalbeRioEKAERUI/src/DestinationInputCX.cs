@@ -42,26 +42,26 @@ namespace RalbeRio.EKAER.UI
         private LayoutControlItem vatNumberLayoutItem;
 
         /// <summary>
-        /// Maps the dialog result to a record action; any other result leaves None.
+        /// Maps the dialog result to a record action; any other result leaves Initial.
         /// </summary>
         public static RecResults ShowInputModal(IWin32Window owner, TradeCardDataSet dataSet, bool readOnly, bool activeCountriesOnly = false)
         {
-            var result = RecResults.None;
+            var result = RecResults.Initial;
             using (var form = new DestinationInputCX(dataSet, activeCountriesOnly))
             {
                 form.ReadOnly = readOnly;
                 switch (form.SafeShowDialog(owner))
                 {
                     case DialogResult.OK:
-                        result = RecResults.Save;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Delete;
+                        result = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.BackWithoutSaving;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
@@ -344,7 +344,7 @@ namespace RalbeRio.EKAER.UI
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.vatNumberEdit = new Jalsanex.Custom.XCTextEdit();
             this.ekaerTradeCardBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.tradeCardDataSet = new RalbeRio.EKAER.UI.TradeCardDataSet();
+            this.tradeCardDataSet = new RalbeRio.EKAER.TradeCardDataSet();
             this.nameEdit = new Jalsanex.Custom.XCTextEdit();
             this.partnerEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.countryCombo = new Jalsanex.Custom.XCLookUpEdit();

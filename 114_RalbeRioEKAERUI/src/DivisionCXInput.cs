@@ -8,11 +8,8 @@ using DevExpress.XtraLayout;
 using Jalsanex.Base;
 using System.Drawing;
 using Jalsanex.EKAER;
-using Jalsanex.EKAER.Interface;
-using RalbeRio.EKAER.API;
 using Jalsanex.Context;
 using DevExpress.Utils;
-using Jalsanex.EKAER.API;
 using Jalsanex.Util;
 using Jalsanex.Custom;
 
@@ -36,13 +33,13 @@ namespace RalbeRio.EKAER.UI
         switch (input.SafeShowDialog(owner))
         {
           case DialogResult.OK:
-            results = RecResults.Ok;
+            results = RecResults.Success;
             break;
           case DialogResult.Abort:
-            results = RecResults.EngineError;
+            results = RecResults.Aborted;
             break;
           case DialogResult.Cancel:
-            results = RecResults.Cancel;
+            results = RecResults.Cancelled;
             break;
           default:
             break;
@@ -68,20 +65,20 @@ namespace RalbeRio.EKAER.UI
                                       : (!divisionInfoRow.IsVATNumberNull() ? divisionInfoRow.VATNumber : null))
                                  : (!divisionInfoRow.IsVATNumberEUNull() ? divisionInfoRow.VATNumberEU : null);
 
-      // A purchase fills the destination columns, while a sale or a production fills the seller
+      // An import fills the destination columns, while an export or a domestic card fills the seller
       // columns. Any other trade type leaves the row unchanged. This split must match the bindings
       // made in SafeLoad.
       switch (tradeCardRow.TradeType)
       {
-        case TradeType.Purchase:
+        case (int)EKAERTradeType.Value.Import:
           tradeCardRow[tradeCardTable.DestinationDivisionIdColumn] = divisionInfoRow[divisionInfoTable.IdColumn];
           tradeCardRow[tradeCardTable.DestinationNameColumn] = divisionInfoRow[divisionInfoTable.VoucherNameColumn];
           tradeCardRow[tradeCardTable.DestinationVATNumberColumn] = NumberCleaner.CleanValue(chosenVatNumber, isHungarian);
           tradeCardRow[tradeCardTable.DestinationCountryIdColumn] = ISOCode;
           tradeCardRow[tradeCardTable.DestinationAddressColumn] = divisionInfoRow[divisionInfoTable.RealAddressColumn];
           break;
-        case TradeType.Sale:
-        case TradeType.Production:
+        case (int)EKAERTradeType.Value.Export:
+        case (int)EKAERTradeType.Value.Domestic:
           tradeCardRow[tradeCardTable.SellerDivisionIdColumn] = divisionInfoRow[divisionInfoTable.IdColumn];
           tradeCardRow[tradeCardTable.SellerNameColumn] = divisionInfoRow[divisionInfoTable.VoucherNameColumn];
           tradeCardRow[tradeCardTable.SellerVATNumberColumn] = NumberCleaner.CleanValue(chosenVatNumber, isHungarian);
@@ -125,8 +122,8 @@ namespace RalbeRio.EKAER.UI
       // choice then calls the fill with a null row.
       if (mEKAERTradeCardRow != null)
       {
-        // Issue-type cards are always read-only here, whatever readOnly the caller passed.
-        if (mEKAERTradeCardRow.TypeId == TradeCardType.Issue)
+        // Finalized cards (TypeId 1) are always read-only here, whatever readOnly the caller passed.
+        if (mEKAERTradeCardRow.TypeId == (int)TradeCardType.Value.Finalized)
         {
           base.ReadOnly = true;
         }
@@ -135,15 +132,15 @@ namespace RalbeRio.EKAER.UI
         // combos could get an EditValue before their lists exist.
         switch (mEKAERTradeCardRow.TradeType)
         {
-          case TradeType.Purchase:
+          case (int)EKAERTradeType.Value.Import:
             this.divisionCombo.DataBindings.Add(new Binding("EditValue", this.ekaerTradeCardBindingSource, "DestinationDivisionId", true));
             this.nameEdit.DataBindings.Add(new Binding("EditValue", this.ekaerTradeCardBindingSource, "DestinationName", true));
             this.vatNumberEdit.DataBindings.Add(new Binding("EditValue", this.ekaerTradeCardBindingSource, "DestinationVATNumber", true));
             this.countryCombo.DataBindings.Add(new Binding("EditValue", this.ekaerTradeCardBindingSource, "DestinationCountryId", true));
             this.addressEdit.DataBindings.Add(new Binding("EditValue", this.ekaerTradeCardBindingSource, "DestinationAddress", true));
             break;
-          case TradeType.Sale:
-          case TradeType.Production: 
+          case (int)EKAERTradeType.Value.Export:
+          case (int)EKAERTradeType.Value.Domestic: 
             this.divisionCombo.DataBindings.Add(new Binding("EditValue", this.ekaerTradeCardBindingSource, "SellerDivisionId", true));
             this.nameEdit.DataBindings.Add(new Binding("EditValue", this.ekaerTradeCardBindingSource, "SellerName", true));
             this.vatNumberEdit.DataBindings.Add(new Binding("EditValue", this.ekaerTradeCardBindingSource, "SellerVATNumber", true));
@@ -222,7 +219,7 @@ namespace RalbeRio.EKAER.UI
     private EmptySpaceItem emptySpaceItem;
     private DivisionLookupDataSet divisionLookupDataSet;
     private System.Windows.Forms.BindingSource divisionInfoBindingSource;
-    private RalbeRio.EKAER.UI.DivisionLookupDataSetTableAdapters.DivisionInfoTableAdapter divisionInfoTableAdapter;
+    private RalbeRio.EKAER.DivisionLookupDataSetTableAdapters.DivisionInfoTableAdapter divisionInfoTableAdapter;
     private XCTextEdit nameEdit;
     private XCLookUpEdit countryCombo;
     private XCTextEdit addressEdit;
@@ -233,7 +230,7 @@ namespace RalbeRio.EKAER.UI
     private LayoutControlItem addressLayoutItem;
     private LayoutControlItem vatNumberLayoutItem;
     private System.Windows.Forms.BindingSource countryBindingSource;
-    private RalbeRio.EKAER.UI.DivisionLookupDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
+    private RalbeRio.EKAER.DivisionLookupDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
     
     #region Windows Form Designer generated code
 
@@ -280,12 +277,12 @@ namespace RalbeRio.EKAER.UI
       DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject30 = new DevExpress.Utils.SerializableAppearanceObject();
       DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject31 = new DevExpress.Utils.SerializableAppearanceObject();
       DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject32 = new DevExpress.Utils.SerializableAppearanceObject();
-      this.tradeCardDataSet = new RalbeRio.EKAER.UI.TradeCardDataSet();
+      this.tradeCardDataSet = new RalbeRio.EKAER.TradeCardDataSet();
       this.ekaerTradeCardBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
       this.divisionCombo = new Jalsanex.Custom.XCLookUpEdit();
       this.divisionInfoBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.divisionLookupDataSet = new RalbeRio.EKAER.UI.DivisionLookupDataSet();
+      this.divisionLookupDataSet = new RalbeRio.EKAER.DivisionLookupDataSet();
       this.nameEdit = new Jalsanex.Custom.XCTextEdit();
       this.countryCombo = new Jalsanex.Custom.XCLookUpEdit();
       this.countryBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -299,8 +296,8 @@ namespace RalbeRio.EKAER.UI
       this.countryLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
       this.addressLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
       this.vatNumberLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-      this.divisionInfoTableAdapter = new RalbeRio.EKAER.UI.DivisionLookupDataSetTableAdapters.DivisionInfoTableAdapter();
-      this.countryTableAdapter = new RalbeRio.EKAER.UI.DivisionLookupDataSetTableAdapters.CountryTableAdapter();
+      this.divisionInfoTableAdapter = new RalbeRio.EKAER.DivisionLookupDataSetTableAdapters.DivisionInfoTableAdapter();
+      this.countryTableAdapter = new RalbeRio.EKAER.DivisionLookupDataSetTableAdapters.CountryTableAdapter();
       this.FunctionPanel.SuspendLayout();
       this.DataPanel.SuspendLayout();
       this.ButtonsPanel.SuspendLayout();

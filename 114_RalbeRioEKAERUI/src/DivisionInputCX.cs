@@ -1,7 +1,5 @@
 using Jalsanex.Base;
 using RalbeRio.Data.UI;
-using RalbeRio.EKAER.BL;
-using RalbeRio.EKAER.BL.TradingPartner;
 using Jalsanex.Custom;
 using DevExpress.XtraEditors;
 using System;
@@ -24,21 +22,21 @@ namespace RalbeRio.EKAER.UI
         /// <returns>A művelet eredménye.</returns>
         public static RecResults ShowInputModal(IWin32Window owner, TradeCardDataSet dataSet, bool readOnly)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             using (DivisionInputCX window = new DivisionInputCX(dataSet))
             {
                 window.ReadOnly = readOnly;
-                // Abort maps to Restart; any result other than OK, Abort or Cancel returns Cancel.
+                // Abort maps to Aborted; any result other than OK, Abort or Cancel returns Cancelled.
                 switch (window.SafeShowDialog(owner))
                 {
                     case DialogResult.OK:
-                        result = RecResults.Accept;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.Restart;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Reject;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }

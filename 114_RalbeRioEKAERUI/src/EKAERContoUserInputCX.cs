@@ -59,7 +59,7 @@ namespace RalbeRio.EKAER.UI
     {
       // Fails before binding, since the authentication test needs the VAT number.
       if (string.IsNullOrEmpty(mVATNumber)) throw new ArgumentNullException(nameof(mVATNumber));
-      ekaerSettingsDataSet.EKAERContoUserSettings.ValidityColumn.DefaultValue = (int)Jalsanex.Util.DataValidity.Value.Unknown;
+      ekaerSettingsDataSet.EKAERContoUserSettings.ValidityColumn.DefaultValue = (int)Jalsanex.Util.DataValidity.Value.Undefined;
       ekaerContoUserSettingsBindingSource.DataSource = ekaerSettingsDataSet;
 
       if (IsNewRec)
@@ -77,7 +77,7 @@ namespace RalbeRio.EKAER.UI
     {
       // Pushes pending editor values into the row first; otherwise the null checks below would see
       // stale data.
-      BindingSourceHelper.EndEditBinding(ekaerContoUserSettingsBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ekaerContoUserSettingsBindingSource);
       // All three credentials are required before any test call is made.
       if (ekaerContoUserSettingsRow.IsLoginNameNull() || ekaerContoUserSettingsRow.IsPasswordHashNull() || ekaerContoUserSettingsRow.IsSigningKeyNull()) throw new NoNullAllowedException();
 
@@ -106,7 +106,7 @@ namespace RalbeRio.EKAER.UI
     private DataValidity.Value ValidateAuthentication (out string errorMessage)
     {
       errorMessage                   = null;
-      var validity                   = DataValidity.Value.Unknown;
+      var validity                   = DataValidity.Value.Undefined;
       // Validity is reset to Unknown before the call, so if the test throws, the row never keeps
       // an earlier Valid result.
       ekaerContoUserSettingsRow.Validity = (int)validity;
@@ -123,7 +123,7 @@ namespace RalbeRio.EKAER.UI
 
           overlayTextPainter.Text= EKAERSettings.MsgInfWaitForNAV;
           validity              = mEKAERManager.AuthenticationTest(mTestMode, version, loginName, passwordHash, signingKey,
-                                                                   mVATNumber, out errorMessage) ? DataValidity.Value.Valid : DataValidity.Value.NotValid;
+                                                                   mVATNumber, out errorMessage) ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
 
           ekaerContoUserSettingsRow.Validity = (int) validity;
         }
@@ -215,7 +215,7 @@ namespace RalbeRio.EKAER.UI
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.contoUserEdit = new VelvoRia.UI.XCUserEdit();
             this.ekaerContoUserSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.ekaerSettingsDataSet = new RalbeRio.EKAER.EKAERSettingsDataSet();
+            this.ekaerSettingsDataSet = new RalbeRio.EKAER.UI.EKAERSettingsDataSet();
             this.signingKeyEdit = new Jalsanex.Custom.XCTextEdit();
             this.passwordHashEdit = new Jalsanex.Custom.XCTextEdit();
             this.loginNameEdit = new Jalsanex.Custom.XCTextEdit();
@@ -235,7 +235,7 @@ namespace RalbeRio.EKAER.UI
             this.layoutControl.BeginInit();
             this.layoutControl.SuspendLayout();
             this.contoUserEdit.Properties.BeginInit();
-            this.ekaerContoUserSettingsBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ekaerContoUserSettingsBindingSource)).BeginInit();
             this.ekaerSettingsDataSet.BeginInit();
             this.signingKeyEdit.Properties.BeginInit();
             this.passwordHashEdit.Properties.BeginInit();
@@ -436,7 +436,7 @@ namespace RalbeRio.EKAER.UI
             this.layoutControl.EndInit();
             this.layoutControl.ResumeLayout(false);
             this.contoUserEdit.Properties.EndInit();
-            this.ekaerContoUserSettingsBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ekaerContoUserSettingsBindingSource)).EndInit();
             this.ekaerSettingsDataSet.EndInit();
             this.signingKeyEdit.Properties.EndInit();
             this.passwordHashEdit.Properties.EndInit();

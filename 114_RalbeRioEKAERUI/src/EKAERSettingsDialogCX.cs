@@ -102,8 +102,8 @@ namespace RalbeRio.EKAER.UI
 			{
 				mEKAERSettingsRow = ekaerSettingsDataSet.EKAERSettings.NewEKAERSettingsRow();
 				mEKAERSettingsRow.Id = 1;
-				mEKAERSettingsRow.ProtocolVersion = (int)EKAERVersion.Value.Version2_2;
-				mEKAERSettingsRow.Validity = (int)DataValidity.Value.Untested;
+				mEKAERSettingsRow.ProtocolVersion = (int)EKAERVersion.Value.Ver22;
+				mEKAERSettingsRow.Validity = (int)DataValidity.Value.Undefined;
 				ekaerSettingsDataSet.EKAERSettings.AddEKAERSettingsRow(mEKAERSettingsRow);
 			}
 			else
@@ -121,10 +121,10 @@ namespace RalbeRio.EKAER.UI
 
 		protected override bool HasChanges()
 		{
-			BindingSourceHelper.EndEditBinding(ekaerSettingsBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ekaerSettingsBindingSource);
 			// Unsaved edits, or a company row whose login is not verified Ok, both count as
 			// changes, so closing can prompt even when nothing was typed.
-			bool result = ekaerSettingsDataSet.HasChanges() || mEKAERSettingsRow.Validity != (int)DataValidity.Value.Ok;
+			bool result = ekaerSettingsDataSet.HasChanges() || mEKAERSettingsRow.Validity != (int)DataValidity.Value.Valid;
 			if (!result)
 			{
 				// Only current rows are checked, so deleted user rows do not count, and an empty
@@ -134,7 +134,7 @@ namespace RalbeRio.EKAER.UI
 				{
 					foreach (EKAERSettingsDataSet.EKAERContoUserSettingsRow row in rows.Cast<EKAERSettingsDataSet.EKAERContoUserSettingsRow>())
 					{
-						result = row.Validity != (int)DataValidity.Value.Ok;
+						result = row.Validity != (int)DataValidity.Value.Valid;
 						if (result) break;
 					}
 				}
@@ -221,9 +221,9 @@ namespace RalbeRio.EKAER.UI
 			// assignment is skipped when it is already Untested so the row is not marked modified.
 			if (mEKAERSettingsRow.IsLoginNameNull())
 			{
-				if (mEKAERSettingsRow.Validity != (int)DataValidity.Value.Untested)
+				if (mEKAERSettingsRow.Validity != (int)DataValidity.Value.Undefined)
 				{
-					mEKAERSettingsRow.Validity = (int)DataValidity.Value.Untested;
+					mEKAERSettingsRow.Validity = (int)DataValidity.Value.Undefined;
 				}
 			}
 			else
@@ -231,7 +231,7 @@ namespace RalbeRio.EKAER.UI
 				validity = ValidateAuthentication(out errorMessage);
 				// A failed test can still be saved if the user answers Yes; the row then keeps its
 				// Invalid validity.
-				if (validity != DataValidity.Value.Ok)
+				if (validity != DataValidity.Value.Valid)
 				{
 					if (CMessageBox.Show(this, userSettingsGroup.Text + ":" + Environment.NewLine + LocalText.MsgWarValidateAuthenticationFailed,
 						CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, errorMessage) != DialogResult.Yes)
@@ -263,7 +263,7 @@ namespace RalbeRio.EKAER.UI
 							string signingKey = row.IsSigningKeyNull() ? null : row.SigningKey;
 							waitOverlay.Text = loginName + Environment.NewLine + EKAERSettings.MsgInfWaitForNAV;
 							testResult = mEKAERManager.AuthenticationTest(mTestMode, appliedVersion, loginName, passwordHash, signingKey, mVATNumber, out errorMessage);
-							validity = testResult ? DataValidity.Value.Ok : DataValidity.Value.Invalid;
+							validity = testResult ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
 							row.Validity = (int)validity;
 							if (!testResult)
 							{
@@ -314,7 +314,7 @@ namespace RalbeRio.EKAER.UI
 
 		private DataValidity.Value ValidateAuthentication(out string errorMessage)
 		{
-			DataValidity.Value result = DataValidity.Value.Untested;
+			DataValidity.Value result = DataValidity.Value.Undefined;
 
 			using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, false))
 			{
@@ -324,7 +324,7 @@ namespace RalbeRio.EKAER.UI
 				EKAERVersion.Value appliedVersion = EKAERVersion.ApplyVersion(EKAERVersion.FromInt(mEKAERSettingsRow.ProtocolVersion), mTestMode);
 
 				waitOverlay.Text = loginName + Environment.NewLine + EKAERSettings.MsgInfWaitForNAV;
-				result = mEKAERManager.AuthenticationTest(mTestMode, appliedVersion, loginName, passwordHash, signingKey, mVATNumber, out errorMessage) ? DataValidity.Value.Ok : DataValidity.Value.Invalid;
+				result = mEKAERManager.AuthenticationTest(mTestMode, appliedVersion, loginName, passwordHash, signingKey, mVATNumber, out errorMessage) ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
 				// Validity is assigned only when it differs, so a repeated result does not mark
 				// the row modified.
 				if (mEKAERSettingsRow.Validity != (int)result)
@@ -365,7 +365,7 @@ namespace RalbeRio.EKAER.UI
 			do
 			{
 				recResult = InvokeEKAERContoUserInput(0);
-			} while (recResult == RecResults.Continue);
+			} while (recResult == RecResults.Success);
 		}
 
 		private void ekaerContoUserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -384,12 +384,12 @@ namespace RalbeRio.EKAER.UI
 
 		private void ekaerContoUserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults recResult = RecResults.Continue;
- 			// Walks the visible rows from the focused one onward; Close stops the walk, while Quit
- 			// and Continue move on to the next row.
+			RecResults recResult = RecResults.Success;
+ 			// Walks the visible rows from the focused one onward; Aborted stops the walk, while Cancelled
+ 			// and Success move on to the next row.
  			int visibleIndex = ekaerContoUserMainGridView.GetVisibleIndex(ekaerContoUserMainGridView.FocusedRowHandle);
 			int rowHandle = ekaerContoUserMainGridView.GetVisibleRowHandle(visibleIndex);
-			while (recResult != RecResults.Close && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (recResult != RecResults.Aborted && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				DataRow row = ekaerContoUserMainGridView.GetDataRow(rowHandle);
 				if (row is EKAERSettingsDataSet.EKAERContoUserSettingsRow)
@@ -417,13 +417,13 @@ namespace RalbeRio.EKAER.UI
 				{
 					case DialogResult.OK:
 						findId = dialog.ContoUserId;
-						result = RecResults.Continue;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						result = RecResults.Close;
+						result = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						result = RecResults.Quit;
+						result = RecResults.Cancelled;
 						break;
 				}
 			}
@@ -471,8 +471,8 @@ namespace RalbeRio.EKAER.UI
 				{
 					string passwordHash = null;
 					string signingKey = null;
-					// Without an integer protocol version, Invalid is handed to ApplyVersion.
-					EKAERVersion.Value version = EKAERVersion.Value.Invalid;
+					// Without an integer protocol version, NotSet is handed to ApplyVersion.
+					EKAERVersion.Value version = EKAERVersion.Value.NotSet;
 					if ( protocolVersionCombo.EditValue is Int32 )
 					   {	version = EKAERVersion.FromInt( (int)protocolVersionCombo.EditValue);
 					}

@@ -120,7 +120,7 @@ namespace RalbeRio.EKAER.UI
         {
             // Pending edits in the bound editors are pushed into the row first; otherwise a value
             // still being typed would not count as a change.
-            BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
             return systemDefaultDataSet.HasChanges();
         }
         #endregion
@@ -189,7 +189,7 @@ namespace RalbeRio.EKAER.UI
 
             // Only a single left click on the caption text of a field item opens the editor;
             // clicks on the editors or group frames fall through.
-            if (!(hitInfo.Item is LayoutControlItem) || hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Text)
+            if (!(hitInfo.Item is LayoutControlItem) || hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.TextArea)
                 return;
 
             int id;

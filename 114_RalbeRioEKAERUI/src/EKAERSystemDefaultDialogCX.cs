@@ -69,7 +69,7 @@ namespace RalbeRio.EKAER.UI
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.tblSystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
 
         protected override void AcceptChanges()
@@ -123,7 +123,7 @@ namespace RalbeRio.EKAER.UI
                 // The change history is written before Update, inside the same transaction,
                 // because Update accepts the row changes and the pending differences would then be
                 // lost.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(this.systemDefaultDataSet.SystemDefault, (int)TableType.tblSystemDefault, ContoUser.Id, conn, trans);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(this.systemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, conn, trans);
                 this.systemDefaultTableAdapter.Update(this.systemDefaultDataSet.SystemDefault);
                 trans.Commit();
 

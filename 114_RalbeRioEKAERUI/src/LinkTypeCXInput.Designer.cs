@@ -172,7 +172,7 @@ namespace RalbeRio.EKAER.UI
         #endregion
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup rootLayoutGroup;
-        private Custom.XCLookUpEdit linkTypeCombo;
+        private Jalsanex.Custom.XCLookUpEdit linkTypeCombo;
         private DevExpress.XtraLayout.LayoutControlItem linkTypeLayoutItem;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem;
     }

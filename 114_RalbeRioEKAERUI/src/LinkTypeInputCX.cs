@@ -17,10 +17,10 @@ namespace RalbeRio.EKAER.UI
     /// Returns true and sets tableType only when the dialog closes with OK; on any other result
     /// tableType stays at its default.
     /// </summary>
-    public static Boolean ShowInputModal(IWin32Window owner, EKAERTradeType.Value tradeType, out Conto.Data.TableType tableType)
+    public static Boolean ShowInputModal(IWin32Window owner, EKAERTradeType.Value tradeType, out RalbeRio.Data.TableType tableType)
     {
       Boolean output = false;
-      tableType = default(Conto.Data.TableType);
+      tableType = default(RalbeRio.Data.TableType);
       using (LinkTypeInputCX form = new LinkTypeInputCX(tradeType))
       {
         if (form.SafeShowDialog(owner) == DialogResult.OK)
@@ -32,7 +32,7 @@ namespace RalbeRio.EKAER.UI
       return output;
     }
 
-    public Conto.Data.TableType TableType { get; private set; }
+    public RalbeRio.Data.TableType TableType { get; private set; }
 
     public EKAERTradeType.Value TradeType { get; private set; }
 
@@ -70,13 +70,13 @@ namespace RalbeRio.EKAER.UI
       // reject the dialog.
       switch (this.TradeType)
       {
-        case EKAERTradeType.Value.REQUEST:
-          // Only REQUEST offers 227; the forward and storno cases offer every type except it.
-          this.bindingSource.DataSource = Conto.Data.TradeCardLinkTableType.Instance.Names.Where(x => x.IdInt == 142 || x.IdInt == 227);
+        case EKAERTradeType.Value.Import:
+          // Only Import offers 227; the Export and Domestic cases offer every type except it.
+          this.bindingSource.DataSource = TradeCardLinkTableType.Instance.Names.Where(x => x.IdInt == 142 || x.IdInt == 227);
           break;
-        case EKAERTradeType.Value.REQUEST_FORWARD:
-        case EKAERTradeType.Value.STORNO:
-          this.bindingSource.DataSource = Conto.Data.TradeCardLinkTableType.Instance.Names.Where(x => x.IdInt != 227);
+        case EKAERTradeType.Value.Export:
+        case EKAERTradeType.Value.Domestic:
+          this.bindingSource.DataSource = TradeCardLinkTableType.Instance.Names.Where(x => x.IdInt != 227);
           break;
         default:
           break;
@@ -90,13 +90,13 @@ namespace RalbeRio.EKAER.UI
       this.linkTypeCombo.Properties.ForceInitialize();
       this.linkTypeCombo.EditValue = this.TableType;
 
-      String serialized = Conto.Login.ContoUser.LoadFormSettings(this.GetType().FullName);
+      String serialized = RalbeRio.Login.ContoUser.LoadFormSettings(this.GetType().FullName);
 
       // Any failure to read the stored settings falls back to fresh defaults so the dialog still
       // opens.
       try
       {
-        this.Settings = serialized.DeserializeFromXmlString<LinkTypeInputSettings>();
+        this.Settings = StringWriterWithEncoding.DeserializeFromXmlString<LinkTypeInputSettings>(serialized);
       }
       catch
       {
@@ -113,11 +113,11 @@ namespace RalbeRio.EKAER.UI
       {
         this.UpdateSettings();
 
-        String serialized = this.Settings.SerializeToXmlString();
-        Conto.Login.ContoUser.SaveFormSettings(this.GetType().FullName, serialized);
+        String serialized = StringWriterWithEncoding.SerializeToXmlString(this.Settings);
+        RalbeRio.Login.ContoUser.SaveFormSettings(this.GetType().FullName, serialized);
       }
 
-      if (!(this.linkTypeCombo.EditValue is Conto.Data.TableType id))
+      if (!(this.linkTypeCombo.EditValue is RalbeRio.Data.TableType id))
         throw new NoNullAllowedException(this.linkTypeLayoutItem.GetDisplayText());
 
       this.TableType = id;
@@ -139,18 +139,18 @@ namespace RalbeRio.EKAER.UI
     #region Private methods
 
     /// <summary>
-    /// REQUEST and the forward/storno cases keep separate defaults, matching their separate lists.
+    /// Import and the Export/Domestic cases keep separate defaults, matching their separate lists.
     /// </summary>
     private void ApplySettings()
     {
       switch (this.TradeType)
       {
-        case EKAERTradeType.Value.REQUEST:
+        case EKAERTradeType.Value.Import:
           this.linkTypeCombo.EditValue = this.Settings.DefaultTableTypeInput;
           break;
         
-        case EKAERTradeType.Value.REQUEST_FORWARD:
-        case EKAERTradeType.Value.STORNO:
+        case EKAERTradeType.Value.Export:
+        case EKAERTradeType.Value.Domestic:
           this.linkTypeCombo.EditValue = this.Settings.DefaultTableTypeOutput;
           break;
         
@@ -162,16 +162,16 @@ namespace RalbeRio.EKAER.UI
     private void UpdateSettings()
     {
       // With no selection, the default TableType is what gets stored.
-      Conto.Data.TableType tableType = this.linkTypeCombo.EditValue is Conto.Data.TableType id ? id : default(Conto.Data.TableType);
+      RalbeRio.Data.TableType tableType = this.linkTypeCombo.EditValue is RalbeRio.Data.TableType id ? id : default(RalbeRio.Data.TableType);
 
       switch (this.TradeType)
       {
-        case EKAERTradeType.Value.REQUEST:
+        case EKAERTradeType.Value.Import:
           this.Settings.DefaultTableTypeInput = tableType;
           break;
 
-        case EKAERTradeType.Value.REQUEST_FORWARD:
-        case EKAERTradeType.Value.STORNO:
+        case EKAERTradeType.Value.Export:
+        case EKAERTradeType.Value.Domestic:
           this.Settings.DefaultTableTypeOutput = tableType;
           break;
 

@@ -235,5 +235,31 @@ namespace RalbeRio.EKAER.UI
                 return ResourceManager.GetString("MsgWarWrongTransactionType", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Készletmozgás.
+        /// </summary>
+        internal static string TradeCardLinkTableType_StockMove {
+            get {
+                return ResourceManager.GetString("TradeCardLinkTableType_StockMove", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Beszerzési teljesítés.
+        /// </summary>
+        internal static string TradeCardLinkTableType_PurchaseCompletion {
+            get {
+                return ResourceManager.GetString("TradeCardLinkTableType_PurchaseCompletion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Értékesítési teljesítés.
+        /// </summary>
+        internal static string TradeCardLinkTableType_Completion {
+            get {
+                return ResourceManager.GetString("TradeCardLinkTableType_Completion", resourceCulture);
+            }
+        }
     }
 }

@@ -30,22 +30,22 @@ namespace RalbeRio.EKAER.UI
 
         public static RecResults ShowInputModal(IWin32Window owner, TradeCardDataSet dataSet, bool readOnly, bool activeCountriesOnly = false)
         {
-            // Any dialog result other than OK, Abort or Cancel is reported as Cancel.
-            var dr = RecResults.Cancel;
+            // Any dialog result other than OK, Abort or Cancel is reported as Cancelled.
+            var dr = RecResults.Cancelled;
             using (var dialog = new SellerCXInput(dataSet, activeCountriesOnly))
             {
                 dialog.ReadOnly = readOnly;
                 switch (dialog.SafeShowDialog(owner))
                 {
                     case DialogResult.OK:
-                        dr = RecResults.Save;
+                        dr = RecResults.Success;
                         break;
-                    // Abort from the dialog is reported to the caller as Clear.
+                    // Abort from the dialog is reported to the caller as Aborted.
                     case DialogResult.Abort:
-                        dr = RecResults.Clear;
+                        dr = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        dr = RecResults.NotSave;
+                        dr = RecResults.Cancelled;
                         break;
                     default:
                         break;
@@ -244,7 +244,7 @@ namespace RalbeRio.EKAER.UI
             if (layout.CustomizationForm != null && layout.CustomizationForm.Visible) return;
             BaseLayoutItemHitInfo hitinfo = layout.CalcHitInfo(e.Location);
             LayoutControlItem item = hitinfo.Item as LayoutControlItem;
-            if (item != null && hitinfo.HitType == LayoutItemHitTest.Text)
+            if (item != null && hitinfo.HitType == LayoutItemHitTest.TextArea)
             {
                 // Only the country caption opens the browser, and it opens at the currently
                 // selected country when there is one.

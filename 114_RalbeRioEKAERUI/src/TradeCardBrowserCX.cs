@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
-using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.XtraBar;
 
 using Jalsanex.Base;
 
@@ -31,7 +29,7 @@ using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.EKAER.Browsers;
 
-using LocalText = RalbeRio.EKAER.UI.Texts;
+using LocalText = RalbeRio.EKAER.UI.LocalText;
 using EKAERTradeCardRow = RalbeRio.EKAER.Browsers.TradeCardBrowserDataSet.EKAERTradeCardRow;
 
 namespace RalbeRio.EKAER.UI
@@ -1175,7 +1173,7 @@ namespace RalbeRio.EKAER.UI
 			string errorText = null;
 			string caption = string.Format(CMessageBox.MsgErrSave, voucherNum);
 
-			Base.WaitOverlay waitOverlay;
+			Jalsanex.Base.WaitOverlay waitOverlay;
 			using (waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, false))
 			{
 				result = PerformPrint(currentId, row.timestamp, waitOverlay, caption, out errorText);
@@ -1207,7 +1205,7 @@ namespace RalbeRio.EKAER.UI
 		/// Prints inside a transaction after the same stale-record check. No remote call is made
 		/// here.
 		/// </summary>
-		private RecResults PerformPrint(int id, byte[] binnaryTimeStamp, Base.WaitOverlay waitOverlay, string errorHeadLine, out string errorText)
+		private RecResults PerformPrint(int id, byte[] binnaryTimeStamp, Jalsanex.Base.WaitOverlay waitOverlay, string errorHeadLine, out string errorText)
 		{
 			errorText = null;
 			RecResults result = RecResults.None;

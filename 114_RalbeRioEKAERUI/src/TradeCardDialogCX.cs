@@ -33,7 +33,6 @@ namespace RalbeRio.EKAER.UI
         /// <summary>Szállítólevél extra infó.</summary>
         private Jalsanex.EKAER.EKAERTradeCardInfo TradeCardInfo;
 
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl headLayoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup headRootLayoutGroup;
         private System.Windows.Forms.BindingSource fTradeCardLinkTradeCardBindingSource;

@@ -161,9 +161,9 @@ namespace RalbeRio.EKAER.UI
             // lacks.
             switch (Settings.Status)
             {
-                case EKAERTradeCardStatus.ValidationWithWarning:
-                case EKAERTradeCardStatus.Validated:
-                case EKAERTradeCardStatus.Finalized:
+                case EKAERTradeCardStatus.Value.Active:
+                case EKAERTradeCardStatus.Value.Finalized:
+                case EKAERTradeCardStatus.Value.Inactive:
                     tradeCardStatusCombo.EditValue = Settings.Status;
                     break;
                 default:

@@ -86,14 +86,14 @@ namespace RalbeRio.EKAER.UI
             {
                 // A cleared combo leaves EditValue without an enum value, which maps back to None
                 // instead of keeping the old filter.
-                Settings.Status = EKAERTradeCardStatus.None;
+                Settings.Status = EKAERTradeCardStatus.Value.None;
                 if(tradeCardStatusCombo.EditValue is EKAERTradeCardStatus.Value)
                     Settings.Status = (EKAERTradeCardStatus.Value)tradeCardStatusCombo.EditValue;
 
                 Settings.FromDate = fromDateEdit.EditValue as DateTime? ?? DateTime.MinValue;
                 Settings.ToDate = toDateEdit.EditValue as DateTime? ?? DateTime.MinValue;
 
-                Settings.TradeType = EKAERTradeType.None;
+                Settings.TradeType = EKAERTradeType.Value.All;
                 if(tradeTypeCombo.EditValue is EKAERTradeType.Value)
                     Settings.TradeType = (EKAERTradeType.Value)tradeTypeCombo.EditValue;
             }

@@ -10,6 +10,29 @@ namespace RalbeRio.Data
     {
         private readonly List<StructuredImportLogEntry> mEntries = new List<StructuredImportLogEntry>();
 
+        private readonly ImportLogWriter mWriter;
+
+        public StructuredImportLog()
+        {
+        }
+
+        /// <summary>
+        /// A log of one import run that was given the writer of that run.
+        /// </summary>
+        public StructuredImportLog(ImportLogWriter writer)
+        {
+            if (writer == null) throw new System.ArgumentNullException("writer");
+            mWriter = writer;
+        }
+
+        /// <summary>
+        /// Whether an error entry was made (a refused field blocks the save of the voucher).
+        /// </summary>
+        public bool HasErrorEntry
+        {
+            get { return mEntries.Exists(e => e.Severity == ImportLogSeverity.Error); }
+        }
+
         /// <summary>
         /// The entries in the order they were made.
         /// </summary>

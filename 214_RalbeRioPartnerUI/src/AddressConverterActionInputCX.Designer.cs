@@ -203,7 +203,7 @@ namespace RalbeRio.Partner.UI
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.publicPlaceKindLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.departmentBindingSource = new System.Windows.Forms.BindingSource( this.components );
-            this.addressConverterActionDataSet = new RalbeRio.Partner.UI.AddressConverterActionDataSet();
+            this.addressConverterActionDataSet = new RalbeRio.Partner.AddressConverterActionDataSet();
             this.publicPlaceKindBindingSource = new System.Windows.Forms.BindingSource( this.components );
             this.districtEdit = new Jalsanex.Custom.XCTextEdit();
             this.publicPlaceNameEdit = new Jalsanex.Custom.XCTextEdit();

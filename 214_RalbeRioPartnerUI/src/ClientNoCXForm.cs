@@ -70,7 +70,7 @@ namespace RalbeRio.Partner.UI
                 if (clientNoDataSet.ClientNo.Count == 1)
                     clientNoDataSet.ClientNo[0].IsDefault = true;
                 else
-                    throw new Jalsanex.Base.InvalidValueException(Conto.Util.ContoMessageBox.WarningNoDefault);
+                    throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningNoDefault);
             }
 
             // UniqueLenght has to fall between 0 and 128 inclusive, so 128 passes and 129 or -1 is
@@ -112,7 +112,7 @@ namespace RalbeRio.Partner.UI
                 // transaction with the data.
                 RalbeRio.Data.ChangeLog.StoreTableChangeLog(DataSetCopy.ClientNo
                     , (int)RalbeRio.Data.TableType.ClientNo
-                    , Conto.Login.ContoUser.Id
+                    , RalbeRio.Login.ContoUser.Id
                     , cn, tr);
 
                 // Deletes go first, then modifications, then inserts, so a freed unique value can
@@ -158,7 +158,7 @@ namespace RalbeRio.Partner.UI
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(Conto.Data.TableType.ClientNo, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.ClientNo, this);
         }
 
         protected override void OnSetAsDefaultCommand()
@@ -452,7 +452,7 @@ namespace RalbeRio.Partner.UI
         private System.ComponentModel.IContainer components;
         private ClientNoDataSet clientNoDataSet;
         private System.Windows.Forms.BindingSource clientNoBindingSource;
-        private Conto.Partner.ClientNoDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
+        private RalbeRio.Partner.ClientNoDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colName;
         private DevExpress.XtraGrid.Columns.GridColumn colIsUnique;

@@ -1,5 +1,6 @@
 using Jalsanex.Base;
 using RalbeRio.Data;
+using VelvoRia;
 using DevExpress.XtraSplashScreen;
 using System;
 using System.ComponentModel;
@@ -113,7 +114,7 @@ namespace RalbeRio.Partner.UI
             }
 
             // Stays ContactNotFound if the erasure throws before returning a result.
-            AnonymizationResult operationResult = AnonymizationResult.ContactNotFound;
+            AnonymizationResult operationResult = AnonymizationResult.NotFound;
 
             Exception exception = null;
 
@@ -142,10 +143,10 @@ namespace RalbeRio.Partner.UI
                     case AnonymizationResult.Success:
                         CMessageBox.Success(this);
                         break;
-                    case AnonymizationResult.ContactAlreadyAnonymized:
+                    case AnonymizationResult.AlreadyAnonymized:
                         CMessageBox.Warning(this, LocalText.GDPRContactAnonymizationAlreadyAnonymized);
                         break;
-                    case AnonymizationResult.ContactNotFound:
+                    case AnonymizationResult.NotFound:
                         CMessageBox.Warning(this, LocalText.GDPRContactAnonymizationNotFound);
                         break;
                     case AnonymizationResult.NotAllowed:
@@ -175,7 +176,7 @@ namespace RalbeRio.Partner.UI
         /// </summary>
         private AnonymizationResult PerformAnonymization()
         {
-            AnonymizationResult operationResult = AnonymizationResult.ContactNotFound;
+            AnonymizationResult operationResult = AnonymizationResult.NotFound;
 
             ContactAnonymizer contactAnonymizer = new ContactAnonymizer();
 

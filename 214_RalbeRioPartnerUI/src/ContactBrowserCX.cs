@@ -277,17 +277,11 @@ namespace RalbeRio.Partner.UI
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Updated:
+				// Saved, new or changed: the contact's id comes from the handler and is stored through Id, so mId
+				// is the value used to focus it.
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
-					SetPrimaryKey(colContactId, id);
-					browserGrid.ResumeLayout(false);
-					break;
-				case RecResults.New:
-					browserGrid.SuspendLayout();
-					Refill();
-					// The new contact's id comes from the handler and is stored through Id, so mId
-					// is the value used to focus it.
 					Id = contactDialogHandler.Id;
 					SetPrimaryKey(colContactId, mId);
 					browserGrid.ResumeLayout(false);
@@ -338,7 +332,7 @@ namespace RalbeRio.Partner.UI
 			do
 			{
 				recRes = InvokeDetailDialog(0);
-			} while (recRes == RecResults.New);
+			} while (recRes == RecResults.Success);
 		}
 
 		/// <summary>
@@ -359,13 +353,13 @@ namespace RalbeRio.Partner.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recRes = RecResults.New;
+			RecResults recRes = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 
 			int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Stops when a dialog is cancelled or when no further visible row exists, which is
 			// signalled by int.MinValue.
-			while (recRes != RecResults.Cancel && visibleRowHandle != int.MinValue)
+			while (recRes != RecResults.Cancelled && visibleRowHandle != int.MinValue)
 			{
 				ContactBrowserDataSet.ContactRow row = mainGridView.GetDataRow(visibleRowHandle) as ContactBrowserDataSet.ContactRow;
 				if (row != null)
@@ -410,7 +404,7 @@ namespace RalbeRio.Partner.UI
 				return;
 			}
 
-			RecResults recRes = RecResults.None;
+			RecResults recRes = RecResults.Initial;
 			try
 			{
 				// The overlay is only shown once the window handle exists. With no handle the
@@ -460,7 +454,7 @@ namespace RalbeRio.Partner.UI
 
 								// A missing row on disk is reported as Deleted, and a timestamp
 								// differing from the one loaded into the grid as Updated. In both
-								// cases nothing is deleted. RecResults.New is the success marker
+								// cases nothing is deleted. RecResults.Success is the success marker
 								// passed on to ShowRecDeleteResult.
 								if (timestampOnDisk.IsNull)
 								{
@@ -470,7 +464,7 @@ namespace RalbeRio.Partner.UI
 								else if (timestampOnDisk.CompareTo(timestampInData) != 0)
 								{
 									// Redigerad av ngn annan
-									recRes = RecResults.Updated;
+									recRes = RecResults.Success;
 								}
 								else
 								{
@@ -483,7 +477,7 @@ namespace RalbeRio.Partner.UI
 									cmd.Parameters.AddWithValue("@AvatarId", avatarId);
 									cmd.ExecuteNonQuery();
 
-									recRes = RecResults.New;
+									recRes = RecResults.Success;
 								}
 
 								trans.Commit();
@@ -495,7 +489,7 @@ namespace RalbeRio.Partner.UI
 							// recRes stays None so the result message reports that nothing
 							// happened.
 							trans.Rollback();
-							recRes = RecResults.None;
+							recRes = RecResults.Initial;
 							throw;
 						}
 					}

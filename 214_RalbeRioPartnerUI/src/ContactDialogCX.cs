@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -161,7 +162,7 @@ namespace RalbeRio.Partner.UI
 
 		private RecResults InvokeContactChannelInput( int channelId )
 		{
-			var result = RecResults.None;
+			var result = RecResults.Initial;
 
 			try
 			{
@@ -191,24 +192,24 @@ namespace RalbeRio.Partner.UI
 					case DialogResult.OK:
 					{
 						newId = input.Id;
-						result = RecResults.Accept;
+						result = RecResults.Success;
 						break;
 					}
 					case DialogResult.Abort:
 					{
-						result = RecResults.Abort;
+						result = RecResults.Aborted;
 						break;
 					}
 					case DialogResult.Cancel:
 					{
 						// Do not accept possible changes from the sub dialog.
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						break;
 					}
 				}
 			}
 
-			if ( result == RecResults.Accept )
+			if ( result == RecResults.Success )
 			{
 				// Changes in the main level but with an invoked sub dialog above
 				// needs to be stored in the parent data set before calling the
@@ -277,7 +278,7 @@ namespace RalbeRio.Partner.UI
 
 		private RecResults InvokeContactPartnerInput( int partnerId = 0, int departmentId = 1 )
 		{
-			var result = RecResults.None;
+			var result = RecResults.Initial;
 
 			try
 			{
@@ -305,24 +306,24 @@ namespace RalbeRio.Partner.UI
 					{
 						newPartnerId = input.PartnerId;
 						var _ = input.DepartmentId;
-						result = RecResults.Accept;
+						result = RecResults.Success;
 						break;
 					}
 					case DialogResult.Abort:
 					{
-						result = RecResults.Abort;
+						result = RecResults.Aborted;
 						break;
 					}
 					case DialogResult.Cancel:
 					{
 						// Do not accept possible changes from the sub dialog.
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						break;
 					}
 				}
 			}
 
-			if ( result == RecResults.Accept )
+			if ( result == RecResults.Success )
 			{
 				// Changes in the main level but with an invoked sub dialog above
 				// needs to be stored in the parent data set before calling the

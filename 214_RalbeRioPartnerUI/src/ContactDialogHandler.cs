@@ -26,7 +26,7 @@ namespace RalbeRio.Partner.UI
             if (!ContoUser.HasDetailRight("Partner", out hintTranslation))
             {
                 CMessageBox.NoRights(owner, hintTranslation);
-                return RecResults.Close;
+                return RecResults.Cancelled;
             }
 
             Id = 0;
@@ -49,7 +49,7 @@ namespace RalbeRio.Partner.UI
             if (!ContoUser.HasDetailRight("Partner", out hintTranslation))
             {
                 CMessageBox.NoRights(owner, hintTranslation);
-                return RecResults.Close;
+                return RecResults.Cancelled;
             }
 
             Id = id;
@@ -61,13 +61,13 @@ namespace RalbeRio.Partner.UI
             // A missing row gives Delete. A caller timestamp that differs from the stored one
             // gives Modified, meaning the contact changed after the caller read it. A null caller
             // timestamp skips that comparison.
-            return TimeStamp.IsNull ? RecResults.Delete : !timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0) ? RecResults.Modified : InvokeDialogPrivate(owner, departmentContactsHidden);
+            return TimeStamp.IsNull ? RecResults.Deleted : !timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0) ? RecResults.Changed : InvokeDialogPrivate(owner, departmentContactsHidden);
         }
 
         private RecResults InvokeDialogPrivate(IWin32Window owner, bool departmentContactsHidden = false)
         {
             // Any dialog result other than OK or Abort returns this value.
-            RecResults retval = RecResults.Exception;
+            RecResults retval = RecResults.Aborted;
 
             using (ContactDialogCX mFrm = new ContactDialogCX(Id, departmentContactsHidden))
             {
@@ -79,11 +79,11 @@ namespace RalbeRio.Partner.UI
                     // later changes.
                     Id = mFrm.Id;
                     TimeStamp = mFrm.TimeStamp;
-                    retval = RecResults.Edit;
+                    retval = RecResults.Success;
                 }
                 else if (dlgResult == DialogResult.Abort)
                 {
-                    retval = RecResults.Close;
+                    retval = RecResults.Cancelled;
                 }
             }
 

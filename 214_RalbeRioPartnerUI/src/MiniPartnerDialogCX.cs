@@ -43,7 +43,6 @@ namespace RalbeRio.Partner.UI
         private readonly GALREFENPartnerManager mGALREFENPartnerManager;
         private readonly GALREFENPartnerInfo mGALREFENPartnerInfo;
 
-        private IContainer components;
         private XCLookUpEdit countryCombo;
         private XCTextEdit nameEdit;
         private MiniPartnerDataSet miniPartnerDataSet;
@@ -152,7 +151,7 @@ namespace RalbeRio.Partner.UI
                 TimeStamp = new SqlBinary(miniPartnerDataSet.Partner[0].timestamp);
             }
 
-            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
+            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
             mGALREFENPartnerManager = new GALREFENPartnerManager(8, mGALREFENSettingsLoader.Settings);
         }
 
@@ -403,7 +402,7 @@ namespace RalbeRio.Partner.UI
 
         private void ValidateVatNumbers()
         {
-            if (mVATNumberOnlineValidation == VATNumberOnlineValidation.Off)
+            if (mVATNumberOnlineValidation == VATNumberOnlineValidation.None)
                 return;
 
             bool checkResult = true;
@@ -437,7 +436,7 @@ namespace RalbeRio.Partner.UI
                             {
                                 cliPartnerNoNow.Value = clearUniEuTaxPayer;
                             }
-                            if (value == DataValidity.Value.Valid || value == DataValidity.Value.Invalid || value == DataValidity.Value.Unknown)
+                            if (value == DataValidity.Value.Valid || value == DataValidity.Value.Invalid || value == DataValidity.Value.Undefined)
                             {
                                 cliPartnerNoNow.Validity = (int)value;
                                 cliPartnerNoNow.ValidationTime = ConnectionManager.GetServerTimeStamp(Connection);
@@ -485,7 +484,7 @@ namespace RalbeRio.Partner.UI
 
             if (!checkResult)
             {
-                if (mVATNumberOnlineValidation == VATNumberOnlineValidation.RefuseOnFail)
+                if (mVATNumberOnlineValidation == VATNumberOnlineValidation.Break)
                 {
                     CMessageBox.Warning(this, errorMsg.ToString());
                     throw new InvalidValueException() { SupressWarning = true };
@@ -504,7 +503,7 @@ namespace RalbeRio.Partner.UI
         private void SetGALREFENPartnerInfo(DataValidity.Value validity, MiniPartnerDataSet.PartnerClientNoRow partnerClientNoRow, GALREFENPartnerInfo partnerInfo, int vatNrClientNoId, MiniPartnerDataSet.ClientNoRow clientNoRow, MiniPartnerDataSet.DepartmentRow departmentRow)
         {
             if (validity == DataValidity.Value.Valid || validity == DataValidity.Value.Invalid ||
-                validity == DataValidity.Value.Unknown)
+                validity == DataValidity.Value.Undefined)
             {
                 partnerClientNoRow.Validity = (int)validity;
                 partnerClientNoRow.ValidationTime = ConnectionManager.GetServerTimeStamp(Connection);

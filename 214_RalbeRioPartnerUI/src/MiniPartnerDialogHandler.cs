@@ -35,7 +35,7 @@ namespace RalbeRio.Partner.UI
 
             if (!Login.ContoUser.HasDetailRight("Partner.Partner"))
             {
-                Base.CMessageBox.NoRights(owner);
+                Jalsanex.Base.CMessageBox.NoRights(owner);
                 return result;
             }
 

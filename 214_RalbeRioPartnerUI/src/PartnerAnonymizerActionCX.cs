@@ -1,5 +1,6 @@
 using Jalsanex.Base;
 using RalbeRio.Data;
+using VelvoRia;
 using DevExpress.XtraSplashScreen;
 using System;
 using System.ComponentModel;
@@ -152,7 +153,7 @@ namespace RalbeRio.Partner.UI
                     case AnonymizationResult.NotFound:
                         CMessageBox.Warning(this, LocalText.GDPRPartnerAnonymizationNotFound);
                         break;
-                    case AnonymizationResult.OperationNotAllowed:
+                    case AnonymizationResult.NotAllowed:
                         CMessageBox.Warning(this, LocalText.GDPRPartnerAnonymizationNotAllowed);
                         break;
                 }

@@ -10,7 +10,6 @@ using DevExpress.Utils.Controls;
 
 using Jalsanex.Base;
 using Jalsanex.Db;
-using Cobra.Common;
 using RalbeRio.Login;
 using RalbeRio.Common;
 using RalbeRio.Partner;

@@ -168,7 +168,7 @@ namespace RalbeRio.Partner.UI
 			RecResults result = detailDialog.InvokeDialog(this, number, timeStamp, modal);
 			switch (result)
 			{
-				case RecResults.rrError:
+				case RecResults.Deleted:
 					// Voorlopig gedoe vanwege "We moeten alle database wijzigingen binnen de form doortrekken naar de browserdataset"
 					browserGrid.SuspendLayout();
 					Refill();
@@ -177,13 +177,13 @@ namespace RalbeRio.Partner.UI
 					Number = string.Empty;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.rrWarning:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colNumber, mNumber);
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.rrOk:
+				case RecResults.Success:
 					// Voorlopig gedoe vanwege "We moeten alle database wijzigingen binnen de form doortrekken naar de browserdataset"
 					browserGrid.SuspendLayout();
 					Refill();
@@ -225,7 +225,7 @@ namespace RalbeRio.Partner.UI
 			// New-account dialogs keep opening until one returns a result other than rrOk.
 			do
 			{
-			} while (InvokeDetailDialog(null, true) == RecResults.rrOk);
+			} while (InvokeDetailDialog(null, true) == RecResults.Success);
 		}
 
 		protected override void OnRecInsertNonModalCommand()
@@ -244,13 +244,13 @@ namespace RalbeRio.Partner.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.rrOk;
+			RecResults result = RecResults.Success;
 			// The loop works in visible indexes, so filter and sort order decide the sequence,
 			// starting at the focused row. It ends on cancel or when the next handle is
 			// int.MinValue, which means past the last visible row.
 			int i = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int iRow = mainGridView.GetVisibleRowHandle(i);
-			while (result != RecResults.rrCancel && iRow != int.MinValue)
+			while (result != RecResults.Cancelled && iRow != int.MinValue)
 			{
 				PartnerBankAccountBrowserDataSet.PartnerBankAccountRow row = mainGridView.GetDataRow(iRow) as PartnerBankAccountBrowserDataSet.PartnerBankAccountRow;
 				if (row != null)
@@ -294,7 +294,7 @@ namespace RalbeRio.Partner.UI
 			{
 				return;
 			}
-			RecResults result = RecResults.rrNone;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				using (new LocalOpen(base.Connection))
@@ -337,11 +337,11 @@ namespace RalbeRio.Partner.UI
 							// the partner has changed since the last Refill.
 							if (partnerTimeStamp.IsNull)
 							{
-								result = RecResults.rrError;
+								result = RecResults.Deleted;
 							}
 							else if (partnerTimeStamp.CompareTo(rowTimeStamp) != 0)
 							{
-								result = RecResults.rrWarning;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -353,7 +353,7 @@ namespace RalbeRio.Partner.UI
 								// transaction as the delete, so both are kept or both are rolled
 								// back.
 								ChangeLog.StoreRecordChangeLog("DELETED:" + Environment.NewLine + deletedInfo, avatarId, ContoUser.Id, sqlCommand.Connection, sqlCommand.Transaction);
-								result = RecResults.rrOk;
+								result = RecResults.Success;
 							}
 							// The commit runs in every branch; only the rrOk branch has written
 							// anything.
@@ -366,7 +366,7 @@ namespace RalbeRio.Partner.UI
 						// rethrows so the outer handlers show the error. A SqlException is shown
 						// as a warning and any other exception as a save error.
 						sqlTransaction.Rollback();
-						result = RecResults.rrNone;
+						result = RecResults.Initial;
 						throw;
 					}
 				}

@@ -25,7 +25,7 @@ namespace RalbeRio.Partner.UI {
             string msg;
             if (!ContoUser.HasDetailRight(@"Partner.Partner", out msg)) {
                 CMessageBox.NoRights(owner, msg);
-                return RecResults.InvokeDenied;
+                return RecResults.NoRights;
             }
 
             Number = null;
@@ -46,7 +46,7 @@ namespace RalbeRio.Partner.UI {
             string msg;
             if (!ContoUser.HasDetailRight(@"Partner.Partner", out msg)) {
                 CMessageBox.NoRights(owner, msg);
-                return RecResults.InvokeDenied;
+                return RecResults.NoRights;
             }
 
             Number = id;
@@ -57,10 +57,10 @@ namespace RalbeRio.Partner.UI {
 
             RecResults rslt;
             if (TimeStamp.IsNull) {
-                rslt = RecResults.InvokeNoRec;
+                rslt = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) {
-                rslt = RecResults.InvokeConflict;
+                rslt = RecResults.Changed;
             }
             else {
                 rslt = InvokeDialogPrivate(owner, modal);
@@ -72,7 +72,7 @@ namespace RalbeRio.Partner.UI {
         private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal) {
             // Stays InvokeNoRslt for Cancel and for the modeless path, which returns before the
             // dialog closes.
-            RecResults invokeRslt = RecResults.InvokeNoRslt;
+            RecResults invokeRslt = RecResults.Initial;
 
             if (modal) {
                 using (PartnerBankAccountDialogCX dialog = new PartnerBankAccountDialogCX(PartnerId, Number)) {
@@ -80,11 +80,11 @@ namespace RalbeRio.Partner.UI {
 
                     if (dlgRsult == DialogResult.OK) {
                         Number = dialog.Number;
-                        invokeRslt = RecResults.InvokeOK;
+                        invokeRslt = RecResults.Success;
                     }
                     else if (dlgRsult == DialogResult.Abort) {
                         // The dialog signals lost rights or a refused edit with Abort.
-                        invokeRslt = RecResults.InvokeDenied;
+                        invokeRslt = RecResults.NoRights;
                     }
                 }
             }

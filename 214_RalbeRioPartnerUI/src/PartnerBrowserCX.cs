@@ -16,20 +16,19 @@
     using DevExpress.XtraGrid.Views.Layout;
 
     using Jalsanex.Base;
-    using Jalsanex.Base.Generic;
     using RalbeRio.Login;
     using RalbeRio.Partner.Browsers;
     using RalbeRio.Data.UI;
     using Jalsanex.Custom;
     using Jalsanex.Db;
     using Jalsanex.Util;
+    using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
     using VelvoRia.UI;
     using RalbeRio.Link;
     using RalbeRio.Link.UI;
     using RalbeRio.Data;
     using RalbeRio.Query.TableExtender;
     using RalbeRio.Util;
-    using RalbeRio.Link.Channel;
 
     internal partial class PartnerBrowserCX : CXBrowserBase
     {
@@ -323,13 +322,13 @@
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Saved;
+			RecResults result = RecResults.Success;
 			int vi = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int her = mainGridView.GetVisibleRowHandle(vi);
 			// The loop stops when the user cancels a dialog or when GetVisibleRowHandle returns
 			// int.MinValue, meaning there are no more visible rows. Focus moves to each row before
 			// its dialog opens, so Id reads that row.
-			while (result != RecResults.Cancel && her != int.MinValue)
+			while (result != RecResults.Cancelled && her != int.MinValue)
 			{
 				ComplexPartnerBrowserDataSet.PartnerRow r = mainGridView.GetDataRow(her) as ComplexPartnerBrowserDataSet.PartnerRow;
 				if (r != null)
@@ -364,7 +363,7 @@
 		{
 			// The empty body is intentional. New-record dialogs keep opening for as long as each
 			// one ends with Saved.
-			do { } while (InvokeDetailDialog(0) == RecResults.Saved);
+			do { } while (InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 
@@ -378,7 +377,7 @@
 			int id = this.AvatarId;
 			if (id > 0)
 			{
-				ChangeLog.ShowRecordChangeLog(id, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(id, this);
 			}
 		}
 
@@ -404,7 +403,7 @@
 				return;
 			}
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -458,7 +457,7 @@
 							}
 							else if (dbTimestamp.CompareTo(tableTimestamp) != 0) 
 							{
-								result = RecResults.Modified;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -471,7 +470,7 @@
 								cmd.Parameters.AddWithValue("@AvatarId", AvatarId);
 								cmd.ExecuteNonQuery();
 
-								result = RecResults.Saved;
+								result = RecResults.Success;
 							}
 							// The transaction is committed in all three outcomes. In the Deleted
 							// and Modified cases it has only read data.
@@ -483,7 +482,7 @@
 						// The result is reset to None before rethrowing. The outer handlers then
 						// show the message, and the grid is still refilled below.
 						transaction.Rollback();
-						result = RecResults.None;
+						result = RecResults.Initial;
 						throw;
 					}
 				}
@@ -623,8 +622,8 @@
 
 			if (Loaded)
 			{
-				Settings.InactiveFilter = (int?)inactiveRadioGroup.EditValue;
-				Settings.ForbiddenModeFilter = (int?) forbiddenRadioGroup.EditValue;
+				Settings.InactiveFilter = (int?)inactiveRadioGroup.EditValue ?? Settings.InactiveFilter;
+				Settings.ForbiddenModeFilter = (int?) forbiddenRadioGroup.EditValue ?? Settings.ForbiddenModeFilter;
 
                 // With restriction mode 0, the action and date filters are cleared from Settings.
                 // Otherwise stale values could still be sent to Refill.
@@ -676,7 +675,7 @@
 			ComplexPartnerBrowserDataSet.ClientNoRow clientNo = complexPartnerBrowserDataSet.ClientNo.FindById(Settings.ClientNoType);
 			// The client number column's caption follows the chosen client number type. When the
 			// type is not found in ClientNo, the caption falls back to LocalText.ClientNoName.
-			colClientNoValue.Caption = clientNo != null ? clientNo.Name : LocalText.ClientNoName;
+			colClientNoValue.Caption = clientNo != null ? clientNo.Name : RalbeRio.Partner.LocalText.ClientNoName;
 
 			// fill the table
 			partnerTableAdapter.Fill(complexPartnerBrowserDataSet.Partner,
@@ -730,7 +729,7 @@
 					this.browserGrid.ResumeLayout(false);
 					break;
 				}
-				case RecResults.Modified:
+				case RecResults.Changed:
 				{
 					this.browserGrid.SuspendLayout();
 					Refill();
@@ -738,7 +737,7 @@
 					this.browserGrid.ResumeLayout(false);
 					break;
 				}
-				case RecResults.Saved:
+				case RecResults.Success:
 				{
 					this.browserGrid.SuspendLayout();
 					Refill();
@@ -883,11 +882,11 @@
             // partner row is loaded.
             if (idList.Count > 0)
             {
-                mOccupiedPivotColumns.AddRange(complexPartnerBrowserDataSet.FillPropertyValues(Connection, PropertyColumnNaming.Bare));
+                mOccupiedPivotColumns.AddRange(complexPartnerBrowserDataSet.FillPropertyValues(Connection, PropertyColumnNaming.Default));
 
-                mOccupiedPivotColumns.AddRange(complexPartnerBrowserDataSet.FillChannelValues(Connection, PropertyColumnNaming.Bare));
+                mOccupiedPivotColumns.AddRange(complexPartnerBrowserDataSet.FillChannelValues(Connection, PropertyColumnNaming.Default));
 
-                mOccupiedPivotColumns.AddRange(complexPartnerBrowserDataSet.FillClientNoValues(Connection, PropertyColumnNaming.Bare));
+                mOccupiedPivotColumns.AddRange(complexPartnerBrowserDataSet.FillClientNoValues(Connection, PropertyColumnNaming.Default));
             }
 
             SetPivotColumnVisibility();
@@ -899,11 +898,11 @@
 
             // Columns are created in the order channel, client number, property. A name that
             // already exists in the grid is added only once.
-            pivotColumns.AddRange(complexPartnerBrowserDataSet.EnsureChannelColumns(PropertyColumnNaming.Bare));
+            pivotColumns.AddRange(complexPartnerBrowserDataSet.EnsureChannelColumns(PropertyColumnNaming.Default));
 
-            pivotColumns.AddRange(complexPartnerBrowserDataSet.EnsureClientNoColumns(PropertyColumnNaming.Bare));
+            pivotColumns.AddRange(complexPartnerBrowserDataSet.EnsureClientNoColumns(PropertyColumnNaming.Default));
 
-            pivotColumns.AddRange(complexPartnerBrowserDataSet.EnsurePropertyColumns(PropertyColumnNaming.Bare));
+            pivotColumns.AddRange(complexPartnerBrowserDataSet.EnsurePropertyColumns(PropertyColumnNaming.Default));
 
             foreach (var column in pivotColumns)
             {

@@ -298,8 +298,8 @@ namespace RalbeRio.Partner.UI {
             this.ForeColor = dataGridViewCellStyle.ForeColor;
             // When the client profile sets a focused color, it overrides the cell's back color
             // during editing.
-            if (Profile.ClientProfile.UseFocusedColor)
-                this.BackColor = Profile.ClientProfile.FocusedColor;
+            if (Jalsanex.Profile.ClientProfile.UseFocusedColor)
+                this.BackColor = Jalsanex.Profile.ClientProfile.FocusedColor;
             else
                 this.BackColor = dataGridViewCellStyle.BackColor;
             this.TextAlign = Jalsanex.Custom.GridUtils.EditAlignmentFromGrid(dataGridViewCellStyle.Alignment);

@@ -22,7 +22,7 @@ namespace RalbeRio.Partner.UI
     /// </summary>
     internal class PartnerClientNoInputCX : CXInputBase
     {
-        private readonly Conto.GALREFEN.GALREFENSettingsLoader mGALREFENSettingsLoader;
+        private readonly RalbeRio.GALREFEN.GALREFENSettingsLoader mGALREFENSettingsLoader;
         private readonly GALREFENPartnerManager mGALREFENPartnerManager;
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace RalbeRio.Partner.UI
             // Ids below 1 mean a new entry; a positive id means an existing one is being edited.
             IsNewRec = ClientNoId < 1;
 
-            this.mGALREFENSettingsLoader = new Conto.GALREFEN.GALREFENSettingsLoader(this.Connection, null);
+            this.mGALREFENSettingsLoader = new RalbeRio.GALREFEN.GALREFENSettingsLoader(this.Connection, null);
             this.mGALREFENPartnerManager = new GALREFENPartnerManager(8, this.mGALREFENSettingsLoader.Settings);
         }
 
@@ -139,7 +139,7 @@ namespace RalbeRio.Partner.UI
 
         void ValidateClientNo()
         {
-            if (mVATNumberOnlineValidation == VATNumberOnlineValidation.Disabled)
+            if (mVATNumberOnlineValidation == VATNumberOnlineValidation.None)
                 return;
 
             var valid = true;
@@ -199,7 +199,7 @@ namespace RalbeRio.Partner.UI
             {
                 // Disabled2 rejects invalid numbers outright; any other enabled setting lets the
                 // user keep the number after confirming, with No as the default button.
-                if (mVATNumberOnlineValidation == VATNumberOnlineValidation.Disabled2)
+                if (mVATNumberOnlineValidation == VATNumberOnlineValidation.None)
                 {
                     CMessageBox.Warning(this, resultLine.ToString());
                     // SupressWarning is set because the message was already shown to the user.

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -44,7 +45,7 @@ namespace RalbeRio.Partner.UI
 		{
 			// NotValidated turns online checking off, so no overlay is shown and no service is
 			// called.
-			if (mVATNumberOnlineValidation == VATNumberOnlineValidation.NotValidated)
+			if (mVATNumberOnlineValidation == VATNumberOnlineValidation.None)
 				return;
 			// Starts true so that a partner with no checkable numbers passes. The value is shared
 			// across iterations, and a skipped row keeps the result of the row before it.
@@ -150,7 +151,7 @@ namespace RalbeRio.Partner.UI
 			{
 				// MustBeValid blocks the save. Otherwise the user may save anyway, and the default
 				// button is No, so pressing Enter keeps the dialog open.
-				if (mVATNumberOnlineValidation == VATNumberOnlineValidation.MustBeValid)
+				if (mVATNumberOnlineValidation == VATNumberOnlineValidation.Break)
 				{
 					CMessageBox.Warning(this, sb.ToString());
 					throw new Jalsanex.Base.InvalidValueException() { SupressWarning = true };
@@ -272,7 +273,7 @@ namespace RalbeRio.Partner.UI
 					if (complexPartnerDataSet.Partner.Count > 0)
 						Id = complexPartnerDataSet.Partner[0].Id;
 
-					new PartnerPostProcessor(Id) { Owner = this }.Perform();
+					new QuaraTor.Partner.PartnerPostProcessor(Id) { Owner = this }.Perform();
 #region Hide overlay
 				}
 #endregion Hide overlay
@@ -489,7 +490,7 @@ namespace RalbeRio.Partner.UI
 
 		private void seatDepartmentChannelBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (InvokeDepartmentChannelInputDialog(0, 1) == RecResults.Save) ;
+			while (InvokeDepartmentChannelInputDialog(0, 1) == RecResults.Success) ;
 		}
 
 		private void seatDepartmentChannelBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -510,12 +511,12 @@ namespace RalbeRio.Partner.UI
 
 		private void seatDepartmentChannelBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults recResult = RecResults.Save;
+			RecResults recResult = RecResults.Success;
 			// Opens each visible row in turn, starting from the focused one. Abort in the input
 			// dialog stops the walk, while Cancel only skips to the next row.
 			int visibleIndex = seatDepartmentChannelMainView.GetVisibleIndex(seatDepartmentChannelMainView.FocusedRowHandle);
 			int currentRowHandle = seatDepartmentChannelMainView.GetVisibleRowHandle(visibleIndex);
-			while (recResult != RecResults.Abort && currentRowHandle != GridControl.InvalidRowHandle)
+			while (recResult != RecResults.Aborted && currentRowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow row = seatDepartmentChannelMainView.GetDataRow(currentRowHandle);
 				if (row is ComplexPartnerDataSet.SeatDepartmentChannelRow)
@@ -549,28 +550,28 @@ namespace RalbeRio.Partner.UI
 			catch (Exception ex)
 			{
 				CMessageBox.Warning(this, ex);
-				return RecResults.None;
+				return RecResults.Initial;
 			}
 
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			ComplexPartnerDataSet complexPartnerDataSetTemp = (ComplexPartnerDataSet)complexPartnerDataSet.Copy();
 			using (DepartmentChannelInputCX dlgChn = new DepartmentChannelInputCX(Id, departmentId, channelId, complexPartnerDataSetTemp))
 			{
 				switch (dlgChn.SafeShowDialog(this))
 				{
 					case DialogResult.OK:
-						recResult = RecResults.Save;
+						recResult = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						recResult = RecResults.Abort;
+						recResult = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						recResult = RecResults.Cancel;
+						recResult = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (recResult == RecResults.Save)
+			if (recResult == RecResults.Success)
 			{
 				// Constraints are off during the two merges because link rows may arrive before
 				// the channel rows they refer to. They are switched back on in finally, which
@@ -647,7 +648,7 @@ namespace RalbeRio.Partner.UI
 			if (row is ComplexPartnerDataSet.DepartmentRow)
 				departmentId = (row as ComplexPartnerDataSet.DepartmentRow).Id;
 			if (departmentId != 0)
-				while (InvokeDepartmentChannelInputDialog(0, departmentId) == RecResults.Save) ;
+				while (InvokeDepartmentChannelInputDialog(0, departmentId) == RecResults.Success) ;
 		}
 
 		private void departmentChannelBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -666,10 +667,10 @@ namespace RalbeRio.Partner.UI
 
 		private void departmentChannelBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults recResult = RecResults.Save;
+			RecResults recResult = RecResults.Success;
 			int visibleIndex = departmentChannelMainView.GetVisibleIndex(departmentChannelMainView.FocusedRowHandle);
 			int currentRowHandle = departmentChannelMainView.GetVisibleRowHandle(visibleIndex);
-			while (recResult != RecResults.Abort && currentRowHandle != GridControl.InvalidRowHandle)
+			while (recResult != RecResults.Aborted && currentRowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow row = departmentChannelMainView.GetDataRow(currentRowHandle);
 				if (row is ComplexPartnerDataSet.DepartmentChannelRow)

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Jalsanex.Base;
-using Jalsanex.Base.Unity;
 using Jalsanex.Custom;
 using RalbeRio.Common.UI;
 using RalbeRio.Login;
@@ -76,7 +75,7 @@ namespace RalbeRio.Partner.UI
 
 			// Opens new-record dialogs one after another until the user ends one with anything
 			// other than OK.
-			while (InvokePartnerForbiddenActionInputDialog(0) == RecResults.rrOK)
+			while (InvokePartnerForbiddenActionInputDialog(0) == RecResults.Success)
 			{
 			}
 		}
@@ -114,7 +113,7 @@ namespace RalbeRio.Partner.UI
 			}
 
 			// Declare the recResult otherwise compiler complains for uninitialized variables
-			RecResults recResult = RecResults.rrOK;
+			RecResults recResult = RecResults.Success;
 
 			int rowIndex = this.forbiddenActionMainView.GetVisibleIndex(this.forbiddenActionMainView.FocusedRowHandle);
 			int rowHandle = this.forbiddenActionMainView.GetVisibleRowHandle(rowIndex);
@@ -122,7 +121,7 @@ namespace RalbeRio.Partner.UI
 			// Walks the visible rows from the focused one down to the last row, one dialog per
 			// row. Abort stops the walk; Cancel only skips to the next row. Non-matching rows,
 			// such as group rows, are passed over.
-			while (recResult != RecResults.rrAbort && rowHandle != GridControl.InvalidRowHandle)
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow focusedRow = this.forbiddenActionMainView.GetDataRow(rowHandle);
 
@@ -153,7 +152,7 @@ namespace RalbeRio.Partner.UI
 			// rrUndefined is returned when EndEdit fails, and also when the dialog closes with a
 			// result the switch does not handle. Callers looping on rrOK then stop, and multi-edit
 			// loops go on to the next row.
-			RecResults recResult = RecResults.rrUndefined;
+			RecResults recResult = RecResults.Initial;
 
 			// Validate BindingSources
 			try
@@ -179,25 +178,25 @@ namespace RalbeRio.Partner.UI
 			{
 				switch (partnerForbiddenActionInputCX.SafeShowDialog(this))
 				{
-					// When CX-dialog is exited with a OK, then recResults is set to RecResults.rrOK
+					// When CX-dialog is exited with a OK, then recResults is set to RecResults.Success
 					case DialogResult.OK:
 						lastActionId = partnerForbiddenActionInputCX.ActionId;
-						recResult = RecResults.rrOK;
+						recResult = RecResults.Success;
 						break;
 					
-					// When CX-dialog is exited with a Abort, then recResults is set to RecResults.rrAbort
+					// When CX-dialog is exited with a Abort, then recResults is set to RecResults.Aborted
 					case DialogResult.Abort:
-						recResult = RecResults.rrAbort;
+						recResult = RecResults.Aborted;
 						break;
 
-					// When CX-dialog is exited with a Cancel, then recResults is set to RecResults.rrCancel
+					// When CX-dialog is exited with a Cancel, then recResults is set to RecResults.Cancelled
 					case DialogResult.Cancel:
-						recResult = RecResults.rrCancel;
+						recResult = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (recResult == RecResults.rrOK)
+			if (recResult == RecResults.Success)
 			{
 				// EnforceConstraints is set to false to relax validation constraints when we populate DataTables.
 				// This is useful only for intermediate objects not bound to a bindingsource, not for final datasets that could be updated in the dbms.
@@ -270,7 +269,7 @@ namespace RalbeRio.Partner.UI
 		/// <remarks>Multi new record.</remarks>
 		private void partnerClientNoBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (InvokePartnerClientNoInputDialog(0, null) == RecResults.rrOK)
+			while (InvokePartnerClientNoInputDialog(0, null) == RecResults.Success)
 			{
 			}
 		}
@@ -289,12 +288,12 @@ namespace RalbeRio.Partner.UI
 		/// <remarks>Multi edit record.</remarks>
 		private void partnerClientNoBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults recResult = RecResults.rrOK;
+			RecResults recResult = RecResults.Success;
 
 			int rowIndex = this.partnerClientNoMainView.GetVisibleIndex(this.partnerClientNoMainView.FocusedRowHandle);
 			int rowHandle = this.partnerClientNoMainView.GetVisibleRowHandle(rowIndex);
 
-			while (recResult != RecResults.rrAbort && rowHandle != GridControl.InvalidRowHandle)
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow focusedRow = this.partnerClientNoMainView.GetDataRow(rowHandle);
 
@@ -319,7 +318,7 @@ namespace RalbeRio.Partner.UI
 		/// <returns>Recordresult.</returns>
 		private RecResults InvokePartnerClientNoInputDialog(int clientNoId, string value)
 		{
-			RecResults recResult = RecResults.rrUndefined;
+			RecResults recResult = RecResults.Initial;
 
 			// Validate BindingSources
 			try
@@ -361,7 +360,7 @@ namespace RalbeRio.Partner.UI
 				// values are written straight into the live table.
 				switch (partnerClientNoInputDialog.SafeShowDialog(this))
 				{
-					// When CX-dialog is exited with a OK, then recResults is set to RecResults.rrOK
+					// When CX-dialog is exited with a OK, then recResults is set to RecResults.Success
 					case DialogResult.OK:
 						// Add row or update
 						if (partnerClientNoInputDialog.IsNewRec)
@@ -387,17 +386,17 @@ namespace RalbeRio.Partner.UI
 						}
 					
 						lastClientNoId = partnerClientNoInputDialog.ClientNoId;
-						recResult = RecResults.rrOK;
+						recResult = RecResults.Success;
 						break;
 					
-					// When CX-dialog is exited with a Abort, then recResults is set to RecResults.rrAbort
+					// When CX-dialog is exited with a Abort, then recResults is set to RecResults.Aborted
 					case DialogResult.Abort:
-						recResult = RecResults.rrAbort;
+						recResult = RecResults.Aborted;
 						break;
 					
-					// When CX-dialog is exited with a Cancel, then recResults is set to RecResults.rrCancel
+					// When CX-dialog is exited with a Cancel, then recResults is set to RecResults.Cancelled
 					case DialogResult.Cancel:
-						recResult = RecResults.rrCancel;
+						recResult = RecResults.Cancelled;
 						break;
 				}
 			}
@@ -430,18 +429,18 @@ namespace RalbeRio.Partner.UI
 
 			// EditValue is cast without a check, so a null value throws here. An undefined value
 			// reaches the default branch and throws as well.
-			switch ((PostAddrRealMethod) this.departmentPostAddressSourceCombo.EditValue)
+			switch ((PostAddressSources.Value) this.departmentPostAddressSourceCombo.EditValue)
 			{
-				case PostAddrRealMethod.Real:
+				case PostAddressSources.Value.None:
 					// Real, Inherited and Own map to the flag pairs (PostAddrReal,
 					// PostAddrInherited) = (false,false), (true,false) and (false,true).
 					// SetPostAddressComboIndex reads them back with the same mapping.
 					changePostAddrRealMethod(false, false);
 					break;
-				case PostAddrRealMethod.Inherited:
+				case PostAddressSources.Value.DepartmentAddress:
 					changePostAddrRealMethod(true, false);
 					break;
-				case PostAddrRealMethod.Own:
+				case PostAddressSources.Value.SeatPostAddress:
 					changePostAddrRealMethod(false, true);
 					break;
 				default:
@@ -479,7 +478,7 @@ namespace RalbeRio.Partner.UI
 			// Enable only if local mailaddress is selected in Source combo
 			this.departmentMailAddressDisableLayoutGroup.Enabled = (
 					this.departmentPostAddressSourceCombo.EditValue is int 
-						&& (int) this.departmentPostAddressSourceCombo.EditValue == (int) PostAddrRealMethod.Real
+						&& (int) this.departmentPostAddressSourceCombo.EditValue == (int) PostAddressSources.Value.None
 				);
 			// Enable only if seatPostAddrReal checkbox is unset.
 			this.seatMailAddressDisableLayoutGroup.Enabled = !this.seatPostAddrRealCheckEdit.Checked;
@@ -496,19 +495,19 @@ namespace RalbeRio.Partner.UI
 				if (!((ComplexPartnerDataSet.DepartmentRow)((System.Data.DataRowView)this.departmentBindingSource.Current).Row).PostAddrReal &&
 					!((ComplexPartnerDataSet.DepartmentRow)((System.Data.DataRowView)this.departmentBindingSource.Current).Row).PostAddrInherited)
 				{
-					this.departmentPostAddressSourceCombo.EditValue = (int)PostAddrRealMethod.Real;
+					this.departmentPostAddressSourceCombo.EditValue = (int)PostAddressSources.Value.None;
 				}
 				else
 					if (((ComplexPartnerDataSet.DepartmentRow)((System.Data.DataRowView)this.departmentBindingSource.Current).Row).PostAddrReal &&
 						!((ComplexPartnerDataSet.DepartmentRow)((System.Data.DataRowView)this.departmentBindingSource.Current).Row).PostAddrInherited)
 					{
-						this.departmentPostAddressSourceCombo.EditValue = (int)PostAddrRealMethod.Inherited;
+						this.departmentPostAddressSourceCombo.EditValue = (int)PostAddressSources.Value.DepartmentAddress;
 					}
 					else
 						if (!((ComplexPartnerDataSet.DepartmentRow)((System.Data.DataRowView)this.departmentBindingSource.Current).Row).PostAddrReal &&
 							((ComplexPartnerDataSet.DepartmentRow)((System.Data.DataRowView)this.departmentBindingSource.Current).Row).PostAddrInherited)
 						{
-							this.departmentPostAddressSourceCombo.EditValue = (int)PostAddrRealMethod.Own;
+							this.departmentPostAddressSourceCombo.EditValue = (int)PostAddressSources.Value.SeatPostAddress;
 						}
 			}
 		}
@@ -555,7 +554,7 @@ namespace RalbeRio.Partner.UI
 		/// <remarks>Multi new record.</remarks>
 		private void partnerBankAccountBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (InvokePartnerBankAccountInputDialog(string.Empty, false) == RecResults.rrOK)
+			while (InvokePartnerBankAccountInputDialog(string.Empty, false) == RecResults.Success)
 			{
 			}
 		}
@@ -577,12 +576,12 @@ namespace RalbeRio.Partner.UI
 		private void partnerBankAccountBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
 			// Declare the recResult otherwise compiler complains for uninitialized variables
-			RecResults recResult = RecResults.rrOK;
+			RecResults recResult = RecResults.Success;
 
 			int rowIndex = this.partnerBankAccountMainView.GetVisibleIndex(this.partnerBankAccountMainView.FocusedRowHandle);
 			int rowHandle = this.partnerBankAccountMainView.GetVisibleRowHandle(rowIndex);
 
-			while (recResult != RecResults.rrAbort && rowHandle != GridControl.InvalidRowHandle)
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
 			{
 				if (this.partnerBankAccountMainView.GetDataRow(rowHandle) is ComplexPartnerDataSet.PartnerBankAccountRow partnerBankAccountRow)
 				{
@@ -604,7 +603,7 @@ namespace RalbeRio.Partner.UI
 		/// <returns>Recordresult.</returns>
 		private RecResults InvokePartnerBankAccountInputDialog(string number, bool wasDefault)
 		{
-			RecResults recResult = RecResults.rrUndefined;
+			RecResults recResult = RecResults.Initial;
 
 			// Validate BindingSources
 			try
@@ -631,26 +630,26 @@ namespace RalbeRio.Partner.UI
 			{
 				switch (partnerBankAccountInputDialog.SafeShowDialog(this))
 				{
-					// When CX-dialog is exited with a OK, then recResults is set to RecResults.rrOK
+					// When CX-dialog is exited with a OK, then recResults is set to RecResults.Success
 					case DialogResult.OK:
 						lastNumber = partnerBankAccountInputDialog.Number;
 						lastWasDefault = partnerBankAccountInputDialog.IsDefault;
-						recResult = RecResults.rrOK;
+						recResult = RecResults.Success;
 						break;
 					
-					// When CX-dialog is exited with a Abort, then recResults is set to RecResults.rrAbort
+					// When CX-dialog is exited with a Abort, then recResults is set to RecResults.Aborted
 					case DialogResult.Abort:
-						recResult = RecResults.rrAbort;
+						recResult = RecResults.Aborted;
 						break;
 					
-					// When CX-dialog is exited with a Cancel, then recResults is set to RecResults.rrCancel
+					// When CX-dialog is exited with a Cancel, then recResults is set to RecResults.Cancelled
 					case DialogResult.Cancel:
-						recResult = RecResults.rrCancel;
+						recResult = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (recResult == RecResults.rrOK)
+			if (recResult == RecResults.Success)
 			{
 				// EnforceConstraints is set to false to relax validation constraints when we populate DataTables.
 				// This is useful only for intermediate objects not bound to a bindingsource, not for final datasets that could be updated in the dbms.
@@ -757,7 +756,7 @@ namespace RalbeRio.Partner.UI
 				return;
 			}
 
-			while (InvokePartnerDiscountPercentInputDialog(0) == RecResults.rrOK)
+			while (InvokePartnerDiscountPercentInputDialog(0) == RecResults.Success)
 			{
 			}
 		}
@@ -795,12 +794,12 @@ namespace RalbeRio.Partner.UI
 			}
 
 			// Declare the recResult otherwise compiler complains for uninitialized variables
-			RecResults recResult = RecResults.rrOK;
+			RecResults recResult = RecResults.Success;
 
 			int rowIndex = this.discountPercentMainView.GetVisibleIndex(this.discountPercentMainView.FocusedRowHandle);
 			int rowHandle = this.discountPercentMainView.GetVisibleRowHandle(rowIndex);
 
-			while (recResult != RecResults.rrAbort && rowHandle != GridControl.InvalidRowHandle)
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow focusedRow = this.discountPercentMainView.GetDataRow(rowHandle);
 
@@ -824,7 +823,7 @@ namespace RalbeRio.Partner.UI
 		/// <returns>Recordresult.</returns>
 		private RecResults InvokePartnerDiscountPercentInputDialog(int id)
 		{
-			RecResults recResult = RecResults.rrUndefined;
+			RecResults recResult = RecResults.Initial;
 
 			// Validate BindingSources
 			try
@@ -850,25 +849,25 @@ namespace RalbeRio.Partner.UI
 			{
 				switch (partnerDiscountPercentInputCX.SafeShowDialog(this))
 				{
-					// When CX-dialog is exited with a OK, then recResults is set to RecResults.rrOK
+					// When CX-dialog is exited with a OK, then recResults is set to RecResults.Success
 					case DialogResult.OK:
 						lastId = partnerDiscountPercentInputCX.Id;
-						recResult = RecResults.rrOK;
+						recResult = RecResults.Success;
 						break;
 
-					// When CX-dialog is exited with a Abort, then recResults is set to RecResults.rrAbort
+					// When CX-dialog is exited with a Abort, then recResults is set to RecResults.Aborted
 					case DialogResult.Abort:
-						recResult = RecResults.rrAbort;
+						recResult = RecResults.Aborted;
 						break;
 
-					// When CX-dialog is exited with a Cancel, then recResults is set to RecResults.rrCancel
+					// When CX-dialog is exited with a Cancel, then recResults is set to RecResults.Cancelled
 					case DialogResult.Cancel:
-						recResult = RecResults.rrCancel;
+						recResult = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (recResult == RecResults.rrOK)
+			if (recResult == RecResults.Success)
 			{
 				// EnforceConstraints is set to false to relax validation constraints when we populate DataTables.
 				// This is useful only for intermediate objects not bound to a bindingsource, not for final datasets that could be updated in the dbms.

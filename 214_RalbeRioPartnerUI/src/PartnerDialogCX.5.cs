@@ -35,7 +35,7 @@ namespace RalbeRio.Partner.UI
             Jalsanex.Base.RecResults recResults;
             // Opens one new-entry dialog after another as long as each is confirmed. The first
             // cancel, abort or failed commit of pending edits ends the loop.
-            do {} while ((recResults = InvokePartnerCreditLimitInputDialog(DateTime.MinValue)) == Jalsanex.Base.RecResults.Commited);
+            do {} while ((recResults = InvokePartnerCreditLimitInputDialog(DateTime.MinValue)) == Jalsanex.Base.RecResults.Success);
         }
 
         private void partnerCreditLimitBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -68,14 +68,14 @@ namespace RalbeRio.Partner.UI
                 CMessageBox.NoRights(this, message);
                 return;
             }
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Commited;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Success;
 
             // The loop walks the visible rows from the focused one down, in the grid's current
             // sort and filter order. It opens a dialog for each row until the user aborts or
             // GetVisibleRowHandle returns int.MinValue past the last row.
             int visibleIndex = partnerCreditLimitMainView.GetVisibleIndex(partnerCreditLimitMainView.FocusedRowHandle);
             int visibleRowHandle = partnerCreditLimitMainView.GetVisibleRowHandle(visibleIndex);
-            while((recResults != Jalsanex.Base.RecResults.Closed) && (visibleRowHandle != int.MinValue))
+            while((recResults != Jalsanex.Base.RecResults.Cancelled) && (visibleRowHandle != int.MinValue))
             {
                 DataRow row = partnerCreditLimitMainView.GetDataRow(visibleRowHandle);
                 // Group rows and other non-data rows give no typed row and are skipped, but the
@@ -105,7 +105,7 @@ namespace RalbeRio.Partner.UI
         /// </summary>
         private Jalsanex.Base.RecResults InvokePartnerCreditLimitInputDialog(DateTime validFrom)
         {
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.NoAction;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Initial;
             try
             {
                 // Pending edits in the grid are committed to the data set before the copy is
@@ -130,10 +130,10 @@ namespace RalbeRio.Partner.UI
                 {
                     case DialogResult.OK:
                         partnerCreditLimitValidFrom = partnerCreditLimitInputCX.ValidFrom;
-                        recResults = Jalsanex.Base.RecResults.Commited;
+                        recResults = Jalsanex.Base.RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        recResults = Jalsanex.Base.RecResults.Closed;
+                        recResults = Jalsanex.Base.RecResults.Cancelled;
                         break;
                     case DialogResult.Cancel:
                         recResults = Jalsanex.Base.RecResults.Cancelled;
@@ -141,7 +141,7 @@ namespace RalbeRio.Partner.UI
                 }
             }
 
-            if(recResults == Jalsanex.Base.RecResults.Commited)
+            if(recResults == Jalsanex.Base.RecResults.Success)
             {
                 // Constraints are switched off for the merge because the credit limit and currency
                 // tables arrive one after the other. A row merged first may refer to a row that
@@ -244,7 +244,7 @@ namespace RalbeRio.Partner.UI
                 return;
             }
             Jalsanex.Base.RecResults recResults;
-            do {} while((recResults = InvokePartnerDefaultInterestInputDialog(DateTime.MinValue, string.Empty)) == Jalsanex.Base.RecResults.Commited);
+            do {} while((recResults = InvokePartnerDefaultInterestInputDialog(DateTime.MinValue, string.Empty)) == Jalsanex.Base.RecResults.Success);
         }
 
         private void partnerInterestBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -273,13 +273,13 @@ namespace RalbeRio.Partner.UI
             {
                 return;
             }
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Commited;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Success;
 
             int visibleIndex = this.partnerInterestMainView.GetVisibleIndex(this.partnerInterestMainView.FocusedRowHandle);
             int visibleRowHandle = this.partnerInterestMainView.GetVisibleRowHandle(visibleIndex);
             // Same visible-row walk as for credit limits. Abort ends it, while cancel moves on to
             // the next row.
-            while((recResults != Jalsanex.Base.RecResults.Closed) && (visibleRowHandle != int.MinValue))
+            while((recResults != Jalsanex.Base.RecResults.Cancelled) && (visibleRowHandle != int.MinValue))
             {
                 DataRow row = this.partnerInterestMainView.GetDataRow(visibleRowHandle);
                 if(row as ComplexPartnerDataSet.PartnerDefaultInterestRow != null)
@@ -300,7 +300,7 @@ namespace RalbeRio.Partner.UI
         /// </summary>
         private Jalsanex.Base.RecResults InvokePartnerDefaultInterestInputDialog(DateTime validFrom, string currencyId)
         {
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.NoAction;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Initial;
             try
             {
                 BindingSourceHelper.EndEditBinding(this.partnerDefaultInterestBindingSource);
@@ -322,10 +322,10 @@ namespace RalbeRio.Partner.UI
                     case DialogResult.OK:
                         partnerDefaultInterestValidFrom = partnerDefaultInterestInputCX.ValidFrom;
                         string partnerDefaultInterestCurrencyId = partnerDefaultInterestInputCX.CurrencyId;
-                        recResults = Jalsanex.Base.RecResults.Commited;
+                        recResults = Jalsanex.Base.RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        recResults = Jalsanex.Base.RecResults.Closed;
+                        recResults = Jalsanex.Base.RecResults.Cancelled;
                         break;
                     case DialogResult.Cancel:
                         recResults = Jalsanex.Base.RecResults.Cancelled;
@@ -333,7 +333,7 @@ namespace RalbeRio.Partner.UI
                 }
             }
 
-            if(recResults == Jalsanex.Base.RecResults.Commited)
+            if(recResults == Jalsanex.Base.RecResults.Success)
             {
                 this.complexPartnerDataSet.EnforceConstraints = false;
                 this.partnerDefaultInterestBindingSource.RaiseListChangedEvents = false;
@@ -414,7 +414,7 @@ namespace RalbeRio.Partner.UI
             Jalsanex.Base.RecResults recResults;
             do
             {
-            } while ((recResults = this.InvokePartnerDirectDebitInputDialog(0)) == Jalsanex.Base.RecResults.Commited);
+            } while ((recResults = this.InvokePartnerDirectDebitInputDialog(0)) == Jalsanex.Base.RecResults.Success);
         }
 
         private void partnerDirectDebitBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -443,13 +443,13 @@ namespace RalbeRio.Partner.UI
                 CMessageBox.NoRights((string)null);
                 return;
             }
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Commited;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Success;
 
             int visibleIndex = this.partnerDirectDebitMainView.GetVisibleIndex(this.partnerDirectDebitMainView.FocusedRowHandle);
             int visibleRowHandle = this.partnerDirectDebitMainView.GetVisibleRowHandle(visibleIndex);
             // Walks the visible direct debit rows from the focus down until the user aborts or the
             // rows run out.
-            while ((recResults != Jalsanex.Base.RecResults.Closed) && (visibleRowHandle != int.MinValue))
+            while ((recResults != Jalsanex.Base.RecResults.Cancelled) && (visibleRowHandle != int.MinValue))
             {
                 ComplexPartnerDataSet.PartnerDirectDebitRow row = this.partnerDirectDebitMainView.GetDataRow(visibleRowHandle) as ComplexPartnerDataSet.PartnerDirectDebitRow;
                 if (row != null)
@@ -469,7 +469,7 @@ namespace RalbeRio.Partner.UI
         /// </summary>
         private Jalsanex.Base.RecResults InvokePartnerDirectDebitInputDialog(int id)
         {
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.NoAction;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Initial;
             try
             {
                 BindingSourceHelper.EndEditBinding(this.partnerDirectDebitBindingSource);
@@ -489,10 +489,10 @@ namespace RalbeRio.Partner.UI
                 {
                     case DialogResult.OK:
                         partnerDirectDebitId = partnerDirectDebitInputCX.Id;
-                        recResults = Jalsanex.Base.RecResults.Commited;
+                        recResults = Jalsanex.Base.RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        recResults = Jalsanex.Base.RecResults.Closed;
+                        recResults = Jalsanex.Base.RecResults.Cancelled;
                         break;
                     case DialogResult.Cancel:
                         recResults = Jalsanex.Base.RecResults.Cancelled;
@@ -500,7 +500,7 @@ namespace RalbeRio.Partner.UI
                 }
             }
 
-            if (recResults == Jalsanex.Base.RecResults.Commited)
+            if (recResults == Jalsanex.Base.RecResults.Success)
             {
                 this.complexPartnerDataSet.EnforceConstraints = false;
                 this.partnerDirectDebitBindingSource.RaiseListChangedEvents = false;
@@ -568,7 +568,7 @@ namespace RalbeRio.Partner.UI
             Jalsanex.Base.RecResults recResults;
             do
             {
-            } while ((recResults = this.InvokeDepartmentContactInputDialog(0, 1)) == Jalsanex.Base.RecResults.Commited);
+            } while ((recResults = this.InvokeDepartmentContactInputDialog(0, 1)) == Jalsanex.Base.RecResults.Success);
         }
 
         private void seatDepartmentContactBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -590,12 +590,12 @@ namespace RalbeRio.Partner.UI
 
         private void seatDepartmentContactBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Commited;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Success;
 
             int visibleIndex = this.seatDepartmentContactMainView.GetVisibleIndex(this.seatDepartmentContactMainView.FocusedRowHandle);
             int visibleRowHandle = this.seatDepartmentContactMainView.GetVisibleRowHandle(visibleIndex);
             // Same walk for the seat department contacts. Abort stops it and cancel skips the row.
-            while ((recResults != Jalsanex.Base.RecResults.Closed) && (visibleRowHandle != int.MinValue))
+            while ((recResults != Jalsanex.Base.RecResults.Cancelled) && (visibleRowHandle != int.MinValue))
             {
                 DataRow row = this.seatDepartmentContactMainView.GetDataRow(visibleRowHandle);
                 if (row as ComplexPartnerDataSet.SeatDepartmentContactRow != null)
@@ -662,7 +662,7 @@ namespace RalbeRio.Partner.UI
                 Jalsanex.Base.RecResults recResults;
                 do
                 {
-                } while ((recResults = this.InvokeDepartmentContactInputDialog(0, departmentId)) == Jalsanex.Base.RecResults.Commited);
+                } while ((recResults = this.InvokeDepartmentContactInputDialog(0, departmentId)) == Jalsanex.Base.RecResults.Success);
             }
         }
 
@@ -683,13 +683,13 @@ namespace RalbeRio.Partner.UI
 
         private void departmentContactBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Commited;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Success;
 
             int visibleIndex = this.departmentContactMainView.GetVisibleIndex(this.departmentContactMainView.FocusedRowHandle);
             int visibleRowHandle = this.departmentContactMainView.GetVisibleRowHandle(visibleIndex);
             // Walks the visible department contacts from the focus down. Each row opens with its
             // own department id, so the seat or general branch is chosen per row.
-            while ((recResults != Jalsanex.Base.RecResults.Closed) && (visibleRowHandle != int.MinValue))
+            while ((recResults != Jalsanex.Base.RecResults.Cancelled) && (visibleRowHandle != int.MinValue))
             {
                 DataRow row = this.departmentContactMainView.GetDataRow(visibleRowHandle);
                 if (row as ComplexPartnerDataSet.DepartmentContactRow != null)
@@ -711,7 +711,7 @@ namespace RalbeRio.Partner.UI
         /// </summary>
         private Jalsanex.Base.RecResults InvokeDepartmentContactInputDialog(int contactId, int departmentId)
         {
-            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.NoAction;
+            Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Initial;
             try
             {
                 // The same department test chooses which binding source commits pending edits, so
@@ -738,10 +738,10 @@ namespace RalbeRio.Partner.UI
                 switch(departmentContactInputCX.SafeShowDialog(this))
                 {
                     case DialogResult.OK:
-                        recResults = Jalsanex.Base.RecResults.Commited;
+                        recResults = Jalsanex.Base.RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        recResults = Jalsanex.Base.RecResults.Closed;
+                        recResults = Jalsanex.Base.RecResults.Cancelled;
                         break;
                     case DialogResult.Cancel:
                         recResults = Jalsanex.Base.RecResults.Cancelled;
@@ -749,7 +749,7 @@ namespace RalbeRio.Partner.UI
                 }
             }
 
-            if (recResults == Jalsanex.Base.RecResults.Commited)
+            if (recResults == Jalsanex.Base.RecResults.Success)
             {
                 // Constraints are turned off before the branch, and each branch's finally block
                 // turns them back on.
@@ -801,7 +801,7 @@ namespace RalbeRio.Partner.UI
             Jalsanex.Base.RecResults recResults;
             do
             {
-            } while ((recResults = this.InvokeDepartmentAgentPartnerInputDialog(DateTime.MinValue, 1)) == Jalsanex.Base.RecResults.Commited);
+            } while ((recResults = this.InvokeDepartmentAgentPartnerInputDialog(DateTime.MinValue, 1)) == Jalsanex.Base.RecResults.Success);
         }
 
         private void seatDepartmentAgentBrowserBarManager_RecOpenCommand(object sender, EventArgs e)

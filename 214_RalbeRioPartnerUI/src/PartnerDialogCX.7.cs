@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using Cobra.Common;
-using Jalsanex.Base.Interface;
 using Jalsanex.Base;
 using System.Data.SqlClient;
 using DevExpress.XtraVerticalGrid;
@@ -11,7 +9,6 @@ using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using RalbeRio.Query.Filter;
 using RalbeRio.Query;
 using DevExpress.XtraEditors.Repository;
 using RalbeRio.Partner.ComplexPartnerDataSetTableAdapters;

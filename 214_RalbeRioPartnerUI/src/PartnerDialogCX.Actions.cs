@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -37,14 +38,14 @@ namespace RalbeRio.Partner.UI
             // Walks the visible rows starting at the focused one, opening each head office agent
             // in turn; each row is focused before its dialog opens so the grid shows which record
             // is being edited.
-            RecResults result = RecResults.Next;
+            RecResults result = RecResults.Success;
             int focusedVisibleIndex = seatDepartmentAgentMainView.GetVisibleIndex(seatDepartmentAgentMainView.FocusedRowHandle);
             int rowHandle = seatDepartmentAgentMainView.GetVisibleRowHandle(focusedVisibleIndex);
 
             // The loop ends when the user aborts a dialog or the last visible row is passed, where
             // GetVisibleRowHandle returns InvalidRowHandle. Cancel on one row moves on to the
             // next.
-            while (result != RecResults.End && rowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow row = seatDepartmentAgentMainView.GetDataRow(rowHandle);
                 // Group rows and other non-data rows give no typed row and are skipped without
@@ -120,7 +121,7 @@ namespace RalbeRio.Partner.UI
             }
             if (departmentId != 0)
             {
-                while (InvokeDepartmentAgentPartnerInputDialog(DateTime.MinValue, departmentId) == RecResults.Next) ;
+                while (InvokeDepartmentAgentPartnerInputDialog(DateTime.MinValue, departmentId) == RecResults.Success) ;
             }
         }
 
@@ -150,11 +151,11 @@ namespace RalbeRio.Partner.UI
         /// </summary>
         private void departmentAgentBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.Next;
+            RecResults result = RecResults.Success;
             int focusedVisibleIndex = departmentAgentMainView.GetVisibleIndex(departmentAgentMainView.FocusedRowHandle);
             int rowHandle = departmentAgentMainView.GetVisibleRowHandle(focusedVisibleIndex);
 
-            while (result != RecResults.End && rowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow row = departmentAgentMainView.GetDataRow(rowHandle);
                 if (row is ComplexPartnerDataSet.DepartmentAgentPartnerRow)
@@ -171,7 +172,7 @@ namespace RalbeRio.Partner.UI
 
         private RecResults InvokeDepartmentAgentPartnerInputDialog(DateTime validFrom, int departmentId)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             // Pending grid edits are committed before the copy is taken, otherwise the dialog
             // would start from stale rows; if committing fails the user is warned and None is
@@ -206,12 +207,12 @@ namespace RalbeRio.Partner.UI
                 // only on End.
                 switch (dialog.SafeShowDialog(this))
                 {
-                    case DialogResult.OK: result = RecResults.Next; break;
-                    case DialogResult.Abort: result = RecResults.End; break;
-                    case DialogResult.Cancel: result = RecResults.Cancel; break;
+                    case DialogResult.OK: result = RecResults.Success; break;
+                    case DialogResult.Abort: result = RecResults.Aborted; break;
+                    case DialogResult.Cancel: result = RecResults.Cancelled; break;
                 }
             }
-            if (result == RecResults.Next)
+            if (result == RecResults.Success)
             {
                 // Constraints are off during the merge so rows arriving in any order do not trip
                 // keys or relations midway; the finally block turns them back on, and at that
@@ -377,7 +378,7 @@ namespace RalbeRio.Partner.UI
                     {
                         // A number that is valid only after cleaning is marked ShouldBeful, not
                         // Valid, so the record shows it was rewritten.
-                        validity = justModified ? DataValidity.Value.ShouldBeful : DataValidity.Value.Valid;
+                        validity = justModified ? DataValidity.Value.Warning : DataValidity.Value.Valid;
                     }
 
                     // The row is written only when the value actually changed, so an unchanged
@@ -389,7 +390,7 @@ namespace RalbeRio.Partner.UI
 
                     // Only a successful outcome stores the validity and the server time of the
                     // check; on failure both keep their earlier values.
-                    if (validity == DataValidity.Value.Valid || validity == DataValidity.Value.ShouldBeful || validity == DataValidity.Value.WarningEu)
+                    if (validity == DataValidity.Value.Valid || validity == DataValidity.Value.Warning || validity == DataValidity.Value.NotExist)
                     {
                         partnerClientNoRow.Validity = (int)validity;
                         // Server time is used so every client stamps checks on one clock.
@@ -404,14 +405,14 @@ namespace RalbeRio.Partner.UI
             {
                 switch (validity)
                 {
-                    case DataValidity.Value.Unvalid:
+                    case DataValidity.Value.Invalid:
                     case DataValidity.Value.Valid:
                         CMessageBox.Warning(this, clientNoRow.Name + ": " + partnerClientNoRow.Value + Environment.NewLine + message);
                         break;
-                    case DataValidity.Value.ShouldBeful:
+                    case DataValidity.Value.Warning:
                         CMessageBox.Success(this, clientNoRow.Name + ": " + partnerClientNoRow.Value + Environment.NewLine + message);
                         break;
-                    case DataValidity.Value.WarningEu:
+                    case DataValidity.Value.NotExist:
                         CMessageBox.Warning(this, clientNoRow.Name + ": " + partnerClientNoRow.Value + Environment.NewLine + message);
                         break;
                 }
@@ -467,11 +468,11 @@ namespace RalbeRio.Partner.UI
                 SetGALREFENPartnerInfo(validity, partnerClientNoRow, partnerInfo, vatNrClientNoId, clientNoRow);
                 switch (validity)
                 {
-                    case DataValidity.Value.Unvalid:
+                    case DataValidity.Value.Invalid:
                         CMessageBox.Warning(this, message);
                         break;
                     case DataValidity.Value.Valid:
-                    case DataValidity.Value.ShouldBeful:
+                    case DataValidity.Value.Warning:
                         StringBuilder stringBuilder = new StringBuilder();
                         stringBuilder.AppendLine(vatNumber);
                         stringBuilder.AppendLine(message);
@@ -493,7 +494,7 @@ namespace RalbeRio.Partner.UI
                         }
                         CMessageBox.Success(this, stringBuilder.ToString());
                         break;
-                    case DataValidity.Value.WarningInvalid:
+                    case DataValidity.Value.NotExist:
                         CMessageBox.Warning(this, vatNumber + Environment.NewLine + message);
                         break;
                 }
@@ -724,7 +725,7 @@ namespace RalbeRio.Partner.UI
                 {
                     itemId = (Int32)editValue;
                 }
-                PaymentBrowserHandler handler = new PaymentBrowserHandler();
+                QuaraTor.Firm.PaymentBrowserHandler handler = new QuaraTor.Firm.PaymentBrowserHandler();
                 handler.Id = itemId;
                 if (handler.ShowDialog(this) != DialogResult.OK)
                 {

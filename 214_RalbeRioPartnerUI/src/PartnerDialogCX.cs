@@ -9,7 +9,6 @@ namespace RalbeRio.Partner.UI
     
     using Jalsanex.Base;
     using Jalsanex.Db;
-    using Jalsanex.Db.Filter;
     using Jalsanex.Util;
     using Jalsanex.Custom;
     using Jalsanex.Context;
@@ -17,9 +16,6 @@ namespace RalbeRio.Partner.UI
     using RalbeRio.Util;
     using RalbeRio.EventLog;
     using RalbeRio.GALREFEN;
-    using static RalbeRio.Link.LinkVoucherTypeSystemNameString;
-    using static RalbeRio.Util.QueryObject;
-    using static RalbeRio.Util.Constant;
     using Jalsanex.GALREFEN;
 	using RalbeRio.Common.UI;
 

@@ -43,7 +43,7 @@ namespace RalbeRio.Partner.UI
 			if( !ContoUser.HasDetailRight( "Partner.Partner", out AFunctionalRight ) )
 			{
 				CMessageBox.NoRights( owner, AFunctionalRight );
-				return RecResults.NotExecuted;
+				return RecResults.Aborted;
 			}
 
 			// Adatmezõk inicializálása
@@ -72,7 +72,7 @@ namespace RalbeRio.Partner.UI
 			if( !ContoUser.HasDetailRight( "Partner.Partner", out AFunctionalRight ) )
 			{
 				CMessageBox.NoRights( owner, AFunctionalRight );
-				return RecResults.NotExecuted;
+				return RecResults.Aborted;
 			}
 
 			// Adatmezõk beállítása
@@ -112,7 +112,7 @@ namespace RalbeRio.Partner.UI
 			if( !ContoUser.HasDetailRight( "Partner.Partner", out AFunctionalRight ) )
 			{
 				CMessageBox.NoRights( owner, AFunctionalRight );
-				return RecResults.NotExecuted;
+				return RecResults.Aborted;
 			}
 
 			// Adatmezõk beállítása
@@ -136,9 +136,9 @@ namespace RalbeRio.Partner.UI
 		{
 			// Partner erõforrás csomag betöltése
 			if( !PartnerPlugins.TryLoad( owner, true ) )
-				return RecResults.NotExecuted;
+				return RecResults.Aborted;
 
-			RecResults AResult = RecResults.Loaded;
+			RecResults AResult = RecResults.Initial;
 			var APartnerInfo = (Jalsanex.GALREFEN.GALREFENPartnerInfo)null;
 			DialogResult ADialogResult = DialogResult.Cancel;
 
@@ -171,10 +171,10 @@ namespace RalbeRio.Partner.UI
 							// Cancel keeps the Loaded result.
 							PartnerId = PartnerDialog.Id;
 							AvatarId = PartnerDialog.AvatarId;
-							AResult = RecResults.Inserted;
+							AResult = RecResults.Success;
 						}
 						else if( ADialogResult == DialogResult.Abort )
-							AResult = RecResults.NotExecuted;
+							AResult = RecResults.Aborted;
 					}
 				}
 				else

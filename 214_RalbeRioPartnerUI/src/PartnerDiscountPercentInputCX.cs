@@ -127,7 +127,7 @@ namespace RalbeRio.Partner.UI
                     itemId = (int)this.categoryCombo.EditValue;
                 }
 
-                CategoryBrowserHandler handler = new CategoryBrowserHandler(TableType.ProductCategory);
+                RalbeRio.Link.CategoryBrowserHandler handler = new RalbeRio.Link.CategoryBrowserHandler(TableType.Product);
                 handler.Id = itemId;
                 handler.ShowDialog(this);
 

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -135,7 +136,7 @@ namespace RalbeRio.Partner.UI
             forbiddenActionBrowser.BeginUpdate();
             // Rows are deleted from the highest handle down, so deleting one row does not shift
             // the handles of the selected rows still waiting to be processed.
-            foreach (int rowHandle in forbiddenActionMainView.GetSelectedRows().Reverse())
+            foreach (int rowHandle in Enumerable.Reverse(forbiddenActionMainView.GetSelectedRows()))
             {
                 // Only rows backed by a PartnerForbiddenActionRow are deleted. Any other selected
                 // handle is passed over and not counted.

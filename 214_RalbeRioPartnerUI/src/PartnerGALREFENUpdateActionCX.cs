@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Base;
@@ -32,7 +33,7 @@ namespace RalbeRio.Partner.UI
 
         protected override void OnPerformAction()
         {
-            if (ActionBtn.Kind == CButton.Kinds.Perform)
+            if (ActionBtn.Kind == CButton.Kinds.Start)
             {
                 string right;
                 if (!ContoUser.GetFuncRight("Partner.GALREFEN.Download", out right))
@@ -122,7 +123,7 @@ namespace RalbeRio.Partner.UI
                 invalidVatNumberBindingSource.ResetBindings(false);
                 changedPartnerLayoutGroup.PageEnabled = true;
                 invalidVatNumberLayoutGroup.PageEnabled = true;
-                ActionBtn.Kind = CButton.Kinds.Perform;
+                ActionBtn.Kind = CButton.Kinds.Start;
             }
         }
 

@@ -329,6 +329,9 @@ namespace RalbeRio.Partner.UI
 	#endregion RepositoryItemXCPartnerEdit class
 	#endregion
 	
+	/// <summary>Asks for the date of the forbidden-action check before the partner list opens.</summary>
+	public delegate void GetActionDateHandler(XCPartnerEdit sender);
+
 	#region XCPartnerEdit class
 
 	[ToolboxItem(true)]

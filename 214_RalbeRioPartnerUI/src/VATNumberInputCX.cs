@@ -30,7 +30,7 @@ namespace RalbeRio.Partner.UI
             PartnerInfo = null;
             VATNumber = vatNumber;
 
-            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
+            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
             // This runs before SafeLoad, so the manager gets the Settings object before
             // LoadGALREFENSettings has run.
             mGALREFENPartnerManager = new GALREFENPartnerManager(8, mGALREFENSettingsLoader.Settings);
@@ -50,7 +50,7 @@ namespace RalbeRio.Partner.UI
             if (string.IsNullOrEmpty(VATNumber))
                 return;
 
-            var dataValidityValue = DataValidity.Value.Unknown;
+            var dataValidityValue = DataValidity.Value.Undefined;
             GALREFENPartnerInfo partnerInfo = null;
             string message = null;
             bool success;

@@ -33,7 +33,7 @@ namespace RalbeRio.Partner.UI
             // PartnerInfo stays null until a lookup returns a valid result.
             PartnerInfo = null;
             VATNumber = vatNumber;
-            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
+            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
             mGALREFENPartnerManager = new GALREFENPartnerManager(8, mGALREFENSettingsLoader.Settings);
         }
 
@@ -130,7 +130,7 @@ namespace RalbeRio.Partner.UI
                         PartnerInfo = partnerInfo;
                         break;
                     case DataValidity.Value.Invalid:
-                    case DataValidity.Value.NotSearched:
+                    case DataValidity.Value.Undefined:
                         CMessageBox.Warning(this, VATNumber + Environment.NewLine + message);
                         e.Valid = false;
                         break;

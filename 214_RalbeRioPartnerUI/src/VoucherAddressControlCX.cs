@@ -1105,7 +1105,7 @@ namespace RalbeRio.Partner.UI
         /// </summary>
         private RecResults InvokeVoucherAddressDialog(int id)
         {
-            RecResults recResult = RecResults.No;
+            RecResults recResult = RecResults.Cancelled;
 
             try
             {
@@ -1122,7 +1122,7 @@ namespace RalbeRio.Partner.UI
             DataSet dataSource = DataSource.Copy();
             int ownerPartnerIdUnused;
             recResult = VoucherAddressInputCX.ShowInputModal(this, id, SrcAvatarId, 1, dataSource, ReadOnly, out ownerPartnerIdUnused, false, "Partner", false);
-            if (recResult == RecResults.Yes)
+            if (recResult == RecResults.Success)
             {
                 // fontos, hogy ne hibázzon a bindiságok erra!
                 DataSource.EnforceConstraints = false;

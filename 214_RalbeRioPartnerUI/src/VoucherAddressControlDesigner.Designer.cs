@@ -7,8 +7,6 @@ using System.Windows.Forms.Design;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 
-using Jalsanex.Common;
-using Jalsanex.Common.UI;
 
 namespace RalbeRio.Partner.UI
 {

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -66,9 +67,9 @@ namespace RalbeRio.Partner.UI {
                 switch (form.SafeShowDialog(owner)) {
                     // newId is reported only on OK; for a new record it is the Id taken from the
                     // row added in SafeLoad.
-                    case DialogResult.OK: newId = form.Id; result = RecResults.OK; break;
-                    case DialogResult.Abort: result = RecResults.Delete; break;
-                    case DialogResult.Cancel: result = RecResults.Cancel; break;
+                    case DialogResult.OK: newId = form.Id; result = RecResults.Success; break;
+                    case DialogResult.Abort: result = RecResults.Aborted; break;
+                    case DialogResult.Cancel: result = RecResults.Cancelled; break;
                 }
             }
             return result;

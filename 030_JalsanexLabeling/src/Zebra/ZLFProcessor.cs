@@ -157,6 +157,19 @@ namespace Jalsanex.Labeling.Zebra
         }
 
         /// <summary>
+        /// Forgets the values of the data items (those of the previous label), keeping only the
+        /// common ones (DATUM, ORAPERC, IDOPONT), which are taken again from the current time.
+        /// </summary>
+        public void ClearDataItemValues()
+        {
+            foreach (ZLFDataItem item in this.ZLFDataItems)
+            {
+                item.Value = null;
+            }
+            FillCommonDataItemValues();
+        }
+
+        /// <summary>
         /// Creates a ready to send ZLF with the appropriate count parameters and data items set
         /// </summary>
         /// <param name="count">The number of labels that need to be printed with the ZLF script</param>

@@ -26,6 +26,10 @@ namespace RalbeRio.Project.Withholding {
         
         private WitholdingInvoicingStateDataTable tableWitholdingInvoicingState;
         
+        private global::System.Data.DataRelation relationfWithholdingItemWithholding;
+        
+        private global::System.Data.DataRelation relationfWithholdingScheduleWithholding;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public WithholdingDataSet() {
             this.BeginInit();
@@ -152,6 +156,8 @@ namespace RalbeRio.Project.Withholding {
                     this.tableWitholdingInvoicingState.InitVars();
                 }
             }
+            this.relationfWithholdingItemWithholding = this.Relations["fWithholdingItemWithholding"];
+            this.relationfWithholdingScheduleWithholding = this.Relations["fWithholdingScheduleWithholding"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -174,6 +180,14 @@ namespace RalbeRio.Project.Withholding {
             base.Tables.Add(this.tableWithholdingTitle);
             this.tableWitholdingInvoicingState = new WitholdingInvoicingStateDataTable();
             base.Tables.Add(this.tableWitholdingInvoicingState);
+            this.relationfWithholdingItemWithholding = new global::System.Data.DataRelation("fWithholdingItemWithholding", new global::System.Data.DataColumn[] {
+                        this.tableWithholding.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWithholdingItem.WithholdingIdColumn}, true);
+            this.Relations.Add(this.relationfWithholdingItemWithholding);
+            this.relationfWithholdingScheduleWithholding = new global::System.Data.DataRelation("fWithholdingScheduleWithholding", new global::System.Data.DataColumn[] {
+                        this.tableWithholding.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWithholdingSchedule.WithholdingIdColumn}, true);
+            this.Relations.Add(this.relationfWithholdingScheduleWithholding);
         }
         
         public delegate void BankRowChangeEventHandler(object sender, BankRowChangeEvent e);
@@ -198,6 +212,8 @@ namespace RalbeRio.Project.Withholding {
         public partial class BankDataTable : global::System.Data.TypedTableBase<BankRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BankDataTable() {
@@ -231,6 +247,13 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -259,6 +282,17 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BankRow AddBankRow(int Id, string Name) {
+                BankRow rowBankRow = ((BankRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Id,
+                        Name};
+                rowBankRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowBankRow);
+                return rowBankRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BankRow FindById(int Id) {
                 return ((BankRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -279,17 +313,17 @@ namespace RalbeRio.Project.Withholding {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -370,6 +404,31 @@ namespace RalbeRio.Project.Withholding {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableBank.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Bank\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBank.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableBank.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableBank.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -411,6 +470,8 @@ namespace RalbeRio.Project.Withholding {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CurrencyDataTable() {
                 this.TableName = "Currency";
@@ -443,6 +504,13 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -471,7 +539,18 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow FindById(int Id) {
+            public CurrencyRow AddCurrencyRow(string Id, string Name) {
+                CurrencyRow rowCurrencyRow = ((CurrencyRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Id,
+                        Name};
+                rowCurrencyRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCurrencyRow);
+                return rowCurrencyRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow FindById(string Id) {
                 return ((CurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -491,17 +570,17 @@ namespace RalbeRio.Project.Withholding {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -573,13 +652,38 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCurrency.IdColumn]));
+                    return ((string)(this[this.tableCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableCurrency.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCurrency.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Currency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCurrency.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCurrency.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCurrency.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -642,6 +746,26 @@ namespace RalbeRio.Project.Withholding {
             private global::System.Data.DataColumn columnSide;
             
             private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnBankId;
+            
+            private global::System.Data.DataColumn columnRetentionBondNumber;
+            
+            private global::System.Data.DataColumn columnRetentionBondValue;
+            
+            private global::System.Data.DataColumn columnRetentionBondValidFrom;
+            
+            private global::System.Data.DataColumn columnRetentionBondValidUntil;
+            
+            private global::System.Data.DataColumn columnInvoiceId;
+            
+            private global::System.Data.DataColumn columnFinanceAvatarId;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnVoucherAmount;
+            
+            private global::System.Data.DataColumn columntimestamp;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingDataTable() {
@@ -745,6 +869,76 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BankIdColumn {
+                get {
+                    return this.columnBankId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetentionBondNumberColumn {
+                get {
+                    return this.columnRetentionBondNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetentionBondValueColumn {
+                get {
+                    return this.columnRetentionBondValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetentionBondValidFromColumn {
+                get {
+                    return this.columnRetentionBondValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetentionBondValidUntilColumn {
+                get {
+                    return this.columnRetentionBondValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceIdColumn {
+                get {
+                    return this.columnInvoiceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinanceAvatarIdColumn {
+                get {
+                    return this.columnFinanceAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAmountColumn {
+                get {
+                    return this.columnVoucherAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -773,7 +967,7 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WithholdingRow AddWithholdingRow(int AvatarId, int CancellationState, global::System.DateTime CompletionDate, string CurrencyId, global::System.DateTime Expiry, int PartnerId, int ProjectId, string Reference, int Side, decimal Total) {
+            public WithholdingRow AddWithholdingRow(int AvatarId, int CancellationState, global::System.DateTime CompletionDate, string CurrencyId, global::System.DateTime Expiry, int PartnerId, int ProjectId, string Reference, int Side, decimal Total, int BankId, string RetentionBondNumber, decimal RetentionBondValue, global::System.DateTime RetentionBondValidFrom, global::System.DateTime RetentionBondValidUntil, int InvoiceId, int FinanceAvatarId, string VoucherNum, decimal VoucherAmount, byte[] timestamp) {
                 WithholdingRow rowWithholdingRow = ((WithholdingRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -786,7 +980,17 @@ namespace RalbeRio.Project.Withholding {
                         ProjectId,
                         Reference,
                         Side,
-                        Total};
+                        Total,
+                        BankId,
+                        RetentionBondNumber,
+                        RetentionBondValue,
+                        RetentionBondValidFrom,
+                        RetentionBondValidUntil,
+                        InvoiceId,
+                        FinanceAvatarId,
+                        VoucherNum,
+                        VoucherAmount,
+                        timestamp};
                 rowWithholdingRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWithholdingRow);
                 return rowWithholdingRow;
@@ -823,6 +1027,16 @@ namespace RalbeRio.Project.Withholding {
                 this.columnReference = base.Columns["Reference"];
                 this.columnSide = base.Columns["Side"];
                 this.columnTotal = base.Columns["Total"];
+                this.columnBankId = base.Columns["BankId"];
+                this.columnRetentionBondNumber = base.Columns["RetentionBondNumber"];
+                this.columnRetentionBondValue = base.Columns["RetentionBondValue"];
+                this.columnRetentionBondValidFrom = base.Columns["RetentionBondValidFrom"];
+                this.columnRetentionBondValidUntil = base.Columns["RetentionBondValidUntil"];
+                this.columnInvoiceId = base.Columns["InvoiceId"];
+                this.columnFinanceAvatarId = base.Columns["FinanceAvatarId"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnVoucherAmount = base.Columns["VoucherAmount"];
+                this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -849,6 +1063,26 @@ namespace RalbeRio.Project.Withholding {
                 base.Columns.Add(this.columnSide);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
+                this.columnBankId = new global::System.Data.DataColumn("BankId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankId);
+                this.columnRetentionBondNumber = new global::System.Data.DataColumn("RetentionBondNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetentionBondNumber);
+                this.columnRetentionBondValue = new global::System.Data.DataColumn("RetentionBondValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetentionBondValue);
+                this.columnRetentionBondValidFrom = new global::System.Data.DataColumn("RetentionBondValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetentionBondValidFrom);
+                this.columnRetentionBondValidUntil = new global::System.Data.DataColumn("RetentionBondValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetentionBondValidUntil);
+                this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceId);
+                this.columnFinanceAvatarId = new global::System.Data.DataColumn("FinanceAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinanceAvatarId);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnVoucherAmount = new global::System.Data.DataColumn("VoucherAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAmount);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -856,6 +1090,9 @@ namespace RalbeRio.Project.Withholding {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnVoucherNum.ReadOnly = true;
+                this.columnVoucherAmount.ReadOnly = true;
+                this.columntimestamp.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1085,6 +1322,156 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BankId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWithholding.BankIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BankId\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.BankIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RetentionBondNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableWithholding.RetentionBondNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RetentionBondNumber\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.RetentionBondNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RetentionBondValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWithholding.RetentionBondValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RetentionBondValue\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.RetentionBondValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime RetentionBondValidFrom {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWithholding.RetentionBondValidFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RetentionBondValidFrom\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.RetentionBondValidFromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime RetentionBondValidUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWithholding.RetentionBondValidUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RetentionBondValidUntil\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.RetentionBondValidUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWithholding.InvoiceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceId\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.InvoiceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FinanceAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWithholding.FinanceAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceAvatarId\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.FinanceAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableWithholding.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal VoucherAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWithholding.VoucherAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAmount\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.VoucherAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableWithholding.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableWithholding.AvatarIdColumn);
             }
@@ -1184,6 +1571,126 @@ namespace RalbeRio.Project.Withholding {
                 this[this.tableWithholding.TotalColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBankIdNull() {
+                return this.IsNull(this.tableWithholding.BankIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBankIdNull() {
+                this[this.tableWithholding.BankIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRetentionBondNumberNull() {
+                return this.IsNull(this.tableWithholding.RetentionBondNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRetentionBondNumberNull() {
+                this[this.tableWithholding.RetentionBondNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRetentionBondValueNull() {
+                return this.IsNull(this.tableWithholding.RetentionBondValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRetentionBondValueNull() {
+                this[this.tableWithholding.RetentionBondValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRetentionBondValidFromNull() {
+                return this.IsNull(this.tableWithholding.RetentionBondValidFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRetentionBondValidFromNull() {
+                this[this.tableWithholding.RetentionBondValidFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRetentionBondValidUntilNull() {
+                return this.IsNull(this.tableWithholding.RetentionBondValidUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRetentionBondValidUntilNull() {
+                this[this.tableWithholding.RetentionBondValidUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceIdNull() {
+                return this.IsNull(this.tableWithholding.InvoiceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceIdNull() {
+                this[this.tableWithholding.InvoiceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceAvatarIdNull() {
+                return this.IsNull(this.tableWithholding.FinanceAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceAvatarIdNull() {
+                this[this.tableWithholding.FinanceAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableWithholding.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableWithholding.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAmountNull() {
+                return this.IsNull(this.tableWithholding.VoucherAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAmountNull() {
+                this[this.tableWithholding.VoucherAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableWithholding.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableWithholding.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingItemRow[] GetWithholdingItemRows() {
+                if ((this.Table.ChildRelations["fWithholdingItemWithholding"] == null)) {
+                    return new WithholdingItemRow[0];
+                }
+                else {
+                    return ((WithholdingItemRow[])(base.GetChildRows(this.Table.ChildRelations["fWithholdingItemWithholding"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingScheduleRow[] GetWithholdingScheduleRows() {
+                if ((this.Table.ChildRelations["fWithholdingScheduleWithholding"] == null)) {
+                    return new WithholdingScheduleRow[0];
+                }
+                else {
+                    return ((WithholdingScheduleRow[])(base.GetChildRows(this.Table.ChildRelations["fWithholdingScheduleWithholding"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1227,6 +1734,14 @@ namespace RalbeRio.Project.Withholding {
             
             private global::System.Data.DataColumn columnWithholdingId;
             
+            private global::System.Data.DataColumn columnWithholdingTitleId;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnDueToDays;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingItemDataTable() {
                 this.TableName = "WithholdingItem";
@@ -1266,6 +1781,34 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WithholdingTitleIdColumn {
+                get {
+                    return this.columnWithholdingTitleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueToDaysColumn {
+                get {
+                    return this.columnDueToDays;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1294,11 +1837,18 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WithholdingItemRow AddWithholdingItemRow(int WithholdingId) {
+            public WithholdingItemRow AddWithholdingItemRow(WithholdingRow parentWithholdingByfWithholdingItemWithholding, int WithholdingTitleId, int TypeId, decimal Rate, int DueToDays) {
                 WithholdingItemRow rowWithholdingItemRow = ((WithholdingItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        WithholdingId};
+                        null,
+                        WithholdingTitleId,
+                        TypeId,
+                        Rate,
+                        DueToDays};
+                if ((parentWithholdingByfWithholdingItemWithholding != null)) {
+                    columnValuesArray[1] = parentWithholdingByfWithholdingItemWithholding[5];
+                }
                 rowWithholdingItemRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWithholdingItemRow);
                 return rowWithholdingItemRow;
@@ -1326,6 +1876,10 @@ namespace RalbeRio.Project.Withholding {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnWithholdingId = base.Columns["WithholdingId"];
+                this.columnWithholdingTitleId = base.Columns["WithholdingTitleId"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnDueToDays = base.Columns["DueToDays"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1334,6 +1888,14 @@ namespace RalbeRio.Project.Withholding {
                 base.Columns.Add(this.columnId);
                 this.columnWithholdingId = new global::System.Data.DataColumn("WithholdingId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWithholdingId);
+                this.columnWithholdingTitleId = new global::System.Data.DataColumn("WithholdingTitleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWithholdingTitleId);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnDueToDays = new global::System.Data.DataColumn("DueToDays", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueToDays);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1342,6 +1904,10 @@ namespace RalbeRio.Project.Withholding {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnWithholdingId.AllowDBNull = false;
+                this.columnWithholdingTitleId.AllowDBNull = false;
+                this.columnTypeId.AllowDBNull = false;
+                this.columnRate.AllowDBNull = false;
+                this.columnDueToDays.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1430,6 +1996,56 @@ namespace RalbeRio.Project.Withholding {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WithholdingTitleId {
+                get {
+                    return ((int)(this[this.tableWithholdingItem.WithholdingTitleIdColumn]));
+                }
+                set {
+                    this[this.tableWithholdingItem.WithholdingTitleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    return ((int)(this[this.tableWithholdingItem.TypeIdColumn]));
+                }
+                set {
+                    this[this.tableWithholdingItem.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    return ((decimal)(this[this.tableWithholdingItem.RateColumn]));
+                }
+                set {
+                    this[this.tableWithholdingItem.RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DueToDays {
+                get {
+                    return ((int)(this[this.tableWithholdingItem.DueToDaysColumn]));
+                }
+                set {
+                    this[this.tableWithholdingItem.DueToDaysColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingRow WithholdingRow {
+                get {
+                    return ((WithholdingRow)(this.GetParentRow(this.Table.ParentRelations["fWithholdingItemWithholding"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fWithholdingItemWithholding"]);
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1473,6 +2089,18 @@ namespace RalbeRio.Project.Withholding {
             
             private global::System.Data.DataColumn columnWithholdingId;
             
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnInvoiceId;
+            
+            private global::System.Data.DataColumn columnFinanceAvatarId;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnVoucherAmount;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingScheduleDataTable() {
                 this.TableName = "WithholdingSchedule";
@@ -1512,6 +2140,48 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceIdColumn {
+                get {
+                    return this.columnInvoiceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinanceAvatarIdColumn {
+                get {
+                    return this.columnFinanceAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAmountColumn {
+                get {
+                    return this.columnVoucherAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1540,11 +2210,20 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WithholdingScheduleRow AddWithholdingScheduleRow(int WithholdingId) {
+            public WithholdingScheduleRow AddWithholdingScheduleRow(WithholdingRow parentWithholdingByfWithholdingScheduleWithholding, decimal Total, global::System.DateTime CompletionDate, int InvoiceId, int FinanceAvatarId, string VoucherNum, decimal VoucherAmount) {
                 WithholdingScheduleRow rowWithholdingScheduleRow = ((WithholdingScheduleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        WithholdingId};
+                        null,
+                        Total,
+                        CompletionDate,
+                        InvoiceId,
+                        FinanceAvatarId,
+                        VoucherNum,
+                        VoucherAmount};
+                if ((parentWithholdingByfWithholdingScheduleWithholding != null)) {
+                    columnValuesArray[1] = parentWithholdingByfWithholdingScheduleWithholding[5];
+                }
                 rowWithholdingScheduleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWithholdingScheduleRow);
                 return rowWithholdingScheduleRow;
@@ -1572,6 +2251,12 @@ namespace RalbeRio.Project.Withholding {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnWithholdingId = base.Columns["WithholdingId"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnInvoiceId = base.Columns["InvoiceId"];
+                this.columnFinanceAvatarId = base.Columns["FinanceAvatarId"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnVoucherAmount = base.Columns["VoucherAmount"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1580,6 +2265,18 @@ namespace RalbeRio.Project.Withholding {
                 base.Columns.Add(this.columnId);
                 this.columnWithholdingId = new global::System.Data.DataColumn("WithholdingId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWithholdingId);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceId);
+                this.columnFinanceAvatarId = new global::System.Data.DataColumn("FinanceAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinanceAvatarId);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnVoucherAmount = new global::System.Data.DataColumn("VoucherAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAmount);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1588,6 +2285,10 @@ namespace RalbeRio.Project.Withholding {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnWithholdingId.AllowDBNull = false;
+                this.columnTotal.AllowDBNull = false;
+                this.columnCompletionDate.AllowDBNull = false;
+                this.columnVoucherNum.ReadOnly = true;
+                this.columnVoucherAmount.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1676,6 +2377,136 @@ namespace RalbeRio.Project.Withholding {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Total {
+                get {
+                    return ((decimal)(this[this.tableWithholdingSchedule.TotalColumn]));
+                }
+                set {
+                    this[this.tableWithholdingSchedule.TotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    return ((global::System.DateTime)(this[this.tableWithholdingSchedule.CompletionDateColumn]));
+                }
+                set {
+                    this[this.tableWithholdingSchedule.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWithholdingSchedule.InvoiceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceId\' in table \'WithholdingSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholdingSchedule.InvoiceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FinanceAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWithholdingSchedule.FinanceAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceAvatarId\' in table \'WithholdingSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholdingSchedule.FinanceAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableWithholdingSchedule.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'WithholdingSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholdingSchedule.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal VoucherAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWithholdingSchedule.VoucherAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAmount\' in table \'WithholdingSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholdingSchedule.VoucherAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingRow WithholdingRow {
+                get {
+                    return ((WithholdingRow)(this.GetParentRow(this.Table.ParentRelations["fWithholdingScheduleWithholding"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fWithholdingScheduleWithholding"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceIdNull() {
+                return this.IsNull(this.tableWithholdingSchedule.InvoiceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceIdNull() {
+                this[this.tableWithholdingSchedule.InvoiceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceAvatarIdNull() {
+                return this.IsNull(this.tableWithholdingSchedule.FinanceAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceAvatarIdNull() {
+                this[this.tableWithholdingSchedule.FinanceAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableWithholdingSchedule.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableWithholdingSchedule.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAmountNull() {
+                return this.IsNull(this.tableWithholdingSchedule.VoucherAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAmountNull() {
+                this[this.tableWithholdingSchedule.VoucherAmountColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1717,6 +2548,14 @@ namespace RalbeRio.Project.Withholding {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnDueToDays;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingTitleDataTable() {
                 this.TableName = "WithholdingTitle";
@@ -1749,6 +2588,34 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueToDaysColumn {
+                get {
+                    return this.columnDueToDays;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1777,6 +2644,20 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WithholdingTitleRow AddWithholdingTitleRow(int Id, string Name, decimal Rate, int DueToDays, int TypeId) {
+                WithholdingTitleRow rowWithholdingTitleRow = ((WithholdingTitleRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Id,
+                        Name,
+                        Rate,
+                        DueToDays,
+                        TypeId};
+                rowWithholdingTitleRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowWithholdingTitleRow);
+                return rowWithholdingTitleRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingTitleRow FindById(int Id) {
                 return ((WithholdingTitleRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -1797,19 +2678,32 @@ namespace RalbeRio.Project.Withholding {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnDueToDays = base.Columns["DueToDays"];
+                this.columnTypeId = base.Columns["TypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnDueToDays = new global::System.Data.DataColumn("DueToDays", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueToDays);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnName.AllowDBNull = false;
+                this.columnRate.AllowDBNull = false;
+                this.columnDueToDays.AllowDBNull = false;
+                this.columnTypeId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1888,6 +2782,46 @@ namespace RalbeRio.Project.Withholding {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableWithholdingTitle.NameColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    return ((decimal)(this[this.tableWithholdingTitle.RateColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DueToDays {
+                get {
+                    return ((int)(this[this.tableWithholdingTitle.DueToDaysColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.DueToDaysColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    return ((int)(this[this.tableWithholdingTitle.TypeIdColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.TypeIdColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1927,7 +2861,7 @@ namespace RalbeRio.Project.Withholding {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WitholdingInvoicingStateDataTable : global::System.Data.TypedTableBase<WitholdingInvoicingStateRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnInvoicingStateId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WitholdingInvoicingStateDataTable() {
@@ -1954,9 +2888,9 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn InvoicingStateIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnInvoicingStateId;
                 }
             }
             
@@ -1989,9 +2923,13 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WitholdingInvoicingStateRow FindById(int Id) {
-                return ((WitholdingInvoicingStateRow)(this.Rows.Find(new object[] {
-                            Id})));
+            public WitholdingInvoicingStateRow AddWitholdingInvoicingStateRow(int InvoicingStateId) {
+                WitholdingInvoicingStateRow rowWitholdingInvoicingStateRow = ((WitholdingInvoicingStateRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        InvoicingStateId};
+                rowWitholdingInvoicingStateRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowWitholdingInvoicingStateRow);
+                return rowWitholdingInvoicingStateRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2008,20 +2946,14 @@ namespace RalbeRio.Project.Withholding {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
+                this.columnInvoicingStateId = base.Columns["InvoicingStateId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnInvoicingStateId = new global::System.Data.DataColumn("InvoicingStateId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoicingStateId);
+                this.columnInvoicingStateId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2091,12 +3023,12 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public int InvoicingStateId {
                 get {
-                    return ((int)(this[this.tableWitholdingInvoicingState.IdColumn]));
+                    return ((int)(this[this.tableWitholdingInvoicingState.InvoicingStateIdColumn]));
                 }
                 set {
-                    this[this.tableWitholdingInvoicingState.IdColumn] = value;
+                    this[this.tableWitholdingInvoicingState.InvoicingStateIdColumn] = value;
                 }
             }
             
@@ -2249,6 +3181,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Bank";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2262,8 +3195,19 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Bank";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Bank ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(WithholdingDataSet.BankDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -2380,6 +3324,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Currency";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2393,8 +3338,19 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Currency";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Currency WHERE (IsActive = 1) ORDER BY Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(WithholdingDataSet.CurrencyDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -2521,6 +3477,16 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Reference", "Reference");
             tableMapping.ColumnMappings.Add("Side", "Side");
             tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("BankId", "BankId");
+            tableMapping.ColumnMappings.Add("RetentionBondNumber", "RetentionBondNumber");
+            tableMapping.ColumnMappings.Add("RetentionBondValue", "RetentionBondValue");
+            tableMapping.ColumnMappings.Add("RetentionBondValidFrom", "RetentionBondValidFrom");
+            tableMapping.ColumnMappings.Add("RetentionBondValidUntil", "RetentionBondValidUntil");
+            tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
+            tableMapping.ColumnMappings.Add("FinanceAvatarId", "FinanceAvatarId");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("VoucherAmount", "VoucherAmount");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2529,7 +3495,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Withholding (AvatarId, CancellationState, CompletionDate, CurrencyId, Expiry, PartnerId, ProjectId, Reference, Side, Total) VALUES (@AvatarId, @CancellationState, @CompletionDate, @CurrencyId, @Expiry, @PartnerId, @ProjectId, @Reference, @Side, @Total); SELECT AvatarId, CancellationState, CompletionDate, CurrencyId, Expiry, Id, PartnerId, ProjectId, Reference, Side, Total FROM dbo.Withholding WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Withholding (AvatarId, CancellationState, CompletionDate, CurrencyId, Expiry, PartnerId, ProjectId, Reference, Side, Total, BankId, RetentionBondNumber, RetentionBondValue, RetentionBondValidFrom, RetentionBondValidUntil) VALUES (@AvatarId, @CancellationState, @CompletionDate, @CurrencyId, @Expiry, @PartnerId, @ProjectId, @Reference, @Side, @Total, @BankId, @RetentionBondNumber, @RetentionBondValue, @RetentionBondValidFrom, @RetentionBondValidUntil); SELECT wh.Id, wh.AvatarId, wh.CancellationState, wh.CompletionDate, wh.CurrencyId, wh.Expiry, wh.PartnerId, wh.ProjectId, wh.Reference, wh.Side, wh.Total, wh.BankId, wh.RetentionBondNumber, wh.RetentionBondValue, wh.RetentionBondValidFrom, wh.RetentionBondValidUntil, wh.InvoiceId, wh.FinanceAvatarId, wh.[timestamp], COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, CASE WHEN wh.Side = 1 THEN COALESCE(i.Amount, fr.Amount) ELSE fp.Amount END AS VoucherAmount FROM dbo.Withholding wh LEFT OUTER JOIN dbo.Invoice i ON i.Id = wh.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = wh.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = wh.FinanceAvatarId WHERE (wh.Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2541,9 +3507,14 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reference", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reference", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetentionBondNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetentionBondNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetentionBondValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetentionBondValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetentionBondValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetentionBondValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetentionBondValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetentionBondValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Withholding SET AvatarId = @AvatarId, CancellationState = @CancellationState, CompletionDate = @CompletionDate, CurrencyId = @CurrencyId, Expiry = @Expiry, PartnerId = @PartnerId, ProjectId = @ProjectId, Reference = @Reference, Side = @Side, Total = @Total WHERE (Id = @Original_Id); SELECT AvatarId, CancellationState, CompletionDate, CurrencyId, Expiry, Id, PartnerId, ProjectId, Reference, Side, Total FROM dbo.Withholding WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Withholding SET AvatarId = @AvatarId, CancellationState = @CancellationState, CompletionDate = @CompletionDate, CurrencyId = @CurrencyId, Expiry = @Expiry, PartnerId = @PartnerId, ProjectId = @ProjectId, Reference = @Reference, Side = @Side, Total = @Total, BankId = @BankId, RetentionBondNumber = @RetentionBondNumber, RetentionBondValue = @RetentionBondValue, RetentionBondValidFrom = @RetentionBondValidFrom, RetentionBondValidUntil = @RetentionBondValidUntil WHERE (Id = @Original_Id); SELECT wh.Id, wh.AvatarId, wh.CancellationState, wh.CompletionDate, wh.CurrencyId, wh.Expiry, wh.PartnerId, wh.ProjectId, wh.Reference, wh.Side, wh.Total, wh.BankId, wh.RetentionBondNumber, wh.RetentionBondValue, wh.RetentionBondValidFrom, wh.RetentionBondValidUntil, wh.InvoiceId, wh.FinanceAvatarId, wh.[timestamp], COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, CASE WHEN wh.Side = 1 THEN COALESCE(i.Amount, fr.Amount) ELSE fp.Amount END AS VoucherAmount FROM dbo.Withholding wh LEFT OUTER JOIN dbo.Invoice i ON i.Id = wh.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = wh.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = wh.FinanceAvatarId WHERE (wh.Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2555,6 +3526,11 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reference", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reference", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetentionBondNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetentionBondNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetentionBondValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetentionBondValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetentionBondValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetentionBondValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetentionBondValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetentionBondValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -2568,7 +3544,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarId, CancellationState, CompletionDate, CurrencyId, Expiry, Id, PartnerId, ProjectId, Reference, Side, Total FROM dbo.Withholding WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT wh.Id, wh.AvatarId, wh.CancellationState, wh.CompletionDate, wh.CurrencyId, wh.Expiry, wh.PartnerId, wh.ProjectId, wh.Reference, wh.Side, wh.Total, wh.BankId, wh.RetentionBondNumber, wh.RetentionBondValue, wh.RetentionBondValidFrom, wh.RetentionBondValidUntil, wh.InvoiceId, wh.FinanceAvatarId, wh.[timestamp], COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, CASE WHEN wh.Side = 1 THEN COALESCE(i.Amount, fr.Amount) ELSE fp.Amount END AS VoucherAmount FROM dbo.Withholding wh LEFT OUTER JOIN dbo.Invoice i ON i.Id = wh.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = wh.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = wh.FinanceAvatarId WHERE (wh.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2721,6 +3697,10 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             tableMapping.DataSetTable = "WithholdingItem";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("WithholdingId", "WithholdingId");
+            tableMapping.ColumnMappings.Add("WithholdingTitleId", "WithholdingTitleId");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("DueToDays", "DueToDays");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2729,14 +3709,22 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.WithholdingItem (WithholdingId) VALUES (@WithholdingId); SELECT Id, WithholdingId FROM dbo.WithholdingItem WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.WithholdingItem (WithholdingId, WithholdingTitleId, TypeId, Rate, DueToDays) VALUES (@WithholdingId, @WithholdingTitleId, @TypeId, @Rate, @DueToDays); SELECT Id, WithholdingId, WithholdingTitleId, TypeId, Rate, DueToDays FROM dbo.WithholdingItem WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingTitleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueToDays", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueToDays", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.WithholdingItem SET WithholdingId = @WithholdingId WHERE (Id = @Original_Id); SELECT Id, WithholdingId FROM dbo.WithholdingItem WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.WithholdingItem SET WithholdingId = @WithholdingId, WithholdingTitleId = @WithholdingTitleId, TypeId = @TypeId, Rate = @Rate, DueToDays = @DueToDays WHERE (Id = @Original_Id); SELECT Id, WithholdingId, WithholdingTitleId, TypeId, Rate, DueToDays FROM dbo.WithholdingItem WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingTitleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueToDays", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueToDays", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -2750,7 +3738,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WithholdingId FROM dbo.WithholdingItem WHERE (WithholdingId = @WithholdingId)";
+            this._commandCollection[0].CommandText = "SELECT Id, WithholdingId, WithholdingTitleId, TypeId, Rate, DueToDays FROM dbo.WithholdingItem WHERE (WithholdingId = @WithholdingId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2903,6 +3891,12 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             tableMapping.DataSetTable = "WithholdingSchedule";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("WithholdingId", "WithholdingId");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
+            tableMapping.ColumnMappings.Add("FinanceAvatarId", "FinanceAvatarId");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("VoucherAmount", "VoucherAmount");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2911,14 +3905,18 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.WithholdingSchedule (WithholdingId) VALUES (@WithholdingId); SELECT Id, WithholdingId FROM dbo.WithholdingSchedule WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.WithholdingSchedule (WithholdingId, Total, CompletionDate) VALUES (@WithholdingId, @Total, @CompletionDate); SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.WithholdingSchedule SET WithholdingId = @WithholdingId WHERE (Id = @Original_Id); SELECT Id, WithholdingId FROM dbo.WithholdingSchedule WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.WithholdingSchedule SET WithholdingId = @WithholdingId, Total = @Total, CompletionDate = @CompletionDate WHERE (Id = @Original_Id); SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -2932,7 +3930,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WithholdingId FROM dbo.WithholdingSchedule WHERE (WithholdingId = @WithholdingId)";
+            this._commandCollection[0].CommandText = "SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.WithholdingId = @WithholdingId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3084,6 +4082,10 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WithholdingTitle";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("DueToDays", "DueToDays");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3097,8 +4099,19 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WithholdingTitle";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Rate, DueToDays, TypeId FROM dbo.WithholdingTitle ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(WithholdingDataSet.WithholdingTitleDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -3214,7 +4227,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WitholdingInvoicingState";
-            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("InvoicingStateId", "InvoicingStateId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3228,8 +4241,21 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WitholdingInvoicingState";
+            this._commandCollection[0].CommandText = "SELECT CASE WHEN (ISNULL(whicnt.cnt, 0) = 0) AND (ISNULL(wscnt.cnt, 0) > 0) AND (ISNULL(wscnt.Invoiced, 0) > 0) AND (ISNULL(wscnt.cnt, 0) = ISNULL(wscnt.Invoiced, 0)) AND (wh.Total <= wscnt.InvoicedAmount) THEN 3 WHEN ISNULL(wscnt.Invoiced, 0) = 0 AND wh.InvoiceId IS NULL AND wh.FinanceAvatarId IS NULL THEN 1 WHEN ISNULL(wscnt.Invoiced, 0) > 0 AND wh.InvoiceId IS NULL AND wh.FinanceAvatarId IS NULL THEN 2 WHEN wh.InvoiceId IS NOT NULL OR wh.FinanceAvatarId IS NOT NULL THEN 3 ELSE 1 END AS InvoicingStateId FROM dbo.Withholding wh LEFT OUTER JOIN (SELECT WithholdingId, SUM(CASE WHEN InvoiceId IS NOT NULL OR FinanceAvatarId IS NOT NULL THEN 1 ELSE 0 END) AS Invoiced, SUM(CASE WHEN InvoiceId IS NOT NULL OR FinanceAvatarId IS NOT NULL THEN Total ELSE 0 END) AS InvoicedAmount, COUNT(*) AS cnt FROM dbo.WithholdingSchedule GROUP BY WithholdingId) AS wscnt ON wscnt.WithholdingId = wh.Id LEFT OUTER JOIN (SELECT WithholdingId, COUNT(*) AS cnt FROM dbo.WithholdingItem WHERE TypeId = 2 GROUP BY WithholdingId) AS whicnt ON whicnt.WithholdingId = wh.Id WHERE (wh.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(WithholdingDataSet.WitholdingInvoicingStateDataTable dataTable, int Id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }

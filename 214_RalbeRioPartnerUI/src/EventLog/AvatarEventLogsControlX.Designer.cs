@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Partner.UI.EventLog
 {
     partial class AvatarEventLogsControlX

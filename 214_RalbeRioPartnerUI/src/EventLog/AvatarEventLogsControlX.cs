@@ -51,7 +51,7 @@ namespace RalbeRio.Partner.UI.EventLog
       mUnsavedEventList = new List<UnsavedEventListItem>();
 
       // Set the datasource for the repository items response selection
-      colTypeIdRepositoryItem.DataSource = Conto.Link.Communication.EmailTypes.Instance.Names;
+      colTypeIdRepositoryItem.DataSource = RalbeRio.Notification.EmailTypes.Instance.Names;
       colTypeIdRepositoryItem.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
       colTypeIdRepositoryItem.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
       }
@@ -343,7 +343,7 @@ namespace RalbeRio.Partner.UI.EventLog
         // Each pending entry is saved from a copy and gets the now known parent id; the pending
         // list is not cleared here.
         DataSet newDataSet = listItem.DialogDataSet.Copy();
-        var eventLog = new Conto.EventLog.EventLog ( (Conto.EventLog.EventLogDataSet) newDataSet, connection, transaction );
+        var eventLog = new RalbeRio.EventLog.EventLog ( (RalbeRio.EventLog.EventLogDataSet) newDataSet, connection, transaction );
         eventLog.EventLogRow.SrcAvatarId = srcAvatarId;
         eventLog.Save ();
         }
@@ -493,7 +493,7 @@ namespace RalbeRio.Partner.UI.EventLog
         return;
         }
 
-      var result = RecResults.Failure;
+      var result = RecResults.Aborted;
 
       try
         {
@@ -542,11 +542,11 @@ namespace RalbeRio.Partner.UI.EventLog
 
             if ( timestamp.IsNull )
               {
-              result = RecResults.FailureOfLost;
+              result = RecResults.Deleted;
               }
             else if ( timestamp.CompareTo ( origTimestamp ) != 0 )
               {
-              result = RecResults.FailureOfChanged;
+              result = RecResults.Changed;
               }
             else
               {
@@ -557,7 +557,7 @@ namespace RalbeRio.Partner.UI.EventLog
               command.Parameters.AddWithValue ( "@AvatarId", avatarId );
               command.ExecuteNonQuery ();
 
-              result = RecResults.SuccessDeleted;
+              result = RecResults.Success;
               }
 
             transaction.Commit ();
@@ -567,7 +567,7 @@ namespace RalbeRio.Partner.UI.EventLog
         catch
           {
           transaction.Rollback ();
-          result = RecResults.Failure;
+          result = RecResults.Aborted;
           throw;
           }
 
@@ -639,19 +639,19 @@ namespace RalbeRio.Partner.UI.EventLog
         if ( this.IsDisposed ) return;
         switch ( result )
           {
-          case RecResults.FailureOfLost:
+          case RecResults.Deleted:
             this.Refill ();
             this.Id = 0;
             break;
 
-          case RecResults.FailureOfChanged:
+          case RecResults.Changed:
             this.Refill ();
             // After a conflict the grid is reloaded and focus is put back on the entry that was
             // focused when the dialog opened, using the id kept in mId by the Id getter.
             this.SetPrimaryKey ( this.colId, this.mId );
             break;
 
-          case RecResults.SuccessDeleted:
+          case RecResults.Success:
             this.Refill ();
             this.Id = handler.EventLogId;
             this.SetPrimaryKey ( this.colId, this.mId );
@@ -667,7 +667,7 @@ namespace RalbeRio.Partner.UI.EventLog
       Boolean result = false;
 
       // Voucher demo version
-      if ( eventLogId <= 0 && Conto.Data.LicenseReader.VoucherDemoLimitReached ( "RalbeRio.Event", RalbeRio.Data.TableType.Event, 25 ) )
+      if ( eventLogId <= 0 && RalbeRio.Data.LicenseReader.VoucherDemoLimitReached ( "RalbeRio.Event", RalbeRio.Data.TableType.EventLog, 25 ) )
         {
         CMessageBox.VoucherDemoLimitReached ( null, 25 );
         return false;
@@ -685,12 +685,12 @@ namespace RalbeRio.Partner.UI.EventLog
 
       // The dialog works on a copy, so cancelling leaves the stored data set of the item
       // unchanged.
-      using ( var eventLogDialog = new EventLogDialogCX ( (Conto.EventLog.EventLogDataSet) listItem.DialogDataSet.Copy(), this.ShowSourceOpeningButton ) )
+      using ( var eventLogDialog = new EventLogDialogCX ( (RalbeRio.EventLog.EventLogDataSet) listItem.DialogDataSet.Copy(), this.ShowSourceOpeningButton ) )
         {
         if ( eventLogDialog.SafeShowDialog ( this ) == DialogResult.OK )
           {
           result = true;
-          listItem.DialogDataSet = (Conto.EventLog.EventLogDataSet) eventLogDialog.ExternalEventLogDataSet.Copy ();
+          listItem.DialogDataSet = (RalbeRio.EventLog.EventLogDataSet) eventLogDialog.ExternalEventLogDataSet.Copy ();
           }
         }
 
@@ -765,7 +765,7 @@ namespace RalbeRio.Partner.UI.EventLog
       if ( row != null )
         {
         // A generated entry opens its source record; a manual one opens its own avatar.
-        Conto.Data.UI.Avatar.ShowAvatarObject ( null, row.IsSrcAvatarIdNull () ? row.AvatarId : row.SrcAvatarId, true );
+        RalbeRio.Data.UI.Avatar.ShowAvatarObject ( null, row.IsSrcAvatarIdNull () ? row.AvatarId : row.SrcAvatarId, true );
         }
       }
 
@@ -780,7 +780,7 @@ namespace RalbeRio.Partner.UI.EventLog
         }
 
       var emailId = (Int32)value;
-      var handler = new Conto.Link.UI.Communication.EmailDialogHandler { ReadOnly = true };
+      var handler = new RalbeRio.Link.UI.Communication.EmailDialogHandler { ReadOnly = true };
       handler.InvokeDialog ( this, emailId, false );
       }
       }

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 #region Usings
 using System;
 using System.ComponentModel;
@@ -101,7 +102,7 @@ namespace RalbeRio.Partner.UI.EventLog
 		private DevExpress.XtraGrid.Views.Grid.GridView eventLogNoteGridView;
 		private GridColumn colEventLogNote;
 		private DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit eventLogNoteRichTextEdit;
-		private RepositoryItemXCheckBoxColumn generatedCheckBox;
+		private Custom.RepositoryItemXCheckBoxColumn generatedCheckBox;
 		private GridColumn colDepartmentName;
 		private DevExpress.XtraGrid.Views.Grid.GridView eventLogEmailGridView;
 		private EventLogEmailTableAdapter eventLogEmailTableAdapter;
@@ -194,7 +195,7 @@ namespace RalbeRio.Partner.UI.EventLog
 			eventLogSrcTypeFilterLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 			eventLogSrcTypeFilterLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
 
-			colTypeIdRepositoryItem.DataSource = Link.Communication.EmailTypes.Instance.Names;
+			colTypeIdRepositoryItem.DataSource = RalbeRio.Notification.EmailTypes.Instance.Names;
 			colTypeIdRepositoryItem.DisplayMember = EnumDataSource.NameMember;
 			colTypeIdRepositoryItem.ValueMember = EnumDataSource.IdIntMember;
 
@@ -338,7 +339,7 @@ namespace RalbeRio.Partner.UI.EventLog
 			// -----------------------------
 			// Invoke dialog
 			// -----------------------------
-			RecResults result = RecResults.canceled;
+			RecResults result = RecResults.Cancelled;
 			// For a new record (id 0) no row is found, and the dialog gets a null timestamp.
 			SqlBinary timestamp = SqlBinary.Null;
 			var row = eventLogBrowserDataSet.EventLog.FindById(eventLogId);
@@ -365,17 +366,12 @@ namespace RalbeRio.Partner.UI.EventLog
 						result = actionresult;
 						switch (actionresult)
 						{
-							case RecResults.deleted:
+							case RecResults.Deleted:
 								Refill();
 								Id = 0;
 								break;
-							// record with neighbor Id is not exist and needn't be updated
-							case RecResults.saved:
-								Refill();
-								SetPrimaryKey(colId, mId);
-								break;
-							// new record saved - search and change is needed
-							case RecResults.inserted:
+							// record saved (new or changed) - search and change is needed
+							case RecResults.Success:
 								Refill();
 								// The new id is stored through the setter so mId holds it for
 								// SetPrimaryKey, which then focuses the new row after the refill.
@@ -389,11 +385,11 @@ namespace RalbeRio.Partner.UI.EventLog
 			}
 			else
 			{
-				result = RecResults.inserted;
+				result = RecResults.Success;
 				handler.InvokeDialog(null, timestamp, null, false);
 			}
 
-			return result == RecResults.inserted;
+			return result == RecResults.Success;
 		}
 
 		protected override void OnRecDeleteCommand()
@@ -430,10 +426,10 @@ namespace RalbeRio.Partner.UI.EventLog
 			// -----------------------------
 			// Perform deletion
 			// -----------------------------
-			RecResults result = RecResults.canceled;
+			RecResults result = RecResults.Cancelled;
 			try
 			{
-				using (new LocalOpen(Connection))
+				using (new Jalsanex.Db.LocalOpen(Connection))
 				{
 					// The timestamp check and the delete run in one transaction, so the row cannot
 					// change between the check and the delete.
@@ -476,12 +472,12 @@ namespace RalbeRio.Partner.UI.EventLog
 							if (dbTimestamp.IsNull)
 							{
 								// Record was deleted outside
-								result = RecResults.deleted;
+								result = RecResults.Deleted;
 							}
 							else if (dbTimestamp.CompareTo(currentTimestamp) != 0)
 							{
 								// Record was modified outside
-								result = RecResults.modified;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -494,7 +490,7 @@ namespace RalbeRio.Partner.UI.EventLog
 								// from AvatarId, not the EventLog row itself.
 								command.Parameters.AddWithValue("@AvatarId", AvatarId);
 								command.ExecuteNonQuery();
-								result = RecResults.inserted;
+								result = RecResults.Success;
 							}
 
 							transaction.Commit();
@@ -503,7 +499,7 @@ namespace RalbeRio.Partner.UI.EventLog
 					catch
 					{
 						transaction.Rollback();
-						result = RecResults.canceled;
+						result = RecResults.Cancelled;
 						throw;
 					}
 				}
@@ -735,7 +731,7 @@ namespace RalbeRio.Partner.UI.EventLog
 			int id = AvatarId;
 			if (id > 0)
 			{
-				ChangeLog.ShowRecordChangeLog(id, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(id, this);
 			}
 		}
 
@@ -831,9 +827,9 @@ namespace RalbeRio.Partner.UI.EventLog
       this.openSourceBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
       this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
       this.employeeFilterEdit = new RalbeRio.Firm.UI.XCEmployeeEdit();
-      this.contactFilterEdit = new RalbeRio.Partner.UI.EventLog.XCContactEdit();
+      this.contactFilterEdit = new RalbeRio.Partner.UI.XCContactEdit();
       this.eventLogSrcTypeFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
-      this.partnerFilterEdit = new RalbeRio.Partner.UI.EventLog.XCPartnerEdit();
+      this.partnerFilterEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
       this.contoUserFilterEdit = new VelvoRia.UI.XCUserEdit();
       this.toEventDateFilterEdit = new Jalsanex.Custom.XCDateEdit();
       this.fromEventDateFilterEdit = new Jalsanex.Custom.XCDateEdit();

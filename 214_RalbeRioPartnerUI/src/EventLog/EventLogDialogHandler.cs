@@ -36,11 +36,11 @@ public class EventLogDialogHandler {
     /// <param name="owner">Responsable dialog window</param>
     /// <param name="knownTimestamp">
     /// If this is given and a detail id is given then this timestamp must be the same as the timestamp in the database
-    /// If not then the action is called with RecResults.TSMismatch as parameter
+    /// If not then the action is called with RecResults.Changed as parameter
     /// </param>
     public void InvokeDialog(IWin32Window owner, SqlBinary knownTimestamp, Action<RecResults>? action, bool modal = true, NewVoucherParams? newVoucherParams = null) {
         if (!ContoUser.HasDetailRight("Partner")) {
-            action?.Invoke(RecResults.NoRightOnAction);
+            action?.Invoke(RecResults.NoRights);
             return;
         }
 
@@ -53,7 +53,7 @@ public class EventLogDialogHandler {
 
             // EventLog has been deleted since then
             if (TimeStamp.IsNull) {
-                action?.Invoke(RecResults.ForeignDeleted);
+                action?.Invoke(RecResults.Deleted);
                 return;
             }
         }
@@ -61,14 +61,14 @@ public class EventLogDialogHandler {
         // Without a known timestamp this is skipped. The mismatch is only reported and does not
         // return, so the dialog still opens afterwards.
         if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(TimeStamp) != 0) {
-            action?.Invoke(RecResults.TSMismatch);
+            action?.Invoke(RecResults.Changed);
         }
 
         // This applies to new entries only: once 25 event log vouchers exist in demo mode,
         // creating another is refused.
         if (EventLogId <= 0 && LicenseReader.VoucherDemoLimitReached("RalbeRio.Event", TableType.EventLog, 25)) {
             CMessageBox.VoucherDemoLimitReached(owner, 25);
-            action?.Invoke(RecResults.Canceled);
+            action?.Invoke(RecResults.Cancelled);
             return;
         }
 

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Login;
+using RalbeRio.Partner.EventLog;
 
 #nullable enable
 

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -328,7 +329,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 
             // The vehicle type lookup gets its list here rather than in the designer code, so the
             // grid shows names for the integer VehicleType values.
-            colVehicleTypeRepositoryItem.DataSource = RalbeRio.Partner.Vehicle.VehicleType.Instance.Names;
+            colVehicleTypeRepositoryItem.DataSource = RalbeRio.VehicleType.Instance.Names;
             colVehicleTypeRepositoryItem.ValueMember = EnumDataSource.IdIntMember;
             colVehicleTypeRepositoryItem.DisplayMember = EnumDataSource.NameMember;
         }
@@ -395,11 +396,11 @@ namespace RalbeRio.Partner.UI.Vehicle
         /// <returns>Visszatérési érték a beviteli ablakból.</returns>
         private RecResults InvokeAvatarVehicleInputDialog(string country, string plateNumber)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 // Pending grid edits are committed first so the copy taken below contains them; if
-                // committing fails, the dialog is not opened and RecResults.None is returned.
+                // committing fails, the dialog is not opened and RecResults.Initial is returned.
                 BindingSourceHelper.EndEditBinding(avatarVehicleBindingSource);
             }
             catch (Exception ex)
@@ -419,7 +420,7 @@ namespace RalbeRio.Partner.UI.Vehicle
                     ReadOnly, AvatarVehicleTableName, SrcIdColumnName);
                 // Any result other than OK, including a cancel, returns before the merge, so the
                 // bound table is changed only when the dialog ends with OK.
-                if (result != RecResults.OK) return result;
+                if (result != RecResults.Success) return result;
             }
             catch (Exception ex)
             {
@@ -475,7 +476,7 @@ namespace RalbeRio.Partner.UI.Vehicle
         private void InputBrowserBarManager_RecInsertCommand(object sender, EventArgs e)
         {
             RecResults result = InvokeAvatarVehicleInputDialog(null, null);
-            if (result == RecResults.OK && VehicleAdded != null) VehicleAdded.Invoke(this, new EventArgs());
+            if (result == RecResults.Success && VehicleAdded != null) VehicleAdded.Invoke(this, new EventArgs());
         }
 
         /// <summary>
@@ -489,9 +490,9 @@ namespace RalbeRio.Partner.UI.Vehicle
                 // The dialog reopens after every OK, so a series of vehicles can be entered; the
                 // first non-OK result ends the series.
                 result = InvokeAvatarVehicleInputDialog(null, null);
-                if (result == RecResults.OK && VehicleAdded != null) VehicleAdded.Invoke(this, new EventArgs());
+                if (result == RecResults.Success && VehicleAdded != null) VehicleAdded.Invoke(this, new EventArgs());
 
-            } while (result == RecResults.OK);
+            } while (result == RecResults.Success);
         }
 
         /// <summary>
@@ -524,7 +525,7 @@ namespace RalbeRio.Partner.UI.Vehicle
             if (plateNumber == null) return;
 
             RecResults result = InvokeAvatarVehicleInputDialog(country, plateNumber);
-            if (result == RecResults.OK && VehicleChanged != null) VehicleChanged.Invoke(this, new EventArgs());
+            if (result == RecResults.Success && VehicleChanged != null) VehicleChanged.Invoke(this, new EventArgs());
         }
 
         /// <summary>
@@ -532,14 +533,14 @@ namespace RalbeRio.Partner.UI.Vehicle
         /// </summary>
         private void InputBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
             int rowIndex = avatarVehicleGridView.GetVisibleIndex(avatarVehicleGridView.FocusedRowHandle);
 
             int rowHandle = avatarVehicleGridView.GetVisibleRowHandle(rowIndex);
             // The loop stops on Cancel or when no further visible row exists, where
             // GetVisibleRowHandle yields Int32.MinValue; any other non-OK result moves on to the
             // next row.
-            while (result != RecResults.Cancel && rowHandle != Int32.MinValue)
+            while (result != RecResults.Cancelled && rowHandle != Int32.MinValue)
             {
                 DataRow avatarCollectorRow = avatarVehicleGridView.GetDataRow(rowHandle);
 
@@ -550,7 +551,7 @@ namespace RalbeRio.Partner.UI.Vehicle
                 if (plateNumber != null)
                 {
                     result = InvokeAvatarVehicleInputDialog(country, plateNumber);
-                    if (result == RecResults.OK && VehicleChanged != null) VehicleChanged.Invoke(this, new EventArgs());
+                    if (result == RecResults.Success && VehicleChanged != null) VehicleChanged.Invoke(this, new EventArgs());
                 }
 
                 // Row indices are recomputed from the visible order after each dialog, because the

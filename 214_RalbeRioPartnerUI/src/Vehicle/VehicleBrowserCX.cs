@@ -205,7 +205,7 @@ namespace RalbeRio.Partner.UI.Vehicle
     			
     			// When the settings fix a specific vehicle type, the browser is locked to that
     			// type and the user cannot widen the filter.
-    			if (this.Settings.VehicleTypeIdFilter != VehicleType.Value.AllVehicles.ToInt())
+    			if (this.Settings.VehicleTypeIdFilter != VehicleType.Value.None.ToInt())
     			{
     				this.typeFilterCombo.Enabled = false;
     			}
@@ -261,7 +261,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 					this.browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Modified:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// mId is refreshed only when Id is read. Here it still holds the value from
@@ -270,7 +270,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 					this.browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.RecordInsert:
+				case RecResults.Success:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// After an insert, focus moves to the new record's id reported by the dialog
@@ -319,7 +319,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 			{
 				result = this.InvokeDetailDialog(0);
 			}
-			while (result == RecResults.RecordInsert);
+			while (result == RecResults.Success);
 		}
 		
 		//---------------------------------------------------------------------------
@@ -338,14 +338,14 @@ namespace RalbeRio.Partner.UI.Vehicle
 		protected override void OnRecOpenMultiCommand()
 		{
 			// Starts with a value other than Exit so that the loop runs at least once.
-			RecResults result = RecResults.RecordInsert;
+			RecResults result = RecResults.Success;
 
 			int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int visibleRowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
 
 			// Walks the visible rows in grid order, starting at the focused row, until the user
 			// exits or the rows run out. Group rows return no data row and are skipped.
-			while (result != RecResults.Exit && visibleRowHandle != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && visibleRowHandle != GridControl.InvalidRowHandle)
 			{
 				VehicleBrowserDataSet.VehicleRow row = this.mainGridView.GetDataRow(visibleRowHandle) as VehicleBrowserDataSet.VehicleRow;
 				if (row != null)
@@ -386,7 +386,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 				return;
 			}
 
-			RecResults result = RecResults.Failed;
+			RecResults result = RecResults.Aborted;
 
 			try
 			{
@@ -443,7 +443,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 						}
 						else if (serverTimestamp.CompareTo(clientTimestamp) != 0)
 						{
-							result = RecResults.Modified;
+							result = RecResults.Changed;
 						}
 						else
 						{
@@ -456,7 +456,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 							// committed or rolled back together with the delete.
 							ChangeLog.StoreTableDeleteLog(recordTitle, (int)TableType.Vehicle, ContoUser.Id, command.Connection, command.Transaction);
 
-							result = RecResults.Performed;
+							result = RecResults.Success;
 						}
 
 						// The transaction is committed even when nothing was deleted; in that case
@@ -467,7 +467,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 				catch
 				{
 					transaction.Rollback();
-					result = RecResults.Failed;
+					result = RecResults.Aborted;
 					// Rethrown so the outer handlers below can report the error; the refill after
 					// them still runs.
 					throw;
@@ -808,18 +808,18 @@ namespace RalbeRio.Partner.UI.Vehicle
 					column.Visible = false;
 					switch (row.DataType)
 					{
-						case (int)PropertyDataType.Number:
+						case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
 							this.vehicleBrowserDataSet.Vehicle.Columns.Add(columnName, typeof(decimal));
 							// Shows whole numbers but keeps up to 6 stored decimals.
 							column.ColumnEdit = new RepositoryItemXCDecimalEdit() { Decimals = 0, StoredDecimals = 6 };
 							column.MinWidth = 90;
 							break;
-						case (int)PropertyDataType.Date:
+						case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
 							this.vehicleBrowserDataSet.Vehicle.Columns.Add(columnName, typeof(DateTime));
 							column.ColumnEdit = new RepositoryItemXCDateEdit();
 							column.MinWidth = 85;
 							break;
-						case (int)PropertyDataType.Boolean:
+						case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
 							this.vehicleBrowserDataSet.Vehicle.Columns.Add(columnName, typeof(bool));
 							column.ColumnEdit = new RepositoryItemXCheckBoxColumn();
 							column.MinWidth = 30;

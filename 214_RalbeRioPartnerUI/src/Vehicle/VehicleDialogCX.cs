@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -197,7 +198,7 @@ namespace RalbeRio.Partner.UI.Vehicle {
 
     protected override void OnFormChangeLog() {
 
-      Conto.Data.UI.ChangeLog.ShowTableChangeLog( Conto.Data.TableType.VehicleValue, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog( RalbeRio.Data.TableType.Vehicle, this);
     }
 
     private void vehicleLinkBarManager_RecDeleteCommand( object sender, EventArgs e) {
@@ -720,7 +721,7 @@ namespace RalbeRio.Partner.UI.Vehicle {
       resources.ApplyResources( this.avatarPropertyControl, "avatarPropertyControl");
       this.avatarPropertyControl.Name = "avatarPropertyControl";
       this.avatarPropertyControl.ShowReportColumn = false;
-      this.avatarPropertyControl.TableTypeId = TableType.VehicleValue;
+      this.avatarPropertyControl.TableTypeId = TableType.Vehicle;
 			// 
 			// loadableCheckEdit
 			// 

@@ -51,7 +51,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 			if (!ContoUser.HasDetailRight("Common", out RealizeNoRight))
 			{
             	CMessageBox.NoRights(owner, RealizeNoRight);
-				return RecResults.Denied;
+				return RecResults.NoRights;
 			}
 
             this.Country = null;
@@ -72,7 +72,7 @@ namespace RalbeRio.Partner.UI.Vehicle
             if (!ContoUser.HasDetailRight("Common", out RealizeNoRight))
             {
                 CMessageBox.NoRights(owner, RealizeNoRight);
-                return RecResults.Denied;
+                return RecResults.NoRights;
             }
 
             // Reset before the read so a missing row leaves TimeStamp null, which is then reported
@@ -86,7 +86,7 @@ namespace RalbeRio.Partner.UI.Vehicle
             if (this.TimeStamp.IsNull)
                 lResult = RecResults.Deleted;
             else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
-                lResult = RecResults.Modified;
+                lResult = RecResults.Changed;
             else
                 lResult = InvokeDialogPrivate(owner);
             return lResult;
@@ -116,7 +116,7 @@ namespace RalbeRio.Partner.UI.Vehicle
                 }
                 else if (lDlgRes == DialogResult.Abort)
                 {
-                    lResult = RecResults.Denied;
+                    lResult = RecResults.NoRights;
                 }
             }
             return lResult;

@@ -37,7 +37,7 @@ namespace RalbeRio.Partner.UI.Vehicle
         /// <summary>
         /// Set before the form loads; SafeLoad copies it into the combo, which drives the query.
         /// </summary>
-        public Conto.Partner.Vehicle.VehiclePartnerType.Value partnerTypeFilter = Conto.Partner.Vehicle.VehiclePartnerType.Value.All;
+        public RalbeRio.Partner.Vehicle.VehiclePartnerType.Value partnerTypeFilter = RalbeRio.Partner.Vehicle.VehiclePartnerType.Value.All;
         /// <summary>
         /// When true, the type filter stays fixed to partnerTypeFilter and the user cannot change
         /// it.
@@ -53,7 +53,7 @@ namespace RalbeRio.Partner.UI.Vehicle
         {
             get
             {
-                Conto.Partner.Vehicle.VehicleBrowserDataSet.VehiclePartnerRow lDataRow = mainGridView.GetFocusedDataRow() as Conto.Partner.Vehicle.VehicleBrowserDataSet.VehiclePartnerRow;
+                RalbeRio.Partner.Vehicle.VehicleBrowserDataSet.VehiclePartnerRow lDataRow = mainGridView.GetFocusedDataRow() as RalbeRio.Partner.Vehicle.VehicleBrowserDataSet.VehiclePartnerRow;
                 if (lDataRow == null) return null;
                 return lDataRow.PartnerId;
             }
@@ -77,7 +77,7 @@ namespace RalbeRio.Partner.UI.Vehicle
         protected override void SafeLoad()
         {
             // Ügyfél
-            partnerTypeFilterCombo.Properties.DataSource    = global::EnumDataSourceExtensions.NamesBindingSource(Conto.Partner.Vehicle.VehiclePartnerType.Instance);
+            partnerTypeFilterCombo.Properties.DataSource    = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(RalbeRio.Partner.Vehicle.VehiclePartnerType.Instance);
             partnerTypeFilterCombo.Properties.DisplayMember = EnumDataSource.NameMember;
             partnerTypeFilterCombo.Properties.ValueMember   = EnumDataSource.IdIntMember;
             // ForceInitialize lets the combo resolve EditValue against the new data source

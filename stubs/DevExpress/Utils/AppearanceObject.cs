@@ -11,6 +11,7 @@ namespace DevExpress.Utils
 	/// </summary>
 	public class AppearanceObject : IDisposable
 	{
+		public System.Drawing.ContentAlignment ImageAlign { get; set; }
 		private Color backColor = Color.Empty, backColor2 = Color.Empty, foreColor = Color.Empty, borderColor = Color.Empty;
 		private Font font;
 		private Image image;

@@ -4,6 +4,7 @@ namespace DevExpress.Utils
 	/// <summary>Which settings of an appearance are used instead of the control's defaults.</summary>
 	public class AppearanceOptions
 	{
+		public bool UseImageAlign { get; set; }
 		public bool UseBackColor { get; set; }
 		public bool UseForeColor { get; set; }
 		public bool UseBorderColor { get; set; }

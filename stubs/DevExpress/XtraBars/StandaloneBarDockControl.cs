@@ -4,6 +4,7 @@ namespace DevExpress.XtraBars
 	/// <summary>A dock control placed anywhere on a form; bars whose StandaloneBarDockControl it is are shown in it.</summary>
 	public class StandaloneBarDockControl : BarDockControl
 	{
+		public bool AutoSizeInLayoutControl { get; set; }
 		public bool AutoSize { get; set; }
 	}
 }

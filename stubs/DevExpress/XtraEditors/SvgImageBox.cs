@@ -9,8 +9,13 @@ namespace DevExpress.XtraEditors
 	/// A box showing one SVG image. The stand-in renders no SVG (see SvgImage.Render), so it shows
 	/// the blank bitmap of its client size; Clip keeps the image's own 16x16 placeholder.
 	/// </summary>
-	public class SvgImageBox : Control
+	public class SvgImageBox : Control, System.ComponentModel.ISupportInitialize
 	{
+		/// <summary>The designer brackets its settings with these; the box needs no deferred work.</summary>
+		public void BeginInit() { }
+
+		public void EndInit() { }
+
 		private SvgImage svgImage;
 		private SvgImageSizeMode sizeMode = SvgImageSizeMode.Clip;
 

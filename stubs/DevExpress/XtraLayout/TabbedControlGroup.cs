@@ -6,6 +6,7 @@ namespace DevExpress.XtraLayout
 	/// <summary>Tab pages of layout groups; the selected page is shown.</summary>
 	public class TabbedControlGroup : BaseLayoutItem
 	{
+		public DevExpress.Utils.DefaultBoolean MultiLine { get; set; }
 		private int selectedTabPageIndex;
 		private readonly LayoutControlGroup pagesHolder = new LayoutControlGroup();
 		private LayoutControlGroup pendingPage;

@@ -6,6 +6,7 @@ namespace DevExpress.XtraEditors.Repository
 	/// <summary>Settings of a radio group: its choices; the text of a value is its item's description.</summary>
 	public class RepositoryItemRadioGroup : RepositoryItem
 	{
+		public RadioGroupItemsLayout ItemsLayout { get; set; }
 		public RepositoryItemRadioGroup()
 		{
 			Items = new RadioGroupItemCollection();

@@ -15,6 +15,7 @@ namespace DevExpress.XtraGrid.Columns
 	[ToolboxItem(false)]
 	public class GridColumn : Component
 	{
+		public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
 		private string fieldName = string.Empty, caption;
 		private int visibleIndex = -1, width = 75;
 		private RepositoryItem columnEdit;
@@ -47,7 +48,7 @@ namespace DevExpress.XtraGrid.Columns
 		public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
 		public string UnboundExpression { get; set; }
 		public FixedStyle Fixed { get; set; }
-		public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+		public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
 		public string CustomizationCaption { get; set; }
 		public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
 		/// <summary>Whether the column sorts by its values or by their display texts.</summary>

@@ -8,6 +8,10 @@ namespace DevExpress.XtraLayout.HitInfo
 		TextArea = 1,
 		ControlsArea = 2,
 		HyperLink = 3,
-		Item = 4
+		Item = 4,
+		/// <summary>The item's text (caption) area; the same part as TextArea.</summary>
+		Text = TextArea,
+		/// <summary>The item's control area; the same part as ControlsArea.</summary>
+		ControlViewInfo = ControlsArea
 	}
 }

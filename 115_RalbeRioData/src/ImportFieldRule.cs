@@ -1,0 +1,58 @@
+using System;
+
+namespace RalbeRio.Data
+{
+    /// <summary>
+    /// One field of an IXROTIX import: reads the value of the transfer structure (TSource) and writes it
+    /// into the record (TTarget); ReadBack gives the record's value as text (null when it is unset).
+    /// The rules are made by <see cref="ImportFieldRules"/> and run by <see cref="ImportFieldEngine"/>.
+    /// </summary>
+    public class ImportFieldRule<TSource, TTarget>
+    {
+        private readonly Func<TSource, string> mRead;
+
+        private readonly Action<TTarget, string> mWrite;
+
+        internal ImportFieldRule(string fieldName, Func<TSource, string> read, Action<TTarget, string> write, Func<TTarget, string> readBack, bool required)
+        {
+            FieldName = fieldName;
+            mRead = read;
+            mWrite = write;
+            ReadBack = readBack;
+            Required = required;
+        }
+
+        /// <summary>
+        /// The field's name in the log ("StockMove.MoveDate").
+        /// </summary>
+        public string FieldName { get; private set; }
+
+        /// <summary>
+        /// true: an empty value is refused.
+        /// </summary>
+        public bool Required { get; private set; }
+
+        /// <summary>
+        /// The record's value as text; null where the rule has none.
+        /// </summary>
+        public Func<TTarget, string> ReadBack { get; private set; }
+
+        /// <summary>
+        /// Writes the source's value into the target. An empty value leaves the target as it is
+        /// (and is logged as an error when the field is required); the writer logs a value it can't take.
+        /// </summary>
+        public void Apply(TSource source, TTarget target, string voucherIdentity, StructuredImportLog log)
+        {
+            string value = mRead(source);
+            if (string.IsNullOrEmpty(value))
+            {
+                if (Required)
+                {
+                    log.MakeErrorLog(voucherIdentity, FieldName, value, "kotelezo mezo, de nincs kitoltve");
+                }
+                return;
+            }
+            mWrite(target, value);
+        }
+    }
+}
