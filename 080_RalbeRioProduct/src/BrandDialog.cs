@@ -205,8 +205,8 @@ namespace RalbeRio.Product
 
         protected override bool HasChanges()
         {
-            Jalsanex.Util.Developer.EndEditBinding(manufacturerBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(brandBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(manufacturerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(brandBindingSource);
             return brandDialogDataSet.HasChanges();
         }
 
@@ -215,7 +215,7 @@ namespace RalbeRio.Product
 		/// </summary>
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		#endregion

@@ -89,7 +89,7 @@ namespace RalbeRio.Product
 
                 // The change log is read from the copy before Update runs, while row states still
                 // show what changed, and it shares the transaction so it rolls back with the data.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(cnCtnDataSetCopy.CNCTN, (int)Conto.Data.TableType.CNCTN, ContoUser.Id, updateConnection, updateTransaction);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(cnCtnDataSetCopy.CNCTN, (int)RalbeRio.Data.TableType.CNCTN, ContoUser.Id, updateConnection, updateTransaction);
 
                 // Deleted rows go first, then modified, then added, so a removed row's unique key
                 // is freed before a new or edited row reuses it.
@@ -141,7 +141,7 @@ namespace RalbeRio.Product
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(Conto.Data.TableType.CNCTN, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.CNCTN, this);
         }
     }
 }

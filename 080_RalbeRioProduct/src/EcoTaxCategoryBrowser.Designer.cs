@@ -28,9 +28,9 @@ namespace RalbeRio.Product {
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.Browser = new Jalsanex.Custom.CBrowserGrid();
 			this.ecoTaxCategoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.ecoTaxCategoryBrowserDataSet = new RalbeRio.Product.EcoTaxCategoryBrowserDataSet();
+			this.ecoTaxCategoryBrowserDataSet = new QuaraTor.Product.EcoTaxCategoryBrowserDataSet();
 			this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
-			this.ecoTaxCategoryTableAdapter = new RalbeRio.Product.EcoTaxCategoryBrowserDataSetTableAdapters.EcoTaxCategoryTableAdapter();
+			this.ecoTaxCategoryTableAdapter = new QuaraTor.Product.EcoTaxCategoryBrowserDataSetTableAdapters.EcoTaxCategoryTableAdapter();
 			this.nameColumn = new Jalsanex.Custom.TextColumn();
 			this.idColumn = new Jalsanex.Custom.TextColumn();
 			this.FunctionPanel.SuspendLayout();
@@ -189,9 +189,9 @@ namespace RalbeRio.Product {
 
 		private Jalsanex.Custom.CBrowserGrid Browser;
 		private Jalsanex.Custom.BrowserToolStrip browserToolStrip;
-		private RalbeRio.Product.EcoTaxCategoryBrowserDataSet ecoTaxCategoryBrowserDataSet;
+		private QuaraTor.Product.EcoTaxCategoryBrowserDataSet ecoTaxCategoryBrowserDataSet;
 		private System.Windows.Forms.BindingSource ecoTaxCategoryBindingSource;
-		private RalbeRio.Product.EcoTaxCategoryBrowserDataSetTableAdapters.EcoTaxCategoryTableAdapter ecoTaxCategoryTableAdapter;
+		private QuaraTor.Product.EcoTaxCategoryBrowserDataSetTableAdapters.EcoTaxCategoryTableAdapter ecoTaxCategoryTableAdapter;
 		private Jalsanex.Custom.TextColumn nameColumn;
 		private Jalsanex.Custom.TextColumn idColumn;
 

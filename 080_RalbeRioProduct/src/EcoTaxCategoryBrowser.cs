@@ -1,3 +1,4 @@
+using QuaraTor.Product;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -11,7 +12,7 @@ using Jalsanex.Db;
 using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Data;
-using RalbeRio.Product.EcoTaxCategoryBrowserDataSetTableAdapters;
+using QuaraTor.Product.EcoTaxCategoryBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Product {
 	partial class EcoTaxCategoryBrowser: BrowserBase {
@@ -92,7 +93,7 @@ namespace RalbeRio.Product {
 				return RecResults.NoRights;
 			}
 
-			RecResults vResult = RecResults.None;
+			RecResults vResult = RecResults.Initial;
 
 			using (EcoTaxCategoryDialog vEcoTaxCategoryDialog = new EcoTaxCategoryDialog(AId)) {
 
@@ -114,7 +115,7 @@ namespace RalbeRio.Product {
 						Refill();
 						Id = 0;
 						Browser.ResumeLayout(false);
-						vResult = RecResults.NotExists;
+						vResult = RecResults.Deleted;
 					}
 					else if (vTimeStamp.CompareTo(vEcoTaxCategoryDialog.TimeStamp) != 0)
 					{
@@ -122,16 +123,16 @@ namespace RalbeRio.Product {
 						Refill();
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
-						vResult = RecResults.ModifiedByOther;
+						vResult = RecResults.Changed;
 					}
 				}
 				
-				if (vResult == RecResults.None) {
+				if (vResult == RecResults.Initial) {
 
 					DialogResult vDialogResult = vEcoTaxCategoryDialog.SafeShowDialog(this);
 
 					if (vDialogResult == DialogResult.OK) {
-						vResult = RecResults.OK;
+						vResult = RecResults.Success;
 						this.Browser.SuspendLayout();
 						Refill();
 						Id = vEcoTaxCategoryDialog.Id;
@@ -144,7 +145,7 @@ namespace RalbeRio.Product {
 						vResult = RecResults.NoRights;
 					}
 					else {
-				    	vResult = RecResults.Cancel;
+				    	vResult = RecResults.Cancelled;
 					}
 				}
 
@@ -171,7 +172,7 @@ namespace RalbeRio.Product {
 			string vInfo = Browser.GetCurrentRecInfo();
 			if (!ConfirmRecDelete(vInfo)) { return; };
 
-			RecResults vResult = RecResults.None;
+			RecResults vResult = RecResults.Initial;
 
 			try {
 
@@ -223,9 +224,9 @@ namespace RalbeRio.Product {
 						// null and the comparison makes the delete count as changed by another
 						// user.
 						if (vTimeStamp.IsNull)                                                  // nem lehet törölni
-							vResult = RecResults.NotExists;
+							vResult = RecResults.Deleted;
 						else if (vTimeStamp.CompareTo(vOriginalTimeStamp) != 0)					// nem lehet törölni
-							vResult = RecResults.ModifiedByOther;
+							vResult = RecResults.Changed;
 						else {
 
 							vSqlCommand.Parameters.Clear();
@@ -239,7 +240,7 @@ namespace RalbeRio.Product {
 								ContoUser.Id,
 								vSqlCommand.Connection, vSqlCommand.Transaction);
 
-							vResult = RecResults.OK;
+							vResult = RecResults.Success;
 
 						}
 					}        
@@ -249,7 +250,7 @@ namespace RalbeRio.Product {
 					// Rolls back and rethrows. The outer handlers show the error, and the result
 					// stays None.
 					vTransaction.Rollback();
-					vResult = RecResults.None;
+					vResult = RecResults.Initial;
 					throw e1;
 				}
 				finally {        
@@ -281,8 +282,8 @@ namespace RalbeRio.Product {
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e) {
 			// Keeps opening a new insert dialog while each one ends with OK. Cancel, missing
 			// rights or any other result stops the loop.
-			for (RecResults vResult = RecResults.OK;
-					vResult == RecResults.OK;
+			for (RecResults vResult = RecResults.Success;
+					vResult == RecResults.Success;
 					vResult = InvokeDetailDialog(0)) { /* üres ciklus */ };
 		}
 
@@ -297,7 +298,7 @@ namespace RalbeRio.Product {
 
 			if (Browser.CurrentRow == null) { return; }
 
-			RecResults vResult = RecResults.OK;
+			RecResults vResult = RecResults.Success;
 
 			int vIndex = Browser.CurrentRow.Index;
 
@@ -337,7 +338,7 @@ namespace RalbeRio.Product {
 		}
 
 		private void formManager_FormChangeLog(object sender, EventArgs e) {
-			ChangeLog.ShowTableChangeLog(TableType.EcoTaxCategory, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.EcoTaxCategory, this);
 		}
 
 	}

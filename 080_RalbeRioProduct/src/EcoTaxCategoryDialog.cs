@@ -122,14 +122,14 @@ namespace RalbeRio.Product
     protected override bool HasChanges()
     {
       // Pending grid and text edits are committed first so they count as changes.
-      Developer.EndEditBinding(this.ecoTaxCategoryBindingSource);
-      Developer.EndEditBinding(this.ecoTaxCategoryValueBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.ecoTaxCategoryBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.ecoTaxCategoryValueBindingSource);
       return this.ecoTaxCategoryDataSet.HasChanges();
     }
 
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
-      ChangeLog.ShowTableChangeLog(TableType.EcoTaxCategory, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.EcoTaxCategory, this);
     }
 
   }

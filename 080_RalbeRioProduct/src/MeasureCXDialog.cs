@@ -280,7 +280,7 @@ namespace RalbeRio.Product
 
         private RecResults InvokeSignInputDialog(int id, string languageId)
         {
-            RecResults editresult = RecResults.None;
+            RecResults editresult = RecResults.Initial;
 
             //
             // Kapcsolás és adatok előkészítése
@@ -300,13 +300,13 @@ namespace RalbeRio.Product
                 {
                     case DialogResult.OK:
                         resultLanguageId = measureSignCXInput.LanguageId;
-                        editresult = RecResults.DataAccpted;
+                        editresult = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        editresult = RecResults.DataDeleted;
+                        editresult = RecResults.Deleted;
                         break;
                     case DialogResult.Cancel:
-                        editresult = RecResults.DataCanceled;
+                        editresult = RecResults.Cancelled;
                         break;
                     default:
                         break;
@@ -316,7 +316,7 @@ namespace RalbeRio.Product
             //
             // Kapcsolás és adatok visszaküldése legörgetőbe
             //
-            if (editresult == RecResults.DataAccpted)
+            if (editresult == RecResults.Success)
             {
                 // Constraints stay off while the view and language tables are merged and the sign
                 // row is copied over; turning them back on in finally checks them all again.

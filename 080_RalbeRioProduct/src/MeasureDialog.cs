@@ -1,3 +1,4 @@
+using RalbeRio.Standard.UI;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -210,8 +211,8 @@ namespace RalbeRio.Product
         protected override bool HasChanges()
         {
             // Pending edits in the bound controls are ended first, so they count as changes.
-            Developer.EndEditBinding(measureBindingSource);
-            Developer.EndEditBinding(measureSignBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(measureBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(measureSignBindingSource);
             return measureDataSet.HasChanges();
         }
 
@@ -254,7 +255,7 @@ namespace RalbeRio.Product
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         #endregion

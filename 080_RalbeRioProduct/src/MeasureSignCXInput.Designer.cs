@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using RalbeRio.Product;
 namespace RalbeRio.Product
 {

@@ -106,7 +106,7 @@ namespace RalbeRio.Product
                 if (this.languageCombo.EditValue is string)
                     languageId = this.languageCombo.EditValue as string;
 
-                RalbeRio.Standard.LanguagesFormHandler languageHandler = new RalbeRio.Standard.LanguagesFormHandler() { Id = languageId };
+                RalbeRio.Standard.UI.LanguagesFormHandler languageHandler = new RalbeRio.Standard.UI.LanguagesFormHandler() { Id = languageId };
                 if (languageHandler.ShowDialog(this) != DialogResult.OK)
                     return;
 

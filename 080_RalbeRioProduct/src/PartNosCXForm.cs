@@ -196,7 +196,7 @@ namespace RalbeRio.Product
                     this.partNoTableAdapter.Transaction = transaction;
 
                     // Changelog
-                    Data.ChangeLog.StoreTableChangeLog(changesDataSet.PartNo, TableType.PartNo, ContoUser.Id, connection, transaction);
+                    Data.ChangeLog.StoreTableChangeLog(changesDataSet.PartNo, (int)TableType.PartNo, ContoUser.Id, connection, transaction);
 
                     // Update base tables
                     this.partNoTableAdapter.Update(changesDataSet.PartNo.Select(null, null, DataViewRowState.Deleted));

@@ -197,13 +197,13 @@ namespace RalbeRio.Product
 		/// <returns>true in case of any datatable change</returns>
 		protected override bool HasChanges()
 		{
-			Developer.EndEditBinding(partNoBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partNoBindingSource);
 			return partNoDataSet.HasChanges();
 		}
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(TableType.PartNo, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.PartNo, this);
 		}
 
 		private void defaultBtn_Click(object sender, EventArgs e)

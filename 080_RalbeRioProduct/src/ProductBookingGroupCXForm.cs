@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -126,7 +127,7 @@ namespace RalbeRio.Product
                     this.productBookingGroupTableAdapter.Transaction = transaction;
 
                     // Changelog
-                    Data.ChangeLog.StoreTableChangeLog(changesDataSet.ProductBookingGroup, TableType.ProductBookingGroup, ContoUser.Id, connection, transaction);
+                    Data.ChangeLog.StoreTableChangeLog(changesDataSet.ProductBookingGroup, (int)TableType.ProductBookingGroup, ContoUser.Id, connection, transaction);
 
                     // Update base tables
                     this.productBookingGroupTableAdapter.Update(

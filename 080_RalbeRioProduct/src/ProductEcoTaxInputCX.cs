@@ -1,3 +1,4 @@
+using QuaraTor.Product;
 using System;
 using System.ComponentModel;
 using System.Data;

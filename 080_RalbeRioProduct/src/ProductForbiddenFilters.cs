@@ -22,8 +22,8 @@ namespace RalbeRio.Product
         [DefaultValue("")]
         public string PropertyTypeName = string.Empty;
 
-        [DefaultValue(Jalsanex.Util.SqlFilter.Value.Included)]
-        public Jalsanex.Util.SqlFilter.Value PropertyFilterType = Jalsanex.Util.SqlFilter.Value.Included;
+        [DefaultValue(Jalsanex.Util.SqlFilter.Value.Contains)]
+        public Jalsanex.Util.SqlFilter.Value PropertyFilterType = Jalsanex.Util.SqlFilter.Value.Contains;
 
         [DefaultValue("")]
         public string PropertyFilter = string.Empty;
@@ -34,8 +34,8 @@ namespace RalbeRio.Product
         [DefaultValue("")]
         public string PartNoTypeName = string.Empty;
 
-        [DefaultValue(Jalsanex.Util.SqlFilter.Value.Included)]
-        public Jalsanex.Util.SqlFilter.Value PartNoFilterType = Jalsanex.Util.SqlFilter.Value.Included;
+        [DefaultValue(Jalsanex.Util.SqlFilter.Value.Contains)]
+        public Jalsanex.Util.SqlFilter.Value PartNoFilterType = Jalsanex.Util.SqlFilter.Value.Contains;
 
         [DefaultValue("")]
         public string PartNoFilter = string.Empty;

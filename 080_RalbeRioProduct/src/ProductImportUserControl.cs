@@ -28,7 +28,7 @@ namespace RalbeRio.Product
         public void SaveControl(SqlConnection conn)
         {
             // buffer mentéséhez
-            Jalsanex.Util.Developer.EndEditBinding(clientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(clientNoBindingSource);
 
             // Only the first row is used: it is updated if present, else one is added, so repeated
             // saves keep one row.

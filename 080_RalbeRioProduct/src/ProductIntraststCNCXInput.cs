@@ -50,9 +50,9 @@ namespace RalbeRio.Product
             if (this.IsNewRec) {
                 this.productIntrastatCNBindingSource.AddNew ();
             } else {
-                Int32 pos = BindingSourceHelper.Find (
-                    this.productIntrastatCNBindingSource, new BindingSourceHelper.Key () { PropertyName = "ProductId", Value = this.ProductId },
-                                                          new BindingSourceHelper.Key () { PropertyName = "ValidFrom", Value = this.ValidFrom });
+                Int32 pos = Jalsanex.Custom.BindingSourceHelper.Find (
+                    this.productIntrastatCNBindingSource, new Jalsanex.Custom.BindingSourceHelper.Key () { PropertyName = "ProductId", Value = this.ProductId },
+                                                          new Jalsanex.Custom.BindingSourceHelper.Key () { PropertyName = "ValidFrom", Value = this.ValidFrom });
                 this.productIntrastatCNBindingSource.Position = pos;
             }
 
@@ -66,7 +66,7 @@ namespace RalbeRio.Product
 
         protected override void OnValidate()
         {
-            BindingSourceHelper.EndEditBinding(this.productIntrastatCNBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.productIntrastatCNBindingSource);
 
             // ValidFrom is read back only after EndEdit has pushed the edited date into the row,
             // so the caller gets the start date as saved, which may differ from the one passed in.

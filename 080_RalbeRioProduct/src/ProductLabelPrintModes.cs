@@ -1,7 +1,6 @@
 namespace RalbeRio.Product
 {
   using System.Collections;
-  using DevExpress.Data.Utils;
   using Jalsanex.Util;
 
   public class ProductLabelPrintModes

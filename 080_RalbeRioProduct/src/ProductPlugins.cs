@@ -10,7 +10,7 @@ namespace RalbeRio.Product
     using Jalsanex.Base;
     using RalbeRio.Plugin;
     using RalbeRio.Util;
-    using Db;
+    using Jalsanex.Db;
 
     static class ProductPlugins
     {

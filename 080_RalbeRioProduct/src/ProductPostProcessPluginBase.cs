@@ -2,9 +2,9 @@ namespace RalbeRio.Product
 {
     using System.Data.SqlClient;
     using System.Windows.Forms;
-    using Conto.Plugin;
+    using RalbeRio.Plugin;
     using Jalsanex.Profile;
-    using Db;
+    using Jalsanex.Db;
 
     /// <summary>
     /// Defines the functions and members which must be implemented by any postprocess plugin for a product.

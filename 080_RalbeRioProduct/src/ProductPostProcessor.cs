@@ -2,10 +2,11 @@ namespace RalbeRio.Product
 {
     using System.Data.SqlClient;
     using System.Windows.Forms;
-    using Conto.Util;
+    using RalbeRio.Util;
     using Jalsanex.Base;
     using RalbeRio.Login;
-    using Db;
+    using Jalsanex.Db;
+    using Jalsanex.Util;
 
     public class ProductPostProcessor : VoucherHandlerBase
     {

@@ -165,7 +165,7 @@ namespace RalbeRio.Product {
 
         protected override bool HasChanges() {
             // Ending the current edit first lets an unfinished cell edit count as a change.
-            Developer.EndEditBinding(this.productRevenuesAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.productRevenuesAccountBindingSource);
             return this.productRevenuesAccountDataSet.HasChanges();
         }
 
@@ -173,7 +173,7 @@ namespace RalbeRio.Product {
         #endregion
 
         protected override void OnFormChangeLog() {
-            Data.ChangeLog.ShowTableChangeLog(Data.TableType.ProductRevenuesAccount, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(Data.TableType.ProductRevenuesAccount, this);
         }
 
         #region Event Handlers

@@ -116,14 +116,14 @@ namespace RalbeRio.Product
       protected override bool HasChanges()
       {
          // End any edit in progress first, so a value still being typed counts as a change.
-         Developer.EndEditBinding( productRevenuesGroupBindingSource );
+         Jalsanex.Custom.BindingSourceHelper.EndEditBinding( productRevenuesGroupBindingSource );
 
          return productRevenuesGroupDataSet.HasChanges();
       }
 
       protected override void OnFormChangeLog()
       {
-         ChangeLog.ShowTableChangeLog( TableType.Product, this );
+         RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog( TableType.Product, this );
       }
    }
 }

@@ -93,7 +93,7 @@ namespace RalbeRio.Product
         protected override void OnFormChangeLog()
         {
             RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(
-                TableType.ProductSystemDefault,
+                TableType.SystemDefault,
                 this);
         }
 
@@ -128,7 +128,7 @@ namespace RalbeRio.Product
         protected override bool HasChanges()
         {
             // Ends the pending edit so a value still being typed counts as a change.
-            BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
             return productSystemDefaultDataSet.HasChanges();
         }
 
@@ -156,7 +156,7 @@ namespace RalbeRio.Product
                 // accepts the row changes and there would then be nothing left to log.
                 RalbeRio.Data.ChangeLog.StoreTableChangeLog(
                     productSystemDefaultDataSet.SystemDefault,
-                    (int)TableType.ProductSystemDefault,
+                    (int)TableType.SystemDefault,
                     ContoUser.Id,
                     conn,
                     tr);

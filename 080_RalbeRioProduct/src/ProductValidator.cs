@@ -1,3 +1,4 @@
+using Jalsanex.Util;
 using System.Data;
 using System.Data.SqlClient;
 

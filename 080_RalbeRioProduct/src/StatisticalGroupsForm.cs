@@ -96,13 +96,13 @@ namespace RalbeRio.Product
 		protected override bool HasChanges()
 		{
 			// Ends a pending cell edit so it counts as a change.
-			Jalsanex.Util.Developer.EndEditBinding(this.statisticalGroupBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.statisticalGroupBindingSource);
 			return statisticalGroupDataSet.HasChanges();
 		}
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			RalbeRio.Data.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.StatisticalGroup, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.StatisticalGroup, this);
 		}
 
 		protected override void Dispose(bool disposing)

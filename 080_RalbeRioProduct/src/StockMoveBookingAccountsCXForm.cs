@@ -142,13 +142,13 @@ namespace RalbeRio.Product
         protected override bool HasChanges()
         {
             // Ends any pending cell edit so it counts as a change.
-            Developer.EndEditBinding(stockMoveBookingAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockMoveBookingAccountBindingSource);
             return stockMoveBookingAccountDataSet.HasChanges();
         }
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.StockMoveBookingAccount, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.StockMoveBookingAccount, this);
         }
         #endregion
 
@@ -257,7 +257,7 @@ namespace RalbeRio.Product
 
                 // The change log is written before Update, because Update accepts each row it
                 // stores and the row states the log reads would then be gone.
-                ChangeLog.StoreTableChangeLog(ds.StockMoveBookingAccount, TableType.StockMoveBookingAccount, ContoUser.Id, conToUse, transToUse);
+                ChangeLog.StoreTableChangeLog(ds.StockMoveBookingAccount, (int)TableType.StockMoveBookingAccount, ContoUser.Id, conToUse, transToUse);
 
                 // Deletions go first, then modifications, then insertions. Keep this order when
                 // changing the batches.

@@ -19,7 +19,7 @@ namespace RalbeRio.Product
 
   /// <summary>Fenstertyp für Bearbeiten der Datentabelle Lagerbewegung Buchungstypen</summary>
   /// <note>
-  /// Changelog-Funktion: Verwendet die Datentabelle: <see cref="TableType.SystemSetting" />
+  /// Changelog-Funktion: Verwendet die Datentabelle: <see cref="TableType.StockMoveBookingType" />
   /// Manuelle Ergänzung: Konstruktor; Id;
   /// </note>
   internal class StockMoveBookingTypesCXForm : CXDataGridBase
@@ -81,17 +81,17 @@ namespace RalbeRio.Product
       }
 
       // Auswahllisten füllen
-      this.colSideEdit.DataSource = StockMoveSides.SideNamesBindingSource;
-      this.colSideEdit.ValueMember = StockMoveSides.ValueMember;
-      this.colSideEdit.DisplayMember = StockMoveSides.DisplayMember;
+      this.colSideEdit.DataSource = QuaraTor.Firm.StockMoveSides.SideNamesBindingSource;
+      this.colSideEdit.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
+      this.colSideEdit.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
 
-      colCollectorBookingSideEdit.DataSource = AccountSide.NamesBindingSource; 
-      colCollectorBookingSideEdit.ValueMember = AccountSide.ValueMember;
-      colCollectorBookingSideEdit.DisplayMember = AccountSide.DisplayMember;
+      colCollectorBookingSideEdit.DataSource = Jalsanex.Util.AccountSide.NamesBindingSource; 
+      colCollectorBookingSideEdit.ValueMember = Jalsanex.Util.AccountSide.ValueMember;
+      colCollectorBookingSideEdit.DisplayMember = Jalsanex.Util.AccountSide.DisplayMember;
 
-      colSecondaryAccountSideEdit.DataSource = AccountSide.SideNamesBindingSource; 
-      colSecondaryAccountSideEdit.ValueMember = AccountSide.ValueMember;
-      colSecondaryAccountSideEdit.DisplayMember = AccountSide.DisplayMember;
+      colSecondaryAccountSideEdit.DataSource = Jalsanex.Util.AccountSide.SideNamesBindingSource; 
+      colSecondaryAccountSideEdit.ValueMember = Jalsanex.Util.AccountSide.ValueMember;
+      colSecondaryAccountSideEdit.DisplayMember = Jalsanex.Util.AccountSide.DisplayMember;
 
       // ClearBeforeFill is true, so each load replaces the rows instead of appending to them.
       this.stockMoveBookingTypeTableAdapter.Fill(this.stockMoveBookingTypeDataSet.StockMoveBookingType);
@@ -136,7 +136,7 @@ namespace RalbeRio.Product
         this.stockMoveBookingTypeTableAdapter.Transaction = transaction;
 
         // Changelog
-        ChangeLog.StoreTableChangeLog(copy.StockMoveBookingType, (int)TableType.SystemSetting, ContoUser.Id, connection, transaction);
+        ChangeLog.StoreTableChangeLog(copy.StockMoveBookingType, (int)TableType.StockMoveBookingType, ContoUser.Id, connection, transaction);
 
         // Update Database
         this.stockMoveBookingTypeTableAdapter.Update(copy.StockMoveBookingType.Select(null, null, DataViewRowState.Deleted));
@@ -175,15 +175,15 @@ namespace RalbeRio.Product
     protected override bool HasChanges()
     {
       // Binding Source beenden
-      Developer.EndEditBinding(stockMoveBookingTypeBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockMoveBookingTypeBindingSource);
       // Ends an open row edit first, so an edited but uncommitted row counts as a change.
       return this.stockMoveBookingTypeDataSet.HasChanges();
     }
 
     protected override void OnFormChangeLog()
     {
-      // Uses TableType.SystemSetting, the same type under which UpdateAll logs the changes.
-      ChangeLog.ShowTableChangeLog(TableType.SystemSetting, this);
+      // Uses TableType.StockMoveBookingType, the same type under which UpdateAll logs the changes.
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.StockMoveBookingType, this);
     }
 
     #endregion Close

@@ -48,5 +48,12 @@ namespace RalbeRio.Data
         PolicyRestriction = 20,
 
         AutoShrinkPolicy = 21,
+
+        // The policies that the stock move importer (026, StockMoveXmlImporter_v1) tells apart.
+        Log = 22,
+
+        Skip = 23,
+
+        Default = 24,
     }
 }

@@ -50,6 +50,18 @@ namespace RalbeRio.Data
         }
 
         /// <summary>
+        /// Writes whether a record was imported to the writer the run was given (a log without a writer keeps
+        /// only its entries).
+        /// </summary>
+        public void MakeRecordResultLog(string voucherIdentity, bool success)
+        {
+            if (mWriter != null)
+            {
+                mWriter.WriteLine(string.Join("\t", success ? "OK" : "FAILED", voucherIdentity));
+            }
+        }
+
+        /// <summary>
         /// Records that a field of a voucher was taken with a remark (for instance a default put in its place).
         /// </summary>
         public void MakeWarningLog(string voucherIdentity, string fieldName, string value, string reason)

@@ -17,8 +17,8 @@ namespace RalbeRio.Product.ForbiddenAction
         [DefaultValue("")]
         public string PropertyTypeName = String.Empty;
 
-        [DefaultValue(SqlFilter.Value.Any)]
-        public SqlFilter.Value PropertyFilterType = SqlFilter.Value.Any;
+        [DefaultValue(SqlFilter.Value.Exact)]
+        public SqlFilter.Value PropertyFilterType = SqlFilter.Value.Exact;
 
         [DefaultValue("")]
         public string PropertyFilter = String.Empty;
@@ -26,8 +26,8 @@ namespace RalbeRio.Product.ForbiddenAction
         [DefaultValue("")]
         public string PartNoTypeName = String.Empty;
 
-        [DefaultValue(SqlFilter.Value.Any)]
-        public SqlFilter.Value PartNoFilterType = SqlFilter.Value.Any;
+        [DefaultValue(SqlFilter.Value.Exact)]
+        public SqlFilter.Value PartNoFilterType = SqlFilter.Value.Exact;
 
         [DefaultValue("")]
         public string PartNoFilter = String.Empty;

@@ -22,9 +22,9 @@ namespace RalbeRio.Product.IXROTIX
             // 1. részletes olvasási jog a termékek adatterén
             string aAccessDetail;
             // Checked before any product lookup so that without the read right no product data is
-            // touched; this case is reported as Conflict.
+            // touched; this case is reported as NotPermitted.
             if (!ContoUser.HasDetailRight("Product.Product", connection, transaction, out aAccessDetail))
-                return new IxrotixReadResult(IxrotixReadOutcome.Conflict, null, "nincs reszletes olvasasi jog a termekek adatteren: " + (aAccessDetail ?? "Product.Product"), true);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotPermitted, null, "nincs reszletes olvasasi jog a termekek adatteren: " + (aAccessDetail ?? "Product.Product"), true);
 
             // 2. a cikkszám-fajta és a partner-azonosító fajta feloldása
             int aPartNoId = partNoId;
@@ -35,10 +35,10 @@ namespace RalbeRio.Product.IXROTIX
                 return new IxrotixReadResult(IxrotixReadOutcome.NotFound, null, "a cegben nincs egyertelmu alapertelmezett cikkszam-fajta (PartNo.IsDefault), ezert a cikkszam nem oldhato fel egy termekre", true);
             int aClientNoId;
             // The partner-id kind is always the company default and cannot be chosen by the
-            // caller. Its absence is Failed with the last argument false, unlike the other
+            // caller. Its absence is Failure with the last argument false, unlike the other
             // outcomes, because it points to configuration, not to the requested code.
             if (!IxrotixDefaultKind.TrySingleDefaultId("dbo.ClientNo", connection, transaction, out aClientNoId))
-                return new IxrotixReadResult(IxrotixReadOutcome.Failed, null, "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta (ClientNo.IsDefault), ezert a szallitoi es szerzodeses arak partnere nem nevezheto meg", false);
+                return new IxrotixReadResult(IxrotixReadOutcome.Failure, null, "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta (ClientNo.IsDefault), ezert a szallitoi es szerzodeses arak partnere nem nevezheto meg", false);
 
             // a cikkszám feloldása egyetlen termékre
             IList<int> aProductIds = FindProduct(productCode, aPartNoId, connection, transaction);
@@ -59,7 +59,7 @@ namespace RalbeRio.Product.IXROTIX
                 return new IxrotixReadResult(IxrotixReadOutcome.NotFound, null, "a cikkszam feloldhato, de az atado szerkezet toltese nem hozott sort", true);
             ProductTransferDataSetDto aData = TransferDataSetDtoReader.Read<ProductTransferDataSetDto>(aLoaded);
 
-            return new IxrotixReadResult(IxrotixReadOutcome.Succeeded, aData, null, true);
+            return new IxrotixReadResult(IxrotixReadOutcome.Success, aData, null, true);
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using RalbeRio.Product.IXROTIX.Unit;
 using Jalsanex.Context;
 using Jalsanex.Util;
 

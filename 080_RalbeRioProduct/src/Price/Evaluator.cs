@@ -1,7 +1,6 @@
-using DevExpress.Data.Linq.Helpers;
 using System;
 using System.ComponentModel;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 
 namespace RalbeRio.Product.Price
@@ -52,7 +51,7 @@ namespace RalbeRio.Product.Price
             try
             {
 
-                return Expression.Lambda<Func<resultT>>(DynamicExpression.Parse(typeof(resultT), expString)).Compile();
+                return Expression.Lambda<Func<resultT>>(DynamicExpressionParser.ParseLambda(typeof(resultT), expString).Body).Compile();
             }
             catch {
 

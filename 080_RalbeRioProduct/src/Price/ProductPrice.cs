@@ -5,7 +5,7 @@ using Jalsanex.Db;
 using Jalsanex.Util;
 using System;
 using System.Data;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 

@@ -1,3 +1,4 @@
+using Base = Jalsanex.Base;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -531,7 +532,7 @@ namespace RalbeRio.Product.Price
 		private Jalsanex.Custom.XCDecimalEdit priceDecimalEdit;
 		private DevExpress.XtraLayout.LayoutControlItem priceLayoutlItem;
 		private System.Windows.Forms.BindingSource priceTypeBindingSource;
-		private Conto.Product.ProductDataSetTableAdapters.PriceTypeTableAdapter priceTypeTableAdapter;
+		private RalbeRio.Product.ProductDataSetTableAdapters.PriceTypeTableAdapter priceTypeTableAdapter;
 		private System.Windows.Forms.BindingSource currencyBindingSource;
 		private ProductDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
 

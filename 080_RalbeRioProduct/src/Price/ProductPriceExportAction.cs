@@ -61,12 +61,12 @@ namespace RalbeRio.Product.Price
             /// settings say otherwise.
             /// </summary>
             [DefaultValue("\t")] public char TokenSeparator = '\t';
-            [DefaultValue(SqlFilter.Value.BeginsWidth)] public SqlFilter.Value NameFilterType =
-                SqlFilter.Value.BeginsWidth;
+            [DefaultValue(SqlFilter.Value.Begins)] public SqlFilter.Value NameFilterType =
+                SqlFilter.Value.Begins;
 
             [DefaultValue("")] public string NameFilter = string.Empty;
-            [DefaultValue(SqlFilter.Value.BeginsWidth)] public SqlFilter.Value PartNoFilterType =
-                SqlFilter.Value.BeginsWidth;
+            [DefaultValue(SqlFilter.Value.Begins)] public SqlFilter.Value PartNoFilterType =
+                SqlFilter.Value.Begins;
 
             [DefaultValue("")] public string PartNoFilter = string.Empty;
             [DefaultValue(true)] public bool CategoriesActive = true;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using Jalsanex.Util;
-using Jalsanex.Util.SqlFilter;
 using Jalsanex.Profile;
 
 namespace RalbeRio.Product.Price

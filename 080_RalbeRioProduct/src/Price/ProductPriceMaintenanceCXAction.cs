@@ -112,8 +112,8 @@ namespace RalbeRio.Product.Price
             }
 
             // Szerkesztés lezárása
-            BindingSourceHelper.EndEditBinding(productBrowserBindingSource);
-            BindingSourceHelper.EndEditBinding(priceRoundingBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productBrowserBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(priceRoundingBindingSource);
 
             // Frissítés kezdete
             productBrowserGrid.BeginUpdate();
@@ -257,7 +257,7 @@ namespace RalbeRio.Product.Price
         protected override void OnPerformAction()
         {
             // Szerkesztés lezárása
-            BindingSourceHelper.EndEditBinding(productBrowserBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productBrowserBindingSource);
 
             // Ha nincs mit feldolgozni, ki szállunk
             if (productPriceMaintenanceDataSet.ProductBrowser.Rows.Count == 0)

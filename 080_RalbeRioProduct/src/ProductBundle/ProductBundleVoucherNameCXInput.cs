@@ -1,3 +1,4 @@
+using RalbeRio.Standard.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
