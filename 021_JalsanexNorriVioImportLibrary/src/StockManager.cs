@@ -8,6 +8,7 @@ using Jalsanex.Db;
 using RalbeRio.Stock;
 using RalbeRio.Partner;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 
 namespace Jalsanex.NorriVio.Import.Library
 {
@@ -215,18 +216,18 @@ namespace Jalsanex.NorriVio.Import.Library
             // Accepted after saving so the finalize step starts from an unchanged dataset.
             stockMove.StockMoveDataSet.AcceptChanges();
 
-            msg = stockMove.FinalizeIt(handoverFinalizeInput, true);
+            msg = stockMove.FinalizeIt(true, handoverFinalizeInput);
 
             if (!string.IsNullOrEmpty(msg))
                 ProcessResult.AppendLine(msg);
 
             StockMoveOutId = stockMove.StockMoveRow.Id;
 
-            // StockMoveInId stays 0 when the finalized move has no base-mode link.
+            // StockMoveInId stays 0 when the finalized move has no handover link (no receipt was made).
             StockMoveDataSet.StockMoveLinkStockMoveRow stockMoveLinkStockMoveRow =
                 stockMove.StockMoveDataSet.StockMoveLinkStockMove.FindByFromStockMoveIdMode(StockMoveOutId,
-                                                                                             (int) TransportMode.
-                                                                                                       Base);
+                                                                                             (int) StockMoveLinkStockMoveMode.
+                                                                                                       HandoverDocument);
             if (stockMoveLinkStockMoveRow != null)
                 StockMoveInId = stockMoveLinkStockMoveRow.ToStockMoveId;
         }

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
@@ -151,7 +152,7 @@ namespace RalbeRio.Stock
         protected override bool HasChanges()
         {
             // A row still being edited only counts as changed once its edit is ended.
-            BindingSourceHelper.EndEditBinding(chargeTypeBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(chargeTypeBindingSource);
             return chargeTypesDataSet.HasChanges();
         }
         /// <summary>
@@ -159,7 +160,7 @@ namespace RalbeRio.Stock
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ChargeType, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ChargeType, this);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Stock {
     partial class CurrencyRateCXInput {
         /// <summary>
@@ -144,7 +145,7 @@ namespace RalbeRio.Stock {
             this.rateEdit.Name = "rateEdit";
             this.rateEdit.Properties.Decimals = 0;
             this.rateEdit.Properties.StoredDecimals = 8;
-            this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.ZeroDecimal;
+            this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             this.rateEdit.StyleController = this.layoutControl1;
             this.rateEdit.EditLookup += new System.EventHandler(this.rateEdit_EditLookup);
             // 

@@ -1,3 +1,6 @@
+using Base = Jalsanex.Base;
+using Conto = RalbeRio;
+using Custom = Jalsanex.Custom;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -160,13 +163,13 @@ namespace RalbeRio.Stock
 
       // filtry
 
-      NameFilterType = Jalsanex.Util.SqlFilter.Value.StartsWith;
+      NameFilterType = Jalsanex.Util.SqlFilter.Value.Begins;
       NameFilter = string.Empty;
 
-      PartnerFilterType = Jalsanex.Util.SqlFilter.Value.StartsWith;
+      PartnerFilterType = Jalsanex.Util.SqlFilter.Value.Begins;
       PartnerFilter = string.Empty;
 
-      VoucherNumFilterType = Jalsanex.Util.SqlFilter.Value.StartsWith;
+      VoucherNumFilterType = Jalsanex.Util.SqlFilter.Value.Begins;
       VoucherNumFilter = string.Empty;
 
       StockActivityFilter = 0;
@@ -549,7 +552,7 @@ namespace RalbeRio.Stock
     {
       // The change log is keyed by the AvatarId of the current row, which is 0 when no row is
       // current.
-      RalbeRio.Data.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
     }
           
     private void stockFilterCombo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -777,18 +780,18 @@ namespace RalbeRio.Stock
 
       switch ((Jalsanex.Custom.VoucherState)row.VoucherState)
       {
-        case Jalsanex.Custom.VoucherState.Regular:
+        case Jalsanex.Custom.VoucherState.Normal:
           {
             // neni antistornovan ani nestornuje
           }
           break;
-        case Jalsanex.Custom.VoucherState.Cancelation:
+        case Jalsanex.Custom.VoucherState.Canceller:
           {
             // stornuje
             RalbeRio.Util.ContoMessageBox.CancelCanceller(this);
             return;
           }
-        case Jalsanex.Custom.VoucherState.Canceled:
+        case Jalsanex.Custom.VoucherState.Cancelled:
           {
             // je antistornovan
             RalbeRio.Util.ContoMessageBox.CancelCancelled(this);
@@ -2021,7 +2024,7 @@ namespace RalbeRio.Stock
     private Custom.DateEdit toDateFilterEdit;
     private Custom.DateEdit fromDateFilterEdit;
     private Custom.CLabel periodFilterLabel;
-    private Label periodFilterSeparatorLabel;
+    private System.Windows.Forms.Label periodFilterSeparatorLabel;
     private Stock.DeliveryNoteBrowserDataSetTableAdapters.StockActivityTableAdapter stockActivityTableAdapter;
     private Custom.CComboBox voucherAddressTypeCombo;
     private Custom.FComboBox propertyFilterTypeCombo;

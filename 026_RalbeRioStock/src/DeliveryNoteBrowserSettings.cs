@@ -105,6 +105,12 @@ namespace RalbeRio.Stock
 		[DefaultValue(null)]
 		public string PartnerFilter { get; set; }
 
+		/// <summary>
+		/// The voucher address type whose partner name the browser shows (1 unless chosen).
+		/// </summary>
+		[DefaultValue(1)]
+		public int VoucherAddressType { get; set; } = 1;
+
 		[DefaultValue(false)]
 		public bool PartnerFilterLocked { get; set; }
 

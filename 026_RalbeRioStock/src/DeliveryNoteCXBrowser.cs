@@ -676,7 +676,7 @@ namespace RalbeRio.Stock
 			int avatarId = AvatarId;
 			if (avatarId > 0)
 			{
-				RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 			}
 		}
 		
@@ -1043,7 +1043,7 @@ namespace RalbeRio.Stock
 			// Bizonylat állapot
 			switch ((Jalsanex.Custom.VoucherState)deliveryNoteRow.VoucherState)
 			{
-				case Jalsanex.Custom.VoucherState.Document: break;
+				case Jalsanex.Custom.VoucherState.Normal: break;
 				case Jalsanex.Custom.VoucherState.Canceller:
 					RalbeRio.Util.ContoMessageBox.CancelCanceller(this);
 					return;

@@ -87,11 +87,17 @@ namespace RalbeRio.Stock
 		[DefaultValue(null)]
 		public string NameFilter { get; set; }
 
-		[DefaultValue(SqlFilter.Value.StartsWith)]
+		[DefaultValue(SqlFilter.Value.Begins)]
 		public SqlFilter.Value PartnerFilterType { get; set; }
 
 		[DefaultValue(null)]
 		public string PartnerFilter { get; set; }
+
+		/// <summary>
+		/// The voucher address type whose partner name the browser shows (1 unless chosen).
+		/// </summary>
+		[DefaultValue(1)]
+		public int VoucherAddressType { get; set; } = 1;
 
 		public bool ShouldSerializeReferenceFilterType()
 		{

@@ -650,7 +650,7 @@ namespace RalbeRio.Stock
             int avatarId = AvatarId;
             if (avatarId > 0)
             {
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }//OnFormChangeLog
 

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Jalsanex.Custom;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using System.Data;
 using System.Linq;
 using System.Collections.Generic;
@@ -23,7 +24,7 @@ namespace RalbeRio.Stock
         private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
         private System.Windows.Forms.ToolStripMenuItem printByPartNoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printByNameToolStripMenuItem;
-        private Product.ProductColumn productIdColumn;
+        private Product.UI.ProductColumn productIdColumn;
         private DecimalColumn foundColumn;
         private DecimalColumn calculatedColumn;
         private DecimalColumn differenceColumn;
@@ -483,7 +484,7 @@ namespace RalbeRio.Stock
             this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
             this.printByPartNoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printByNameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.productIdColumn = new RalbeRio.Product.ProductColumn();
+            this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
             this.foundColumn = new Jalsanex.Custom.DecimalColumn();
             this.calculatedColumn = new Jalsanex.Custom.DecimalColumn();
             this.differenceColumn = new Jalsanex.Custom.DecimalColumn();

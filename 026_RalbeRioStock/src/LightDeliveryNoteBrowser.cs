@@ -69,7 +69,7 @@ namespace RalbeRio.Stock
         private DateEdit toDateFilterEdit;
         private DateEdit fromDateFilterEdit;
         private CLabel periodFilterLabel;
-        private Label periodFilterSeparatorLabel;
+        private System.Windows.Forms.Label periodFilterSeparatorLabel;
         private BindingSource stockActivityBindingSource;
         private DeliveryNoteBrowserDataSetTableAdapters.StockActivityTableAdapter stockActivityTableAdapter;
         private DateColumn moveDateColumn;
@@ -370,8 +370,8 @@ namespace RalbeRio.Stock
             if (current != null)
             {
                 int currentIndex = current.Index;
-                var result = RecResults.New;
-                while (result != RecResults.Failed &&
+                var result = RecResults.Success;
+                while (result != RecResults.Aborted &&
                        currentIndex < Browser.RowCount)
                 {
                     result =
@@ -411,7 +411,7 @@ namespace RalbeRio.Stock
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void stockFilterCombo_SelectionChangeCommitted(object sender,
@@ -429,7 +429,7 @@ namespace RalbeRio.Stock
                 ContoMessageBox.NoVoucher(this);
             else
             {
-                FileStoreUtils.Save(this, fileId, Connection);
+                RalbeRio.Link.FileStoreUtils.Save(this, fileId, Connection);
             }
         }
 
@@ -440,7 +440,7 @@ namespace RalbeRio.Stock
                 ContoMessageBox.NoVoucher(this);
             else
             {
-                FileStoreUtils.View(this, fileId, Connection);
+                RalbeRio.Link.FileStoreUtils.View(this, fileId, Connection);
             }     
         }
 
@@ -475,8 +475,8 @@ namespace RalbeRio.Stock
                 return;
             // Keeps opening new-note dialogs while each one ends with New, so that several notes
             // can be entered in a row.
-            var result = RecResults.New;
-            while (result == RecResults.New)
+            var result = RecResults.Success;
+            while (result == RecResults.Success)
                 result = InvokeDetailDialog(StockIdFilter,
                                             StockVoucherFileIdFilter, -1, true);
         }
@@ -486,12 +486,12 @@ namespace RalbeRio.Stock
                                               int ASide,
                                               bool IsDelivery)
         {
-            var result = RecResults.Cancel;
+            var result = RecResults.Cancelled;
             var handler = new LightStockMoveDialogHandler();
             result = handler.InvokeDialog(this, AFileId, ASide, IsDelivery, true);
             switch (result)
             {
-                case RecResults.New:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -509,7 +509,7 @@ namespace RalbeRio.Stock
         /// </summary>
         private RecResults InvokeDetailDialog(int AId)
         {
-            var result = RecResults.Cancel;
+            var result = RecResults.Cancelled;
             var timestamp = SqlBinary.Null;
             //Ziskani posledni verze zaznamu	
             var row = deliveryNoteBrowserDataSet.DeliveryNote.FindById(AId);
@@ -529,13 +529,13 @@ namespace RalbeRio.Stock
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Modified:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.New:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -571,13 +571,13 @@ namespace RalbeRio.Stock
                 ContoMessageBox.CancelGenerated(this);
                 return;
             }
-            switch ((VoucherState)(row.VoucherState))
+            switch ((Jalsanex.Util.VoucherState)(row.VoucherState))
             {
-                case VoucherState.Canceller:
+                case Jalsanex.Util.VoucherState.Canceller:
                     ContoMessageBox.CancelCanceller(this); //storno storna
                     break;
 
-                case VoucherState.Cancelled:
+                case Jalsanex.Util.VoucherState.Cancelled:
                     ContoMessageBox.CancelCancelled(this); //stornovany doklad
                     break;
 
@@ -654,14 +654,15 @@ namespace RalbeRio.Stock
                             Id = 0;
                             Browser.ResumeLayout(false);
                             break;
-                        case RecResults.Modified:
+                        case RecResults.Changed:
                         case RecResults.Cancelled:
                             Browser.SuspendLayout();
                             Refill();
                             SetPrimaryKey();
                             Browser.ResumeLayout(false);
                             break;
-                        case RecResults.Finalized:
+                        case RecResults.Success:
+                            // Also a new note that came back: it is selected.
                             Browser.SuspendLayout();
                             Refill();
                             // NewStockMoveId is 0 or less when no new note came back. The
@@ -670,13 +671,6 @@ namespace RalbeRio.Stock
                             {
                                 Id = NewStockMoveId;
                             }
-                            SetPrimaryKey();
-                            Browser.ResumeLayout(false);
-                            break;
-                        case RecResults.New:
-                            Browser.SuspendLayout();
-                            Refill();
-                            Id = NewStockMoveId;
                             SetPrimaryKey();
                             Browser.ResumeLayout(false);
                             break;
@@ -701,7 +695,7 @@ namespace RalbeRio.Stock
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            var resources = new System.ComponentModel.ComponentResourceManager(typeof(DeliveryNoteBrowser));
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(LightDeliveryNoteBrowser));
             var alternatingRowsStyle = new DataGridViewCellStyle();
             var columnHeadersStyle = new DataGridViewCellStyle();
             Browser = new CBrowserGrid();
@@ -738,7 +732,7 @@ namespace RalbeRio.Stock
             toDateFilterEdit = new DateEdit();
             fromDateFilterEdit = new DateEdit();
             periodFilterLabel = new CLabel();
-            periodFilterSeparatorLabel = new Label();
+            periodFilterSeparatorLabel = new System.Windows.Forms.Label();
             stockActivityTableAdapter = new DeliveryNoteBrowserDataSetTableAdapters.StockActivityTableAdapter();
             moveDateColumn = new DateColumn();
             isGeneratedColumn = new DataGridViewCheckBoxColumn();

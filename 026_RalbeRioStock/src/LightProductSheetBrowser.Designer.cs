@@ -42,7 +42,7 @@ namespace RalbeRio.Stock
 			this.productSheetBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.lightProductSheetBrowserDataSet = new RalbeRio.Stock.LightProductSheetBrowserDataSet();
 			this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
-			this.ProductEdit = new RalbeRio.Product.ProductEdit();
+			this.ProductEdit = new RalbeRio.Product.UI.ProductEdit();
 			this.ProductLabel = new System.Windows.Forms.Label();
 			this.ToDateLabel = new System.Windows.Forms.Label();
 			this.ToDateEdit = new Jalsanex.Custom.DateEdit();
@@ -345,7 +345,7 @@ namespace RalbeRio.Stock
 
 		private Jalsanex.Custom.CBrowserGrid Browser;
 		private Jalsanex.Custom.BrowserToolStrip browserToolStrip;
-		private RalbeRio.Product.ProductEdit ProductEdit;
+		private RalbeRio.Product.UI.ProductEdit ProductEdit;
 		private System.Windows.Forms.Label ProductLabel;
 		private System.Windows.Forms.Label ToDateLabel;
 		private Jalsanex.Custom.DateEdit ToDateEdit;

@@ -118,11 +118,11 @@ namespace RalbeRio.Stock
 
             SetConnection();
 
-            // The side filter and the side column use the same StockMoveSides source, so the
+            // The side filter and the side column use the same QuaraTor.Firm.StockMoveSides source, so the
             // filter values and the grid values match.
-            sideFilterCombo.DataSource = StockMoveSides.NamesBindingSource;
-            sideFilterCombo.DisplayMember = StockMoveSides.DisplayMember;
-            sideFilterCombo.ValueMember = StockMoveSides.ValueMember;
+            sideFilterCombo.DataSource = QuaraTor.Firm.StockMoveSides.NamesBindingSource;
+            sideFilterCombo.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+            sideFilterCombo.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
             // These defaults apply unless the caller sets the properties before SafeLoad copies
             // them into the controls.
@@ -135,9 +135,9 @@ namespace RalbeRio.Stock
             FromDateFilter = null;
             ToDateFilter = null;
 
-            this.sideColumn.DataSource = StockMoveSides.NamesBindingSource;
-            this.sideColumn.DisplayMember = StockMoveSides.DisplayMember;
-            this.sideColumn.ValueMember = StockMoveSides.ValueMember;
+            this.sideColumn.DataSource = QuaraTor.Firm.StockMoveSides.NamesBindingSource;
+            this.sideColumn.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+            this.sideColumn.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
         }
 
@@ -342,8 +342,8 @@ namespace RalbeRio.Stock
                 // read from the reloaded list. The loop ends when the user cancels or the rows run
                 // out.
                 int i = Browser.CurrentRow.Index;
-                AResult = RecResults.Ok;
-                while (AResult != RecResults.Cancel && i < Browser.RowCount)
+                AResult = RecResults.Success;
+                while (AResult != RecResults.Cancelled && i < Browser.RowCount)
                 {
                     AResult = InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value, false);
                     i++;
@@ -390,7 +390,7 @@ namespace RalbeRio.Stock
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void stockFilterCombo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -405,7 +405,7 @@ namespace RalbeRio.Stock
             int AFileId = GetCurrentImageFileStoreId();
             if (AFileId != 0)
             {
-                FileStoreUtils.View(this, AFileId, Connection);
+                RalbeRio.Link.FileStoreUtils.View(this, AFileId, Connection);
             }
         }
 
@@ -414,7 +414,7 @@ namespace RalbeRio.Stock
             int AFileId = GetCurrentImageFileStoreId();
             if (AFileId != 0)
             {
-                FileStoreUtils.Save(this, AFileId, Connection);
+                RalbeRio.Link.FileStoreUtils.Save(this, AFileId, Connection);
             }
         }
 
@@ -482,9 +482,9 @@ namespace RalbeRio.Stock
         private void recInsertInputMultiStripBtn_Click(object sender, EventArgs e)
         {
             if (!CheckForInsert()) return;
-            RecResults AResult = RecResults.Ok;
+            RecResults AResult = RecResults.Success;
             // Keeps opening new dialogs until one returns anything other than Ok.
-            while (AResult == RecResults.Ok)
+            while (AResult == RecResults.Success)
             {
                 AResult = InvokeDetailDialog(StockVoucherFileIdFilter, 1, false);
             }
@@ -501,8 +501,8 @@ namespace RalbeRio.Stock
         private void recInsertOutputMultiStripBtn_Click(object sender, EventArgs e)
         {
             if (!CheckForInsert()) return;
-            RecResults AResult = RecResults.Ok;
-            while (AResult == RecResults.Ok)
+            RecResults AResult = RecResults.Success;
+            while (AResult == RecResults.Success)
             {
                 AResult = InvokeDetailDialog(StockVoucherFileIdFilter, -1, false);
             }
@@ -513,10 +513,10 @@ namespace RalbeRio.Stock
         // Insert - called by the insert buttons
         private RecResults InvokeDetailDialog(int AFileId, int ASide, bool IsDelivery)
         {
-            RecResults AResult = RecResults.Cancel;
+            RecResults AResult = RecResults.Cancelled;
             LightStockMoveDialogHandler handler = new LightStockMoveDialogHandler();
             AResult = handler.InvokeDialog(this, AFileId, ASide, IsDelivery, true);
-            if (AResult == RecResults.Ok)
+            if (AResult == RecResults.Success)
             {
                 Browser.SuspendLayout();
                 Refill();
@@ -532,7 +532,7 @@ namespace RalbeRio.Stock
 
         private RecResults InvokeDetailDialog(int AId, bool IsDelivery)
         {
-            RecResults AResult = RecResults.Cancel;
+            RecResults AResult = RecResults.Cancelled;
             SqlBinary ATimestamp = SqlBinary.Null;
             // The row timestamp is passed to the dialog. If the row is not in the loaded table,
             // SqlBinary.Null is passed.
@@ -554,14 +554,14 @@ namespace RalbeRio.Stock
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Modified:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     // Relies on mId still holding the id last read or set.
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Ok:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -615,12 +615,12 @@ namespace RalbeRio.Stock
             }
             // A movement that already cancels another, or that is already cancelled, cannot be
             // cancelled. Other states fall through.
-            switch ((VoucherState)sm.VoucherState)
+            switch ((Jalsanex.Util.VoucherState)sm.VoucherState)
             {
-                case VoucherState.Canceller:
+                case Jalsanex.Util.VoucherState.Canceller:
                     ContoMessageBox.CancelCanceller(this);
                     return;
-                case VoucherState.Cancelled:
+                case Jalsanex.Util.VoucherState.Cancelled:
                     ContoMessageBox.CancelCancelled(this);
                     return;
             }
@@ -689,16 +689,16 @@ namespace RalbeRio.Stock
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Modified:
+                case RecResults.Changed:
                 // Locked is handled like Modified, with the grid refreshed and the previous row
                 // kept.
-                case RecResults.Locked:
+                case RecResults.Aborted:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.ModifiedDeleted:
+                case RecResults.DeletedOrChanged:
                     Browser.SuspendLayout();
                     Refill();
                     // An inserted id moves the selection to the new row. Without one, mId keeps
@@ -710,7 +710,7 @@ namespace RalbeRio.Stock
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Ok:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = AInserted;

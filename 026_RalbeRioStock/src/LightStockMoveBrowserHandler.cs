@@ -4,13 +4,8 @@ using System;
 
 using System.Windows.Forms;
 
-using Jalsanex.EI;
-using Jalsanex.Common;
-using Jalsanex.Lightweight;
-using Jalsanex.Common.UI;
 
 using Jalsanex.Db;
-using RalbeRio.DB;
 using Jalsanex.Base;
 using RalbeRio.Common;
 using Jalsanex.Util;

@@ -93,7 +93,7 @@ namespace RalbeRio.Stock
 
             // Stays Cancel when Side is neither 1 nor -1 or when the dialog is closed with
             // anything other than OK or Abort.
-            RecResults MyResult = RecResults.Cancel;
+            RecResults MyResult = RecResults.Cancelled;
 
             switch (Side)
             {
@@ -159,7 +159,7 @@ namespace RalbeRio.Stock
 
             // Data works as a "still pending" marker; only while it is unchanged are the rights
             // check and the dialog run.
-            RecResults MyResult = RecResults.Data;
+            RecResults MyResult = RecResults.Success;
             mId = AId;
 
             SqlBinary Timestamp = SqlBinary.Null;
@@ -175,17 +175,17 @@ namespace RalbeRio.Stock
             }
             else if (!ATimeStamp.IsNull && ATimeStamp.CompareTo(Timestamp) != 0)
             {
-                MyResult = RecResults.Modified;
+                MyResult = RecResults.Changed;
             }
 
             // Anwender hat kein Recht auf dieses Dataspace
-            if (MyResult == RecResults.Data && FileId > 0 && !ContoUser.HasDetailRight(StockMove.DataSpaceName(FileId)))
+            if (MyResult == RecResults.Success && FileId > 0 && !ContoUser.HasDetailRight(StockMove.DataSpaceName(FileId)))
             {
                 CMessageBox.NoRights(Owner);
                 MyResult = RecResults.NoRights;
             }
 
-            if (MyResult == RecResults.Data)
+            if (MyResult == RecResults.Success)
             {
                 // Side and mId were loaded above, so the private overload opens the dialog that
                 // matches the stored movement.
@@ -204,7 +204,7 @@ namespace RalbeRio.Stock
             if (AAvatarId < 1)
                 throw new ArgumentException("AAvatarId < 1");
 
-            RecResults MyResult = RecResults.Data;
+            RecResults MyResult = RecResults.Success;
             mAvatarId = AAvatarId;
 
             // Fills Id, Side and FileId from the movement linked to this avatar; Id stays 0 when
@@ -219,13 +219,13 @@ namespace RalbeRio.Stock
             }
 
             // Anwender hat kein Recht auf dieses Dataspace
-            if (MyResult == RecResults.Data && FileId > 0 && !ContoUser.HasDetailRight(StockMove.DataSpaceName(FileId)))
+            if (MyResult == RecResults.Success && FileId > 0 && !ContoUser.HasDetailRight(StockMove.DataSpaceName(FileId)))
             {
                 CMessageBox.NoRights(Owner);
                 MyResult = RecResults.NoRights;
             }
 
-            if (MyResult == RecResults.Data)
+            if (MyResult == RecResults.Success)
             {
                 MyResult = InvokeDialog(Owner, IsDelivery, Finalization);
             }
@@ -242,7 +242,7 @@ namespace RalbeRio.Stock
         /// </summary>
         private RecResults InvokeDialog(IWin32Window Owner, bool IsDelivery, bool Finalization)
         {
-            RecResults MyResult = RecResults.Cancel;
+            RecResults MyResult = RecResults.Cancelled;
 
             switch (Side)
             {

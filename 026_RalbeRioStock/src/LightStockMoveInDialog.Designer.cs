@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using System;
 using System.Data;
 using System.Linq;
@@ -77,7 +78,7 @@ namespace RalbeRio.Stock {
             this.itemsTabPage = new System.Windows.Forms.TabPage();
             this.itemsSplitContainer = new System.Windows.Forms.SplitContainer();
             this.moveGrid = new Jalsanex.Custom.CDataGrid();
-            this.productIdColumn = new RalbeRio.Product.ProductColumn();
+            this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
             this.quantityColumn = new Jalsanex.Custom.DecimalColumn();
             this.measureNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.billPriceColumn = new Jalsanex.Custom.DecimalColumn();
@@ -464,7 +465,7 @@ namespace RalbeRio.Stock {
             // voucherViewBtn
             // 
             resources.ApplyResources(this.voucherViewBtn, "voucherViewBtn");
-            this.voucherViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.View;
+            this.voucherViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             this.voucherViewBtn.Name = "voucherViewBtn";
             this.baseToolTip.SetToolTip(this.voucherViewBtn, resources.GetString("voucherViewBtn.ToolTip"));
             this.voucherViewBtn.Click += new System.EventHandler(this.voucherViewBtn_Click);
@@ -1347,7 +1348,7 @@ namespace RalbeRio.Stock {
         private Jalsanex.Custom.DateLabel voucherDateTextLabel;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label itemNoteLabel;
-        private Conto.Product.ProductColumn productIdColumn;
+        private Conto.Product.UI.ProductColumn productIdColumn;
         private Jalsanex.Custom.DecimalColumn quantityColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn measureNameColumn;
         private Jalsanex.Custom.DecimalColumn billPriceColumn;
@@ -1436,7 +1437,7 @@ namespace RalbeRio.Stock {
             TimeStamp = null;
             SpecialBarcode = SpecialBarcodeType.None;
 
-            productIdColumn.ColumnDataChangeCommitted += new Conto.Product.ProductColumn.ColumnDataChangeCommittedHandler(productIdColumn_ColumnDataChangeCommitted);
+            productIdColumn.ColumnDataChangeCommitted += new Conto.Product.UI.ProductColumn.ColumnDataChangeCommittedHandler(productIdColumn_ColumnDataChangeCommitted);
             productIdColumn.StockManagementOnly = true;
 
             // Set SQL database connection.
@@ -1455,9 +1456,9 @@ namespace RalbeRio.Stock {
             currencyTableAdapter.Fill(stockMoveDataSet.Currency);
             countryTableAdapter.Fill(stockMoveDataSet.Country);
 
-            voucherTransactionCombo.DataSource = Jalsanex.Util.VoucherTransaction.NamesBindingSource;
-            voucherTransactionCombo.ValueMember = Jalsanex.Util.VoucherTransaction.ValueMember;
-            voucherTransactionCombo.DisplayMember = Jalsanex.Util.VoucherTransaction.DisplayMember;
+            voucherTransactionCombo.DataSource = Jalsanex.Util.VoucherTransaction.Instance.Names;
+            voucherTransactionCombo.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
+            voucherTransactionCombo.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
 
             clientVoucherAddressBindingSource.Filter = StockMove.ClientFilter();
         }
@@ -1514,15 +1515,15 @@ namespace RalbeRio.Stock {
             // defaults
             stockMoveDataSet.StockMove.OrdinalNumberColumn.DefaultValue = 0;
 
-            stockMoveDataSet.StockMove.TransactionTypeIdColumn.DefaultValue = Jalsanex.Util.VoucherTransactionType.Normal;
-            stockMoveDataSet.StockMove.CancellationStateColumn.DefaultValue = Jalsanex.Custom.VoucherState.OK;
+            stockMoveDataSet.StockMove.TransactionTypeIdColumn.DefaultValue = Jalsanex.Util.VoucherTransactionType.Domestic;
+            stockMoveDataSet.StockMove.CancellationStateColumn.DefaultValue = Jalsanex.Util.VoucherState.Normal;
             stockMoveDataSet.StockMove.RateColumn.DefaultValue = 1.0M;
             stockMoveDataSet.Move.OrdinalNumberColumn.DefaultValue = 0;
             stockMoveDataSet.Move.QuantityColumn.DefaultValue = 1.0M;
             stockMoveDataSet.Move.RateColumn.DefaultValue = 1.0M;
             stockMoveDataSet.Move.BookingRateColumn.DefaultValue = 1.0M;
             stockMoveDataSet.Move.MassQtyColumn.DefaultValue = 1.0M;
-            stockMoveDataSet.Move.IdentificationColumn.DefaultValue = RalbeRio.Product.ProductIdentification.Value.Disabled;
+            stockMoveDataSet.Move.IdentificationColumn.DefaultValue = QuaraTor.Product.ProductIdentification.Value.None;
             stockMoveDataSet.Move.IdentOnOutColumn.DefaultValue = false;
 
             //fill up tables
@@ -1577,7 +1578,7 @@ namespace RalbeRio.Stock {
                 row.Rate = RalbeRio.Data.ExchangeRate.Get(row.MoveDate, mBookingExchangeType, row.CurrencyId, mBookingCurrency, Connection, null);
                 row.IntrastatCurrencyId = mIntrastatReturnCurrency;
                 row.IntrastatRate = RalbeRio.Data.ExchangeRate.Get(row.MoveDate, mBookingExchangeType, row.CurrencyId, row.IntrastatCurrencyId, Connection, null);
-                row.TransactionTypeId = (int)Jalsanex.Util.VoucherTransactionType.Normal;
+                row.TransactionTypeId = (int)Jalsanex.Util.VoucherTransactionType.Domestic;
 
                 stockMoveDataSet.StockMove.AddStockMoveRow(row);
             }
@@ -1710,7 +1711,7 @@ namespace RalbeRio.Stock {
             }
             foreach (DataGridViewRow row in moveGrid.Rows) {
                 if (!string.IsNullOrEmpty(row.ErrorText)) {
-                    throw new Jalsanex.Base.InvalidValueException(LocalText.MsgWarRowInError);
+                    throw new Jalsanex.Base.InvalidValueException(Jalsanex.Base.CMessageBox.MsgWarRowInError);
                 }
             }
 
@@ -1949,9 +1950,9 @@ namespace RalbeRio.Stock {
 
         protected override bool HasChanges() {
             bool result = false;
-            Jalsanex.Util.Developer.EndEditBinding(stockMoveBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(stockVoucherBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(clientVoucherAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockMoveBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockVoucherBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(clientVoucherAddressBindingSource);
             stockMoveDataSet.ExchangeRateCache.AcceptChanges();
             result = stockMoveDataSet.HasChanges()
                 || AttachmentBrowser.HasChanges();
@@ -1980,7 +1981,7 @@ namespace RalbeRio.Stock {
 
         private void formManager_FormChangeLog(object sender, EventArgs e) {
 
-            RalbeRio.Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void currencyLabel_Click(object sender, EventArgs e) {
@@ -2060,7 +2061,7 @@ namespace RalbeRio.Stock {
             string stockCurrencyId = string.Empty;
             decimal quantity, productNetMass, productBrtMass;
             string IdentifierPattern = string.Empty;
-            RalbeRio.Product.ProductIdentification.Value productIdentification = RalbeRio.Product.ProductIdentification.Value.Disabled;
+            QuaraTor.Product.ProductIdentification.Value productIdentification = QuaraTor.Product.ProductIdentification.Value.None;
             bool identOnOut;
             string measureName = string.Empty;
             string currencyId = currencyCombo.Text;
@@ -2075,7 +2076,7 @@ namespace RalbeRio.Stock {
             dgRow.Cells[productNetMassColumn.Index].Value = DBNull.Value;
             dgRow.Cells[productBrtMassColumn.Index].Value = DBNull.Value;
             dgRow.Cells[massQtyColumn.Index].Value = 1.0M;
-            dgRow.Cells[identificationColumn.Index].Value = RalbeRio.Product.ProductIdentification.Value.Disabled;
+            dgRow.Cells[identificationColumn.Index].Value = QuaraTor.Product.ProductIdentification.Value.None;
             dgRow.Cells[identOnOutColumn.Index].Value = false;
             dgRow.Cells[intrastatCtOfOriginIdColumn.Index].Value = null;
             dgRow.Cells[measureNameColumn.Index].Value = null;
@@ -2318,7 +2319,7 @@ namespace RalbeRio.Stock {
             }
             string stockCurrencyId = string.Empty;
             decimal productBookingRate = 0.0M, moveQuantity = 0.0M, productProductNetMass = 0.0M, productProductBrtMass = 0.0M;
-            RalbeRio.Product.ProductIdentification.Value productIdentification = RalbeRio.Product.ProductIdentification.Value.Disabled;
+            QuaraTor.Product.ProductIdentification.Value productIdentification = QuaraTor.Product.ProductIdentification.Value.None;
             bool productIdentOnOut = false;
             string productMeasureName = string.Empty;
             string productIdentifierPattern = string.Empty;
@@ -2336,7 +2337,7 @@ namespace RalbeRio.Stock {
                     productProductNetMass = 0.0M;
                     productProductBrtMass = 0.0M;
                     productIdentifierPattern = string.Empty;
-                    productIdentification = RalbeRio.Product.ProductIdentification.Value.Disabled;
+                    productIdentification = QuaraTor.Product.ProductIdentification.Value.None;
                     productIdentOnOut = false;
                     productMeasureName = string.Empty;
                     partNo = string.Empty;

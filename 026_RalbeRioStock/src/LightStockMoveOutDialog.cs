@@ -134,9 +134,9 @@ namespace RalbeRio.Stock
             priceTypeTableAdapter.Fill(stockMoveDataSet.PriceType);
             stockActivityTableAdapter.Fill(stockMoveDataSet.StockActivity);
 
-            transactionTypeCombo.DataSource = VoucherTransaction.NamesBindingSource;
-            transactionTypeCombo.ValueMember = VoucherTransaction.ValueMember;
-            transactionTypeCombo.DisplayMember = VoucherTransaction.DisplayMember;
+            transactionTypeCombo.DataSource = Jalsanex.Util.VoucherTransaction.Instance.Names;
+            transactionTypeCombo.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
+            transactionTypeCombo.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
 
             mIsDelivery = IsDelivery;
 
@@ -209,14 +209,14 @@ namespace RalbeRio.Stock
         {
             //-- Set defaults.
             stockMoveDataSet.StockMove.OrdinalNumberColumn.DefaultValue = 0;
-            stockMoveDataSet.StockMove.TransactionTypeIdColumn.DefaultValue = VoucherTransactionType.Sale;
-            stockMoveDataSet.StockMove.CancellationStateColumn.DefaultValue = VoucherState.Valid;
+            stockMoveDataSet.StockMove.TransactionTypeIdColumn.DefaultValue = Jalsanex.Util.VoucherTransactionType.Domestic;
+            stockMoveDataSet.StockMove.CancellationStateColumn.DefaultValue = Jalsanex.Util.VoucherState.Normal;
             stockMoveDataSet.Move.OrdinalNumberColumn.DefaultValue = 0;
             stockMoveDataSet.Move.QuantityColumn.DefaultValue = 1;
             stockMoveDataSet.Move.RateColumn.DefaultValue = 1;
             stockMoveDataSet.Move.BookingRateColumn.DefaultValue = 1d;
             stockMoveDataSet.Move.MassQtyColumn.DefaultValue = 1m;
-            stockMoveDataSet.Move.IdentificationColumn.DefaultValue = ProductIdentification.Value.Default;
+            stockMoveDataSet.Move.IdentificationColumn.DefaultValue = QuaraTor.Product.ProductIdentification.Value.None;
             stockMoveDataSet.Move.IdentOnOutColumn.DefaultValue = false;
             stockMoveDataSet.MoveOutQuantity.QuantityColumn.DefaultValue = 1;
 
@@ -304,9 +304,9 @@ namespace RalbeRio.Stock
                 newMoveRow.CompletionDate = newMoveRow.MoveDate;
 				newMoveRow.Name = string.Empty;
                 newMoveRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
-                newMoveRow.Rate = ExchangeRate.Get(newMoveRow.MoveDate, mBookingExchangeType, newMoveRow.CurrencyId, mBookingCurrency, Connection);
+                newMoveRow.Rate = ExchangeRate.Get(newMoveRow.MoveDate, mBookingExchangeType, newMoveRow.CurrencyId, mBookingCurrency, Connection, null);
                 newMoveRow.IntrastatCurrencyId = mIntrastatReturnCurrency;
-                newMoveRow.IntrastatRate = ExchangeRate.Get(newMoveRow.MoveDate, mBookingExchangeType, newMoveRow.CurrencyId, newMoveRow.IntrastatCurrencyId, Connection);
+                newMoveRow.IntrastatRate = ExchangeRate.Get(newMoveRow.MoveDate, mBookingExchangeType, newMoveRow.CurrencyId, newMoveRow.IntrastatCurrencyId, Connection, null);
                 newMoveRow.TransactionTypeId = 1;
                 newMoveRow.PriceTypeId = DefPriceTypeId();
 				stockMoveDataSet.StockMove.AddStockMoveRow(newMoveRow);
@@ -735,7 +735,7 @@ namespace RalbeRio.Stock
             {
                 if (!string.IsNullOrEmpty(row.ErrorText))
                 {
-                    throw new InvalidValueException(LocalText.MsgWarRowInError);
+                    throw new InvalidValueException(Jalsanex.Base.CMessageBox.MsgWarRowInError);
                 }
             }
 
@@ -1073,13 +1073,13 @@ namespace RalbeRio.Stock
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(stockMoveBindingSource);
-            Developer.EndEditBinding(stockVoucherBindingSource);
-            Developer.EndEditBinding(moveBindingSource);
-            Developer.EndEditBinding(moveOutQuantityBindingSource);
-            Developer.EndEditBinding(deliveryNoteBindingSource);
-            Developer.EndEditBinding(addresseeVoucherAddressBindingSource);
-            Developer.EndEditBinding(clientVoucherAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockMoveBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockVoucherBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(moveBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(moveOutQuantityBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(deliveryNoteBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(addresseeVoucherAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(clientVoucherAddressBindingSource);
 
             bool doesItHaveChanged = stockMoveDataSet.HasChanges() || AttachmentBrowser.HasChanges();
 
@@ -1114,7 +1114,7 @@ namespace RalbeRio.Stock
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void currencyLabel_Click(object sender, EventArgs e)
@@ -1184,7 +1184,7 @@ namespace RalbeRio.Stock
             int voucherImageFileStoreId = GetVoucherImageFileStoreId();
             if (voucherImageFileStoreId != 0)
             {
-                FileStoreUtils.View(this, voucherImageFileStoreId, Connection);
+                RalbeRio.Link.FileStoreUtils.View(this, voucherImageFileStoreId, Connection);
             }
             else
             {
@@ -1197,7 +1197,7 @@ namespace RalbeRio.Stock
             int deliveryImageFileStoreId = GetDeliveryImageFileStoreId();
             if (deliveryImageFileStoreId != 0)
             {
-                FileStoreUtils.View(this, deliveryImageFileStoreId, Connection);
+                RalbeRio.Link.FileStoreUtils.View(this, deliveryImageFileStoreId, Connection);
             }
             else
             {
@@ -1688,7 +1688,7 @@ namespace RalbeRio.Stock
             var productBrtMass = new decimal();
             var price = new decimal();
             var productCode = string.Empty;
-            var identification = ProductIdentification.Value.Trivial;
+            var identification = QuaraTor.Product.ProductIdentification.Value.None;
             var identOnOut = false;
             var measureName = string.Empty;
 
@@ -1715,7 +1715,7 @@ namespace RalbeRio.Stock
             row.Cells[productNetMassColumn.Index].Value = DBNull.Value;
             row.Cells[productBrtMassColumn.Index].Value = DBNull.Value;
             row.Cells[massQtyColumn.Index].Value = 1m;
-            row.Cells[identificationColumn.Index].Value = ProductIdentification.Value.Default;
+            row.Cells[identificationColumn.Index].Value = QuaraTor.Product.ProductIdentification.Value.None;
             row.Cells[identOnOutColumn.Index].Value = false;
             row.Cells[intrastatCtOfOriginIdColumn.Index].Value = null;
             row.Cells[measureNameColumn.Index].Value = null;
@@ -1746,7 +1746,7 @@ namespace RalbeRio.Stock
                 row.Cells[intrastatCtOfOriginIdColumn.Index].Value = productCode;
                 row.Cells[measureNameColumn.Index].Value = measureName;
 
-                price = ExchangeRate.Get(compLocDateTime, mBookingExchangeType, voucherCurrency, mBookingCurrency, Connection);
+                price = ExchangeRate.Get(compLocDateTime, mBookingExchangeType, voucherCurrency, mBookingCurrency, Connection, null);
                 row.Cells[bookingRateColumn.Index].Value = price;
 
 				var netMassMode = int.MinValue;
@@ -1796,7 +1796,7 @@ namespace RalbeRio.Stock
                     {
                         priceTypeId = DefPriceTypeId();
                     }
-                    var bookingPrice = ProductPrice.Get(
+                    var bookingPrice = RalbeRio.Data.ProductPrice.Get(
                         productId,
                         partnerId,
                         priceTypeId,
@@ -1890,7 +1890,7 @@ namespace RalbeRio.Stock
                     decimal? cu = null;
                     if (!cu.HasValue)
                     {
-                        cu = ExchangeRate.Get((DateTime)moveDateEdit.Value, mBookingExchangeType, trn, mIntrastatReturnCurrency, Connection);
+                        cu = ExchangeRate.Get((DateTime)moveDateEdit.Value, mBookingExchangeType, trn, mIntrastatReturnCurrency, Connection, null);
                     }
                     // The Intrastat bill value converts the bill value into the Intrastat currency
                     // at the move date. The statistical value is filled from it only while empty,
@@ -2016,7 +2016,7 @@ namespace RalbeRio.Stock
             var brtMass = new decimal();
             var price = new decimal();
             var productCode = string.Empty;
-            var identification = ProductIdentification.Value.Trivial;
+            var identification = QuaraTor.Product.ProductIdentification.Value.None;
             var identOnOut = false;
             var measureName = string.Empty;
             var partNo = string.Empty;
@@ -2045,7 +2045,7 @@ namespace RalbeRio.Stock
                     brtMass = new decimal();
                     price = new decimal();
                     productCode = string.Empty;
-                    identification = ProductIdentification.Value.Trivial;
+                    identification = QuaraTor.Product.ProductIdentification.Value.None;
                     identOnOut = false;
                     measureName = string.Empty;
                     partNo = string.Empty;
@@ -2131,7 +2131,7 @@ namespace RalbeRio.Stock
                         moveRow.BillPrice = imported.UnitPriceNum;
                     }
 
-                    price = ExchangeRate.Get(compLocDateTime, mBookingExchangeType, voucherCurrency, mBookingCurrency, Connection);
+                    price = ExchangeRate.Get(compLocDateTime, mBookingExchangeType, voucherCurrency, mBookingCurrency, Connection, null);
                     moveRow.BookingRate = price;
 
 					stockMoveDataSet.Move.AddMoveRow(moveRow);
@@ -2328,7 +2328,7 @@ namespace RalbeRio.Stock
         private RalbeRio.Stock.StockMoveDataSetTableAdapters.VoucherAddressTableAdapter voucherAddressTableAdapter;
         private System.Windows.Forms.BindingSource countryBindingSource;
         private RalbeRio.Stock.StockMoveDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
-        private RalbeRio.Partner.PartnerEdit PartnerSearchEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerSearchEdit;
         private System.Windows.Forms.GroupBox deliveryNoteGroup;
         private System.Windows.Forms.TextBox moveNoteEdit;
         private Jalsanex.Custom.CComboBox transactionTypeCombo;
@@ -2360,7 +2360,7 @@ namespace RalbeRio.Stock
         private Jalsanex.Custom.TextEdit clientRegionEdit;
         private Jalsanex.Custom.CComboBox clientCountryCombo;
         private System.Windows.Forms.GroupBox clientSearchGroup;
-        private RalbeRio.Partner.PartnerEdit clientSearchEdit;
+        private RalbeRio.Partner.UI.PartnerEdit clientSearchEdit;
         private Jalsanex.Custom.CButton clientAddBtn;
         private Jalsanex.Custom.CButton clientClearBtn;
         private Jalsanex.Custom.DecimalEdit rateEdit;
@@ -2385,7 +2385,7 @@ namespace RalbeRio.Stock
         private System.Windows.Forms.ToolStripComboBox partNoCombo;
         private RalbeRio.Stock.StockMoveDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
         private System.Windows.Forms.BindingSource partNoBindingSource;
-        private RalbeRio.Product.ProductColumn productIdColumn;
+        private RalbeRio.Product.UI.ProductColumn productIdColumn;
         private Jalsanex.Custom.DecimalColumn quantityColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn measureNameColumn;
         private Jalsanex.Custom.DecimalColumn billPriceColumn;
@@ -2487,7 +2487,7 @@ namespace RalbeRio.Stock
             this.itemsTabPage = new System.Windows.Forms.TabPage();
             this.itemsSplitContainer = new System.Windows.Forms.SplitContainer();
             this.moveGrid = new Jalsanex.Custom.CDataGrid();
-            this.productIdColumn = new RalbeRio.Product.ProductColumn();
+            this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
             this.quantityColumn = new Jalsanex.Custom.DecimalColumn();
             this.measureNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.billPriceColumn = new Jalsanex.Custom.DecimalColumn();
@@ -2541,7 +2541,7 @@ namespace RalbeRio.Stock
             this.clientCountryCombo = new Jalsanex.Custom.CComboBox();
             this.countryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.clientSearchGroup = new System.Windows.Forms.GroupBox();
-            this.clientSearchEdit = new RalbeRio.Partner.PartnerEdit();
+            this.clientSearchEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.clientAddBtn = new Jalsanex.Custom.CButton();
             this.clientClearBtn = new Jalsanex.Custom.CButton();
             this.deliveryNoteGroup = new System.Windows.Forms.GroupBox();
@@ -2560,7 +2560,7 @@ namespace RalbeRio.Stock
             this.addressCityEdit = new Jalsanex.Custom.TextEdit();
             this.addressZipEdit = new Jalsanex.Custom.TextEdit();
             this.addressStreetEdit = new Jalsanex.Custom.TextEdit();
-            this.PartnerSearchEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerSearchEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.AddressPartnerAddButton = new Jalsanex.Custom.CButton();
             this.AddressPartnerClearButton = new Jalsanex.Custom.CButton();
             this.noteTabPage = new System.Windows.Forms.TabPage();
@@ -2911,7 +2911,7 @@ namespace RalbeRio.Stock
             // 
             // voucherViewBtn
             // 
-            this.voucherViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.View;
+            this.voucherViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             resources.ApplyResources(this.voucherViewBtn, "voucherViewBtn");
             this.voucherViewBtn.Name = "voucherViewBtn";
             this.baseToolTip.SetToolTip(this.voucherViewBtn, resources.GetString("voucherViewBtn.ToolTip"));
@@ -3504,7 +3504,7 @@ namespace RalbeRio.Stock
             // 
             // deliveryViewBtn
             // 
-            this.deliveryViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.View;
+            this.deliveryViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             resources.ApplyResources(this.deliveryViewBtn, "deliveryViewBtn");
             this.deliveryViewBtn.Name = "deliveryViewBtn";
             this.baseToolTip.SetToolTip(this.deliveryViewBtn, resources.GetString("deliveryViewBtn.ToolTip"));

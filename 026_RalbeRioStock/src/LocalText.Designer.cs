@@ -903,6 +903,191 @@ namespace RalbeRio.Stock {
                 return ResourceManager.GetString("ValueNotFound", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Zárolt.
+        /// </summary>
+        internal static string LockedModeFilter_Locked {
+            get {
+                return ResourceManager.GetString("LockedModeFilter_Locked", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nem zárolt.
+        /// </summary>
+        internal static string LockedModeFilter_NonLocked {
+            get {
+                return ResourceManager.GetString("LockedModeFilter_NonLocked", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Mind.
+        /// </summary>
+        internal static string LockedModeFilter_All {
+            get {
+                return ResourceManager.GetString("LockedModeFilter_All", resourceCulture);
+            }
+        }
+            /// <summary>
+        ///   Looks up a localized string similar to Picking list.
+        /// </summary>
+        internal static string PickingListReport_Title {
+            get {
+                return ResourceManager.GetString("PickingListReport_Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Voucher number.
+        /// </summary>
+        internal static string PickingListReport_VoucherNum {
+            get {
+                return ResourceManager.GetString("PickingListReport_VoucherNum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Date.
+        /// </summary>
+        internal static string PickingListReport_MoveDate {
+            get {
+                return ResourceManager.GetString("PickingListReport_MoveDate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Stock.
+        /// </summary>
+        internal static string PickingListReport_Stock {
+            get {
+                return ResourceManager.GetString("PickingListReport_Stock", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Part number.
+        /// </summary>
+        internal static string PickingListReport_PartNo {
+            get {
+                return ResourceManager.GetString("PickingListReport_PartNo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Product.
+        /// </summary>
+        internal static string PickingListReport_ProductName {
+            get {
+                return ResourceManager.GetString("PickingListReport_ProductName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quantity.
+        /// </summary>
+        internal static string PickingListReport_Quantity {
+            get {
+                return ResourceManager.GetString("PickingListReport_Quantity", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Unit.
+        /// </summary>
+        internal static string PickingListReport_Measure {
+            get {
+                return ResourceManager.GetString("PickingListReport_Measure", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Location.
+        /// </summary>
+        internal static string PickingListReport_Location {
+            get {
+                return ResourceManager.GetString("PickingListReport_Location", resourceCulture);
+            }
+        }
+            /// <summary>
+        ///   Looks up a localized string similar to Loading items.
+        /// </summary>
+        internal static string MoveImport_ProcessLoad {
+            get {
+                return ResourceManager.GetString("MoveImport_ProcessLoad", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Checking items.
+        /// </summary>
+        internal static string MoveImport_ProcessVerify {
+            get {
+                return ResourceManager.GetString("MoveImport_ProcessVerify", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Item.
+        /// </summary>
+        internal static string MoveImport_ProcessCounter {
+            get {
+                return ResourceManager.GetString("MoveImport_ProcessCounter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Unknown part number.
+        /// </summary>
+        internal static string MoveImport_ErrUnknownPartNo {
+            get {
+                return ResourceManager.GetString("MoveImport_ErrUnknownPartNo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Unknown barcode.
+        /// </summary>
+        internal static string MoveImport_ErrUnknownBarcode {
+            get {
+                return ResourceManager.GetString("MoveImport_ErrUnknownBarcode", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Invalid number.
+        /// </summary>
+        internal static string MoveImport_ErrInvalidDecimal {
+            get {
+                return ResourceManager.GetString("MoveImport_ErrInvalidDecimal", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Invalid date.
+        /// </summary>
+        internal static string MoveImport_ErrInvalidDate {
+            get {
+                return ResourceManager.GetString("MoveImport_ErrInvalidDate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The voucher already has items. Do you want to add the imported items to them?.
+        /// </summary>
+        internal static string MoveImport_QuestionNotEmpty {
+            get {
+                return ResourceManager.GetString("MoveImport_QuestionNotEmpty", resourceCulture);
+            }
+        }
+            /// <summary>
+        ///   Looks up a localized string similar to The product is not kept with identifiers..
+        /// </summary>
+        internal static string MsgWarProductNotIdentified {
+            get {
+                return ResourceManager.GetString("MsgWarProductNotIdentified", resourceCulture);
+            }
+        }
     }
 }
 #pragma warning restore 1591

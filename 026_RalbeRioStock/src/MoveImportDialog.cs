@@ -33,7 +33,7 @@ namespace RalbeRio.Stock
         private System.Windows.Forms.DataGridViewTextBoxColumn unitPriceColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn identifierColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn validityColumn;
-        private RalbeRio.Product.ProductColumn productIdColumn;
+        private RalbeRio.Product.UI.ProductColumn productIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn identificationColumn;
         private System.Windows.Forms.DataGridViewCheckBoxColumn identOnOutColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn quantityNumColumn;
@@ -370,7 +370,7 @@ namespace RalbeRio.Stock
                 int productId = 0;
                 try
                 {
-                    productId = CProductField.FindPartNoValue(Connection, moveImportRow.PartNo, true);
+                    productId = RalbeRio.Product.UI.CProductField.FindPartNoValue(Connection, moveImportRow.PartNo, true);
                     // A result of 0 or below means no match, which is marked as an error on the
                     // part number.
                     if (productId > 0)
@@ -506,7 +506,7 @@ namespace RalbeRio.Stock
             this.unitPriceColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.identifierColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.validityColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.productIdColumn = new RalbeRio.Product.ProductColumn();
+            this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
             this.identificationColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.identOnOutColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.quantityNumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();

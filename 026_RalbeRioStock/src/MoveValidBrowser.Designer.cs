@@ -1,3 +1,5 @@
+using Base = Jalsanex.Base;
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Stock
 {
    internal class MoveValidBrowser : Base.XBrowserBase
@@ -8,7 +10,7 @@ namespace RalbeRio.Stock
       private System.Windows.Forms.Panel browserSepPanel;
       private System.Windows.Forms.ComboBox stockCombo;
       private System.Windows.Forms.Label stockLabel;
-      private Product.ProductEdit productEdit;
+      private Product.UI.ProductEdit productEdit;
       private System.Windows.Forms.Label productLabel;
       private MoveValidBrowserDataSet moveValidBrowserDataSet;
       private System.Windows.Forms.BindingSource moveBindingSource;
@@ -137,7 +139,7 @@ namespace RalbeRio.Stock
 
             if (ProductId > 0)
             {
-               moveTableAdapter.Fill(moveValidBrowserDataSet.Move, ProductId, Profile.ClientProfile.LanguageId, StockId);
+               moveTableAdapter.Fill(moveValidBrowserDataSet.Move, ProductId, Jalsanex.Profile.ClientProfile.LanguageId, StockId);
             }
          }
          finally
@@ -192,7 +194,7 @@ namespace RalbeRio.Stock
          this.stockCombo = new System.Windows.Forms.ComboBox();
          this.stockBindingSource = new System.Windows.Forms.BindingSource();
          this.stockLabel = new System.Windows.Forms.Label();
-         this.productEdit = new RalbeRio.Product.ProductEdit();
+         this.productEdit = new RalbeRio.Product.UI.ProductEdit();
          this.productLabel = new System.Windows.Forms.Label();
          this.moveTableAdapter = new RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters.MoveTableAdapter();
          this.stockTableAdapter = new RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters.StockTableAdapter();

@@ -6,14 +6,11 @@ using System.Data.Common;
 using System.Drawing;
 
 using Jalsanex.Base;
-using Jalsanex.Common;
 using RalbeRio.EKAER;
 using RalbeRio.Label;
 using RalbeRio.Login;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
-using Jalsanex.Reporting;
-using Jalsanex.ReportX;
 using Jalsanex.Db;
 
 using DevExpress.XtraEditors.Controls;
@@ -41,7 +38,7 @@ namespace RalbeRio.Stock
 		RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters.StockTableAdapter stockTableAdapter;
 		System.Windows.Forms.BindingSource stockColumnBindingSource;
 		DevExpress.XtraLayout.LayoutControl filterLayoutControl;
-		RalbeRio.Product.XCProductEdit productEdit;
+		RalbeRio.Product.UI.XCProductEdit productEdit;
 		DevExpress.XtraLayout.LayoutControlGroup filterLayoutRootGroup;
 		DevExpress.XtraLayout.LayoutControlItem productLayoutItem;
 		Jalsanex.Custom.XCLookUpEdit stockCombo;
@@ -208,7 +205,7 @@ namespace RalbeRio.Stock
 			this.stockColumnBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
 			this.filterLayoutRootGroup = new DevExpress.XtraLayout.LayoutControlGroup();
-			this.productEdit = new RalbeRio.Product.XCProductEdit();
+			this.productEdit = new RalbeRio.Product.UI.XCProductEdit();
 			this.productLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.stockCombo = new Jalsanex.Custom.XCLookUpEdit();
 			this.stockLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
@@ -286,7 +283,7 @@ namespace RalbeRio.Stock
 			this.mainGridView.OptionsSelection.CheckBoxSelectorColumnWidth = 24;
 			this.mainGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
 			this.mainGridView.OptionsView.EnableAppearanceEvenRow = true;
-			this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ByColumnAppearance;
+			this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Default;
 			this.mainGridView.OptionsView.ShowGroupPanel = false;
 			this.mainGridView.OptionsView.ShowIndicator = false;
 			this.mainGridView.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {

@@ -8,9 +8,10 @@ namespace RalbeRio.Stock
 	using System.Windows.Forms;
 	using Jalsanex.Base;
 	using RalbeRio.Data;
+	using RalbeRio.Firm;
 	using RalbeRio.Report;
 	using CrystalDecisions.Windows.Forms;
-	using Db;
+	using Jalsanex.Db;
 
 	internal class PrintPreviewForm : XBaseForm
 	{
@@ -219,7 +220,7 @@ namespace RalbeRio.Stock
 				targetMoveRow.StockMoveId = sourceMoveRow.StockMoveId;
 				targetMoveRow.ProductId = sourceMoveRow.ProductId;
 
-				var product = new RalbeRio.Product.Product(sourceMoveRow.ProductId, this.Connection);
+				var product = new RalbeRio.Product.Product(sourceMoveRow.ProductId, this.Connection, null);
 				
 				using (var cmdPartNo = new SqlCommand())
 				{
@@ -243,7 +244,7 @@ namespace RalbeRio.Stock
 
 				if (partnerId != 0)
 				{
-					var partnerPartNoId = RalbeRio.Partner.PartnerUtil.GetPartNoId(partnerId, this.Connection);	
+					var partnerPartNoId = QuaraTor.Partner.PartnerUtil.GetPartNoId(partnerId, this.Connection, null);	
 
 					if (partnerPartNoId != null)
 					{

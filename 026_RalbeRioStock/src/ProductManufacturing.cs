@@ -1,3 +1,5 @@
+using Conto = RalbeRio;
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -12,6 +14,7 @@ using Jalsanex.Base;
 using Jalsanex.Util;
 using RalbeRio.Report;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Product;
 
@@ -289,7 +292,7 @@ namespace RalbeRio.Stock {
 			RecResults resultRec = 0;
 			StockMoveDialogHandler stockMoveHandler = new StockMoveDialogHandler();
 			resultRec = stockMoveHandler.InvokeDialog(this, this.stockMoveInId, moveTimestamp, false, true);
-			if (resultRec == RecResults.Modified)
+			if (resultRec == RecResults.Changed)
 				result = true;
 
 			return result;
@@ -351,7 +354,7 @@ namespace RalbeRio.Stock {
 			RecResults resultRec = 0;
 			StockMoveDialogHandler stockMoveHandler = new StockMoveDialogHandler();
 			resultRec = stockMoveHandler.InvokeDialog(this, this.stockMoveOutId, moveTimestamp, false, true);
-			if (resultRec == RecResults.Modified)
+			if (resultRec == RecResults.Changed)
 				result = true;
 
 			return result;
@@ -740,7 +743,7 @@ namespace RalbeRio.Stock {
 			this.stockMoveBookingTypeInBindingSource = new global::System.Windows.Forms.BindingSource(this.components);
 			this.cLabel2 = new global::Jalsanex.Custom.CLabel();
 			this.GroupBox = new global::System.Windows.Forms.GroupBox();
-			this.ProductEdit = new global::RalbeRio.Product.ProductEdit();
+			this.ProductEdit = new global::RalbeRio.Product.UI.ProductEdit();
 			this.splitContainer1 = new global::System.Windows.Forms.SplitContainer();
 			this.stockMoveBookingTypeOutTableAdapter = new global::RalbeRio.Stock.ProductManufacturingDataSetTableAdapters.StockMoveBookingTypeOutTableAdapter();
 			this.stockMoveBookingTypeInTableAdapter = new global::RalbeRio.Stock.ProductManufacturingDataSetTableAdapters.StockMoveBookingTypeInTableAdapter();
@@ -1289,7 +1292,7 @@ namespace RalbeRio.Stock {
 		private Jalsanex.Custom.CComboBox FromStockCombo;
 		private Jalsanex.Custom.TextLabel ToStockLabel;
 		private Jalsanex.Custom.TextLabel FromStockLabel;
-		private Label MeasureLabel;
+		private System.Windows.Forms.Label MeasureLabel;
 		private global::System.Windows.Forms.BindingSource stockBindingSource;
 		private global::RalbeRio.Stock.ProductManufacturingDataSetTableAdapters.StockTableAdapter stockTableAdapter;
 		private Jalsanex.Custom.CComboBox ToStockCombo;
@@ -1303,7 +1306,7 @@ namespace RalbeRio.Stock {
 		private System.Windows.Forms.BindingSource toStockVoucherFileBindingSource;
 		private RalbeRio.Stock.ProductManufacturingDataSetTableAdapters.ToStockVoucherFileTableAdapter toStockVoucherFileTableAdapter;
 		private ComboBox SettingNameCombo;
-		private Label NameLabel;
+		private System.Windows.Forms.Label NameLabel;
 		private Custom.SplitButton SaveBtn;
 		private ContextMenuStrip ImportMenuStrip;
 		private ToolStripMenuItem SaveToolStripMenuItem;
@@ -1326,8 +1329,8 @@ namespace RalbeRio.Stock {
 		private BindingSource paramBindingSource;
 		private ProductManufacturingParamDataSet productManufacturingParamDataSet;
 		private CheckBox OnlyOutCheckBox;
-		private Conto.Product.ProductEdit ProductEdit;
-		private Label OutNameLabel;
-		private Label InNameLabel;
+		private Conto.Product.UI.ProductEdit ProductEdit;
+		private System.Windows.Forms.Label OutNameLabel;
+		private System.Windows.Forms.Label InNameLabel;
 	}
 }

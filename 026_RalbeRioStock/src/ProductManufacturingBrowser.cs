@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Cobra.Common;
 using RalbeRio.Util;
 using DevExpress.XtraBars;
 using Jalsanex.Base;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using Jalsanex.Base;
 using RalbeRio.Product;
+using RalbeRio.Product.UI;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
@@ -164,10 +165,11 @@ namespace RalbeRio.Stock
             if (Browser.CurrentRow != null)
             {
                 int rowIndex = Browser.CurrentRow.Index;
-                RecResults recResult = RecResults.Update;
+                RecResults recResult = RecResults.Success;
                 // Opens the detail dialog for each row from the current one downward and stops at
-                // the first Cancel or after the last row.
-                while (recResult != RecResults.Cancel && rowIndex < Browser.RowCount)
+                // the first dialog closed without saving (the handler gives Aborted) or after the
+                // last row.
+                while (recResult != RecResults.Aborted && rowIndex < Browser.RowCount)
                 {
                     recResult = InvokeDetailDialog((int)(Browser.Rows[rowIndex].Cells[productIdColumn.Index].Value));
                     rowIndex++;
@@ -181,7 +183,7 @@ namespace RalbeRio.Stock
         /// </summary>
         private RecResults InvokeDetailDialog(int productId)
         {
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
             System.Data.SqlTypes.SqlBinary timeStamp = System.Data.SqlTypes.SqlBinary.Null;
             ProductStandardCostRevaluationProductBrowserDataSet.ProductStandardCostRevaluationProductRow selectedItem =
                     productStandardCostRevaluationProductBrowserDataSet.ProductStandardCostRevaluationProduct.FindByProductId(productId);
@@ -196,23 +198,28 @@ namespace RalbeRio.Stock
             var handler = new ProductDialogHandler();
             recResult = handler.InvokeDialog(this, productId, timeStamp, true);
 
-            switch (recResult)
+            // The handler reports every save as Success: a new product when there was no id
+            // before, a copy when the dialog ends on another product, else an update.
+            if (recResult == RecResults.Success)
             {
-                case RecResults.Insert:
+                if (productId == 0)
+                {
                     Browser.SuspendLayout();
                     Refill();
                     // After an insert no row is reselected; the stored id is reset so a later
                     // SetPrimaryKey does not jump to a stale position.
                     ProductId = productId = 0;
                     Browser.ResumeLayout(false);
-                    break;
-                case RecResults.Update:
+                }
+                else if (handler.ProductId == productId)
+                {
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
-                    break;
-                case RecResults.Copy:
+                }
+                else
+                {
                     Browser.SuspendLayout();
                     Refill();
                     // The copy dialog reports the new product's id; it is stored first so
@@ -220,7 +227,7 @@ namespace RalbeRio.Stock
                     ProductId = productId = handler.ProductId;
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
-                    break;
+                }
             }
 
             CMessageBox.ShowRecDetailResult(this, recResult);

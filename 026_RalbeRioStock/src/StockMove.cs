@@ -414,7 +414,7 @@ namespace RalbeRio.Stock {
 			srdr.ToStockMoveId = srcId;
 			sm.StockMoveDataSet.StockMoveLinkStockMove.AddStockMoveLinkStockMoveRow(srdr);
 			
-			sm.StockMoveRow.CancellationState = (int)VoucherState.Corrected;
+			sm.StockMoveRow.CancellationState = (int)VoucherState.Canceller;
 
 			// With no handover stock, FinalizeIt creates no receipt for the correction.
 			sm.StockMoveRow.SetHandoverStockIdNull();
@@ -635,7 +635,7 @@ namespace RalbeRio.Stock {
 				}
 			}
 			catch (Exception ex) {
-				string errorString = StockProcessResult.CreateProcessResultMessage(ex, this.Connection, this.Transaction);
+				string errorString = QuaraTor.Firm.StockProcessResult.CreateProcessResultMessage(ex, this.Connection, this.Transaction);
 
 				if (!string.IsNullOrEmpty(errorString)) {
 					StockMoveException sme = new StockMoveException(errorString);
@@ -731,11 +731,11 @@ namespace RalbeRio.Stock {
 			// Default values.
 			StockMoveDataSet.StockMove.OrdinalNumberColumn.DefaultValue = 0;
 			StockMoveDataSet.StockMove.DocumentTypeIdColumn.DefaultValue = 1;
-			StockMoveDataSet.StockMove.TransactionTypeIdColumn.DefaultValue = VoucherTransactionType.BuyIntraEU;
-			StockMoveDataSet.StockMove.CancellationStateColumn.DefaultValue = VoucherState.Draft;
+			StockMoveDataSet.StockMove.TransactionTypeIdColumn.DefaultValue = VoucherTransactionType.EU;
+			StockMoveDataSet.StockMove.CancellationStateColumn.DefaultValue = VoucherState.Normal;
 
 			StockMoveDataSet.Move.BookingRateColumn.DefaultValue = (decimal)1.00;
-			StockMoveDataSet.Move.IdentificationColumn.DefaultValue = ProductIdentification.Value.Unidentified;
+			StockMoveDataSet.Move.IdentificationColumn.DefaultValue = QuaraTor.Product.ProductIdentification.Value.None;
 			StockMoveDataSet.Move.IdentOnOutColumn.DefaultValue = false;
 			StockMoveDataSet.Move.MassQtyColumn.DefaultValue = (decimal)1.00;
 			StockMoveDataSet.Move.MeasuredColumn.DefaultValue = false;
@@ -743,11 +743,11 @@ namespace RalbeRio.Stock {
 			StockMoveDataSet.Move.OutOfIntrastatColumn.DefaultValue = false;
 			StockMoveDataSet.Move.QuantityColumn.DefaultValue = (decimal)1.00;
 			StockMoveDataSet.Move.RateColumn.DefaultValue = (decimal)1.00;
-			StockMoveDataSet.Move.SecondaryMeasureUsageColumn.DefaultValue = SecondaryMeasureUsage.Value.DoNotUse;
+			StockMoveDataSet.Move.SecondaryMeasureUsageColumn.DefaultValue = SecondaryMeasureUsage.Value.None;
 
 			StockMoveDataSet.MoveOutQuantity.QuantityColumn.DefaultValue = (decimal)1.00;
 
-			StockMoveDataSet.Move.SecondaryMeasureUsageColumn.DefaultValue = SecondaryMeasureUsage.Value.DoNotUse;
+			StockMoveDataSet.Move.SecondaryMeasureUsageColumn.DefaultValue = SecondaryMeasureUsage.Value.None;
 
 			StockMoveDataSet.AutoCollector.IsPercentColumn.DefaultValue = true;
 			StockMoveDataSet.AutoCollector.PercentColumn.DefaultValue = 100;
@@ -779,7 +779,7 @@ namespace RalbeRio.Stock {
 				stockMoveRow.Rate = 1;
 				stockMoveRow.IntrastatCurrencyId = SystemProfile.GetValueAsString("Data.Currency.Intrastat");
 				stockMoveRow.IntrastatRate = 1;
-				stockMoveRow.TransactionTypeId = (int) VoucherTransactionType.BuyIntraEU;
+				stockMoveRow.TransactionTypeId = (int) VoucherTransactionType.EU;
 
 				if (mFileId < 1) {
 					stockVoucherFileTableAdapter.FillByTaxYear(StockMoveDataSet.StockVoucherFile, mStockId, mTaxYearId);
@@ -1046,15 +1046,13 @@ namespace RalbeRio.Stock {
 
 			// EKÁER beállítások
 			if (StockMoveRow.TypeId == (int)StockMoveTypes.Value.Finalized && !this.mEKAERModify) {
-				EKAER.DataManager ekDataMan = new EKAER.DataManager(Connection, Transaction);
+				RalbeRio.EKAER.DataManager ekDataMan = new RalbeRio.EKAER.DataManager(Connection, Transaction);
 
 				EKAERTradeCardStatus.Value ekcStatus;
 
 				if (ekDataMan.GetTradeCardStatusByAvatar(StockMoveRow.AvatarId, out ekcStatus)) {
 					switch (ekcStatus) {
-						case EKAERTradeCardStatus.Value.Storned:
-						case EKAERTradeCardStatus.Value.Rejected:
-						case EKAERTradeCardStatus.Value.PartialStorned:
+						case EKAERTradeCardStatus.Value.Inactive:
 						case EKAERTradeCardStatus.Value.Deleted:
 							break;
 						case EKAERTradeCardStatus.Value.Active:
@@ -1517,7 +1515,7 @@ namespace RalbeRio.Stock {
 							  StockVoucherRow.VoucherNum) : 
 							  DeliveryNoteRow.VoucherNum;
 
-					int tableTypeId = (DeliveryNoteRow == null) ?  (int) TableType.Value.StockVoucher : (int) TableType.Value.DeliveryNote;
+					int tableTypeId = (DeliveryNoteRow == null) ?  (int) TableType.StockMove : (int) TableType.DeliveryNote;
 
 					using (SqlCommand cmd = CreateSqlCommand()) {
 						cmd.CommandText = "UPDATE dbo.Avatar SET Tag = @Tag, TableTypeId = @TableTypeId WHERE Id = @Id;";
@@ -1533,7 +1531,7 @@ namespace RalbeRio.Stock {
 			}
 
 			// Visszavonásra vonatkozó bizonylat hivatkozása
-			if (StockMoveRow.CancellationState == (int)VoucherState.Corrected) {
+			if (StockMoveRow.CancellationState == (int)VoucherState.Canceller) {
 				// A saved correction marks the document it points to as Cancelled. It then removes
 				// that document's pending handover receipt together with its link, line links and
 				// avatar.

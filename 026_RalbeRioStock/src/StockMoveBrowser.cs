@@ -332,9 +332,9 @@ namespace RalbeRio.Stock
 			SetConnection();
 
 			// Imposto il combo del filtro del verso
-			sideFilterCombo.DataSource = StockMoveSides.NamesBindingSource;
-			sideFilterCombo.DisplayMember = StockMoveSides.DisplayMember;
-			sideFilterCombo.ValueMember = StockMoveSides.ValueMember;
+			sideFilterCombo.DataSource = QuaraTor.Firm.StockMoveSides.NamesBindingSource;
+			sideFilterCombo.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+			sideFilterCombo.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
 			// 0 is the value ApplyFilters falls back to when the saved side is missing.
 			SideFilter = 0;
@@ -361,11 +361,11 @@ namespace RalbeRio.Stock
 			PropertyFilter = string.Empty;
 
 			// Colonna del verso
-			sideColumn.DataSource = StockMoveSides.NamesBindingSource;
+			sideColumn.DataSource = QuaraTor.Firm.StockMoveSides.NamesBindingSource;
 			// The grid column uses the same side list as the filter combo, so the codes show the
 			// same names.
-			sideColumn.DisplayMember = StockMoveSides.DisplayMember;
-			sideColumn.ValueMember = StockMoveSides.ValueMember;
+			sideColumn.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+			sideColumn.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
 			// Colonna del valore della proprietà
 			mOriginalPropertyValueColumnName = propertyValueColumn.HeaderText;
@@ -1181,10 +1181,10 @@ namespace RalbeRio.Stock
 			stockActivityTableAdapter.Fill(stockMoveBrowserDataSet.StockActivity);
 			// Each activity name gets its side's name appended, so entries of both directions can
 			// be told apart. For example, name X with side 1 becomes X - followed by
-			// StockMoveSides.Name(1).
+			// QuaraTor.Firm.StockMoveSides.Name(1).
 			foreach (StockMoveBrowserDataSet.StockActivityRow stockActivityRow in stockMoveBrowserDataSet.StockActivity) 
 			{
-				stockActivityRow.Name = string.Format("{0} - {1}", stockActivityRow.Name, StockMoveSides.Name(stockActivityRow.Side));
+				stockActivityRow.Name = string.Format("{0} - {1}", stockActivityRow.Name, QuaraTor.Firm.StockMoveSides.Name(stockActivityRow.Side));
 			}
 			// Marks the renamed rows unchanged, so the display-only rewrite is not left as a
 			// pending edit.
@@ -1585,7 +1585,7 @@ namespace RalbeRio.Stock
 		private void formManager_FormChangeLog(object sender, System.EventArgs e)
 		{
 			// The change log is keyed by the avatar id, not by the move id.
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 		#endregion
 		
@@ -1908,7 +1908,7 @@ namespace RalbeRio.Stock
 					{
 						// Only Default goes on. Any other state not listed also falls through to
 						// the confirmation.
-						case Jalsanex.Custom.VoucherState.Default:
+						case Jalsanex.Custom.VoucherState.Normal:
 							break;
 						case Jalsanex.Custom.VoucherState.Canceller:
 							ContoMessageBox.CancelCanceller(this);

@@ -170,14 +170,14 @@ namespace RalbeRio.Stock
                 referenceDeliveryModeCombo.Properties.DisplayMember = StockVoucherNumFilterTypes.DisplayMember;
                 referenceDeliveryModeCombo.Properties.ForceInitialize();
 
-                sideCombo.Properties.DataSource = StockMoveSides.Names;
-                sideCombo.Properties.DisplayMember = StockMoveSides.DisplayMember;
-                sideCombo.Properties.ValueMember = StockMoveSides.ValueMember;
+                sideCombo.Properties.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+                sideCombo.Properties.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+                sideCombo.Properties.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
                 sideCombo.Properties.ForceInitialize();
 
-                colSideEdit.DataSource = StockMoveSides.Names;
-                colSideEdit.DisplayMember = StockMoveSides.DisplayMember;
-                colSideEdit.ValueMember = StockMoveSides.ValueMember;
+                colSideEdit.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+                colSideEdit.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+                colSideEdit.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
                 colSideEdit.ForceInitialize();
 
                 #endregion
@@ -455,7 +455,7 @@ namespace RalbeRio.Stock
             int id = AvatarId;
 
             if (id > 0)
-                ChangeLog.ShowRecordChangeLog(id, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(id, this);
         }
 
         protected override void OnFileViewCommand()

@@ -157,13 +157,13 @@ namespace RalbeRio.Stock
 
             // The side filter and the side column are bound to the same list, so a side shows the
             // same name in both.
-            sideFilterCombo.DataSource = RalbeRio.Firm.StockMoveSides.Names;
-            sideFilterCombo.DisplayMember = RalbeRio.Firm.StockMoveSides.DisplayMember;
-            sideFilterCombo.ValueMember = RalbeRio.Firm.StockMoveSides.ValueMember;
+            sideFilterCombo.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+            sideFilterCombo.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+            sideFilterCombo.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
-            sideColumn.DataSource = RalbeRio.Firm.StockMoveSides.Names;
-            sideColumn.DisplayMember = RalbeRio.Firm.StockMoveSides.DisplayMember;
-            sideColumn.ValueMember = RalbeRio.Firm.StockMoveSides.ValueMember;
+            sideColumn.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+            sideColumn.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+            sideColumn.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
             SideFilter = 0;
 
@@ -201,7 +201,7 @@ namespace RalbeRio.Stock
             {
                 // Appends the side name to each activity name so that activities with the same
                 // name on different sides can be told apart in the combo.
-                stockActivityRow.Name = string.Format("{0} - {1}", stockActivityRow.Name, RalbeRio.Firm.StockMoveSides.Name(stockActivityRow.Side));
+                stockActivityRow.Name = string.Format("{0} - {1}", stockActivityRow.Name, QuaraTor.Firm.StockMoveSides.Name(stockActivityRow.Side));
             }
             // Accepts the renamed rows so the display-only change is not left as a pending
             // modification.
@@ -622,7 +622,7 @@ namespace RalbeRio.Stock
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            RalbeRio.Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void stockFilterCombo_SelectionChangeCommitted(object sender, EventArgs e)

@@ -275,13 +275,13 @@ namespace RalbeRio.Stock {
         // can be restored when no property is chosen.
         mOriginalPropertyValueColumnHeaderText = this.colPropertyValue.Caption;
         // The side lookups are bound before ApplySettings writes the saved side into sideCombo.
-        this.sideCombo.Properties.DataSource = StockMoveSides.Names;
-        this.sideCombo.Properties.DisplayMember = StockMoveSides.DisplayMember;
-        this.sideCombo.Properties.ValueMember = StockMoveSides.ValueMember;
+        this.sideCombo.Properties.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+        this.sideCombo.Properties.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+        this.sideCombo.Properties.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
         this.sideCombo.Properties.ForceInitialize();
-        this.colSideEdit.DataSource = StockMoveSides.Names;
-        this.colSideEdit.DisplayMember = StockMoveSides.DisplayMember;
-        this.colSideEdit.ValueMember = StockMoveSides.ValueMember;
+        this.colSideEdit.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+        this.colSideEdit.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+        this.colSideEdit.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
         this.colSideEdit.ForceInitialize();
         // Refill passes CurrentTopCount to the fill, so the move query is limited by this count,
         // 100 at start.
@@ -589,7 +589,7 @@ namespace RalbeRio.Stock {
       // move.
       int avatarId = AvatarId;
       if (avatarId > 0) {
-        ChangeLog.ShowRecordChangeLog(avatarId, this);
+        RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
       }
     }
 
@@ -699,7 +699,7 @@ namespace RalbeRio.Stock {
         return;
       }
       // A transfer between warehouses opens as an Output move with the handover flag set.
-      InvokeDetailDialog(StockVoucherFileFilter, StockMoveSides.Output, true);
+      InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Output, true);
     }
 
     private void finalizeBtn_ItemClick(object sender, ItemClickEventArgs e) {
@@ -725,7 +725,7 @@ namespace RalbeRio.Stock {
 
       // Input moves choose from reports of type 6 and every other side from type 7. The filter
       // narrows the report list loaded in SafeLoad.
-      int reportTypeId = (mainRow.Side == StockMoveSides.Input)
+      int reportTypeId = (mainRow.Side == QuaraTor.Firm.StockMoveSides.Input)
         ? 6
         : 7;
       stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", reportTypeId);
@@ -815,7 +815,7 @@ namespace RalbeRio.Stock {
         try {
           // Output moves print with the out voucher printer, and every other side with the in
           // printer.
-          if (mainRow.Side == StockMoveSides.Output) {
+          if (mainRow.Side == QuaraTor.Firm.StockMoveSides.Output) {
             StockMoveOutVoucherPrinter voucherPrinter =
                 new StockMoveOutVoucherPrinter(id,
                     mReportId, mPrinterName, mIsNullPrinter, mCopies, true, conn, transaction);
@@ -2081,7 +2081,7 @@ namespace RalbeRio.Stock {
       if (!CheckForInsert()) {
         return;
       }
-      InvokeDetailDialog(StockVoucherFileFilter, StockMoveSides.Input, false);
+      InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Input, false);
     }
 
     private void recInsertInputMultiBtn_ItemClick(object sender, ItemClickEventArgs e) {
@@ -2089,7 +2089,7 @@ namespace RalbeRio.Stock {
         return;
       }
       // Reopens the input dialog until one ends with anything but Insert.
-      while (InvokeDetailDialog(StockVoucherFileFilter, StockMoveSides.Input, false) == RecResults.Insert) {
+      while (InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Input, false) == RecResults.Insert) {
       }
     }
 
@@ -2097,7 +2097,7 @@ namespace RalbeRio.Stock {
       if (!CheckForInsert()) {
         return;
       }
-      InvokeDetailDialog(StockVoucherFileFilter, StockMoveSides.Output, false);
+      InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Output, false);
     }
 
     private void recInsertOutputMultiBtn_ItemClick(object sender, ItemClickEventArgs e) {
@@ -2105,7 +2105,7 @@ namespace RalbeRio.Stock {
         return;
       }
       // Reopens the output dialog until one ends with anything but Insert.
-      while (InvokeDetailDialog(StockVoucherFileFilter, StockMoveSides.Output, false) == RecResults.Insert) {
+      while (InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Output, false) == RecResults.Insert) {
       }
     }
   }

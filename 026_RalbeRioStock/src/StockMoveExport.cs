@@ -245,11 +245,11 @@ namespace RalbeRio.Stock
 
             // kombók feltöltése
             SideFilterCombo.DataSource =
-                RalbeRio.Firm.StockMoveSides.SideNamesBindingSource;
+                QuaraTor.Firm.StockMoveSides.SideNamesBindingSource;
             SideFilterCombo.DisplayMember =
-                RalbeRio.Firm.StockMoveSides.DisplayMember;
+                QuaraTor.Firm.StockMoveSides.DisplayMember;
             SideFilterCombo.ValueMember =
-                RalbeRio.Firm.StockMoveSides.ValueMember;
+                QuaraTor.Firm.StockMoveSides.ValueMember;
 
             // Módosítás/Újdonsült gombok eltüntetése
             ((ToolStripItemCollection)browserToolStrip1.Items)[2].Visible =
@@ -431,7 +431,7 @@ namespace RalbeRio.Stock
         /// </summary>
         private RecResults InvokeDetailDialog(int AFileId, int ASide)
         {
-            RecResults retVal = RecResults.None;
+            RecResults retVal = RecResults.Initial;
 
             StockMoveDialogHandler dialog = new StockMoveDialogHandler();
             retVal = dialog.InvokeDialog(this, AFileId, ASide, false, false);
@@ -439,7 +439,7 @@ namespace RalbeRio.Stock
             switch (retVal)
             {
                 // add
-                case RecResults.Added:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = dialog.Id;
@@ -456,7 +456,7 @@ namespace RalbeRio.Stock
 
         private RecResults InvokeDetailDialog(int AId)
         {
-            RecResults retVal = RecResults.None;
+            RecResults retVal = RecResults.Initial;
             // The row's timestamp is passed to the dialog when the row is found. If the row is
             // missing, SqlBinary.Null is passed.
             SqlBinary sqlbts = SqlBinary.Null;
@@ -485,7 +485,7 @@ namespace RalbeRio.Stock
                     break;
 
                 // modify
-                case RecResults.Modified:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
@@ -493,7 +493,7 @@ namespace RalbeRio.Stock
                     break;
 
                 // add
-                case RecResults.Added:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = dialog.Id;

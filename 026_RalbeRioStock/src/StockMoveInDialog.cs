@@ -264,7 +264,7 @@ namespace RalbeRio.Stock
           AttachmentsDataSet ads = (AttachmentsDataSet)AttachmentBrowser.AttachmentsDataSet.Copy();
           int count;
           RecResults result = RalbeRio.Link.UI.RowAttachmentInputCX.ShowInputModal(this, AvatarId, ads, guid, AttachmentBrowser.AutoSave, ReadOnly, out count);
-          if (result == RecResults.Done)
+          if (result == RecResults.Success)
           {
             try
             {

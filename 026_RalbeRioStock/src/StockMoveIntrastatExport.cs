@@ -325,9 +325,9 @@ namespace RalbeRio.Stock
 
             SetConnection();
 
-            SideFilterCombo.DataSource = StockMoveSides.SideNamesBindingSource;
-            SideFilterCombo.DisplayMember = StockMoveSides.DisplayMember;
-            SideFilterCombo.ValueMember = StockMoveSides.ValueMember;
+            SideFilterCombo.DataSource = QuaraTor.Firm.StockMoveSides.SideNamesBindingSource;
+            SideFilterCombo.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+            SideFilterCombo.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
             // The month combo lists the current culture's month names in calendar order, so the
             // index gives the month number.

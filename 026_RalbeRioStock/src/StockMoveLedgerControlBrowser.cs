@@ -353,7 +353,7 @@ namespace RalbeRio.Stock
 							this.MissingBookingBrowser.ResumeLayout(false);
 							break;
 						}
-						case RecResults.New:
+						case RecResults.Success:
 						{
 							this.MissingBookingBrowser.SuspendLayout();
 							if (sender == "M")
@@ -367,7 +367,7 @@ namespace RalbeRio.Stock
 							this.MissingBookingBrowser.ResumeLayout(false);
 							break;
 						}
-						case RecResults.Modified:
+						case RecResults.Changed:
 						{
 							this.MissingBookingBrowser.SuspendLayout();
 							if (sender == "M")
@@ -397,7 +397,7 @@ namespace RalbeRio.Stock
 
 			base.ShowRecDetailResult(results);
 
-			return (results == RecResults.Modified);
+			return (results == RecResults.Changed);
 		}
 
 		#endregion

@@ -45,13 +45,13 @@ namespace RalbeRio.Stock
         /// </summary>
         public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp)
         {
-            RecResults rslt = RecResults.None;
+            RecResults rslt = RecResults.Initial;
             using (StockMoveLedgerControlBrowser frmBrw = new StockMoveLedgerControlBrowser())
             {
                 dialogResult= frmBrw.SafeShowDialog(owner);
                 if (DialogResult.OK == dialogResult)
                 {
-                    rslt = RecResults.timestampChanged;
+                    rslt = RecResults.Changed;
                 }
             }
             return rslt;

@@ -246,7 +246,7 @@ namespace RalbeRio.Stock
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         private void stockFilterCombo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -267,13 +267,13 @@ namespace RalbeRio.Stock
             this.SetConnection();
 
             // side column and filter
-            this.sideFilterCombo.DataSource = StockMoveSides.Names;
-            this.sideFilterCombo.DisplayMember = StockMoveSides.DisplayMember;
-            this.sideFilterCombo.ValueMember = StockMoveSides.ValueMember;
+            this.sideFilterCombo.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+            this.sideFilterCombo.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+            this.sideFilterCombo.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
-            this.sideColumn.DataSource = StockMoveSides.Names;
-            this.sideColumn.DisplayMember = StockMoveSides.DisplayMember;
-            this.sideColumn.ValueMember = StockMoveSides.ValueMember;
+            this.sideColumn.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+            this.sideColumn.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+            this.sideColumn.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
             
             // Initialize filters
             this.SideFilter = 0;
@@ -307,7 +307,7 @@ namespace RalbeRio.Stock
             {
                 // Each activity name gets its side name appended, as "{name} - {side name}", so
                 // the filter combo shows the side as well.
-                stockActivityRow.Name = string.Format("{0} - {1}", stockActivityRow.Name, StockMoveSides.Name(stockActivityRow.Side));
+                stockActivityRow.Name = string.Format("{0} - {1}", stockActivityRow.Name, QuaraTor.Firm.StockMoveSides.Name(stockActivityRow.Side));
             }
 
             // AcceptChanges keeps the renamed activity rows from being marked as modified.

@@ -253,13 +253,13 @@ namespace RalbeRio.Stock
             try {
                 // Captured before any Refill can overwrite the caption with a property name.
                 mOriginalPropertyValueColumnHeaderText = this.colPropertyValue.Caption;
-                sideCombo.Properties.DataSource = StockMoveSides.Names;
-                sideCombo.Properties.DisplayMember = StockMoveSides.DisplayMember;
-                sideCombo.Properties.ValueMember = StockMoveSides.ValueMember;
+                sideCombo.Properties.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+                sideCombo.Properties.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+                sideCombo.Properties.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
                 sideCombo.Properties.ForceInitialize();
-                colSideEdit.DataSource = StockMoveSides.Names;
-                colSideEdit.DisplayMember = StockMoveSides.DisplayMember;
-                colSideEdit.ValueMember = StockMoveSides.ValueMember;
+                colSideEdit.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+                colSideEdit.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+                colSideEdit.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
                 colSideEdit.ForceInitialize();
                 // Caps the initial query at 100 rows. Refill passes browserGrid.CurrentTopCount to
                 // the adapter.
@@ -527,7 +527,7 @@ namespace RalbeRio.Stock
         protected override void OnFormChangeLog() {
             int avatarId = this.AvatarId;
             if(avatarId > 0) {
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 

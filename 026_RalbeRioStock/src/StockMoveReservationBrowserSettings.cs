@@ -73,10 +73,10 @@ namespace RalbeRio.Stock {
         public String NameFilter { get; set; }
 
         /// <summary>
-        /// Unlike the other filter types, this one defaults to the fixed Part value rather than the
+        /// Unlike the other filter types, this one defaults to the fixed Contains value rather than the
         /// profile default.
         /// </summary>
-        [DefaultValue(SqlFilter.Value.Part)]
+        [DefaultValue(SqlFilter.Value.Contains)]
         public SqlFilter.Value PartnerFilterType { get; set; }
 
         [DefaultValue(null)]

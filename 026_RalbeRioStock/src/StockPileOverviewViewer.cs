@@ -11,6 +11,7 @@ using RalbeRio.Login;
 using RalbeRio.Plugin;
 using RalbeRio.Firm;
 using RalbeRio.Product;
+using RalbeRio.Product.UI;
 
 namespace RalbeRio.Stock
 {
@@ -279,31 +280,37 @@ namespace RalbeRio.Stock
 
         private bool InvokeDetailDialog(int AProductId)
         {
-            RecResults mrslt = RecResults.Cancel;
+            RecResults mrslt = RecResults.Cancelled;
 
             ProductDialogHandler dgh = new ProductDialogHandler();
 
             // The dialog result decides how the list is reloaded and which row is selected again.
             mrslt = dgh.InvokeDialog(this, AProductId, null);
 
-            switch (mrslt)
+            // The handler reports every save as Success: a new product when there was no id
+            // before, a copy when the dialog ends on another product, else an update.
+            bool copied = mrslt == RecResults.Success && AProductId != 0 && dgh.ProductId != AProductId;
+            if (mrslt == RecResults.Success)
             {
-                case RecResults.Insert:
+                if (AProductId == 0)
+                {
                     this.Browser.SuspendLayout();
                     this.Refill();
                     // After an insert the stored id is cleared and no row is selected again.
                     this.ProductId = 0;
                     this.Browser.ResumeLayout(false);
-                    break;
-                case RecResults.Update:
+                }
+                else if (!copied)
+                {
                     this.Browser.SuspendLayout();
                     this.Refill();
                     // mProductId still holds the id read when the dialog was opened, so the edited
                     // product is found again after the reload.
                     this.SetPrimaryKey();
                     this.Browser.ResumeLayout(false);
-                    break;
-                case RecResults.Copy:
+                }
+                else
+                {
                     this.Browser.SuspendLayout();
                     this.Refill();
                     // The new copy's id is taken from the handler before reselecting, so the copy
@@ -311,13 +318,13 @@ namespace RalbeRio.Stock
                     this.ProductId = dgh.ProductId;
                     this.SetPrimaryKey();
                     this.Browser.ResumeLayout(false);
-                    break;
+                }
             }
 
             CMessageBox.ShowRecDetailResult(this, mrslt);
 
             // The result is true only when the dialog produced a copy.
-            return (mrslt == RecResults.Copy);
+            return copied;
         }
 
         private void Browser_RecOpenCommand(object sender, EventArgs e)

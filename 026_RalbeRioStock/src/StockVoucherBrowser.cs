@@ -152,15 +152,15 @@ namespace RalbeRio.Stock
 		{
 			this.InitializeComponent();
 			base.SetConnection();
-			this.sideFilterCombo.DataSource = StockMoveSides.Names;
-			this.sideFilterCombo.DisplayMember = StockMoveSides.DisplayMember;
-			this.sideFilterCombo.ValueMember = StockMoveSides.ValueMember;
+			this.sideFilterCombo.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+			this.sideFilterCombo.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+			this.sideFilterCombo.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 			this.VoucherNumFilter = string.Empty;
 			this.NameFilter = string.Empty;
 			this.ReferenceFilter = string.Empty;
-			this.sideColumn.DataSource = StockMoveSides.Names;
-			this.sideColumn.DisplayMember = StockMoveSides.DisplayMember;
-			this.sideColumn.ValueMember = StockMoveSides.ValueMember;
+			this.sideColumn.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+			this.sideColumn.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+			this.sideColumn.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 		}
 
 		protected override void SafeLoad()
@@ -341,7 +341,7 @@ namespace RalbeRio.Stock
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
 		}
 
 		private void stockFilterCombo_SelectionChangeCommitted(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using Jalsanex.Base;
 using System.Windows.Forms;
+using RalbeRio.Stock.Stockpile;
 
 namespace RalbeRio.Stock
 {

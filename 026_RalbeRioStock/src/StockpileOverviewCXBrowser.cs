@@ -6,8 +6,10 @@ using Jalsanex.Base;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
 using RalbeRio.Product;
+using RalbeRio.Product.UI;
 using RalbeRio.Util;
 using Jalsanex.Util;
+using RalbeRio.Stock.Stockpile;
 
 namespace RalbeRio.Stock
 {
@@ -219,8 +221,10 @@ namespace RalbeRio.Stock
       var handler = new ProductDialogHandler();
       var result = handler.InvokeDialog(this, id, timestamp, true);
 
+      // The handler gives Deleted when the product is gone, Changed when another user changed
+      // it, and Success for every save; a save that ends on another product made a new one.
       switch (result) {
-        case RecResults.Delete:
+        case RecResults.Deleted:
           this.browserGrid.SuspendLayout();
           this.Refill();
           // The deleted product no longer exists, so focus is cleared instead of restored.
@@ -228,19 +232,19 @@ namespace RalbeRio.Stock
           this.browserGrid.ResumeLayout(false);
           break;
 
-        case RecResults.Save:
-        case RecResults.Undo:
-          this.browserGrid.SuspendLayout();
-          this.Refill();
-          this.SetPrimaryKey(this.colProductId, this.mId);
-          this.browserGrid.ResumeLayout(false);
-          break;
-
-        case RecResults.New:
+        case RecResults.Success when handler.ProductId != id:
           this.browserGrid.SuspendLayout();
           this.Refill();
           // After an insert, the new product from the dialog handler is focused.
           this.Id = handler.ProductId;
+          this.SetPrimaryKey(this.colProductId, this.mId);
+          this.browserGrid.ResumeLayout(false);
+          break;
+
+        case RecResults.Success:
+        case RecResults.Changed:
+          this.browserGrid.SuspendLayout();
+          this.Refill();
           this.SetPrimaryKey(this.colProductId, this.mId);
           this.browserGrid.ResumeLayout(false);
           break;
@@ -284,13 +288,14 @@ namespace RalbeRio.Stock
 
     protected override void OnRecOpenMultiCommand()
     {
-      // The loop starts with New so that it runs at least once. It walks the visible rows from the
-      // focused one onward and stops on Abort or after the last visible row.
-      var result = RecResults.New;
+      // The loop starts with Initial so that it runs at least once. It walks the visible rows from the
+      // focused one onward and stops on Aborted (a dialog closed without saving) or after the last
+      // visible row.
+      var result = RecResults.Initial;
 
       var index = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
       var handle = this.mainGridView.GetVisibleRowHandle(index);
-      while (result != RecResults.Abort && handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+      while (result != RecResults.Aborted && handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
         var row = this.mainGridView.GetDataRow(handle) as StockpileOverviewDataSet.StockpileOverviewRow;
         if (row != null) {
           var id = row.ProductId;
@@ -316,7 +321,7 @@ namespace RalbeRio.Stock
     {
       var avatarId = this.AvatarId;
       if (avatarId > 0)
-        ChangeLog.ShowRecordChangeLog(avatarId, this);
+        RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
     }
 
     #endregion

@@ -134,7 +134,7 @@ namespace RalbeRio.Label
       resources.ApplyResources(ActionBtn, "ActionBtn");
       ActionBtn.ImageOptions.ImageKey = resources.GetString("ActionBtn.ImageOptions.ImageKey");
       ActionBtn.ImageOptions.ImageUri.Uri = "Print;Size16x16";
-      ActionBtn.Kind = CButton.Kinds.Invoke;
+      ActionBtn.Kind = CButton.Kinds.Print;
       // 
       // FunctionSeparatorPanel
       // 

@@ -5,6 +5,7 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors;
 using System;

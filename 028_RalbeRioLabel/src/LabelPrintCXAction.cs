@@ -4,6 +4,7 @@ using Jalsanex.Base;
 using RalbeRio.Product.UI;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -38,7 +39,7 @@ namespace RalbeRio.Label
         private readonly PrinterNames mPrinterNames = new PrinterNames(true);
         private readonly LabelPrinter mLabelPrinter = new LabelPrinter();
 
-        public string PrinterName { get; private set; } = Profile.AppConfig.LabelPrinter;
+        public string PrinterName { get; private set; } = Jalsanex.Profile.AppConfig.LabelPrinter;
 
         /// <summary>
         /// The grid is rebound to the caller's dataset, replacing the one made in
@@ -313,7 +314,7 @@ namespace RalbeRio.Label
             // ActionBtn
             // 
             ActionBtn.Image = (Image)resources.GetObject("ActionBtn.Image");
-            ActionBtn.Kind = CButton.Kinds.Create;
+            ActionBtn.Kind = CButton.Kinds.Print;
             ActionBtn.Location = new Point(5, 14);
             // 
             // FunctionSeparatorPanel

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Label
 {
 	partial class LabelPrintDialog
@@ -33,7 +35,7 @@ namespace RalbeRio.Label
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.labelGrid = new Jalsanex.Custom.CDataGrid();
 			this.ordinalNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.productIdColumn = new RalbeRio.Product.ProductColumn();
+			this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
 			this.quantityColumn = new Jalsanex.Custom.IntegerColumn();
 			this.identifierColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.validityColumn = new Jalsanex.Custom.DateColumn();
@@ -286,7 +288,7 @@ namespace RalbeRio.Label
 		private System.Windows.Forms.BindingSource labelPrintBindingSource;
 		private LabelPrintDataSet labelPrintDataSet;
 		private System.Windows.Forms.DataGridViewTextBoxColumn ordinalNumberColumn;
-		private RalbeRio.Product.ProductColumn productIdColumn;
+		private RalbeRio.Product.UI.ProductColumn productIdColumn;
 		private Custom.IntegerColumn quantityColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn identifierColumn;
 		private Custom.DateColumn validityColumn;

@@ -107,7 +107,7 @@ namespace RalbeRio.Label
 				// Validate and EndEditBinding push any cell still in edit into the data set;
 				// without them the last typed value would be missed by the query below.
 				Validate();
-				Developer.EndEditBinding(labelPrintBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(labelPrintBindingSource);
 				mLabelPrinter.PrinterName = lPrinterName;
 				mLabelPrinter.FormatId = lFormatId;
 

@@ -1,5 +1,6 @@
 using RalbeRio.Data;
 using RalbeRio.Label.Zebra;
+using Jalsanex.Labeling.Zebra;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using System;

@@ -99,14 +99,14 @@ namespace RalbeRio.Label
 
                 switch (result)
                 {
-                    case RecResults.Insert:
+                    case RecResults.Deleted:
                         browserGrid.SuspendLayout();
                         Refill();
                         // The setter is used so the focus key is cleared after an insert.
                         Id = 0;
                         browserGrid.ResumeLayout(false);
                         break;
-                    case RecResults.Update:
+                    case RecResults.Changed:
                         browserGrid.SuspendLayout();
                         Refill();
                         // mId still holds the Id stored by the last read of Id, which is normally
@@ -114,7 +114,7 @@ namespace RalbeRio.Label
                         SetPrimaryKey(colId, mId);
                         browserGrid.ResumeLayout(false);
                         break;
-                    case RecResults.InsertMulti:
+                    case RecResults.Success:
                         browserGrid.SuspendLayout();
                         Refill();
                         Id = h.Id;
@@ -159,9 +159,8 @@ namespace RalbeRio.Label
 
             protected override void OnRecInsertMultiCommand()
             {
-                // Keeps opening a fresh insert dialog for as long as the user saves with
-                // InsertMulti.
-                while (InvokeDetailDialog(0) == RecResults.InsertMulti)
+                // Keeps opening a fresh insert dialog for as long as the user saves.
+                while (InvokeDetailDialog(0) == RecResults.Success)
                     ;
             }
 
@@ -177,15 +176,15 @@ namespace RalbeRio.Label
 
             protected override void OnRecOpenMultiCommand()
             {
-                // Any value other than Cancel lets the loop start.
-                var lastResult = RecResults.InsertMulti;
+                // Any value other than Cancelled lets the loop start.
+                var lastResult = RecResults.Success;
 
                 var visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
                 var visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
                 // GetVisibleRowHandle returns int.MinValue once the index runs past the last
                 // visible row. Rows are visited in display order, starting at the focused one.
-                while (lastResult != RecResults.Cancel &&
+                while (lastResult != RecResults.Cancelled &&
                        visibleRowHandle != int.MinValue)
                 {
                     var row = mainGridView.GetDataRow(visibleRowHandle) as
@@ -194,7 +193,7 @@ namespace RalbeRio.Label
                     if (row != null)
                     {
                         var id = row.Id;
-                        // Focus follows the record being edited, so Id and the Update refresh
+                        // Focus follows the record being edited, so Id and the Changed refresh
                         // point at it.
                         mainGridView.FocusedRowHandle = visibleRowHandle;
                         lastResult = InvokeDetailDialog(id);
@@ -220,7 +219,7 @@ namespace RalbeRio.Label
                     return;
                 }
 
-                var result = RecResults.None;
+                var result = RecResults.Initial;
 
                 try
                 {
@@ -249,7 +248,7 @@ namespace RalbeRio.Label
 
                         ContoPluginParam.WriteXml(zlfDataSet, mZLFParam.Guid, Connection, t);
 
-                        result = RecResults.InsertMulti;
+                        result = RecResults.Success;
                         t.Commit();
                     }
                     catch
@@ -257,7 +256,7 @@ namespace RalbeRio.Label
                         // Rethrown so the outer handlers show the error. The Refill below reloads
                         // the stored list, which drops the local removal if the write failed.
                         t.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Initial;
                         throw;
                     }
                     finally

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Data.TableExtender;
 using RalbeRio.Data.UI;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Login;
@@ -28,6 +27,8 @@ using DevExpress.XtraVerticalGrid;
 
 namespace RalbeRio.Project.UI
 {
+	// The browser DataSet of this part, not part 113's older RalbeRio.Project.ProjectBrowserDataSet.
+	using ProjectBrowserDataSet = RalbeRio.Project.Browsers.ProjectBrowserDataSet;
 	partial class ProjectBrowserCX : CXBrowserBase
 	{
 		private int mId;
@@ -181,14 +182,14 @@ namespace RalbeRio.Project.UI
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Reread:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Inserted:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					this.Id = handler.Id;
@@ -237,7 +238,7 @@ namespace RalbeRio.Project.UI
 			{
 				recResult = InvokeDetailDialog(0);
 			}
-			while (recResult == RecResults.Inserted);
+			while (recResult == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -250,7 +251,7 @@ namespace RalbeRio.Project.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResult = RecResults.Inserted;
+			RecResults recResult = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
@@ -293,7 +294,7 @@ namespace RalbeRio.Project.UI
 			if (!ConfirmRecDelete(recInfo))
 				return;
 
-			RecResults recResult = RecResults.NoResult;
+			RecResults recResult = RecResults.Initial;
 
 			try
 			{
@@ -349,7 +350,7 @@ namespace RalbeRio.Project.UI
 						if (currentTimestamp.IsNull)
 							recResult = RecResults.Deleted;
 						else if (currentTimestamp.CompareTo(binaryTimestamp) != 0)
-							recResult = RecResults.Reread;
+							recResult = RecResults.Changed;
 						else
 						{
 							cmd.Parameters.Clear();
@@ -362,7 +363,7 @@ namespace RalbeRio.Project.UI
 
 							RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Project, ContoUser.Id, Connection, trans);
 
-							recResult = RecResults.Inserted;
+							recResult = RecResults.Success;
 						}
 
 						trans.Commit();
@@ -373,7 +374,7 @@ namespace RalbeRio.Project.UI
 					// Rolls back and rethrows so the outer handlers can show the error. The grid
 					// is still refilled afterwards.
 					trans.Rollback();
-					recResult = RecResults.NoResult;
+					recResult = RecResults.Initial;
 					throw;
 				}
 				finally

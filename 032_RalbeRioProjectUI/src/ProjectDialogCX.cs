@@ -180,7 +180,7 @@ namespace RalbeRio.Project.UI
             projectTableAdapter.Fill(this.projectDataSet.Project, Id);
             projectCollectorTableAdapter.Fill(this.projectDataSet.ProjectCollector, Id);
             avatarPropertyTableAdapter.Fill(this.projectDataSet.AvatarProperty, AvatarId);
-            avatarCategoryTableAdapter.Fill(this.projectDataSet.AvatarCategory, AvatarId);
+            avatarCategoryTableAdapter.Fill(this.projectDataSet.AvatarCategory, Id);
             this.projectPriceTableAdapter.Fill(this.projectDataSet.ProjectPrice, Id);
             this.projectPricePartnerTableAdapter.Fill(this.projectDataSet.ProjectPricePartner, Id);
             this.projectPriceProductTableAdapter.Fill(this.projectDataSet.ProjectPriceProduct, Id);
@@ -234,9 +234,9 @@ namespace RalbeRio.Project.UI
       /// </summary>
       protected override bool HasChanges()
       {
-         BindingSourceHelper.EndEditBinding(projectBindingSource);
-         BindingSourceHelper.EndEditBinding(this.projectCollectorBindingSource);
-         BindingSourceHelper.EndEditBinding(this.avatarCategoryBindingSource);
+         Jalsanex.Custom.BindingSourceHelper.EndEditBinding(projectBindingSource);
+         Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.projectCollectorBindingSource);
+         Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.avatarCategoryBindingSource);
          
          var attachmentHasChanges = attachmentsControl.HasChanges();
 
@@ -459,7 +459,7 @@ namespace RalbeRio.Project.UI
       /// </summary>
       private RecResults InvokeProjectPriceInputDialog(int projectPriceId)
       {
-         var results = RecResults.Ignore;
+         var results = RecResults.Initial;
 
          // The licence check comes before any binding is ended, so an unlicensed user changes
          // nothing.
@@ -471,8 +471,8 @@ namespace RalbeRio.Project.UI
          // A pending edit that fails validation stops the dialog with a warning instead of copying
          // half-edited data.
          try {
-            BindingSourceHelper.EndEditBinding(this.projectBindingSource);
-            BindingSourceHelper.EndEditBinding(this.projectPriceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.projectBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.projectPriceBindingSource);
          } catch (Exception ex) {
             CMessageBox.Warning(this, ex);
             return results;
@@ -487,7 +487,7 @@ namespace RalbeRio.Project.UI
             results = ProjectPrice.ProjectPriceInputCX.ShowInputModal(this, changedDataSet, projectLookUpDataSet, mProjectPriceEditAllowed ? ReadOnly : true, projectPriceId, out priceId);
          }
 
-         if (results == RecResults.Save) {
+         if (results == RecResults.Success) {
             // Merge adds and updates rows but never removes rows missing from the copy, so added
             // rows dropped in the input dialog would stay without the cleanup below.
             projectDataSet.Merge(changedDataSet);

@@ -58,7 +58,7 @@ namespace RalbeRio.Project.UI
       if (!ContoUser.HasDetailRight("Project", out rightMsg))
       {
         CMessageBox.NoRights(owner, rightMsg);
-        return RecResults.NoRight;
+        return RecResults.NoRights;
       }
 
       // Reset so the dialog is built with Id 0, which is how a new record is requested.
@@ -92,7 +92,7 @@ namespace RalbeRio.Project.UI
       if (!ContoUser.HasDetailRight("Project", out rightMsg))
       {
         CMessageBox.NoRights(owner, rightMsg);
-        return RecResults.NoRight;
+        return RecResults.NoRights;
       }
 
       this.Id = id;
@@ -102,12 +102,12 @@ namespace RalbeRio.Project.UI
       GetProjectDataById();
       if (TimeStamp.IsNull)   // nem talaltunk ilyen sort
       {
-        return RecResults.NotFound;
+        return RecResults.Deleted;
       }
       else if (!timeStamp.IsNull   // ellenorzes igent valasztottak es
         && timeStamp.CompareTo(TimeStamp) != 0) // es nem ugyanaz az timestamp
       {
-        return RecResults.Modified;
+        return RecResults.Changed;
       }
       return InvokeDialogPrivate(owner, modal);
     }
@@ -135,7 +135,7 @@ namespace RalbeRio.Project.UI
       if (!ContoUser.HasDetailRight("Project", out rightMsg))
       {
         CMessageBox.NoRights(owner, rightMsg);
-        return RecResults.NoRight;
+        return RecResults.NoRights;
       }
 
       Id = 0;
@@ -155,7 +155,7 @@ namespace RalbeRio.Project.UI
     private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
     {
       // Cancel is returned for any close other than OK or Abort.
-      RecResults result = RecResults.Cancel;
+      RecResults result = RecResults.Cancelled;
       if (modal)  // modális
       {
         using (var dlg = new ProjectDialogCX(Id))
@@ -164,12 +164,12 @@ namespace RalbeRio.Project.UI
           if (dsRes == DialogResult.OK) // kiválasztva
           {
             this.Id = dlg.Id;
-            result = RecResults.Ok;
+            result = RecResults.Success;
           }
           else if (dsRes == DialogResult.Abort)
           {
-            // Abort from the dialog is mapped to NoRight.
-            result = RecResults.NoRight;
+            // Abort from the dialog is mapped to NoRights.
+            result = RecResults.NoRights;
           }
         } //using
       }

@@ -21,7 +21,7 @@ namespace RalbeRio.Project.UI
   /// Repozitory osztály projektválasztó gombos beviteli mező létrehozásához.
   /// </summary>
   [DevExpress.XtraEditors.Registrator.UserRepositoryItem("RegisterXCProjectEdit")]
-  public class RepositoryItemXCProjectEdit : Custom.RepositoryItemXCButtonEdit
+  public class RepositoryItemXCProjectEdit : Jalsanex.Custom.RepositoryItemXCButtonEdit
   {
     /// <summary>
     /// Az új vezérlő típusnév konstans értéke.

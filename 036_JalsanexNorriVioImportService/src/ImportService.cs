@@ -44,7 +44,8 @@ namespace Jalsanex.NorriVio.Import.Service
 			OnStart(null);
 			OnStop();
 
-			Console.WriteLine(" done.");
+			if (!StartError)
+				Console.WriteLine(" done.");
 		}
 
 		protected override void OnStart(string[] args)

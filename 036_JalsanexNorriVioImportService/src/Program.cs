@@ -1,4 +1,5 @@
 using System.ServiceProcess;
+using Jalsanex.Util;
 
 namespace Jalsanex.NorriVio.Import.Service
 {
@@ -8,8 +9,9 @@ namespace Jalsanex.NorriVio.Import.Service
 		{
 			ImportService service = new ImportService();
 			// Launching from a desktop or console runs once; the service manager starts it
-			// non-interactively.
-			if (System.Environment.UserInteractive)
+			// non-interactively. Mono reports UserInteractive false in every console, so outside a
+			// Windows service the console run is taken too.
+			if (System.Environment.UserInteractive || !System.Diagnostics.Process.GetCurrentProcess().IsWindowsService())
 			{
 				service.ConsoleModeRun();
 			}

@@ -879,5 +879,13 @@ namespace RalbeRio.Product {
             }
         }
         
+            /// <summary>
+        ///   Looks up a localized string similar to None.
+        /// </summary>
+        internal static string SecondaryMeasureUsage_None {
+            get {
+                return ResourceManager.GetString("SecondaryMeasureUsage_None", resourceCulture);
+            }
+        }
     }
 }

@@ -136,6 +136,8 @@ namespace RalbeRio.Product {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -168,6 +170,13 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -196,13 +205,20 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow AddLanguageRow(int Id) {
+            public LanguageRow AddLanguageRow(string Id, string Name) {
                 LanguageRow rowLanguageRow = ((LanguageRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id};
+                        Id,
+                        Name};
                 rowLanguageRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLanguageRow);
                 return rowLanguageRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LanguageRow FindById(string Id) {
+                return ((LanguageRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -220,13 +236,19 @@ namespace RalbeRio.Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -296,13 +318,38 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -681,6 +728,8 @@ namespace RalbeRio.Product {
             
             private global::System.Data.DataColumn columnMeasureId;
             
+            private global::System.Data.DataColumn columnSign;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MeasureSignDataTable() {
                 this.TableName = "MeasureSign";
@@ -720,6 +769,13 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SignColumn {
+                get {
+                    return this.columnSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -748,11 +804,12 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MeasureSignRow AddMeasureSignRow(string LanguageId, int MeasureId) {
+            public MeasureSignRow AddMeasureSignRow(string LanguageId, int MeasureId, string Sign) {
                 MeasureSignRow rowMeasureSignRow = ((MeasureSignRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         LanguageId,
-                        MeasureId};
+                        MeasureId,
+                        Sign};
                 rowMeasureSignRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowMeasureSignRow);
                 return rowMeasureSignRow;
@@ -781,6 +838,7 @@ namespace RalbeRio.Product {
             internal void InitVars() {
                 this.columnLanguageId = base.Columns["LanguageId"];
                 this.columnMeasureId = base.Columns["MeasureId"];
+                this.columnSign = base.Columns["Sign"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -789,6 +847,8 @@ namespace RalbeRio.Product {
                 base.Columns.Add(this.columnLanguageId);
                 this.columnMeasureId = new global::System.Data.DataColumn("MeasureId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasureId);
+                this.columnSign = new global::System.Data.DataColumn("Sign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSign);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnLanguageId,
                                 this.columnMeasureId}, true));
@@ -882,6 +942,31 @@ namespace RalbeRio.Product {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sign {
+                get {
+                    try {
+                        return ((string)(this[this.tableMeasureSign.SignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sign\' in table \'MeasureSign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMeasureSign.SignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSignNull() {
+                return this.IsNull(this.tableMeasureSign.SignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSignNull() {
+                this[this.tableMeasureSign.SignColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -926,6 +1011,8 @@ namespace RalbeRio.Product {
             private global::System.Data.DataColumn columnLanguageName;
             
             private global::System.Data.DataColumn columnMeasureId;
+            
+            private global::System.Data.DataColumn columnSign;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MeasureSignViewDataTable() {
@@ -973,6 +1060,13 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SignColumn {
+                get {
+                    return this.columnSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1001,12 +1095,13 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MeasureSignViewRow AddMeasureSignViewRow(string LanguageId, string LanguageName, int MeasureId) {
+            public MeasureSignViewRow AddMeasureSignViewRow(string LanguageId, string LanguageName, int MeasureId, string Sign) {
                 MeasureSignViewRow rowMeasureSignViewRow = ((MeasureSignViewRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         LanguageId,
                         LanguageName,
-                        MeasureId};
+                        MeasureId,
+                        Sign};
                 rowMeasureSignViewRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowMeasureSignViewRow);
                 return rowMeasureSignViewRow;
@@ -1036,6 +1131,7 @@ namespace RalbeRio.Product {
                 this.columnLanguageId = base.Columns["LanguageId"];
                 this.columnLanguageName = base.Columns["LanguageName"];
                 this.columnMeasureId = base.Columns["MeasureId"];
+                this.columnSign = base.Columns["Sign"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1046,6 +1142,8 @@ namespace RalbeRio.Product {
                 base.Columns.Add(this.columnLanguageName);
                 this.columnMeasureId = new global::System.Data.DataColumn("MeasureId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasureId);
+                this.columnSign = new global::System.Data.DataColumn("Sign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSign);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnLanguageId,
                                 this.columnMeasureId}, true));
@@ -1155,6 +1253,21 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sign {
+                get {
+                    try {
+                        return ((string)(this[this.tableMeasureSignView.SignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sign\' in table \'MeasureSignView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMeasureSignView.SignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLanguageNameNull() {
                 return this.IsNull(this.tableMeasureSignView.LanguageNameColumn);
             }
@@ -1162,6 +1275,16 @@ namespace RalbeRio.Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLanguageNameNull() {
                 this[this.tableMeasureSignView.LanguageNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSignNull() {
+                return this.IsNull(this.tableMeasureSignView.SignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSignNull() {
+                this[this.tableMeasureSignView.SignColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1313,6 +1436,7 @@ namespace RalbeRio.Product.MeasureDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1326,7 +1450,7 @@ namespace RalbeRio.Product.MeasureDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Language";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1465,6 +1589,7 @@ namespace RalbeRio.Product.MeasureDataSetTableAdapters {
             tableMapping.DataSetTable = "MeasureSign";
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             tableMapping.ColumnMappings.Add("MeasureId", "MeasureId");
+            tableMapping.ColumnMappings.Add("Sign", "Sign");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1474,14 +1599,16 @@ namespace RalbeRio.Product.MeasureDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_MeasureId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.MeasureSign (LanguageId, MeasureId) VALUES (@LanguageId, @MeasureId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.MeasureSign (LanguageId, MeasureId, Sign) VALUES (@LanguageId, @MeasureId, @Sign)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Sign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Sign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.MeasureSign SET  WHERE LanguageId = @Original_LanguageId AND MeasureId = @Original_MeasureId";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.MeasureSign SET Sign = @Sign WHERE LanguageId = @Original_LanguageId AND MeasureId = @Original_MeasureId";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Sign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Sign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_MeasureId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -1496,7 +1623,7 @@ namespace RalbeRio.Product.MeasureDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT LanguageId, MeasureId FROM dbo.MeasureSign WHERE MeasureId = @MeasureId";
+            this._commandCollection[0].CommandText = "SELECT LanguageId, MeasureId, Sign FROM dbo.MeasureSign WHERE MeasureId = @MeasureId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1660,6 +1787,7 @@ namespace RalbeRio.Product.MeasureDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             tableMapping.ColumnMappings.Add("LanguageName", "LanguageName");
             tableMapping.ColumnMappings.Add("MeasureId", "MeasureId");
+            tableMapping.ColumnMappings.Add("Sign", "Sign");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1673,7 +1801,7 @@ namespace RalbeRio.Product.MeasureDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT LanguageId, LanguageName, MeasureId FROM dbo.MeasureSignView WHERE MeasureId = @MeasureId";
+            this._commandCollection[0].CommandText = "SELECT LanguageId, LanguageName, MeasureId, Sign FROM dbo.MeasureSignView WHERE MeasureId = @MeasureId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

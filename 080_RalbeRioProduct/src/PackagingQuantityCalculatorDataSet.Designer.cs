@@ -75,6 +75,12 @@ namespace RalbeRio.Product {
             
             private global::System.Data.DataColumn columnPackagingQuantity;
             
+            private global::System.Data.DataColumn columnMeasureName;
+            
+            private global::System.Data.DataColumn columnPackagingMeasureName;
+            
+            private global::System.Data.DataColumn columnProductName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductPackagingInfoDataTable() {
                 this.TableName = "ProductPackagingInfo";
@@ -114,6 +120,27 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureNameColumn {
+                get {
+                    return this.columnMeasureName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackagingMeasureNameColumn {
+                get {
+                    return this.columnPackagingMeasureName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -142,11 +169,14 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPackagingInfoRow AddProductPackagingInfoRow(bool PackageIsOpenable, decimal PackagingQuantity) {
+            public ProductPackagingInfoRow AddProductPackagingInfoRow(bool PackageIsOpenable, decimal PackagingQuantity, string MeasureName, string PackagingMeasureName, string ProductName) {
                 ProductPackagingInfoRow rowProductPackagingInfoRow = ((ProductPackagingInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PackageIsOpenable,
-                        PackagingQuantity};
+                        PackagingQuantity,
+                        MeasureName,
+                        PackagingMeasureName,
+                        ProductName};
                 rowProductPackagingInfoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductPackagingInfoRow);
                 return rowProductPackagingInfoRow;
@@ -168,6 +198,9 @@ namespace RalbeRio.Product {
             internal void InitVars() {
                 this.columnPackageIsOpenable = base.Columns["PackageIsOpenable"];
                 this.columnPackagingQuantity = base.Columns["PackagingQuantity"];
+                this.columnMeasureName = base.Columns["MeasureName"];
+                this.columnPackagingMeasureName = base.Columns["PackagingMeasureName"];
+                this.columnProductName = base.Columns["ProductName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -176,6 +209,12 @@ namespace RalbeRio.Product {
                 base.Columns.Add(this.columnPackageIsOpenable);
                 this.columnPackagingQuantity = new global::System.Data.DataColumn("PackagingQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPackagingQuantity);
+                this.columnMeasureName = new global::System.Data.DataColumn("MeasureName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureName);
+                this.columnPackagingMeasureName = new global::System.Data.DataColumn("PackagingMeasureName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPackagingMeasureName);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -275,6 +314,51 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductPackagingInfo.MeasureNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureName\' in table \'ProductPackagingInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductPackagingInfo.MeasureNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PackagingMeasureName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductPackagingInfo.PackagingMeasureNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PackagingMeasureName\' in table \'ProductPackagingInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductPackagingInfo.PackagingMeasureNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductPackagingInfo.ProductNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'ProductPackagingInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductPackagingInfo.ProductNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPackageIsOpenableNull() {
                 return this.IsNull(this.tableProductPackagingInfo.PackageIsOpenableColumn);
             }
@@ -292,6 +376,36 @@ namespace RalbeRio.Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPackagingQuantityNull() {
                 this[this.tableProductPackagingInfo.PackagingQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNameNull() {
+                return this.IsNull(this.tableProductPackagingInfo.MeasureNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNameNull() {
+                this[this.tableProductPackagingInfo.MeasureNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPackagingMeasureNameNull() {
+                return this.IsNull(this.tableProductPackagingInfo.PackagingMeasureNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPackagingMeasureNameNull() {
+                this[this.tableProductPackagingInfo.PackagingMeasureNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameNull() {
+                return this.IsNull(this.tableProductPackagingInfo.ProductNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameNull() {
+                this[this.tableProductPackagingInfo.ProductNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -444,6 +558,9 @@ namespace RalbeRio.Product.PackagingQuantityCalculatorDataSetTableAdapters {
             tableMapping.DataSetTable = "ProductPackagingInfo";
             tableMapping.ColumnMappings.Add("PackageIsOpenable", "PackageIsOpenable");
             tableMapping.ColumnMappings.Add("PackagingQuantity", "PackagingQuantity");
+            tableMapping.ColumnMappings.Add("MeasureName", "MeasureName");
+            tableMapping.ColumnMappings.Add("PackagingMeasureName", "PackagingMeasureName");
+            tableMapping.ColumnMappings.Add("ProductName", "ProductName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -457,7 +574,7 @@ namespace RalbeRio.Product.PackagingQuantityCalculatorDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PackageIsOpenable, PackagingQuantity FROM dbo.ProductPackagingInfo WHERE LanguageId = @LanguageId AND ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT PackageIsOpenable, PackagingQuantity, MeasureName, PackagingMeasureName, ProductName FROM dbo.ProductPackagingInfo WHERE LanguageId = @LanguageId AND ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

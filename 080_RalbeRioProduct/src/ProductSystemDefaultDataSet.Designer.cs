@@ -96,6 +96,8 @@ namespace RalbeRio.Product {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProductDRSNonReusableTax;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SystemDefaultDataTable() {
                 this.TableName = "SystemDefault";
@@ -135,6 +137,13 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductDRSNonReusableTaxColumn {
+                get {
+                    return this.columnProductDRSNonReusableTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -163,11 +172,12 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow AddSystemDefaultRow(int id) {
+            public SystemDefaultRow AddSystemDefaultRow(int id, int ProductDRSNonReusableTax) {
                 SystemDefaultRow rowSystemDefaultRow = ((SystemDefaultRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         id,
-                        null};
+                        null,
+                        ProductDRSNonReusableTax};
                 rowSystemDefaultRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowSystemDefaultRow);
                 return rowSystemDefaultRow;
@@ -195,6 +205,7 @@ namespace RalbeRio.Product {
             internal void InitVars() {
                 this.columnid = base.Columns["id"];
                 this.columnId = base.Columns["Id"];
+                this.columnProductDRSNonReusableTax = base.Columns["ProductDRSNonReusableTax"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -203,6 +214,8 @@ namespace RalbeRio.Product {
                 base.Columns.Add(this.columnid);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProductDRSNonReusableTax = new global::System.Data.DataColumn("ProductDRSNonReusableTax", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductDRSNonReusableTax);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -305,6 +318,21 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductDRSNonReusableTax {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.ProductDRSNonReusableTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductDRSNonReusableTax\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.ProductDRSNonReusableTaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsidNull() {
                 return this.IsNull(this.tableSystemDefault.idColumn);
             }
@@ -312,6 +340,16 @@ namespace RalbeRio.Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetidNull() {
                 this[this.tableSystemDefault.idColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductDRSNonReusableTaxNull() {
+                return this.IsNull(this.tableSystemDefault.ProductDRSNonReusableTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductDRSNonReusableTaxNull() {
+                this[this.tableSystemDefault.ProductDRSNonReusableTaxColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -355,6 +393,8 @@ namespace RalbeRio.Product {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxDataTable() {
                 this.TableName = "Tax";
@@ -387,6 +427,13 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -415,13 +462,20 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxRow AddTaxRow(int Id) {
+            public TaxRow AddTaxRow(int Id, string Name) {
                 TaxRow rowTaxRow = ((TaxRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id};
+                        Id,
+                        Name};
                 rowTaxRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxRow);
                 return rowTaxRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxRow FindById(int Id) {
+                return ((TaxRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -439,13 +493,19 @@ namespace RalbeRio.Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -522,6 +582,31 @@ namespace RalbeRio.Product {
                 set {
                     this[this.tableTax.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTax.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTax.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTax.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -674,6 +759,7 @@ namespace RalbeRio.Product.ProductSystemDefaultDataSetTableAdapters {
             tableMapping.DataSetTable = "SystemDefault";
             tableMapping.ColumnMappings.Add("id", "id");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProductDRSNonReusableTax", "ProductDRSNonReusableTax");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -682,14 +768,16 @@ namespace RalbeRio.Product.ProductSystemDefaultDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SystemDefault (id) VALUES (@id)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SystemDefault (id, ProductDRSNonReusableTax) VALUES (@id, @ProductDRSNonReusableTax)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductDRSNonReusableTax", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductDRSNonReusableTax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SystemDefault SET id = @id WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SystemDefault SET id = @id, ProductDRSNonReusableTax = @ProductDRSNonReusableTax WHERE Id = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductDRSNonReusableTax", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductDRSNonReusableTax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -703,7 +791,7 @@ namespace RalbeRio.Product.ProductSystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT id, Id FROM dbo.SystemDefault";
+            this._commandCollection[0].CommandText = "SELECT id, Id, ProductDRSNonReusableTax FROM dbo.SystemDefault";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -862,6 +950,7 @@ namespace RalbeRio.Product.ProductSystemDefaultDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Tax";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -875,7 +964,7 @@ namespace RalbeRio.Product.ProductSystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Tax";
+            this._commandCollection[0].CommandText = "SELECT Id, ShortName AS Name FROM dbo.Tax ORDER BY ShortName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -319,8 +319,8 @@ namespace RalbeRio.Product.UI
         {
             // Pending edits still in the bound controls are pushed into the dataset first;
             // otherwise an unfinished cell edit would not count as a change.
-            this.manufacturerBindingSource.EndEditBinding();
-            this.fBrandManufacturerBindingSource.EndEditBinding();
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.manufacturerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fBrandManufacturerBindingSource);
             return this.brandDialogDataSet.HasChanges();
         }
         #endregion

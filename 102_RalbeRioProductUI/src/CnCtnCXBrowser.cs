@@ -138,7 +138,7 @@ namespace RalbeRio.Product.UI
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (this.InvokeDetailDialog(0) == RecResults.RecClosed);
+			while (this.InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 		/// <summary>
@@ -159,16 +159,16 @@ namespace RalbeRio.Product.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.RecClosed;
+			RecResults result = RecResults.Success;
 			// Walk by visible index and not by data index, so the active filter and the sort order
 			// (name, code, then newest ValidFrom) decide which record comes next.
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-			// Stops when the user ends the series (Finished) or when no visible row is left, which
+			// Stops when the user ends the series (Abort, reported as Aborted) or when no visible row is left, which
 			// GetVisibleRowHandle reports as int.MinValue. Any other result, including a failed
 			// save, moves on to the next row.
-			while (result != RecResults.Finished && visibleRowHandle != int.MinValue)
+			while (result != RecResults.Aborted && visibleRowHandle != int.MinValue)
 			{
 				// A rekord azonosítója
 				CnCtnBrowserDataSet.CNCTNRow row = mainGridView.GetDataRow(visibleRowHandle) as CnCtnBrowserDataSet.CNCTNRow;
@@ -216,7 +216,7 @@ namespace RalbeRio.Product.UI
 			if (!this.ConfirmRecDelete(eventMessage))
 				return;
 
-			RecResults result = RecResults.RecFail;
+			RecResults result = RecResults.Aborted;
 
 			try
 			{
@@ -278,12 +278,12 @@ namespace RalbeRio.Product.UI
 							if (sqlTimestamp.IsNull)
 							{
 								// Nincs már ilyen rekord!
-								result = RecResults.RecIsNotExists;
+								result = RecResults.Deleted;
 							}
 							else if (sqlTimestamp.CompareTo(sqlDeletedTimestamp) != 0)
 							{
 								// Nem friss a browser-beli sor!
-								result = RecResults.RecIsNotFresh;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -302,10 +302,10 @@ namespace RalbeRio.Product.UI
 								command.ExecuteNonQuery();
 
 								// Log adatok kiíratása táblázatos naplóba
-								ChangeLog.StoreTableDeleteLog(eventMessage, (int)TableType.Cnctn, ContoUser.Id, command.Connection, command.Transaction);
+								ChangeLog.StoreTableDeleteLog(eventMessage, (int)TableType.CNCTN, ContoUser.Id, command.Connection, command.Transaction);
 
 								// Ok.
-								result = RecResults.RecClosed;
+								result = RecResults.Success;
 							}
 
 							// Tranzakció zárása
@@ -318,10 +318,10 @@ namespace RalbeRio.Product.UI
 						transaction.Rollback();
 
 						// Visszatérési kód beállítása
-						result = RecResults.RecFail;
+						result = RecResults.Aborted;
 
 						// Rethrow after the rollback so the outer handlers show the error; result
-						// stays RecFail. SqlException is caught first so it gets its own message
+						// stays Aborted. SqlException is caught first so it gets its own message
 						// form.
 						throw;
 					}
@@ -350,7 +350,7 @@ namespace RalbeRio.Product.UI
         /// </summary>
 		protected override void OnFormChangeLog()
 		{
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Cnctn, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.CNCTN, this);
 		}
 
         #endregion Command dispatcher ---------------------------------------
@@ -379,7 +379,7 @@ namespace RalbeRio.Product.UI
 			switch (result)
 			{
 					// A rekord már nem létezik: újratöltés, kijelölés nélkül
-				case RecResults.RecIsNotExists:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 
 					Refill();
@@ -389,7 +389,7 @@ namespace RalbeRio.Product.UI
 					browserGrid.ResumeLayout(false);
 					break;
 					// Nem friss a sor: újratöltés, a kijelölt rekord megtartásával
-				case RecResults.RecIsNotFresh:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 
 					Refill();
@@ -400,7 +400,7 @@ namespace RalbeRio.Product.UI
 					browserGrid.ResumeLayout(false);
 					break;
 					// Sikeres mentés: újratöltés, a mentett rekordra pozícionálva
-				case RecResults.RecClosed:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 
 					Refill();

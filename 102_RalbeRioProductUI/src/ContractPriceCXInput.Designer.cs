@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 #pragma warning disable 1591
 
 namespace RalbeRio.Product.UI {

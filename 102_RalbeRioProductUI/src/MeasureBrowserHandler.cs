@@ -50,7 +50,7 @@ namespace RalbeRio.Product.UI
                 return;
             }
 
-            MeasureCXBrowser f = new MeasureCXBrowser();
+            QuaraTor.Product.MeasureCXBrowser f = new QuaraTor.Product.MeasureCXBrowser();
             // The non-modal window gets the current Id as its starting entry, but any choice made
             // there is never written back to this handler.
             f.Id = Id;
@@ -82,7 +82,7 @@ namespace RalbeRio.Product.UI
                 return ret;
             }
 
-            using (MeasureCXBrowser f = new MeasureCXBrowser())
+            using (QuaraTor.Product.MeasureCXBrowser f = new QuaraTor.Product.MeasureCXBrowser())
             {
                 f.Id = Id;
 

@@ -288,7 +288,7 @@ namespace RalbeRio.Product.UI
         /// <returns>The result of the input dialog.</returns>
         private RecResults InvokeSignInputDialog(int id, string languageId)
         {
-            RecResults result = RecResults.NotOK;
+            RecResults result = RecResults.Initial;
             Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.measureBindingSource);
             Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.measureSignViewBindingSource);
 
@@ -305,11 +305,11 @@ namespace RalbeRio.Product.UI
                 {
                     case DialogResult.OK:
                         newLanguageId = dialog.LanguageId;
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Invalid;
+                        result = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
@@ -318,7 +318,7 @@ namespace RalbeRio.Product.UI
                 }
             }
 
-            if (result == RecResults.OK)
+            if (result == RecResults.Success)
             {
                 // Constraints are off while the view and language rows are merged and the sign row
                 // is filled, and are checked again when switched back on in the finally block.

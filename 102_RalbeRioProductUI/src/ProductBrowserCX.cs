@@ -1,3 +1,5 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.IO;
 using System.Collections.Generic;
@@ -29,7 +31,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 using System.Xml.Serialization;
-using static TableAdapterExtensions;
 using RalbeRio.Query.TableExtender;
 
 
@@ -161,11 +162,11 @@ namespace RalbeRio.Product.UI
 
 				this.categoryTableAdapter.Fill(this.productBrowserDataSet.Category, 104);
 
-				this.forbiddenActionFilterCombo.Properties.DataSource = ForbiddenAction.ProductForbiddenAction.NamesBindingSource;
-				this.forbiddenActionFilterCombo.Properties.DisplayMember = ForbiddenAction.ProductForbiddenAction.DisplayMember;
-				this.forbiddenActionFilterCombo.Properties.ValueMember = ForbiddenAction.ProductForbiddenAction.ValueMember;
+				this.forbiddenActionFilterCombo.Properties.DataSource = RalbeRio.Product.ProductForbiddenAction.NamesBindingSource;
+				this.forbiddenActionFilterCombo.Properties.DisplayMember = RalbeRio.Product.ProductForbiddenAction.DisplayMember;
+				this.forbiddenActionFilterCombo.Properties.ValueMember = RalbeRio.Product.ProductForbiddenAction.ValueMember;
 
-				this.colIdentificationEdit.DataSource = ProductIdentification.Instance.Names;
+				this.colIdentificationEdit.DataSource = QuaraTor.Product.ProductIdentification.Instance.Names;
 
 				this.colIdentificationEdit.DisplayMember = EnumDataSource.NameMember;
 				this.colIdentificationEdit.ValueMember = EnumDataSource.IdIntMember;
@@ -364,7 +365,7 @@ namespace RalbeRio.Product.UI
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (this.InvokeDetailDialog(0, 0) == RecResults.RefreshAndRelease) ;
+			while (this.InvokeDetailDialog(0, 0) == RecResults.Success) ;
 		}
 
 		protected override void OnRecInsertNonModalCommand()
@@ -398,20 +399,20 @@ namespace RalbeRio.Product.UI
 
 			switch (res)
 			{
-				case RecResults.RefreshAndNew:
+				case RecResults.Deleted:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// Setting Id here only sets mId; nothing is focused in this case.
 					Id = 0;
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.RefreshAndKeep:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					this.SetPrimaryKey(colId, mId);
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.RefreshAndRelease:
+				case RecResults.Success:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// The dialog reports the product it saved, so focus moves to that product,
@@ -450,7 +451,7 @@ namespace RalbeRio.Product.UI
 				return;
 			}
 
-			RecResults _recResults = RecResults.Nothing;
+			RecResults _recResults = RecResults.Initial;
 			try
 			{
 				// The connection is closed again only if this method opened it, so a connection
@@ -498,7 +499,7 @@ namespace RalbeRio.Product.UI
 						// deleted.
 						if (sqlTimestamp.IsNull)
 						{
-							_recResults = RecResults.RecordNotExist;
+							_recResults = RecResults.Deleted;
 						}
 						else
 						{
@@ -507,7 +508,7 @@ namespace RalbeRio.Product.UI
 							if (sqlTimestamp.CompareTo(localTimestamp) != 0)
 							{
 								//Móds. rekord. bez frissítés
-								_recResults = RecResults.RecordModified;
+								_recResults = RecResults.Changed;
 							}
 							else
 							{
@@ -520,7 +521,7 @@ DELETE FROM Avatar WHERE (Id = @AvatarId)";
 								// between the Id read at the start and this point.
 								command.Parameters.AddWithValue("@AvatarId", AvatarId);
 								command.ExecuteNonQuery();
-								_recResults = RecResults.InvalidedAndRelease;
+								_recResults = RecResults.Success;
 							}
 						}
 						// Commit runs in the not-found and modified cases too; those paths only
@@ -533,7 +534,7 @@ DELETE FROM Avatar WHERE (Id = @AvatarId)";
 					// Any failure rolls back and rethrows to the outer handlers, which show SQL
 					// errors as warnings and any other error as a save error.
 					tran.Rollback();
-					_recResults = RecResults.Nothing;
+					_recResults = RecResults.Initial;
 					throw;
 				}
 				finally
@@ -582,13 +583,13 @@ DELETE FROM Avatar WHERE (Id = @AvatarId)";
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			// Starts as RefreshAndRelease only so the loop runs at least once; only Cancel or
+			// Starts as Success only so the loop runs at least once; only closing the dialog without OK or
 			// running past the last visible row ends it.
-			RecResults res = RecResults.RefreshAndRelease;
+			RecResults res = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleRow = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-			while (res != RecResults.Cancel && visibleRow != int.MinValue)
+			while (res != RecResults.Aborted && visibleRow != int.MinValue)
 			{
 				if (mainGridView.GetDataRow(visibleRow) is ProductBrowserDataSet.ProductRow productBrowserRow)
 				{
@@ -657,9 +658,7 @@ DELETE FROM Avatar WHERE (Id = @AvatarId)";
 			UpdateSettings();
 			string result = null;
 			//A Dátum mindíg első betöltéskor az aktuális dátum lesz!
-			RalbeRio.Product.ProductBrowserSettings settingsCopy = new RalbeRio.Product.ProductBrowserSettings();
-
-			settingsCopy.CopyFrom(this.Settings);
+			RalbeRio.Product.ProductBrowserSettings settingsCopy = (RalbeRio.Product.ProductBrowserSettings)this.Settings.Clone();
 			settingsCopy.ResetForbiddenActionDateFilter();
 			settingsCopy.ResetStockpileDateFilter();
 
@@ -701,7 +700,7 @@ DELETE FROM Avatar WHERE (Id = @AvatarId)";
 		{
 			if (e.Button.Tag as string == "ShowInput")
 			{
-				PropertyBrowserHandler handler = new PropertyBrowserHandler(PropertyType.Value.Inventory);
+				PropertyBrowserHandler handler = new PropertyBrowserHandler(PropertyType.Value.Product);
 				handler.MultiSelect = true;
 				// The handler gets the settings list itself, so its selection is read back from
 				// Settings once the dialog closes.
@@ -774,7 +773,7 @@ DELETE FROM Avatar WHERE (Id = @AvatarId)";
 
 					switch (propertyColumn.DataType)
 					{
-						case PropertyDataType.Number:
+						case (int)PropertyDataType.Value.NumericFormat:
 							// Numbers are shown with 0 decimals but kept with 6, matching the
 							// stock column.
 							column.ColumnEdit = new RepositoryItemXCDecimalEdit()
@@ -784,11 +783,11 @@ DELETE FROM Avatar WHERE (Id = @AvatarId)";
 							};
 							column.MinWidth = 90;
 							break;
-						case PropertyDataType.Date:
+						case (int)PropertyDataType.Value.DateFormat:
 							column.ColumnEdit = new RepositoryItemXCDateEdit();
 							column.MinWidth = 85;
 							break;
-						case PropertyDataType.Boolean:
+						case (int)PropertyDataType.Value.BooleanFormat:
 							column.ColumnEdit = new RepositoryItemXCheckBoxColumn();
 							column.MinWidth = 30;
 							column.ToolTip = propertyColumn.DisplayName;
@@ -814,7 +813,7 @@ DELETE FROM Avatar WHERE (Id = @AvatarId)";
 			// query columns are removed.
 			if (this.dcQueryEdit.EditValue is int queryId)
 			{
-				DynamicColumnQuery dcQuery = new DynamicColumnQuery(queryId, this.Connection);
+				DynamicColumnQuery dcQuery = new DynamicColumnQuery(queryId, this.Connection, null);
 				dcQuery.FillByBrowserData(this.productBrowserDataSet.Product, this.mainGridView);
 			}
 			else

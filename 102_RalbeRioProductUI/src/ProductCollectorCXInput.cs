@@ -219,10 +219,10 @@ namespace RalbeRio.Product.UI
             this.mainLayoutControl.BeginInit();
             this.mainLayoutControl.SuspendLayout();
             this.percentDecimalEdit.Properties.BeginInit();
-            this.productCollectorBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productCollectorBindingSource)).BeginInit();
             this.productDataSet.BeginInit();
             this.collectorCombo.Properties.BeginInit();
-            this.collectorBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.collectorBindingSource)).BeginInit();
             this.layoutControlGroup1.BeginInit();
             this.collectorLayoutItem.BeginInit();
             this.percentLayoutItem.BeginInit();
@@ -355,10 +355,10 @@ namespace RalbeRio.Product.UI
             this.mainLayoutControl.EndInit();
             this.mainLayoutControl.ResumeLayout(false);
             this.percentDecimalEdit.Properties.EndInit();
-            this.productCollectorBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productCollectorBindingSource)).EndInit();
             this.productDataSet.EndInit();
             this.collectorCombo.Properties.EndInit();
-            this.collectorBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.collectorBindingSource)).EndInit();
             this.layoutControlGroup1.EndInit();
             this.collectorLayoutItem.EndInit();
             this.percentLayoutItem.EndInit();

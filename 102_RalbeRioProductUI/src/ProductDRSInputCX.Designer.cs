@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -126,7 +127,7 @@ namespace RalbeRio.Product.UI
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.drsValueEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.productDRSBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.productDataSet = new RalbeRio.Product.UI.ProductDataSet();
+            this.productDataSet = new RalbeRio.Product.ProductDataSet();
             this.drsTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.validFromEdit = new Jalsanex.Custom.XCDateEdit();
             this.rootLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();

@@ -80,7 +80,7 @@ namespace RalbeRio.Product.UI
       {
         CMessageBox.NoRights(owner, htmlMsg);
 
-        return RecResults.NoAccess;
+        return RecResults.NoRights;
       }
 
       // Caller doesn't knows the Id of "Product" and also doesn't know the value of timestamp
@@ -117,7 +117,7 @@ namespace RalbeRio.Product.UI
       {
         CMessageBox.NoRights(owner, htmlMsg);
 
-        return RecResults.NoAccess;
+        return RecResults.NoRights;
       }
 
       // Treat id as valid product id
@@ -135,12 +135,12 @@ namespace RalbeRio.Product.UI
       if (TimeStamp.IsNull)
       {
         // The productId is invalid. Product isn't existing or is deleted.
-        result = RecResults.IsDeleted;
+        result = RecResults.Deleted;
       }
       else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
       {
         // The productId is valid but by another person edited.
-        result = RecResults.IsChanged;
+        result = RecResults.Changed;
       }
       else
       {
@@ -172,7 +172,7 @@ namespace RalbeRio.Product.UI
       {
         CMessageBox.NoRights(owner, htmlMsg);
 
-        return RecResults.NoAccess;
+        return RecResults.NoRights;
       }
 
       // Caller doesn't knows the Id of "Product" and also doesn't know the value of timestamp
@@ -188,7 +188,7 @@ namespace RalbeRio.Product.UI
       if (TimeStamp.IsNull)
       {
         // Ai out of the control is deleted
-        result = RecResults.IsDeleted;
+        result = RecResults.Deleted;
       }
       else
       {
@@ -204,11 +204,11 @@ namespace RalbeRio.Product.UI
       // load.
       if (!ProductPlugins.TryLoad(owner, true))
       {
-        return RecResults.NoAccess;
+        return RecResults.NoRights;
       }
 
-      // Abort stays the result for Cancel and any other close reason besides OK and Abort.
-      RecResults result = RecResults.Abort;
+      // Aborted stays the result for Cancel and any other close reason besides OK and Abort.
+      RecResults result = RecResults.Aborted;
       if (modal)
       {
         using (ProductDialogCX dialog = new ProductDialogCX(this.ProductId, this.SrcProductId))
@@ -224,13 +224,13 @@ namespace RalbeRio.Product.UI
             this.ProductId = dialog.ProductId;
             this.AvatarId = dialog.AvatarId;
             this.TimeStamp = dialog.TimeStamp;
-            result = RecResults.Ok;
+            result = RecResults.Success;
           }
           else if (dialogResult == DialogResult.Abort)
           {
             // The dialog closing with Abort is reported to the caller as missing access, the same
             // as a failed rights check.
-            result = RecResults.NoAccess;
+            result = RecResults.NoRights;
           }
         }
       }

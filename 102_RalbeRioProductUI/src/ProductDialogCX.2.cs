@@ -96,7 +96,7 @@ namespace RalbeRio.Product.UI
 			forbiddenActionCombo.DisplayMember = ProductForbiddenAction.DisplayMember;
 			forbiddenActionCombo.ValueMember = ProductForbiddenAction.ValueMember;
 
-			identificationCombo.Properties.DataSource = ProductIdentification.Instance.Names;
+			identificationCombo.Properties.DataSource = QuaraTor.Product.ProductIdentification.Instance.Names;
 			identificationCombo.Properties.DisplayMember = EnumDataSource.NameMember;
 			identificationCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
 
@@ -163,7 +163,7 @@ namespace RalbeRio.Product.UI
 
 			// Referenciák
 			productDataSet.Product.OutOfIntrastatColumn.DefaultValue = false;
-			productDataSet.Product.SecondaryMeasureUsageColumn.DefaultValue = SecondaryMeasureUsage.noNumUse;
+			productDataSet.Product.SecondaryMeasureUsageColumn.DefaultValue = SecondaryMeasureUsage.Value.None;
 			productDataSet.Product.MeasuredColumn.DefaultValue = false;
 			productDataSet.ProductName.LanguageIdColumn.DefaultValue = mDataLanguage;
 
@@ -597,7 +597,7 @@ namespace RalbeRio.Product.UI
 
 		private void productNameBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (InvokeProductNameInputDialog(string.Empty) == RecResults.RecInsertMulti)
+			while (InvokeProductNameInputDialog(string.Empty) == RecResults.Success)
 			{
 				// empty
 			}
@@ -619,11 +619,11 @@ namespace RalbeRio.Product.UI
 
 		private void productNameBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults res = RecResults.RecInsertMulti;
+			RecResults res = RecResults.Success;
 			int visibleIndex = productNameMainView.GetVisibleIndex(productNameMainView.FocusedRowHandle);
 			int rvh = productNameMainView.GetVisibleRowHandle(visibleIndex);
 
-			while (res != RecResults.RecCancel && rvh != GridControl.InvalidRowHandle)
+			while (res != RecResults.Aborted && rvh != GridControl.InvalidRowHandle)
 			{
 				var row = productNameMainView.GetDataRow(rvh) as ProductDataSet.ProductNameRow;
 				if (row != null)

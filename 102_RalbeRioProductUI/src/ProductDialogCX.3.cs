@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -7,13 +8,11 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 
-using Jalsanex.Base.Onlineupdate;
 
 using RalbeRio.Product;
 using RalbeRio.Partner.UI;
 using RalbeRio.Data;
 
-using RalbeRio.Product.UI.SpecialPrice;
 
 using Jalsanex.Base;
 using Jalsanex.Db;
@@ -29,9 +28,9 @@ namespace RalbeRio.Product.UI
     {
         private RecResults InvokeProductNameInputDialog(string languageId)
         {
-            // None is returned when pending grid edits cannot be committed. The dialog is never
+            // Initial is returned when pending grid edits cannot be committed. The dialog is never
             // shown in that case.
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
 
             try
             {
@@ -57,18 +56,18 @@ namespace RalbeRio.Product.UI
                     case DialogResult.OK:
                         // Luam id-ul LimbiiSelectate
                         id = form.LanguageId;
-                        results = RecResults.Yes;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.Abort;
+                        results = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.No;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (results == RecResults.Yes)
+            if (results == RecResults.Success)
             {
                 // Constraints are off while the tables are merged one after another. Name rows may
                 // reference Language rows that arrive only in the next merge. Turning them back on
@@ -331,7 +330,7 @@ namespace RalbeRio.Product.UI
 
         private void productPriceBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeProductPriceInputDialog(0, DateTime.Now, string.Empty) == RecResults.Yes) ;
+            while (InvokeProductPriceInputDialog(0, DateTime.Now, string.Empty) == RecResults.Success) ;
         }
         private void productPriceBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
         {
@@ -357,14 +356,14 @@ namespace RalbeRio.Product.UI
         }
         private void productPriceBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults results = RecResults.Yes;
+            RecResults results = RecResults.Success;
 
             // Rows are walked in visible order starting at the focused one. Cancel moves on to the
             // next row; only Abort or running past the last row stops the loop.
             int rowIndex = productPriceMainView.GetVisibleIndex(productPriceMainView.FocusedRowHandle);
             int rowHandle = productPriceMainView.GetVisibleRowHandle(rowIndex);
 
-            while (results != RecResults.Abort &&
+            while (results != RecResults.Aborted &&
                     rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 ProductDataSet.ProductPriceRow row =
@@ -388,7 +387,7 @@ namespace RalbeRio.Product.UI
         }
         private RecResults InvokeProductPriceInputDialog(int priceTypeId, DateTime validFrom, string currencyId)
         {
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
 
             try
             {
@@ -410,20 +409,20 @@ namespace RalbeRio.Product.UI
                         priceTypeId = form.PriceTypeId;
                         validFrom = form.ValidFrom;
                         currencyId = form.CurrencyId;
-                        results = RecResults.Yes;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.Abort;
+                        results = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.No;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
             // On OK the price rows are merged back together with Currency and PriceType, which the
             // dialog may have added to the copy for lookups.
-            if (results == RecResults.Yes)
+            if (results == RecResults.Success)
             {
                 productDataSet.EnforceConstraints = false;
                 productPriceBindingSource.RaiseListChangedEvents = false;
@@ -470,7 +469,7 @@ namespace RalbeRio.Product.UI
         }
         private void specialPriceBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeSpecialPriceInputDialog(DateTime.MinValue) == RecResults.Yes) ;
+            while (InvokeSpecialPriceInputDialog(DateTime.MinValue) == RecResults.Success) ;
         }
         private void specialPriceBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
         {
@@ -488,12 +487,12 @@ namespace RalbeRio.Product.UI
         }
         private void specialPriceBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults results = RecResults.Yes;
+            RecResults results = RecResults.Success;
 
             int rowIndex = specialPriceMainView.GetVisibleIndex(specialPriceMainView.FocusedRowHandle);
             int rowHandle = specialPriceMainView.GetVisibleRowHandle(rowIndex);
 
-            while (results != RecResults.Abort &&
+            while (results != RecResults.Aborted &&
                     rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 DataRow row = specialPriceMainView.GetDataRow(rowHandle);
@@ -512,7 +511,7 @@ namespace RalbeRio.Product.UI
         }
         private RecResults InvokeSpecialPriceInputDialog(DateTime validFrom)
         {
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
 
             try
             {
@@ -535,18 +534,18 @@ namespace RalbeRio.Product.UI
                     case DialogResult.OK:
                         // Luam id-ul pretului selectate
                         id = form.ValidFrom;
-                        results = RecResults.Yes;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.Abort;
+                        results = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.No;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (results == RecResults.Yes)
+            if (results == RecResults.Success)
             {
                 productDataSet.EnforceConstraints = false;
                 specialPriceBindingSource.RaiseListChangedEvents = false;
@@ -604,7 +603,7 @@ namespace RalbeRio.Product.UI
         }
         private void contractPriceBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeContractPriceInputDialog(0, DateTime.Now) == RecResults.Yes) ;
+            while (InvokeContractPriceInputDialog(0, DateTime.Now) == RecResults.Success) ;
         }
         private void contractPriceBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
         {
@@ -627,12 +626,12 @@ namespace RalbeRio.Product.UI
         }
         private void contractPriceBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults results = RecResults.Yes;
+            RecResults results = RecResults.Success;
 
             int rowIndex = contractPriceMainView.GetVisibleIndex(contractPriceMainView.FocusedRowHandle);
             int rowHandle = contractPriceMainView.GetVisibleRowHandle(rowIndex);
 
-            while (results != RecResults.Abort &&
+            while (results != RecResults.Aborted &&
                     rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 ProductDataSet.ContractPriceRow row =
@@ -653,7 +652,7 @@ namespace RalbeRio.Product.UI
         }
         private RecResults InvokeContractPriceInputDialog(int partnerId, DateTime validFrom)
         {
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
 
             try
             {
@@ -672,20 +671,20 @@ namespace RalbeRio.Product.UI
                 switch (form.SafeShowDialog(this))
                 {
                     case DialogResult.OK:
-                        results = RecResults.Yes;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.Abort;
+                        results = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.No;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
             // Unlike the other dialogs, the focus here is not moved to the edited row after the
             // merge.
-            if (results == RecResults.Yes)
+            if (results == RecResults.Success)
             {
                 productDataSet.EnforceConstraints = false;
                 contractPriceBindingSource.RaiseListChangedEvents = false;
@@ -722,7 +721,7 @@ namespace RalbeRio.Product.UI
         }
         private void productTAXBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeProductTAXInputDialog(DateTime.MinValue) == RecResults.Yes) ;
+            while (InvokeProductTAXInputDialog(DateTime.MinValue) == RecResults.Success) ;
         }
         private void productTAXBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
         {
@@ -744,14 +743,14 @@ namespace RalbeRio.Product.UI
         }
         private void productTAXBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults results = RecResults.Yes;
+            RecResults results = RecResults.Success;
 
             // Same walk as for prices: start at the focused visible row, skip ahead on Cancel, and
             // stop on Abort or after the last row.
             int rowIndex = productTaxMainView.GetVisibleIndex(productTaxMainView.FocusedRowHandle);
             int rowHandle = productTaxMainView.GetVisibleRowHandle(rowIndex);
 
-            while (results != RecResults.Abort &&
+            while (results != RecResults.Aborted &&
                     rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 ProductDataSet.ProductTaxRow row =

@@ -25,13 +25,13 @@ namespace RalbeRio.Product.UI
 	{
 		/// <summary>
 		/// Edits a tax entry on a copy of the product data set and merges the copy back only on OK.
-		/// A validFrom of DateTime.MinValue opens the dialog for a new entry. Returns Dataset on
-		/// OK, Exit on Abort, Rec on Cancel, and Omitted when a pending edit cannot be committed or
+		/// A validFrom of DateTime.MinValue opens the dialog for a new entry. Returns Success on
+		/// OK, Aborted on Abort, Cancelled on Cancel, and Initial when a pending edit cannot be committed or
 		/// the dialog closes with any other result.
 		/// </summary>
 		private RecResults InvokeProductTAXInputDialog(DateTime validFrom)
 		{
-			RecResults results = 	RecResults.Omitted;
+			RecResults results = 	RecResults.Initial;
 
 			// Edit before copy
 			try
@@ -44,7 +44,7 @@ namespace RalbeRio.Product.UI
 			{
 				CMessageBox.Warning(this, exc.Message);
 				// Nothing is copied or shown when the pending edit fails validation; the caller
-				// gets Omitted, which also ends an insert-multi loop.
+				// gets Initial, which also ends an insert-multi loop.
 				return results;
 			}
 
@@ -61,19 +61,19 @@ namespace RalbeRio.Product.UI
 				{
 					case DialogResult.OK:
 						keepValidFrom = cxInput.ValidFrom;
-						results = RecResults.Dataset;
+						results = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						results = RecResults.Exit;
+						results = RecResults.Aborted;
 						break;
 
 					case DialogResult.Cancel:
-						results = RecResults.Rec;
+						results = RecResults.Cancelled;
 						break;
 				}
 
-			if (results == RecResults.Dataset)
+			if (results == RecResults.Success)
 			{
 				// Constraints are switched off while several tables merge, so a child row that
 				// arrives before its parent does not throw. Turning them back on in finally
@@ -138,7 +138,7 @@ namespace RalbeRio.Product.UI
 		{
 			// Keeps opening new-entry dialogs until the user does anything but confirm. Cancel,
 			// Abort and a failed commit all stop the loop.
-			while (this.InvokeProductCNCTNInputDialog(DateTime.MinValue) == RecResults.Dataset) { }
+			while (this.InvokeProductCNCTNInputDialog(DateTime.MinValue) == RecResults.Success) { }
 		}
 
 		private void productCNCTNBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -158,13 +158,13 @@ namespace RalbeRio.Product.UI
 		/// </summary>
 		private void productCNCTNBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults results = RecResults.Dataset;
+			RecResults results = RecResults.Success;
 			// Walks by visible index rather than by handle, so the order follows the grid's
 			// current sort and filter.
 			int visibleIndex = this.productCNCTNMainView.GetVisibleIndex(this.productCNCTNMainView.FocusedRowHandle);
 			int rowHandle = this.productCNCTNMainView.GetVisibleRowHandle(visibleIndex);
 
-			while (results != RecResults.Exit && rowHandle != Int32.MinValue)
+			while (results != RecResults.Aborted && rowHandle != Int32.MinValue)
 			{
 				// Group rows have no data row and are stepped over without opening a dialog.
 				if (this.productCNCTNMainView.GetDataRow(rowHandle) is ProductDataSet.ProductCNCTNRow)
@@ -189,7 +189,7 @@ namespace RalbeRio.Product.UI
 		/// </summary>
 		private RecResults InvokeProductCNCTNInputDialog(DateTime validFrom)
 		{
-			RecResults results = RecResults.Omitted;
+			RecResults results = RecResults.Initial;
 
 			// Edit before copy
 			try
@@ -211,19 +211,19 @@ namespace RalbeRio.Product.UI
 				{
 					case DialogResult.OK:
 						keepValidFrom = cxInput.ValidFrom;
-						results = RecResults.Dataset;
+						results = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						results = RecResults.Exit;
+						results = RecResults.Aborted;
 						break;
 
 					case DialogResult.Cancel:
-						results = RecResults.Rec;
+						results = RecResults.Cancelled;
 						break;
 				}
 
-			if (results == RecResults.Dataset)
+			if (results == RecResults.Success)
 			{
 				this.productDataSet.EnforceConstraints = false;
 				this.productCNCTNBindingSource.RaiseListChangedEvents = false;
@@ -281,7 +281,7 @@ namespace RalbeRio.Product.UI
 
 		private void supplierPriceBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (this.InvokeSupplierPriceInputDialog(0, DateTime.Now) == RecResults.Dataset) { }
+			while (this.InvokeSupplierPriceInputDialog(0, DateTime.Now) == RecResults.Success) { }
 		}
 
 		private void supplierPriceBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -301,11 +301,11 @@ namespace RalbeRio.Product.UI
 
 		private void supplierPriceBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults results = RecResults.Dataset;
+			RecResults results = RecResults.Success;
 			int visibleIndex = this.supplierPriceMainView.GetVisibleIndex(this.supplierPriceMainView.FocusedRowHandle);
 			int rowHandle = this.supplierPriceMainView.GetVisibleRowHandle(visibleIndex);
 
-			while (results != RecResults.Exit && rowHandle != Int32.MinValue)
+			while (results != RecResults.Aborted && rowHandle != Int32.MinValue)
 			{
 				if (this.supplierPriceMainView.GetDataRow(rowHandle) is ProductDataSet.ProductSupplyRow)
 				{
@@ -326,7 +326,7 @@ namespace RalbeRio.Product.UI
 		/// </summary>
 		private RecResults InvokeSupplierPriceInputDialog(int partnerId, DateTime validFrom)
 		{
-			RecResults results = RecResults.Omitted;
+			RecResults results = RecResults.Initial;
 
 			// Edit before copy
 			try
@@ -345,19 +345,19 @@ namespace RalbeRio.Product.UI
 				switch (cxInput.SafeShowDialog(this))
 				{
 					case DialogResult.OK:
-						results = RecResults.Dataset;
+						results = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						results = RecResults.Exit;
+						results = RecResults.Aborted;
 						break;
 
 					case DialogResult.Cancel:
-						results = RecResults.Rec;
+						results = RecResults.Cancelled;
 						break;
 				}
 
-			if (results == RecResults.Dataset)
+			if (results == RecResults.Success)
 			{
 				this.productDataSet.EnforceConstraints = false;
 				this.productSupplyBindingSource.RaiseListChangedEvents = false;
@@ -407,7 +407,7 @@ namespace RalbeRio.Product.UI
 
 		private void standardCostBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (this.InvokeProductStandardCostInputDialog(DateTime.MinValue) == RecResults.Dataset) { }
+			while (this.InvokeProductStandardCostInputDialog(DateTime.MinValue) == RecResults.Success) { }
 		}
 
 		private void standardCostBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -423,11 +423,11 @@ namespace RalbeRio.Product.UI
 
 		private void standardCostBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults results = RecResults.Dataset;
+			RecResults results = RecResults.Success;
 			int visibleIndex = this.standardCostMainView.GetVisibleIndex(this.standardCostMainView.FocusedRowHandle);
 			int rowHandle = this.standardCostMainView.GetVisibleRowHandle(visibleIndex);
 
-			while (results != RecResults.Exit && rowHandle != Int32.MinValue)
+			while (results != RecResults.Aborted && rowHandle != Int32.MinValue)
 			{
 				if (this.standardCostMainView.GetDataRow(rowHandle) is ProductDataSet.ProductStandardCostRow)
 				{
@@ -443,7 +443,7 @@ namespace RalbeRio.Product.UI
 
 		private RecResults InvokeProductStandardCostInputDialog(DateTime fromDate)
 		{
-			RecResults results = RecResults.Omitted;
+			RecResults results = RecResults.Initial;
 
 			// Edit before copy
 			try
@@ -465,19 +465,19 @@ namespace RalbeRio.Product.UI
 				{
 					case DialogResult.OK:
 						keepFromDate = cxInput.FromDate;
-						results = RecResults.Dataset;
+						results = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						results = RecResults.Exit;
+						results = RecResults.Aborted;
 						break;
 
 					case DialogResult.Cancel:
-						results = RecResults.Rec;
+						results = RecResults.Cancelled;
 						break;
 				}
 
-			if (results == RecResults.Dataset)
+			if (results == RecResults.Success)
 			{
 				this.productDataSet.EnforceConstraints = false;
 				this.productStandardCostBindingSource.RaiseListChangedEvents = false;
@@ -530,7 +530,7 @@ namespace RalbeRio.Product.UI
 
 		private void forbiddenActionBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (this.InvokeProductForbiddenActionInputDialog(0) == RecResults.Dataset) { }
+			while (this.InvokeProductForbiddenActionInputDialog(0) == RecResults.Success) { }
 		}
 
 		private void forbiddenActionBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -546,11 +546,11 @@ namespace RalbeRio.Product.UI
 
 		private void forbiddenActionBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults results = RecResults.Dataset;
+			RecResults results = RecResults.Success;
 			int visibleIndex = this.forbiddenActionMainView.GetVisibleIndex(this.forbiddenActionMainView.FocusedRowHandle);
 			int rowHandle = this.forbiddenActionMainView.GetVisibleRowHandle(visibleIndex);
 
-			while (results != RecResults.Exit && rowHandle != Int32.MinValue)
+			while (results != RecResults.Aborted && rowHandle != Int32.MinValue)
 			{
 				if (this.forbiddenActionMainView.GetDataRow(rowHandle) is ProductDataSet.ProductForbiddenActionRow)
 				{
@@ -566,7 +566,7 @@ namespace RalbeRio.Product.UI
 
 		private RecResults InvokeProductForbiddenActionInputDialog(int actionId)
 		{
-			RecResults results = RecResults.Omitted;
+			RecResults results = RecResults.Initial;
 
 			// Edit before copy
 			try
@@ -588,19 +588,19 @@ namespace RalbeRio.Product.UI
 				{
 					case DialogResult.OK:
 						keepActionId = cxInput.ActionId;
-						results = RecResults.Dataset;
+						results = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						results = RecResults.Exit;
+						results = RecResults.Aborted;
 						break;
 
 					case DialogResult.Cancel:
-						results = RecResults.Rec;
+						results = RecResults.Cancelled;
 						break;
 				}
 
-			if (results == RecResults.Dataset)
+			if (results == RecResults.Success)
 			{
 				this.productDataSet.EnforceConstraints = false;
 				this.productForbiddenActionBindingSource.RaiseListChangedEvents = false;
@@ -653,7 +653,7 @@ namespace RalbeRio.Product.UI
 
 		private void productPartNoBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (this.InvokeProductPartNoInputDialog(0) == RecResults.Dataset) { }
+			while (this.InvokeProductPartNoInputDialog(0) == RecResults.Success) { }
 		}
 
 		private void productPartNoBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -669,11 +669,11 @@ namespace RalbeRio.Product.UI
 
 		private void productPartNoBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults results = RecResults.Dataset;
+			RecResults results = RecResults.Success;
 			int visibleIndex = this.productPartNoMainView.GetVisibleIndex(this.productPartNoMainView.FocusedRowHandle);
 			int rowHandle = this.productPartNoMainView.GetVisibleRowHandle(visibleIndex);
 
-			while (results != RecResults.Exit && rowHandle != Int32.MinValue)
+			while (results != RecResults.Aborted && rowHandle != Int32.MinValue)
 			{
 				if (this.productPartNoMainView.GetDataRow(rowHandle) is ProductDataSet.ProductPartNoRow)
 				{
@@ -689,7 +689,7 @@ namespace RalbeRio.Product.UI
 
 		private RecResults InvokeProductPartNoInputDialog(int partNoId)
 		{
-			RecResults results = RecResults.Omitted;
+			RecResults results = RecResults.Initial;
 
 			// Edit before copy
 			try
@@ -711,19 +711,19 @@ namespace RalbeRio.Product.UI
 				{
 					case DialogResult.OK:
 						keepPartNoId = cxInput.PartNoId;
-						results = RecResults.Dataset;
+						results = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						results = RecResults.Exit;
+						results = RecResults.Aborted;
 						break;
 
 					case DialogResult.Cancel:
-						results = RecResults.Rec;
+						results = RecResults.Cancelled;
 						break;
 				}
 
-			if (results == RecResults.Dataset)
+			if (results == RecResults.Success)
 			{
 				this.productDataSet.EnforceConstraints = false;
 				this.productPartNoBindingSource.RaiseListChangedEvents = false;
@@ -771,7 +771,7 @@ namespace RalbeRio.Product.UI
 
 		private void productPropertyBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (this.InvokeProductPropertyInputDialog(0) == RecResults.Dataset) { }
+			while (this.InvokeProductPropertyInputDialog(0) == RecResults.Success) { }
 		}
 
 		private void productPropertyBrowserBarManager_RecOpenCommand(object sender, EventArgs e)

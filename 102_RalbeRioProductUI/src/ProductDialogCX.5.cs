@@ -25,12 +25,12 @@ namespace RalbeRio.Product.UI {
 		/// ends the walk early; Cancel skips to the next row.
 		/// </summary>
 		private void productPropertyBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults recResult = RecResults.Ok;
+			RecResults recResult = RecResults.Success;
 			int idx = productPropertyMainView.GetVisibleIndex(productPropertyMainView.FocusedRowHandle),
 				rowHandle = productPropertyMainView.GetVisibleRowHandle(idx);
 			// GetVisibleRowHandle returns InvalidRowHandle once the index runs past the last
 			// visible row, which ends the loop.
-			while (recResult != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle) {
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				ProductDataSet.ProductPropertyRow row = (productPropertyMainView.GetDataRow(rowHandle) as ProductDataSet.ProductPropertyRow);
 				if (row != null) {
 					int propertyId = row.PropertyId;
@@ -45,11 +45,11 @@ namespace RalbeRio.Product.UI {
 		}
 
 		/// <summary>
-		/// Returns Null when a pending edit could not be committed; in that case no dialog is shown
+		/// Returns Initial when a pending edit could not be committed; in that case no dialog is shown
 		/// and the grid focus is not touched.
 		/// </summary>
 		private RecResults InvokeProductPropertyInputDialog(int propertyId) {
-			RecResults recResult = RecResults.Null;
+			RecResults recResult = RecResults.Initial;
 			try {
 				// Ends any edit operation in progress.
 				BindingSourceHelper.EndEditBinding(productPropertyBindingSource);
@@ -59,24 +59,24 @@ namespace RalbeRio.Product.UI {
 				return recResult;
 			}
 			// The input dialog edits a full copy of the data set, so Cancel or Abort leaves
-			// productDataSet untouched; only Ok merges the copy back.
+			// productDataSet untouched; only Success merges the copy back.
 			ProductDataSet dataSet = (ProductDataSet)productDataSet.Copy();
 			int returnId = propertyId;
 			using (ProductPropertyCXInput inputDialog = new ProductPropertyCXInput(this.ProductId, propertyId, dataSet)) {
 				switch (inputDialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						returnId = inputDialog.PropertyId;
-						recResult = RecResults.Ok;
+						recResult = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResult = RecResults.Cancel;
+						recResult = RecResults.Cancelled;
 						break;
 					case DialogResult.Abort:
-						recResult = RecResults.Abort;
+						recResult = RecResults.Aborted;
 						break;
 				}
 			}
-			if (recResult == RecResults.Ok) {
+			if (recResult == RecResults.Success) {
 				// Constraints and list-change events are switched off while the two tables are
 				// merged one after the other, because the link table can refer to a lookup row
 				// that only the second merge brings in. Turning EnforceConstraints back on
@@ -129,11 +129,11 @@ namespace RalbeRio.Product.UI {
 		}
 
 		/// <summary>
-		/// Keeps opening blank insert dialogs while each one is confirmed with Ok; Cancel, Abort or
+		/// Keeps opening blank insert dialogs while each one is confirmed with OK; Cancel, Abort or
 		/// a failed edit commit stops the loop.
 		/// </summary>
 		private void intrastatBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			while (this.InvokeProductIntrastatCNInputDialog(DateTime.MinValue) == RecResults.Ok) { }
+			while (this.InvokeProductIntrastatCNInputDialog(DateTime.MinValue) == RecResults.Success) { }
 		}
 
 		private void intrastatBrowserBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -148,10 +148,10 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void intrastatBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults recResult = RecResults.Ok;
+			RecResults recResult = RecResults.Success;
 			int idx = intrastatMainView.GetVisibleIndex(intrastatMainView.FocusedRowHandle),
 				rowHandle = intrastatMainView.GetVisibleRowHandle(idx);
-			while (recResult != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle) {
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				System.Data.DataRow row = intrastatMainView.GetDataRow(rowHandle);
 				if (row is ProductDataSet.ProductIntrastatCNRow) {
 					DateTime validFrom = (row as ProductDataSet.ProductIntrastatCNRow).ValidFrom;
@@ -168,7 +168,7 @@ namespace RalbeRio.Product.UI {
 		/// record with that valid-from date for this product.
 		/// </summary>
 		private RecResults InvokeProductIntrastatCNInputDialog(DateTime validFrom) {
-			RecResults recResult = RecResults.Null;
+			RecResults recResult = RecResults.Initial;
 			try {
 				// Ends any edit operation in progress.
 				BindingSourceHelper.EndEditBinding(productIntrastatCNBindingSource);
@@ -183,17 +183,17 @@ namespace RalbeRio.Product.UI {
 				switch (inputDialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						returnFrom = inputDialog.ValidFrom;
-						recResult = RecResults.Ok;
+						recResult = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResult = RecResults.Cancel;
+						recResult = RecResults.Cancelled;
 						break;
 					case DialogResult.Abort:
-						recResult = RecResults.Abort;
+						recResult = RecResults.Aborted;
 						break;
 				}
 			}
-			if (recResult == RecResults.Ok) {
+			if (recResult == RecResults.Success) {
 				productDataSet.EnforceConstraints = false;
 				productIntrastatCNBindingSource.RaiseListChangedEvents = false;
 				try {
@@ -237,7 +237,7 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void productStatisticalGroupBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			while (this.InvokeProductStatisticalGroupInputDialog(0) == RecResults.Ok) { }
+			while (this.InvokeProductStatisticalGroupInputDialog(0) == RecResults.Success) { }
 		}
 
 		private void productStatisticalGroupBrowserBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -252,10 +252,10 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void productStatisticalGroupBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults recResult = RecResults.Ok;
+			RecResults recResult = RecResults.Success;
 			int idx = productStatisticalGroupMainView.GetVisibleIndex(productStatisticalGroupMainView.FocusedRowHandle),
 				rowHandle = productStatisticalGroupMainView.GetVisibleRowHandle(idx);
-			while (recResult != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle) {
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				System.Data.DataRow row = productStatisticalGroupMainView.GetDataRow(rowHandle);
 				if (row is ProductDataSet.ProductStatisticalGroupRow) {
 					int statisticalGroupId = (row as ProductDataSet.ProductStatisticalGroupRow).StatisticalGroupId;
@@ -272,7 +272,7 @@ namespace RalbeRio.Product.UI {
 		/// table and the StatisticalGroup lookup table are merged.
 		/// </summary>
 		private RecResults InvokeProductStatisticalGroupInputDialog(int statisticalGroupId) {
-			RecResults recResult = RecResults.Null;
+			RecResults recResult = RecResults.Initial;
 			try {
 				// Ends any edit operation in progress.
 				BindingSourceHelper.EndEditBinding(productStatisticalGroupBindingSource);
@@ -287,17 +287,17 @@ namespace RalbeRio.Product.UI {
 				switch (inputDialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						returnId = inputDialog.StatisticalGroupId;
-						recResult = RecResults.Ok;
+						recResult = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResult = RecResults.Cancel;
+						recResult = RecResults.Cancelled;
 						break;
 					case DialogResult.Abort:
-						recResult = RecResults.Abort;
+						recResult = RecResults.Aborted;
 						break;
 				}
 			}
-			if (recResult == RecResults.Ok) {
+			if (recResult == RecResults.Success) {
 				productDataSet.EnforceConstraints = false;
 				productStatisticalGroupBindingSource.RaiseListChangedEvents = false;
 				try {
@@ -340,7 +340,7 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void ecoTaxBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			while (this.InvokeProductEcoTaxInputDialog(String.Empty, String.Empty) == RecResults.Ok) { }
+			while (this.InvokeProductEcoTaxInputDialog(String.Empty, String.Empty) == RecResults.Success) { }
 		}
 
 		private void ecoTaxBrowserBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -356,10 +356,10 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void ecoTaxBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults recResult = RecResults.Ok;
+			RecResults recResult = RecResults.Success;
 			int idx = ecoTaxMainView.GetVisibleIndex(ecoTaxMainView.FocusedRowHandle),
 				rowHandle = ecoTaxMainView.GetVisibleRowHandle(idx);
-			while (recResult != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle) {
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				System.Data.DataRow row = ecoTaxMainView.GetDataRow(rowHandle);
 				if (row is ProductDataSet.EcoTaxComponentRow) {
 					string firstCode = (row as ProductDataSet.EcoTaxComponentRow).FirstCode,
@@ -377,7 +377,7 @@ namespace RalbeRio.Product.UI {
 		/// restored after the merge.
 		/// </summary>
 		private RecResults InvokeProductEcoTaxInputDialog(string firstCode, string lastCode) {
-			RecResults recResult = RecResults.Null;
+			RecResults recResult = RecResults.Initial;
 			try {
 				// Ends any edit operation in progress.
 				BindingSourceHelper.EndEditBinding(ecoTaxComponentBindingSource1);
@@ -391,17 +391,17 @@ namespace RalbeRio.Product.UI {
 			using (ProductEcoTaxInputCX inputDialog = new ProductEcoTaxInputCX(this.ProductId, firstCode, lastCode, dataSet)) {
 				switch (inputDialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
-						recResult = RecResults.Ok;
+						recResult = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResult = RecResults.Cancel;
+						recResult = RecResults.Cancelled;
 						break;
 					case DialogResult.Abort:
-						recResult = RecResults.Abort;
+						recResult = RecResults.Aborted;
 						break;
 				}
 			}
-			if (recResult == RecResults.Ok) {
+			if (recResult == RecResults.Success) {
 				productDataSet.EnforceConstraints = false;
 				ecoTaxComponentBindingSource1.RaiseListChangedEvents = false;
 				try {
@@ -439,7 +439,7 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void productStockBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			while (this.InvokeProductStockInputDialog(-1) == RecResults.Ok) { }
+			while (this.InvokeProductStockInputDialog(-1) == RecResults.Success) { }
 		}
 
 		private void productStockBrowserBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -455,10 +455,10 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void productStockBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults recResult = RecResults.Ok;
+			RecResults recResult = RecResults.Success;
 			int idx = productStockMainView.GetVisibleIndex(productStockMainView.FocusedRowHandle),
 				rowHandle = productStockMainView.GetVisibleRowHandle(idx);
-			while (recResult != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle) {
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				System.Data.DataRow row = productStockMainView.GetDataRow(rowHandle);
 				if (row is ProductDataSet.ProductStockRow) {
 					int stockId = (row as ProductDataSet.ProductStockRow).StockId;
@@ -471,7 +471,7 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private RecResults InvokeProductStockInputDialog(int stockId) {
-			RecResults recResult = RecResults.Null;
+			RecResults recResult = RecResults.Initial;
 			try {
 				// Ends any edit operation in progress.
 				BindingSourceHelper.EndEditBinding(productStockBindingSource);
@@ -486,17 +486,17 @@ namespace RalbeRio.Product.UI {
 				switch (inputDialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						returnId = inputDialog.StockId;
-						recResult = RecResults.Ok;
+						recResult = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResult = RecResults.Cancel;
+						recResult = RecResults.Cancelled;
 						break;
 					case DialogResult.Abort:
-						recResult = RecResults.Abort;
+						recResult = RecResults.Aborted;
 						break;
 				}
 			}
-			if (recResult == RecResults.Ok) {
+			if (recResult == RecResults.Success) {
 				productDataSet.EnforceConstraints = false;
 				productStockBindingSource.RaiseListChangedEvents = false;
 				try {
@@ -541,7 +541,7 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void exciseTCBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			while (this.InvokeProductExciseTCInputDialog(DateTime.MinValue) == RecResults.Ok) { }
+			while (this.InvokeProductExciseTCInputDialog(DateTime.MinValue) == RecResults.Success) { }
 		}
 
 		private void exciseTCBrowserBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -556,10 +556,10 @@ namespace RalbeRio.Product.UI {
 		}
 
 		private void exciseTCBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults recResult = RecResults.Ok;
+			RecResults recResult = RecResults.Success;
 			int idx = exciseTCMainView.GetVisibleIndex(exciseTCMainView.FocusedRowHandle),
 				rowHandle = exciseTCMainView.GetVisibleRowHandle(idx);
-			while (recResult != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle) {
+			while (recResult != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				System.Data.DataRow row = exciseTCMainView.GetDataRow(rowHandle);
 				if (row is ProductDataSet.ProductExciseTCRow) {
 					DateTime validFrom = (row as ProductDataSet.ProductExciseTCRow).ValidFrom;
@@ -576,7 +576,7 @@ namespace RalbeRio.Product.UI {
 		/// and the returned date is used to refocus the grid.
 		/// </summary>
 		private RecResults InvokeProductExciseTCInputDialog(DateTime validFrom) {
-			RecResults recResult = RecResults.Null;
+			RecResults recResult = RecResults.Initial;
 			try {
 				// Ends any edit operation in progress.
 				BindingSourceHelper.EndEditBinding(productExciseTCBindingSource);
@@ -591,17 +591,17 @@ namespace RalbeRio.Product.UI {
 				switch (inputDialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						returnFrom = inputDialog.ValidFrom;
-						recResult = RecResults.Ok;
+						recResult = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResult = RecResults.Cancel;
+						recResult = RecResults.Cancelled;
 						break;
 					case DialogResult.Abort:
-						recResult = RecResults.Abort;
+						recResult = RecResults.Aborted;
 						break;
 				}
 			}
-			if (recResult == RecResults.Ok) {
+			if (recResult == RecResults.Success) {
 				productDataSet.EnforceConstraints = false;
 				productExciseTCBindingSource.RaiseListChangedEvents = false;
 				try {

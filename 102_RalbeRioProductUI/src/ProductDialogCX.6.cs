@@ -1,15 +1,12 @@
 namespace RalbeRio.Product.UI
 {
-  using Cobra.Attributes;
   using Jalsanex.Base;
-  using Cobra.Common;
   using RalbeRio.Data;
   using RalbeRio.Data.UI;
   using RalbeRio.Firm;
   using RalbeRio.Partner;
   using RalbeRio.Report;
   using RalbeRio.Util;
-  using Cobra.ContextUtils;
   using DevExpress.XtraBars;
   using DevExpress.XtraBars.Ribbon;
   using DevExpress.XtraEditors;
@@ -25,7 +22,6 @@ namespace RalbeRio.Product.UI
   using DevExpress.XtraGrid.Views.Grid;
   using DevExpress.XtraGrid.Views.Base;
   using Jalsanex.Profile;
-  using static RalbeRio.Util.ContoUtil;
 
   internal partial class ProductDialogCX : CXDialogBase
   {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Jalsanex.Util;
-using Jalsanex.Common;
-using Jalsanex.Updating;
 using Jalsanex.Db;
 using Jalsanex.Base;
 using Jalsanex.Custom;

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Drawing;
@@ -160,7 +161,7 @@ namespace RalbeRio.Product.UI {
                     ecoTaxCategoryId = value;
                 }
                 // Id sets which category the browser starts on.
-                EcoTaxCategoryBrowserHandler handler = new EcoTaxCategoryBrowserHandler { Id = ecoTaxCategoryId };
+                QuaraTor.Product.EcoTaxCategoryBrowserHandler handler = new QuaraTor.Product.EcoTaxCategoryBrowserHandler { Id = ecoTaxCategoryId };
                 DialogResult dialogResult = handler.ShowDialog (this);
                 // The list is only reloaded when the browser was closed with OK. Cancelling leaves
                 // the cached categories as they are.

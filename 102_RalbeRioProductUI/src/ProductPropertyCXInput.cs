@@ -1,3 +1,5 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -176,19 +178,19 @@ namespace RalbeRio.Product.UI
 
             switch (propertyRow.DataType)
             {
-                case (int)PropertyType.String:
+                case (int)PropertyDataType.Value.StringFormat:
                     valueTextEdit.EditValue = value;
                     valueStringLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyType.Decimal:
+                case (int)PropertyDataType.Value.NumericFormat:
                     valueDecimalEdit.Text = value;
                     valueDecimalLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyType.Date:
+                case (int)PropertyDataType.Value.DateFormat:
                     valueDateEdit.Text = value;
                     valueDateLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyType.Bool:
+                case (int)PropertyDataType.Value.BooleanFormat:
                     {
                         // A failed parse, including an empty value on a new row, leaves false, so
                         // a new yes/no property starts as false.
@@ -197,7 +199,7 @@ namespace RalbeRio.Product.UI
                         valueBoolLayoutItem.Visibility = LayoutVisibility.Always;
                         break;
                     }
-                case (int)PropertyType.ListItem:
+                case (int)PropertyDataType.Value.ListItem:
                     if (!(propertyRow.IsDataSourceNull()))
                     {
                         try
@@ -234,7 +236,7 @@ namespace RalbeRio.Product.UI
 
                     valueListItemLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyType.LookUp:
+                case (int)PropertyDataType.Value.LookupItem:
                     valueLookUpEdit.EditValue = value;
                     valueLookUpLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
@@ -279,16 +281,16 @@ namespace RalbeRio.Product.UI
 
             switch (propertyRow.DataType)
             {
-                case (int)PropertyType.String:
+                case (int)PropertyDataType.Value.StringFormat:
                     value = valueTextEdit.EditValue as string;
                     break;
-                case (int)PropertyType.Decimal:
+                case (int)PropertyDataType.Value.NumericFormat:
                     value = valueDecimalEdit.Text;
                     break;
-                case (int)PropertyType.Date:
+                case (int)PropertyDataType.Value.DateFormat:
                     value = valueDateEdit.Text;
                     break;
-                case (int)PropertyType.Bool:
+                case (int)PropertyDataType.Value.BooleanFormat:
                     bool boolValue = false;
 
                     if (valueRadioGroup.EditValue is bool checkValue)
@@ -300,10 +302,10 @@ namespace RalbeRio.Product.UI
                     // dialog is opened again.
                     value = boolValue.ToString();
                     break;
-                case (int)PropertyType.ListItem:
+                case (int)PropertyDataType.Value.ListItem:
                     value = valueListItemEdit.EditValue as string;
                     break;
-                case (int)PropertyType.LookUp:
+                case (int)PropertyDataType.Value.LookupItem:
                     var tempLookupValue = valueLookUpEdit.EditValue;
 
                     if (tempLookupValue != null)
@@ -487,8 +489,9 @@ namespace RalbeRio.Product.UI
                 return;
             }
 
-            var propertyLookupHandler = new PropertyLookupBrowserHandler(
-                dataSource, new CustomAvatarPropertyItemSqlFilterEventArgs())
+            // The property's data source is the lookup's select command; a product gives no
+            // partner, department, tax year or file to put into it.
+            var propertyLookupHandler = new PropertyLookupBrowserHandler(dataSource)
             {
                 Id = valueLookUpEdit.EditValue
             };

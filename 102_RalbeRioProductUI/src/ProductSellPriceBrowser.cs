@@ -111,9 +111,9 @@ namespace RalbeRio.Product.UI
           CMessageBox.NoRights(this);
           return false;
         }
-        RecResults lastResult = RecResults.enmAborted;
+        RecResults lastResult = RecResults.Aborted;
 
-        using (ProductSellPriceDialog rec = new ProductSellPriceDialog())
+        using (Price.ProductPriceDialog rec = new Price.ProductPriceDialog())
         {
           rec.guid = AGuid;
           if (!ContoUser.HasDetailRight("Product"))
@@ -124,9 +124,9 @@ namespace RalbeRio.Product.UI
           Browser.SuspendLayout();
           Refill();
           SetPrimaryKey();
-          if (lastResult == RecResults.enmAborted && rec.SafeShowDialog(this) == DialogResult.OK)
+          if (lastResult == RecResults.Aborted && rec.SafeShowDialog(this) == DialogResult.OK)
           {
-            lastResult = RecResults.enmSaved;
+            lastResult = RecResults.Success;
             Browser.SuspendLayout();
             Refill();
             // The setter stores the saved template's Guid so SetPrimaryKey can select it in the
@@ -136,7 +136,7 @@ namespace RalbeRio.Product.UI
             Browser.ResumeLayout(false);
           }
           ShowRecDetailResult(lastResult);
-          return lastResult == RecResults.enmSaved;
+          return lastResult == RecResults.Success;
         }
       }
 
@@ -178,7 +178,7 @@ namespace RalbeRio.Product.UI
 
         if (ConfirmRecDelete(RecName))
         {
-          RecResults lastResult = RecResults.enmAborted;
+          RecResults lastResult = RecResults.Aborted;
           try
           {
             bool AConnectionOpened = false;
@@ -207,7 +207,7 @@ namespace RalbeRio.Product.UI
                 cmd.CommandText = SQL;
                 cmd.Parameters.Add(new SqlParameter("@guid", this.guid));
                 cmd.ExecuteNonQuery();
-                lastResult = RecResults.enmSaved;
+                lastResult = RecResults.Success;
               }
 
               transaction.Commit();
@@ -215,7 +215,7 @@ namespace RalbeRio.Product.UI
             catch (Exception ex)
             {
               transaction.Rollback();
-              lastResult = RecResults.enmAborted;
+              lastResult = RecResults.Aborted;
               throw ex;
             }
             finally

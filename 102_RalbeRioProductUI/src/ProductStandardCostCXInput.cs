@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Data;
 
@@ -33,7 +34,7 @@ namespace RalbeRio.Product.UI
 				this.productDataSet.ProductStandardCost.ProductIdColumn.DefaultValue = this.ProductId;
 				// Only the date part of the server time is used, so a new entry starts at
 				// midnight.
-				this.productDataSet.ProductStandardCost.FromDateColumn.DefaultValue = Db.ConnectionManager.GetServerTimeStamp(this.Connection).Date;
+				this.productDataSet.ProductStandardCost.FromDateColumn.DefaultValue = Jalsanex.Db.ConnectionManager.GetServerTimeStamp(this.Connection).Date;
 				this.productStandardCostBindingSource.AddNew();
 			}
 			else

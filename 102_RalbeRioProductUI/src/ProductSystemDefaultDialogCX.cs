@@ -62,7 +62,7 @@ namespace RalbeRio.Product.UI {
         /// Show log for this dialog
         /// </summary>
         protected override void OnFormChangeLog() {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.ProductSystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.SystemDefault, this);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace RalbeRio.Product.UI {
                 //store
                 RalbeRio.Data.ChangeLog.StoreTableChangeLog(
                     productSystemDefaultDataSet.SystemDefault,
-                    (int)RalbeRio.Data.TableType.ProductSystemDefault,
+                    (int)RalbeRio.Data.TableType.SystemDefault,
                     RalbeRio.Login.ContoUser.Id,
                     conn,
                     transaction);
@@ -186,7 +186,7 @@ namespace RalbeRio.Product.UI {
         private int ShowTaxBrowser(int id) {
             var new_id = id;
 
-            var dlg = new RalbeRio.Firm.UI.TaxBrowserHandler { Id = new_id, AutoFill = true };
+            var dlg = new RalbeRio.Firm.TaxBrowserHandler { Id = new_id, AutoFill = true };
             if (dlg.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) {
                 new_id = dlg.Id;
             }

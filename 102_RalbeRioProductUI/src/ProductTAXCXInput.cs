@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -123,7 +124,7 @@ namespace RalbeRio.Product.UI
             {
                 // A missing or non-integer lookup value is passed as 0.
                 int id = this.taxCombo.EditValue is int checkid ? checkid : 0;
-                var taxBrowser = new TaxBrowserHandler()
+                var taxBrowser = new RalbeRio.Firm.TaxBrowserHandler()
                 {
                     Id = id,
                 };

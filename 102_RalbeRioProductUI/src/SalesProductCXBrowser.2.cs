@@ -1,3 +1,5 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -316,7 +318,7 @@ namespace RalbeRio.Product.UI
 			do
 			{
 				// The loop continues while the dialog saves a record.
-			} while (InvokeDetailDialog(0,0) == RecResults.Modified);
+			} while (InvokeDetailDialog(0,0) == RecResults.Success);
 		}
 
 		/// <summary>
@@ -343,11 +345,11 @@ namespace RalbeRio.Product.UI
 
 				// On a concurrency conflict the current product is reloaded so the user sees the
 				// newer data.
-				case RecResults.Concurrency:
+				case RecResults.Changed:
 					Refill(Id);
 					break;
 
-				case RecResults.Modified:
+				case RecResults.Success:
 					Refill(dialog.ProductId); // Show the inserted or modified product
 					break;
 			}
@@ -379,7 +381,7 @@ namespace RalbeRio.Product.UI
 			if (!ConfirmRecDelete(infoText))
 				return;
 
-			RecResults retValue = RecResults.Empty;
+			RecResults retValue = RecResults.Initial;
 
             try
 			{
@@ -440,7 +442,7 @@ namespace RalbeRio.Product.UI
 						    // instead.
 						    if (SqlTransp.CompareTo(ts1) != 0)
 						    {
-							    retValue = RecResults.Concurrency;
+							    retValue = RecResults.Changed;
 						    }
 						    else
 						    {
@@ -453,7 +455,7 @@ namespace RalbeRio.Product.UI
                                 command.Parameters.AddWithValue("@ProductId", AId);
                                 command.Parameters.AddWithValue("@AvatarId", AvatarId);
 							    command.ExecuteNonQuery();
-							    retValue = RecResults.Modified;
+							    retValue = RecResults.Success;
 						    }
 					    }
                         sqlTran.Commit();
@@ -464,7 +466,7 @@ namespace RalbeRio.Product.UI
                     // Every failure inside the transaction is rolled back and rethrown, so the
                     // outer handlers show the message and the grid is still refilled below.
                     sqlTran.Rollback();
-                    retValue = RecResults.Empty;
+                    retValue = RecResults.Initial;
                     throw;
                 }
 				finally
@@ -509,17 +511,17 @@ namespace RalbeRio.Product.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			// Starts as Modified so the loop runs at least once. It stops on Cancelled or after
+			// Starts as Success so the loop runs at least once. It stops when a dialog is closed without OK or after
 			// the last visible row; rows of other types are skipped without opening a dialog.
-			RecResults retValue = RecResults.Modified;
+			RecResults retValue = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-			while (retValue != RecResults.Cancelled && visibleHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (retValue != RecResults.Aborted && visibleHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				DataRow row = mainGridView.GetDataRow(visibleHandle);
-				if (row is ProductBrowserDataSet.ProductRow)
+				if (row is SalesProductBrowserDataSet.ProductBrowserViewRow)
 				{
-					int keyId = (row as ProductBrowserDataSet.ProductRow).Id;
+					int keyId = (row as SalesProductBrowserDataSet.ProductBrowserViewRow).Id;
 					mainGridView.FocusedRowHandle = visibleHandle;
 					retValue = InvokeDetailDialog(keyId, 0);
 				}
@@ -644,7 +646,7 @@ namespace RalbeRio.Product.UI
 		{
 			if(e.Button.Tag as string == "ShowInput")
 			{
-				PropertyBrowserHandler handler = new PropertyBrowserHandler(PropertyType.Value.Offer);
+				PropertyBrowserHandler handler = new PropertyBrowserHandler(PropertyType.Value.Product);
 				handler.MultiSelect = true;
 				handler.SelectedProperties = Settings.ShownPropertyList;
 				handler.ShowDialog(this);

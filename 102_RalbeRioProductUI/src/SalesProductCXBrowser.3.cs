@@ -48,17 +48,17 @@ namespace RalbeRio.Product.UI
 
                     switch (propertyRow.DataType)
                     {
-                        case (int)PropertyDataType.DecimalBox:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
                             salesProductBrowserDataSet.ProductBrowserView.Columns.Add(columnName, typeof(decimal));
                             gridColumn.ColumnEdit = new RepositoryItemXCDecimalEdit {Decimals = 0, StoredDecimals = 6};
                             gridColumn.MinWidth = 90;
                             break;
-                        case (int)PropertyDataType.DateCalendar:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
                             salesProductBrowserDataSet.ProductBrowserView.Columns.Add(columnName, typeof(DateTime));
                             gridColumn.ColumnEdit = new RepositoryItemXCDateEdit();
                             gridColumn.MinWidth = 85;
                             break;
-                        case (int)PropertyDataType.CheckBox:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
                             salesProductBrowserDataSet.ProductBrowserView.Columns.Add(columnName, typeof(bool));
                             gridColumn.ColumnEdit = new RepositoryItemXCheckBoxColumn();
                             gridColumn.MinWidth = 30;
@@ -91,7 +91,7 @@ namespace RalbeRio.Product.UI
         	if (editValue is int)
         	{
         		int queryId = (int) editValue;
-        		new DynamicColumnQuery(queryId, Connection).FillByBrowserData(salesProductBrowserDataSet.ProductBrowserView, this.mainGridView);        			
+        		new DynamicColumnQuery(queryId, Connection, null).FillByBrowserData(salesProductBrowserDataSet.ProductBrowserView, this.mainGridView);        			
         	}
         	else
         	{

@@ -13,7 +13,6 @@ using Jalsanex.Profile;
 using Jalsanex.Util;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Columns;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
@@ -363,9 +362,9 @@ namespace RalbeRio.Product.UI
                 this.browserGrid.TopCount = 100;
                 
 
-                this.psmSideLookUpEdit.DataSource = StockMoveSides.Instance.Names;
-                this.psmSideLookUpEdit.DisplayMember = EnumDataSource.NameMember;
-                this.psmSideLookUpEdit.ValueMember = EnumDataSource.IdIntMember;
+                this.psmSideLookUpEdit.DataSource = QuaraTor.Firm.StockMoveSides.Names;
+                this.psmSideLookUpEdit.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
+                this.psmSideLookUpEdit.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
 
                 //Fill data tables. 
 

@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.ComponentModel;
 using Jalsanex.Context;
-using Cobra.Common;
-using Cobra.Common.CxBrowser;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -10,24 +8,17 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Alerter;
 using System.Collections.Generic;
-using RalbeRio.Base;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
-using Jalsanex.Custom.Ui;
-using Jalsanex.Profile.Ui.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.Data.Filtering;
-using Cobra.Common.CxBrowser.CxGroupBaseBrowser;
 using RalbeRio.Common;
 using DevExpress.XtraGrid.Menu;
-using Cobra.Common.CxBrowser.CxBrowserMiscControls;
 using System.Data.SqlClient;
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
 using Jalsanex.Util;
-using RalbeRio.Link.Ui;
 using RalbeRio.Report;
-using RalbeRio.Product.Base;
 
 namespace RalbeRio.Product.UI
 {

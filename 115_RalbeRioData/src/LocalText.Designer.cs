@@ -43,6 +43,33 @@ namespace RalbeRio.Data {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to None.
+        /// </summary>
+        internal static string DRSType_None {
+            get {
+                return ResourceManager.GetString("DRSType_None", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Non-reusable packaging.
+        /// </summary>
+        internal static string DRSType_NonReusable {
+            get {
+                return ResourceManager.GetString("DRSType_NonReusable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reusable packaging.
+        /// </summary>
+        internal static string DRSType_Reusable {
+            get {
+                return ResourceManager.GetString("DRSType_Reusable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Dynamic.
         /// </summary>
         internal static string DataSpaceTypes_Dynamic {

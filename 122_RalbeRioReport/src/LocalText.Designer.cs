@@ -687,6 +687,12 @@ namespace RalbeRio.Report {
         /// <summary>
         ///   Looks up a localized string similar to Finance delay cost lump disclaimer payables action.
         /// </summary>
+        internal static string RT_ProductItemizedPrint {
+            get {
+                return ResourceManager.GetString("RT_ProductItemizedPrint", resourceCulture);
+            }
+        }
+        
         internal static string RT_FinanceDelayCostLumpDisclaimerPayablesAction {
             get {
                 return ResourceManager.GetString("RT_FinanceDelayCostLumpDisclaimerPayablesAction", resourceCulture);

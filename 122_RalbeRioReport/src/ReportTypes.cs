@@ -151,6 +151,7 @@ namespace RalbeRio.Report
 					mItems.Add(new CustomComboBoxItem((int)Value.InventoryDifferenceByPartNo, LocalText.RT_InventoryDifferenceByPartNo));
 					mItems.Add(new CustomComboBoxItem((int)Value.FinanceDelayCostLumpDisclaimerAction, LocalText.RT_FinanceDelayCostLumpDisclaimerAction));
 					mItems.Add(new CustomComboBoxItem((int)Value.FinanceDelayCostLumpDisclaimerPayablesAction, LocalText.RT_FinanceDelayCostLumpDisclaimerPayablesAction));
+					mItems.Add(new CustomComboBoxItem((int)Value.ProductItemizedPrint, LocalText.RT_ProductItemizedPrint));
 
                     // ArrayList.Sort with no comparer uses the items' own IComparable, so the
                     // order depends on CustomComboBoxItem. The sorted order differs from the add
@@ -349,6 +350,10 @@ namespace RalbeRio.Report
 			InventoryDifferenceByPartNo = 120,
 			FinanceDelayCostLumpDisclaimerAction = 121,
 			FinanceDelayCostLumpDisclaimerPayablesAction = 122,
+			/// <summary>
+			/// Itemized product list (the product module's print dialog); the next free number.
+			/// </summary>
+			ProductItemizedPrint = 123,
 		}
         #endregion
 	}

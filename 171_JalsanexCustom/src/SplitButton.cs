@@ -14,9 +14,12 @@ namespace Jalsanex.Custom
 		/// <summary>The menu that the drop-down part opens.</summary>
 		public ContextMenuStrip SplitMenuStrip { get; set; }
 
+		/// <summary>When set, a click anywhere on the button opens SplitMenuStrip.</summary>
+		public bool AlwaysDropDown { get; set; }
+
 		protected override void OnMouseUp(MouseEventArgs mevent)
 		{
-			if (SplitMenuStrip != null && mevent.Button == MouseButtons.Left && mevent.X >= Width - SplitWidth)
+			if (SplitMenuStrip != null && mevent.Button == MouseButtons.Left && (AlwaysDropDown || mevent.X >= Width - SplitWidth))
 			{
 				SplitMenuStrip.Show(this, new Point(0, Height));
 				return;
@@ -27,7 +30,7 @@ namespace Jalsanex.Custom
 		protected override void OnClick(System.EventArgs e)
 		{
 			Point position = PointToClient(Cursor.Position);
-			if (SplitMenuStrip != null && position.X >= Width - SplitWidth && ClientRectangle.Contains(position))
+			if (SplitMenuStrip != null && (AlwaysDropDown || position.X >= Width - SplitWidth) && ClientRectangle.Contains(position))
 			{
 				return;
 			}

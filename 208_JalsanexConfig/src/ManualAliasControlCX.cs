@@ -22,6 +22,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Jalsanex.Util;
 using Padding = DevExpress.XtraLayout.Utils.Padding;
+using ButtonStyle = DevExpress.XtraBars.Docking2010.ButtonStyle;
 
 #endregion
 

@@ -330,5 +330,31 @@ namespace RalbeRio.Util {
             }
         }
         
+            /// <summary>
+        ///   Looks up a localized string similar to Client.
+        /// </summary>
+        internal static string VoucherAddressTypes_Client {
+            get {
+                return ResourceManager.GetString("VoucherAddressTypes_Client", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Addressee.
+        /// </summary>
+        internal static string VoucherAddressTypes_Addressee {
+            get {
+                return ResourceManager.GetString("VoucherAddressTypes_Addressee", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Carrier.
+        /// </summary>
+        internal static string VoucherAddressTypes_Carrier {
+            get {
+                return ResourceManager.GetString("VoucherAddressTypes_Carrier", resourceCulture);
+            }
+        }
     }
 }

@@ -31,17 +31,17 @@ namespace RalbeRio.Stock.EKAER
 
             switch (Settings.ApplyVersion)
             {
-                // Ver2 is handled by EKAERManager21; both handlers share this connection and
+                // Ver21 is handled by EKAERManager21; both handlers share this connection and
                 // transaction.
-                case EKAERVersion.Value.Ver2:
+                case EKAERVersion.Value.Ver21:
                     EKAERManager21 v21 = new EKAERManager21(Connection, Transaction);
                     v21.AddStockMove(tradeCardObj, stockMove, tradeReason);
                     break;
-                case EKAERVersion.Value.Ver2_2:
+                case EKAERVersion.Value.Ver22:
                     EKAERManager22 v22 = new EKAERManager22(Connection, Transaction);
                     v22.AddStockMove(tradeCardObj, stockMove, tradeReason);
                     break;
-                // Any version other than Ver2 and Ver2_2 throws, so nothing is reported.
+                // Any version other than Ver21 and Ver22 throws, so nothing is reported.
                 default:
                     Developer.ThrowMustBeImplemented(null);
                     break;

@@ -227,10 +227,10 @@ namespace RalbeRio.Stock.EKAER
 
     		decimal baseValue;
             string baseCurrencyId;
-            // Shipping uses the bill value in the movement currency when present. Otherwise, and
+            // A sale uses the bill value in the movement currency when present. Otherwise, and
             // for all other reasons, the stock value in the product's stock currency is used, with
             // null counting as 0.
-            if (tradeReason == EKAERTradeReason.Value.Shipping)
+            if (tradeReason == EKAERTradeReason.Value.Sell)
             {
                 if (moveRow.IsBillValueNull())
                 {
@@ -269,9 +269,9 @@ namespace RalbeRio.Stock.EKAER
             // exemption flag is set only for a tax rate of exactly 5.
             TradeCardItemType item = new TradeCardItemType() {
                 itemExternalId = moveRow.Id.ToString(), // is only used by API
-                itemOperation = ItemOperationType.NEW, itemOperationSpecified = true,
+                itemOperation = ItemOperationType.create, itemOperationSpecified = true,
 
-                tradeReason = TradeReasonType.TRANSPORT0101,
+                tradeReason = TradeReasonType.S,
 
                 productVtsz = Utils.GetProductVtsz(productCN),
                 productName = productName,
@@ -285,21 +285,21 @@ namespace RalbeRio.Stock.EKAER
             };
 
 
-            // Replaces the transport default above. Unlisted reasons keep TRANSPORT0101, and loan
-            // shares RENT0302 with rent.
+            // The card's trade reason gives the item's EKAER code (Sell S, Own A, Work W, Other O),
+            // the reverse of what the EKAER manager reads back.
             switch (tradeReason)
             {
-                case EKAERTradeReason.Value.Shipping:
-                    item.tradeReason = TradeReasonType.TRANSPORT0101;
+                case EKAERTradeReason.Value.Sell:
+                    item.tradeReason = TradeReasonType.S;
                     break;
-                case EKAERTradeReason.Value.DepositReceive:
-                    item.tradeReason = TradeReasonType.DEPOSIT0301;
+                case EKAERTradeReason.Value.Own:
+                    item.tradeReason = TradeReasonType.A;
                     break;
-                case EKAERTradeReason.Value.RentDelivery:
-                    item.tradeReason = TradeReasonType.RENT0302;
+                case EKAERTradeReason.Value.Work:
+                    item.tradeReason = TradeReasonType.W;
                     break;
-                case EKAERTradeReason.Value.LoanDelivery:
-                    item.tradeReason = TradeReasonType.RENT0302;
+                case EKAERTradeReason.Value.Other:
+                    item.tradeReason = TradeReasonType.O;
                     break;
             }
 

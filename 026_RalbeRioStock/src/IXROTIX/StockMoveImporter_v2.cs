@@ -180,7 +180,7 @@ namespace RalbeRio.Stock.IXROTIX
                 bool onVoucherNum = false;
                 // The guard fills reason and onVoucherNum only when it recognises a unique-key
                 // violation.
-                if (VoucherSaveGuard.IsUniqueViolation(ex, ref reason, ref onVoucherNum))
+                if (VoucherSaveGuard.IsUniqueViolation(ex, out reason, out onVoucherNum))
                 {
                     log.MakeErrorLog(voucherIdentity, onVoucherNum ? "StockVoucher.VoucherNum" : "StockMove", string.Empty, reason);
                     return new StockMoveImportResult(StockMoveImportOutcome.Rejected, 0, 0, log, file);

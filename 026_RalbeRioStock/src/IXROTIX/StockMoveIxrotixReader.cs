@@ -18,11 +18,11 @@ namespace RalbeRio.Stock.IXROTIX
             }
             // Ids below 1 are treated as missing and never reach the database.
             if (stockMoveId < 1) {
-                return new IxrotixReadResult(IxrotixReadOutcome.InputError, null, "a keszletmozgas azonositoja hianyzik", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.InvalidArguments, null, "a keszletmozgas azonositoja hianyzik", true);
             }
             int fileId;
             if (!TryGetFileId(stockMoveId, connection, transaction, out fileId)) {
-                return new IxrotixReadResult(IxrotixReadOutcome.InputError, null, "nincs ilyen keszletmozgas", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotFound, null, "nincs ilyen keszletmozgas", true);
             }
             // The right key has the form "table type . file id", with table type 140. For example,
             // file 57 gives "140.57".
@@ -30,13 +30,13 @@ namespace RalbeRio.Stock.IXROTIX
             string reason;
             if (!ContoUser.HasDetailRight(foreignTableKey, connection, transaction, out reason)) {
                 // If no reason comes back, the message falls back to the key itself.
-                return new IxrotixReadResult(IxrotixReadOutcome.NoPermission, null, "nincs olvasasi jog ehhez a keszlet-bizonylatallomanyhoz: " + (reason ?? foreignTableKey), true);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotPermitted, null, "nincs olvasasi jog ehhez a keszlet-bizonylatallomanyhoz: " + (reason ?? foreignTableKey), true);
             }
             int clientNoId;
             // Partner codes cannot be named without exactly one default ClientNo kind, so this
             // case is a hard failure.
             if (!IxrotixDefaultKind.TrySingleDefaultId("dbo.ClientNo", connection, transaction, out clientNoId)) {
-                return new IxrotixReadResult(IxrotixReadOutcome.SpecialPartnerNotRead, null, "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta (ClientNo.IsDefault), ezert a partnerkod nem nevezheto meg", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.Failure, null, "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta (ClientNo.IsDefault), ezert a partnerkod nem nevezheto meg", true);
             }
             int gatherNoId;
             // Allocations are optional. When this fails, gatherNoId stays at whatever the call
@@ -50,10 +50,10 @@ namespace RalbeRio.Stock.IXROTIX
             // The file id was found, yet the load may still return no header row, for example when
             // the row is deleted in between.
             if (dataSet == null || (dataSet.StockMove.Count == 0)) {
-                return new IxrotixReadResult(IxrotixReadOutcome.InputError, null, "a keszletmozgas azonositoja feloldhato, de az atado szerkezet toltese nem hozott sort", hasGather);
+                return new IxrotixReadResult(IxrotixReadOutcome.Failure, null, "a keszletmozgas azonositoja feloldhato, de az atado szerkezet toltese nem hozott sort", hasGather);
             }
             StockMoveTransferDataSetDto dto = TransferDataSetDtoReader.Read<StockMoveTransferDataSetDto>(dataSet);
-            return new IxrotixReadResult(IxrotixReadOutcome.Succeeded, dto, null, hasGather);
+            return new IxrotixReadResult(IxrotixReadOutcome.Success, dto, null, hasGather);
         }
         /// <summary>
         /// A keszletbizonylat-sorszam azonositasa a StockVoucher-tabla VoucherNum-oszlopaval.
@@ -91,7 +91,7 @@ namespace RalbeRio.Stock.IXROTIX
             if ((foundCount != 1)) {
                 return IxrotixLookupOutcome.NotFound;
             }
-            return IxrotixLookupOutcome.Succeeded;
+            return IxrotixLookupOutcome.Found;
         }
         // A mozgas StockVoucherFileId-jenek lekerdezese.
         private static bool TryGetFileId(int stockMoveId, SqlConnection connection, SqlTransaction transaction, out int fileId) {

@@ -270,7 +270,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             case ImportPolicyType.Default:
                                                 // Default takes the current booking date from
                                                 // Globals.
-                                                obj.StockMoveRow.MoveDate = Globals.CurrentBookingDate.NativeValue;
+                                                obj.StockMoveRow.MoveDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                                                 break;
                                             case ImportPolicyType.Overwrite:
                                                 Log.MakeErrorLog(voucherId, "StockMove.MoveDate", EmptyValue, LocalText.ValueNotFound);
@@ -1522,7 +1522,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         {
                                             // Partner codes are resolved through the client number
                                             // type taken from the plugin parameters (clientNoId).
-                                            Object oPartnerId = PartnerUtil.GetPartnerIdByClientNo(clientNoId, cvaRow.PartnerCode, conn, trans);
+                                            Object oPartnerId = QuaraTor.Partner.PartnerUtil.GetPartnerIdByClientNo(clientNoId, cvaRow.PartnerCode, conn, trans);
                                             if (oPartnerId is Int32)
                                                 obj.ClientVoucherAddressRow.PartnerId = (Int32)oPartnerId;
                                             else
@@ -3122,7 +3122,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 {
                                                     // Uses the same clientNoId-based partner resolution
                                                     // as the client address.
-                                                    object objPartnerId = PartnerUtil.GetPartnerIdByClientNo(clientNoId, avaRow.PartnerCode, conn, trans);
+                                                    object objPartnerId = QuaraTor.Partner.PartnerUtil.GetPartnerIdByClientNo(clientNoId, avaRow.PartnerCode, conn, trans);
                                                     if (objPartnerId is Int32)
                                                         obj2.PartnerId = (Int32)objPartnerId;
                                                     else

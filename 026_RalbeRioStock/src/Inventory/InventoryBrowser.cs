@@ -440,7 +440,7 @@ namespace RalbeRio.Stock.Inventory
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId,this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId,this);
 		}
 
 		#endregion

@@ -97,7 +97,7 @@ namespace RalbeRio.Stock.Inventory
 			}
 
 			// UnLocked is the fallback when the lock-state editor has no enum value.
-			Settings.LockState = LockStates.Value.UnLocked;
+			Settings.LockState = LockStates.Value.Open;
 			val = lockStateCombo.EditValue;
 			if (val is LockStates.Value)
 			{
@@ -185,7 +185,7 @@ namespace RalbeRio.Stock.Inventory
             if (Settings.Stock < 1)
             {
                 CMessageBox.Warning(this, ContoMessageBox.WarningNoStock);
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
             InventoryDialogHandler dh = new InventoryDialogHandler();
@@ -203,7 +203,7 @@ namespace RalbeRio.Stock.Inventory
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.DataConcurrencyError:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     // On a concurrency error, mId still holds the Id read before the dialog, so
@@ -212,7 +212,7 @@ namespace RalbeRio.Stock.Inventory
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.OK:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // After a save, the handler's Id is taken so the newly inserted or edited row
@@ -261,14 +261,14 @@ namespace RalbeRio.Stock.Inventory
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.DataConcurrencyError:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.OK:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = dh.Id;
@@ -321,7 +321,7 @@ namespace RalbeRio.Stock.Inventory
 		{
 			// The loop repeats inserts until a dialog returns anything other than OK, including
 			// Canceled, Deleted or an error.
-			while (InvokeDetailDialog() == RecResults.OK) { } // addig megyunk, amig csak rendben van a mentes
+			while (InvokeDetailDialog() == RecResults.Success) { } // addig megyunk, amig csak rendben van a mentes
 		}
 
 		/// <summary>
@@ -342,13 +342,13 @@ namespace RalbeRio.Stock.Inventory
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.OK;
+			RecResults result = RecResults.Success;
 			int vi = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			Int32 hnd = mainGridView.GetVisibleRowHandle(vi);
 			// The walk stops on Canceled or when no further visible row exists;
 			// GetVisibleRowHandle returns Int32.MinValue past the end. Other results, such as
 			// errors, continue with the next row.
-			while (result != RecResults.Canceled && hnd != Int32.MinValue)
+			while (result != RecResults.Cancelled && hnd != Int32.MinValue)
 			{
 				InventoryBrowserDataSet.InventoryRow row = mainGridView.GetDataRow(hnd) as InventoryBrowserDataSet.InventoryRow;
 				// Group rows and other non-data handles yield null and are skipped.
@@ -397,7 +397,7 @@ namespace RalbeRio.Stock.Inventory
                 return;
             }
 
-            RecResults deleteResult = RecResults.Error;
+            RecResults deleteResult = RecResults.Aborted;
 
             try
             {
@@ -459,7 +459,7 @@ namespace RalbeRio.Stock.Inventory
                                     // DataConcurrencyError.
                                     if (dbTimestamp.CompareTo(localTimestamp) != 0)
                                     {
-                                        deleteResult = RecResults.DataConcurrencyError;
+                                        deleteResult = RecResults.Changed;
                                     }
                                     else
                                     {
@@ -476,7 +476,7 @@ namespace RalbeRio.Stock.Inventory
                                         // transaction, so it commits or rolls back together with
                                         // the delete.
                                         RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)Tables.Inventory, ContoUser.Id, Connection, tra);
-                                        deleteResult = RecResults.OK;
+                                        deleteResult = RecResults.Success;
                                     }
                                 }
                                 tra.Commit();
@@ -488,7 +488,7 @@ namespace RalbeRio.Stock.Inventory
                             // Exception handlers show the message. deleteResult stays Error in
                             // that case.
                             tra.Rollback();
-                            deleteResult = RecResults.Error;
+                            deleteResult = RecResults.Aborted;
                             throw;
                         }
                     }

@@ -8,6 +8,7 @@ using Jalsanex.Util;
 using Jalsanex.Custom;
 using RalbeRio.Login;
 using RalbeRio.Firm;
+using RalbeRio.Firm.UI;
 using RalbeRio.Data;
 using System.Data;
 
@@ -449,7 +450,7 @@ namespace RalbeRio.Stock.Inventory
         #region formManager_FormChangeLog and productsBtn_Click ...
         private void formManager_FormChangeLog ( object sender, EventArgs e )
         {
-            ChangeLog.ShowRecordChangeLog( AvatarId, this );
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog( AvatarId, this );
         }
 
         /// <summary>

@@ -232,16 +232,16 @@ namespace RalbeRio.Stock.Inventory
             if (!ContoUser.HasDetailRight("Stock"))
             {
                 CMessageBox.NoRights(this);
-                return RecResults.Exit;
+                return RecResults.Cancelled;
             }
 
             // --- Checks Plugin/DLLs ---
             if (!StockPlugins.TryLoad(this, true))
             {
-                return RecResults.Exit;
+                return RecResults.Cancelled;
             }
 
-            RecResults res = RecResults.Nothing;
+            RecResults res = RecResults.Initial;
             using (InventorySheetDialog dialog =
                 new InventorySheetDialog(id, this.InventoryIdFilter))
             {
@@ -287,11 +287,11 @@ namespace RalbeRio.Stock.Inventory
                     }
                 }
 
-                if (res == RecResults.Nothing)
+                if (res == RecResults.Initial)
                 {
                     if (dialog.SafeShowDialog(this) == DialogResult.OK)
                     {
-                        res = RecResults.Saved;
+                        res = RecResults.Success;
 
                         // -- Refill the browser, because the Sorting order
                         // -- may have been changed, so the moved row is not
@@ -356,7 +356,7 @@ namespace RalbeRio.Stock.Inventory
             if (!this.ConfirmRecDelete(info)) return;
 
             // ------- DELETE -------
-            RecResults res = RecResults.Nothing;
+            RecResults res = RecResults.Initial;
             try
             {
                 bool closeConnection = false;
@@ -436,7 +436,7 @@ namespace RalbeRio.Stock.Inventory
                             cmd.Parameters.Add(new SqlParameter(
                                 "@AvatarId", this.AvatarId));
                             cmd.ExecuteNonQuery();
-                            res = RecResults.Saved;
+                            res = RecResults.Success;
                         }
                         // The commit also runs for Deleted and Changed, when nothing was written.
                         tn.Commit();
@@ -445,7 +445,7 @@ namespace RalbeRio.Stock.Inventory
                 catch (Exception ex1)
                 {
                     tn.Rollback();                    
-                    res = RecResults.Nothing;
+                    res = RecResults.Initial;
                     throw ex1;
                 }                
                 finally
@@ -492,7 +492,7 @@ namespace RalbeRio.Stock.Inventory
             if (!this.CheckForInventoryId()) return;
             // The insert dialog opens again after each save. Cancel, Deleted, Changed or Exit
             // stops the loop.
-            while (this.InvokeDetailDialog(0) == RecResults.Saved) { }
+            while (this.InvokeDetailDialog(0) == RecResults.Success) { }
         }
 
         private void Browser_RecOpenCommand(object sender, System.EventArgs e)
@@ -505,10 +505,10 @@ namespace RalbeRio.Stock.Inventory
             if (this.browser.CurrentRow != null)
             {
                 int rowIdx = this.browser.CurrentRow.Index;
-                RecResults res = RecResults.Saved;
+                RecResults res = RecResults.Success;
                 // RowCount is read again on each pass, because each dialog may refill the grid.
                 // Exit stops the loop.
-                while (res != RecResults.Exit && rowIdx < this.browser.RowCount)
+                while (res != RecResults.Cancelled && rowIdx < this.browser.RowCount)
                 {
                     res = this.InvokeDetailDialog(
                         (int)this.browser.Rows[rowIdx].Cells[
@@ -554,7 +554,7 @@ namespace RalbeRio.Stock.Inventory
 			EventArgs e)
         {
             // AvatarId is 0 when there is no current row.
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         private void namePrintToolStripMenuItem_Click(

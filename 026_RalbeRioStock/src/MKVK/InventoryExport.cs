@@ -4,6 +4,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Stock.Inventory;
 using RalbeRio.Stock.MKVK.InventoryExportDataSetTableAdapters;
+using RalbeRio.Firm;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Db;

@@ -14,12 +14,9 @@ namespace RalbeRio.Stock.MoveImport
 	using DevExpress.XtraGrid;
 	using DevExpress.XtraGrid.Views.Base;
 	using DevExpress.XtraGrid.Columns;
-	using DevExpress.XtraGrid.Columns.Stack;
-	using DevExpress.XtraGrid.Grid.Handler;
 	using DevExpress.XtraGrid.Views.Grid;
 	using DevExpress.XtraLayout;
 	using DevExpress.XtraLayout.Utils;
-	using DevExpress.XtraGrid.Locations;
 	using DevExpress.XtraEditors.Mask;
 	using DevExpress.XtraEditors.DXErrorProvider;
 	using DevExpress.XtraPrinting;
@@ -29,6 +26,7 @@ namespace RalbeRio.Stock.MoveImport
 	using Jalsanex.Custom;
 	using Jalsanex.Util;
 	using RalbeRio.Product;
+	using RalbeRio.Product.UI;
 	#endregion
 
 	internal class DataCollectionImportCXInput : CXInputBase
@@ -94,7 +92,7 @@ namespace RalbeRio.Stock.MoveImport
 			itemsBrowser.SuspendLayout();
 			try
 			{
-				colIdentificationEdit.DataSource = ProductIdentification.Instance.Names;
+				colIdentificationEdit.DataSource = QuaraTor.Product.ProductIdentification.Instance.Names;
 				colIdentificationEdit.DisplayMember = EnumDataSource.NameMember;
 				colIdentificationEdit.ValueMember = EnumDataSource.IdIntMember;
 				colIdentificationEdit.ForceInitialize();
@@ -212,10 +210,10 @@ namespace RalbeRio.Stock.MoveImport
 			moveImportDataSet.MoveImport.Clear();
 			dataCollectionTableAdapter.Fill(dataCollectionLookupDataSet.DataCollection, collectionId);
 			dataCollectionProductTableAdapter.Fill(dataCollectionLookupDataSet.DataCollectionProduct, collectionId);
-            Conto.Plugin.MoveInputPlugin moveInputPlugin = null;
+            RalbeRio.Plugin.MoveInputPlugin moveInputPlugin = null;
 		    if (StockPlugins.MoveInputPlugins.Count > 0)
 		    {
-		        moveInputPlugin = (Conto.Plugin.MoveInputPlugin) StockPlugins.MoveInputPlugins[0];
+		        moveInputPlugin = (RalbeRio.Plugin.MoveInputPlugin) StockPlugins.MoveInputPlugins[0];
 		    }
 			int ordinalNumber = 0;
 			foreach (DataCollectionLookupDataSet.DataCollectionProductRow dataCollectionProductRow in dataCollectionLookupDataSet.DataCollectionProduct)
@@ -310,7 +308,7 @@ namespace RalbeRio.Stock.MoveImport
             this.colValidity = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colValidityEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.colProductId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colProductIdEdit = new RalbeRio.Product.RepositoryItemXCProductEdit();
+            this.colProductIdEdit = new RalbeRio.Product.UI.RepositoryItemXCProductEdit();
             this.colIdentification = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colIdentificationEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
             this.clientIdEdit = new Jalsanex.Custom.XCTextEdit();

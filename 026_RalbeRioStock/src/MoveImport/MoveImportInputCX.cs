@@ -14,6 +14,7 @@ using Jalsanex.Base;
 using RalbeRio.Login;
 using RalbeRio.Plugin;
 using RalbeRio.Product;
+using RalbeRio.Product.UI;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using DevExpress.Data;
@@ -702,7 +703,7 @@ namespace RalbeRio.Stock.MoveImport
 			this.colValidity = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colValidityRepositoryItem = new Jalsanex.Custom.RepositoryItemXCDateEdit();
 			this.colProductId = new DevExpress.XtraGrid.Columns.GridColumn();
-			this.colProductIdRepositoryItem = new RalbeRio.Product.RepositoryItemXCProductEdit();
+			this.colProductIdRepositoryItem = new RalbeRio.Product.UI.RepositoryItemXCProductEdit();
 			this.FunctionPanel.SuspendLayout();
 			this.DataPanel.SuspendLayout();
 			this.ButtonsPanel.SuspendLayout();

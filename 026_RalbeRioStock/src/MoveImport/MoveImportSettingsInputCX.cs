@@ -1,3 +1,5 @@
+using Base = Jalsanex.Base;
+using Custom = Jalsanex.Custom;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Util;

@@ -1,6 +1,7 @@
 using Jalsanex.Base;
 using RalbeRio.Plugin;
 using RalbeRio.Product;
+using RalbeRio.Product.UI;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using DevExpress.XtraLayout.Utils;
@@ -209,7 +210,7 @@ namespace RalbeRio.Stock.MoveImport
 			{
 				try
 				{
-					int productId = CProductField.FindPartNoValue(Connection, moveImportRow.PartNo, isEqual: true);
+					int productId = CProductField.FindPartNoValue(Connection, moveImportRow.PartNo, true);
 					if (productId > 0)
 					{
 						moveImportRow.ProductId = productId;
@@ -362,7 +363,7 @@ namespace RalbeRio.Stock.MoveImport
 			partNoEdit = new TextEdit();
 			addBtn = new Button();
 			barcodeEdit = new TextEdit();
-			barcodeLabel = new Label();
+			barcodeLabel = new System.Windows.Forms.Label();
 			moveGrid = new CDataGrid();
 			ordinalNumberColumn = new IntegerColumn();
 			partNoColumn = new DataGridViewTextBoxColumn();

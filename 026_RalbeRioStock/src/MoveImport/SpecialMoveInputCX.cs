@@ -2,6 +2,7 @@ using Jalsanex.Base;
 using RalbeRio.Login;
 using RalbeRio.Plugin;
 using RalbeRio.Product;
+using RalbeRio.Product.UI;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
@@ -369,7 +370,7 @@ namespace RalbeRio.Stock.MoveImport
             this.colValidity = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colValidityEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.colProductId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colProductEdit = new RalbeRio.Product.RepositoryItemXCProductEdit();
+            this.colProductEdit = new RalbeRio.Product.UI.RepositoryItemXCProductEdit();
             this.colUnitPrice = new DevExpress.XtraGrid.Columns.GridColumn();
             this.quantityEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.validityEdit = new Jalsanex.Custom.XCDateEdit();

@@ -41,7 +41,7 @@ namespace RalbeRio.Stock.Reports
             OrderByName = orderByName;
             // The sort order picks both the report layout and the title suffix, so the two always
             // agree.
-            mReportType = OrderByName ? ReportTypes.InventoryDifferenceByName : ReportTypes.InventoryDifferenceByPartNo;
+            mReportType = OrderByName ? RalbeRio.Report.ReportTypes.Value.InventoryDifferenceByName : RalbeRio.Report.ReportTypes.Value.InventoryDifferenceByPartNo;
             Text += OrderByName ? " - megnevezés szerint rendezve" : " - azonosító szerint rendezve";
 		}
 

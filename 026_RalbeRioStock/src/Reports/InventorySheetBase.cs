@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Cobra.Common;
 using System.Collections.Generic;
 
 using RalbeRio.Util;

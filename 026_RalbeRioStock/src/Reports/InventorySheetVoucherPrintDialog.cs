@@ -42,7 +42,7 @@ namespace RalbeRio.Stock.Reports
             OrderByName = orderByName;
             // The sort order selects both the report layout and the title suffix, so they cannot
             // disagree.
-            mReportType = OrderByName ? ReportTypes.InventorySheetVoucherByName : ReportTypes.InventorySheetVoucherByPartNo;
+            mReportType = OrderByName ? RalbeRio.Report.ReportTypes.Value.InventorySheetVoucherByName : RalbeRio.Report.ReportTypes.Value.InventorySheetVoucherByPartNo;
             Text += OrderByName ? " - megnevezés szerint rendezve" : " - azonosító szerint rendezve";
 		}
 

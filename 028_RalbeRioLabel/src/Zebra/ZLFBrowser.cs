@@ -93,18 +93,18 @@ namespace RalbeRio.Label.Zebra
         }
         /// <summary>
         /// Maps the dialog result. OK reloads the list and selects the dialog's Id, which is new
-        /// for a created record. Abort gives Error, which ends a multi-open run. Any other result
-        /// counts as Cancel.
+        /// for a created record. Abort gives Aborted, which ends a multi-open run. Any other result
+        /// counts as Cancelled.
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.EscRec;
+            RecResults result = RecResults.Initial;
             using (ZLFDialog rec = new ZLFDialog(id))
             {
                 DialogResult dr = rec.SafeShowDialog(this);
                 if (dr == DialogResult.OK)
                 {
-                    result = RecResults.OK;
+                    result = RecResults.Success;
                     browser.SuspendLayout();
                     Refill();
                     mId = rec.Id;
@@ -112,9 +112,9 @@ namespace RalbeRio.Label.Zebra
                     browser.ResumeLayout(false);
                 }
                 else if (dr == DialogResult.Abort)
-                    result = RecResults.Error;
+                    result = RecResults.Aborted;
                 else
-                    result = RecResults.Cancel;
+                    result = RecResults.Cancelled;
             }
             ShowRecDetailResult(result);
             return result;
@@ -130,15 +130,15 @@ namespace RalbeRio.Label.Zebra
         }
         /// <summary>
         /// Opens every row from the current one to the last, one dialog after another. A Cancel
-        /// moves on to the next row, and only an Error stops the run.
+        /// moves on to the next row, and only Aborted stops the run.
         /// </summary>
         void Browser_RecOpenMultiCommand(object sender, EventArgs e)
         {
             if (browser.CurrentRow != null)
             {
                 int rowIndex = browser.CurrentRow.Index;
-                RecResults rr = RecResults.OK;
-                while (rr != RecResults.Error && rowIndex < browser.RowCount)
+                RecResults rr = RecResults.Success;
+                while (rr != RecResults.Aborted && rowIndex < browser.RowCount)
                 {
                     int id = (int)browser.Rows[rowIndex].Cells[idColumn.Index].Value;
                     // Keeps the grid's position on the row whose dialog is open.
@@ -168,7 +168,7 @@ namespace RalbeRio.Label.Zebra
             string recInfo = browser.GetCurrentRecInfo();
             if (!ConfirmRecDelete(recInfo))
                 return;
-            RecResults result = RecResults.EscRec;
+            RecResults result = RecResults.Initial;
             try
             {
 				bool closeConnection = false;
@@ -189,14 +189,14 @@ namespace RalbeRio.Label.Zebra
                         zlfDataSet.ZLF.RemoveZLFRow(row);
                     ContoPluginParam.WriteXml(zlfDataSet, mZLFParam.Guid, Connection, transaction);
 					// Result is set before Commit, so a failing commit falls into the catch and
-					// reports EscRec.
-					result = RecResults.OK;
+					// reports Initial.
+					result = RecResults.Success;
 					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
 					transaction.Rollback();
-					result = RecResults.EscRec;
+					result = RecResults.Initial;
 					throw ex;
 				}
 				finally

@@ -43,7 +43,7 @@ namespace RalbeRio.Label.Zebra
         {
           Refill();
           browserGrid.ForceInitialize();
-          _ = SetPrimaryKey(colId, mId);
+          SetPrimaryKey(colId, mId);
         }
       }
       finally
@@ -59,7 +59,7 @@ namespace RalbeRio.Label.Zebra
       {
         zlfDataSet.Clear();
         // Clear first so ReadXml loads a fresh copy and does not merge into rows already held.
-        _ = ContoPluginParam.ReadXml(zlfDataSet, mZLFParam.Guid, Connection);
+        ContoPluginParam.ReadXml(zlfDataSet, mZLFParam.Guid, Connection);
       }
       finally
       {
@@ -73,7 +73,7 @@ namespace RalbeRio.Label.Zebra
       var res = dlg.InvokeDialog(this, id);
       switch (res)
       {
-        case RecResults.Delete:
+        case RecResults.Deleted:
           browserGrid.SuspendLayout();
           Refill();
           // With mId at 0, a later SetPrimaryKey has no deleted row to look for.
@@ -81,20 +81,20 @@ namespace RalbeRio.Label.Zebra
           browserGrid.ResumeLayout(false);
           break;
 
-        case RecResults.New:
+        case RecResults.Changed:
           browserGrid.SuspendLayout();
           Refill();
           // mId is not updated here, so focus returns to the row that was last read or set, not to
           // the new record.
-          _ = SetPrimaryKey(colId, mId);
+          SetPrimaryKey(colId, mId);
           browserGrid.ResumeLayout(false);
           break;
 
-        case RecResults.Save:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           Id = dlg.Id;
-          _ = SetPrimaryKey(colId, mId);
+          SetPrimaryKey(colId, mId);
           browserGrid.ResumeLayout(false);
           break;
       }
@@ -111,7 +111,7 @@ namespace RalbeRio.Label.Zebra
         // same row can be focused again afterwards.
         _ = Id;
         Refill();
-        _ = SetPrimaryKey(colId, mId);
+        SetPrimaryKey(colId, mId);
       }
       finally
       {
@@ -127,7 +127,7 @@ namespace RalbeRio.Label.Zebra
     protected override void OnRecInsertMultiCommand()
     {
       // Opens new-record dialogs one after another for as long as each one is saved.
-      while (InvokeDetailDialog(0) == RecResults.Save)
+      while (InvokeDetailDialog(0) == RecResults.Success)
       {
       }
     }
@@ -143,13 +143,13 @@ namespace RalbeRio.Label.Zebra
 
     protected override void OnRecOpenMultiCommand()
     {
-      var ret = RecResults.Save;
+      var ret = RecResults.Success;
 
       var rdx = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       var rhx = mainGridView.GetVisibleRowHandle(rdx);
       // GetVisibleRowHandle returns int.MinValue once rdx passes the last visible row. The loop
       // therefore ends at the end of the list or when a dialog is cancelled.
-      while (ret != RecResults.Cancel && rhx != int.MinValue)
+      while (ret != RecResults.Cancelled && rhx != int.MinValue)
       {
         if (mainGridView.GetDataRow(rhx) is ZLFDataSet.ZLFRow row)
         {
@@ -175,12 +175,12 @@ namespace RalbeRio.Label.Zebra
         return;
       }
 
-      RecResults res = RecResults.Fail;
+      RecResults res = RecResults.Aborted;
       try
       {
         using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
         {
-          using var lop = new Db.LocalOpen(Connection);
+          using var lop = new Jalsanex.Db.LocalOpen(Connection);
           SqlTransaction tran = Connection.BeginTransaction();
           try
           {
@@ -192,16 +192,16 @@ namespace RalbeRio.Label.Zebra
               zlfDataSet.ZLF.RemoveZLFRow(row);
             }
 
-            _ = ContoPluginParam.WriteXml(zlfDataSet, mZLFParam.Guid, Connection, tran);
+            ContoPluginParam.WriteXml(zlfDataSet, mZLFParam.Guid, Connection, tran);
 
-            res = RecResults.Save;
+            res = RecResults.Success;
             tran.Commit();
           }
           catch
           {
             // Roll back, then rethrow so the outer handlers show the warning and res stays Fail.
             tran.Rollback();
-            res = RecResults.Fail;
+            res = RecResults.Aborted;
             throw;
           }
         }
@@ -270,7 +270,7 @@ namespace RalbeRio.Label.Zebra
           try
           {
             Refill();
-            _ = SetPrimaryKey(colId, mId);
+            SetPrimaryKey(colId, mId);
           }
           finally
           {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using Jalsanex.Base;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using Jalsanex.Custom;
 using RalbeRio.Util;
 

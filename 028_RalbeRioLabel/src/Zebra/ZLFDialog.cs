@@ -102,7 +102,7 @@ namespace RalbeRio.Label.Zebra
         {
 			// Ends the pending binding edit first, so a value still being typed counts as a
 			// change.
-			Developer.EndEditBinding(zlfBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(zlfBindingSource);
 			return zlfDataSet.HasChanges();
 		}
 		#endregion

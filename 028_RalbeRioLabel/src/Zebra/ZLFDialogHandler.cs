@@ -34,11 +34,11 @@ namespace RalbeRio.Label.Zebra
 
         /// <summary>
         /// Any dialog result other than OK or Abort, including Cancel or closing the window, is
-        /// reported as Abandoned.
+        /// reported as Cancelled.
         /// </summary>
         private Jalsanex.Base.RecResults InvokeDialogPrivate(System.Windows.Forms.IWin32Window owner)
         {
-            var result = Jalsanex.Base.RecResults.Abandoned;
+            var result = Jalsanex.Base.RecResults.Cancelled;
 
             using (var dialog = new ZLFDialogCX(Id))
             {
@@ -48,7 +48,7 @@ namespace RalbeRio.Label.Zebra
                     // Id is taken from the dialog only on OK, so a newly created record's id is
                     // picked up after saving.
                     Id = dialog.Id;
-                    result = Jalsanex.Base.RecResults.Saved;
+                    result = Jalsanex.Base.RecResults.Success;
                 }
                 else if (dialogResult == System.Windows.Forms.DialogResult.Abort)
                 {

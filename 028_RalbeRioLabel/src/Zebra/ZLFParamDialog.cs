@@ -111,7 +111,7 @@ namespace RalbeRio.Label.Zebra
     {
       // Ends the pending edit first, otherwise a combo selection not yet pushed to the row would
       // not count as a change.
-      Jalsanex.Util.Developer.EndEditBinding(zlfBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(zlfBindingSource);
       return zlfDataSet.HasChanges();
     }
 

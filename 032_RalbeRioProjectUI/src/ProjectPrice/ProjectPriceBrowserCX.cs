@@ -27,6 +27,8 @@ using DevExpress.XtraVerticalGrid;
 
 namespace RalbeRio.Project.UI.ProjectPrice
 {
+	// The browser DataSet of this part, not part 113's older RalbeRio.Project.ProjectBrowserDataSet.
+	using ProjectBrowserDataSet = RalbeRio.Project.Browsers.ProjectBrowserDataSet;
 	/// <summary>
 	/// Browser for project price agreements valid on the chosen document date, optionally narrowed
 	/// to one partner. Each main row can expand into four detail levels (price list, sales history,
@@ -299,14 +301,14 @@ namespace RalbeRio.Project.UI.ProjectPrice
 			{
 				// After an insert, focus is not restored because the new record has no known price
 				// id here.
-				case RecResults.Inserted:
+				case RecResults.Success:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
 						browserGrid.ResumeLayout(false);
 					}
 					break;
-				case RecResults.Updated:
+				case RecResults.Changed:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -314,7 +316,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 						browserGrid.ResumeLayout(false);
 					}
 					break;
-				case RecResults.UpdatedMulti:
+				case RecResults.DeletedOrChanged:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -475,7 +477,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 		protected override void OnFormChangeLog()
 		{
 			// An AvatarId of 0 is passed when no row is focused or the row has no avatar.
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}		
 
 		/// <summary>

@@ -50,14 +50,14 @@ namespace RalbeRio.Project.UI.ProjectPrice
 				switch (frm.SafeShowDialog(owner))
 				{
 					case DialogResult.OK:
-						rr = RecResults.OK;
+						rr = RecResults.Success;
 						newId = frm.Id;
 						break;
 					case DialogResult.Abort:
-						rr = RecResults.Error;
+						rr = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						rr = RecResults.Cancel;
+						rr = RecResults.Cancelled;
 						break;
 					default:
 						break;
@@ -184,11 +184,11 @@ namespace RalbeRio.Project.UI.ProjectPrice
 
 			// Pending editor and grid edits are committed first, so the checks below see the
 			// values on screen.
-			BindingSourceHelper.EndEditBinding(projectPriceBindingSource);
-			BindingSourceHelper.EndEditBinding(ProjectPriceProductBindingSource);
-			BindingSourceHelper.EndEditBinding(ProjectPricePartnerBindingSource);
-			BindingSourceHelper.EndEditBinding(projectPricePartnerRecognizedHistoryBindingSource);
-			BindingSourceHelper.EndEditBinding(ProjectPricePartnerVolumeCommitmentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(projectPriceBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ProjectPriceProductBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ProjectPricePartnerBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(projectPricePartnerRecognizedHistoryBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ProjectPricePartnerVolumeCommitmentBindingSource);
 
 			DateTime fromDate = (DateTime)fromDateEdit.EditValue;
 			DateTime toDate = (DateTime)toDateEdit.EditValue;
@@ -327,7 +327,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 
 		private RecResults InvokeHistoryInputDialog(int historyId)
 		{
-			RecResults rr = RecResults.Cancel;
+			RecResults rr = RecResults.Cancelled;
 			// The dialog edits a copy, so Cancel discards its changes. Only OK merges them back
 			// into the live data set.
 			ProjectDataSet dataSet = (ProjectDataSet)this.projectDataSet.Copy();
@@ -337,7 +337,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 			{
 				rr = ProjectPricePartnerHistoryInputCX.ShowInputModal(this, dataSet, projectLookUpDataSet, ReadOnly, Id, historyId, out id);
 			}
-			if (rr == RecResults.OK)
+			if (rr == RecResults.Success)
 			{
 				projectDataSet.Merge(dataSet);
 				projectPricePartnerRecognizedHistoryBindingSource.ResetBindings(false);
@@ -355,7 +355,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 		{
 			int avatarId;
 			string description;
-			if (Avatar.ShowBrowser(this, 8, out avatarId, out description) == RecResults.OK)
+			if (RalbeRio.Data.UI.Avatar.ShowBrowser(this, 8, out avatarId, out description, 0) == RecResults.Success)
 			{
 				if (avatarId > 0)
 				{

@@ -29,8 +29,8 @@ namespace RalbeRio.Project.UI.ProjectPrice
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.projectDataSet = new RalbeRio.Project.UI.ProjectDataSet();
-            this.projectLookUpDataSet = new RalbeRio.Project.UI.ProjectLookUpDataSet();
+            this.projectDataSet = new RalbeRio.Project.ProjectDataSet();
+            this.projectLookUpDataSet = new RalbeRio.Project.ProjectLookUpDataSet();
             this.partnerEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.historyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();

@@ -58,16 +58,16 @@ namespace RalbeRio.Project.UI.ProjectPrice
                 switch (inputForm.SafeShowDialog(owner))
                 {
                     case DialogResult.OK:
-                        result = RecResults.Valid;
+                        result = RecResults.Success;
                         newId = inputForm.Id;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Delete;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }

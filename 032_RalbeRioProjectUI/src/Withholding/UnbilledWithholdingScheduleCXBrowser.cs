@@ -303,14 +303,14 @@ namespace RalbeRio.Project.UI.Withholding
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResults = RecResults.InsertNext;
+			RecResults recResults = RecResults.Success;
 
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
 			// Each visible row is opened in turn, starting from the focused one. The loop ends
 			// when the dialog returns Cancel or when there are no more visible rows.
-			while ((recResults != RecResults.Cancel) && (visibleHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+			while ((recResults != RecResults.Cancelled) && (visibleHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				DataRow dr = mainGridView.GetDataRow(visibleHandle);
 
@@ -339,7 +339,7 @@ namespace RalbeRio.Project.UI.Withholding
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0) == RecResults.InsertNext);
+			while (InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 		protected override void OnFormChangeLog()
@@ -482,7 +482,7 @@ namespace RalbeRio.Project.UI.Withholding
 
 		private RecResults InvokeDetailDialog(int withholdingId)
 		{
-			RecResults recResults = RecResults.Close;
+			RecResults recResults = RecResults.Initial;
 
 			// The timestamp stays Null when no loaded row matches the id, as happens for a new
 			// record with id 0.
@@ -502,9 +502,9 @@ namespace RalbeRio.Project.UI.Withholding
 
 			switch (recResults)
 			{
-			// Delete, Update and InsertNext each reload the grid. Any other result leaves the grid
+			// Deleted, Changed and Success each reload the grid. Any other result leaves the grid
 			// as it is, but it is still reported below.
-			case RecResults.Delete:
+			case RecResults.Deleted:
 			{
 				// reload
 				browserGrid.SuspendLayout();
@@ -516,7 +516,7 @@ namespace RalbeRio.Project.UI.Withholding
 
 				break;
 			}
-			case RecResults.Update:
+			case RecResults.Changed:
 			{
 				// reload with savepoint
 				browserGrid.SuspendLayout();
@@ -527,7 +527,7 @@ namespace RalbeRio.Project.UI.Withholding
 
 				break;
 			}
-			case RecResults.InsertNext:
+			case RecResults.Success:
 			{
 				// reload with new savepoint
 				browserGrid.SuspendLayout();

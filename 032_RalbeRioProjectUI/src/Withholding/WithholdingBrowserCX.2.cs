@@ -75,7 +75,7 @@ namespace RalbeRio.Project.UI.Withholding
 
 			switch (result)
 			{
-				case RecResults.Add:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After an add, the selection is reset to zero rather than pointing at the new
@@ -84,14 +84,14 @@ namespace RalbeRio.Project.UI.Withholding
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Modify:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					this.SetPrimaryKey();
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Copy:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After a copy, selection moves to the new record the dialog reports, so its

@@ -588,15 +588,15 @@ namespace RalbeRio.Project.UI.Withholding
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults multiResult = RecResults.MoreFine;
+            RecResults multiResult = RecResults.Success;
 
             // The walk starts at the focused row's visible position and moves forward through
-            // visible rows only. It stops when the user chooses CancelAll or the last visible row
+            // visible rows only. It stops when the user cancels or the last visible row
             // is passed.
             int idx = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(idx);
 
-            while (multiResult != RecResults.CancelAll && rowHandle != GridControl.InvalidRowHandle)
+            while (multiResult != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 System.Data.DataRow dr = mainGridView.GetDataRow(rowHandle);
 
@@ -633,13 +633,13 @@ namespace RalbeRio.Project.UI.Withholding
         {
             RecResults result;
 
-            // New records keep being added as long as the dialog returns MoreFine; any other
+            // New records keep being added as long as the dialog returns Success; any other
             // result ends the loop.
             do
             {
                 result = InvokeDetailDialog(0);
             }
-            while (result == RecResults.MoreFine);
+            while (result == RecResults.Success);
         }
 
         protected override void OnFormChangeLog()
@@ -680,7 +680,7 @@ namespace RalbeRio.Project.UI.Withholding
                 return;
             }
 
-            RecResults result = RecResults.NoChange;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -753,11 +753,11 @@ namespace RalbeRio.Project.UI.Withholding
                         // Testing for differences
                         if (origTimestamp.IsNull)
                         {
-                            result = RecResults.IsDeleted;
+                            result = RecResults.Deleted;
                         }
                         else if (origTimestamp.CompareTo(currTimestamp) != 0)
                         {
-                            result = RecResults.Redundant;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -768,7 +768,7 @@ namespace RalbeRio.Project.UI.Withholding
                             cmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                             cmd.ExecuteNonQuery();
 
-                            result = RecResults.MoreFine;
+                            result = RecResults.Success;
                         }
 
                         // The transaction is committed on all three outcomes; when the check
@@ -782,7 +782,7 @@ namespace RalbeRio.Project.UI.Withholding
                     // the outer handlers, which show it as a warning instead of crashing the form.
                     transaction.Rollback();
 
-                    result = RecResults.NoChange;
+                    result = RecResults.Initial;
 
                     throw;
                 }

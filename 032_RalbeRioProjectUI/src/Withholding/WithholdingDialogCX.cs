@@ -21,6 +21,7 @@ using RalbeRio.Data.UI;
 using RalbeRio.Login;
 using RalbeRio.Partner.UI;
 using RalbeRio.Project.Withholding;
+using WithholdingDataSetTableAdapters = RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters;
 using RalbeRio.Link.UI;
 
 #endregion Using Directives
@@ -414,9 +415,9 @@ namespace RalbeRio.Project.UI.Withholding
                 withholdingDataSet.Withholding.AddWithholdingRow(newWithholdingRow);
                 this.IsNewRec = true;
             }
-            else if ((int)withholdingDataSet.WitholdingInvoicingState[0][0] == (int)WithholdingInvoicingStateFilter.Value.Completed)
+            else if ((int)withholdingDataSet.WitholdingInvoicingState[0][0] == (int)WithholdingInvoicingStateFilter.Value.FinalInvoiced)
             {
-                FolderName = WithholdingInvoicingStateFilter.Name(WithholdingInvoicingStateFilter.Value.Completed);
+                FolderName = WithholdingInvoicingStateFilter.Name(WithholdingInvoicingStateFilter.Value.FinalInvoiced);
                 // Users with the CanModifyCompleted right can still edit a completed withholding.
                 // Only the folder name changes for them.
                 if (!ContoUser.GetFuncRight("Project.Witholding.CanModifyCompleted"))
@@ -552,7 +553,7 @@ namespace RalbeRio.Project.UI.Withholding
 		{
 			if (!withholdingDataSet.Withholding[0].IsAvatarIdNull())
 			{
-				ChangeLog.ShowRecordChangeLog(withholdingDataSet.Withholding[0].AvatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(withholdingDataSet.Withholding[0].AvatarId, this);
 			}
 		}
 

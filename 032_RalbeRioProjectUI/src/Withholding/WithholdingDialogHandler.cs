@@ -31,13 +31,13 @@ namespace RalbeRio.Project.UI.Withholding
             if (!ContoUser.HasDetailRight(DetailRightModule, out string errorMessage))
             {
                 CMessageBox.NoRights(owner, errorMessage);
-                return RecResults.Abort;
+                return RecResults.NoRights;
             }
 
             if (LicenseReader.VoucherDemoLimitReached(DemoLimitModule, TableType.Withholding, MaxRecordCount))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, MaxRecordCount);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             // Clears state from an earlier call so the dialog opens with Id 0.
@@ -56,14 +56,14 @@ namespace RalbeRio.Project.UI.Withholding
             if (!ContoUser.HasDetailRight(DetailRightModule, out string errorMessage))
             {
                 CMessageBox.NoRights(owner, errorMessage);
-                return RecResults.Abort;
+                return RecResults.NoRights;
             }
 
             // The demo limit also blocks editing an existing record.
             if (LicenseReader.VoucherDemoLimitReached(DemoLimitModule, TableType.Withholding, MaxRecordCount))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, MaxRecordCount);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             Id = id;
@@ -74,12 +74,12 @@ namespace RalbeRio.Project.UI.Withholding
 
             // TimeStamp stays null when no row matched Id, so this signals a deleted record.
             if (TimeStamp.IsNull)
-                return RecResults.RecordNotFound;
+                return RecResults.Deleted;
 
             // A null timestamp from the caller skips the concurrency check; a differing one means
             // the row was saved elsewhere since the caller read it, so the dialog is not opened.
             if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
-                return RecResults.RecordChanged;
+                return RecResults.Changed;
 
             return InvokeDialogPrivate(owner);
         }
@@ -88,7 +88,7 @@ namespace RalbeRio.Project.UI.Withholding
         {
             // Stays Active when the dialog closes with anything other than OK or Abort, such as
             // Cancel.
-            RecResults result = RecResults.Active;
+            RecResults result = RecResults.Initial;
 
             using (WithholdingDialogCX dlg = new WithholdingDialogCX(Id))
             {
@@ -98,11 +98,11 @@ namespace RalbeRio.Project.UI.Withholding
                 {
                     // Takes the id from the dialog so a newly created record reports its new id.
                     Id = dlg.Id;
-                    result = RecResults.OK;
+                    result = RecResults.Success;
                 }
                 else if (dr == DialogResult.Abort)
                 {
-                    result = RecResults.Abort;
+                    result = RecResults.Aborted;
                 }
             }
 

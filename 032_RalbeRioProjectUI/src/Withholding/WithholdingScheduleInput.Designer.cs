@@ -92,10 +92,10 @@ namespace RalbeRio.Project.UI.Withholding {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(WithholdingScheduleInput));
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.totalDecimalEdit = new Custom.XCDecimalEdit();
+            this.totalDecimalEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.withholdingScheduleBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.withholdingDataSet = new RalbeRio.Project.Withholding.WithholdingDataSet();
-            this.completionDateDateEdit = new Custom.XCDateEdit();
+            this.completionDateDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.layoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -325,8 +325,8 @@ namespace RalbeRio.Project.UI.Withholding {
 
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup;
-        private Custom.XCDecimalEdit totalDecimalEdit;
-        private Custom.XCDateEdit completionDateDateEdit;
+        private Jalsanex.Custom.XCDecimalEdit totalDecimalEdit;
+        private Jalsanex.Custom.XCDateEdit completionDateDateEdit;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private System.Windows.Forms.BindingSource withholdingScheduleBindingSource;

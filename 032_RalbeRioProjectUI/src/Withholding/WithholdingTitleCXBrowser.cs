@@ -123,7 +123,7 @@ namespace RalbeRio.Project.UI.Withholding
             RecResults result = dialogHandler.InvokeDialog(this, id, recTimestamp);
             switch (result)
             {
-                case RecResults.Inserted:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // After an insert the selection is reset to 0 rather than moved to the new
@@ -131,7 +131,7 @@ namespace RalbeRio.Project.UI.Withholding
                     this.Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Modified:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     // mId was updated when Id was read at the start of this method, so focus goes
@@ -139,10 +139,10 @@ namespace RalbeRio.Project.UI.Withholding
                     this.SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.InsMulti:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
-                    // For InsMulti the dialog reports the id it saved, and focus moves to that
+                    // For Success the dialog reports the id it saved, and focus moves to that
                     // record before the next dialog opens.
                     this.Id = dialogHandler.Id;
                     this.SetPrimaryKey(colId, mId);
@@ -178,13 +178,13 @@ namespace RalbeRio.Project.UI.Withholding
         protected override void OnRecInsertMultiCommand()
         {
             RecResults actResult;
-            // The insert dialog keeps reopening as long as the user picks InsMulti; any other
+            // The insert dialog keeps reopening as long as the user saves (Success); any other
             // result ends the loop.
             do
             {
                 actResult = InvokeDetailDialog(0);
             } 
-            while (actResult == RecResults.InsMulti);
+            while (actResult == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -198,14 +198,14 @@ namespace RalbeRio.Project.UI.Withholding
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults actResult = RecResults.InsMulti;
+            RecResults actResult = RecResults.Success;
             // The loop walks visible indexes rather than row handles, so it follows the current
             // sort and filter order starting at the focused row.
             int actKeyHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int actHandle = mainGridView.GetVisibleRowHandle(actKeyHandle);
             // int.MinValue is the handle returned past the last visible row; ExitMulti from the
             // dialog also stops the walk.
-            while (actResult != RecResults.ExitMulti && actHandle != int.MinValue)
+            while (actResult != RecResults.Cancelled && actHandle != int.MinValue)
             {
                 DataRow actRow = mainGridView.GetDataRow(actHandle);
                 if (actRow is Browsers.WithholdingTitleBrowserDataSet.WithholdingTitleRow)
@@ -242,7 +242,7 @@ namespace RalbeRio.Project.UI.Withholding
             {
                 return;
             }
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             try
             {
                 bool connectionOpened = false;
@@ -292,11 +292,11 @@ namespace RalbeRio.Project.UI.Withholding
                         // the delete is skipped with RecModified.
                         if (tstBefore.IsNull)
                         {
-                            result = RecResults.NotExist;
+                            result = RecResults.Deleted;
                         }
                         else if (tstBefore.CompareTo(tstRead) != 0)
                         {
-                            result = RecResults.RecModified;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -307,7 +307,7 @@ namespace RalbeRio.Project.UI.Withholding
                             // The change log entry is written on the same connection and
                             // transaction as the DELETE, so a failure in either rolls back both.
                             RalbeRio.Data.ChangeLog.StoreTableDeleteLog(info, (int)TableType.WithholdingTitle, ContoUser.Id, this.Connection, atomic);
-                            result = RecResults.Deleted;
+                            result = RecResults.Success;
                         }
                         // Commit runs on every branch, including NotExist and RecModified, so the
                         // transaction always closes even when nothing was deleted.
@@ -319,7 +319,7 @@ namespace RalbeRio.Project.UI.Withholding
                     // On any error the transaction is rolled back and the exception rethrown, so
                     // the outer handlers can show it; the result falls back to Cancel.
                     atomic.Rollback();
-                    result = RecResults.Cancel;
+                    result = RecResults.Cancelled;
                     throw;
                 }
                 finally

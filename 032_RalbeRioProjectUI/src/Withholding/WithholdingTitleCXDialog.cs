@@ -231,8 +231,8 @@ namespace RalbeRio.Project.UI.Withholding
         private global::DevExpress.XtraLayout.LayoutControlGroup LayoutControlGroup;
         private global::DevExpress.XtraLayout.LayoutControlItem nameLayoutControlItem;
         private global::System.Windows.Forms.BindingSource withholdingTitleBindingSource;
-        private global::RalbeRio.Project.Withholding.WithholdingTitleDataSet withholdingTitleDataSet;
-        private global::RalbeRio.Project.Withholding.WithholdingTitleDataSetTableAdapters.WithholdingTitleTableAdapter withholdingTitleTableAdapter;
+        private global::RalbeRio.Project.WithholdingTitleDataSet withholdingTitleDataSet;
+        private global::RalbeRio.Project.WithholdingTitleDataSetTableAdapters.WithholdingTitleTableAdapter withholdingTitleTableAdapter;
         private global::Jalsanex.Custom.XCDecimalEdit rateDecimalEdit;
         private global::DevExpress.XtraLayout.LayoutControlItem rateLayoutControlItem;
 
@@ -240,7 +240,7 @@ namespace RalbeRio.Project.UI.Withholding
         private global::Jalsanex.Custom.XCIntegerEdit dueToDaysIntegerEdit;
         private global::DevExpress.XtraLayout.LayoutControlItem dueToDaysLayoutControlItem;
         private global::DevExpress.XtraLayout.LayoutControlItem typeIdLayoutControlItem;
-        private Custom.XInputBrowser printNameXInputBrowser;
+        private Jalsanex.Custom.XInputBrowser printNameXInputBrowser;
         private BindingSource withholdingTitlePrintNameBindingSource;
         private DevExpress.XtraGrid.Views.Grid.GridView printNameGridView;
         private DevExpress.XtraGrid.Columns.GridColumn colLanguageId;
@@ -253,10 +253,10 @@ namespace RalbeRio.Project.UI.Withholding
         private global::DevExpress.XtraBars.BarDockControl barDockControl3;
         private global::DevExpress.XtraBars.BarDockControl barDockControl4;
 
-        private global::RalbeRio.Project.Withholding.WithholdingTitleDataSetTableAdapters.WithholdingTitlePrintNameTableAdapter withholdingTitlePrintNameTableAdapter;
+        private global::RalbeRio.Project.WithholdingTitleDataSetTableAdapters.WithholdingTitlePrintNameTableAdapter withholdingTitlePrintNameTableAdapter;
         private global::Jalsanex.Custom.RepositoryItemXCLookUpEdit languageLookUpEdit;
         private global::System.Windows.Forms.BindingSource languageBindingSource;
-        private global::RalbeRio.Project.Withholding.WithholdingTitleDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
+        private global::RalbeRio.Project.WithholdingTitleDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
         #endregion
 
         #region Dispose
@@ -279,7 +279,7 @@ namespace RalbeRio.Project.UI.Withholding
             this.LayoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.typeIdLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.withholdingTitleBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.withholdingTitleDataSet = new RalbeRio.Project.Withholding.WithholdingTitleDataSet();
+            this.withholdingTitleDataSet = new RalbeRio.Project.WithholdingTitleDataSet();
             this.dueToDaysIntegerEdit = new Jalsanex.Custom.XCIntegerEdit();
             this.rateDecimalEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.nameEdit = new Jalsanex.Custom.XCTextEdit();
@@ -288,7 +288,7 @@ namespace RalbeRio.Project.UI.Withholding
             this.rateLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.typeIdLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.dueToDaysLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.withholdingTitleTableAdapter = new RalbeRio.Project.Withholding.WithholdingTitleDataSetTableAdapters.WithholdingTitleTableAdapter();
+            this.withholdingTitleTableAdapter = new RalbeRio.Project.WithholdingTitleDataSetTableAdapters.WithholdingTitleTableAdapter();
             this.printNameXInputBrowser = new Jalsanex.Custom.XInputBrowser();
             this.withholdingTitlePrintNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.printNameGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -303,8 +303,8 @@ namespace RalbeRio.Project.UI.Withholding
             this.barDockControl2 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl3 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
-            this.withholdingTitlePrintNameTableAdapter = new RalbeRio.Project.Withholding.WithholdingTitleDataSetTableAdapters.WithholdingTitlePrintNameTableAdapter();
-            this.languageTableAdapter = new RalbeRio.Project.Withholding.WithholdingTitleDataSetTableAdapters.LanguageTableAdapter();
+            this.withholdingTitlePrintNameTableAdapter = new RalbeRio.Project.WithholdingTitleDataSetTableAdapters.WithholdingTitlePrintNameTableAdapter();
+            this.languageTableAdapter = new RalbeRio.Project.WithholdingTitleDataSetTableAdapters.LanguageTableAdapter();
             ((System.Windows.Forms.Control)this.FunctionPanel).SuspendLayout();
             ((System.Windows.Forms.Control)this.DataPanel).SuspendLayout();
             ((System.Windows.Forms.Control)this.ButtonsPanel).SuspendLayout();

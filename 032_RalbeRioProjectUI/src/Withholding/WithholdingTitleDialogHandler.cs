@@ -84,7 +84,7 @@ namespace RalbeRio.Project.UI.Withholding
 
 			if (TimeStamp.IsNull)
 			{
-				return RecResults.Missing;
+				return RecResults.Deleted;
 			}
 
 			// A null caller timestamp skips the concurrency check. Otherwise any difference from
@@ -99,7 +99,7 @@ namespace RalbeRio.Project.UI.Withholding
 
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
-			RecResults res = RecResults.Unchanged;
+			RecResults res = RecResults.Initial;
 
 			using (var dialog = new WithholdingTitleCXDialog(Id))
 			{
@@ -110,7 +110,7 @@ namespace RalbeRio.Project.UI.Withholding
 					// The dialog's Id is copied back so the caller learns the id of a newly
 					// created title.
 					Id = dialog.Id;
-					res = RecResults.Saved;
+					res = RecResults.Success;
 				}
 				else if (result == DialogResult.Abort)
 				{

@@ -22,7 +22,7 @@ namespace RalbeRio.Project.UI.Withholding
 			this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
 			this.valueEdit = new Jalsanex.Custom.XCTextEdit();
 			this.withholdingTitlePrintNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.withholdingTitleDataSet = new RalbeRio.Project.Withholding.WithholdingTitleDataSet();
+			this.withholdingTitleDataSet = new RalbeRio.Project.WithholdingTitleDataSet();
 			this.languageLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
 			this.languageBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -247,7 +247,7 @@ namespace RalbeRio.Project.UI.Withholding
 		private DevExpress.XtraLayout.LayoutControlItem languageLayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlItem valueLayoutControlItem;
 		private System.Windows.Forms.BindingSource withholdingTitlePrintNameBindingSource;
-		private RalbeRio.Project.Withholding.WithholdingTitleDataSet withholdingTitleDataSet;
+		private RalbeRio.Project.WithholdingTitleDataSet withholdingTitleDataSet;
 		private System.Windows.Forms.BindingSource languageBindingSource;
 	}
 }

@@ -22,6 +22,8 @@ namespace RalbeRio.Product.ProductBundle {
         
         private ProductBundleVoucherNameDataTable tableProductBundleVoucherName;
         
+        private CurrencyDataTable tableCurrency;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductBundleDataSet() {
             this.BeginInit();
@@ -75,6 +77,15 @@ namespace RalbeRio.Product.ProductBundle {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CurrencyDataTable Currency {
+            get {
+                return this.tableCurrency;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             ProductBundleDataSet cln = ((ProductBundleDataSet)(base.Clone()));
             cln.InitVars();
@@ -118,6 +129,12 @@ namespace RalbeRio.Product.ProductBundle {
                     this.tableProductBundleVoucherName.InitVars();
                 }
             }
+            this.tableCurrency = ((CurrencyDataTable)(base.Tables["Currency"]));
+            if ((initTable == true)) {
+                if ((this.tableCurrency != null)) {
+                    this.tableCurrency.InitVars();
+                }
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -136,6 +153,8 @@ namespace RalbeRio.Product.ProductBundle {
             base.Tables.Add(this.tableProductBundlePrice);
             this.tableProductBundleVoucherName = new ProductBundleVoucherNameDataTable();
             base.Tables.Add(this.tableProductBundleVoucherName);
+            this.tableCurrency = new CurrencyDataTable();
+            base.Tables.Add(this.tableCurrency);
         }
         
         public delegate void LanguageRowChangeEventHandler(object sender, LanguageRowChangeEvent e);
@@ -148,6 +167,8 @@ namespace RalbeRio.Product.ProductBundle {
         
         public delegate void ProductBundleVoucherNameRowChangeEventHandler(object sender, ProductBundleVoucherNameRowChangeEvent e);
         
+        public delegate void CurrencyRowChangeEventHandler(object sender, CurrencyRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -156,6 +177,8 @@ namespace RalbeRio.Product.ProductBundle {
         public partial class LanguageDataTable : global::System.Data.TypedTableBase<LanguageRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
@@ -189,6 +212,13 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -217,13 +247,20 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow AddLanguageRow(int Id) {
+            public LanguageRow AddLanguageRow(string Id, string Name) {
                 LanguageRow rowLanguageRow = ((LanguageRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id};
+                        Id,
+                        Name};
                 rowLanguageRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLanguageRow);
                 return rowLanguageRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LanguageRow FindById(string Id) {
+                return ((LanguageRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -241,13 +278,19 @@ namespace RalbeRio.Product.ProductBundle {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -317,13 +360,38 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -372,6 +440,10 @@ namespace RalbeRio.Product.ProductBundle {
             private global::System.Data.DataColumn columnInactive;
             
             private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnNote;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductBundleDataTable() {
@@ -426,6 +498,20 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -454,13 +540,15 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductBundleRow AddProductBundleRow(int AvatarId, int Id, bool Inactive, string Name) {
+            public ProductBundleRow AddProductBundleRow(int AvatarId, int Id, bool Inactive, string Name, byte[] timestamp, string Note) {
                 ProductBundleRow rowProductBundleRow = ((ProductBundleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
                         Id,
                         Inactive,
-                        Name};
+                        Name,
+                        timestamp,
+                        Note};
                 rowProductBundleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductBundleRow);
                 return rowProductBundleRow;
@@ -490,6 +578,8 @@ namespace RalbeRio.Product.ProductBundle {
                 this.columnId = base.Columns["Id"];
                 this.columnInactive = base.Columns["Inactive"];
                 this.columnName = base.Columns["Name"];
+                this.columntimestamp = base.Columns["timestamp"];
+                this.columnNote = base.Columns["Note"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -502,10 +592,15 @@ namespace RalbeRio.Product.ProductBundle {
                 base.Columns.Add(this.columnInactive);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columntimestamp.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -630,6 +725,36 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableProductBundle.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'ProductBundle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBundle.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductBundle.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'ProductBundle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBundle.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableProductBundle.AvatarIdColumn);
             }
@@ -657,6 +782,26 @@ namespace RalbeRio.Product.ProductBundle {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProductBundle.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableProductBundle.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableProductBundle.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableProductBundle.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableProductBundle.NoteColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -700,6 +845,12 @@ namespace RalbeRio.Product.ProductBundle {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnProductBundleId;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductBundleItemDataTable() {
                 this.TableName = "ProductBundleItem";
@@ -732,6 +883,27 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBundleIdColumn {
+                get {
+                    return this.columnProductBundleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -760,6 +932,19 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductBundleItemRow AddProductBundleItemRow(int ProductId, int ProductBundleId, decimal Quantity) {
+                ProductBundleItemRow rowProductBundleItemRow = ((ProductBundleItemRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        ProductId,
+                        ProductBundleId,
+                        Quantity};
+                rowProductBundleItemRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowProductBundleItemRow);
+                return rowProductBundleItemRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductBundleItemRow FindById(int Id) {
                 return ((ProductBundleItemRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -780,12 +965,21 @@ namespace RalbeRio.Product.ProductBundle {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnProductBundleId = base.Columns["ProductBundleId"];
+                this.columnQuantity = base.Columns["Quantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnProductBundleId = new global::System.Data.DataColumn("ProductBundleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBundleId);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -872,6 +1066,81 @@ namespace RalbeRio.Product.ProductBundle {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductBundleItem.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'ProductBundleItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBundleItem.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductBundleId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductBundleItem.ProductBundleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBundleId\' in table \'ProductBundleItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBundleItem.ProductBundleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductBundleItem.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'ProductBundleItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBundleItem.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tableProductBundleItem.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tableProductBundleItem.ProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductBundleIdNull() {
+                return this.IsNull(this.tableProductBundleItem.ProductBundleIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductBundleIdNull() {
+                this[this.tableProductBundleItem.ProductBundleIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableProductBundleItem.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableProductBundleItem.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -911,7 +1180,15 @@ namespace RalbeRio.Product.ProductBundle {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProductBundlePriceDataTable : global::System.Data.TypedTableBase<ProductBundlePriceRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnProductBundleId;
+            
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnPrice;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductBundlePriceDataTable() {
@@ -938,9 +1215,37 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ValidFromColumn {
                 get {
-                    return this.columnId;
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBundleIdColumn {
+                get {
+                    return this.columnProductBundleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceColumn {
+                get {
+                    return this.columnPrice;
                 }
             }
             
@@ -973,9 +1278,26 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductBundlePriceRow FindById(int Id) {
+            public ProductBundlePriceRow AddProductBundlePriceRow(global::System.DateTime ValidFrom, string CurrencyId, int ProductBundleId, int ProductId, decimal Price) {
+                ProductBundlePriceRow rowProductBundlePriceRow = ((ProductBundlePriceRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ValidFrom,
+                        CurrencyId,
+                        ProductBundleId,
+                        ProductId,
+                        Price};
+                rowProductBundlePriceRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowProductBundlePriceRow);
+                return rowProductBundlePriceRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductBundlePriceRow FindByProductBundleIdProductIdValidFromCurrencyId(int ProductBundleId, int ProductId, global::System.DateTime ValidFrom, string CurrencyId) {
                 return ((ProductBundlePriceRow)(this.Rows.Find(new object[] {
-                            Id})));
+                            ProductBundleId,
+                            ProductId,
+                            ValidFrom,
+                            CurrencyId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -992,21 +1314,34 @@ namespace RalbeRio.Product.ProductBundle {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnProductBundleId = base.Columns["ProductBundleId"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnPrice = base.Columns["Price"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnProductBundleId = new global::System.Data.DataColumn("ProductBundleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBundleId);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnPrice = new global::System.Data.DataColumn("Price", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrice);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
-                this.columnId.Unique = true;
+                                this.columnProductBundleId,
+                                this.columnProductId,
+                                this.columnValidFrom,
+                                this.columnCurrencyId}, true));
+                this.columnValidFrom.AllowDBNull = false;
+                this.columnCurrencyId.AllowDBNull = false;
+                this.columnProductBundleId.AllowDBNull = false;
+                this.columnProductId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1076,13 +1411,68 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public global::System.DateTime ValidFrom {
                 get {
-                    return ((int)(this[this.tableProductBundlePrice.IdColumn]));
+                    return ((global::System.DateTime)(this[this.tableProductBundlePrice.ValidFromColumn]));
                 }
                 set {
-                    this[this.tableProductBundlePrice.IdColumn] = value;
+                    this[this.tableProductBundlePrice.ValidFromColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    return ((string)(this[this.tableProductBundlePrice.CurrencyIdColumn]));
+                }
+                set {
+                    this[this.tableProductBundlePrice.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductBundleId {
+                get {
+                    return ((int)(this[this.tableProductBundlePrice.ProductBundleIdColumn]));
+                }
+                set {
+                    this[this.tableProductBundlePrice.ProductBundleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    return ((int)(this[this.tableProductBundlePrice.ProductIdColumn]));
+                }
+                set {
+                    this[this.tableProductBundlePrice.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Price {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductBundlePrice.PriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Price\' in table \'ProductBundlePrice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBundlePrice.PriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceNull() {
+                return this.IsNull(this.tableProductBundlePrice.PriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceNull() {
+                this[this.tableProductBundlePrice.PriceColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1128,7 +1518,9 @@ namespace RalbeRio.Product.ProductBundle {
             
             private global::System.Data.DataColumn columnProductBundleId;
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnNote;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductBundleVoucherNameDataTable() {
@@ -1169,9 +1561,16 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ValueColumn {
                 get {
-                    return this.columnId;
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
                 }
             }
             
@@ -1204,21 +1603,23 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductBundleVoucherNameRow AddProductBundleVoucherNameRow(string LanguageId, int ProductBundleId) {
+            public ProductBundleVoucherNameRow AddProductBundleVoucherNameRow(string LanguageId, int ProductBundleId, string Value, string Note) {
                 ProductBundleVoucherNameRow rowProductBundleVoucherNameRow = ((ProductBundleVoucherNameRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         LanguageId,
                         ProductBundleId,
-                        null};
+                        Value,
+                        Note};
                 rowProductBundleVoucherNameRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductBundleVoucherNameRow);
                 return rowProductBundleVoucherNameRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductBundleVoucherNameRow FindById(int Id) {
+            public ProductBundleVoucherNameRow FindByProductBundleIdLanguageId(int ProductBundleId, string LanguageId) {
                 return ((ProductBundleVoucherNameRow)(this.Rows.Find(new object[] {
-                            Id})));
+                            ProductBundleId,
+                            LanguageId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1237,7 +1638,8 @@ namespace RalbeRio.Product.ProductBundle {
             internal void InitVars() {
                 this.columnLanguageId = base.Columns["LanguageId"];
                 this.columnProductBundleId = base.Columns["ProductBundleId"];
-                this.columnId = base.Columns["Id"];
+                this.columnValue = base.Columns["Value"];
+                this.columnNote = base.Columns["Note"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1246,16 +1648,15 @@ namespace RalbeRio.Product.ProductBundle {
                 base.Columns.Add(this.columnLanguageId);
                 this.columnProductBundleId = new global::System.Data.DataColumn("ProductBundleId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductBundleId);
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
-                this.columnId.Unique = true;
+                                this.columnProductBundleId,
+                                this.columnLanguageId}, true));
+                this.columnLanguageId.AllowDBNull = false;
+                this.columnProductBundleId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1327,12 +1728,7 @@ namespace RalbeRio.Product.ProductBundle {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LanguageId {
                 get {
-                    try {
-                        return ((string)(this[this.tableProductBundleVoucherName.LanguageIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'ProductBundleVoucherName\' is DBNull.", e);
-                    }
+                    return ((string)(this[this.tableProductBundleVoucherName.LanguageIdColumn]));
                 }
                 set {
                     this[this.tableProductBundleVoucherName.LanguageIdColumn] = value;
@@ -1342,12 +1738,7 @@ namespace RalbeRio.Product.ProductBundle {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProductBundleId {
                 get {
-                    try {
-                        return ((int)(this[this.tableProductBundleVoucherName.ProductBundleIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBundleId\' in table \'ProductBundleVoucherName\' is DBNull.", e);
-                    }
+                    return ((int)(this[this.tableProductBundleVoucherName.ProductBundleIdColumn]));
                 }
                 set {
                     this[this.tableProductBundleVoucherName.ProductBundleIdColumn] = value;
@@ -1355,33 +1746,53 @@ namespace RalbeRio.Product.ProductBundle {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Value {
                 get {
-                    return ((int)(this[this.tableProductBundleVoucherName.IdColumn]));
+                    try {
+                        return ((string)(this[this.tableProductBundleVoucherName.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'ProductBundleVoucherName\' is DBNull.", e);
+                    }
                 }
                 set {
-                    this[this.tableProductBundleVoucherName.IdColumn] = value;
+                    this[this.tableProductBundleVoucherName.ValueColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLanguageIdNull() {
-                return this.IsNull(this.tableProductBundleVoucherName.LanguageIdColumn);
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductBundleVoucherName.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'ProductBundleVoucherName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBundleVoucherName.NoteColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLanguageIdNull() {
-                this[this.tableProductBundleVoucherName.LanguageIdColumn] = global::System.Convert.DBNull;
+            public bool IsValueNull() {
+                return this.IsNull(this.tableProductBundleVoucherName.ValueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsProductBundleIdNull() {
-                return this.IsNull(this.tableProductBundleVoucherName.ProductBundleIdColumn);
+            public void SetValueNull() {
+                this[this.tableProductBundleVoucherName.ValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetProductBundleIdNull() {
-                this[this.tableProductBundleVoucherName.ProductBundleIdColumn] = global::System.Convert.DBNull;
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableProductBundleVoucherName.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableProductBundleVoucherName.NoteColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1403,6 +1814,263 @@ namespace RalbeRio.Product.ProductBundle {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductBundleVoucherNameRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class CurrencyDataTable : global::System.Data.TypedTableBase<CurrencyRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyDataTable() {
+                this.TableName = "Currency";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CurrencyDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow this[int index] {
+                get {
+                    return ((CurrencyRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductBundleDataSet.CurrencyRowChangeEventHandler CurrencyRowChanging;
+            
+            public event ProductBundleDataSet.CurrencyRowChangeEventHandler CurrencyRowChanged;
+            
+            public event ProductBundleDataSet.CurrencyRowChangeEventHandler CurrencyRowDeleting;
+            
+            public event ProductBundleDataSet.CurrencyRowChangeEventHandler CurrencyRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddCurrencyRow(CurrencyRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow AddCurrencyRow(string Id, string Name) {
+                CurrencyRow rowCurrencyRow = ((CurrencyRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Id,
+                        Name};
+                rowCurrencyRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCurrencyRow);
+                return rowCurrencyRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow FindById(string Id) {
+                return ((CurrencyRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CurrencyDataTable cln = ((CurrencyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new CurrencyDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow NewCurrencyRow() {
+                return ((CurrencyRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CurrencyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CurrencyRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.CurrencyRowChanged != null)) {
+                    this.CurrencyRowChanged(this, new CurrencyRowChangeEvent(((CurrencyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.CurrencyRowChanging != null)) {
+                    this.CurrencyRowChanging(this, new CurrencyRowChangeEvent(((CurrencyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.CurrencyRowDeleted != null)) {
+                    this.CurrencyRowDeleted(this, new CurrencyRowChangeEvent(((CurrencyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.CurrencyRowDeleting != null)) {
+                    this.CurrencyRowDeleting(this, new CurrencyRowChangeEvent(((CurrencyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveCurrencyRow(CurrencyRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class CurrencyRow : global::System.Data.DataRow {
+            
+            private CurrencyDataTable tableCurrency;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CurrencyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCurrency = ((CurrencyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Id {
+                get {
+                    return ((string)(this[this.tableCurrency.IdColumn]));
+                }
+                set {
+                    this[this.tableCurrency.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCurrency.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Currency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCurrency.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCurrency.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCurrency.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class CurrencyRowChangeEvent : global::System.EventArgs {
+            
+            private CurrencyRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRowChangeEvent(CurrencyRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -1533,6 +2201,7 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1546,7 +2215,7 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Language";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1684,6 +2353,9 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProductBundleItem";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("ProductBundleId", "ProductBundleId");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1692,12 +2364,18 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundleItem () VALUES ()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundleItem (ProductId, ProductBundleId, Quantity) VALUES (@ProductId, @ProductBundleId, @Quantity)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductBundleItem SET  WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductBundleItem SET ProductId = @ProductId, ProductBundleId = @ProductBundleId, Quantity = @Quantity WHERE Id = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1711,16 +2389,16 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.ProductBundleItem WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, ProductId, ProductBundleId, Quantity FROM dbo.ProductBundleItem WHERE ProductBundleId = @ProductBundleId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductBundleDataSet.ProductBundleItemDataTable dataTable, int Id) {
+        public virtual int Fill(ProductBundleDataSet.ProductBundleItemDataTable dataTable, int ProductBundleId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductBundleId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1730,9 +2408,9 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual ProductBundleDataSet.ProductBundleItemDataTable GetData(int Id) {
+        public virtual ProductBundleDataSet.ProductBundleItemDataTable GetData(int ProductBundleId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductBundleId));
             ProductBundleDataSet.ProductBundleItemDataTable dataTable = new ProductBundleDataSet.ProductBundleItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1872,22 +2550,38 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProductBundlePrice";
-            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("ProductBundleId", "ProductBundleId");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("Price", "Price");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProductBundlePrice WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProductBundlePrice WHERE ProductBundleId = @Original_ProductBundleId AND ProductId = @Original_ProductId AND ValidFrom = @Original_ValidFrom AND CurrencyId = @Original_CurrencyId";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundlePrice () VALUES ()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundlePrice (ValidFrom, CurrencyId, ProductBundleId, ProductId, Price) VALUES (@ValidFrom, @CurrencyId, @ProductBundleId, @ProductId, @Price)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Price", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Price", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductBundlePrice SET  WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductBundlePrice SET Price = @Price WHERE ProductBundleId = @Original_ProductBundleId AND ProductId = @Original_ProductId AND ValidFrom = @Original_ValidFrom AND CurrencyId = @Original_CurrencyId";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Price", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Price", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1900,16 +2594,16 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.ProductBundlePrice WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT ValidFrom, CurrencyId, ProductBundleId, ProductId, Price FROM dbo.ProductBundlePrice WHERE ProductBundleId = @ProductBundleId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductBundleDataSet.ProductBundlePriceDataTable dataTable, int Id) {
+        public virtual int Fill(ProductBundleDataSet.ProductBundlePriceDataTable dataTable, int ProductBundleId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductBundleId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1919,9 +2613,9 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual ProductBundleDataSet.ProductBundlePriceDataTable GetData(int Id) {
+        public virtual ProductBundleDataSet.ProductBundlePriceDataTable GetData(int ProductBundleId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductBundleId));
             ProductBundleDataSet.ProductBundlePriceDataTable dataTable = new ProductBundleDataSet.ProductBundlePriceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -2065,6 +2759,8 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Inactive", "Inactive");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Note", "Note");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2073,19 +2769,21 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundle (AvatarId, Id, Inactive, Name) VALUES (@AvatarId, @Id, @Inactive, @Name)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundle (AvatarId, Id, Inactive, Name, Note) VALUES (@AvatarId, @Id, @Inactive, @Name, @Note)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Inactive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Inactive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductBundle SET AvatarId = @AvatarId, Inactive = @Inactive, Name = @Name WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductBundle SET AvatarId = @AvatarId, Inactive = @Inactive, Name = @Name, Note = @Note WHERE Id = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Inactive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Inactive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -2099,7 +2797,7 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarId, Id, Inactive, Name FROM dbo.ProductBundle WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT AvatarId, Id, Inactive, Name, timestamp, Note FROM dbo.ProductBundle WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2262,26 +2960,31 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             tableMapping.DataSetTable = "ProductBundleVoucherName";
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             tableMapping.ColumnMappings.Add("ProductBundleId", "ProductBundleId");
-            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("Note", "Note");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProductBundleVoucherName WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProductBundleVoucherName WHERE ProductBundleId = @Original_ProductBundleId AND LanguageId = @Original_LanguageId";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundleVoucherName (LanguageId, ProductBundleId) VALUES (@LanguageId, @ProductBundleId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundleVoucherName (LanguageId, ProductBundleId, Value, Note) VALUES (@LanguageId, @ProductBundleId, @Value, @Note)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductBundleVoucherName SET LanguageId = @LanguageId, ProductBundleId = @ProductBundleId WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductBundleVoucherName SET Value = @Value, Note = @Note WHERE ProductBundleId = @Original_ProductBundleId AND LanguageId = @Original_LanguageId";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBundleId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2294,16 +2997,16 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT LanguageId, ProductBundleId, Id FROM dbo.ProductBundleVoucherName WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT LanguageId, ProductBundleId, Value, Note FROM dbo.ProductBundleVoucherName WHERE ProductBundleId = @ProductBundleId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBundleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductBundleDataSet.ProductBundleVoucherNameDataTable dataTable, int Id) {
+        public virtual int Fill(ProductBundleDataSet.ProductBundleVoucherNameDataTable dataTable, int ProductBundleId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductBundleId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2313,9 +3016,9 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual ProductBundleDataSet.ProductBundleVoucherNameDataTable GetData(int Id) {
+        public virtual ProductBundleDataSet.ProductBundleVoucherNameDataTable GetData(int ProductBundleId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductBundleId));
             ProductBundleDataSet.ProductBundleVoucherNameDataTable dataTable = new ProductBundleDataSet.ProductBundleVoucherNameDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -2340,6 +3043,158 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class CurrencyTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CurrencyTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Currency";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Currency ORDER BY Id";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProductBundleDataSet.CurrencyDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual ProductBundleDataSet.CurrencyDataTable GetData() {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            ProductBundleDataSet.CurrencyDataTable dataTable = new ProductBundleDataSet.CurrencyDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
         
     }

@@ -2,7 +2,7 @@ using RalbeRio.Data;
 using RalbeRio.Firm.UI;
 using Jalsanex.Custom;
 using RalbeRio.Login;
-using RalbeRio.Product.Booking;
+using RalbeRio.Product;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -131,7 +131,7 @@ namespace RalbeRio.Product.UI.Booking {
 		}
 
 		protected override void OnFormChangeLog() {
-			Conto.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ProductRevenuesAccount, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ProductRevenuesAccount, this);
 		}
 
 		private void taxYearEdit_EditValueChanged(object sender, EventArgs e) {
@@ -168,13 +168,13 @@ namespace RalbeRio.Product.UI.Booking {
 		{
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProductRevenuesAccountsCXForm));
-            this.productRevenuesAccountDataSet = new RalbeRio.Product.Booking.ProductRevenuesAccountDataSet();
+            this.productRevenuesAccountDataSet = new RalbeRio.Product.ProductRevenuesAccountDataSet();
             this.productRevenuesAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.productRevenuesAccountTableAdapter = new RalbeRio.Product.Booking.ProductRevenuesAccountDataSetTableAdapters.ProductRevenuesAccountTableAdapter();
-            this.taxYearTableAdapter = new RalbeRio.Product.Booking.ProductRevenuesAccountDataSetTableAdapters.TaxYearTableAdapter();
-            this.productRevenuesGroupTableAdapter = new RalbeRio.Product.Booking.ProductRevenuesAccountDataSetTableAdapters.ProductRevenuesGroupTableAdapter();
-            this.stockTableAdapter = new RalbeRio.Product.Booking.ProductRevenuesAccountDataSetTableAdapters.StockTableAdapter();
-            this.tableAdapterManager = new RalbeRio.Product.Booking.ProductRevenuesAccountDataSetTableAdapters.TableAdapterManager();
+            this.productRevenuesAccountTableAdapter = new RalbeRio.Product.ProductRevenuesAccountDataSetTableAdapters.ProductRevenuesAccountTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Product.ProductRevenuesAccountDataSetTableAdapters.TaxYearTableAdapter();
+            this.productRevenuesGroupTableAdapter = new RalbeRio.Product.ProductRevenuesAccountDataSetTableAdapters.ProductRevenuesGroupTableAdapter();
+            this.stockTableAdapter = new RalbeRio.Product.ProductRevenuesAccountDataSetTableAdapters.StockTableAdapter();
+            this.tableAdapterManager = new RalbeRio.Product.ProductRevenuesAccountDataSetTableAdapters.TableAdapterManager();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.productRevenuesGroupBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.stockBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -317,7 +317,7 @@ namespace RalbeRio.Product.UI.Booking {
             // 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.ProductRevenuesAccountTableAdapter = this.productRevenuesAccountTableAdapter;
-            this.tableAdapterManager.UpdateOrder = RalbeRio.Product.Booking.ProductRevenuesAccountDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = RalbeRio.Product.ProductRevenuesAccountDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // taxYearBindingSource
             // 

@@ -29,10 +29,10 @@ namespace RalbeRio.Product.UI.Booking
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProductRevenuesGroupsCXForm));
-            this.productRevenuesGroupDataSet = new RalbeRio.Product.Booking.ProductRevenuesGroupsDataSet();
+            this.productRevenuesGroupDataSet = new RalbeRio.Product.ProductRevenuesGroupsDataSet();
             this.productRevenuesGroupBindingSource = new System.Windows.Forms.BindingSource();
-            this.productRevenuesGroupTableAdapter = new RalbeRio.Product.Booking.ProductRevenuesGroupsDataSetTableAdapters.ProductRevenuesGroupTableAdapter();
-            this.tableAdapterManager = new RalbeRio.Product.Booking.ProductRevenuesGroupsDataSetTableAdapters.TableAdapterManager();
+            this.productRevenuesGroupTableAdapter = new RalbeRio.Product.ProductRevenuesGroupsDataSetTableAdapters.ProductRevenuesGroupTableAdapter();
+            this.tableAdapterManager = new RalbeRio.Product.ProductRevenuesGroupsDataSetTableAdapters.TableAdapterManager();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).BeginInit();
@@ -121,7 +121,7 @@ namespace RalbeRio.Product.UI.Booking
             // 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.ProductRevenuesGroupTableAdapter = this.productRevenuesGroupTableAdapter;
-            this.tableAdapterManager.UpdateOrder = RalbeRio.Product.Booking.ProductRevenuesGroupsDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = RalbeRio.Product.ProductRevenuesGroupsDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // colId
             // 
@@ -158,10 +158,10 @@ namespace RalbeRio.Product.UI.Booking
         }
 
         #endregion
-        private RalbeRio.Product.Booking.ProductRevenuesGroupsDataSet productRevenuesGroupDataSet;
+        private RalbeRio.Product.ProductRevenuesGroupsDataSet productRevenuesGroupDataSet;
         private System.Windows.Forms.BindingSource productRevenuesGroupBindingSource;
-        private RalbeRio.Product.Booking.ProductRevenuesGroupsDataSetTableAdapters.ProductRevenuesGroupTableAdapter productRevenuesGroupTableAdapter;
-        private RalbeRio.Product.Booking.ProductRevenuesGroupsDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private RalbeRio.Product.ProductRevenuesGroupsDataSetTableAdapters.ProductRevenuesGroupTableAdapter productRevenuesGroupTableAdapter;
+        private RalbeRio.Product.ProductRevenuesGroupsDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colName;
     }

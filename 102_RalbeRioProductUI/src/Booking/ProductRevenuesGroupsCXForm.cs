@@ -53,8 +53,8 @@ namespace RalbeRio.Product.UI.Booking
             // Reset first, so Id is 0 when no group row has focus, for example in an empty grid.
             Id = 0;
             DataRow dataRow = mainGridView.GetFocusedDataRow();
-            if (dataRow is RalbeRio.Product.Booking.ProductRevenuesGroupsDataSet.ProductRevenuesGroupRow) {
-                Id = (dataRow as RalbeRio.Product.Booking.ProductRevenuesGroupsDataSet.ProductRevenuesGroupRow).Id;
+            if (dataRow is RalbeRio.Product.ProductRevenuesGroupsDataSet.ProductRevenuesGroupRow) {
+                Id = (dataRow as RalbeRio.Product.ProductRevenuesGroupsDataSet.ProductRevenuesGroupRow).Id;
             }
         }
 
@@ -62,7 +62,7 @@ namespace RalbeRio.Product.UI.Booking
         { 
             // Work on a copy, because Update accepts row changes as it goes. On failure the bound
             // data set keeps every pending change.
-            RalbeRio.Product.Booking.ProductRevenuesGroupsDataSet changedDataSet = (RalbeRio.Product.Booking.ProductRevenuesGroupsDataSet)productRevenuesGroupDataSet.Copy();
+            RalbeRio.Product.ProductRevenuesGroupsDataSet changedDataSet = (RalbeRio.Product.ProductRevenuesGroupsDataSet)productRevenuesGroupDataSet.Copy();
 
             // Create and configure a connection and a transaction object.
             SqlConnection conn = productRevenuesGroupTableAdapter.Connection;

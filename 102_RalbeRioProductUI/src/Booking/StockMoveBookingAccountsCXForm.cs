@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -18,7 +19,7 @@ using RalbeRio.Login;
 using RalbeRio.Standard.UI;
 using Jalsanex.Util;
 using RalbeRio.Query;
-using RalbeRio.Product.Booking;
+using RalbeRio.Product;
 
 namespace RalbeRio.Product.UI.Booking
 {
@@ -55,7 +56,7 @@ namespace RalbeRio.Product.UI.Booking
         private GridColumn colDebitAccountId;
         private GridColumn colCreditAccountId;
         private GridColumn colDefaultSecondaryAccountId;
-        private RepositoryItemXCAccountEdit xcAccountEdit;
+        private RalbeRio.Firm.UI.RepositoryItemXCAccountEdit xcAccountEdit;
         private RepositoryItemXCLookUpEdit colStockIdEdit;
         private RepositoryItemXCLookUpEdit colStockMoveBookingTypeIdEdit;
         private RepositoryItemXCLookUpEdit colProductBookingGroupIdEdit;
@@ -140,13 +141,13 @@ namespace RalbeRio.Product.UI.Booking
                     // Each account side is checked on its own, so a row whose debit and credit
                     // accounts are both expense accounts is listed twice. Each line reads like
                     // "Group - Type - AccountCode".
-                    if (AccountUtil.GetAccountTypeIdByAccountId(typedRow.DebitAccountId, this.Connection) == AccountType.Expense)
+                    if (AccountUtil.GetAccountTypeIdByAccountId(typedRow.DebitAccountId, this.Connection, null) == AccountType.Expense)
                     {
-                        sb.AppendLine(productBookingGroupName + " - " + stockMoveBookingTypeName + " - " + AccountUtil.GetAccountCodeByAccountId(typedRow.DebitAccountId, this.Connection));
+                        sb.AppendLine(productBookingGroupName + " - " + stockMoveBookingTypeName + " - " + AccountUtil.GetAccountCodeByAccountId(typedRow.DebitAccountId, this.Connection, null));
                     }
-                    if (AccountUtil.GetAccountTypeIdByAccountId(typedRow.CreditAccountId, this.Connection) == AccountType.Expense)
+                    if (AccountUtil.GetAccountTypeIdByAccountId(typedRow.CreditAccountId, this.Connection, null) == AccountType.Expense)
                     {
-                        sb.AppendLine(productBookingGroupName + " - " + stockMoveBookingTypeName + " - " + AccountUtil.GetAccountCodeByAccountId(typedRow.CreditAccountId, this.Connection));
+                        sb.AppendLine(productBookingGroupName + " - " + stockMoveBookingTypeName + " - " + AccountUtil.GetAccountCodeByAccountId(typedRow.CreditAccountId, this.Connection, null));
                     }
                 }
                 if (sb.Length > 0)
@@ -342,14 +343,14 @@ namespace RalbeRio.Product.UI.Booking
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StockMoveBookingAccountsCXForm));
-            this.stockMoveBookingAccountDataSet = new RalbeRio.Product.Booking.StockMoveBookingAccountDataSet();
+            this.stockMoveBookingAccountDataSet = new RalbeRio.Product.StockMoveBookingAccountDataSet();
             this.stockMoveBookingAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.stockMoveBookingAccountTableAdapter = new RalbeRio.Product.Booking.StockMoveBookingAccountDataSetTableAdapters.StockMoveBookingAccountTableAdapter();
-            this.taxYearTableAdapter = new RalbeRio.Product.Booking.StockMoveBookingAccountDataSetTableAdapters.TaxYearTableAdapter();
-            this.stockMoveBookingTypeTableAdapter = new RalbeRio.Product.Booking.StockMoveBookingAccountDataSetTableAdapters.StockMoveBookingTypeTableAdapter();
-            this.productBookingGroupTableAdapter = new RalbeRio.Product.Booking.StockMoveBookingAccountDataSetTableAdapters.ProductBookingGroupTableAdapter();
-            this.stockTableAdapter = new RalbeRio.Product.Booking.StockMoveBookingAccountDataSetTableAdapters.StockTableAdapter();
-            this.tableAdapterManager = new RalbeRio.Product.Booking.StockMoveBookingAccountDataSetTableAdapters.TableAdapterManager();
+            this.stockMoveBookingAccountTableAdapter = new RalbeRio.Product.StockMoveBookingAccountDataSetTableAdapters.StockMoveBookingAccountTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Product.StockMoveBookingAccountDataSetTableAdapters.TaxYearTableAdapter();
+            this.stockMoveBookingTypeTableAdapter = new RalbeRio.Product.StockMoveBookingAccountDataSetTableAdapters.StockMoveBookingTypeTableAdapter();
+            this.productBookingGroupTableAdapter = new RalbeRio.Product.StockMoveBookingAccountDataSetTableAdapters.ProductBookingGroupTableAdapter();
+            this.stockTableAdapter = new RalbeRio.Product.StockMoveBookingAccountDataSetTableAdapters.StockTableAdapter();
+            this.tableAdapterManager = new RalbeRio.Product.StockMoveBookingAccountDataSetTableAdapters.TableAdapterManager();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.stockMoveBookingTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.productBookingGroupBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -495,7 +496,7 @@ namespace RalbeRio.Product.UI.Booking
             // 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.StockMoveBookingAccountTableAdapter = this.stockMoveBookingAccountTableAdapter;
-            this.tableAdapterManager.UpdateOrder = RalbeRio.Product.Booking.StockMoveBookingAccountDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = RalbeRio.Product.StockMoveBookingAccountDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // taxYearBindingSource
             // 

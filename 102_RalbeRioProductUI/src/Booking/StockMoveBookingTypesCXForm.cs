@@ -1,3 +1,5 @@
+using AccountSide = RalbeRio.Firm.AccountSide;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -7,8 +9,7 @@ using Jalsanex.Custom;
 using Jalsanex.Db;
 using RalbeRio.Product;
 using RalbeRio.Firm;
-using RalbeRio.Product.Booking;
-using RalbeRio.Product.Booking.StockMoveBookingTypeDataSetTableAdapters;
+using RalbeRio.Product.StockMoveBookingTypeDataSetTableAdapters;
 using Jalsanex.Util;
 using RalbeRio.Data.UI;
 
@@ -62,9 +63,9 @@ namespace RalbeRio.Product.UI.Booking {
 				mainGridView.OptionsBehavior.Editable = false;
 				mainGridView.OptionsBehavior.ReadOnly = true;
 			}
-			colSideEdit.DataSource = StockMoveSides.Instance.SideNames;
-			colSideEdit.ValueMember = EnumDataSource.IdIntMember;
-			colSideEdit.DisplayMember = EnumDataSource.NameMember;
+			colSideEdit.DataSource = QuaraTor.Firm.StockMoveSides.SideNamesBindingSource;
+			colSideEdit.ValueMember = QuaraTor.Firm.StockMoveSides.ValueMember;
+			colSideEdit.DisplayMember = QuaraTor.Firm.StockMoveSides.DisplayMember;
 			colCollectorBookingSideEdit.DataSource = AccountSide.Instance.Names;
 			colCollectorBookingSideEdit.ValueMember = EnumDataSource.IdIntMember;
 			colCollectorBookingSideEdit.DisplayMember = EnumDataSource.NameMember;
@@ -148,10 +149,10 @@ namespace RalbeRio.Product.UI.Booking {
 		private void InitializeComponent() {
 			components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StockMoveBookingTypesCXForm));
-			stockMoveBookingTypeDataSet = new RalbeRio.Product.Booking.StockMoveBookingTypeDataSet();
+			stockMoveBookingTypeDataSet = new RalbeRio.Product.StockMoveBookingTypeDataSet();
 			stockMoveBookingTypeBindingSource = new System.Windows.Forms.BindingSource(components);
-			stockMoveBookingTypeTableAdapter = new RalbeRio.Product.Booking.StockMoveBookingTypeDataSetTableAdapters.StockMoveBookingTypeTableAdapter();
-			tableAdapterManager = new RalbeRio.Product.Booking.StockMoveBookingTypeDataSetTableAdapters.TableAdapterManager();
+			stockMoveBookingTypeTableAdapter = new RalbeRio.Product.StockMoveBookingTypeDataSetTableAdapters.StockMoveBookingTypeTableAdapter();
+			tableAdapterManager = new RalbeRio.Product.StockMoveBookingTypeDataSetTableAdapters.TableAdapterManager();
 			colId = new DevExpress.XtraGrid.Columns.GridColumn();
 			colName = new DevExpress.XtraGrid.Columns.GridColumn();
 			colSide = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -268,7 +269,7 @@ namespace RalbeRio.Product.UI.Booking {
 			// 
 			tableAdapterManager.BackupDataSetBeforeUpdate = false;
 			tableAdapterManager.StockMoveBookingTypeTableAdapter = stockMoveBookingTypeTableAdapter;
-			tableAdapterManager.UpdateOrder = RalbeRio.Product.Booking.StockMoveBookingTypeDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+			tableAdapterManager.UpdateOrder = RalbeRio.Product.StockMoveBookingTypeDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
 			// 
 			// colId
 			// 

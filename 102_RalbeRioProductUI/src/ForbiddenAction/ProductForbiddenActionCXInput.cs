@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -68,9 +69,9 @@ namespace RalbeRio.Product.UI.ForbiddenAction
             // SafeLoad.
             IsNewRec = ActionId == 0;
 
-            forbiddenActionCombo.Properties.DataSource = RalbeRio.Product.ForbiddenAction.ProductForbiddenAction.NamesBindingSource;
-            forbiddenActionCombo.Properties.ValueMember = RalbeRio.Product.ForbiddenAction.ProductForbiddenAction.ValueMember;
-            forbiddenActionCombo.Properties.DisplayMember = RalbeRio.Product.ForbiddenAction.ProductForbiddenAction.DisplayMember;
+            forbiddenActionCombo.Properties.DataSource = RalbeRio.Product.ProductForbiddenAction.NamesBindingSource;
+            forbiddenActionCombo.Properties.ValueMember = RalbeRio.Product.ProductForbiddenAction.ValueMember;
+            forbiddenActionCombo.Properties.DisplayMember = RalbeRio.Product.ProductForbiddenAction.DisplayMember;
         }
 
         #endregion
@@ -111,7 +112,7 @@ namespace RalbeRio.Product.UI.ForbiddenAction
                 // session can be chosen again.
                 var productForbiddenActions = productDataSet.ProductForbiddenAction.Where(t => t.RowState != DataRowState.Deleted && t.RowState != DataRowState.Detached).GroupBy(t => t.ActionId);
 
-                var originBindingSource = (ArrayList)RalbeRio.Product.ForbiddenAction.ProductForbiddenAction.NamesBindingSource.DataSource;
+                var originBindingSource = (ArrayList)RalbeRio.Product.ProductForbiddenAction.NamesBindingSource.DataSource;
                 ArrayList newBindingSource = new ArrayList();
                 // The shared list is cloned so removing entries does not change the list other
                 // dialogs use.

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Product.UI.ForbiddenAction
 {
     partial class ProductForbiddenCXAction
@@ -390,12 +391,12 @@ namespace RalbeRio.Product.UI.ForbiddenAction
         private Custom.XMultiSelectGrid brandFilterGrid;
         private Custom.XMultiSelectGrid locationGrid;
         private System.Windows.Forms.BindingSource categoryBindingSource;
-        private Conto.Product.ForbiddenAction.ProductForbiddenDataSet productForbiddenDataSet;
-        private Conto.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
+        private RalbeRio.Product.ForbiddenAction.ProductForbiddenDataSet productForbiddenDataSet;
+        private RalbeRio.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
         private System.Windows.Forms.BindingSource locationBindingSource;
-        private Conto.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.LocationTableAdapter locationTableAdapter;
+        private RalbeRio.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.LocationTableAdapter locationTableAdapter;
         private System.Windows.Forms.BindingSource brandBindingSource;
-        private Conto.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.BrandTableAdapter brandTableAdapter;
+        private RalbeRio.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.BrandTableAdapter brandTableAdapter;
         private Custom.CLabel cLabel1;
         private Custom.XCLabelControl xcLabelControl1;
         private Custom.XFLookUpEdit partNoFilterTypeCombo;
@@ -405,9 +406,9 @@ namespace RalbeRio.Product.UI.ForbiddenAction
         private Custom.XCLookUpEdit partNoTypeCombo;
         private Custom.XFLookUpEdit propertyFilterTypeCombo;
         private System.Windows.Forms.BindingSource partNoBindingSource;
-        private Conto.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
+        private RalbeRio.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
         private System.Windows.Forms.BindingSource propertyBindingSource;
-        private Conto.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
+        private RalbeRio.Product.ForbiddenAction.ProductForbiddenDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
         private DevExpress.XtraEditors.RadioGroup productForbiddenModeGroup;
         private Custom.XCLookUpEdit productForbiddenCombo;
         private Custom.XCLabelControl xcLabelControl2;

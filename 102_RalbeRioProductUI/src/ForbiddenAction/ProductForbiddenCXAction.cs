@@ -7,10 +7,8 @@ using Jalsanex.Base;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using RalbeRio.Data;
-using RalbeRio.Product.Data;
 using System.Data.SqlClient;
 using RalbeRio.Product.ForbiddenAction;
-using RalbeRio.Data.Common;
 using Jalsanex.Custom;
 
 namespace RalbeRio.Product.UI.ForbiddenAction

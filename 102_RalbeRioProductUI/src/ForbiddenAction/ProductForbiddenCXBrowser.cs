@@ -32,7 +32,7 @@ namespace RalbeRio.Product.UI.ForbiddenAction {
                 // field ends up 0 when no data row has focus. Later code reads mProductId directly
                 // and depends on this side effect.
                 mProductId = 0;
-                var oRow = this.mainGridView.GetFocusedDataRow() as Product.ForbiddenAction.ProductForbiddenBrowserDataSet.ProductRow;
+                var oRow = this.mainGridView.GetFocusedDataRow() as RalbeRio.Product.ForbiddenAction.ProductForbiddenBrowserDataSet.ProductRow;
                 if (oRow != null) {
                     this.mProductId = oRow.ProductId;
                 }
@@ -75,7 +75,7 @@ namespace RalbeRio.Product.UI.ForbiddenAction {
             mLocations = mProductForbiddenFilters.LocationsActive ? ComposeArrayString(mProductForbiddenFilters.Locations) : null;
             mBrands = mProductForbiddenFilters.BrandsActive ? ComposeArrayString(mProductForbiddenFilters.Brands) : null;
             // imposta la tabella dati per il repositoryItem delle identificazioni
-            repositoryItemXCLookUpEdit1.DataSource = ProductIdentification.Instance.Names;
+            repositoryItemXCLookUpEdit1.DataSource = QuaraTor.Product.ProductIdentification.Instance.Names;
             repositoryItemXCLookUpEdit1.DisplayMember = EnumDataSource.NameMember;
             repositoryItemXCLookUpEdit1.ValueMember = EnumDataSource.IdIntMember;
             browserGrid.SuspendLayout();
@@ -117,18 +117,18 @@ namespace RalbeRio.Product.UI.ForbiddenAction {
         }
         /// <summary>
         /// Steps through the visible rows from the focused one downward, opening each product in
-        /// turn. It stops when the dialog returns Quit or when the grid has no more visible rows.
+        /// turn. It stops when the dialog returns Aborted (closed without OK) or when the grid has no more visible rows.
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
-            RecResults res = RecResults.GoNext;
+            RecResults res = RecResults.Success;
             // get the focused row visibleindex
             int iStart = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             // get the focused row rowhandle
             int iRowHandle = mainGridView.GetVisibleRowHandle(iStart);
             // continue till break
-            while (res != RecResults.Quit && iRowHandle != int.MinValue) {
+            while (res != RecResults.Aborted && iRowHandle != int.MinValue) {
                 // get current row
-                var pRow = mainGridView.GetDataRow(iRowHandle) as Product.ForbiddenAction.ProductForbiddenBrowserDataSet.ProductRow;
+                var pRow = mainGridView.GetDataRow(iRowHandle) as RalbeRio.Product.ForbiddenAction.ProductForbiddenBrowserDataSet.ProductRow;
                 // Group rows or other non-data rows have no ProductRow and are skipped without
                 // opening a dialog.
                 if (pRow != null) {
@@ -153,7 +153,7 @@ namespace RalbeRio.Product.UI.ForbiddenAction {
         private RecResults InvokeDetailDialog(int AProductId) {
             // prepare a sqlbinary on the timestamp to save
             SqlBinary _Stamp = SqlBinary.Null;
-            var pRow = mainGridView.GetFocusedDataRow() as Product.ForbiddenAction.ProductForbiddenBrowserDataSet.ProductRow;
+            var pRow = mainGridView.GetFocusedDataRow() as RalbeRio.Product.ForbiddenAction.ProductForbiddenBrowserDataSet.ProductRow;
             if (pRow != null) {
                 _Stamp = new SqlBinary(pRow.timestamp);
             }
@@ -161,14 +161,14 @@ namespace RalbeRio.Product.UI.ForbiddenAction {
             ProductDialogHandler dialogHandler = new ProductDialogHandler();
             RecResults result = dialogHandler.InvokeDialog((IWin32Window)this, AProductId, _Stamp, true);
             switch (result) {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     // After a delete, the setter clears the key so that no row is reselected.
                     this.ProductId = 0;
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.New:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     // This reuses mProductId as it stands; it is not updated from the dialog
@@ -176,7 +176,7 @@ namespace RalbeRio.Product.UI.ForbiddenAction {
                     this.SetPrimaryKey(this.colProductId, mProductId);
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.GoNext:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // The dialog may end on a different product than it opened, so the grid

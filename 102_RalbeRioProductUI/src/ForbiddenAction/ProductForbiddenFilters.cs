@@ -14,8 +14,8 @@ namespace RalbeRio.Product.UI.ForbiddenAction
         /// </summary>
         [DefaultValue("")]
         public string PropertyTypeName = string.Empty;
-        [DefaultValue(SqlFilter.Value.Equal)]
-        public SqlFilter.Value PropertyFilterType = SqlFilter.Value.Equal;
+        [DefaultValue(SqlFilter.Value.Exact)]
+        public SqlFilter.Value PropertyFilterType = SqlFilter.Value.Exact;
         [DefaultValue("")]
         public string PropertyFilter = string.Empty;
 
@@ -40,8 +40,8 @@ namespace RalbeRio.Product.UI.ForbiddenAction
 
         [DefaultValue("")]
         public string PartNoTypeName = string.Empty;
-        [DefaultValue(SqlFilter.Value.Equal)]
-        public SqlFilter.Value PartNoFilterType = SqlFilter.Value.Equal;
+        [DefaultValue(SqlFilter.Value.Exact)]
+        public SqlFilter.Value PartNoFilterType = SqlFilter.Value.Exact;
         [DefaultValue("")]
         public string PartNoFilter = string.Empty;
 

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Product.UI.Price
 {
 	partial class ContractPriceBrowserCX
@@ -113,7 +114,7 @@ namespace RalbeRio.Product.UI.Price
 			// 
 			gridLevelNode1.RelationName = "Details";
 			this.browserGrid.DataSource = this.contractPriceBindingSource;
-			this.browserGrid.Levels.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
+			this.browserGrid.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
             gridLevelNode1});
 			this.browserGrid.PageSettings.Landscape = true;
 			this.browserGrid.PageSettings.Margins.Left = 40;

@@ -93,13 +93,13 @@ namespace RalbeRio.Product.UI.Price
 
             switch (result)
             {
-                case RecResults.Updated:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     Refill();
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Inserted:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     Refill();
                     this.browserGrid.ResumeLayout(false);

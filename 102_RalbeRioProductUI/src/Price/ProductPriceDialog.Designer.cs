@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -81,9 +82,9 @@ namespace RalbeRio.Product.UI.Price
     private Jalsanex.Custom.TextColumn productIdColumn;
     private System.Windows.Forms.BindingSource basicDataBindingSource;
 
-    private Guid browserGuid = new Guid("17857A2D-E9B2-4871-A15C-DB9BDF302F29");
+    private Guid browserGuid = new Guid("e25fc117-98a6-4f30-b368-340617f6dd64");
     private Guid formGuid = new Guid("859E6470-8474-4E57-B070-AE73790E6631");
-    private Conto.Product.Price.ProductPriceBrowserDataSet productPriceBrowserDataSet;
+    private RalbeRio.Product.Price.ProductPriceBrowserDataSet productPriceBrowserDataSet;
     private System.Windows.Forms.BindingSource FiltersBindingSource;
     private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton;
     private System.Windows.Forms.ToolStripMenuItem allEnabledToolStripMenuItem;
@@ -114,7 +115,7 @@ namespace RalbeRio.Product.UI.Price
 
     public Guid guid { get; set; }
 
-    private Conto.Product.Price.IEvaluator<object> evaluator = new Conto.Product.Price.Evaluator<object>();
+    private RalbeRio.Product.Price.IEvaluator<object> evaluator = new RalbeRio.Product.Price.Evaluator<object>();
 
     public ProductPriceDialog(Guid AGuid) : this()
     {
@@ -166,12 +167,12 @@ namespace RalbeRio.Product.UI.Price
 
       openDateEdit.Value = DateTime.Today;
 
-      roundTypeColumn.DataSource = Conto.Product.Price.ProductPriceRoundItems.NamesBindingSource;
-      roundTypeColumn.ValueMember = Conto.Product.Price.ProductPriceRoundItems.ValueMember;
-      roundTypeColumn.DisplayMember = Conto.Product.Price.ProductPriceRoundItems.DisplayMember;
-      roundingModeColumn.DataSource = Conto.Product.Price.ProductPriceRoundMode.NamesBindingSource;
-      roundingModeColumn.ValueMember = Conto.Product.Price.ProductPriceRoundMode.ValueMember;
-      roundingModeColumn.DisplayMember = Conto.Product.Price.ProductPriceRoundMode.DisplayMember;
+      roundTypeColumn.DataSource = RalbeRio.Product.Price.ProductPriceRoundItems.NamesBindingSource;
+      roundTypeColumn.ValueMember = RalbeRio.Product.Price.ProductPriceRoundItems.ValueMember;
+      roundTypeColumn.DisplayMember = RalbeRio.Product.Price.ProductPriceRoundItems.DisplayMember;
+      roundingModeColumn.DataSource = RalbeRio.Product.Price.ProductPriceRoundMode.NamesBindingSource;
+      roundingModeColumn.ValueMember = RalbeRio.Product.Price.ProductPriceRoundMode.ValueMember;
+      roundingModeColumn.DisplayMember = RalbeRio.Product.Price.ProductPriceRoundMode.DisplayMember;
 
       ButtonEnabled(true);
 
@@ -214,7 +215,7 @@ namespace RalbeRio.Product.UI.Price
         {
           return;
         }
-        Conto.Product.Price.ProductPriceBrowserDataSet.TemplatesRow newTemplateRow = productPriceBrowserDataSet.Templates.NewTemplatesRow();
+        RalbeRio.Product.Price.ProductPriceBrowserDataSet.TemplatesRow newTemplateRow = productPriceBrowserDataSet.Templates.NewTemplatesRow();
         newTemplateRow.GUID = guid.ToString();
         newTemplateRow.Name = templateName;
         productPriceBrowserDataSet.Templates.AddTemplatesRow(newTemplateRow);
@@ -307,12 +308,12 @@ namespace RalbeRio.Product.UI.Price
       int highestFilterCounter = -1;
       foreach (System.Data.DataRow row in productPriceSaveDataSet.Filters.Select("", "OrderId ASC", System.Data.DataViewRowState.CurrentRows))
       {
-        Conto.Product.Price.ProductPriceSaveDataSet.FiltersRow filtersRow = (Conto.Product.Price.ProductPriceSaveDataSet.FiltersRow)row;
+        RalbeRio.Product.Price.ProductPriceSaveDataSet.FiltersRow filtersRow = (RalbeRio.Product.Price.ProductPriceSaveDataSet.FiltersRow)row;
         ++highestFilterCounter;
         this.newFilterLine(filtersRow.Tag);
-        filterTypeComboBoxList[this.GetIndex(filterTypeComboBoxList, filtersRow.Tag)].DataSource = Conto.Product.Price.ProductPriceFilterType.NamesBindingSource;
-        filterTypeComboBoxList[this.GetIndex(filterTypeComboBoxList, filtersRow.Tag)].ValueMember = Conto.Product.Price.ProductPriceFilterType.ValueMember;
-        filterTypeComboBoxList[this.GetIndex(filterTypeComboBoxList, filtersRow.Tag)].DisplayMember = Conto.Product.Price.ProductPriceFilterType.DisplayMember;
+        filterTypeComboBoxList[this.GetIndex(filterTypeComboBoxList, filtersRow.Tag)].DataSource = RalbeRio.Product.Price.ProductPriceFilterType.NamesBindingSource;
+        filterTypeComboBoxList[this.GetIndex(filterTypeComboBoxList, filtersRow.Tag)].ValueMember = RalbeRio.Product.Price.ProductPriceFilterType.ValueMember;
+        filterTypeComboBoxList[this.GetIndex(filterTypeComboBoxList, filtersRow.Tag)].DisplayMember = RalbeRio.Product.Price.ProductPriceFilterType.DisplayMember;
         filterTypeComboBoxList[this.GetIndex(filterTypeComboBoxList, filtersRow.Tag)].SelectedValue = filtersRow.FilterTypeComboBox_SelectedIndex;
         this.filterTypeComboBox_SelectionChangeCommitted(filterTypeComboBoxList[this.GetIndex(filterTypeComboBoxList, filtersRow.Tag)], null);
         if ((filtersRow.FilterComboBox_SelectedIndex > 0) && (filterComboBoxList.Count > 0))
@@ -473,7 +474,7 @@ namespace RalbeRio.Product.UI.Price
             if (bChangeData(row.Cells["isWantColumn"].Value.ToString()) && !String.IsNullOrEmpty(row.Cells["newPriceColumn"].Value.ToString()))
             {
               int productId = iChangeData(row.Cells["ProductIdColumn"].Value.ToString());
-              Conto.Product.Price.ProductPrice productPrice = new Conto.Product.Price.ProductPrice(productId, SqlCon, transaction);
+              RalbeRio.Product.Price.ProductPrice productPrice = new RalbeRio.Product.Price.ProductPrice(productId, SqlCon, transaction);
               if ((int)priceTypeComboBox.SelectedValue == 0)
               {
                 ProductDataSet.SpecialPriceRow oldPriceRow = productPrice.searchLastOpenedSpecialPriceRow(currencyComboBox.SelectedValue.ToString());
@@ -597,7 +598,7 @@ namespace RalbeRio.Product.UI.Price
         CMessageBox.Warning(LocalText.ProductPrice_ErrOpenDate);
         return;
       }
-      string defaultLanguage = Conto.Data.SystemProfile.GetValueAsString("Data.Language.Default");
+      string defaultLanguage = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
 
       //Kiszűrjük a lejárt árakat
       string filterInner = string.Empty;
@@ -682,7 +683,7 @@ namespace RalbeRio.Product.UI.Price
             && (dChangeData(roundingDataGrid.Rows[e.RowIndex].Cells["magnitudeColumn"].Value.ToString()) < (int)roundingDataGrid.Rows[e.RowIndex].Cells["roundTypeColumn"].Value))
         {
           CMessageBox.Warning(LocalText.ProductPrice_ErrRound);
-          roundingDataGrid.Rows[e.RowIndex].Cells["roundTypeColumn"].Value = Conto.Product.Price.ProductPriceRoundItems.Value.None;
+          roundingDataGrid.Rows[e.RowIndex].Cells["roundTypeColumn"].Value = RalbeRio.Product.Price.ProductPriceRoundItems.Value.Zero;
           e.Cancel = true;
         }
       }
@@ -698,7 +699,7 @@ namespace RalbeRio.Product.UI.Price
 
     private void roundingDataGrid_DefaultValuesNeeded(object sender, System.Windows.Forms.DataGridViewRowEventArgs e)
     {
-      e.Row.Cells["roundingModeColumn"].Value = Conto.Product.Price.ProductPriceRoundMode.Value.Round;
+      e.Row.Cells["roundingModeColumn"].Value = RalbeRio.Product.Price.ProductPriceRoundMode.Value.Center;
     }
 
     #region dynamicFilters
@@ -714,9 +715,9 @@ namespace RalbeRio.Product.UI.Price
     private void filterTypeComboBox_DropDown(object sender, EventArgs e)
     {
       Jalsanex.Custom.CComboBox comboBox = (Jalsanex.Custom.CComboBox)sender;
-      comboBox.DataSource = Conto.Product.Price.ProductPriceFilterType.NamesBindingSource;
-      comboBox.ValueMember = Conto.Product.Price.ProductPriceFilterType.ValueMember;
-      comboBox.DisplayMember = Conto.Product.Price.ProductPriceFilterType.DisplayMember;
+      comboBox.DataSource = RalbeRio.Product.Price.ProductPriceFilterType.NamesBindingSource;
+      comboBox.ValueMember = RalbeRio.Product.Price.ProductPriceFilterType.ValueMember;
+      comboBox.DisplayMember = RalbeRio.Product.Price.ProductPriceFilterType.DisplayMember;
     }
 
     private void filterTypeComboBox_SelectionChangeCommitted(object sender, EventArgs e)
@@ -872,7 +873,7 @@ namespace RalbeRio.Product.UI.Price
       //Select sorted by Magnitude
       foreach (System.Data.DataRow row in drRoundTable)
       {
-        Conto.Product.Price.ProductPriceSaveDataSet.RoundTableRow roundTableRow = (Conto.Product.Price.ProductPriceSaveDataSet.RoundTableRow)row;
+        RalbeRio.Product.Price.ProductPriceSaveDataSet.RoundTableRow roundTableRow = (RalbeRio.Product.Price.ProductPriceSaveDataSet.RoundTableRow)row;
         if (value <= roundTableRow.Magnitude)
         {
           roundType = roundTableRow.RoundType;
@@ -1012,25 +1013,25 @@ namespace RalbeRio.Product.UI.Price
       {
         switch (drow)
         {
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.PartNo_Name:
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.PartNo:
             sqlWhere = sqlWhere + this.setPartNoFilter();
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Property_Name:
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Propertie:
             sqlWhere = sqlWhere + this.setPropertyFilter();
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.StatisticalGroup_Name:
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.StatisticalGroup:
             sqlWhere = sqlWhere + this.setStatisticalGroupFilter();
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Stock_Name:
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.StockId:
             sqlWhere = sqlWhere + this.setStockFilter();
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Location_Name:
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.LocationId:
             sqlWhere = sqlWhere + this.setLocationFilter();
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Tax_Name:
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Tax:
             sqlWhere = sqlWhere + this.setTaxFilter();
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.PartnerSupplier:
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.SupplierPartnerName:
             sqlWhere = sqlWhere + this.setSupplierPartnerFilter();
             break;
           case RalbeRio.Product.Price.ProductPriceFilterType.Value.ThisPartNo:
@@ -1052,17 +1053,17 @@ namespace RalbeRio.Product.UI.Price
       {
         switch (drow)
         {
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.StockCurrency:
-            sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.StockCurrency, "Product.StockCurrencyId", false);
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.StockCurrencyId:
+            sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.StockCurrencyId, "Product.StockCurrencyId", false);
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.BasedCurrency:
-            sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.BasedCurrency, "Product.IntraStadtCtId", false);
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.CountryOfOrigin:
+            sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.CountryOfOrigin, "Product.IntraStadtCtId", false);
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Measure_Name:
-            sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.Measure_Name, "Product.MeasureId", true);
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.MeasureId:
+            sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.MeasureId, "Product.MeasureId", true);
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Brand:
-            sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.Brand, "Product.BrandId", true);
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.BrandId:
+            sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.BrandId, "Product.BrandId", true);
             break;
           case RalbeRio.Product.Price.ProductPriceFilterType.Value.BookingGroup:
             sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.BookingGroup, "Product.ProductBookingGroupId", true);
@@ -1070,13 +1071,13 @@ namespace RalbeRio.Product.UI.Price
           case RalbeRio.Product.Price.ProductPriceFilterType.Value.RevenuesGroup:
             sqlWhere = sqlWhere + this.setWhereFilter(RalbeRio.Product.Price.ProductPriceFilterType.Value.RevenuesGroup, "Product.ProductRevenuesGroupId", true);
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.NetWeigt:
-            sqlWhere = sqlWhere + this.setBetweeenWhere(RalbeRio.Product.Price.ProductPriceFilterType.Value.NetWeigt, "Product.NetMass");
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.NettoMass:
+            sqlWhere = sqlWhere + this.setBetweeenWhere(RalbeRio.Product.Price.ProductPriceFilterType.Value.NettoMass, "Product.NetMass");
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.GrossWeigt:
-            sqlWhere = sqlWhere + this.setBetweeenWhere(RalbeRio.Product.Price.ProductPriceFilterType.Value.GrossWeigt, "Product.BrtMass");
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.BruttoMass:
+            sqlWhere = sqlWhere + this.setBetweeenWhere(RalbeRio.Product.Price.ProductPriceFilterType.Value.BruttoMass, "Product.BrtMass");
             break;
-          case RalbeRio.Product.Price.ProductPriceFilterType.Value.ProductName:
+          case RalbeRio.Product.Price.ProductPriceFilterType.Value.Name:
             sqlWhere = sqlWhere + this.setNameWhere();
             break;
         }
@@ -1154,7 +1155,7 @@ namespace RalbeRio.Product.UI.Price
       {
         int filterCounterId = (int)comboBox.Tag;
 
-        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.ProductName)
+        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.Name)
         {
           returnWhere = returnWhere + " AND " + " ProductName.Value LIKE " + addFilterParameter(SetNameWithFFilterCombo((int)fFilterComboBoxList[GetIndex(fFilterComboBoxList, filterCounterId)].SelectedValue, filterTextEditList[GetIndex(filterTextEditList, filterCounterId)].Value.ToString()));
         }
@@ -1217,7 +1218,7 @@ namespace RalbeRio.Product.UI.Price
         whereSql = " GROUP BY ProductSupply.ProductId )AS PS" + i + "  ON Product.Id = PS" + i + ".ProductId";
         int filterCounterId = (int)comboBox.Tag;
 
-        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.PartnerSupplier)
+        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.SupplierPartnerName)
         {
           returnWhere = returnWhere + innerSql + "WHERE (PRTN" + i + ".Name LIKE  " + addFilterParameter(SetNameWithFFilterCombo((int)fFilterComboBoxList[GetIndex(fFilterComboBoxList, filterCounterId)].SelectedValue, filterTextEditList[GetIndex(filterTextEditList, filterCounterId)].Value.ToString())) + ")" + whereSql;
         }
@@ -1238,7 +1239,7 @@ namespace RalbeRio.Product.UI.Price
         whereSql = " GROUP BY ProductTax.ProductId) AS PT" + i + " ON Product.Id = PT" + i + ".ProductId";
         int filterCounterId = (int)comboBox.Tag;
 
-        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.Tax_Name)
+        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.Tax)
         {
           returnWhere = returnWhere + innerSql + " ( ProductTax.TaxId  = " + addFilterParameter(filterComboBoxList[GetIndex(filterComboBoxList, filterCounterId)].SelectedValue) + ")" + whereSql;
         }
@@ -1259,7 +1260,7 @@ namespace RalbeRio.Product.UI.Price
         whereSql = " GROUP BY ProductStock.ProductId) AS PPL" + i + " ON Product.Id = PPL" + i + ".ProductId";
         int filterCounterId = (int)comboBox.Tag;
 
-        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.Location_Name)
+        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.LocationId)
         {
           returnWhere = returnWhere + innerSql + " (ProductStock.LocationId = " + addFilterParameter(filterComboBoxList[GetIndex(filterComboBoxList, filterCounterId)].SelectedValue) + ")" + whereSql;
         }
@@ -1280,7 +1281,7 @@ namespace RalbeRio.Product.UI.Price
         whereSql = " GROUP BY ProductStock.ProductId) AS PSTCK" + i + " ON Product.Id = PSTCK" + i + ".ProductId ";
         int filterCounterId = (int)comboBox.Tag;
 
-        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.Stock_Name)
+        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.StockId)
         {
           returnWhere = returnWhere + innerSql + " (ProductStock.StockId = " + addFilterParameter(filterComboBoxList[GetIndex(filterComboBoxList, filterCounterId)].SelectedValue) + ")" + whereSql;
         }
@@ -1301,7 +1302,7 @@ namespace RalbeRio.Product.UI.Price
         whereSql = " GROUP BY ProductStatisticalGroup.ProductId) AS PSG" + i + " ON Product.Id = PSG" + i + ".ProductId ";
         int filterCounterId = (int)comboBox.Tag;
 
-        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.StatisticalGroup_Name)
+        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.StatisticalGroup)
         {
           returnWhere = returnWhere + innerSql + " (ProductStatisticalGroup.StatisticalGroupId = " + addFilterParameter(filterComboBoxList[GetIndex(filterComboBoxList, filterCounterId)].SelectedValue) + ")" + whereSql;
         }
@@ -1322,7 +1323,7 @@ namespace RalbeRio.Product.UI.Price
         whereSql = " GROUP BY ProductProperty.ProductId ) AS PPP" + i + " ON Product.Id = PPP" + i + ".ProductId ";
         int filterCounterId = (int)comboBox.Tag;
 
-        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.Property_Name)
+        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.Propertie)
         {
           returnWhere = returnWhere + innerSql + " (ProductProperty.PropertyId = " + addFilterParameter(filterComboBoxList[GetIndex(filterComboBoxList, filterCounterId)].SelectedValue) + " AND ProductProperty.Value LIKE " + addFilterParameter(SetNameWithFFilterCombo((int)fFilterComboBoxList[GetIndex(fFilterComboBoxList, filterCounterId)].SelectedValue, filterTextEditList[GetIndex(filterTextEditList, filterCounterId)].Value.ToString())) + ")" + whereSql;
         }
@@ -1343,7 +1344,7 @@ namespace RalbeRio.Product.UI.Price
         whereSql = " GROUP BY ProductPartNo.ProductId) AS PPN" + i + " ON Product.Id = PPN" + i + ".ProductId ";
         int filterCounterId = (int)comboBox.Tag;
 
-        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.PartNo_Name)
+        if ((int)comboBox.SelectedValue == (int)RalbeRio.Product.Price.ProductPriceFilterType.Value.PartNo)
         {
           returnWhere = returnWhere + innerSql + " (ProductPartNo.PartNoId = " + addFilterParameter(filterComboBoxList[GetIndex(filterComboBoxList, filterCounterId)].SelectedValue) + " AND ProductPartNo.Value LIKE " + addFilterParameter(SetNameWithFFilterCombo((int)fFilterComboBoxList[GetIndex(fFilterComboBoxList, filterCounterId)].SelectedValue, filterTextEditList[GetIndex(filterTextEditList, filterCounterId)].Value.ToString())) + ")" + whereSql;
         }
@@ -1356,19 +1357,19 @@ namespace RalbeRio.Product.UI.Price
       String returnString = String.Empty;
       switch (SelectedValue)
       {
-        case (int)RalbeRio.Product.Price.ProductPriceFFilterEnum.FFilterEnum.Value.Rigth:
+        case (int)Jalsanex.Util.SqlFilter.Value.Begins:
           returnString = value + "%";
           break;
 
-        case (int)RalbeRio.Product.Price.ProductPriceFFilterEnum.FFilterEnum.Value.Center:
+        case (int)Jalsanex.Util.SqlFilter.Value.Contains:
           returnString = "%" + value + "%";
           break;
 
-        case (int)RalbeRio.Product.Price.ProductPriceFFilterEnum.FFilterEnum.Value.Left:
+        case (int)Jalsanex.Util.SqlFilter.Value.Ends:
           returnString = "%" + value;
           break;
 
-        case (int)RalbeRio.Product.Price.ProductPriceFFilterEnum.FFilterEnum.Value.Full:
+        case (int)Jalsanex.Util.SqlFilter.Value.Exact:
           returnString = value;
           break;
       }
@@ -1432,26 +1433,26 @@ namespace RalbeRio.Product.UI.Price
       deleteControls(filterCounterId);
       switch ((RalbeRio.Product.Price.ProductPriceFilterType.Value)selectedItem)
       {
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.PartNo_Name: //1
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.PartNo: //1
           this.createThirdFilterControls(this.partNoBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.StockCurrency: //2
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.StockCurrencyId: //2
           this.createOneFilterControl(this.stockCurrencyBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Country_Name: //3
+        case (RalbeRio.Product.Price.ProductPriceFilterType.Value)3: //3
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.BasedCurrency://4
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.CountryOfOrigin://4
           this.createOneFilterControl(this.countryBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Measure_Name: //5
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.MeasureId: //5
           this.createOneFilterControl(this.measureBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Brand://6
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.BrandId://6
           this.createOneFilterControl(this.brandBindingSource, filterCounterId);
           break;
 
@@ -1463,39 +1464,39 @@ namespace RalbeRio.Product.UI.Price
           this.createOneFilterControl(this.productRevenuesGroupBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Property_Name://9
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Propertie://9
           this.createThirdFilterControls(this.propertyBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.StatisticalGroup_Name://10
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.StatisticalGroup://10
           this.createOneFilterControl(this.statisticalGroupBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Stock_Name://11
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.StockId://11
           this.createOneFilterControl(this.stockBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Location_Name://12
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.LocationId://12
           this.createOneFilterControl(this.locationBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.NetWeigt://13
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.NettoMass://13
           this.createFromToFilterControls(filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.GrossWeigt://14
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.BruttoMass://14
           this.createFromToFilterControls(filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Tax_Name://15
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Tax://15
           this.createOneFilterControl(this.taxBindingSource, filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.ProductName://16
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.Name://16
           this.createTwoFilterControls(filterCounterId);
           break;
 
-        case RalbeRio.Product.Price.ProductPriceFilterType.Value.PartnerSupplier://17
+        case RalbeRio.Product.Price.ProductPriceFilterType.Value.SupplierPartnerName://17
           this.createTwoFilterControls(filterCounterId);
           break;
 
@@ -2575,7 +2576,7 @@ namespace RalbeRio.Product.UI.Price
       // 
       resources.ApplyResources(this.saveButton, "saveButton");
       this.saveButton.Image = ((System.Drawing.Image)(resources.GetObject("saveButton.Image")));
-      this.saveButton.Kind = Jalsanex.Custom.CButton.Kinds.New;
+      this.saveButton.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
       this.saveButton.Name = "saveButton";
       this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
       // 

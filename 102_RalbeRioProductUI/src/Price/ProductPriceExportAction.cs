@@ -58,8 +58,8 @@ namespace RalbeRio.Product.UI.Price
             [System.ComponentModel.DefaultValue("\t")]
             public Char TokenSeparator = '\t';
 
-            [System.ComponentModel.DefaultValue(SqlFilter.Value.Disable)]            
-            public SqlFilter.Value NameFilterType = SqlFilter.Value.Disable;
+            [System.ComponentModel.DefaultValue(SqlFilter.Value.Begins)]            
+            public SqlFilter.Value NameFilterType = SqlFilter.Value.Begins;
 
             [System.ComponentModel.DefaultValue("")]
             public String NameFilter = String.Empty;
@@ -71,8 +71,8 @@ namespace RalbeRio.Product.UI.Price
             [System.ComponentModel.DefaultValue(0)]
             public int PartNoType = 0;
 
-            [System.ComponentModel.DefaultValue(SqlFilter.Value.Disable)]            
-            public SqlFilter.Value PartNoFilterType = SqlFilter.Value.Disable;
+            [System.ComponentModel.DefaultValue(SqlFilter.Value.Begins)]            
+            public SqlFilter.Value PartNoFilterType = SqlFilter.Value.Begins;
 
             [System.ComponentModel.DefaultValue("")]
             public String PartNoFilter = String.Empty;
@@ -147,7 +147,7 @@ namespace RalbeRio.Product.UI.Price
             productNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
             brandTableAdapter.Fill(productPriceExportDataSet.Brand);
-            categoryTableAdapter.Fill(productPriceExportDataSet.Category, (int)PartType.Product);
+            categoryTableAdapter.Fill(productPriceExportDataSet.Category, (int)RalbeRio.Data.TableType.Product);
             currencyTableAdapter.Fill(productPriceExportDataSet.Currency);
             priceTypeTableAdapter.Fill(productPriceExportDataSet.PriceType);
             partNoTableAdapter.Fill(productPriceExportDataSet.PartNo);
@@ -223,7 +223,7 @@ namespace RalbeRio.Product.UI.Price
 
             // The part number column header follows the chosen type. Undefined falls back to the
             // generic text, and the header is also written to the file.
-            partNoColumn.HeaderText = mSettings.PartNoType == (int)PartNoType.Undefined ? LocalText.PartNoName : partNoTypeCombo.Text;
+            partNoColumn.HeaderText = mSettings.PartNoType < 1 ? LocalText.PartNoName : partNoTypeCombo.Text;
 
             categoriesGrid.Active = mSettings.CategoriesActive;
 
@@ -271,7 +271,7 @@ namespace RalbeRio.Product.UI.Price
             mSettings.PartNoFilterType = partNoFilterTypeCombo.FilterType;
             mSettings.PartNoFilter = partNoFilterEdit.Text;
 
-            partNoColumn.HeaderText = mSettings.PartNoType == (int)PartNoType.Undefined ? LocalText.PartNoName : partNoTypeCombo.Text;
+            partNoColumn.HeaderText = mSettings.PartNoType < 1 ? LocalText.PartNoName : partNoTypeCombo.Text;
 
             // Commits any pending checkbox edit so that the Selected flags read below are current.
             categoriesGrid.EndEdit();
@@ -393,7 +393,7 @@ namespace RalbeRio.Product.UI.Price
             }
 
             // The filter text goes through SqlFilter.BuildFilter before it reaches the query. With
-            // the type set to Disable it contributes no condition.
+            // an empty filter text it matches every row.
             String nameFilter = SqlFilter.BuildFilter(mSettings.NameFilterType, mSettings.NameFilter);
             String partNoFilter = SqlFilter.BuildFilter(mSettings.PartNoFilterType, mSettings.PartNoFilter);
 

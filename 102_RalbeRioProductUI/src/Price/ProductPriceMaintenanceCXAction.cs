@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -31,7 +32,7 @@ namespace RalbeRio.Product.UI.Price
 	{
 		#region Private members
 
-		private ProductPriceMaintenance mProductPriceMaintenance;
+		private RalbeRio.Product.Price.ProductPriceMaintenance mProductPriceMaintenance;
 		private string mSourcePartNoFilter;
 		private bool mSettingsLoading;
 
@@ -55,7 +56,7 @@ namespace RalbeRio.Product.UI.Price
 		private XCLookUpEdit destinationCurrencyLookUpEdit;
 		private XBrowserGrid productBrowserGrid;
 		private GridView productBrowserGridView;
-		private ProductPriceMaintenanceDataSet productPriceMaintenanceDataSet;
+		private RalbeRio.Product.Price.ProductPriceMaintenanceDataSet productPriceMaintenanceDataSet;
 		private BindingSource priceTypeBindingSource;
 		private PriceTypeTableAdapter priceTypeTableAdapter;
 		private BindingSource currencyBindingSource;
@@ -197,7 +198,7 @@ namespace RalbeRio.Product.UI.Price
 		{
 			// The maintenance object works on the same dataset that the grids are bound to, so its
 			// calculated prices show up directly in the product browser.
-			mProductPriceMaintenance = new ProductPriceMaintenance(productPriceMaintenanceDataSet);
+			mProductPriceMaintenance = new RalbeRio.Product.Price.ProductPriceMaintenance(productPriceMaintenanceDataSet);
 
 			// initialize rounding mode lookup edit
 			colRoundingModeLookUpEdit.DataSource = ProductPriceMaintenanceRoundingMode.Instance.Names;
@@ -300,8 +301,8 @@ namespace RalbeRio.Product.UI.Price
 			DataRow row = productBrowserGridView.GetFocusedDataRow();
 			if (row != null)
 			{
-				ProductPriceMaintenanceDataSet.ProductBrowserRow browserRow =
-					row as ProductPriceMaintenanceDataSet.ProductBrowserRow;
+				RalbeRio.Product.Price.ProductPriceMaintenanceDataSet.ProductBrowserRow browserRow =
+					row as RalbeRio.Product.Price.ProductPriceMaintenanceDataSet.ProductBrowserRow;
 				if (browserRow != null)
 					browserRow.Delete();
 			}
@@ -333,10 +334,10 @@ namespace RalbeRio.Product.UI.Price
 				Settings.SourceManufacturerId, Settings.SourceCategoryId,
 				(DateTime)destinationValidDateDateEdit.EditValue);
 			// calculate grossprice
-			ProductPriceMaintenanceDataSet.ProductBrowserRow[] rowList =
-				(ProductPriceMaintenanceDataSet.ProductBrowserRow[])
+			RalbeRio.Product.Price.ProductPriceMaintenanceDataSet.ProductBrowserRow[] rowList =
+				(RalbeRio.Product.Price.ProductPriceMaintenanceDataSet.ProductBrowserRow[])
 				productPriceMaintenanceDataSet.ProductBrowser.Select();
-			foreach (ProductPriceMaintenanceDataSet.ProductBrowserRow row in rowList)
+			foreach (RalbeRio.Product.Price.ProductPriceMaintenanceDataSet.ProductBrowserRow row in rowList)
 			{
 				// Gross price is derived from the loaded net price and the tax rate given as a
 				// percentage. For example, a net price of 100 with a TaxRate of 27 gives 100 * (1

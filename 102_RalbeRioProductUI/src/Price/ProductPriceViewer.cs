@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Product.Price;
+using ProductPriceViewerDataSetTableAdapters = RalbeRio.Product.Price.ProductPriceViewerDataSetTableAdapters;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
 using Jalsanex.Util;
@@ -162,12 +163,12 @@ namespace RalbeRio.Product.UI.Price
         /// </summary>
         private bool InvokeDetailDialog(int AProductId) {
             // Opens the product detail dialog, then refreshes the list according to the result. It
-            // returns true only for OKAndShow.
-            RecResults res = RecResults.Cancel;
+            // returns true only for Success.
+            RecResults res = RecResults.Aborted;
             ProductDialogHandler handler = new ProductDialogHandler();
             res = handler.InvokeDialog(this, AProductId, (byte[])null, true);
             switch(res) {
-                case RecResults.OK:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     // This only sets the field. The next read of ProductId replaces it with the id
@@ -175,7 +176,7 @@ namespace RalbeRio.Product.UI.Price
                     ProductId = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.OKAndAdd:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     // mProductId still holds the id read when the dialog was opened, so the grid
@@ -183,7 +184,7 @@ namespace RalbeRio.Product.UI.Price
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.OKAndShow:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     // This is set after Refill, so SetPrimaryKey looks for the product the dialog
@@ -195,9 +196,9 @@ namespace RalbeRio.Product.UI.Price
                 default:
                     break;
             }
-            // The result message is shown for every result, including Cancel.
+            // The result message is shown for every result, including a cancelled dialog.
             CMessageBox.ShowRecDetailResult(this, res);
-            if(res == RecResults.OKAndShow) {
+            if(res == RecResults.Success) {
                 return true;
             } else {
                 return false;

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -255,7 +256,7 @@ namespace RalbeRio.Product.UI.ProductBundle
 		{
 			// Keeps opening new-record dialogs for as long as the user picks
 			// save-and-insert-another.
-			while (InvokeDetailDialog(0) == RecResults.SaveCloseInsert)
+			while (InvokeDetailDialog(0) == RecResults.Success)
 			{
 			}
 		}
@@ -275,7 +276,7 @@ namespace RalbeRio.Product.UI.ProductBundle
 			RecResults result = dialogHandler.InvokeDialog(this, AProductBundleId, timestamp);
 			switch (result)
 			{
-				case RecResults.CloseDelete:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// The deleted row no longer exists, so focus is not restored to it.
@@ -283,7 +284,7 @@ namespace RalbeRio.Product.UI.ProductBundle
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.InconsistError:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					// On a concurrency conflict the grid is reloaded and focus returns to the same
@@ -292,7 +293,7 @@ namespace RalbeRio.Product.UI.ProductBundle
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.SaveCloseInsert:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After a save, focus moves to the id the dialog reports, which is the new id
@@ -370,9 +371,9 @@ namespace RalbeRio.Product.UI.ProductBundle
 							}
 
 							if (binaryTS.IsNull)
-								result = RecResults.CloseDelete;
+								result = RecResults.Deleted;
 							else if (binaryTS.CompareTo(binaryOld) != 0)
-								result = RecResults.InconsistError;
+								result = RecResults.Changed;
 							else
 							{
 								cmd.Parameters.Clear();
@@ -382,7 +383,7 @@ namespace RalbeRio.Product.UI.ProductBundle
 								cmd.Parameters.AddWithValue("@AvatarId", AvatarId);
 								cmd.ExecuteNonQuery();
 
-								result = RecResults.SaveCloseInsert;
+								result = RecResults.Success;
 							}
 
 							transaction.Commit();
@@ -445,11 +446,11 @@ namespace RalbeRio.Product.UI.ProductBundle
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.SaveCloseInsert;
+			RecResults result = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// GetVisibleRowHandle returns int.MinValue once the index passes the last visible row.
-			while ((result != RecResults.SaveCloseStop) && (rowHandle != int.MinValue))
+			while ((result != RecResults.Aborted) && (rowHandle != int.MinValue))
 			{
 				ProductBundleBrowserDataSet.ProductBundleRow row = mainGridView.GetDataRow(rowHandle) as ProductBundleBrowserDataSet.ProductBundleRow;
 				// Rows that are not bundle rows, such as group rows, are skipped without opening a

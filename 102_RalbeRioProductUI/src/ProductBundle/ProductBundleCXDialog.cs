@@ -142,7 +142,7 @@ namespace RalbeRio.Product.UI.ProductBundle
             {
                 res = this.InvokeProductBundleVoucherNameInputDialog(string.Empty);
             }
-            while (res == RecResults.Confirm);
+            while (res == RecResults.Success);
         }
 
         private void voucherNameBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -165,14 +165,14 @@ namespace RalbeRio.Product.UI.ProductBundle
 
         private void voucherNameBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            var res = RecResults.Confirm;
+            var res = RecResults.Success;
 
             int visibleIndex = this.voucherNameMainView.GetVisibleIndex(this.voucherNameMainView.FocusedRowHandle);
             int rowHandle = this.voucherNameMainView.GetVisibleRowHandle(visibleIndex);
 
             // Int32.MinValue is the handle returned once the visible rows run out; Abort from the
             // input form also ends the loop, while Cancel moves on to the next row.
-            while ((res != RecResults.Abort) && (rowHandle != Int32.MinValue))
+            while ((res != RecResults.Aborted) && (rowHandle != Int32.MinValue))
             {
                 string languageId = null;
                 var mainRow = this.voucherNameMainView.GetDataRow(rowHandle);
@@ -194,7 +194,7 @@ namespace RalbeRio.Product.UI.ProductBundle
 
         private RecResults InvokeProductBundleVoucherNameInputDialog(string languageId)
         {
-            var result = RecResults.Void;
+            var result = RecResults.Initial;
 
             // Make sure that we don't have any pending uncommitted modifications
             try
@@ -218,20 +218,20 @@ namespace RalbeRio.Product.UI.ProductBundle
                 {
                     case DialogResult.OK:
                         lId = inputForm.LanguageId;
-                        result = RecResults.Confirm;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Abort;
+                        result = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.Confirm)
+            if (result == RecResults.Success)
             {
                 // Constraints are switched off while merging because the item or voucher-name rows
                 // can reach the main set before the lookup rows they refer to; they are switched
@@ -394,7 +394,7 @@ namespace RalbeRio.Product.UI.ProductBundle
             {
                 res = this.InvokeProductBundleItemInputDialog(0);
             }
-            while (res == RecResults.Confirm);
+            while (res == RecResults.Success);
         }
 
         private void itemBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -416,12 +416,12 @@ namespace RalbeRio.Product.UI.ProductBundle
 
         private void itemBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            var res = RecResults.Confirm;
+            var res = RecResults.Success;
 
             int visibleIndex = this.itemMainView.GetVisibleIndex(this.itemMainView.FocusedRowHandle);
             int rowHandle = this.itemMainView.GetVisibleRowHandle(visibleIndex);
 
-            while ((res != RecResults.Abort) && (rowHandle != Int32.MinValue))
+            while ((res != RecResults.Aborted) && (rowHandle != Int32.MinValue))
             {
                 var mainRow = this.itemMainView.GetDataRow(rowHandle) as ProductBundleDataSet.ProductBundleItemRow;
 
@@ -440,7 +440,7 @@ namespace RalbeRio.Product.UI.ProductBundle
 
         private RecResults InvokeProductBundleItemInputDialog(int productId)
         {
-            var result = RecResults.Void;
+            var result = RecResults.Initial;
 
             // Make sure that we don't have any pending uncommitted modifications
             try
@@ -464,20 +464,20 @@ namespace RalbeRio.Product.UI.ProductBundle
                 {
                     case DialogResult.OK:
                         id = inputForm.ProductId;
-                        result = RecResults.Confirm;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.Abort;
+                        result = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.Confirm)
+            if (result == RecResults.Success)
             {
                 this.productBundleDataSet.EnforceConstraints = false;
                 this.productBundleItemBindingSource.RaiseListChangedEvents = false;

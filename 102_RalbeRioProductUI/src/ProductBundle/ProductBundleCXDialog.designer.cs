@@ -190,7 +190,8 @@ namespace RalbeRio.Product.UI.ProductBundle
             this.FunctionSeparatorPanel.BackgroundImage = null;
             this.FunctionSeparatorPanel.Cursor = System.Windows.Forms.Cursors.SizeNS;
             this.FunctionSeparatorPanel.Location = new System.Drawing.Point(0, 50);
-            this.FunctionSeparatorPanel.SizeGripStyle = ((Jalsanex.Custom.XCSizeGrip.SizeGripStyle)(resources.GetObject("FunctionSeparatorPanel.SizeGripStyle")));
+            // The base dialog's separator is a plain PanelControl (no size grip) and the form's resources hold no grip style:
+            // this.FunctionSeparatorPanel.SizeGripStyle = ((Jalsanex.Custom.XCSizeGrip.SizeGripStyle)(resources.GetObject("FunctionSeparatorPanel.SizeGripStyle")));
             this.baseToolTip.SetMaxWidth(this.FunctionSeparatorPanel, 0);
             this.FunctionSeparatorPanel.Name = "FunctionSeparatorPanel";
             this.baseToolTip.SetSuperTip(this.FunctionSeparatorPanel, null);

@@ -52,11 +52,11 @@ namespace RalbeRio.Product.UI.ProductBundle {
 		/// <param name="owner">An implementation of System.Windows.Forms.IWin32Window that will own this dialog.</param>
 		/// <returns>The DialogResult enumeration value Cancel, OK, or Abort.</returns>
 		public RecResults InvokeDialog(IWin32Window owner) {
-			// Lacking the detail right returns Delete, the same value an aborted dialog produces,
+			// Lacking the detail right returns Aborted, the same value an aborted dialog produces,
 			// so callers cannot tell the two apart by result alone.
 			if (!ContoUser.HasDetailRight("Product.Product", out string msg)) {
 				CMessageBox.NoRights(owner, msg);
-				return RecResults.Delete;
+				return RecResults.Aborted;
 			}
 
 			// Reset all three values so state left over from an earlier call is not reported after
@@ -85,7 +85,7 @@ namespace RalbeRio.Product.UI.ProductBundle {
 
 			if (!ContoUser.HasDetailRight("Product.Product", out string msg)) {
 				CMessageBox.NoRights(owner, msg);
-				return RecResults.Delete;
+				return RecResults.Aborted;
 			}
 
 			// TimeStamp is cleared before the lookup so that it stays null exactly when no row is
@@ -100,9 +100,9 @@ namespace RalbeRio.Product.UI.ProductBundle {
 			// A null timestamp after the lookup means no row matched the id, so the record was
 			// deleted since the caller read it.
 			if (this.TimeStamp.IsNull) {
-				dmlResult = RecResults.ExistingDeleted;
+				dmlResult = RecResults.Deleted;
 			} else if ((!timeStamp.IsNull) && (timeStamp.CompareTo(this.TimeStamp) != 0)) {
-				dmlResult = RecResults.ExistingChanged;
+				dmlResult = RecResults.Changed;
 			} else {
 				dmlResult = this.InvokeDialogPrivate(owner);
 			}
@@ -123,7 +123,7 @@ namespace RalbeRio.Product.UI.ProductBundle {
 
 			if (!ContoUser.HasDetailRight("Product.Product", out string msg)) {
 				CMessageBox.NoRights(owner, msg);
-				return RecResults.Delete;
+				return RecResults.Aborted;
 			}
 
 			this.ProductBundleId = 0;
@@ -136,7 +136,7 @@ namespace RalbeRio.Product.UI.ProductBundle {
 			// No bundle is linked to this avatar. Unlike the id overload, there is no caller
 			// timestamp to compare, so any stored version is opened.
 			if (this.TimeStamp.IsNull) {
-				dmlResult = RecResults.ExistingDeleted;
+				dmlResult = RecResults.Deleted;
 			} else {
 				dmlResult = this.InvokeDialogPrivate(owner);
 			}
@@ -151,8 +151,8 @@ namespace RalbeRio.Product.UI.ProductBundle {
 		/// <returns>The DialogResult enumeration value Cancel, OK, or Abort.</returns>
 		private RecResults InvokeDialogPrivate(IWin32Window owner) {
 			// Any result other than OK or Abort, such as Cancel or a closed window, is reported as
-			// Cancel and leaves the properties unchanged.
-			RecResults dmlResult = RecResults.Cancel;
+			// Cancelled and leaves the properties unchanged.
+			RecResults dmlResult = RecResults.Cancelled;
 
 			using (ProductBundleCXDialog dialog = new ProductBundleCXDialog(this.ProductBundleId)) {
 				DialogResult diagResult = dialog.SafeShowDialog(owner);
@@ -163,9 +163,9 @@ namespace RalbeRio.Product.UI.ProductBundle {
 					this.ProductBundleId = dialog.ProductBundleId;
 					this.AvatarId = dialog.AvatarId;
 					this.TimeStamp = dialog.TimeStamp;
-					dmlResult = RecResults.OK;
+					dmlResult = RecResults.Success;
 				} else if (diagResult == DialogResult.Abort) {
-					dmlResult = RecResults.Delete;
+					dmlResult = RecResults.Aborted;
 				}
 			}
 

@@ -36,7 +36,7 @@ namespace RalbeRio.Product.UI.ProductBundle {
 
                 productBundleItemBindingSource.AddNew();
             } else {
-                var position = productBundleItemBindingSource.Find(new BindingSourceHelper.Key { PropertyName = "ProductId", Value = ProductId },
+                var position = BindingSourceHelper.Find(productBundleItemBindingSource, new BindingSourceHelper.Key { PropertyName = "ProductId", Value = ProductId },
                     new BindingSourceHelper.Key { PropertyName = "ProductBundleId", Value = ProductBundleId });
 
                 productBundleItemBindingSource.Position = position;
@@ -49,7 +49,7 @@ namespace RalbeRio.Product.UI.ProductBundle {
         }
 
         protected override void OnValidate() {
-            productBundleItemBindingSource.EndEditBinding();
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productBundleItemBindingSource);
             ProductId = mProductBundleItemRow.ProductId;
         }
 
@@ -79,7 +79,7 @@ namespace RalbeRio.Product.UI.ProductBundle {
             // Opens new-price dialogs one after another until a dialog ends with anything but OK.
             do {
                 result = InvokeProductBundlePriceInputDialog(DateTime.MinValue, string.Empty);
-            } while (result == RecResults.New);
+            } while (result == RecResults.Success);
         }
 
         private void priceBrowserBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -94,14 +94,14 @@ namespace RalbeRio.Product.UI.ProductBundle {
         }
 
         private void priceBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-            var result = RecResults.New;
+            var result = RecResults.Success;
             var visibleIndex = priceMainView.GetVisibleIndex(priceMainView.FocusedRowHandle);
             var rowHandle = priceMainView.GetVisibleRowHandle(visibleIndex);
 
             // Walks the visible rows from the focused one down, opening each in turn. It stops
-            // when the dialog returns Finish or when no visible row is left. Cancel only moves on
+            // when the dialog returns Aborted or when no visible row is left. Cancel only moves on
             // to the next row.
-            while (result != RecResults.Finish && rowHandle != int.MinValue) {
+            while (result != RecResults.Aborted && rowHandle != int.MinValue) {
                 if (priceMainView.GetDataRow(rowHandle) is ProductBundleDataSet.ProductBundlePriceRow row) {
                     var validFrom = row.ValidFrom;
                     var currencyId = row.CurrencyId;
@@ -118,18 +118,18 @@ namespace RalbeRio.Product.UI.ProductBundle {
 
         /// <summary>
         /// Opens the price dialog for one price. A MinValue date with an empty currency means a new
-        /// price. Returns New on OK, Finish on Abort, Cancel on Cancel and Skip otherwise.
+        /// price. Returns Success on OK, Aborted on Abort, Cancelled on Cancel and Initial otherwise.
         /// </summary>
         private RecResults InvokeProductBundlePriceInputDialog(DateTime validFrom, string currencyId) {
-            var result = RecResults.Skip;
+            var result = RecResults.Initial;
 
             try {
                 // Pending edits are committed first, so that both the copy and ProductId carry
-                // what the user has typed. If committing fails, a warning is shown and Skip is
+                // what the user has typed. If committing fails, a warning is shown and Initial is
                 // returned without opening the dialog.
-                productBundleItemBindingSource.EndEditBinding();
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productBundleItemBindingSource);
                 ProductId = mProductBundleItemRow.ProductId;
-                fProductBundlePriceProductBundleItemBindingSource.EndEditBinding();
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fProductBundlePriceProductBundleItemBindingSource);
             }
             catch (Exception ex) {
                 CMessageBox.Warning(this, ex.Message);
@@ -146,18 +146,18 @@ namespace RalbeRio.Product.UI.ProductBundle {
                     case DialogResult.OK:
                         var validFromValue = form.ValidFrom;
                         var currencyIdValue = form.CurrencyId;
-                        result = RecResults.New;
+                        result = RecResults.Success;
 
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.Finish;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
-            if (result == RecResults.New) {
+            if (result == RecResults.Success) {
                 // Merging into a DataSet that is bound to the grid can hit key or relation checks
                 // part way through and raise a list change per row. Constraints and list events
                 // are switched off for the merge and always restored in the finally block, even

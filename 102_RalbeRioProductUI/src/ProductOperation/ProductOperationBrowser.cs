@@ -9,7 +9,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
-using RalbeRio.Product.ProductOperation;
+
 using Jalsanex.Custom;
 using Jalsanex.Profile;
 using Jalsanex.Util;
@@ -275,11 +275,11 @@ namespace RalbeRio.Product.UI.ProductOperation {
 			// Who is allowed?
 			if ( !ContoUser.HasDetailRight( "Product" ) ) {
 				CMessageBox.NoRights( this );
-				return RecResults.NoDetailRights;
+				return RecResults.NoRights;
 			}
 
 			// Dialog
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
       using (
         ProductOperationDialog productDialog = new ProductOperationDialog(AId)
       ) {
@@ -301,29 +301,29 @@ namespace RalbeRio.Product.UI.ProductOperation {
 						Browser.SuspendLayout();
 						Refill(); Id = 0; SetPrimaryKey();
 						Browser.ResumeLayout( false );
-						recResult = RecResults.DbDeleted;
+						recResult = RecResults.Deleted;
 					}
 					else if ( ts.CompareTo( productDialog.TimeStamp ) != 0 ) {
 						Browser.SuspendLayout();
 						Refill();
 						Browser.ResumeLayout( false );
-						recResult = RecResults.DbModified;
+						recResult = RecResults.Changed;
 					}
 				}
 
 				// Dialog
-				if ( recResult == RecResults.None ) {
+				if ( recResult == RecResults.Initial ) {
 					DialogResult result = productDialog.SafeShowDialog( this );
 					switch ( result ) {
-						// Abort is returned as DlgCancelRetry; the open-multi loop stops on it.
-						case DialogResult.Abort: recResult = RecResults.DlgCancelRetry; break;
+						// Abort is returned as Aborted; the open-multi loop stops on it.
+						case DialogResult.Abort: recResult = RecResults.Aborted; break;
 						case DialogResult.OK:
 							Browser.SuspendLayout();
 							// After OK the grid is refilled and repositioned on the id the dialog
 							// reports, which is the new id when a record was added.
 							Refill(); Id = productDialog.Id; SetPrimaryKey();
 							Browser.ResumeLayout( false );
-							recResult = RecResults.DlgOkContinue;
+							recResult = RecResults.Success;
 							break;
 					}
 				}
@@ -354,7 +354,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
 			if ( !ConfirmRecDelete( recInfo ) ) return;
 
 			// Execute delete
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			// The timestamp check and the delete share one transaction, so a change by another
 			// user after the check cannot slip in before the delete is committed.
 			try {
@@ -400,11 +400,11 @@ namespace RalbeRio.Product.UI.ProductOperation {
 						// Check timestamp
 						if ( server_ts.IsNull ) {
 							// record deleted by other user.
-							recResult = RecResults.DbDeleted;
+							recResult = RecResults.Deleted;
 						}
 						else if ( server_ts.CompareTo( client_ts ) != 0 ) {
 							// record modified by other user.
-							recResult = RecResults.DbModified;
+							recResult = RecResults.Changed;
 						}
 						else {
 							// Delete product operation records
@@ -428,7 +428,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
 							);
 
 							// Result
-							recResult = RecResults.DlgDeleted;
+							recResult = RecResults.Success;
 						}
 					}
 					transaction.Commit();
@@ -437,7 +437,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
 					// The rollback undoes both the delete and the log entry. The result is reset
 					// so no deleted message is shown for a failed delete.
 					transaction.Rollback();
-					recResult = RecResults.None;
+					recResult = RecResults.Initial;
 					throw ex;
 				}
 				finally {
@@ -465,7 +465,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
 		}
 
 		private void Browser_RecInsertMultiCommand( object sender, EventArgs e ) {
-			while ( InvokeDetailDialog( 0 ) == RecResults.DlgOkContinue ) ;
+			while ( InvokeDetailDialog( 0 ) == RecResults.Success ) ;
 		}
 
 		private void Browser_RecOpenCommand( object sender, EventArgs e ) {
@@ -476,10 +476,10 @@ namespace RalbeRio.Product.UI.ProductOperation {
 		private void Browser_RecOpenMultiCommand( object sender, EventArgs e ) {
             if (Browser.CurrentRow != null) {
 				int idx = Browser.CurrentRow.Index;
-				RecResults result = RecResults.DlgOkContinue;
+				RecResults result = RecResults.Success;
 				// Operations are opened one after another, from the current row downward. This
 				// stops at the last row or when a dialog is aborted.
-				while ( result != RecResults.DlgCancelRetry && idx < Browser.RowCount ) {
+				while ( result != RecResults.Aborted && idx < Browser.RowCount ) {
 					int ProductId = ( int )Browser.Rows[ idx ].Cells[ productIdColumn.Index ].Value;
                     // The binding position is moved first, so the grid row being edited is the one
                     // shown as current.

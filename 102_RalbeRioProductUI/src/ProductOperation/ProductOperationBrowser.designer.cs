@@ -6,8 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Jalsanex.Base;
-using RalbeRio.Product.ProductOperation;
-using RalbeRio.Product.ProductOperation.ProductOperationBrowserDataSetTableAdapters;
+
+using RalbeRio.Product.UI.ProductOperation.ProductOperationBrowserDataSetTableAdapters;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
 
@@ -48,7 +48,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
             this.productIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.productOperationBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.productOperationBrowserDataSet = new RalbeRio.Product.ProductOperation.ProductOperationBrowserDataSet();
+            this.productOperationBrowserDataSet = new RalbeRio.Product.UI.ProductOperation.ProductOperationBrowserDataSet();
             this.BrowserTools = new Jalsanex.Custom.BrowserToolStrip();
             this.SepPanel = new System.Windows.Forms.Panel();
             this.operationFilterTypeCombo = new Jalsanex.Custom.FComboBox();
@@ -57,7 +57,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
             this.productLabel = new Jalsanex.Custom.CLabel();
             this.productFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.productFilterEdit = new Jalsanex.Custom.TextEdit();
-            this.productOperationTableAdapter = new RalbeRio.Product.ProductOperation.ProductOperationBrowserDataSetTableAdapters.ProductOperationTableAdapter();
+            this.productOperationTableAdapter = new RalbeRio.Product.UI.ProductOperation.ProductOperationBrowserDataSetTableAdapters.ProductOperationTableAdapter();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -67,7 +67,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
             this.partNoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.partNoFilterLabel = new Jalsanex.Custom.CLabel();
             this.partNoFilterEdit = new Jalsanex.Custom.TextEdit();
-            this.partNoTableAdapter = new RalbeRio.Product.ProductOperation.ProductOperationBrowserDataSetTableAdapters.PartNoTableAdapter();
+            this.partNoTableAdapter = new RalbeRio.Product.UI.ProductOperation.ProductOperationBrowserDataSetTableAdapters.PartNoTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -383,8 +383,8 @@ namespace RalbeRio.Product.UI.ProductOperation {
 		private Jalsanex.Custom.TextEdit operationFilterEdit;
 		private Jalsanex.Custom.CLabel productLabel;
 		private System.Windows.Forms.BindingSource productOperationBindingSource;
-		private RalbeRio.Product.ProductOperation.ProductOperationBrowserDataSet productOperationBrowserDataSet;
-		private RalbeRio.Product.ProductOperation.ProductOperationBrowserDataSetTableAdapters.ProductOperationTableAdapter productOperationTableAdapter;
+		private RalbeRio.Product.UI.ProductOperation.ProductOperationBrowserDataSet productOperationBrowserDataSet;
+		private RalbeRio.Product.UI.ProductOperation.ProductOperationBrowserDataSetTableAdapters.ProductOperationTableAdapter productOperationTableAdapter;
 		private Jalsanex.Custom.FComboBox productFilterTypeCombo;
 		private Jalsanex.Custom.TextEdit productFilterEdit;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
@@ -396,7 +396,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
 		private Jalsanex.Custom.CLabel partNoFilterLabel;
 		private Jalsanex.Custom.TextEdit partNoFilterEdit;
 		private System.Windows.Forms.BindingSource partNoBindingSource;
-		private RalbeRio.Product.ProductOperation.ProductOperationBrowserDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
+		private RalbeRio.Product.UI.ProductOperation.ProductOperationBrowserDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
 		private System.Windows.Forms.DataGridViewTextBoxColumn prodNameColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn partNoColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn nameColumn;

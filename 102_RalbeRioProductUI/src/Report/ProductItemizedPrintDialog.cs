@@ -9,6 +9,7 @@ using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using RalbeRio.Product.Report;
 using Jalsanex.Custom;
+using ProductItemizedPrintDataSetTableAdapters = RalbeRio.Product.Report.ProductItemizedPrintDataSetTableAdapters;
 
 namespace RalbeRio.Product.UI.Report
 {
@@ -19,7 +20,7 @@ namespace RalbeRio.Product.UI.Report
             InitializeComponent();
             SetConnection();
 
-            mReportType = (ReportTypes.Value)RalbeRio.Data.ReportMapping.Value.ProductItemizedPrintConto;
+            mReportType = RalbeRio.Report.ReportTypes.Value.ProductItemizedPrint;
             mFuncSpaceName = "RalbeRio.Product.Reports";
         }
 
@@ -30,7 +31,7 @@ namespace RalbeRio.Product.UI.Report
             // category and brand rows must exist before saved values can be selected in them.
             this.propertyTableAdapter.Fill(this.productItemizedPrintDataSet.Property);
             this.partNoTableAdapter.Fill(this.productItemizedPrintDataSet.PartNo);
-            this.categoryTableAdapter.Fill(this.productItemizedPrintDataSet.Category, (int)OriginTypes.Value.Product);            
+            this.categoryTableAdapter.Fill(this.productItemizedPrintDataSet.Category, (int)TableType.Product);            
             this.brandTableAdapter.Fill(this.productItemizedPrintDataSet.Brand);
 
             // A stored part-number type below 1 means none was chosen, so the first row flagged
@@ -54,17 +55,17 @@ namespace RalbeRio.Product.UI.Report
 
         /// <summary>
         /// These are the dialog's persisted choices. The DefaultValue attributes match the field
-        /// initialisers, so empty filters default to RightLike and the type ids default to 0, which
+        /// initialisers, so empty filters default to Begins and the type ids default to 0, which
         /// means none is chosen.
         /// </summary>
         public class Settings
         {
-            [DefaultValue(typeof(SqlFilter.Value), "RightLike")]
-            public SqlFilter.Value PropertyFilterType = SqlFilter.Value.RightLike;
+            [DefaultValue(typeof(SqlFilter.Value), "Begins")]
+            public SqlFilter.Value PropertyFilterType = SqlFilter.Value.Begins;
             [DefaultValue("")]
             public string PropertyFilter = String.Empty;
-            [DefaultValue(typeof(SqlFilter.Value), "RightLike")]
-            public SqlFilter.Value PartNoFilterType = SqlFilter.Value.RightLike;
+            [DefaultValue(typeof(SqlFilter.Value), "Begins")]
+            public SqlFilter.Value PartNoFilterType = SqlFilter.Value.Begins;
             [DefaultValue("")]
             public string PartNoFilter = String.Empty;
             [DefaultValue(null)]

@@ -17,6 +17,8 @@ namespace DevExpress.Utils
 		public DxImageUri(string uri) { Uri = uri; }
 
 		public string Uri { get; set; }
+		/// <summary>The size at which a gallery SVG image is drawn.</summary>
+		public Size SvgImageSize { get; set; }
 		public bool HasImage { get { return false; } }
 		public bool IsEmpty { get { return string.IsNullOrEmpty(Uri); } }
 

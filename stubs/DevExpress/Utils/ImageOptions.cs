@@ -27,6 +27,10 @@ namespace DevExpress.Utils
 		public Size SvgImageSize { get; set; }
 		public DxImageUri ImageUri { get { return imageUri; } set { imageUri = value ?? new DxImageUri(); OnChanged(); } }
 		public int ImageIndex { get; set; } = -1;
+		/// <summary>Added to ImageIndex when the image is taken from Images.</summary>
+		public int ImageIndexOffset { get; set; }
+		/// <summary>The space around the image.</summary>
+		public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
 		public string ImageKey { get; set; }
 		public object Images { get; set; }
 		public DefaultBoolean AllowGlyphSkinning { get; set; }
@@ -56,7 +60,7 @@ namespace DevExpress.Utils
 				var size = SvgImageSize.IsEmpty ? new Size(16, 16) : SvgImageSize;
 				return svgImage.Render(size.Width, size.Height);
 			}
-			if (ImageIndex >= 0) return ImageCollection.GetImageListImage(Images, ImageIndex);
+			if (ImageIndex >= 0) return ImageCollection.GetImageListImage(Images, ImageIndex + ImageIndexOffset);
 			return imageUri.GetImage();
 		}
 

@@ -17,6 +17,7 @@ namespace DevExpress.Utils
 		private readonly Dictionary<Control, string> titles = new Dictionary<Control, string>();
 		private readonly Dictionary<Control, ToolTipIconType> iconTypes = new Dictionary<Control, ToolTipIconType>();
 		private readonly Dictionary<Control, DefaultBoolean> allowHtmlTexts = new Dictionary<Control, DefaultBoolean>();
+		private readonly Dictionary<Control, int> maxWidths = new Dictionary<Control, int>();
 
 		public ToolTipController() { }
 		public ToolTipController(IContainer container) { container?.Add(this); }
@@ -47,6 +48,19 @@ namespace DevExpress.Utils
 			if (!string.IsNullOrEmpty(text) && (allowHtml == DefaultBoolean.True || (allowHtml == DefaultBoolean.Default && AllowHtmlText)))
 				text = Regex.Replace(text, "<[^>]*>", string.Empty);
 			Tip.SetToolTip(control, text);
+		}
+
+		/// <summary>A rich tooltip: its text (title and contents) is shown as the control's tooltip.</summary>
+		public void SetSuperTip(Control control, SuperToolTip superTip)
+		{
+			if (control == null || superTip == null || superTip.IsEmpty) return;
+			Tip.SetToolTip(control, superTip.ToString());
+		}
+
+		/// <summary>The widest a control's tooltip may be (0: no limit); the WinForms tooltip wraps by itself.</summary>
+		public void SetMaxWidth(Control control, int width)
+		{
+			if (control != null) maxWidths[control] = width;
 		}
 
 		public void SetTitle(Control control, string title)

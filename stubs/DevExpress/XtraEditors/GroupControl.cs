@@ -59,7 +59,7 @@ namespace DevExpress.XtraEditors
 				}
 				if (!button.Visible) continue;
 				ButtonBase shown;
-				if (button.Style == ButtonStyle.CheckButton)
+				if (button.Style == DevExpress.XtraBars.Docking2010.ButtonStyle.CheckButton)
 					shown = new CheckBox { Checked = button.Checked, AutoSize = true };
 				else
 					shown = new Button { AutoSize = true, FlatStyle = FlatStyle.Flat };
@@ -83,7 +83,7 @@ namespace DevExpress.XtraEditors
 		{
 			if (button == null || !button.Enabled) return;
 			var e = new BaseButtonEventArgs(button);
-			if (button.Style == ButtonStyle.CheckButton)
+			if (button.Style == DevExpress.XtraBars.Docking2010.ButtonStyle.CheckButton)
 			{
 				button.Checked = !button.Checked;
 				(button.Checked ? CustomButtonChecked : CustomButtonUnchecked)?.Invoke(this, e);

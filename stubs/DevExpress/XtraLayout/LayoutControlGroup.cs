@@ -12,7 +12,7 @@ namespace DevExpress.XtraLayout
 	/// A group of layout items, with or without a captioned border. A collapsed group (Expanded
 	/// false) shows only its caption.
 	/// </summary>
-	public class LayoutControlGroup : BaseLayoutItem
+	public class LayoutControlGroup : LayoutGroup
 	{
 		/// <summary>Whether the group, as a tab page, can be selected and edited (the same as Enabled).</summary>
 		public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
@@ -101,7 +101,7 @@ namespace DevExpress.XtraLayout
 		/// <summary>A double click on the caption expands or collapses the group.</summary>
 		public bool ExpandOnDoubleClick { get; set; }
 
-		public bool Expanded
+		public override bool Expanded
 		{
 			get { return expanded; }
 			set { if (expanded == value) return; expanded = value; OnChanged(); }

@@ -8,5 +8,6 @@ namespace DevExpress.XtraLayout
 		public bool AllowFocusGroups { get; set; } = true;
 		public bool AllowFocusReadonlyEditors { get; set; } = true;
 		public bool AllowFocusTabbedGroups { get; set; } = true;
+		public bool MoveFocusRightToLeft { get; set; }
 	}
 }

@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 
 		public GroupBoxButton() { }
 
-		public GroupBoxButton(string caption, Image image, int imageIndex, ButtonPanel.ImageLocation imageLocation, ButtonStyle style,
+		public GroupBoxButton(string caption, Image image, int imageIndex, ButtonPanel.ImageLocation imageLocation, DevExpress.XtraBars.Docking2010.ButtonStyle style,
 			string toolTip, bool useCaption, int width, bool visible, SuperToolTip superTip, bool useImage, bool isChecked, bool enabled,
 			object tag, object groupIndex, int visibleIndex)
 		{
@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 			Tag = tag;
 		}
 
-		public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, ButtonStyle style, string toolTip,
+		public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip,
 			int groupIndex, bool enabled, SuperToolTip superTip, bool isChecked, bool useImage, bool visible, object tag, int visibleIndex)
 		{
 			this.caption = caption;
@@ -70,7 +70,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 		public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; OnChanged(); } }
 		public bool Checked { get { return isChecked; } set { if (isChecked == value) return; isChecked = value; OnChanged(); } }
 		public string ToolTip { get; set; }
-		public ButtonStyle Style { get; set; }
+		public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
 		public Image Image { get; set; }
 		public int ImageIndex { get; set; }
 		public ButtonPanel.ImageLocation ImageLocation { get; set; }

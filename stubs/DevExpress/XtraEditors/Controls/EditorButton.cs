@@ -86,6 +86,33 @@ namespace DevExpress.XtraEditors.Controls
 			if (appearance != null) Appearance = appearance;
 		}
 
+		public EditorButton(ButtonPredefines kind, ImageOptions imageOptions)
+			: this(kind)
+		{
+			if (imageOptions != null) ImageOptions.Assign(imageOptions);
+		}
+
+		/// <summary>The order a localizable designer writes: kind, caption, width, enabled, visible, left, image alignment, image location.</summary>
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, ImageLocation imageLocation)
+			: this(kind, caption, width, enabled, visible, isLeft, imageLocation, (Image)null)
+		{
+		}
+
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, EditorButtonImageOptions imageOptions)
+			: this(kind, caption, width, enabled, visible, isLeft, ImageLocation.Default, (Image)null)
+		{
+			if (imageOptions != null) ImageOptions = imageOptions;
+		}
+
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation,
+			DevExpress.XtraEditors.ButtonStyle style, KeyShortcut shortcut, SuperToolTip superTip, object tag, DevExpress.Utils.Serializing.ObjectSerializer serializer)
+			: this(kind, caption, width, enabled, visible, isLeft, imageLocation, (Image)null)
+		{
+			Shortcut = shortcut ?? KeyShortcut.Empty;
+			SuperTip = superTip;
+			Tag = tag;
+		}
+
 		/// <summary>The order a localizable designer writes: caption, image, kind, anchor, tool tip, tag, super tip, transparency.</summary>
 		public EditorButton(string caption, Image image, ButtonPredefines kind, ToolTipAnchor toolTipAnchor, string toolTip, object tag,
 			SuperToolTip superTip, bool enableImageTransparency)

@@ -15,6 +15,13 @@ namespace DevExpress.XtraEditors.Controls
 			}
 		}
 
+		/// <summary>Adds a column and returns its index.</summary>
+		public new int Add(LookUpColumnInfo column)
+		{
+			base.Add(column);
+			return Count - 1;
+		}
+
 		public void AddRange(LookUpColumnInfo[] columns)
 		{
 			foreach (var column in columns) Add(column);

@@ -23,6 +23,23 @@ namespace DevExpress.XtraEditors.Mask
 				mask.EditMask = value as string ?? string.Empty;
 		}
 
+		/// <summary>Settings of a regular-expression mask.</summary>
+		public class Regular
+		{
+			public string MaskExpression { get; set; }
+		}
+
+		/// <summary>Sets the mask from settings of the given kind: a Regular mask makes the edit mask its expression (RegEx type).</summary>
+		public void Configure<T>(System.Action<T> configure) where T : class, new()
+		{
+			var settings = new T();
+			configure?.Invoke(settings);
+			var regular = settings as Regular;
+			if (regular == null) return;
+			if (mask != null) mask.MaskType = MaskType.RegEx;
+			Set("mask", regular.MaskExpression);
+		}
+
 		public object Get(string name)
 		{
 			object value;

@@ -47,6 +47,13 @@ namespace DevExpress.XtraEditors.Repository
 
 		public CheckImageOptions ImageOptions { get { return imageOptions ?? (imageOptions = new CheckImageOptions()); } }
 
+		/// <summary>The look of the check box while the mouse is over it and while it is pressed.</summary>
+		public DevExpress.Utils.AppearanceObject AppearanceHovered { get; } = new DevExpress.Utils.AppearanceObject();
+		public DevExpress.Utils.AppearanceObject AppearancePressed { get; } = new DevExpress.Utils.AppearanceObject();
+
+		/// <summary>An image shown beside the caption.</summary>
+		public DevExpress.Utils.ImageOptions ContextImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+
 		/// <summary>The check state that a value stands for.</summary>
 		public System.Windows.Forms.CheckState GetStateByValue(object value)
 		{

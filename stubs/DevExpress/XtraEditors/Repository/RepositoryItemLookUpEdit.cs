@@ -29,6 +29,8 @@ namespace DevExpress.XtraEditors.Repository
 		/// <summary>Whether the user may resize the drop-down (kept; the stand-in's drop-down has a fixed size).</summary>
 		public bool PopupSizeable { get; set; } = true;
 		public int AutoSearchColumnIndex { get; set; }
+		/// <summary>Index of the column the drop-down list is sorted by (kept; the column's SortOrder gives the direction).</summary>
+		public int SortColumnIndex { get; set; }
 		public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
 		public HorzAlignment HeaderClickMode { get; set; }
 

@@ -12,6 +12,8 @@ namespace DevExpress.XtraLayout.HitInfo
 		/// <summary>The item's text (caption) area; the same part as TextArea.</summary>
 		Text = TextArea,
 		/// <summary>The item's control area; the same part as ControlsArea.</summary>
-		ControlViewInfo = ControlsArea
+		ControlViewInfo = ControlsArea,
+		/// <summary>The item's control; the same part as ControlsArea.</summary>
+		Control = ControlsArea
 	}
 }

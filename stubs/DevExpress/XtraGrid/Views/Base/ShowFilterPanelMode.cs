@@ -8,6 +8,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		Never = 2,
 		ColumnFilterButton = 3,
 		ApplyFilter = 4,
-		ApplyEditChanges = 5
+		ApplyEditChanges = 5,
+		/// <summary>The filter panel shows while the view has an active filter string.</summary>
+		ActiveFilterString = 6
 	}
 }

@@ -7,6 +7,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 		public bool EnableFiltering { get; set; } = true;
 		public bool AutoExpandAllGroups { get; set; }
+		/// <summary>Whether an in-place editor selects its whole text when it opens.</summary>
+		public bool AutoSelectAllInEditor { get; set; } = true;
 		public bool AllowFixedGroups { get; set; }
 		public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
 	}

@@ -29,6 +29,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 		/// <summary>The caption pattern of group rows.</summary>
 		public string GroupFormat { get; set; }
 
+		/// <summary>Where the column customization form opens (empty: the default place).</summary>
+		public System.Drawing.Rectangle CustomizationFormBounds { get; set; }
+
 		public GridView()
 		{
 			OptionsView = new GridOptionsView();
