@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.StockMovePackageDispatcher
 {
 	partial class SettingsForm
@@ -22,7 +24,7 @@ namespace RalbeRio.StockMovePackageDispatcher
 			this.partnerTabControl = new System.Windows.Forms.TabControl();
 			this.senderTabPage = new System.Windows.Forms.TabPage();
 			this.senderGrid = new Jalsanex.Custom.CDataGrid();
-			this.senderPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+			this.senderPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
 			this.senderIdColumn = new Jalsanex.Custom.TextColumn();
 			this.stockIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.stockBindingSource = new System.Windows.Forms.BindingSource();
@@ -33,7 +35,7 @@ namespace RalbeRio.StockMovePackageDispatcher
 			this.senderToolStrip = new Jalsanex.Custom.DataGridToolStrip();
 			this.recipientTabPage = new System.Windows.Forms.TabPage();
 			this.recipientGrid = new Jalsanex.Custom.CDataGrid();
-			this.recipientPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+			this.recipientPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
 			this.recipientIdColumn = new Jalsanex.Custom.TextColumn();
 			this.rCompletionColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
 			this.rDeliveryNoteColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -427,11 +429,11 @@ namespace RalbeRio.StockMovePackageDispatcher
 		private SettingsLookupDataSetTableAdapters.StockTableAdapter stockTableAdapter;
 		private System.Windows.Forms.BindingSource stockMoveBookingTypeBindingSource;
 		private SettingsLookupDataSetTableAdapters.StockMoveBookingTypeTableAdapter stockMoveBookingTypeTableAdapter;
-		private Partner.PartnerColumn senderPartnerIdColumn;
+		private Partner.UI.PartnerColumn senderPartnerIdColumn;
 		private Custom.TextColumn senderIdColumn;
 		private System.Windows.Forms.DataGridViewComboBoxColumn stockIdColumn;
 		private System.Windows.Forms.DataGridViewComboBoxColumn bookingTypeIdColumn;
-		private Partner.PartnerColumn recipientPartnerIdColumn;
+		private Partner.UI.PartnerColumn recipientPartnerIdColumn;
 		private Custom.TextColumn recipientIdColumn;
 		private System.Windows.Forms.DataGridViewCheckBoxColumn rCompletionColumn;
 		private System.Windows.Forms.DataGridViewCheckBoxColumn rDeliveryNoteColumn;

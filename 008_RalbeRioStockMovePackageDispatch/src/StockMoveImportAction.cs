@@ -13,9 +13,12 @@ using RalbeRio.Login;
 using RalbeRio.StockMovePackageDispatcher.PDWSReference;
 using RalbeRio.Util;
 using Jalsanex.Db;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.StockMovePackageDispatcher
 {
+    using Label = System.Windows.Forms.Label;
+
     /// <summary>
     /// Form that books one received delivery package as a stock movement. A package must be picked,
     /// and a warehouse, tax year, movement type and date chosen, before OnPerformAction runs.
@@ -583,7 +586,7 @@ namespace RalbeRio.StockMovePackageDispatcher
             // pdfImageButton
             // 
             this.pdfImageButton.Image = ((System.Drawing.Image)(resources.GetObject("pdfImageButton.Image")));
-            this.pdfImageButton.Kind = Jalsanex.Custom.CButton.Kinds.Image;
+            this.pdfImageButton.Kind = Jalsanex.Custom.CButton.Kinds.Custom;
             this.pdfImageButton.Location = new System.Drawing.Point(951, 15);
             this.pdfImageButton.Name = "pdfImageButton";
             this.pdfImageButton.Size = new System.Drawing.Size(75, 30);

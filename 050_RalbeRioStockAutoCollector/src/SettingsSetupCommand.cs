@@ -6,7 +6,7 @@ namespace RalbeRio.Stock.AutoCollector
     class SettingsSetupCommand : NavigatorPluginCommand
     {
         /// <summary>
-        /// Places the entry under stock maintenance in the administration menu selected by Menu.
+        /// Places the entry under stock maintenance in the main menu selected by Menu.
         /// </summary>
         private string mPath = "Stock.Maintenance";
         private string mName = "SettingsNavigatorPlugin";
@@ -20,7 +20,7 @@ namespace RalbeRio.Stock.AutoCollector
 
         public override NavigatorPlugin.PluggableMenu Menu
         {
-            get { return NavigatorPlugin.PluggableMenu.Administration; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path

@@ -1051,7 +1051,7 @@ namespace RalbeRio.Product.UI
           id = revenuesGroupId;
         }
 
-        ProductRevenuesGroupFormHandler h = new ProductRevenuesGroupFormHandler();
+        RalbeRio.Product.UI.Booking.ProductRevenuesGroupFormHandler h = new RalbeRio.Product.UI.Booking.ProductRevenuesGroupFormHandler();
         h.ProductRevenuesGroupId = id;
         if (h.ShowDialog(this) != DialogResult.OK)
         {

@@ -5,7 +5,7 @@ namespace RalbeRio.Data
     /// record dialogs; the relation kinds are named here because its callers name them through
     /// this class.
     /// </summary>
-    public class Avatar
+    public partial class Avatar
     {
         /// <summary>
         /// Kind of a link between two records (AvatarRelation.TypeId). The codes are stored, so
@@ -13,6 +13,7 @@ namespace RalbeRio.Data
         /// </summary>
         public enum AvatarRelationMode
         {
+            StockMinimum = 49,
         }
     }
 }

@@ -1687,5 +1687,14 @@ namespace RalbeRio.Data {
                 return ResourceManager.GetString("IPT_StopOnAnyError", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Below minimum stock.
+        /// </summary>
+        internal static string AvatarRelationMode_StockMinimum {
+            get {
+                return ResourceManager.GetString("AvatarRelationMode_StockMinimum", resourceCulture);
+            }
+        }
     }
 }

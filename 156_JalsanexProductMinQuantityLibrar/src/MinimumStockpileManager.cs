@@ -1,5 +1,6 @@
 using RalbeRio.Data;
-using RalbeRio.Data.Avatar;
+using static RalbeRio.Data.Avatar;
+using RalbeRio.Link;
 using RalbeRio.Link.Task;
 using RalbeRio.Stock.Stockpile;
 using RalbeRio.Stock.Stockpile.MinimumStockpileDataSetTableAdapters;
@@ -95,13 +96,13 @@ namespace Jalsanex.Product.MinQuantity.Library
                         task.TaskRow.Name = AvatarRelationType.Instance.Name(AvatarRelationMode.StockMinimum) + ": " + stockName;
 
                         task.TaskRow.TaskStateId = ConnectionSettings.TaskState;
-                        task.TaskRow.TaskStateFlag = (int)TaskStateFlag.Value.Active;
+                        task.TaskRow.TaskStateFlag = (int)TaskStateFlag.Value.Initial;
                         task.TaskRow.SetSrcAvatarIdNull();
                         task.TaskRow.SetResponsibleContoUserIdNull();
                         task.TaskRow.ResponsibleWorkGroupId = workGroupId;
                         task.TaskRow.SetContoUserIdNull();
                         task.TaskRow.Vituperative = false;
-                        task.TaskRow.VituperativeResult = (int)VituperativeResult.Value.InitialValue;
+                        task.TaskRow.VituperativeResult = (int)VituperativeResult.Value.Initial;
                         task.TaskRow.SetTimeShiftValueNull();
                         task.TaskRow.SetTimeShiftUnitNull();
                         task.TaskRow.SetPlannedDurationValueNull();

@@ -55,7 +55,7 @@ namespace Jalsanex.Product.MinQuantity.Library
                     return;
                 }
 
-                Logger?.Log(LogEntryType.Detail, $"Alias: {connectionSettings.Alias.Name}");
+                Logger?.Log(LogEntryType.Information, $"Alias: {connectionSettings.Alias.Name}");
 
                 connectionSettings.Alias.SetupConnectionManager();
 
@@ -81,7 +81,7 @@ namespace Jalsanex.Product.MinQuantity.Library
                     // leaves DoPerform.
                     var guid = new Guid(connectionSettings.Alias.LicenseAliasId);
                     var alias = Settings.LicenseAliases.FirstOrDefault(a => a.Id == guid);
-                    Logger?.Log(LogEntryType.Detail, $"Foreing license alias: id={connectionSettings.Alias.LicenseAliasId}, name=\"{(alias?.Name ?? "unknown")}\"");
+                    Logger?.Log(LogEntryType.Information, $"Foreing license alias: id={connectionSettings.Alias.LicenseAliasId}, name=\"{(alias?.Name ?? "unknown")}\"");
                     if (alias == null)
                     {
                         Logger?.Log(LogEntryType.Error, "License alias not found.");
@@ -143,7 +143,7 @@ namespace Jalsanex.Product.MinQuantity.Library
                 if (dataSet.MinimumStockpile.Count < 1)
                 {
                     message = "Nincs minimum készlet alatti menyiség.";
-                    Logger?.Log(LogEntryType.Detail, message);
+                    Logger?.Log(LogEntryType.Information, message);
                     Progress?.Report(message);
                     return isAborted;
                 }
@@ -151,7 +151,7 @@ namespace Jalsanex.Product.MinQuantity.Library
                 // one task per stock.
                 var stockIds = dataSet.MinimumStockpile.Select(r => r.StockId).Distinct();
                 message = $"Érintett raktárak száma: {stockIds.Count()}";
-                Logger?.Log(LogEntryType.Detail, message);
+                Logger?.Log(LogEntryType.Information, message);
                 Progress?.Report(message);
 
                 foreach (var stockId in stockIds)
@@ -160,7 +160,7 @@ namespace Jalsanex.Product.MinQuantity.Library
                     {
                         isAborted = true;
                         message = WaitBox.WaitMsgAborted;
-                        Logger?.Log(LogEntryType.Detail, message);
+                        Logger?.Log(LogEntryType.Information, message);
                         break;
                     }
 
@@ -173,7 +173,7 @@ namespace Jalsanex.Product.MinQuantity.Library
                     }
 
                     message = $"Raktár: {row.StockName}";
-                    Logger?.Log(LogEntryType.Detail, message);
+                    Logger?.Log(LogEntryType.Information, message);
                     Progress?.Report(message);
 
                     // A stock-specific entry overrides MainWorkGroup. With duplicate entries for
@@ -186,7 +186,7 @@ namespace Jalsanex.Product.MinQuantity.Library
                     if (taskId < 1)
                     {
                         message = "Kapcsolódó élő feladat miatt új feladat nem készült.";
-                        Logger?.Log(LogEntryType.Detail, message);
+                        Logger?.Log(LogEntryType.Information, message);
                         Progress?.Report(message);
                     }
                 }

@@ -8,6 +8,7 @@ namespace Jalsanex.Product.MinQuantity.Service {
     using Jalsanex.Context;
     using Jalsanex.Context.UI;
     using Jalsanex.Product.MinQuantity.Library;
+    using ErrorLog = Jalsanex.Context.UI.ErrorLog;
 
     partial class ManagerService {
         /// <summary>

@@ -86,6 +86,9 @@ namespace DevExpress.XtraEditors.Controls
 			if (appearance != null) Appearance = appearance;
 		}
 
+		/// <summary>The order a localizable designer writes for a captioned button: caption, kind.</summary>
+		public EditorButton(string caption, ButtonPredefines kind) : this(kind, caption) { }
+
 		public EditorButton(ButtonPredefines kind, ImageOptions imageOptions)
 			: this(kind)
 		{

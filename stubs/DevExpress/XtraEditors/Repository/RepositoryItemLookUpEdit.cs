@@ -33,6 +33,11 @@ namespace DevExpress.XtraEditors.Repository
 		public int SortColumnIndex { get; set; }
 		public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
 		public HorzAlignment HeaderClickMode { get; set; }
+		/// <summary>Appearance of the drop-down's rows, its column headers, and their highlighted states (kept for the designer).</summary>
+		public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+		public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
+		public AppearanceObject AppearanceDropDownHeaderHighlight { get; } = new AppearanceObject();
+		public AppearanceObject AppearanceDropDownHighlight { get; } = new AppearanceObject();
 
 		/// <summary>Raised for a lookup column whose field the data source does not hold.</summary>
 		public event GetNotInListValueEventHandler GetNotInListValue;

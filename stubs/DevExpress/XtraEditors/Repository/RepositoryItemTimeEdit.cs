@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors.Repository
 		public bool PopupSizeable { get; set; }
 		public bool ShowToday { get; set; } = true;
 		public DevExpress.XtraEditors.Controls.SpinStyles SpinStyle { get; set; }
+		/// <summary>Look of the calendar (kept; the stand-in draws one look).</summary>
+		public CalendarView CalendarView { get; set; }
 
 		protected override DevExpress.XtraEditors.Controls.ButtonPredefines DefaultButtonKind { get { return DevExpress.XtraEditors.Controls.ButtonPredefines.SpinUp; } }
 	}

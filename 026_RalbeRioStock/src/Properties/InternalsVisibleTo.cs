@@ -1,0 +1,5 @@
+using System.Runtime.CompilerServices;
+
+// The stock move mailer plug-in (part 005) hands its own connection to the voucher report's
+// table adapters (StockVoucherDataSetTableAdapters), whose Connection is internal.
+[assembly: InternalsVisibleTo("RalbeRio.Browser.MideDex")]
