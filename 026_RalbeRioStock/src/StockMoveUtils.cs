@@ -436,6 +436,72 @@ namespace RalbeRio.Stock
         }
 
         /// <summary>
+        /// Puts an automatic collector of the document on the current lines that do not carry it
+        /// yet, with its category, ledger flag and share; lines that already carry the collector
+        /// keep their own values (UpdateMoveCollectorsFromAutoCollector overwrites them).
+        /// </summary>
+        public static void AddMoveCollectorsFromAutoCollector(StockMoveDataSet stockMoveDataSet, StockMoveDataSet.AutoCollectorRow autoCollectorRow)
+        {
+            if (autoCollectorRow.RowState == DataRowState.Deleted || autoCollectorRow.RowState == DataRowState.Detached
+                || autoCollectorRow.IsCollectorIdNull())
+                return;
+
+            foreach (StockMoveDataSet.MoveRow moveRow in stockMoveDataSet.Move.Select(null, null, DataViewRowState.CurrentRows))
+            {
+                if (stockMoveDataSet.MoveCollector.Any(mc => mc.RowState != DataRowState.Deleted && !mc.IsMoveIdNull()
+                    && mc.MoveId == moveRow.Id && !mc.IsCollectorIdNull() && mc.CollectorId == autoCollectorRow.CollectorId))
+                    continue;
+                StockMoveDataSet.MoveCollectorRow collectorRow = stockMoveDataSet.MoveCollector.NewMoveCollectorRow();
+                collectorRow.MoveId = moveRow.Id;
+                collectorRow.CollectorId = autoCollectorRow.CollectorId;
+                if (autoCollectorRow.IsCategoryIdNull()) collectorRow.SetCategoryIdNull(); else collectorRow.CategoryId = autoCollectorRow.CategoryId;
+                collectorRow.LedgerRelated = !autoCollectorRow.IsLedgerRelatedNull() && autoCollectorRow.LedgerRelated;
+                bool isPercent = !autoCollectorRow.IsIsPercentNull() && autoCollectorRow.IsPercent;
+                collectorRow.IsPercent = isPercent;
+                decimal percent = autoCollectorRow.IsPercentNull() ? 0M : autoCollectorRow.Percent;
+                collectorRow.Percent = percent;
+                if (isPercent)
+                    collectorRow.Amount = GetRoundValue((moveRow.IsValueNull() ? 0M : moveRow.Value) * percent / 100M, 2);
+                else
+                    collectorRow.Amount = autoCollectorRow.IsAmountNull() ? 0M : autoCollectorRow.Amount;
+                stockMoveDataSet.MoveCollector.AddMoveCollectorRow(collectorRow);
+            }
+        }
+
+        /// <summary>
+        /// The rate from src to dst held in the document's exchange-rate cache: 1 for the same
+        /// currency; null when the cache has no rate for the pair, or only the unset rate 1, so
+        /// that the caller fetches it.
+        /// </summary>
+        public static decimal? GetExchangeRateFromCache(StockMoveDataSet dataSet, string src, string dst)
+        {
+            if (string.Equals(src, dst, StringComparison.InvariantCultureIgnoreCase))
+                return 1M;
+            StockMoveDataSet.ExchangeRateCacheRow row = FindCache(dataSet, src, dst);
+            if (row == null || row.IsRateNull() || row.Rate == 1M)
+                return null;
+            return row.Rate;
+        }
+
+        /// <summary>
+        /// The current user's right on the voucher file of a stock move (its data space
+        /// StockMove.DataSpaceName); None when the move does not exist.
+        /// </summary>
+        public static DataRights.Value UserRightsOnStockMoveStockVoucherFile(int stockMoveId, SqlConnection connection)
+        {
+            object fileId;
+            using (SqlCommand command = new SqlCommand("SELECT StockVoucherFileId FROM dbo.StockMove WHERE (Id = @Id);", connection))
+            {
+                command.Parameters.AddWithValue("@Id", stockMoveId);
+                using (new LocalOpen(connection))
+                    fileId = command.ExecuteScalar();
+            }
+            if (!(fileId is int))
+                return DataRights.Value.None;
+            return RalbeRio.Login.ContoUser.GetDataRight(StockMove.DataSpaceName((int)fileId), connection);
+        }
+
+        /// <summary>
         /// The default category of a collector (Collector.DefaultCategoryId); 0 when it has none.
         /// </summary>
         public static int GetMoveCollectorDefaultCategoryId(int collectorId, SqlConnection connection)

@@ -1365,6 +1365,33 @@ namespace RalbeRio.Firm {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Both.
+        /// </summary>
+        internal static string StockMoveSides_Both {
+            get {
+                return ResourceManager.GetString("StockMoveSides_Both", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Input.
+        /// </summary>
+        internal static string StockMoveSides_Input {
+            get {
+                return ResourceManager.GetString("StockMoveSides_Input", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Output.
+        /// </summary>
+        internal static string StockMoveSides_Output {
+            get {
+                return ResourceManager.GetString("StockMoveSides_Output", resourceCulture);
+            }
+        }
+        
             /// <summary>
         ///   Looks up a localized string similar to Input.
         /// </summary>

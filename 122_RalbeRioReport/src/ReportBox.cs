@@ -65,6 +65,11 @@ namespace RalbeRio.Report
             get { return mReportName; }
         }
 
+        /// <summary>
+        /// The number of the voucher to print; when set, the dialog's title names it.
+        /// </summary>
+        public string VoucherNum { get; set; }
+
         private bool mShowNullPrinter;
         public bool ShowNullPrinter
         {
@@ -86,7 +91,7 @@ namespace RalbeRio.Report
 
             using (ReportForm preview = new ReportForm())
             {
-                preview.Text = Title;
+                preview.Text = String.IsNullOrEmpty(VoucherNum) ? Title : Title + " - " + VoucherNum;
 
                 //Set for next preview
                 preview.PrinterName = this.PrinterName;

@@ -248,5 +248,68 @@ namespace RalbeRio.Manufacturing
                 return ResourceManager.GetString("ProductionReportType_Finalized", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The production unit already has a voucher file for this tax year..
+        /// </summary>
+        internal static string MsgErrProductionUnitVoucherFileDuplicate {
+            get {
+                return ResourceManager.GetString("MsgErrProductionUnitVoucherFileDuplicate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No stock of the production unit is set..
+        /// </summary>
+        internal static string MsgProductionUnitStockNotSetError {
+            get {
+                return ResourceManager.GetString("MsgProductionUnitStockNotSetError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Unknown product.
+        /// </summary>
+        internal static string ProductUnknownName {
+            get {
+                return ResourceManager.GetString("ProductUnknownName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Checking the production report....
+        /// </summary>
+        internal static string ProductionReport_ProcessVerify {
+            get {
+                return ResourceManager.GetString("ProductionReport_ProcessVerify", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Deleting production report.
+        /// </summary>
+        internal static string ProductionReport_TitleDelete {
+            get {
+                return ResourceManager.GetString("ProductionReport_TitleDelete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Deleting the production report....
+        /// </summary>
+        internal static string ProductionReport_ProcessDelete {
+            get {
+                return ResourceManager.GetString("ProductionReport_ProcessDelete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Refreshing the list....
+        /// </summary>
+        internal static string ProductionReport_ProcessRefill {
+            get {
+                return ResourceManager.GetString("ProductionReport_ProcessRefill", resourceCulture);
+            }
+        }
     }
 }

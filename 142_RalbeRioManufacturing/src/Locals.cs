@@ -1,4 +1,3 @@
-using Cobra.Common;
 
 namespace RalbeRio.Manufacturing
 {

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
 
-using Cobra.Common;
 using Jalsanex.Util;
 
 namespace RalbeRio.Manufacturing

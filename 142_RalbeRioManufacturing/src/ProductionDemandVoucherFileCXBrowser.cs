@@ -128,11 +128,11 @@ namespace RalbeRio.Manufacturing {
         
         private RecResults InvokeNewDialog(int taxYearId) {
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             ProductionDemandVoucherFileDialogHandler dialog = new ProductionDemandVoucherFileDialogHandler();
             result = dialog.InvokeDialog(this, taxYearId);
-            if (result == RecResults.Save) {
+            if (result == RecResults.Success) {
                 browserGrid.SuspendLayout();
                 Refill();
                 Id = dialog.Id;
@@ -147,7 +147,7 @@ namespace RalbeRio.Manufacturing {
 
         private RecResults InvokeDetailDialog(int id) {
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             SqlBinary timestamp = SqlBinary.Null;
             // The lookup uses the focused row rather than the id argument, so callers must focus
@@ -162,7 +162,7 @@ namespace RalbeRio.Manufacturing {
             result = dialog.InvokeDialog(this, id, timestamp);
 
             switch (result) {
-                case RecResults.NotFound:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
@@ -176,7 +176,7 @@ namespace RalbeRio.Manufacturing {
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Save:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = dialog.Id;
@@ -220,10 +220,10 @@ namespace RalbeRio.Manufacturing {
 
             if (!CheckForInsert()) return;
 
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
             // Keeps opening new-record dialogs as long as each one is saved. Any other result ends
             // the loop.
-            while (result == RecResults.Save) {
+            while (result == RecResults.Success) {
                 result = InvokeNewDialog(this.TaxYearIdFilter);
             }
         }
@@ -239,14 +239,14 @@ namespace RalbeRio.Manufacturing {
 
         protected override void OnRecOpenMultiCommand() {
 
-            // Starts as Save only so the loop is entered. It ends on Cancel or after the last
+            // Starts as Success only so the loop is entered. It ends on Cancelled or after the last
             // visible row. Non-data rows such as group rows are passed over without a dialog.
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
 
             var rowHandle = mainGridView.FocusedRowHandle;
             int visibleIndex = mainGridView.GetVisibleIndex(rowHandle);
             int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (result != RecResults.Cancel) {
+            while (result != RecResults.Cancelled) {
                 if (visibleRowHandle == GridControl.InvalidRowHandle) break;
 
                 DataRow row = mainGridView.GetDataRow(visibleRowHandle);
@@ -265,7 +265,7 @@ namespace RalbeRio.Manufacturing {
         /// <summary>
         /// Deletes with an optimistic check. Inside one transaction the stored timestamp is read
         /// again and compared with the one cached in the grid row. Only if they match is anything
-        /// deleted. A missing database row gives NotFound, and a different stamp gives Changed.
+        /// deleted. A missing database row gives Deleted, and a different stamp gives Changed.
         /// </summary>
         protected override void OnRecDeleteCommand() {
 
@@ -285,7 +285,7 @@ namespace RalbeRio.Manufacturing {
             string o = GetCurrentRecInfo();
             if (!ConfirmRecDelete(o)) return;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try {
 
                 var connectionOpen = false;
@@ -333,7 +333,7 @@ namespace RalbeRio.Manufacturing {
                         }
 
                         if (sqlStampNow.IsNull) {
-                            result = RecResults.NotFound;
+                            result = RecResults.Deleted;
 
                         } else if (sqlStampNow.CompareTo(sqlStampOld) != 0) {
                             result = RecResults.Changed;
@@ -352,17 +352,17 @@ namespace RalbeRio.Manufacturing {
                             // commits or rolls back together with the delete.
                             RalbeRio.Data.ChangeLog.StoreTableDeleteLog(o, 452, ContoUser.Id, Connection, transaction);
 
-                            result = RecResults.Save;
+                            result = RecResults.Success;
                         }
 
-                        // Also reached for NotFound and Changed, where only the SELECT ran.
+                        // Also reached for Deleted and Changed, where only the SELECT ran.
                         transaction.Commit();
                     }
                 } catch (Exception exception) {
                     // Rolls back and rethrows so the outer handlers show the message. The result
                     // is reset, so the final report does not claim success.
                     transaction.Rollback();
-                    result = RecResults.None;
+                    result = RecResults.Initial;
                     throw exception;
                 } finally {
 

@@ -10,6 +10,7 @@ using System.Data;
 using RalbeRio.Data.UI;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using RalbeRio.Firm;
 
 
 
@@ -149,7 +150,7 @@ namespace RalbeRio.Manufacturing {
         protected override bool HasChanges() {
             // Pending edits in the bound editors are committed first; otherwise unsaved text would
             // not count as a change.
-            BindingSourceHelper.EndEditBinding( this.productionDemandVoucherFileBindingSource );
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding( this.productionDemandVoucherFileBindingSource );
             return productionDemandVoucherFileDataSet.HasChanges();
         }
         #endregion

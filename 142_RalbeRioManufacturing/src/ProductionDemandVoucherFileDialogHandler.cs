@@ -38,7 +38,7 @@ namespace RalbeRio.Manufacturing
             if (!ContoUser.HasDetailRight("Manufacturing"))
             {
                 CMessageBox.NoRights(owner, null);
-                return RecResults.Unauthorized;
+                return RecResults.NoRights;
             }
 
             // An Id of 0 with a null timestamp opens the dialog in add mode for the given tax
@@ -59,7 +59,7 @@ namespace RalbeRio.Manufacturing
                 throw new ArgumentException("id < 1");
             }
 
-            RecResults result = RecResults.NoResult;
+            RecResults result = RecResults.Initial;
             this.Id = id;
             this.GetDataById(this.Id);
 
@@ -85,15 +85,15 @@ namespace RalbeRio.Manufacturing
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Any dialog result other than OK or Abort, such as closing the window, is reported as
-            // Cancel.
-            RecResults recResults = RecResults.Cancel;
+            // Cancelled.
+            RecResults recResults = RecResults.Cancelled;
 
             // Rights are checked here as well because the edit overload reaches this method
             // without its own check.
             if (!ContoUser.HasDetailRight("Manufacturing"))
             {
                 CMessageBox.NoRights(owner, null);
-                return RecResults.Unauthorized;
+                return RecResults.NoRights;
             }
 
             using (ProductionDemandVoucherFileCXDialog dialog = new ProductionDemandVoucherFileCXDialog(
@@ -107,12 +107,12 @@ namespace RalbeRio.Manufacturing
                         // newly added record after OK.
                         this.Id = dialog.Id;
                         this.TaxYearId = dialog.TaxYearId;
-                        recResults = RecResults.OK;
+                        recResults = RecResults.Success;
                         break;
 
                     // Abort from the dialog is reported to the caller as missing rights.
                     case DialogResult.Abort:
-                        recResults = RecResults.Unauthorized;
+                        recResults = RecResults.NoRights;
                         break;
                 }
             }

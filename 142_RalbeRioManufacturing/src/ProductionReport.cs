@@ -7,6 +7,7 @@ using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Firm;
+using QuaraTor.Firm;
 using RalbeRio.Manufacturing.ProductionReportDataSetTableAdapters;
 
 namespace RalbeRio.Manufacturing

@@ -12,6 +12,7 @@ using RalbeRio.Util;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using Jalsanex.Base;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Manufacturing
 {
@@ -338,7 +339,7 @@ namespace RalbeRio.Manufacturing
 			int imageFileStoreId = GetCurrentImageFileStoreId();
 			if (imageFileStoreId != 0)
 			{
-				FileStoreUtils.View(this, imageFileStoreId, Connection);
+				RalbeRio.Data.UI.FileStoreUtils.View(this, imageFileStoreId, Connection);
 			}
 		}
 
@@ -370,8 +371,8 @@ namespace RalbeRio.Manufacturing
 			}
 
 			// The dialog always runs at least once. It is shown again while it returns
-			// InsertMulti.
-			for (RecResults ret = RecResults.InsertMulti; ret == RecResults.InsertMulti; ret = InvokeDetailDialog())
+			// Success.
+			for (RecResults ret = RecResults.Success; ret == RecResults.Success; ret = InvokeDetailDialog())
 			{ }
 		}
 
@@ -386,8 +387,8 @@ namespace RalbeRio.Manufacturing
 			{
 				int rowIndex = Browser.CurrentRow.Index;
 				// Opens rows one after another from the current row down. It stops on
-				// OpenMultiCancel or after the last row.
-				for (RecResults ret = RecResults.OpenMulti; ret != RecResults.OpenMultiCancel && rowIndex < Browser.RowCount; rowIndex++)
+				// Aborted or after the last row.
+				for (RecResults ret = RecResults.Success; ret != RecResults.Aborted && rowIndex < Browser.RowCount; rowIndex++)
 				{
 					ret = InvokeDetailDialog((int)Browser.Rows[rowIndex].Cells[idColumn.Index].Value);
 				}
@@ -396,14 +397,14 @@ namespace RalbeRio.Manufacturing
 
 		private RecResults InvokeDetailDialog(int AId)
 		{
-			RecResults ret = RecResults.OpenCancel;
+			RecResults ret = RecResults.Cancelled;
 			CMessageBox.UnderConstruction();
 			return ret;
 		}
 
 		private RecResults InvokeDetailDialog()
 		{
-			RecResults ret = RecResults.OpenCancel;
+			RecResults ret = RecResults.Cancelled;
 			CMessageBox.UnderConstruction();
 			return ret;
 		}
@@ -413,7 +414,7 @@ namespace RalbeRio.Manufacturing
 			int imageFileStoreId = GetCurrentImageFileStoreId();
 			if (imageFileStoreId != 0)
 			{
-				FileStoreUtils.Save(this, imageFileStoreId, Connection);
+				RalbeRio.Data.UI.FileStoreUtils.Save(this, imageFileStoreId, Connection);
 			}
 		}
 
@@ -533,7 +534,7 @@ namespace RalbeRio.Manufacturing
 		{
 			// The change log is keyed by AvatarId, not by Id. This shows nothing useful with no
 			// current row, where AvatarId is 0.
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		#region Windows Form Designer generated code

@@ -629,5 +629,55 @@ namespace RalbeRio.Manufacturing
 
     #endregion
 
+    private System.Windows.Forms.Label periodFilterSeparatorLabel;
+    private Jalsanex.Custom.CLabel periodFilterLabel;
+    private Jalsanex.Custom.CComboBox productionUnitVoucherFileFilterCombo;
+    private System.Windows.Forms.BindingSource productionUnitVoucherFileBindingSource;
+    private RalbeRio.Manufacturing.ProductionReportDraftBrowserDataSet productionReportDraftBrowserDataSet;
+    private Jalsanex.Custom.CLabel taxYearFilterLabel;
+    private Jalsanex.Custom.CComboBox productionUnitFilterCombo;
+    private System.Windows.Forms.BindingSource productionUnitBindingSource;
+    private Jalsanex.Custom.CLabel productionUnitFilterLabel;
+    private Jalsanex.Custom.DateEdit fromDateFilterEdit;
+    private Jalsanex.Custom.DateEdit toDateFilterEdit;
+    private Jalsanex.Custom.FComboBox partNoFilterTypeCombo;
+    private Jalsanex.Custom.CComboBox partNoTypeCombo;
+    private System.Windows.Forms.BindingSource partNoBindingSource;
+    private Jalsanex.Custom.CLabel partNoFilterLabel;
+    private Jalsanex.Custom.FComboBox productNameFilterTypeCombo;
+    private Jalsanex.Custom.CLabel cLabel1;
+    private Jalsanex.Custom.CComboBox nameTypeComboBox;
+    private Jalsanex.Custom.CLabel voucherNumFilterLabel;
+    private Jalsanex.Custom.FComboBox referenceFilterTypeCombo;
+    private Jalsanex.Custom.FComboBox nameFilterTypeComboBox;
+    private Jalsanex.Custom.CLabel nameFilterLabel;
+    private Jalsanex.Custom.BrowserToolStrip browserTools;
+    private System.Windows.Forms.ToolStripSeparator finalizeSeparator;
+    private System.Windows.Forms.ToolStripButton finalizeBtn;
+    private Jalsanex.Custom.CBrowserGrid Browser;
+    private Jalsanex.Custom.DateColumn moveDateColumn;
+    private System.Windows.Forms.DataGridViewCheckBoxColumn isGeneratedColumn;
+    private Jalsanex.Custom.TextColumn productNameColumn;
+    private Jalsanex.Custom.TextColumn partNoColumn;
+    private Jalsanex.Custom.TextColumn referenceColumn;
+    private Jalsanex.Custom.TextColumn nameColumn;
+    private Jalsanex.Custom.DecimalColumn quantityColumn;
+    private Jalsanex.Custom.DecimalColumn wasteColumn;
+    private Jalsanex.Custom.DateColumn validColumn;
+    private Jalsanex.Custom.IntegerColumn idColumn;
+    private Jalsanex.Custom.IntegerColumn avatarIdColumn;
+    private Jalsanex.Custom.IntegerColumn productIdColumn;
+    private System.Windows.Forms.BindingSource productionReportBindingSource;
+    private Jalsanex.Custom.TextEdit productNameFilterEdit;
+    private Jalsanex.Custom.TextEdit partNoFilterEdit;
+    private Jalsanex.Custom.TextEdit referenceFilterEdit;
+    private Jalsanex.Custom.TextEdit nameFilterEdit;
+    private RalbeRio.Manufacturing.ProductionReportDraftBrowserDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
+    private RalbeRio.Manufacturing.ProductionReportDraftBrowserDataSetTableAdapters.ProductionUnitTableAdapter productionUnitTableAdapter;
+    private RalbeRio.Manufacturing.ProductionReportDraftBrowserDataSetTableAdapters.ProductionUnitVoucherFileTableAdapter productionUnitVoucherFileTableAdapter;
+    private RalbeRio.Manufacturing.ProductionReportDraftBrowserDataSetTableAdapters.ProductionReportTableAdapter productionReportTableAdapter;
+    private System.Drawing.SizeF AutoScaleDimensions;
+    private System.Drawing.Size ClientSize;
+    private System.Drawing.Size MinimumSize;
   }
 }

@@ -367,7 +367,7 @@ namespace RalbeRio.Manufacturing
       }
       
       // jogellenőrzés
-      if(!ContoUser.HasModifyRight(ProductionReport.DataSpaceName(mProductionUnitVoucherFileIdFilter)))
+      if(!ContoUser.HasModifyRight(Locals.VoucherFileDataSpaceName(mProductionUnitVoucherFileIdFilter)))
       {
         CMessageBox.NoRights(this);
         return;
@@ -386,7 +386,7 @@ namespace RalbeRio.Manufacturing
       WB.Line = LocalText.ProductionReport_ProcessVerify;
       WB.Start(LocalText.ProductionReport_TitleDelete, false);
 
-      RecResults Res = RecResults.Nil;
+      RecResults Res = RecResults.Initial;
       try
       {
         bool ConIsOpened = false;
@@ -439,12 +439,12 @@ namespace RalbeRio.Manufacturing
             if(dbTimestamp.IsNull == true)
             {
               // nincs meg a rekord, nem találta
-              Res = RecResults.NotFound;
+              Res = RecResults.Deleted;
             }
             else if(dbTimestamp.CompareTo(formTimestamp) != 0)
             {
               // módosult a rekord, nem lehet törölni
-              Res = RecResults.DifferentVersion;
+              Res = RecResults.Changed;
             }
             else
             {
@@ -458,7 +458,7 @@ namespace RalbeRio.Manufacturing
               Res = RecResults.Success;
             }
 
-            // The commit also runs for NotFound and DifferentVersion, when the transaction has
+            // The commit also runs for Deleted and Changed, when the transaction has
             // only read.
             Tran.Commit();
           }
@@ -468,9 +468,9 @@ namespace RalbeRio.Manufacturing
         catch(Exception ex)
         {
           Tran.Rollback();
-          Res = RecResults.Nil;
+          Res = RecResults.Initial;
           // The exception goes on to the outer handlers: SqlException is shown as a warning,
-          // anything else as a save error. Res stays Nil.
+          // anything else as a save error. Res stays Initial.
           throw(ex);
         }
         finally
@@ -685,19 +685,19 @@ namespace RalbeRio.Manufacturing
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
       // The change log is keyed by the current row's AvatarId, 0 when no row is current.
-      ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
     }
 
     private RecResults InvokeDetailDialog(int AId)
     {
-      Jalsanex.Base.RecResults Res = RecResults.Nil;
+      Jalsanex.Base.RecResults Res = RecResults.Initial;
       CMessageBox.UnderConstruction();
       return Res;
     }
 
     private RecResults InvokeDetailDialog()
     {
-      Jalsanex.Base.RecResults Res = RecResults.Nil;
+      Jalsanex.Base.RecResults Res = RecResults.Initial;
       CMessageBox.UnderConstruction();
       return Res;
     }

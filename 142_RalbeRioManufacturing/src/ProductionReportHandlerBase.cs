@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using RalbeRio.Util;
 using RalbeRio.Data;
 using Jalsanex.Db;
+using Jalsanex.Util;
 
 namespace RalbeRio.Manufacturing
 {

@@ -20,14 +20,14 @@ namespace RalbeRio.Manufacturing
         //================================================================================
         protected override void DoPerform()
         {
-            // Only Normal and Disabled states touch stock. Any other CancellationState returns
-            // without a stock change.
+            // Only a normal report and a cancelling one (Canceller) touch stock. Any other
+            // CancellationState returns without a stock change.
             switch ((Jalsanex.Util.VoucherState)(mProductionReportRow.CancellationState))
             {
                 case Jalsanex.Util.VoucherState.Normal:
                     ProcessNormal();
                     return;
-                case Jalsanex.Util.VoucherState.Disabled:
+                case Jalsanex.Util.VoucherState.Canceller:
                     ProcessCancel();
                     return;
             }

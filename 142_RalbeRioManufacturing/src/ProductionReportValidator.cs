@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using RalbeRio.Util;
 using RalbeRio.Data;
-using Jalsanex.Db.Dal;
 using Jalsanex.Base;
 using System.Windows.Forms;
 using Jalsanex.Profile;
@@ -31,7 +30,7 @@ namespace RalbeRio.Manufacturing
 
             // Cancelled (Disabled) reports are not checked. Zero passes; only a quantity below
             // zero is rejected. A report row must be loaded, or reading CancellationState fails.
-            if (pr.CancellationState != (int)Jalsanex.Util.VoucherState.Disabled && pr.Quantity < 0)
+            if (pr.CancellationState != (int)Jalsanex.Util.VoucherState.Canceller && pr.Quantity < 0)
             {
                 throw new InvalidValueException(LocalText.MsgWarNegativeQuantity);
             }

@@ -90,7 +90,7 @@ namespace RalbeRio.Manufacturing
                 return RecResults.NoRights;
             }
 
-            RecResults lResult = RecResults.None;
+            RecResults lResult = RecResults.Initial;
 
             using (ProductionUnitDialog lDlg = new ProductionUnitDialog(AId))
             {
@@ -115,7 +115,7 @@ namespace RalbeRio.Manufacturing
                         this.Id = 0;
                         this.Browser.ResumeLayout(false);
 
-                        lResult = RecResults.NotFound;
+                        lResult = RecResults.Deleted;
                     }
                     else if (lNewTimeStamp.CompareTo(lDlg.TimeStamp) != 0)
                     {
@@ -124,13 +124,13 @@ namespace RalbeRio.Manufacturing
                         this.SetPrimaryKey();
                         this.Browser.ResumeLayout(false);
 
-                        lResult = RecResults.Locked;
+                        lResult = RecResults.Changed;
                     }
                 }
 
-                if (lResult == RecResults.None && lDlg.SafeShowDialog(this) == DialogResult.OK)
+                if (lResult == RecResults.Initial && lDlg.SafeShowDialog(this) == DialogResult.OK)
                 {
-                    lResult = RecResults.Accept;
+                    lResult = RecResults.Success;
                     this.Browser.SuspendLayout();
                     this.Refill();
                     // The dialog's id must be stored after Refill and right before SetPrimaryKey.
@@ -176,7 +176,7 @@ namespace RalbeRio.Manufacturing
                 return;
             }
 
-            RecResults lResult = RecResults.None;
+            RecResults lResult = RecResults.Initial;
 
             try
             {
@@ -207,8 +207,8 @@ namespace RalbeRio.Manufacturing
                     using (SqlCommand lCmd = new SqlCommand())
                     {
                         // The timestamp is read inside the transaction and compared with the
-                        // cached row. A deleted row gives NotFound, and a changed row gives
-                        // Locked.
+                        // cached row. A deleted row gives Deleted, and a changed row gives
+                        // Changed.
                         SqlBinary lDbTimeStamp = SqlBinary.Null;
 
                         lCmd.Connection = this.Connection;
@@ -240,11 +240,11 @@ namespace RalbeRio.Manufacturing
 
                         if (lDbTimeStamp.IsNull)
                         {
-                            lResult = RecResults.NotFound;
+                            lResult = RecResults.Deleted;
                         }
                         else if (lDbTimeStamp.CompareTo(lNewTimeStamp) != 0)
                         {
-                            lResult = RecResults.Locked;
+                            lResult = RecResults.Changed;
                         }
                         else
                         {
@@ -258,10 +258,10 @@ namespace RalbeRio.Manufacturing
                             lCmd.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
                             lCmd.ExecuteNonQuery();
 
-                            lResult = RecResults.Accept;
+                            lResult = RecResults.Success;
                         }
 
-                        // This also commits when nothing was deleted (NotFound or Locked), which
+                        // This also commits when nothing was deleted (result Deleted or Changed), which
                         // just ends the transaction.
                         lTrn.Commit();
                     }
@@ -269,7 +269,7 @@ namespace RalbeRio.Manufacturing
                 catch (Exception ex)
                 {
                     lTrn.Rollback();
-                    lResult = RecResults.None;
+                    lResult = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -308,10 +308,10 @@ namespace RalbeRio.Manufacturing
 
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            // The loop starts at Accept so the first dialog always opens. It keeps opening new
+            // The loop starts at Success so the first dialog always opens. It keeps opening new
             // records until one is not accepted. For example, OK, OK, Cancel adds two records and
             // stops.
-            for (RecResults lResult = RecResults.Accept; lResult == RecResults.Accept; lResult = this.InvokeDetailDialog(0))
+            for (RecResults lResult = RecResults.Success; lResult == RecResults.Success; lResult = this.InvokeDetailDialog(0))
             {
               
             }
@@ -344,7 +344,7 @@ namespace RalbeRio.Manufacturing
             // Each row from the current one down is opened in turn. A cancelled dialog moves on to
             // the next row. Only NoRights, or passing RowCount (re-read every step after refills),
             // stops the walk.
-            for (RecResults lResult = RecResults.Accept; lResult != RecResults.NoRights && lRowIndex < this.Browser.RowCount; lRowIndex++)
+            for (RecResults lResult = RecResults.Success; lResult != RecResults.NoRights && lRowIndex < this.Browser.RowCount; lRowIndex++)
             {
                 int lId = (int)this.Browser.Rows[lRowIndex].Cells[this.idColumn.Index].Value;
                 // The binding position is moved first so the grid shows the row being edited.
@@ -412,7 +412,7 @@ namespace RalbeRio.Manufacturing
                 return;
             }
 
-            RecResults lResult = RecResults.None;
+            RecResults lResult = RecResults.Initial;
 
             using (ProductionUnitStockProductDialog lDlg = new ProductionUnitStockProductDialog(AId))
             {
@@ -433,7 +433,7 @@ namespace RalbeRio.Manufacturing
                         this.Id = 0;
                         this.Browser.ResumeLayout(false);
 
-                        lResult = RecResults.NotFound;
+                        lResult = RecResults.Deleted;
                     }
                     else if (lNewTimeStamp.CompareTo(lDlg.TimeStamp) != 0)
                     {
@@ -442,13 +442,13 @@ namespace RalbeRio.Manufacturing
                         this.SetPrimaryKey();
                         this.Browser.ResumeLayout(false);
 
-                        lResult = RecResults.Locked;
+                        lResult = RecResults.Changed;
                     }
                 }
 
-                if (lResult == RecResults.None && lDlg.SafeShowDialog(this) == DialogResult.OK)
+                if (lResult == RecResults.Initial && lDlg.SafeShowDialog(this) == DialogResult.OK)
                 {
-                    lResult = RecResults.Accept;
+                    lResult = RecResults.Success;
                     this.Browser.SuspendLayout();
                     // Nothing is refilled here. Only the grid is repositioned on the unit the
                     // dialog reports.
@@ -464,7 +464,7 @@ namespace RalbeRio.Manufacturing
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
             // AvatarId is 0 when no row is current.
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         #endregion

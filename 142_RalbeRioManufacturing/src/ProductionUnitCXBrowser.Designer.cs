@@ -5,11 +5,8 @@ namespace RalbeRio.Manufacturing {
   using System.Windows.Forms;
   using DevExpress.XtraBars;
   using DevExpress.XtraBars.Docking;
-  using DevExpress.XtraBars.Docking2010.Customization;
   using DevExpress.XtraBars.Docking2010.Views;
-  using DevExpress.XtraBars.Docking2010.Views.NativeMdi;
   using DevExpress.XtraBars.Ribbon;
-  using DevExpress.XtraBars.Ribbon.ViewInfo;
   using DevExpress.XtraEditors;
   using DevExpress.XtraEditors.Controls;
   using DevExpress.XtraEditors.DXErrorProvider;
@@ -128,13 +125,13 @@ namespace RalbeRio.Manufacturing {
           this.Id = 0;
           this.browserGrid.ResumeLayout(false);
           break;
-        case RecResults.OutOfDate:
+        case RecResults.Changed:
           this.browserGrid.SuspendLayout();
           this.Refill();
           this.SetPrimaryKey(this.colId, this.mId);
           this.browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Yes:
+        case RecResults.Success:
           this.browserGrid.SuspendLayout();
           this.Refill();
           this.Id = dialogHandler.Id;
@@ -172,7 +169,7 @@ namespace RalbeRio.Manufacturing {
     /// Végrehajtja a többszöri új rekord létrehozása műveletét.
     /// </summary>
     protected override void OnRecInsertMultiCommand() {
-      while (this.InvokeDetailDialog(0) == RecResults.Yes) ;
+      while (this.InvokeDetailDialog(0) == RecResults.Success) ;
     }
 
     /// <summary>
@@ -189,10 +186,10 @@ namespace RalbeRio.Manufacturing {
     /// Végrehajtja a rekordok ciklikus megnyitása műveletét.
     /// </summary>
     protected override void OnRecOpenMultiCommand() {
-      RecResults result = RecResults.Yes;
+      RecResults result = RecResults.Success;
       int index = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
       int rowhandle = this.mainGridView.GetVisibleRowHandle(index);
-      while ((result != RecResults.Close) && (rowhandle != int.MinValue)) {
+      while ((result != RecResults.Cancelled) && (rowhandle != int.MinValue)) {
         ProductionUnitBrowserDataSet.ProductionUnitRow dataRow =
           this.mainGridView.GetDataRow(rowhandle) as ProductionUnitBrowserDataSet.ProductionUnitRow;
         if (dataRow != null) {
@@ -222,7 +219,7 @@ namespace RalbeRio.Manufacturing {
         return;
       }
 
-      RecResults results = RecResults.No;
+      RecResults results = RecResults.Initial;
       try {
         bool restoreState = false;
         WaitBox wb = new WaitBox();
@@ -259,7 +256,7 @@ namespace RalbeRio.Manufacturing {
             if (baseTimestamp.IsNull) {
               results = RecResults.Deleted;
             } else if (baseTimestamp.CompareTo(localTimestamp) != 0) {
-              results = RecResults.OutOfDate;
+              results = RecResults.Changed;
             } else {
               cmd.Parameters.Clear();
                 cmd.CommandText = @"DELETE FROM dbo.Avatar WHERE Avatar.Id IN 
@@ -277,13 +274,13 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                 cmd.Parameters.AddWithValue("@AvatarId", avatarId);
                 cmd.ExecuteNonQuery();
                 RalbeRio.Data.ChangeLog.StoreTableDeleteLog(info, 313, RalbeRio.Login.ContoUser.Id, this.Connection, transaction);
-                results = RecResults.Yes;
+                results = RecResults.Success;
             }
             transaction.Commit();
           }
         } catch {
           transaction.Rollback();
-          results = RecResults.No;
+          results = RecResults.Initial;
           throw;
         } finally {
           if (restoreState) { this.Connection.Close(); }

@@ -357,7 +357,7 @@ namespace RalbeRio.Manufacturing
         /// </param>
         private RecResults InvokeVoucherFileInput(int id)
         {
-            RecResults decide = RecResults.Continue;
+            RecResults decide = RecResults.Initial;
 
             try
             {
@@ -383,20 +383,20 @@ namespace RalbeRio.Manufacturing
                 {
                     case DialogResult.OK:
                         newOrUpdId = voucherFileInput.Id;
-                        decide = RecResults.RefreshAll;
+                        decide = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        decide = RecResults.Abort;
+                        decide = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        decide = RecResults.Cancel;
+                        decide = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (decide == RecResults.RefreshAll)
+            if (decide == RecResults.Success)
             {
                 // Constraints are off during the merge because rows in the copy may not yet match
                 // keys in this dataset. Turning them back on in finally checks the merged result
@@ -490,7 +490,7 @@ namespace RalbeRio.Manufacturing
         /// <param name="fromDate">管理起始日期</param>
         private RecResults InvokeManagerInput(int id, System.DateTime fromDate)
         {
-            RecResults decide = RecResults.Continue;
+            RecResults decide = RecResults.Initial;
 
             try
             {
@@ -514,20 +514,20 @@ namespace RalbeRio.Manufacturing
                 {
                     case DialogResult.OK:
                         newOrUpdFromDate = voucherFileInput.FromDate;
-                        decide = RecResults.RefreshAll;
+                        decide = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        decide = RecResults.Abort;
+                        decide = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        decide = RecResults.Cancel;
+                        decide = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (decide == RecResults.RefreshAll)
+            if (decide == RecResults.Success)
             {
                 productionUnitDataSet.EnforceConstraints = false;
                 productionUnitBindingSource.RaiseListChangedEvents = false;

@@ -66,7 +66,7 @@ namespace RalbeRio.Manufacturing
             this.productionUnitStockTools = new Jalsanex.Custom.InputBrowserToolStrip();
             this.productionUnitManagerPage = new System.Windows.Forms.TabPage();
             this.productionUnitManagerGrid = new Jalsanex.Custom.CDataGrid();
-            this.employeeIdColumn = new RalbeRio.Firm.EmployeeColumn();
+            this.employeeIdColumn = new RalbeRio.Firm.UI.EmployeeColumn();
             this.fromDateColumn = new Jalsanex.Custom.DateColumn();
             this.toDateColumn = new Jalsanex.Custom.DateColumn();
             this.productionUnitIdColumn = new Jalsanex.Custom.IntegerColumn();
@@ -575,7 +575,7 @@ namespace RalbeRio.Manufacturing
         private System.Windows.Forms.Label productionUnitNameLabel;
         private System.Windows.Forms.BindingSource productionUnitStockProductBindingSource;
         private System.Windows.Forms.Panel productionUnitManagerSeparator;
-        private RalbeRio.Firm.EmployeeColumn employeeIdColumn;
+        private RalbeRio.Firm.UI.EmployeeColumn employeeIdColumn;
         private Jalsanex.Custom.DateColumn fromDateColumn;
         private Jalsanex.Custom.DateColumn toDateColumn;
         private Jalsanex.Custom.IntegerColumn productionUnitIdColumn;

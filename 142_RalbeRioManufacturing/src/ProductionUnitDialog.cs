@@ -244,10 +244,10 @@ namespace RalbeRio.Manufacturing
         {
             // Pending edits in bound controls are pushed into the rows first. Otherwise a field
             // still being typed in would not count as a change.
-            Developer.EndEditBinding(productionUnitManagerBindingSource);
-            Developer.EndEditBinding(productionUnitVoucherFileBindingSource);
-            Developer.EndEditBinding(productionUnitStockBindingSource);
-            Developer.EndEditBinding(productionUnitBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productionUnitManagerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productionUnitVoucherFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productionUnitStockBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productionUnitBindingSource);
             return productionUnitDataSet.HasChanges();
         }
 
@@ -488,7 +488,7 @@ namespace RalbeRio.Manufacturing
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
             // For an unsaved record AvatarId is 0.
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
     }
 }

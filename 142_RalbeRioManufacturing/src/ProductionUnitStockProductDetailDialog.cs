@@ -32,7 +32,7 @@ namespace RalbeRio.Manufacturing
         private System.Windows.Forms.BindingSource productionUnitStockBindingSource;
         private RalbeRio.Manufacturing.ProductionUnitStockProductDetailDialogDataSetTableAdapters.ProductionUnitStockTableAdapter productionUnitStockTableAdapter;
         private System.Windows.Forms.BindingSource fKProductionUnitStockProductionUnitStockProductBindingSource;
-        private RalbeRio.Product.ProductColumn productIdColumn;
+        private RalbeRio.Product.UI.ProductColumn productIdColumn;
         private Jalsanex.Custom.IntegerColumn productionUnitIdColumn;
         private Jalsanex.Custom.IntegerColumn stockIdColumn;
 
@@ -101,8 +101,8 @@ namespace RalbeRio.Manufacturing
         protected override bool HasChanges()
         {
             // Pending cell edits are committed first, or they would not count as changes.
-            Developer.EndEditBinding(productionUnitStockBindingSource);
-            Developer.EndEditBinding(productionUnitStockProductBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productionUnitStockBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productionUnitStockProductBindingSource);
             return (productionUnitStockProductDetailDialogDataSet.HasChanges() || IsNewRec || ((int)puStockCombo.SelectedValue != mStockId));
 
         }
@@ -226,7 +226,7 @@ namespace RalbeRio.Manufacturing
             this.productionUnitStockBindingSource = new System.Windows.Forms.BindingSource();
             this.puStockProductDataGridTools = new Jalsanex.Custom.DataGridToolStrip();
             this.puStockProductDataGrid = new Jalsanex.Custom.CDataGrid();
-            this.productIdColumn = new RalbeRio.Product.ProductColumn();
+            this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
             this.productionUnitIdColumn = new Jalsanex.Custom.IntegerColumn();
             this.stockIdColumn = new Jalsanex.Custom.IntegerColumn();
             this.productionUnitStockProductBindingSource = new System.Windows.Forms.BindingSource();

@@ -42,7 +42,7 @@ namespace RalbeRio.Manufacturing
             this.tableAdapterManager = new RalbeRio.Manufacturing.ProductionUnitStockProductDialogDataSetTableAdapters.TableAdapterManager();
             this.puStockProductDataGridTools = new Jalsanex.Custom.DataGridToolStrip();
             this.puStockProductDataGrid = new Jalsanex.Custom.CDataGrid();
-            this.productIdColumn = new RalbeRio.Product.ProductColumn();
+            this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
             this.stockIdColumn = new Jalsanex.Custom.IntegerColumn();
             this.productionUnitIdColumn = new Jalsanex.Custom.IntegerColumn();
             this.productionUnitStockProductionUnitStockProductBindingSource = new System.Windows.Forms.BindingSource();
@@ -266,7 +266,7 @@ namespace RalbeRio.Manufacturing
         private RalbeRio.Manufacturing.ProductionUnitStockProductDialogDataSetTableAdapters.ProductionUnitStockTableAdapter productionUnitStockTableAdapter;
         private System.Windows.Forms.BindingSource productionUnitStockProductionUnitStockProductBindingSource;
         private RalbeRio.Manufacturing.ProductionUnitStockProductDialogDataSetTableAdapters.ProductionUnitStockProductTableAdapter productionUnitStockProductTableAdapter;
-        private RalbeRio.Product.ProductColumn productIdColumn;
+        private RalbeRio.Product.UI.ProductColumn productIdColumn;
         private Jalsanex.Custom.IntegerColumn stockIdColumn;
         private Jalsanex.Custom.IntegerColumn productionUnitIdColumn;
     }

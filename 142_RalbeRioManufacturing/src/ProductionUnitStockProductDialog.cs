@@ -13,7 +13,7 @@ namespace RalbeRio.Manufacturing
     /// <summary>
     /// Dialog per la definizione dei prodotti da considerarsi in magazzino per ogni centro di produzione
     /// </summary>
-    internal partial class ProductionUnitStockProductDialog : Base.XDialogBase
+    internal partial class ProductionUnitStockProductDialog : Jalsanex.Base.XDialogBase
     {
         public int ProductionUnitId { get; private set; }
         public SqlBinary TimeStamp { get; private set; }
@@ -150,14 +150,14 @@ namespace RalbeRio.Manufacturing
         {
             // This comes before the check because DataSet.HasChanges does not report a row whose
             // edit is still open.
-            Developer.EndEditBinding(this.productionUnitStockProductionUnitStockProductBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.productionUnitStockProductionUnitStockProductBindingSource);
             return this.productionUnitStockProductDialogDataSet.HasChanges();
         }
 
         //-----------------------------------------------------------------------
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
     }

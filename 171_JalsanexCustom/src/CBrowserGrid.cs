@@ -69,7 +69,8 @@ namespace Jalsanex.Custom
         [Browsable(false), DefaultValue(DataGridViewEditMode.EditProgrammatically)]
         public new DataGridViewEditMode EditMode
         {
-            get { return DataGridViewEditMode.EditProgrammatically; }
+            get { return base.EditMode; }
+            set { base.EditMode = value; }
         }
 
         [Browsable(false), DefaultValue(DataGridViewSelectionMode.FullRowSelect)]

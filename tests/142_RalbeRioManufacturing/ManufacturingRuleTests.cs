@@ -158,6 +158,11 @@ namespace Tests.RalbeRioManufacturing
 		private static ProductionUnitDataSet UnitWithVoucherFile()
 		{
 			var data = new ProductionUnitDataSet();
+			// The defaults that the unit dialog's load gives new voucher files.
+			data.ProductionUnitVoucherFile.IsClosedColumn.DefaultValue = false;
+			data.ProductionUnitVoucherFile.DisContinuedColumn.DefaultValue = false;
+			data.ProductionUnitVoucherFile.CurrentCounterColumn.DefaultValue = 0;
+			data.ProductionUnitVoucherFile.NullVoucherNumColumn.DefaultValue = string.Empty;
 			data.TaxYear.AddTaxYearRow(2024, "Year 2024");
 			data.TaxYear.AddTaxYearRow(2025, null);
 			ProductionUnitDataSet.ProductionUnitRow unit = data.ProductionUnit.NewProductionUnitRow();
@@ -190,7 +195,6 @@ namespace Tests.RalbeRioManufacturing
 			{
 				ProductionUnitDataSet.ProductionUnitVoucherFileRow row = NewVoucherFile(input);
 				row.TaxYearId = data.TaxYear[0].Id;
-				row.CurrentCounter = 0;
 
 				InvalidValueException error = Assert.Throws<InvalidValueException>(() => Call(input, "OnValidate"));
 				Assert.Equal(Text("MsgErrProductionUnitVoucherFileDuplicate"), error.Message);
@@ -207,7 +211,6 @@ namespace Tests.RalbeRioManufacturing
 				ProductionUnitDataSet.ProductionUnitVoucherFileRow row = NewVoucherFile(input);
 				Assert.Equal(5, row.ProductionUnitId);
 				row.TaxYearId = data.TaxYear[1].Id;
-				row.CurrentCounter = 0;
 				row.VoucherSign = "G";
 
 				Call(input, "OnValidate");
