@@ -517,5 +517,61 @@ namespace RalbeRio.Stock
                 return value is int ? (int)value : 0;
             }
         }
+
+        /// <summary>
+        /// A collector that a product carries (ProductCollector): its share in percent and the
+        /// collector's default category (null when it has none).
+        /// </summary>
+        public class ProductCollector
+        {
+            public int CollectorId { get; set; }
+            public decimal Percent { get; set; }
+            public int? DefaultCategoryId { get; set; }
+        }
+
+        /// <summary>
+        /// The collectors of a product (ProductCollector joined to Collector for the default
+        /// category); an empty list when it has none.
+        /// </summary>
+        public static void GetProductCollectorList(SqlConnection connection, SqlTransaction transaction, int productId,
+            out List<ProductCollector> productCollectors)
+        {
+            productCollectors = new List<ProductCollector>();
+            using (SqlCommand command = new SqlCommand())
+            {
+                command.Connection = connection;
+                command.Transaction = transaction;
+                command.CommandText = @"SELECT ProductCollector.CollectorId, ProductCollector.Percent, Collector.DefaultCategoryId
+                    FROM dbo.ProductCollector LEFT OUTER JOIN dbo.Collector ON ProductCollector.CollectorId = Collector.Id
+                    WHERE (ProductCollector.ProductId = @ProductId);";
+                command.Parameters.AddWithValue("@ProductId", productId);
+                using (new LocalOpen(connection))
+                using (SqlDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        productCollectors.Add(new ProductCollector
+                        {
+                            CollectorId = (int)reader["CollectorId"],
+                            Percent = reader["Percent"] is decimal percent ? percent : 0M,
+                            DefaultCategoryId = reader["DefaultCategoryId"] as int?
+                        });
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets a line's collector amount from the line value: a percent share gives that percent
+        /// of the value (2 decimals); a fixed amount stays as it is.
+        /// </summary>
+        public static void SetMoveCollectorValues(StockMoveDataSet.MoveCollectorRow collectorRow, decimal value)
+        {
+            if (!collectorRow.IsIsPercentNull() && collectorRow.IsPercent)
+            {
+                decimal percent = collectorRow.IsPercentNull() ? 0M : collectorRow.Percent;
+                collectorRow.Amount = GetRoundValue(value * percent / 100M, 2);
+            }
+        }
     }
 }

@@ -86,7 +86,7 @@ namespace RalbeRio.Stock.UI
 
         // The change log is written before the updates, while the copy still holds the original
         // and current row versions, and inside the same transaction.
-        ChangeLog.StoreTableChangeLog(dataSetChanges.ChargeType, TableType.ChargeType, ContoUser.Id, conn, trans);
+        ChangeLog.StoreTableChangeLog(dataSetChanges.ChargeType, (int)TableType.ChargeType, ContoUser.Id, conn, trans);
 
         // Deletes go first, then updates, then inserts, so a new or renamed row can reuse a name
         // freed by a deleted row without a clash.

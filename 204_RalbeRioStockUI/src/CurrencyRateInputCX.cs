@@ -205,7 +205,7 @@ namespace RalbeRio.Stock.UI
             this.rateEdit.Name = "rateEdit";
             this.rateEdit.Properties.Decimals = 0;
             this.rateEdit.Properties.StoredDecimals = 8;
-            this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.ZeroShow;
+            this.rateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             this.rateEdit.StyleController = this.layoutControl;
             this.rateEdit.EditLookup += new System.EventHandler(this.RateEdit_EditLookup);
             // 

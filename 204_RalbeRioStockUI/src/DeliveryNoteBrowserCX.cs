@@ -25,6 +25,11 @@ using Jalsanex.EKAER.UI;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using DevExpress.XtraGrid;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using PrinterBox = RalbeRio.Report.PrinterBox;
+using ReportBox = RalbeRio.Report.ReportBox;
 
 namespace RalbeRio.Stock.UI
 {
@@ -312,12 +317,12 @@ namespace RalbeRio.Stock.UI
                 // format can be picked in the report dialog; the print and cancel paths check for
                 // this id.
                 row.Id = -1;
-                row.ReportTypeId = (int)StockMoveReportType.Value.DeliveryNote;
+                row.ReportTypeId = (int)RalbeRio.Report.ReportTypes.Value.DeliveryNote;
                 row.Name = LocalText.DeliveryNoteReceiptName;
                 stockReportDataSet.StockMoveReport.AddStockMoveReportRow(row);
                 // Only delivery note report types are offered, which also includes the placeholder
                 // row added above.
-                stockMoveReportBindingSource.Filter = $"ReportTypeId={(int)StockMoveReportType.Value.DeliveryNote}";
+                stockMoveReportBindingSource.Filter = $"ReportTypeId={(int)RalbeRio.Report.ReportTypes.Value.DeliveryNote}";
 
                 // Szállítólevél tevékenység betöltése
                 stockActivityTableAdapter.Fill(deliveryNoteBrowserDataSet.StockActivity);
@@ -405,7 +410,7 @@ namespace RalbeRio.Stock.UI
             {
                 // A new record becomes the focused row after the refill, using the id the handler
                 // returns.
-                case RecResults.Inserted:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -443,14 +448,13 @@ namespace RalbeRio.Stock.UI
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Updated:
-                case RecResults.VoucherUpdated:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Inserted:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -491,7 +495,7 @@ namespace RalbeRio.Stock.UI
             do
             {
                 result = InvokeDetailDialog(StockVoucherFileFilter, -1, false);
-            } while (result == RecResults.Inserted);
+            } while (result == RecResults.Success);
         }
 
         protected override void OnRecInsertNonModalCommand()
@@ -534,14 +538,14 @@ namespace RalbeRio.Stock.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Inserted;
+            RecResults result = RecResults.Success;
 
             // Walks the visible rows from the focused one downwards and opens each note in turn
             // until a dialog is cancelled; group or non-data rows are skipped.
             int visIndex1 = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int handle = mainGridView.GetVisibleRowHandle(visIndex1);
 
-            while (result != RecResults.Cancel && handle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && handle != GridControl.InvalidRowHandle)
             {
                 DataRow row = mainGridView.GetDataRow(handle);
                 if (row is DeliveryNoteBrowserDataSet.DeliveryNoteRow)
@@ -768,7 +772,7 @@ namespace RalbeRio.Stock.UI
                 return;
             }
 
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(stockMove.Id, Connection) != DataRights.Value.Edit)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(stockMove.Id, Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -799,7 +803,7 @@ namespace RalbeRio.Stock.UI
             }
 
             // Ebben az eljárásban vizsgálható, hogy nem-e szinkonizálták előzőleg a bizonylatot
-            RecResults result = RecResults.Default;
+            RecResults result = RecResults.Initial;
 
             string m = null;
             using (WaitOverlay window = new WaitOverlay(this, LocalText.StockMove_TitleReprint + Environment.NewLine +
@@ -848,7 +852,7 @@ namespace RalbeRio.Stock.UI
                     }
                     else if (!before.IsNull && before.CompareTo(after) != 0)
                     {
-                        result = RecResults.VoucherUpdated;
+                        result = RecResults.Changed;
                     }
                     else
                     {
@@ -874,9 +878,9 @@ namespace RalbeRio.Stock.UI
                     // is turned into Inserted only when printing actually happened, which drives
                     // the success message below.
                     trans.Commit();
-                    if (result == RecResults.Default)
+                    if (result == RecResults.Initial)
                     {
-                        result = RecResults.Inserted;
+                        result = RecResults.Success;
                     }
                 }
                 catch (Exception ex)
@@ -884,7 +888,7 @@ namespace RalbeRio.Stock.UI
                     // Any failure in the check or the printing rolls back the transaction and
                     // keeps the message for the warning shown after the refill.
                     trans.Rollback();
-                    result = RecResults.Failed;
+                    result = RecResults.Aborted;
                     m = ex.Message;
                 }
                 finally
@@ -920,10 +924,10 @@ namespace RalbeRio.Stock.UI
                 case RecResults.Deleted:
                     CMessageBox.Warning(this, CMessageBox.MsgWarningRecDeleted);
                     break;
-                case RecResults.VoucherUpdated:
+                case RecResults.Changed:
                     CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
                     break;
-                case RecResults.Inserted:
+                case RecResults.Success:
                     CMessageBox.Success(this);
                     break;
                 default:
@@ -1039,7 +1043,7 @@ namespace RalbeRio.Stock.UI
                     }
 
                     {
-                        RecResults result = RecResults.Default;
+                        RecResults result = RecResults.Initial;
                         string message = null;
                         using (WaitOverlay waitOverlay = new WaitOverlay(this, LocalText.StockMove_TitleCancellation + Environment.NewLine +
                             LocalText.StockMove_ProcessVerify, false))
@@ -1068,8 +1072,7 @@ namespace RalbeRio.Stock.UI
                                     Id = 0;
                                     browserGrid.ResumeLayout(false);
                                     break;
-                                case RecResults.Updated:
-                                case RecResults.VoucherUpdated:
+                                case RecResults.Changed:
                                     browserGrid.SuspendLayout();
                                     Refill();
                                     SetPrimaryKey(colId, mId);
@@ -1077,7 +1080,7 @@ namespace RalbeRio.Stock.UI
                                     break;
                                 // Even on failure the cancelling note may already exist; when its
                                 // id is returned it gets the focus.
-                                case RecResults.Failed:
+                                case RecResults.Aborted:
                                     browserGrid.SuspendLayout();
                                     Refill();
                                     if (stornoStockMoveId > 0)
@@ -1089,7 +1092,7 @@ namespace RalbeRio.Stock.UI
                                     break;
                                 // On success the new cancelling note gets the focus, not the
                                 // original one.
-                                case RecResults.Inserted:
+                                case RecResults.Success:
                                     browserGrid.SuspendLayout();
                                     Refill();
                                     Id = stornoStockMoveId;
@@ -1190,7 +1193,7 @@ namespace RalbeRio.Stock.UI
 
                     switch (pc.DataType)
                     {
-                        case (int)TableDataType.Value.Decimal:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
                             // Decimals are shown without fractions but kept with six stored
                             // decimals.
                             c.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit
@@ -1200,11 +1203,11 @@ namespace RalbeRio.Stock.UI
                             };
                             c.MinWidth = 90;
                             break;
-                        case (int)TableDataType.Value.Date:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
                             c.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
                             c.MinWidth = 85;
                             break;
-                        case (int)TableDataType.Value.Boolean:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
                             c.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
                             c.MinWidth = 30;
                             c.ToolTip = pc.DisplayName;

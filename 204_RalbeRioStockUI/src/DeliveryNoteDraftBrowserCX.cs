@@ -37,6 +37,11 @@ using Jalsanex.Profile;
 using Jalsanex.Util;
 
 using RalbeRio.Link.UI.Property;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using Globals = RalbeRio.Data.Globals;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using PrinterBox = RalbeRio.Report.PrinterBox;
+using ReportBox = RalbeRio.Report.ReportBox;
 
 namespace RalbeRio.Stock.UI
 {
@@ -376,7 +381,7 @@ namespace RalbeRio.Stock.UI
             RecResults result = form.InvokeDialog(this, fileId, -1, true, false, isHandover, modal);
 
             // Last modifications
-            if (result == RecResults.Save)
+            if (result == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 this.Refill();
@@ -407,14 +412,14 @@ namespace RalbeRio.Stock.UI
             
             switch (result)
             {
-                case RecResults.Undo:   
+                case RecResults.Cancelled:   
                     browserGrid.SuspendLayout();
                     this.Refill();
                     // The record is gone, so no row should be refocused.
                     this.Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Conc:
+                case RecResults.DeletedOrChanged:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     // On a conflict mId still holds the record's id, so the refilled grid
@@ -422,7 +427,7 @@ namespace RalbeRio.Stock.UI
                     this.SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Save:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     this.Refill();
                     this.Id = form.Id;
@@ -460,13 +465,13 @@ namespace RalbeRio.Stock.UI
         }
         protected override void OnRecOpenMultiCommand ()
         {
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
             int visibleRowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleRowIndex);
             // The loop ends when a dialog returns Exit, or when there is no further visible row,
             // which the grid reports as handle int.MinValue. Group rows are not DeliveryNoteRows
             // and are skipped.
-            while ((result != RecResults.Exit) && (visibleRowHandle != int.MinValue))
+            while ((result != RecResults.Cancelled) && (visibleRowHandle != int.MinValue))
             {
                 DataRow row = mainGridView.GetDataRow(visibleRowHandle);
                 if (row is DeliveryNoteDraftBrowserDataSet.DeliveryNoteRow)
@@ -495,7 +500,7 @@ namespace RalbeRio.Stock.UI
             int avatarId = AvatarId;
 
             // Check the rights
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, Connection) != DataRights.Value.Write)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this, null);
                 return;
@@ -506,7 +511,7 @@ namespace RalbeRio.Stock.UI
             if (!ConfirmRecDelete(currentRecInfo)) { return; }
 
             // Delete with exceptions
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 using (WaitOverlay wo = new WaitOverlay(this, WaitBox.WaitMsgDelete))
@@ -552,8 +557,8 @@ namespace RalbeRio.Stock.UI
                                 // deleted, so the result is Undo. A timestamp that differs from
                                 // the grid's copy means someone else changed it, so the result is
                                 // Conc. The delete only runs when both timestamps match.
-                                if (orgBinary.IsNull) { result = RecResults.Undo; }
-                                else if (orgBinary.CompareTo(actBinary) != 0) { result = RecResults.Conc; }
+                                if (orgBinary.IsNull) { result = RecResults.Cancelled; }
+                                else if (orgBinary.CompareTo(actBinary) != 0) { result = RecResults.DeletedOrChanged; }
                                 else 
                                 {
                                     command.Parameters.Clear();
@@ -563,7 +568,7 @@ namespace RalbeRio.Stock.UI
                                     command.CommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                                     command.Parameters.AddWithValue("@AvatarId", avatarId);
                                     command.ExecuteNonQuery();
-                                    result = RecResults.Save;
+                                    result = RecResults.Success;
 
                                     // Delete through trigger
                                 }
@@ -576,7 +581,7 @@ namespace RalbeRio.Stock.UI
                         catch
                         {
                             transaction.Rollback();
-                            result = RecResults.None;
+                            result = RecResults.Initial;
                             throw;
                         }
                     }
@@ -610,7 +615,7 @@ namespace RalbeRio.Stock.UI
         protected override void OnRecInsertMultiCommand ()
         {
             if (!CheckForInsert()) { return; }
-            while (InvokeDetailDialog(StockVoucherFileFilter, false) == RecResults.Save) ;
+            while (InvokeDetailDialog(StockVoucherFileFilter, false) == RecResults.Success) ;
         }
         protected override void OnRecInsertNonModalCommand()
         {
@@ -826,7 +831,7 @@ namespace RalbeRio.Stock.UI
             if (stockMoveRow == null) { return; }
 
             // Check the rights
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(stockMoveRow.Id, Connection) != DataRights.Value.Write)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(stockMoveRow.Id, Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this, null);
                 return;
@@ -845,7 +850,7 @@ namespace RalbeRio.Stock.UI
             mCopies = printDialog.Copies;
             mReportId = printDialog.ReportId;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             string exceptionMessage = String.Empty;
 
             using (WaitOverlay wo = new WaitOverlay(this, LocalText.StockMove_TitleFinalize + Environment.NewLine + LocalText.StockMove_ProcessVerify))
@@ -865,9 +870,9 @@ namespace RalbeRio.Stock.UI
                         if (attached.StockMoveRow != null) { sqlBinaryFrom = new SqlBinary(attached.StockMoveRow.timestamp); }
 
                         // Record no longer exists
-                        if (sqlBinaryFrom.IsNull) { result = RecResults.Undo; }
+                        if (sqlBinaryFrom.IsNull) { result = RecResults.Cancelled; }
                         // Conflict, if it has changed
-                        else if (!sqlBinaryTo.IsNull && sqlBinaryTo.CompareTo(sqlBinaryFrom) != 0) { result = RecResults.Conc; }
+                        else if (!sqlBinaryTo.IsNull && sqlBinaryTo.CompareTo(sqlBinaryFrom) != 0) { result = RecResults.DeletedOrChanged; }
                         else
                         {
                             // Finalize
@@ -881,12 +886,12 @@ namespace RalbeRio.Stock.UI
                         attached = null;
                         // Undo or Conc set earlier are kept. Only a run that actually reached
                         // FinalizeIt becomes Save.
-                        if (result == RecResults.None) { result = RecResults.Save; }
+                        if (result == RecResults.Initial) { result = RecResults.Success; }
                     }
                     catch (Exception ex)
                     {
                         transaction.Rollback();
-                        result = RecResults.Error;
+                        result = RecResults.Aborted;
                         exceptionMessage = ex.Message;
                     }
                 }
@@ -894,7 +899,7 @@ namespace RalbeRio.Stock.UI
                 // Printing uses its own transaction, after the finalization has been committed. A
                 // print failure rolls back only the print and reports ErrorPrint; the draft stays
                 // finalized.
-                if (result == RecResults.Save)
+                if (result == RecResults.Success)
                 {
                     // Print
                     wo.Text = LocalText.StockMove_TitleFinalize + Environment.NewLine + LocalText.StockMove_ProcessPrint;
@@ -920,7 +925,7 @@ namespace RalbeRio.Stock.UI
                         catch (Exception ex)
                         {
                             transaction.Rollback();
-                            result = RecResults.ErrorPrint;
+                            result = RecResults.PrintFailed;
                             exceptionMessage = ex.Message;
                         }
                     }
@@ -932,13 +937,13 @@ namespace RalbeRio.Stock.UI
                 {
                     switch (result)
                     {
-                        case RecResults.Undo: Refill(); Id = 0; break;
-                        case RecResults.Conc:
-                        case RecResults.Error: Refill(); SetPrimaryKey(colId, mId); break;
-                        case RecResults.Save: Refill(); Id = 0; break;
+                        case RecResults.Cancelled: Refill(); Id = 0; break;
+                        case RecResults.DeletedOrChanged:
+                        case RecResults.Aborted: Refill(); SetPrimaryKey(colId, mId); break;
+                        case RecResults.Success: Refill(); Id = 0; break;
                         // After a print error the grid is not refilled, even though the
                         // finalization has already been committed.
-                        case RecResults.ErrorPrint: break;
+                        case RecResults.PrintFailed: break;
                         default: break;
                     }
                 }

@@ -244,7 +244,7 @@ namespace RalbeRio.Stock.UI
             results = dialogHandler.InvokeDialog(this, stockMoveId, timeStamp, false, true, true);
             switch (results)
             {
-                case RecResults.Saved:
+                case RecResults.Success:
                     movesGrid.SuspendLayout();
                     // rekordok frissítése
                     RefillMoves();
@@ -252,7 +252,7 @@ namespace RalbeRio.Stock.UI
                     MoveId = 0;
                     movesGrid.ResumeLayout(false);
                     break;
-                case RecResults.SavedAsNew:
+                case RecResults.Changed:
                     movesGrid.SuspendLayout();
                     // rekordok frissítése
                     RefillMoves();

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using RalbeRio.Stock.MoveIdentifierBrowserDataSetTableAdapters;
 using System.Data.SqlClient;
-using Cobra.Data;
 using Jalsanex.Profile;
 using Jalsanex.Base;
 using DevExpress.XtraGrid.Views.Base;

@@ -11,13 +11,13 @@ using System.Drawing;
 using RalbeRio.Stock.Reports;
 using RalbeRio.Report;
 using RalbeRio.Data;
-using RalbeRio.Data.DataSets;
 using RalbeRio.Login;
 using RalbeRio.Report.Reports;
 using RalbeRio.Partner;
 using RalbeRio.Product;
 using CrystalDecisions.CrystalReports.Engine;
 using Jalsanex.Custom;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Stock.UI
 {

@@ -160,7 +160,7 @@ namespace RalbeRio.Stock.UI
 
             // The list is reloaded only when the dialog reports an update, so cancelling keeps the
             // current rows and scroll position.
-            if (result == RecResults.Update)
+            if (result == RecResults.Success)
                 Refill();
         }
         #endregion

@@ -465,7 +465,7 @@ namespace RalbeRio.Stock.UI
         else
         {
           StockMoveDialogHandler dialogHandler = new StockMoveDialogHandler();
-          if (dialogHandler.InvokeDialog(this, outId, null, false, false, true) == RecResults.OK)
+          if (dialogHandler.InvokeDialog(this, outId, null, false, false, true) == RecResults.Success)
           {
             // A dialog OK alone is not enough. The move must have ended as a value-type move
             // before the incoming side is booked; otherwise the user is warned that the outgoing
@@ -499,7 +499,7 @@ namespace RalbeRio.Stock.UI
               }
               if (success)
               {
-                if (dialogHandler.InvokeDialog(this, inId, null, false, false, true) == RecResults.OK)
+                if (dialogHandler.InvokeDialog(this, inId, null, false, false, true) == RecResults.Success)
                 {
                   if (dialogHandler.StockMoveType == StockMoveTypes.Value)
                   {

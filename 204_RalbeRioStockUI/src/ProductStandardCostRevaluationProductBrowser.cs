@@ -6,6 +6,7 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Product.UI;
 using Jalsanex.Util;
+using Profile = Jalsanex.Profile;
 
 namespace RalbeRio.Stock.UI
 {
@@ -151,9 +152,9 @@ namespace RalbeRio.Stock.UI
                 // Starts at the current row and walks downward until the grid ends or the dialog
                 // returns Close.
                 int mRowIndex = Browser.CurrentRow.Index;
-                mRowResults = RecResults.Save;
+                mRowResults = RecResults.Success;
 
-                while (mRowResults != RecResults.Close && mRowIndex < Browser.RowCount)
+                while (mRowResults != RecResults.Cancelled && mRowIndex < Browser.RowCount)
                 {
                     // Each dialog may refill the grid, so the index refers to the refreshed rows.
                     mRowResults = InvokeDetailDialog((int)Browser.Rows[mRowIndex].Cells[productIdColumn.Index].Value);
@@ -164,7 +165,7 @@ namespace RalbeRio.Stock.UI
 
         private RecResults InvokeDetailDialog(int productId)
         {
-            RecResults mResults = RecResults.Cancel;
+            RecResults mResults = RecResults.Cancelled;
             SqlBinary mTimestamp = SqlBinary.Null;
             ProductStandardCostRevaluationProductBrowserDataSet.ProductStandardCostRevaluationProductRow mRow;
 
@@ -184,7 +185,7 @@ namespace RalbeRio.Stock.UI
 
             switch (mResults)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     // Zero matches no product, so no row is reselected after the delete.
@@ -192,14 +193,14 @@ namespace RalbeRio.Stock.UI
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Update:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Save:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     // The dialog reports the saved product's id, which is then selected after the

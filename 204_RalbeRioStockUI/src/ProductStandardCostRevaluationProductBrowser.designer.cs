@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Stock.UI
 {
@@ -171,7 +172,7 @@ namespace RalbeRio.Stock.UI
             // 
             productStandardCostRevaluationProductBrowserDataSet.DataSetName = "ProductStandardCostRevaluationProductDataSet";
             productStandardCostRevaluationProductBrowserDataSet.EnforceConstraints = false;
-            productStandardCostRevaluationProductBrowserDataSet.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
+            productStandardCostRevaluationProductBrowserDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // productStandardCostRevaluationProductTableAdapter
             // 

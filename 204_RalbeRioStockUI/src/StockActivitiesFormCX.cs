@@ -11,6 +11,8 @@ using RalbeRio.Firm;
 using RalbeRio.Data;
 using DevExpress.XtraGrid.Views.Base;
 using RalbeRio.Data.UI;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using StockMoveSides = RalbeRio.Firm.StockMoveSides;
 
 namespace RalbeRio.Stock.UI
 {

@@ -33,6 +33,13 @@ using RalbeRio.Stock.UI.Properties;
 using Jalsanex.Profile;
 using Jalsanex.EKAER.UI;
 using System.Data.SqlTypes;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using VoucherState = Jalsanex.Util.VoucherState;
+using StockMoveSides = RalbeRio.Firm.StockMoveSides;
+using PrinterBox = RalbeRio.Report.PrinterBox;
+using ReportBox = RalbeRio.Report.ReportBox;
 
 namespace RalbeRio.Stock.UI {
     internal partial class StockMoveBrowserCX : CXBrowserBase {
@@ -434,7 +441,7 @@ namespace RalbeRio.Stock.UI {
         private RecResults InvokeDetailDialog(int fileId, int side, bool isHandover, bool modal = true) {
             StockMoveDialogHandler stockMoveDialogHandler = new StockMoveDialogHandler();
             RecResults results = stockMoveDialogHandler.InvokeDialog(this, fileId, side, false, true, isHandover, modal);
-            if (results == RecResults.Inserted) {
+            if (results == RecResults.Success) {
                 this.browserGrid.SuspendLayout();
 
                 this.Refill();
@@ -472,14 +479,14 @@ namespace RalbeRio.Stock.UI {
                     this.Id = 0;
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.NotFound:
+                case RecResults.Aborted:
                 case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey(this.colId, this.mId);
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Inserted:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
 
                     this.Refill();
@@ -488,8 +495,6 @@ namespace RalbeRio.Stock.UI {
                     this.SetPrimaryKey(this.colId, this.mId);
 
                     this.browserGrid.ResumeLayout(false);
-                    break;
-                case RecResults.Accepted:
                     break;
             }
             this.ShowRecDetailResult(results);
@@ -516,7 +521,7 @@ namespace RalbeRio.Stock.UI {
             }
 
             do {
-            } while (this.InvokeDetailDialog(this.StockVoucherFileFilter, -1, false) == RecResults.Inserted);
+            } while (this.InvokeDetailDialog(this.StockVoucherFileFilter, -1, false) == RecResults.Success);
         }
 
         protected override void OnRecRefreshCommand() {
@@ -545,7 +550,7 @@ namespace RalbeRio.Stock.UI {
         /// row has been opened. Non-data rows such as group rows are skipped.
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
-            RecResults result = RecResults.Inserted;
+            RecResults result = RecResults.Success;
             int vri = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rh = this.mainGridView.GetVisibleRowHandle(vri);
 
@@ -766,7 +771,7 @@ namespace RalbeRio.Stock.UI {
             }
 
             // Nyomtatás és visszajelző ablak megjelenítése
-            RecResults results = RecResults.Undefined;
+            RecResults results = RecResults.Initial;
             string error = null;
             using (WaitOverlay waitOverlay = new WaitOverlay(this, LocalText.StockMove_TitleReprint + Environment.NewLine + LocalText.StockMove_ProcessVerify)) {
                 // The printer choices from the dialog are remembered in the fields, so the next
@@ -828,12 +833,12 @@ namespace RalbeRio.Stock.UI {
 
                     // Inserted is used here as the success marker for a completed reprint. The
                     // switch below turns it into the success message.
-                    if (results == RecResults.Undefined) {
-                        results = RecResults.Inserted;
+                    if (results == RecResults.Initial) {
+                        results = RecResults.Success;
                     }
                 } catch (Exception ex) {
                     taTransaction.Rollback();
-                    results = RecResults.Failed;
+                    results = RecResults.Aborted;
                     error = ex.Message;
                 } finally {
                     // The connection is closed in every outcome. The refill below opens its own
@@ -865,7 +870,7 @@ namespace RalbeRio.Stock.UI {
                 case RecResults.Changed:
                     CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
                     break;
-                case RecResults.Inserted:
+                case RecResults.Success:
                     CMessageBox.Success(this);
                     break;
                 default:
@@ -916,10 +921,10 @@ namespace RalbeRio.Stock.UI {
             }
 
             switch ((VoucherState)row.VoucherState) {
-                case VoucherState.Cancel:
+                case VoucherState.Canceller:
                     ContoMessageBox.CancelCanceller(this);
                     break;
-                case VoucherState.Canceled:
+                case VoucherState.Cancelled:
                     ContoMessageBox.CancelCancelled(this);
                     break;
                 default:
@@ -948,7 +953,7 @@ namespace RalbeRio.Stock.UI {
                     }
 
                     // Nyomtatás és visszajelző ablak megjelenítése
-                    RecResults results = RecResults.Undefined;
+                    RecResults results = RecResults.Initial;
                     string error = null;
                     using (WaitOverlay waitOverlay = new WaitOverlay(this, LocalText.StockMove_TitleCancellation + Environment.NewLine + LocalText.StockMove_ProcessVerify)) {
                         // Progress<T> captures the UI synchronization context here, so the reports
@@ -972,7 +977,6 @@ namespace RalbeRio.Stock.UI {
                                 this.Id = 0;
                                 this.browserGrid.ResumeLayout(false);
                                 break;
-                            case RecResults.NotFound:
                             case RecResults.Changed:
                                 this.browserGrid.SuspendLayout();
                                 this.Refill();
@@ -982,7 +986,7 @@ namespace RalbeRio.Stock.UI {
                             // Even on failure a handover record may already exist. When handoverId
                             // is positive it becomes the focused row, so the user sees what was
                             // created.
-                            case RecResults.Failed:
+                            case RecResults.Aborted:
                                 this.browserGrid.SuspendLayout();
                                 this.Refill();
                                 if (handoverId > 0) {
@@ -991,7 +995,7 @@ namespace RalbeRio.Stock.UI {
                                 this.SetPrimaryKey(this.colId, this.mId);
                                 this.browserGrid.ResumeLayout(false);
                                 break;
-                            case RecResults.Inserted:
+                            case RecResults.Success:
                                 this.browserGrid.SuspendLayout();
                                 this.Refill();
                                 // On success the focus moves to the handover record returned by
@@ -1045,7 +1049,7 @@ namespace RalbeRio.Stock.UI {
             }
 
             do {
-            } while (this.InvokeDetailDialog(this.StockVoucherFileFilter, 1, false) == RecResults.Inserted);
+            } while (this.InvokeDetailDialog(this.StockVoucherFileFilter, 1, false) == RecResults.Success);
         }
 
         private void RecInsertOutputBtn_ItemClick(object sender, ItemClickEventArgs e) {
@@ -1062,7 +1066,7 @@ namespace RalbeRio.Stock.UI {
             }
 
             do {
-            } while (this.InvokeDetailDialog(this.StockVoucherFileFilter, -1, false) == RecResults.Inserted);
+            } while (this.InvokeDetailDialog(this.StockVoucherFileFilter, -1, false) == RecResults.Success);
         }
 
         protected override void AfterApplyFormSetting() {

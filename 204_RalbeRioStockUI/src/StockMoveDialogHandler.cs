@@ -84,7 +84,7 @@ namespace RalbeRio.Stock.UI
             AvatarId = 0;
             TimeStamp = null;
             ReadOnly = false;
-            StockMoveType = StockMoveTypes.Value.None;
+            StockMoveType = StockMoveTypes.Value.Draft;
             StartupMoveId = 0;
         }
 
@@ -100,7 +100,7 @@ namespace RalbeRio.Stock.UI
             // load failure from missing rights or the demo limit.
             if (false == StockPlugins.TryLoad(owner, true))
             {
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
             string err = "";
@@ -109,7 +109,7 @@ namespace RalbeRio.Stock.UI
             {
                 CMessageBox.NoRights(owner, err);
 
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
             // The demo check uses a limit of 10 vouchers for this table, and the message passes
@@ -118,12 +118,12 @@ namespace RalbeRio.Stock.UI
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
 
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
-            // Dialog stays the result when the form closes with anything other than OK or Abort,
+            // Initial stays the result when the form closes with anything other than OK or Abort,
             // and always in the modeless branch.
-            RecResults result = RecResults.Dialog;
+            RecResults result = RecResults.Initial;
 
             if (modal)
             {
@@ -143,11 +143,11 @@ namespace RalbeRio.Stock.UI
                                 AvatarId = form.AvatarId;
                                 TimeStamp = form.TimeStamp;
                                 StockMoveType = form.StockMoveType;
-                                result = RecResults.OK;
+                                result = RecResults.Success;
                             }
                             else if (DialogResult.Abort == res)
                             {
-                                result = RecResults.Canceled;
+                                result = RecResults.Cancelled;
                             }
                         }
                         break;
@@ -165,11 +165,11 @@ namespace RalbeRio.Stock.UI
                                 AvatarId = form.AvatarId;
                                 TimeStamp = form.TimeStamp;
                                 StockMoveType = form.StockMoveType;
-                                result = RecResults.OK;
+                                result = RecResults.Success;
                             }
                             else if (DialogResult.Abort == res)
                             {
-                                result = RecResults.Canceled;
+                                result = RecResults.Cancelled;
                             }
                         }
                         break;
@@ -208,10 +208,10 @@ namespace RalbeRio.Stock.UI
 
             if (false == StockPlugins.TryLoad(owner, true))
             {
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
 
             Id = id;
 
@@ -221,7 +221,7 @@ namespace RalbeRio.Stock.UI
             // A null stored timestamp means no row with this Id was read.
             if (moveTimestamp.IsNull)
             {
-                result = RecResults.NotFound;
+                result = RecResults.Aborted;
             }
             else if (false == timeStamp.IsNull && timeStamp.CompareTo(moveTimestamp) != 0)
             {
@@ -230,7 +230,7 @@ namespace RalbeRio.Stock.UI
 
             // FileId stays 0 when no row was found, and the rights check is skipped for a FileId
             // of 0.
-            if (RecResults.OK == result && FileId > 0)
+            if (RecResults.Success == result && FileId > 0)
             {
                 string err = "";
 
@@ -238,11 +238,11 @@ namespace RalbeRio.Stock.UI
                 {
                     CMessageBox.NoRights(owner, err);
 
-                    return RecResults.Canceled;
+                    return RecResults.Cancelled;
                 }
             }
 
-            if (RecResults.OK == result)
+            if (RecResults.Success == result)
             {
                 result = InvokeDialog(owner, isDelivery, finalize, modal);
             }
@@ -268,20 +268,20 @@ namespace RalbeRio.Stock.UI
 
             if (false == StockPlugins.TryLoad(owner, true))
             {
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
 
             GetStockMoveData(AvatarId);
 
             // GetStockMoveData resets Id to 0 first, so a value below 1 means no matching row.
             if (Id < 1)
             {
-                result = RecResults.NotFound;
+                result = RecResults.Aborted;
             }
 
-            if (RecResults.OK == result && FileId > 0)
+            if (RecResults.Success == result && FileId > 0)
             {
                 string err = "";
 
@@ -289,11 +289,11 @@ namespace RalbeRio.Stock.UI
                 {
                     CMessageBox.NoRights(owner, err);
 
-                    return RecResults.Canceled;
+                    return RecResults.Cancelled;
                 }
             }
 
-            if (RecResults.OK == result)
+            if (RecResults.Success == result)
             {
                 result = InvokeDialog(owner, isDelivery, finalize, modal);
             }
@@ -303,11 +303,11 @@ namespace RalbeRio.Stock.UI
 
         /// <summary>
         /// Shared by both lookup overloads; relies on Id and Side already being filled, and an
-        /// unknown Side opens nothing and returns Dialog.
+        /// unknown Side opens nothing and returns Initial.
         /// </summary>
         private RecResults InvokeDialog(IWin32Window owner, bool isDelivery, bool finalize, bool modal)
         {
-            RecResults result = RecResults.Dialog;
+            RecResults result = RecResults.Initial;
 
             if (modal)
             {
@@ -331,10 +331,10 @@ namespace RalbeRio.Stock.UI
                                     AvatarId = form.AvatarId;
                                     TimeStamp = form.TimeStamp;
                                     StockMoveType = form.StockMoveType;
-                                    result = RecResults.OK;
+                                    result = RecResults.Success;
                                     break;
                                 case DialogResult.Abort:
-                                    result = RecResults.Canceled;
+                                    result = RecResults.Cancelled;
                                     break;
                             }
                         }
@@ -355,10 +355,10 @@ namespace RalbeRio.Stock.UI
                                     AvatarId = form.AvatarId;
                                     TimeStamp = form.TimeStamp;
                                     StockMoveType = form.StockMoveType;
-                                    result = RecResults.OK;
+                                    result = RecResults.Success;
                                     break;
                                 case DialogResult.Abort:
-                                    result = RecResults.Canceled;
+                                    result = RecResults.Cancelled;
                                     break;
                             }
                         }

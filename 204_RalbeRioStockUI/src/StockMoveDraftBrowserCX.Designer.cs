@@ -358,7 +358,7 @@ namespace RalbeRio.Stock.UI
 			var h = new StockMoveDialogHandler();
 			var result = h.InvokeDialog(this, fileId, side, false, false, isHandover, modal);
 
-			if (result == Jalsanex.Base.RecResults.Ok)
+			if (result == Jalsanex.Base.RecResults.Success)
 			{
 				browserGrid.SuspendLayout();
 				Refill();
@@ -391,21 +391,21 @@ namespace RalbeRio.Stock.UI
 
 			switch (result)
 			{
-				case Jalsanex.Base.RecResults.NotFound:
+				case Jalsanex.Base.RecResults.Aborted:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case Jalsanex.Base.RecResults.Outdated:
+				case Jalsanex.Base.RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					this.SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case Jalsanex.Base.RecResults.Ok:
+				case Jalsanex.Base.RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = h.Id;
@@ -445,12 +445,12 @@ namespace RalbeRio.Stock.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			var result = Jalsanex.Base.RecResults.Ok;
+			var result = Jalsanex.Base.RecResults.Success;
 
 			int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
 
-			while ((result != Jalsanex.Base.RecResults.Cancel)
+			while ((result != Jalsanex.Base.RecResults.Cancelled)
 					&& (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				var row = this.mainGridView.GetDataRow(rowHandle) as StockMoveDraftBrowserDataSet.StockMoveRow;
@@ -486,7 +486,7 @@ namespace RalbeRio.Stock.UI
 
 			int avatarId = AvatarId;
 
-			if (RalbeRio.Stock.StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, Connection) != Jalsanex.Util.DataRights.Value.Master)
+			if (RalbeRio.Stock.StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, Connection) != Jalsanex.Util.DataRights.Value.Modify)
 			{
 				Jalsanex.Base.CMessageBox.NoRights(this, null);
 				return;
@@ -501,7 +501,7 @@ namespace RalbeRio.Stock.UI
 				return;
 			}
 
-			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Undefined;
+			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 
 			try
 			{
@@ -545,11 +545,11 @@ namespace RalbeRio.Stock.UI
 
 							if (timestampdb.IsNull)
 							{
-								result = Jalsanex.Base.RecResults.NotFound;
+								result = Jalsanex.Base.RecResults.Aborted;
 							}
 							else if (timestampdb.CompareTo(timestamplocal) != 0)
 							{
-								result = Jalsanex.Base.RecResults.Outdated;
+								result = Jalsanex.Base.RecResults.Changed;
 							}
 							else
 							{
@@ -561,7 +561,7 @@ namespace RalbeRio.Stock.UI
 								#endregion DELETE
 
 								RalbeRio.Data.ChangeLog.StoreTableDeleteLog(info, 142, RalbeRio.Login.ContoUser.Id, Connection, trans); // 142 = StockMove
-								result = Jalsanex.Base.RecResults.Ok;
+								result = Jalsanex.Base.RecResults.Success;
 							}
 							trans.Commit();
 						}
@@ -569,7 +569,7 @@ namespace RalbeRio.Stock.UI
 					catch
 					{
 						trans.Rollback();
-						result = Jalsanex.Base.RecResults.Undefined;
+						result = Jalsanex.Base.RecResults.Initial;
 						throw;
 					}
 				}
@@ -620,7 +620,7 @@ namespace RalbeRio.Stock.UI
 			{
 				result = InvokeDetailDialog(this.StockVoucherFileFilter, 1, false);
 			}
-			while (result == Jalsanex.Base.RecResults.Ok);
+			while (result == Jalsanex.Base.RecResults.Success);
 		}
 
 
@@ -725,7 +725,7 @@ namespace RalbeRio.Stock.UI
 
 			#region user rights control
 
-			if (RalbeRio.Stock.StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(row.Id, Connection) != Jalsanex.Util.DataRights.Value.Master)
+			if (RalbeRio.Stock.StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(row.Id, Connection) != Jalsanex.Util.DataRights.Value.Modify)
 			{
 				Jalsanex.Base.CMessageBox.NoRights(this, null);
 				return;
@@ -744,7 +744,7 @@ namespace RalbeRio.Stock.UI
 			int reportTypeId = (row.Side == 1) ? 6 : 7;
 			this.stockMoveReportBindingSource.Filter = "ReportTypeId=" + reportTypeId.ToString();
 
-			RalbeRio.ReportX.ReportBox reportBox = new RalbeRio.ReportX.ReportBox();
+			RalbeRio.Report.ReportBox reportBox = new RalbeRio.Report.ReportBox();
 			reportBox.ShowNullPrinter = true;
 			reportBox.DataSource = this.stockMoveReportBindingSource;
 			reportBox.PrinterName = mPrinterName;
@@ -763,7 +763,7 @@ namespace RalbeRio.Stock.UI
 			mReportId = reportBox.ReportId;
 			#endregion Report
 
-			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Undefined;
+			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 			string resultInfo = string.Empty;
 
 			using (Jalsanex.Base.WaitOverlay wait = new Jalsanex.Base.WaitOverlay(this,
@@ -786,11 +786,11 @@ namespace RalbeRio.Stock.UI
 
 						if (returnRecordTimestamp.IsNull)
 						{
-							result = Jalsanex.Base.RecResults.NotFound;
+							result = Jalsanex.Base.RecResults.Deleted;
 						}
 						else if (!recordTimestamp.IsNull && recordTimestamp.CompareTo(returnRecordTimestamp) != 0)
 						{
-							result = Jalsanex.Base.RecResults.Outdated;
+							result = Jalsanex.Base.RecResults.Changed;
 						}
 						else
 						{
@@ -802,20 +802,20 @@ namespace RalbeRio.Stock.UI
 						trans.Commit();
 						document = null;
 
-						if (result == Jalsanex.Base.RecResults.Undefined)
+						if (result == Jalsanex.Base.RecResults.Initial)
 						{
-							result = Jalsanex.Base.RecResults.Ok;
+							result = Jalsanex.Base.RecResults.Success;
 						}
 					}
 					catch (Exception ex)
 					{
 						trans.Rollback();
-						result = Jalsanex.Base.RecResults.Error;
+						result = Jalsanex.Base.RecResults.Aborted;
 						resultInfo = ex.Message;
 					}
 				}
 
-				if (result == Jalsanex.Base.RecResults.Ok)
+				if (result == Jalsanex.Base.RecResults.Success)
 				{
 					wait.Text = LocalText.StockMove_TitleFinalize + Environment.NewLine + LocalText.StockMove_ProcessPrint;
 
@@ -826,7 +826,7 @@ namespace RalbeRio.Stock.UI
 						System.Data.SqlClient.SqlTransaction trans = conn.BeginTransaction();
 						try
 						{
-							RalbeRio.Util.VoucherHandlerBase printer;
+							Jalsanex.Util.VoucherHandlerBase printer;
 
 							if (row.Side != -1)
 							{
@@ -843,7 +843,7 @@ namespace RalbeRio.Stock.UI
 						catch (Exception ex)
 						{
 							trans.Rollback();
-							result = Jalsanex.Base.RecResults.SpecialError;
+							result = Jalsanex.Base.RecResults.Aborted;
 							resultInfo = ex.Message;
 						}
 					}
@@ -856,24 +856,22 @@ namespace RalbeRio.Stock.UI
 				{
 					switch (result)
 					{
-						case Jalsanex.Base.RecResults.NotFound:
+						case Jalsanex.Base.RecResults.Deleted:
 							Refill();
 							Id = 0;
 							break;
 
-						case Jalsanex.Base.RecResults.Outdated:
-						case Jalsanex.Base.RecResults.Error:
+						case Jalsanex.Base.RecResults.Changed:
+						case Jalsanex.Base.RecResults.Aborted:
 							Refill();
 							this.SetPrimaryKey(colId, mId);
 							break;
 
-						case Jalsanex.Base.RecResults.Ok:
+						case Jalsanex.Base.RecResults.Success:
 							Refill();
 							Id = 0;
 							break;
 
-						case Jalsanex.Base.RecResults.Deleted:
-							break;
 					}
 				}
 				finally
@@ -887,7 +885,7 @@ namespace RalbeRio.Stock.UI
 
 		private void printerSettingsBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			RalbeRio.ReportX.PrinterBox printerBox = new RalbeRio.ReportX.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter, null);
+			RalbeRio.Report.PrinterBox printerBox = new RalbeRio.Report.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter, null);
 			if (printerBox.ShowDialog(this, null) == System.Windows.Forms.DialogResult.OK)
 			{
 				mPrinterName = printerBox.PrinterName;
@@ -916,7 +914,7 @@ namespace RalbeRio.Stock.UI
 			{
 				result = InvokeDetailDialog(this.StockVoucherFileFilter, 1, false);
 			}
-			while (result == Jalsanex.Base.RecResults.Ok);
+			while (result == Jalsanex.Base.RecResults.Success);
 		}
 
 		private void recInsertOutputBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -939,7 +937,7 @@ namespace RalbeRio.Stock.UI
 			{
 				result = InvokeDetailDialog(this.StockVoucherFileFilter, -1, false);
 			}
-			while (result == Jalsanex.Base.RecResults.Ok);
+			while (result == Jalsanex.Base.RecResults.Success);
 		}
 
 		protected override void AfterApplyFormSetting()
@@ -1039,7 +1037,7 @@ namespace RalbeRio.Stock.UI
 
 					switch (p.DataType)
 					{
-						case (int)RalbeRio.Link.PropertyDataType.Number:
+						case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
 							{
 								this.stockMoveDraftBrowserDataSet.StockMove.Columns.Add(columnName, typeof(decimal));
 
@@ -1052,7 +1050,7 @@ namespace RalbeRio.Stock.UI
 							}
 							break;
 
-						case (int)RalbeRio.Link.PropertyDataType.Date:
+						case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
 							{
 								this.stockMoveDraftBrowserDataSet.StockMove.Columns.Add(columnName, typeof(DateTime));
 								column.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
@@ -1060,7 +1058,7 @@ namespace RalbeRio.Stock.UI
 							}
 							break;
 
-						case (int)RalbeRio.Link.PropertyDataType.BitLogicalAndOrImplicit:
+						case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
 							{
 								this.stockMoveDraftBrowserDataSet.StockMove.Columns.Add(columnName, typeof(bool));
 								column.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();

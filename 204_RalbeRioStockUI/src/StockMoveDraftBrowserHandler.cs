@@ -4,7 +4,6 @@ namespace RalbeRio.Stock.UI
 
     using System.Collections;
     using System.Windows.Forms;
-    using RalbeRio.Stock.Util;
 
     #endregion
 

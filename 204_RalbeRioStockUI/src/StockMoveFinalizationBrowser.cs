@@ -20,6 +20,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
 using RalbeRio.Report;
+using StockMoveSides = RalbeRio.Firm.StockMoveSides;
 namespace RalbeRio.Stock.UI
 {
     public class StockMoveFinalizationBrowser : XBrowserBase
@@ -249,7 +250,7 @@ namespace RalbeRio.Stock.UI
 
         private bool InvokeDetailDialog(int AId)
         {
-            RecResults aRecResult = RecResults.rrNone;
+            RecResults aRecResult = RecResults.Initial;
             SqlBinary aTimeStamp = SqlBinary.Null;
             // The grid row's timestamp is passed on so that the dialog can detect changes made
             // since the list was loaded. A missing row passes a null timestamp.
@@ -264,20 +265,20 @@ namespace RalbeRio.Stock.UI
             aRecResult = aHandler.InvokeDialog(this, AId, aTimeStamp, false, false, true);
             switch (aRecResult)
             {
-                case RecResults.rrDelete :
+                case RecResults.Deleted :
                     Browser.SuspendLayout();
                     Refill();
                     // A deleted record leaves no row to reposition on, so Id is cleared.
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.rrEdit :
+                case RecResults.Changed :
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.rrNew :
+                case RecResults.Success :
                     Browser.SuspendLayout();
                     Refill();
                     Id = aHandler.Id;
@@ -286,7 +287,7 @@ namespace RalbeRio.Stock.UI
                     break;
             }
             ShowRecDetailResult(aRecResult);
-            return (aRecResult == RecResults.rrNew);
+            return (aRecResult == RecResults.Success);
         }
 
         private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -794,7 +795,7 @@ namespace RalbeRio.Stock.UI
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StockMoveFinalizationBrowser));
-            Label TaxYearFilterLabel;
+            System.Windows.Forms.Label TaxYearFilterLabel;
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
             this.StockFileFilterLabel = new CLabel();

@@ -8,6 +8,9 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Stock;
 using RalbeRio.Data;
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Stock.UI
 {

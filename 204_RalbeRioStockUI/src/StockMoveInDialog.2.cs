@@ -10,6 +10,7 @@ using Jalsanex.Custom;
 using RalbeRio.Project;
 using RalbeRio.Plugin;
 using RalbeRio.Product;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
 using RalbeRio.Product.UI;
 using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
@@ -38,7 +39,7 @@ namespace RalbeRio.Stock.UI
 		private readonly bool mBrtMassMeasured = SystemProfile.GetValueAsBool("Stock.BrtMass.Measured");
 		private int mDefaultPartNoId = 1;
 		
-		public MoveImport.MoveImportSettings mImportSettings = new MoveImport.MoveImportSettings();
+		public RalbeRio.Stock.MoveImport.MoveImportSettings mImportSettings = new RalbeRio.Stock.MoveImport.MoveImportSettings();
 		private readonly StringBuilder PluginWarnings = new StringBuilder();
 		private readonly Dictionary<int, int> mCurrentProductByMoveId = new Dictionary<int, int>();
 		
@@ -148,8 +149,8 @@ namespace RalbeRio.Stock.UI
 			// only when the profile asks for it.
 			this.stockMoveDataSet.StockMove.OrdinalNumberColumn.DefaultValue = 0;
 			this.stockMoveDataSet.StockMove.DocumentTypeIdColumn.DefaultValue = 1;
-			this.stockMoveDataSet.StockMove.TransactionTypeIdColumn.DefaultValue = VoucherTransactionType.Normal;
-			this.stockMoveDataSet.StockMove.CancellationStateColumn.DefaultValue = VoucherState.None;
+			this.stockMoveDataSet.StockMove.TransactionTypeIdColumn.DefaultValue = VoucherTransactionType.Domestic;
+			this.stockMoveDataSet.StockMove.CancellationStateColumn.DefaultValue = Jalsanex.Util.VoucherState.Normal;
 			this.stockMoveDataSet.StockMove.RateColumn.DefaultValue = 1M;
 
 			this.stockMoveDataSet.Move.OrdinalNumberColumn.DefaultValue = 0;
@@ -228,12 +229,12 @@ namespace RalbeRio.Stock.UI
 				newStockMoveRow.TypeId = (int) StockMoveTypes.Value.Draft;
 				newStockMoveRow.IsGenerated = false;
 				newStockMoveRow.LayerId = 1;
-				newStockMoveRow.MoveDate = Globals.CurrentBookingDate.NativeValue;
+				newStockMoveRow.MoveDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
 				newStockMoveRow.CompletionDate = newStockMoveRow.MoveDate;
 				newStockMoveRow.Name = String.Empty;
 				newStockMoveRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
 				newStockMoveRow.IntrastatCurrencyId = mIntrastatReturnCurrency;
-				newStockMoveRow.TransactionTypeId = (int) VoucherTransactionType.Normal;
+				newStockMoveRow.TransactionTypeId = (int) VoucherTransactionType.Domestic;
 				stockMoveDataSet.StockMove.AddStockMoveRow(newStockMoveRow);
 				
 				stockMoveDataSet.AutoCollector.SrcAvatarIdColumn.DefaultValue = AvatarId;
@@ -272,7 +273,7 @@ namespace RalbeRio.Stock.UI
 			StockId = fileRow.StockId;
 			
 			StockMoveDataSetTableAdapters.StockTableAdapter stockTableAdapter 
-				= new Conto.Stock.StockMoveDataSetTableAdapters.StockTableAdapter();
+				= new RalbeRio.Stock.StockMoveDataSetTableAdapters.StockTableAdapter();
 			stockTableAdapter.Connection = Connection;
 			stockTableAdapter.Fill(stockMoveDataSet.Stock, StockId);
 			
@@ -286,7 +287,7 @@ namespace RalbeRio.Stock.UI
 			if (stockMoveDataSet.StockVoucherFile.Count > 0)
 				taxYearId = stockMoveDataSet.StockVoucherFile[0].TaxYearId;
 			StockMoveDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter 
-				= new Conto.Stock.StockMoveDataSetTableAdapters.TaxYearTableAdapter();
+				= new RalbeRio.Stock.StockMoveDataSetTableAdapters.TaxYearTableAdapter();
 			taxYearTableAdapter.Connection = Connection;
 			taxYearTableAdapter.Fill(stockMoveDataSet.TaxYear, taxYearId);
 			if (stockMoveDataSet.TaxYear.Count > 0)
@@ -306,13 +307,13 @@ namespace RalbeRio.Stock.UI
 					// A rate of null or 0 counts as unset and is fetched for the move date. A rate
 					// the user entered is kept.
 					if (moveRow.IsRateNull() || moveRow.Rate == 0)
-						moveRow.Rate = ExchangeRate.Get(moveRow.MoveDate, mBookingExchangeType, moveRow.CurrencyId, mBookingCurrency, Connection);
+						moveRow.Rate = ExchangeRate.Get(moveRow.MoveDate, mBookingExchangeType, moveRow.CurrencyId, mBookingCurrency, Connection, null);
 					if (moveRow.IsIntrastatRateNull() || moveRow.IntrastatRate == 0)
 					{
 						// The intrastat rate is fetched only when an intrastat currency is set;
 						// otherwise it stays null or 0.
 						if (! moveRow.IsIntrastatCurrencyIdNull())
-							moveRow.IntrastatRate = ExchangeRate.Get(moveRow.MoveDate, mBookingExchangeType, moveRow.CurrencyId, moveRow.IntrastatCurrencyId, Connection);
+							moveRow.IntrastatRate = ExchangeRate.Get(moveRow.MoveDate, mBookingExchangeType, moveRow.CurrencyId, moveRow.IntrastatCurrencyId, Connection, null);
 					}
 				}
 				
@@ -432,12 +433,12 @@ namespace RalbeRio.Stock.UI
 			// the load.
 			try
 			{
-				mImportSettings = StringWriterWithEncoding.DeserializeFromXmlString<MoveImport.MoveImportSettings>(settings);
+				mImportSettings = StringWriterWithEncoding.DeserializeFromXmlString<RalbeRio.Stock.MoveImport.MoveImportSettings>(settings);
 			}
 			catch
 			{
 				// ignored
-				mImportSettings = new MoveImport.MoveImportSettings();
+				mImportSettings = new RalbeRio.Stock.MoveImport.MoveImportSettings();
 			}
 			
 			// PluginMessages
@@ -573,11 +574,11 @@ namespace RalbeRio.Stock.UI
 					nativeValidation = finalizeCheck.Checked;
 					break;
 					
-				case StockMoveTypes.Value.DeliveryNote:
+				case StockMoveTypes.Value.Planned:
 					nativeValidation = finalizeCheck.Checked;
 					break;
 					
-				case StockMoveTypes.Value.DraftNote:
+				case StockMoveTypes.Value.Template:
 					break;
 			}
 			

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.IO.Compression;
 using System.Linq;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.Repository;
 
@@ -24,7 +25,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
 
             StockMoveDataSet.StockMoveRow
                 stockMoveRow = null;
-            // With no header row the type stays Transfer, so finalisation still follows the
+            // With no header row the type stays Draft, so finalisation still follows the
             // checkbox.
             if (dataSetClone.StockMove.Count > 0)
             {
@@ -33,29 +34,29 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
 
             // Véglegesítés végrehajtása csak a leltár és a belső szállítás bizonylatoknál.
             StockMoveTypes.Value
-                stockMoveType = StockMoveTypes.Value.Transfer;
+                stockMoveType = StockMoveTypes.Value.Draft;
 
             if (stockMoveRow != null)
             {
                 stockMoveType = (StockMoveTypes.Value) stockMoveRow.TypeId;
             }
 
-            // Finalisation runs only for stock checks and transfers, and only when the checkbox is
-            // ticked; receipts and issues never finalise here.
+            // Finalisation runs only for planned and draft moves, and only when the checkbox is
+            // ticked; finalized moves and templates never finalise here.
             switch (stockMoveType)
             {
-                case StockMoveTypes.Value.StockCheck:
+                case StockMoveTypes.Value.Planned:
                     finalize = finalizeCheck.Checked;
                     break;
 
-                case StockMoveTypes.Value.Transfer:
+                case StockMoveTypes.Value.Draft:
                     finalize = finalizeCheck.Checked;
                     break;
 
-                case StockMoveTypes.Value.MoveIn:
+                case StockMoveTypes.Value.Finalized:
                     break;
 
-                case StockMoveTypes.Value.MoveOut:
+                case StockMoveTypes.Value.Template:
                     break;
             }
 
@@ -160,10 +161,10 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 stockMoveRow = dataSetClone.StockMove[0];
             }
 
-            // Only receipts get printed here, and only while no voucher image is stored, so a
+            // Only finalized moves get printed here, and only while no voucher image is stored, so a
             // second save does not print again. The header row is assumed to exist at this point.
             if (CloseAfterOk
-                && stockMoveRow.TypeId == (int) StockMoveTypes.Value.MoveIn
+                && stockMoveRow.TypeId == (int) StockMoveTypes.Value.Finalized
                 && GetVoucherImageFileStoreId() == 0)
             {
                 mWaitBox.Line = LocalText.StockMove_ProcessPrint;
@@ -246,10 +247,10 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
             mSuspendExchangeRatePropagation = true;
             try
             {
-                Custom.BindingSourceHelper.EndEditBinding(stockMoveBindingSource);
-                Custom.BindingSourceHelper.EndEditBinding(stockVoucherBindingSource);
-                Custom.BindingSourceHelper.EndEditBinding(moveBindingSource);
-                Custom.BindingSourceHelper.EndEditBinding(clientVoucherAddressBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockMoveBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockVoucherBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(moveBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(clientVoucherAddressBindingSource);
 
                 // The exchange-rate cache is a lookup aid, not user data; accepting it keeps a
                 // cache fill from counting as an unsaved edit.
@@ -260,7 +261,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                     || AttachmentBrowser.HasChanges();
 
                 // With no data changes the dialog still counts as dirty if finalisation is
-                // pending, or if a receipt still lacks its voucher image, so OK still runs the
+                // pending, or if a finalized move still lacks its voucher image, so OK still runs the
                 // save and print path.
                 if (!retVal)
                 {
@@ -269,15 +270,15 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                     // Véglegesítés végrehajtása csak a leltár és a belső szállítás bizonylatoknál.
                     switch ((StockMoveTypes.Value) mStockMoveRow.TypeId)
                     {
-                        case StockMoveTypes.Value.StockCheck:
+                        case StockMoveTypes.Value.Planned:
                             checkFinalize = finalizeCheck.Checked;
                             break;
 
-                        case StockMoveTypes.Value.Transfer:
+                        case StockMoveTypes.Value.Draft:
                             checkFinalize = finalizeCheck.Checked;
                             break;
 
-                        case StockMoveTypes.Value.MoveIn:
+                        case StockMoveTypes.Value.Finalized:
                             checkFinalize = GetVoucherImageFileStoreId() == 0;
                             break;
                     }
@@ -295,7 +296,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            Aldedex.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         /// <summary>
@@ -337,8 +338,8 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 id = (string) intrastatDTCombo.SelectedValue;
             }
 
-            Intrastat.IntrastatDTFormHandler intrastatDTHandler
-                = new Intrastat.IntrastatDTFormHandler() {Id = id};
+            RalbeRio.Intrastat.IntrastatDTFormHandler intrastatDTHandler
+                = new RalbeRio.Intrastat.IntrastatDTFormHandler() {Id = id};
 
             if (intrastatDTHandler.ShowDialog(this) == DialogResult.OK)
             {
@@ -407,8 +408,8 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
         /// </summary>
         private void ShowIntrastatCtForm(string id)
         {
-            Intrastat.IntrastatCtBrowserHandler intrastatCtHandler
-                = new Intrastat.IntrastatCtBrowserHandler() {Id = id};
+            RalbeRio.Intrastat.IntrastatCtBrowserHandler intrastatCtHandler
+                = new RalbeRio.Intrastat.IntrastatCtBrowserHandler() {Id = id};
 
             if (intrastatCtHandler.ShowDialog(this) != DialogResult.OK) return;
 
@@ -578,7 +579,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
             int fileStoreId = GetVoucherImageFileStoreId();
             if (fileStoreId != 0)
             {
-                Aldedex.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
+                RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
             }
             else
             {
@@ -656,7 +657,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 massQty;
             string
                 ctOfOriginId;
-            Product.ProductIdentification.Value
+            ProductIdentification.Value
                 ident;
             bool
                 identOnOut;
@@ -696,7 +697,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
             // A mass quantity of 1 keeps the later mass division by massQty valid when the lookup
             // fails.
             row.Cells[massQtyColumn.Index].Value          = 1M;
-            row.Cells[identificationColumn.Index].Value   = default(Product.ProductIdentification.Value);
+            row.Cells[identificationColumn.Index].Value   = default(ProductIdentification.Value);
             row.Cells[identOnOutColumn.Index].Value       = false;
             row.Cells[intrastatCtOfOriginIdColumn.Index].Value  = null;
             row.Cells[measureNameColumn.Index].Value      = null;
@@ -717,7 +718,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                     decimal? rateFromCache = StockMoveUtils.GetExchangeRateFromCache(stockMoveDataSet, toCurrencyId, stockCurrencyId);
                     // The cached rate is preferred and the database is asked only on a cache miss.
                     // The first rate converts stock currency to document currency.
-                    exRate = rateFromCache ?? Aldedex.Data.ExchangeRate.Get(date, mBookingExchangeType, toCurrencyId, stockCurrencyId, Connection);
+                    exRate = rateFromCache ?? RalbeRio.Data.ExchangeRate.Get(date, mBookingExchangeType, toCurrencyId, stockCurrencyId, Connection, null);
                 }
                 // Matching currencies (case-insensitive) always give rate 1, whatever the lookup
                 // returned.
@@ -759,7 +760,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 if (!string.IsNullOrEmpty(stockCurrencyId))
                 {
                     decimal? rateFromCache = StockMoveUtils.GetExchangeRateFromCache(stockMoveDataSet, stockCurrencyId, mBookingCurrency);
-                    exRate = rateFromCache ?? Aldedex.Data.ExchangeRate.Get(date, mBookingExchangeType, stockCurrencyId, mBookingCurrency, Connection);
+                    exRate = rateFromCache ?? RalbeRio.Data.ExchangeRate.Get(date, mBookingExchangeType, stockCurrencyId, mBookingCurrency, Connection, null);
                 }
                 if (string.Compare(stockCurrencyId, mBookingCurrency, true) == 0)
                 {
@@ -780,7 +781,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 // Intrastat mennyiségi egység és arány meghatározása.
                 string unitId;
                 decimal unitRate;
-                if (StockMoveUtils.GetProductIntrastatProperties(Connection, null, productId, date, out unitId, out unitRate))
+                if (StockMoveUtils.GetProductIntrastatProperties(Connection, null, productId, date, out _, out unitId, out unitRate))
                 {
                     row.Cells[supUnitColumn.Index].Value = unitId;
                     row.Cells[supUnitRateColumn.Index].Value = unitRate;
@@ -950,7 +951,7 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                     // The Intrastat bill value is the document-currency bill value at the
                     // move-date rate into the Intrastat return currency. A statistical value is
                     // filled in only when it is empty, so a typed value is kept.
-                    decimal er = Aldedex.Data.ExchangeRate.Get(date, mBookingExchangeType, fromCurrencyId, mIntrastatReturnCurrency, Connection);
+                    decimal er = RalbeRio.Data.ExchangeRate.Get(date, mBookingExchangeType, fromCurrencyId, mIntrastatReturnCurrency, Connection, null);
                     row.Cells[intrastatBillValueColumn.Index].Value = billValue * er;
                     if (!(row.Cells[intrastatStatValueColumn.Index].Value is decimal))
                     {

@@ -8,7 +8,8 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Partner.UI;
 using RalbeRio.Product;
-using RalbeRio.Product.MoveImport;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
+using RalbeRio.Stock.MoveImport;
 using Jalsanex.Db;
 using Jalsanex.Util;
 
@@ -119,7 +120,7 @@ namespace RalbeRio.Stock.UI
     /// identifier, unit price and validity become one line and their quantities are summed. A
     /// missing quantity counts as 1, so quantities 3 and blank give one line of 4.
     /// </summary>
-    private void MoveImport(MoveImportDataSet moveImportDataSet, bool unifySimilar)
+    private void MoveImport(RalbeRio.Stock.MoveImport.MoveImportDataSet moveImportDataSet, bool unifySimilar)
     {
       // The date on the form wins. The voucher completion date is used only when the date field is
       // empty. This date drives Intrastat data, exchange rates, standard cost and supply price.
@@ -143,7 +144,7 @@ namespace RalbeRio.Stock.UI
       var usesAmendment = false;
       var usesBillPrice = false;
       var stockable = false;
-      var secondaryMeasureUsage = SecondaryMeasureUsage.Value.UseForNone;
+      var secondaryMeasureUsage = SecondaryMeasureUsage.Value.None;
       var buyUnit = string.Empty;
       var measured = false;
       var supUnit = string.Empty;
@@ -213,7 +214,7 @@ namespace RalbeRio.Stock.UI
           usesAmendment = false;
           usesBillPrice = false;
           stockable = false;
-          secondaryMeasureUsage = SecondaryMeasureUsage.Value.UseForNone;
+          secondaryMeasureUsage = SecondaryMeasureUsage.Value.None;
           buyUnit = string.Empty;
 
           var productId = 0;
@@ -245,7 +246,7 @@ namespace RalbeRio.Stock.UI
             throw new InvalidValueException(LocalText.MsgWarImpUnknownPartNo + ": " + partNoValue);
           }
 
-          StockMoveUtils.GetProductIntrastatProperties(Connection, null, productId, date, out supUnit, out supUnitRate);
+          StockMoveUtils.GetProductIntrastatProperties(Connection, null, productId, date, out _, out supUnit, out supUnitRate);
 
           StockMoveDataSet.MoveRow moveRow = stockMoveDataSet.Move.NewMoveRow();
           moveRow.StockMoveId = mStockMoveRow.Id;

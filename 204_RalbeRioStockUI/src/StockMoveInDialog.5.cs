@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using Jalsanex.Custom;
+using DataCollector = Jalsanex.DataCollector;
 
 namespace RalbeRio.Stock.UI
 {
@@ -28,13 +29,13 @@ namespace RalbeRio.Stock.UI
 					decimal? rate = StockMoveUtils.GetExchangeRateFromCache
 							(this.stockMoveDataSet, this.mStockMoveRow.CurrencyId, this.mBookingCurrency)
 						?? ExchangeRate.Get(this.mStockMoveRow.MoveDate, this.mBookingExchangeType,
-							this.mStockMoveRow.CurrencyId, this.mBookingCurrency, this.Connection);
+							this.mStockMoveRow.CurrencyId, this.mBookingCurrency, this.Connection, null);
 					this.mStockMoveRow.Rate = rate.GetValueOrDefault(Decimal.One);
 					if (!this.mStockMoveRow.IsIntrastatCurrencyIdNull())
 						rate = StockMoveUtils.GetExchangeRateFromCache
 								(this.stockMoveDataSet, this.mStockMoveRow.CurrencyId, this.mStockMoveRow.IntrastatCurrencyId)
 							?? ExchangeRate.Get(this.mStockMoveRow.MoveDate, this.mBookingExchangeType,
-								this.mStockMoveRow.CurrencyId, this.mStockMoveRow.IntrastatCurrencyId, this.Connection);
+								this.mStockMoveRow.CurrencyId, this.mStockMoveRow.IntrastatCurrencyId, this.Connection, null);
 					// When IntrastatCurrencyId is null, rate still holds the booking rate here, so
 					// IntrastatRate receives the same value as Rate.
 					this.mStockMoveRow.IntrastatRate = rate.GetValueOrDefault(Decimal.One);
@@ -76,11 +77,11 @@ namespace RalbeRio.Stock.UI
 					this.mStockMoveRow.Rate = StockMoveUtils.GetExchangeRateFromCache
 							(this.stockMoveDataSet, this.mStockMoveRow.CurrencyId, this.mBookingCurrency)
 						?? RalbeRio.Data.ExchangeRate.Get(this.mStockMoveRow.MoveDate, this.mBookingExchangeType,
-							this.mStockMoveRow.CurrencyId, this.mBookingCurrency, this.Connection);
+							this.mStockMoveRow.CurrencyId, this.mBookingCurrency, this.Connection, null);
 					this.mStockMoveRow.IntrastatRate = StockMoveUtils.GetExchangeRateFromCache
 							(this.stockMoveDataSet, this.mStockMoveRow.CurrencyId, this.mStockMoveRow.IntrastatCurrencyId)
 						?? RalbeRio.Data.ExchangeRate.Get(this.mStockMoveRow.MoveDate, this.mBookingExchangeType,
-							this.mStockMoveRow.CurrencyId, this.mStockMoveRow.IntrastatCurrencyId, this.Connection);
+							this.mStockMoveRow.CurrencyId, this.mStockMoveRow.IntrastatCurrencyId, this.Connection, null);
 					this.stockMoveBindingSource.ResetCurrentItem();
 				}
 				if (!this.mSuspendExchangeRateUpdate)
@@ -463,11 +464,10 @@ namespace RalbeRio.Stock.UI
 			// with the file name from FileNameManager.
 			switch (result)
 			{
-				case DataCollector.DataCollectorInterface.LoadFileResult.Cancelled:
+				case DataCollector.DataCollectorInterface.LoadFileResult.Cancel:
 					return; // отменен процес
-				case DataCollector.DataCollectorInterface.LoadFileResult.
-					NoFilesFound:
-				case DataCollector.DataCollectorInterface.LoadFileResult.NoDataFound:
+				case DataCollector.DataCollectorInterface.LoadFileResult.NoFile:
+				case DataCollector.DataCollectorInterface.LoadFileResult.NoData:
 					CMessageBox.Warning(this, CMessageBox.ItemImport_NoData);
 					return;
 				case DataCollector.DataCollectorInterface.LoadFileResult.Error:

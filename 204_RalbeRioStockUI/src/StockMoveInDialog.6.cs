@@ -89,10 +89,10 @@ namespace RalbeRio.Stock.UI
 			{
 				// Pending grid and field edits are committed first so the copied dataset holds
 				// what is on screen.
-				BindingSourceHelper.EndEditBinding(stockMoveBindingSource);
-				BindingSourceHelper.EndEditBinding(stockVoucherBindingSource);
-				BindingSourceHelper.EndEditBinding(moveBindingSource);
-				BindingSourceHelper.EndEditBinding(clientVoucherAddressBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockMoveBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockVoucherBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(moveBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(clientVoucherAddressBindingSource);
 
 				using (var form = new PrintPreviewForm())
 				{
@@ -149,7 +149,7 @@ namespace RalbeRio.Stock.UI
 
 				// The row is looked up by this dialog's AvatarId, so AutoCollector rows stored
 				// with a different source id are not found here.
-				var autoCollectorRow = stockMoveDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(AvatarId, collectorId);
+				var autoCollectorRow = stockMoveDataSet.AutoCollector.Select($"SrcAvatarId = {AvatarId} AND CollectorId = {collectorId}").Cast<StockMoveDataSet.AutoCollectorRow>().FirstOrDefault();
 				if (autoCollectorRow != null)
 				{
 					StockMoveUtils.AddMoveCollectorsFromAutoCollector(stockMoveDataSet, autoCollectorRow);
@@ -267,7 +267,7 @@ namespace RalbeRio.Stock.UI
 
 				if (collectorId == 0) return;
 
-				var autoCollectorRow = stockMoveDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(AvatarId, collectorId);
+				var autoCollectorRow = stockMoveDataSet.AutoCollector.Select($"SrcAvatarId = {AvatarId} AND CollectorId = {collectorId}").Cast<StockMoveDataSet.AutoCollectorRow>().FirstOrDefault();
 				if (autoCollectorRow != null)
 				{
 					StockMoveUtils.UpdateMoveCollectorsFromAutoCollector(stockMoveDataSet, autoCollectorRow);
@@ -316,7 +316,7 @@ namespace RalbeRio.Stock.UI
 					// The cast assumes the id cell always holds an int; any failure is shown as a
 					// warning instead of crashing the dialog.
 					int fromAvatarId = (int)fromAvatarRelationBrowser.CurrentRow.Cells[fromAvatarRelationAvatarIdColumn.Index].Value;
-					Avatar.ShowAvatarObject(this, fromAvatarId, true);
+					RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, fromAvatarId, true);
 				}
 			}
 			catch (Exception exc)
@@ -333,7 +333,7 @@ namespace RalbeRio.Stock.UI
 				if (toAvatarRelationBrowser.CurrentRow != null)
 				{
 					int toAvatarId = (int)toAvatarRelationBrowser.CurrentRow.Cells[toAvatarRelationAvatarIdColumn.Index].Value;
-					Avatar.ShowAvatarObject(this, toAvatarId, true);
+					RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, toAvatarId, true);
 				}
 			}
 			catch (Exception exc)
@@ -397,7 +397,7 @@ namespace RalbeRio.Stock.UI
 					var ds = (AttachmentsDataSet)AttachmentBrowser.AttachmentsDataSet.Copy();
 					int newRowTypeId;
 					var result = RowAttachmentInputCX.ShowInputModal(this, AvatarId, ds, relatedGlobalId, AttachmentBrowser.AutoSave, ReadOnly, out newRowTypeId);
-					if (result == RecResults.OK)
+					if (result == RecResults.Success)
 					{
 						try
 						{

@@ -548,11 +548,11 @@ namespace RalbeRio.Stock.UI
             // ButtonsPanel
             // 
             resources.ApplyResources((object)ButtonsPanel, "ButtonsPanel");
-            ((DevExpress.XtraEditors.BaseStyleControl)CancelBtn).Appearance.Options.UseTextOptions = true;
-            ((DevExpress.XtraEditors.BaseStyleControl)CancelBtn).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            CancelBtn.Appearance.Options.UseTextOptions = true;
+            CancelBtn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources((object)CancelBtn, "CancelBtn");
-            ((DevExpress.XtraEditors.BaseStyleControl)OkBtn).Appearance.Options.UseTextOptions = true;
-            ((DevExpress.XtraEditors.BaseStyleControl)OkBtn).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            OkBtn.Appearance.Options.UseTextOptions = true;
+            OkBtn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources((object)OkBtn, "OkBtn");
             formManager.FormChangeLog += new System.EventHandler(formManager_FormChangeLog);
             // 
@@ -1530,7 +1530,7 @@ namespace RalbeRio.Stock.UI
             // 
             // voucherViewBtn
             // 
-            voucherViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.Transaction_view;
+            voucherViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             resources.ApplyResources((object)voucherViewBtn, "voucherViewBtn");
             voucherViewBtn.Name = "voucherViewBtn";
             voucherViewBtn.Click += new System.EventHandler(voucherViewBtn_Click);
@@ -2976,20 +2976,15 @@ namespace RalbeRio.Stock.UI
             // 
             // tableAdapterManager
             // 
-            tableAdapterManager.AutoCollectorTableAdapter = null;
-            tableAdapterManager.AvatarPropertyTableAdapter = null;
             tableAdapterManager.BackupDataSetBeforeUpdate = false;
             tableAdapterManager.DeliveryNoteTableAdapter = null;
             tableAdapterManager.MoveChargeTableAdapter = null;
             tableAdapterManager.MoveCollectorTableAdapter = null;
-            tableAdapterManager.MoveLinkMoveFromTableAdapter = null;
-            tableAdapterManager.MoveLinkMoveToTableAdapter = null;
             tableAdapterManager.MoveOutIdentifierInTableAdapter = null;
             tableAdapterManager.MoveOutIdentifierTableAdapter = null;
             tableAdapterManager.MoveOutQuantityTableAdapter = null;
             tableAdapterManager.MoveOutValueInTableAdapter = null;
             tableAdapterManager.MoveOutValueTableAdapter = null;
-            tableAdapterManager.MovePropertyTableAdapter = null;
             tableAdapterManager.MoveTableAdapter = null;
             tableAdapterManager.StockMoveAffectedProductTableAdapter = null;
             tableAdapterManager.StockMoveChargeTableAdapter = null;
@@ -2998,8 +2993,6 @@ namespace RalbeRio.Stock.UI
             tableAdapterManager.StockVoucherFileTableAdapter = null;
             tableAdapterManager.StockVoucherTableAdapter = null;
             tableAdapterManager.UpdateOrder = RalbeRio.Stock.StockMoveDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
-            tableAdapterManager.VoucherAddressChannelTableAdapter = null;
-            tableAdapterManager.VoucherAddressClientNoTableAdapter = null;
             tableAdapterManager.VoucherAddressTableAdapter = null;
             // 
             // stockVoucherTableAdapter

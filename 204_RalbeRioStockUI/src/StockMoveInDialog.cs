@@ -11,12 +11,10 @@ using RalbeRio.Link.UI.Property;
 using RalbeRio.Partner.UI;
 using RalbeRio.Product.UI;
 using RalbeRio.Project.UI;
-using RalbeRio.Stock.Data.DataSource;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.DataCollector;
 using Jalsanex.EKAER.UI;
-using Jalsanex.EKAER.UI.Common;
 using Jalsanex.Util;
 using DevExpress.Spreadsheet;
 
@@ -430,14 +428,14 @@ namespace RalbeRio.Stock.UI
         public SqlBinary TimeStamp { get; private set; }
 
         /// <summary>
-        /// Falls back to Other whenever no stock move row is loaded. Code that branches on the move
-        /// type therefore sees Other, not an error, before the data set is filled.
+        /// Falls back to Draft whenever no stock move row is loaded. Code that branches on the move
+        /// type therefore sees Draft, not an error, before the data set is filled.
         /// </summary>
         public StockMoveTypes.Value StockMoveType
         {
             get
             {
-                StockMoveTypes.Value value = StockMoveTypes.Value.Other;
+                StockMoveTypes.Value value = StockMoveTypes.Value.Draft;
                 if (mStockMoveRow != null)
                 {
                     // A plain cast from the row's TypeId. A number with no matching

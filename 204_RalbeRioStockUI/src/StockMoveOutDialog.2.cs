@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 
 using Jalsanex.Base;
-using Cobra.ClassExtensions;
 using RalbeRio.Partner.UI;
 using RalbeRio.Partner;
 using RalbeRio.Plugin;

@@ -8,13 +8,13 @@ using RalbeRio.Data;
 using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
 using RalbeRio.Product;
-using RalbeRio.Product.MoveImport;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
+using RalbeRio.Stock.MoveImport;
 using RalbeRio.Product.UI;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using DevExpress.XtraGrid.Views.Grid;
 using RalbeRio.Intrastat;
-using Jalsanex.Custom.Editors;
 using RalbeRio.Label;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
@@ -109,7 +109,7 @@ namespace RalbeRio.Stock.UI
 					rate = StockMoveUtils.GetExchangeRateFromCache(stockMoveDataSet,
 						bookingCurrency, currencyId) ?? ExchangeRate.Get(
 							exchangeDate, mBookingExchangeType,
-							bookingCurrency, currencyId, Connection);
+							bookingCurrency, currencyId, Connection, null);
 				}
 				// Same currency always gives rate 1, even when no rate is stored for that pair; a
 				// zero lookup result is treated as unknown and left null.
@@ -161,7 +161,7 @@ namespace RalbeRio.Stock.UI
 						currencyId,
 						mBookingCurrency) ?? ExchangeRate.Get(
 							exchangeDate, mBookingExchangeType,
-							currencyId, mBookingCurrency, Connection);
+							currencyId, mBookingCurrency, Connection, null);
 				}
 				if (string.Compare(currencyId, mBookingCurrency, true) == 0)
 				{
@@ -179,7 +179,7 @@ namespace RalbeRio.Stock.UI
 				// can change them.
 				if (StockMoveUtils.GetProductIntrastatProperties(base.Connection, null,
 					productId, exchangeDate,
-				    out unitOfMeasure, out massQty))
+				    out _, out unitOfMeasure, out massQty))
 				{
 					row.Cells[supUnitColumn.Index].Value = unitOfMeasure;
 					// massQty is reused here as an out target; from this point it holds the
@@ -226,8 +226,8 @@ namespace RalbeRio.Stock.UI
 					int priceType;
 					if (priceTypeCombo.SelectedValue is int srPriceType) priceType = srPriceType;
 					else priceType = DefPriceTypeId();
-					decimal price = ProductPrice.Get(productId, id_addressee, priceType,
-						priceCurrency, mSalesExchangeType, exchangeDate, Connection);
+					decimal price = RalbeRio.Data.ProductPrice.Get(productId, id_addressee, priceType,
+						priceCurrency, mSalesExchangeType, exchangeDate, Connection, null);
 					// A zero price is read as "no price found" and leaves the cell as it was.
 					if (price != 0)
 					{
@@ -297,7 +297,7 @@ namespace RalbeRio.Stock.UI
 					// return currency on the move date.
 					decimal intrastatExchangeRate = ExchangeRate.Get(
 						deliveryDate, mBookingExchangeType,
-						tipCurrency, mIntrastatReturnCurrency, Connection);
+						tipCurrency, mIntrastatReturnCurrency, Connection, null);
 					row.Cells[intrastatBillValueColumn.Index].Value = outValue * intrastatExchangeRate;
 					// A statistic value already entered is kept; only an empty one is seeded from
 					// the bill value.
@@ -506,7 +506,7 @@ namespace RalbeRio.Stock.UI
 		/// row per non-empty identifier; then fills missing prices. Any failure ends the import
 		/// with a warning and keeps rows already added.
 		/// </summary>
-		private void MoveImport(MoveImportDataSet moveImportDataSet, bool unifySimilar)
+		private void MoveImport(RalbeRio.Stock.MoveImport.MoveImportDataSet moveImportDataSet, bool unifySimilar)
 		{
 			DateTime exchangeDate = mStockMoveRow.CompletionDate;
 			if (!moveDateEdit.DataField.IsNull)
@@ -551,16 +551,16 @@ namespace RalbeRio.Stock.UI
 					  select new
 					  {
 						  ProductId = row[moveImportDataSet.MoveImport.ProductIdColumn],
-						  UnitPriceNum = row[moveImportDataSet.MoveImport.UnitPriceColumn],
-						  Identifier = row[moveImportDataSet.MoveImport.Identifier1Column],
-						  QuantityNum = (decimal) row[moveImportDataSet.MoveImport.QuantityColumn]
+						  UnitPriceNum = row[moveImportDataSet.MoveImport.UnitPriceNumColumn],
+						  Identifier = row[moveImportDataSet.MoveImport.IdentifierColumn],
+						  QuantityNum = (decimal) row[moveImportDataSet.MoveImport.QuantityNumColumn]
 					  }
 					: from row in moveImportDataSet.MoveImport.AsEnumerable()
 					  group row by new
 					  {
 						  ProductId = row[moveImportDataSet.MoveImport.ProductIdColumn],
-						  UnitPriceNum = row[moveImportDataSet.MoveImport.UnitPriceColumn],
-						  Identifier = row[moveImportDataSet.MoveImport.Identifier1Column]
+						  UnitPriceNum = row[moveImportDataSet.MoveImport.UnitPriceNumColumn],
+						  Identifier = row[moveImportDataSet.MoveImport.IdentifierColumn]
 					  }
 					  into g
 					  select new
@@ -569,7 +569,7 @@ namespace RalbeRio.Stock.UI
 						  g.Key.UnitPriceNum,
 						  g.Key.Identifier,
 						  QuantityNum = g.Sum(
-							  l => (decimal) l[moveImportDataSet.MoveImport.QuantityColumn])
+							  l => (decimal) l[moveImportDataSet.MoveImport.QuantityNumColumn])
 					  };
 				// The distinct product/price pairs decide how many move rows are made; identifiers
 				// only produce serial rows below.
@@ -641,7 +641,7 @@ namespace RalbeRio.Stock.UI
 						base.Connection, null,
 						productId,
 						exchangeDate,
-						out productIntrastatMeasureName, out productIntrastatMassQty);
+						out _, out productIntrastatMeasureName, out productIntrastatMassQty);
 
 					StockMoveDataSet.MoveRow stockMoveRow = stockMoveDataSet.Move.NewMoveRow();
 					stockMoveRow.StockMoveId = mStockMoveRow.Id;
@@ -690,7 +690,7 @@ namespace RalbeRio.Stock.UI
 							mBookingExchangeType,
 							currencyId,
 							mBookingCurrency,
-							base.Connection);
+							base.Connection, null);
 					stockMoveRow.BookingRate = rate;
 					if (!string.IsNullOrEmpty(noteSampleValue))
 					{
@@ -762,9 +762,9 @@ namespace RalbeRio.Stock.UI
 						ValidateMoveGridRow(row);
 						if (mIsDelivery && DBNull.Value.Equals(row.Cells[billPriceColumn.Index].Value))
 						{
-							decimal price = ProductPrice.Get(
+							decimal price = RalbeRio.Data.ProductPrice.Get(
 								productId, id_addressee, priceType,
-								priceCurrency, mSalesExchangeType, exchangeDate, Connection);
+								priceCurrency, mSalesExchangeType, exchangeDate, Connection, null);
 							if (price != 0)
 							{
 								row.Cells[billPriceColumn.Index].Value = price;
@@ -808,14 +808,14 @@ namespace RalbeRio.Stock.UI
 					mStockMoveRow.Rate = StockMoveUtils.GetExchangeRateFromCache(stockMoveDataSet,
 						mStockMoveRow.CurrencyId, mBookingCurrency)
 						?? ExchangeRate.Get(mStockMoveRow.MoveDate, mBookingExchangeType,
-							mStockMoveRow.CurrencyId, mBookingCurrency, Connection);
+							mStockMoveRow.CurrencyId, mBookingCurrency, Connection, null);
 					// With no statistic currency set, the statistic rate equals the booking rate.
 					if (!mStockMoveRow.IsIntrastatCurrencyIdNull())
 					{
 						mStockMoveRow.IntrastatRate = StockMoveUtils.GetExchangeRateFromCache(stockMoveDataSet,
 							mStockMoveRow.CurrencyId, mStockMoveRow.IntrastatCurrencyId)
 							?? ExchangeRate.Get(mStockMoveRow.MoveDate, mBookingExchangeType,
-								mStockMoveRow.CurrencyId, mStockMoveRow.IntrastatCurrencyId, Connection);
+								mStockMoveRow.CurrencyId, mStockMoveRow.IntrastatCurrencyId, Connection, null);
 					}
 					else mStockMoveRow.IntrastatRate = mStockMoveRow.Rate;
 					// Makes the bound editors show the new rates.
@@ -855,14 +855,14 @@ namespace RalbeRio.Stock.UI
 							mStockMoveRow.MoveDate, mBookingExchangeType,
 							mStockMoveRow.CurrencyId,
 							mBookingCurrency,
-							Connection);
+							Connection, null);
 					mStockMoveRow.IntrastatRate = StockMoveUtils.GetExchangeRateFromCache(stockMoveDataSet,
 						mStockMoveRow.CurrencyId,
 						mStockMoveRow.IntrastatCurrencyId) ?? ExchangeRate.Get(
 							mStockMoveRow.MoveDate, mBookingExchangeType,
 							mStockMoveRow.CurrencyId,
 							mStockMoveRow.IntrastatCurrencyId,
-							Connection);
+							Connection, null);
 					stockMoveBindingSource.ResetCurrentItem();
 				}
 

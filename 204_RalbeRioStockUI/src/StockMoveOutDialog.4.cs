@@ -27,6 +27,7 @@ using RalbeRio.Project.UI;
 using RalbeRio.Plugin;
 using RalbeRio.Data;
 using RalbeRio.Login;
+using DataCollector = Jalsanex.DataCollector;
 
 namespace RalbeRio.Stock.UI
 {
@@ -242,15 +243,15 @@ namespace RalbeRio.Stock.UI
 			}
 			// Results not listed here fall through and go on to the import.
 			switch (downloadResult) {
-				case DataCollector.DataCollectorInterface.LoadFileResult.Cancelled:
+				case DataCollector.DataCollectorInterface.LoadFileResult.Cancel:
 					return;
 
-				case DataCollector.DataCollectorInterface.LoadFileResult.NoConnection:
-				case DataCollector.DataCollectorInterface.LoadFileResult.UploadedDataFileNotFound:
+				case DataCollector.DataCollectorInterface.LoadFileResult.NoFile:
+				case DataCollector.DataCollectorInterface.LoadFileResult.NoData:
 					CMessageBox.Warning(this, CMessageBox.ItemImport_NoData);
 					return;
 
-				case DataCollector.DataCollectorInterface.LoadFileResult.GeneralError:
+				case DataCollector.DataCollectorInterface.LoadFileResult.Error:
 					CMessageBox.Warning(this, CMessageBox.ItemImport_GeneralDownloadError);
 					return;
 			}
@@ -292,7 +293,7 @@ namespace RalbeRio.Stock.UI
 						MoveImport(cx.MoveImportDataSet, cx.UnifySimilar);
 						// The collection is marked imported only after MoveImport succeeded; an
 						// exception skips this, so a failed import can be retried.
-						DataCollectionUtil.SetCollectionState(collectionId, DataCollectionState.Value.Imported, Connection);
+						DataCollectionUtil.SetCollectionState(collectionId, DataCollectionState.Value.Transferred, Connection);
 					}
 					catch (Exception ex) {
 						// Stopped before the message box so the wait box does not cover the
@@ -308,7 +309,7 @@ namespace RalbeRio.Stock.UI
 		}
 
 		private void ShowMoveImportDialog(string fileName, string fileFilter) {
-			using (MoveImportDialog dlg = new MoveImportDialog(mImportSettings, null)) {
+			using (RalbeRio.Stock.UI.MoveImport.MoveImportDialog dlg = new RalbeRio.Stock.UI.MoveImport.MoveImportDialog(mImportSettings, null)) {
 				dlg.FileName = fileName;
 				dlg.FileFilter = fileFilter;
 
@@ -335,7 +336,7 @@ namespace RalbeRio.Stock.UI
 		/// file name or filter.
 		/// </summary>
 		private void ShowMoveImportDialog(string text) {
-			using (MoveImportDialog dlg = new MoveImportDialog(mImportSettings, text)) {
+			using (RalbeRio.Stock.UI.MoveImport.MoveImportDialog dlg = new RalbeRio.Stock.UI.MoveImport.MoveImportDialog(mImportSettings, text)) {
 				dlg.FileName = null;
 				dlg.FileFilter = null;
 
@@ -543,7 +544,7 @@ namespace RalbeRio.Stock.UI
 				if (collectorId == 0) {
 					return;
 				}
-				StockMoveDataSet.AutoCollectorRow autoCollector = stockMoveDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(AvatarId, collectorId);
+				StockMoveDataSet.AutoCollectorRow autoCollector = stockMoveDataSet.AutoCollector.Select($"SrcAvatarId = {AvatarId} AND CollectorId = {collectorId}").Cast<StockMoveDataSet.AutoCollectorRow>().FirstOrDefault();
 				if (autoCollector != null) {
 					StockMoveUtils.AddMoveCollectorsFromAutoCollector(stockMoveDataSet, autoCollector);
 				}
@@ -641,7 +642,7 @@ namespace RalbeRio.Stock.UI
 				if (collectorId == 0) {
 					return;
 				}
-				StockMoveDataSet.AutoCollectorRow autoCollector = stockMoveDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(AvatarId, collectorId);
+				StockMoveDataSet.AutoCollectorRow autoCollector = stockMoveDataSet.AutoCollector.Select($"SrcAvatarId = {AvatarId} AND CollectorId = {collectorId}").Cast<StockMoveDataSet.AutoCollectorRow>().FirstOrDefault();
 				if (autoCollector != null) {
 					StockMoveUtils.UpdateMoveCollectorsFromAutoCollector(stockMoveDataSet, autoCollector);
 				}
@@ -748,7 +749,7 @@ namespace RalbeRio.Stock.UI
 					// The cast throws if the cell is not an int; the catch below shows that as a
 					// warning.
 					int avatarId = (int)fromAvatarRelationBrowser.CurrentRow.Cells[fromAvatarRelationAvatarIdColumn.Index].Value;
-					Avatar.ShowAvatarObject(this, avatarId, true);
+					RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatarId, true);
 				}
 			}
 			catch (Exception ex) {
@@ -760,7 +761,7 @@ namespace RalbeRio.Stock.UI
 			try {
 				if (toAvatarRelationBrowser.CurrentRow != null) {
 					int avatarId = (int)toAvatarRelationBrowser.CurrentRow.Cells[toAvatarRelationAvatarIdColumn.Index].Value;
-					Avatar.ShowAvatarObject(this, avatarId, true);
+					RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatarId, true);
 				}
 			}
 			catch (Exception ex) {

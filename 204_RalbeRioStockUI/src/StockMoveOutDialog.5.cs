@@ -71,7 +71,7 @@ namespace RalbeRio.Stock.UI
                     int savedId;
                     if (RowAttachmentInputCX.ShowInputModal(
                             this, AvatarId, attachmentsDataSet, globalRowId,
-                            AttachmentBrowser.AutoSave, ReadOnly, out savedId) == RecResults.Saved)
+                            AttachmentBrowser.AutoSave, ReadOnly, out savedId) == RecResults.Success)
                     {
                         try
                         {

@@ -25,6 +25,10 @@ using RalbeRio.Project;
 using Jalsanex.Db;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using StockMoveSides = RalbeRio.Firm.StockMoveSides;
+using PrinterBox = RalbeRio.Report.PrinterBox;
+using ReportBox = RalbeRio.Report.ReportBox;
 
 namespace RalbeRio.Stock.UI
 {
@@ -363,7 +367,7 @@ namespace RalbeRio.Stock.UI
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Modified:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
 
@@ -371,7 +375,7 @@ namespace RalbeRio.Stock.UI
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Updated:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
 
                     this.Refill();
@@ -414,13 +418,13 @@ namespace RalbeRio.Stock.UI
         protected override void OnRecOpenMultiCommand()
         {
             //...modal
-            RecResults results = RecResults.Updated;
+            RecResults results = RecResults.Success;
             int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
             // Walks the visible rows from the focused one down and opens each in turn.
             // Int32.MinValue marks the end of the visible rows, and an Exit result from a dialog
             // stops the walk.
-            while (results != RecResults.Exit && rowHandle != Int32.MinValue)
+            while (results != RecResults.Cancelled && rowHandle != Int32.MinValue)
             {
                 StockMovePlannedBrowserDataSet.StockMoveRow row = this.mainGridView.GetDataRow(rowHandle) as StockMovePlannedBrowserDataSet.StockMoveRow;
                 if (row != null)
@@ -457,7 +461,7 @@ namespace RalbeRio.Stock.UI
 
             // Rights are checked against the voucher file the move belongs to. Anything less than
             // Edit blocks the delete before the user is asked to confirm.
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, this.Connection) != DataRights.Value.Edit)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, this.Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -467,7 +471,7 @@ namespace RalbeRio.Stock.UI
             if (!this.ConfirmRecDelete(name))
                 return;
 
-            RecResults results = RecResults.Canceled;
+            RecResults results = RecResults.Cancelled;
             try
             {
                 using (new WaitOverlay(this, WaitBox.WaitMsgDelete))
@@ -514,7 +518,7 @@ namespace RalbeRio.Stock.UI
                             }
                             else if (binary.CompareTo(timestamp) != 0)
                             {
-                                results = RecResults.Modified; //...modified in other session
+                                results = RecResults.Changed; //...modified in other session
                             }
                             else
                             {
@@ -526,7 +530,7 @@ namespace RalbeRio.Stock.UI
                                 cmd.Parameters.AddWithValue("@AvatarId", avatarId);
                                 cmd.ExecuteNonQuery();
                                 RalbeRio.Data.ChangeLog.StoreTableDeleteLog(name, (int)TableType.StockMove, ContoUser.Id, this.Connection, trans);
-                                results = RecResults.Updated;
+                                results = RecResults.Success;
                             }
 
                             // Commits for every branch. The Deleted and Modified outcomes made no
@@ -537,7 +541,7 @@ namespace RalbeRio.Stock.UI
                     catch
                     {
                         trans.Rollback();
-                        results = RecResults.Canceled;
+                        results = RecResults.Cancelled;
                         // Rethrows after the rollback, so the outer handlers show the message. The
                         // refill below still runs after any handled exception.
                         throw;
@@ -642,7 +646,7 @@ namespace RalbeRio.Stock.UI
             if (stockMoveRow == null)
                 return;
 
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(stockMoveRow.Id, this.Connection) != DataRights.Value.Edit)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(stockMoveRow.Id, this.Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -655,8 +659,8 @@ namespace RalbeRio.Stock.UI
 
             //...select report
             int reportTypeId = stockMoveRow.Side == (int)StockMoveSides.Value.In
-                ? (int)ReportType.StockMoveInVoucher
-                : (int)ReportType.StockMoveOutVoucher;
+                ? (int)RalbeRio.Report.ReportTypes.Value.StockMoveInVoucher
+                : (int)RalbeRio.Report.ReportTypes.Value.StockMoveOutVoucher;
 
             // Limits the report list in ReportBox to reports of the matching voucher type.
             this.stockMoveReportBindingSource.Filter = $"ReportTypeId={reportTypeId}";
@@ -681,7 +685,7 @@ namespace RalbeRio.Stock.UI
             this.mCopies = reportBox.Copies;
             this.mReportId = reportBox.ReportId;
 
-            RecResults results = RecResults.Canceled;
+            RecResults results = RecResults.Cancelled;
             string error = string.Empty;
             using (WaitOverlay overlay = new WaitOverlay(this, LocalText.StockMove_TitleFinalize + Environment.NewLine + LocalText.StockMove_ProcessVerify))
             {
@@ -711,7 +715,7 @@ namespace RalbeRio.Stock.UI
                             }
                             else if (!timestamp.IsNull && timestamp.CompareTo(binary) != 0)
                             {
-                                results = RecResults.Modified; //...modified in other session
+                                results = RecResults.Changed; //...modified in other session
                             }
                             else
                             {
@@ -728,13 +732,13 @@ namespace RalbeRio.Stock.UI
                             transaction.Commit();
                             stockMove = null;
 
-                            if (results == RecResults.Canceled)
-                                results = RecResults.Updated;
+                            if (results == RecResults.Cancelled)
+                                results = RecResults.Success;
                         }
                         catch (Exception x)
                         {
                             transaction.Rollback();
-                            results = RecResults.Failed;
+                            results = RecResults.Aborted;
                             error = x.Message;
                         }
                     }
@@ -746,7 +750,7 @@ namespace RalbeRio.Stock.UI
 
                 // Printing runs in its own transaction after the finalize commit. A print failure
                 // therefore rolls back only the print step and leaves the move finalized.
-                if (results == RecResults.Updated)
+                if (results == RecResults.Success)
                 {
                     overlay.Text = LocalText.StockMove_TitleFinalize + Environment.NewLine + LocalText.StockMove_ProcessPrint;
 
@@ -797,15 +801,15 @@ namespace RalbeRio.Stock.UI
                             this.Id = 0;
                             break;
 
-                        case RecResults.Modified:
-                        case RecResults.Failed:
+                        case RecResults.Changed:
+                        case RecResults.Aborted:
                             this.Refill();
                             this.SetPrimaryKey(this.colId, this.mId);
                             break;
 
                         // After a successful finalize the focus is cleared rather than restored,
                         // since a finalized move is expected to leave this planned list.
-                        case RecResults.Updated:
+                        case RecResults.Success:
                             this.Refill();
                             this.Id = 0;
                             break;

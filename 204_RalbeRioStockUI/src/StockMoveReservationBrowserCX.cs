@@ -22,6 +22,8 @@ using RalbeRio.Util;
 using Jalsanex.Util;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using Avatar = RalbeRio.Data.UI.Avatar;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Stock.UI
 {
@@ -384,14 +386,14 @@ namespace RalbeRio.Stock.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Overwritten:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.New:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = mDialogHandler.Id;
@@ -448,7 +450,7 @@ namespace RalbeRio.Stock.UI
         {
             // The loop starts at New so it is entered. It ends when a dialog is cancelled or past
             // the last visible row, where the handle is int.MinValue.
-            RecResults recResult = RecResults.New;
+            RecResults recResult = RecResults.Success;
             int rowIndx = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(rowIndx);
             while ((recResult != RecResults.Cancelled) && (rowHandle != int.MinValue))
@@ -801,7 +803,7 @@ namespace RalbeRio.Stock.UI
                     // string.
                     switch (item.DataType)
                     {
-                        case (int)TableRelationDataType.Number:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
                             stockMoveReservationBrowserDataSet.StockMove.Columns.Add(name, typeof(decimal));
                             newCol.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit
                             {
@@ -810,12 +812,12 @@ namespace RalbeRio.Stock.UI
                             };
                             newCol.MinWidth = 90;
                             break;
-                        case (int)TableRelationDataType.Date:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
                             stockMoveReservationBrowserDataSet.StockMove.Columns.Add(name, typeof(DateTime));
                             newCol.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
                             newCol.MinWidth = 85;
                             break;
-                        case (int)TableRelationDataType.YesNo:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
                             stockMoveReservationBrowserDataSet.StockMove.Columns.Add(name, typeof(Boolean));
 
                             var chkEdit = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();

@@ -1,4 +1,3 @@
-using RalbeRio.Data.Data_Set;
 using Jalsanex.Custom;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
@@ -121,7 +120,7 @@ namespace RalbeRio.Stock.UI
                 // The change log is written from the copy before Update, while rows still carry
                 // their Added/Modified state and original values; after Update the adapter accepts
                 // the changes and the log would see nothing.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(ds.SystemDefault, TableType.StockSystemDefault, ContoUser.Id, conn, trans);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(ds.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, conn, trans);
 
                 systemDefaultTableAdapter.Update(ds.SystemDefault);
 
@@ -164,7 +163,7 @@ namespace RalbeRio.Stock.UI
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.StockSystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
         #region inicializálások
 

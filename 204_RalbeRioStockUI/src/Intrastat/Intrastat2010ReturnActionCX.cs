@@ -22,6 +22,7 @@ using Jalsanex.Util;
 using Jalsanex.Profile;
 using System.Windows.Forms;
 using InvalidValueException = Jalsanex.Base.InvalidValueException;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Stock.UI.Intrastat
 {
@@ -960,7 +961,7 @@ WHERE
 
             switch (recResult)
             {
-                case RecResults.New:
+                case RecResults.Success:
                     movesBrowser.SuspendLayout();
                     RefillMoves();
                     // After a new record is created, the stored key is reset so no row is searched
@@ -969,7 +970,7 @@ WHERE
                     movesBrowser.ResumeLayout(false);
                     break;
 
-                case RecResults.Update:
+                case RecResults.Changed:
                     movesBrowser.SuspendLayout();
                     RefillMoves();
                     // The grid is refocused on the record saved in mMoveId before the dialog
@@ -978,7 +979,7 @@ WHERE
                     movesBrowser.ResumeLayout(false);
                     break;
 
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     movesBrowser.SuspendLayout();
                     RefillMoves();
                     SetPrimaryKey();

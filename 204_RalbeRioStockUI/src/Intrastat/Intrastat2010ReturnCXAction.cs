@@ -26,6 +26,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Stock.UI.Intrastat
 {
@@ -198,7 +199,7 @@ namespace RalbeRio.Stock.UI.Intrastat
 
 			// The period defaults to the month before the current booking date, e.g. a booking
 			// date in January gives December of the previous year.
-			DateTime dt = DateUtils.StartOfPrevMonth(Globals.CurrentBookingDate.Value);
+			DateTime dt = DateUtils.StartOfPrevMonth(Globals.CurrentBookingDate.NativeValue);
 
 			Intrastat2010CSVSettings.MEV = dt.Year;
 			Intrastat2010CSVSettings.MHO = dt.Month;
@@ -934,7 +935,7 @@ WHERE
 			RecResults result = handler.InvokeDialog(this, stockMoveId, timestamp, false, true, true);
 			switch (result)
 			{
-				case RecResults.rrModified:
+				case RecResults.Changed:
 					movesBrowser.SuspendLayout();
 					RefillMoves();
 					// After a modification the field is reset to zero before relayout.
@@ -942,14 +943,14 @@ WHERE
 					movesBrowser.ResumeLayout(false);
 					break;
 
-				case RecResults.rrInserted:
+				case RecResults.Success:
 					movesBrowser.SuspendLayout();
 					RefillMoves();
 					SetPrimaryKey();
 					movesBrowser.ResumeLayout(false);
 					break;
 
-				case RecResults.rrDeleted:
+				case RecResults.Deleted:
 					movesBrowser.SuspendLayout();
 					RefillMoves();
 					SetPrimaryKey();
@@ -2021,7 +2022,7 @@ WHERE
 			// 
 			// personnelLayoutGroup
 			// 
-			personnelLayoutGroup.CaptionImageOptions.Image = global::RalbeRio.Stock.Properties.Resources.conto_user;
+			personnelLayoutGroup.CaptionImageOptions.Image = global::RalbeRio.Stock.UI.Properties.Resources.conto_user;
 			personnelLayoutGroup.ExpandButtonVisible = true;
 			personnelLayoutGroup.GroupBordersVisible = false;
 			personnelLayoutGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
@@ -2277,7 +2278,7 @@ WHERE
 			// 
 			validateBtn.Caption = "Ellenőrzés";
 			validateBtn.Id = 31;
-			validateBtn.ImageOptions.Image = global::RalbeRio.Stock.Properties.Resources.control;
+			validateBtn.ImageOptions.Image = global::RalbeRio.Stock.UI.Properties.Resources.control;
 			validateBtn.Name = "validateBtn";
 			validateBtn.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
 			validateBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(validateBtn_ItemClick);

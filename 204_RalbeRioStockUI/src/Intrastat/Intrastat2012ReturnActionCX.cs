@@ -21,6 +21,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using InvalidValueException = Jalsanex.Base.InvalidValueException;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Stock.UI.Intrastat
 {
@@ -839,15 +840,15 @@ WHERE
                     MoveId = 0;
                     movesBrowser.ResumeLayout(false);
                     break;
-                case RecResults.Inserted:
+                case RecResults.Success:
                     movesBrowser.SuspendLayout();
                     RefillMoves();
-                    // After an insert or an update the grid moves back to the row stored in
+                    // After an insert the grid moves back to the row stored in
                     // mMoveId.
                     SetPrimaryKey();
                     movesBrowser.ResumeLayout(false);
                     break;
-                case RecResults.Updated:
+                case RecResults.Changed:
                     movesBrowser.SuspendLayout();
                     RefillMoves();
                     SetPrimaryKey();

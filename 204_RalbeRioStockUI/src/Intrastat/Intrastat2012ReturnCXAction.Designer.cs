@@ -1040,7 +1040,7 @@ namespace RalbeRio.Stock.UI.Intrastat
             // 
             // personnelLayoutGroup
             // 
-            this.personnelLayoutGroup.CaptionImageOptions.Image = global::RalbeRio.Stock.Properties.Resources.conto_user;
+            this.personnelLayoutGroup.CaptionImageOptions.Image = global::RalbeRio.Stock.UI.Properties.Resources.conto_user;
             this.personnelLayoutGroup.ExpandButtonVisible = true;
             this.personnelLayoutGroup.GroupBordersVisible = false;
             this.personnelLayoutGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
@@ -1296,7 +1296,7 @@ namespace RalbeRio.Stock.UI.Intrastat
             // 
             this.validateBtn.Caption = "Ellenőrzés";
             this.validateBtn.Id = 31;
-            this.validateBtn.ImageOptions.Image = global::RalbeRio.Stock.Properties.Resources.control;
+            this.validateBtn.ImageOptions.Image = global::RalbeRio.Stock.UI.Properties.Resources.control;
             this.validateBtn.Name = "validateBtn";
             this.validateBtn.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
             this.validateBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.validateBtn_ItemClick);

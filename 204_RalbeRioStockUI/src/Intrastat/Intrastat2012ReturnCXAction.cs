@@ -25,6 +25,7 @@ using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Stock.UI.Intrastat
 {
@@ -737,7 +738,7 @@ WHERE
         foreach (Intrastat2012CSV201901Item item in csv.Items)
         {
           // fejezet tételek
-          sw.WriteLine(item.GetExportLine(++row, csv.DataSeparator, csv.mNumberFormatInfo));
+          sw.WriteLine(item.GetExportLine(++row, csv.DataSeparator, csv.NumberFormat));
         }
 
         //-osap2012
@@ -903,7 +904,7 @@ WHERE
 
       switch (Result)
       {
-        case RecResults.recInserted:
+        case RecResults.Success:
           movesBrowser.SuspendLayout();
           RefillMoves();
           // After an insert the stored id is reset to 0. After a modification, SetPrimaryKey
@@ -911,13 +912,7 @@ WHERE
           MoveId = 0;
           movesBrowser.ResumeLayout(false);
           break;
-        case RecResults.recModified:
-          movesBrowser.SuspendLayout();
-          RefillMoves();
-          SetPrimaryKey();
-          movesBrowser.ResumeLayout(false);
-          break;
-        case RecResults.recModifiedNeedRefill:
+        case RecResults.Changed:
           movesBrowser.SuspendLayout();
           RefillMoves();
           SetPrimaryKey();

@@ -132,7 +132,7 @@ namespace RalbeRio.Stock.UI.Inventory
                 }
 
                 // A missing or unexpected lock state value falls back to Unlocked.
-                Settings.LockState = LockStates.Value.Unlocked;
+                Settings.LockState = LockStates.Value.Open;
                 value = lockStateCombo.EditValue;
                 if (value is LockStates.Value)
                 {
@@ -233,7 +233,7 @@ namespace RalbeRio.Stock.UI.Inventory
                 if (Settings.Stock < 1)
                 {
                     CMessageBox.Warning(this, ContoMessageBox.WarningNoStock);
-                    return RecResults.Cancel;
+                    return RecResults.Cancelled;
                 }
 
                 recResult = dialogHandler.InvokeDialog(this, Settings.Stock);
@@ -268,7 +268,7 @@ namespace RalbeRio.Stock.UI.Inventory
 
                     break;
 
-                case RecResults.Concurrency:
+                case RecResults.DeletedOrChanged:
                     //
                     // Deleted by another user while editing
                     //
@@ -280,7 +280,7 @@ namespace RalbeRio.Stock.UI.Inventory
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Edited:
+                case RecResults.Success:
                     //
                     // Code to set last changed row as current row in grid
                     //
@@ -345,7 +345,7 @@ namespace RalbeRio.Stock.UI.Inventory
             {
                 recResult = InvokeDetailDialog(0);
             }
-            while (recResult == RecResults.Edited);
+            while (recResult == RecResults.Success);
         }
 
 
@@ -360,13 +360,13 @@ namespace RalbeRio.Stock.UI.Inventory
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResult = Jalsanex.Base.RecResults.Edited;
+            RecResults recResult = Jalsanex.Base.RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
             // The dialogs walk down the visible rows starting at the focused one, and stop when a
             // dialog is cancelled or the last row is passed.
-            while ((recResult != RecResults.Cancel) && (rowHandle != GridControl.InvalidRowHandle))
+            while ((recResult != RecResults.Cancelled) && (rowHandle != GridControl.InvalidRowHandle))
             {
                 InventoryBrowserDataSet.InventoryRow currentRow = mainGridView.GetDataRow(rowHandle) as InventoryBrowserDataSet.InventoryRow;
                 if (currentRow != null)
@@ -409,7 +409,7 @@ namespace RalbeRio.Stock.UI.Inventory
                 return;
             }
 
-            RecResults deleteResult = RecResults.None;
+            RecResults deleteResult = RecResults.Initial;
             try
             {
                 // The overlay is shown only when the window handle exists; otherwise the using
@@ -460,7 +460,7 @@ namespace RalbeRio.Stock.UI.Inventory
                                 }
                                 else if (tableTimestamp.CompareTo(dataRowTimestamp) != 0)
                                 {
-                                    deleteResult = RecResults.Concurrency;
+                                    deleteResult = RecResults.DeletedOrChanged;
                                 }
                                 else
                                 {
@@ -480,7 +480,7 @@ namespace RalbeRio.Stock.UI.Inventory
                                     // Save change log
                                     RalbeRio.Data.ChangeLog.StoreTableDeleteLog(curRowValues, 249, ContoUser.Id, Connection, transaction);
 
-                                    deleteResult = RecResults.Edited;
+                                    deleteResult = RecResults.Success;
                                 }
 
                                 // The commit also runs for the Deleted and Concurrency outcomes;
@@ -491,7 +491,7 @@ namespace RalbeRio.Stock.UI.Inventory
                         catch
                         {
                             transaction.Rollback();
-                            deleteResult = RecResults.None;
+                            deleteResult = RecResults.Initial;
                             throw;
                         }
                     }

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
 namespace RalbeRio.Stock.UI.Inventory
 {
     partial class InventoryDialog

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Server = System.Data.SqlClient;
-using DevExpress.Data.Filter;
+using DevExpress.Data.Filtering;
 
 using Jalsanex.Base;
 using RalbeRio.Login;
@@ -16,7 +16,7 @@ namespace RalbeRio.Stock.UI.Inventory
     internal partial class InventoryDialog : XDialogBase
     {
         public int Id { get; private set; }
-        public Server.SqlTypes.SqlBinary TimeStamp { get; private set; }
+        public System.Data.SqlTypes.SqlBinary TimeStamp { get; private set; }
         public int StockId { get; private set; }
 
         public int AvatarId

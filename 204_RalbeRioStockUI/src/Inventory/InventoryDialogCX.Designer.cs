@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Stock.UI.Inventory
 {
     partial class InventoryDialogCX

@@ -85,7 +85,7 @@ namespace RalbeRio.Stock.UI.Inventory
             if (!ContoUser.HasDetailRight("Stock", out incidentNumber))
             {
                 CMessageBox.NoRights(owner, incidentNumber);
-                return RecResults.NOREGHTS;
+                return RecResults.NoRights;
             }
 
             return InvokeDialog(owner);
@@ -113,7 +113,7 @@ namespace RalbeRio.Stock.UI.Inventory
             if (!ContoUser.HasDetailRight("Stock", out incidentNumber))
             {
                 CMessageBox.NoRights(owner, incidentNumber);
-                return RecResults.NOREGHTS;
+                return RecResults.NoRights;
             }
 
             GetDataById();
@@ -121,14 +121,14 @@ namespace RalbeRio.Stock.UI.Inventory
             // as deleted and the dialog is not opened.
             if (TimeStamp.IsNull)
             {
-                return RecResults.DELETED;
+                return RecResults.Deleted;
             }
             // A null caller stamp skips the concurrency check; otherwise any difference from the
             // stored row version reports the record as changed since the caller read it.
             if (!timeStamp.IsNull
                 && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                return RecResults.CHANGED;
+                return RecResults.Changed;
             }
 
             return InvokeDialog(owner);
@@ -145,7 +145,7 @@ namespace RalbeRio.Stock.UI.Inventory
             if (!ContoUser.HasDetailRight("Stock", out incidentNumber))
             {
                 CMessageBox.NoRights(owner, incidentNumber);
-                return RecResults.NOREGHTS;
+                return RecResults.NoRights;
             }
 
             // Unlike the other entry points, the rights check runs before argument validation, so
@@ -167,7 +167,7 @@ namespace RalbeRio.Stock.UI.Inventory
         /// </summary>
         private RecResults InvokeDialog(IWin32Window owner)
         {
-            var result = RecResults.OK;
+            var result = RecResults.Success;
 
             // The dialog is built from Id and StockId only, so each public entry point must set
             // these before reaching here; Id 0 with a positive StockId opens it for the given
@@ -185,11 +185,11 @@ namespace RalbeRio.Stock.UI.Inventory
                 {
                     //A dialog-ból visszaírjuk az Id-t.
                     this.Id = dialog.Id;
-                    result = RecResults.NEW;
+                    result = RecResults.Success;
                 }
                 else if (dr == DialogResult.Abort)
                 {
-                    result = RecResults.NOREGHTS;
+                    result = RecResults.NoRights;
                 }
             }
 

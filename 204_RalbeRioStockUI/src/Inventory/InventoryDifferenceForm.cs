@@ -14,6 +14,7 @@ using RalbeRio.Stock.Reports;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Stock.UI.Inventory {
     internal class InventoryDifferenceForm : XBaseForm {
@@ -731,7 +732,7 @@ namespace RalbeRio.Stock.UI.Inventory {
             int inventorySheetId = this.InventorySheetId;
             int inventorySheetItemId = this.InventorySheetItemId;
             if( inventorySheetId > 0 ) {
-                if( this.InvokeInventorySheetDialog( inventorySheetId, inventorySheetItemId ) == RecResults.Ok ) {
+                if( this.InvokeInventorySheetDialog( inventorySheetId, inventorySheetItemId ) == RecResults.Success ) {
                     this.RefreshInventoryData();
                     this.CheckInventory( this.Connection, null );
                     return;
@@ -748,9 +749,9 @@ namespace RalbeRio.Stock.UI.Inventory {
             string error;
             if( !ContoUser.HasDetailRight( "Stock", out error ) ) {
                 CMessageBox.NoRights( this, error );
-                return RecResults.Dispatched;
+                return RecResults.Success;
             }
-            var returnValue = RecResults.Null;
+            var returnValue = RecResults.Initial;
             using( var dialog = new InventorySheetDialog( inventorySheetId, Id ) ) {
 
                 if( inventorySheetId > 0 ) {
@@ -763,11 +764,11 @@ namespace RalbeRio.Stock.UI.Inventory {
                         returnValue = RecResults.Deleted;
                     }
                     else if( mLastTimeStamp.CompareTo( dialog.TimeStamp ) != 0 ) {
-                        returnValue = RecResults.Clashed;
+                        returnValue = RecResults.DeletedOrChanged;
                     }
                 }
-                if( returnValue == RecResults.Null && dialog.SafeShowDialog( this ) == DialogResult.OK ) {
-                    returnValue = RecResults.Ok;
+                if( returnValue == RecResults.Initial && dialog.SafeShowDialog( this ) == DialogResult.OK ) {
+                    returnValue = RecResults.Success;
                 }
             }
             CMessageBox.ShowRecDetailResult( this, returnValue );

@@ -18,6 +18,10 @@ using RalbeRio.Data;
 using RalbeRio.Stock.Inventory;
 
 using Jalsanex.EKAER.UI;
+using Custom = Jalsanex.Custom;
+using Base = Jalsanex.Base;
+using TaxYear = RalbeRio.Firm.TaxYear;
+using InventoryDifferenceDataSetTableAdapters = RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters;
 
 namespace RalbeRio.Stock.UI.Inventory
 {
@@ -972,7 +976,7 @@ WHERE
             int sheetId = row.InventorySheetId;
             InventorySheetDialogHandler diag = new InventorySheetDialogHandler();
             Base.RecResults status = diag.InvokeDialog(this, sheetId, timestamp);
-            if (status == Base.RecResults.AnswerSame)
+            if (status == Base.RecResults.Success)
             {
                 RefreshInventoryData();
 

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 namespace RalbeRio.Stock.UI.Inventory
 {
 	partial class InventoryDifferencePrintDialog

@@ -8,6 +8,7 @@ using RalbeRio.Report.Reports;
 using RalbeRio.Data;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 
 namespace RalbeRio.Stock.UI.Inventory
 {
@@ -26,7 +27,7 @@ namespace RalbeRio.Stock.UI.Inventory
 			InventoryId = inventoryId;
 			OrderByName = orderByName;
 
-			this.mReportType = OrderByName ? ReportTypes.Value.InventoryDifferenceByName : ReportTypes.Value.InventoryDifferenceById;
+			this.mReportType = OrderByName ? ReportTypes.Value.InventoryDifferenceByName : ReportTypes.Value.InventoryDifferenceByPartNo;
 			this.Text += OrderByName ? " - megnevezés szerint rendezve" : " - azonosító szerint rendezve";
 		}
 

@@ -3,6 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
 using Jalsanex.Custom;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Stock.UI.Inventory
 {

@@ -7,7 +7,9 @@ using Jalsanex.Custom;
 using Jalsanex.Profile;
 using RalbeRio.Stock.Inventory;
 using RalbeRio.Product;
+using RalbeRio.Product.UI;
 using RalbeRio.Util;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
 
 namespace RalbeRio.Stock.UI.Inventory
 {
@@ -75,9 +77,9 @@ namespace RalbeRio.Stock.UI.Inventory
             mBrands = mInventoryFilters.BrandsActive ? MultiSelectItem.ComposeArrayString(mInventoryFilters.Brands) : null;
 
             // Identification namebox
-            identificationColumn.DataSource = ProductIdentification.NamesBindingSource;
-            identificationColumn.DisplayMember = ProductIdentification.DisplayMember;
-            identificationColumn.ValueMember = ProductIdentification.ValueMember;
+            identificationColumn.DataSource = ProductIdentification.Instance.NamesBindingSource();
+            identificationColumn.DisplayMember = EnumDataSource.NameMember;
+            identificationColumn.ValueMember = EnumDataSource.IdIntMember;
 
             // Grid: Gyors visszatöltés (adat törlésével)
             Browser.SuspendLayout();
@@ -154,9 +156,9 @@ namespace RalbeRio.Stock.UI.Inventory
             if (Browser.CurrentRow != null)
             {
                 int recInx = Browser.CurrentRow.Index;
-                RecResults resCallResult = RecResults.CallNextRec;
+                RecResults resCallResult = RecResults.Success;
                 // Leltárazó dialog megnyitása és váltása a következő rekordra
-                while (resCallResult != RecResults.CallPrevRec && recInx < Browser.RowCount)
+                while (resCallResult != RecResults.Cancelled && recInx < Browser.RowCount)
                 {
                     // The id is read from the grid row rather than through ProductId, so
                     // mProductId is not updated here.
@@ -182,21 +184,21 @@ namespace RalbeRio.Stock.UI.Inventory
             RecResults dialogResult = dialogHandler.InvokeDialog(this, productId, timestamp, true);
             switch (dialogResult)
             {
-                case RecResults.Ok:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
-                    // After a plain Ok the cached id is cleared, so a later position restore does
+                    // After a delete the cached id is cleared, so a later position restore does
                     // not return to this product.
                     ProductId = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.BackOk:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.CallNextRec:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     // Refill runs before the id is assigned, so that SetPrimaryKey searches the
                     // reloaded rows for the record the dialog moved to.

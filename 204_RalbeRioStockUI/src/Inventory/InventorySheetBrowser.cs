@@ -154,12 +154,12 @@ namespace RalbeRio.Stock.UI.Inventory {
             // multi-open loop.
             if (!ContoUser.HasDetailRight("Stock")) {
                 CMessageBox.NoRights(this);
-                return RecResults.RightsNA;
+                return RecResults.NoRights;
             }
             if (!StockPlugins.TryLoad(this, true)) {
-                return RecResults.RightsNA;
+                return RecResults.NoRights;
             }
-            RecResults rc = RecResults.Fail;
+            RecResults rc = RecResults.Aborted;
             using (InventorySheetDialog dialog = new InventorySheetDialog(id, InventoryIdFilter)) {
                 if (id > 0) { // !except INS
                     // This is the timestamp of the row as it was loaded into the grid. It is
@@ -179,19 +179,19 @@ namespace RalbeRio.Stock.UI.Inventory {
                         // grid.
                         Id = 0;
                         browser.ResumeLayout(false);
-                        rc = RecResults.RetOtherDel;
+                        rc = RecResults.Deleted;
                     } else if (dialogOpenTimeStamp.CompareTo(dialog.TimeStamp) != 0) { // jiný obsah
                         browser.SuspendLayout(); // browser graphics off 
                         Refill();
                         SetPrimaryKey();
                         browser.ResumeLayout(false);
-                        rc = RecResults.RetOtherCha;
+                        rc = RecResults.Changed;
                     }
                 }
                 // The dialog opens only while rc is still Fail. That covers an insert (id 0) and
                 // an open whose timestamps match. Cancel leaves rc as Fail.
-                if (rc == RecResults.Fail && dialog.SafeShowDialog(this) == System.Windows.Forms.DialogResult.OK) {
-                    rc = RecResults.RetOk;
+                if (rc == RecResults.Aborted && dialog.SafeShowDialog(this) == System.Windows.Forms.DialogResult.OK) {
+                    rc = RecResults.Success;
                     browser.SuspendLayout(); // browser graphics off 
                     Refill();
                     // Setting Id stores the dialog's key in mId, and SetPrimaryKey then moves the
@@ -239,7 +239,7 @@ namespace RalbeRio.Stock.UI.Inventory {
             if (!ConfirmRecDelete(recInfo)) {
                 return;
             }
-            RecResults rc = RecResults.Fail;
+            RecResults rc = RecResults.Aborted;
             try {
                 // Set only when this method opens the connection, so a connection that was already
                 // open is left open for its owner.
@@ -284,16 +284,16 @@ namespace RalbeRio.Stock.UI.Inventory {
                         // The row is gone from the database, so nothing is deleted and the result
                         // tells the user another session removed it.
                         if (timeStampBinary.IsNull) { // v DB není
-                            rc = RecResults.RetOtherDel;
+                            rc = RecResults.Deleted;
                         } else if (timeStampBinary.CompareTo(currentBinary) != 0) { // jiný obsah
-                            rc = RecResults.RetOtherCha;
+                            rc = RecResults.Changed;
                         } else {
                             command.Parameters.Clear(); // for Prepare miss
                             command.CommandText = updSqlStr;
                             command.Parameters.Add(new SqlParameter("@Id", Id));
                             command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                             command.ExecuteNonQuery();
-                            rc = RecResults.RetOk;
+                            rc = RecResults.Success;
                         }
                         // The transaction is committed in all three branches. Only the last branch
                         // writes anything, so the other two just end the read.
@@ -301,7 +301,7 @@ namespace RalbeRio.Stock.UI.Inventory {
                     }
                 } catch (Exception ec) {
                     transaction.Rollback();
-                    rc = RecResults.Fail;
+                    rc = RecResults.Aborted;
                     // The exception is rethrown after rollback so the outer handlers below can
                     // show it. A SqlException gets a warning and anything else gets a save error.
                     throw ec;
@@ -337,7 +337,7 @@ namespace RalbeRio.Stock.UI.Inventory {
             // rights or an error ends the loop.
             do {
                 result = InvokeDetailDialog(0);
-            } while (result == RecResults.RetOk); // this methode uses returning from from InvokeDetailDialog instead of dialog.DialogResult
+            } while (result == RecResults.Success); // this methode uses returning from from InvokeDetailDialog instead of dialog.DialogResult
         }
         private void Browser_RecOpenCommand (object sender, EventArgs e) {
             InvokeDetailDialog(Id);
@@ -347,10 +347,10 @@ namespace RalbeRio.Stock.UI.Inventory {
                 // Records are opened one after another, starting at the current row and continuing
                 // to the last row.
                 int rowIndex = browser.CurrentRow.Index;
-                RecResults result = RecResults.RetOk;
+                RecResults result = RecResults.Success;
                 // Only missing rights stop the walk. A cancelled or refused record just moves on
                 // to the next row.
-                while (result != RecResults.RightsNA && rowIndex < browser.RowCount) { // this methode uses returning from from InvokeDetailDialog instead of dialog.DialogResult
+                while (result != RecResults.NoRights && rowIndex < browser.RowCount) { // this methode uses returning from from InvokeDetailDialog instead of dialog.DialogResult
                     result = InvokeDetailDialog((int)browser.Rows[rowIndex].Cells[idColumn.Index].Value);
                     rowIndex += 1;
                 }

@@ -269,7 +269,7 @@ namespace RalbeRio.Stock.UI.Inventory
 				}
 
 				if (!isOk)
-					return RecResults.Cancel;
+					return RecResults.Cancelled;
 
 				rec = dialogHandler.InvokeDialog(this, Settings.Inventory);
 			}
@@ -285,7 +285,7 @@ namespace RalbeRio.Stock.UI.Inventory
 			switch (rec)
 			{
 				// The record is gone. The list is reloaded and the remembered key is dropped.
-				case RecResults.OpenFailId:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
@@ -293,14 +293,14 @@ namespace RalbeRio.Stock.UI.Inventory
 					break;
 				// The record changed since it was listed. The list is reloaded and focus returns
 				// to the same key.
-				case RecResults.OpenFailTimestamp:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(this.colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
 				// InsertMore means success here. The new sheet is focused after the reload.
-				case RecResults.InsertMore:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = dialogHandler.Id;
@@ -347,7 +347,7 @@ namespace RalbeRio.Stock.UI.Inventory
 		protected override void OnRecInsertMultiCommand()
 		{
 			// Opens insert dialogs one after another for as long as each one ends with InsertMore.
-			while (InvokeDetailDialog(0) == RecResults.InsertMore) { }
+			while (InvokeDetailDialog(0) == RecResults.Success) { }
 		}
 
 		/// <summary>
@@ -368,10 +368,10 @@ namespace RalbeRio.Stock.UI.Inventory
 		{
 			// Walks the visible rows from the focused one in grid order, opening each in turn. It
 			// stops on Cancel or after the last row.
-			RecResults rec = RecResults.InsertMore;
+			RecResults rec = RecResults.Success;
 			int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
-			while (rec != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+			while (rec != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
 				var row = this.mainGridView.GetDataRow(rowHandle) as InventorySheetBrowserDataSet.InventorySheetRow;
 				if (row != null) {
 					int id = row.Id;
@@ -404,7 +404,7 @@ namespace RalbeRio.Stock.UI.Inventory
 			if (!ConfirmRecDelete(recInfo))
 				return;
 
-			RecResults rec = RecResults.NoValue;
+			RecResults rec = RecResults.Initial;
 			try
 			{
 				// The overlay is shown only when a window handle exists.
@@ -444,7 +444,7 @@ namespace RalbeRio.Stock.UI.Inventory
 								// No row in the database means someone else already deleted it.
 								if (startTimestamp.IsNull)
 								{
-									rec = RecResults.OpenFailId;
+									rec = RecResults.Deleted;
 								}
 								else
 								{
@@ -452,7 +452,7 @@ namespace RalbeRio.Stock.UI.Inventory
 									// sheet missing from the cache is reported as changed.
 									if (startTimestamp.CompareTo(actualTimestamp) != 0)
 									{
-										rec = RecResults.OpenFailTimestamp;
+										rec = RecResults.Changed;
 									}
 									else
 									{
@@ -467,7 +467,7 @@ namespace RalbeRio.Stock.UI.Inventory
 										RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, 250, ContoUser.Id, Connection, transaction);
 										// InsertMore marks a successful delete for
 										// ShowRecDeleteResult.
-										rec = RecResults.InsertMore;
+										rec = RecResults.Success;
 									}
 								}
 								// The commit also runs when nothing was deleted; only the read
@@ -480,7 +480,7 @@ namespace RalbeRio.Stock.UI.Inventory
 							// Any failure rolls back the delete and the log entry together. The
 							// exception is then rethrown to the outer handlers, which show it.
 							transaction.Rollback();
-							rec = RecResults.NoValue;
+							rec = RecResults.Initial;
 							throw;
 						}
 					}

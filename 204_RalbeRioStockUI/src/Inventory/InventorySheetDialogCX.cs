@@ -6,7 +6,7 @@ using RalbeRio.Firm.UI;
 using RalbeRio.Login;
 using RalbeRio.Plugin;
 using RalbeRio.Product;
-using RalbeRio.Product.MoveImport;
+using RalbeRio.Stock.MoveImport;
 using RalbeRio.Stock.Inventory;
 using RalbeRio.Stock.UI.MoveImport;
 using RalbeRio.Util;
@@ -32,9 +32,18 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using Globals = RalbeRio.Data.Globals;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Stock.UI.Inventory
 {
+    using MoveImportDataSet = RalbeRio.Stock.MoveImport.MoveImportDataSet;
+    using MoveImportSettings = RalbeRio.Stock.MoveImport.MoveImportSettings;
+    using MoveImportDialog = RalbeRio.Stock.UI.MoveImport.MoveImportDialog;
+    using MoveImportSettingsInputCX = RalbeRio.Stock.UI.MoveImport.MoveImportSettingsInputCX;
+    using SpecialMoveInputCX = RalbeRio.Stock.UI.MoveImport.SpecialMoveInputCX;
     /// <summary>
     /// Navigation style input dialog to add/update inventory sheet (count sheet) data
     /// </summary>
@@ -78,11 +87,11 @@ namespace RalbeRio.Stock.UI.Inventory
         private LayoutControlGroup rootLayoutGroup;
         private InventorySheetDataSet inventorySheetDataSet;
         private BindingSource inventorySheetBindingSource;
-        private InventorySheetDataSetTableAdapters.InventorySheetTableAdapter inventorySheetTableAdapter;
+        private global::RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters.InventorySheetTableAdapter inventorySheetTableAdapter;
         private BindingSource inventorySheetItemBindingSource;
-        private InventorySheetDataSetTableAdapters.InventorySheetItemTableAdapter inventorySheetItemTableAdapter;
+        private global::RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters.InventorySheetItemTableAdapter inventorySheetItemTableAdapter;
         private BindingSource measureSignBindingSource;
-        private InventorySheetDataSetTableAdapters.MeasureSignTableAdapter measureSignTableAdapter;
+        private global::RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters.MeasureSignTableAdapter measureSignTableAdapter;
         private XCDateEdit dateEdit;
         private LayoutControlItem dateLayoutItem;
         private XCEmployeeEdit employeeEdit;
@@ -985,7 +994,7 @@ WHERE
 
         private void itemsBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeInvertorySheetItemInput(0) == RecResults.Save) ;
+            while (InvokeInvertorySheetItemInput(0) == RecResults.Success) ;
         }
 
         private void itemsBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -1000,14 +1009,14 @@ WHERE
 
         private void itemsBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
 
             int visibleIndex = itemsMainView.GetVisibleIndex(itemsMainView.FocusedRowHandle);
             int visibleRowHandle = itemsMainView.GetVisibleRowHandle(visibleIndex);
 
             // Opening walks the visible rows from the focused one down, in grid order; Abort in an
             // entry dialog stops the walk, while Cancel moves on to the next row.
-            while ((result != RecResults.Cancel2) && (visibleRowHandle != GridControl.InvalidRowHandle))
+            while ((result != RecResults.Cancelled) && (visibleRowHandle != GridControl.InvalidRowHandle))
             {
                 if (itemsMainView.GetDataRow(visibleRowHandle) is InventorySheetDataSet.InventorySheetItemRow itemRow)
                 {
@@ -1025,7 +1034,7 @@ WHERE
 
         private RecResults InvokeInvertorySheetItemInput(int itemId)
         {
-            RecResults result = RecResults.Nothing;
+            RecResults result = RecResults.Initial;
 
             // 1) Load new data to temp
             try
@@ -1054,13 +1063,13 @@ WHERE
                     {
                         case DialogResult.OK:
                             id = frm.Id;
-                            result = RecResults.Save;
+                            result = RecResults.Success;
                             break;
                         case DialogResult.Abort: // Cancel all (multiple forms)
-                            result = RecResults.Cancel2;
+                            result = RecResults.Cancelled;
                             break;
                         case DialogResult.Cancel:
-                            result = RecResults.Cancel;
+                            result = RecResults.Cancelled;
                             break;
                         default:
                             break;
@@ -1069,7 +1078,7 @@ WHERE
             }
 
             // 2) Merge with current
-            if (result == RecResults.Save)
+            if (result == RecResults.Success)
             {
                 // Constraints are switched off during the merge so rows arriving in any order do
                 // not fail checks in between; they are switched back on when it ends, even on

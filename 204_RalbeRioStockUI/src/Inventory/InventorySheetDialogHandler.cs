@@ -49,13 +49,13 @@ namespace RalbeRio.Stock.UI.Inventory
 			TimeStamp = SqlBinary.Null;
 
             if (!StockPlugins.TryLoad(owner, true))
-                return RecResults.ERROR;
+                return RecResults.Aborted;
 
             string errorType;
             if (!ContoUser.HasDetailRight("Stock", out errorType))
             {
                 CMessageBox.NoRights(owner, errorType);
-                return RecResults.ERROR;
+                return RecResults.Aborted;
             }
 
 			return InvokeDialog(owner);
@@ -73,13 +73,13 @@ namespace RalbeRio.Stock.UI.Inventory
             if (id <= 0) throw new ArgumentException("id < 1");
             Id = id;
             if (!StockPlugins.TryLoad(owner, true))
-                return RecResults.ERROR;
+                return RecResults.Aborted;
 
             string errorType;
             if (!ContoUser.HasDetailRight("Stock", out errorType))
             {
                 CMessageBox.NoRights(owner, errorType);
-                return RecResults.ERROR;
+                return RecResults.Aborted;
             }
 
             // Reloads AvatarId, InventoryId and the stored timestamp, overwriting whatever earlier
@@ -89,9 +89,9 @@ namespace RalbeRio.Stock.UI.Inventory
             // GetDataById leaves TimeStamp null when no row matches, so a null stamp here means
             // the sheet was deleted meanwhile.
             if (TimeStamp.IsNull)
-                res = RecResults.MODIFIED;
+                res = RecResults.Deleted;
             else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
-                res = RecResults.INSTRANCE;
+                res = RecResults.Changed;
             else
                 res = InvokeDialog(owner);
             return res;
@@ -106,13 +106,13 @@ namespace RalbeRio.Stock.UI.Inventory
 		public RecResults InvokeDialogByAvatar(IWin32Window owner, int avatarId)
 		{
 			if (!StockPlugins.TryLoad(owner, true))
-				return RecResults.ERROR;
+				return RecResults.Aborted;
 
 			string errorType;
 			if (!ContoUser.HasDetailRight("Stock", out errorType))
 			{
 				CMessageBox.NoRights(owner, errorType);
-				return RecResults.ERROR;
+				return RecResults.Aborted;
 			}
 
 			// Unlike the other entry points, the id is validated only after the plugin load and
@@ -133,7 +133,7 @@ namespace RalbeRio.Stock.UI.Inventory
 		private RecResults InvokeDialog(IWin32Window owner)
         {
             // Any dialog result other than OK or Abort counts as a cancel.
-            var res = RecResults.CANCELED;
+            var res = RecResults.Cancelled;
             using (var form = new InventorySheetDialogCX(Id, InventoryId))
             {
                 form.ReadOnly = ReadOnly;
@@ -144,10 +144,10 @@ namespace RalbeRio.Stock.UI.Inventory
                     // For a new sheet this picks up the id assigned on save, so a later call on
                     // this handler edits that record.
                     Id = form.Id;
-                    res = RecResults.OK;
+                    res = RecResults.Success;
                 }
                 else if(dr == DialogResult.Abort)
-					res = RecResults.ERROR;
+					res = RecResults.Aborted;
 			}
             return res;
         }

@@ -6,6 +6,7 @@ using Jalsanex.Db;
 using Jalsanex.Base;
 using RalbeRio.Stock;
 using RalbeRio.Stock.Inventory;
+using Profile = Jalsanex.Profile;
 
 namespace RalbeRio.Stock.UI.Inventory
 {

@@ -13,6 +13,7 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Stock.UI.Inventory
 {
@@ -55,7 +56,7 @@ namespace RalbeRio.Stock.UI.Inventory
 
             // The report layout depends on the sort order, so the report type is fixed here and
             // the caption suffix names the order in Hungarian.
-            mReportType = orderByName ? Data.ReportTypes.Value.StockInventorySheet : Data.ReportTypes.Value.StockInventorySheetById;
+            mReportType = orderByName ? RalbeRio.Report.ReportTypes.Value.InventorySheetByName : RalbeRio.Report.ReportTypes.Value.InventorySheetByPartNo;
             Text += orderByName ? " - megnevezés szerint rendezve" : " - azonosító szerint rendezve";
         }
 
@@ -445,18 +446,18 @@ namespace RalbeRio.Stock.UI.Inventory
 
         private Custom.CComboBox stockCombo;
 
-        private Reports.InventorySheetReportDataSet inventorySheetReportDataSet;
+        private RalbeRio.Stock.Reports.InventorySheetReportDataSet inventorySheetReportDataSet;
 
         private System.Windows.Forms.BindingSource stockBindingSource;
 
-        private Reports.InventorySheetReportDataSetTableAdapters.StockTableAdapter stockTableAdapter;
+        private RalbeRio.Stock.Reports.InventorySheetReportDataSetTableAdapters.StockTableAdapter stockTableAdapter;
 
         private System.Windows.Forms.BindingSource productBindingSource;
 
-        private Reports.InventorySheetReportDataSetTableAdapters.ProductTableAdapter productTableAdapter;
+        private RalbeRio.Stock.Reports.InventorySheetReportDataSetTableAdapters.ProductTableAdapter productTableAdapter;
         private Custom.CComboBox inventoryCombo;
         private System.Windows.Forms.BindingSource inventoryBindingSource;
-        private Reports.InventorySheetReportDataSetTableAdapters.InventoryTableAdapter inventoryTableAdapter;
+        private RalbeRio.Stock.Reports.InventorySheetReportDataSetTableAdapters.InventoryTableAdapter inventoryTableAdapter;
 
         private Custom.CLabel inventoryLabel;
         private Custom.CLabel stockLabel;

@@ -3,6 +3,8 @@ using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using RalbeRio.Stock.Inventory;
 using System.Windows.Forms;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using Profile = Jalsanex.Profile;
 
 namespace RalbeRio.Stock.UI.Inventory
 {
@@ -49,7 +51,7 @@ namespace RalbeRio.Stock.UI.Inventory
             OrderByName = orderByName;
 			// The sort order picks a separate report layout; the sorting itself is passed to the
 			// item query.
-			mReportType = OrderByName ? ReportTypes.Value.InventorySheetVoucherOrderByName : ReportTypes.Value.InventorySheetVoucherOrderById;
+			mReportType = OrderByName ? ReportTypes.Value.InventorySheetVoucherByName : ReportTypes.Value.InventorySheetVoucherByPartNo;
 			Text += OrderByName ? " - megnevezés szerint rendezve" : " - azonosító szerint rendezve";
         }
 

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Stock.UI.MKVK
 {
     partial class InventoryExportActionCX

@@ -19,6 +19,7 @@ using Jalsanex.Custom;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Stock.UI.MKVK
 {

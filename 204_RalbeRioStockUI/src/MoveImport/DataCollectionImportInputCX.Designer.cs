@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
 namespace RalbeRio.Stock.UI.MoveImport
 {
     partial class DataCollectionImportInputCX
@@ -33,12 +35,12 @@ namespace RalbeRio.Stock.UI.MoveImport
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.referenceEdit = new Jalsanex.Custom.XCTextEdit();
             this.dataCollectionBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dataCollectionLookupDataSet = new RalbeRio.DataCollection.DataCollectionLookupDataSet();
+            this.dataCollectionLookupDataSet = new RalbeRio.Stock.MoveImport.DataCollectionLookupDataSet();
             this.apiUserNameEdit = new Jalsanex.Custom.XCTextEdit();
             this.createdEdit = new Jalsanex.Custom.XCDateEdit();
             this.itemsBrowser = new Jalsanex.Custom.XInputBrowser();
             this.moveImportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.moveImportDataSet = new RalbeRio.Product.MoveImport.MoveImportDataSet();
+            this.moveImportDataSet = new RalbeRio.Stock.MoveImport.MoveImportDataSet();
             this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPartNo = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -68,8 +70,8 @@ namespace RalbeRio.Stock.UI.MoveImport
             this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
             this.unifySimilarCheck = new DevExpress.XtraEditors.CheckEdit();
             this.dataCollectionProductBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dataCollectionProductTableAdapter = new RalbeRio.DataCollection.DataCollectionLookupDataSetTableAdapters.DataCollectionProductTableAdapter();
-            this.dataCollectionTableAdapter = new RalbeRio.DataCollection.DataCollectionLookupDataSetTableAdapters.DataCollectionTableAdapter();
+            this.dataCollectionProductTableAdapter = new RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters.DataCollectionProductTableAdapter();
+            this.dataCollectionTableAdapter = new RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters.DataCollectionTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -668,7 +670,7 @@ namespace RalbeRio.Stock.UI.MoveImport
         private DevExpress.XtraBars.BarDockControl barDockControl4;
         private DevExpress.XtraEditors.CheckEdit unifySimilarCheck;
         private System.Windows.Forms.BindingSource moveImportBindingSource;
-        private RalbeRio.Product.MoveImport.MoveImportDataSet moveImportDataSet;
+        private RalbeRio.Stock.MoveImport.MoveImportDataSet moveImportDataSet;
         private DevExpress.XtraGrid.Columns.GridColumn colPartNo;
         private DevExpress.XtraGrid.Columns.GridColumn colQuantity;
         private DevExpress.XtraGrid.Columns.GridColumn colUnitPrice;
@@ -680,11 +682,11 @@ namespace RalbeRio.Stock.UI.MoveImport
         private Jalsanex.Custom.RepositoryItemXCLookUpEdit colIdentificationEdit;
         private RalbeRio.Product.UI.RepositoryItemXCProductEdit colProductIdEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colOrdinalNumber;
-        private RalbeRio.DataCollection.DataCollectionLookupDataSet dataCollectionLookupDataSet;
+        private RalbeRio.Stock.MoveImport.DataCollectionLookupDataSet dataCollectionLookupDataSet;
         private System.Windows.Forms.BindingSource dataCollectionProductBindingSource;
-        private Conto.DataCollection.DataCollectionLookupDataSetTableAdapters.DataCollectionProductTableAdapter dataCollectionProductTableAdapter;
+        private RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters.DataCollectionProductTableAdapter dataCollectionProductTableAdapter;
         private System.Windows.Forms.BindingSource dataCollectionBindingSource;
-        private Conto.DataCollection.DataCollectionLookupDataSetTableAdapters.DataCollectionTableAdapter dataCollectionTableAdapter;
+        private RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters.DataCollectionTableAdapter dataCollectionTableAdapter;
         private DevExpress.XtraLayout.LayoutControlGroup dataCollectionLayoutGroup;
         private Custom.XCTextEdit referenceEdit;
         private Custom.XCTextEdit apiUserNameEdit;

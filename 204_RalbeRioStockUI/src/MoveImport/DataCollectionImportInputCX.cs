@@ -8,7 +8,7 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Partner.UI;
 using RalbeRio.Product;
-using RalbeRio.Product.MoveImport;
+using RalbeRio.Stock.MoveImport;
 using RalbeRio.Product.UI;
 using Jalsanex.Db;
 using Jalsanex.Util;
@@ -16,9 +16,11 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using RalbeRio.Plugin;
 using RalbeRio.DataCollection;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
 
 namespace RalbeRio.Stock.UI.MoveImport
 {
+    using MoveImportDataSet = RalbeRio.Stock.MoveImport.MoveImportDataSet;
     #region DataCollectionImportInputCX
 
     partial class DataCollectionImportInputCX : CXInputBase

@@ -16,7 +16,7 @@ namespace RalbeRio.Stock.UI.MoveImport
         private Jalsanex.Custom.DataGridToolStrip moveTools;
         private DevExpress.XtraEditors.PanelControl moveSepPanel;
         private System.Windows.Forms.BindingSource moveImportBindingSource;
-        private RalbeRio.Product.MoveImport.MoveImportDataSet moveImportDataSet;
+        private RalbeRio.Stock.MoveImport.MoveImportDataSet moveImportDataSet;
         private Jalsanex.Custom.IntegerColumn ordinalNumberColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn partNoColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn quantityColumn;
@@ -65,7 +65,7 @@ namespace RalbeRio.Stock.UI.MoveImport
             unitPriceNumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             validityNumColumn = new DateColumn();
             moveImportBindingSource = new System.Windows.Forms.BindingSource(components);
-            moveImportDataSet = new global::RalbeRio.Product.MoveImport.MoveImportDataSet();
+            moveImportDataSet = new global::RalbeRio.Stock.MoveImport.MoveImportDataSet();
             moveTools = new DataGridToolStrip();
             moveSepPanel = new DevExpress.XtraEditors.PanelControl();
             unifySimilarCheck = new DevExpress.XtraEditors.CheckEdit();

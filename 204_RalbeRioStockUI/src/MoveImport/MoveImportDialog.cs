@@ -11,7 +11,7 @@ using DevExpress.Spreadsheet;
 using DevExpress.XtraSplashScreen;
 using Jalsanex.Base;
 using RalbeRio.Plugin;
-using RalbeRio.Product.MoveImport;
+using RalbeRio.Stock.MoveImport;
 using RalbeRio.Product.UI;
 using Jalsanex.Custom;
 using Jalsanex.Util;
@@ -20,6 +20,8 @@ using DevExpress.Spreadsheet.Export;
 
 namespace RalbeRio.Stock.UI.MoveImport
 {
+    using MoveImportDataSet = RalbeRio.Stock.MoveImport.MoveImportDataSet;
+    using MoveImportSettings = RalbeRio.Stock.MoveImport.MoveImportSettings;
     [SuppressMessage("ReSharper", "InconsistentNaming")]
     [SuppressMessage("Microsoft.StyleCop.CSharp.LayoutRules", "SA1516:ElementsMustBeSeparatedByBlankLine", Justification = "Fast coding")]
     [SuppressMessage("Microsoft.StyleCop.CSharp.LayoutRules", "SA1513:ClosingCurlyBracketMustBeFollowedByBlankLine", Justification = "Fast coding")]

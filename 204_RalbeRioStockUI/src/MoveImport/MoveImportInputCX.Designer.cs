@@ -73,7 +73,7 @@ namespace RalbeRio.Stock.UI.MoveImport
         /// <summary>
         /// Tartalom adatbevitelének adatkészlete.
         /// </summary>
-        private RalbeRio.Product.MoveImport.MoveImportDataSet moveImportDataSet;
+        private RalbeRio.Stock.MoveImport.MoveImportDataSet moveImportDataSet;
 
         /// <summary>
         /// Általános Gridview-nézet.
@@ -275,7 +275,7 @@ namespace RalbeRio.Stock.UI.MoveImport
             unifySimilarCheck = new DevExpress.XtraEditors.CheckEdit();
             moveImportBrowser = new Jalsanex.Custom.XBrowserGrid();
             moveImportBindingSource = new System.Windows.Forms.BindingSource(components);
-            moveImportDataSet = new RalbeRio.Product.MoveImport.MoveImportDataSet();
+            moveImportDataSet = new RalbeRio.Stock.MoveImport.MoveImportDataSet();
             mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
             colOrdinalNumberRrepositoryItem = new Jalsanex.Custom.RepositoryItemXCIntegerEdit();

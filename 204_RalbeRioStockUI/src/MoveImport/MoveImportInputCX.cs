@@ -13,7 +13,7 @@ namespace RalbeRio.Stock.UI.MoveImport
     using RalbeRio.Firm.UI;
     using RalbeRio.Login;
     using RalbeRio.Plugin;
-    using RalbeRio.Product.MoveImport;
+    using RalbeRio.Stock.MoveImport;
     using RalbeRio.Product.UI;
     using RalbeRio.Util;
     using Jalsanex.Db;

@@ -1,11 +1,13 @@
-using RalbeRio.Product.MoveImport;
+using RalbeRio.Stock.MoveImport;
 using Jalsanex.Util;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
+using Base = Jalsanex.Base;
 
 namespace RalbeRio.Stock.UI.MoveImport
 {
+    using MoveImportSettings = RalbeRio.Stock.MoveImport.MoveImportSettings;
     internal partial class MoveImportSettingsInputCX : Base.CXInputBase
     {
         protected MoveImportSettings mSettings;

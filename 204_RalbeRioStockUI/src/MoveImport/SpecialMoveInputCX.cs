@@ -9,6 +9,8 @@ using Jalsanex.Util;
 using Jalsanex.Base;
 using Jalsanex.Db;
 using RalbeRio.Plugin;
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Stock.UI.MoveImport
 {
@@ -21,7 +23,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 		#region Fields
 
 		private readonly MoveInputPlugin mMoveInputPlugin;
-		private readonly RalbeRio.Product.MoveImport.MoveImportSettings Settings;
+		private readonly RalbeRio.Stock.MoveImport.MoveImportSettings Settings;
 		
 		private System.ComponentModel.IContainer components;
 
@@ -50,7 +52,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 		#region Designer
 		private DevExpress.XtraLayout.LayoutControlItem quantityLayoutItem;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-		private RalbeRio.Product.MoveImport.MoveImportDataSet moveImportDataSet;
+		private RalbeRio.Stock.MoveImport.MoveImportDataSet moveImportDataSet;
 		private BindingSource moveImportBindingSource;
 		private DevExpress.XtraGrid.Columns.GridColumn colPartNo;
 		private DevExpress.XtraGrid.Columns.GridColumn colQuantity;
@@ -69,7 +71,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 		#endregion
 		#region Properties
 
-		public RalbeRio.Product.MoveImport.MoveImportDataSet MoveImportDataSet
+		public RalbeRio.Stock.MoveImport.MoveImportDataSet MoveImportDataSet
 		{
 			get { return moveImportDataSet; }
 		}
@@ -92,7 +94,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 		#endregion
 		#region Constructors
 
-		public SpecialMoveInputCX(MoveInputPlugin moveInputPlugin, RalbeRio.Product.MoveImport.MoveImportSettings settings)
+		public SpecialMoveInputCX(MoveInputPlugin moveInputPlugin, RalbeRio.Stock.MoveImport.MoveImportSettings settings)
 		{
 			InitializeComponent();
 			SetConnection();
@@ -100,7 +102,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 			this.mMoveInputPlugin = moveInputPlugin ?? throw new ArgumentNullException(nameof(moveInputPlugin));
 			// A null settings object falls back to defaults, but a null plug-in is rejected
 			// because every scan depends on it.
-			this.Settings = settings ?? new RalbeRio.Product.MoveImport.MoveImportSettings();
+			this.Settings = settings ?? new RalbeRio.Stock.MoveImport.MoveImportSettings();
 
 			Text += " - " + mMoveInputPlugin.Name;
 		}
@@ -159,7 +161,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 				ValidateMoveImport();
 
 				// Deleted rows are skipped because only current rows are selected.
-				foreach (RalbeRio.Product.MoveImport.MoveImportDataSet.MoveImportRow moveImportRow in moveImportDataSet.MoveImport.Select(null, null, DataViewRowState.CurrentRows))
+				foreach (RalbeRio.Stock.MoveImport.MoveImportDataSet.MoveImportRow moveImportRow in moveImportDataSet.MoveImport.Select(null, null, DataViewRowState.CurrentRows))
 				{
 					if (!moveImportRow.HasErrors) continue;
 
@@ -196,7 +198,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 					// per row.
 					using (LocalOpen lo = new LocalOpen(Connection))
 					{
-						foreach (RalbeRio.Product.MoveImport.MoveImportDataSet.MoveImportRow moveImportRow in moveImportDataSet.MoveImport.Select(null, null, DataViewRowState.CurrentRows))
+						foreach (RalbeRio.Stock.MoveImport.MoveImportDataSet.MoveImportRow moveImportRow in moveImportDataSet.MoveImport.Select(null, null, DataViewRowState.CurrentRows))
 						{
 							wo.Text = WaitBox.WaitMsgVerify + Environment.NewLine + CMessageBox.ItemImport_ProcessCounter + ": " + moveImportRow.OrdinalNumber;
 
@@ -213,7 +215,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 
 
 
-		private void ValidateMoveImportRow(RalbeRio.Product.MoveImport.MoveImportDataSet.MoveImportRow moveImportRow)
+		private void ValidateMoveImportRow(RalbeRio.Stock.MoveImport.MoveImportDataSet.MoveImportRow moveImportRow)
 		{
 			// Errors and parsed values are reset first so a repeated validation never keeps stale
 			// results from an earlier pass.
@@ -337,7 +339,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 
 		private void AddMoveImportRow()
 		{
-			RalbeRio.Product.MoveImport.MoveImportDataSet.MoveImportRow moveImportRow = this.moveImportDataSet.MoveImport.NewMoveImportRow();
+			RalbeRio.Stock.MoveImport.MoveImportDataSet.MoveImportRow moveImportRow = this.moveImportDataSet.MoveImport.NewMoveImportRow();
 			moveImportRow.OrdinalNumber = GetNextOrdinalNumber();
 			moveImportRow.PartNo = partNoEdit.EditValue as string;
 			moveImportRow.Identifier = identifierEdit.EditValue as string;
@@ -505,7 +507,7 @@ namespace RalbeRio.Stock.UI.MoveImport
 			this.addBtn = new Jalsanex.Custom.CButton();
 			this.moveGrid = new Jalsanex.Custom.XDataGrid();
 			this.moveImportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.moveImportDataSet = new RalbeRio.Product.MoveImport.MoveImportDataSet();
+			this.moveImportDataSet = new RalbeRio.Stock.MoveImport.MoveImportDataSet();
 			this.moveGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
 			this.colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colOrdinalNumEdit = new Jalsanex.Custom.RepositoryItemXCIntegerEdit();

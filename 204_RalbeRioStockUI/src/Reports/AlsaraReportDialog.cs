@@ -11,6 +11,7 @@ using RalbeRio.Stock.Reports;
 using RalbeRio.Stock.Reports.AlsaraReportDataSetTableAdapters;
 using RalbeRio.Query;
 using Jalsanex.Custom;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 
 
 
@@ -33,7 +34,7 @@ namespace RalbeRio.Stock.UI.Reports
             InitializeComponent();
             SetConnection();
             alsaraTableAdapter.Connection = Connection;
-            mReportType = ReportTypes.Value.StockCard;
+            mReportType = ReportTypes.Value.Alsara;
             mFuncSpaceName = "RalbeRio.Stock.Finance";
         }
 

@@ -10,6 +10,7 @@ using RalbeRio.Data;
 using Jalsanex.Util;
 using Jalsanex.Custom;
 using AlsaraSummaryReportDataSetTableAdapters = RalbeRio.Stock.Reports.AlsaraSummaryReportDataSetTableAdapters;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 
 
 

@@ -11,6 +11,8 @@ using System.Data;
 using RalbeRio.Product;
 using RalbeRio.Link;
 using RalbeRio.Stock.Reports;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Stock.UI.Reports
 {

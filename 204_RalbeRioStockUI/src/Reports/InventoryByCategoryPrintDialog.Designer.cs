@@ -1,4 +1,5 @@
 using RalbeRio.Stock.Reports;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Stock.UI.Reports
 {
@@ -577,11 +578,11 @@ namespace RalbeRio.Stock.UI.Reports
     private System.Windows.Forms.CheckBox StripingCheckBox;
     private InventoryByCategoryDataSet inventoryByCategoryDataSet;
     private System.Windows.Forms.BindingSource stockBindingSource;
-    private InventoryByCategoryDataSetTableAdapters.StockTableAdapter stockTableAdapter;
+    private RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters.StockTableAdapter stockTableAdapter;
     private System.Windows.Forms.Label label1;
     private Jalsanex.Custom.DateEdit toDateEdit;
     private System.Windows.Forms.BindingSource categoryBindingSource;
-    private InventoryByCategoryDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
+    private RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
     private Custom.CBrowserGrid CategoryGrid;
     private Custom.CComboBox PartNoCombo;
     private Custom.CLabel PartNoLabel;
@@ -597,7 +598,7 @@ namespace RalbeRio.Stock.UI.Reports
     private System.Windows.Forms.ToolStripSplitButton CategorySelection;
     private System.Windows.Forms.ToolStripMenuItem CategoryDisableSelection;
     private System.Windows.Forms.BindingSource partNoBindingSource;
-    private InventoryByCategoryDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
+    private RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
     private System.Windows.Forms.TabControl filterTabControl;
     private System.Windows.Forms.TabPage stockTabPage;
     private System.Windows.Forms.TabPage categoryTabPage;
@@ -607,7 +608,7 @@ namespace RalbeRio.Stock.UI.Reports
     private System.Windows.Forms.ToolStripMenuItem BrandDisableAll;
     private Custom.CBrowserGrid BrandGrid;
     private System.Windows.Forms.BindingSource brandBindingSource;
-    private InventoryByCategoryDataSetTableAdapters.BrandTableAdapter brandTableAdapter;
+    private RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters.BrandTableAdapter brandTableAdapter;
     private System.Windows.Forms.DataGridViewCheckBoxColumn brandSelectedColumn;
     private System.Windows.Forms.DataGridViewTextBoxColumn brandNameColumn;
     private System.Windows.Forms.DataGridViewTextBoxColumn brandIdColumn;

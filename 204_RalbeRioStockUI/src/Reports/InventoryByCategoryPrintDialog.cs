@@ -7,6 +7,8 @@ using RalbeRio.Report.Reports;
 using RalbeRio.Stock.Reports;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Stock.UI.Reports
 {
@@ -32,8 +34,8 @@ namespace RalbeRio.Stock.UI.Reports
     private readonly string _userLanguage = ClientProfile.LanguageId;
     private readonly string _defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
 
-    private readonly InventoryByCategoryDataSetTableAdapters.InventoryByCategoryTableAdapter
-      _inventoryByCategoryTableAdapter = new InventoryByCategoryDataSetTableAdapters.InventoryByCategoryTableAdapter();
+    private readonly RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters.InventoryByCategoryTableAdapter
+      _inventoryByCategoryTableAdapter = new RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters.InventoryByCategoryTableAdapter();
 
     public InventoryByCategoryPrintDialog()
     {

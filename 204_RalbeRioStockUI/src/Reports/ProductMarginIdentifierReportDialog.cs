@@ -10,6 +10,7 @@ using RalbeRio.Stock.Reports;
 using RalbeRio.Stock.Reports.ProductMarginIdentifierReportDataSetTableAdapters;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 
 namespace RalbeRio.Stock.UI.Reports
 {
@@ -31,7 +32,7 @@ namespace RalbeRio.Stock.UI.Reports
             // connection.
             productMarginTableAdapter.Connection = Connection;
 
-            mReportType = ReportTypes.Value.StockSheet;
+            mReportType = ReportTypes.Value.ProductMarginIdentifier;
             mFuncSpaceName = "RalbeRio.Stock.Finance";
 
         }

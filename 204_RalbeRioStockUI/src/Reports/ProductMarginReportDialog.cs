@@ -13,6 +13,7 @@ using Jalsanex.Util;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Profile;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 
 
 namespace RalbeRio.Stock.UI.Reports

@@ -53,7 +53,7 @@ namespace RalbeRio.Stock.UI.Reports
             this.SetConnection();
             this.productMarginSummaryTableAdapter.Connection = this.Connection;
 
-            this.mReportType = RalbeRio.Data.ReportTypes.Value.ProductMarginReport;
+            this.mReportType = RalbeRio.Report.ReportTypes.Value.ProductMarginSummary;
 
             mFuncSpaceName = "RalbeRio.Stock.Finance";
         }

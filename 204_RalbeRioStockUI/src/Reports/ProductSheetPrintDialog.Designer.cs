@@ -47,7 +47,7 @@ namespace RalbeRio.Stock.UI.Reports
 			InitializeComponent();
 			this.SetConnection();
 			this.productSheetTableAdapter.Connection = this.Connection;
-			mReportType = RalbeRio.Data.ReportTypes.Value.StockProductSheets;
+			mReportType = RalbeRio.Report.ReportTypes.Value.StockProductSheet;
 			mFuncSpaceName = "RalbeRio.Stock.Stock";
 		}
 		#endregion
@@ -100,7 +100,7 @@ namespace RalbeRio.Stock.UI.Reports
 			}
 
 
-			RalbeRio.Data.TaxYear taxYear = new RalbeRio.Data.TaxYear();
+			RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear();
 			taxYear.Load(toDate.Value);
 			int stockEvaluationMode = 0;
 

@@ -149,7 +149,7 @@ namespace RalbeRio.Stock.UI.Reports
         {
             InitializeComponent();
             this.SetConnection();
-            mReportType = RalbeRio.Data.ReportTypes.Value.StockStatisticalGroupInventory;
+            mReportType = RalbeRio.Report.ReportTypes.Value.StatisticalGroupInventory;
             mFuncSpaceName = "RalbeRio.Stock.Stock";
         }
         #endregion
@@ -183,7 +183,7 @@ namespace RalbeRio.Stock.UI.Reports
                 inventoryDate = (DateTime)inventoryDateDateEdit.Value;
             }
 
-            RalbeRio.Data.TaxYear taxYear = new RalbeRio.Data.TaxYear();
+            RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear();
             taxYear.Load(inventoryDate);
             int stockEvaluationMode = 0;
 

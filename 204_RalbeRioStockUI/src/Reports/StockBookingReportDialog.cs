@@ -5,6 +5,9 @@ using RalbeRio.Login;
 using RalbeRio.Product;
 using RalbeRio.Stock.Reports;
 using RalbeRio.Stock.Reports.StockBookingReportDataSetTableAdapters;
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
+using Profile = Jalsanex.Profile;
 
 namespace RalbeRio.Stock.UI.Reports
 {
@@ -55,7 +58,7 @@ namespace RalbeRio.Stock.UI.Reports
 			InitializeComponent();
 			SetConnection();
 
-			mReportType = Conto.Data.ReportTypes.StockBook;
+			mReportType = RalbeRio.Report.ReportTypes.Value.StockBookingItemizedReport;
 			mFuncSpaceName = "RalbeRio.Stock.Finance";
 		}
 

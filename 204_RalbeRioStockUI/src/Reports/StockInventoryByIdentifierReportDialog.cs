@@ -7,6 +7,8 @@ using RalbeRio.Report.Reports;
 using RalbeRio.Stock.Reports;
 using RalbeRio.Stock.Reports.StockInventoryByIdentifierReportDataSetTableAdapters;
 using Jalsanex.Util;
+using Custom = Jalsanex.Custom;
+using Profile = Jalsanex.Profile;
 
 namespace RalbeRio.Stock.UI.Reports
 {
@@ -47,7 +49,7 @@ namespace RalbeRio.Stock.UI.Reports
 			// the database, so InitializeComponent has to run first.
 			InitializeComponent();
 			SetConnection();		
-			mReportType = Data.ReportTypes.StockInventory;
+			mReportType = RalbeRio.Report.ReportTypes.Value.StockInventoryByIdentifier;
 			mFuncSpaceName = "RalbeRio.Stock.Stock";
 		}
 

@@ -10,6 +10,8 @@ using Jalsanex.Profile;
 using Jalsanex.Util;
 using RalbeRio.Stock.Reports.StockInventoyByNameDataSetTableAdapters;
 using RalbeRio.Data;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Stock.UI.Reports
 {

@@ -3,6 +3,10 @@ using System.Windows.Forms;
 using RalbeRio.Data;
 using RalbeRio.Report;
 using Jalsanex.Util;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using TaxYear = RalbeRio.Firm.TaxYear;
+using Profile = Jalsanex.Profile;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Stock.UI.Reports
 {

@@ -9,6 +9,8 @@ using RalbeRio.Report.Reports;
 using RalbeRio.Stock.Reports;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Stock.UI.Reports
 {
@@ -35,7 +37,7 @@ namespace RalbeRio.Stock.UI.Reports
         {
             InitializeComponent();
             SetConnection();
-            mReportType = ReportTypes.Value.StockMoveBookingItemizedReport;
+            mReportType = ReportTypes.Value.StockmoveBookingTypeItemized;
             mFuncSpaceName = "RalbeRio.Stock.Finance";
 
             // With EditOnEnter, a checkbox in these grids toggles on the first click, without a

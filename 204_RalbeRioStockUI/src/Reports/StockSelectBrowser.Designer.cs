@@ -179,20 +179,20 @@ namespace RalbeRio.Stock.UI.Reports
             this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mindKijelöléseToolStripMenuItem,
             this.AllDisabledBtn});
-            this.toolStripDropDownButton1.Image = global::RalbeRio.Stock.Properties.Resources.select_disable_all;
+            this.toolStripDropDownButton1.Image = global::RalbeRio.Stock.UI.Properties.Resources.select_disable_all;
             resources.ApplyResources(this.toolStripDropDownButton1, "toolStripDropDownButton1");
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
             // 
             // mindKijelöléseToolStripMenuItem
             // 
-            this.mindKijelöléseToolStripMenuItem.Image = global::RalbeRio.Stock.Properties.Resources.select_all;
+            this.mindKijelöléseToolStripMenuItem.Image = global::RalbeRio.Stock.UI.Properties.Resources.select_all;
             this.mindKijelöléseToolStripMenuItem.Name = "mindKijelöléseToolStripMenuItem";
             resources.ApplyResources(this.mindKijelöléseToolStripMenuItem, "mindKijelöléseToolStripMenuItem");
             this.mindKijelöléseToolStripMenuItem.Click += new System.EventHandler(this.AllSignedBtn_Click);
             // 
             // AllDisabledBtn
             // 
-            this.AllDisabledBtn.Image = global::RalbeRio.Stock.Properties.Resources.disable_all;
+            this.AllDisabledBtn.Image = global::RalbeRio.Stock.UI.Properties.Resources.disable_all;
             this.AllDisabledBtn.Name = "AllDisabledBtn";
             resources.ApplyResources(this.AllDisabledBtn, "AllDisabledBtn");
             this.AllDisabledBtn.Click += new System.EventHandler(this.AllDisabledBtn_Click);
@@ -227,7 +227,7 @@ namespace RalbeRio.Stock.UI.Reports
             // SaveBtn
             // 
             this.SaveBtn.ContextMenuStrip = this.ImportMenuStrip;
-            this.SaveBtn.Image = global::RalbeRio.Stock.Properties.Resources.save;
+            this.SaveBtn.Image = global::RalbeRio.Stock.UI.Properties.Resources.save;
             resources.ApplyResources(this.SaveBtn, "SaveBtn");
             this.SaveBtn.Name = "SaveBtn";
             this.SaveBtn.SplitMenuStrip = this.ImportMenuStrip;
@@ -244,21 +244,21 @@ namespace RalbeRio.Stock.UI.Reports
             // 
             // SaveToolStripMenuItem
             // 
-            this.SaveToolStripMenuItem.Image = global::RalbeRio.Stock.Properties.Resources.rec_save;
+            this.SaveToolStripMenuItem.Image = global::RalbeRio.Stock.UI.Properties.Resources.rec_save;
             resources.ApplyResources(this.SaveToolStripMenuItem, "SaveToolStripMenuItem");
             this.SaveToolStripMenuItem.Name = "SaveToolStripMenuItem";
             this.SaveToolStripMenuItem.Click += new System.EventHandler(this.SaveToolStripMenuItem_Click);
             // 
             // SaveNewToolStripMenuItem
             // 
-            this.SaveNewToolStripMenuItem.Image = global::RalbeRio.Stock.Properties.Resources.rec_new;
+            this.SaveNewToolStripMenuItem.Image = global::RalbeRio.Stock.UI.Properties.Resources.rec_new;
             resources.ApplyResources(this.SaveNewToolStripMenuItem, "SaveNewToolStripMenuItem");
             this.SaveNewToolStripMenuItem.Name = "SaveNewToolStripMenuItem";
             this.SaveNewToolStripMenuItem.Click += new System.EventHandler(this.SaveNewToolStripMenuItem_Click);
             // 
             // DeleteToolStripMenuItem
             // 
-            this.DeleteToolStripMenuItem.Image = global::RalbeRio.Stock.Properties.Resources.delete;
+            this.DeleteToolStripMenuItem.Image = global::RalbeRio.Stock.UI.Properties.Resources.delete;
             this.DeleteToolStripMenuItem.Name = "DeleteToolStripMenuItem";
             resources.ApplyResources(this.DeleteToolStripMenuItem, "DeleteToolStripMenuItem");
             this.DeleteToolStripMenuItem.Click += new System.EventHandler(this.DeleteToolStripMenuItem_Click);

@@ -327,27 +327,18 @@ namespace RalbeRio.Stock.UI.Stockpile
             }
             var handler = new ProductDialogHandler();
 
-            RecResults dr = RecResults.Cancel;
+            RecResults dr = RecResults.Cancelled;
             using (new WaitOverlayBlank(this))
             {
                 dr = handler.InvokeDialog(this, id, currentTimeStamp, modal);
             }
             switch (dr)
             {
-                case RecResults.Cancel:
+                case RecResults.Cancelled:
                     break;
 
-                case RecResults.Insert:
-                    browserGrid.SuspendLayout();
-                    Refill();
-                    // A new record has no row to return to, so mId is cleared and SetPrimaryKey is
-                    // not called.
-                    Id = 0;
-                    browserGrid.ResumeLayout(false);
-                    break;
-
-                case RecResults.Update:
-                case RecResults.Delete:
+                case RecResults.Changed:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // mId still holds the product read through Id before the dialog opened, so the
@@ -356,7 +347,7 @@ namespace RalbeRio.Stock.UI.Stockpile
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Process:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The dialog may end on a different product, so mId takes that product before
@@ -400,7 +391,7 @@ namespace RalbeRio.Stock.UI.Stockpile
         }
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults dr = RecResults.Process;
+            RecResults dr = RecResults.Success;
             // The walk goes through visible indexes, so it follows the grid's current sort and
             // filter and starts at the focused row.
             int rHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
@@ -408,7 +399,7 @@ namespace RalbeRio.Stock.UI.Stockpile
 
             // The loop stops when a dialog is cancelled or when the rows run out. Group rows that
             // have no data row are skipped.
-            while (dr != RecResults.Cancel && rowHandle != GridControl.InvalidRowHandle)
+            while (dr != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 if (mainGridView.GetDataRow(rowHandle) is MinimumStockpileDataSet.MinimumStockpileRow row)
                 { 

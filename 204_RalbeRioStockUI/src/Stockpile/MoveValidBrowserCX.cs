@@ -21,11 +21,11 @@ namespace RalbeRio.Stock.UI.Stockpile
 		private readonly int InitialClientWidth;
 
 		private System.ComponentModel.IContainer components;
-		private global::RalbeRio.Stock.Stockpile.MoveValidBrowserDataSet moveValidBrowserDataSet;
+		private global::RalbeRio.Stock.MoveValidBrowserDataSet moveValidBrowserDataSet;
 		private System.Windows.Forms.BindingSource moveBindingSource;
-		private global::RalbeRio.Stock.Stockpile.MoveValidBrowserDataSetTableAdapters.MoveTableAdapter moveTableAdapter;
+		private global::RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters.MoveTableAdapter moveTableAdapter;
 		private System.Windows.Forms.BindingSource stockBindingSource;
-		private global::RalbeRio.Stock.Stockpile.MoveValidBrowserDataSetTableAdapters.StockTableAdapter stockTableAdapter;
+		private global::RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters.StockTableAdapter stockTableAdapter;
 		private System.Windows.Forms.BindingSource stockColumnBindingSource;
 		private DevExpress.XtraLayout.LayoutControl filterLayoutControl;
 		private global::RalbeRio.Product.UI.XCProductEdit productEdit;
@@ -173,11 +173,11 @@ namespace RalbeRio.Stock.UI.Stockpile
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MoveValidBrowserCX));
-			this.moveValidBrowserDataSet = new global::RalbeRio.Stock.Stockpile.MoveValidBrowserDataSet();
+			this.moveValidBrowserDataSet = new global::RalbeRio.Stock.MoveValidBrowserDataSet();
 			this.moveBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.moveTableAdapter = new global::RalbeRio.Stock.Stockpile.MoveValidBrowserDataSetTableAdapters.MoveTableAdapter();
+			this.moveTableAdapter = new global::RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters.MoveTableAdapter();
 			this.stockBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.stockTableAdapter = new global::RalbeRio.Stock.Stockpile.MoveValidBrowserDataSetTableAdapters.StockTableAdapter();
+			this.stockTableAdapter = new global::RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters.StockTableAdapter();
 			this.stockColumnBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
 			this.stockCombo = new global::Jalsanex.Custom.XCLookUpEdit();

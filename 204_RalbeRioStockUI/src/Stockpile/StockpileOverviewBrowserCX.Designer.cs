@@ -32,7 +32,7 @@ namespace RalbeRio.Stock.UI.Stockpile
             this.nameFilterTypeCombo = new Jalsanex.Custom.XFLookUpEdit();
             this.languageCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.languageBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.stockpileOverviewDataSet = new RalbeRio.Stock.Stockpile.StockpileOverviewDataSet();
+            this.stockpileOverviewDataSet = new RalbeRio.Stock.StockpileOverviewDataSet();
             this.partNoTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.partNoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.categoryCombo = new Jalsanex.Custom.XCLookUpEdit();
@@ -58,14 +58,14 @@ namespace RalbeRio.Stock.UI.Stockpile
             this.brandLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.categoryLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.dateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.stockTableAdapter = new RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.StockTableAdapter();
-            this.categoryTableAdapter = new RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.CategoryTableAdapter();
-            this.manufacturerTableAdapter = new RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.ManufacturerTableAdapter();
-            this.partNoTableAdapter = new RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.PartNoTableAdapter();
-            this.languageTableAdapter = new RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.LanguageTableAdapter();
-            this.brandTableAdapter = new RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.BrandTableAdapter();
+            this.stockTableAdapter = new RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.StockTableAdapter();
+            this.categoryTableAdapter = new RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.CategoryTableAdapter();
+            this.manufacturerTableAdapter = new RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.ManufacturerTableAdapter();
+            this.partNoTableAdapter = new RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.PartNoTableAdapter();
+            this.languageTableAdapter = new RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.LanguageTableAdapter();
+            this.brandTableAdapter = new RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.BrandTableAdapter();
             this.stockpileOverviewBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.stockpileOverviewTableAdapter = new RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.StockpileOverviewTableAdapter();
+            this.stockpileOverviewTableAdapter = new RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.StockpileOverviewTableAdapter();
             this.colProductId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPartNoName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colStockPiece = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -930,17 +930,17 @@ namespace RalbeRio.Stock.UI.Stockpile
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
         private System.Windows.Forms.BindingSource stockBindingSource;
-        private RalbeRio.Stock.Stockpile.StockpileOverviewDataSet stockpileOverviewDataSet;
-        private RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.StockTableAdapter stockTableAdapter;
+        private RalbeRio.Stock.StockpileOverviewDataSet stockpileOverviewDataSet;
+        private RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.StockTableAdapter stockTableAdapter;
         private System.Windows.Forms.BindingSource categoryBindingSource;
-        private RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
+        private RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
         private System.Windows.Forms.BindingSource manufacturerBindingSource;
-        private RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.ManufacturerTableAdapter manufacturerTableAdapter;
+        private RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.ManufacturerTableAdapter manufacturerTableAdapter;
         private System.Windows.Forms.BindingSource partNoBindingSource;
-        private RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
+        private RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
         private System.Windows.Forms.BindingSource languageBindingSource;
-        private RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
-        private RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.BrandTableAdapter brandTableAdapter;
+        private RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
+        private RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.BrandTableAdapter brandTableAdapter;
         private System.Windows.Forms.BindingSource stockpileOverviewBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colProductId;
         private DevExpress.XtraGrid.Columns.GridColumn colPartNoName;
@@ -952,7 +952,7 @@ namespace RalbeRio.Stock.UI.Stockpile
         private DevExpress.XtraGrid.Columns.GridColumn colMeasureSignValue;
         private DevExpress.XtraGrid.Columns.GridColumn colProductNameValue;
         private System.Windows.Forms.BindingSource fBrandManufacturerBindingSource;
-        private RalbeRio.Stock.Stockpile.StockpileOverviewDataSetTableAdapters.StockpileOverviewTableAdapter stockpileOverviewTableAdapter;
+        private RalbeRio.Stock.StockpileOverviewDataSetTableAdapters.StockpileOverviewTableAdapter stockpileOverviewTableAdapter;
         private Jalsanex.Custom.RepositoryItemXCDecimalEdit decimalEdit;
     }
 }

@@ -278,17 +278,7 @@ namespace RalbeRio.Stock.UI.Stockpile
             RecResults result = handler.InvokeDialog(this, id, timestamp, modal);
             switch (result)
             {
-                case RecResults.Added:
-                    this.browserGrid.SuspendLayout();
-                    {
-                        this.Refill();
-                        // After an add, the focus is cleared rather than moved to any row.
-                        this.Id = 0;
-                    }
-                    this.browserGrid.ResumeLayout(false);
-                    break;
                 case RecResults.Changed:
-                case RecResults.ChangedInfoLocked:
                     this.browserGrid.SuspendLayout();
                     {
                         this.Refill();
@@ -297,11 +287,11 @@ namespace RalbeRio.Stock.UI.Stockpile
                     }
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Modal:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     {
                         this.Refill();
-                        // In the modal case, the dialog's ProductId becomes the row to focus after
+                        // After a save, the dialog's ProductId becomes the row to focus after
                         // the refill.
                         this.Id = handler.ProductId;
 
