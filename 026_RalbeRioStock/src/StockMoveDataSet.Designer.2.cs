@@ -1785,7 +1785,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MoveRow AddMoveRow(int ProductId, decimal BillValue, decimal Value, decimal BrtMass, StockMoveRow parentStockMoveByfMoveStockMove, int OrdinalNumber, decimal Quantity, decimal UnitPrice, decimal Rate, string Note, int IntrastatCtOfOriginId, global::System.DateTime Valid, string IdentifierIn, decimal NetMass, decimal IntrastatSupQuantity, decimal IntrastatBillValue, decimal IntrastatStatValue, decimal AveragePrice, decimal BillPrice, decimal AverageValue, decimal BookingRate, int SecondaryAccountId, decimal MassQty, int Identification, bool IdentOnOut, int MoveId, decimal Amount, string StockCurrencyId, decimal ProductNetMass, decimal ProductBrtMass, string MeasureName, int IntrastatCtId, decimal SupUnit, decimal SupUnitRate, int NetMassMode, bool Measured, bool OutOfIntrastat, int SecondaryMeasureUsage, global::System.Guid GlobalRowId, decimal SecondaryQuantity) {
+            public MoveRow AddMoveRow(int ProductId, decimal BillValue, decimal Value, decimal BrtMass, StockMoveRow parentStockMoveByfMoveStockMove, int OrdinalNumber, decimal Quantity, decimal UnitPrice, decimal Rate, string Note, string IntrastatCtOfOriginId, global::System.DateTime Valid, string IdentifierIn, decimal NetMass, decimal IntrastatSupQuantity, decimal IntrastatBillValue, decimal IntrastatStatValue, decimal AveragePrice, decimal BillPrice, decimal AverageValue, decimal BookingRate, int SecondaryAccountId, decimal MassQty, int Identification, bool IdentOnOut, int MoveId, decimal Amount, string StockCurrencyId, decimal ProductNetMass, decimal ProductBrtMass, string MeasureName, int IntrastatCtId, string SupUnit, decimal SupUnitRate, int NetMassMode, bool Measured, bool OutOfIntrastat, int SecondaryMeasureUsage, global::System.Guid GlobalRowId, decimal SecondaryQuantity) {
                 MoveRow rowMoveRow = ((MoveRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1924,7 +1924,7 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnRate);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNote);
-                this.columnIntrastatCtOfOriginId = new global::System.Data.DataColumn("IntrastatCtOfOriginId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIntrastatCtOfOriginId = new global::System.Data.DataColumn("IntrastatCtOfOriginId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtOfOriginId);
                 this.columnValid = new global::System.Data.DataColumn("Valid", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValid);
@@ -1968,7 +1968,7 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnMeasureName);
                 this.columnIntrastatCtId = new global::System.Data.DataColumn("IntrastatCtId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtId);
-                this.columnSupUnit = new global::System.Data.DataColumn("SupUnit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnSupUnit = new global::System.Data.DataColumn("SupUnit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSupUnit);
                 this.columnSupUnitRate = new global::System.Data.DataColumn("SupUnitRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSupUnitRate);
@@ -2220,10 +2220,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int IntrastatCtOfOriginId {
+            public string IntrastatCtOfOriginId {
                 get {
                     try {
-                        return ((int)(this[this.tableMove.IntrastatCtOfOriginIdColumn]));
+                        return ((string)(this[this.tableMove.IntrastatCtOfOriginIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtOfOriginId\' in table \'Move\' is DBNull.", e);
@@ -2550,10 +2550,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal SupUnit {
+            public string SupUnit {
                 get {
                     try {
-                        return ((decimal)(this[this.tableMove.SupUnitColumn]));
+                        return ((string)(this[this.tableMove.SupUnitColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'SupUnit\' in table \'Move\' is DBNull.", e);
@@ -4878,7 +4878,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockVoucherFileRow AddStockVoucherFileRow(int StockId, int TaxYearId, string CurrentCounterIn, string CurrentCounterOut, string HeadNoteInput, string FootNoteInput, string HeadNoteDelivery, string FootNoteDelivery, string HeadNoteOutput, string FootNoteOutput) {
+            public StockVoucherFileRow AddStockVoucherFileRow(int StockId, int TaxYearId, int CurrentCounterIn, int CurrentCounterOut, string HeadNoteInput, string FootNoteInput, string HeadNoteDelivery, string FootNoteDelivery, string HeadNoteOutput, string FootNoteOutput) {
                 StockVoucherFileRow rowStockVoucherFileRow = ((StockVoucherFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -4938,9 +4938,9 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnStockId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
-                this.columnCurrentCounterIn = new global::System.Data.DataColumn("CurrentCounterIn", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCurrentCounterIn = new global::System.Data.DataColumn("CurrentCounterIn", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounterIn);
-                this.columnCurrentCounterOut = new global::System.Data.DataColumn("CurrentCounterOut", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCurrentCounterOut = new global::System.Data.DataColumn("CurrentCounterOut", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounterOut);
                 this.columnHeadNoteInput = new global::System.Data.DataColumn("HeadNoteInput", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHeadNoteInput);
@@ -5070,10 +5070,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CurrentCounterIn {
+            public int CurrentCounterIn {
                 get {
                     try {
-                        return ((string)(this[this.tableStockVoucherFile.CurrentCounterInColumn]));
+                        return ((int)(this[this.tableStockVoucherFile.CurrentCounterInColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounterIn\' in table \'StockVoucherFile\' is DBNull.", e);
@@ -5085,10 +5085,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CurrentCounterOut {
+            public int CurrentCounterOut {
                 get {
                     try {
-                        return ((string)(this[this.tableStockVoucherFile.CurrentCounterOutColumn]));
+                        return ((int)(this[this.tableStockVoucherFile.CurrentCounterOutColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounterOut\' in table \'StockVoucherFile\' is DBNull.", e);
@@ -7126,6 +7126,8 @@ namespace RalbeRio.Stock {
             private global::System.Data.DataColumn columnCurrencyId;
             
             private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnSecondaryAccountAllowed;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
@@ -7176,6 +7178,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondaryAccountAllowedColumn {
+                get {
+                    return this.columnSecondaryAccountAllowed;
                 }
             }
             
@@ -7243,6 +7252,7 @@ namespace RalbeRio.Stock {
                 this.columnId = base.Columns["Id"];
                 this.columnBookingExchangeType = base.Columns["BookingExchangeType"];
                 this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnSecondaryAccountAllowed = base.Columns["SecondaryAccountAllowed"];
                 this.columnName = base.Columns["Name"];
             }
             
@@ -7256,6 +7266,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnSecondaryAccountAllowed = new global::System.Data.DataColumn("SecondaryAccountAllowed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondaryAccountAllowed);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7329,6 +7341,31 @@ namespace RalbeRio.Stock {
             internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTaxYear = ((TaxYearDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool SecondaryAccountAllowed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTaxYear.SecondaryAccountAllowedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryAccountAllowed\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.SecondaryAccountAllowedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSecondaryAccountAllowedNull() {
+                return this.IsNull(this.tableTaxYear.SecondaryAccountAllowedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSecondaryAccountAllowedNull() {
+                this[this.tableTaxYear.SecondaryAccountAllowedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8229,7 +8266,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressRow AddVoucherAddressRow(string CountryId, string Name, string Zip, string City, string PublicPlaceName, string PublicPlaceKind, string PublicPlaceNumber, int TypeId, int SrcAvatarId, int PartnerId, int DepartmentId, int ContactId, string Street, string Region, string Contact, string Address, string District, string Building, string StairWay, string Storey, int DoorNumber) {
+            public VoucherAddressRow AddVoucherAddressRow(string CountryId, string Name, string Zip, string City, string PublicPlaceName, string PublicPlaceKind, string PublicPlaceNumber, int TypeId, int SrcAvatarId, int PartnerId, int DepartmentId, int ContactId, string Street, string Region, string Contact, string Address, string District, string Building, string StairWay, string Storey, string DoorNumber) {
                 VoucherAddressRow rowVoucherAddressRow = ((VoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -8347,7 +8384,7 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnStairWay);
                 this.columnStorey = new global::System.Data.DataColumn("Storey", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStorey);
-                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDoorNumber);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -8735,10 +8772,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int DoorNumber {
+            public string DoorNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableVoucherAddress.DoorNumberColumn]));
+                        return ((string)(this[this.tableVoucherAddress.DoorNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DoorNumber\' in table \'VoucherAddress\' is DBNull.", e);
@@ -17665,6 +17702,8 @@ namespace RalbeRio.Stock {
         public partial class EKAERTradeCardDataTable : global::System.Data.TypedTableBase<EKAERTradeCardRow> {
             
             private global::System.Data.DataColumn columnId;
+
+            private global::System.Data.DataColumn columnTradeCardStatus;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EKAERTradeCardDataTable() {
@@ -17694,6 +17733,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TradeCardStatusColumn {
+                get {
+                    return this.columnTradeCardStatus;
                 }
             }
             
@@ -17746,12 +17792,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnTradeCardStatus = base.Columns["TradeCardStatus"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnTradeCardStatus = new global::System.Data.DataColumn("TradeCardStatus", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeCardStatus);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -17825,6 +17874,31 @@ namespace RalbeRio.Stock {
             internal EKAERTradeCardRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableEKAERTradeCard = ((EKAERTradeCardDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TradeCardStatus {
+                get {
+                    try {
+                        return ((int)(this[this.tableEKAERTradeCard.TradeCardStatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TradeCardStatus\' in table \'EKAERTradeCard\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEKAERTradeCard.TradeCardStatusColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTradeCardStatusNull() {
+                return this.IsNull(this.tableEKAERTradeCard.TradeCardStatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTradeCardStatusNull() {
+                this[this.tableEKAERTradeCard.TradeCardStatusColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19984,7 +20058,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfOriginId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfOriginId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfOriginId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfOriginId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Valid", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Valid", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdentifierIn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IdentifierIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NetMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NetMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20006,7 +20080,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBrtMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBrtMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnitRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnitRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NetMassMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NetMassMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measured", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measured", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20028,7 +20102,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfOriginId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfOriginId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfOriginId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfOriginId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Valid", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Valid", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdentifierIn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IdentifierIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NetMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NetMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20050,7 +20124,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBrtMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBrtMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnitRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnitRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NetMassMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NetMassMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measured", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measured", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21156,8 +21230,8 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterIn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterOut", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterOut", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterIn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterOut", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterOut", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNoteInput", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNoteInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNoteInput", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNoteInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNoteDelivery", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNoteDelivery", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21170,8 +21244,8 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterIn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterOut", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterOut", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterIn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounterOut", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounterOut", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNoteInput", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNoteInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNoteInput", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNoteInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNoteDelivery", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNoteDelivery", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22026,7 +22100,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Building", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Building", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StairWay", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StairWay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Storey", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Storey", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DoorNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DoorNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DoorNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DoorNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE dbo.VoucherAddress SET [CountryId] = @CountryId, [Name] = @Name, [Zip] = @Zip, [City] = @City, [PublicPlaceName] = @PublicPlaceName, [PublicPlaceKind] = @PublicPlaceKind, [PublicPlaceNumber] = @PublicPlaceNumber, [TypeId] = @TypeId, [SrcAvatarId] = @SrcAvatarId, [PartnerId] = @PartnerId, [DepartmentId] = @DepartmentId, [ContactId] = @ContactId, [Street] = @Street, [Region] = @Region, [Contact] = @Contact, [Address] = @Address, [District] = @District, [Building] = @Building, [StairWay] = @StairWay, [Storey] = @Storey, [DoorNumber] = @DoorNumber WHERE ([Id] = @Original_Id)";
@@ -22051,7 +22125,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Building", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Building", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StairWay", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StairWay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Storey", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Storey", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DoorNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DoorNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DoorNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DoorNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -23582,6 +23656,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("BookingExchangeType", "BookingExchangeType");
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("SecondaryAccountAllowed", "SecondaryAccountAllowed");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -23596,7 +23671,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [BookingExchangeType], [CurrencyId], [Name] FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT [Id], [BookingExchangeType], [CurrencyId], [Name], [SecondaryAccountAllowed] FROM dbo.TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

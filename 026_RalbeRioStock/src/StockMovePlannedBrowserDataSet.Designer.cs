@@ -1302,6 +1302,8 @@ namespace RalbeRio.Stock {
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnDataType;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
@@ -1338,6 +1340,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DataTypeColumn {
+                get {
+                    return this.columnDataType;
                 }
             }
             
@@ -1401,6 +1410,7 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDataType = base.Columns["DataType"];
                 this.columnName = base.Columns["Name"];
             }
             
@@ -1410,6 +1420,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDataType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1483,6 +1495,31 @@ namespace RalbeRio.Stock {
             internal PropertyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProperty = ((PropertyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DataType {
+                get {
+                    try {
+                        return ((int)(this[this.tableProperty.DataTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.DataTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDataTypeNull() {
+                return this.IsNull(this.tableProperty.DataTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDataTypeNull() {
+                this[this.tableProperty.DataTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1984,8 +2021,8 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SideFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param5", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param6", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1996,24 +2033,24 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMovePlannedBrowserDataSet.StockMoveDataTable dataTable, int CurrentTopCount, int PropertyType, int StockVoucherFileIdFilter, int ContoUserId, int SideFilter, string Param5, string Param6, string ReferenceFilterValue, string NameFilterValue, string PartnerFilterValue, string PropertyFilterValue, int StockActivityFilter, int StockIdFilter) {
+        public virtual int Fill(StockMovePlannedBrowserDataSet.StockMoveDataTable dataTable, int CurrentTopCount, int PropertyType, int StockVoucherFileIdFilter, int ContoUserId, int SideFilter, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string ReferenceFilterValue, string NameFilterValue, string PartnerFilterValue, string PropertyFilterValue, int StockActivityFilter, int StockIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyType));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(StockVoucherFileIdFilter));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(ContoUserId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(SideFilter));
-            if ((Param5 == null)) {
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(Param5));
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(ToDate.Value));
             }
-            if ((Param6 == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(Param6));
             }
             if ((ReferenceFilterValue == null)) {
                 this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
@@ -2162,6 +2199,7 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DataType", "DataType");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -2176,7 +2214,7 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.Property";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [DataType] FROM dbo.Property";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -198,6 +198,15 @@ namespace RalbeRio.Stock
         /// message holds the finalization's warnings.
         /// </summary>
         public static RecResults CancelStockMove(int id, SqlBinary timestamp, string printerName, bool isNullPrinter, int copies,
+            int reportId, IProgress<string> progress, out int inserted, out string message)
+        {
+            return CancelStockMove(id, timestamp, printerName, isNullPrinter, copies, reportId, (WaitBox)null, out inserted, out message);
+        }
+
+        /// <summary>
+        /// As the other CancelStockMove, for callers that show a wait box.
+        /// </summary>
+        public static RecResults CancelStockMove(int id, SqlBinary timestamp, string printerName, bool isNullPrinter, int copies,
             int reportId, WaitBox wait, out int inserted, out string message)
         {
             inserted = 0;
@@ -297,6 +306,79 @@ namespace RalbeRio.Stock
                     if (reader["Identification"] is int ident) identification = (QuaraTor.Product.ProductIdentification.Value)ident;
                     if (reader["IdentOnOut"] is bool onOut) identOnOut = onOut;
                     measureName = reader["MeasureName"] as string;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The stock data of a product for a new line, as the other overload reads it, with the
+        /// measure names in the data language (the measure's sign in that language, else its
+        /// name), the product note, whether it is mediated, whether it is priced at standard cost,
+        /// whether it is out of Intrastat, its secondary measure usage and name, and whether it is
+        /// measured. False when no product has the id; the out values then keep their defaults.
+        /// </summary>
+        public static bool GetProductProperties(SqlConnection connection, SqlTransaction transaction, int productId, string languageId,
+            out string stockCurrencyId, out decimal massQty, out decimal netMass, out decimal brtMass, out string ctOfOriginId,
+            out QuaraTor.Product.ProductIdentification.Value identification, out bool identOnOut, out string measureName,
+            out string note, out bool mediated, out bool standardCosting, out bool outOfIntrastat,
+            out RalbeRio.Product.SecondaryMeasureUsage.Value secondaryMeasureUsage, out string secondaryMeasureName, out bool measured)
+        {
+            stockCurrencyId = null;
+            massQty = 1M;
+            netMass = 0M;
+            brtMass = 0M;
+            ctOfOriginId = null;
+            identification = QuaraTor.Product.ProductIdentification.Value.None;
+            identOnOut = false;
+            measureName = null;
+            note = null;
+            mediated = false;
+            standardCosting = false;
+            outOfIntrastat = false;
+            secondaryMeasureUsage = RalbeRio.Product.SecondaryMeasureUsage.Value.None;
+            secondaryMeasureName = null;
+            measured = false;
+
+            using (SqlCommand command = new SqlCommand())
+            {
+                command.Connection = connection;
+                command.Transaction = transaction;
+                command.CommandText = @"SELECT Product.StockCurrencyId, Product.MassQty, Product.NetMass, Product.BrtMass,
+                        Product.IntrastatCtId, Product.Identification, Product.IdentOnOut,
+                        COALESCE(MeasureSign.Sign, Measure.Name) AS MeasureName, Product.Note, Product.Mediated,
+                        Product.StandardCosting, Product.OutOfIntrastat, Product.SecondaryMeasureUsage,
+                        COALESCE(SecondaryMeasureSign.Sign, SecondaryMeasure.Name) AS SecondaryMeasureName, Product.Measured
+                    FROM dbo.Product
+                        LEFT OUTER JOIN dbo.Measure ON Product.MeasureId = Measure.Id
+                        LEFT OUTER JOIN dbo.MeasureSign ON MeasureSign.MeasureId = Product.MeasureId AND MeasureSign.LanguageId = @LanguageId
+                        LEFT OUTER JOIN dbo.Measure AS SecondaryMeasure ON Product.SecondaryMeasureId = SecondaryMeasure.Id
+                        LEFT OUTER JOIN dbo.MeasureSign AS SecondaryMeasureSign ON SecondaryMeasureSign.MeasureId = Product.SecondaryMeasureId
+                            AND SecondaryMeasureSign.LanguageId = @LanguageId
+                    WHERE (Product.Id = @ProductId);";
+                command.Parameters.AddWithValue("@ProductId", productId);
+                command.Parameters.AddWithValue("@LanguageId", (object)languageId ?? DBNull.Value);
+                using (new LocalOpen(connection))
+                using (SqlDataReader reader = command.ExecuteReader())
+                {
+                    if (!reader.Read())
+                        return false;
+                    stockCurrencyId = reader["StockCurrencyId"] as string;
+                    // A zero or missing mass quantity counts as 1, so masses per unit never divide by 0.
+                    if (reader["MassQty"] is decimal qty && qty != 0M) massQty = qty;
+                    if (reader["NetMass"] is decimal net) netMass = net;
+                    if (reader["BrtMass"] is decimal brt) brtMass = brt;
+                    ctOfOriginId = reader["IntrastatCtId"] as string;
+                    if (reader["Identification"] is int ident) identification = (QuaraTor.Product.ProductIdentification.Value)ident;
+                    if (reader["IdentOnOut"] is bool onOut) identOnOut = onOut;
+                    measureName = reader["MeasureName"] as string;
+                    note = reader["Note"] as string;
+                    if (reader["Mediated"] is bool med) mediated = med;
+                    if (reader["StandardCosting"] is bool std) standardCosting = std;
+                    if (reader["OutOfIntrastat"] is bool outOf) outOfIntrastat = outOf;
+                    if (reader["SecondaryMeasureUsage"] is int usage) secondaryMeasureUsage = (RalbeRio.Product.SecondaryMeasureUsage.Value)usage;
+                    secondaryMeasureName = reader["SecondaryMeasureName"] as string;
+                    if (reader["Measured"] is bool meas) measured = meas;
                 }
             }
             return true;

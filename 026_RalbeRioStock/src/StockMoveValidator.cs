@@ -28,6 +28,27 @@ namespace RalbeRio.Stock
             get { return mWarnings.ToString(); }
         }
 
+        /// <summary>
+        /// Checks the identifier of an input line against the product's identification: a product
+        /// without identification takes no identifier; one identified on output takes its
+        /// identifier there, not on input; otherwise a batch or unique product needs an identifier,
+        /// and a unique one a quantity of exactly 1. Returns the message, or an empty string when
+        /// the line is valid.
+        /// </summary>
+        public static string ValidateMoveIdentificationIn(bool hasIdentifier, QuaraTor.Product.ProductIdentification.Value identification,
+            bool identOnOut, decimal quantity)
+        {
+            if (identification == QuaraTor.Product.ProductIdentification.Value.None)
+                return hasIdentifier ? LocalText.MsgWarIdentNone : string.Empty;
+            if (identOnOut)
+                return hasIdentifier ? LocalText.MsgWarIdentOnOut : string.Empty;
+            if (!hasIdentifier)
+                return LocalText.MsgWarIdentMissing;
+            if (identification == QuaraTor.Product.ProductIdentification.Value.Unique && quantity != 1M)
+                return LocalText.MsgWarIdentUniqueQuantity;
+            return string.Empty;
+        }
+
         public void Perform()
         {
             foreach (StockMoveValidatorPluginBase plugin in StockPlugins.StockMoveValidatorPlugins)

@@ -165,6 +165,20 @@ namespace Jalsanex.Custom
             }
         }
 
+        /// <summary>
+        /// Whether the editor beeps when the typed text can't be taken as a date.
+        /// </summary>
+        [Category("Cobra")]
+        [DefaultValue(false)]
+        public Boolean BeepOnError { get; set; }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (e.Cancel && BeepOnError)
+                System.Media.SystemSounds.Beep.Play();
+        }
+
         private void SpecialDateClick(object sender, EventArgs e)
         {
             // The current text is the starting point for relative picks such as next day or start

@@ -41,7 +41,7 @@ namespace RalbeRio.Stock.UI
       colChargeBaseRepositoryItem.ForceInitialize();
 
       // New rows start with the weight basis.
-      chargeTypesDataSet.ChargeType.ChargeBaseColumn.DefaultValue = (ChargeBaseTypes.Value)ChargeBaseTypes.Id.Weight;
+      chargeTypesDataSet.ChargeType.ChargeBaseColumn.DefaultValue = ChargeBaseTypes.Value.NetMass;
 
       chargeTypeTableAdapter.Fill(chargeTypesDataSet.ChargeType);
 

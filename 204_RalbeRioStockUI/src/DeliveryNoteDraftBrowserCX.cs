@@ -805,7 +805,7 @@ namespace RalbeRio.Stock.UI
 
                 // Adds or refreshes the query's columns on the loaded DeliveryNote rows. It must
                 // run after every fill, because Fill clears the table.
-                new DynamicColumnQuery(requestId, Connection).FillByBrowserData(deliveryNoteDraftBrowserDataSet.DeliveryNote, mainGridView);
+                new DynamicColumnQuery(requestId, Connection, null).FillByBrowserData(deliveryNoteDraftBrowserDataSet.DeliveryNote, mainGridView);
             }
             else
             {

@@ -356,7 +356,6 @@ namespace RalbeRio.Stock.UI
             ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.filterTextBox.Properties)).BeginInit();
             this.DataPanel.SuspendLayout();
             this.FilterPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.FilterSeparatorPanel)).BeginInit();
@@ -646,7 +645,6 @@ namespace RalbeRio.Stock.UI
             ((System.ComponentModel.ISupportInitialize)(this.mainGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.propertyGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fieldListCombo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.filterTextBox.Properties)).EndInit();
             this.DataPanel.ResumeLayout(false);
             this.DataPanel.PerformLayout();
             this.FilterPanel.ResumeLayout(false);

@@ -254,7 +254,7 @@ namespace RalbeRio.Stock.UI
 				desMove.StockMoveId = src_moveRow.StockMoveId;
 				desMove.ProductId = src_moveRow.ProductId;
 
-				RalbeRio.Product.Product product = new RalbeRio.Product.Product(src_moveRow.ProductId, Connection);
+				RalbeRio.Product.Product product = new RalbeRio.Product.Product(src_moveRow.ProductId, Connection, null);
 
 				using (SqlCommand cmdStockPartNoId = new SqlCommand())
 				{
@@ -279,7 +279,7 @@ namespace RalbeRio.Stock.UI
 				// part number is looked up.
 				if (partnerId != 0)
 				{
-					int? partNoId = PartnerUtil.GetPartNoId(partnerId, Connection);
+					int? partNoId = QuaraTor.Partner.PartnerUtil.GetPartNoId(partnerId, Connection, null);
 
 					if(partNoId != null)
 					{

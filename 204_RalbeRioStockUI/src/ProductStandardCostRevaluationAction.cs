@@ -470,7 +470,7 @@ namespace RalbeRio.Stock.UI
             // A dialog OK alone is not enough. The move must have ended as a value-type move
             // before the incoming side is booked; otherwise the user is warned that the outgoing
             // move is not finalized.
-            if (dialogHandler.StockMoveType == StockMoveTypes.Value)
+            if (dialogHandler.StockMoveType == StockMoveTypes.Value.Finalized)
             {
               int inId = 0;
               success = false;
@@ -501,7 +501,7 @@ namespace RalbeRio.Stock.UI
               {
                 if (dialogHandler.InvokeDialog(this, inId, null, false, false, true) == RecResults.Success)
                 {
-                  if (dialogHandler.StockMoveType == StockMoveTypes.Value)
+                  if (dialogHandler.StockMoveType == StockMoveTypes.Value.Finalized)
                   {
                     CMessageBox.Success(this);
                   }

@@ -1857,7 +1857,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductStandardCostRevaluationRow AddProductStandardCostRevaluationRow(int ProductId, decimal Stockpile, int StockCurrencyId, int Identification, bool IdentOnOut) {
+            public ProductStandardCostRevaluationRow AddProductStandardCostRevaluationRow(int ProductId, decimal Stockpile, string StockCurrencyId, int Identification, bool IdentOnOut) {
                 ProductStandardCostRevaluationRow rowProductStandardCostRevaluationRow = ((ProductStandardCostRevaluationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1907,7 +1907,7 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnProductId);
                 this.columnStockpile = new global::System.Data.DataColumn("Stockpile", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockpile);
-                this.columnStockCurrencyId = new global::System.Data.DataColumn("StockCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnStockCurrencyId = new global::System.Data.DataColumn("StockCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockCurrencyId);
                 this.columnIdentification = new global::System.Data.DataColumn("Identification", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIdentification);
@@ -2029,10 +2029,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int StockCurrencyId {
+            public string StockCurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableProductStandardCostRevaluation.StockCurrencyIdColumn]));
+                        return ((string)(this[this.tableProductStandardCostRevaluation.StockCurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockCurrencyId\' in table \'ProductStandardCostRevaluation\' is DBNull.", e);

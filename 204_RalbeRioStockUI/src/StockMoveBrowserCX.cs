@@ -325,9 +325,9 @@ namespace RalbeRio.Stock.UI {
 
             this.browserGrid.SuspendLayout();
             try {
-                this.voucherAddressTypeCombo.Properties.DataSource = ((EnumDataSource)VoucherAddressTypes.Instance).Names;
-                this.voucherAddressTypeCombo.Properties.DisplayMember = EnumDataSource.NameMember;
-                this.voucherAddressTypeCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
+                this.voucherAddressTypeCombo.Properties.DataSource = VoucherAddressTypes.Names;
+                this.voucherAddressTypeCombo.Properties.DisplayMember = VoucherAddressTypes.DisplayMember;
+                this.voucherAddressTypeCombo.Properties.ValueMember = VoucherAddressTypes.ValueMember;
                 this.voucherAddressTypeCombo.Properties.ForceInitialize();
 
                 this.referenceDeliveryModeCombo.Properties.DataSource = ((EnumDataSource)StockVoucherNumFilterTypes.Instance).Names;
@@ -401,7 +401,7 @@ namespace RalbeRio.Stock.UI {
             try {
                 // The partner and reference column captions follow the chosen address type and
                 // delivery mode, so the header matches what the query returned.
-                this.colPartnerName.Caption = ((EnumDataSource)VoucherAddressTypes.Instance).Name(this.Settings.VoucherAddressType);
+                this.colPartnerName.Caption = VoucherAddressTypes.Name(this.Settings.VoucherAddressType);
                 this.colReference.Caption = ((EnumDataSource)StockVoucherNumFilterTypes.Instance).Name(this.Settings.ReferenceDeliveryMode);
 
                 this.stockMoveTableAdapter.Fill(

@@ -958,7 +958,9 @@ namespace RalbeRio.Stock.UI
 					};
 				handler.ShowDialog(this);
 
-				this.shownPropertiesEdit.EditValue = Settings.GetShownPropertyNames(this.stockMoveDraftBrowserDataSet.Property);
+				var propertyTable = new RalbeRio.Stock.StockMoveBrowserDataSet.PropertyDataTable();
+				propertyTable.Merge(this.stockMoveDraftBrowserDataSet.Property);
+				this.shownPropertiesEdit.EditValue = Settings.GetShownPropertyNames(propertyTable);
 			}
 			else if (e.Button.Tag as string == "Delete")
 			{
@@ -995,7 +997,7 @@ namespace RalbeRio.Stock.UI
 			this.mOccupiedPivotColumns.Clear();
 
 			var fieldNames = this.stockMoveDraftBrowserDataSet.LoadPivotColumns(
-				this.Connection, RalbeRio.Link.PropertyColumnNaming.FieldName);
+				this.Connection, RalbeRio.Link.PropertyColumnNaming.Default);
 
 			foreach (var fieldName in fieldNames)
 			{

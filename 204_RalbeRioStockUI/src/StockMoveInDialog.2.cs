@@ -360,7 +360,7 @@ namespace RalbeRio.Stock.UI
 					break;
 			}
 			
-			reportTableAdapter.Fill(stockReportDataSet.Report, (int) ReportLinkIds.StockMove);
+			reportTableAdapter.Fill(stockReportDataSet.Report, (int) RalbeRio.Data.ReportTypes.Value.StockMoveInVoucher);
 			
 			// Without modify right on the data space the dialog is read-only. A finalized voucher
 			// additionally needs the finalisation right, and an existing one also the modification

@@ -312,8 +312,8 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 id = (string) intrastatNoTCCombo.SelectedValue;
             }
 
-            Intrastat.IntrastatNoTCFormHandler intrastatNoTCHandler
-                = new Intrastat.IntrastatNoTCFormHandler() {Id = id};
+            RalbeRio.Intrastat.IntrastatNoTCFormHandler intrastatNoTCHandler
+                = new RalbeRio.Intrastat.IntrastatNoTCFormHandler() {Id = id};
 
             if (intrastatNoTCHandler.ShowDialog(this) == DialogResult.OK)
             {
@@ -364,8 +364,8 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 id = (string) intrastatMTCombo.SelectedValue;
             }
 
-            Intrastat.IntrastatMTFormHandler intrastatMTHandler
-                = new Intrastat.IntrastatMTFormHandler() {Id = id};
+            RalbeRio.Intrastat.IntrastatMTFormHandler intrastatMTHandler
+                = new RalbeRio.Intrastat.IntrastatMTFormHandler() {Id = id};
 
             if (intrastatMTHandler.ShowDialog(this) == DialogResult.OK)
             {

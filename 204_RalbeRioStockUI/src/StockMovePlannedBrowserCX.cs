@@ -354,7 +354,7 @@ namespace RalbeRio.Stock.UI
                 timestamp = new SqlBinary(row.timestamp);
 
             StockMoveDialogHandler dialogHandler = new StockMoveDialogHandler();
-            RecResults results = dialogHandler.InvokeDialog(this, id, timestamp, modal: modal);
+            RecResults results = dialogHandler.InvokeDialog(this, id, timestamp, false, false, modal);
 
             switch (results)
             {

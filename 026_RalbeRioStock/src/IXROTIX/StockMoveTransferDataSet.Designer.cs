@@ -1835,7 +1835,7 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MoveRow AddMoveRow(string ProductCode, int IntrastatCtOfOriginId, decimal Quantity, decimal UnitPrice, string Valid, string IdentifierIn, decimal NetMass, decimal BrtMass, decimal IntrastatSupQuantity, decimal IntrastatBillValue, decimal IntrastatStatValue, decimal AveragePrice, decimal BillPrice, decimal BillValue, decimal Rate, string Note, decimal Value, decimal AverageValue, decimal BookingRate, string SecondaryAccountCode) {
+            public MoveRow AddMoveRow(string ProductCode, string IntrastatCtOfOriginId, decimal Quantity, decimal UnitPrice, string Valid, string IdentifierIn, decimal NetMass, decimal BrtMass, decimal IntrastatSupQuantity, decimal IntrastatBillValue, decimal IntrastatStatValue, decimal AveragePrice, decimal BillPrice, decimal BillValue, decimal Rate, string Note, decimal Value, decimal AverageValue, decimal BookingRate, string SecondaryAccountCode) {
                 MoveRow rowMoveRow = ((MoveRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1913,7 +1913,7 @@ namespace RalbeRio.Stock.IXROTIX {
                 base.Columns.Add(this.columnId);
                 this.columnProductCode = new global::System.Data.DataColumn("ProductCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductCode);
-                this.columnIntrastatCtOfOriginId = new global::System.Data.DataColumn("IntrastatCtOfOriginId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIntrastatCtOfOriginId = new global::System.Data.DataColumn("IntrastatCtOfOriginId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtOfOriginId);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
@@ -2052,10 +2052,10 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int IntrastatCtOfOriginId {
+            public string IntrastatCtOfOriginId {
                 get {
                     try {
-                        return ((int)(this[this.tableMove.IntrastatCtOfOriginIdColumn]));
+                        return ((string)(this[this.tableMove.IntrastatCtOfOriginIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtOfOriginId\' in table \'Move\' is DBNull.", e);
@@ -3020,7 +3020,7 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveAddresseeVoucherAddressRow AddStockMoveAddresseeVoucherAddressRow(string PartnerCode, int DepartmentId, string ContactName, string Name, string CountryId, string Street, string City, string Region, string Zip, string Contact, string Address, string District, string PublicPlaceName, string PublicPlaceKind, string PublicPlaceNumber, string Building, string StairWay, string Storey, int DoorNumber) {
+            public StockMoveAddresseeVoucherAddressRow AddStockMoveAddresseeVoucherAddressRow(string PartnerCode, int DepartmentId, string ContactName, string Name, string CountryId, string Street, string City, string Region, string Zip, string Contact, string Address, string District, string PublicPlaceName, string PublicPlaceKind, string PublicPlaceNumber, string Building, string StairWay, string Storey, string DoorNumber) {
                 StockMoveAddresseeVoucherAddressRow rowStockMoveAddresseeVoucherAddressRow = ((StockMoveAddresseeVoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -3130,7 +3130,7 @@ namespace RalbeRio.Stock.IXROTIX {
                 base.Columns.Add(this.columnStairWay);
                 this.columnStorey = new global::System.Data.DataColumn("Storey", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStorey);
-                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDoorNumber);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -3488,10 +3488,10 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int DoorNumber {
+            public string DoorNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableStockMoveAddresseeVoucherAddress.DoorNumberColumn]));
+                        return ((string)(this[this.tableStockMoveAddresseeVoucherAddress.DoorNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DoorNumber\' in table \'StockMoveAddresseeVoucherAddress\' is DBNull.", e);
@@ -4452,7 +4452,7 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveClientVoucherAddressRow AddStockMoveClientVoucherAddressRow(string PartnerCode, int DepartmentId, string ContactName, string Name, string CountryId, string Street, string City, string Region, string Zip, string Contact, string Address, string District, string PublicPlaceName, string PublicPlaceKind, string PublicPlaceNumber, string Building, string StairWay, string Storey, int DoorNumber) {
+            public StockMoveClientVoucherAddressRow AddStockMoveClientVoucherAddressRow(string PartnerCode, int DepartmentId, string ContactName, string Name, string CountryId, string Street, string City, string Region, string Zip, string Contact, string Address, string District, string PublicPlaceName, string PublicPlaceKind, string PublicPlaceNumber, string Building, string StairWay, string Storey, string DoorNumber) {
                 StockMoveClientVoucherAddressRow rowStockMoveClientVoucherAddressRow = ((StockMoveClientVoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -4562,7 +4562,7 @@ namespace RalbeRio.Stock.IXROTIX {
                 base.Columns.Add(this.columnStairWay);
                 this.columnStorey = new global::System.Data.DataColumn("Storey", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStorey);
-                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDoorNumber);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -4920,10 +4920,10 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int DoorNumber {
+            public string DoorNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableStockMoveClientVoucherAddress.DoorNumberColumn]));
+                        return ((string)(this[this.tableStockMoveClientVoucherAddress.DoorNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DoorNumber\' in table \'StockMoveClientVoucherAddress\' is DBNull.", e);

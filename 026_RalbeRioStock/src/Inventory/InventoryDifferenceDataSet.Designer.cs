@@ -493,6 +493,20 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnFromAvatarId;
+            
+            private global::System.Data.DataColumn columnToAvatarId;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnCreated;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnIsDefault;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationDataTable() {
                 this.TableName = "AvatarRelation";
@@ -525,6 +539,55 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromAvatarIdColumn {
+                get {
+                    return this.columnFromAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToAvatarIdColumn {
+                get {
+                    return this.columnToAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedColumn {
+                get {
+                    return this.columnCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -553,6 +616,23 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AvatarRelationRow AddAvatarRelationRow(byte[] timestamp, int FromAvatarId, int ToAvatarId, int TypeId, global::System.DateTime Created, string Name, bool IsDefault) {
+                AvatarRelationRow rowAvatarRelationRow = ((AvatarRelationRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        timestamp,
+                        FromAvatarId,
+                        ToAvatarId,
+                        TypeId,
+                        Created,
+                        Name,
+                        IsDefault};
+                rowAvatarRelationRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowAvatarRelationRow);
+                return rowAvatarRelationRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationRow FindById(int Id) {
                 return ((AvatarRelationRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -573,12 +653,33 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columntimestamp = base.Columns["timestamp"];
+                this.columnFromAvatarId = base.Columns["FromAvatarId"];
+                this.columnToAvatarId = base.Columns["ToAvatarId"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnCreated = base.Columns["Created"];
+                this.columnName = base.Columns["Name"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
+                this.columnFromAvatarId = new global::System.Data.DataColumn("FromAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromAvatarId);
+                this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToAvatarId);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreated);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -664,6 +765,181 @@ namespace RalbeRio.Stock.Inventory {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableAvatarRelation.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FromAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.FromAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromAvatarId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.FromAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ToAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.ToAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToAvatarId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.ToAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Created {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAvatarRelation.CreatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.CreatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelation.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAvatarRelation.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableAvatarRelation.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableAvatarRelation.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromAvatarIdNull() {
+                return this.IsNull(this.tableAvatarRelation.FromAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromAvatarIdNull() {
+                this[this.tableAvatarRelation.FromAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToAvatarIdNull() {
+                return this.IsNull(this.tableAvatarRelation.ToAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToAvatarIdNull() {
+                this[this.tableAvatarRelation.ToAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableAvatarRelation.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableAvatarRelation.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedNull() {
+                return this.IsNull(this.tableAvatarRelation.CreatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedNull() {
+                this[this.tableAvatarRelation.CreatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAvatarRelation.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAvatarRelation.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tableAvatarRelation.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tableAvatarRelation.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -707,6 +983,8 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnInventorySheetId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OtherInventorySheetProductDataTable() {
                 this.TableName = "OtherInventorySheetProduct";
@@ -746,6 +1024,13 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventorySheetIdColumn {
+                get {
+                    return this.columnInventorySheetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -774,11 +1059,12 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OtherInventorySheetProductRow AddOtherInventorySheetProductRow(byte[] timestamp) {
+            public OtherInventorySheetProductRow AddOtherInventorySheetProductRow(byte[] timestamp, int InventorySheetId) {
                 OtherInventorySheetProductRow rowOtherInventorySheetProductRow = ((OtherInventorySheetProductRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        timestamp};
+                        timestamp,
+                        InventorySheetId};
                 rowOtherInventorySheetProductRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowOtherInventorySheetProductRow);
                 return rowOtherInventorySheetProductRow;
@@ -806,6 +1092,7 @@ namespace RalbeRio.Stock.Inventory {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnInventorySheetId = base.Columns["InventorySheetId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -814,6 +1101,8 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnInventorySheetId = new global::System.Data.DataColumn("InventorySheetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventorySheetId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -915,6 +1204,21 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InventorySheetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOtherInventorySheetProduct.InventorySheetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventorySheetId\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.InventorySheetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableOtherInventorySheetProduct.timestampColumn);
             }
@@ -922,6 +1226,16 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableOtherInventorySheetProduct.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventorySheetIdNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.InventorySheetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventorySheetIdNull() {
+                this[this.tableOtherInventorySheetProduct.InventorySheetIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1088,7 +1402,7 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InventoryRow AddInventoryRow(int StockId, global::System.DateTime Date, string Name, string Filters, bool IsClosed, string Evaluated, int AvatarId) {
+            public InventoryRow AddInventoryRow(int StockId, global::System.DateTime Date, string Name, string Filters, bool IsClosed, global::System.DateTime Evaluated, int AvatarId) {
                 InventoryRow rowInventoryRow = ((InventoryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1148,7 +1462,7 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columnFilters);
                 this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsClosed);
-                this.columnEvaluated = new global::System.Data.DataColumn("Evaluated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnEvaluated = new global::System.Data.DataColumn("Evaluated", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvaluated);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
@@ -1313,10 +1627,10 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Evaluated {
+            public global::System.DateTime Evaluated {
                 get {
                     try {
-                        return ((string)(this[this.tableInventory.EvaluatedColumn]));
+                        return ((global::System.DateTime)(this[this.tableInventory.EvaluatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Evaluated\' in table \'Inventory\' is DBNull.", e);
@@ -1920,6 +2234,13 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelation";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
+            tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("Created", "Created");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1928,12 +2249,24 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarRelation () VALUES (); SELECT [Id] FROM dbo.AvatarRelation WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarRelation ([FromAvatarId], [ToAvatarId], [TypeId], [Created], [Name], [IsDefault]) VALUES (@FromAvatarId, @ToAvatarId, @TypeId, @Created, @Name, @IsDefault); SELECT [Id], [timestamp], [FromAvatarId], [ToAvatarId], [TypeId], [Created], [Name], [IsDefault] FROM dbo.AvatarRelation WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Created", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Created", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarRelation SET  WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarRelation SET [FromAvatarId] = @FromAvatarId, [ToAvatarId] = @ToAvatarId, [TypeId] = @TypeId, [Created] = @Created, [Name] = @Name, [IsDefault] = @IsDefault WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Created", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Created", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1947,7 +2280,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.AvatarRelation";
+            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [FromAvatarId], [ToAvatarId], [TypeId], [Created], [Name], [IsDefault] FROM dbo.AvatarRelation";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2107,6 +2440,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             tableMapping.DataSetTable = "OtherInventorySheetProduct";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("InventorySheetId", "InventorySheetId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2120,7 +2454,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp] FROM dbo.OtherInventorySheetProduct WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [InventorySheetId] FROM dbo.OtherInventorySheetProduct WHERE ([Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

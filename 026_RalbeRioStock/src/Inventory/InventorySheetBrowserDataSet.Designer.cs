@@ -117,6 +117,8 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventorySheetDataTable() {
                 this.TableName = "InventorySheet";
@@ -156,6 +158,13 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -184,11 +193,12 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InventorySheetRow AddInventorySheetRow(byte[] timestamp) {
+            public InventorySheetRow AddInventorySheetRow(byte[] timestamp, int AvatarId) {
                 InventorySheetRow rowInventorySheetRow = ((InventorySheetRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        timestamp};
+                        timestamp,
+                        AvatarId};
                 rowInventorySheetRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInventorySheetRow);
                 return rowInventorySheetRow;
@@ -216,6 +226,7 @@ namespace RalbeRio.Stock.Inventory {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnAvatarId = base.Columns["AvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -224,6 +235,8 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -325,6 +338,21 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInventorySheet.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'InventorySheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventorySheet.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableInventorySheet.timestampColumn);
             }
@@ -332,6 +360,16 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableInventorySheet.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableInventorySheet.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableInventorySheet.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1323,6 +1361,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "InventorySheet";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1336,7 +1375,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp] FROM dbo.InventorySheet";
+            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [AvatarId] FROM dbo.InventorySheet";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -505,6 +505,10 @@ namespace RalbeRio.Stock.MoveImport {
         public partial class DataCollectionDataTable : global::System.Data.TypedTableBase<DataCollectionRow> {
             
             private global::System.Data.DataColumn columnId;
+
+            private global::System.Data.DataColumn columnReference;
+
+            private global::System.Data.DataColumn columnCreated;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataCollectionDataTable() {
@@ -534,6 +538,20 @@ namespace RalbeRio.Stock.MoveImport {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedColumn {
+                get {
+                    return this.columnCreated;
                 }
             }
             
@@ -586,12 +604,18 @@ namespace RalbeRio.Stock.MoveImport {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnCreated = base.Columns["Created"];
+                this.columnReference = base.Columns["Reference"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreated);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -665,6 +689,56 @@ namespace RalbeRio.Stock.MoveImport {
             internal DataCollectionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDataCollection = ((DataCollectionDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Created {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDataCollection.CreatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'DataCollection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDataCollection.CreatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedNull() {
+                return this.IsNull(this.tableDataCollection.CreatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedNull() {
+                this[this.tableDataCollection.CreatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableDataCollection.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'DataCollection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDataCollection.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableDataCollection.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableDataCollection.ReferenceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -975,6 +1049,8 @@ namespace RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DataCollection";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Created", "Created");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -988,7 +1064,7 @@ namespace RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.DataCollection";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Reference], [Created] FROM dbo.DataCollection";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -91,7 +91,7 @@ namespace RalbeRio.Stock.UI.Inventory
         protected override void SafeLoad()
         {
             string uri,  text;
-            if (Custom.ButtonUtils.GetUriAndText(Custom.CButton.Kinds.ExportFlisterToExcell, out uri, out text ))
+            if (Custom.ButtonUtils.GetUriAndText(Custom.CButton.Kinds.FileExport, out uri, out text ))
             {
                 printBtn.ImageOptions.ImageUri.Uri = uri;
                 printBtn.Text = text;

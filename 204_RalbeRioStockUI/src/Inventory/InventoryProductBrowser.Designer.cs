@@ -69,8 +69,8 @@ namespace RalbeRio.Stock.UI.Inventory
             productIdColumn = new Jalsanex.Custom.IdentityColumn();
             MainPanel.SuspendLayout();
             headRibbon.BeginInit();
-            Browser.BeginInit();
-            inventoryProductBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Browser)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(inventoryProductBindingSource)).BeginInit();
             inventoryProductBrowserDataSet.BeginInit();
             browserTools.BeginInit();
             SuspendLayout();
@@ -219,8 +219,8 @@ namespace RalbeRio.Stock.UI.Inventory
             MainPanel.ResumeLayout(false);
             MainPanel.PerformLayout();
             headRibbon.EndInit();
-            Browser.EndInit();
-            inventoryProductBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(Browser)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(inventoryProductBindingSource)).EndInit();
             inventoryProductBrowserDataSet.EndInit();
             browserTools.EndInit();
             ResumeLayout(false);

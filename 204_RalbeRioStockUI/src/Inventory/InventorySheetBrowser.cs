@@ -391,7 +391,7 @@ namespace RalbeRio.Stock.UI.Inventory {
                 return; // < 1 is not applied
             }
             // The true argument selects printing by name. The part-number item passes false.
-            using (Reports.InventorySheetVoucherPrintDialog dialog = new Reports.InventorySheetVoucherPrintDialog(id, true)) {
+            using (InventorySheetVoucherPrintDialog dialog = new InventorySheetVoucherPrintDialog(id, true)) {
                 dialog.SafeShowDialog(this);
             }
         }
@@ -402,7 +402,7 @@ namespace RalbeRio.Stock.UI.Inventory {
                 return; // < 1 is not applied
             }
             // The false argument selects printing by part number.
-            using (Reports.InventorySheetVoucherPrintDialog dialog = new Reports.InventorySheetVoucherPrintDialog(id, false)) {
+            using (InventorySheetVoucherPrintDialog dialog = new InventorySheetVoucherPrintDialog(id, false)) {
                 dialog.SafeShowDialog(this);
             }
         }

@@ -432,7 +432,7 @@ namespace RalbeRio.Stock.UI.Inventory
                 // The collector writes to a reserved file name, which is then passed to the same
                 // import dialog that file imports use.
                 path = FileNameManager.CDCFileName; // Reserve file name for formats .txt & .xlsx
-                result = dataCollector.LoadFile("form.dat", path, loadAfter: true, parentControl: this);
+                result = dataCollector.LoadFile("form.dat", path, true, this);
             }
             catch (Exception exc)
             {
@@ -442,13 +442,13 @@ namespace RalbeRio.Stock.UI.Inventory
 
             switch (result)
             {
-                case DataCollectorInterface.LoadFileResult.Canceled:
+                case DataCollectorInterface.LoadFileResult.Cancel:
                     return;
-                case DataCollectorInterface.LoadFileResult.Empty:
+                case DataCollectorInterface.LoadFileResult.NoFile:
                 case DataCollectorInterface.LoadFileResult.NoData:
                     CMessageBox.Warning(this, CMessageBox.ItemImport_NoData);
                     return;
-                case DataCollectorInterface.LoadFileResult.DownloadFailed:
+                case DataCollectorInterface.LoadFileResult.Error:
                     CMessageBox.Warning(this, CMessageBox.ItemImport_GeneralDownloadError);
                     return;
                 case DataCollectorInterface.LoadFileResult.OK:

@@ -39,6 +39,19 @@ namespace DevExpress.Spreadsheet
 			Open(stream.CanSeek && stream.Length - stream.Position == 0 ? null : stream);
 		}
 
+		/// <summary>
+		/// Loads a file, its format told by its extension (.csv, .txt, else an .xlsx workbook);
+		/// true once it is loaded.
+		/// </summary>
+		public bool LoadDocument(string fileName)
+		{
+			string extension = Path.GetExtension(fileName ?? string.Empty).ToLowerInvariant();
+			var format = extension == ".csv" ? DocumentFormat.Csv : extension == ".txt" ? DocumentFormat.Text : DocumentFormat.Xlsx;
+			using (var stream = File.OpenRead(fileName))
+				LoadDocument(stream, format);
+			return true;
+		}
+
 		public void SaveDocument(string fileName, DocumentFormat format)
 		{
 			if (format != DocumentFormat.Xlsx)

@@ -15,7 +15,13 @@ namespace DevExpress.Spreadsheet
 			this.sheet = sheet;
 			Cells = new CellCollection(sheet);
 			Range = new RangeProvider(sheet);
+			Rows = new RowCollection(sheet);
+			Columns = new ColumnCollection(sheet);
 		}
+
+		public RowCollection Rows { get; private set; }
+
+		public ColumnCollection Columns { get; private set; }
 
 		public CellCollection Cells { get; private set; }
 

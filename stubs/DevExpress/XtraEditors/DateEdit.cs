@@ -14,6 +14,14 @@ namespace DevExpress.XtraEditors
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
 
+		/// <summary>Whether the editor beeps when a typed value is refused (kept with the editor's mask settings).</summary>
+		[DefaultValue(false)]
+		public bool BeepOnError
+		{
+			get { return Properties.Mask.BeepOnError; }
+			set { Properties.Mask.BeepOnError = value; }
+		}
+
 		/// <summary>The edit value as a date; DateTime.MinValue when it holds none.</summary>
 		[Bindable(true)]
 		[Browsable(false)]

@@ -37,6 +37,28 @@ namespace DevExpress.XtraEditors
 		public BaseButtonCollection CustomHeaderButtons { get; private set; }
 		public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
 		public bool ShowCaption { get; set; } = true;
+
+		/// <summary>An image drawn before the caption; CaptionImagePadding is the space around it.</summary>
+		public Image CaptionImage
+		{
+			get { return captionImage; }
+			set { captionImage = value; Invalidate(); }
+		}
+		private Image captionImage;
+
+		public Padding CaptionImagePadding
+		{
+			get { return captionImagePadding; }
+			set { captionImagePadding = value; Invalidate(); }
+		}
+		private Padding captionImagePadding;
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			if (captionImage != null && ShowCaption)
+				e.Graphics.DrawImage(captionImage, captionImagePadding.Left, captionImagePadding.Top, captionImage.Width, captionImage.Height);
+		}
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
 		public event BaseButtonEventHandler CustomButtonClick;

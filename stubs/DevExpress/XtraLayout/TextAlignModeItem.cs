@@ -6,6 +6,8 @@ namespace DevExpress.XtraLayout
 		UseParentOptions = 0,
 		AutoSize = 1,
 		CustomSize = 2,
-		AlignLocal = 3
+		AlignLocal = 3,
+		/// <summary>The item's text width is aligned with the other items of its parent group.</summary>
+		AlignInParent = 4
 	}
 }

@@ -22,7 +22,21 @@ namespace DevExpress.Utils.Svg
 				Xml = reader.ReadToEnd();
 		}
 
+		/// <summary>An image made from a bitmap: Render draws the bitmap at the asked size.</summary>
+		public SvgImage(Image bitmap)
+		{
+			Bitmap = bitmap;
+		}
+
 		public string Xml { get; private set; }
+
+		/// <summary>The bitmap the image was made from, if any.</summary>
+		public Image Bitmap { get; private set; }
+
+		public static implicit operator SvgImage(Bitmap bitmap)
+		{
+			return bitmap == null ? null : new SvgImage(bitmap);
+		}
 
 		public static SvgImage FromStream(Stream stream)
 		{
@@ -44,7 +58,11 @@ namespace DevExpress.Utils.Svg
 
 		public Image Render(int width, int height)
 		{
-			return new Bitmap(width > 0 ? width : 16, height > 0 ? height : 16);
+			var image = new Bitmap(width > 0 ? width : 16, height > 0 ? height : 16);
+			if (Bitmap != null)
+				using (var graphics = Graphics.FromImage(image))
+					graphics.DrawImage(Bitmap, 0, 0, image.Width, image.Height);
+			return image;
 		}
 	}
 }

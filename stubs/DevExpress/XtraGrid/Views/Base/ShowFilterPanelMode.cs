@@ -10,6 +10,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		ApplyFilter = 4,
 		ApplyEditChanges = 5,
 		/// <summary>The filter panel shows while the view has an active filter string.</summary>
-		ActiveFilterString = 6
+		ActiveFilterString = 6,
+		/// <summary>The filter panel always shows, with the search box in it.</summary>
+		ShowAlwaysSearchPanel = 7
 	}
 }
