@@ -42,7 +42,12 @@ namespace RalbeRio.Data
             /// Camping guide edition; the bank dialog hides its banking software choice for it. The first
             /// commit names the edition but not its number: it takes the next free one.
             /// </summary>
-            ContoCampingfuehrer = 12
+            ContoCampingfuehrer = 12,
+            /// <summary>
+            /// Terminal edition; the stock-in dialog drops its intrastat, identifier and collector tabs for it. The first
+            /// commit names the edition but not its number: it takes the next free one.
+            /// </summary>
+            Terminal = 13
         }
 
         private static int mTimeout = 0;

@@ -91,7 +91,7 @@ internal class InventoryProductsViewerCX : CXViewerGridBase
         Locations = InventoryProductFilters.LocationsActive ? MultiSelectItem.ComposeArrayString(InventoryProductFilters.Locations) : null;
         Brands = InventoryProductFilters.BrandsActive ? MultiSelectItem.ComposeArrayString(InventoryProductFilters.Brands) : null;
         // Identification lookup
-        colIdentificationEdit.DataSource = ProductIdentification.Instance.Names;
+        colIdentificationEdit.DataSource = QuaraTor.Product.ProductIdentification.Instance.Names;
         colIdentificationEdit.DisplayMember = EnumDataSource.NameMember;
         colIdentificationEdit.ValueMember = EnumDataSource.IdIntMember;
         viewerGrid.SuspendLayout();
@@ -148,21 +148,21 @@ internal class InventoryProductsViewerCX : CXViewerGridBase
         {
             // The deleted product can no longer be focused, so the saved id is cleared to 0 after
             // reloading.
-            case RecResults.DetailDeleted:
+            case RecResults.Deleted:
                 viewerGrid.SuspendLayout();
                 Refill();
                 ProductId = 0;
                 viewerGrid.ResumeLayout(false);
                 break;
-            case RecResults.SaveClose:
+            case RecResults.Changed:
                 viewerGrid.SuspendLayout();
                 Refill();
                 SetPrimaryKey(colProductId, mProductId);
                 viewerGrid.ResumeLayout(false);
                 break;
-            // OkNext moves to the product the dialog ended on, so that id replaces the saved one
+            // Success moves to the product the dialog ended on, so that id replaces the saved one
             // before the row is refocused.
-            case RecResults.OkNext:
+            case RecResults.Success:
                 viewerGrid.SuspendLayout();
                 Refill();
                 ProductId = dialogHandler.ProductId;
@@ -203,20 +203,20 @@ internal class InventoryProductsViewerCX : CXViewerGridBase
 
     protected override void OnRecOpenMultiCommand()
     {
-        RecResults dialogResult = RecResults.OkNext;
+        RecResults dialogResult = RecResults.Success;
         // The walk starts at the focused row and goes forward through visible rows in the current
         // sort and filter order. Rows above the focus are never opened.
         int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
         int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-        // The loop ends when a dialog returns ErrorOrExit, or when GetVisibleRowHandle returns
+        // The loop ends when a dialog returns Aborted, or when GetVisibleRowHandle returns
         // int.MinValue because the index has gone past the last visible row.
-        while (dialogResult != RecResults.ErrorOrExit && rowHandle != int.MinValue)
+        while (dialogResult != RecResults.Aborted && rowHandle != int.MinValue)
         {
             if (mainGridView.GetDataRow(rowHandle) is InventoryProductBrowserDataSet.InventoryProductRow productRow)  // open all records in sequence
             {
                 int productId = productRow.ProductId;
                 // The row is focused before the dialog opens. This way the ProductId getter, and
-                // so mProductId, matches the product being edited when a SaveClose result
+                // so mProductId, matches the product being edited when a Changed result
                 // refocuses after Refill.
                 mainGridView.FocusedRowHandle = rowHandle;
                 dialogResult = InvokeDetailDialog(productId);

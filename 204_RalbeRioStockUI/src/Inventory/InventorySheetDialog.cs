@@ -6,6 +6,9 @@ using RalbeRio.Firm.UI;
 using RalbeRio.Login;
 using RalbeRio.Plugin;
 using RalbeRio.Product;
+using RalbeRio.Product.UI;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using RalbeRio.Stock.Inventory;
 using RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters;
 using RalbeRio.Stock.MoveImport;
@@ -31,6 +34,12 @@ using System.Xml.Serialization;
 
 namespace RalbeRio.Stock.UI.Inventory
 {
+	using MoveImportDataSet = RalbeRio.Stock.MoveImport.MoveImportDataSet;
+	using MoveImportSettings = RalbeRio.Stock.MoveImport.MoveImportSettings;
+	using MoveImportDialog = RalbeRio.Stock.UI.MoveImport.MoveImportDialog;
+	using MoveImportSettingsInputCX = RalbeRio.Stock.UI.MoveImport.MoveImportSettingsInputCX;
+	using SpecialMoveInputCX = RalbeRio.Stock.UI.MoveImport.SpecialMoveInputCX;
+
 	internal class InventorySheetDialog : XDialogBase
 	{
 		#region Designer fields
@@ -202,7 +211,7 @@ namespace RalbeRio.Stock.UI.Inventory
 			{
 				// Items are loaded only for existing sheets. A new sheet starts with an empty item
 				// table.
-				inventorySheetItemTableAdapter.Fill(inventorySheetDataSet.InventorySheetItem, Id);
+				inventorySheetItemTableAdapter.Fill(inventorySheetDataSet.InventorySheetItem, Id, ClientProfile.LanguageId);
 			}
 
 			// Load inventory filters.
@@ -519,7 +528,7 @@ namespace RalbeRio.Stock.UI.Inventory
 			// Import adds items to the existing lines, so the user must confirm when the sheet
 			// already has current rows. No is the default choice.
 			if (inventorySheetDataSet.InventorySheetItem.Select(null, null, DataViewRowState.CurrentRows).Count() > 0
-				&& CMessageBox.Show(this, LocalText.MoveImport_QuestionNotEmpty, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) != DialogResult.Yes)
+				&& CMessageBox.Show(this, CMessageBox.ItemImport_QuestionNotEmpty, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) != DialogResult.Yes)
 			{
 				return;
 			}
@@ -549,7 +558,7 @@ namespace RalbeRio.Stock.UI.Inventory
 		private void itemCDCFileImport_Click(object sender, EventArgs e)
 		{
 			if (inventorySheetDataSet.InventorySheetItem.Select(null, null, DataViewRowState.CurrentRows).Count() > 0
-				&& CMessageBox.Show(this, LocalText.MoveImport_QuestionNotEmpty, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) != DialogResult.Yes)
+				&& CMessageBox.Show(this, CMessageBox.ItemImport_QuestionNotEmpty, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) != DialogResult.Yes)
 			{
 				return;
 			}
@@ -573,17 +582,17 @@ namespace RalbeRio.Stock.UI.Inventory
 			// Only Ok continues. Every other result returns, with a message except on Cancel.
 			switch (lResult)
 			{
-				case DataCollectorInterface.LoadFileResult.Ok:
+				case DataCollectorInterface.LoadFileResult.OK:
 					break;
 				case DataCollectorInterface.LoadFileResult.NoData:
-				case DataCollectorInterface.LoadFileResult.InvalidFile:
+				case DataCollectorInterface.LoadFileResult.NoFile:
 					// Out with message
-					CMessageBox.Warning(this, LocalText.MoveImport_NoData);
+					CMessageBox.Warning(this, CMessageBox.ItemImport_NoData);
 					// Fatal
 					return;
 				case DataCollectorInterface.LoadFileResult.Error:
 					// Out with message
-					CMessageBox.Warning(this, LocalText.MoveImport_GeneralDownloadError);
+					CMessageBox.Warning(this, CMessageBox.ItemImport_GeneralDownloadError);
 					// Fatal
 					return;
 				case DataCollectorInterface.LoadFileResult.Cancel:
@@ -608,8 +617,8 @@ namespace RalbeRio.Stock.UI.Inventory
 				{
 					try
 					{
-						mWaitBox.Line = LocalText.MoveImport_ProcessLoad;
-						mWaitBox.Start(LocalText.MoveImport_ProcessLoad, true);
+						mWaitBox.Line = WaitBox.WaitMsgLoad;
+						mWaitBox.Start(WaitBox.WaitMsgLoad, true);
 						MoveImport(dialog.MoveImportDataSet, dialog.UnifySimilar);
 					}
 					catch (Exception ex)
@@ -758,7 +767,7 @@ namespace RalbeRio.Stock.UI.Inventory
 			// don't collide with a pending edit.
 			if (grid.IsCurrentCellInEditMode || grid.IsCurrentCellDirty || grid.IsCurrentRowDirty)
 			{
-				CMessageBox.Warning(this, LocalText.MsgWarImportGridInEditMode);
+				CMessageBox.Warning(this, CMessageBox.MsgWarImportGridInEditMode);
 				return;
 			}
 
@@ -768,14 +777,14 @@ namespace RalbeRio.Stock.UI.Inventory
 				return;
 			}
 
-			using (SpecialMoveInputCX specialMoveInput = new SpecialMoveInputCX(plugin))
+			using (SpecialMoveInputCX specialMoveInput = new SpecialMoveInputCX(plugin, mImportSettings))
 			{
 				if (specialMoveInput.SafeShowDialog(this) == DialogResult.OK)
 				{
 					try
 					{
-						mWaitBox.Line = LocalText.MoveImport_ProcessLoad;
-						mWaitBox.Start(LocalText.MoveImport_ProcessLoad, true);
+						mWaitBox.Line = WaitBox.WaitMsgLoad;
+						mWaitBox.Start(WaitBox.WaitMsgLoad, true);
 						MoveImport(specialMoveInput.MoveImportDataSet, specialMoveInput.UnifySimilar);
 					}
 					catch (Exception ex)

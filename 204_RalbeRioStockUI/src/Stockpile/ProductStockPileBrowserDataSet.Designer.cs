@@ -115,6 +115,8 @@ namespace RalbeRio.Stock.Stockpile {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             private global::System.Data.DataColumn columnIsDefault;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -145,6 +147,13 @@ namespace RalbeRio.Stock.Stockpile {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -184,10 +193,11 @@ namespace RalbeRio.Stock.Stockpile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PartNoRow AddPartNoRow(bool IsDefault) {
+            public PartNoRow AddPartNoRow(int Id, string Name, bool IsDefault) {
                 PartNoRow rowPartNoRow = ((PartNoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
+                        Id,
+                        Name,
                         IsDefault};
                 rowPartNoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartNoRow);
@@ -215,6 +225,7 @@ namespace RalbeRio.Stock.Stockpile {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnIsDefault = base.Columns["IsDefault"];
             }
             
@@ -222,15 +233,16 @@ namespace RalbeRio.Stock.Stockpile {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnName.AllowDBNull = false;
+                this.columnIsDefault.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -310,28 +322,23 @@ namespace RalbeRio.Stock.Stockpile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tablePartNo.NameColumn]));
+                }
+                set {
+                    this[this.tablePartNo.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDefault {
                 get {
-                    try {
-                        return ((bool)(this[this.tablePartNo.IsDefaultColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'PartNo\' is DBNull.", e);
-                    }
+                    return ((bool)(this[this.tablePartNo.IsDefaultColumn]));
                 }
                 set {
                     this[this.tablePartNo.IsDefaultColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsDefaultNull() {
-                return this.IsNull(this.tablePartNo.IsDefaultColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsDefaultNull() {
-                this[this.tablePartNo.IsDefaultColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -375,6 +382,8 @@ namespace RalbeRio.Stock.Stockpile {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -407,6 +416,13 @@ namespace RalbeRio.Stock.Stockpile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -435,7 +451,18 @@ namespace RalbeRio.Stock.Stockpile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow AddLanguageRow(string Id, string Name) {
+                LanguageRow rowLanguageRow = ((LanguageRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Id,
+                        Name};
+                rowLanguageRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowLanguageRow);
+                return rowLanguageRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -455,19 +482,20 @@ namespace RalbeRio.Stock.Stockpile {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnName.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -537,12 +565,22 @@ namespace RalbeRio.Stock.Stockpile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableLanguage.NameColumn]));
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
                 }
             }
             
@@ -585,6 +623,14 @@ namespace RalbeRio.Stock.Stockpile {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class StockPileDataTable : global::System.Data.TypedTableBase<StockPileRow> {
             
+            private global::System.Data.DataColumn columnProductNameColumn;
+            
+            private global::System.Data.DataColumn columnPartNoValueColumn;
+            
+            private global::System.Data.DataColumn columnStockName;
+            
+            private global::System.Data.DataColumn columnStockPile;
+            
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -609,6 +655,34 @@ namespace RalbeRio.Stock.Stockpile {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumnColumn {
+                get {
+                    return this.columnProductNameColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartNoValueColumnColumn {
+                get {
+                    return this.columnPartNoValueColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockNameColumn {
+                get {
+                    return this.columnStockName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockPileColumn {
+                get {
+                    return this.columnStockPile;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -647,9 +721,17 @@ namespace RalbeRio.Stock.Stockpile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockPileRow FindById(int Id) {
-                return ((StockPileRow)(this.Rows.Find(new object[] {
-                            Id})));
+            public StockPileRow AddStockPileRow(string ProductNameColumn, string PartNoValueColumn, string StockName, decimal StockPile, int Id) {
+                StockPileRow rowStockPileRow = ((StockPileRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ProductNameColumn,
+                        PartNoValueColumn,
+                        StockName,
+                        StockPile,
+                        Id};
+                rowStockPileRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowStockPileRow);
+                return rowStockPileRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -666,20 +748,27 @@ namespace RalbeRio.Stock.Stockpile {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnProductNameColumn = base.Columns["ProductNameColumn"];
+                this.columnPartNoValueColumn = base.Columns["PartNoValueColumn"];
+                this.columnStockName = base.Columns["StockName"];
+                this.columnStockPile = base.Columns["StockPile"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnProductNameColumn = new global::System.Data.DataColumn("ProductNameColumn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductNameColumn);
+                this.columnPartNoValueColumn = new global::System.Data.DataColumn("PartNoValueColumn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartNoValueColumn);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
+                this.columnStockPile = new global::System.Data.DataColumn("StockPile", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockPile);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
+                this.columnStockName.AllowDBNull = false;
                 this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -749,6 +838,61 @@ namespace RalbeRio.Stock.Stockpile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductNameColumn {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockPile.ProductNameColumnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductNameColumn\' in table \'StockPile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPile.ProductNameColumnColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartNoValueColumn {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockPile.PartNoValueColumnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartNoValueColumn\' in table \'StockPile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPile.PartNoValueColumnColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockName {
+                get {
+                    return ((string)(this[this.tableStockPile.StockNameColumn]));
+                }
+                set {
+                    this[this.tableStockPile.StockNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal StockPile {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableStockPile.StockPileColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockPile\' in table \'StockPile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPile.StockPileColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableStockPile.IdColumn]));
@@ -756,6 +900,36 @@ namespace RalbeRio.Stock.Stockpile {
                 set {
                     this[this.tableStockPile.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameColumnNull() {
+                return this.IsNull(this.tableStockPile.ProductNameColumnColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameColumnNull() {
+                this[this.tableStockPile.ProductNameColumnColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartNoValueColumnNull() {
+                return this.IsNull(this.tableStockPile.PartNoValueColumnColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartNoValueColumnNull() {
+                this[this.tableStockPile.PartNoValueColumnColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockPileNull() {
+                return this.IsNull(this.tableStockPile.StockPileColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockPileNull() {
+                this[this.tableStockPile.StockPileColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -907,6 +1081,7 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -921,7 +1096,7 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1050,6 +1225,7 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1063,7 +1239,7 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Language";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1191,6 +1367,10 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockPile";
+            tableMapping.ColumnMappings.Add("ProductNameColumn", "ProductNameColumn");
+            tableMapping.ColumnMappings.Add("PartNoValueColumn", "PartNoValueColumn");
+            tableMapping.ColumnMappings.Add("StockName", "StockName");
+            tableMapping.ColumnMappings.Add("StockPile", "StockPile");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -1205,9 +1385,9 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockPile";
+            this._commandCollection[0].CommandText = "SELECT ISNULL(ProductName.[Value], '(' + CONVERT(nvarchar, Product.Id) + ') ' + @Noname) AS ProductNameColumn, ProductPartNo.[Value] AS PartNoValueColumn, Stock.Name AS StockName, dbo.StockPile(Stock.Id, Product.Id, @StockTime) AS StockPile, Product.Id AS Id FROM Product CROSS JOIN Stock LEFT OUTER JOIN ProductName ON Product.Id = ProductName.ProductId AND ProductName.LanguageId = @LanguageId LEFT OUTER JOIN ProductPartNo ON Product.Id = ProductPartNo.ProductId AND ProductPartNo.PartNoId = @PartNoId WHERE Product.StockManagement = 1 AND ((@ProductNameFilter = '%') OR (ProductName.[Value] LIKE @ProductNameFilter)) AND ((@PartNoFilter = '%') OR (ProductPartNo.[Value] LIKE @PartNoFilter))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockTimeFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1217,15 +1397,20 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductStockPileBrowserDataSet.StockPileDataTable dataTable, string StockTimeFilter, int PartNoId, string LanguageId, string ProductNameFilter, string PartNoFilter, string Noname) {
+        public virtual int Fill(ProductStockPileBrowserDataSet.StockPileDataTable dataTable, global::System.Nullable<global::System.DateTime> StockTime, global::System.Nullable<int> PartNoId, string LanguageId, string ProductNameFilter, string PartNoFilter, string Noname) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((StockTimeFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            if ((StockTime.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(StockTime.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(StockTimeFilter));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PartNoId));
+            if ((PartNoId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PartNoId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
             if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }

@@ -18,6 +18,12 @@ namespace DevExpress.XtraPivotGrid
 		public PivotArea Area { get; set; }
 		public int AreaIndex { get; set; }
 		public bool Visible { get; set; } = true;
+		public string Name { get; set; }
+		public PivotGridAllowedAreas AllowedAreas { get; set; } = PivotGridAllowedAreas.All;
+		public DevExpress.Utils.FormatInfo CellFormat { get; } = new DevExpress.Utils.FormatInfo();
+		public DevExpress.Utils.FormatInfo GrandTotalCellFormat { get; } = new DevExpress.Utils.FormatInfo();
+		/// <summary>Whether the values beyond the top values are gathered into one "Others" value.</summary>
+		public bool TopValueShowOthers { get; set; }
 
 		public override string ToString() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
 	}
