@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Product;
 using RalbeRio.Product.UI;
 using RalbeRio.Stock;

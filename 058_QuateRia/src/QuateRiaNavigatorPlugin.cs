@@ -25,7 +25,7 @@ namespace QuateRia
     {
         public override Guid Guid => new Guid("AC7B8EA2-37B4-4354-8511-DBD254199F73");
 
-        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Manufacturing;
+        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
 
         public override string Path => "Manufacturing";
 
@@ -47,7 +47,7 @@ namespace QuateRia
     {
         public override Guid Guid => new Guid("267202F3-C55E-486E-A696-E5B4B3CED727");
 
-        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Manufacturing;
+        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
 
         /// <summary>
         /// The nested path files the settings entry under maintenance, apart from the booking
