@@ -72,6 +72,16 @@ namespace RalbeRio.MailSender
 		public List<MailAddress> Cc { get; set; }
 
 		/// <summary>
+		/// To -list of inserted Email, under the name callers fill it by (the same list as To).
+		/// </summary>
+		public MailAddressRange Recipient { get { return new MailAddressRange(this.To); } }
+
+		/// <summary>
+		/// Cc -list of inserted Email, under the name callers fill it by (the same list as Cc).
+		/// </summary>
+		public MailAddressRange CarbonCopy { get { return new MailAddressRange(this.Cc); } }
+
+		/// <summary>
 		/// Subject, of inserted Email.
 		/// </summary>
 		public String Subject { get; set; }

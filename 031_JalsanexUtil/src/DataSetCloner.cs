@@ -9,6 +9,27 @@ namespace Jalsanex.Util
   public static class DataSetCloner
   {
     /// <summary>
+    /// Adds every current row of the source table to the destination table as a new (Added) row;
+    /// columns are matched by name, computed columns are left out.
+    /// </summary>
+    public static void CopyTableRows(DataTable destination, DataTable source)
+    {
+      foreach (DataRow srcRow in source.Rows)
+      {
+        if (srcRow.RowState == DataRowState.Deleted || srcRow.RowState == DataRowState.Detached)
+          continue;
+        DataRow dstRow = destination.NewRow();
+        foreach (DataColumn srcColumn in source.Columns)
+        {
+          DataColumn dstColumn = destination.Columns[srcColumn.ColumnName];
+          if (dstColumn != null && dstColumn.Expression.Length == 0 && !dstColumn.ReadOnly)
+            dstRow[dstColumn] = srcRow[srcColumn];
+        }
+        destination.Rows.Add(dstRow);
+      }
+    }
+
+    /// <summary>
     /// Every current row of each source table is added to the destination table of the same name;
     /// deleted rows are left out. Tables are copied in their DataSet order with constraints off,
     /// and the constraints are checked again at the end.

@@ -76,6 +76,10 @@ namespace Jalsanex.Util
     public static string IdStrMember => "IdStr";
     public static string IdIntMember => "IdInt";
     public static string NameMember => "Name";
+    /// <summary>The member a combo box shows (the item's Name).</summary>
+    public static string DisplayMember => NameMember;
+    /// <summary>The member a combo box returns (the item's Id).</summary>
+    public static string ValueMember => IdMember;
     public static string ValueMemberCaption => LocalText.CustomComboBoxItem_ValueMemberCaption;
     public static string DisplayMemberCaption => LocalText.CustomComboBoxItem_DisplayMemberCaption;
   }

@@ -17,6 +17,11 @@ namespace Jalsanex.Util
             ThirdCountry = 3
         }
 
+        /// <summary>TransactionTypeId of a domestic, an EU and a third-country voucher.</summary>
+        public const int DomesticBooking = (int)Value.Domestic;
+        public const int EUBooking = (int)Value.EU;
+        public const int OtherBooking = (int)Value.ThirdCountry;
+
         private static VoucherTransaction mInstance;
 
         private VoucherTransaction()

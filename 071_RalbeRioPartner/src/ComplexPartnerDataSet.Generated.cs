@@ -6010,6 +6010,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnOtherVatRegistrated;
             
+            private global::System.Data.DataColumn columnCreditCategoryId;
+            
             private global::System.Data.DataColumn columnPaymentId;
             
             private global::System.Data.DataColumn columnPriceTypeId;
@@ -6150,6 +6152,13 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditCategoryIdColumn {
+                get {
+                    return this.columnCreditCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PaymentIdColumn {
                 get {
                     return this.columnPaymentId;
@@ -6279,6 +6288,7 @@ namespace RalbeRio.Partner {
                 this.columnName = base.Columns["Name"];
                 this.columnNaturalPerson = base.Columns["NaturalPerson"];
                 this.columnOtherVatRegistrated = base.Columns["OtherVatRegistrated"];
+                this.columnCreditCategoryId = base.Columns["CreditCategoryId"];
                 this.columnPaymentId = base.Columns["PaymentId"];
                 this.columnPriceTypeId = base.Columns["PriceTypeId"];
                 this.columnRunningAccount = base.Columns["RunningAccount"];
@@ -6318,6 +6328,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnNaturalPerson);
                 this.columnOtherVatRegistrated = new global::System.Data.DataColumn("OtherVatRegistrated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOtherVatRegistrated);
+                this.columnCreditCategoryId = new global::System.Data.DataColumn("CreditCategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreditCategoryId);
                 this.columnPaymentId = new global::System.Data.DataColumn("PaymentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPaymentId);
                 this.columnPriceTypeId = new global::System.Data.DataColumn("PriceTypeId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -6624,6 +6636,21 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CreditCategoryId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePartner.CreditCategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreditCategoryId\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.CreditCategoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PaymentId {
                 get {
                     try {
@@ -6846,6 +6873,16 @@ namespace RalbeRio.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOtherVatRegistratedNull() {
                 this[this.tablePartner.OtherVatRegistratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreditCategoryIdNull() {
+                return this.IsNull(this.tablePartner.CreditCategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreditCategoryIdNull() {
+                this[this.tablePartner.CreditCategoryIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16914,6 +16951,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("NaturalPerson", "NaturalPerson");
             tableMapping.ColumnMappings.Add("OtherVatRegistrated", "OtherVatRegistrated");
+            tableMapping.ColumnMappings.Add("CreditCategoryId", "CreditCategoryId");
             tableMapping.ColumnMappings.Add("PaymentId", "PaymentId");
             tableMapping.ColumnMappings.Add("PriceTypeId", "PriceTypeId");
             tableMapping.ColumnMappings.Add("RunningAccount", "RunningAccount");
@@ -16927,7 +16965,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Partner (Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode) VALUES (@Anonymized, @AvatarId, @CashAccounting, @DelayCostLump, @EDIManagerId, @EUVatRegistrated, @ExternalMaintained, @ExtraChargeApplicable, @Inactive, @IsNettingEnabled, @KATA, @Name, @NaturalPerson, @OtherVatRegistrated, @PaymentId, @PriceTypeId, @RunningAccount, @VatRegistated, @VoucherPrintMode); SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Partner (Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode) VALUES (@Anonymized, @AvatarId, @CashAccounting, @DelayCostLump, @EDIManagerId, @EUVatRegistrated, @ExternalMaintained, @ExtraChargeApplicable, @Inactive, @IsNettingEnabled, @KATA, @Name, @NaturalPerson, @OtherVatRegistrated, @CreditCategoryId, @PaymentId, @PriceTypeId, @RunningAccount, @VatRegistated, @VoucherPrintMode); SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16943,6 +16981,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NaturalPerson", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NaturalPerson", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OtherVatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OtherVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreditCategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreditCategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PaymentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PaymentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RunningAccount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RunningAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16950,7 +16989,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherPrintMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherPrintMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Partner SET Anonymized = @Anonymized, AvatarId = @AvatarId, CashAccounting = @CashAccounting, DelayCostLump = @DelayCostLump, EDIManagerId = @EDIManagerId, EUVatRegistrated = @EUVatRegistrated, ExternalMaintained = @ExternalMaintained, ExtraChargeApplicable = @ExtraChargeApplicable, Inactive = @Inactive, IsNettingEnabled = @IsNettingEnabled, KATA = @KATA, Name = @Name, NaturalPerson = @NaturalPerson, OtherVatRegistrated = @OtherVatRegistrated, PaymentId = @PaymentId, PriceTypeId = @PriceTypeId, RunningAccount = @RunningAccount, VatRegistated = @VatRegistated, VoucherPrintMode = @VoucherPrintMode WHERE (Id = @Original_Id); SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Partner SET Anonymized = @Anonymized, AvatarId = @AvatarId, CashAccounting = @CashAccounting, DelayCostLump = @DelayCostLump, EDIManagerId = @EDIManagerId, EUVatRegistrated = @EUVatRegistrated, ExternalMaintained = @ExternalMaintained, ExtraChargeApplicable = @ExtraChargeApplicable, Inactive = @Inactive, IsNettingEnabled = @IsNettingEnabled, KATA = @KATA, Name = @Name, NaturalPerson = @NaturalPerson, OtherVatRegistrated = @OtherVatRegistrated, CreditCategoryId = @CreditCategoryId, PaymentId = @PaymentId, PriceTypeId = @PriceTypeId, RunningAccount = @RunningAccount, VatRegistated = @VatRegistated, VoucherPrintMode = @VoucherPrintMode WHERE (Id = @Original_Id); SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16966,6 +17005,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NaturalPerson", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NaturalPerson", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OtherVatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OtherVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreditCategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreditCategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PaymentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PaymentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RunningAccount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RunningAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16984,7 +17024,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

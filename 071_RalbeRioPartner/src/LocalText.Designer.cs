@@ -788,5 +788,13 @@ namespace RalbeRio.Partner {
                 return ResourceManager.GetString("VoucherAddressPartnerClear", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to A(z) {0} partnerrel ez a művelet tiltott..
+        /// </summary>
+        internal static string MsgWarIsPartnerForbidden {
+            get {
+                return ResourceManager.GetString("MsgWarIsPartnerForbidden", resourceCulture);
+            }
+        }
     }
 }

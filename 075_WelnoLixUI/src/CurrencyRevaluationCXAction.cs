@@ -152,7 +152,7 @@ namespace WelnoLix.UI
                     {
                         wo.Text = string.Format(LocalText.CurrencyRevaluation_ProcessFinanceReceivable, all, ++processedNum);
 
-                        Receivable.FinanceReceivableRateRevaluator revaluator = new Receivable.FinanceReceivableRateRevaluator(mTaxYearCurrencyRevaluationScheduleId, currentRow.FinanceReceivableId, mDueDate, workConnection, workTransaction);
+                        WelnoLix.Receivable.FinanceReceivableRateRevaluator revaluator = new WelnoLix.Receivable.FinanceReceivableRateRevaluator(mTaxYearCurrencyRevaluationScheduleId, currentRow.FinanceReceivableId, mDueDate, workConnection, workTransaction);
                         if (currentRow.StateId == (int)FinanceReceivableStates.CreateNew || currentRow.StateId == (int)FinanceReceivableStates.Update)
                         {
                             // új és módosított tétel könyvelése
@@ -173,7 +173,7 @@ namespace WelnoLix.UI
                     {
                         wo.Text = string.Format(LocalText.CurrencyRevaluation_ProcessFinancePayable, all, ++processedNum);
 
-                        Payable.FinancePayableRateRevaluator revaluator = new Payable.FinancePayableRateRevaluator(mTaxYearCurrencyRevaluationScheduleId, currentRow.FinancePayableId, mDueDate, workConnection, workTransaction);
+                        WelnoLix.Payable.FinancePayableRateRevaluator revaluator = new WelnoLix.Payable.FinancePayableRateRevaluator(mTaxYearCurrencyRevaluationScheduleId, currentRow.FinancePayableId, mDueDate, workConnection, workTransaction);
                         if (currentRow.StateId == (int)FinancePayableStates.CreateNew || currentRow.StateId == (int)FinancePayableStates.Update)
                         {
                             // új és módosított tétel könyvelése

@@ -1,7 +1,6 @@
                           
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Data.MetaData;
 using RalbeRio.Firm;
 using Jalsanex.Custom;
 using Jalsanex.Util;

@@ -453,10 +453,10 @@ namespace WelnoLix.UI {
 		/// </summary>
 		private RecResults InvokeDetailDialog(int id) {
 			if (id < 1) {
-				return RecResults.ErrRowNotFound;
+				return RecResults.Aborted;
 			}
 			
-			RecResults result = RecResults.Done;
+			RecResults result = RecResults.Success;
 
 			FinanceReceivableDialogHandler handler = new FinanceReceivableDialogHandler();
 			handler.TemplateMode = false;
@@ -693,7 +693,7 @@ namespace WelnoLix.UI {
 			int id = Id;
 			if (id <= 0) return;
 			// The list is reloaded only when the detail dialog reports a completed change.
-			if (InvokeDetailDialog(id) == RecResults.Done) {
+			if (InvokeDetailDialog(id) == RecResults.Success) {
 				FillReceivables();
 			}
 		}
@@ -854,21 +854,21 @@ namespace WelnoLix.UI {
             int rowIndex = 1;
             foreach (ExcelColumn excelColumn in excelColumns) {
                 IXLCell cell = dstWorkSheet.Cell(rowIndex, excelColumn.Index);
-                cell.DataType = XLCellValues.Text;
+                cell.DataType = XLDataType.Text;
                 cell.Value = resultsGrid.Columns[excelColumn.Originator].HeaderText;
             }
             // The interest and the two partner address columns follow right after the grid
             // columns, at Count + 1 to Count + 3.
             IXLCell cellKamat = dstWorkSheet.Cell(rowIndex, excelColumns.Count + 1);
-            cellKamat.DataType = XLCellValues.Text;
+            cellKamat.DataType = XLDataType.Text;
             cellKamat.Value = "Kamat";
 
             IXLCell cellCim = dstWorkSheet.Cell(rowIndex, excelColumns.Count + 2);
-            cellCim.DataType = XLCellValues.Text;
+            cellCim.DataType = XLDataType.Text;
             cellCim.Value = "Cím";
 
             IXLCell cellPostacim = dstWorkSheet.Cell(rowIndex, excelColumns.Count + 3);
-            cellPostacim.DataType = XLCellValues.Text;
+            cellPostacim.DataType = XLDataType.Text;
             cellPostacim.Value = "Postacím";
 
             // részletező
@@ -876,35 +876,35 @@ namespace WelnoLix.UI {
             int detailColIndex = 0;
 
             IXLCell cellBizonylatSzam = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-            cellBizonylatSzam.DataType = XLCellValues.Text;
+            cellBizonylatSzam.DataType = XLDataType.Text;
             cellBizonylatSzam.Value = "Bizonylatszám";
 
             IXLCell cellDatum = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-            cellDatum.DataType = XLCellValues.Text;
+            cellDatum.DataType = XLDataType.Text;
             cellDatum.Value = "Dátum";
 
             IXLCell cellOssEloiras = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-            cellOssEloiras.DataType = XLCellValues.Text;
+            cellOssEloiras.DataType = XLDataType.Text;
             cellOssEloiras.Value = "Össz előírás";
 
             IXLCell cellOssKiegy = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-            cellOssKiegy.DataType = XLCellValues.Text;
+            cellOssKiegy.DataType = XLDataType.Text;
             cellOssKiegy.Value = "Össz kiegyenlítés";
 
             IXLCell cellKesOss = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-            cellKesOss.DataType = XLCellValues.Text;
+            cellKesOss.DataType = XLDataType.Text;
             cellKesOss.Value = "Késedelmes összeg";
 
             IXLCell cellKamatLab = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-            cellKamatLab.DataType = XLCellValues.Text;
+            cellKamatLab.DataType = XLDataType.Text;
             cellKamatLab.Value = "Kamatláb";
 
             IXLCell cellKesNap = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-            cellKesNap.DataType = XLCellValues.Text;
+            cellKesNap.DataType = XLDataType.Text;
             cellKesNap.Value = "Kés. nap";
 
             IXLCell cellKamat2 = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-            cellKamat2.DataType = XLCellValues.Text;
+            cellKamat2.DataType = XLDataType.Text;
             cellKamat2.Value = "Felszámított kamat";
 
             foreach (DataGridViewRow resultRow in resultsGrid.Rows) {
@@ -930,7 +930,7 @@ namespace WelnoLix.UI {
                         object value = resultRow.Cells[excelColumn.Originator].Value;
                         switch (excelColumn.TypeName) {
                             case "System.Boolean":
-                                cell.DataType = XLCellValues.Boolean;
+                                cell.DataType = XLDataType.Boolean;
                                 if (value != null && !DBNull.Value.Equals(value))
                                     cell.Value = (bool)value;
                                 break;
@@ -953,7 +953,7 @@ namespace WelnoLix.UI {
                                     cell.Value = (int)value;
                                 break;
                             default:
-								cell.DataType = XLCellValues.Text;
+								cell.DataType = XLDataType.Text;
                                 string cellString = string.Empty;
                                 // Text columns use the formatted cell value, so the sheet shows
                                 // what the grid shows rather than the raw stored value.
@@ -973,7 +973,7 @@ namespace WelnoLix.UI {
                     }
 
                     IXLCell cellValueKamat = dstWorkSheet.Cell(rowIndex, excelColumns.Count + 1);
-                    cellValueKamat.DataType = XLCellValues.Text;
+                    cellValueKamat.DataType = XLDataType.Text;
                     cellValueKamat.Value = data.TotalInterest;
 
                     int partnerId = (int)resultRow.Cells[partnerIdColumn.Index].Value;
@@ -983,10 +983,10 @@ namespace WelnoLix.UI {
                     DefaultInterestChargeDataSet.PartnerRow partner = defaultInterestChargeDataSet.Partner[0];
 
                     IXLCell cellValueCim = dstWorkSheet.Cell(rowIndex, excelColumns.Count + 2);
-                    cellValueCim.DataType = XLCellValues.Text;
+                    cellValueCim.DataType = XLDataType.Text;
                     cellValueCim.Value = partner.IsRealAddressNull() ? string.Empty : partner.RealAddress;
                     IXLCell cellValuePostacim = dstWorkSheet.Cell(rowIndex, excelColumns.Count + 3);
-                    cellValuePostacim.DataType = XLCellValues.Text;
+                    cellValuePostacim.DataType = XLDataType.Text;
                     cellValuePostacim.Value = partner.IsPostAddressNull() ? string.Empty : partner.PostAddress;
 
                     foreach (DataRow interestRow in data.InterestDataTable.Rows) {
@@ -994,35 +994,35 @@ namespace WelnoLix.UI {
                         detailColIndex = 0;
 
                         IXLCell cellDetBizonylatSzam = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-                        cellDetBizonylatSzam.DataType = XLCellValues.Text;
+                        cellDetBizonylatSzam.DataType = XLDataType.Text;
                         cellDetBizonylatSzam.Value = resultRow.Cells[voucherNumColumn.Index].Value;
 
                         IXLCell cellDetDatum = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-                        cellDetDatum.DataType = XLCellValues.Text;
+                        cellDetDatum.DataType = XLDataType.Text;
                         cellDetDatum.Value = interestRow["Duedate"];
 
                         IXLCell cellDetOssEloiras = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-                        cellDetOssEloiras.DataType = XLCellValues.Text;
+                        cellDetOssEloiras.DataType = XLDataType.Text;
                         cellDetOssEloiras.Value = interestRow["ScheduleSum"];
 
                         IXLCell cellDetOssKiegy = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-                        cellDetOssKiegy.DataType = XLCellValues.Text;
+                        cellDetOssKiegy.DataType = XLDataType.Text;
                         cellDetOssKiegy.Value = interestRow["AcquittanceSum"];
 
                         IXLCell cellDetKesOss = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-                        cellDetKesOss.DataType = XLCellValues.Text;
+                        cellDetKesOss.DataType = XLDataType.Text;
                         cellDetKesOss.Value = interestRow["LateValue"];
 
                         IXLCell cellDetKamatLab = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-                        cellDetKamatLab.DataType = XLCellValues.Text;
+                        cellDetKamatLab.DataType = XLDataType.Text;
                         cellDetKamatLab.Value = interestRow["InterestRate"];
 
                         IXLCell cellDetKesNap = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-                        cellDetKesNap.DataType = XLCellValues.Text;
+                        cellDetKesNap.DataType = XLDataType.Text;
                         cellDetKesNap.Value = interestRow["DayNum"];
 
                         IXLCell cellDetKamat = dstDetailWorkSheet.Cell(detailRowIndex, ++detailColIndex);
-                        cellDetKamat.DataType = XLCellValues.Text;
+                        cellDetKamat.DataType = XLDataType.Text;
                         cellDetKamat.Value = interestRow["Interest"];
                     }
                 }
@@ -1068,7 +1068,7 @@ namespace WelnoLix.UI {
                 // restart for each group.
                 defaultInterestChargeDataSet.AvatarRelation.Clear();
                 ordinal = 0;
-				Prepayment.Prepayment mPrepayment = new WelnoLix.Prepayment.Prepayment(fileId, false, connection, transaction);
+				WelnoLix.Prepayment.Prepayment mPrepayment = new WelnoLix.Prepayment.Prepayment(fileId, false, connection, transaction);
 				mPrepayment.PrepaymentRow.Kind = PrepaymentKind.Value.Delay.ToInt();
 				mPrepayment.PrepaymentRow.Name = PrepaymentKind.Name(PrepaymentKind.Value.Delay.ToInt());
 				mPrepayment.PrepaymentRow.CurrencyId = itemData.CurrencyId;

@@ -332,7 +332,7 @@ namespace WelnoLix.UI {
       // An update may move the receivable to another tax year or file, so the list is reloaded
       // from the database.
       RecResults recResult = InvokeDetailDialog(id);
-      if (recResult == RecResults.Update) {
+      if (recResult == RecResults.Success) {
         // könyvelési azonosító következtében a tárgyév lehet hogy változott
         FillReceivables();
       }
@@ -343,7 +343,7 @@ namespace WelnoLix.UI {
     /// </summary>
     private RecResults InvokeDetailDialog(int id) {
       if (id < 1) {
-        return RecResults.NotFound;
+        return RecResults.Aborted;
       }
 
       FinanceReceivableDialogHandler dialogHandler = new FinanceReceivableDialogHandler {FinanceReceivableId = id};
@@ -529,7 +529,7 @@ namespace WelnoLix.UI {
           columns) {
 
         IXLCell xlCell = workSheet.Cell(row, excelColumn.Index);
-        xlCell.DataType = XLCellValues.Text;
+        xlCell.DataType = XLDataType.Text;
         xlCell.Value = resultsGrid.Columns[excelColumn.Originator].HeaderText;
       }
 
@@ -549,7 +549,7 @@ namespace WelnoLix.UI {
 
           switch (excelColumn.TypeName) {
             case "System.Boolean":
-              xlCell.DataType = XLCellValues.Boolean;
+              xlCell.DataType = XLDataType.Boolean;
               // Null and DBNull values leave the cell empty rather than writing a zero or a
               // default date.
               if (value == null || DBNull.Value.Equals(value)) {
@@ -586,7 +586,7 @@ namespace WelnoLix.UI {
             default:
               // Text columns take the displayed, formatted value. For an image cell, its tooltip
               // text is written instead, because the image itself has no text form.
-              xlCell.DataType = XLCellValues.Text;
+              xlCell.DataType = XLDataType.Text;
               string id = string.Empty;
               object
                 formattedValue = dataGridViewRow.Cells[excelColumn.Originator].FormattedValue;
@@ -1273,8 +1273,8 @@ namespace WelnoLix.UI {
       public int ReportId;
       [System.ComponentModel.DefaultValue("")]
       public string FileName = string.Empty;
-      [System.ComponentModel.DefaultValue(EnvelopeWindowSide.Value.Left)]
-      public EnvelopeWindowSide.Value EnvelopeWindowSideValue = EnvelopeWindowSide.Value.Left;
+      [System.ComponentModel.DefaultValue(EnvelopeWindowSide.Value.BottomLeft)]
+      public EnvelopeWindowSide.Value EnvelopeWindowSideValue = EnvelopeWindowSide.Value.BottomLeft;
     }
     
     #endregion

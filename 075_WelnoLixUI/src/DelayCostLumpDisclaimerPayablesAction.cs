@@ -270,7 +270,7 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 		foreach (ExcelColumn column in columnList)
 		{
 			var cell = workSheet.Cell(rowIndex, column.Index);
-			cell.DataType = XLCellValues.Text;
+			cell.DataType = XLDataType.Text;
 			cell.Value = resultsGrid.Columns[column.Originator].HeaderText;
 		}
 
@@ -289,7 +289,7 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 					switch (column.TypeName)
 					{
 						case "System.Boolean":
-							cell.DataType = XLCellValues.Boolean;
+							cell.DataType = XLDataType.Boolean;
 							// Null or DBNull values leave the cell blank instead of failing the
 							// cast.
 							if (cellValue == null || DBNull.Value.Equals(cellValue))
@@ -320,7 +320,7 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 							cell.Value = (int) cellValue;
 							break;
 						default:
-							cell.DataType = XLCellValues.Text;
+							cell.DataType = XLDataType.Text;
 							string value = string.Empty;
 							var formattedValue = row.Cells[column.Originator].FormattedValue;
 							if (formattedValue != null)
@@ -366,11 +366,11 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 		reportLoader.LanguageId = SystemProfile.GetValueAsString("Data.Language.Default");
 		reportLoader.SetData(delayCostLumpDisclaimerPayablesDataSet);
 
-		Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_FirmName", firmData.ShortName);
-		Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_FirmSeat", firmData.RealAddress);
-		Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_FirmVAT", firmData.VATNumber);
-		Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_FirmCity", firmData.RealCity);
-		Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_EnvelopeWindow",
+		RalbeRio.Report.Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_FirmName", firmData.ShortName);
+		RalbeRio.Report.Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_FirmSeat", firmData.RealAddress);
+		RalbeRio.Report.Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_FirmVAT", firmData.VATNumber);
+		RalbeRio.Report.Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_FirmCity", firmData.RealCity);
+		RalbeRio.Report.Reports.ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_EnvelopeWindow",
 			((int)ewsComboBox.EnvelopeWindowSideValue).ToString());
 		reportLoader.ReportDoc.SummaryInfo.ReportTitle = "Lemondó nyilatkozatok";
 		reportLoader.ReportDoc.SummaryInfo.ReportAuthor = aboutInfo.Product;
@@ -434,15 +434,15 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 		if (id <= 0)
 			return;
 
-		if (InvokeDetailDialog(id) == RecResults.Ok)
+		if (InvokeDetailDialog(id) == RecResults.Success)
 			FillPayables();
 	}
 
 	private RecResults InvokeDetailDialog(int id)
 	{
 		if (id < 1)
-			return RecResults.NoDataInTheList;
-		var formHandler = new FinancePayableDialogHandler();
+			return RecResults.Aborted;
+		var formHandler = new WelnoLix.UI.Payable.FinancePayableDialogHandler();
 		formHandler.FinancePayableId = id;
 		RecResults result = formHandler.ShowDialog(this, null, true);
 		CMessageBox.ShowRecDetailResult(this, result);

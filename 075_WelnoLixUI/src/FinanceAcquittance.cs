@@ -264,8 +264,8 @@ namespace WelnoLix.UI {
 							}
 						}
 					} else if (mixedId.HasValue) {
-						Mixed.FinanceMixedDialogHandler mixedHandler = new Mixed.FinanceMixedDialogHandler();
-						if (mixedHandler.InvokeDialog(this, mixedId.Value, null, false, true) == RecResults.Update) {
+						WelnoLix.FinanceMixedDialogHandler mixedHandler = new WelnoLix.FinanceMixedDialogHandler();
+						if (mixedHandler.InvokeDialog(this, mixedId.Value, null, false, true) == RecResults.Success) {
 							this.ReFill();
 						}
 					}
@@ -281,7 +281,7 @@ namespace WelnoLix.UI {
 		private void InvokeCashDialog(int srcFinanceLinkId) {
 			int? voucherId;
 			using (SqlConnection connection = ConnectionManager.GetSqlConnection()) {
-				voucherId = FinanceUtils.GetVoucherIdByFinanceLinkId(TableType.CashFinanceLink, srcFinanceLinkId, connection, null);
+				voucherId = FinanceUtils.GetVoucherIdByFinanceLinkId(TableType.FinanceCashLink, srcFinanceLinkId, connection, null);
 			}
 			if (voucherId.HasValue) {
 				Cash.FinanceCashDialogHandler cashHandler = new Cash.FinanceCashDialogHandler();
@@ -294,7 +294,7 @@ namespace WelnoLix.UI {
 
 		private void InvokeBankDialog(int srcFinanceLinkId) {
 			Bank.FinanceBankDialogHandler bankHandler = new Bank.FinanceBankDialogHandler();
-			if (bankHandler.InvokeDialogByFinanceLinkId(this, srcFinanceLinkId, null, true) == RecResults.Update) {
+			if (bankHandler.InvokeDialogByFinanceLinkId(this, srcFinanceLinkId, null, true) == RecResults.Success) {
 				this.ReFill();
 			}
 		}

@@ -301,7 +301,7 @@ namespace WelnoLix.UI
 
 		private RecResults InvokeMixedAcquittanceDialog(int acquittanceId, bool planMode)
 		{
-			RecResults result = RecResults.cancel;
+			RecResults result = RecResults.Cancelled;
 			try
 			{
 
@@ -337,7 +337,7 @@ namespace WelnoLix.UI
 							{
 								HasChanges = true;
 								Refill();
-								result = RecResults.update;
+								result = RecResults.Success;
 							}
 						}
 					}
@@ -346,7 +346,7 @@ namespace WelnoLix.UI
 						FinanceMixedDialogHandler _f = new FinanceMixedDialogHandler();
 						_f.ReadOnly = ReadOnly;
 						result = _f.InvokeDialog(this, id.Value, null, false, true);
-						if (result == RecResults.update)
+						if (result == RecResults.Success)
 						{
 							HasChanges = true;
 							Refill();
@@ -363,7 +363,7 @@ namespace WelnoLix.UI
 		#endregion
 		private RecResults InvokeCashDialog(int srcFinanceLinkId)
 		{
-			RecResults result = RecResults.cancel;
+			RecResults result = RecResults.Cancelled;
 
 			int? financeCashId = null;
 			using (SqlConnection conn = ConnectionManager.GetSqlConnection())
@@ -373,14 +373,14 @@ namespace WelnoLix.UI
 
 			if (financeCashId.HasValue)
 			{
-				FinanceCashDialogHandler _f = new FinanceCashDialogHandler();
+				WelnoLix.UI.Cash.FinanceCashDialogHandler _f = new WelnoLix.UI.Cash.FinanceCashDialogHandler();
 				_f.FinanceCashId = financeCashId.Value;
 				_f.ReadOnly = ReadOnly;
 				if (_f.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 				{
 					HasChanges = true;
 					Refill();
-					result = RecResults.update;
+					result = RecResults.Success;
 				}
 			}
 			return result;
@@ -388,11 +388,11 @@ namespace WelnoLix.UI
 
 		private RecResults InvokeBankDialog(int srcFinanceLinkId)
 		{
-			FinanceBankDialogHandler _f = new FinanceBankDialogHandler();
+			WelnoLix.UI.Bank.FinanceBankDialogHandler _f = new WelnoLix.UI.Bank.FinanceBankDialogHandler();
 			_f.ReadOnly = ReadOnly;
 			RecResults rec = _f.InvokeDialogByFinanceLinkId(this, srcFinanceLinkId, null, true);
 			// Only an update result marks changes and reloads the grids.
-			if (rec == RecResults.update)
+			if (rec == RecResults.Success)
 			{
 				HasChanges = true;
 				Refill();
@@ -416,7 +416,7 @@ namespace WelnoLix.UI
 			if (ReadOnly || mFromAvatarId < 1)
 				return;
 			// Opens new-entry dialogs one after another until one is closed without saving.
-			while (InvokeMixedAcquittanceDialog(0, false) == RecResults.update) {; }
+			while (InvokeMixedAcquittanceDialog(0, false) == RecResults.Success) {; }
 		}
 
 		private void acquittanceBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -432,12 +432,12 @@ namespace WelnoLix.UI
 
 		private void acquittanceBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults result = RecResults.update;
+			RecResults result = RecResults.Success;
 			// Walks the visible rows from the focused one downward in the grid's current sort
 			// order. It stops at the end of the list or when a dialog is cancelled.
 			int visibleIndex = this.acquittanceMainGridView.GetVisibleIndex(this.acquittanceMainGridView.FocusedRowHandle);
 			int handle = this.acquittanceMainGridView.GetVisibleRowHandle(visibleIndex);
-			while (result != RecResults.cancel && handle != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && handle != GridControl.InvalidRowHandle)
 			{
 				FinanceAcquittanceDataSet.FinanceAcquittanceRow acquittanceRow = this.acquittanceMainGridView.GetDataRow(handle) as FinanceAcquittanceDataSet.FinanceAcquittanceRow;
 				if (acquittanceRow != null)
@@ -454,7 +454,7 @@ namespace WelnoLix.UI
 
 		private RecResults InvokeAcquittanceDialog(FinanceAcquittanceDataSet.FinanceAcquittanceRow acquittanceRow)
 		{
-			RecResults result = RecResults.cancel;
+			RecResults result = RecResults.Cancelled;
 			// Kinds not listed here open nothing and return cancel, which also ends the multi-open
 			// loop.
 			switch (acquittanceRow.Kind)
@@ -519,7 +519,7 @@ namespace WelnoLix.UI
 			if (ReadOnly || mFromAvatarId < 1)
 				return;
 			// Opens new pending-entry dialogs until one is closed without saving.
-			while (InvokeMixedAcquittanceDialog(0, true) == RecResults.update) {; }
+			while (InvokeMixedAcquittanceDialog(0, true) == RecResults.Success) {; }
 		}
 
 		private void acquittancePlanBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -534,11 +534,11 @@ namespace WelnoLix.UI
 
 		private void acquittancePlanBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults result = RecResults.update;
+			RecResults result = RecResults.Success;
 			// Same walk as for the completed list, over the pending grid.
 			int visibleIndex = this.acquittancePlanMainGridView.GetVisibleIndex(this.acquittancePlanMainGridView.FocusedRowHandle);
 			int handle = this.acquittancePlanMainGridView.GetVisibleRowHandle(visibleIndex);
-			while (result != RecResults.cancel && handle != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && handle != GridControl.InvalidRowHandle)
 			{
 				FinanceAcquittanceDataSet.FinanceAcquittancePlanRow acquittancePlanRow = this.acquittancePlanMainGridView.GetDataRow(handle) as FinanceAcquittanceDataSet.FinanceAcquittancePlanRow;
 				if (acquittancePlanRow != null)
@@ -553,7 +553,7 @@ namespace WelnoLix.UI
 
 		private RecResults InvokeAcquittancePlanDialog(FinanceAcquittanceDataSet.FinanceAcquittancePlanRow acquittancePlanRow)
 		{
-			RecResults result = RecResults.cancel;
+			RecResults result = RecResults.Cancelled;
 			// Pending rows open a dialog only for these mixed kinds, always in plan mode. Any
 			// other kind returns cancel.
 			switch (acquittancePlanRow.Kind)

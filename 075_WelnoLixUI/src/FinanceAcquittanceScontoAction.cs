@@ -1,3 +1,4 @@
+using Base = Jalsanex.Base;
 using DevExpress.XtraEditors;
 using System;
 using RalbeRio.Data;

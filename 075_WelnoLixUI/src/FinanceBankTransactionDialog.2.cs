@@ -7,7 +7,6 @@ using Jalsanex.Custom;
 using Jalsanex.Base;
 using Jalsanex.Cloud;
 using Jalsanex.OPF;
-using Jalsanex.OPF.Data;
 using Jalsanex.RemotePrint;
 using Jalsanex.Context;
 using Jalsanex.Config;
@@ -15,12 +14,9 @@ using Jalsanex.Util;
 using Jalsanex.Profile;
 using RalbeRio.Data;
 using RalbeRio.Login;
-using RalbeRio.Cloud;
 using RalbeRio.Util;
 using WelnoLix.Ledger;
-using WelnoLix.Global;
 using WelnoLix.Bank;
-using WelnoLix.Co;
 using RalbeRio.Partner;
 
 namespace WelnoLix.UI {
@@ -462,7 +458,7 @@ WHERE t1.FinanceBankId = @FinanceBankId OR t2.FinanceBankId = @FinanceBankId;";
 
 				// The post-processor runs only when the file's currency needs evaluation. It runs
 				// inside the same transaction as the save.
-				if (bankFileRow.CurrencyEvaluationMode != (int)CurrencyEvaluationMode.NoNeedToEvaluate)
+				if (bankFileRow.CurrencyEvaluationMode != (int)RalbeRio.Firm.CurrencyEvaluationMode.Value.Daily)
 				{
 					new FinanceBankPostProcessor(bankRow.Id, cnn, tran).Perform();
 				}

@@ -187,7 +187,7 @@ namespace WelnoLix.UI
 
                     // Liabilities are filtered only by tax year, with no voucher number or partner
                     // filter, and the item keeps no partner.
-                    FinanceLiabilityBrowserHandler lBHandler = new FinanceLiabilityBrowserHandler();
+                    WelnoLix.UI.Liability.FinanceLiabilityBrowserHandler lBHandler = new WelnoLix.UI.Liability.FinanceLiabilityBrowserHandler();
                     lBHandler.Settings.TaxYearFilter = bankFileRow.TaxYearId;
                     if (DialogResult.OK == lBHandler.ShowDialog(this))
                     {

@@ -19,203 +19,54 @@ namespace WelnoLix.UI
     {
         #region Visual controls
 
-        private System.ComponentModel.IContainer components = null;
-        private Panel extractPanel;
-        private TabControl transactionTab;
-        private TabPage transactionTabPage;
-        private CLabel numberCLabel;
-        private TextEdit transactionNumberTextEdit;
-        private DecimalEdit transactionAmountEdit;
-        private CComboBox transactionTypeCombo;
-        private DateEdit transactionFulfilmentDateEdit;
-        private DateEdit bookingDateDateEdit;
-        private DecimalEdit openingBalanceDecimalEdit;
-        private CLabel openingBalanceCLabel;
-        private TabPage transactionNoteTabPage;
-        private TextBox transactionNoteTextBox;
-        private TabPage transactionTypeTextTabPage;
-        private TextBox transactionTypeTextTextBox;
-        private CDataGrid itemGrid;
-        private TextEdit voucherNumTextEdit;
-        private DateEdit voucherDateDateEdit;
-        private DecimalEdit closingBalanceDecimalEdit;
-        private CLabel closingBalanceCLabel;
-        private CLabel ordinalNumberCLabel;
-        private CLabel bookingDateCLabel;
-        private DecimalEdit ordinalNumberDecimalEdit;
-        private BindingSource financeBankBindingSource;
-        private FinanceBankDataSet financeBankDataSet;
-        private TextEdit transactionNrTextEdit;
-        private BindingSource financeBankTransactionBindingSource;
-        private CLabel cLabel2;
-        private CLabel cLabel11;
-        private TextEdit transactionPartnerNameEdit;
-        private TextEdit transactionPartnerCurrencyTextEdit;
-        private CComboBox transactionSideCombo;
-        private DecimalEdit transactionAverageRateEdit;
-        private DateEdit transactionCompletionEdit;
-        private CLabel cLabel13;
-        private CLabel cLabel3;
-        private DecimalEdit transactionPartnerRateDecimalEdit;
-        private PartnerEdit partnerIdPartnerEdit;
-        private DecimalEdit transactionPartnerAmountDecimalEdit;
-        private CLabel partnerIdCLabel;
-        private DecimalEdit transactionChargeAmountDecimalEdit;
-        private CLabel cLabel6;
-        private CLabel cLabel10;
-        private DecimalEdit rateEdit;
-        private CLabel cLabel9;
-        private CLabel cLabel5;
-        private CLabel cLabel8;
-        private CLabel cLabel7;
-        private CLabel cLabel4;
-        private CLabel cLabel1;
-        private TabPage transactionDetailsTabPage;
-        private TextBox transactionDetailsTextBox;
-        private TabPage financeTaxTab;
-        private TabControl tabControl1;
-        private TabPage taxTab;
-        private CDataGrid taxGrid;
-        private DataGridViewComboBoxColumn taxTaxTypeIdColumn;
         /// <summary>
         /// This one source is shared by the tax type column of taxGrid and by vatTypeIdComboBox.
         /// Changing its filter or position affects both.
         /// </summary>
-        private BindingSource taxTypeBindingSource;
-        private DataGridViewComboBoxColumn taxTaxIdColumn;
         /// <summary>
         /// This one source is shared by the tax column of taxGrid and by vatIdComboBox.
         /// </summary>
-        private BindingSource taxBindingSource;
-        private DataGridViewTextBoxColumn srcAvatarIdDataGridViewTextBoxColumn;
-        private TextColumn taxVoucherNumColumn;
-        private DataGridViewComboBoxColumn taxSideColumn;
-        private DataGridViewCheckBoxColumn taxCalculatedColumn;
-        private DateColumn taxFulfilmentDateColumn;
-        private DecimalColumn taxAmountRateColumn;
-        private DecimalColumn taxTaxRateColumn;
-        private DecimalColumn taxVoucherAmountColumn;
-        private DecimalColumn taxVoucherTaxColumn;
-        private DecimalColumn taxReturnAmountColumn;
-        private DecimalColumn taxReturnTaxColumn;
-        private AccountColumn taxAccountIdColumn;
-        private AccountColumn taxParallelAccountIdColumn;
         /// <summary>
         /// The tax grid has adding and deleting rows turned off and most of its columns read-only,
         /// so rows appear here only through code.
         /// </summary>
-        private BindingSource financeTaxBindingSource;
-        private TabPage taxRestTab;
-        private CDataGrid taxRestGrid;
-        private DataGridViewComboBoxColumn taxRestSrcFinanceLinkIdColumn;
         /// <summary>
         /// This is bound to the whole FinanceBankItem table, not to the relation, so the tax-rest
         /// column can show a name for any item's FinanceLinkId, not just items of the current
         /// transaction.
         /// </summary>
-        private BindingSource financeBankItemNameBindingSource;
-        private DataGridViewComboBoxColumn taxRestSideColumn;
-        private DecimalColumn taxRestAmountRateColumn;
-        private DecimalColumn taxRestTaxRateColumn;
-        private DecimalColumn taxRestAmountColumn;
-        private DecimalColumn taxRestTaxColumn;
-        private AccountColumn taxRestAccountIdColumn;
-        private AccountColumn taxRestParallelAccountIdColumn;
         /// <summary>
         /// This feeds taxRestGrid from the whole FinanceTaxRest table. financeTaxRestBindingSource
         /// below follows the current item through the relation instead.
         /// </summary>
-        private BindingSource financeTaxRestViewBindingSource;
-        private Panel itemPanel;
-        private SplitContainer splitContainer1;
-        private DataGridViewComboBoxColumn itemTypeIdColumn;
-        private PartnerColumn itemPartnerIdColumn;
-        private TextColumn itemVoucherNumColumn;
-        private DecimalColumn itemPartnerAmountColumn;
-        private TextColumn itemPartnerCurrencyIdColumn;
-        private TextColumn itemNameColumn;
-        private DecimalColumn itemAmountColumn;
-        private AccountColumn itemAccountIdColumn;
-        private AccountColumn itemSecondaryAccountIdColumn;
-        private TextColumn itemIdColumn;
-        private TextColumn financeBankTransactionIdColumn;
-        private DataGridViewTextBoxColumn itemTaxTypeIdColumn;
-        private DataGridViewTextBoxColumn itemTaxIdColumn;
-        private TextColumn itemOrdinalNumberColumn;
-        private TextColumn itemNumberColumn;
-        private DateColumn itemValueDateColumn;
-        private DecimalColumn itemTaxColumn;
-        private TextColumn itemFinanceLinkIdColumn;
-        private TextColumn itemIdentifierColumn;
-        private DataGridViewCheckBoxColumn isVoucherIdentifiedColumn;
-        private TextColumn itemNoteColumn;
-        private DecimalColumn itemNetAmountColumn;
         /// <summary>
         /// LayerId 2 marks the parallel account layer. The main account columns use LayerId 1.
         /// </summary>
-        private AccountColumn itemParallelAccountIdColumn;
-        private AccountColumn itemSecondaryParallelAccountIdColumn;
         /// <summary>
         /// This column has no DataPropertyName, so it is unbound and its cells hold only what code
         /// puts there.
         /// </summary>
-        private TextColumn templateIdColumn;
         /// <summary>
         /// This column binds SrcAvatarId, the same property as the srcAvatarId column of the tax
         /// grid.
         /// </summary>
-        private DataGridViewTextBoxColumn acquittanceAvatarColumn;
         /// <summary>
         /// This is the last link of a chain: FinanceBank, then the transaction relation, then the
         /// item relation. The grid therefore shows only the items of the transaction current in
         /// financeBankTransactionBindingSource.
         /// </summary>
-        private BindingSource financeBankItemBindingSource;
-        private DataGridToolStrip itemGridToolStrip;
-        private ToolStripSeparator toolStripSeparator1;
-        private ToolStripButton aquittanceVoucherBrowserButton;
-        private ToolStripButton itemsImportButton;
-        private SplitContainer splitContainer2;
-        private TabControl itemDetailTabControl;
-        private TabPage itemNoteTabPage;
-        private TextBox financeBankItemNoteTextBox;
-        private TabPage vatDetailTabPage;
-        private CLabel cLabel17;
-        private DecimalEdit vatAmountEdit;
-        private CLabel cLabel16;
-        private DecimalEdit netAmountEdit;
-        private CLabel cLabel15;
-        private CComboBox vatIdComboBox;
-        private CLabel cLabel14;
-        private CComboBox vatTypeIdComboBox;
         /// <summary>
         /// ReferenceDate and Amount are bound with DataSourceUpdateMode.Never. They follow the
         /// current item's ValueDate and NetAmount, but nothing typed into the collector writes back
         /// to the item row.
         /// </summary>
-        private FinanceCollector financeCollector;
-        private BindingSource financeItemCollectorBindingSource;
-        private BindingSource financeAcquittanceBindingSource;
         /// <summary>
         /// All table adapters have ClearBeforeFill set, so each Fill replaces the rows of its table
         /// instead of adding to them.
         /// </summary>
-        private FinanceBankTableAdapter financeBankTableAdapter;
-        private FinanceBankTransactionTableAdapter financeBankTransactionTableAdapter;
-        private FinanceBankItemTableAdapter financeBankItemTableAdapter;
-        private FinanceItemCollectorTableAdapter financeItemCollectorTableAdapter;
-        private FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
-        private TaxTypeTableAdapter taxTypeTableAdapter;
-        private TaxTableAdapter taxTableAdapter;
-        private BindingSource systemDefaultBindingSource;
-        private SystemDefaultTableAdapter systemDefaultTableAdapter;
-        private BindingSource financeTaxRestBindingSource;
-        private FinanceTaxRestTableAdapter financeTaxRestTableAdapter;
-        private FinanceTaxTableAdapter financeTaxTableAdapter;
         /// <summary>
         /// This check box starts checked.
         /// </summary>
-        private CheckBox checkBalanceChk;
 
         #endregion
 
@@ -626,7 +477,7 @@ namespace WelnoLix.UI
             this.closingBalanceDecimalEdit.DataBindings.Add(new Binding("Value", this.financeBankBindingSource, "ClosingBalance", true));
             this.closingBalanceDecimalEdit.Name = "closingBalanceDecimalEdit";
             this.closingBalanceDecimalEdit.ZeroString = "0";
-            this.closingBalanceDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.ZeroString;
+            this.closingBalanceDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             // 
             // openingBalanceCLabel
             // 
@@ -642,7 +493,7 @@ namespace WelnoLix.UI
             this.openingBalanceDecimalEdit.DataBindings.Add(new Binding("Value", this.financeBankBindingSource, "OpeningBalance", true));
             this.openingBalanceDecimalEdit.Name = "openingBalanceDecimalEdit";
             this.openingBalanceDecimalEdit.ZeroString = "0";
-            this.openingBalanceDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.ZeroString;
+            this.openingBalanceDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             // 
             // closingBalanceCLabel
             // 

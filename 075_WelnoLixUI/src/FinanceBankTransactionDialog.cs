@@ -8,16 +8,12 @@ using System.Windows.Forms;
 
 // Cobra
 using WelnoLix;
-using WelnoLix.Base;
-using WelnoLix.Base.Entity;
-using WelnoLix.Base.Common;
 using WelnoLix.Bank;
 using WelnoLix.Tax;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Firm.UI;
 using RalbeRio.Partner.UI;
-using RalbeRio.Enum;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using RalbeRio.Product.UI;
@@ -473,10 +469,10 @@ namespace WelnoLix.UI
 				bankTransactionRow.OrdinalNumber = 0;
 				// A new transaction starts as an outgoing common transfer of zero amount, dated on
 				// the current booking date.
-				bankTransactionRow.Side = (int)BankTransactionSide.Out;
+				bankTransactionRow.Side = (int)BankTransactionSide.Debit;
 				bankTransactionRow.Amount = 0m;
 				bankTransactionRow.CompletionDate = Globals.CurrentBookingDate.NativeValue;
-				bankTransactionRow.TypeId = (int)BankTransactionType.Common;
+				bankTransactionRow.TypeId = (int)BankTransactionType.Value.Transfer;
 				bankTransactionRow.Number = nextTransactionNumber.ToString();
 
 				financeBankDataSet.FinanceBankTransaction.AddFinanceBankTransactionRow(bankTransactionRow);

@@ -45,7 +45,7 @@ namespace WelnoLix.UI
         if (FinanceBankTransactionId == 0) {
           int assemblyID = 0;
           FinanceBankTransactionId = RalbeRio.Data.Avatar.GetTableIdByAvatarId(mAvatarId, out assemblyID);
-          if (TableType.EFinanceBankTransactions != (TableType)assemblyID) {
+          if (TableType.FinanceBankTransaction != (TableType)assemblyID) {
             FinanceBankFileId = 0;
             mAvatarId = 0;
           }
@@ -62,12 +62,12 @@ namespace WelnoLix.UI
         // The name is the numeric EFinanceBankFiles table type, a dot, then a file id. For file 42
         // it is that number followed by ".42". When FinanceBankFileId is 0, the file is looked up
         // from FinanceBankTransactionId.
-        string dataSpaceName = ((int)TableType.EFinanceBankFiles).ToString() + ".";
+        string dataSpaceName = ((int)TableType.FinanceBankFile).ToString() + ".";
 
         if (FinanceBankFileId != 0) {
           dataSpaceName += FinanceBankFileId.ToString();
         } else {
-          dataSpaceName += FinanceUtils.GetFinanceFileId(TableType.EFinanceBankTransactions, FinanceBankTransactionId);
+          dataSpaceName += FinanceUtils.GetFinanceFileId(TableType.FinanceBankTransaction, FinanceBankTransactionId);
         }
 
         return dataSpaceName;
@@ -212,7 +212,7 @@ namespace WelnoLix.UI
     /// <returns>User action (record ok, no rights, changed, deleted</returns>
     public RecResults ShowDialog(IWin32Window owner, System.Data.SqlTypes.SqlBinary knownTimestamp)
     {
-      RecResults recResult = RecResults.NoAction;
+      RecResults recResult = RecResults.Initial;
 
       // If user doen't have right needed
       if (!ContoUser.HasDetailRight(DataSpaceName))
@@ -235,7 +235,7 @@ namespace WelnoLix.UI
         }
         else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
         {
-          recResult = RecResults.Updated;
+          recResult = RecResults.Success;
         }
       }
       else
@@ -245,7 +245,7 @@ namespace WelnoLix.UI
       }
 
       // NoAction is returned both when the user lacks rights and when the user cancels the dialog.
-      if (recResult == RecResults.NoAction)
+      if (recResult == RecResults.Initial)
       {
         // Of all the Show methods, only this overload stores the user's choice in the DialogResult
         // property.
@@ -255,7 +255,7 @@ namespace WelnoLix.UI
         {
           // Set mode of operation for a new record to the same like in a modal dialog
           GetProperties(dlg);
-          recResult = RecResults.SavedOk;
+          recResult = RecResults.Success;
         }
       }
 

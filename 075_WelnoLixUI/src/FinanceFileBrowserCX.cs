@@ -67,19 +67,19 @@ namespace WelnoLix.UI
             {
                 switch (TableTypeIds[0])
                 {
-                    case TableType.BankFile:
+                    case TableType.FinanceBankFile:
                         this.Text = LocalText.FinanceBankFileSelectorName;
                         break;
-                    case TableType.CashFile:
+                    case TableType.FinanceCashFile:
                         this.Text = LocalText.FinanceCashFileSelectorName;
                         break;
-                    case TableType.MixedFile:
+                    case TableType.FinanceMixedFile:
                         this.Text = LocalText.FinanceMixedFileSelectorName;
                         break;
-                    case TableType.PayableFile:
+                    case TableType.FinancePayableFile:
                         this.Text = LocalText.FinancePayableFileSelectorName;
                         break;
-                    case TableType.ReceivableFile:
+                    case TableType.FinanceReceivableFile:
                         this.Text = LocalText.FinanceReceivableFileSelectorName;
                         break;
                 }

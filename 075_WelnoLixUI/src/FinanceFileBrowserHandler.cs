@@ -146,7 +146,7 @@ namespace WelnoLix.UI
         {
             // Only finance accounts are offered when filtering by currency; no preselection is
             // passed in.
-            mTableTypeIds.Add(TableType.FinanceAccount);
+            mTableTypeIds.Add(TableType.FinanceBankFile);
             CurrencyId = currencyId;
             TaxYearId = taxYearId;
             MultiSelect = multiSelect;

@@ -176,7 +176,7 @@ namespace WelnoLix.UI
             }
             else
             {
-                FinancePayableDialogHandler handler = new FinancePayableDialogHandler();
+                WelnoLix.UI.Payable.FinancePayableDialogHandler handler = new WelnoLix.UI.Payable.FinancePayableDialogHandler();
                 handler.AvatarId = (int)this.Browser.CurrentRow.Cells[this.avatrIdColumn.Index].Value;
                 handler.ShowDialog(true);
             }

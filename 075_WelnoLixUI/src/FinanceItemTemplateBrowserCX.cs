@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using AccountSide = RalbeRio.Firm.AccountSide;
 using System.Windows.Forms;
 using System;
 using Jalsanex.Base;
@@ -245,14 +247,14 @@ namespace WelnoLix.UI
 			if (id < 1 && Settings.TaxYearFilter < 1)
 			{
 				ContoMessageBox.NoTaxYear(this);
-				return RecResults.Failed;
+				return RecResults.Aborted;
 			}
 
 			string errMsg;
 			if (!ContoUser.HasDetailRight("Finance", out errMsg))
 			{
 				CMessageBox.NoRights(this, errMsg);
-				return RecResults.Failed;
+				return RecResults.Aborted;
 			}
 
 			SqlBinary old = SqlBinary.Null;
@@ -262,13 +264,13 @@ namespace WelnoLix.UI
 			{
 				// Lost clears the focus because the record is gone; Modified refocuses the
 				// previous record; Success focuses the record the dialog saved.
-				case RecResults.Lost:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Modified:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
@@ -331,7 +333,7 @@ namespace WelnoLix.UI
 			RecResults result = RecResults.Success;
 			var rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			var rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
-			while (result != RecResults.None && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (result != RecResults.Initial && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				var row = mainGridView.GetDataRow(rowHandle) as Browsers.FinanceItemTemplateBrowserDataSet.FinanceItemTemplateRow;
 				if (row != null)
@@ -361,7 +363,7 @@ namespace WelnoLix.UI
 			if (!ConfirmRecDelete(info))
 				return;
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -405,9 +407,9 @@ namespace WelnoLix.UI
 							// was changed since the last refill (Modified). Only an exact match
 							// allows the delete.
 							if (dbTimestamp.IsNull)
-								result = RecResults.Lost;
+								result = RecResults.Deleted;
 							else if (dbTimestamp.CompareTo(gridTimestamp) != 0)
-								result = RecResults.Modified;
+								result = RecResults.Changed;
 							else
 							{
 								cmd.Parameters.Clear();
@@ -434,7 +436,7 @@ namespace WelnoLix.UI
 					catch
 					{
 						transaction.Rollback();
-						result = RecResults.None;
+						result = RecResults.Initial;
 						throw;
 					}
 				}

@@ -1,3 +1,4 @@
+using Base = Jalsanex.Base;
 namespace WelnoLix.UI
 {
 	/// <summary>
@@ -251,11 +252,11 @@ namespace WelnoLix.UI
 		/// <param name="id">Azonosító.</param>
 		private Base.RecResults InvokeDetailDialog(int id)
 		{
-			var result = Base.RecResults.None;
+			var result = Base.RecResults.Initial;
 
 			// Opening the detail dialog requires the Finance detail right; without it the result
 			// is None, which also ends multi-step editing.
-			if (!Conto.Login.ContoUser.HasDetailRight("Finance"))
+			if (!RalbeRio.Login.ContoUser.HasDetailRight("Finance"))
 			{
 				Base.CMessageBox.NoRights(this);
 				return result;
@@ -288,7 +289,7 @@ namespace WelnoLix.UI
 
 						browserGrid.ResumeLayout(false);
 
-						result = Base.RecResults.DetailSupervisorDeleted;
+						result = Base.RecResults.Deleted;
 					}
 					else if (timestampBrowser == null || timestampBrowser.CompareTo(dialog.TimeStamp) != 0)
 					{
@@ -298,15 +299,15 @@ namespace WelnoLix.UI
 
 						browserGrid.ResumeLayout(false);
 
-						result = Base.RecResults.DetailSupervisorModified;
+						result = Base.RecResults.Changed;
 					}
 				}
 
 				// The dialog only opens when no conflict was found above; for a new record (id 0)
 				// the checks are skipped entirely.
-				if (result == Base.RecResults.None && dialog.SafeShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+				if (result == Base.RecResults.Initial && dialog.SafeShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 				{
-					result = Base.RecResults.NewOk;
+					result = Base.RecResults.Success;
 					browserGrid.SuspendLayout();
 
 					// Adatok lekérdezése.
@@ -397,7 +398,7 @@ namespace WelnoLix.UI
 			do
 			{
 
-			} while (InvokeDetailDialog( 0 ) == Base.RecResults.NewOk);
+			} while (InvokeDetailDialog( 0 ) == Base.RecResults.Success);
 		}
 
 		/// <summary>
@@ -418,7 +419,7 @@ namespace WelnoLix.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			var result = Base.RecResults.NewOk;
+			var result = Base.RecResults.Success;
 
 			var rowVisibleIndex = mainGridView.GetVisibleIndex( mainGridView.FocusedRowHandle );
 			var rowHandle = mainGridView.GetVisibleRowHandle( rowVisibleIndex );
@@ -426,7 +427,7 @@ namespace WelnoLix.UI
 			// Walks the visible rows from the focused one onward, opening each in turn; it stops
 			// at the end of the list (handle int.MinValue) or when a dialog returns None, such as
 			// on cancel or a missing right.
-			while (result != Base.RecResults.None && rowHandle != int.MinValue)
+			while (result != Base.RecResults.Initial && rowHandle != int.MinValue)
 			{
 				var row = mainGridView.GetDataRow( rowHandle );
 
@@ -456,7 +457,7 @@ namespace WelnoLix.UI
 
 			// Deleting requires the Finance modify right, checked before any confirmation or
 			// database access.
-			if (!Conto.Login.ContoUser.HasModifyRight("Finance", out string error))
+			if (!RalbeRio.Login.ContoUser.HasModifyRight("Finance", out string error))
 			{
 				Base.CMessageBox.NoRights(this, error);
 				return;
@@ -469,7 +470,7 @@ namespace WelnoLix.UI
 				return;
 			}
 
-			var result = Base.RecResults.None;
+			var result = Base.RecResults.Initial;
 
 			// Adatbázis írás.
 			try
@@ -524,11 +525,11 @@ namespace WelnoLix.UI
 							// deleted but the transaction is still committed.
 							if (timestamp.IsNull)
 							{
-								result = Base.RecResults.DetailSupervisorDeleted;
+								result = Base.RecResults.Deleted;
 							}
 							else if (timestamp.CompareTo( timestampBrowser ) != 0)
 							{
-								result = Base.RecResults.DetailSupervisorModified;
+								result = Base.RecResults.Changed;
 							}
 							else
 							{
@@ -548,7 +549,7 @@ namespace WelnoLix.UI
 
 								updCommand.ExecuteNonQuery();
 
-								result = Base.RecResults.NewOk;
+								result = Base.RecResults.Success;
 							}
 
 							// Commit runs on every branch, including the deleted and modified
@@ -563,7 +564,7 @@ namespace WelnoLix.UI
 						// exception is rethrown to the outer handlers for the message.
 						trans.Rollback();
 
-						result = Base.RecResults.None;
+						result = Base.RecResults.Initial;
 
 						throw;
 					}

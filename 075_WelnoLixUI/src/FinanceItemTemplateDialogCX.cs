@@ -1,3 +1,6 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using AccountSide = RalbeRio.Firm.AccountSide;
+using XCAccountEdit = RalbeRio.Firm.UI.XCAccountEdit;
 #region using
 
 using System;
@@ -109,7 +112,7 @@ namespace WelnoLix.UI
 		private XCTextEdit cnEdit;
 		private DevExpress.XtraLayout.LayoutControlItem cnLayoutItem;
 		private DevExpress.XtraLayout.EmptySpaceItem accountNameSpaceItem;
-		private XCInputBrowser collectorInputBrowser;
+		private XInputBrowser collectorInputBrowser;
 		private DevExpress.XtraGrid.Views.Grid.GridView collectorMainGridView;
 		private GridColumn colCollectorId;
 		private RepositoryItemXCCollectorEdit colCollectorIdRepositoryItem;
@@ -421,7 +424,7 @@ namespace WelnoLix.UI
 
 		private RecResults InvokeCollectorInput(int collectorId)
 		{
-			RecResults result = RecResults.Abort;
+			RecResults result = RecResults.Aborted;
 
 			try
 			{
@@ -450,22 +453,22 @@ namespace WelnoLix.UI
 				{
 					case DialogResult.OK:
 						collectorIdToSearch = frm.CollectorId;
-						result = RecResults.OK;
+						result = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
 						// Abort from the collector dialog is reported as Delete; this method
 						// itself removes no row.
-						result = RecResults.Delete;
+						result = RecResults.Deleted;
 						break;
 
 					case DialogResult.Cancel:
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (result == RecResults.OK)
+			if (result == RecResults.Success)
 			{
 				// Constraints are off during the merge because the copied collector rows can
 				// briefly conflict with the rows already present, and they are switched back on in

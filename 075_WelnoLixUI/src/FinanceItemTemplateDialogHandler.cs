@@ -77,7 +77,7 @@ namespace WelnoLix.UI
 
     private RecResults InvokeDialogPrivate(IWin32Window owner)
     {
-      RecResults result = RecResults.Cancel;
+      RecResults result = RecResults.Cancelled;
       // A positive Id opens the stored template; zero opens a new one for the tax year and side.
       FinanceItemTemplateDialogCX form = Id > 0 ? new FinanceItemTemplateDialogCX(Id) : new FinanceItemTemplateDialogCX(TaxYearId, Side);
       using(form) {

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System.ComponentModel;
 using System;
 using System.Data;
@@ -114,7 +115,7 @@ namespace WelnoLix.UI
             if (!ContoUser.GetFuncRight("TaxYear.BookingDate.Close", out msg))
             {
                 CMessageBox.NoRights(this, msg);
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
             // The row must still be in the local table, because its stored timestamp is the
@@ -122,7 +123,7 @@ namespace WelnoLix.UI
             FinanceLockDateBrowserDataSet.TaxYearRow financeLockDateBrowserRow = financeLockDateBrowserDataSet.TaxYear.FindById(id);
             if (financeLockDateBrowserRow == null)
             {
-                return RecResults.Canceled;
+                return RecResults.Cancelled;
             }
 
             SqlBinary originalTimestamp = new SqlBinary(financeLockDateBrowserRow.timestamp);
@@ -144,7 +145,7 @@ namespace WelnoLix.UI
             }
             else
             {
-                ret = RecResults.Closed;
+                ret = RecResults.Cancelled;
 
                 DateTime? originalLockDate = null;
 
@@ -169,13 +170,13 @@ namespace WelnoLix.UI
                         SetFinanceLockDate(id, originalLockDate, currentLockDate);
                     }
 
-                    // OK always reports Modified, even with an unchanged date, so the list is
+                    // OK always reports Success, even with an unchanged date, so the list is
                     // still reloaded and the row refocused.
-                    ret = RecResults.Modified;
+                    ret = RecResults.Success;
                 }
                 else
                 {
-                    ret = RecResults.Canceled;
+                    ret = RecResults.Cancelled;
                 }
             }
 
@@ -199,7 +200,7 @@ namespace WelnoLix.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Modified:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The refill can move the focus, so the edited id is set explicitly before
@@ -364,11 +365,11 @@ namespace WelnoLix.UI
         protected override void OnRecOpenMultiCommand()
         {
             // Starting from Modified lets the loop run at least once.
-            RecResults recResults = RecResults.Modified;
+            RecResults recResults = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-            while (recResults != RecResults.Canceled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (recResults != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 FinanceLockDateBrowserDataSet.TaxYearRow financeLockDateBrowserRow = mainGridView.GetDataRow(rowHandle) as FinanceLockDateBrowserDataSet.TaxYearRow;
                 // Rows that are not TaxYear data rows, such as group rows, give null here and are

@@ -44,7 +44,7 @@ namespace WelnoLix.UI
 			taxYearLookUpEdit.EditValue = Globals.CurrentTaxYearId;
 
 			//-- billentyuparok!
-			refreshBarButton.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.F5));
+			refreshBarButton.ItemShortcut = new BarShortcut(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH));
 			refreshBarButton.ShowItemShortcut = DefaultBoolean.True;
 		}
 

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Firm = RalbeRio.Firm;
 using System;
 using System.Data;
 using System.Data.SqlClient;

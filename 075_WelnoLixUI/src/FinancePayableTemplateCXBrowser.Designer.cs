@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Finance = WelnoLix;
 namespace WelnoLix.UI
 {
     partial class FinancePayableTemplateCXBrowser

@@ -1,3 +1,6 @@
+using ChangeLog = RalbeRio.Data.ChangeLog;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using TransactionType = Jalsanex.Util.VoucherTransactionType;
 using System;
 using Jalsanex.Base;
 using System.Windows.Forms;
@@ -9,10 +12,7 @@ using Jalsanex.Config;
 using Cobra;
 using Jalsanex.Context;
 using Jalsanex.Profile;
-using Cobra.Report;
 using RalbeRio.Report;
-using RalbeRio.PersonalFinance;
-using RalbeRio.PersonalFinance.UI;
 using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
 using RalbeRio.Link;
@@ -21,13 +21,11 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Util;
 using WelnoLix.Receivable;
-using Jalsanex.OPG;
 using Jalsanex.RemotePrint;
 using RalbeRio.RemotePrint;
 using RalbeRio.GALREFEN;
 using Jalsanex.GALREFEN.UI;
 using Jalsanex.OPF;
-using RalbeRio.OPF.UI;
 using RalbeRio.Firm;
 using RalbeRio.Firm.UI;
 using Jalsanex.Util;
@@ -37,7 +35,7 @@ using RalbeRio.Project.UI;
 using RalbeRio.Login;
 using RalbeRio.Product.UI;
 
-namespace WelnoLix.UI
+namespace WelnoLix.UI.Receivable
 {
     namespace Receivable
     {
@@ -705,15 +703,15 @@ namespace WelnoLix.UI
                     if (transactionTypeIdComboBox.SelectedValue is int)
                         switch ((int)transactionTypeIdComboBox.SelectedValue)
                         {
-                            case (int)TransactionType.DOMESTIC:
+                            case (int)TransactionType.Domestic:
                                 // The default account is read from the first file row, so a file
                                 // row must be loaded.
                                 accountIdAccountEdit.Value = financeReceivableDataSet.FinanceReceivableFile.Rows[0][financeReceivableDataSet.FinanceReceivableFile.DomesticAccountIdColumn];
                                 break;
-                            case (int)TransactionType.NONINTRA:
+                            case (int)TransactionType.EU:
                                 accountIdAccountEdit.Value = financeReceivableDataSet.FinanceReceivableFile.Rows[0][financeReceivableDataSet.FinanceReceivableFile.EUAccountIdColumn];
                                 break;
-                            case (int)TransactionType.OTHER:
+                            case (int)TransactionType.Other:
                                 accountIdAccountEdit.Value = financeReceivableDataSet.FinanceReceivableFile.Rows[0][financeReceivableDataSet.FinanceReceivableFile.OtherAccountIdColumn];
                                 break;
                             default:

@@ -227,7 +227,7 @@ namespace WelnoLix.UI
 
         private void financeReceivableFileGrid_LookupCommand(object sender, EventArgs e)
         {
-            FinanceReceivableFileBrowserHandler browser = new FinanceReceivableFileBrowserHandler();
+            WelnoLix.UI.Receivable.FinanceReceivableFileBrowserHandler browser = new WelnoLix.UI.Receivable.FinanceReceivableFileBrowserHandler();
             // The browser is limited to the current tax year, which may differ from the year
             // chosen in the combo.
             browser.TaxYearIdFilter = Globals.CurrentTaxYearId;
@@ -246,7 +246,7 @@ namespace WelnoLix.UI
 
         private void financePayableFileGrid_LookupCommand(object sender, EventArgs e)
         {
-            FinancePayableFileBrowserHandler browser = new FinancePayableFileBrowserHandler();
+            WelnoLix.UI.Payable.FinancePayableFileBrowserHandler browser = new WelnoLix.UI.Payable.FinancePayableFileBrowserHandler();
             browser.TaxYearIdFilter = Globals.CurrentTaxYearId;
             browser.ShowDialog(this);
 

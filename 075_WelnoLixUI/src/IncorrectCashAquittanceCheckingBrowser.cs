@@ -54,7 +54,7 @@ namespace WelnoLix.UI
         {
             if (Browser.CurrentRow != null)
             {
-                FinanceCashDialogHandler handler = new FinanceCashDialogHandler();
+                WelnoLix.UI.Cash.FinanceCashDialogHandler handler = new WelnoLix.UI.Cash.FinanceCashDialogHandler();
                 // The cast assumes every row carries a non-null CashId. A DBNull value would throw
                 // here.
                 handler.FinanceCashId = (int)Browser.CurrentRow.Cells[cashIdColumn.Index].Value;
@@ -73,7 +73,7 @@ namespace WelnoLix.UI
         {
             if (Browser2.CurrentRow != null)
             {
-                FinanceCashDialogHandler handler = new FinanceCashDialogHandler();
+                WelnoLix.UI.Cash.FinanceCashDialogHandler handler = new WelnoLix.UI.Cash.FinanceCashDialogHandler();
                 handler.FinanceCashId = (int)Browser2.CurrentRow.Cells[cashIdColumn2.Index].Value;
                 if (handler.ShowDialog() == DialogResult.OK)
                     Refill(false);

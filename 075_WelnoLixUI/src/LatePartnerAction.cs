@@ -323,7 +323,7 @@ namespace WelnoLix.UI
             {
                 RecResults ret = InvokeDetailDialog(id);
                 // The list is reloaded only when the detail dialog saved changes.
-                if (ret == RecResults.Save)
+                if (ret == RecResults.Success)
                 {
                     FillReceivables();
                 }
@@ -340,7 +340,7 @@ namespace WelnoLix.UI
             // Ids below 1 never open the dialog.
             if (id < 1)
             {
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             PartnerDialogHandler handler = new PartnerDialogHandler();
@@ -487,7 +487,7 @@ namespace WelnoLix.UI
             foreach (ExcelColumn col in colIndexes)
             {
                 var cell = sheet.Cell(rowIndex, col.Index);
-                cell.DataType = ClosedXML.Excel.XLCellValues.Text;
+                cell.DataType = ClosedXML.Excel.XLDataType.Text;
                 cell.Value = resultsGrid.Columns[col.Originator].HeaderText;
             }
 
@@ -505,7 +505,7 @@ namespace WelnoLix.UI
                         switch (col.TypeName)
                         {
                             case "System.Boolean":
-                                cell.DataType = ClosedXML.Excel.XLCellValues.Boolean;
+                                cell.DataType = ClosedXML.Excel.XLDataType.Boolean;
                                 // A null or DBNull value leaves the cell empty in every typed
                                 // branch below.
                                 if (value == null || DBNull.Value.Equals(value))
@@ -560,7 +560,7 @@ namespace WelnoLix.UI
                                 }
                                 break;
                             default:
-                                cell.DataType = ClosedXML.Excel.XLCellValues.Text;
+                                cell.DataType = ClosedXML.Excel.XLDataType.Text;
                                 string text = string.Empty;
                                 // Text columns take the formatted value shown in the grid rather
                                 // than the raw value. For an image cell, its tooltip text is used

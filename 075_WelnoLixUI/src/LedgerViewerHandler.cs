@@ -24,7 +24,7 @@ namespace WelnoLix.UI
 
         #region --| Constructors |----------------------------------------
 
-        public LedgerViewerHandler(Int32 srcAvatarId, Int32? layerId)
+        public LedgerViewerHandler(Int32 srcAvatarId, Int32? layerId = null)
         {
             this.SrcAvatarId = srcAvatarId;
             if (layerId.HasValue)

@@ -4887,5 +4887,49 @@ namespace WelnoLix.UI {
                 return ResourceManager.GetString("WithholdingTransferAutoAccountMissing", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Not decided check.
+        /// </summary>
+        internal static string FinanceBank_NotDecidedCheck {
+            get {
+                return ResourceManager.GetString("FinanceBank_NotDecidedCheck", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Account missing.
+        /// </summary>
+        internal static string MissingAccountCheck_AccountMissing {
+            get {
+                return ResourceManager.GetString("MissingAccountCheck_AccountMissing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Parallel account missing.
+        /// </summary>
+        internal static string MissingAccountCheck_ParallelAccountMissing {
+            get {
+                return ResourceManager.GetString("MissingAccountCheck_ParallelAccountMissing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Parallel secondary account missing.
+        /// </summary>
+        internal static string MissingAccountCheck_ParallelSecondaryAccountMissing {
+            get {
+                return ResourceManager.GetString("MissingAccountCheck_ParallelSecondaryAccountMissing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Secondary account missing.
+        /// </summary>
+        internal static string MissingAccountCheck_SecondaryAccountMissing {
+            get {
+                return ResourceManager.GetString("MissingAccountCheck_SecondaryAccountMissing", resourceCulture);
+            }
+        }
     }
 }

@@ -1,3 +1,6 @@
+using Util = RalbeRio.Util;
+using Login = RalbeRio.Login;
+using Finance = WelnoLix;
 namespace WelnoLix.UI {
     using System;
     using System.Data.SqlTypes;
@@ -69,19 +72,7 @@ namespace WelnoLix.UI {
             TaxYearFinanceTaxDialogHandler dlgHandler = new TaxYearFinanceTaxDialogHandler();
             RecResults recRes = dlgHandler.InvokeDialog(this, id, timestamp);
             switch (recRes) {
-            case RecResults.NewRecSaved:
-                browserGrid.SuspendLayout();
-                Refill();
-                Id = 0;
-                browserGrid.ResumeLayout(false);
-                break;
-            case RecResults.DetailSaved:
-                browserGrid.SuspendLayout();
-                Refill();
-                SetPrimaryKey(colTaxYearId, mId);
-                browserGrid.ResumeLayout(false);
-                break;
-            case RecResults.NewRecSaved2:
+            case RecResults.Success:
                 browserGrid.SuspendLayout();
                 Refill();
                 Id = dlgHandler.Id;
@@ -113,7 +104,7 @@ namespace WelnoLix.UI {
 
         protected override void OnRecInsertMultiCommand() {
             for(; ; ) {
-                if (InvokeDetailDialog(0) != RecResults.NewRecSaved2) return;
+                if (InvokeDetailDialog(0) != RecResults.Success) return;
             }
         }
 
@@ -125,10 +116,10 @@ namespace WelnoLix.UI {
         }
 
         protected override void OnRecOpenMultiCommand() {
-            RecResults res = RecResults.NewRecSaved2;
+            RecResults res = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (res != RecResults.All && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+            while (res != RecResults.Initial && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
                 Finance.Browsers.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow rec = mainGridView.GetDataRow(rowHandle) as Finance.Browsers.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow;
                 if (rec != null) {
                     mainGridView.FocusedRowHandle = rowHandle;

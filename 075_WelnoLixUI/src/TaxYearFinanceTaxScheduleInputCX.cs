@@ -8,7 +8,6 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using WelnoLix.Tax;
-using WelnoLix.Tax.Util;
 using RalbeRio.Firm;
 using Jalsanex.Custom;
 using DevExpress.Utils;

@@ -110,7 +110,7 @@ namespace Jalsanex.OPF.Manager.Library
                 TokenSource = new CancellationTokenSource();
                 CancellationToken cancellationToken = TokenSource.Token;
 
-                OPFManager opfManager = new OPFManager(connection, null, Settings.BadFileDirectory, Settings.DumpDirectory);
+                WelnoLix.OPF.OPFManager opfManager = new WelnoLix.OPF.OPFManager(connection, null, Settings.BadFileDirectory, Settings.DumpDirectory);
 
                 EcrStatusDigestResult statusDigestResult = await opfManager.GetEcrStatusAsync(cancellationToken, Progress);
 
@@ -119,20 +119,20 @@ namespace Jalsanex.OPF.Manager.Library
                 // Any other result leaves aborted false.
                 switch (statusDigestResult.Result)
                 {
-                    case OperationResult.Value.ok:
+                    case OperationResult.Value.Success:
                         message = string.Format("Pénztárgépek száma: {0}", statusDigestResult.EcrStatusList.Count);
                         Logger?.Log(LogEntryType.Information, message);
                         Progress?.Report(message);
                         aborted = await GetEcrFilesAsync(statusDigestResult, cancellationToken, connection, opfManager);
                         break;
 
-                    case OperationResult.Value.error:
+                    case OperationResult.Value.Failed:
                         message = CMessageBox.MsgFailed + ": " + statusDigestResult.Message;
                         Logger?.Log(LogEntryType.Warning, message);
                         Progress?.Report(message);
                         break;
 
-                    case OperationResult.Value.aborted:
+                    case OperationResult.Value.Aborted:
                         message = WaitBox.WaitMsgAborted;
                         Logger?.Log(LogEntryType.Warning, message);
                         Progress?.Report(message);
@@ -158,10 +158,10 @@ namespace Jalsanex.OPF.Manager.Library
         /// Errors for one register end only that register, and the loop moves to the next. An
         /// exception ends all remaining registers of this alias.
         /// </summary>
-        private async Task<bool> GetEcrFilesAsync(EcrStatusDigestResult statusDigestResult, CancellationToken cancellationToken, SqlConnection connection, OPFManager opfManager)
+        private async Task<bool> GetEcrFilesAsync(EcrStatusDigestResult statusDigestResult, CancellationToken cancellationToken, SqlConnection connection, WelnoLix.OPF.OPFManager opfManager)
         {
             bool aborted = false;
-            OperationResult getFilesResult = new OperationResult() { Result = OperationResult.Value.ok, Message = null };
+            OperationResult getFilesResult = new OperationResult() { Result = OperationResult.Value.Success, Message = null };
             
             try
             {
@@ -183,7 +183,7 @@ namespace Jalsanex.OPF.Manager.Library
                     Logger?.Log(LogEntryType.Information, message);
                     Progress?.Report(message);
 
-                    if (ecrStatusDigest.DigestState == EcrStatusDigestState.Value.unregistered)
+                    if (ecrStatusDigest.DigestState == EcrStatusDigestState.Value.NotFound)
                     {
                         message = "Nem regisztrált, kimarad.";
                         Logger?.Log(LogEntryType.Information, message);
@@ -212,24 +212,24 @@ namespace Jalsanex.OPF.Manager.Library
                         int fileNumberStart = Math.Max(ecrStatusDigest.LastFileNumber + 1, ecrStatusDigest.MinAvailableFileNumber);
                         gfRes = await opfManager.GetEcrFilesAsync(cancellationToken, Progress, ecrStatusDigest.APNumber, fileNumberStart, 0);
 
-                        if (gfRes.Result == OperationResult.Value.error)
+                        if (gfRes.Result == OperationResult.Value.Failed)
                         {
-                            getFilesResult.Result = OperationResult.Value.error;
+                            getFilesResult.Result = OperationResult.Value.Failed;
                             getFilesResult.Message = gfRes.Message;
                             break;
                         }
 
-                        if (gfRes.Result == OperationResult.Value.aborted)
+                        if (gfRes.Result == OperationResult.Value.Aborted)
                         {
                             aborted = true;
                             break;
                         }
 
-                        // A call that succeeds can still report a file data error, which is
-                        // checked separately.
-                        if (gfRes.EcrFileData.FileDataResult == FileDataResult.Value.error)
+                        // A call that succeeds can still report that no file data came (NoData),
+                        // which is checked separately.
+                        if (gfRes.EcrFileData.FileDataResult == FileDataResult.Value.NoData)
                         {
-                            getFilesResult.Result = OperationResult.Value.error;
+                            getFilesResult.Result = OperationResult.Value.Failed;
                             getFilesResult.Message = gfRes.Message;
                             break;
                         }
@@ -246,12 +246,12 @@ namespace Jalsanex.OPF.Manager.Library
                                 break;
                             }
                         }
-                    } while (!aborted && gfRes.EcrFileData.FileDataResult == FileDataResult.Value.files);
+                    } while (!aborted && gfRes.EcrFileData.FileDataResult == FileDataResult.Value.Success);
                 }
             }
             catch (Exception ex)
             {
-                getFilesResult.Result = OperationResult.Value.error;
+                getFilesResult.Result = OperationResult.Value.Failed;
                 getFilesResult.Message = Jalsanex.Context.ErrorLog.CreateDetails(ex);
                 Logger?.Log(LogEntryType.Error, getFilesResult.Message);
                 Progress?.Report(getFilesResult.Message);

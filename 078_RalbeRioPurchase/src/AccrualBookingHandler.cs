@@ -3,8 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Base;
+using Jalsanex.Util;
 using WelnoLix.Mixed;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Util;
 
 namespace RalbeRio.Purchase

@@ -1,4 +1,5 @@
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Purchase.ApprobationByValueDataSetTableAdapters;
 using Jalsanex.Db;
 using System;

@@ -1,5 +1,6 @@
 using RalbeRio.Purchase;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
     partial class AutoCollectorCXInput

@@ -9,7 +9,7 @@ using Jalsanex.Db;
 
 namespace RalbeRio.Purchase
 {
-    public partial class AutoCollectorCXInput : Base.CXInputBase
+    public partial class AutoCollectorCXInput : Jalsanex.Base.CXInputBase
     {
         private readonly int AvatarId;
         private readonly decimal Amount;

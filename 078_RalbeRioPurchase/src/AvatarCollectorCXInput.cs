@@ -18,7 +18,7 @@ namespace RalbeRio.Purchase
         private Jalsanex.Custom.XCDecimalEdit amountEdit;
         private Jalsanex.Custom.XCDecimalEdit percentEdit;
         private Jalsanex.Custom.XCLookUpEdit categoryCombo;
-        private RalbeRio.Firm.XCCollectorEdit collectorEdit;
+        private RalbeRio.Link.UI.Collector.XCCollectorEdit collectorEdit;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlItem collectorLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem categoryLayoutItem;
@@ -171,7 +171,7 @@ namespace RalbeRio.Purchase
         {
             // Commits pending editor values first, then copies the displayed collector and
             // category names into the row so the caller can show them without its own lookup.
-            Developer.EndEditBinding(this.avatarCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.avatarCollectorBindingSource);
 
             DataRow avatarCollectorDataRow = this.AvatarCollectorDataRow;
 
@@ -313,7 +313,7 @@ namespace RalbeRio.Purchase
             this.percentEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.categoryCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.collectorEdit = new RalbeRio.Firm.XCCollectorEdit();
+            this.collectorEdit = new RalbeRio.Link.UI.Collector.XCCollectorEdit();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.collectorLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.categoryLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();

@@ -5,17 +5,12 @@ using System.Data;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
 
-using Cobra.Common;
 using Jalsanex.Util;
 using Jalsanex.Context;
 using RalbeRio.Util;
 using RalbeRio.Common.UI;
 using RalbeRio.Report;
-using RalbeRio.Report.UI;
 using Jalsanex.Custom;
-using Jalsanex.Custom.SmartComponents.SmartObject;
-using Jalsanex.Custom.SmartComponents.SearchList;
-using Jalsanex.Custom.SmartComponents.Menu;
 using Jalsanex.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -23,6 +18,7 @@ using DevExpress.XtraPivotGrid;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
 	public class AvatarFileDefaultCollectorCXInput : CXInputBase

@@ -7,7 +7,7 @@ namespace RalbeRio.Purchase
 		private System.Windows.Forms.GroupBox RadioBtnGroupBox;
 		private System.Windows.Forms.RadioButton negativeBalanceRadioBtn;
 		private System.Windows.Forms.RadioButton allBalanceRadioBtn;
-		private RalbeRio.Product.ProductEdit ProductEdit;
+		private RalbeRio.Product.UI.ProductEdit ProductEdit;
 		private CheckProcurementDataDataSet checkProcurementDataDataSet;
 		private System.Windows.Forms.BindingSource checkProcurementBindingSource;
 		private CheckProcurementDataDataSetTableAdapters.CheckProcurementTableAdapter checkProcurementTableAdapter;
@@ -121,7 +121,7 @@ namespace RalbeRio.Purchase
 			this.checkProcurementBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.checkProcurementDataDataSet = new RalbeRio.Purchase.CheckProcurementDataDataSet();
 			this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
-			this.ProductEdit = new RalbeRio.Product.ProductEdit();
+			this.ProductEdit = new RalbeRio.Product.UI.ProductEdit();
 			this.allBalanceRadioBtn = new System.Windows.Forms.RadioButton();
 			this.RadioBtnGroupBox = new System.Windows.Forms.GroupBox();
 			this.negativeBalanceRadioBtn = new System.Windows.Forms.RadioButton();

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
     partial class CheckProcurementItem
@@ -48,7 +49,7 @@ namespace RalbeRio.Purchase
             this.checkProcurementItemDataSet = new RalbeRio.Purchase.CheckProcurementItemDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.ProductLabel = new System.Windows.Forms.Label();
-            this.ProductEdit = new RalbeRio.Product.ProductEdit();
+            this.ProductEdit = new RalbeRio.Product.UI.ProductEdit();
             this.checkProcurementItemTableAdapter = new RalbeRio.Purchase.CheckProcurementItemDataSetTableAdapters.CheckProcurementItemTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
@@ -258,7 +259,7 @@ namespace RalbeRio.Purchase
 
         private Jalsanex.Custom.CBrowserGrid Browser;
         private System.Windows.Forms.Label ProductLabel;
-        private RalbeRio.Product.ProductEdit ProductEdit;
+        private RalbeRio.Product.UI.ProductEdit ProductEdit;
         private Jalsanex.Custom.BrowserToolStrip browserToolStrip;
         private System.Windows.Forms.BindingSource checkProcurementItemBindingSource;
         private CheckProcurementItemDataSet checkProcurementItemDataSet;

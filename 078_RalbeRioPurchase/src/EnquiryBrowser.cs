@@ -147,7 +147,7 @@ namespace RalbeRio.Purchase
 
 		private Boolean InvokeDetailDialog(int APrimaryId)
 		{
-			RecResults Result = RecResults.None;
+			RecResults Result = RecResults.Initial;
 
 			// Without an enquiry file no dialog opens, and the false result also stops a
 			// multi-insert loop.
@@ -181,7 +181,7 @@ namespace RalbeRio.Purchase
 				}
 			}
 
-			if (Result != RecResults.None)
+			if (Result != RecResults.Initial)
 			{
 				Browser.SuspendLayout();
 
@@ -233,7 +233,7 @@ namespace RalbeRio.Purchase
 
 			if (ConfirmRecDelete(Info))
 			{
-				RecResults Result = RecResults.None;
+				RecResults Result = RecResults.Initial;
 
 				try
 				{
@@ -287,7 +287,7 @@ namespace RalbeRio.Purchase
 							// was filled, so nothing is deleted.
 							if (fromRow.IsNull)
 							{
-								Result = RecResults.NotExist;
+								Result = RecResults.Deleted;
 							}
 							else if (fromRow.CompareTo(fromBin) != 0)
 							{
@@ -317,7 +317,7 @@ namespace RalbeRio.Purchase
 					catch (Exception ex)
 					{
 						TX.Rollback();
-						Result = RecResults.None;
+						Result = RecResults.Initial;
 						throw ex;
 					}
 					finally
@@ -414,7 +414,7 @@ namespace RalbeRio.Purchase
 			if (Browser.CurrentRow != null)
 			{
 				int avatarId = (int)Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value;
-				ChangeLog.ShowRecordChangeLog(avatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 			}
 		}
 		#endregion

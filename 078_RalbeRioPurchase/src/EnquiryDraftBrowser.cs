@@ -101,7 +101,7 @@ namespace RalbeRio.Purchase
             {
                 if (rd.ShowDialog(this) == DialogResult.OK)
                 {
-                    rr = Jalsanex.Base.RecResults.Insert;
+                    rr = Jalsanex.Base.RecResults.Success;
                 }
             }
             if (rr != Jalsanex.Base.RecResults.Null)
@@ -116,7 +116,7 @@ namespace RalbeRio.Purchase
                 this.Browser.ResumeLayout(false);
             }
             base.ShowRecDetailResult(rr);
-            return rr == Jalsanex.Base.RecResults.Insert;
+            return rr == Jalsanex.Base.RecResults.Success;
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace RalbeRio.Purchase
                             comm.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                             comm.ExecuteNonQuery();
 
-                            rr = Jalsanex.Base.RecResults.Delete;
+                            rr = Jalsanex.Base.RecResults.Success;
                         }
                         // Also commits when nothing was deleted (NotFound or Modified); the
                         // transaction then holds only the read.

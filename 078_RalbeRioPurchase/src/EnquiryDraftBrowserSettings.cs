@@ -7,7 +7,7 @@ namespace RalbeRio.Purchase
   /// Purchase enquiry draft browser settings
   /// </summary>
   [Serializable]
-  public class EnquiryDraftBrowserSettings : Context.SerializableBase
+  public class EnquiryDraftBrowserSettings : Jalsanex.Context.SerializableBase
   {
     /// <summary>
     /// Constructor.

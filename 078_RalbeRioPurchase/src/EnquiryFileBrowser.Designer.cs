@@ -267,7 +267,7 @@ namespace RalbeRio.Purchase
 		private System.Windows.Forms.DataGridViewImageColumn timestampColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn currentCounterColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn nullVoucherNumColumn;
-        private IdentityColumn idColumn;
-		private IdentityColumn avatarIdColumn;
+        private Jalsanex.Custom.IdentityColumn idColumn;
+		private Jalsanex.Custom.IdentityColumn avatarIdColumn;
     } //class EnquiryFileBrowser
 } //namespace

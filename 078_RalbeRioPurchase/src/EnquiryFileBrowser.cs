@@ -131,7 +131,7 @@ namespace RalbeRio.Purchase
 				return false;
 			}
 
-			result = RecResults.recNoResult;
+			result = RecResults.Initial;
 
 			using (EnquiryFileDialog frm = new EnquiryFileDialog(APrimaryId))
 			{
@@ -166,7 +166,7 @@ namespace RalbeRio.Purchase
 
 						this.Browser.ResumeLayout(false);
 
-						result = RecResults.recHasBeenDeleted;
+						result = RecResults.Deleted;
 					} //if
 					else
 					{
@@ -181,15 +181,15 @@ namespace RalbeRio.Purchase
 
 							this.Browser.ResumeLayout(false);
 
-							result = RecResults.recHasBeenModify;
+							result = RecResults.Changed;
 						} //if
 					} //if
 				} //if
 
 
-				if (result == RecResults.recNoResult && frm.SafeShowDialog(this) == DialogResult.OK)
+				if (result == RecResults.Initial && frm.SafeShowDialog(this) == DialogResult.OK)
 				{
-					result = RecResults.openRecSuccess;
+					result = RecResults.Success;
 
 					this.Browser.SuspendLayout();
 
@@ -205,7 +205,7 @@ namespace RalbeRio.Purchase
 
 			this.ShowRecDetailResult(result);
 
-			return (result == RecResults.openRecSuccess);
+			return (result == RecResults.Success);
 		} //InvokeDetailDialog
 
 		#endregion  Detail
@@ -258,7 +258,7 @@ namespace RalbeRio.Purchase
 
 			if (this.ConfirmRecDelete(recInfo))
 			{
-				result = RecResults.recNoResult;
+				result = RecResults.Initial;
 
 				try
 				{
@@ -312,9 +312,9 @@ namespace RalbeRio.Purchase
 							// copy means it was changed elsewhere. Only a match lets the delete
 							// run.
 							if (ts.IsNull)
-								result = RecResults.recHasBeenDeleted;
+								result = RecResults.Deleted;
 							else if (ts.CompareTo(bts) != 0)
-								result = RecResults.recHasBeenModify;
+								result = RecResults.Changed;
 							else
 							{
 								cmd.Parameters.Clear();
@@ -322,7 +322,7 @@ namespace RalbeRio.Purchase
 								cmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 								cmd.ExecuteNonQuery();
 
-								result = RecResults.delRecSuccess;
+								result = RecResults.Success;
 							} //if
 						} //using
 
@@ -331,7 +331,7 @@ namespace RalbeRio.Purchase
 					catch (Exception ex)
 					{
 						trans.Rollback();
-						result = RecResults.recNoResult;
+						result = RecResults.Initial;
 						throw ex;
 					}
 					finally
@@ -401,7 +401,7 @@ namespace RalbeRio.Purchase
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
 			int avatarId = (int)this.Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value;
-			ChangeLog.ShowRecordChangeLog(avatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 		} //formManager_FormChangeLog
 
 		#endregion  Events

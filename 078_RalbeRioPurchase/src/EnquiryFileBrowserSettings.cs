@@ -7,7 +7,7 @@ namespace RalbeRio.Purchase
   /// Purchase EnquiryFile browser settings
   /// </summary>
   [Serializable]
-  public class EnquiryFileBrowserSettings : Context.SerializableBase
+  public class EnquiryFileBrowserSettings : Jalsanex.Context.SerializableBase
   {
     /// <summary>
     /// Constructor.

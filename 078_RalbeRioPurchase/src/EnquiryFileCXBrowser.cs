@@ -199,7 +199,7 @@ namespace RalbeRio.Purchase
 
             if (ConfirmRecDelete(recInfo))
             {
-                RecResults _recResult = RecResults.Cancel;
+                RecResults _recResult = RecResults.Cancelled;
 
                 try
                 {
@@ -274,7 +274,7 @@ namespace RalbeRio.Purchase
                                     cmd.CommandText = "DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                                     cmd.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
                                     cmd.ExecuteNonQuery();
-                                    _recResult = RecResults.Saved;
+                                    _recResult = RecResults.Success;
                                 }
                             }
                             // Commit also runs on the NonExists and Modified paths, where the
@@ -285,7 +285,7 @@ namespace RalbeRio.Purchase
                     catch (Exception e)
                     { // Hiba esetén visszagörgetjük a tranzakciót (ez már csak kényszerleállás esetén hat ki, NEM a művelet abortálásakor!)
                         transaction.Rollback();
-                        _recResult = RecResults.Cancel;
+                        _recResult = RecResults.Cancelled;
                         // The caught exception is rethrown so the outer handlers show the message;
                         // the result stays Cancel and the grid is still refilled afterwards.
                         throw e;
@@ -332,7 +332,7 @@ namespace RalbeRio.Purchase
 
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.Saved) ;
+            while (InvokeDetailDialog(0) == RecResults.Success) ;
         }
 
         // <summary>
@@ -349,7 +349,7 @@ namespace RalbeRio.Purchase
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults _recResult = RecResults.Saved;
+            RecResults _recResult = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             // Stepping through the rows stops when a dialog returns Abort or the last visible row
@@ -372,7 +372,7 @@ namespace RalbeRio.Purchase
 
         private RecResults InvokeDetailDialog(int APrimaryId)
         {
-            RecResults _recResult = RecResults.Cancel;
+            RecResults _recResult = RecResults.Cancelled;
 
             // A new or opened record needs a selected tax year, which is passed to the dialog.
             if (!(taxYearFilterCombo.EditValue is int))
@@ -409,7 +409,7 @@ namespace RalbeRio.Purchase
             }
 
             // Cancel means nothing changed, so the refill is skipped.
-            if (_recResult != RecResults.Cancel)
+            if (_recResult != RecResults.Cancelled)
             {
                 browserGrid.SuspendLayout();
                 Refill();

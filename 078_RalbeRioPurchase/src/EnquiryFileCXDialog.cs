@@ -86,7 +86,7 @@ namespace RalbeRio.Purchase
 				if (enquiryFileDataSet.EnquiryFile[0].CurrentCounter > 0)
 					voucherSignEdit.Enabled = false;
 				avatarFileDefaultCollectorTableAdapter.Fill(enquiryFileDataSet.AvatarFileDefaultCollector,
-					Profile.ClientProfile.LanguageId,
+					Jalsanex.Profile.ClientProfile.LanguageId,
 					SystemProfile.GetValueAsString("Data.Language.Default"),
 					mId);
 			}
@@ -154,7 +154,7 @@ namespace RalbeRio.Purchase
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		#region AvatarFileDefaultCollector recs
@@ -179,7 +179,7 @@ namespace RalbeRio.Purchase
 		/// <returns>A felhasználó által kiválasztott muvelet</returns>
 		private RecResults InvokeAvatarFileDefaultCollectorInputDialog(Int32 collectorId)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			EnquiryFileDataSet dataSet;
 			Int32 gridViewCollectorId, index;
 			try
@@ -209,17 +209,17 @@ namespace RalbeRio.Purchase
 				{
 					case DialogResult.OK:
 						gridViewCollectorId = dlg.CollectorId;
-						result = RecResults.Save;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						result = RecResults.Delete;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						break;
 				}
 			}
-			if (result == RecResults.Save)
+			if (result == RecResults.Success)
 			{
 				// Constraints are off and list notifications paused during the merge so rows that
 				// are briefly inconsistent do not throw or refresh the grid row by row; the
@@ -286,19 +286,19 @@ namespace RalbeRio.Purchase
 			do
 			{
 				result = InvokeAvatarFileDefaultCollectorInputDialog(0);
-			} while (result == RecResults.Save);
+			} while (result == RecResults.Success);
 		}
 
 		private void avatarFileDefaultCollectorBrowserBarManager_RecOpenMultiCommand(
 			object sender, EventArgs e)
 		{
-			RecResults recResult = RecResults.Save;
+			RecResults recResult = RecResults.Success;
 			Int32 index = avatarFileDefaultCollectorMainView.GetVisibleIndex(
 				avatarFileDefaultCollectorMainView.FocusedRowHandle);
 			Int32 rowHandle = avatarFileDefaultCollectorMainView.GetVisibleRowHandle(index);
 			// Walks the visible rows from the focused one, opening each in turn, and stops after a
 			// delete or past the last visible row.
-			while (recResult != RecResults.Delete
+			while (recResult != RecResults.Success
 				&& rowHandle != Int32.MinValue)
 			{
 				Int32 collectorId;

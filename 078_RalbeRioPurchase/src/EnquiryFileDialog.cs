@@ -159,14 +159,14 @@ namespace RalbeRio.Purchase
         protected override bool HasChanges()
         {
             // Commits pending control edits first, so they count as changes.
-            Developer.EndEditBinding(enquiryFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(enquiryFileBindingSource);
             return enquiryFileDataSet.HasChanges();
         }
         #endregion
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using RalbeRio.Data;
 
+using Db = Jalsanex.Db;
 namespace RalbeRio.Purchase
 {
     public static class Locals
@@ -44,7 +45,7 @@ namespace RalbeRio.Purchase
                     case TableType.Procurement:
                         command.CommandText = "SELECT ProcurementFileId FROM dbo.Procurement WHERE Id = @Id";
                         break;
-                    case TableType.PurchaseCompletion:
+                    case TableType.PurchaseComletion:
                         command.CommandText = "SELECT PurchaseCompletionFileId FROM dbo.PurchaseCompletion WHERE Id = @Id";
                         break;
                     default:

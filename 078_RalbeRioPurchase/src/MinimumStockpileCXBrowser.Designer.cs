@@ -3,6 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using DevExpress.XtraGrid;
+using RalbeRio.Stock.Stockpile;
+using MinimumStockpileDataSetTableAdapters = RalbeRio.Stock.Stockpile.MinimumStockpileDataSetTableAdapters;
 namespace RalbeRio.Purchase
 {
     internal class MinimumStockpileCXBrowser : CXBrowserBase
@@ -118,7 +120,7 @@ namespace RalbeRio.Purchase
         private Jalsanex.Custom.RepositoryItemXCDecimalEdit colPriceEdit;
         private Jalsanex.Custom.RepositoryItemXCDecimalEdit colStockpileEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colSupplierName;
-        private RalbeRio.Partner.XCPartnerEdit supplierEdit;
+        private RalbeRio.Partner.UI.XCPartnerEdit supplierEdit;
         private DevExpress.XtraLayout.LayoutControlItem supplierLayoutItem;
 
 
@@ -197,12 +199,12 @@ namespace RalbeRio.Purchase
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Update;
+            RecResults result = RecResults.Success;
   
             int rowHandle = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int gridRow = this.mainGridView.GetVisibleRowHandle(rowHandle);
  
-            while (result != RecResults.CancelAll && gridRow != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && gridRow != GridControl.InvalidRowHandle)
             {
                 MinimumStockpileDataSet.MinimumStockpileRow row = this.mainGridView.GetDataRow(gridRow) as MinimumStockpileDataSet.MinimumStockpileRow;
                 if (row != null)
@@ -236,7 +238,7 @@ namespace RalbeRio.Purchase
             int id = this.AvatarId;
             if (id > 0)
             {
-                Conto.Data.UI.ChangeLog.ShowRecordChangeLog(id, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(id, this);
             }
         }
 
@@ -408,12 +410,12 @@ namespace RalbeRio.Purchase
                 timestamp = new System.Data.SqlTypes.SqlBinary(row.timestamp);
             }
 
-            RalbeRio.Product.ProductDialogHandler productDialog = new RalbeRio.Product.ProductDialogHandler();
+            RalbeRio.Product.UI.ProductDialogHandler productDialog = new RalbeRio.Product.UI.ProductDialogHandler();
             RecResults result = productDialog.InvokeDialog(this, id, timestamp, true);
 
             switch (result)
             {
-                case RecResults.Insert:
+                case RecResults.Success when id == 0:
                     // Position change
                     this.browserGrid.SuspendLayout();
 
@@ -426,8 +428,7 @@ namespace RalbeRio.Purchase
 
 
                     break;
-                case RecResults.Copy:
-                case RecResults.MultiCopy:
+                case RecResults.Success when id != 0 && productDialog.ProductId != id: // copied into a new product
                     // Position change
                     this.browserGrid.SuspendLayout();
 
@@ -438,7 +439,7 @@ namespace RalbeRio.Purchase
                     this.browserGrid.ResumeLayout(false);
   
                     break;
-                case RecResults.Update:
+                case RecResults.Success:
                     // Position change
                     this.browserGrid.SuspendLayout();
 
@@ -451,7 +452,7 @@ namespace RalbeRio.Purchase
                     this.browserGrid.ResumeLayout(false);
  
                     break;
-                case RecResults.Cancel:
+                case RecResults.Cancelled:
 
                     break;
 
@@ -506,7 +507,7 @@ namespace RalbeRio.Purchase
             this.components = new System.ComponentModel.Container();
             this.minimumStockpileDataSet = new MinimumStockpileDataSet();
             this.minimumStockpileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.minimumStockpileTableAdapter = new RalbeRio.Purchase.MinimumStockpileDataSetTableAdapters.MinimumStockpileTableAdapter();
+            this.minimumStockpileTableAdapter = new RalbeRio.Stock.Stockpile.MinimumStockpileDataSetTableAdapters.MinimumStockpileTableAdapter();
             this.colProductId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colStockId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colMinQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -524,7 +525,7 @@ namespace RalbeRio.Purchase
             this.colOrderQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSupplierName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.supplierEdit = new RalbeRio.Partner.XCPartnerEdit();
+            this.supplierEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.nameFilterEdit = new Jalsanex.Custom.XCTextEdit();
             this.partNoFilterEdit = new Jalsanex.Custom.XCTextEdit();
             this.partNoFilterTypeCombo = new Jalsanex.Custom.XFLookUpEdit();
@@ -551,10 +552,10 @@ namespace RalbeRio.Purchase
             this.dateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.categoryLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.supplierLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.stockTableAdapter = new RalbeRio.Purchase.MinimumStockpileDataSetTableAdapters.StockTableAdapter();
-            this.categoryTableAdapter = new RalbeRio.Purchase.MinimumStockpileDataSetTableAdapters.CategoryTableAdapter();
-            this.partNoTableAdapter = new RalbeRio.Purchase.MinimumStockpileDataSetTableAdapters.PartNoTableAdapter();
-            this.languageTableAdapter = new RalbeRio.Purchase.MinimumStockpileDataSetTableAdapters.LanguageTableAdapter();
+            this.stockTableAdapter = new RalbeRio.Stock.Stockpile.MinimumStockpileDataSetTableAdapters.StockTableAdapter();
+            this.categoryTableAdapter = new RalbeRio.Stock.Stockpile.MinimumStockpileDataSetTableAdapters.CategoryTableAdapter();
+            this.partNoTableAdapter = new RalbeRio.Stock.Stockpile.MinimumStockpileDataSetTableAdapters.PartNoTableAdapter();
+            this.languageTableAdapter = new RalbeRio.Stock.Stockpile.MinimumStockpileDataSetTableAdapters.LanguageTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.propertySplit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.propertySplit.Panel1)).BeginInit();

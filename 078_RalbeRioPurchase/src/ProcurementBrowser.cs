@@ -397,7 +397,7 @@ namespace RalbeRio.Purchase
 			{
 				int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
 				// The change log is keyed by the avatar id, not the procurement id.
-				ChangeLog.ShowRecordChangeLog(avatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 			}
 		}
 

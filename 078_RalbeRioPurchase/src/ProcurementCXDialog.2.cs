@@ -37,7 +37,7 @@ namespace RalbeRio.Purchase {
 		private void itemBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
 			// Keeps opening new-item dialogs until one ends with anything other than OK, letting
 			// the user enter several items in a row.
-			do { } while (this.InvokeItemInputDialog(0) == RecResults.OK);
+			do { } while (this.InvokeItemInputDialog(0) == RecResults.Success);
 		}
 
 		private void itemBrowserBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -57,7 +57,7 @@ namespace RalbeRio.Purchase {
 		/// skips to the next row.
 		/// </summary>
 		private void itemBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults result = RecResults.OK;
+			RecResults result = RecResults.Success;
 			int handle = itemMainView.GetVisibleIndex(itemMainView.FocusedRowHandle);
 			int rowHandle = itemMainView.GetVisibleRowHandle(handle);
 			while (result != RecResults.NG && rowHandle != GridControl.InvalidRowHandle) {
@@ -103,7 +103,7 @@ namespace RalbeRio.Purchase {
 				switch (dialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						focusedId = dialog.Id;
-						results = RecResults.OK;
+						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
 						results = RecResults.NG;
@@ -119,7 +119,7 @@ namespace RalbeRio.Purchase {
 
 			// Only an OK result brings changes back. Cancel (CX), Abort (NG) and any other dialog
 			// result leave the data set as it was.
-			if (results == RecResults.OK) {
+			if (results == RecResults.Success) {
 				// Constraints stay off while the four item tables merge one by one, so a child row
 				// can arrive before its parent or key; they are turned back on in the finally
 				// block, where any remaining violation surfaces.
@@ -197,7 +197,7 @@ namespace RalbeRio.Purchase {
 				switch (dialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						focusedCollectorId = dialog.CollectorId;
-						results = RecResults.OK;
+						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
 						results = RecResults.NG;
@@ -213,7 +213,7 @@ namespace RalbeRio.Purchase {
 
 			// Only the AvatarCollector table is merged back; other tables changed in the copy are
 			// discarded.
-			if (results == RecResults.OK) {
+			if (results == RecResults.Success) {
 				procurementDialogDataSet.EnforceConstraints = false;
 				avatarCollectorBindingSource.RaiseListChangedEvents = false;
 				try {
@@ -248,11 +248,11 @@ namespace RalbeRio.Purchase {
 		}
 
 		private void avatarCollectorBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			do { } while (this.InvokeAvatarCollectorInputDialog(0) == RecResults.OK);
+			do { } while (this.InvokeAvatarCollectorInputDialog(0) == RecResults.Success);
 		}
 
 		private void avatarCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults result = RecResults.OK;
+			RecResults result = RecResults.Success;
 			int handle = avatarCollectorMainView.GetVisibleIndex(avatarCollectorMainView.FocusedRowHandle);
 			int rowHandle = avatarCollectorMainView.GetVisibleRowHandle(handle);
 			while (result != RecResults.NG && rowHandle != GridControl.InvalidRowHandle) {
@@ -304,7 +304,7 @@ namespace RalbeRio.Purchase {
 				switch (dialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						focusedCollectorId = dialog.CollectorId;
-						results = RecResults.OK;
+						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
 						results = RecResults.NG;
@@ -318,7 +318,7 @@ namespace RalbeRio.Purchase {
 
 			}
 
-			if (results == RecResults.OK) {
+			if (results == RecResults.Success) {
 				procurementDialogDataSet.EnforceConstraints = false;
 				autoCollectorBindingSource.RaiseListChangedEvents = false;
 				try {
@@ -353,11 +353,11 @@ namespace RalbeRio.Purchase {
 		}
 
 		private void autoCollectorBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			do { } while (this.InvokeAutoCollectorInputDialog(0) == RecResults.OK);
+			do { } while (this.InvokeAutoCollectorInputDialog(0) == RecResults.Success);
 		}
 
 		private void autoCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults result = RecResults.OK;
+			RecResults result = RecResults.Success;
 			int handle = autoCollectorMainView.GetVisibleIndex(autoCollectorMainView.FocusedRowHandle);
 			int rowHandle = autoCollectorMainView.GetVisibleRowHandle(handle);
 			while (result != RecResults.NG && rowHandle != GridControl.InvalidRowHandle) {
@@ -599,7 +599,7 @@ namespace RalbeRio.Purchase {
 				switch (dialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						focusedPropertyId = dialog.PropertyId;
-						results = RecResults.OK;
+						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
 						results = RecResults.NG;
@@ -613,7 +613,7 @@ namespace RalbeRio.Purchase {
 
 			}
 
-			if (results == RecResults.OK) {
+			if (results == RecResults.Success) {
 				procurementDialogDataSet.EnforceConstraints = false;
 				avatarPropertyBindingSource.RaiseListChangedEvents = false;
 				try {
@@ -652,7 +652,7 @@ namespace RalbeRio.Purchase {
 		/// Repeats the property insert while each dialog ends with OK.
 		/// </summary>
 		private void avatarPropertyBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			do { } while (this.InvokeAvatarPropertyInputDialog(0) == RecResults.OK);
+			do { } while (this.InvokeAvatarPropertyInputDialog(0) == RecResults.Success);
 		}
 		#endregion
 	}

@@ -6,11 +6,11 @@ namespace RalbeRio.Purchase
         {
             // Starts as Update so the loop runs at least once; only a Cancel result from the input
             // dialog ends it early.
-            Jalsanex.Base.RecResults results = Jalsanex.Base.RecResults.Update;
+            Jalsanex.Base.RecResults results = Jalsanex.Base.RecResults.Success;
 
             int visibleIndex = this.avatarPropertyMainView.GetVisibleIndex(this.avatarPropertyMainView.FocusedRowHandle);
             int rowHandle = this.avatarPropertyMainView.GetVisibleRowHandle(visibleIndex);
-            while (results != Jalsanex.Base.RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (results != Jalsanex.Base.RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 System.Data.DataRow dr = this.avatarPropertyMainView.GetDataRow(rowHandle);
                 // Rows without an AvatarPropertyRow are skipped, but the walk still advances past

@@ -19,6 +19,7 @@ using RalbeRio.Link.UI.Property;
 using RalbeRio.Link.UI;
 using Jalsanex.Util;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
 	internal partial class ProcurementDialog : Jalsanex.Base.XDialogBase

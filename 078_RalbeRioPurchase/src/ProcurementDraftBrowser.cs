@@ -276,7 +276,7 @@ namespace RalbeRio.Purchase
                             // Roll back, then hand the exception to the outer handlers. They show
                             // a SqlException as a warning and any other exception as a save error.
                             transaction.Rollback();
-                            dlgResult = RecResults.Cancel;  // Transaction rollbacked
+                            dlgResult = RecResults.Cancelled;  // Transaction rollbacked
                             throw ex;
                         } finally {
                             // Close the connection only if this method opened it, so a connection
@@ -369,7 +369,7 @@ namespace RalbeRio.Purchase
                 // The change log is looked up by the row's avatar id, not by the purchase request
                 // id.
                 int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
     }

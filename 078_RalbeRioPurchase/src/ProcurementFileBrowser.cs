@@ -116,7 +116,7 @@ namespace RalbeRio.Purchase
             }
 
             // Cancel means no conflict found so far, so the dialog may be shown.
-            RecResults RecResult = RecResults.Cancel;
+            RecResults RecResult = RecResults.Cancelled;
 
             using (ProcurementFileDialog ADialog = new ProcurementFileDialog(APrimaryId))
             {
@@ -150,7 +150,7 @@ namespace RalbeRio.Purchase
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
 
-                        RecResult = RecResults.DelRecord;
+                        RecResult = RecResults.Deleted;
                     }
                     else
                     {
@@ -161,15 +161,15 @@ namespace RalbeRio.Purchase
                             Refill();
                             Browser.ResumeLayout(false);
 
-                            RecResult = RecResults.EditRecord;
+                            RecResult = RecResults.Changed;
                         }
                     }
                 }
 
                 // Show the input dialog only if no message box warning was shown at startup
-                if (RecResult == RecResults.Cancel && ADialog.SafeShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                if (RecResult == RecResults.Cancelled && ADialog.SafeShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {
-                    RecResult = RecResults.UpdRecord;
+                    RecResult = RecResults.Success;
 
                     // regenerate the list and find the inserted or changed record
                     Browser.SuspendLayout();
@@ -184,7 +184,7 @@ namespace RalbeRio.Purchase
 
             // True only when the dialog was confirmed. Browser_RecInsertMultiCommand relies on
             // this to stop its loop.
-            return RecResult == RecResults.UpdRecord;
+            return RecResult == RecResults.Success;
         }
 
         private void Browser_RecRefreshCommand(object sender, EventArgs e)
@@ -211,7 +211,7 @@ namespace RalbeRio.Purchase
 
             if (ConfirmRecDelete(RecInfo))
             {
-                RecResults RecResult = RecResults.Cancel;
+                RecResults RecResult = RecResults.Cancelled;
                 try
                 {
                     bool prevConnOpen = false;
@@ -263,11 +263,11 @@ namespace RalbeRio.Purchase
                             // Nothing is deleted here, and the transaction still commits.
                             if (sqlTimeStamp1.IsNull)
                             {
-                                RecResult = RecResults.DelRecord;
+                                RecResult = RecResults.Deleted;
                             }
                             else if (sqlTimeStamp1.CompareTo(sqlTimeStamp2) != 0)
                             {
-                                RecResult = RecResults.EditRecord;
+                                RecResult = RecResults.Changed;
                             }
                             else
                             {
@@ -278,7 +278,7 @@ namespace RalbeRio.Purchase
                                 cmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                                 cmd.ExecuteNonQuery();
 
-                                RecResult = RecResults.UpdRecord;
+                                RecResult = RecResults.Success;
                             }
                             trans.Commit(); // All ok - commit the transaction
                         }
@@ -286,7 +286,7 @@ namespace RalbeRio.Purchase
                     catch (Exception E)
                     {
                         trans.Rollback(); // Trouble - discard the whole transaction
-                        RecResult = RecResults.Cancel;
+                        RecResult = RecResults.Cancelled;
                         // Rethrown so the outer handlers report the failure. SqlException becomes
                         // a warning and anything else a save error.
                         throw (E);
@@ -348,7 +348,7 @@ namespace RalbeRio.Purchase
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
             // The change log is keyed by AvatarId, not by the procurement file Id.
-            ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
         }
         #endregion Methods
 

@@ -11,6 +11,7 @@ using RalbeRio.Login;
 using RalbeRio.Data.UI;
 using RalbeRio.Data;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
     /// <summary>
@@ -210,7 +211,7 @@ namespace RalbeRio.Purchase
                             }
                             if (dbTimestamp.IsNull)
                             {
-                                result = RecResults.NoRec;
+                                result = RecResults.Deleted;
                             }
                             else if (dbTimestamp.CompareTo(timestamp) != 0)
                             {
@@ -293,7 +294,7 @@ namespace RalbeRio.Purchase
             int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int visibleRowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
             // The walk stops when the user cancels a dialog or runs past the last visible row.
-            while (result != RecResults.Canceled && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 // Rows without a ProcurementFileRow are skipped, but the loop still moves on to
                 // the next visible row.
@@ -364,7 +365,7 @@ namespace RalbeRio.Purchase
             // nothing is shown.
             int avatarId = this.AvatarId;
             if (avatarId > 0)
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
         }
         #endregion Protected Methods
 

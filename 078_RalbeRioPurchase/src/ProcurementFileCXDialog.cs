@@ -264,7 +264,7 @@ namespace RalbeRio.Purchase
         {
             // The change log is keyed by AvatarId, which is -1 until an existing record has been
             // loaded.
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void avatarFileDefaultCollectorBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -284,7 +284,7 @@ namespace RalbeRio.Purchase
 
         private RecResults InvokeAvatarFileDefaultCollectorInputDialog(int collectorId)
         {
-            RecResults result = RecResults.Result; // puffer
+            RecResults result = RecResults.Initial; // puffer
 
             // The header row is committed before the data set is copied, so the child dialog sees
             // current values. If the commit fails, the dialog is not opened and Result is
@@ -310,18 +310,18 @@ namespace RalbeRio.Purchase
                 {
                     case DialogResult.OK:
                         focusCollectorId = dialog.CollectorId;
-                        result = RecResults.Insert;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.Delete;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.Insert)
+            if (result == RecResults.Success)
             {
                 // Constraints and list notifications are suspended while merging, so the grid does
                 // not redraw row by row and intermediate key states do not throw. The finally
@@ -386,19 +386,19 @@ namespace RalbeRio.Purchase
             do
             {
                 result = InvokeAvatarFileDefaultCollectorInputDialog(0);
-            } while (result == RecResults.Insert);
+            } while (result == RecResults.Success);
         }
 
         private void avatarFileDefaultCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.Insert;
+            RecResults result = RecResults.Success;
             // Walks the visible rows starting at the focused one, in grid order. The walk stops at
             // the last row, or when a dialog returns Abort (delete), because the row set has
             // changed under it.
             int visibleIndex = avatarFileDefaultCollectorMainView.GetVisibleIndex(avatarFileDefaultCollectorMainView.FocusedRowHandle);
             int rowHandle = avatarFileDefaultCollectorMainView.GetVisibleRowHandle(visibleIndex);
 
-            while (result != RecResults.Delete && rowHandle != Int32.MinValue)
+            while (result != RecResults.Success && rowHandle != Int32.MinValue)
             {
                 DataRow row = avatarFileDefaultCollectorMainView.GetDataRow(rowHandle);
                 // Group rows and other non-collector rows are skipped without opening a dialog.

@@ -80,8 +80,8 @@ namespace RalbeRio.Purchase
             this.CurrencyCombo = new Jalsanex.Custom.CComboBox();
             this.currencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.currencyTableAdapter = new RalbeRio.Purchase.ProcurementItemBrowserDataSetTableAdapters.CurrencyTableAdapter();
-            this.partnerEdit = new RalbeRio.Partner.PartnerEdit();
-            this.productEdit = new RalbeRio.Product.ProductEdit();
+            this.partnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
+            this.productEdit = new RalbeRio.Product.UI.ProductEdit();
             this.FilterPanel = new System.Windows.Forms.Panel();
             this.Separatoranel = new System.Windows.Forms.Panel();
             procurementFileLabel = new System.Windows.Forms.Label();
@@ -654,9 +654,9 @@ namespace RalbeRio.Purchase
         private Jalsanex.Custom.DateEdit DateFilterEdit;
         private System.Windows.Forms.BindingSource currencyBindingSource;
         private RalbeRio.Purchase.ProcurementItemBrowserDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
-        private RalbeRio.Partner.PartnerEdit partnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerEdit;
         private System.Windows.Forms.BindingSource procurementItemBindingSource1;
-        private RalbeRio.Product.ProductEdit productEdit;
+        private RalbeRio.Product.UI.ProductEdit productEdit;
         private System.Windows.Forms.Panel FilterPanel;
         private System.Windows.Forms.Panel Separatoranel;
         private System.Windows.Forms.DataGridViewCheckBoxColumn selectedColumn;

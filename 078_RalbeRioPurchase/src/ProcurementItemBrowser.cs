@@ -352,7 +352,7 @@ namespace RalbeRio.Purchase
                 result = dialogHandler.InvokeDialog(this, fileId, true);
             }
 
-            if (result != RecResults.Cancel)
+            if (result != RecResults.Cancelled)
             {
                 Browser.SuspendLayout();
                 Refill();

@@ -131,12 +131,12 @@ namespace RalbeRio.Purchase
         /// <returns>RecResults. Visszatérési érték.</returns>
         private RecResults InvokeItemCollectorInputDialog(int collectorId)
         {
-            RecResults result = RecResults.All;
+            RecResults result = RecResults.Initial;
 
             try {   // pending dataRow modifications
                 // Pending edits in the bound controls are committed first so the copy holds them.
                 // If the commit fails, the sub-dialog is not opened.
-                BindingSourceHelper.EndEditBinding(procurementItemBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(procurementItemBindingSource);
             } catch (Exception ex) {
                 CMessageBox.Warning(this, ex.Message);
                 return result;
@@ -156,18 +156,18 @@ namespace RalbeRio.Purchase
                 {
                     case DialogResult.OK:
                         position = cx.CollectorId;
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
                         result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Updated;
+                        result = RecResults.Success;
                         break;
                 }
             }
 
-            if (result == RecResults.OK)
+            if (result == RecResults.Success)
             { 
                 // Constraints and list notifications are switched off while the view rows are
                 // merged and the master row is built. The finally block always restores them and
@@ -276,7 +276,7 @@ namespace RalbeRio.Purchase
         {
             // Keeps offering a new allocation until the user leaves the sub-dialog with anything
             // other than OK.
-            while (InvokeItemCollectorInputDialog(0) == RecResults.OK)
+            while (InvokeItemCollectorInputDialog(0) == RecResults.Success)
             {
             }
         }
@@ -288,7 +288,7 @@ namespace RalbeRio.Purchase
         /// <param name="e">EventArgs. Esemény argumentuma.</param>
         private void itemCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
 
             int visibleIndex = itemCollectorMainView.GetVisibleIndex(itemCollectorMainView.FocusedRowHandle);
             int rowHandle = itemCollectorMainView.GetVisibleRowHandle(visibleIndex);
@@ -357,7 +357,7 @@ namespace RalbeRio.Purchase
         {
             // Keeps offering a new property until the sub-dialog is closed with anything other
             // than OK.
-            while (InvokeProcurementItemPropertyInputDialog(0) == RecResults.OK)
+            while (InvokeProcurementItemPropertyInputDialog(0) == RecResults.Success)
             {
             }
         }
@@ -385,7 +385,7 @@ namespace RalbeRio.Purchase
         /// <param name="e">EventArgs. Esemény argumentuma.</param>
         private void itemPropertyBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
 
             int visibleIndex = itemPropertyMainView.GetVisibleIndex(itemPropertyMainView.FocusedRowHandle);
             int rowHandle = itemPropertyMainView.GetVisibleRowHandle(visibleIndex);
@@ -409,10 +409,10 @@ namespace RalbeRio.Purchase
         /// <returns>RecResults. Visszatérési érték.</returns>
         private RecResults InvokeProcurementItemPropertyInputDialog(int id)
         {
-            RecResults result = RecResults.All;
+            RecResults result = RecResults.Initial;
 
             try {   // pending dataRow modifications
-                BindingSourceHelper.EndEditBinding(fProcurementItemPropertyProcurementItemBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fProcurementItemPropertyProcurementItemBindingSource);
             } catch (Exception ex) {
                 CMessageBox.Warning(this, ex.Message);
                 return result;
@@ -431,17 +431,17 @@ namespace RalbeRio.Purchase
                         // After OK this is the id of the returned row, so the grid can refocus it,
                         // including a newly added one.
                         position = cx.Id;   // kell egy azonosító a visszatérő adatsorhoz
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
                         result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Updated;
+                        result = RecResults.Success;
                         break;
                 }
             }
-            if (result == RecResults.OK)
+            if (result == RecResults.Success)
             {
                 // Constraints and notifications are off during both merges. The finally block
                 // always switches them back on and refreshes the grid once.
@@ -485,7 +485,7 @@ namespace RalbeRio.Purchase
         protected override void OnValidate()
         {
             // pending dataRow modifications
-            BindingSourceHelper.EndEditBinding(procurementItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(procurementItemBindingSource);
             Id = mProcurementItemRow.Id;
         }
 

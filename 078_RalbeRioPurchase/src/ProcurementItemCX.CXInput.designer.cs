@@ -1,6 +1,7 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
     partial class ProcurementItemCXInput
@@ -40,7 +41,7 @@ namespace RalbeRio.Purchase
             this.targetUnitPriceEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.measureEdit = new Jalsanex.Custom.XCTextEdit();
             this.needQuantityEdit = new Jalsanex.Custom.XCDecimalEdit();
-            this.productEdit = new RalbeRio.Product.XCProductEdit();
+            this.productEdit = new RalbeRio.Product.UI.XCProductEdit();
             this.referencePartNoTextEdit = new Jalsanex.Custom.XCTextEdit();
             this.itemPropertyBrowser = new Jalsanex.Custom.XInputBrowser();
             this.fProcurementItemPropertyProcurementItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -960,7 +961,7 @@ namespace RalbeRio.Purchase
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private Custom.XCTextEdit referencePartNoTextEdit;
         private DevExpress.XtraLayout.LayoutControlItem referencePartNoLayoutItem;
-        private Product.XCProductEdit productEdit;
+        private RalbeRio.Product.UI.XCProductEdit productEdit;
         private DevExpress.XtraLayout.LayoutControlItem productLayoutItem;
         private Custom.XCDecimalEdit needQuantityEdit;
         private DevExpress.XtraLayout.LayoutControlItem needQuantityLayoutItem;

@@ -160,26 +160,26 @@ namespace RalbeRio.Purchase
             string originalValue = mProcurementItemPropertyRow[procurementDialogDataSet.ProcurementItemProperty.ValueColumn].ToString();
             switch (propertyRow.DataType)
             {
-                case (int)PropertyValueType.String:
+                case (int)PropertyDataType.Value.StringFormat:
                     valueTextEdit.EditValue = originalValue;
                     valueStringLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyValueType.Decimal:
+                case (int)PropertyDataType.Value.NumericFormat:
                     valueDecimalEdit.Text = originalValue;
                     valueDecimalLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyValueType.DateTime:
+                case (int)PropertyDataType.Value.DateFormat:
                     valueDateEdit.Text = originalValue;
                     valueDateLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyValueType.Boolean:
+                case (int)PropertyDataType.Value.BooleanFormat:
                     // If the text does not parse, tmpBool stays false, so an empty or invalid
                     // value shows as "Nem".
                     bool.TryParse(originalValue, out bool tmpBool);
                     valueRadioGroup.EditValue = tmpBool;
                     valueBoolLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyValueType.List:
+                case (int)PropertyDataType.Value.ListItem:
                     if (!propertyRow.IsDataSourceNull())
                     {
                         try
@@ -211,7 +211,7 @@ namespace RalbeRio.Purchase
                     valueListItemEdit.EditValue = originalValue;
                     valueListItemLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)PropertyValueType.LookUp:
+                case (int)PropertyDataType.Value.LookupItem:
                     valueLookUpEdit.EditValue = originalValue;
                     valueLookUpLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
@@ -238,16 +238,16 @@ namespace RalbeRio.Purchase
             string editedValue = null;
             switch (propertyRow.DataType)
             {
-                case (int)PropertyValueType.String:
+                case (int)PropertyDataType.Value.StringFormat:
                     editedValue = valueTextEdit.EditValue as string;
                     break;
-                case (int)PropertyValueType.Decimal:
+                case (int)PropertyDataType.Value.NumericFormat:
                     editedValue = valueDecimalEdit.Text;
                     break;
-                case (int)PropertyValueType.DateTime:
+                case (int)PropertyDataType.Value.DateFormat:
                     editedValue = valueDateEdit.Text;
                     break;
-                case (int)PropertyValueType.Boolean:
+                case (int)PropertyDataType.Value.BooleanFormat:
                     bool valueRadioGroupEditValue = false;
                     if (valueRadioGroup.EditValue is bool valueRadioGroupBoolEditValue)
                     {
@@ -257,12 +257,12 @@ namespace RalbeRio.Purchase
                     // and always passes the empty check below.
                     editedValue = valueRadioGroupEditValue.ToString();
                     break;
-                case (int)PropertyValueType.List:
+                case (int)PropertyDataType.Value.ListItem:
                     // The editors give only string values here. Any other type turns into null and
                     // is rejected as empty.
                     editedValue = valueListItemEdit.EditValue as string;
                     break;
-                case (int)PropertyValueType.LookUp:
+                case (int)PropertyDataType.Value.LookupItem:
                     editedValue = valueLookUpEdit.EditValue as string;
                     break;
             }

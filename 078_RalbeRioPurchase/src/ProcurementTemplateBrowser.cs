@@ -263,7 +263,7 @@ namespace RalbeRio.Purchase
 			if (Browser.CurrentRow!=null)
 			{
 				int procurementAvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value ;
-				ChangeLog.ShowRecordChangeLog(procurementAvatarId, this) ;
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(procurementAvatarId, this) ;
 			}
 		}
 
@@ -320,7 +320,7 @@ namespace RalbeRio.Purchase
 				handler.FinalizeChecked = false ;
 
 				// Returns true only on Ok, which keeps the multi-insert loop running.
-				if( handler.InvokeDialog( this, (int)ProcurementFileCombo.SelectedValue) == RecResults.Ok ) 
+				if( handler.InvokeDialog( this, (int)ProcurementFileCombo.SelectedValue) == RecResults.Success ) 
 				{
 					result = true ;
 					Browser.SuspendLayout(); 
@@ -397,13 +397,13 @@ namespace RalbeRio.Purchase
 					case RecResults.Ins:
 						ProcurementId = 0 ;
 						break ;
-					case RecResults.Ok:
+					case RecResults.Success:
 						SetPrimaryKey() ;
 						break ;
 				}
 			}
 			ShowRecDetailResult(res); 
-			return res==RecResults.Ok ;
+			return res==RecResults.Success ;
 		} 
 
 		//===============================================================================
@@ -617,7 +617,7 @@ namespace RalbeRio.Purchase
 
 								deleteCommand.ExecuteNonQuery() ;
 
-								processResult =	RecResults.Ok ;
+								processResult =	RecResults.Success ;
 							}
 						}
 

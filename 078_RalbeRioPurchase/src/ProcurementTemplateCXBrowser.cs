@@ -192,7 +192,7 @@ namespace RalbeRio.Purchase {
 				return;
 			}
 
-			RecResults retVal = RecResults.None;
+			RecResults retVal = RecResults.Initial;
 
 			try {
 				// The connection is opened only when it was closed, and only then closed again, so
@@ -269,7 +269,7 @@ namespace RalbeRio.Purchase {
 				}
 				catch(Exception ex) {
 					myTransaction.Rollback();
-					retVal = RecResults.None;
+					retVal = RecResults.Initial;
 					// Rethrown to the outer handlers. SqlException is shown as a warning and
 					// anything else as a save error. In every case the grid is refilled
 					// afterwards.
@@ -300,7 +300,7 @@ namespace RalbeRio.Purchase {
 		}
 
 		protected override void OnRecInsertMultiCommand() {
-			while(InvokeDetailDialog(0) == RecResults.Saved);
+			while(InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand() {
@@ -311,13 +311,13 @@ namespace RalbeRio.Purchase {
 		}
 
 		protected override void OnRecOpenMultiCommand() {
-			RecResults retVal = RecResults.Saved;
+			RecResults retVal = RecResults.Success;
 			int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(index);
 
 			// Opens each visible row in turn from the focused one. It stops at the end of the list
 			// or when a dialog is cancelled.
-			while(retVal != RecResults.Canceled && rowHandle != GridControl.InvalidRowHandle) {
+			while(retVal != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle) {
 				var row = mainGridView.GetDataRow(rowHandle);
 				if(row is ProcurementTemplateBrowserDataSet.ProcurementTemplateRow) {
 					int primaryId = (row as ProcurementTemplateBrowserDataSet.ProcurementTemplateRow).Id;
@@ -352,7 +352,7 @@ namespace RalbeRio.Purchase {
 			int avatarId = AvatarId;
 			if(avatarId > 0) {
 			   
-				ChangeLog.ShowRecordChangeLog(avatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 
 			}
 
@@ -362,7 +362,7 @@ namespace RalbeRio.Purchase {
 		/// Tábla űrlap megnyitása.
 		/// </summary>
 		private RecResults InvokeDetailDialog(int primaryId) {
-			RecResults retVal = RecResults.None;
+			RecResults retVal = RecResults.Initial;
 
 			// Ha újként nyitja meg, akkor csak a beszerzési igény st-ben,
 			// válasszon, különben nem engedjük a megnyitást.
@@ -389,7 +389,7 @@ namespace RalbeRio.Purchase {
 			}
 
 			// None means the dialog did nothing, so the grid is left as it is.
-			if(retVal != RecResults.None) {
+			if(retVal != RecResults.Initial) {
 				browserGrid.SuspendLayout();
 				Refill();
 				// The setter is used and then mPrimaryId is read directly. This re-selects the

@@ -5,9 +5,11 @@ using System.Linq;
 using System.Data.SqlClient;
 
 using RalbeRio.Util;
+using Jalsanex.Util;
 using RalbeRio.Stock;
 using RalbeRio.Partner;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 
 
 namespace RalbeRio.Purchase

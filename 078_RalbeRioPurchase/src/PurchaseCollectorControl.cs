@@ -428,7 +428,7 @@ namespace RalbeRio.Purchase
             Form form = FindForm();
             // While the owning dialog reports IsUpdating, the row edit is left open instead of
             // committed.
-            if (form is Base.DialogBase && ((Base.DialogBase)form).IsUpdating) {
+            if (form is Jalsanex.Base.DialogBase && ((Jalsanex.Base.DialogBase)form).IsUpdating) {
                 return;
             }
             this.bindingSource.EndEdit();
@@ -503,20 +503,20 @@ namespace RalbeRio.Purchase
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.Tools = new Cobra.Custom.DataGridToolStrip();
+            this.Tools = new Jalsanex.Custom.DataGridToolStrip();
             this.Separator = new System.Windows.Forms.Panel();
-            this.Grid = new Cobra.Custom.CDataGrid();
+            this.Grid = new Jalsanex.Custom.CDataGrid();
             this.purchaseCollectorControlDataSet = new RalbeRio.Purchase.PurchaseCollectorControlDataSet();
             this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.categoryTableAdapter = new RalbeRio.Purchase.PurchaseCollectorControlDataSetTableAdapters.CategoryTableAdapter();
             this.collectorIdColumn = new RalbeRio.Link.UI.Collector.CollectorColumn();
             this.categoryIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.percentColumn = new Cobra.Custom.DecimalColumn();
-            this.amountColumn = new Cobra.Custom.DecimalColumn();
+            this.percentColumn = new Jalsanex.Custom.DecimalColumn();
+            this.amountColumn = new Jalsanex.Custom.DecimalColumn();
             this.isPercentColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.stockRelatedColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.ledgerRelatedColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.itemIdColumn = new Cobra.Custom.TextColumn();
+            this.itemIdColumn = new Jalsanex.Custom.TextColumn();
             this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.Tools)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Grid)).BeginInit();

@@ -1,4 +1,3 @@
-using Jalsanex.Common;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using Jalsanex.Db;

@@ -120,14 +120,14 @@ namespace RalbeRio.Purchase
 
 		private bool InvokeDetailDialog(Int32 APrimaryId)
 		{
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			if (purchaseCompletionFileCombo.SelectedValue == null) { return false; }
 			PurchaseCompletionDialogHandler dialog = new PurchaseCompletionDialogHandler();
 
 			dialog.CompletionId = APrimaryId;
 			dialog.CompletionFileId = (int)purchaseCompletionFileCombo.SelectedValue;
 
-			if (recResult == RecResults.None && dialog.ShowDialog(this) == DialogResult.OK)
+			if (recResult == RecResults.Initial && dialog.ShowDialog(this) == DialogResult.OK)
 			{
 				recResult = RecResults.Refresh;
 				Browser.SuspendLayout();
@@ -268,7 +268,7 @@ namespace RalbeRio.Purchase
             {
                 // The change log is keyed by AvatarId, not by the row Id.
                 int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 

@@ -439,13 +439,13 @@ namespace RalbeRio.Purchase
             int avatarId = AvatarId;
             if (avatarId > 0)
             {
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             // Inserting needs a selected file. Without one, no dialog opens and the result is
             // None.
             if (id == 0 && !(purchaseCompletionFileFilterCombo.EditValue is int))
@@ -480,7 +480,7 @@ namespace RalbeRio.Purchase
             }
 
             // None means nothing was saved, so the grid is not reloaded.
-            if (result != RecResults.None)
+            if (result != RecResults.Initial)
             {
                 browserGrid.SuspendLayout();
                 //Frissülnek az adatok

@@ -5,7 +5,6 @@ using System.Data;
 using Jalsanex.Util;
 using System.Data.SqlClient;
 using Jalsanex.Base;
-using Jalsanex.Base.Common;
 using RalbeRio.Data;
 using Jalsanex.Custom;
 using RalbeRio.Report;

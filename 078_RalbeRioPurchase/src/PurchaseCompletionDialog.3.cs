@@ -59,7 +59,7 @@ namespace RalbeRio.Purchase
 			this.PartnerLabel = new System.Windows.Forms.Label();
 			this.nameTextEdit = new Jalsanex.Custom.TextEdit();
 			this.completionDateEdit = new Jalsanex.Custom.DateEdit();
-			this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+			this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
 			this.avatarCollectorPage = new System.Windows.Forms.TabPage();
 			this.avatarCollector = new RalbeRio.Link.UI.Collector.AvatarCollectorControl();
 			this.autoCollectorPage = new System.Windows.Forms.TabPage();

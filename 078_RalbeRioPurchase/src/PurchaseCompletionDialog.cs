@@ -57,7 +57,7 @@ namespace RalbeRio.Purchase
         private RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters.PurchaseCompletionItemTableAdapter purchaseCompletionItemTableAdapter;
         private System.Windows.Forms.Label voucherTextLabel;
         private Jalsanex.Custom.TextEdit voucherNumTextEdit;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private System.Windows.Forms.Label PartnerLabel;
         private System.Windows.Forms.TextBox noteEdit;
         private System.Windows.Forms.TabPage eventPage;

@@ -99,7 +99,7 @@ namespace RalbeRio.Purchase
         return false;
       }
 
-      RecResults lRes = RecResults.Undefined;
+      RecResults lRes = RecResults.Initial;
       using (PurchaseCompletionFileDialog lDlg = new PurchaseCompletionFileDialog(APrimaryId, (int)this.TaxYearFilterCombo.SelectedValue))
       {
         // An insert passes 0 and skips both checks.
@@ -124,7 +124,7 @@ namespace RalbeRio.Purchase
             this.PrimaryId = 0;
             SetPrimaryKey();
             Browser.ResumeLayout(false);
-            lRes = RecResults.NotExist;
+            lRes = RecResults.Deleted;
           }
           else if (lFrameTimeStamp == System.Data.SqlTypes.SqlBinary.Null ||
                         lFrameTimeStamp.CompareTo(lDlg.TimeStamp) != 0)
@@ -132,15 +132,15 @@ namespace RalbeRio.Purchase
             Browser.SuspendLayout();
             Refill();
             Browser.ResumeLayout(false);
-            lRes = RecResults.Altered;
+            lRes = RecResults.Changed;
           }
         }
 
         // The dialog is shown only when neither check above set a result.
-        if (lRes == RecResults.Undefined &&
+        if (lRes == RecResults.Initial &&
               lDlg.SafeShowDialog(this) == DialogResult.OK)
         {                                   // Successful insert or update.
-          lRes = RecResults.Saved;
+          lRes = RecResults.Success;
           Browser.SuspendLayout();
           Refill();
           // Select the inserted or edited row by the id the dialog saved, after the refill has
@@ -151,7 +151,7 @@ namespace RalbeRio.Purchase
         }
       }   // Using ~~ End of using.
       ShowRecDetailResult(lRes);
-      return lRes == RecResults.Saved;
+      return lRes == RecResults.Success;
     }
     #endregion  // InvokeDetailDialog
 
@@ -203,7 +203,7 @@ namespace RalbeRio.Purchase
 
       if (ConfirmRecDelete(lRecInfo))
       {
-        RecResults lRes = RecResults.Undefined;
+        RecResults lRes = RecResults.Initial;
         try
         {
           bool lOpened = false;
@@ -252,11 +252,11 @@ namespace RalbeRio.Purchase
 
                 if (lFrameTimeStamp.IsNull)
                 {   // Record is deleted!
-                  lRes = RecResults.NotExist;
+                  lRes = RecResults.Deleted;
                 }
                 else if (lFrameTimeStamp.CompareTo(lMemoryTimeStamp) != 0)
                 {   // Record is changed
-                  lRes = RecResults.Altered;
+                  lRes = RecResults.Changed;
                 }
                 else
                 {
@@ -267,7 +267,7 @@ namespace RalbeRio.Purchase
                                           "WHERE ([Id] = @AvatarId)";
                   lCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AvatarId", lAvatarId));
                   lCommand.ExecuteNonQuery();
-                  lRes = RecResults.Saved;
+                  lRes = RecResults.Success;
                 }
 
                 // Commit runs on every path, including NotExist and Altered, where only the SELECT
@@ -280,7 +280,7 @@ namespace RalbeRio.Purchase
               // Roll back, then rethrow so the outer handlers show the message; the result stays
               // Undefined and the grid is still refilled below.
               lTransaction.Rollback();
-              lRes = RecResults.Undefined;
+              lRes = RecResults.Initial;
               throw ex;
             }
             finally
@@ -369,7 +369,7 @@ namespace RalbeRio.Purchase
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
       // The change log is keyed by AvatarId, not by Id. A current row is required.
-      ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
     }
     #endregion formManager_FormChangeLog
 

@@ -11,6 +11,7 @@ using RalbeRio.Util;
 using Jalsanex.Db;
 using Jalsanex.Util;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
     internal class PurchaseCompletionFileBrowserCX : CXBrowserBase
@@ -210,7 +211,7 @@ namespace RalbeRio.Purchase
             // change later would point it at another row.
             int avatarId = AvatarId;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -287,7 +288,7 @@ namespace RalbeRio.Purchase
                     catch
                     {
                         tran.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Initial;
                         throw;
                     }
                 }
@@ -324,7 +325,7 @@ namespace RalbeRio.Purchase
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.Saved)
+            while (InvokeDetailDialog(0) == RecResults.Success)
             {
             }
         }
@@ -345,7 +346,7 @@ namespace RalbeRio.Purchase
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Saved;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             while (result != RecResults.Cancelled && rowHandle != int.MinValue)
@@ -364,7 +365,7 @@ namespace RalbeRio.Purchase
 
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             // A detail dialog needs a selected tax year, because the handler receives
             // Settings.TaxYearFilter.
@@ -404,7 +405,7 @@ namespace RalbeRio.Purchase
             }
 
             // Ha volt valamilyen adatbázis módosítás, frissítjük a nézetet!
-            if (result != RecResults.None)
+            if (result != RecResults.Initial)
             {
                 browserGrid.SuspendLayout();
 
@@ -426,7 +427,7 @@ namespace RalbeRio.Purchase
             int id = AvatarId;
             if (id > 0)
             {
-                ChangeLog.ShowRecordChangeLog(id, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(id, this);
             }
         }
 

@@ -6,6 +6,7 @@ using RalbeRio.Data;
 using WelnoLix;
 using RalbeRio.Login;
 using Jalsanex.Util;
+using Jalsanex.Custom;
 
 namespace RalbeRio.Purchase
 {
@@ -57,9 +58,9 @@ namespace RalbeRio.Purchase
             TaxYearId = ATaxYearId;
 
             // fill combo box
-            inventoryIncreaseModeCombo.DataSource = InventoryIncreaseMode.NamesBindingSource;
-            inventoryIncreaseModeCombo.DisplayMember = InventoryIncreaseMode.DisplayMember;
-            inventoryIncreaseModeCombo.ValueMember = InventoryIncreaseMode.ValueMember;
+            inventoryIncreaseModeCombo.DataSource = InventoryIncreaseMode.Instance.NamesBindingSource();
+            inventoryIncreaseModeCombo.DisplayMember = EnumDataSource.NameMember;
+            inventoryIncreaseModeCombo.ValueMember = EnumDataSource.IdIntMember;
 
             // The finance mixed file list is loaded before the record, so the combo already has
             // its items when the bound FinanceMixedFileId is applied.
@@ -165,7 +166,7 @@ namespace RalbeRio.Purchase
         protected override bool HasChanges()
         {
             // Ends any pending edit so a value still in the bound controls counts as a change.
-            Developer.EndEditBinding(purchaseComletionFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(purchaseComletionFileBindingSource);
 
             return purchaseCompletionFileDataSet.HasChanges();
         }
@@ -174,7 +175,7 @@ namespace RalbeRio.Purchase
         #region Record Change Log
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
         #endregion
 

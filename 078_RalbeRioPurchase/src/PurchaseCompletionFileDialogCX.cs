@@ -172,7 +172,7 @@ namespace RalbeRio.Purchase
 		protected override void OnFormChangeLog()
 		{
 			// AvatarId stays -1 for a record that has not been loaded from the database.
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void MainLayoutControl_MouseClick(object sender, MouseEventArgs e)
@@ -257,18 +257,18 @@ namespace RalbeRio.Purchase
 				{
 					case DialogResult.OK:
 						newCollectorId = dialog.CollectorId;
-						result = RecResults.Save;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						result = RecResults.Delete;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (result == RecResults.Save)
+			if (result == RecResults.Success)
 			{
 				// Constraints and list-change events are suspended during the merge so that
 				// intermediate row states neither fail validation nor repaint the grid row by row;
@@ -326,19 +326,19 @@ namespace RalbeRio.Purchase
 
 		private void AvatarFileDefaultCollectorBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Save);
+			while (InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Success);
 		}
 
 		private void AvatarFileDefaultCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults inputResult = RecResults.Save;
+			RecResults inputResult = RecResults.Success;
 
 			// Walks the visible rows from the focused one onward, opening each in turn; a Delete
 			// result from the dialog stops the walk.
 			int currentVisibleRowHandle = avatarFileDefaultCollectorMainView.GetVisibleIndex(avatarFileDefaultCollectorMainView.FocusedRowHandle);
 			int rowHandle = avatarFileDefaultCollectorMainView.GetVisibleRowHandle(currentVisibleRowHandle);
 			
-			while (inputResult != RecResults.Delete && rowHandle != GridControl.InvalidRowHandle)
+			while (inputResult != RecResults.Success && rowHandle != GridControl.InvalidRowHandle)
 			{
 				PurchaseCompletionFileDataSet.AvatarFileDefaultCollectorRow collectorRow = avatarFileDefaultCollectorMainView.GetDataRow(rowHandle) as PurchaseCompletionFileDataSet.AvatarFileDefaultCollectorRow;
 				if (collectorRow != null)

@@ -5,6 +5,7 @@ using Jalsanex.Base;
 using RalbeRio.Login;
 using RalbeRio.Purchase.PurchaseCompletionFileSelectorDataSetTableAdapters;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
 	internal class PurchaseCompletionFileSelectorBrowserCX : CXBrowserBase

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using RalbeRio.Login;
 using RalbeRio.Util;
+using Jalsanex.Util;
 
 namespace RalbeRio.Purchase
 {

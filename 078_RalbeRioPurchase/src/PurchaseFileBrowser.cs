@@ -17,7 +17,7 @@ namespace RalbeRio.Purchase
 	public class PurchaseFileBrowser : XBrowserBase
 	{
 		private IContainer components;
-		private Label taxYearFilterLabel;
+		private System.Windows.Forms.Label taxYearFilterLabel;
 		private Jalsanex.Custom.CComboBox taxYearFilterCombo;
 		private PurchaseFileBrowserDataSet purchaseFileBrowserDataSet;
 		private BindingSource taxYearBindingSource;
@@ -201,7 +201,7 @@ namespace RalbeRio.Purchase
 			DataGridViewCellStyle alternatingRowStyle = new DataGridViewCellStyle();
 			DataGridViewCellStyle headerStyle = new DataGridViewCellStyle();
 			DataGridViewCellStyle idCellStyle = new DataGridViewCellStyle();
-			taxYearFilterLabel = new Label();
+			taxYearFilterLabel = new System.Windows.Forms.Label();
 			taxYearFilterCombo = new Jalsanex.Custom.CComboBox();
 			taxYearBindingSource = new BindingSource(components);
 			purchaseFileBrowserDataSet = new PurchaseFileBrowserDataSet();

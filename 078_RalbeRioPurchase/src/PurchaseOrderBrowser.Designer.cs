@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
     partial class PurchaseOrderBrowser
@@ -85,7 +86,7 @@ namespace RalbeRio.Purchase
             this.projectEdit = new RalbeRio.Project.ProjectEdit();
             this.propertyTableAdapter = new RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters.PropertyTableAdapter();
             this.propertyTextEdit = new Jalsanex.Custom.TextEdit();
-            this.collectorFilterEdit = new RalbeRio.Firm.CollectorEdit();
+            this.collectorFilterEdit = new RalbeRio.Link.UI.Collector.CollectorEdit();
             this.statusCombo = new Jalsanex.Custom.CComboBox();
             this.purchaseOrderNameFilterEdit = new Jalsanex.Custom.TextEdit();
             this.cLabel3 = new Jalsanex.Custom.CLabel();
@@ -655,7 +656,7 @@ namespace RalbeRio.Purchase
         private RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
         private Jalsanex.Custom.TextEdit propertyTextEdit;
         private System.Windows.Forms.ToolStripButton completionGenerateButton;
-        private RalbeRio.Firm.CollectorEdit collectorFilterEdit;
+        private RalbeRio.Link.UI.Collector.CollectorEdit collectorFilterEdit;
         private System.Windows.Forms.ToolStripButton orderCloseButton;
         private System.Windows.Forms.DataGridViewTextBoxColumn ordinalNumberColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn voucherNumColumn;

@@ -9,7 +9,6 @@ using RalbeRio.Firm;
 using RalbeRio.Link;
 using RalbeRio.Login;
 using RalbeRio.Project;
-using RalbeRio.Purchase.Properties;
 using RalbeRio.Purchase.Reports;
 using RalbeRio.Util;
 using Jalsanex.Custom;
@@ -101,13 +100,13 @@ namespace RalbeRio.Purchase
         protected override void SafeLoad()
         {
             //Status
-            statusIdColumn.DataSource = PurchaseOrderStatus.NamesBindingSource;
-            statusIdColumn.DisplayMember = PurchaseOrderStatus.DisplayMember;
-            statusIdColumn.ValueMember = PurchaseOrderStatus.ValueMember;
+            statusIdColumn.DataSource = PurchaseOrderStatus.Instance.NamesBindingSource();
+            statusIdColumn.DisplayMember = EnumDataSource.NameMember;
+            statusIdColumn.ValueMember = EnumDataSource.IdIntMember;
 
-            statusCombo.DataSource = PurchaseOrderStatus.NamesBindingSource;
-            statusCombo.DisplayMember = PurchaseOrderStatus.DisplayMember;
-            statusCombo.ValueMember = PurchaseOrderStatus.ValueMember;
+            statusCombo.DataSource = PurchaseOrderStatus.Instance.NamesBindingSource();
+            statusCombo.DisplayMember = EnumDataSource.NameMember;
+            statusCombo.ValueMember = EnumDataSource.IdIntMember;
 
             //Property
             propertyTableAdapter.Fill(purchaseOrderBrowserDataSet.Property);
@@ -505,7 +504,7 @@ namespace RalbeRio.Purchase
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {            
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void PrintBtn_Click(object sender, EventArgs e)
@@ -534,7 +533,7 @@ namespace RalbeRio.Purchase
             }
             if (OrderStatus == PurchaseOrderStatus.Value.Completed)
             {
-                CMessageBox.Warning(this, LocalText.StatusOfOrder + PurchaseOrderStatus.Name(PurchaseOrderStatus.Value.Completed));
+                CMessageBox.Warning(this, LocalText.StatusOfOrder + PurchaseOrderStatus.Instance.Name(PurchaseOrderStatus.Value.Completed));
                 return;
             }
 

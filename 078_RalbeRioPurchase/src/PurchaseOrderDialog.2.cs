@@ -13,7 +13,6 @@ using Jalsanex.Db;
 using RalbeRio.Notification;
 using Jalsanex.Profile;
 using Jalsanex.Util;
-using Cobra.ContextNS;
 using RalbeRio.Link;
 using RalbeRio.Product;
 

@@ -93,7 +93,7 @@ namespace RalbeRio.Purchase
             nameLabel = new Label();
             nameTextEdit = new TextEdit();
             ProjectLabel = new Label();
-            projectEdit = new ProjectEdit();
+            projectEdit = new RalbeRio.Project.ProjectEdit();
             orderValueLabel = new DecimalLabel();
             transactionTypeIdComboBox = new CComboBox();
             devizaCombo = new CComboBox();
@@ -127,7 +127,7 @@ namespace RalbeRio.Purchase
             panel1 = new Panel();
             dataGridToolStrip1 = new DataGridToolStrip();
             splitContainer3 = new SplitContainer();
-            AccountEdit = new AccountEdit();
+            AccountEdit = new RalbeRio.Firm.AccountEdit();
             ClientPartnoTextEdit = new TextEdit();
             PartNoTextEdit = new TextEdit();
             AccuralLabel = new Label();

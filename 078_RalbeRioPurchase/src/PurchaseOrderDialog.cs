@@ -26,9 +26,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using PurchaseOrderDataSet = RalbeRio.Purchase.PurchaseOrderDataSet;
 using PurchaseOrderDataSetTableAdapters = RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters;
 using DevExpress.XtraGrid.Views.Layout;
-using RalbeRio.Sell;
 using RalbeRio.Link.UI.Collector;
-using RalbeRio.Config;
 
 namespace RalbeRio.Purchase
 {
@@ -88,7 +86,7 @@ namespace RalbeRio.Purchase
         private DecimalColumn orderQuantityDataGridViewTextBoxColumn;
         private DecimalColumn complationQuantityDataGridViewTextBoxColumn;
         private DecimalColumn remainQuantityDataGridViewTextBoxColumn;
-        private ProjectEdit projectEdit;
+        private RalbeRio.Project.ProjectEdit projectEdit;
         private GroupBox ItemGroupBox;
         private BindingSource purchaseOrderItemPropertyBindingSource;
         private PurchaseOrderDataSetTableAdapters.PurchaseOrderItemPropertyTableAdapter purchaseOrderItemPropertyTableAdapter;
@@ -101,7 +99,7 @@ namespace RalbeRio.Purchase
         private System.Windows.Forms.Label ClientPartnoLabel;
         private System.Windows.Forms.Label PartNoLabel;
         private Jalsanex.Custom.TextEdit ClientPartnoTextEdit;
-        private AccountEdit AccountEdit;
+        private RalbeRio.Firm.AccountEdit AccountEdit;
         private TabControl itemTabControl;
         private TabPage itemPropertyTabPage;
         private TabPage itemNoteTabPage;

@@ -445,7 +445,7 @@ namespace RalbeRio.Purchase
             {
                 // The change log is looked up by the avatar id, not the order id.
                 int currentId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(currentId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(currentId, this);
             }
         }
 
@@ -533,7 +533,7 @@ namespace RalbeRio.Purchase
             this.projectEdit = new RalbeRio.Project.ProjectEdit();
             this.propertyTextEdit = new Jalsanex.Custom.TextEdit();
             this.propertyTableAdapter = new RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters.PropertyTableAdapter();
-            this.collectorFilterEdit = new RalbeRio.Firm.CollectorEdit();
+            this.collectorFilterEdit = new RalbeRio.Link.UI.Collector.CollectorEdit();
             this.cLabel3 = new Jalsanex.Custom.CLabel();
             PurchaseOrderFileLabel = new System.Windows.Forms.Label();
             TaxYearLabel = new System.Windows.Forms.Label();

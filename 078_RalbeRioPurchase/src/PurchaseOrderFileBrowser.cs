@@ -122,7 +122,7 @@ namespace RalbeRio.Purchase
             return false;
          }
          
-         RecResults results = RecResults.krrNone;
+         RecResults results = RecResults.Initial;
 
          using (PurchaseOrderFileDialog dialog = new PurchaseOrderFileDialog(APrimaryId))
          {
@@ -152,7 +152,7 @@ namespace RalbeRio.Purchase
                   PrimaryId = 0;
                   SetPrimaryKey();
                   Browser.ResumeLayout(false);
-                  results = RecResults.krrNotFound;
+                  results = RecResults.Deleted;
                }
                else
                {
@@ -164,16 +164,16 @@ namespace RalbeRio.Purchase
                      Browser.SuspendLayout();
                      Refill();
                      Browser.ResumeLayout(false);
-                     results = RecResults.krrNotCompared;
+                     results = RecResults.Changed;
                   }
                }
             }
             
             // The dialog opens only when no earlier check set a result.
-            if ((results == RecResults.krrNone) &&
+            if ((results == RecResults.Initial) &&
                 (dialog.SafeShowDialog(this) == DialogResult.OK)) 
             {
-               results = RecResults.krrOK;
+               results = RecResults.Success;
                Browser.SuspendLayout();
                Refill();
                PrimaryId = dialog.Id;
@@ -184,7 +184,7 @@ namespace RalbeRio.Purchase
          ShowRecDetailResult(results);
          // Returns true only on OK, which keeps the multi-insert loop running until the user
          // cancels or a check fails.
-         return (results == RecResults.krrOK);
+         return (results == RecResults.Success);
       }
 
       private void SetPrimaryKey()
@@ -219,7 +219,7 @@ namespace RalbeRio.Purchase
          
          if (ConfirmRecDelete(info))
          {
-            RecResults results = RecResults.krrNone;
+            RecResults results = RecResults.Initial;
             
             const string cmdTimestampText = 
                @"SELECT Id, timestamp " +
@@ -277,11 +277,11 @@ namespace RalbeRio.Purchase
                      // Check Timestamp modification
                      if ((Boolean)oldTimestamp.IsNull) 
                      {
-                        results = RecResults.krrNotFound;
+                        results = RecResults.Deleted;
                      }
                      else if ((Boolean)(oldTimestamp.CompareTo(timestamp) != 0)) 
                      {
-                        results = RecResults.krrNotCompared;
+                        results = RecResults.Changed;
                      }
                      else
                      {
@@ -291,7 +291,7 @@ namespace RalbeRio.Purchase
                         cmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                         cmd.ExecuteNonQuery();
                      
-                        results = RecResults.krrOK;
+                        results = RecResults.Success;
                      }
                      
                      // Commit runs for all three outcomes. For NotFound and NotCompared nothing
@@ -304,7 +304,7 @@ namespace RalbeRio.Purchase
                   // The result is reset so the message shown after the outer catch reports no
                   // outcome. The exception is rethrown for the outer handlers to display.
                   trans.Rollback();
-                  results = RecResults.krrNone;
+                  results = RecResults.Initial;
                   throw errT;
                }
                finally
@@ -370,7 +370,7 @@ namespace RalbeRio.Purchase
       private void formManager_FormChangeLog(object sender, EventArgs e)
       {
          // The change log is keyed by AvatarId, not by the record Id.
-         ChangeLog.ShowRecordChangeLog(
+         RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(
             (Int32)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
       }
    }

@@ -22,6 +22,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using RalbeRio.Data.UI;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
     // CXBrowser: Beszerzési megrendelés állományok böngészése
@@ -211,7 +212,7 @@ namespace RalbeRio.Purchase
             }
 
             // Deklarációk
-            RecResults recResult = RecResults.Failure;
+            RecResults recResult = RecResults.Aborted;
 
             try
             {
@@ -261,14 +262,14 @@ namespace RalbeRio.Purchase
                             {
                                 // No row was read, so the record no longer exists and nothing is
                                 // deleted.
-                                recResult = RecResults.NoRec;
+                                recResult = RecResults.Deleted;
                             }
                             // Időbélyeg eltérés
                             else if (updatedTimestamp.CompareTo(readTimestamp) != 0)
                             {
                                 // A differing timestamp means someone changed the record after
                                 // this window loaded it.
-                                recResult = RecResults.TimestampFailure;
+                                recResult = RecResults.Changed;
                             }
                             // Minden rendben, törölhetünk
                             else
@@ -290,7 +291,7 @@ namespace RalbeRio.Purchase
                         // Roll back, then rethrow so the outer handlers choose the message by
                         // exception type.
                         transaction.Rollback();
-                        recResult = RecResults.Failure;
+                        recResult = RecResults.Aborted;
                         throw;
                     }
                 }
@@ -359,7 +360,7 @@ namespace RalbeRio.Purchase
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
             // Only Canceled stops early; Failure and other results move on to the next row.
-            while ((recResult != RecResults.Canceled) && (rowHandle != GridControl.InvalidRowHandle))
+            while ((recResult != RecResults.Cancelled) && (rowHandle != GridControl.InvalidRowHandle))
             {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
                 // Group rows and other non data rows are skipped.
@@ -380,7 +381,7 @@ namespace RalbeRio.Purchase
         // Ha a primaryId 0, akkor új rekord létrehozása
         private RecResults InvokeDetailDialog(int primaryId)
         {
-            RecResults recResult = RecResults.Failure;
+            RecResults recResult = RecResults.Aborted;
 
             // A tax year must be selected, since the dialog is bound to it; a non-int value means
             // none is chosen.
@@ -414,7 +415,7 @@ namespace RalbeRio.Purchase
                     recResult = dialogHandler.InvokeDialog(this);
                 }
                 // Any result but Failure reloads the list, including Canceled.
-                if (recResult != RecResults.Failure)
+                if (recResult != RecResults.Aborted)
                 {
                     this.browserGrid.SuspendLayout();
                     Refill();
@@ -444,7 +445,7 @@ namespace RalbeRio.Purchase
             // 0 means no focused row or a null AvatarId, so no log is shown.
             if (avatarId > 0)
             {
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 

@@ -170,9 +170,9 @@ namespace RalbeRio.Purchase {
         /// still being typed would not count as a change.
         /// </summary>
         protected override bool HasChanges() {
-            BindingSourceHelper.EndEditBinding(this.purchaseOrderFileBindingSource);
-            BindingSourceHelper.EndEditBinding(this.fPurchaseOrderFileEmployeePurchaseOrderFileBindingSource);
-            BindingSourceHelper.EndEditBinding(this.fPurchaseOrderFileNotePurchaseOrderFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.purchaseOrderFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fPurchaseOrderFileEmployeePurchaseOrderFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fPurchaseOrderFileNotePurchaseOrderFileBindingSource);
             return this.purchaseOrderFileDataSet.HasChanges();
         }
 
@@ -199,7 +199,7 @@ namespace RalbeRio.Purchase {
         private void purchaseOrderFileNoteBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
             // Repeats the input dialog until the user stops saving, so several notes can be added
             // in one go.
-            while (this.InvokePurchaseOrderFileNoteInputDialog(String.Empty) == RecResults.Save) { }
+            while (this.InvokePurchaseOrderFileNoteInputDialog(String.Empty) == RecResults.Success) { }
         }
 
 
@@ -219,10 +219,10 @@ namespace RalbeRio.Purchase {
         /// indexes.
         /// </summary>
         private void purchaseOrderFileNoteBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-            RecResults recResults = RecResults.Save;
+            RecResults recResults = RecResults.Success;
             Int32 cursorPos = purchaseOrderFileNoteMainView.GetVisibleIndex(purchaseOrderFileNoteMainView.FocusedRowHandle);
             Int32 rowHandle = purchaseOrderFileNoteMainView.GetVisibleRowHandle(cursorPos);
-            while (recResults != RecResults.Delete && rowHandle != GridControl.InvalidRowHandle) {
+            while (recResults != RecResults.Success && rowHandle != GridControl.InvalidRowHandle) {
                 DataRow dataRow = purchaseOrderFileNoteMainView.GetDataRow(rowHandle);
                 if (dataRow is PurchaseOrderFileDataSet.PurchaseOrderFileNoteRow) {
                     String languageId = ((PurchaseOrderFileDataSet.PurchaseOrderFileNoteRow)dataRow).LanguageId;
@@ -239,11 +239,11 @@ namespace RalbeRio.Purchase {
 		/// the user's choice so the multi commands know when to stop.
 		/// </summary>
 		private RecResults InvokePurchaseOrderFileNoteInputDialog(String languageId) {
-			RecResults recResults = RecResults.Default;
+			RecResults recResults = RecResults.Initial;
 
 			// *** módosítások mentése
 			try {
-				BindingSourceHelper.EndEditBinding(this.fPurchaseOrderFileNotePurchaseOrderFileBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fPurchaseOrderFileNotePurchaseOrderFileBindingSource);
 			}
 			catch (Exception ex) {
 				// A failed end-edit leaves the current row invalid, so the dialog is not opened
@@ -260,19 +260,19 @@ namespace RalbeRio.Purchase {
 				switch (input.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						inLanguageId = input.LanguageId;
-						recResults = RecResults.Save;
+						recResults = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						recResults = RecResults.Delete;
+						recResults = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResults = RecResults.Cancel;
+						recResults = RecResults.Cancelled;
 						break;
 				}
 			}
 
 			// *** tableAdapter - nek visszaadni az adatokat
-			if (recResults == RecResults.Save) {
+			if (recResults == RecResults.Success) {
 				// Constraints are off during the merge because the merged rows can briefly break
 				// relations or keys before every table is in place.
 				this.purchaseOrderFileDataSet.EnforceConstraints = false;
@@ -320,7 +320,7 @@ namespace RalbeRio.Purchase {
         }
 
         private void signeesBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-            while (this.InvokePurchaseOrderFileEmployeeDialog(0) == RecResults.Save) { }
+            while (this.InvokePurchaseOrderFileEmployeeDialog(0) == RecResults.Success) { }
         }
 
 
@@ -335,10 +335,10 @@ namespace RalbeRio.Purchase {
             }
         }
         private void signeesBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-            RecResults recResults = RecResults.Save;
+            RecResults recResults = RecResults.Success;
             Int32 cursorPos = signeesMainView.GetVisibleIndex(signeesMainView.FocusedRowHandle);
             Int32 rowHandle = signeesMainView.GetVisibleRowHandle(cursorPos);
-            while (recResults != RecResults.Delete && rowHandle != GridControl.InvalidRowHandle) {
+            while (recResults != RecResults.Success && rowHandle != GridControl.InvalidRowHandle) {
                 DataRow dataRow = signeesMainView.GetDataRow(rowHandle);
                 if (dataRow is PurchaseOrderFileDataSet.PurchaseOrderFileEmployeeRow) {
                     Int32 employeeId = ((PurchaseOrderFileDataSet.PurchaseOrderFileEmployeeRow)dataRow).EmployeeId;
@@ -354,12 +354,12 @@ namespace RalbeRio.Purchase {
 		/// only.
 		/// </summary>
 		private RecResults InvokePurchaseOrderFileEmployeeDialog(Int32 employeeId) {
-			RecResults recResults = RecResults.Default;
+			RecResults recResults = RecResults.Initial;
 
 			// *** módosítások mentése
 			try {
-				BindingSourceHelper.EndEditBinding(this.purchaseOrderFileBindingSource);
-				BindingSourceHelper.EndEditBinding(this.fPurchaseOrderFileEmployeePurchaseOrderFileBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.purchaseOrderFileBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fPurchaseOrderFileEmployeePurchaseOrderFileBindingSource);
 			}
 			catch (Exception ex) {
 				CMessageBox.Warning(this, ex.Message);
@@ -376,19 +376,19 @@ namespace RalbeRio.Purchase {
 				switch (input.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						inEmployeeId = input.EmployeeId;
-						recResults = RecResults.Save;
+						recResults = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						recResults = RecResults.Delete;
+						recResults = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResults = RecResults.Cancel;
+						recResults = RecResults.Cancelled;
 						break;
 				}
 			}
 
 			// *** tableAdapter - nek visszaadni az adatokat
-			if (recResults == RecResults.Save) {
+			if (recResults == RecResults.Success) {
 				this.purchaseOrderFileDataSet.EnforceConstraints = false;
 				this.fPurchaseOrderFileEmployeePurchaseOrderFileBindingSource.RaiseListChangedEvents = false;
 
@@ -439,11 +439,11 @@ namespace RalbeRio.Purchase {
 		/// read-only state so a user without modify rights can only view.
 		/// </summary>
 		private RecResults InvokeAvatarFileDefaultCollectorInputDialog(Int32 collectorId) {
-			RecResults recResults = RecResults.Default;
+			RecResults recResults = RecResults.Initial;
 
 			// *** módosítások mentése
 			try {
-				BindingSourceHelper.EndEditBinding(this.purchaseOrderFileBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.purchaseOrderFileBindingSource);
 			} catch (Exception ex) {
 				CMessageBox.Warning(this, ex.Message);
 				return recResults;
@@ -458,18 +458,18 @@ namespace RalbeRio.Purchase {
 				switch (input.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						incollectorId = input.CollectorId;
-						recResults = RecResults.Save;
+						recResults = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						recResults = RecResults.Delete;
+						recResults = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResults = RecResults.Cancel;
+						recResults = RecResults.Cancelled;
 						break;
 				}
 			}
 			// *** tableAdapter - nek visszaadni az adatokat
-			if (recResults == RecResults.Save) {
+			if (recResults == RecResults.Success) {
 				this.purchaseOrderFileDataSet.EnforceConstraints = false;
 				avatarFileDefaultCollectorBindingSource.RaiseListChangedEvents = false;
 
@@ -516,14 +516,14 @@ namespace RalbeRio.Purchase {
 		}
 
 		private void avatarFileDefaultCollectorBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
-			while (this.InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Save) { }
+			while (this.InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Success) { }
 		}
 
 		private void avatarFileDefaultCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults recResults = RecResults.Save;
+			RecResults recResults = RecResults.Success;
 			Int32 cursorPos = avatarFileDefaultCollectorMainView.GetVisibleIndex(avatarFileDefaultCollectorMainView.FocusedRowHandle);
 			Int32 rowHandle = avatarFileDefaultCollectorMainView.GetVisibleRowHandle(cursorPos);
-			while (recResults != RecResults.Delete && rowHandle != GridControl.InvalidRowHandle) {
+			while (recResults != RecResults.Success && rowHandle != GridControl.InvalidRowHandle) {
 				DataRow dataRow = avatarFileDefaultCollectorMainView.GetDataRow(rowHandle);
 				if (dataRow is PurchaseOrderFileDataSet.AvatarFileDefaultCollectorRow) {
 					Int32 artistId = ((PurchaseOrderFileDataSet.AvatarFileDefaultCollectorRow)dataRow).CollectorId;
@@ -620,11 +620,11 @@ namespace RalbeRio.Purchase {
 		/// data set is merged back because the editor may touch more than this one table.
 		/// </summary>
 		private RecResults InvokeAccountExpectedCollectorCategoryInput(Int32 categoryId, Int32 collectorPlacementId) {
-			RecResults recResults = RecResults.Default;
+			RecResults recResults = RecResults.Initial;
 
 			// *** módosítások mentése
 			try {
-				BindingSourceHelper.EndEditBinding(this.purchaseOrderFileBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.purchaseOrderFileBindingSource);
 			} catch (Exception ex) {
 				CMessageBox.Warning(this, ex.Message);
 				return recResults;
@@ -640,18 +640,18 @@ namespace RalbeRio.Purchase {
 					case DialogResult.OK:
 						selCategoryId = input.CategoryId;
 						selCollectorPlacementId = input.CollectorPlacementId;
-						recResults = RecResults.Save;
+						recResults = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						recResults = RecResults.Delete;
+						recResults = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						recResults = RecResults.Cancel;
+						recResults = RecResults.Cancelled;
 						break;
 				}
 			}
 			// *** tableAdapter - nek visszaadni az adatokat
-			if (recResults == RecResults.Save) {
+			if (recResults == RecResults.Success) {
 				this.purchaseOrderFileDataSet.EnforceConstraints = false;
 				this.purchaseOrderFileBindingSource.RaiseListChangedEvents = false;
 				this.avatarFileExpectedCollectorCategoryBindingSource.RaiseListChangedEvents = false;

@@ -15,6 +15,7 @@ using RalbeRio.Standard;
 using RalbeRio.MailSender;
 
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
 	//
@@ -336,9 +337,9 @@ namespace RalbeRio.Purchase
 		{
 			// Pushes pending edits from bound controls into the data set first; otherwise
 			// HasChanges would miss them.
-			Developer.EndEditBinding(purchaseOrderFileBindingSource);
-			Developer.EndEditBinding(fPurchaseOrderFileEmployeePurchaseOrderFileBindingSource);
-			Developer.EndEditBinding(fPurchaseOrderFileNotePurchaseOrderFileBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(purchaseOrderFileBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fPurchaseOrderFileEmployeePurchaseOrderFileBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fPurchaseOrderFileNotePurchaseOrderFileBindingSource);
 
 			return purchaseOrderFileDataSet.HasChanges();
 		}
@@ -346,7 +347,7 @@ namespace RalbeRio.Purchase
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 
@@ -413,7 +414,7 @@ namespace RalbeRio.Purchase
             this.completionByAmountCheck = new System.Windows.Forms.CheckBox();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.signeesDataGrid = new Jalsanex.Custom.CDataGrid();
-			this.employeeIdColumn = new RalbeRio.Firm.EmployeeColumn();
+			this.employeeIdColumn = new RalbeRio.Firm.UI.EmployeeColumn();
 			this.titleColumn = new Jalsanex.Custom.TextColumn();
 			this.channelIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.channelBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -946,7 +947,7 @@ namespace RalbeRio.Purchase
 		private System.Windows.Forms.DataGridViewComboBoxColumn languageColumn;
 		private Jalsanex.Custom.IntegerColumn purchaseOrderFileIdDataGridViewTextBoxColumn;
 		private Jalsanex.Custom.TextColumn HeadNote;
-		private RalbeRio.Firm.EmployeeColumn employeeIdColumn;
+		private RalbeRio.Firm.UI.EmployeeColumn employeeIdColumn;
 		private Jalsanex.Custom.TextColumn titleColumn;
 		private System.Windows.Forms.DataGridViewComboBoxColumn channelIdColumn;
 		private Jalsanex.Custom.IntegerColumn purchaseOrderFileIdColumn;

@@ -36,7 +36,7 @@ namespace RalbeRio.Purchase
 			if (!Login.ContoUser.HasDetailRight("Purchase"))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.recrInvalid;
+				return RecResults.Aborted;
 			}
 
 			// No stored row version to compare for a new record, so the dialog opens without a
@@ -51,16 +51,16 @@ namespace RalbeRio.Purchase
 			// for them.
 			if (id < 1)
 			{
-				return RecResults.recrInvalid;
+				return RecResults.Aborted;
 			}
 
 			if (!Login.ContoUser.HasDetailRight("Purchase"))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.recrInvalid;
+				return RecResults.Aborted;
 			}
 
-			RecResults invokeResult = RecResults.recrOk;			
+			RecResults invokeResult = RecResults.Success;			
 			// Az adott tranzakció rekordjából felolvassa a TimeStampot
 			PurchaseOrderFileId = id;
 			// Cleared first so a missing row leaves it null and is reported as recrDeleted.
@@ -71,12 +71,12 @@ namespace RalbeRio.Purchase
 			if (TimeStamp.IsNull)
 			{
 				// Már nincs ilyen iktatószám
-				invokeResult = RecResults.recrDeleted;
+				invokeResult = RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
 			{
 				// A rekord módosítva lett
-				invokeResult = RecResults.recrChanged;
+				invokeResult = RecResults.Changed;
 			}
 			else
 			{
@@ -89,7 +89,7 @@ namespace RalbeRio.Purchase
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
 			// Any dialog result other than OK or Abort is reported as recrCancel.
-			RecResults result = RecResults.recrCancel;
+			RecResults result = RecResults.Cancelled;
 
 			using (PurchaseOrderFileCXDialog dialog = new PurchaseOrderFileCXDialog(PurchaseOrderFileId))
 			{
@@ -100,11 +100,11 @@ namespace RalbeRio.Purchase
 					// On OK the dialog's id replaces ours, so a newly created record's id becomes
 					// visible to the caller.
 					PurchaseOrderFileId = dialog.Id;
-					result = RecResults.recrOk;
+					result = RecResults.Success;
 				}
 				else if (dialogResult == DialogResult.Abort)
 				{
-					result = RecResults.recrInvalid;
+					result = RecResults.Aborted;
 				}
 			}
 

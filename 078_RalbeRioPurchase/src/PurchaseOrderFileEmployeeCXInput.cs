@@ -154,7 +154,7 @@ namespace RalbeRio.Purchase
                 // An empty or DBNull value leaves the id at 0.
                 if (this.channelCombo.EditValue is int)
                     currentId = (int)this.channelCombo.EditValue;
-                ChannelsFormHandler handler = new ChannelsFormHandler();
+                RalbeRio.Firm.UI.ChannelsFormHandler handler = new RalbeRio.Firm.UI.ChannelsFormHandler();
                 handler.ChannelId = currentId;
                 if (handler.ShowDialog(this) != DialogResult.OK)
                     return;

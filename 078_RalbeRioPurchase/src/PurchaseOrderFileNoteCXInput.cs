@@ -142,7 +142,7 @@ namespace RalbeRio.Purchase
                 }
 
 				// The current language id is passed so the languages form can open on it.
-				LanguagesFormHandler dialog = new LanguagesFormHandler();
+				RalbeRio.Standard.UI.LanguagesFormHandler dialog = new RalbeRio.Standard.UI.LanguagesFormHandler();
 				dialog.Id = str;
 				if (dialog.ShowDialog(this) != DialogResult.OK)
 				{

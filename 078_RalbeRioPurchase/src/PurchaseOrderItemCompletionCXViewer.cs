@@ -369,7 +369,7 @@ namespace RalbeRio.Purchase
       RecResults res = RecResults.Rec;
       int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int focusedRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-      while (res != RecResults.Cancel && focusedRowHandle != GridControl.InvalidRowHandle)
+      while (res != RecResults.Cancelled && focusedRowHandle != GridControl.InvalidRowHandle)
       {
         DataRow dataRow = mainGridView.GetDataRow(focusedRowHandle);
         if (dataRow is PurchaseOrderItemCompletionViewerDataSet.PurchaseOrderItemCompletionRow)
@@ -412,7 +412,7 @@ namespace RalbeRio.Purchase
     /// </summary>
     RecResults InvokePurchaseOrderDialog(int id)
     {
-      RecResults result = RecResults.OK;
+      RecResults result = RecResults.Success;
       // Új beszerzési igénynél kiválasztott állomány nélkül nem hívjuk a beszerzési igény nézet ablakát.
       if (id == 0 && !(purchaseOrderFileFilterCombo.EditValue is int))
         return result;
@@ -446,7 +446,7 @@ namespace RalbeRio.Purchase
       }
       // Any result other than OK reloads the grid and focuses the request id the handler ends
       // with, which for a new request is the one it created.
-      if (result != RecResults.OK)
+      if (result != RecResults.Success)
       {
         browserGrid.SuspendLayout();
         Refill();

@@ -23,7 +23,7 @@ namespace RalbeRio.Purchase
 
         private DevExpress.XtraLayout.LayoutControlItem taxYearFilterLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem purchaseOrderFileFilterLayoutItem;
-        private RalbeRio.Partner.XCPartnerEdit partnerFilterEdit;
+        private RalbeRio.Partner.UI.XCPartnerEdit partnerFilterEdit;
         private Jalsanex.Custom.XCDateEdit toOrderDateEdit;
         private Jalsanex.Custom.XCDateEdit fromOrderDateEdit;
         private DevExpress.XtraLayout.LayoutControlItem fromOrderDateLayoutItem;
@@ -240,7 +240,7 @@ namespace RalbeRio.Purchase
         {
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.currencyEdit = new Jalsanex.Custom.XCTextEdit();
-            this.partnerFilterEdit = new RalbeRio.Partner.XCPartnerEdit();
+            this.partnerFilterEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.toOrderDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.fromOrderDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.purchaseOrderFileCombo = new Jalsanex.Custom.XCLookUpEdit();

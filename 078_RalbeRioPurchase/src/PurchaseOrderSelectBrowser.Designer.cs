@@ -50,7 +50,7 @@ namespace RalbeRio.Purchase
             this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
             this.mindKijelöléseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AllDisabledBtn = new System.Windows.Forms.ToolStripMenuItem();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.PartnerLabel = new System.Windows.Forms.Label();
             this.purchaseOrderItemSelectTableAdapter = new RalbeRio.Purchase.PurchaseOrderSelectBrowserDataSetTableAdapters.PurchaseOrderItemSelectTableAdapter();
             this.FunctionPanel.SuspendLayout();
@@ -286,7 +286,7 @@ namespace RalbeRio.Purchase
         private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
         private System.Windows.Forms.ToolStripMenuItem mindKijelöléseToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AllDisabledBtn;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private System.Windows.Forms.Label PartnerLabel;
         private System.Windows.Forms.BindingSource purchaseOrderItemSelectBindingSource;
         private PurchaseOrderSelectBrowserDataSet purchaseOrderSelectBrowserDataSet;

@@ -156,7 +156,7 @@ namespace RalbeRio.Purchase
 			if (Browser.CurrentRow != null)
 			{
 				int Id = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-				ChangeLog.ShowRecordChangeLog(Id, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(Id, this);
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace RalbeRio.Purchase
 			}
 
 			// Visszaadandó eredmény
-			RecResults recResult = RecResults.Cancel;
+			RecResults recResult = RecResults.Cancelled;
 
 			// Törlés elött megmutatjuk, hogy mi lesz törölve
 			string recInfo = Browser.GetCurrentRecInfo();
@@ -269,7 +269,7 @@ namespace RalbeRio.Purchase
 							cmd.ExecuteNonQuery();
 
 							#endregion
-							recResult = RecResults.OK;
+							recResult = RecResults.Success;
 						}
 						// Commit also runs when nothing was deleted; then the transaction held
 						// only the check query.
@@ -282,7 +282,7 @@ namespace RalbeRio.Purchase
 					// Roll back and rethrow so the outer handlers stop the wait box and show the
 					// error.
 					trans.Rollback();
-					recResult = RecResults.Cancel;
+					recResult = RecResults.Cancelled;
 					throw;
 				}
 				finally
@@ -408,7 +408,7 @@ namespace RalbeRio.Purchase
 		/// <returns>Sikeres Insert parancs kiválasztása</returns>
 		private bool InvokeDetailDialog(int APurchaseOrderId)
 		{
-			RecResults recResult = RecResults.Cancel;
+			RecResults recResult = RecResults.Cancelled;
 			DialogResult result = DialogResult.None;
 			PurchaseOrderDialogHandler dialog = new PurchaseOrderDialogHandler();
 			dialog.PurchaseOrderId = APurchaseOrderId;
@@ -429,7 +429,7 @@ namespace RalbeRio.Purchase
 				result = dialog.dialogResult;
 
 				// Frissítés ha volt rögzítés
-				if (recResult != RecResults.Cancel)
+				if (recResult != RecResults.Cancelled)
 				{
 					Browser.SuspendLayout();
 					Browser.Sort(nameColumn, System.ComponentModel.ListSortDirection.Descending);

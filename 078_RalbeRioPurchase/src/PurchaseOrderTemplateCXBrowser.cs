@@ -20,6 +20,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using RalbeRio.Purchase.PurchaseOrderTemplateBrowserDataSetTableAdapters;
 
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase
 {
 	// Beszerzési megrendelés sablon intéző
@@ -460,7 +461,7 @@ namespace RalbeRio.Purchase
 			int primaryKey = AvatarId;
 			if (primaryKey > 0)
 			{
-				ChangeLog.ShowRecordChangeLog(primaryKey, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(primaryKey, this);
 			}
 		}
 

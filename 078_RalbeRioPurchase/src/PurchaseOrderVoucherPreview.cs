@@ -21,6 +21,7 @@ using RalbeRio.Report.Reports;
 using RalbeRio.Link;
 using RalbeRio.Partner;
 using RalbeRio.Purchase.Reports;
+using OrderLetterDataSetTableAdapters = RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters;
 
 namespace RalbeRio.Purchase
 {

@@ -1,4 +1,5 @@
 using System;
+using RalbeRio.Product.UI;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;

@@ -1,4 +1,5 @@
 using System;
+using RalbeRio.Product.UI;
 using System.IO;
 using System.Xml.Serialization;
 using System.Data;
@@ -434,7 +435,7 @@ namespace RalbeRio.Purchase
             do
             {
                 result = InvokeDetailDialog(0, 0);
-            } while (result == RecResults.ContinueInput);
+            } while (result == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -448,13 +449,13 @@ namespace RalbeRio.Purchase
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.ContinueInput;
+            RecResults result = RecResults.Initial;
             // Walks the visible rows starting at the focused one, moving focus to each so the
             // dialog works on that row. It stops when a dialog returns Ok or when the row handle
             // becomes Int32.MinValue, which is past the last visible row.
             int pos = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int row_handle = mainGridView.GetVisibleRowHandle(pos);
-            while ((result != RecResults.Ok) && (row_handle != Int32.MinValue))
+            while ((result != RecResults.Success) && (row_handle != Int32.MinValue))
             {
                 DataRow focused = mainGridView.GetDataRow(row_handle);
                 if (focused is PurchaseProductBrowserDataSet.ProductRow)
@@ -462,7 +463,7 @@ namespace RalbeRio.Purchase
                     int idF = (focused as PurchaseProductBrowserDataSet.ProductRow).Id;
                     mainGridView.FocusedRowHandle = row_handle;
                     result = InvokeDetailDialog(idF, 0);
-                    if (result == RecResults.Ok) break;
+                    if (result == RecResults.Success) break;
                 }
                 pos = mainGridView.GetNextVisibleRow(pos);
                 row_handle = mainGridView.GetVisibleRowHandle(pos);
@@ -489,7 +490,7 @@ namespace RalbeRio.Purchase
             {
                 return;
             }
-            RecResults result = RecResults.Unsuccessful;
+            RecResults result = RecResults.Aborted;
             try
             {
                 bool close_connection = false;
@@ -540,11 +541,11 @@ namespace RalbeRio.Purchase
                         // No database row means another user has already removed the record.
                         if (saveBinary.IsNull)
                         {
-                            result = RecResults.NotExist;
+                            result = RecResults.Deleted;
                         }
                         else if (saveBinary.CompareTo(current) != 0)
                         {
-                            result = RecResults.ModProblem;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -553,7 +554,7 @@ namespace RalbeRio.Purchase
                             command.CommandText = sqlAvatar;
                             command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                             command.ExecuteNonQuery();
-                            result = RecResults.Ok;
+                            result = RecResults.Success;
                         }
                         // The commit also runs for the NotExist and ModProblem outcomes, because
                         // only the Ok branch wrote anything.
@@ -563,7 +564,7 @@ namespace RalbeRio.Purchase
                 catch (Exception e)
                 {
                     trans.Rollback();
-                    result = RecResults.Unsuccessful;
+                    result = RecResults.Aborted;
                     throw e;
                 }
                 finally
@@ -593,7 +594,7 @@ namespace RalbeRio.Purchase
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
         #endregion Commands
 
@@ -606,7 +607,7 @@ namespace RalbeRio.Purchase
         /// </summary>
         private RecResults InvokeDetailDialog(int AProductId, int srcProductId)
         {
-            RecResults res = RecResults.Unsuccessful;
+            RecResults res = RecResults.Aborted;
             SqlBinary timestamp = SqlBinary.Null;
             PurchaseProductBrowserDataSet.ProductRow productRow = null;
             DataRow focused = mainGridView.GetFocusedDataRow();
@@ -624,20 +625,20 @@ namespace RalbeRio.Purchase
             res = dialog.InvokeDialog(this, AProductId, timestamp, true);
             switch (res)
             {
-                case RecResults.DeletedOk:
+                case RecResults.Success when AProductId != 0 && dialog.ProductId == 0: // the product was deleted
                     browserGrid.SuspendLayout();
                     Refill();
                     // After a delete the id is cleared so no stale key is refocused.
                     ProductId = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.ModifyOk:
+                case RecResults.Success when AProductId != 0: // an existing product was modified
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mProductId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.NewOk:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     ProductId = dialog.ProductId;
@@ -693,6 +694,15 @@ namespace RalbeRio.Purchase
             ContoUser.SaveFormSettings(formName, value);
         }
         #endregion XML
+
+        /// <summary>
+        /// The name, part number and property filter texts: each edit is carried into Settings and
+        /// the SQL filter strings that the next Refill sends.
+        /// </summary>
+        private void filterControlCommon_Changed(object sender, EventArgs e)
+        {
+            UpdateSettings();
+        }
 
         private void forbiddenRadioGroup_SelectedIndexChanged(object sender, EventArgs e)
         {

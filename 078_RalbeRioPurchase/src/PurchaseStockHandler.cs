@@ -1,11 +1,11 @@
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Link;
 using RalbeRio.Partner;
 using RalbeRio.Stock;
 using RalbeRio.Util;
 using Jalsanex.Db;
 using Jalsanex.Util;
-using DevExpress.Data.Linq.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Data;

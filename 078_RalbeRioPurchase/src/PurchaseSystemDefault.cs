@@ -15,7 +15,7 @@ namespace RalbeRio.Purchase {
         // Fields
         private CheckBox accrualGeneratingCheckBox;
         private IContainer components = null;
-        private Label OutStockMoveLabel;
+        private System.Windows.Forms.Label OutStockMoveLabel;
         private Jalsanex.Custom.CComboBox stockMovementCombo;
         private BindingSource stockMoveBookingTypeBindingSource;
         private PurchaseSystemDefaultDataSet purchaseSystemDefaultDataSet;
@@ -47,7 +47,7 @@ namespace RalbeRio.Purchase {
         protected override bool HasChanges() {
             // Pushes the control's pending edit into the row; otherwise a value still being edited
             // is not counted as a change.
-            Jalsanex.Util.Developer.EndEditBinding(this.systemDefaultBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.systemDefaultBindingSource);
             return this.purchaseSystemDefaultDataSet.HasChanges();
         }
 
@@ -83,7 +83,7 @@ namespace RalbeRio.Purchase {
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e) {
-            ChangeLog.ShowTableChangeLog(TableType.PurchaseSystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
 
         protected override void Dispose(bool disposing) {

@@ -127,12 +127,12 @@ namespace Jalsanex.OPF.Manager.Service
             }
             catch (Exception e)
             {
-                var details = ErrorLog.CreateDetails(e, false, "Exception:", "InnerException:", true, int.MaxValue);
+                var details = Jalsanex.Context.ErrorLog.CreateDetails(e, false, "Exception:", "InnerException:", true, int.MaxValue);
                 // Logger is null if the failure came before it was created.
                 this.Logger?.Log(e);
                 if (this.ServiceMode)
                 {
-                    if (this.Logger == null) this.EventLog.WriteEntry(ErrorLog.CreateDetails(e, false, "Exception:", "InnerException:", true, int.MaxValue), EventLogEntryType.Error);
+                    if (this.Logger == null) this.EventLog.WriteEntry(Jalsanex.Context.ErrorLog.CreateDetails(e, false, "Exception:", "InnerException:", true, int.MaxValue), EventLogEntryType.Error);
                     // A service that cannot load its settings stops itself.
                     this.Stop();
                 }

@@ -16,6 +16,38 @@ namespace RalbeRio.Data.UI
 	public class FileStoreUtils : Data.FileStoreUtils
 	{
 		/// <summary>
+		/// The record's default attachment (Attachment.IsDefault = 1, not generated ones first), or
+		/// null when it has none.
+		/// </summary>
+		public static int? GetDefaultFileStoreId(int avatarId, SqlConnection connection)
+		{
+			bool opened = false;
+			if (connection.State == System.Data.ConnectionState.Closed)
+			{
+				connection.Open();
+				opened = true;
+			}
+			try
+			{
+				using (var command = new SqlCommand(
+					"SELECT TOP (1) Attachment.ToFileStoreId FROM dbo.Attachment " +
+					"INNER JOIN dbo.FileStore ON Attachment.ToFileStoreId = FileStore.Id " +
+					"WHERE (Attachment.FromAvatarId = @AvatarId) AND (Attachment.IsDefault = 1) " +
+					"ORDER BY Attachment.IsGenerated", connection))
+				{
+					command.Parameters.AddWithValue("@AvatarId", avatarId);
+					object value = command.ExecuteScalar();
+					return value is int id ? id : (int?)null;
+				}
+			}
+			finally
+			{
+				if (opened)
+					connection.Close();
+			}
+		}
+
+		/// <summary>
 		/// Viewer if filestore record
 		/// </summary>
 		/// <param name="fileStoreId">identifier</param>

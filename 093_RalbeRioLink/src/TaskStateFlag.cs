@@ -21,7 +21,11 @@ namespace RalbeRio.Link
 			InProgress = 1,
 			Executed = 2,
 			Failed = 3,
-			Deleted = 4
+			Deleted = 4,
+			/// <summary>
+			/// Sent back to the step before; its note is handed on to the next step's tasks.
+			/// </summary>
+			Revert = 5
 		}
 
 		private TaskStateFlag()

@@ -144,6 +144,12 @@ namespace RalbeRio.Firm
 		/// <summary>
 		/// ค้นหา accountId จาก accountId : Ancestor และปีภาษี
 		/// </summary>
+		/// <summary>GetAccountIdByAncestor without a transaction.</summary>
+		public static int? GetAccountIdByAncestor(int taxYearId, int ancestorAccountId, SqlConnection workConnection)
+		{
+			return GetAccountIdByAncestor(taxYearId, ancestorAccountId, workConnection, null);
+		}
+
 		public static int? GetAccountIdByAncestor(int taxYearId, int ancestorAccountId, SqlConnection workConnection, SqlTransaction workTransaction)
 		{
 			int? returnValue = null;

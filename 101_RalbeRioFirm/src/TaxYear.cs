@@ -143,6 +143,8 @@ namespace RalbeRio.Firm
         public bool IsReferenceNumSepLastNull() { return IsNull("ReferenceNumSepLast"); }
         public bool ReferenceShortYearNumber { get { return Get<bool>("ReferenceShortYearNumber"); } }
         public bool IsClosed { get { return Get<bool>("IsClosed"); } }
+        public DateTime FinanceLockDate { get { return Get<DateTime>("FinanceLockDate"); } }
+        public bool IsFinanceLockDateNull() { return IsNull("FinanceLockDate"); }
         public bool CashAccounting { get { return Get<bool>("CashAccounting"); } }
         public bool KATA { get { return Get<bool>("KATA"); } }
         public bool ParallelBooking { get { return Get<bool>("ParallelBooking"); } }

@@ -118,7 +118,7 @@ namespace RalbeRio.FinancePayableRegister
             FinancePayableRegisterFileDataSet.TaxYearRow destinationTaxYearRow = this.FinancePayableRegisterFileDataSet.TaxYear.FindById(destinationTaxYearId);
             if (destinationTaxYearRow == null)
             {
-                throw new Base.InvalidValueException(LocalText.TaxYearNotFound);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.TaxYearNotFound);
             }
             // Only current rows count here, so a series that is marked deleted but not yet saved
             // does not block the copy.
@@ -214,7 +214,7 @@ namespace RalbeRio.FinancePayableRegister
                     }
                     else
                     {
-                        throw new Base.InvalidValueException(string.Format("{0}\n FinancePayableFileId: {1}", LocalText.NoFinancePayableFileAssignedToDestinationTaxYear, vffFinancePayableFileRow.FinancePayableFileId));
+                        throw new Jalsanex.Base.InvalidValueException(string.Format("{0}\n FinancePayableFileId: {1}", LocalText.NoFinancePayableFileAssignedToDestinationTaxYear, vffFinancePayableFileRow.FinancePayableFileId));
                     }
                 }
 
@@ -227,7 +227,7 @@ namespace RalbeRio.FinancePayableRegister
                 FinancePayableRegisterFileDataSet.FinancePayableRegisterVoucherFileRow newVoucherFileRow2 = this.FinancePayableRegisterFileDataSet.FinancePayableRegisterVoucherFile.FirstOrDefault(x => x.TaxYearId == destinationTaxYearId);
                 if (newVoucherFileRow2 != null)
                 {
-                    Avatar.AddAvatarRelation(avatarId, newVoucherFileRow2.AvatarId, Avatar.AvatarRelationMode.CopiedTo, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
+                    Avatar.AddAvatarRelation(avatarId, newVoucherFileRow2.AvatarId, Avatar.AvatarRelationMode.TaxYearInstanceCopy, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
 
                     if (copyUserRights)
                     {

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Windows.Forms;
-using Cobra.Common;
 using Jalsanex.Util;
 using WelnoLix;
 

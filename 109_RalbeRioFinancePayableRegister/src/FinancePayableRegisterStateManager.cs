@@ -4,6 +4,7 @@ using RalbeRio.Link.Task;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Db;
+using Jalsanex.Util;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -203,8 +204,8 @@ namespace RalbeRio.FinancePayableRegister
                                                     : row.ClosedByContoUserId;
                             // Default and Execute mark open tasks, so only tasks already acted on
                             // are counted.
-                            if ((row.TaskStateFlag != TaskStateFlag.Value.Default.ToInt()) &&
-                                (row.TaskStateFlag != TaskStateFlag.Value.Execute.ToInt()) &&
+                            if ((row.TaskStateFlag != TaskStateFlag.Value.Initial.ToInt()) &&
+                                (row.TaskStateFlag != TaskStateFlag.Value.InProgress.ToInt()) &&
                                 (contoUserId != 0) &&
                                !usersHavePermissionIds.Contains(contoUserId))
                             {
@@ -220,8 +221,8 @@ namespace RalbeRio.FinancePayableRegister
                                                    0
                                                    :row.ResponsibleContoUserId)
                                                 : row.ClosedByContoUserId;
-                        if ((row.TaskStateFlag != TaskStateFlag.Value.Default.ToInt()) &&
-                            (row.TaskStateFlag != TaskStateFlag.Value.Execute.ToInt()))
+                        if ((row.TaskStateFlag != TaskStateFlag.Value.Initial.ToInt()) &&
+                            (row.TaskStateFlag != TaskStateFlag.Value.InProgress.ToInt()))
                         {
                             if (contoUserId != 0)
                             {
@@ -248,14 +249,14 @@ namespace RalbeRio.FinancePayableRegister
                         }
                         switch (row.TaskStateFlag)
                         {
-                            case (int)TaskStateFlag.Value.Break:
+                            case (int)TaskStateFlag.Value.Failed:
                                 breakExists = true;
                                 break;
-                            case (int)TaskStateFlag.Value.Cancel:
+                            case (int)TaskStateFlag.Value.Deleted:
                                 cancelExists = true;
                                 break;
-                            case (int)TaskStateFlag.Value.Default:
-                            case (int)TaskStateFlag.Value.Execute:
+                            case (int)TaskStateFlag.Value.Initial:
+                            case (int)TaskStateFlag.Value.InProgress:
                                 openTaskExists = true;
                                 break;
                             case (int)TaskStateFlag.Value.Revert:
@@ -277,12 +278,12 @@ namespace RalbeRio.FinancePayableRegister
                             nextState = 4;
                             // The update runs against the current state's tasks, so it must happen
                             // before StepState adds the new state row.
-                            SetInvalidTasksflagState(TaskStateFlag.Value.Cancel.ToInt());
+                            SetInvalidTasksflagState(TaskStateFlag.Value.Deleted.ToInt());
                         }
                         else if (breakExists)
                         {
                             nextState = 7;
-                            SetInvalidTasksflagState(TaskStateFlag.Value.Break.ToInt());
+                            SetInvalidTasksflagState(TaskStateFlag.Value.Failed.ToInt());
                         }
                         else if (!openTaskExists)
                         {
@@ -518,11 +519,9 @@ namespace RalbeRio.FinancePayableRegister
                         task.TaskRow.Name = string.Format("{0} - {1}", actionRow.Name, financePayableRegisterRow.VoucherNum);
 
                         task.TaskRow.TaskStateId = actionRow.TaskStateId;
-                        task.TaskRow.TaskStateFlag = TaskStateFlag.Value.Default.ToInt();
+                        task.TaskRow.TaskStateFlag = TaskStateFlag.Value.Initial.ToInt();
                         task.TaskRow.SrcAvatarId = financePayableRegisterRow.AvatarId;
 
-                        foreach (int exceptionuser in userException)
-                            task.TaskDataSet.TaskWorkgroupContoUserVisibilityException.AddTaskWorkgroupContoUserVisibilityExceptionRow(task.TaskRow, exceptionuser);
 
                         // With a responsible user on the template, the task goes to that user and
                         // the work group is recorded as its controller. Otherwise the work group
@@ -544,7 +543,7 @@ namespace RalbeRio.FinancePayableRegister
                             task.TaskRow.ContoUserId = financePayableRegisterRow.RegistratorContoUserId;
                         }
                         task.TaskRow.Vituperative = actionRow.Vituperative;
-                        task.TaskRow.VituperativeResult = VituperativeResult.Value.Default.ToInt();
+                        task.TaskRow.VituperativeResult = VituperativeResult.Value.Initial.ToInt();
 
                         if (!actionRow.IsTimeShiftValueNull())
                             task.TaskRow.TimeShiftValue = actionRow.TimeShiftValue;
@@ -580,6 +579,11 @@ namespace RalbeRio.FinancePayableRegister
                         // The task is saved at once, so TaskRow.Id is read after Save for the link
                         // row.
                         task.Save(true);
+
+                        // The users who already acted in this run do not see the new task.
+                        foreach (int exceptionuser in userException)
+                            Sql.ExecuteNonQuery("INSERT INTO TaskWorkgroupContoUserVisibilityException (TaskId, ContoUserId) VALUES (@TaskId, @ContoUserId)",
+                                new Dictionary<string, object> { { "@TaskId", task.TaskRow.Id }, { "@ContoUserId", exceptionuser } }, Connection, Transaction);
 
                         var row = financePayableRegisterDataSet.FinancePayableRegisterStateTask.NewFinancePayableRegisterStateTaskRow();
                         row.FinancePayableRegisterStateId = fpsRow.Id;

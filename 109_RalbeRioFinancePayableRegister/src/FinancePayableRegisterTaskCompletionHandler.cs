@@ -35,7 +35,7 @@ namespace RalbeRio.FinancePayableRegister
             int tableId;
             // A result of 0 means the avatar's table could not be resolved, so the event is
             // ignored.
-            if (Avatar.GetTableIdByAvatarId((int)args.SrcAvatarId, args.Connection, args.Transaction, out tableId) == 0)
+            if (Avatar.GetTableIdByAvatarId((int)args.SrcAvatarId, out tableId) == 0)
                 return;
 
             // Only tasks whose source avatar belongs to table 405 go on to the register lookup.

@@ -2,7 +2,6 @@ using System;
 using RalbeRio.FinancePayableRegister;
 using RalbeRio.Login;
 using Jalsanex.Util;
-using Jalsanex.Context.Management.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;

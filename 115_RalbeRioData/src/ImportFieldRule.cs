@@ -41,6 +41,27 @@ namespace RalbeRio.Data
         /// Writes the source's value into the target. An empty value leaves the target as it is
         /// (and is logged as an error when the field is required); the writer logs a value it can't take.
         /// </summary>
+        /// <summary>
+        /// Applies the rule like Apply and tells what happened: Provided (a value was written),
+        /// Missing (a required value was empty, logged as an error) or Defaulted (an optional value
+        /// was empty, so the target keeps its default).
+        /// </summary>
+        public ImportFieldOutcome ApplyWithOutcome(TSource source, TTarget target, string voucherIdentity, StructuredImportLog log)
+        {
+            string value = mRead(source);
+            if (string.IsNullOrEmpty(value))
+            {
+                if (Required)
+                {
+                    log.MakeErrorLog(voucherIdentity, FieldName, value, "kotelezo mezo, de nincs kitoltve");
+                    return ImportFieldOutcome.Missing;
+                }
+                return ImportFieldOutcome.Defaulted;
+            }
+            mWrite(target, value);
+            return ImportFieldOutcome.Provided;
+        }
+
         public void Apply(TSource source, TTarget target, string voucherIdentity, StructuredImportLog log)
         {
             string value = mRead(source);

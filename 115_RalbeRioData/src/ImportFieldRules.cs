@@ -43,6 +43,64 @@ namespace RalbeRio.Data
         /// <summary>
         /// Reads a date of a transfer: yyyy-MM-dd (also with dots, or with a time of day), culture-independent.
         /// </summary>
+        public static ImportFieldRule<TSource, TTarget> Text<TSource, TTarget>(string fieldName, Func<TSource, string> read,
+            Action<TTarget, string> write)
+        {
+            return new ImportFieldRule<TSource, TTarget>(fieldName, read, write, null, false);
+        }
+
+        public static ImportFieldRule<TSource, TTarget> Text<TSource, TTarget>(string fieldName, Func<TSource, string> read,
+            Action<TTarget, string> write, Func<TTarget, string> readBack)
+        {
+            return new ImportFieldRule<TSource, TTarget>(fieldName, read, write, readBack, false);
+        }
+
+        public static ImportFieldRule<TSource, TTarget> Int<TSource, TTarget>(string fieldName, Func<TSource, int?> read,
+            Action<TTarget, int> write, Func<TTarget, string> readBack = null, bool required = false)
+        {
+            return new ImportFieldRule<TSource, TTarget>(fieldName,
+                source => Format(read(source)),
+                (target, value) => write(target, int.Parse(value, NumberStyles.Integer, CultureInfo.InvariantCulture)),
+                readBack, required);
+        }
+
+        public static ImportFieldRule<TSource, TTarget> Decimal<TSource, TTarget>(string fieldName, Func<TSource, decimal?> read,
+            Action<TTarget, decimal> write, Func<TTarget, string> readBack = null, bool required = false)
+        {
+            return new ImportFieldRule<TSource, TTarget>(fieldName,
+                source => Format(read(source)),
+                (target, value) => write(target, decimal.Parse(value, NumberStyles.Number, CultureInfo.InvariantCulture)),
+                readBack, required);
+        }
+
+        public static ImportFieldRule<TSource, TTarget> Bool<TSource, TTarget>(string fieldName, Func<TSource, bool?> read,
+            Action<TTarget, bool> write, Func<TTarget, string> readBack = null, bool required = false)
+        {
+            return new ImportFieldRule<TSource, TTarget>(fieldName,
+                source => Format(read(source)),
+                (target, value) => write(target, bool.Parse(value)),
+                readBack, required);
+        }
+
+        public static ImportFieldRule<TSource, TTarget> Date<TSource, TTarget>(string fieldName, Func<TSource, DateTime?> read,
+            Action<TTarget, DateTime> write, Func<TTarget, string> readBack = null, bool required = false)
+        {
+            return new ImportFieldRule<TSource, TTarget>(fieldName,
+                source => { DateTime? date = read(source); return date.HasValue ? date.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) : null; },
+                (target, value) => write(target, DateTime.ParseExact(value, "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)),
+                readBack, required);
+        }
+
+        private static string Format<T>(T? value) where T : struct, IFormattable
+        {
+            return value.HasValue ? value.Value.ToString(null, CultureInfo.InvariantCulture) : null;
+        }
+
+        private static string Format(bool? value)
+        {
+            return value.HasValue ? value.Value.ToString(CultureInfo.InvariantCulture) : null;
+        }
+
         public static bool TryParseDate(string text, out DateTime date)
         {
             date = DateTime.MinValue;

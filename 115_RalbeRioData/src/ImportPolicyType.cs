@@ -55,5 +55,63 @@ namespace RalbeRio.Data
         Skip = 23,
 
         Default = 24,
+
+        // The policies that the v1 XML voucher importers of part 140 (receivable, payable, cash, mixed) tell apart.
+        Append = 25,
+
+        Closed = 26,
+
+        Correct = 27,
+
+        EmptyDefault = 28,
+
+        EmptyString = 29,
+
+        EmptyWarning = 30,
+
+        Flexible = 31,
+
+        Import = 32,
+
+        Last = 33,
+
+        Mandatory = 34,
+
+        Manual = 35,
+
+        MustHaveData = 36,
+
+        NoPolicy = 37,
+
+        Optional = 38,
+
+        Reversible = 39,
+
+        Soft = 40,
+
+        Standard = 41,
+
+        Strict = 42,
+
+        CreateMissing = 43,
+
+        CreateWarning = 44,
+
+        CreateError = 45,
+
+        // The policies that the XML invoice importer (125, InvoiceXmlImporter_v1) tells apart.
+        ReplaceToDefault = 46,
+
+        Break = 47,
+
+        KeepOld = 48,
+
+        WarningIfNotFoundNoDefault = 49,
+
+        ErrorIfNotFoundNoDefault = 50,
+
+        AssignFromFileToEmpty = 51,
+
+        Invalid = 52,
     }
 }

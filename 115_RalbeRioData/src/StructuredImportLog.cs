@@ -10,6 +10,8 @@ namespace RalbeRio.Data
     {
         private readonly List<StructuredImportLogEntry> mEntries = new List<StructuredImportLogEntry>();
 
+        private readonly List<AppliedDefault> mAppliedDefaults = new List<AppliedDefault>();
+
         private readonly ImportLogWriter mWriter;
 
         public StructuredImportLog()
@@ -39,6 +41,22 @@ namespace RalbeRio.Data
         public IList<StructuredImportLogEntry> Entries
         {
             get { return mEntries.AsReadOnly(); }
+        }
+
+        /// <summary>
+        /// The defaults put in place of fields that did not come in, in the order they were made.
+        /// </summary>
+        public IList<AppliedDefault> AppliedDefaults
+        {
+            get { return mAppliedDefaults.AsReadOnly(); }
+        }
+
+        /// <summary>
+        /// Records that a field of a voucher was filled with a default (the value put in and where it came from).
+        /// </summary>
+        public void MakeDefaultLog(string voucherIdentity, string fieldName, string value, string source)
+        {
+            mAppliedDefaults.Add(new AppliedDefault(voucherIdentity, fieldName, value, source));
         }
 
         /// <summary>

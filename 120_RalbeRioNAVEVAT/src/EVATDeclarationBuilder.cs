@@ -43,7 +43,7 @@ namespace RalbeRio.NAV.EVAT
 
             // A self-check comparison needs both a modification and the earlier totals; without
             // either it stays null and the attachment carries no current self-check.
-            EVATSelfCheckResult selfCheck = (header.DeclarationMethod == DeclarationMethodType.MODIFICATION && header.OriginalSummary != null)
+            EVATSelfCheckResult selfCheck = (header.DeclarationMethod == DeclarationMethodType.SELF_CHECK && header.OriginalSummary != null)
                 ? EVATSelfCheckCalculator.Calculate(header.OriginalSummary, summary)
                 : null;
 
@@ -61,7 +61,7 @@ namespace RalbeRio.NAV.EVAT
 
         private void ValidateModification(EVATDeclarationHeader header, EVATDeclarationSummary summary, EVATDeclarationDiagnostics diagnostics)
         {
-            bool isOriginal = header.DeclarationMethod == DeclarationMethodType.ORIGINAL;
+            bool isOriginal = header.DeclarationMethod == DeclarationMethodType.BASE;
             bool hasModificationReference = !String.IsNullOrWhiteSpace(header.ModifiedDeclarationProcessingId);
 
             // An original return refers to no earlier one unless it is a correction asked for by
@@ -76,7 +76,7 @@ namespace RalbeRio.NAV.EVAT
             // An authority-requested correction needs a bar code of exactly ten ASCII digits.
             if (header.NavCorrection && !IsBarCode(header.BarCodeReference))
                 diagnostics.AddError("MISSING_BAR_CODE_REFERENCE", 0, null, null, null, null, LocalText.MsgErrEVATMissingBarCodeReference);
-            if (header.DeclarationMethod == DeclarationMethodType.MODIFICATION && header.OriginalSummary == null)
+            if (header.DeclarationMethod == DeclarationMethodType.SELF_CHECK && header.OriginalSummary == null)
                 diagnostics.AddError("MISSING_ORIGINAL_SUMMARY", 0, null, null, null, null, LocalText.MsgErrEVATMissingOriginalSummary);
             // A correction may not change the accounted tax; for example, original 150000 against
             // recalculated 152000 is an error, and any tax change must go through a modification.
@@ -99,7 +99,7 @@ namespace RalbeRio.NAV.EVAT
         {
             // The original totals are echoed only for a modification; for other methods they are
             // ignored even when present.
-            if (header.DeclarationMethod != DeclarationMethodType.MODIFICATION || header.OriginalSummary == null)
+            if (header.DeclarationMethod != DeclarationMethodType.SELF_CHECK || header.OriginalSummary == null)
                 return null;
 
             EVATOriginalSummary summary = header.OriginalSummary;
@@ -134,7 +134,7 @@ namespace RalbeRio.NAV.EVAT
         {
             // Only a modification carries a self-check attachment; for other methods null also
             // lets the sheet list drop out.
-            if (header.DeclarationMethod != DeclarationMethodType.MODIFICATION)
+            if (header.DeclarationMethod != DeclarationMethodType.SELF_CHECK)
                 return null;
 
             SelfCheckAttachmentType result = new SelfCheckAttachmentType();
@@ -281,7 +281,7 @@ namespace RalbeRio.NAV.EVAT
                 case 3:
                     return DeclarationFrequencyType.QUARTERLY;
                 case 12:
-                    return DeclarationFrequencyType.ANNUALLY;
+                    return DeclarationFrequencyType.ANNUAL;
                 default:
                     // Lengths other than 1, 3 or 12 months are reported as monthly and only warned
                     // about.
@@ -402,7 +402,7 @@ namespace RalbeRio.NAV.EVAT
 
         private DeclarationStatementsType BuildDeclarationStatements(EVATDeclarationSummary summary, EVATDeclarationHeader header, EVATSelfCheckResult selfCheck, EVATDeclarationDiagnostics diagnostics)
         {
-            bool returnRequested = header.ReturnDecision == Jalsanex.NAV.EVAT.ReturnDecisionType.Value.YES;
+            bool returnRequested = header.ReturnDecision == Jalsanex.NAV.EVAT.ReturnDecisionType.Value.FullReturn;
             // A self-check that lowers liability on a non-refundable return still needs a
             // statements block, even with no refund requested.
             bool repeatedSelfCheckLiability = selfCheck != null && selfCheck.LiabilityReduction > 0L && !summary.IsRefundable;

@@ -18,13 +18,13 @@ namespace RalbeRio.NAV.EVAT
     {
         public EVATDeclarationHeader()
         {
-            DeclarationType = V20.DeclarationTypeType.normal;
-            DeclarationKind = V20.DeclarationKindType.original;
-            DeclarationMethod = V20.DeclarationMethodType.normal;
+            DeclarationType = V20.DeclarationTypeType.NONE;
+            DeclarationKind = V20.DeclarationKindType.NONE;
+            DeclarationMethod = V20.DeclarationMethodType.BASE;
             NavCorrection = false;
             // Kept as a string because it is written into the declaration as given.
             Version = "1";
-            ReturnDecision = Jalsanex.NAV.EVAT.ReturnDecisionType.Value.DoNotReturn;
+            ReturnDecision = Jalsanex.NAV.EVAT.ReturnDecisionType.Value.NoReturn;
         }
 
         public V20.DeclarationTypeType DeclarationType { get; set; }

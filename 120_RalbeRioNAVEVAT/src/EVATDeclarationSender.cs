@@ -157,7 +157,7 @@ namespace RalbeRio.NAV.EVAT
                 string persistenceWarning = null;
                 var options = new DeclarationUploadOptions
                 {
-                    DeclarationSchema = V20.DeclarationSchemaType.currentVersion,
+                    DeclarationSchema = V20.DeclarationSchemaType.VAT_DECLARATION,
                     RequestPeriodStart = value.PeriodStart,
                     RequestPeriodEnd = value.PeriodEnd,
                     PreliminaryConfirmation = preliminaryConfirmation,
@@ -411,7 +411,7 @@ FROM dbo.Employee
     AND EmployeeChannel.ChannelId = SystemDefault.OfficialEmployeeEmailChannelId
 WHERE Employee.ContoUserId = @ContoUserId;", Connection, Transaction))
             {
-                command.Parameters.AddWithValue("@ContoUserId", Conto.Login.ContoUser.Id);
+                command.Parameters.AddWithValue("@ContoUserId", RalbeRio.Login.ContoUser.Id);
                 using (var reader = command.ExecuteReader())
                 {
                     if (reader.Read())
@@ -422,7 +422,7 @@ WHERE Employee.ContoUserId = @ContoUserId;", Connection, Transaction))
                 }
             }
             if (string.IsNullOrWhiteSpace(name))
-                name = Conto.Login.ContoUser.FullName;
+                name = RalbeRio.Login.ContoUser.FullName;
             if (string.IsNullOrWhiteSpace(contact))
                 contact = null;
         }
@@ -430,7 +430,7 @@ WHERE Employee.ContoUserId = @ContoUserId;", Connection, Transaction))
         private EVATReturnBankAccount LoadReturnBankAccount(EVATDeclarationHeader header)
         {
             // A bank account is needed only when a refund is requested and an account was chosen.
-            if (header.ReturnDecision != ReturnDecisionType.Value.ReturnAmount || header.ReturnBankAccountId.HasValue == false)
+            if (header.ReturnDecision != ReturnDecisionType.Value.FullReturn || header.ReturnBankAccountId.HasValue == false)
             {
                 return null;
             }
@@ -453,7 +453,7 @@ WHERE Employee.ContoUserId = @ContoUserId;", Connection, Transaction))
         /// </summary>
         public static bool IsModifying(EVATDeclarationHeader header)
         {
-            return header.DeclarationMethod != V20.DeclarationMethodType.normal || header.NavCorrection;
+            return header.DeclarationMethod != V20.DeclarationMethodType.BASE || header.NavCorrection;
         }
 
         /// <summary>
@@ -476,7 +476,7 @@ WHERE Employee.ContoUserId = @ContoUserId;", Connection, Transaction))
                 header.OriginalSummary = context.LastSubmitted.ToOriginalSummary();
             }
             // A self-check made after an earlier submitted self-check must be flagged as repeated.
-            if (header.DeclarationMethod == V20.DeclarationMethodType.selfCheck
+            if (header.DeclarationMethod == V20.DeclarationMethodType.SELF_CHECK
                 && context.HasSubmittedSelfCheck)
             {
                 header.RepeatedSelfCheck = true;
@@ -485,7 +485,7 @@ WHERE Employee.ContoUserId = @ContoUserId;", Connection, Transaction))
 
         private static Func<string, string> CreateRegisteredPartnerNameLookup(SqlConnection connection, SqlTransaction transaction, PartnerNameType.Value partnerNameType)
         {
-            return partnerNameType == PartnerNameType.Value.FirstRegisteredName
+            return partnerNameType == PartnerNameType.Value.Registered
                 ? new Func<string, string>(new EVATRegisteredPartnerNameProvider(connection, transaction).GetName)
                 : null;
         }
@@ -496,9 +496,9 @@ WHERE Employee.ContoUserId = @ContoUserId;", Connection, Transaction))
             byte[] compressedContent, string declarationValueXml, string diagnosticsXml,
             int totalRowCount, V20.DeclarationSummaryType summary, Action<Exception> onPersistenceWarning)
         {
-            // The first Stored state inserts the full row; a failure here is not caught and ends
+            // The first Created state inserts the full row; a failure here is not caught and ends
             // the send, since later progress updates need that row.
-            if (state.Stage == SubmitDeclarationStage.Value.Stored)
+            if (state.Stage == SubmitDeclarationStage.Value.Created)
             {
                 store.InsertDeclaration(state, financeTaxDeclarationScheduleId, taxNumber, comment,
                     header, declarationFrequency, declarationXml, compressedContent, declarationValueXml,

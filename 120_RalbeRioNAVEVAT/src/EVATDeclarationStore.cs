@@ -158,7 +158,7 @@ WHERE UploadId = @UploadId;";
         command.Parameters.AddWithValue("@SubmitDeclarationStage", (int) state.Stage);
         // Threshold for ProcessingFinishedDate in the CASE above. Reordering the stage enum
         // changes which stages count as finished.
-        command.Parameters.AddWithValue("@ProcessingFinishedStageValue", (int) SubmitDeclarationStage.Value.ResultAvailable);
+        command.Parameters.AddWithValue("@ProcessingFinishedStageValue", (int) SubmitDeclarationStage.Value.ProcessingFinished);
         command.Parameters.AddWithValue("@DeclarationUploadId", DbValue(state.DeclarationUploadId));
         command.Parameters.AddWithValue("@DeclarationUploadValidFrom", DbValue(state.DeclarationUploadValidFrom));
         command.Parameters.AddWithValue("@DeclarationUploadValidTo", DbValue(state.DeclarationUploadValidTo));
@@ -444,28 +444,28 @@ WHERE FinanceTaxDeclarationScheduleId = @ScheduleId
     }
 
     /// <summary>
-    /// The stages Verified, Submitted and Failed cannot be resumed. Every other stage can,
+    /// The stages Unknown, Submitted and Aborted cannot be resumed. Every other stage can,
     /// including stages that CanSubmit allows.
     /// </summary>
     internal static bool CanResume(SubmitDeclarationStage.Value stage)
     {
-      return stage != SubmitDeclarationStage.Value.Verified &&
+      return stage != SubmitDeclarationStage.Value.Unknown &&
         stage != SubmitDeclarationStage.Value.Submitted &&
-        stage != SubmitDeclarationStage.Value.Failed;
+        stage != SubmitDeclarationStage.Value.Aborted;
     }
 
     internal static bool CanSubmit(SubmitDeclarationStage.Value stage)
     {
-      return stage == SubmitDeclarationStage.Value.ResultAvailable ||
-        stage == SubmitDeclarationStage.Value.PreliminarilyConfirmed;
+      return stage == SubmitDeclarationStage.Value.ProcessingFinished ||
+        stage == SubmitDeclarationStage.Value.SubmitRequested;
     }
 
     internal static EVATDeclarationBrowserState.Value GetBrowserState(SubmitDeclarationStage.Value stage)
     {
-      // Checks run in this order: Submitted, then Failed, then submittable, and everything else is
+      // Checks run in this order: Submitted, then Aborted, then submittable, and everything else is
       // Resumable.
       return stage == SubmitDeclarationStage.Value.Submitted ? EVATDeclarationBrowserState.Value.Submitted
-        : stage == SubmitDeclarationStage.Value.Failed ? EVATDeclarationBrowserState.Value.Aborted
+        : stage == SubmitDeclarationStage.Value.Aborted ? EVATDeclarationBrowserState.Value.Aborted
         : CanSubmit(stage) ? EVATDeclarationBrowserState.Value.AwaitingSubmission
         : EVATDeclarationBrowserState.Value.Resumable;
     }
@@ -511,7 +511,7 @@ WHERE FinanceTaxDeclarationScheduleId = @ScheduleId
         var browserState = GetBrowserState(stage);
         row["SubmitDeclarationStageName"] = SubmitDeclarationStage.Instance.Name(stage);
         if (hasDeclarationMethod)
-          row["DeclarationMethodName"] = DeclarationMethodType.Instance.Name(DeclarationMethodType.FromNavName(GetString(row, "DeclarationMethod")));
+          row["DeclarationMethodName"] = Jalsanex.NAV.EVAT.DeclarationMethodType.Instance.Name(Jalsanex.NAV.EVAT.DeclarationMethodType.FromNavName(GetString(row, "DeclarationMethod")));
         row["BrowserState"] = (int) browserState;
         row["BrowserStateName"] = EVATDeclarationBrowserState.Instance.Name(browserState);
         row["CanResume"] = CanResume(stage);
@@ -668,17 +668,17 @@ WHERE FinanceTaxDeclarationScheduleId = @ScheduleId
     private static SubmitDeclarationStage.Value GetStage(DataRow row, string columnName)
     {
       // A missing or null stage, or an integer SubmitDeclarationStage.FromInt rejects, reads as
-      // Verified. CanResume returns false for Verified, and GetBrowserState maps it to Resumable.
+      // Unknown. CanResume returns false for Unknown, and GetBrowserState maps it to Resumable.
       // A broken row therefore shows as resumable but cannot be resumed.
       if (!HasColumn(row, columnName) || row[columnName] == DBNull.Value)
-        return SubmitDeclarationStage.Value.Verified;
+        return SubmitDeclarationStage.Value.Unknown;
       try
       {
         return SubmitDeclarationStage.FromInt(Convert.ToInt32(row[columnName], CultureInfo.InvariantCulture));
       }
       catch (ArgumentOutOfRangeException)
       {
-        return SubmitDeclarationStage.Value.Verified;
+        return SubmitDeclarationStage.Value.Unknown;
       }
     }
   }

@@ -54,7 +54,7 @@ namespace RalbeRio.NAV.EVAT
 				decimal refund = Math.Abs(eVATDeclarationSummary.SumAccountedTax);
 				// A negative balance becomes deductible only for that return decision; every other
 				// decision carries it forward as transferable.
-				if (header.ReturnDecision == ReturnDecisionType.Value.EvenedByDeductible)
+				if (header.ReturnDecision == Jalsanex.NAV.EVAT.ReturnDecisionType.Value.FullReturn)
 				{
 					eVATDeclarationSummary.SumDeductibleTax = refund;
 				}

@@ -27,7 +27,7 @@ namespace RalbeRio.NAV.EVAT
 		/// <param name="diagnostics">A figyelmeztetéseket és hibákat tartalmazó nyilvántartás.</param>
 		/// <param name="partnerNameType">A vevőhöz/szállítóhoz adott nevek forrása.</param>
 		/// <param name="registeredPartnerNameLookup">A belföldi adószámokhoz tartozó nyilvántartott névvel visszatérő függvény.</param>
-		public EVATDeclarationValue Build(EVATDeclarationActionDataSet dataSet, string taxNumber, out EVATDeclarationDiagnostics diagnostics, PartnerNameType.Value partnerNameType = PartnerNameType.Value.Partner, Func<string, string> registeredPartnerNameLookup = null)
+		public EVATDeclarationValue Build(EVATDeclarationActionDataSet dataSet, string taxNumber, out EVATDeclarationDiagnostics diagnostics, PartnerNameType.Value partnerNameType = PartnerNameType.Value.Stored, Func<string, string> registeredPartnerNameLookup = null)
 		{
 			if (dataSet == null)
 			{
@@ -331,7 +331,7 @@ namespace RalbeRio.NAV.EVAT
 
 			switch (partnerNameType)
 			{
-				case PartnerNameType.Value.VatRegistered:
+				case PartnerNameType.Value.Registered:
 					// The registered name replaces the row's name only for valid domestic
 					// partners, and only when the lookup returns something non-empty. Otherwise
 					// the row's name stays.
@@ -345,7 +345,7 @@ namespace RalbeRio.NAV.EVAT
 					}
 
 					break;
-				case PartnerNameType.Value.Invisible:
+				case PartnerNameType.Value.Empty:
 					partnerName = null;
 					break;
 			}

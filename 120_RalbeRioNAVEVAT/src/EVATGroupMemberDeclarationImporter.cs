@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Linq;
 using RalbeRio.Data;
 using RalbeRio.Login;
+using Jalsanex.Base;
 using Jalsanex.Db;
 using Jalsanex.NAV.EVAT.V20;
 using Jalsanex.Util;
@@ -30,8 +31,8 @@ namespace RalbeRio.NAV.EVAT
 			{
 				connectionString = ConnectionManager.BuildConnectionString(
 					dbAlias.LocalDB, dbAlias.Server, dbAlias.Catalog, dbAlias.Timeout,
-					dbAlias.AuthenticationMode, dbAlias.Authentication == DbAlias.AuthenticationType.SqalmeRexAuthentication ? dbAlias.UserId : string.Empty,
-					dbAlias.Authentication == DbAlias.AuthenticationType.SqalmeRexAuthentication ? dbAlias.Password : string.Empty,
+					dbAlias.AuthenticationMode, dbAlias.AuthenticationMode == ConnectionManager.AuthenticationMode.SpecifiedUser ? dbAlias.UserId : string.Empty,
+					dbAlias.AuthenticationMode == ConnectionManager.AuthenticationMode.SpecifiedUser ? dbAlias.Password : string.Empty,
 					dbAlias.Encrypt, dbAlias.RetryCount, dbAlias.RetryInterval);
 			}
 
@@ -206,8 +207,8 @@ WHERE
 				declaration.Value.Items.SelectMany(item => item.TaxInformations).SelectMany(information => information.TaxPositions));
 			// Liabilities and reductions are summed separately; positions of any other type go
 			// into neither total.
-			decimal payableTax = taxPositions.Where(position => position.PositionType == PositionTypeType.Liabilities).Sum(position => position.TaxAmount);
-			decimal deductibleTax = taxPositions.Where(position => position.PositionType == PositionTypeType.Reductions).Sum(position => position.TaxAmount);
+			decimal payableTax = taxPositions.Where(position => position.PositionType == PositionTypeType.Item0).Sum(position => position.TaxAmount);
+			decimal deductibleTax = taxPositions.Where(position => position.PositionType == PositionTypeType.Item1).Sum(position => position.TaxAmount);
 			// The stored Value is re-serialised from the object, not copied from the received
 			// text.
 			string normalized = StringWriterWithEncoding.SerializeToXmlString(declaration.Value, null, false, false);
@@ -239,11 +240,11 @@ VALUES
 			// interactive imports log the current user with type New.
 			if (ContoUser.IsRobot || dbAlias != null)
 			{
-				ChangeLog.StoreTableChangeLog(modificationDescription, (int)Tables.GroupTaxEVATDeclaration, 0, ChangeLog.TypeId.Modified, connection, transaction);
+				ChangeLog.StoreTableChangeLog(modificationDescription, (int)TableType.GroupTaxEVATDeclaration, 0, ChangeLog.TypeId.Robot, connection, transaction);
 			}
 			else
 			{
-				ChangeLog.StoreTableChangeLog(modificationDescription, (int)Tables.GroupTaxEVATDeclaration, ContoUser.Id, ChangeLog.TypeId.New, connection, transaction);
+				ChangeLog.StoreTableChangeLog(modificationDescription, (int)TableType.GroupTaxEVATDeclaration, ContoUser.Id, ChangeLog.TypeId.User, connection, transaction);
 			}
 		}
 

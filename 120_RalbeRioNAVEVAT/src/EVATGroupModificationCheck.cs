@@ -15,7 +15,7 @@ namespace RalbeRio.NAV.EVAT
 		{
 			// No warning without a prior submission, for other declaration methods, or for a NAV
 			// correction.
-			if (lastSubmitted == null || method != DeclarationMethodType.M0 || navCorrection) return;
+			if (lastSubmitted == null || method != DeclarationMethodType.BASE || navCorrection) return;
 
 			string message = string.Format(CultureInfo.CurrentCulture, LocalText.MsgWarEVATGroupDeclarationSubmitted, lastSubmitted.ModifyDate);
 			// Packages are listed by firm name, or by VAT number when the name is blank, if

@@ -1,5 +1,6 @@
 using System.Data.SqlClient;
 using RalbeRio.GALREFEN;
+using Jalsanex.Base;
 using Jalsanex.GALREFEN;
 using Jalsanex.Util;
 

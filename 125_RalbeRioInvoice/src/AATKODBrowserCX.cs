@@ -5,8 +5,7 @@ using Jalsanex.Custom;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Plugin;
-using RalbeRio.Invoice.Browsers;
-using RalbeRio.Invoice.Browsers.AATKODBrowserDataSetTableAdapters;
+using RalbeRio.Invoice.AATKOD.AATKODBrowserDataSetTableAdapters;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
@@ -146,7 +145,7 @@ namespace RalbeRio.Invoice
 
 		private RecResults InvokeDetailDialog(int id)
 		{
-			return RecResults.Close;
+			return RecResults.Cancelled;
 		}
 
 		protected override void OnRecInsertCommand() => InvokeDetailDialog(0);
@@ -154,7 +153,7 @@ namespace RalbeRio.Invoice
 		/// This loops while the dialog returns Ok; InvokeDetailDialog returns Close, so the loop
 		/// ends after one call.
 		/// </summary>
-		protected override void OnRecInsertMultiCommand() { while (InvokeDetailDialog(0) == RecResults.Ok) ; }
+		protected override void OnRecInsertMultiCommand() { while (InvokeDetailDialog(0) == RecResults.Success) ; }
 
 		protected override void OnRecOpenCommand()
 		{
@@ -169,10 +168,10 @@ namespace RalbeRio.Invoice
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			var recResult = RecResults.Ok;
+			var recResult = RecResults.Success;
 			int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
-			while ((recResult != RecResults.Close) && (rowHandle != Int32.MinValue))
+			while ((recResult != RecResults.Cancelled) && (rowHandle != Int32.MinValue))
 			{
 				if (mainGridView.GetDataRow(rowHandle) is AATKODBrowserDataSet.AATKODRow row)
 				{
@@ -200,7 +199,7 @@ namespace RalbeRio.Invoice
 			string recInfo = GetCurrentRecInfo();
 			if (!ConfirmRecDelete(recInfo))
 				return;
-			RecResults recResults = RecResults.None;
+			RecResults recResults = RecResults.Initial;
 			try
 			{
 				// The overlay is shown only when a window handle exists; with null, the using
@@ -246,9 +245,9 @@ namespace RalbeRio.Invoice
 								// Only an exact match deletes. Both Miss and Conflict still
 								// commit, leaving the table unchanged.
 								if (timestamp.IsNull)
-									recResults = RecResults.Miss;
+									recResults = RecResults.Aborted;
 								else if (timestamp.CompareTo(dsTimestamp) != 0)
-									recResults = RecResults.Conflict;
+									recResults = RecResults.Changed;
 								else
 								{
 									command.Parameters.Clear();
@@ -259,7 +258,7 @@ namespace RalbeRio.Invoice
 									// transaction, so it commits or rolls back together with the
 									// DELETE.
 									ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.AATKOD, ContoUser.Id, Connection, transaction);
-									recResults = RecResults.Ok;
+									recResults = RecResults.Success;
 								}
 								transaction.Commit();
 							}
@@ -271,7 +270,7 @@ namespace RalbeRio.Invoice
 							// show it, and recResults is reset so the result message does not
 							// report success.
 							transaction.Rollback();
-							recResults = RecResults.None;
+							recResults = RecResults.Initial;
 							throw;
 						}
 					}
@@ -413,9 +412,9 @@ namespace RalbeRio.Invoice
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.aATKODBrowserDataSet = new RalbeRio.Invoice.Browsers.AATKODBrowserDataSet();
+			this.aATKODBrowserDataSet = new RalbeRio.Invoice.AATKOD.AATKODBrowserDataSet();
 			this.aATKODBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.aATKODTableAdapter = new RalbeRio.Invoice.Browsers.AATKODBrowserDataSetTableAdapters.AATKODTableAdapter();
+			this.aATKODTableAdapter = new RalbeRio.Invoice.AATKOD.AATKODBrowserDataSetTableAdapters.AATKODTableAdapter();
 			this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colCode = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colReleaseDate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -1020,13 +1019,13 @@ namespace RalbeRio.Invoice
 		#endregion
 
 		private System.Windows.Forms.BindingSource aATKODBindingSource;
-		private RalbeRio.Invoice.Browsers.AATKODBrowserDataSet aATKODBrowserDataSet;
+		private RalbeRio.Invoice.AATKOD.AATKODBrowserDataSet aATKODBrowserDataSet;
 		private DevExpress.XtraGrid.Columns.GridColumn colId;
 		private DevExpress.XtraGrid.Columns.GridColumn colCode;
 		private DevExpress.XtraGrid.Columns.GridColumn colReleaseDate;
 		private DevExpress.XtraGrid.Columns.GridColumn colVoucherNum;
 		private DevExpress.XtraGrid.Columns.GridColumn colInvoiceDate;
-		private RalbeRio.Invoice.Browsers.AATKODBrowserDataSetTableAdapters.AATKODTableAdapter aATKODTableAdapter;
+		private RalbeRio.Invoice.AATKOD.AATKODBrowserDataSetTableAdapters.AATKODTableAdapter aATKODTableAdapter;
 		private Jalsanex.Custom.RepositoryItemXCDateEdit colDateEdit;
 		private DevExpress.XtraLayout.LayoutControl filterLayoutControl;
 		private DevExpress.XtraLayout.LayoutControlGroup filterRootLayoutGroup;

@@ -1,3 +1,5 @@
+using RalbeRio.Link;
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Invoice
 {
     using Jalsanex.Base;
@@ -30,7 +32,7 @@ namespace RalbeRio.Invoice
         {
             // Returns None without refreshing when a new invoice is requested but no invoice file
             // is chosen, so the caller's multi-insert loop ends.
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             int invoiceFileId = 0;
             SqlBinary timestamp = SqlBinary.Null;
             // An id below 1 means a new invoice; it is filed under the invoice file currently
@@ -71,13 +73,13 @@ namespace RalbeRio.Invoice
             // focuses the invoice the dialog last held.
             switch (result)
             {
-                case RecResults.Inserted:
+                case RecResults.Success:
                     Refill(0);
                     break;
-                case RecResults.Modified:
+                case RecResults.Changed:
                     Refill(Id);
                     break;
-                case RecResults.MultiOpen:
+                case RecResults.Initial:
                     Refill(handler.InvoiceId);
                     break;
             }
@@ -142,7 +144,7 @@ namespace RalbeRio.Invoice
             do
             {
                 result = InvokeDetailDialog(0);
-            } while (result == RecResults.MultiOpen);
+            } while (result == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -156,12 +158,12 @@ namespace RalbeRio.Invoice
         {
             // Starts as MultiOpen so the loop runs at least once. It stops when the dialog returns
             // MultiClose or the rows run out.
-            RecResults result = RecResults.MultiOpen;
+            RecResults result = RecResults.Success;
             int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
             // GetVisibleRowHandle returns Int32.MinValue once the index is past the last visible
             // row.
-            while (result != RecResults.MultiClose && rowHandle != Int32.MinValue)
+            while (result != RecResults.Cancelled && rowHandle != Int32.MinValue)
             {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
 
@@ -190,7 +192,7 @@ namespace RalbeRio.Invoice
                 CMessageBox.Warning(ContoMessageBox.WarningNoVoucher);
                 return;
             }
-            FileStoreUtils.View(this, fileStoreId, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
         }
 
         protected override void OnFileSaveCommand()
@@ -201,12 +203,12 @@ namespace RalbeRio.Invoice
                 CMessageBox.Warning(ContoMessageBox.WarningNoVoucher);
                 return;
             }
-            FileStoreUtils.Save(this, fileStoreId, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.Save(this, fileStoreId, Connection);
         }
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.Invoice, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Invoice, this);
         }
 
         private void taxYearFilterComboBox_EditValueChanged(object sender, EventArgs e)

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 
-using Jalsanex.Common.ModulSettings;
-using Jalsanex.Common.UI;
 
 using RalbeRio.Common;
 using RalbeRio.Standard;
@@ -19,9 +17,6 @@ using RalbeRio.Project;
 using Jalsanex.Base;
 
 using Jalsanex.Util;
-using Jalsanex.Util.Finance;
-using Jalsanex.Util.Structure;
-using Jalsanex.Util.Collection;
 
 using Jalsanex.Db;
 using Jalsanex.Custom;

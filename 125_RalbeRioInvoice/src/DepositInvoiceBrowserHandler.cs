@@ -62,7 +62,7 @@ namespace RalbeRio.Invoice
         {
             // This browser is modeless and is neither disposed nor read back here, so Id and
             // VoucherNum stay unchanged. The current Id is not passed to it.
-            DepositInvoiceCXBrowser browser = new DepositInvoiceCXBrowser(Settings);
+            DepositInvoiceBrowserCX browser = new DepositInvoiceBrowserCX(Settings);
             browser.AutoFill = AutoFill;
             browser.SafeShow(owner);
         }
@@ -84,7 +84,7 @@ namespace RalbeRio.Invoice
         {
             DialogResult result = DialogResult.Cancel;
 
-            using (DepositInvoiceCXBrowser browser = new DepositInvoiceCXBrowser(Settings))
+            using (DepositInvoiceBrowserCX browser = new DepositInvoiceBrowserCX(Settings))
             {
                 // Passing the current Id lets the browser select that record when AutoFill is set.
                 browser.Id = Id;

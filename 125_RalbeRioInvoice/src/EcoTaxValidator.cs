@@ -5,6 +5,7 @@ namespace RalbeRio.Invoice
     using System.Collections.Generic;
     using System.Linq;
     using RalbeRio.Util;
+    using Jalsanex.Util;
     using global::RalbeRio.Login;
     using System.Data.SqlClient;
 

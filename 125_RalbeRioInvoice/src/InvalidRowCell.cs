@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using Jalsanex.Db.FieldValues;
 using RalbeRio.Invoice.Properties;
 
 namespace RalbeRio.Invoice

@@ -1,3 +1,4 @@
+using Jalsanex.RemotePrint;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +16,6 @@ using Jalsanex.Db;
 using Jalsanex.Util;
 using Jalsanex.Base;
 using RalbeRio.RemotePrint;
-using Jalsanex.Notification.Kernel;
 
 
 namespace RalbeRio.Invoice

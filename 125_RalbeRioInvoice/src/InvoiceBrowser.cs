@@ -535,7 +535,7 @@ namespace RalbeRio.Invoice
         /// </summary>
         private bool InvokeDetailDialog(int ActualInvoiceId)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 using (InvoiceDialogHandler dialog = new InvoiceDialogHandler())
@@ -556,7 +556,7 @@ namespace RalbeRio.Invoice
                     result = dialog.ShowDialog(this, timestamp);
                     dialogResult = dialog.dialogResult;
                     // The grid is refilled only when the dialog reports an actual change.
-                    if (result != RecResults.None && result != RecResults.NoChange && result != RecResults.Abort)
+                    if (result != RecResults.Initial && result != RecResults.Initial && result != RecResults.Aborted)
                     {
                         Browser.SuspendLayout();
                         Refill();
@@ -564,9 +564,9 @@ namespace RalbeRio.Invoice
                     }
                     switch (result)
                     {
-                        case RecResults.NotFound: InvoiceId = 0;
+                        case RecResults.Aborted: InvoiceId = 0;
                             break;
-                        case RecResults.Refresh:
+                        case RecResults.Success:
                             GotoInvoiceId(dialog.InvoiceId);
                             if (dialog.FinalizeChecked)
                             {
@@ -585,7 +585,7 @@ namespace RalbeRio.Invoice
             }
             // Returns true only for Refresh. Other results, such as NotFound or Abort, return
             // false.
-            return (result == RecResults.Refresh);
+            return (result == RecResults.Success);
         }
 
         /// <summary>
@@ -727,7 +727,7 @@ namespace RalbeRio.Invoice
             if (Browser.CurrentRow != null)
             {
                 int actualInvoiceAvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(actualInvoiceAvatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(actualInvoiceAvatarId, this);
             }
         }
 
@@ -740,7 +740,7 @@ namespace RalbeRio.Invoice
             }
             else
             {
-                FileStoreUtils.View(this, imagefileId, this.Connection);
+                RalbeRio.Data.UI.FileStoreUtils.View(this, imagefileId, this.Connection);
             }
         }
 
@@ -753,7 +753,7 @@ namespace RalbeRio.Invoice
             }
             else
             {
-                FileStoreUtils.Save(this, imagefileId, this.Connection);
+                RalbeRio.Data.UI.FileStoreUtils.Save(this, imagefileId, this.Connection);
             }
         }
 
@@ -1211,7 +1211,7 @@ namespace RalbeRio.Invoice
         /// </summary>
         private void StartReprint()
         {
-            RecResults reResult = RecResults.None;
+            RecResults reResult = RecResults.Initial;
             string message = string.Empty;
             int invoiceId = InvoiceId;
             if (invoiceId < 1)
@@ -1261,7 +1261,7 @@ namespace RalbeRio.Invoice
                     }
                     if (invoiceTimestamp.IsNull)
                     {
-                        reResult = RecResults.NotFound;
+                        reResult = RecResults.Aborted;
                     }
                     else if (!draftTimestamp.IsNull && draftTimestamp.CompareTo(invoiceTimestamp) != 0)
                     {
@@ -1283,15 +1283,15 @@ namespace RalbeRio.Invoice
 
                     // Reaching this point with None means the reprint succeeded, so the grid is
                     // refreshed.
-                    if (reResult == RecResults.None)
+                    if (reResult == RecResults.Initial)
                     {
-                        reResult = RecResults.Refresh;
+                        reResult = RecResults.Success;
                     }
                 }
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    reResult = RecResults.Failure;
+                    reResult = RecResults.Aborted;
                     message = ex.Message;
                 }
                 finally
@@ -1302,26 +1302,26 @@ namespace RalbeRio.Invoice
             }
             switch (reResult)
             {
-                case RecResults.NotFound:
+                case RecResults.Deleted:
                     this.Browser.SuspendLayout();
                     Refill();
                     InvoiceId = 0;
                     this.Browser.ResumeLayout(false);
                     break;
                 case RecResults.Changed:
-                case RecResults.Failure:
+                case RecResults.Aborted:
                     this.Browser.SuspendLayout();
                     Refill();
                     GotoInvoiceId(mInvoiceId);
                     this.Browser.ResumeLayout(false);
                     break;
-                case RecResults.Refresh:
+                case RecResults.Success:
                     this.Browser.SuspendLayout();
                     Refill();
                     InvoiceId = 0;
                     this.Browser.ResumeLayout(false);
                     break;
-                case RecResults.Cancel:
+                case RecResults.Cancelled:
                     break;
                 default:
                     break;
@@ -1530,7 +1530,7 @@ namespace RalbeRio.Invoice
             this.toOrdinalNumberFilter = new Jalsanex.Custom.DecimalEdit();
             this.fromOrdinalNumberFilter = new Jalsanex.Custom.DecimalEdit();
             this.cLabel8 = new Jalsanex.Custom.CLabel();
-            this.partnerIdFilterEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerIdFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.partnerNameRadio = new System.Windows.Forms.RadioButton();
             this.partnerIdRadio = new System.Windows.Forms.RadioButton();
             this.propertyFilterTypeCombo = new Jalsanex.Custom.FComboBox();
@@ -2156,7 +2156,7 @@ namespace RalbeRio.Invoice
         private Jalsanex.Custom.DecimalEdit fromOrdinalNumberFilter;
         private Jalsanex.Custom.CLabel cLabel8;
         private System.Windows.Forms.ToolStripButton financeToolStripButton;
-        private RalbeRio.Partner.PartnerEdit partnerIdFilterEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerIdFilterEdit;
         private System.Windows.Forms.RadioButton partnerIdRadio;
         private System.Windows.Forms.RadioButton partnerNameRadio;
         private Jalsanex.Custom.FComboBox propertyFilterTypeCombo;

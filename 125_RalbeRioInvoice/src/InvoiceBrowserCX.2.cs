@@ -13,26 +13,18 @@ using DevExpress.XtraGrid.Views.Base;
 using RalbeRio.Data;
 using RalbeRio.Util;
 using DevExpress.XtraGrid.Views.Grid;
-using RalbeRio.Console;
 using System.Diagnostics;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using RalbeRio.Data.UI;
 using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraPrinting.Native;
-using DevExpress.XtraGrid.Scrolling;
-using Cobra.Common;
 using DevExpress.XtraLayout;
 using System.Drawing.Printing;
 using RalbeRio.Project;
-using RalbeRio.Data.UI.TableViewUtils;
 using DevExpress.XtraEditors.Repository;
 using RalbeRio.EventLog;
-using RalbeRio.EventLog.UI;
 using RalbeRio.GALREFEN;
 using RalbeRio.Link;
-using RalbeRio.Invoice.InvoiceHandlerDataSetTableAdapters;
 using RalbeRio.Link.UI;
 using Jalsanex.GALREFEN.UI;
 using Jalsanex.RemotePrint;
@@ -42,7 +34,7 @@ using RalbeRio.Login;
 
 namespace RalbeRio.Invoice
 {
-	public partial class InvoiceBrowserCX : CXBrowserBase
+	public partial class InvoiceCXBrowser : CXBrowserBase
 	{
 		#region private variables
 		//List of fields grouped in a pivot
@@ -106,7 +98,7 @@ namespace RalbeRio.Invoice
 		/// The non-modal insert entry is added to the popup menu only when the bar manager allows
 		/// it.
 		/// </summary>
-		public InvoiceBrowserCX(InvoiceBrowserSettings settings)
+		public InvoiceCXBrowser(InvoiceBrowserSettings settings)
 		{
 			InitializeComponent();
 			recInsertPopupMenu.ItemLinks.Add(recInsertMultiButton);
@@ -214,7 +206,7 @@ namespace RalbeRio.Invoice
 		protected override void OnRecInsertMultiCommand()
 		{
 			// Keeps opening new-invoice dialogs until one ends without an insert.
-			while (InvokeDetailDialog(0) == RecResults.Inserted) { }
+			while (InvokeDetailDialog(0) == RecResults.Success) { }
 		}
 
 		protected override void OnRecOpenCommand()
@@ -231,7 +223,7 @@ namespace RalbeRio.Invoice
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResult = RecResults.Inserted;
+			RecResults recResult = RecResults.Success;
 			int visIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visIndex);
 
@@ -271,7 +263,7 @@ namespace RalbeRio.Invoice
 				CMessageBox.Warning(LocalText.InvoiceNotFound);
 				return;
 			}
-			FileStoreUtils.View(this, imageFileStoreId, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.View(this, imageFileStoreId, Connection);
 		}
 
 		protected override void OnFileSaveCommand()
@@ -282,7 +274,7 @@ namespace RalbeRio.Invoice
 				CMessageBox.Warning(LocalText.InvoiceNotFound);
 				return;
 			}
-			FileStoreUtils.Save(this, imageFileStoreId, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.Save(this, imageFileStoreId, Connection);
 		}
 
 		protected override void OnRecDeleteCommand()
@@ -291,7 +283,7 @@ namespace RalbeRio.Invoice
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
 		}
 
 		/// <summary>
@@ -605,7 +597,7 @@ namespace RalbeRio.Invoice
 
 		private RecResults InvokeDetailDialog(int id, InvoiceBuilder.InvoiceRow invoiceFeed, bool modal = true)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			int invoiceFileId = 0;
 			SqlBinary ts = SqlBinary.Null;
 			// A new invoice needs an invoice file: it is taken from the file filter, or else
@@ -669,12 +661,12 @@ namespace RalbeRio.Invoice
 				case RecResults.Deleted:
 					Refill(0);
 					break;
-				case RecResults.Updated:
+				case RecResults.Changed:
 					Refill(id);
 					break;
 				// A non-modal dialog returns before the user finishes, so the browser is refilled
 				// and printing started only when the dialog was modal.
-				case RecResults.Inserted:
+				case RecResults.Success:
 					if (modal)
 					{
 						// The id comes from the handler, because the dialog was started with 0 and

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using System;
 using System.Data;
 using DevExpress.XtraLayout;
@@ -24,7 +25,7 @@ using RalbeRio.Invoice.GALREFEN;
 
 namespace RalbeRio.Invoice
 {
-    public partial class InvoiceBrowserCX : CXBrowserBase
+    public partial class InvoiceCXBrowser : CXBrowserBase
     {
         private void StartReprint()
         {
@@ -34,7 +35,7 @@ namespace RalbeRio.Invoice
                 return;
             }
 
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
 
             InvoiceBrowserDataSet.InvoiceRow invoiceRow = invoiceBrowserDataSet.Invoice.FindById(Id);
             
@@ -86,11 +87,11 @@ namespace RalbeRio.Invoice
                 // refilled without keeping the selection.
                 if (currentVersion.IsNull)
                 {
-                    result = RecResults.NotFound;
+                    result = RecResults.Aborted;
                 }
                 else if (!rowVersion.IsNull && rowVersion.CompareTo(currentVersion) != 0)
                 {
-                    result = RecResults.ConcurrencyFault;
+                    result = RecResults.Changed;
                 }
                 else
                 {
@@ -110,16 +111,16 @@ namespace RalbeRio.Invoice
                 t.Commit();
                 invoice = null;
 
-                if (result == RecResults.OK)
+                if (result == RecResults.Success)
                 {
-                    result = RecResults.Updated;
+                    result = RecResults.Success;
                 }
             }
             catch (Exception ex)
             {
                 t.Rollback();
 
-                result = RecResults.NotStored;
+                result = RecResults.Aborted;
                 s = ex.Message;
             }
             finally
@@ -131,18 +132,18 @@ namespace RalbeRio.Invoice
 
             switch (result)
             {
-                case RecResults.NotFound:
+                case RecResults.Deleted:
                     Refill(0);
                     break;
 
-                case RecResults.ConcurrencyFault:
-                case RecResults.NotStored:
+                case RecResults.Changed:
+                case RecResults.Aborted:
                     // After a failure the grid is refilled at the current row, so the user can try
                     // again.
                     Refill(mId);
                     break;
 
-                case RecResults.Updated:
+                case RecResults.Success:
                     Refill(0);
                     break;
 

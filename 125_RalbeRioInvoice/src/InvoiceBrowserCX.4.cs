@@ -1,3 +1,5 @@
+using RalbeRio.Link;
+using RalbeRio.RemotePrint.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -36,7 +38,7 @@ namespace RalbeRio.Invoice
 	/// <summary>
 	/// Számlák böngészése
 	/// </summary>
-	public partial class InvoiceBrowserCX : CXBrowserBase
+	public partial class InvoiceCXBrowser : CXBrowserBase
 	{
 		#region  Button Events
         private void recInsertButton_ItemClick(object sender, ItemClickEventArgs e)
@@ -190,7 +192,7 @@ namespace RalbeRio.Invoice
 			{
 				// The test-mode flag from the loaded settings decides which environment the viewer
 				// queries. The grid reloads only when the dialog reports an edit.
-				if (new InvoiceGALREFENViewerHandler().InvokeDialog(this, this.Id, this.mGALREFENSettingsLoader.Settings.TestMode) == RecResults.Edited)
+				if (new InvoiceGALREFENViewerHandler().InvokeDialog(this, this.Id, this.mGALREFENSettingsLoader.Settings.TestMode) == RecResults.Success)
 				{
 					this.Refill(this.Id);
 				}

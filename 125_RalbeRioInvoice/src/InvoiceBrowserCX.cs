@@ -1,3 +1,4 @@
+using RalbeRio.Partner.UI;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -19,7 +20,7 @@ using DevExpress.XtraLayout;
 
 namespace RalbeRio.Invoice
 {
-    public partial class InvoiceBrowserCX : CXBrowserBase
+    public partial class InvoiceCXBrowser : CXBrowserBase
     {
         #region Public Properties
 
@@ -49,7 +50,7 @@ namespace RalbeRio.Invoice
         /// Being readonly, this can only be assigned by an initializer or a constructor and is
         /// never replaced afterwards.
         /// </summary>
-        private readonly GALREFEN.GALREFENSettingsLoader mGALREFENSettingsLoader;
+        private readonly RalbeRio.GALREFEN.GALREFENSettingsLoader mGALREFENSettingsLoader;
 
         #endregion
 
@@ -345,7 +346,7 @@ namespace RalbeRio.Invoice
         private GridColumn colAvatarCollector;
         private RepositoryItemXMOSZRStateColumn imGALREFENStateColumn;
         private RepositoryItemXCheckBoxColumn imTestModeCheckBoxColumn;
-        private RepositoryItemXMOSZRJalsanexStatusColumn imGALREFENJalsanexStatusColumn;
+        private Jalsanex.GALREFEN.RepositoryItemXMOSZRCobraStatusColumn imGALREFENJalsanexStatusColumn;
         private RepositoryItemXMOSZRInvoiceStatusColumn imGALREFENInvoiceStatusColumn;
         private BarButtonItem invoiceGALREFENStateButton;
         private BarSubItem remotePrintSubItem;

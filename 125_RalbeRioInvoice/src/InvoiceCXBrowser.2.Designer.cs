@@ -9,8 +9,6 @@ using Jalsanex.Base;
 using RalbeRio.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
-using DevExpress.XtraBars.Docking2010.Views.NativeMdi;
-using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;

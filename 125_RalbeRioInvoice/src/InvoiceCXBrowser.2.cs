@@ -13,11 +13,9 @@ using Jalsanex.Cloud;
 using Jalsanex.RemotePrint;
 using RalbeRio.GALREFEN;
 using DevExpress.XtraGrid.Columns;
-using PaperViewport = Jalsanex.Custom.PaperViewport;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
-using String = Jalsanex.Util.String;
 
 namespace RalbeRio.Invoice
 {

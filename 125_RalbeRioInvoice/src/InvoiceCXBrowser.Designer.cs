@@ -171,7 +171,7 @@ namespace RalbeRio.Invoice
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.avatarCollectorFilterEdit = new RalbeRio.Firm.XCCollectorEdit();
             this.onlyOpenTaskOwnerFilterCheckEdit = new DevExpress.XtraEditors.CheckEdit();
-            this.partnerFilterControl = new RalbeRio.Partner.XPartnerFilterControl();
+            this.partnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
             this.taxYearFilterComboBox = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource( this.components );
             this.invoiceBrowserDataSet = new RalbeRio.Invoice.InvoiceBrowserDataSet();

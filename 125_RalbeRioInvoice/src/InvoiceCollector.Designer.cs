@@ -30,7 +30,7 @@ namespace RalbeRio.Invoice
             this.Separator = new System.Windows.Forms.Panel();
             this.Tools = new Jalsanex.Custom.DataGridToolStrip();
             this.Grid = new Jalsanex.Custom.CDataGrid();
-            this.collectorIdColumn = new RalbeRio.Firm.CollectorColumn();
+            this.collectorIdColumn = new RalbeRio.Link.UI.Collector.CollectorColumn();
             this.categoryIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.invoiceCollectorDataSet = new RalbeRio.Invoice.InvoiceCollectorDataSet();
@@ -186,7 +186,7 @@ namespace RalbeRio.Invoice
             this.PerformLayout();
         }
         private RalbeRio.Invoice.InvoiceCollectorDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
-        private RalbeRio.Firm.CollectorColumn collectorIdColumn;
+        private RalbeRio.Link.UI.Collector.CollectorColumn collectorIdColumn;
         private System.Windows.Forms.DataGridViewComboBoxColumn categoryIdColumn;
         private Jalsanex.Custom.DecimalColumn percentColumn;
         private Jalsanex.Custom.DecimalColumn amountColumn;

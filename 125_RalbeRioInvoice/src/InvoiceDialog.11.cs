@@ -83,7 +83,7 @@ namespace RalbeRio.Invoice
                 if (languageIdCComboBox.SelectedIndex >= 0) languageId = (string)languageIdCComboBox.SelectedValue;
 
                 // 2018.06.12. - Default = aktuális könyvelési nap
-                DateTime priceDate = Globals.CurrentBookingDate.NativeValue.Date;
+                DateTime priceDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date;
                 if (mProductPriceDateFilterSource == 2)
                 {
                     // 2018.06.12. - OPCIONÁLIS - Teljesítés
@@ -396,7 +396,7 @@ namespace RalbeRio.Invoice
                         // falling back to the current booking date. This may differ from the price
                         // date used for the product lookup.
                         taTaxComponent.Fill(dataSet.EcoTaxComponent, newInvoiceItemRow.ProductId,
-                            (!invoiceRow.IsCompletionDateNull() ? invoiceRow.CompletionDate : Globals.CurrentBookingDate.NativeValue.Date));
+                            (!invoiceRow.IsCompletionDateNull() ? invoiceRow.CompletionDate : RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date));
                         if (dataSet.EcoTaxComponent.Rows.Count > 0)
                         {
                             InvoiceDataSet.InvoiceItemEcoTaxRow newInvoiceItemEcoTaxRow = null;
@@ -596,8 +596,8 @@ namespace RalbeRio.Invoice
         /// <param name="prepayment">Előlegszámla</param>
         /// <param name="prepaymentItemRow">Előlegszámla tétele</param>
         /// <param name="CopyItemNote">Legyen megjegyzés</param>
-        private bool AddInvoiceItemRow(WelnoLix.Prepayment prepayment,
-            WelnoLix.PrepaymentDataSet.PrepaymentItemRow prepaymentItemRow, bool CopyItemNote)
+        private bool AddInvoiceItemRow(WelnoLix.Prepayment.Prepayment prepayment,
+            WelnoLix.Prepayment.PrepaymentDataSet.PrepaymentItemRow prepaymentItemRow, bool CopyItemNote)
         {
             bool result = false;
 
@@ -637,7 +637,7 @@ namespace RalbeRio.Invoice
                 if (languageIdCComboBox.SelectedIndex >= 0) languageId = (string)languageIdCComboBox.SelectedValue;
 
                 // 2018.06.12. - Default = aktuális könyvelési nap
-                DateTime priceDate = Globals.CurrentBookingDate.NativeValue.Date;
+                DateTime priceDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date;
                 if (mProductPriceDateFilterSource == 2)
                 {
                     // 2018.06.12. - OPCIONÁLIS - Teljesítés

@@ -7,19 +7,13 @@ using RalbeRio.Product;
 using RalbeRio.Project;
 using RalbeRio.Stock;
 using Jalsanex.Cloud;
-using Jalsanex.Cloud.Data.DataSets.Accounting;
-using Jalsanex.Cloud.Data.DataSets.Common;
-using Jalsanex.Cloud.Data.DataSets.Invoicing;
 using Jalsanex.Context;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.GALREFEN;
 using Jalsanex.Util;
 using DevExpress.Data;
-using DevExpress.Utils.Commands;
-using DevExpress.Utils.Localization;
 using DevExpress.Utils.Menu;
-using DevExpress.Utils.Menu.Predefined;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
@@ -381,8 +375,8 @@ namespace RalbeRio.Invoice
                 invoiceAddressRow.IsPartnerIdNull() ? 0 : invoiceAddressRow.PartnerId, invoiceAddressRow.IsDepartmentIdNull() ? 0 : invoiceAddressRow.DepartmentId,
                 ReferencePartNoId, ClientsPartNoId,
                 invoiceRow.IsCurrencyIdNull() ? String.Empty : invoiceRow.CurrencyId,
-                invoiceRow.IsInvoiceDateNull() ? Globals.CurrentBookingDate.NativeValue.Date : invoiceRow.InvoiceDate,
-                invoiceRow.IsCompletionDateNull() ? Globals.CurrentBookingDate.NativeValue.Date : invoiceRow.CompletionDate,
+                invoiceRow.IsInvoiceDateNull() ? RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date : invoiceRow.InvoiceDate,
+                invoiceRow.IsCompletionDateNull() ? RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date : invoiceRow.CompletionDate,
                 languageIdCComboBox.SelectedIndex >= 0 ? (string)languageIdCComboBox.SelectedValue : mDefaultLanguageId,
                 paymentIdCComboBox.SelectedValue is int ? (int)paymentIdCComboBox.SelectedValue : 0,
                 invoiceItemRow))
@@ -547,7 +541,7 @@ namespace RalbeRio.Invoice
                         // Components are selected for the completion date, or for the booking date
                         // when the invoice has none.
                         ecoTaxComponentTableAdapter.Fill(productLookupDataSet.EcoTaxComponent, productItemRow.Id,
-                            !invoiceRow.IsCompletionDateNull() ? invoiceRow.CompletionDate : Globals.CurrentBookingDate.NativeValue.Date);
+                            !invoiceRow.IsCompletionDateNull() ? invoiceRow.CompletionDate : RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date);
                         if (productLookupDataSet.EcoTaxComponent.Rows.Count > 0)
                         {
                             InvoiceDataSet.InvoiceItemEcoTaxRow invoiceItemEcoTaxRow = null;

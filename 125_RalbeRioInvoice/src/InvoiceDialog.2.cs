@@ -670,7 +670,7 @@ namespace RalbeRio.Invoice
         /// filter. Null partner or department ids are left unset. This handler dereferences
         /// invoiceAddressRow, so an address row must exist.
         /// </summary>
-        private void avatarProperty_BeforeBrowse(object sender, RalbeRio.Firm.CustomAvatarPropertyItemSqlFilterEventArgs e)
+        private void avatarProperty_BeforeBrowse(object sender, RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventArgs e)
         {
             if (!invoiceAddressRow.IsPartnerIdNull())
                 e.PartnerId = invoiceAddressRow.PartnerId;

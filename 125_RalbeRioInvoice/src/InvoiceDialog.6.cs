@@ -7,6 +7,8 @@ using RalbeRio.Data;
 using RalbeRio.Common;
 using RalbeRio.Util;
 using RalbeRio.Project;
+using Withholding = RalbeRio.Project.Withholding.Withholding;
+using WithholdingDataSet = RalbeRio.Project.Withholding.WithholdingDataSet;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using DevExpress.XtraGrid.Columns;

@@ -1,3 +1,5 @@
+using RalbeRio.Product.UI;
+using RalbeRio.Common.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,3 +1,4 @@
+using RalbeRio.Link;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,8 +1,10 @@
+using RalbeRio.Product.UI;
+using RalbeRio.Partner.UI;
+using RalbeRio.Firm.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Cobra.Invoice;
 using System.Windows.Forms;
 using Jalsanex.Util;
 using Jalsanex.Base;
@@ -17,7 +19,6 @@ using RalbeRio.Project;
 using RalbeRio.Report;
 using WelnoLix;
 using RalbeRio.Product;
-using RalbeRio.Library;
 using RalbeRio.Util;
 using RalbeRio.Plugin;
 using DevExpress.XtraPrinting;
@@ -28,7 +29,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Accessibility;
 
 namespace RalbeRio.Invoice
   {
@@ -114,7 +114,7 @@ namespace RalbeRio.Invoice
 				// The booking date is the fallback when the chosen date source is empty or is
 				// neither 1 nor 2. This mirrors the date filter set on the browser above, so the
 				// filled row matches what the user picked.
-				DateTime PriceDate = Globals.CurrentBookingDate.NativeValue.Date; 
+				DateTime PriceDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date; 
 				
 				if (mProductPriceDateFilterSource == 2)
 					{ 

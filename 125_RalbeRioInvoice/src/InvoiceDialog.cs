@@ -1,3 +1,5 @@
+using RalbeRio.Firm.UI;
+using RalbeRio.Link.UI.Collector;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -270,7 +272,7 @@ namespace RalbeRio.Invoice
         /// </summary>
         private BindingSource invoiceLinkInvoiceLookupBindingSource;
         private RalbeRio.Invoice.InvoiceDataSetTableAdapters.InvoiceLinkInvoiceLookupTableAdapter invoiceLinkInvoiceLookupTableAdapter;
-        private RalbeRio.Partner.PartnerEdit agentPartnerIdPartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit agentPartnerIdPartnerEdit;
         private CheckBox isDefaultTemplateCheckBox;
         private BindingSource systemDefaultBindingSource;
         private SystemDefaultTableAdapter systemDefaultTableAdapter;
@@ -365,10 +367,10 @@ namespace RalbeRio.Invoice
         private DataGridViewTextBoxColumn invoiceIdDataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn addressTypeDataGridViewTextBoxColumn;
         private TabPage avatarPropertyTabPage;
-        private RalbeRio.Firm.AvatarPropertyControl avatarProperty;
+        private RalbeRio.Link.UI.Property.AvatarPropertyControl avatarProperty;
         private ToolStripMenuItem completionMenuItem;
         private DecimalEdit defaultDiscountPercentEdit;
-        private RalbeRio.Partner.PartnerDirectDebitComboBox partnerDirectDebitCombo;
+        private RalbeRio.Partner.UI.PartnerDirectDebitComboBox partnerDirectDebitCombo;
         private IntegerEdit scontoDaysEdit;
         private DecimalEdit scontoRateEdit;
         private CLabel cLabel26;
@@ -470,7 +472,7 @@ namespace RalbeRio.Invoice
         private TextColumn iliToInvoiceIdColumn;
         private TabPage deliveryAddressTabPage;
         private DevExpress.XtraEditors.PanelControl panelControl2;
-        private RalbeRio.Partner.PartnerEdit deliveryPartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit deliveryPartnerEdit;
         private TextEdit deliveryAddressEdit;
         private CheckBox differentDeliveryAddressCheckBox;
         private CheckBox isAggregateCheckBox;
@@ -496,7 +498,7 @@ namespace RalbeRio.Invoice
         private DateColumn columnItemCompletionDate;
         private TextColumn ecoTaxCodeColumn;
         private DataGridViewComboBoxColumn StockIdColumn;
-        private RalbeRio.Product.PartNoColumn ProductPartNoIdColumn;
+        private RalbeRio.Product.UI.PartNoColumn ProductPartNoIdColumn;
         private TextColumn referencePartNoColumn;
         private TextColumn DescriptionDefaultColumn;
         private TextColumn CNColumn;

@@ -620,12 +620,12 @@ namespace RalbeRio.Invoice
             // tell these apart get different outcomes for the two cases.
             if (!InvoicePlugins.TryLoad(owner, true))
             {
-                return RecResults.Failed;
+                return RecResults.Aborted;
             }
 
             SetSimplifiedFlag();
 
-            RecResults xRecResults = RecResults.None;
+            RecResults xRecResults = RecResults.Initial;
             if (!ContoUser.HasAccessRight(DataSpaceName))
             {
                 CMessageBox.NoRights(owner);
@@ -637,7 +637,7 @@ namespace RalbeRio.Invoice
                 if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Invoice", TableType.Invoice, 50))
                 {
                     CMessageBox.VoucherDemoLimitReached(owner, 50);
-                    return RecResults.Failed;
+                    return RecResults.Aborted;
                 }
             }
 
@@ -675,14 +675,14 @@ namespace RalbeRio.Invoice
                         }
                         else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                         {
-                            xRecResults = RecResults.Readen;
+                            xRecResults = RecResults.Success;
                         }
                     }
 
                     dialogResult = dlg.SafeShowDialog(owner);
                     // Only a None status with OK becomes Changed. Abort becomes Failed. Any other
                     // result keeps the Deleted, Readen or None status set above.
-                    if (xRecResults == RecResults.None && dialogResult == DialogResult.OK)
+                    if (xRecResults == RecResults.Initial && dialogResult == DialogResult.OK)
                     {
                         SetReturnProperties(dlg);
                         xRecResults = RecResults.Changed;
@@ -693,7 +693,7 @@ namespace RalbeRio.Invoice
                     }
                     else if (dialogResult == DialogResult.Abort)
                     {
-                        xRecResults = RecResults.Failed;
+                        xRecResults = RecResults.Aborted;
                     }
                 }
             }
@@ -724,12 +724,12 @@ namespace RalbeRio.Invoice
                         }
                         else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                         {
-                            xRecResults = RecResults.Readen;
+                            xRecResults = RecResults.Success;
                         }
                     }
 
                     dialogResult = dlg.SafeShowDialog(owner);
-                    if (xRecResults == RecResults.None && dialogResult == DialogResult.OK)
+                    if (xRecResults == RecResults.Initial && dialogResult == DialogResult.OK)
                     {
                         SetReturnProperties(dlg);
                         xRecResults = RecResults.Changed;
@@ -740,7 +740,7 @@ namespace RalbeRio.Invoice
                     }
                     else if (dialogResult == DialogResult.Abort)
                     {
-                        xRecResults = RecResults.Failed;
+                        xRecResults = RecResults.Aborted;
                     }
                 }
             }
@@ -950,7 +950,7 @@ namespace RalbeRio.Invoice
             if (!ContoUser.HasDetailRight(DataSpaceName))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Failed;
+                return RecResults.Aborted;
             }
             else
             {
@@ -971,7 +971,7 @@ namespace RalbeRio.Invoice
         public RecResults InvokeDialog(IWin32Window owner, int id, int invoiceFileId, SqlBinary timeStamp)
         {
             bool useNewShow = true;
-            RecResults xRecResults = RecResults.None;
+            RecResults xRecResults = RecResults.Initial;
 
             if (useNewShow)
             {
@@ -993,7 +993,7 @@ namespace RalbeRio.Invoice
                     }
                     else if (tempDialogResult == DialogResult.Abort)
                     {
-                        xRecResults = RecResults.Failed;
+                        xRecResults = RecResults.Aborted;
                     }
                 }
             }
@@ -1012,7 +1012,7 @@ namespace RalbeRio.Invoice
                 if (!ContoUser.HasDetailRight(DataSpaceName))
                 {
                     CMessageBox.NoRights(owner);
-                    return RecResults.Failed;
+                    return RecResults.Aborted;
                 }
 
                 GetDataById();
@@ -1024,7 +1024,7 @@ namespace RalbeRio.Invoice
                 else
                     if (!(timeStamp.IsNull) && timeStamp.CompareTo(TimeStamp) != 0)
                 {
-                    xRecResults = RecResults.Readen;
+                    xRecResults = RecResults.Success;
                 }
                 else
                 {
@@ -1036,7 +1036,7 @@ namespace RalbeRio.Invoice
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            RecResults xRecResults = RecResults.Duplication;
+            RecResults xRecResults = RecResults.Aborted;
             return xRecResults;
         }
 

@@ -380,7 +380,7 @@ namespace RalbeRio.Invoice
         /// </summary>
         private bool InvokeDetailDialog(int ActualInvoiceId)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -403,7 +403,7 @@ namespace RalbeRio.Invoice
                     result = idh.ShowDialog(this, timestamp);
                     // Kept so the open-multi loop can stop on Abort.
                     this.dialogResult = idh.dialogResult;
-                    if (result != RecResults.None)
+                    if (result != RecResults.Initial)
                     {
                         this.Browser.SuspendLayout();
                         this.Refill();
@@ -411,11 +411,11 @@ namespace RalbeRio.Invoice
                     }
                     switch (result)
                     {
-                        case RecResults.Inserted:
+                        case RecResults.Success:
                             // elnémítjuk így kerüljük el a GotoKeyValue a Providert
                             this.InvoiceId = 0;
                             break;
-                        case RecResults.Modified:
+                        case RecResults.Changed:
                             this.GotoInvoiceId(idh.InvoiceId);
                             if (idh.FinalizeChecked)
                             {
@@ -430,7 +430,7 @@ namespace RalbeRio.Invoice
             {
                 CMessageBox.Warning(this, e.Message);
             }
-            return result == RecResults.Modified;
+            return result == RecResults.Changed;
         } // InvokeDetailDialog
 
         // lekérdezi a BS aktuális sorában lévő Avatarid
@@ -483,7 +483,7 @@ namespace RalbeRio.Invoice
 
             if (base.ConfirmRecDelete(info))
             {
-                RecResults deleteResult = RecResults.None;
+                RecResults deleteResult = RecResults.Initial;
                 try
                 {
                     bool newconnection = false;
@@ -559,11 +559,11 @@ namespace RalbeRio.Invoice
                             SqlBinary CurrentTimestamp = new SqlBinary(tmpCurrentTimestamp);
                             if (SqlBinaryTimestamp.IsNull)
                             {
-                                deleteResult = RecResults.NoData;
+                                deleteResult = RecResults.Aborted;
                             }
                             else if (SqlBinaryTimestamp.CompareTo(CurrentTimestamp) != 0)
                             {
-                                deleteResult = RecResults.DataChanged;
+                                deleteResult = RecResults.Changed;
                             }
                             else
                             {
@@ -584,7 +584,7 @@ namespace RalbeRio.Invoice
                     catch (Exception ex)
                     {
                         transaction.Rollback();
-                        deleteResult = RecResults.None;
+                        deleteResult = RecResults.Initial;
                         throw ex;
                     }
                     finally
@@ -724,7 +724,7 @@ namespace RalbeRio.Invoice
             int reportId = 0;
             int ChequeReportId = 0;
             bool overheadsEnabled = false;
-            RecResults saveResult = RecResults.None;
+            RecResults saveResult = RecResults.Initial;
 
             #region timestamp
             InvoiceBrowserDataSet.InvoiceRow rowBefore = invoiceBrowserDataSet.Invoice.FindById(InvoiceId);
@@ -795,11 +795,11 @@ namespace RalbeRio.Invoice
                     // skip finalization. A null timestamp on the loaded row skips the comparison.
                     if (timestampAfter.IsNull)
                     {
-                        saveResult = RecResults.NoData;
+                        saveResult = RecResults.Aborted;
                     }
                     else if (!timestampBefore.IsNull && timestampBefore.CompareTo(timestampAfter) != 0)
                     {
-                        saveResult = RecResults.DataChanged;
+                        saveResult = RecResults.Changed;
                     }
                     else
                     #endregion timestamp
@@ -831,9 +831,9 @@ namespace RalbeRio.Invoice
                     // Also reached on NoData or DataChanged, when nothing was written.
                     transaction.Commit();
                     // Still None only when the finalize branch ran without throwing.
-                    if (saveResult == RecResults.None)
+                    if (saveResult == RecResults.Initial)
                     {
-                        saveResult = RecResults.Modified;
+                        saveResult = RecResults.Changed;
                         key = invoice.InvoiceRow.Id;
                     }
                     invoice = null;
@@ -842,10 +842,10 @@ namespace RalbeRio.Invoice
                 {
                     // Once Modified is set the commit has already happened, so rollback is skipped
                     // and only the message is kept.
-                    if (saveResult != RecResults.Modified)
+                    if (saveResult != RecResults.Changed)
                     {
                         transaction.Rollback();
-                        saveResult = RecResults.Error;
+                        saveResult = RecResults.Aborted;
                     }
                     message = e.Message;
                 }
@@ -880,20 +880,20 @@ namespace RalbeRio.Invoice
                 // mInvoiceId.
                 switch (saveResult)
                 {
-                    case RecResults.NoData:
+                    case RecResults.Deleted:
                         Browser.SuspendLayout();
                         this.Refill();
                         this.InvoiceId = 0; // elnémítjuk, így kizárjuk azt, hogy a GotoKeyValue kilépjen
                         Browser.ResumeLayout(false);
                         break;
-                    case RecResults.DataChanged:
-                    case RecResults.Error:
+                    case RecResults.Changed:
+                    case RecResults.Aborted:
                         Browser.SuspendLayout();
                         this.Refill();
                         this.GotoInvoiceId(mInvoiceId);
                         Browser.ResumeLayout(false);
                         break;
-                    case RecResults.Modified:
+                    case RecResults.Success:
                         Browser.SuspendLayout();
                         this.Refill();
                         this.InvoiceId = 0; // elnémítjuk, így kizárjuk azt, hogy a GotoKeyValue kilépjen
@@ -928,7 +928,7 @@ namespace RalbeRio.Invoice
             if (Browser.CurrentRow != null)
             {
                 int avatarid = (int)(Browser.CurrentRow.Cells[avatarIdColumn.Index].Value);
-                ChangeLog.ShowRecordChangeLog(avatarid, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarid, this);
             }
         } // formManager_FormChangeLog
 

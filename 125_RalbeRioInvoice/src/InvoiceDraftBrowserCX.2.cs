@@ -29,7 +29,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace RalbeRio.Invoice
 {
-    public partial class InvoiceDraftBrowserCX : CXBrowserBase
+    public partial class InvoiceDraftCXBrowser : CXBrowserBase
     {
         /// <summary>
         /// Settings are copied from the editors only after the form has loaded. The SQL filter
@@ -241,7 +241,7 @@ namespace RalbeRio.Invoice
                 }
                 else if (!lSource.IsNull && lSource.CompareTo(lTarget) != 0)
                 {
-                    lResult = RecResults.TimeStampError;
+                    lResult = RecResults.Changed;
                 }
                 else
                 {
@@ -303,7 +303,7 @@ namespace RalbeRio.Invoice
 
                     lTransaction.Commit();
 
-                    lResult = RecResults.Printed;
+                    lResult = RecResults.Success;
 
                     // These ids are taken only after a successful print. They stay 0 on any
                     // earlier failure, so the tax report and remote print below are skipped.
@@ -321,10 +321,10 @@ namespace RalbeRio.Invoice
                 // Once the voucher has printed, every transaction is committed, so an exception
                 // from the later steps must not roll back or turn the result into Error. The
                 // result stays Printed and only the message is added.
-                if (lResult != RecResults.Printed)
+                if (lResult != RecResults.Success)
                 {
                     lTransaction.Rollback();
-                    lResult = RecResults.Error;
+                    lResult = RecResults.Aborted;
                 }
                 lExceptionText += Environment.NewLine + lException.Message;
             }
@@ -403,16 +403,16 @@ namespace RalbeRio.Invoice
                     Refill(0);
                     break;
 
-                case RecResults.TimeStampError:
-                case RecResults.Error:
+                case RecResults.Changed:
+                case RecResults.Aborted:
                     Refill(mId);
                     break;
 
-                case RecResults.Printed:
+                case RecResults.Success:
                     Refill(0);
                     break;
 
-                case RecResults.Conflict:
+                case RecResults.DeletedOrChanged:
                     break;
             }
 
@@ -461,7 +461,7 @@ namespace RalbeRio.Invoice
         {
             if (e.Button.Tag as string == "ShowInput")
             {
-                PropertyBrowserHandler lPropertyBrowserHandler = new PropertyBrowserHandler(TableType.InvoiceProperty);
+                RalbeRio.Link.PropertyBrowserHandler lPropertyBrowserHandler = new RalbeRio.Link.PropertyBrowserHandler(TableType.InvoiceProperty);
                 lPropertyBrowserHandler.MultiSelect = true;
                 lPropertyBrowserHandler.SelectedProperties = Settings.ShownPropertyList;
 

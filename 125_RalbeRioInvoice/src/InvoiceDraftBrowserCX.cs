@@ -22,7 +22,7 @@ namespace RalbeRio.Invoice
   using RalbeRio.Link.UI.Collector;
   using Jalsanex.Profile;
 
-  public partial class InvoiceDraftBrowserCX : CXBrowserBase
+  public partial class InvoiceDraftCXBrowser : CXBrowserBase
   {
     private void ClearChildTables()
     {
@@ -338,13 +338,13 @@ namespace RalbeRio.Invoice
       // invoice is its new id.
       switch (result)
       {
-        case RecResults.rrNotFound:
+        case RecResults.Aborted:
           Refill(0);
           break;
-        case RecResults.rrOptimisticLockError:
+        case RecResults.Changed:
           Refill(id);
           break;
-        case RecResults.rrOk:
+        case RecResults.Success:
           if (modal)
             Refill(idh.InvoiceId);
           break;
@@ -402,12 +402,12 @@ namespace RalbeRio.Invoice
     /// </summary>
     protected override void OnRecInsertMultiCommand()
     {
-      RecResults result = RecResults.rrNone;
+      RecResults result = RecResults.Initial;
       do
       {
         result = InvokeDetailDialog(0);
       }
-      while (result == RecResults.rrOk);
+      while (result == RecResults.Success);
     }
 
     protected override void OnRecOpenCommand()
@@ -424,12 +424,12 @@ namespace RalbeRio.Invoice
     /// </summary>
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults result = RecResults.rrOk;
+      RecResults result = RecResults.Success;
 
       int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int nextHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-      while (result != RecResults.rrCancel && nextHandle != GridControl.InvalidRowHandle)
+      while (result != RecResults.Cancelled && nextHandle != GridControl.InvalidRowHandle)
       {
         DataRow dataRow = mainGridView.GetDataRow(nextHandle);
         if (dataRow is InvoiceBrowserDataSet.InvoiceRow)
@@ -469,7 +469,7 @@ namespace RalbeRio.Invoice
       if (!ConfirmRecDelete(recInfo))
         return;
 
-      RecResults result = RecResults.rrNone;
+      RecResults result = RecResults.Initial;
       try
       {
         bool hasToClose = false;
@@ -549,11 +549,11 @@ namespace RalbeRio.Invoice
             // still commits, with nothing changed.
             if (sourceTimestamp.IsNull)
             {
-              result = RecResults.rrNotFound;
+              result = RecResults.Aborted;
             }
             else if (sourceTimestamp.CompareTo(destTimestamp) != 0)
             {
-              result = RecResults.rrOptimisticLockError;
+              result = RecResults.Changed;
             }
             else
             {
@@ -562,7 +562,7 @@ namespace RalbeRio.Invoice
               command.Parameters.Add(new SqlParameter("@InvoiceId", invoiceId));
               command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
               command.ExecuteNonQuery();
-              result = RecResults.rrOk;
+              result = RecResults.Success;
             }
             // Commit runs for every outcome reached here, including not found and lock error,
             // where no write was issued.
@@ -572,7 +572,7 @@ namespace RalbeRio.Invoice
         catch (Exception ex)
         {
           sqlTran.Rollback();
-          result = RecResults.rrNone;
+          result = RecResults.Initial;
           // Rethrowing sends the exception to the outer handlers, which choose the message by
           // exception type; the rollback has already run by then.
           throw ex;
@@ -603,7 +603,7 @@ namespace RalbeRio.Invoice
 
     protected override void OnFormChangeLog()
     {
-      ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }
 
     private void UpdateInvoiceFileFilter()

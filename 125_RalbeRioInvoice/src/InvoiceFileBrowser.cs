@@ -150,7 +150,7 @@ namespace RalbeRio.Invoice
                 CMessageBox.NoRights(this);
                 return RecResults.NoRights;
             }
-            RecResults Result = RecResults.Ok;
+            RecResults Result = RecResults.Success;
             if (TaxYearFilterComboBox.SelectedValue == null)
             {
                 CMessageBox.Warning(this, LocalText.InvoiceFileTaxYearNotSelected);
@@ -192,11 +192,11 @@ namespace RalbeRio.Invoice
                     }
                 }
                 // The dialog is shown only when the grid copy matches the database.
-                if (Result == RecResults.Ok) // Update record
+                if (Result == RecResults.Success) // Update record
                 {
                     if (d.SafeShowDialog(this) == DialogResult.OK)
                     {
-                        Result = RecResults.Mutated;
+                        Result = RecResults.Changed;
                         Browser.SuspendLayout();
                         Refill(SelectedTaxYearId);
                         // After a save the new or edited id becomes the selection so SetPrimaryKey
@@ -246,7 +246,7 @@ namespace RalbeRio.Invoice
             var caption = this.Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(caption))
             {
-                RecResults Result = RecResults.Ok;
+                RecResults Result = RecResults.Success;
                 try
                 {
                     var wasClosed = false;
@@ -327,7 +327,7 @@ namespace RalbeRio.Invoice
                                 command.Parameters.Add(new SqlParameter("@InvoiceFileId", InvoiceFileId));
                                 command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                                 command.ExecuteNonQuery();
-                                Result = RecResults.Mutated;
+                                Result = RecResults.Changed;
                             }
                             // The commit also runs on the Deleted and Changed paths, which only
                             // read.
@@ -339,7 +339,7 @@ namespace RalbeRio.Invoice
                         transaction.Rollback();
                         // The result is reset so the delete message does not claim a mutation that
                         // was rolled back.
-                        Result = RecResults.Ok;
+                        Result = RecResults.Success;
                         // Rethrowing here sends SQL errors, the not-allowed exception and others
                         // to the matching catch blocks below.
                         throw ex;
@@ -381,9 +381,9 @@ namespace RalbeRio.Invoice
 
         private void Browser_RecInsertMultiCommand(object sender, System.EventArgs e)
         {
-            var result = RecResults.Mutated;
+            var result = RecResults.Changed;
             // Keeps opening empty dialogs while each one is saved; any other result ends the loop.
-            while (result == RecResults.Mutated)
+            while (result == RecResults.Changed)
             {
                 result = InvokeDetailDialog(0);
             }
@@ -403,7 +403,7 @@ namespace RalbeRio.Invoice
             if (Browser.CurrentRow != null)
             {
                 var startIndex = Browser.CurrentRow.Index;
-                var result = RecResults.Mutated;
+                var result = RecResults.Changed;
                 // Walks from the current row to the end, stopping early only when rights or the
                 // tax year are missing.
                 while (result != RecResults.NoRights && startIndex < Browser.RowCount)
@@ -468,7 +468,7 @@ namespace RalbeRio.Invoice
             if (this.Browser.CurrentRow != null)
             {
                 int avatarId = (int)this.Browser.CurrentRow.Cells[avatarIdcolumn.Index].Value;
-                RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 

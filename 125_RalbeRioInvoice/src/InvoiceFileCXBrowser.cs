@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 
 using Jalsanex.Base;
@@ -227,14 +228,14 @@ namespace RalbeRio.Invoice {
 		/// OnRecOpenMultiCommand
 		/// </summary>
 		protected override void OnRecOpenMultiCommand() {
-			RecResults result = RecResults.rsOK;
+			RecResults result = RecResults.Success;
 
 			// This walks visible rows from the focused one downwards. Each row is focused before
 			// its dialog opens. Only rsCancelAll stops early; other results move on to the next
 			// row.
 			int Idx = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int Idf = this.mainGridView.GetVisibleRowHandle(Idx);
-			while (result != RecResults.rsCancelAll && (Idf != DevExpress.XtraGrid.GridControl.InvalidRowHandle)) {
+			while (result != RecResults.Cancelled && (Idf != DevExpress.XtraGrid.GridControl.InvalidRowHandle)) {
 				DataRow r = this.mainGridView.GetDataRow(Idf);
 				// Rows without an InvoiceFileRow behind them are skipped.
 				if (r is InvoiceFileBrowserDataSet.InvoiceFileRow) {
@@ -257,7 +258,7 @@ namespace RalbeRio.Invoice {
 			int avatarId = this.AvatarId;
 			if (avatarId > 0) {
 				// The change log is keyed by AvatarId, not by the pad's Id.
-				RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 			}
 		}
 
@@ -282,7 +283,7 @@ namespace RalbeRio.Invoice {
 			else {
 				// The dialog is reopened for as long as the user saves and asks for another new
 				// pad.
-				while (this.InvokeNewDialog(this.TaxYearFilter) == RecResults.rsOK_And_NewRec) { }
+				while (this.InvokeNewDialog(this.TaxYearFilter) == RecResults.Success) { }
 			}
 		}
 
@@ -301,7 +302,7 @@ namespace RalbeRio.Invoice {
 				if(!ConfirmRecDelete(tmp)) {
 					return;
 				}
-				RecResults result = RecResults.rsCancel;
+				RecResults result = RecResults.Cancelled;
 
                 try {
                     bool needClose = false;
@@ -372,15 +373,15 @@ namespace RalbeRio.Invoice {
                             SqlBinary datastreamTimestamp = new SqlBinary(Dstamp);
 
                             if (currTimestamp.IsNull) {
-                                result = RecResults.rsNotFound;
+                                result = RecResults.Aborted;
                             }
                             else if (currTimestamp.CompareTo(datastreamTimestamp) != 0) {
-                                result = RecResults.rsNotLatest;
+                                result = RecResults.Changed;
                             }
 
                             // rsCancel here means no check objected. Only then does the delete run
                             // and the result become rsOK.
-                            if (result == RecResults.rsCancel) {
+                            if (result == RecResults.Cancelled) {
                                 //*****************************//
                                 // DELETE
                                 //*****************************//
@@ -389,7 +390,7 @@ namespace RalbeRio.Invoice {
                                 pCommand.Parameters.Add(new SqlParameter("@InvoiceFileId", this.Id));
                                 pCommand.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
                                 pCommand.ExecuteNonQuery();
-                                result = RecResults.rsOK;
+                                result = RecResults.Success;
                             }
 
                             pTran.Commit();
@@ -400,7 +401,7 @@ namespace RalbeRio.Invoice {
                         // transaction. It is then rethrown so the handlers below choose the
                         // message by exception type.
                         pTran.Rollback();
-                        result = RecResults.rsCancel;
+                        result = RecResults.Cancelled;
                         throw;
                     }
                     finally {
@@ -469,12 +470,12 @@ namespace RalbeRio.Invoice {
 		/// <param name="taxYearId"></param>
 		/// <returns></returns>
 		private RecResults InvokeNewDialog(int taxYearId) {
-			RecResults result = RecResults.rsCancel;
+			RecResults result = RecResults.Cancelled;
 			InvoiceFileDialogHandler dialog = new InvoiceFileDialogHandler();
 			result = dialog.InvokeDialog(this, taxYearId);
 
 			switch (result) {
-				case RecResults.rsOK_And_NewRec:
+				case RecResults.Success:
 					//**************************//
 					// Refill + SetPrimaryKey
 					//**************************//
@@ -495,7 +496,7 @@ namespace RalbeRio.Invoice {
 		/// <param name="Id"></param>
 		/// <returns></returns>
 		private RecResults InvokeDetailDialog(int id) {
-			RecResults result = RecResults.rsCancel;
+			RecResults result = RecResults.Cancelled;
 			SqlBinary timestamp = SqlBinary.Null;
 
 			//*****************************//
@@ -513,7 +514,7 @@ namespace RalbeRio.Invoice {
 			InvoiceFileDialogHandler dialog = new InvoiceFileDialogHandler();
 			result = dialog.InvokeDialog(this, id, timestamp);
 			switch (result) {
-				case RecResults.rsOK_And_DelRec:
+				case RecResults.Deleted:
 
 					//**************************//
 					// Refill
@@ -524,7 +525,7 @@ namespace RalbeRio.Invoice {
 					this.Id = 0;
 					this.browserGrid.EndUpdate();
 					break;
-				case RecResults.rsOK_And_RefreshList:
+				case RecResults.Changed:
 					//**************************//
 					// Refill + SetPrimaryKey
 					//**************************//
@@ -533,7 +534,7 @@ namespace RalbeRio.Invoice {
 					this.SetPrimaryKey(this.colId, this.mId);
 					this.browserGrid.EndUpdate();
 					break;
-				case RecResults.rsOK_And_NewRec:
+				case RecResults.Success:
 					//**************************//
 					// Refill + SetPrimaryKey
 					//**************************//

@@ -56,7 +56,7 @@ public class InvoiceFileDialogHandler
         {
             throw new ArgumentException("id < 1");
         }
-        var result = RecResults.Ok;
+        var result = RecResults.Success;
         Id         = id;
         //db
         GetDataById(Id);
@@ -64,13 +64,13 @@ public class InvoiceFileDialogHandler
         // TimeStamp null when no row is read; the dialog is not opened.
         if (TimeStamp.IsNull)
         {
-            result  = RecResults.Dirty;
+            result  = RecResults.Changed;
         }
         else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
         {
-            result  = RecResults.Updated;
+            result  = RecResults.Success;
         }
-        if (result == RecResults.Ok)
+        if (result == RecResults.Success)
         {
             result  = InvokeDialog(owner);
         }
@@ -85,13 +85,13 @@ public class InvoiceFileDialogHandler
     {
         // Stays Exception for any dialog result other than OK or Abort, so only Abort is reported
         // as Canceled.
-        var result = RecResults.Exception;
+        var result = RecResults.Aborted;
         // The rights check happens after the record checks, so Dirty or Updated is reported even
         // to users without the right.
         if (!ContoUser.HasDetailRight("Invoice"))
         {
             CMessageBox.NoRights(owner);
-            return RecResults.Canceled;
+            return RecResults.Cancelled;
         }
         //dialog
         InvoiceFileDialog dlg = null;
@@ -105,10 +105,10 @@ public class InvoiceFileDialogHandler
                     // The dialog can create a new record, so Id is taken from it; after a create
                     // it is no longer 0.
                     Id         = dlg.InvoiceFileId;
-                    result     = RecResults.Saved;
+                    result     = RecResults.Success;
                     break;
                 case System.Windows.Forms.DialogResult.Abort:
-                    result     = RecResults.Canceled;
+                    result     = RecResults.Cancelled;
                     break;
                 default:
                     break;

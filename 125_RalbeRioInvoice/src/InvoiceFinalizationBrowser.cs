@@ -497,7 +497,7 @@ namespace RalbeRio.Invoice
 
         private bool InvokeDetailDialog(int ActualInvoiceId)
         {
-            RecResults retval = RecResults.Unknown;
+            RecResults retval = RecResults.Initial;
 
             try
             {
@@ -522,7 +522,7 @@ namespace RalbeRio.Invoice
                     retval = handler.ShowDialog(this, timestamp);
                     // Unknown means nothing changed, so the grid is only refilled for a real
                     // outcome.
-                    if (retval != RecResults.Unknown)
+                    if (retval != RecResults.Initial)
                     {
                         Browser.SuspendLayout();
                         Refill();
@@ -532,7 +532,7 @@ namespace RalbeRio.Invoice
                     switch (retval)
                     {
                         case RecResults.Deleted: InvoiceId = 0; break;
-                        case RecResults.Save:
+                        case RecResults.Success:
                             {
                                 GotoInvoiceId(handler.InvoiceId);
                                 break;
@@ -548,7 +548,7 @@ namespace RalbeRio.Invoice
             }
 
             // Only a saved record counts as success for the caller.
-            return retval == RecResults.Save ? true : false;
+            return retval == RecResults.Success ? true : false;
         }
 
         public int GetAvatarId()
@@ -597,7 +597,7 @@ namespace RalbeRio.Invoice
             string CurrentRecInfo = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(CurrentRecInfo) == true)
             {
-                RecResults retval = RecResults.Unknown;
+                RecResults retval = RecResults.Initial;
                 try
                 {
                     bool openConnectionFlag = false;
@@ -671,7 +671,7 @@ namespace RalbeRio.Invoice
                             }
                             else if (timestamp.CompareTo(rowVersion) != 0)
                             {
-                                retval = RecResults.Revalidate;
+                                retval = RecResults.Initial;
                             }
                             else
                             {
@@ -680,7 +680,7 @@ namespace RalbeRio.Invoice
                                 sqlCommand.Parameters.Add(new SqlParameter("@InvoiceId", invoiceId));
                                 sqlCommand.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                                 sqlCommand.ExecuteNonQuery();
-                                retval = RecResults.Save;
+                                retval = RecResults.Success;
                             }
 
                             tx.Commit();
@@ -689,7 +689,7 @@ namespace RalbeRio.Invoice
                     catch (Exception exceptionX)
                     {
                         tx.Rollback();
-                        retval = RecResults.Unknown;
+                        retval = RecResults.Initial;
                         // After rollback, the error goes to the outer handlers, which show a
                         // warning or error. The grid is still refilled.
                         throw exceptionX;
@@ -813,7 +813,7 @@ namespace RalbeRio.Invoice
             {
                 // This is thrown before the try block, so error_text keeps the NotFound name for
                 // the caller.
-                error_text = RecResults.NotFound.ToString();
+                error_text = RecResults.Aborted.ToString();
                 throw new Exception();
             }
 
@@ -850,7 +850,7 @@ namespace RalbeRio.Invoice
                 {
                     if (!oldRevision.IsNull && oldRevision.CompareTo(newRevision) != 0)
                     {
-                        error_text = RecResults.Revalidate.ToString();
+                        error_text = RecResults.Initial.ToString();
                         throw new Exception();
                     }
                 }
@@ -984,7 +984,7 @@ namespace RalbeRio.Invoice
 			if(Browser.CurrentRow != null)
 			{
 				int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-				RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 			}
 		}
 
@@ -1234,7 +1234,7 @@ namespace RalbeRio.Invoice
 
             string error_info = string.Empty;
             string valt = string.Empty;
-            RecResults retval = RecResults.Unknown;
+            RecResults retval = RecResults.Initial;
             mPrinterName = "";
             mPrintCopies = 1;
             mRemotePrintCopies = 1;
@@ -1308,11 +1308,11 @@ namespace RalbeRio.Invoice
                         }
                     }
 
-                    retval = RecResults.Save;
+                    retval = RecResults.Success;
                 }
                 catch (Exception)
                 {
-                    retval = RecResults.Error;
+                    retval = RecResults.Aborted;
                     error_info = error_info + Environment.NewLine + valt;
                 }
             }

@@ -8,6 +8,6 @@ namespace RalbeRio.Invoice
         /// <summary>
         /// Mutable static field: reassigning it swaps the manager for every caller.
         /// </summary>
-        public static Jalsanex.GALREFEN.IMOSZRManager GALREFENManager = new Jalsanex.GALREFEN.GALREFENManager();
+        public static Jalsanex.GALREFEN.IMOSZRManager GALREFENManager = new Jalsanex.GALREFEN.GALREFENManager(8);
     }
 }

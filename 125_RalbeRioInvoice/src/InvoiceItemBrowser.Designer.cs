@@ -73,7 +73,7 @@ namespace RalbeRio.Invoice
 			this.voucherNumFilterTypeCombo = new Jalsanex.Custom.FComboBox();
 			this.partnerIdRadio = new System.Windows.Forms.RadioButton();
 			this.partnerNameRadio = new System.Windows.Forms.RadioButton();
-			this.partnerIdFilterEdit = new RalbeRio.Partner.PartnerEdit();
+			this.partnerIdFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
 			this.partnerNameTextEdit = new Jalsanex.Custom.TextEdit();
 			this.partnerNameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
 			this.fromDateDateEdit = new Jalsanex.Custom.DateEdit();
@@ -84,7 +84,7 @@ namespace RalbeRio.Invoice
 			this.productNameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
 			this.taxYearTableAdapter = new RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters.TaxYearTableAdapter();
 			this.invoiceFileTableAdapter = new RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters.InvoiceFileTableAdapter();
-			this.productEdit = new RalbeRio.Product.ProductEdit();
+			this.productEdit = new RalbeRio.Product.UI.ProductEdit();
 			this.xtraScrollableControl1 = new Jalsanex.Custom.CScrollableControl();
 			this.radioButton1 = new System.Windows.Forms.RadioButton();
 			this.productNameRadio = new System.Windows.Forms.RadioButton();
@@ -995,7 +995,7 @@ namespace RalbeRio.Invoice
         private System.Windows.Forms.RadioButton partnerIdRadio;
         private System.Windows.Forms.RadioButton partnerNameRadio;
 		private Jalsanex.Custom.FComboBox partnerNameFilterTypeCombo;
-        private RalbeRio.Partner.PartnerEdit partnerIdFilterEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerIdFilterEdit;
         private Jalsanex.Custom.TextEdit partnerNameTextEdit;
         private Jalsanex.Custom.CLabel cLabel1;
         private Jalsanex.Custom.DateEdit fromDateDateEdit;
@@ -1010,7 +1010,7 @@ namespace RalbeRio.Invoice
         private Jalsanex.Custom.CScrollableControl xtraScrollableControl1;
         private System.Windows.Forms.RadioButton radioButton1;
         private System.Windows.Forms.RadioButton productNameRadio;
-        private RalbeRio.Product.ProductEdit productEdit;
+        private RalbeRio.Product.UI.ProductEdit productEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
         private DevExpress.XtraGrid.Columns.GridColumn colInvoiceId;
         private DevExpress.XtraGrid.Columns.GridColumn colItemId;

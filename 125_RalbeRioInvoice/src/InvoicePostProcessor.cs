@@ -1,3 +1,4 @@
+using Jalsanex.Util;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using RalbeRio.Login;

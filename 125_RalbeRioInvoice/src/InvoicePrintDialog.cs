@@ -127,7 +127,7 @@ namespace RalbeRio.Invoice
                         ir.Id = 1;
                         ir.InvoiceFileId = mInvoiceFileId;
                         ir.IsDefault = true;
-                        ir.StartDate = Globals.CurrentBookingDate.NativeValue;
+                        ir.StartDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                         ir.OrigalHash = String.Empty;
                         ir.GlobalId = new Guid();
                         ir.Plugin = false;
@@ -138,7 +138,7 @@ namespace RalbeRio.Invoice
                         ir.Id = 2;
                         ir.InvoiceFileId = mInvoiceFileId;
                         ir.IsDefault = false;
-                        ir.StartDate = Globals.CurrentBookingDate.NativeValue;
+                        ir.StartDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                         ir.OrigalHash = String.Empty;
                         ir.GlobalId = new Guid();
                         ir.Plugin = false;
@@ -154,7 +154,7 @@ namespace RalbeRio.Invoice
                             ir.Id = 1;
                             ir.InvoiceFileId = mInvoiceFileId;
                             ir.IsDefault = true;
-                            ir.StartDate = Globals.CurrentBookingDate.NativeValue;
+                            ir.StartDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                             ir.OrigalHash = String.Empty;
                             ir.GlobalId = new Guid();
                             ir.Plugin = false;
@@ -165,7 +165,7 @@ namespace RalbeRio.Invoice
                             ir.Id = 2;
                             ir.InvoiceFileId = mInvoiceFileId;
                             ir.IsDefault = false;
-                            ir.StartDate = Globals.CurrentBookingDate.NativeValue;
+                            ir.StartDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                             ir.OrigalHash = String.Empty;
                             ir.GlobalId = new Guid();
                             ir.Plugin = false;
@@ -179,7 +179,7 @@ namespace RalbeRio.Invoice
                             ir.Id = 3;
                             ir.InvoiceFileId = mInvoiceFileId;
                             ir.IsDefault = true;
-                            ir.StartDate = Globals.CurrentBookingDate.NativeValue;
+                            ir.StartDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                             ir.OrigalHash = String.Empty;
                             ir.GlobalId = new Guid();
                             ir.Plugin = false;
@@ -190,7 +190,7 @@ namespace RalbeRio.Invoice
                             ir.Id = 4;
                             ir.InvoiceFileId = mInvoiceFileId;
                             ir.IsDefault = false;
-                            ir.StartDate = Globals.CurrentBookingDate.NativeValue;
+                            ir.StartDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                             ir.OrigalHash = String.Empty;
                             ir.GlobalId = new Guid();
                             ir.Plugin = false;

@@ -10,7 +10,7 @@ namespace RalbeRio.Invoice {
     /// <summary>
     /// Invoice veglegesitesnel raktarmozgast general. 
     /// </summary>
-    public class InvoiceStockHandler : Util.VoucherHandlerBase {
+    public class InvoiceStockHandler : Jalsanex.Util.VoucherHandlerBase {
 
         /// <summary>
         /// The dataset is shared with the caller. MoveId values and relation rows are written into

@@ -125,7 +125,7 @@ namespace RalbeRio.Invoice
 
 		private bool InvokeDetailDialog(int ActualInvoiceId)
 		{
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Aborted;
 			try
 			{
 				using (InvoiceDialogHandler formDlg = new InvoiceDialogHandler())
@@ -147,7 +147,7 @@ namespace RalbeRio.Invoice
 					result = formDlg.ShowDialog(this, timestamp);
 					// Every result except Error refills the grid. Ok then moves to the saved
 					// record, and NoRec clears the stored id.
-					if (result != RecResults.Error)
+					if (result != RecResults.Aborted)
 					{
 						this.Browser.SuspendLayout();
 						Refill();
@@ -155,12 +155,12 @@ namespace RalbeRio.Invoice
 					}
 					switch (result)
 					{
-						case RecResults.NoRec:
+						case RecResults.Aborted:
 							{
 								InvoiceId = 0;
 								break;
 							}
-						case RecResults.Ok:
+						case RecResults.Success:
 							{
 								GotoInvoiceId(formDlg.InvoiceId);
 								break;
@@ -173,7 +173,7 @@ namespace RalbeRio.Invoice
 			{
 				CMessageBox.Warning(this, ex.Message);
 			}
-			return result == RecResults.Ok;
+			return result == RecResults.Success;
 		}
 
 		/// <summary>
@@ -226,7 +226,7 @@ namespace RalbeRio.Invoice
 			string CurrentRecInfo = Browser.GetCurrentRecInfo();
 			if (ConfirmRecDelete(CurrentRecInfo))
 			{
-				RecResults result = RecResults.Error;
+				RecResults result = RecResults.Aborted;
 				try
 				{
 					bool wasClosed = false;
@@ -289,11 +289,11 @@ namespace RalbeRio.Invoice
 
 							if (timestamp.IsNull)
 							{
-								result = RecResults.NoRec;
+								result = RecResults.Aborted;
 							}
 							else if (timestamp.CompareTo(xtimestamp) != 0)
 							{
-								result = RecResults.RowModified;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -302,7 +302,7 @@ namespace RalbeRio.Invoice
 								command.Parameters.Add(new SqlParameter("@InvoiceId", InvoiceId));
 								command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 								command.ExecuteNonQuery();
-								result = RecResults.Ok;
+								result = RecResults.Success;
 							}
 
 							transaction.Commit();
@@ -313,7 +313,7 @@ namespace RalbeRio.Invoice
 						// Any failure rolls back and is rethrown to the outer handlers, which show
 						// the message. The grid is still refilled and the result reported below.
 						transaction.Rollback();
-						result = RecResults.Error;
+						result = RecResults.Aborted;
 						throw ex;
 					}
 					finally
@@ -463,7 +463,7 @@ namespace RalbeRio.Invoice
 			if (Browser.CurrentRow != null)
 			{
 				int AvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-				ChangeLog.ShowRecordChangeLog(AvatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 			}
 		}
 		#region designer

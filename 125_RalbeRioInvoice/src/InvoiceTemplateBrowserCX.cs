@@ -217,7 +217,7 @@ namespace RalbeRio.Invoice
         /// <param name="modal">Modális-e</param>
         private RecResults InvokeNewDialog( int actualInvoiceId, bool modal = true )
         {
-            RecResults retVal = RecResults.NotSaved;
+            RecResults retVal = RecResults.Aborted;
             // Adatlap példányosítása
             var invoiceDialogForm = new InvoiceDialogHandler {
                 InvoiceId = actualInvoiceId,
@@ -235,7 +235,7 @@ namespace RalbeRio.Invoice
                 retVal = invoiceDialogForm.ShowDialog( this, timestamp, modal );
                 dialogResult = invoiceDialogForm.dialogResult;
                 // Sor frissítés
-                if ( retVal != RecResults.NotSaved ) {
+                if ( retVal != RecResults.Aborted ) {
                     browserGrid.SuspendLayout( );
                     Refill( );
                     browserGrid.ResumeLayout( false );
@@ -245,7 +245,7 @@ namespace RalbeRio.Invoice
                     case RecResults.Deleted:
                         InvoiceId = 0;
                         break;
-                    case RecResults.Saved:
+                    case RecResults.Success:
                         // A keresett elem beállítása a találat sorra
                         SetPrimaryKey( colInvoiceId, mInvoiceId );
                         break;
@@ -261,7 +261,7 @@ namespace RalbeRio.Invoice
         /// </summary>
         private RecResults InvokeDetailDialog( )
         {
-            RecResults retVal = RecResults.NotSaved;
+            RecResults retVal = RecResults.Aborted;
             // A new template needs both a tax year and a file selected; otherwise the user is told
             // no file is chosen and NotSaved is returned.
             if ( invoiceFileFilterComboBox.EditValue != null && taxYearFilterComboBox.EditValue != null ) {
@@ -275,7 +275,7 @@ namespace RalbeRio.Invoice
                 // existing row to check against.
                 dialogResult = invoiceCreateForm.ShowDialog( this, true );
                 if ( dialogResult == DialogResult.OK ) {
-                    retVal = RecResults.Saved;
+                    retVal = RecResults.Success;
                     browserGrid.SuspendLayout( );
                     Refill( );
                     browserGrid.ResumeLayout( false );
@@ -298,7 +298,7 @@ namespace RalbeRio.Invoice
         /// <param name="modal">Modális-e</param>
         private RecResults InvokeDetailDialog( int actualInvoiceId, bool modal = true )
         {
-            RecResults retVal = RecResults.NotSaved;
+            RecResults retVal = RecResults.Aborted;
             // Adatlap példányosítása
             var invoiceDialogForm = new InvoiceDialogHandler {
                 InvoiceId = actualInvoiceId,
@@ -318,7 +318,7 @@ namespace RalbeRio.Invoice
                 retVal = invoiceDialogForm.ShowDialog( this, timestamp, modal );
                 dialogResult = invoiceDialogForm.dialogResult;
                 // Sor frissítés
-                if ( retVal != RecResults.NotSaved ) {
+                if ( retVal != RecResults.Aborted ) {
                     browserGrid.SuspendLayout( );
                     Refill( );
                     browserGrid.ResumeLayout( false );
@@ -330,7 +330,7 @@ namespace RalbeRio.Invoice
                     case RecResults.Deleted:
                         InvoiceId = 0;
                         break;
-                    case RecResults.Saved:
+                    case RecResults.Success:
                         // A keresett elem beállítása a találat sorra
                         SetPrimaryKey( colInvoiceId, mInvoiceId );
                         break;
@@ -364,10 +364,10 @@ namespace RalbeRio.Invoice
         /// </summary>
         protected override void OnRecInsertMultiCommand( )
         {
-            RecResults retVal = RecResults.Saved;
+            RecResults retVal = RecResults.Success;
             // Keeps opening new-template dialogs while each one is saved; the first cancel or a
             // missing file selection ends the loop.
-            while ( retVal == RecResults.Saved ) {
+            while ( retVal == RecResults.Success ) {
                 retVal = InvokeDetailDialog( );
             }
         }
@@ -385,13 +385,13 @@ namespace RalbeRio.Invoice
         protected override void OnRecOpenMultiCommand( )
         {
             // A látható sorok végigjárása
-            var retVal = RecResults.Saved;
+            var retVal = RecResults.Success;
             // Walks the grid in visible order from the focused row until the grid reports no
             // further row (Int32.MinValue) or a dialog returns NotSaved, so cancelling one dialog
             // stops the whole sequence.
             int visibleIndex = mainGridView.GetVisibleIndex( mainGridView.FocusedRowHandle );
             int visibleRowHandle = mainGridView.GetVisibleRowHandle( visibleIndex );
-            while ( retVal != RecResults.NotSaved && visibleRowHandle != Int32.MinValue ) {                
+            while ( retVal != RecResults.Aborted && visibleRowHandle != Int32.MinValue ) {                
                 DataRow dataRow = mainGridView.GetDataRow( visibleRowHandle );
                 if ( dataRow is InvoiceTemplateBrowserDataSet.InvoiceTemplateNameRow ) {
                     int actualInvoiceId = ( dataRow as InvoiceTemplateBrowserDataSet.InvoiceTemplateNameRow ).InvoiceId;
@@ -421,7 +421,7 @@ namespace RalbeRio.Invoice
             string recordInfo = GetCurrentRecInfo( );
             if ( !ConfirmRecDelete( recordInfo ) ) return;
             
-            RecResults recResults = RecResults.NotSaved;
+            RecResults recResults = RecResults.Aborted;
             // Adatbázishoz kapcsolódás
             try {
                 // Deletion runs in one transaction opened on this connection: first the row is
@@ -487,7 +487,7 @@ namespace RalbeRio.Invoice
                             else {
                                 // Időbélyeg ellenőrzése
                                 if ( olderTimestamp.CompareTo( newerTimestamp ) != 0 ) {
-                                    recResults = RecResults.ConcurrencyViolation;
+                                    recResults = RecResults.Changed;
                                 }
                                 else {
                                     cmd.Parameters.Clear( );
@@ -499,7 +499,7 @@ namespace RalbeRio.Invoice
                                     // grid may refill later.
                                     cmd.Parameters.AddWithValue( "@AvatarId", avatarid );
                                     cmd.ExecuteNonQuery( );
-                                    recResults = RecResults.Saved;
+                                    recResults = RecResults.Success;
                                 }
 
                             }
@@ -511,7 +511,7 @@ namespace RalbeRio.Invoice
                         // exception is rethrown so the typed catches below pick the message: SQL
                         // errors and refused deletes as warnings, anything else as a save error.
                         sqlTransaction.Rollback( );
-                        recResults = RecResults.NotSaved;
+                        recResults = RecResults.Aborted;
                         throw;
                     }
                 }

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Util;
@@ -249,7 +250,7 @@ namespace RalbeRio.Invoice
     protected override void OnFormChangeLog()
     {
       // Uses the focused row's avatar id, which is 0 when no template row is focused.
-      ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }
         
     private void invoiceFileFilterComboBox_EditValueChanged(object sender, EventArgs e)
@@ -273,7 +274,7 @@ namespace RalbeRio.Invoice
     /// </summary>
     private RecResults InvokeNewDialog(int actualInvoiceId)
     {
-      RecResults cResult = RecResults.Cancel;
+      RecResults cResult = RecResults.Cancelled;
       InvoiceDialogHandler handler = new InvoiceDialogHandler();
       handler.InvoiceId = actualInvoiceId;
       handler.TemplateMode = true;
@@ -290,7 +291,7 @@ namespace RalbeRio.Invoice
         cResult = handler.ShowDialog(this, sqlTimestamp);
         dialogResult = handler.dialogResult;
 
-        if (cResult != RecResults.Cancel)
+        if (cResult != RecResults.Cancelled)
         {
           browserGrid.SuspendLayout();
           Refill();
@@ -299,10 +300,10 @@ namespace RalbeRio.Invoice
 
         switch (cResult)
         {
-          case RecResults.NotFound:
+          case RecResults.Aborted:
             InvoiceId = 0;
             break;
-          case RecResults.Ok:
+          case RecResults.Success:
             // mInvoiceId still holds the id read when the dialog opened, so this refocuses that
             // template after the refill.
             SetPrimaryKey(colInvoiceId, mInvoiceId);
@@ -320,7 +321,7 @@ namespace RalbeRio.Invoice
     /// </summary>
     private RecResults InvokeDetailDialog()
     {
-      RecResults cResult = RecResults.Cancel;
+      RecResults cResult = RecResults.Cancelled;
 
 
 
@@ -339,7 +340,7 @@ namespace RalbeRio.Invoice
         // Only an OK dialog counts as Ok, which is what keeps the multi-insert loop going.
         if (dialogResult == DialogResult.OK)
         {
-          cResult = RecResults.Ok;
+          cResult = RecResults.Success;
 
           browserGrid.SuspendLayout();
           Refill();
@@ -364,7 +365,7 @@ namespace RalbeRio.Invoice
     /// </summary>
     private RecResults InvokeDetailDialog(int actualInvoiceId)
     {
-      RecResults cResult = RecResults.Cancel;
+      RecResults cResult = RecResults.Cancelled;
       InvoiceDialogHandler handler = new InvoiceDialogHandler();
       handler.InvoiceId = actualInvoiceId;
       handler.TemplateMode = true;
@@ -383,7 +384,7 @@ namespace RalbeRio.Invoice
         cResult = handler.ShowDialog(this, sqlTimestamp);
         dialogResult = handler.dialogResult;
 
-        if (cResult != RecResults.Cancel)
+        if (cResult != RecResults.Cancelled)
         {
           browserGrid.SuspendLayout();
           Refill();
@@ -393,10 +394,10 @@ namespace RalbeRio.Invoice
         switch (cResult)
         {
           // Clears the id because the record was not found, so it is not refocused.
-          case RecResults.NotFound:
+          case RecResults.Aborted:
             InvoiceId = 0;
             break;
-          case RecResults.Ok:
+          case RecResults.Success:
             SetPrimaryKey(colInvoiceId, mInvoiceId);
             break;
         }
@@ -427,9 +428,9 @@ namespace RalbeRio.Invoice
     }
     protected override void OnRecInsertMultiCommand()
     {
-      RecResults result = RecResults.Ok;
+      RecResults result = RecResults.Success;
       // Opens insert dialogs one after another until one ends with anything but OK.
-      while (result == RecResults.Ok)
+      while (result == RecResults.Success)
       {
         result = InvokeDetailDialog();
       }
@@ -446,14 +447,14 @@ namespace RalbeRio.Invoice
 
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults result = RecResults.Ok;
+      RecResults result = RecResults.Success;
 
       // Walks the visible rows from the focused one onward. It stops at the first Cancel or past
       // the last row. Each row is focused first, so the getters reflect it.
       int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-      while (result != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+      while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
       {
         DataRow dr = mainGridView.GetDataRow(rowHandle);
         if (dr is InvoiceTemplateBrowserDataSet.InvoiceTemplateNameRow)
@@ -485,7 +486,7 @@ namespace RalbeRio.Invoice
       string sRecName = GetCurrentRecInfo();
       if (ConfirmRecDelete(sRecName))
       {
-        RecResults cResult = RecResults.Cancel;
+        RecResults cResult = RecResults.Cancelled;
 
         try
         {
@@ -570,11 +571,11 @@ namespace RalbeRio.Invoice
               // empty transaction is still committed.
               if (sqlTimestamp.IsNull)
               {
-                cResult = RecResults.NotFound;
+                cResult = RecResults.Aborted;
               }
               else if (sqlTimestamp.CompareTo(sqlTstamptable) != 0)
               {
-                cResult = RecResults.TimeStampMismatch;
+                cResult = RecResults.Changed;
               }
               else
               {
@@ -587,7 +588,7 @@ namespace RalbeRio.Invoice
                 // Itt hajtódik végre maga a törlés
                 sqlComm.ExecuteNonQuery();
 
-                cResult = RecResults.Ok;
+                cResult = RecResults.Success;
               }
               sqlTrans.Commit();
             }
@@ -595,7 +596,7 @@ namespace RalbeRio.Invoice
           catch (Exception ex)
           {
             sqlTrans.Rollback();
-            cResult = RecResults.Cancel;
+            cResult = RecResults.Cancelled;
             throw ex;
           }
           finally

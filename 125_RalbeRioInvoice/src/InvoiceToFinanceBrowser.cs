@@ -399,7 +399,7 @@ namespace RalbeRio.Invoice
 
         private bool InvokeDetailDialog(Int32 ActualInvoiceId)
         {
-            RecResults Rec_Result = RecResults.None;
+            RecResults Rec_Result = RecResults.Initial;
             try
             {
 
@@ -424,7 +424,7 @@ namespace RalbeRio.Invoice
                     Rec_Result = One.ShowDialog(this, Binary);
                     // The grid is refilled for every result except None. The method returns true
                     // only for Ok.
-                    if (Rec_Result != RecResults.None)
+                    if (Rec_Result != RecResults.Initial)
                     {
                         Browser.SuspendLayout();
                         Refill();
@@ -432,10 +432,10 @@ namespace RalbeRio.Invoice
                     }
                     switch (Rec_Result)
                     {
-                        case RecResults.NoGet:
+                        case RecResults.Aborted:
                             InvoiceId = 0;
                             break;
-                        case RecResults.Ok:
+                        case RecResults.Success:
                             GotoInvoiceId(One.InvoiceId);
                             break;
                     }
@@ -447,7 +447,7 @@ namespace RalbeRio.Invoice
                 CMessageBox.Warning(this, ex.Message);
             }
 
-            return Rec_Result == RecResults.Ok;
+            return Rec_Result == RecResults.Success;
         }
 
         public Int32 GetAvatarId()
@@ -502,7 +502,7 @@ namespace RalbeRio.Invoice
 
             if (ConfirmRecDelete(DisplayInfo))
             {
-                RecResults Result = RecResults.None;
+                RecResults Result = RecResults.Initial;
 
                 try
                 {
@@ -592,11 +592,11 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                             // timestamps reach the delete.
                             if (CurrentBinary.IsNull)
                             {
-                                Result = RecResults.NoGet;
+                                Result = RecResults.Aborted;
                             }
                             else if (CurrentBinary.CompareTo(DataSetBinary) != 0)
                             {
-                                Result = RecResults.Dirty;
+                                Result = RecResults.Changed;
                             }
                             else
                             {
@@ -606,7 +606,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                                 Command.Parameters.Add(new SqlParameter("@AvatarId", ActualAvatarId));
                                 Command.ExecuteNonQuery();
 
-                                Result = RecResults.Ok;
+                                Result = RecResults.Success;
                             }
 
                             #endregion TimeStamp ellenõrzés
@@ -619,7 +619,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                         // Result goes back to None, and the exception moves on to the outer
                         // handlers, which show it.
                         Transaction.Rollback();
-                        Result = RecResults.None;
+                        Result = RecResults.Initial;
                         throw ex;
                     }
                     finally
@@ -747,7 +747,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             InvoiceToFinanceBrowserDataSet.InvoiceRow IR = invoiceToFinanceBrowserDataSet.Invoice.FindById(AInvoiceId);
             if (IR == null)
             {
-                error_text = RecResults.NoRow.ToString();
+                error_text = RecResults.Aborted.ToString();
                 throw new Exception();
             }
 
@@ -766,12 +766,12 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
 
                 if (CurrentBinary.IsNull)
                 {
-                    error_text = RecResults.NoGet.ToString();
+                    error_text = RecResults.Aborted.ToString();
                     throw new Exception();
                 }
                 else if (!DataSetBinary.IsNull && DataSetBinary.CompareTo(CurrentBinary) != 0)
                 {
-                    error_text = RecResults.Dirty.ToString();
+                    error_text = RecResults.Changed.ToString();
                     throw new Exception();
                 }
 
@@ -821,7 +821,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             string error_text = String.Empty;
             string DocumentNumber = String.Empty;
 
-            RecResults Result = RecResults.None;
+            RecResults Result = RecResults.Initial;
             try
             {
                 // StartFinanceInput writes to waitBox, so it must only run while this box exists.
@@ -846,11 +846,11 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                     StartFinanceInput(((InvoiceToFinanceBrowserDataSet.InvoiceRow)row.dr).Id, out error_text);
                 }
 
-                Result = RecResults.Ok;
+                Result = RecResults.Success;
             }
             catch (Exception)
             {
-                Result = RecResults.NoDel;
+                Result = RecResults.Aborted;
                 error_text = String.Concat(error_text, Environment.NewLine, DocumentNumber);
             }
             finally
@@ -871,7 +871,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             if (Browser.CurrentRow != null)
             {
                 Int32 ActualAvatarId = (Int32)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(ActualAvatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(ActualAvatarId, this);
             }
         }
 

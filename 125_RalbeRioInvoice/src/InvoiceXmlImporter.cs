@@ -1,7 +1,8 @@
+using RalbeRio.Firm;
+using RalbeRio.Invoice.IXROTIX;
 using System;
 using System.Linq;
 using RalbeRio.Data;
-using RalbeRio.Base;
 using System.IO;
 using System.Data;
 using System.Data.SqlClient;
@@ -10,7 +11,6 @@ using RalbeRio.Partner;
 using RalbeRio.Stock;
 
 using InvDataSet = RalbeRio.Invoice.InvoiceDataSet;
-using BaseDataSet = Jalsanex.Db.BaseDataSet;
 
 namespace RalbeRio.Invoice
 {

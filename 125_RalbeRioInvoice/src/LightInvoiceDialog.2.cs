@@ -5,7 +5,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Data;
 using Jalsanex.Base;
-using RalbeRio.Global;
 using RalbeRio.Data;
 using RalbeRio.Partner;
 using RalbeRio.Product;
@@ -225,7 +224,7 @@ namespace RalbeRio.Invoice
 			// Handlers are attached only after loading or inserting, so the initial data fill does
 			// not trigger recalculation.
 			invoiceDataSet.InvoiceItem.RowChanged += new DataRowChangeEventHandler(OnInvoiceItemRowChange);
-			ProductIdColumn.ColumnDataChangeCommitted += new RalbeRio.Product.ProductColumn.ColumnDataChangeCommittedHandler(DescriptionDefaultColumn_ColumnLookup);
+			ProductIdColumn.ColumnDataChangeCommitted += new RalbeRio.Product.UI.ProductColumn.ColumnDataChangeCommittedHandler(DescriptionDefaultColumn_ColumnLookup);
 		}
 
 		private void SetTransactionDefaultValues(int AtransactionType)

@@ -14,8 +14,6 @@ namespace RalbeRio.Invoice
     using System.Data.SqlTypes;
     using System.Windows.Forms;
     using RalbeRio.Report;
-    using RalbeRio.Report.ContoReportTableAdapters;
-    using RalbeRio.Report.ContoReport;
     using System.Collections.Generic;
     using Lorlalia.Util;
 

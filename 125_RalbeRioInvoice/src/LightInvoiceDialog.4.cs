@@ -1,3 +1,7 @@
+using RalbeRio.Product.UI;
+using RalbeRio.Partner.UI;
+using RalbeRio.Firm.UI;
+using RalbeRio.Common.UI;
 using System;
 using System.Data;
 using System.Net.Mail;

@@ -1,6 +1,7 @@
 /// <summary>
 /// Summary description for LightInvoiceDialog.
 /// </summary>
+using RalbeRio.Partner.UI;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -13,13 +14,10 @@ using RalbeRio.Firm;
 using WelnoLix.Acquittance;
 using WelnoLix.Voucher;
 using RalbeRio.Invoice.InvoiceBuilder;
-using RalbeRio.Login.UserDataSetTableAdapters;
 using RalbeRio.Partner;
 using RalbeRio.Plugin;
 using RalbeRio.Product;
 using RalbeRio.Report;
-using RalbeRio.Report.XmlTranspose;
-using RalbeRio.Stock.StockVoucher;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Profile;

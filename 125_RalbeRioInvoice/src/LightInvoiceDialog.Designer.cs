@@ -56,7 +56,7 @@ namespace RalbeRio.Invoice {
 			this.buyerPage = new System.Windows.Forms.TabPage();
 			this.AddressPartnerClearButton = new Jalsanex.Custom.CButton();
 			this.AddressSearchGroupBox = new System.Windows.Forms.GroupBox();
-			this.partnerEdit = new RalbeRio.Partner.PartnerEdit();
+			this.partnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
 			this.AddressPartnerAddButton = new Jalsanex.Custom.CButton();
 			this.orszagLabel = new System.Windows.Forms.Label();
 			this.regionLabel = new Jalsanex.Custom.CLabel();
@@ -144,7 +144,7 @@ namespace RalbeRio.Invoice {
 			this.ItemNrCulumn = new Jalsanex.Custom.TextColumn();
 			this.StockIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.stockBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.ProductIdColumn = new RalbeRio.Product.ProductColumn();
+			this.ProductIdColumn = new RalbeRio.Product.UI.ProductColumn();
 			this.DescriptionDefaultColumn = new Jalsanex.Custom.TextColumn();
 			this.CNColumn = new Jalsanex.Custom.TextColumn();
 			this.QuantityColumn = new Jalsanex.Custom.DecimalColumn();
@@ -174,7 +174,7 @@ namespace RalbeRio.Invoice {
 			this.itemGridInputPanel = new System.Windows.Forms.Panel();
 			this.ProductTextEdit = new Jalsanex.Custom.TextEdit();
 			this.PromptNewItemrowCheckBox = new System.Windows.Forms.CheckBox();
-			this.ProductEdit = new RalbeRio.Product.ProductEdit();
+			this.ProductEdit = new RalbeRio.Product.UI.ProductEdit();
 			this.cLabel2 = new Jalsanex.Custom.CLabel();
 			this.PutDownButton = new Jalsanex.Custom.CButton();
 			this.NewRowQuanityDecimalEdit = new Jalsanex.Custom.DecimalEdit();

@@ -3,7 +3,6 @@ using WelnoLix;
 using RalbeRio.MailSender;
 using RalbeRio.Partner;
 using RalbeRio.Plugin;
-using RalbeRio.PrintPreview;
 using RalbeRio.Product;
 using RalbeRio.Util;
 using Jalsanex.Custom;
@@ -11,7 +10,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using static RalbeRio.Invoice.InvoiceBuilder;
+using RalbeRio.Invoice.InvoiceBuilder;
 
 namespace RalbeRio.Invoice
 {
@@ -129,7 +128,7 @@ namespace RalbeRio.Invoice
         private System.Windows.Forms.ToolStripMenuItem invoiceMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliverynoteMenuItem;
         private System.Windows.Forms.GroupBox groupBox2;
-        private RalbeRio.Product.ProductEdit ProductEdit;
+        private RalbeRio.Product.UI.ProductEdit ProductEdit;
         private LightInvoiceDataSet lightInvoiceDataSet;
         private WelnoLix.LightFinanceAcquittance financeAcquittance;
         private Jalsanex.Custom.CDataGrid ClientNoGrid;
@@ -240,7 +239,7 @@ namespace RalbeRio.Invoice
         private System.Windows.Forms.Panel panel2;
         private Jalsanex.Custom.TextColumn ItemNrCulumn;
         private System.Windows.Forms.DataGridViewComboBoxColumn StockIdColumn;
-        private RalbeRio.Product.ProductColumn ProductIdColumn;
+        private RalbeRio.Product.UI.ProductColumn ProductIdColumn;
         private Jalsanex.Custom.TextColumn DescriptionDefaultColumn;
         private Jalsanex.Custom.TextColumn CNColumn;
         private Jalsanex.Custom.DecimalColumn QuantityColumn;
@@ -257,7 +256,7 @@ namespace RalbeRio.Invoice
         private Jalsanex.Custom.TextColumn referencePartNoColumn;
         private System.Windows.Forms.ToolStripMenuItem KontirColumnShowBtn;
         private System.Windows.Forms.CheckBox reverseTaxCheckBox;
-        private RalbeRio.Partner.PartnerEdit partnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerEdit;
         private System.Windows.Forms.LinkLabel partnerLinkLabel;
 
         private int invoiceId;

@@ -573,7 +573,7 @@ namespace RalbeRio.Invoice
 		{
 			// kereszül ellenörzuük bizonyos régi verziós esetet
 			this.SetSimplifiedFlag();
-			RecResults result = RecResults.Unknown;
+			RecResults result = RecResults.Initial;
 			// ____Végül ellenőrizzük, hogy van-e joga a felhasználónak a számla megtekintésére
 			if(!ContoUser.HasAccessRight(this.DataSpaceName))
 			{
@@ -609,20 +609,20 @@ namespace RalbeRio.Invoice
 				{
 					if(dlg.TimeStamp.IsNull)
 					{
-						result = RecResults.RecordDeleted;
+						result = RecResults.Deleted;
 					}
 					else if(knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
 					{
-						result = RecResults.RecordModified;
+						result = RecResults.Changed;
 					}
 				}
 				// The dialog still opens after a detected deletion or change. Return values are
 				// copied back only when no conflict was found and the user pressed OK.
 				dialogResult = dlg.SafeShowDialog(owner);
-				if(result == RecResults.Unknown && dialogResult == System.Windows.Forms.DialogResult.OK)
+				if(result == RecResults.Initial && dialogResult == System.Windows.Forms.DialogResult.OK)
 				{
 					this.SetReturnProperties(dlg);
-					result = RecResults.Restart;
+					result = RecResults.Initial;
 					if(this.AcquittanceMode>1) this.ProcessAcquittance();
 				}
 			}

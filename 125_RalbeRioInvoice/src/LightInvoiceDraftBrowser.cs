@@ -330,7 +330,7 @@ namespace RalbeRio.Invoice
         /// </summary>
         private bool InvokeDetailDialog(int ActualInvoiceId)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             try
             {
                 LightInvoiceDialogHandler dlg = new LightInvoiceDialogHandler();
@@ -352,7 +352,7 @@ namespace RalbeRio.Invoice
                     result = dlg.ShowDialog(this, timestamp);
                     this.dialogResult = dlg.dialogResult;
 
-                    if (result != RecResults.Cancel)
+                    if (result != RecResults.Cancelled)
                     {
                         this.Browser.SuspendLayout();
                         this.Refill();
@@ -361,11 +361,11 @@ namespace RalbeRio.Invoice
 
                     switch (result)
                     {
-                        case (RecResults.OkSaveConflict):
+                        case (RecResults.Changed):
                             // Take Invoice from database ... conflict data
                             InvoiceId = 0;
                             break;
-                        case (RecResults.OkSaveNew):
+                        case (RecResults.Success):
                             this.GotoInvoiceId(dlg.InvoiceId);
 
                             if (dlg.FinalizeChecked)
@@ -384,7 +384,7 @@ namespace RalbeRio.Invoice
                 CMessageBox.Warning(this, x.Message);
             }
             // Only OkSaveNew counts as success here; conflict and cancel return false.
-            return result == RecResults.OkSaveNew;
+            return result == RecResults.Success;
         }
 
         /// <summary>
@@ -435,7 +435,7 @@ namespace RalbeRio.Invoice
 
             if (ConfirmRecDelete(recInfo))
             {
-                RecResults recResult = RecResults.Cancel;
+                RecResults recResult = RecResults.Cancelled;
                 try
                 {
                     bool connectionOpenedLocaly = false;
@@ -522,11 +522,11 @@ namespace RalbeRio.Invoice
                             // the delete is refused as a conflict.
                             if (timestamp.IsNull)
                             {
-                                recResult = RecResults.Missing;
+                                recResult = RecResults.Aborted;
                             }
                             else if (timestamp.CompareTo(timestampADO) != 0)
                             {
-                                recResult = RecResults.Conflict;
+                                recResult = RecResults.Changed;
                             }
                             else
                             {
@@ -536,7 +536,7 @@ namespace RalbeRio.Invoice
                                 cmd.Parameters.Add(new SqlParameter("@InvoiceId", invoiceId));
                                 cmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                                 cmd.ExecuteNonQuery();
-                                recResult = RecResults.Succes;
+                                recResult = RecResults.Success;
                             }
                         }
 
@@ -547,7 +547,7 @@ namespace RalbeRio.Invoice
                     catch (Exception x)
                     {
                         tx.Rollback();
-                        recResult = RecResults.Cancel;
+                        recResult = RecResults.Cancelled;
                         // Rethrowing the same object resets its stack trace. The outer handlers
                         // only show the message, so nothing on screen changes.
                         throw x;
@@ -675,7 +675,7 @@ namespace RalbeRio.Invoice
             int copies = 1;
             int reportId = 0;
 
-            RecResults recResultAll = RecResults.Cancel;
+            RecResults recResultAll = RecResults.Cancelled;
 
             InvoiceBrowserDataSet.InvoiceRow r = invoiceBrowserDataSet.Invoice.FindById(this.InvoiceId);
             if (r == null)
@@ -723,11 +723,11 @@ namespace RalbeRio.Invoice
                     // null timestamp in the grid skips the conflict check.
                     if (timestampDB.IsNull)
                     {
-                        recResultAll = RecResults.Missing;
+                        recResultAll = RecResults.Aborted;
                     }
                     else if ((!timestampOrg.IsNull) && timestampOrg.CompareTo(timestampDB) != 0)
                     {
-                        recResultAll = RecResults.Conflict;
+                        recResultAll = RecResults.Changed;
                     }
                     else
                     {
@@ -745,15 +745,15 @@ namespace RalbeRio.Invoice
                     // Succes only when neither of them was set.
                     tx.Commit();
                     inv = null;
-                    if (recResultAll == RecResults.Cancel)
+                    if (recResultAll == RecResults.Cancelled)
                     {
-                        recResultAll = RecResults.Succes;
+                        recResultAll = RecResults.Success;
                     }
                 }
                 catch (Exception ex1)
                 {
                     tx.Rollback();
-                    recResultAll = RecResults.Error;
+                    recResultAll = RecResults.Aborted;
                     RecInfo = ex1.Message;
                 }
             }
@@ -765,14 +765,14 @@ namespace RalbeRio.Invoice
             wb.Line = LocalText.Invoice_ProcessRefill;
             switch (recResultAll)
             {
-                case RecResults.Missing:
+                case RecResults.Deleted:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.InvoiceId = 0;
                     this.Browser.ResumeLayout(false);
                     break;
-                case RecResults.Conflict:
-                case RecResults.Error:
+                case RecResults.Changed:
+                case RecResults.Aborted:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     // mInvoiceId is the setter's backing field, not the current row. On conflict
@@ -780,7 +780,7 @@ namespace RalbeRio.Invoice
                     this.GotoInvoiceId(this.mInvoiceId);
                     this.Browser.ResumeLayout(false);
                     break;
-                case RecResults.Succes:
+                case RecResults.Success:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.InvoiceId = 0;
@@ -829,7 +829,7 @@ namespace RalbeRio.Invoice
             if (this.Browser.CurrentRow != null)
             {
                 int avatarId = (int)this.Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 

@@ -136,16 +136,16 @@ namespace RalbeRio.Invoice
       if (!ContoUser.HasDetailRight(Locals.DataSpaceName))
       {
         CMessageBox.NoRights(this);
-        return RecResults.Cancel;
+        return RecResults.Cancelled;
       }
 
-      RecResults tResult = RecResults.Unknown;
+      RecResults tResult = RecResults.Initial;
 
       // The dialog needs a tax year, so opening or inserting is refused while none is selected.
       if (TaxYearFilterComboBox.SelectedValue == null)
       {
         CMessageBox.Warning(this, LocalText.InvoiceFileTaxYearNotSelected);
-        return RecResults.Cancel;
+        return RecResults.Cancelled;
       }
       int CurrentTaxYearId = (int)TaxYearFilterComboBox.SelectedValue;
 
@@ -194,9 +194,9 @@ namespace RalbeRio.Invoice
         }
 
         // The dialog is shown only when neither check above already decided the result.
-        if (tResult == RecResults.Unknown && tDlg.SafeShowDialog(this) == DialogResult.OK)
+        if (tResult == RecResults.Initial && tDlg.SafeShowDialog(this) == DialogResult.OK)
         {
-          tResult = RecResults.OK;
+          tResult = RecResults.Success;
 
           // to suspend layout while internal loading
           Browser.SuspendLayout();
@@ -249,7 +249,7 @@ namespace RalbeRio.Invoice
 
       if (ConfirmRecDelete(tCurrentRecInfo))
       {
-        RecResults tResult = RecResults.Unknown;
+        RecResults tResult = RecResults.Initial;
 
         try
         {
@@ -351,7 +351,7 @@ namespace RalbeRio.Invoice
 
 
                   cmd.ExecuteNonQuery();
-                  tResult = RecResults.OK;
+                  tResult = RecResults.Success;
                 }
                 trans.Commit();
               }
@@ -361,7 +361,7 @@ namespace RalbeRio.Invoice
               // Any failure rolls back every delete statement, then is rethrown to the handlers
               // below for a message.
               trans.Rollback();
-              tResult = RecResults.Unknown;
+              tResult = RecResults.Initial;
               throw ex;
             }
             finally
@@ -412,7 +412,7 @@ namespace RalbeRio.Invoice
     private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
     {
       // Keeps opening new-record dialogs until the user cancels or a call returns anything but OK.
-      while (InvokeDetailDialog(0) == RecResults.OK)
+      while (InvokeDetailDialog(0) == RecResults.Success)
       {
         //NOP
       }
@@ -438,11 +438,11 @@ namespace RalbeRio.Invoice
       {
         int startRow = Browser.CurrentRow.Index;
 
-        RecResults result = RecResults.OK;
+        RecResults result = RecResults.Success;
 
         // Opens each record from the current row downward in turn until the user cancels one or
         // the last row is reached.
-        while ((result != RecResults.Cancel) && (startRow < Browser.RowCount))
+        while ((result != RecResults.Cancelled) && (startRow < Browser.RowCount))
         {
           int InvoiceFileId = (int)Browser.Rows[startRow].Cells[idColumn.Index].Value;
          
@@ -508,7 +508,7 @@ namespace RalbeRio.Invoice
         {
             // The change log is keyed by the avatar id, not the invoice file id.
             int recordId = (int)Browser.CurrentRow.Cells[avatarIdcolumn.Index].Value;
-            ChangeLog.ShowRecordChangeLog(recordId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(recordId, this);
         }
     }
 

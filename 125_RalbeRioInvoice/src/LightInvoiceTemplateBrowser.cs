@@ -205,7 +205,7 @@ namespace RalbeRio.Invoice
         /// </summary>
         private bool InvokeDetailDialog(int ActualInvoiceId)
         {
-            RecResults rsResult = RecResults.Unknown;
+            RecResults rsResult = RecResults.Initial;
             try
             {
                 using (LightInvoiceDialogHandler dlg = new LightInvoiceDialogHandler())
@@ -228,7 +228,7 @@ namespace RalbeRio.Invoice
                     rsResult = dlg.ShowDialog(this, ts);
                     // Unknown means the dialog did nothing, so the costly refill is skipped. Every
                     // other result reloads the list.
-                    if (rsResult != RecResults.Unknown)
+                    if (rsResult != RecResults.Initial)
                     {
                         Browser.SuspendLayout();
                         this.Refill();
@@ -239,11 +239,11 @@ namespace RalbeRio.Invoice
                     {
                         // After an UnknowState result the row may be gone, so the selected id is
                         // reset to 0.
-                        case RecResults.UnknowState:
+                        case RecResults.Initial:
                             this.InvoiceId = 0;
                             break;
 
-                        case RecResults.RowUpdated:
+                        case RecResults.Success:
                             this.GotoInvoiceId(dlg.InvoiceId);
                             break;
                     }
@@ -255,7 +255,7 @@ namespace RalbeRio.Invoice
                 CMessageBox.Warning(this, ex.Message);
             }
             // Returns true only when the dialog saved the row.
-            return rsResult == RecResults.RowUpdated;
+            return rsResult == RecResults.Success;
         }
 
 		public int GetInvoiceId()
@@ -335,7 +335,7 @@ namespace RalbeRio.Invoice
             }
             #endregion
             
-            RecResults rsResult = RecResults.Unknown;
+            RecResults rsResult = RecResults.Initial;
             try
             {
                 // The SELECT and the DELETE batch run on one connection inside one transaction, so
@@ -416,11 +416,11 @@ namespace RalbeRio.Invoice
                         // both cases nothing is deleted.
                         if (ts.IsNull)
                         {
-                            rsResult = RecResults.UnknowState;
+                            rsResult = RecResults.Initial;
                         }
                         else if (ts.CompareTo(ts2) != 0)
                         {
-                            rsResult = RecResults.RowForeignModified;
+                            rsResult = RecResults.Changed;
                         }
                         else
                         {
@@ -431,7 +431,7 @@ namespace RalbeRio.Invoice
                             sqlCommand.Parameters.Add(new SqlParameter("@InvoiceId", InvoiceId));
                             sqlCommand.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                             sqlCommand.ExecuteNonQuery();
-                            rsResult = RecResults.RowUpdated;
+                            rsResult = RecResults.Success;
                         }
                         // Commit also runs when nothing was deleted, which ends the transaction
                         // opened for the timestamp check.
@@ -443,7 +443,7 @@ namespace RalbeRio.Invoice
                     // Any failure inside the transaction rolls back all deletes and resets the
                     // result to Unknown before the outer handlers show a message.
                     trans.Rollback();
-                    rsResult = RecResults.Unknown;
+                    rsResult = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -632,7 +632,7 @@ namespace RalbeRio.Invoice
             {
                 int avatarId = 0;
                 avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using RalbeRio.Sales;
 using Jalsanex.Base;
 using RalbeRio.Standard;
-using RalbeRio.ConstInvoice;
 namespace RalbeRio.Invoice
 {
     /// <summary>

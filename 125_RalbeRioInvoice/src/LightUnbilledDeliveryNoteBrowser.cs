@@ -346,7 +346,7 @@ namespace RalbeRio.Invoice
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void stockFilterCombo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -365,7 +365,7 @@ namespace RalbeRio.Invoice
                 ContoMessageBox.NoVoucher(this);
                 return;
             }
-            FileStoreUtils.Save(this, imageFileId, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.Save(this, imageFileId, Connection);
         }
 
         private void Browser_ViewCommand(object sender, EventArgs e)
@@ -376,7 +376,7 @@ namespace RalbeRio.Invoice
                 ContoMessageBox.NoVoucher(this);
                 return;
             }
-            FileStoreUtils.View(this, imageFileId, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, imageFileId, Connection);
         }
 
         #endregion Events
@@ -408,7 +408,7 @@ namespace RalbeRio.Invoice
 
             switch (recResult)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     // Nothing is reselected after a delete. Position is left where the binding
@@ -416,7 +416,7 @@ namespace RalbeRio.Invoice
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Update:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     // mId still holds the id that was read before the dialog opened, so the same
@@ -424,7 +424,7 @@ namespace RalbeRio.Invoice
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.Insert:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     // Must be set before SetPrimaryKey, which searches the refilled table for mId.
@@ -436,7 +436,7 @@ namespace RalbeRio.Invoice
 
             ShowRecDetailResult(recResult);
             // Returns true only when the dialog inserted a record. Update and Delete return false.
-            return recResult == RecResults.Insert;
+            return recResult == RecResults.Success;
         }
 
         #endregion Public methods

@@ -13,7 +13,8 @@ using RalbeRio.Common;
 using RalbeRio.Standard;
 using RalbeRio.Product;
 using RalbeRio.Invoice.reports;
-using RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters;
+using RalbeRio.Invoice.Reports;
+using RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters;
 using Microsoft.Reporting.WinForms;
 
 namespace RalbeRio.Invoice
@@ -28,11 +29,11 @@ namespace RalbeRio.Invoice
         private bool Embedded { get; set; }
         private WaitBox mWaitBox = null;
         private InvoiceReportDataSet dsInvoice = new InvoiceReportDataSet();
-        private InvoiceReportDataSetTableAdapters.InvoiceTableAdapter taInvoice = new InvoiceReportDataSetTableAdapters.InvoiceTableAdapter();
-        private InvoiceReportDataSetTableAdapters.InvoiceItemTableAdapter taInvoiceItems = new InvoiceReportDataSetTableAdapters.InvoiceItemTableAdapter();
-        private InvoiceReportDataSetTableAdapters.InvoiceAddressClientNoTableAdapter taInvoiceAddressClientNo = new InvoiceReportDataSetTableAdapters.InvoiceAddressClientNoTableAdapter();
-        private InvoiceReportDataSetTableAdapters.InvoiceBankAccountTableAdapter taBankAccount = new InvoiceReportDataSetTableAdapters.InvoiceBankAccountTableAdapter();
-        private InvoiceReportDataSetTableAdapters.InvoiceTaxSummaryTableAdapter taTaxSummary = new InvoiceReportDataSetTableAdapters.InvoiceTaxSummaryTableAdapter();
+        private RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceTableAdapter taInvoice = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceTableAdapter();
+        private RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceItemTableAdapter taInvoiceItems = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceItemTableAdapter();
+        private RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceAddressClientNoTableAdapter taInvoiceAddressClientNo = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceAddressClientNoTableAdapter();
+        private RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceBankAccountTableAdapter taBankAccount = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceBankAccountTableAdapter();
+        private RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceTaxSummaryTableAdapter taTaxSummary = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceTaxSummaryTableAdapter();
         private string mDefaultLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
 
         private int mInvoiceId;

@@ -2695,5 +2695,31 @@ namespace RalbeRio.Invoice {
                 return ResourceManager.GetString("WithholdingPartnerMismatch", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Cash.
+        /// </summary>
+        internal static string InvoiceAcquittanceMode_Cash {
+            get {
+                return ResourceManager.GetString("InvoiceAcquittanceMode_Cash", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to None.
+        /// </summary>
+        internal static string InvoiceAcquittanceMode_None {
+            get {
+                return ResourceManager.GetString("InvoiceAcquittanceMode_None", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Technical.
+        /// </summary>
+        internal static string InvoiceAcquittanceMode_Technical {
+            get {
+                return ResourceManager.GetString("InvoiceAcquittanceMode_Technical", resourceCulture);
+            }
+        }
     }
 }

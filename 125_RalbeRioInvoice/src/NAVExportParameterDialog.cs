@@ -1,3 +1,4 @@
+using RalbeRio.Invoice.NAVExport;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using RalbeRio.Invoice.NAVExport;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -63,17 +64,17 @@ namespace RalbeRio.Invoice
         /// </summary>
         private bool OldAddressStructure = false;
                 
-        NAVExportDataSetTableAdapters.ExportHeaderTableAdapter exportHeaderTableAdapter = new NAVExportDataSetTableAdapters.ExportHeaderTableAdapter();
-        NAVExportDataSetTableAdapters.FirmDivisionOldTableAdapter firmDivisionOldTableAdapter = new NAVExportDataSetTableAdapters.FirmDivisionOldTableAdapter();
-        NAVExportDataSetTableAdapters.FirmDivisionTableAdapter firmDivisionTableAdapter = new NAVExportDataSetTableAdapters.FirmDivisionTableAdapter();
-        NAVExportDataSetTableAdapters.InvoiceHeaderTableAdapter invoiceHeaderTableAdapter = new NAVExportDataSetTableAdapters.InvoiceHeaderTableAdapter();
-        NAVExportDataSetTableAdapters.InvoiceAddressOldTableAdapter invoiceAddressOldTableAdapter = new NAVExportDataSetTableAdapters.InvoiceAddressOldTableAdapter();
-        NAVExportDataSetTableAdapters.InvoiceAddressTableAdapter invoiceAddressTableAdapter = new NAVExportDataSetTableAdapters.InvoiceAddressTableAdapter();
-        NAVExportDataSetTableAdapters.InvoiceItemTableAdapter invoiceItemTableAdapter = new NAVExportDataSetTableAdapters.InvoiceItemTableAdapter();
-        NAVExportDataSetTableAdapters.ECOTaxTableAdapter eCOTaxTableAdapter = new NAVExportDataSetTableAdapters.ECOTaxTableAdapter();
-        NAVExportDataSetTableAdapters.InvoiceTaxSummaryTableAdapter invoiceTaxSummaryTableAdapter = new NAVExportDataSetTableAdapters.InvoiceTaxSummaryTableAdapter();
-        NAVExportDataSetTableAdapters.InvoiceSummaryTableAdapter invoiceSummaryTableAdapter = new NAVExportDataSetTableAdapters.InvoiceSummaryTableAdapter();
-        NAVExportDataSetTableAdapters.ClausuleTableAdapter clausuleTableAdapter = new NAVExportDataSetTableAdapters.ClausuleTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.ExportHeaderTableAdapter exportHeaderTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.ExportHeaderTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.FirmDivisionOldTableAdapter firmDivisionOldTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.FirmDivisionOldTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.FirmDivisionTableAdapter firmDivisionTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.FirmDivisionTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.InvoiceHeaderTableAdapter invoiceHeaderTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.InvoiceHeaderTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.InvoiceAddressOldTableAdapter invoiceAddressOldTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.InvoiceAddressOldTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.InvoiceAddressTableAdapter invoiceAddressTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.InvoiceAddressTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.InvoiceItemTableAdapter invoiceItemTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.InvoiceItemTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.ECOTaxTableAdapter eCOTaxTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.ECOTaxTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.InvoiceTaxSummaryTableAdapter invoiceTaxSummaryTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.InvoiceTaxSummaryTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.InvoiceSummaryTableAdapter invoiceSummaryTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.InvoiceSummaryTableAdapter();
+        NAVExport.NAVExportDataSetTableAdapters.ClausuleTableAdapter clausuleTableAdapter = new NAVExport.NAVExportDataSetTableAdapters.ClausuleTableAdapter();
 
         /// <summary>
         /// The connection is shared by every table adapter and the count command; it is opened on

@@ -8,6 +8,7 @@ using Jalsanex.Util;
 using RalbeRio.Util;
 using Jalsanex.Base;
 using RalbeRio.Invoice.reports;
+using RalbeRio.Invoice.Reports;
 
 namespace RalbeRio.Invoice
 {

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Invoice
 {
     partial class OverheadsCutParamDialog
@@ -45,7 +46,7 @@ namespace RalbeRio.Invoice
             this.currencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.productGrid = new Jalsanex.Custom.CDataGrid();
             this.groupColumn = new Jalsanex.Custom.TextColumn();
-            this.productIdColumn = new RalbeRio.Product.ProductColumn();
+            this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
             this.productInvoiceFileIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.invoiceFilePriceTableBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.overheadsCutProductBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -617,7 +618,7 @@ namespace RalbeRio.Invoice
         private System.Windows.Forms.DataGridViewTextBoxColumn productIdDataGridViewTextBoxColumn1;
         private Jalsanex.Custom.TextColumn invoiceFileIdColumn;
         private Jalsanex.Custom.TextColumn groupColumn;
-        private RalbeRio.Product.ProductColumn productIdColumn;
+        private RalbeRio.Product.UI.ProductColumn productIdColumn;
         private System.Windows.Forms.DataGridViewComboBoxColumn productInvoiceFileIdColumn;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private Custom.CDataGrid reportGrid;

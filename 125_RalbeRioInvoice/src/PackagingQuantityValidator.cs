@@ -1,3 +1,4 @@
+using Jalsanex.Util;
 using System;
 using System.Collections.Generic;
 using System.Data;

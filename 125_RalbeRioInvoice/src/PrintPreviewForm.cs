@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using System;
 using System.Data;
 using System.Linq;
@@ -5,6 +6,7 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
 using RalbeRio.Invoice.reports;
+using RalbeRio.Invoice.Reports;
 using System.IO;
 using RalbeRio.Data;
 
@@ -26,7 +28,7 @@ namespace RalbeRio.Invoice
         }
 
         private InvoiceReportDataSet dsInvoice =
-            new RalbeRio.Invoice.reports.InvoiceReportDataSet();
+            new RalbeRio.Invoice.Reports.InvoiceReportDataSet();
 
         /// <summary>
         /// Read once when the form is created; some steps below read the profile again instead of
@@ -150,8 +152,8 @@ namespace RalbeRio.Invoice
 
 			#region Stati Fill
 
-			RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.InvoiceTableAdapter ita;
-			ita = new RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.InvoiceTableAdapter();
+			RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceTableAdapter ita;
+			ita = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceTableAdapter();
 			Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(ita, 1000);
             // The table is cleared so it holds only this invoice's prefilled row; the code below
             // always reads the first row.
@@ -183,16 +185,16 @@ namespace RalbeRio.Invoice
 				return;
 			}
 
-			RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.InvoiceItemDeliveryNoteTableAdapter ida;
-			ida = new RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.InvoiceItemDeliveryNoteTableAdapter();
+			RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceItemDeliveryNoteTableAdapter ida;
+			ida = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceItemDeliveryNoteTableAdapter();
 			Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(ida, 1000);
             // Not cleared before fill, because FillPreview is called once per item and each call
             // has to add to the rows of the earlier items.
             ida.ClearBeforeFill = false;
             ida.Connection = this.Connection;
 
-			RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.DeliveryNoteTableAdapter deliveryNote_da;
-			deliveryNote_da = new RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.DeliveryNoteTableAdapter();
+			RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.DeliveryNoteTableAdapter deliveryNote_da;
+			deliveryNote_da = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.DeliveryNoteTableAdapter();
 			Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(deliveryNote_da, 1000);
             // Not cleared before fill, because it is filled once for each related avatar and the
             // results must accumulate.
@@ -397,8 +399,8 @@ namespace RalbeRio.Invoice
             }
             #endregion
             #region Bank Account
-            RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.InvoiceBankAccountTableAdapter ita2;
-			ita2 = new RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.InvoiceBankAccountTableAdapter();
+            RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceBankAccountTableAdapter ita2;
+			ita2 = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceBankAccountTableAdapter();
 			Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(ita2, 1000);
 			ita2.ClearBeforeFill = true;
             ita2.Connection = this.Connection;
@@ -979,7 +981,7 @@ namespace RalbeRio.Invoice
             // both end up in the table.
             if (curInvoice.WithholdingType == 2 && invoiceDataSet.Withholding.Select().Length == 1)
             {
-                RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.InvoiceWithholdingItemTableAdapter iwi_da = new RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters.InvoiceWithholdingItemTableAdapter();
+                RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceWithholdingItemTableAdapter iwi_da = new RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters.InvoiceWithholdingItemTableAdapter();
                 Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(iwi_da, 1000);
                 iwi_da.ClearBeforeFill = true;
                 iwi_da.Connection = this.Connection;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Invoice.reports;
+using RalbeRio.Invoice.Reports;
 using RalbeRio.Util;
 using RalbeRio.Report;
 using RalbeRio.Data;

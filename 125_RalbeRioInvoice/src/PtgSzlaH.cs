@@ -1,4 +1,3 @@
-using RalbeRio.Data.SqlClient;
 using System;
 using System.Windows.Forms;
 

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,3 +1,4 @@
+using RalbeRio.Common.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,8 +11,6 @@ using System.Windows.Forms;
 
 using Jalsanex.Base;
 using RalbeRio.Common;
-using RalbeRio.Common.UserInterface;
-using RalbeRio.Common.ExternalReference;
 using RalbeRio.Data;
 using WelnoLix;
 using RalbeRio.Login;
@@ -19,8 +18,6 @@ using RalbeRio.Partner;
 using RalbeRio.Project;
 using RalbeRio.Product;
 using RalbeRio.Report;
-using RalbeRio.Stock.UserInterface;
-using RalbeRio.Util.UserInterface;
 using RalbeRio.MailSender;
 using RalbeRio.Invoice.GALREFEN;
 using Jalsanex.GALREFEN;

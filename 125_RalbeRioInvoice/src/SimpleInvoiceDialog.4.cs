@@ -1,3 +1,6 @@
+using RalbeRio.Firm.UI;
+using RalbeRio.Product.UI;
+using RalbeRio.Partner.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;

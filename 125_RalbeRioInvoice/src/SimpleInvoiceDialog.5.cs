@@ -1,3 +1,4 @@
+using RalbeRio.Product.UI;
 using System;
 using System.Data;
 using System.Data.SqlClient;

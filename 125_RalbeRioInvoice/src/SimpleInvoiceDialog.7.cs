@@ -13,7 +13,6 @@ using DevExpress.XtraReports;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using Microsoft.Reporting.WinForms;
-using Jalsanex.Common;
 using Jalsanex.Profile;
 using RalbeRio.Report;
 using RalbeRio.Product;

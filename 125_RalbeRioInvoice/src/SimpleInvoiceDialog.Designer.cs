@@ -54,7 +54,7 @@ namespace RalbeRio.Invoice {
 			this.StockIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.stockBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.invoiceDataSet = new RalbeRio.Invoice.InvoiceDataSet();
-			this.ProductIdColumn = new RalbeRio.Product.ProductColumn();
+			this.ProductIdColumn = new RalbeRio.Product.UI.ProductColumn();
 			this.DescriptionDefaultColumn = new Jalsanex.Custom.TextColumn();
 			this.CNColumn = new Jalsanex.Custom.TextColumn();
 			this.QuantityColumn = new Jalsanex.Custom.DecimalColumn();

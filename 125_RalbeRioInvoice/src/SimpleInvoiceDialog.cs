@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Cobra.Common;
 using RalbeRio.Data;
 using RalbeRio.Link;
 using RalbeRio.Util;
@@ -19,8 +18,6 @@ using RalbeRio.Plugin;
 using RalbeRio.Product;
 using RalbeRio.Invoice.InvoiceBuilder;
 using RalbeRio.GALREFEN;
-using RalbeRio.Invoice.InvoiceGALREFENUtil;
-using RalbeRio.I18N.Localization;
 using Jalsanex.Util;
 namespace RalbeRio.Invoice
 {
@@ -354,7 +351,7 @@ namespace RalbeRio.Invoice
 		private Jalsanex.Custom.CScrollableControl headerScrollableControl;
 		private Jalsanex.Custom.TextColumn ItemNrCulumn;
 		private System.Windows.Forms.DataGridViewComboBoxColumn StockIdColumn;
-		private RalbeRio.Product.ProductColumn ProductIdColumn;
+		private RalbeRio.Product.UI.ProductColumn ProductIdColumn;
 		private Jalsanex.Custom.TextColumn DescriptionDefaultColumn;
 		private Jalsanex.Custom.TextColumn CNColumn;
 		private Jalsanex.Custom.DecimalColumn QuantityColumn;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Invoice {
   partial class SimplifiedInvoiceBrowser {
     /// <summary>

@@ -70,12 +70,12 @@ namespace RalbeRio.Invoice {
         return false;
       }
 
-      RecResults result = RecResults.rrNone;
+      RecResults result = RecResults.Initial;
       using (SimplifiedInvoiceDialog f = new SimplifiedInvoiceDialog(APrimaryId)) {
         f.InvoiceFileId = (int)InvoiceFileComboBox.SelectedValue;
         f.StockId = (int)StockFilterCombo.SelectedValue;
-        if (result == RecResults.rrNone && f.ShowDialog(this) == DialogResult.OK) {
-          result = RecResults.rrInserted;
+        if (result == RecResults.Initial && f.ShowDialog(this) == DialogResult.OK) {
+          result = RecResults.Success;
           Browser.SuspendLayout();
           // Reload before positioning so the saved invoice is among the rows searched.
           Refill();
@@ -85,7 +85,7 @@ namespace RalbeRio.Invoice {
         }
       }
       ShowRecDetailResult(result);
-      return result == RecResults.rrInserted;
+      return result == RecResults.Success;
     }
 
     private void SetPrimaryKey() {

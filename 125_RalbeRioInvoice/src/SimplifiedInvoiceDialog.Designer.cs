@@ -1,3 +1,4 @@
+using RalbeRio.Partner.UI;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Firm;
@@ -99,7 +100,7 @@ namespace RalbeRio.Invoice
             this.ZipTextBox = new System.Windows.Forms.TextBox();
             this.textLabel4 = new Jalsanex.Custom.TextLabel();
             this.PartnerSearchGoupBox = new System.Windows.Forms.GroupBox();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.AddressPartnerAddButton = new Jalsanex.Custom.CButton();
             this.BuyerCardGroupBox = new System.Windows.Forms.GroupBox();
             this.BuyerCardEdit = new Jalsanex.Custom.TextEdit();

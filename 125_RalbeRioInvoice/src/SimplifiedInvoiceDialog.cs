@@ -1,3 +1,5 @@
+using RalbeRio.Product.UI;
+using RalbeRio.Partner.UI;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

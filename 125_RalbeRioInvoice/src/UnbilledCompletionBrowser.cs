@@ -365,7 +365,7 @@ namespace RalbeRio.Invoice
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         private void taxYearIdFilterCombo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -384,7 +384,7 @@ namespace RalbeRio.Invoice
             }
             else
             {
-                FileStoreUtils.Save(this, imageFileStoreId, Connection);    
+                RalbeRio.Data.UI.FileStoreUtils.Save(this, imageFileStoreId, Connection);    
             }
         }
 
@@ -397,7 +397,7 @@ namespace RalbeRio.Invoice
             }
             else
             {
-                FileStoreUtils.View(this, imageFileStoreId, Connection);
+                RalbeRio.Data.UI.FileStoreUtils.View(this, imageFileStoreId, Connection);
             }
         }
         #endregion

@@ -1,3 +1,4 @@
+using RalbeRio.Link;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -284,7 +285,7 @@ namespace RalbeRio.Invoice
 				ContoMessageBox.NoVoucher(this);
 				return;
 			}
-			FileStoreUtils.View(this, imageFileStoreId, base.Connection);
+			RalbeRio.Data.UI.FileStoreUtils.View(this, imageFileStoreId, base.Connection);
 		}
 
 		protected override void OnFileSaveCommand()
@@ -295,7 +296,7 @@ namespace RalbeRio.Invoice
 				ContoMessageBox.NoVoucher(this);
 				return;
 			}
-			FileStoreUtils.Save(this, imageFileStoreId, base.Connection);
+			RalbeRio.Data.UI.FileStoreUtils.Save(this, imageFileStoreId, base.Connection);
 		}
 
 		protected override void FillSelectedIdentifiers()
@@ -314,12 +315,12 @@ namespace RalbeRio.Invoice
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void InvokeDetailDialog(int avatarId)
 		{
-			Avatar.ShowAvatarObject(this, avatarId, true);
+			RalbeRio.Data.Avatar.ShowAvatarObject(this, avatarId, true);
 		}
 
 		protected override void PerformApplyFormSetting(string value)
@@ -1002,7 +1003,7 @@ namespace RalbeRio.Invoice
 			this.toDateDateEdit = new Jalsanex.Custom.XCDateEdit();
 			this.dateRangeTypeLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
 			this.fromDateDateEdit = new Jalsanex.Custom.XCDateEdit();
-			this.partnerFilterControl = new RalbeRio.Partner.XPartnerFilterControl();
+			this.partnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
 			this.voucherNumFilterTypeCombo = new Jalsanex.Custom.XFLookUpEdit();
 			this.voucherNumTextEdit = new Jalsanex.Custom.XCTextEdit();
 			this.propertyFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();
@@ -2248,7 +2249,7 @@ namespace RalbeRio.Invoice
 		private DevExpress.XtraLayout.LayoutControlItem toDateLayoutItem;
 		private DevExpress.XtraLayout.LayoutControlItem dateRangeTypeLayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlItem fromDateLayoutItem;
-		private RalbeRio.Partner.XPartnerFilterControl partnerFilterControl;
+		private RalbeRio.Partner.UI.XPartnerFilterControl partnerFilterControl;
 		private DevExpress.XtraLayout.LayoutControlGroup partnerFilterLayoutGroup;
 		private DevExpress.XtraLayout.LayoutControlItem partnerFilterLayoutControlItem;
 		private Jalsanex.Custom.XFLookUpEdit voucherNumFilterTypeCombo;

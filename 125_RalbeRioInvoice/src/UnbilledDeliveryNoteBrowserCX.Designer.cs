@@ -54,8 +54,8 @@ namespace RalbeRio.Invoice
 			this.propertyFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
 			this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.avatarCollectorFilterEdit = new RalbeRio.Link.UI.Collector.XCCollectorEdit();
-			this.deliveryPartnerFilterControl = new RalbeRio.Partner.XPartnerFilterControl();
-			this.invoicePartnerFilterControl = new RalbeRio.Partner.XPartnerFilterControl();
+			this.deliveryPartnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
+			this.invoicePartnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
 			this.stockFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
 			this.stockVoucherFileFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
 			this.voucherNumFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();
@@ -1193,8 +1193,8 @@ namespace RalbeRio.Invoice
 		private DevExpress.XtraLayout.LayoutControlGroup voucherDateLayoutControlGroup;
 		private Jalsanex.Custom.XCLookUpEdit stockMoveBookingTypeFilterLookUpEdit;
 		private DevExpress.XtraLayout.LayoutControlItem stockMoveBookingTypeFilterLayoutControlItem;
-		private RalbeRio.Partner.XPartnerFilterControl deliveryPartnerFilterControl;
-		private RalbeRio.Partner.XPartnerFilterControl invoicePartnerFilterControl;
+		private RalbeRio.Partner.UI.XPartnerFilterControl deliveryPartnerFilterControl;
+		private RalbeRio.Partner.UI.XPartnerFilterControl invoicePartnerFilterControl;
 		private DevExpress.XtraLayout.LayoutControlItem invoicePartnerlayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlItem deliveryPartnerLayoutControlItem;
 		private DevExpress.XtraEditors.CheckEdit copyItemNoteCheckEdit;

@@ -10,16 +10,12 @@ using DevExpress.XtraEditors.Controls;
 
 using Jalsanex.Base;
 using Jalsanex.Util;
-using Cobra.Const;
-using Cobra.Common;
 using Jalsanex.Db;
 using Jalsanex.Profile;
-using Cobra.SQLEngine;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
-using RalbeRio.Data.UI.Properties;
 
 namespace RalbeRio.Invoice
 {
@@ -343,7 +339,7 @@ namespace RalbeRio.Invoice
 				return;
 			}
 
-			FileStoreUtils.View(this, imageId, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.View(this, imageId, Connection);
 		}
 
 		/// <summary>
@@ -358,7 +354,7 @@ namespace RalbeRio.Invoice
 				return;
 			}
 
-			FileStoreUtils.Save(this, imageId, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.Save(this, imageId, Connection);
 		}
 		#endregion
 
@@ -388,7 +384,7 @@ namespace RalbeRio.Invoice
 		/// </summary>
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 		#endregion
 
@@ -398,7 +394,7 @@ namespace RalbeRio.Invoice
 		/// </summary>
 		private void InvokeDetailDialog(int avatarId)
 		{
-			Avatar.ShowAvatarObject(this, avatarId, true);
+			RalbeRio.Data.Avatar.ShowAvatarObject(this, avatarId, true);
 		}
 		#endregion
 

@@ -76,7 +76,7 @@ namespace RalbeRio.Invoice
             this.partnerNameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.partnerNameFilterEdit = new Jalsanex.Custom.TextEdit();
             this.partnerLabel = new Jalsanex.Custom.CLabel();
-            this.partnerFilterEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.voucherFilterLabel = new Jalsanex.Custom.CLabel();
             this.voucherFilterEdit = new Jalsanex.Custom.TextEdit();
             this.voucherFilterTypeCombo = new Jalsanex.Custom.FComboBox();

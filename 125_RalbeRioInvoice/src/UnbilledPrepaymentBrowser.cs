@@ -41,7 +41,7 @@ namespace RalbeRio.Invoice
         private FComboBox partnerNameFilterTypeCombo;
         private TextEdit partnerNameFilterEdit;
         private CLabel partnerLabel;
-        private Partner.PartnerEdit partnerFilterEdit;
+        private Partner.UI.PartnerEdit partnerFilterEdit;
 		private CLabel voucherFilterLabel;
 		private TextEdit voucherFilterEdit;
         private FComboBox voucherFilterTypeCombo;

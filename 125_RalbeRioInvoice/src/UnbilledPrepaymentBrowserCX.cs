@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -70,7 +72,7 @@ namespace RalbeRio.Invoice
         private Custom.XCLookUpEdit taxYearFilterLookUpEdit;
         private Custom.XCDateEdit toDateFilterEdit;
         private Custom.XCDateEdit fromDateFilterEdit;
-        private Conto.Partner.XPartnerFilterControl partnerFilterControl;
+        private Conto.Partner.UI.XPartnerFilterControl partnerFilterControl;
         private Custom.XFLookUpEdit voucherNumFilterTypeLookUpEdit;
         private Custom.XCTextEdit voucherNumFilterEdit;
         private Custom.XFLookUpEdit propertyFilterTypeLookUpEdit;
@@ -822,7 +824,7 @@ namespace RalbeRio.Invoice
             this.taxYearFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.toDateFilterEdit = new Jalsanex.Custom.XCDateEdit();
             this.fromDateFilterEdit = new Jalsanex.Custom.XCDateEdit();
-            this.partnerFilterControl = new RalbeRio.Partner.XPartnerFilterControl();
+            this.partnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
             this.voucherNumFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();
             this.voucherNumFilterEdit = new Jalsanex.Custom.XCTextEdit();
             this.propertyFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();

@@ -53,7 +53,7 @@ namespace WelnoLix
 
 		protected override bool HasChanges()
 		{
-			Developer.EndEditBinding(accrualAccountBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accrualAccountBindingSource);
 
 			// An empty table always counts as changed, even when the data set has no pending
 			// edits.

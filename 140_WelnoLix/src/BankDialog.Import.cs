@@ -1,3 +1,5 @@
+using WelnoLix.Banking;
+using WelnoLix.Bank;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -6,10 +8,8 @@ using Jalsanex.Util;
 using Jalsanex.BankingAddon;
 using Jalsanex.Db;
 using Jalsanex.Base;
-using Cobra.Plugin;
 using Jalsanex.Custom;
 using RalbeRio.ReportX;
-using RalbeRio.Data.FinanceBankTypeGet;
 
 namespace WelnoLix
 {

@@ -1,3 +1,5 @@
+using BankItemTemplateDataSetTableAdapters = WelnoLix.Bank.BankItemTemplateDataSetTableAdapters;
+using WelnoLix.Bank;
 using Jalsanex.Base;
 using Jalsanex.Db;
 using System.Data.SqlClient;
@@ -155,7 +157,7 @@ namespace WelnoLix
 
             // The account must have a continuation in the destination year. Otherwise nothing is
             // stored.
-            int? AccountId = Firm.AccountUtil.GetAccountIdByAncestor(DestinationTaxYearId, this.BankItemTemplateRow.AccountId, this.Connection, this.Transaction);
+            int? AccountId = RalbeRio.Firm.AccountUtil.GetAccountIdByAncestor(DestinationTaxYearId, this.BankItemTemplateRow.AccountId, this.Connection, this.Transaction);
             if (AccountId.HasValue)
                 this.BankItemTemplateRow.AccountId = AccountId.Value;
             else
@@ -163,7 +165,7 @@ namespace WelnoLix
 
             if (!this.BankItemTemplateRow.IsSecondaryAccountIdNull())
             {
-                AccountId = Firm.AccountUtil.GetAccountIdByAncestor(DestinationTaxYearId, this.BankItemTemplateRow.SecondaryAccountId, this.Connection, this.Transaction);
+                AccountId = RalbeRio.Firm.AccountUtil.GetAccountIdByAncestor(DestinationTaxYearId, this.BankItemTemplateRow.SecondaryAccountId, this.Connection, this.Transaction);
                 if (AccountId.HasValue)
                     this.BankItemTemplateRow.SecondaryAccountId = AccountId.Value;
                 else

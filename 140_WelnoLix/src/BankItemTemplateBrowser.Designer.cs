@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class BankItemTemplateBrowser
@@ -29,13 +30,13 @@ namespace WelnoLix
             this.avatarIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.timestampColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.bankItemTemplateBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.bankItemTemplateBrowserDataSet = new WelnoLix.BankItemTemplateBrowserDataSet();
+            this.bankItemTemplateBrowserDataSet = new WelnoLix.Browsers.BankItemTemplateBrowserDataSet();
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.taxYearLabel = new System.Windows.Forms.Label();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new WelnoLix.BankItemTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.bankItemTemplateTableAdapter = new WelnoLix.BankItemTemplateBrowserDataSetTableAdapters.BankItemTemplateTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.BankItemTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.bankItemTemplateTableAdapter = new WelnoLix.Browsers.BankItemTemplateBrowserDataSetTableAdapters.BankItemTemplateTableAdapter();
             this.nameFilterEdit = new Jalsanex.Custom.TextEdit();
             this.nameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.nameFilterLabel = new System.Windows.Forms.Label();
@@ -292,9 +293,9 @@ namespace WelnoLix
         private Jalsanex.Custom.CComboBox taxYearCombo;
         private BankItemTemplateBrowserDataSet bankItemTemplateBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.BankItemTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.BankItemTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource bankItemTemplateBindingSource;
-        private WelnoLix.BankItemTemplateBrowserDataSetTableAdapters.BankItemTemplateTableAdapter bankItemTemplateTableAdapter;
+        private WelnoLix.Browsers.BankItemTemplateBrowserDataSetTableAdapters.BankItemTemplateTableAdapter bankItemTemplateTableAdapter;
         private Jalsanex.Custom.TextEdit nameFilterEdit;
         private Jalsanex.Custom.FComboBox nameFilterTypeCombo;
         private System.Windows.Forms.Label nameFilterLabel;

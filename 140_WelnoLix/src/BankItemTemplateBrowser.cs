@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -255,15 +256,15 @@ namespace WelnoLix
             if (!ContoUser.HasDetailRight(Locals.DataSpaceName))
             {
                 CMessageBox.NoRights(this);
-                return RecResults.Error;
+                return RecResults.Aborted;
             }
             if (TaxYearFilter <= 0)
             {
                 ContoMessageBox.NoTaxYear();
-                return RecResults.Error;
+                return RecResults.Aborted;
             }
 
-            RecResults Result = RecResults.DialogCanceled;
+            RecResults Result = RecResults.Cancelled;
 
             using (BankItemTemplateDialog form = new BankItemTemplateDialog(AId, TaxYearFilter, SideFilter))
             {
@@ -297,14 +298,14 @@ namespace WelnoLix
                         Browser.SuspendLayout();
                         this.Refill();
                         Browser.ResumeLayout(false);
-                        Result = RecResults.Stalled;
+                        Result = RecResults.Changed;
                     }
                 }
 
-                if (Result == RecResults.DialogCanceled &&
+                if (Result == RecResults.Cancelled &&
                     form.SafeShowDialog(this) == DialogResult.OK)
                 {
-                    Result = RecResults.Saved;
+                    Result = RecResults.Success;
                     Browser.SuspendLayout();
                     this.Refill();
                     this.Id = form.Id;
@@ -343,7 +344,7 @@ namespace WelnoLix
             String RecInfo = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(RecInfo))
             {
-                RecResults Result = RecResults.DialogCanceled;
+                RecResults Result = RecResults.Cancelled;
                 try
                 {
                     // Only a connection opened here is closed again. One the caller already holds
@@ -399,7 +400,7 @@ namespace WelnoLix
                             }
                             else if (SqlTimestamp.CompareTo(dsTimestamp) != 0)
                             {
-                                Result = RecResults.Stalled;
+                                Result = RecResults.Changed;
                             }
                             else
                             {
@@ -408,7 +409,7 @@ namespace WelnoLix
                                 cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AvatarId", AvatarId));
                                 cmd.ExecuteNonQuery();
 
-                                Result = RecResults.Saved;
+                                Result = RecResults.Success;
                             }
 
                             // Committed on every path, including no-delete outcomes, so the
@@ -419,7 +420,7 @@ namespace WelnoLix
                     catch (Exception ex)
                     {
                         trn.Rollback();
-                        Result = RecResults.DialogCanceled;
+                        Result = RecResults.Cancelled;
                         throw ex;
                     }
                     finally
@@ -459,8 +460,8 @@ namespace WelnoLix
         /// </summary>
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            RecResults Result = RecResults.Saved;
-            while (Result == RecResults.Saved)
+            RecResults Result = RecResults.Success;
+            while (Result == RecResults.Success)
             {
                 Result = InvokeDetailDialog(0);
             }
@@ -479,10 +480,10 @@ namespace WelnoLix
         {
             if (Browser.CurrentRow != null)
             {
-                RecResults Result = RecResults.Saved;
+                RecResults Result = RecResults.Success;
                 int i = Browser.CurrentRow.Index;
 
-                while (Result != RecResults.Error &&
+                while (Result != RecResults.Aborted &&
                        i < Browser.RowCount)
                 {
                     Result = InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value);
@@ -515,7 +516,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
         #endregion Event handlers
 

@@ -53,7 +53,7 @@ namespace WelnoLix
             this.secondaryAccountEdit = new RalbeRio.Firm.XCAccountEdit();
             this.noteEdit = new DevExpress.XtraEditors.MemoEdit();
             this.accountEdit = new RalbeRio.Firm.XCAccountEdit();
-            this.partnerEdit = new RalbeRio.Partner.XCPartnerEdit();
+            this.partnerEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.treasuryAccountCombo = new DevExpress.XtraEditors.GridLookUpEdit();
             this.treasuryAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.treasuryAccountGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -82,7 +82,7 @@ namespace WelnoLix
             this.bankItemTemplateCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.collectorMainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colCollectorId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCollectorIdRepositoryItem = new RalbeRio.Firm.RepositoryItemXCCollectorEdit();
+            this.colCollectorIdRepositoryItem = new RalbeRio.Link.UI.Collector.RepositoryItemXCCollectorEdit();
             this.colPercent = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPercentRepositoryItem = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
             this.colCategoryId = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -839,7 +839,7 @@ namespace WelnoLix
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private XCTextEdit detailEdit;
         private DevExpress.XtraLayout.LayoutControlItem detailLayoutItem;
-        private RalbeRio.Partner.XCPartnerEdit partnerEdit;
+        private RalbeRio.Partner.UI.XCPartnerEdit partnerEdit;
         private GridLookUpEdit treasuryAccountCombo;
         private GridColumn colTreasuryAccountName;
         private GridColumn colTreasuryAccountNumber;
@@ -868,7 +868,7 @@ namespace WelnoLix
         private DevExpress.XtraEditors.SplitContainerControl splitContainer;
         private DevExpress.XtraLayout.EmptySpaceItem accountNameSpaceItem;
         private BindingSource treasuryAccountBindingSource;
-        private Firm.RepositoryItemXCCollectorEdit colCollectorIdRepositoryItem;
+        private RalbeRio.Link.UI.Collector.RepositoryItemXCCollectorEdit colCollectorIdRepositoryItem;
         private RepositoryItemXCDecimalEdit colPercentRepositoryItem;
         private RepositoryItemXCLookUpEdit categoryXCLookUpEdit;
         private BindingSource categoryBindingSource;

@@ -192,8 +192,8 @@ namespace WelnoLix
         protected override bool HasChanges()
         {
             // Ends pending edits first, so values still held in the editors count as changes.
-            Developer.EndEditBinding(this.bankItemTemplateBindingSource);
-            Developer.EndEditBinding(this.bankItemTemplateCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.bankItemTemplateBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.bankItemTemplateCollectorBindingSource);
 
             return this.bankItemTemplateDataSet.HasChanges();
         }
@@ -299,7 +299,7 @@ namespace WelnoLix
             RecResults recResult = RecResults.Unknow;
             try
             {
-                Developer.EndEditBinding(this.bankItemTemplateBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.bankItemTemplateBindingSource);
             }
             catch (Exception ex)
             {

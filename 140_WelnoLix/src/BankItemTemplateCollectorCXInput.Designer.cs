@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System.Windows.Forms;
 
 namespace WelnoLix
@@ -39,7 +40,7 @@ namespace WelnoLix
       this.categoryXCLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
       this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.percentEdit = new Jalsanex.Custom.XCDecimalEdit();
-      this.collectorEdit = new RalbeRio.Firm.XCCollectorEdit();
+      this.collectorEdit = new RalbeRio.Link.UI.Collector.XCCollectorEdit();
       this.mainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
       this.collectorLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
       this.percentLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
@@ -243,7 +244,7 @@ namespace WelnoLix
 
     #endregion
 
-    private RalbeRio.Firm.XCCollectorEdit collectorEdit;
+    private RalbeRio.Link.UI.Collector.XCCollectorEdit collectorEdit;
     private DevExpress.XtraLayout.LayoutControlItem collectorLayoutItem;
     private Jalsanex.Custom.XCDecimalEdit percentEdit;
     private DevExpress.XtraLayout.LayoutControlItem percentLayoutItem;

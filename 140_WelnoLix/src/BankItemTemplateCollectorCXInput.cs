@@ -47,7 +47,7 @@ namespace WelnoLix
 
     protected override void OnValidate()
     {
-      Developer.EndEditBinding(bankItemTemplateCollectorBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankItemTemplateCollectorBindingSource);
       // Editing is ended first so a value still in the editor reaches the row. A missing, zero or
       // negative percent is rejected and reported as a null in the Percent column.
       if (mBankItemTemplateCollectorRow.IsPercentNull() || mBankItemTemplateCollectorRow.Percent <= 0)

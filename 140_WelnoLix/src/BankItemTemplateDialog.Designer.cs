@@ -1,3 +1,4 @@
+using WelnoLix.Bank;
 namespace WelnoLix
 {
     partial class BankItemTemplateDialog
@@ -6,7 +7,7 @@ namespace WelnoLix
         private Jalsanex.Custom.TextEdit nameEdit;
         private Jalsanex.Custom.CComboBox sideCombo;
         private System.Windows.Forms.Label partnerLabel;
-        private RalbeRio.Partner.PartnerEdit partnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerEdit;
         private RalbeRio.Firm.AccountEdit accountEdit;
         private System.Windows.Forms.GroupBox collectorGroup;
         private Jalsanex.Custom.CDataGrid collectorGrid;
@@ -18,16 +19,16 @@ namespace WelnoLix
         private System.Windows.Forms.Label detailLabel;
         private System.Windows.Forms.BindingSource bankItemTemplateBindingSource;
         private BankItemTemplateDataSet bankItemTemplateDataSet;
-        private WelnoLix.BankItemTemplateDataSetTableAdapters.BankItemTemplateTableAdapter bankItemTemplateTableAdapter;
+        private WelnoLix.Bank.BankItemTemplateDataSetTableAdapters.BankItemTemplateTableAdapter bankItemTemplateTableAdapter;
         private System.Windows.Forms.BindingSource bankItemTemplateCollectorBindingSource;
-        private WelnoLix.BankItemTemplateDataSetTableAdapters.BankItemTemplateCollectorTableAdapter bankItemTemplateCollectorTableAdapter;
+        private WelnoLix.Bank.BankItemTemplateDataSetTableAdapters.BankItemTemplateCollectorTableAdapter bankItemTemplateCollectorTableAdapter;
         private System.Windows.Forms.Panel headPanel;
         private Jalsanex.Custom.CLabel accountLabel;
         private Jalsanex.Custom.CLabel sideLabel;
         private Jalsanex.Custom.CLabel nameLabel;
         private Jalsanex.Custom.CComboBox typeIdCombo;
         private Jalsanex.Custom.CLabel cLabel1;
-        private RalbeRio.Firm.CollectorColumn collectorIdColumn;
+        private RalbeRio.Link.UI.Collector.CollectorColumn collectorIdColumn;
         private Jalsanex.Custom.DecimalColumn percentColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn bankItemTemplateIdColumn;
 
@@ -57,7 +58,7 @@ namespace WelnoLix
             this.bankItemTemplateDataSet = new BankItemTemplateDataSet();
             this.sideCombo = new Jalsanex.Custom.CComboBox();
             this.partnerLabel = new System.Windows.Forms.Label();
-            this.partnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.accountEdit = new RalbeRio.Firm.AccountEdit();
             this.detailLabel = new System.Windows.Forms.Label();
             this.detailEdit = new Jalsanex.Custom.TextEdit();
@@ -65,14 +66,14 @@ namespace WelnoLix
             this.noteLabel = new Jalsanex.Custom.CLabel();
             this.collectorGroup = new System.Windows.Forms.GroupBox();
             this.collectorGrid = new Jalsanex.Custom.CDataGrid();
-            this.collectorIdColumn = new RalbeRio.Firm.CollectorColumn();
+            this.collectorIdColumn = new RalbeRio.Link.UI.Collector.CollectorColumn();
             this.percentColumn = new Jalsanex.Custom.DecimalColumn();
             this.bankItemTemplateIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bankItemTemplateCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.collectorSeparator = new System.Windows.Forms.Panel();
             this.collectorGridTools = new Jalsanex.Custom.DataGridToolStrip();
-            this.bankItemTemplateTableAdapter = new WelnoLix.BankItemTemplateDataSetTableAdapters.BankItemTemplateTableAdapter();
-            this.bankItemTemplateCollectorTableAdapter = new WelnoLix.BankItemTemplateDataSetTableAdapters.BankItemTemplateCollectorTableAdapter();
+            this.bankItemTemplateTableAdapter = new WelnoLix.Bank.BankItemTemplateDataSetTableAdapters.BankItemTemplateTableAdapter();
+            this.bankItemTemplateCollectorTableAdapter = new WelnoLix.Bank.BankItemTemplateDataSetTableAdapters.BankItemTemplateCollectorTableAdapter();
             this.headPanel = new System.Windows.Forms.Panel();
             this.typeIdCombo = new Jalsanex.Custom.CComboBox();
             this.cLabel1 = new Jalsanex.Custom.CLabel();

@@ -1,3 +1,4 @@
+using WelnoLix.Bank;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -64,10 +65,10 @@ namespace WelnoLix
             TimeStamp = null;
             SetConnection();
 
-            this.sideCombo.DataSource = BankTransactionSide.NamesBindingSource;
+            this.sideCombo.DataSource = BankTransactionSide.Instance.NamesBindingSource();
             this.sideCombo.DisplayMember = BankTransactionSide.DisplayMember;
             this.sideCombo.ValueMember = BankTransactionSide.ValueMember;
-            this.typeIdCombo.DataSource = BankTransactionType.NamesBindingSource;
+            this.typeIdCombo.DataSource = BankTransactionType.Instance.NamesBindingSource();
             this.typeIdCombo.DisplayMember = BankTransactionType.DisplayMember;
             this.typeIdCombo.ValueMember = BankTransactionType.ValueMember;
 
@@ -228,8 +229,8 @@ namespace WelnoLix
         {
             // Pending edits are ended first so that HasChanges also counts values that are still
             // being typed.
-            Developer.EndEditBinding(bankItemTemplateBindingSource);
-            Developer.EndEditBinding(bankItemTemplateCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankItemTemplateBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankItemTemplateCollectorBindingSource);
             return bankItemTemplateDataSet.HasChanges();
         }
 
@@ -237,7 +238,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         #endregion

@@ -67,7 +67,7 @@ namespace WelnoLix
 
             var errorState = this.mBankStatement.ErrorState;
 
-            if (errorState != BankStatement.Error.NO_ERROR)
+            if (errorState != BankStatement.Error.NoError)
             {
                 throw new InvalidValueException(GetErrorStateMessage(errorState));
             }
@@ -98,10 +98,10 @@ namespace WelnoLix
             this.statementCombo.Properties.ValueMember = "Id";
             this.statementCombo.Properties.ForceInitialize();
 
-            this.colSideRepositoryItem.DataSource = BankTransactionSide.NamesBindingSource;
+            this.colSideRepositoryItem.DataSource = BankTransactionSide.Instance.NamesBindingSource();
             this.colSideRepositoryItem.ValueMember = BankTransactionSide.ValueMember;
             this.colSideRepositoryItem.DisplayMember = BankTransactionSide.DisplayMember;
-            this.colTypeIdRepositoryItem.DataSource = BankTransactionType.NamesBindingSource;
+            this.colTypeIdRepositoryItem.DataSource = BankTransactionType.Instance.NamesBindingSource();
             this.colTypeIdRepositoryItem.ValueMember = BankTransactionType.ValueMember;
             this.colTypeIdRepositoryItem.DisplayMember = BankTransactionType.DisplayMember;
 
@@ -313,7 +313,7 @@ namespace WelnoLix
 
             // A statement with an error is kept in mBankStatement but not displayed. This lets
             // OnValidate reject it with the same message.
-            if (errorState == BankStatement.Error.NO_ERROR)
+            if (errorState == BankStatement.Error.NoError)
             {
                 this.ordinalNumberLabel.Text = this.mBankStatement.OrdinalNumber.ToString();
                 this.voucherNumLabel.Text = this.mBankStatement.VoucherNum;
@@ -336,13 +336,13 @@ namespace WelnoLix
             // An error state not listed here produces only the general failure line.
             switch (errorState)
             {
-                case BankStatement.Error.CREDIT_ERROR:
+                case BankStatement.Error.SumCreditError:
                     errorMessage.AppendLine(LocalText.MsgBankStatementSumCreditError);
                     break;
-                case BankStatement.Error.DEBIT_ERROR:
+                case BankStatement.Error.SumDebitError:
                     errorMessage.AppendLine(LocalText.MsgBankStatementSumDebitError);
                     break;
-                case BankStatement.Error.CLOSING_BALANCE_ERROR:
+                case BankStatement.Error.ClosingBalanceError:
                     errorMessage.AppendLine(LocalText.MsgBankStatementClosingBalanceError);
                     break;
             }

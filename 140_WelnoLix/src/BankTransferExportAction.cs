@@ -1,3 +1,4 @@
+using BankAccountBrowserHandler = RalbeRio.Firm.UI.BankAccountBrowserHandler;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -141,13 +142,13 @@ namespace WelnoLix
 			SetCurrencyFilter();
 			// The designer binds these combos to the bank-account list; here they are rebound to
 			// the detail line types before the presets are chosen.
-			details1LineCombo.DataSource = BankTransferDetailLineType.NamesBindingSource;
+			details1LineCombo.DataSource = BankTransferDetailLineType.Instance.NamesBindingSource();
 			details1LineCombo.ValueMember = BankTransferDetailLineType.ValueMember;
 			details1LineCombo.DisplayMember = BankTransferDetailLineType.DisplayMember;
-			details2LineCombo.DataSource = BankTransferDetailLineType.NamesBindingSource;
+			details2LineCombo.DataSource = BankTransferDetailLineType.Instance.NamesBindingSource();
 			details2LineCombo.ValueMember = BankTransferDetailLineType.ValueMember;
 			details2LineCombo.DisplayMember = BankTransferDetailLineType.DisplayMember;
-			details3LineCombo.DataSource = BankTransferDetailLineType.NamesBindingSource;
+			details3LineCombo.DataSource = BankTransferDetailLineType.Instance.NamesBindingSource();
 			details3LineCombo.ValueMember = BankTransferDetailLineType.ValueMember;
 			details3LineCombo.DisplayMember = BankTransferDetailLineType.DisplayMember;
 
@@ -327,11 +328,11 @@ namespace WelnoLix
 			if (id < 1)
 			{
 				RecResults recResults;
-				recResults = RecResults.NoRecord;
+				recResults = RecResults.Aborted;
 				return recResults;
 			}
 
-			var result = RecResults.AsIs;
+			var result = RecResults.Initial;
 			var dialogHandler = new FinancePayableDialogHandler();
 			dialogHandler.TemplateMode = false;
 			dialogHandler.FinalizeChecked = true;
@@ -398,9 +399,9 @@ namespace WelnoLix
 			{
 				if (payablesRow.HasErrors)
 				{
-					this.payablesBindingSource.Position = BindingSourceHelper.Find(this.payablesBindingSource,
-						new BindingSourceHelper.Key() { PropertyName = idColumn.DataPropertyName, Value = payablesRow.Id },
-						new BindingSourceHelper.Key() { PropertyName = dueDateColumn.DataPropertyName, Value = payablesRow.DueDate });
+					this.payablesBindingSource.Position = Jalsanex.Custom.BindingSourceHelper.Find(this.payablesBindingSource,
+						new Jalsanex.Custom.BindingSourceHelper.Key() { PropertyName = idColumn.DataPropertyName, Value = payablesRow.Id },
+						new Jalsanex.Custom.BindingSourceHelper.Key() { PropertyName = dueDateColumn.DataPropertyName, Value = payablesRow.DueDate });
 					throw new InvalidValueException(LocalText.MsgWarRowInError);
 				}
 			}
@@ -732,7 +733,7 @@ namespace WelnoLix
 					detailsLineEdit.Value = string.Empty;
 					detailsLineEdit.Enabled = false;
 					break;
-				case BankTransferDetailLineType.Value.PartnerName:
+				case BankTransferDetailLineType.Value.Name:
 					detailsLineEdit.Value = string.Empty;
 					detailsLineEdit.Enabled = false;
 					break;

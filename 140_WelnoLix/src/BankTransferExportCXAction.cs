@@ -1,3 +1,4 @@
+using BankAccountBrowserHandler = RalbeRio.Firm.UI.BankAccountBrowserHandler;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -191,9 +192,9 @@ namespace WelnoLix {
 			// Focuses the row with the given Id and DueDate, the two-part key of the payables
 			// table.
 			resultsGrid.SuspendLayout();
-			payablesBindingSource.Position = BindingSourceHelper.Find(payablesBindingSource, new BindingSourceHelper.Key[] { 
-				new BindingSourceHelper.Key { PropertyName = colId.FieldName, Value = id }, 
-				new BindingSourceHelper.Key { PropertyName = colDueDate.FieldName, Value = dueDate } 
+			payablesBindingSource.Position = Jalsanex.Custom.BindingSourceHelper.Find(payablesBindingSource, new Jalsanex.Custom.BindingSourceHelper.Key[] { 
+				new Jalsanex.Custom.BindingSourceHelper.Key { PropertyName = colId.FieldName, Value = id }, 
+				new Jalsanex.Custom.BindingSourceHelper.Key { PropertyName = colDueDate.FieldName, Value = dueDate } 
 			});
 			resultsGrid.ResumeLayout(false);
 		}
@@ -239,7 +240,7 @@ namespace WelnoLix {
 			// because it is not bound.
 			this.Validate();
 			try {
-				Developer.EndEditBinding(bankTransferExportCXActionSettingsBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankTransferExportCXActionSettingsBindingSource);
 				Settings.Filters.PayableFiles = payableFileGrid.GetSelectedIdentifiers();
 			}
 			catch { }
@@ -272,15 +273,15 @@ namespace WelnoLix {
 				Settings.CompletionDate = Globals.CurrentBookingDate.NativeValue;
 			}
 
-			details1TypeCombo.Properties.DataSource = BankTransferDetailLineType.NamesBindingSource;
+			details1TypeCombo.Properties.DataSource = BankTransferDetailLineType.Instance.NamesBindingSource();
 			details1TypeCombo.Properties.ValueMember = BankTransferDetailLineType.ValueMember;
 			details1TypeCombo.Properties.DisplayMember = BankTransferDetailLineType.DisplayMember;
 
-			details2TypeCombo.Properties.DataSource = BankTransferDetailLineType.NamesBindingSource;
+			details2TypeCombo.Properties.DataSource = BankTransferDetailLineType.Instance.NamesBindingSource();
 			details2TypeCombo.Properties.ValueMember = BankTransferDetailLineType.ValueMember;
 			details2TypeCombo.Properties.DisplayMember = BankTransferDetailLineType.DisplayMember;
 
-			details3TypeCombo.Properties.DataSource = BankTransferDetailLineType.NamesBindingSource;
+			details3TypeCombo.Properties.DataSource = BankTransferDetailLineType.Instance.NamesBindingSource();
 			details3TypeCombo.Properties.ValueMember = BankTransferDetailLineType.ValueMember;
 			details3TypeCombo.Properties.DisplayMember = BankTransferDetailLineType.DisplayMember;
 
@@ -503,11 +504,11 @@ namespace WelnoLix {
 			if (!(detailsLineCombo.EditValue is int)) return;
 			var v = (BankTransferDetailLineType.Value)(int)detailsLineCombo.EditValue;
 			switch (v) {
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					detailsLineEdit.EditValue = null;
 					detailsLineEdit.Enabled = false;
 					break;
-				case BankTransferDetailLineType.Value.InvoiceCode:
+				case BankTransferDetailLineType.Value.VoucherNum:
 					detailsLineEdit.EditValue = string.Empty;
 					detailsLineEdit.Enabled = false;
 					break;
@@ -544,9 +545,9 @@ namespace WelnoLix {
 			resultsMainView.OptionsBehavior.Editable = true;
 			resultsMainView.OptionsBehavior.ReadOnly = false;
 			try {
-				Developer.EndEditBinding(bankTransferExportCXActionSettingsBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankTransferExportCXActionSettingsBindingSource);
 				Settings.Filters.PayableFiles = payableFileGrid.GetSelectedIdentifiers();
-				Developer.EndEditBinding(payablesBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(payablesBindingSource);
 			}
 			catch { }
 			// Snapshot of the filters used by OnValidate. It is taken before the payable-file
@@ -643,9 +644,9 @@ namespace WelnoLix {
 
 		private RecResults InvokeDetailDialog(int id, DateTime dueDate) {
 			if (id < 1)
-				return RecResults.Canceled;
+				return RecResults.Cancelled;
 
-			var res = RecResults.OK;
+			var res = RecResults.Success;
 			var ts = SqlBinary.Null;
 			var itemRow = bankTransferExportDataSet.Payables.FindByIdDueDate(id, dueDate);
 			if (itemRow != null) {
@@ -662,7 +663,7 @@ namespace WelnoLix {
 			// Every result except Canceled reloads the payables, keeping the selection and
 			// amounts, and refocuses by key.
 			switch (res) {
-				case RecResults.OK:
+				case RecResults.Success:
 					resultsGrid.SuspendLayout();
 					RefillPayables();
 					SetPrimaryKey(0, dueDate);
@@ -674,7 +675,7 @@ namespace WelnoLix {
 					SetPrimaryKey(id, dueDate);
 					resultsGrid.ResumeLayout(false);
 					break;
-				case RecResults.Unchanged:
+				case RecResults.Initial:
 					resultsGrid.SuspendLayout();
 					RefillPayables();
 					SetPrimaryKey(id, dueDate);
@@ -692,12 +693,12 @@ namespace WelnoLix {
 		}
 
 		private void resultsBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			var res = RecResults.Unchanged;
+			var res = RecResults.Initial;
 			int vi = resultsMainView.GetVisibleIndex(resultsMainView.FocusedRowHandle);
 			int rh = resultsMainView.GetVisibleRowHandle(vi);
 			// Opens the rows one by one in visible order, starting at the focused row. It stops at
 			// the end of the list or when a dialog is cancelled.
-			while (res != RecResults.Canceled && rh != Int32.MinValue) {
+			while (res != RecResults.Cancelled && rh != Int32.MinValue) {
 				var o = resultsMainView.GetDataRow(rh);
 				if (o is DataRow) {
 					var r = (DataRow)o;
@@ -732,9 +733,9 @@ namespace WelnoLix {
 			try {
 				// Pushes pending edits from the bound controls and the grid into Settings and the
 				// rows before comparing. Failures here are ignored.
-				Developer.EndEditBinding(bankTransferExportCXActionSettingsBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(bankTransferExportCXActionSettingsBindingSource);
 				Settings.Filters.PayableFiles = payableFileGrid.GetSelectedIdentifiers();
-				Developer.EndEditBinding(payablesBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(payablesBindingSource);
 			}
 			catch { }
 			bool filtersEqual = false;
@@ -805,9 +806,9 @@ namespace WelnoLix {
 			// in error before throwing.
 			foreach (var row in bankTransferExportDataSet.Payables) {
 				if (row.HasErrors) {
-					payablesBindingSource.Position = BindingSourceHelper.Find(payablesBindingSource, new BindingSourceHelper.Key[] { 
-						new BindingSourceHelper.Key { PropertyName = colId.FieldName, Value = row.Id }, 
-						new BindingSourceHelper.Key { PropertyName = colDueDate.FieldName, Value = row.DueDate } 
+					payablesBindingSource.Position = Jalsanex.Custom.BindingSourceHelper.Find(payablesBindingSource, new Jalsanex.Custom.BindingSourceHelper.Key[] { 
+						new Jalsanex.Custom.BindingSourceHelper.Key { PropertyName = colId.FieldName, Value = row.Id }, 
+						new Jalsanex.Custom.BindingSourceHelper.Key { PropertyName = colDueDate.FieldName, Value = row.DueDate } 
 					});
 					throw new InvalidValueException(LocalText.MsgWarRowInError);
 				}
@@ -949,9 +950,9 @@ namespace WelnoLix {
 
 				sb.Clear();
 				switch ((BankTransferDetailLineType.Value)Settings.Details1Type) {
-					case BankTransferDetailLineType.Value.Empty:
+					case BankTransferDetailLineType.Value.None:
 						break;
-					case BankTransferDetailLineType.Value.InvoiceCode:
+					case BankTransferDetailLineType.Value.VoucherNum:
 						sb.Append(row.VoucherNum);
 						break;
 					case BankTransferDetailLineType.Value.ItemNarrativeText:
@@ -959,14 +960,14 @@ namespace WelnoLix {
 							sb.Append(row.LedgerItemName);
 						}
 						break;
-					case BankTransferDetailLineType.Value.CustomText:
+					case BankTransferDetailLineType.Value.Text:
 						sb.Append(Settings.Details1Text);
 						break;
 				}
 				switch ((BankTransferDetailLineType.Value)Settings.Details2Type) {
-					case BankTransferDetailLineType.Value.Empty:
+					case BankTransferDetailLineType.Value.None:
 						break;
-					case BankTransferDetailLineType.Value.InvoiceCode:
+					case BankTransferDetailLineType.Value.VoucherNum:
 						sb.Append(row.VoucherNum);
 						break;
 					case BankTransferDetailLineType.Value.ItemNarrativeText:
@@ -974,15 +975,15 @@ namespace WelnoLix {
 							sb.Append(row.LedgerItemName);
 						}
 						break;
-					case BankTransferDetailLineType.Value.CustomText:
+					case BankTransferDetailLineType.Value.Text:
 						sb.Append(Settings.Details2Text);
 						break;
 				}
 
 				switch ((BankTransferDetailLineType.Value)Settings.Details3Type) {
-					case BankTransferDetailLineType.Value.Empty:
+					case BankTransferDetailLineType.Value.None:
 						break;
-					case BankTransferDetailLineType.Value.InvoiceCode:
+					case BankTransferDetailLineType.Value.VoucherNum:
 						sb.Append(row.VoucherNum);
 						break;
 					case BankTransferDetailLineType.Value.ItemNarrativeText:
@@ -990,7 +991,7 @@ namespace WelnoLix {
 							sb.Append(row.LedgerItemName);
 						}
 						break;
-					case BankTransferDetailLineType.Value.CustomText:
+					case BankTransferDetailLineType.Value.Text:
 						sb.Append(Settings.Details3Text);
 						break;
 				}
@@ -1125,9 +1126,9 @@ namespace WelnoLix {
 				// string. For a merged item they are taken from the first row of the group.
 				sb.Clear();
 				switch ((BankTransferDetailLineType.Value)Settings.Details1Type) {
-					case BankTransferDetailLineType.Value.Empty:
+					case BankTransferDetailLineType.Value.None:
 						break;
-					case BankTransferDetailLineType.Value.InvoiceCode:
+					case BankTransferDetailLineType.Value.VoucherNum:
 						sb.Append(firstTransfer.VoucherNum);
 						break;
 					case BankTransferDetailLineType.Value.ItemNarrativeText:
@@ -1135,14 +1136,14 @@ namespace WelnoLix {
 							sb.Append(firstTransfer.LedgerItemName);
 						}
 						break;
-					case BankTransferDetailLineType.Value.CustomText:
+					case BankTransferDetailLineType.Value.Text:
 						sb.Append(Settings.Details1Text);
 						break;
 				}
 				switch ((BankTransferDetailLineType.Value)Settings.Details2Type) {
-					case BankTransferDetailLineType.Value.Empty:
+					case BankTransferDetailLineType.Value.None:
 						break;
-					case BankTransferDetailLineType.Value.InvoiceCode:
+					case BankTransferDetailLineType.Value.VoucherNum:
 						sb.Append(firstTransfer.VoucherNum);
 						break;
 					case BankTransferDetailLineType.Value.ItemNarrativeText:
@@ -1150,15 +1151,15 @@ namespace WelnoLix {
 							sb.Append(firstTransfer.LedgerItemName);
 						}
 						break;
-					case BankTransferDetailLineType.Value.CustomText:
+					case BankTransferDetailLineType.Value.Text:
 						sb.Append(Settings.Details2Text);
 						break;
 				}
 
 				switch ((BankTransferDetailLineType.Value)Settings.Details3Type) {
-					case BankTransferDetailLineType.Value.Empty:
+					case BankTransferDetailLineType.Value.None:
 						break;
-					case BankTransferDetailLineType.Value.InvoiceCode:
+					case BankTransferDetailLineType.Value.VoucherNum:
 						sb.Append(firstTransfer.VoucherNum);
 						break;
 					case BankTransferDetailLineType.Value.ItemNarrativeText:
@@ -1166,7 +1167,7 @@ namespace WelnoLix {
 							sb.Append(firstTransfer.LedgerItemName);
 						}
 						break;
-					case BankTransferDetailLineType.Value.CustomText:
+					case BankTransferDetailLineType.Value.Text:
 						sb.Append(Settings.Details3Text);
 						break;
 				}

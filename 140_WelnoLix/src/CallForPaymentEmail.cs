@@ -1,3 +1,6 @@
+using CallForPaymentEmailDataSetTableAdapters = WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters;
+using CallForPaymentDataSetTableAdapters = WelnoLix.Reports.CallForPaymentDataSetTableAdapters;
+using WelnoLix.Notification;
 using System;
 using System.Collections.Generic;
 using System.Data;

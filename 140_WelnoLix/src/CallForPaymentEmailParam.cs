@@ -1,3 +1,5 @@
+using CallForPaymentEmailDataSetTableAdapters = WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters;
+using WelnoLix.Notification;
 using System;
 using System.IO;
 using System.Windows.Forms;
@@ -99,7 +101,7 @@ namespace WelnoLix
         {
             // Commits the edit still pending in the bound text boxes before the dataset is
             // serialized. Without it, the last typed value is lost.
-            Developer.EndEditBinding(letterParamBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(letterParamBindingSource);
             StringWriter sw = new StringWriter();
             // The schema is written with the data so that ReadXml can rebuild the tables when the
             // value is loaded.
@@ -137,10 +139,10 @@ namespace WelnoLix
             this.Grid = new Jalsanex.Custom.CDataGrid();
             this.languageColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.languageBindingSource = new System.Windows.Forms.BindingSource();
-            this.callForPaymentEmailDataSet = new WelnoLix.CallForPaymentEmailDataSet();
+            this.callForPaymentEmailDataSet = new WelnoLix.Notification.CallForPaymentEmailDataSet();
             this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.letterParamBindingSource = new System.Windows.Forms.BindingSource();
-            this.callForPaymentEmailParamDataSet = new WelnoLix.CallForPaymentEmailParamDataSet();
+            this.callForPaymentEmailParamDataSet = new WelnoLix.Notification.CallForPaymentEmailParamDataSet();
             this.SepPanel = new System.Windows.Forms.Panel();
             this.dataGridToolStrip1 = new Jalsanex.Custom.DataGridToolStrip();
             this.LabelGroupBox = new System.Windows.Forms.GroupBox();
@@ -159,8 +161,8 @@ namespace WelnoLix
             this.VoucherTextBox = new System.Windows.Forms.TextBox();
             this.VoucherLabel = new System.Windows.Forms.Label();
             this.channelBindingSource = new System.Windows.Forms.BindingSource();
-            this.channelTableAdapter = new WelnoLix.CallForPaymentEmailDataSetTableAdapters.ChannelTableAdapter();
-            this.languageTableAdapter = new WelnoLix.CallForPaymentEmailDataSetTableAdapters.LanguageTableAdapter();
+            this.channelTableAdapter = new WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters.ChannelTableAdapter();
+            this.languageTableAdapter = new WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters.LanguageTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

@@ -1,3 +1,5 @@
+using FinanceReceivable = WelnoLix.Receivable.FinanceReceivable;
+using WelnoLix.Payable;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

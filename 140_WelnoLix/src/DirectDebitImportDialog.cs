@@ -1,3 +1,5 @@
+using WelnoLix.Banking;
+using RalbeRio.Partner.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -336,10 +338,10 @@ namespace WelnoLix {
             this.completionDateColumn = new Jalsanex.Custom.DateColumn();
             this.amountColumn = new Jalsanex.Custom.DecimalColumn();
             this.identifierColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.partnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.partnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.voucherNumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.directDebitImportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.directDebitImportDataSet = new WelnoLix.DirectDebitImportDataSet();
+            this.directDebitImportDataSet = new WelnoLix.Banking.DirectDebitImportDataSet();
             this.itemSepPanel = new System.Windows.Forms.Panel();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();

@@ -1,3 +1,4 @@
+using RalbeRio.Partner.UI;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -29,11 +30,11 @@ namespace WelnoLix {
 		private CComboBox taxYearCombo;
 		private BindingSource taxYearBindingSource;
 		private CLabel taxYearLabel;
-		private Conto.Finance.DirectDebitImportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private WelnoLix.DirectDebitImportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private CComboBox bankAccountCombo;
 		private CLabel bankAccountLabel;
 		private BindingSource bankAccountBindingSource;
-		private Conto.Finance.DirectDebitImportDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
+		private WelnoLix.DirectDebitImportDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
 		private DataGridViewTextBoxColumn ordinalNumberColumn;
 		private DecimalColumn amountColumn;
 		private DataGridViewTextBoxColumn identifierColumn;
@@ -485,7 +486,7 @@ namespace WelnoLix {
 			// Actual
 			base.OnValidate();
 			// Ellenőrzés
-			Developer.EndEditBinding(directDebitImportBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(directDebitImportBindingSource);
 			directDebitImportDataSet.DirectDebitImport.AcceptChanges();
 			// Ha nincs sor
 			if (directDebitImportDataSet.DirectDebitImport.Count < 1) {
@@ -645,7 +646,7 @@ namespace WelnoLix {
 			amountColumn = new Jalsanex.Custom.DecimalColumn();
 			identifierColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			stateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			partnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+			partnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
 			voucherNumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			FunctionPanel.SuspendLayout();
 			DataPanel.SuspendLayout();

@@ -1,3 +1,4 @@
+using WelnoLix.Receivable;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -50,7 +51,7 @@ namespace WelnoLix {
 				frTo.FinanceReceivableDataSet.AcceptChanges();
 			} else {
 				frTo.FinanceReceivableRow.CancellationState
-					= (int)FinanceCancellationState.Cancelled;  //-- Storniert
+					= (int)FinanceUtils.CancellationState.Cancelled;  //-- Storniert
 				frTo.Save();
 				frTo.BookVoucher();
 			}

@@ -372,7 +372,7 @@ namespace WelnoLix
                                     {
                                         FinanceMixedDialogHandler dlg = new FinanceMixedDialogHandler();
 
-                                        if (dlg.InvokeDialog(this, (int)mixedId) == Jalsanex.Base.RecResults.recOk)
+                                        if (dlg.InvokeDialog(this, (int)mixedId) == Jalsanex.Base.RecResults.Success)
                                         {
                                             ReFill();
                                         }
@@ -423,7 +423,7 @@ namespace WelnoLix
                 {
                     FinanceBankDialogHandler dlg = new FinanceBankDialogHandler();
 
-                    if (dlg.InvokeDialog(this, (int)voucherId) == Jalsanex.Base.RecResults.recOk)
+                    if (dlg.InvokeDialog(this, (int)voucherId) == Jalsanex.Base.RecResults.Success)
                     {
                         ReFill();
                     }

@@ -127,7 +127,7 @@ namespace WelnoLix
               (int)row.Cells[this.avatarIdColumn.Index].Value, FinanceAquittanceKinds.Value.Sconto,
               this.Connection, transaction);
             acquittanceDao.Save();
-            acquittanceDao.FinanlzeIt();
+            acquittanceDao.FinalizeIt();
             acquittanceDao.BookVoucher();
 
             acquittanceDao = null;

@@ -1,3 +1,6 @@
+using FinanceBankBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
+using Custom = Jalsanex.Custom;
 using System.ComponentModel;
 
 namespace WelnoLix
@@ -56,10 +59,10 @@ namespace WelnoLix
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.typeIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.financeBankBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeBankBrowserDataSet = new WelnoLix.FinanceBankBrowserDataSet();
+            this.financeBankBrowserDataSet = new WelnoLix.Browsers.FinanceBankBrowserDataSet();
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.ledgerViewToolStripButton = new System.Windows.Forms.ToolStripButton();
-            this.financeBankTableAdapter = new WelnoLix.FinanceBankBrowserDataSetTableAdapters.FinanceBankTableAdapter();
+            this.financeBankTableAdapter = new WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.FinanceBankTableAdapter();
             this.financeBankFileFilterLabel = new Jalsanex.Custom.CLabel();
             this.taxYearFilterCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
@@ -73,8 +76,8 @@ namespace WelnoLix
             this.fromDateFilterEdit = new Jalsanex.Custom.DateEdit();
             this.dateFilterSeparatorLabel = new Jalsanex.Custom.CLabel();
             this.toDateFilterEdit = new Jalsanex.Custom.DateEdit();
-            this.taxYearTableAdapter = new WelnoLix.FinanceBankBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeBankFileTableAdapter = new WelnoLix.FinanceBankBrowserDataSetTableAdapters.FinanceBankFileTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeBankFileTableAdapter = new WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.FinanceBankFileTableAdapter();
             this.ordinalNumberFilterSeparatorLabel = new Jalsanex.Custom.CLabel();
             this.toOrdinalNumberFilterEdit = new Jalsanex.Custom.IntegerEdit();
             this.fromOrdinalNumberFilterEdit = new Jalsanex.Custom.IntegerEdit();
@@ -252,7 +255,7 @@ namespace WelnoLix
             resources.ApplyResources(this.openingBalanceColumn, "openingBalanceColumn");
             this.openingBalanceColumn.Name = "openingBalanceColumn";
             this.openingBalanceColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.openingBalanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Neutral;
+            this.openingBalanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             // 
             // sumCreditColumn
             // 
@@ -280,7 +283,7 @@ namespace WelnoLix
             resources.ApplyResources(this.closingBalanceColumn, "closingBalanceColumn");
             this.closingBalanceColumn.Name = "closingBalanceColumn";
             this.closingBalanceColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.closingBalanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Neutral;
+            this.closingBalanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             // 
             // stockRateColumn
             // 
@@ -300,7 +303,7 @@ namespace WelnoLix
             resources.ApplyResources(this.ledgerBalanceColumn, "ledgerBalanceColumn");
             this.ledgerBalanceColumn.Name = "ledgerBalanceColumn";
             this.ledgerBalanceColumn.ReadOnly = true;
-            this.ledgerBalanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Neutral;
+            this.ledgerBalanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             // 
             // idColumn
             // 

@@ -1,3 +1,6 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using BankItemType = WelnoLix.Bank.BankItemType;
+using WelnoLix.Browsers;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -345,14 +348,14 @@ namespace WelnoLix {
         }
 
         private RecResults InvokeDetailDialog() {
-            RecResults result = RecResults.Failed;
+            RecResults result = RecResults.Aborted;
             FinanceBankDialogHandler dialog;
             dialog = new FinanceBankDialogHandler();
             // mFinanceFileFilter holds the file read by CheckForInsert just before, so the new
             // statement goes into the selected file.
             result = dialog.InvokeDialog(this, mFinanceFileFilter);
             switch (result) {
-            case RecResults.Ok:
+            case RecResults.Success:
                 Browser.SuspendLayout();
                 // Refill runs before the new Id is selected, so the new row is already in the
                 // table when it is looked up.
@@ -371,7 +374,7 @@ namespace WelnoLix {
         /// </summary>
         /// <param name="id"></param>
         private RecResults InvokeDetailDialog(int id) {
-            RecResults result = RecResults.Failed;
+            RecResults result = RecResults.Aborted;
             SqlBinary timestamp = SqlBinary.Null;
             // The row's timestamp goes to the dialog for the concurrency check. If the row is not
             // loaded, a null timestamp is passed.
@@ -392,14 +395,14 @@ namespace WelnoLix {
                 Id = 0;
                 Browser.ResumeLayout(false);
                 break;
-            case RecResults.Obsolete:
+            case RecResults.Changed:
                 Browser.SuspendLayout();
                 Refill();
                 // On Obsolete the reload keeps the last selected Id.
                 SetPrimaryKey();
                 Browser.ResumeLayout(false);
                 break;
-            case RecResults.Ok:
+            case RecResults.Success:
                 Browser.SuspendLayout();
                 Refill();
                 Id = dialog.Id;
@@ -417,7 +420,7 @@ namespace WelnoLix {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void formManager_FormChangeLog(object sender, EventArgs e) {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void Browser_RecDeleteCommand(object sender, EventArgs e) {
@@ -435,7 +438,7 @@ namespace WelnoLix {
             if (!ConfirmRecDelete(info)) {
                 return;
             }
-            RecResults result = RecResults.Failed;
+            RecResults result = RecResults.Aborted;
             const string SQL_TEXT = @"SELECT 
 					  FinanceBank.Id, 
 					  FinanceBank.[timestamp], 
@@ -535,7 +538,7 @@ namespace WelnoLix {
                             result = RecResults.Deleted;
                         }
                         else if (timestamp.CompareTo(clientTimestamp) != 0) {
-                            result = RecResults.Obsolete;
+                            result = RecResults.Changed;
                         }
                         else {
                             wb.Line = WaitBox.WaitMsgDelete;
@@ -543,7 +546,7 @@ namespace WelnoLix {
                             cmd.CommandText = SQL_TEXT2;
                             cmd.Parameters.Add(new SqlParameter("@FinanceBankId", Id));
                             cmd.ExecuteNonQuery();
-                            result = RecResults.Ok;
+                            result = RecResults.Success;
                         }
                         // The commit also runs on the Deleted and Obsolete paths, where the
                         // transaction has only read data.
@@ -552,7 +555,7 @@ namespace WelnoLix {
                 }
                 catch (Exception exc) {
                     transaction.Rollback();
-                    result = RecResults.Failed;
+                    result = RecResults.Aborted;
                     throw exc;
                 }
                 finally {
@@ -613,7 +616,7 @@ namespace WelnoLix {
             }
             // New statements are entered one after another until a dialog returns anything other
             // than Ok.
-            while (InvokeDetailDialog() == RecResults.Ok) {
+            while (InvokeDetailDialog() == RecResults.Success) {
             }
         }
 
@@ -629,11 +632,11 @@ namespace WelnoLix {
         private void Browser_RecOpenMultiCommand(object sender, EventArgs e) {
             if (Browser.CurrentRow != null) {
                 int rowIndex = Browser.CurrentRow.Index;
-                RecResults result = RecResults.Ok;
+                RecResults result = RecResults.Success;
                 // Dialogs open from the current row downward until one is cancelled or the last
                 // row is reached. Each dialog refills the grid, so the index refers to the
                 // reloaded rows.
-                while(result != RecResults.Cancel && rowIndex < Browser.RowCount) {
+                while(result != RecResults.Cancelled && rowIndex < Browser.RowCount) {
                     result = InvokeDetailDialog((int)Browser.Rows[rowIndex].Cells[idColumn.Index].Value);
                     rowIndex++;
                 }

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
 	partial class FinanceBankCXBrowser
@@ -38,7 +39,7 @@ namespace WelnoLix
 			this.fromVoucherDateEdit = new Jalsanex.Custom.XCDateEdit();
 			this.financeBankFileFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
 			this.financeBankFileBindingSource = new System.Windows.Forms.BindingSource();
-			this.financeBankBrowserDataSet = new WelnoLix.FinanceBankBrowserDataSet();
+			this.financeBankBrowserDataSet = new WelnoLix.Browsers.FinanceBankBrowserDataSet();
 			this.taxYearFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
 			this.filterMainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -53,10 +54,10 @@ namespace WelnoLix
 			this.toVoucherDateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.voucherNumFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.voucherNumFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-			this.taxYearTableAdapter = new WelnoLix.FinanceBankBrowserDataSetTableAdapters.TaxYearTableAdapter();
-			this.financeBankFileTableAdapter = new WelnoLix.FinanceBankBrowserDataSetTableAdapters.FinanceBankFileTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.TaxYearTableAdapter();
+			this.financeBankFileTableAdapter = new WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.FinanceBankFileTableAdapter();
 			this.financeBankBindingSource = new System.Windows.Forms.BindingSource();
-			this.financeBankTableAdapter = new WelnoLix.FinanceBankBrowserDataSetTableAdapters.FinanceBankTableAdapter();
+			this.financeBankTableAdapter = new WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.FinanceBankTableAdapter();
 			this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colVoucherDate = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colVoucherDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
@@ -783,12 +784,12 @@ namespace WelnoLix
 		private System.Windows.Forms.BindingSource financeBankFileBindingSource;
 		private FinanceBankBrowserDataSet financeBankBrowserDataSet;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
-		private WelnoLix.FinanceBankBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
-		private WelnoLix.FinanceBankBrowserDataSetTableAdapters.FinanceBankFileTableAdapter financeBankFileTableAdapter;
+		private WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.FinanceBankFileTableAdapter financeBankFileTableAdapter;
 		private System.Windows.Forms.BindingSource financeBankBindingSource;
 		private DevExpress.XtraGrid.Columns.GridColumn colVoucherDate;
 		private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
-		private WelnoLix.FinanceBankBrowserDataSetTableAdapters.FinanceBankTableAdapter financeBankTableAdapter;
+		private WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters.FinanceBankTableAdapter financeBankTableAdapter;
 		private Jalsanex.Custom.XCDateEdit toVoucherDateEdit;
 		private Jalsanex.Custom.XCDateEdit fromVoucherDateEdit;
 		private DevExpress.XtraLayout.LayoutControlItem fromVoucherDateLayoutItem;

@@ -1,3 +1,5 @@
+using BankItemType = WelnoLix.Bank.BankItemType;
+using WelnoLix.Browsers;
 using System;
 using System.Data;
 using System.Xml.Serialization;
@@ -373,13 +375,13 @@ namespace WelnoLix
 
 		protected override void OnFormChangeLog()
 		{
-			RalbeRio.Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private RecResults InvokeNewDialog(int fileId)
 		{
 			// Belső változók:
-			RecResults accept = RecResults.Cancel;
+			RecResults accept = RecResults.Cancelled;
 
 			// Kezelő létrehozása:
 			FinanceBankDialogHandler handler = new FinanceBankDialogHandler();
@@ -388,7 +390,7 @@ namespace WelnoLix
 			// A visszatérési érték meghatározása:
 			switch (accept)
 			{
-				case RecResults.New:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// Focus moves to the statement the dialog has just created.
@@ -422,22 +424,22 @@ namespace WelnoLix
 			// A visszatérési érték meghatározása:
 			switch (accept)
 			{
-				case RecResults.Cancel:
+				case RecResults.Cancelled:
 					break;
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// The deleted row is gone, so nothing is refocused.
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Modify:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.New:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = handler.Id;
@@ -481,12 +483,12 @@ namespace WelnoLix
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults accept = RecResults.New;
+			RecResults accept = RecResults.Success;
 			int rowVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int focusedRowHandle = mainGridView.GetVisibleRowHandle(rowVisibleIndex);
 			// The loop stops when a dialog returns Exit or when there are no further visible rows,
 			// in which case the handle is Int32.MinValue.
-			while ((accept != RecResults.Exit) && (focusedRowHandle != Int32.MinValue))
+			while ((accept != RecResults.Cancelled) && (focusedRowHandle != Int32.MinValue))
 			{
 				DataRow row = mainGridView.GetDataRow(focusedRowHandle);
 				if (row is FinanceBankBrowserDataSet.FinanceBankRow)
@@ -513,7 +515,7 @@ namespace WelnoLix
 		{
 			// The New dialog keeps reopening for as long as each one saves a new statement.
 			if (!CheckForInsert()) return;
-			while (InvokeNewDialog(FinanceBankFileFilter) == RecResults.New);
+			while (InvokeNewDialog(FinanceBankFileFilter) == RecResults.Success);
 		}
 
 		/// <summary>
@@ -529,7 +531,7 @@ namespace WelnoLix
 			// Deleting needs both modify right on the file's data space and the voucher delete
 			// function right.
 			if ((!Login.ContoUser.HasModifyRight(
-				FinanceUtils.GetFinanceFileDataSpaceName(
+				WelnoLix.Bank.FinanceBank.DataSpaceName(
 				FinanceUtils.GetFinanceFileId(RalbeRio.Data.TableType.FinanceBank, id).Value)))
 				|| (!Login.ContoUser.GetFuncRight(@"Finance.Voucher.Delete")))
 			{
@@ -543,7 +545,7 @@ namespace WelnoLix
 			mWaitBox.Line = WaitBox.WaitMsgVerify;
 			mWaitBox.Start(WaitBox.WaitCapDelete, false);
 
-			RecResults accept = RecResults.Cancel;
+			RecResults accept = RecResults.Cancelled;
 			try
 			{
 				bool opened = false;
@@ -632,11 +634,11 @@ WHERE
 						// longer exists.
 						if (timestamp.IsNull)
 						{
-							accept = RecResults.NotFound;
+							accept = RecResults.Aborted;
 						}
 						else if (timestamp.CompareTo(temporallyBinary) != 0)
 						{
-							accept = RecResults.ConcarrentModify;
+							accept = RecResults.Changed;
 						}
 						else
 						{
@@ -671,7 +673,7 @@ END";
 							command.Parameters.Clear();
 							command.Parameters.AddWithValue(@"@FinanceBankId", id);
 							command.ExecuteNonQuery();
-							accept = RecResults.Delete;
+							accept = RecResults.Success;
 						}
 						transaction.Commit();
 					}
@@ -682,7 +684,7 @@ END";
 					// After the rollback the exception is rethrown, so one of the outer handlers
 					// reports it and accept stays Cancel.
 					transaction.Rollback();
-					accept = RecResults.Cancel;
+					accept = RecResults.Cancelled;
 					throw;
 				}
 				finally

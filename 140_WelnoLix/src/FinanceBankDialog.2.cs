@@ -1,3 +1,4 @@
+using WelnoLix.Bank;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

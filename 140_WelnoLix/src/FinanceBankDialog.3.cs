@@ -1,3 +1,4 @@
+using WelnoLix.Bank;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -500,8 +501,8 @@ namespace WelnoLix
 
                 // Pending cell edits are committed first, so the check sees the values shown on
                 // screen.
-                Developer.EndEditBinding(financeBankTransactionBindingSource);
-                Developer.EndEditBinding(financeBankItemBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankTransactionBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
 
                 // List change events are switched off while the rows are checked, so the grids do
                 // not redraw on every row error; the finally block always switches them back on
@@ -533,10 +534,10 @@ namespace WelnoLix
                     }
                 }
             }
-            catch (Base.InvalidValueException tex)
+            catch (Jalsanex.Base.InvalidValueException tex)
             {
                 mWaitBox.Stop();
-                Base.CMessageBox.Warning(this, tex);
+                Jalsanex.Base.CMessageBox.Warning(this, tex);
             }
             finally
             {
@@ -556,8 +557,8 @@ namespace WelnoLix
             mWaitBox.Start(LocalText.FinanceBank_Processing, false);
             try
             {
-                Developer.EndEditBinding(financeBankTransactionBindingSource);
-                Developer.EndEditBinding(financeBankItemBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankTransactionBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
 
                 financeBankTransactionBindingSource.RaiseListChangedEvents = false;
                 financeBankItemBindingSource.RaiseListChangedEvents = false;
@@ -566,7 +567,7 @@ namespace WelnoLix
                 financeBank.BankItemChecker();
                 financeBank = null;
             }
-            catch (Base.InvalidValueException tex)
+            catch (Jalsanex.Base.InvalidValueException tex)
             {
                 // After a failed check, the grid moves to the first transaction that carries error
                 // text.
@@ -602,11 +603,11 @@ namespace WelnoLix
             // and the grids are redrawn before the message appears.
             if (String.IsNullOrEmpty(failureMessage))
             {
-                Base.CMessageBox.Success(this);
+                Jalsanex.Base.CMessageBox.Success(this);
             }
             else
             {
-                Base.CMessageBox.Warning(this, failureMessage);
+                Jalsanex.Base.CMessageBox.Warning(this, failureMessage);
             }
         }
 

@@ -1,3 +1,4 @@
+using WelnoLix.Bank;
 using Jalsanex.Base;
 using Jalsanex.BankingAddon;
 using RalbeRio.Firm;

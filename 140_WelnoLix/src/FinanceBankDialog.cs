@@ -1,3 +1,4 @@
+using WelnoLix.Bank;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -415,7 +416,7 @@ namespace WelnoLix
                     postProcessor = null;
                 }
                 //Consolidate Amounts in Avatar
-                LedgerBuilder.AvatarLedgerWriter avatarLedgerWriter = new LedgerBuilder.AvatarLedgerWriter(bankRow.AvatarId, bankFileRow.TaxYearId, conn, transaction);
+                RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter avatarLedgerWriter = new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(bankRow.AvatarId, bankFileRow.TaxYearId, conn, transaction);
                 //Remove obsolete planned acquittances
                 FinanceUtils.DeleteObsoletePlannedAcquittances(conn, transaction);
                 // Nothing becomes visible until the commit. Any exception in the steps above rolls
@@ -496,11 +497,11 @@ namespace WelnoLix
         protected override bool HasChanges() {
             if (!ReadOnly) {
                 //Adatkapcsolatok lezárása
-                Developer.EndEditBinding(financeBankBindingSource);
-                Developer.EndEditBinding(financeBankTransactionBindingSource);
-                Developer.EndEditBinding(financeBankItemBindingSource);
-                Developer.EndEditBinding(financeItemCollectorBindingSource);
-                Developer.EndEditBinding(financeAcquittanceBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankTransactionBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeItemCollectorBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeAcquittanceBindingSource);
                 string ncl = ChangeLog.MakeRecordChangeLog(financeBankDataSet.FinanceBank);
                 if (mInitialChangeLog.Equals(ncl)) {
                     return autoCollectorControl.HasChanges() || attachments.HasChanges() ||

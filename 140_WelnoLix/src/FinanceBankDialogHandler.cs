@@ -64,7 +64,7 @@ namespace WelnoLix
             if (!ContoUser.HasModifyRight(FinanceBank.DataSpaceName(this.FileId)))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Error;
+                return RecResults.Aborted;
             }
 
             // Without an active Finance licence, new vouchers are capped. The same 50 goes to the
@@ -72,11 +72,11 @@ namespace WelnoLix
             if(!LicenseReader.IsFunctionActive("WelnoLix"))
             {
                 if (LicenseReader.VoucherDemoLimitReached(typeof(FinanceBank).FullName,
-                                                          Conto.Data.TableType.FinanceBank,
+                                                          RalbeRio.Data.TableType.FinanceBank,
                                                           50))
                 {
                     CMessageBox.VoucherDemoLimitReached(owner, 50);
-                    return RecResults.Error;
+                    return RecResults.Aborted;
                 }
             }
 
@@ -97,7 +97,7 @@ namespace WelnoLix
                 throw new ArgumentException("id < 1");
             }
 
-            RecResults res = RecResults.OK;
+            RecResults res = RecResults.Success;
 
             this.Id = id;
             // GetDataById leaves TimeStamp Null when no row matches, and that is how a deleted
@@ -110,20 +110,20 @@ namespace WelnoLix
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
-                res = RecResults.Modified;
+                res = RecResults.Changed;
             }
 
             // Rights are checked only for a record that still exists and has a file id.
-            if (res == RecResults.OK && this.FileId > 0)
+            if (res == RecResults.Success && this.FileId > 0)
             {
                 if (!ContoUser.HasDetailRight(FinanceBank.DataSpaceName(this.FileId)))
                 {
                     CMessageBox.NoRights(owner);
-                    res = RecResults.Error;
+                    res = RecResults.Aborted;
                 }
             }
 
-            if (res == RecResults.OK)
+            if (res == RecResults.Success)
             {
                 res = this.InvokeDialog(owner);
             }
@@ -143,7 +143,7 @@ namespace WelnoLix
                 throw new ArgumentException("avatarId < 1");
             }
 
-            RecResults res = RecResults.OK;
+            RecResults res = RecResults.Success;
 
             this.AvatarId = avatarId;
             // Looks up Id, FileId and TimeStamp from the avatar. The same deleted, modified and
@@ -156,19 +156,19 @@ namespace WelnoLix
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
-                res = RecResults.Modified;
+                res = RecResults.Changed;
             }
 
-            if (res == RecResults.OK && this.FileId > 0)
+            if (res == RecResults.Success && this.FileId > 0)
             {
                 if (!ContoUser.HasDetailRight(FinanceBank.DataSpaceName(this.FileId)))
                 {
                     CMessageBox.NoRights(owner);
-                    res = RecResults.Error;
+                    res = RecResults.Aborted;
                 }
             }
 
-            if (res == RecResults.OK)
+            if (res == RecResults.Success)
             {
                 res = this.InvokeDialog(owner);
             }
@@ -185,12 +185,12 @@ namespace WelnoLix
             // is returned.
             if (!FinancePlugins.TryLoad(owner, true))
             {
-                return RecResults.Error;
+                return RecResults.Aborted;
             }
 
             // Any dialog result other than OK or Abort, such as closing the window, is reported as
             // Cancel.
-            RecResults res = RecResults.Cancel;
+            RecResults res = RecResults.Cancelled;
 
             FinanceBankDialog dlg = null;
             try
@@ -218,11 +218,11 @@ namespace WelnoLix
                         this.Id = dlg.Id;
                         this.AvatarId = dlg.AvatarId;
                         this.TimeStamp = dlg.TimeStamp;
-                        res = RecResults.Saved;
+                        res = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        res = RecResults.Error;
+                        res = RecResults.Aborted;
                         break;
                 }
             }

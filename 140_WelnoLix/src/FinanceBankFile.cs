@@ -1,3 +1,5 @@
+using FinanceBankFileDataSetTableAdapters = WelnoLix.Bank.FinanceBankFileDataSetTableAdapters;
+using WelnoLix.Bank;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

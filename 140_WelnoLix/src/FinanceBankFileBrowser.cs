@@ -379,7 +379,7 @@ namespace WelnoLix
         private Jalsanex.Custom.IdentityColumn idColumn;
         private Jalsanex.Custom.IdentityColumn avatarIdColumn;
 
-        private Base.RecResults InvokeDetailDialog(int id)
+        private Jalsanex.Base.RecResults InvokeDetailDialog(int id)
         {
             if (!(Login.ContoUser.HasDetailRight("Finance")))
             {

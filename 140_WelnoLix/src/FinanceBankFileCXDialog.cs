@@ -223,7 +223,7 @@ namespace WelnoLix
         {
             // Pushes a pending edit into the DataSet, so a change still sitting in the focused
             // editor counts.
-            Developer.EndEditBinding(financeBankFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankFileBindingSource);
             return financeBankFileDataSet.HasChanges();
         }
 

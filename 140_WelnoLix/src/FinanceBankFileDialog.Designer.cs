@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace WelnoLix
 {
     partial class FinanceBankFileDialog

@@ -31,7 +31,7 @@ namespace WelnoLix
 	/// </summary>
 	partial class FinanceBankFileDialog:XDialogBase
 	{
-		private Conto.Data.TaxYear mTaxYear		      = new RalbeRio.Data.TaxYear();
+		private RalbeRio.Firm.TaxYear mTaxYear		      = new RalbeRio.Firm.TaxYear();
 		public int Id {get; private set;}
 		public int TaxYearId {get; private set;}
 		public System.Data.SqlTypes.SqlBinary TimeStamp {get; private set;}
@@ -246,7 +246,7 @@ namespace WelnoLix
 		{
 			// Ends the pending control edit so values typed but not yet committed count as
 			// changes.
-			Developer.EndEditBinding(financeBankFileBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankFileBindingSource);
 			return financeBankFileDataSet.HasChanges();
 		}
 

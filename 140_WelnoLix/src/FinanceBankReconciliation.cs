@@ -1,3 +1,5 @@
+using WelnoLix.Banking;
+using WelnoLix.Bank;
 using System;
 using System.Linq;
 using System.Data;
@@ -7,7 +9,7 @@ using System.Collections.Specialized;
 
 using Jalsanex.Db;
 using Jalsanex.Util;
-using Jalsanex.Util.VoucherNumber;
+using static Jalsanex.Util.VoucherNumber;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Util;
@@ -914,7 +916,7 @@ namespace WelnoLix
 			string rxPattern;
 			switch (format)
 			{
-				case Formats.NumberPrefix:
+				case Formats.NSY:
 					// Example with 5 digits, "/" first, "-" last and a four-digit year:
 					// \d{5,}/(\w*-|\b)\d{4}. This matches "00123/2024" and "00123/SZ-2024". The \b
 					// branch lets the middle part be absent.
@@ -923,7 +925,7 @@ namespace WelnoLix
 						@"(\w*" + sepLast + @"|\b)" +
 						yearPattern;
 					break;
-				case Formats.NumberPostfix:
+				case Formats.NYS:
 					// With the same settings: \d{5,}/\d{4}(-\w*|\b), which matches "00123/2024"
 					// and "00123/2024-A".
 					rxPattern =
@@ -931,30 +933,30 @@ namespace WelnoLix
 						yearPattern +
 						@"(" + sepLast + @"\w*|\b)";
 					break;
-				case Formats.YearPrefix:
+				case Formats.YNS:
 					// With the same settings: \d{4}/\d{5,}(-\w*|\b), which matches "2024/00123".
 					rxPattern =
 						yearPattern + sepFirst +
 						digitPattern +
 						@"(" + sepLast + @"\w*|\b)";
 					break;
-				case Formats.PrefixNumberPostfix:
+				case Formats.SNY:
 					rxPattern =
 						@"(\w*" + sepFirst + @"|\b)" +
 						digitPattern +
 						sepLast +
 						yearPattern;
 					break;
-				case Formats.PrefixYearPostfix:
+				case Formats.SYN:
 					rxPattern =
 						@"(\w*" + sepFirst + @"|\b)" +
 						yearPattern +
 						sepLast +
 						digitPattern;
 					break;
-				case Formats.Undefined:
+				case Formats.YSN:
 				default:
-					// Undefined and any unknown format use the year-first layout:
+					// YSN and any unknown format use the year-first layout:
 					// \d{4}/(\w*-|\b)\d{5,}.
 					rxPattern =
 						yearPattern + sepFirst +
@@ -1206,10 +1208,10 @@ namespace WelnoLix
 				}
 				// Acquittances made from plan-type bank rows are flagged IsPlan. The Info queries
 				// sum only IsPlan = 0, so these acquittances do not lower any open amount.
-				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)Data.BankType.Plan);
+				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
 				finAcquittanceRow.Reference = bankRow.VoucherNum;
 				finAcquittanceRow.FinanceBankItemRow = bankItemRow;
-				finAcquittanceRow.Kind = (int)Data.AcquittanceKind.Bank;
+				finAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.Transfer;
 
 				finAcquittanceDataTable.AddFinanceAcquittanceRow(finAcquittanceRow);
 			}
@@ -1352,10 +1354,10 @@ namespace WelnoLix
 				{
 					finAcquittanceRow.Rate = rate;
 				}
-				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)Data.BankType.Plan);
+				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
 				finAcquittanceRow.Reference = bankRow.VoucherNum;
 				finAcquittanceRow.FinanceBankItemRow = bankItemRow;
-				finAcquittanceRow.Kind = (int)Data.AcquittanceKind.Bank;
+				finAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.Transfer;
 
 				finAcquittanceDataTable.AddFinanceAcquittanceRow(finAcquittanceRow);
 			}
@@ -1642,12 +1644,12 @@ namespace WelnoLix
 				{
 					finAcquittanceRow.Rate = rate;
 				}
-				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)Data.BankType.Plan);
+				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
 				finAcquittanceRow.Reference = bankRow.VoucherNum;
 				finAcquittanceRow.FinanceBankItemRow = bankItemRow;
 				// Kind records the path: DirectDebit here, VPOS and GroupTransfer in the other
 				// import paths, and Bank in the Create methods that take a record id.
-				finAcquittanceRow.Kind = (int)Data.AcquittanceKind.DirectDebit;
+				finAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.DirectDebit;
 
 				finAcquittanceDataTable.AddFinanceAcquittanceRow(finAcquittanceRow);
 			}
@@ -1784,10 +1786,10 @@ namespace WelnoLix
 				{
 					finAcquittanceRow.Rate = rate;
 				}
-				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)Data.BankType.Plan);
+				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
 				finAcquittanceRow.Reference = bankRow.VoucherNum;
 				finAcquittanceRow.FinanceBankItemRow = bankItemRow;
-				finAcquittanceRow.Kind = (int)Data.AcquittanceKind.VPOS;
+				finAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.VPOS;
 				finAcquittanceRow.IsGenerated = false;
 
 				finAcquittanceDataTable.AddFinanceAcquittanceRow(finAcquittanceRow);
@@ -1927,10 +1929,10 @@ namespace WelnoLix
 				{
 					finAcquittanceRow.Rate = rate;
 				}
-				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)Data.BankType.Plan);
+				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
 				finAcquittanceRow.Reference = bankRow.VoucherNum;
 				finAcquittanceRow.FinanceBankItemRow = bankItemRow;
-				finAcquittanceRow.Kind = (int)Data.AcquittanceKind.GroupTransfer;
+				finAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.GroupTransfer;
 				finAcquittanceRow.IsGenerated = false;
 
 				finAcquittanceDataTable.AddFinanceAcquittanceRow(finAcquittanceRow);
@@ -1950,7 +1952,7 @@ namespace WelnoLix
 			bankItemRow.OrdinalNumber = 0;
 			bankItemRow.IsVoucherIdentified = false; // Ebből következik fent a fizetési mód bekérés
 
-			int autoAccountId = (int)(Account.AutoAccounts.WaitingForClassAccount);
+			int autoAccountId = (int)RalbeRio.Firm.AutoAccountEvents.Mode.FinanceBankItemNotDecided;
 			int accountId;
 			int lawId;
 			string accountName;
@@ -2050,10 +2052,10 @@ namespace WelnoLix
 				{
 					finAcquittanceRow.Rate = rate;
 				}
-				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)Data.BankType.Plan);
+				finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
 				finAcquittanceRow.Reference = bankRow.VoucherNum;
 				finAcquittanceRow.FinanceBankItemRow = financeBankItemRow;
-				finAcquittanceRow.Kind = (int)Data.AcquittanceKind.VPOS;
+				finAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.VPOS;
 				finAcquittanceRow.IsGenerated = false;
 
 				finAcquittanceDataTable.AddFinanceAcquittanceRow(finAcquittanceRow);
@@ -2200,10 +2202,10 @@ namespace WelnoLix
 			{
 				finAcquittanceRow.Rate = rate;
 			}
-			finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)Data.BankType.Plan);
+			finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
 			finAcquittanceRow.Reference = bankRow.VoucherNum;
 			finAcquittanceRow.FinanceBankItemRow = bankItemRow;
-			finAcquittanceRow.Kind = (int)Data.AcquittanceKind.Bank;
+			finAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.Transfer;
 
 			finAcquittanceDataTable.AddFinanceAcquittanceRow(finAcquittanceRow);
 		}
@@ -2332,10 +2334,10 @@ namespace WelnoLix
 			{
 				finAcquittanceRow.Rate = rate;
 			}
-			finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)Data.BankType.Plan);
+			finAcquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
 			finAcquittanceRow.Reference = bankRow.VoucherNum;
 			finAcquittanceRow.FinanceBankItemRow = bankItemRow;
-			finAcquittanceRow.Kind = (int)Data.AcquittanceKind.Bank;
+			finAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.Transfer;
 
 			finAcquittanceDataTable.AddFinanceAcquittanceRow(finAcquittanceRow);
 		}

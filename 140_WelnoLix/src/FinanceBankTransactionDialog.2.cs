@@ -1,3 +1,6 @@
+using CurrencyExchangeBrowserHandler = RalbeRio.Firm.UI.CurrencyExchangeBrowserHandler;
+using WelnoLix.Bank;
+using Custom = Jalsanex.Custom;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -5,7 +8,6 @@ using System.Windows.Forms;
 
 using Jalsanex.Base;
 using RalbeRio.Data;
-using WelnoLix.LedgerBuilder;
 using RalbeRio.Firm;
 using RalbeRio.Login;
 using Jalsanex.Custom;
@@ -252,7 +254,7 @@ namespace WelnoLix
 					FinanceBankPostProcessor postProcessor = new FinanceBankPostProcessor(bankRow.Id, cn, tr);
 					postProcessor.Perform();
 				}
-				AvatarLedgerWriter writer = new AvatarLedgerWriter(bankRow.AvatarId, bankFileRow.TaxYearId, cn, tr);
+				RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter writer = new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(bankRow.AvatarId, bankFileRow.TaxYearId, cn, tr);
 				// Commit comes before AcceptChanges so that on failure the copy keeps its row
 				// states and the rollback leaves nothing half saved.
 				tr.Commit();
@@ -458,11 +460,11 @@ namespace WelnoLix
 		{
 			if (!ReadOnly)
 			{
-				Developer.EndEditBinding(financeBankBindingSource);
-				Developer.EndEditBinding(financeBankTransactionBindingSource);
-				Developer.EndEditBinding(financeBankItemBindingSource);
-				Developer.EndEditBinding(financeItemCollectorBindingSource);
-				Developer.EndEditBinding(financeAcquittanceBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankTransactionBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeItemCollectorBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeAcquittanceBindingSource);
                 string currentChangeLog = ChangeLog.MakeRecordChangeLog(financeBankDataSet.FinanceBank);
 				// When the header change log is unchanged, other pending changes are not reported
 				// either.

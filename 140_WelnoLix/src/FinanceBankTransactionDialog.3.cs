@@ -1,3 +1,4 @@
+using WelnoLix.Bank;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,3 +1,6 @@
+using FinanceBankDataSetTableAdapters = WelnoLix.Bank.FinanceBankDataSetTableAdapters;
+using WelnoLix.Bank;
+using RalbeRio.Partner.UI;
 namespace WelnoLix
 {
     using System;
@@ -26,7 +29,7 @@ namespace WelnoLix
         FinanceBankDataSet.SystemDefaultRow systemDefaultRow = null;
         FinanceBankDataSet.FinanceBankFileRow bankFileRow = null;
         FinanceBankDataSet.FinanceBankTransactionRow bankTransactionRow = null;
-        FinanceBankDataSetTableAdapters.FinanceBankFileTableAdapter financeBankFileTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.FinanceBankFileTableAdapter();
+        FinanceBankDataSetTableAdapters.FinanceBankFileTableAdapter financeBankFileTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceBankFileTableAdapter();
         string mInitialChangeLog = string.Empty;
 
         SqlBinary mTimeStamp = SqlBinary.Null;
@@ -76,7 +79,7 @@ namespace WelnoLix
 		private global::Jalsanex.Custom.CLabel cLabel11;
 		private global::Jalsanex.Custom.DateEdit transactionCompletionEdit;
 		private global::Jalsanex.Custom.TextEdit transactionNrTextEdit;
-		private global::RalbeRio.Partner.PartnerEdit partnerIdPartnerEdit;
+		private global::RalbeRio.Partner.UI.PartnerEdit partnerIdPartnerEdit;
 		private global::Jalsanex.Custom.CLabel partnerIdCLabel;
 		private global::System.Windows.Forms.Panel itemPanel;
 		private global::System.Windows.Forms.SplitContainer splitContainer1;
@@ -86,18 +89,18 @@ namespace WelnoLix
 		private global::System.Windows.Forms.BindingSource financeBankItemBindingSource;
 		private global::System.Windows.Forms.BindingSource financeBankTransactionBindingSource;
 		private global::System.Windows.Forms.BindingSource financeBankBindingSource;
-		private global::WelnoLix.FinanceBankDataSet financeBankDataSet;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.FinanceBankTableAdapter financeBankTableAdapter;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.FinanceBankTransactionTableAdapter financeBankTransactionTableAdapter;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.FinanceBankItemTableAdapter financeBankItemTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSet financeBankDataSet;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceBankTableAdapter financeBankTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceBankTransactionTableAdapter financeBankTransactionTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceBankItemTableAdapter financeBankItemTableAdapter;
 		private global::System.Windows.Forms.TabControl itemDetailTabControl;
 		private global::System.Windows.Forms.TabPage vatDetailTabPage;
 		private global::System.Windows.Forms.TabPage itemNoteTabPage;
 		private global::System.Windows.Forms.BindingSource financeItemCollectorBindingSource;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.FinanceItemCollectorTableAdapter financeItemCollectorTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceItemCollectorTableAdapter financeItemCollectorTableAdapter;
 		private global::System.Windows.Forms.BindingSource financeAcquittanceBindingSource;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
-		private FinanceCollector financeCollector;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
+		private WelnoLix.UI.FinanceCollector financeCollector;
 		private global::System.Windows.Forms.TextBox financeBankItemNoteTextBox;
 		private global::Jalsanex.Custom.CLabel cLabel17;
 		private global::Jalsanex.Custom.DecimalEdit vatAmountEdit;
@@ -108,17 +111,17 @@ namespace WelnoLix
 		private global::Jalsanex.Custom.CLabel cLabel14;
 		private global::Jalsanex.Custom.CComboBox vatTypeIdComboBox;
 		private global::System.Windows.Forms.BindingSource taxTypeBindingSource;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
 		private global::System.Windows.Forms.BindingSource taxBindingSource;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
 		private global::System.Windows.Forms.BindingSource systemDefaultBindingSource;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
 		private global::System.Windows.Forms.ToolStripButton aquittanceVoucherBrowserButton;
 		private global::System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
 		private global::System.Windows.Forms.BindingSource financeTaxRestBindingSource;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.FinanceTaxRestTableAdapter financeTaxRestTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceTaxRestTableAdapter financeTaxRestTableAdapter;
 		private global::System.Windows.Forms.BindingSource financeTaxBindingSource;
-		private global::WelnoLix.FinanceBankDataSetTableAdapters.FinanceTaxTableAdapter financeTaxTableAdapter;
+		private global::WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceTaxTableAdapter financeTaxTableAdapter;
 		private global::System.Windows.Forms.TabPage financeTaxTab;
 		private global::Jalsanex.Custom.CDataGrid taxGrid;
 		private global::System.Windows.Forms.TabControl tabControl1;
@@ -182,7 +185,6 @@ namespace WelnoLix
 		private CLabel openingBalanceCLabel;
 		private DecimalEdit openingBalanceDecimalEdit;
 		private CLabel closingBalanceCLabel;
-        private IContainer components = null;
 
         public int AvatarId { get; private set; }
 
@@ -346,23 +348,23 @@ FROM FinanceBank WHERE FinanceBank.Id = @FinanceBankId;";
                 systemDefaultRow = financeBankDataSet.SystemDefault.NewSystemDefaultRow();
             }
 
-            taxSideColumn.DataSource = FinanceTaxSide.NamesBindingSource;
+            taxSideColumn.DataSource = FinanceTaxSide.Instance.NamesBindingSource();
             taxSideColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             taxSideColumn.ValueMember = FinanceTaxSide.ValueMember;
 
-            taxRestSideColumn.DataSource = FinanceTaxRestSide.NamesBindingSource;
-            taxRestSideColumn.DisplayMember = FinanceTaxRestSide.DisplayMember;
-            taxRestSideColumn.ValueMember = FinanceTaxRestSide.ValueMember;
+            taxRestSideColumn.DataSource = WelnoLix.Tax.FinanceTaxRestSide.Instance.Names;
+            taxRestSideColumn.DisplayMember = WelnoLix.Tax.FinanceTaxRestSide.DisplayMember;
+            taxRestSideColumn.ValueMember = WelnoLix.Tax.FinanceTaxRestSide.ValueMember;
 
-            transactionSideCombo.DataSource = BankTransactionSide.NamesBindingSource;
+            transactionSideCombo.DataSource = BankTransactionSide.Instance.NamesBindingSource();
             transactionSideCombo.ValueMember = BankTransactionSide.ValueMember;
             transactionSideCombo.DisplayMember = BankTransactionSide.DisplayMember;
 
-            transactionTypeCombo.DataSource = BankTransactionType.NamesBindingSource;
+            transactionTypeCombo.DataSource = BankTransactionType.Instance.NamesBindingSource();
             transactionTypeCombo.ValueMember = BankTransactionType.ValueMember;
             transactionTypeCombo.DisplayMember = BankTransactionType.DisplayMember;
 
-            itemTypeIdColumn.DataSource = BankItemType.NamesBindingSource;
+            itemTypeIdColumn.DataSource = BankItemType.Instance.NamesBindingSource();
             itemTypeIdColumn.ValueMember = BankItemType.ValueMember;
             itemTypeIdColumn.DisplayMember = BankItemType.DisplayMember;
 
@@ -477,7 +479,7 @@ FROM FinanceBank WHERE FinanceBank.Id = @FinanceBankId;";
                 // For an existing transaction, the tax builder is bound to the order's avatar so
                 // it can load the stored VAT rows. A new transaction uses the constructor without
                 // an avatar.
-                taxBuilder = new WelnoLix.FinanceTaxBuilder(bankRow.AvatarId, Data.TableType.FinanceBankTransaction, Connection, null);
+                taxBuilder = new WelnoLix.FinanceTaxBuilder(bankRow.AvatarId, RalbeRio.Data.TableType.FinanceBankTransaction, Connection, null);
             }
 
             // The currency and parallel booking flag must be set before Fill, because Fill reads

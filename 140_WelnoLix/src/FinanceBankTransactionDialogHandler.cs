@@ -59,7 +59,7 @@ namespace WelnoLix
                 // transaction, e.g. file id 7 gives "41.7".
                 string Name = 41.ToString() + ".";
                 if (0 != FinanceBankFileId) Name += FinanceBankFileId.ToString();
-                else Name += Conto.Data.FinanceUtils.GetFinanceFileId(TableType.FinanceBankTransaction, this.FinanceBankTransactionId).ToString();
+                else Name += RalbeRio.Data.FinanceUtils.GetFinanceFileId(TableType.FinanceBankTransaction, this.FinanceBankTransactionId).ToString();
 
                 return Name;
             }
@@ -154,7 +154,7 @@ namespace WelnoLix
 
         public RecResults               ShowDialog(IWin32Window owner, SqlBinary knownTimestamp)
         {
-            RecResults result = RecResults.ok;
+            RecResults result = RecResults.Success;
 
             if (!ContoUser.HasDetailRight(this.DataSpaceName))
             {
@@ -172,14 +172,14 @@ namespace WelnoLix
                 // A null timestamp after loading means the record no longer exists.
                 if (dlg.TimeStamp.IsNull)
                 {
-                    result = RecResults.recNotFound;
+                    result = RecResults.Aborted;
                 }
                 else
                 {
                     // Any difference from the caller's known timestamp reports the record as
                     // changed, and the dialog is not shown.
                     if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
-                        result = RecResults.recChanged;
+                        result = RecResults.Changed;
                 }
             }
             else
@@ -188,13 +188,13 @@ namespace WelnoLix
             }
 
             // The dialog opens only when the record check passed, and only OK counts as saved.
-            if (result == RecResults.ok)
+            if (result == RecResults.Success)
             {
                 this.DialogResult = dlg.SafeShowDialog(owner);
                 if (DialogResult.OK == this.DialogResult)
                 {
                     GetProperties(dlg);
-                    result = RecResults.recSaved;
+                    result = RecResults.Success;
                 }
             }
 

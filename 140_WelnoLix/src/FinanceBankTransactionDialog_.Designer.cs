@@ -42,7 +42,7 @@ namespace WelnoLix
             this.extractPanel = new System.Windows.Forms.Panel();
             this.ordinalNumberDecimalEdit = new Jalsanex.Custom.DecimalEdit();
             this.financeBankBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeBankDataSet = new WelnoLix.FinanceBankDataSet();
+            this.financeBankDataSet = new WelnoLix.Bank.FinanceBankDataSet();
             this.bookingDateDateEdit = new Jalsanex.Custom.DateEdit();
             this.ordinalNumberCLabel = new Jalsanex.Custom.CLabel();
             this.bookingDateCLabel = new Jalsanex.Custom.CLabel();
@@ -66,7 +66,7 @@ namespace WelnoLix
             this.cLabel13 = new Jalsanex.Custom.CLabel();
             this.cLabel3 = new Jalsanex.Custom.CLabel();
             this.transactionPartnerRateDecimalEdit = new Jalsanex.Custom.DecimalEdit();
-            this.partnerIdPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerIdPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.transactionPartnerAmountDecimalEdit = new Jalsanex.Custom.DecimalEdit();
             this.partnerIdCLabel = new Jalsanex.Custom.CLabel();
             this.transactionChargeAmountDecimalEdit = new Jalsanex.Custom.DecimalEdit();
@@ -145,24 +145,24 @@ namespace WelnoLix
             this.vatIdComboBox = new Jalsanex.Custom.CComboBox();
             this.cLabel14 = new Jalsanex.Custom.CLabel();
             this.vatTypeIdComboBox = new Jalsanex.Custom.CComboBox();
-            this.financeCollector = new WelnoLix.FinanceCollector();
+            this.financeCollector = new WelnoLix.UI.FinanceCollector();
             this.financeItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeAcquittanceBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeBankTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.FinanceBankTableAdapter();
-            this.financeBankTransactionTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.FinanceBankTransactionTableAdapter();
-            this.financeBankItemTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.FinanceBankItemTableAdapter();
-            this.financeItemCollectorTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.FinanceItemCollectorTableAdapter();
-            this.financeAcquittanceTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.FinanceAcquittanceTableAdapter();
-            this.taxTypeTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.TaxTypeTableAdapter();
-            this.taxTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.TaxTableAdapter();
+            this.financeBankTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceBankTableAdapter();
+            this.financeBankTransactionTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceBankTransactionTableAdapter();
+            this.financeBankItemTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceBankItemTableAdapter();
+            this.financeItemCollectorTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceItemCollectorTableAdapter();
+            this.financeAcquittanceTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceAcquittanceTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.TaxTypeTableAdapter();
+            this.taxTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.TaxTableAdapter();
             this.systemDefaultBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.systemDefaultTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.SystemDefaultTableAdapter();
+            this.systemDefaultTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.SystemDefaultTableAdapter();
             this.financeTaxRestBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeTaxRestTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.FinanceTaxRestTableAdapter();
-            this.financeTaxTableAdapter = new WelnoLix.FinanceBankDataSetTableAdapters.FinanceTaxTableAdapter();
+            this.financeTaxRestTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceTaxRestTableAdapter();
+            this.financeTaxTableAdapter = new WelnoLix.Bank.FinanceBankDataSetTableAdapters.FinanceTaxTableAdapter();
             this.checkBalanceChk = new System.Windows.Forms.CheckBox();
             this.itemTypeIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.itemPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.itemPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.itemVoucherNumColumn = new Jalsanex.Custom.TextColumn();
             this.itemPartnerAmountColumn = new Jalsanex.Custom.DecimalColumn();
             this.itemPartnerCurrencyIdColumn = new Jalsanex.Custom.TextColumn();
@@ -408,7 +408,7 @@ namespace WelnoLix
             this.closingBalanceDecimalEdit.Text = "0,00";
             this.closingBalanceDecimalEdit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.closingBalanceDecimalEdit.ZeroString = "0";
-            this.closingBalanceDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Numeric;
+            this.closingBalanceDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             // 
             // openingBalanceCLabel
             // 
@@ -430,7 +430,7 @@ namespace WelnoLix
             this.openingBalanceDecimalEdit.Text = "0,00";
             this.openingBalanceDecimalEdit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.openingBalanceDecimalEdit.ZeroString = "0";
-            this.openingBalanceDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Numeric;
+            this.openingBalanceDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             // 
             // closingBalanceCLabel
             // 

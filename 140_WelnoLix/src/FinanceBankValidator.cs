@@ -1,3 +1,5 @@
+using WelnoLix.Bank;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Util;

@@ -1,3 +1,6 @@
+using FinanceCashFileDataSetTableAdapters = WelnoLix.Cash.FinanceCashFileDataSetTableAdapters;
+using FinanceCashDataSetTableAdapters = WelnoLix.Cash.FinanceCashDataSetTableAdapters;
+using WelnoLix.Cash;
 using System;
 using System.Linq;
 using System.Data;

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
   internal partial class FinanceCashBrowser
@@ -53,7 +54,7 @@ namespace WelnoLix
       this.typeIdColumn = new Jalsanex.Custom.TextColumn();
       this.imageFileStoreIdColumn = new Jalsanex.Custom.TextColumn();
       this.financeCashBindingSource = new System.Windows.Forms.BindingSource();
-      this.financeCashBrowserDataSet = new WelnoLix.FinanceCashBrowserDataSet();
+      this.financeCashBrowserDataSet = new WelnoLix.Browsers.FinanceCashBrowserDataSet();
       this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
       this.ledgerViewToolStripButton = new System.Windows.Forms.ToolStripButton();
       this.FinanceReceivableFileCLabel = new Jalsanex.Custom.CLabel();
@@ -78,9 +79,9 @@ namespace WelnoLix
       this.fromAmountDecimalEdit = new Jalsanex.Custom.DecimalEdit();
       this.cLabel6 = new Jalsanex.Custom.CLabel();
       this.toAmountDecimalEdit = new Jalsanex.Custom.DecimalEdit();
-      this.taxYearTableAdapter = new WelnoLix.FinanceCashBrowserDataSetTableAdapters.TaxYearTableAdapter();
-      this.financeCashFileTableAdapter = new WelnoLix.FinanceCashBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
-      this.financeCashTableAdapter = new WelnoLix.FinanceCashBrowserDataSetTableAdapters.FinanceCashTableAdapter();
+      this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.TaxYearTableAdapter();
+      this.financeCashFileTableAdapter = new WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
+      this.financeCashTableAdapter = new WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.FinanceCashTableAdapter();
       this.splitContainer1 = new System.Windows.Forms.SplitContainer();
       this.insertToolStrip = new System.Windows.Forms.ToolStrip();
       this.insertInputToolStripSplitButton = new System.Windows.Forms.ToolStripSplitButton();
@@ -97,7 +98,7 @@ namespace WelnoLix
       this.inCheck = new System.Windows.Forms.CheckBox();
       this.partnerIdRadio = new System.Windows.Forms.RadioButton();
       this.partnerNameRadio = new System.Windows.Forms.RadioButton();
-      this.partnerIdFilterEdit = new RalbeRio.Partner.PartnerEdit();
+      this.partnerIdFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
       this.FunctionPanel.SuspendLayout();
       this.DataPanel.SuspendLayout();
       this.ButtonsPanel.SuspendLayout();
@@ -760,11 +761,11 @@ namespace WelnoLix
     private Jalsanex.Custom.DecimalEdit toAmountDecimalEdit;
     private FinanceCashBrowserDataSet financeCashBrowserDataSet;
     private System.Windows.Forms.BindingSource taxYearBindingSource;
-    private WelnoLix.FinanceCashBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+    private WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
     private System.Windows.Forms.BindingSource financeCashFileBindingSource;
-    private WelnoLix.FinanceCashBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
+    private WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
     private System.Windows.Forms.BindingSource financeCashBindingSource;
-    private WelnoLix.FinanceCashBrowserDataSetTableAdapters.FinanceCashTableAdapter financeCashTableAdapter;
+    private WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.FinanceCashTableAdapter financeCashTableAdapter;
     private System.Windows.Forms.SplitContainer splitContainer1;
     private System.Windows.Forms.ToolStrip insertToolStrip;
     private System.Windows.Forms.ToolStripSplitButton insertInputToolStripSplitButton;
@@ -781,7 +782,7 @@ namespace WelnoLix
     private System.Windows.Forms.CheckBox inCheck;
     private System.Windows.Forms.RadioButton partnerIdRadio;
     private System.Windows.Forms.RadioButton partnerNameRadio;
-    private RalbeRio.Partner.PartnerEdit partnerIdFilterEdit;
+    private RalbeRio.Partner.UI.PartnerEdit partnerIdFilterEdit;
     private Jalsanex.Custom.TextColumn ordinalNumberColumn;
     private System.Windows.Forms.DataGridViewComboBoxColumn sideColumn;
     private Jalsanex.Custom.TextColumn voucherNumColumn;

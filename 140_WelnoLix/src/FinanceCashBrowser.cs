@@ -1,3 +1,5 @@
+using WelnoLix.Cash;
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
   #region Using Directives
@@ -253,7 +255,7 @@ namespace WelnoLix
     /// <returns></returns>
     private bool InvokeModifyDialog(int ActualFinanceCashId)
     {
-      RecResults recResults = RecResults.Cancel;
+      RecResults recResults = RecResults.Cancelled;
 
       FinanceCashDialogHandler dialog = new FinanceCashDialogHandler();
       dialog.FinanceCashId = ActualFinanceCashId;
@@ -274,9 +276,9 @@ namespace WelnoLix
         recResults = dialog.ShowDialog(this, timestamp);
         dialogResult = dialog.dialogResult;
         // The grid is reloaded only when the dialog changed something.
-        if (recResults != RecResults.Cancel &&
-            recResults != RecResults.NoPermission &&
-            recResults != RecResults.NoChange)
+        if (recResults != RecResults.Cancelled &&
+            recResults != RecResults.NoRights &&
+            recResults != RecResults.Initial)
         {
           Browser.SuspendLayout();
           Refill();
@@ -285,10 +287,10 @@ namespace WelnoLix
 
         switch (recResults)
         {
-          case RecResults.RecordDeleted:
+          case RecResults.Deleted:
             FinanceCashId = 0;
             break;
-          case RecResults.Save:
+          case RecResults.Success:
             GotoFinanceCashId(dialog.FinanceCashId);
             break;
         }
@@ -297,7 +299,7 @@ namespace WelnoLix
       base.ShowRecDetailResult(recResults);
 
       // Only Save counts as success. dialogResult is kept for the multi-open loop.
-      return (recResults == RecResults.Save);
+      return (recResults == RecResults.Success);
     }
     #endregion private bool InvokeModifyDialog(int ActualFinanceCashId)
 
@@ -595,7 +597,7 @@ namespace WelnoLix
 
       if (ConfirmRecDelete(currentRow))
       {
-        RecResults result = RecResults.Cancel;
+        RecResults result = RecResults.Cancelled;
         string sqlCom = @"SELECT [FinanceCash].Id, [FinanceCash].timestamp, [FinanceCash].TypeId, [FinanceCash].VoucherDate, TaxYear.FinanceLockDate, TaxYear.IsClosed FROM [dbo].[FinanceCash] INNER JOIN [FinanceCashFile] ON [FinanceCash].[FinanceCashFileId] = [FinanceCashFile].Id INNER JOIN dbo.TaxYear ON [FinanceCashFile].TaxYearId = TaxYear.Id WHERE ([FinanceCash].[Id] = @FinanceCashId)";
 #region DeleteCommand
         // The voucher row is physically removed only when it has the highest ordinal number among
@@ -741,9 +743,9 @@ END
               // already gone. A differing timestamp means it changed after the grid was loaded. In
               // both cases nothing is written, and the commit below then has nothing to commit.
               if (timestampDb.IsNull) 
-                result = RecResults.RecordDeleted;
+                result = RecResults.Deleted;
               else if  (timestampDb.CompareTo(timestampBrowser) != 0)
-					      result = RecResults.TimestampNotMatch;
+					      result = RecResults.Changed;
               else
               {
                 FinanceCash financeCash = new FinanceCash(FinanceCashId, Connection, tran);
@@ -794,7 +796,7 @@ END
 
                 sqlComm.ExecuteNonQuery();
 
-                result = RecResults.Save;
+                result = RecResults.Success;
               }
 
               tran.Commit();
@@ -806,7 +808,7 @@ END
             // The rollback undoes every step, including the zeroed acquittances and the booking.
             // The outer handlers then pick the message by exception type.
             tran.Rollback();
-            result = RecResults.Cancel;
+            result = RecResults.Cancelled;
             throw ex;
           }
           finally

@@ -1,3 +1,4 @@
+using WelnoLix.Cash;
 using System;
 using System.Collections.Generic;
 using System.Data;

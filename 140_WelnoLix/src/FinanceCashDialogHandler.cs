@@ -170,7 +170,7 @@ namespace WelnoLix
     }
     public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp)
     {
-      RecResults rr = RecResults.RecUpdateCanceled;
+      RecResults rr = RecResults.Cancelled;
       if (!ContoUser.HasDetailRight(DataSpaceName))
       {
         CMessageBox.NoRights(owner);
@@ -200,21 +200,21 @@ namespace WelnoLix
           {
             if (dlg.TimeStamp.IsNull)
             {
-              rr = RecResults.RecNotStored;
+              rr = RecResults.Aborted;
             }
             else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
             {
-              rr = RecResults.RecDirtyRead;
+              rr = RecResults.Changed;
             }
           }
           // Still canceled means no conflict was found, so the editor may open.
-          if (rr == RecResults.RecUpdateCanceled)
+          if (rr == RecResults.Cancelled)
           {
             dialogResult = dlg.SafeShowDialog(owner);
             if (DialogResult.OK == dialogResult)
             {
               this.GetProperties(dlg);
-              rr = RecResults.RecUpdateOK;
+              rr = RecResults.Success;
             }
           }
         }

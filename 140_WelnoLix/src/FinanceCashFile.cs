@@ -1,3 +1,5 @@
+using FinanceCashFileDataSetTableAdapters = WelnoLix.Cash.FinanceCashFileDataSetTableAdapters;
+using WelnoLix.Cash;
 using System;
 using System.Data;
 using System.Data.SqlClient;

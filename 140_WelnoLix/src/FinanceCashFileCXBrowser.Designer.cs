@@ -1,12 +1,13 @@
+using Custom = Jalsanex.Custom;
 namespace WelnoLix
 {
     partial class FinanceCashFileCXBrowser
     {
-        private Conto.Finance.FinanceCashFileBrowserDataSet financeCashFileBrowserDataSet;
+        private WelnoLix.FinanceCashFileBrowserDataSet financeCashFileBrowserDataSet;
         private System.Windows.Forms.BindingSource financeCashFileBindingSource;
-        private Conto.Finance.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
+        private WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private Conto.Finance.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup;
         private Custom.XCLookUpEdit taxYearFilterLookUpEdit;

@@ -246,7 +246,7 @@ namespace WelnoLix {
             // Pushes an edit still held in a control into the row first, so text not yet committed
             // is counted. A checked reprocess box alone also counts as a change, so OK still
             // saves.
-            Jalsanex.Util.Developer.EndEditBinding(financeCashFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeCashFileBindingSource);
             return financeCashFileDataSet.HasChanges() || reprocessCheckBox.Checked;
         }
 

@@ -95,8 +95,8 @@ namespace WelnoLix {
     public void SaveControl(SqlConnection conn) {
       // Pending edits in the combo and the grid are committed first, so the values written include
       // the user's last change.
-      Developer.EndEditBinding(clientNoBindingSource);
-      Developer.EndEditBinding(taxTypeCovertBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(clientNoBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxTypeCovertBindingSource);
 
       // Only a single parameter row is kept. It is updated if it exists and added otherwise.
       if(financeCashImportUserControlDataSet.PluginParam.Rows.Count > 0) {

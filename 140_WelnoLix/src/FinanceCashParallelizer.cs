@@ -1,4 +1,6 @@
 #nullable disable
+using WelnoLix.Cash;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System;
 using System.Data;
 using System.Data.SqlClient;

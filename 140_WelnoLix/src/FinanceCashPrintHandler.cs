@@ -1,3 +1,6 @@
+using FinanceCashDataSetTableAdapters = WelnoLix.Cash.FinanceCashDataSetTableAdapters;
+using WelnoLix.Cash;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System;
 using System.Data;
 using System.Data.SqlClient;

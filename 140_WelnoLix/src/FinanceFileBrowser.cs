@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -12,7 +13,7 @@ namespace WelnoLix
 		private Jalsanex.Custom.CBrowserGrid Browser;
 		private System.Windows.Forms.BindingSource financeFileBindingSource;
 		private FinanceFileBrowserDataSet financeFileBrowserDataSet;
-		private WelnoLix.FinanceFileBrowserDataSetTableAdapters.FinanceFileTableAdapter financeFileTableAdapter;
+		private WelnoLix.Browsers.FinanceFileBrowserDataSetTableAdapters.FinanceFileTableAdapter financeFileTableAdapter;
 		private System.Windows.Forms.ToolStrip toolStrip;
 		private Jalsanex.Custom.TextColumn nameColumn;
 		private Jalsanex.Custom.TextColumn idColumn;
@@ -138,7 +139,7 @@ namespace WelnoLix
 			this.Browser = new Jalsanex.Custom.CBrowserGrid();
 			this.financeFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.financeFileBrowserDataSet = new FinanceFileBrowserDataSet();
-			this.financeFileTableAdapter = new WelnoLix.FinanceFileBrowserDataSetTableAdapters.FinanceFileTableAdapter();
+			this.financeFileTableAdapter = new WelnoLix.Browsers.FinanceFileBrowserDataSetTableAdapters.FinanceFileTableAdapter();
 			this.toolStrip = new System.Windows.Forms.ToolStrip();
 			this.nameColumn = new Jalsanex.Custom.TextColumn();
 			this.idColumn = new Jalsanex.Custom.TextColumn();

@@ -1,3 +1,5 @@
+using FinanceFileBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceFileBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 using Jalsanex.Base;
 using RalbeRio.Login;
 using DevExpress.XtraGrid.Views.Base;
@@ -161,9 +163,9 @@ namespace WelnoLix
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinanceFileCXBrowser));
-            this.financeFileBrowserDataSet = new WelnoLix.FinanceFileBrowserDataSet();
+            this.financeFileBrowserDataSet = new WelnoLix.Browsers.FinanceFileBrowserDataSet();
             this.financeFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeFileTableAdapter = new WelnoLix.FinanceFileBrowserDataSetTableAdapters.FinanceFileTableAdapter();
+            this.financeFileTableAdapter = new WelnoLix.Browsers.FinanceFileBrowserDataSetTableAdapters.FinanceFileTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).BeginInit();

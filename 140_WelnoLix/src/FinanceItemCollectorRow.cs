@@ -141,7 +141,7 @@ namespace WelnoLix
         /// be copied in all five overloads.
         /// </summary>
         public bool FillDataRow(
-            Finance.Receivable.FinanceReceivableDataSet.FinanceItemCollectorRow row)
+            WelnoLix.Receivable.FinanceReceivableDataSet.FinanceItemCollectorRow row)
         {
             bool fillDataRow = false;
             if (row != null)
@@ -169,7 +169,7 @@ namespace WelnoLix
         }
 
         public bool FillDataRow(
-            Finance.Payable.FinancePayableDataSet.FinanceItemCollectorRow row)
+            WelnoLix.Payable.FinancePayableDataSet.FinanceItemCollectorRow row)
         {
             bool fillDataRow = false;
             if (row != null)
@@ -195,7 +195,7 @@ namespace WelnoLix
         }
 
         public bool FillDataRow(
-            Finance.Bank.FinanceBankDataSet.FinanceItemCollectorRow row)
+            WelnoLix.Bank.FinanceBankDataSet.FinanceItemCollectorRow row)
         {
             bool fillDataRow = false;
             if (row != null)
@@ -221,7 +221,7 @@ namespace WelnoLix
         }
 
         public bool FillDataRow(
-            Finance.Cash.FinanceCashDataSet.FinanceItemCollectorRow row)
+            WelnoLix.Cash.FinanceCashDataSet.FinanceItemCollectorRow row)
         {
             bool fillDataRow = false;
             if (row != null)
@@ -247,7 +247,7 @@ namespace WelnoLix
         }
 
         public bool FillDataRow(
-            Finance.Mixed.FinanceMixedDataSet.FinanceItemCollectorRow row)
+            WelnoLix.Mixed.FinanceMixedDataSet.FinanceItemCollectorRow row)
         {
             bool fillDataRow = false;
             if (row != null)

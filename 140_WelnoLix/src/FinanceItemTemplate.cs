@@ -173,7 +173,7 @@ namespace WelnoLix
 
             if (!FinanceItemTemplateRow.IsTaxTypeIdNull())
             {
-                int? taxTypeId = TaxTypeChartCopy.GetTaxTypeIdByAncestor(FinanceItemTemplateRow.TaxTypeId, destinationTaxYearId, Connection, Transaction);
+                int? taxTypeId = RalbeRio.Firm.TaxTypeUtil.GetTaxTypeIdByAncestor(destinationTaxYearId, FinanceItemTemplateRow.TaxTypeId, Connection, Transaction);
                 if (taxTypeId.HasValue) FinanceItemTemplateRow.TaxTypeId = taxTypeId.Value;
                 else throw new InvalidValueException(LocalText.TaxTypeContinuationMissing);
             }

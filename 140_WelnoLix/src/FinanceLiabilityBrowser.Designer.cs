@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceLiabilityBrowser
@@ -49,17 +50,17 @@ namespace WelnoLix
             this.financeLiabilityBrowserBindingSource = new System.Windows.Forms.BindingSource();
             this.financeLiabilityBrowserDataSet = new FinanceLiabilityBrowserDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
-            this.financeLiabilityBrowserTableAdapter = new WelnoLix.FinanceLiabilityBrowserDataSetTableAdapters.FinanceLiabilityBrowserTableAdapter();
+            this.financeLiabilityBrowserTableAdapter = new WelnoLix.Browsers.FinanceLiabilityBrowserDataSetTableAdapters.FinanceLiabilityBrowserTableAdapter();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.taxYearLabel = new System.Windows.Forms.Label();
-            this.taxYearTableAdapter = new WelnoLix.FinanceLiabilityBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceLiabilityBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.typeCombo = new Jalsanex.Custom.CComboBox();
             this.typeLabel = new System.Windows.Forms.Label();
             this.employeeLabel = new System.Windows.Forms.Label();
             this.accountLabel = new System.Windows.Forms.Label();
             this.accountEdit = new RalbeRio.Firm.AccountEdit();
-            this.employeeEdit = new RalbeRio.Firm.EmployeeEdit();
+            this.employeeEdit = new RalbeRio.Firm.UI.EmployeeEdit();
             this.nameFilterLabel = new System.Windows.Forms.Label();
             this.nameFilterEdit = new Jalsanex.Custom.TextEdit();
             this.nameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
@@ -439,17 +440,17 @@ namespace WelnoLix
         private Jalsanex.Custom.BrowserToolStrip browserToolStrip;
         private System.Windows.Forms.BindingSource financeLiabilityBrowserBindingSource;
         private FinanceLiabilityBrowserDataSet financeLiabilityBrowserDataSet;
-        private WelnoLix.FinanceLiabilityBrowserDataSetTableAdapters.FinanceLiabilityBrowserTableAdapter financeLiabilityBrowserTableAdapter;
+        private WelnoLix.Browsers.FinanceLiabilityBrowserDataSetTableAdapters.FinanceLiabilityBrowserTableAdapter financeLiabilityBrowserTableAdapter;
         private Jalsanex.Custom.CComboBox taxYearCombo;
         private System.Windows.Forms.Label taxYearLabel;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceLiabilityBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceLiabilityBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private Jalsanex.Custom.CComboBox typeCombo;
         private System.Windows.Forms.Label typeLabel;
         private System.Windows.Forms.Label employeeLabel;
         private System.Windows.Forms.Label accountLabel;
         private RalbeRio.Firm.AccountEdit accountEdit;
-        private RalbeRio.Firm.EmployeeEdit employeeEdit;
+        private RalbeRio.Firm.UI.EmployeeEdit employeeEdit;
         private System.Windows.Forms.Label nameFilterLabel;
         private Jalsanex.Custom.TextEdit nameFilterEdit;
         private Jalsanex.Custom.FComboBox nameFilterTypeCombo;

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -318,7 +319,7 @@ namespace WelnoLix
             {
                 // After a save-and-new the list is refilled and the just-saved record is selected,
                 // so a repeated insert loop shows progress in the grid.
-                case Jalsanex.Base.RecResults.SavedAndNewMulti:
+                case Jalsanex.Base.RecResults.Success:
                     this.browser.SuspendLayout();
                     this.Refill();
                     this.Id = detailDialog.Id;
@@ -367,14 +368,14 @@ namespace WelnoLix
                 this.browser.ResumeLayout(false);
                 break;
 
-                case Jalsanex.Base.RecResults.Saved:
+                case Jalsanex.Base.RecResults.Changed:
                 this.browser.SuspendLayout();
                 this.Refill();
                 this.SetPrimaryKey();
                 this.browser.ResumeLayout(false);
                 break;
 
-                case Jalsanex.Base.RecResults.SavedAndNewMulti:
+                case Jalsanex.Base.RecResults.Success:
                     this.browser.SuspendLayout();
                     this.Refill();
                     this.Id = detailDialog.Id;
@@ -399,7 +400,7 @@ namespace WelnoLix
         {
             // Keeps opening new-record dialogs while the user chooses save-and-new; any other
             // result ends the loop.
-            while (InvokeDetailDialog() == Jalsanex.Base.RecResults.SavedAndNewMulti) 
+            while (InvokeDetailDialog() == Jalsanex.Base.RecResults.Success) 
             { // just iterate
             } 
         }
@@ -415,7 +416,7 @@ namespace WelnoLix
         {
             if (browser.CurrentRow == null) return;
             int i = browser.CurrentRow.Index;
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.SavedAndNewMulti;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Success;
             // Opens each row from the current one downward in turn until the user cancels or the
             // rows run out. The row count is reread each pass because Refill after a save can
             // change it.
@@ -523,9 +524,9 @@ namespace WelnoLix
 
                         // check
                         if (varbinaryTimestamp.IsNull)
-                            result = Jalsanex.Base.RecResults.WasDeletedByAnother;
+                            result = Jalsanex.Base.RecResults.Deleted;
                         else if (varbinaryTimestamp.CompareTo(cachedTimestamp) != 0)
-                            result = Jalsanex.Base.RecResults.WasModifiedByAnother;
+                            result = Jalsanex.Base.RecResults.Changed;
                         else
                         {
                             // The delete removes the Avatar row by AvatarId, not the

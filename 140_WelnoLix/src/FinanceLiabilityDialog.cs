@@ -1,3 +1,7 @@
+using FinanceLiabilityDataSetTableAdapters = WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters;
+using RalbeRio.Link.UI.Property;
+using EmployeeEdit = RalbeRio.Firm.UI.EmployeeEdit;
+using RalbeRio.Partner.UI;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -29,12 +33,12 @@ namespace WelnoLix
 		private TextLabel NameLabel;
 		private TextEdit NameEdit;
 		private BindingSource financeLiabilityBindingSource;
-		private WelnoLix.FinanceLiabilityDataSetTableAdapters.FinanceLiabilityTableAdapter financeLiabilityTableAdapter;
+		private WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.FinanceLiabilityTableAdapter financeLiabilityTableAdapter;
 		private TextLabel EmployeeLabel;
 		private CComboBox CurrencyCombo;
 		private TextLabel CurrencyLabel;
 		private BindingSource currencyBindingSource;
-		private WelnoLix.FinanceLiabilityDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+		private WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
 		private CComboBox kindCombo;
 		private TextLabel kindLabel;
 		private AccountEdit AccountEdit;
@@ -58,7 +62,7 @@ namespace WelnoLix
 		private TextLabel AccountNameLabel;
 		private FinanceAcquittance financeAcquittance;
 		private BindingSource taxYearBindingSource;
-		private WelnoLix.FinanceLiabilityDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private TabPage vatTabPage;
 		private SplitContainer VATsplitContainer;
 		private DataGridToolStrip taxTools;
@@ -186,7 +190,7 @@ namespace WelnoLix
 
 		public void InitializeData()
 		{
-      transactionTypeIdComboBox.DataSource    = VoucherTransaction.NamesBindingSource;
+      transactionTypeIdComboBox.DataSource    = VoucherTransaction.Instance.NamesBindingSource();
       transactionTypeIdComboBox.DisplayMember = VoucherTransaction.DisplayMember;
       transactionTypeIdComboBox.ValueMember   = VoucherTransaction.ValueMember;
 
@@ -456,13 +460,13 @@ namespace WelnoLix
 
 		protected override bool HasChanges()
 		{
-			Developer.EndEditBinding(financeLiabilityBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeLiabilityBindingSource);
       // For non-liability kinds, pending VAT edits are dropped rather than committed. OnValidate
       // deletes those rows anyway.
       if (mLiabilityRow.Kind == (int)FinanceLiabilityType.Value.Liability)
       {
-        Developer.EndEditBinding(financeTaxVoucherInfoBindingSource);
-        Developer.EndEditBinding(financeTaxBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxVoucherInfoBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxBindingSource);
       }
       else
       {
@@ -529,7 +533,7 @@ namespace WelnoLix
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void AccountNameLabel_TextChanged(object sender, EventArgs e)
@@ -914,13 +918,13 @@ namespace WelnoLix
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinanceLiabilityDialog));
-      this.financeLiabilityDataSet = new WelnoLix.FinanceLiabilityDataSet();
+      this.financeLiabilityDataSet = new WelnoLix.Liability.FinanceLiabilityDataSet();
       this.LiabilityroupBox = new System.Windows.Forms.GroupBox();
       this.taxYearNameLabel = new Jalsanex.Custom.CLabel();
       this.taxYearLabel = new Jalsanex.Custom.CLabel();
       this.AccountNameLabel = new Jalsanex.Custom.TextLabel();
       this.saldoValuelLabel = new Jalsanex.Custom.DecimalLabel();
-      this.EmployeeEdit = new RalbeRio.Firm.EmployeeEdit();
+      this.EmployeeEdit = new RalbeRio.Firm.UI.EmployeeEdit();
       this.financeLiabilityBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.saldoLabel = new Jalsanex.Custom.TextLabel();
       this.amountEdit = new Jalsanex.Custom.DecimalEdit();
@@ -948,7 +952,7 @@ namespace WelnoLix
       this.transactionTypeIdComboBox = new Jalsanex.Custom.CComboBox();
       this.financeTaxVoucherInfoBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.vatRegNoLabel = new Jalsanex.Custom.TextLabel();
-      this.partnerIdPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+      this.partnerIdPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
       this.partnerLabel = new Jalsanex.Custom.TextLabel();
       this.vatRegNoEdit = new Jalsanex.Custom.TextEdit();
       this.taxVoucherNumLabel = new Jalsanex.Custom.TextLabel();
@@ -980,16 +984,16 @@ namespace WelnoLix
       this.attachmentPage = new System.Windows.Forms.TabPage();
       this.LiabilityAttachment = new RalbeRio.Link.AttachmentsControl();
       this.avatarPropertyPage = new System.Windows.Forms.TabPage();
-      this.avatarProperty = new RalbeRio.Firm.AvatarPropertyControl();
+      this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
       this.notePage = new System.Windows.Forms.TabPage();
-      this.financeLiabilityTableAdapter = new WelnoLix.FinanceLiabilityDataSetTableAdapters.FinanceLiabilityTableAdapter();
-      this.currencyTableAdapter = new WelnoLix.FinanceLiabilityDataSetTableAdapters.CurrencyTableAdapter();
+      this.financeLiabilityTableAdapter = new WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.FinanceLiabilityTableAdapter();
+      this.currencyTableAdapter = new WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.CurrencyTableAdapter();
       this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.taxYearTableAdapter = new WelnoLix.FinanceLiabilityDataSetTableAdapters.TaxYearTableAdapter();
-      this.financeTaxVoucherInfoTableAdapter = new WelnoLix.FinanceLiabilityDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter();
-      this.financeTaxTableAdapter = new WelnoLix.FinanceLiabilityDataSetTableAdapters.FinanceTaxTableAdapter();
-      this.taxTypeTableAdapter = new WelnoLix.FinanceLiabilityDataSetTableAdapters.TaxTypeTableAdapter();
-      this.taxTableAdapter = new WelnoLix.FinanceLiabilityDataSetTableAdapters.TaxTableAdapter();
+      this.taxYearTableAdapter = new WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.TaxYearTableAdapter();
+      this.financeTaxVoucherInfoTableAdapter = new WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter();
+      this.financeTaxTableAdapter = new WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.FinanceTaxTableAdapter();
+      this.taxTypeTableAdapter = new WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.TaxTypeTableAdapter();
+      this.taxTableAdapter = new WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.TaxTableAdapter();
       this.importBtn = new Jalsanex.Custom.CButton();
       cLabel9 = new Jalsanex.Custom.CLabel();
       this.FunctionPanel.SuspendLayout();
@@ -1638,7 +1642,7 @@ namespace WelnoLix
       // 
       // importBtn
       // 
-      this.importBtn.Kind = Jalsanex.Custom.CButton.Kinds.Open;
+      this.importBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileOpen;
       resources.ApplyResources(this.importBtn, "importBtn");
       this.importBtn.Name = "importBtn";
       this.importBtn.Click += new System.EventHandler(this.importBtn_Click);

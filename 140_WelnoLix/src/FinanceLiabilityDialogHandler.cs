@@ -32,7 +32,7 @@ namespace WelnoLix
                 Id = RalbeRio.Data.Avatar.GetTableIdByAvatarId(AvatarId, out spaceType);
             }
 
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
             // With no id, the result stays None and no dialog opens.
             if (Id > 0)
             {
@@ -47,10 +47,10 @@ namespace WelnoLix
             if (!ContoUser.HasDetailRight(DataSpaceName))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.NoEditRight;
+                return RecResults.NoRights;
             }
 
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
 			using(FinanceLiabilityDialog dialog = new FinanceLiabilityDialog(id, this.TaxYearId))
 			{
                 // A null dialog timestamp means the record no longer exists. A caller timestamp
@@ -58,23 +58,23 @@ namespace WelnoLix
                 // caller timestamp skips the change check, which is the case from the
                 // parameterless overload.
                 if (dialog.TimeStamp.IsNull)
-                    recResult = RecResults.RecordDeleted;
+                    recResult = RecResults.Deleted;
                 else if (!timeStamp.IsNull && timeStamp.CompareTo(dialog.TimeStamp) != 0)
-                    recResult = RecResults.RecordModified;
+                    recResult = RecResults.Changed;
 
-                if (recResult == RecResults.None)
+                if (recResult == RecResults.Initial)
                 {
                     dialog.ReadOnly = ReadOnly;
                     System.Windows.Forms.DialogResult dialogResult = dialog.SafeShowDialog(owner);
                     if (dialogResult == System.Windows.Forms.DialogResult.OK)
                     {
-                        recResult = RecResults.OK;
+                        recResult = RecResults.Success;
                         this.Id = dialog.Id;
                     }
                     else if (dialogResult == System.Windows.Forms.DialogResult.Abort)
-                        recResult = RecResults.NoEditRight;
+                        recResult = RecResults.NoRights;
                     else
-                        recResult = RecResults.UserCancel;
+                        recResult = RecResults.Cancelled;
                 }
             }
 
@@ -86,12 +86,12 @@ namespace WelnoLix
             if (taxYearId < 1)
             {
                 ContoMessageBox.NoTaxYear();
-                return RecResults.NoEditRight;
+                return RecResults.NoRights;
             }
             if (!ContoUser.HasModifyRight(DataSpaceName))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.NoEditRight;
+                return RecResults.NoRights;
             }
             // The demo limit applies only while the function is unlicensed. Keep both 50s equal so
             // the message matches the check.
@@ -99,10 +99,10 @@ namespace WelnoLix
                 if (LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceLiability", TableType.FinanceLiability, 50))
                 {
                     CMessageBox.VoucherDemoLimitReached(owner, 50);
-                    return RecResults.NoEditRight;
+                    return RecResults.NoRights;
                 }
 
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
             // Id 0 opens the dialog for a new record.
             using (FinanceLiabilityDialog dialog = new FinanceLiabilityDialog(0, taxYearId))
             {
@@ -114,12 +114,12 @@ namespace WelnoLix
                     this.Id = dialog.Id;
                     this.TaxYearId = dialog.TaxYearId;
                     this.AvatarId = dialog.AvatarId;
-                    recResult = RecResults.OK;
+                    recResult = RecResults.Success;
                 }
                 else if (dialogResult == System.Windows.Forms.DialogResult.Abort)
-                    recResult = RecResults.NoEditRight;
+                    recResult = RecResults.NoRights;
                 else
-                    recResult = RecResults.UserCancel;
+                    recResult = RecResults.Cancelled;
             }
             return recResult;
         }

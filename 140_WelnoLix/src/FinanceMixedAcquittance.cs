@@ -1,3 +1,5 @@
+using FinanceMixedAcquittanceDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters;
+using WelnoLix.Mixed;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -11,7 +13,6 @@ using RalbeRio.Login;
 using Jalsanex.Validator;
 using RalbeRio.Product;
 using RalbeRio.Partner;
-using WelnoLix.LedgerBuilder;
 using RalbeRio.Firm;
 
 namespace WelnoLix
@@ -327,18 +328,18 @@ namespace WelnoLix
 			ChangeLog.StoreRecordChangeLog(changeLog, FinanceMixedRow.AvatarId, ContoUser.Id, Connection, Transaction);
 		}
 
-		public void FinanlzeIt()
+		public void FinalizeIt()
 		{
 			// Delegates to FinanceMixed for the record with this document's Id, in the same
 			// transaction.
 			FinanceMixed finMix = new FinanceMixed(FinanceMixedRow.Id, Connection, Transaction);
-			finMix.FinanlzeIt();
+			finMix.FinalizeIt();
 			finMix = null;
 		}
 
 		public void BookVoucher()
 		{
-			AvatarLedgerWriter avatarLedgerWriter = new AvatarLedgerWriter(FinanceMixedRow.AvatarId, Connection, Transaction);
+			RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter avatarLedgerWriter = new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(FinanceMixedRow.AvatarId, Connection, Transaction);
 		}
 
 		#endregion

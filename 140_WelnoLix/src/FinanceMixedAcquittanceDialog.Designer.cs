@@ -1,3 +1,4 @@
+using WelnoLix.Mixed;
 namespace WelnoLix
 {
     partial class FinanceMixedAcquittanceDialog
@@ -24,7 +25,7 @@ namespace WelnoLix
             this.oppositAccountEdit = new RalbeRio.Firm.AccountEdit();
             this.oppositMixedItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeMixedBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeMixedAcquittanceDataSet = new WelnoLix.FinanceMixedAcquittanceDataSet();
+            this.financeMixedAcquittanceDataSet = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSet();
             this.acquittanceMixedItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.mixedAccountNameLabel = new Jalsanex.Custom.TextLabel();
             this.cLabel4 = new Jalsanex.Custom.CLabel();
@@ -35,7 +36,7 @@ namespace WelnoLix
             this.voucherViewBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.voucherAmountDecimalEdit = new Jalsanex.Custom.DecimalEdit();
             this.acquittanceAccountEdit = new RalbeRio.Firm.AccountEdit();
-            this.partnerIdPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerIdPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.voucherAccountNameLabel = new Jalsanex.Custom.TextLabel();
             this.accountIdCLabel = new Jalsanex.Custom.CLabel();
             this.partnerIdCLabel = new Jalsanex.Custom.CLabel();
@@ -53,19 +54,19 @@ namespace WelnoLix
             this.finalizeGroupBox = new System.Windows.Forms.GroupBox();
             this.finalizeCheckBox = new System.Windows.Forms.CheckBox();
             this.financeAcquittanceBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.voucherView = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.VoucherView();
-            this.financeMixedTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedTableAdapter();
-            this.financeMixedItemTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedItemTableAdapter();
-            this.financeItemCollectorTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceItemCollectorTableAdapter();
-            this.financeAcquittanceTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter();
-            this.tableAdapterManager = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager();
+            this.voucherView = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.VoucherView();
+            this.financeMixedTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedTableAdapter();
+            this.financeMixedItemTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedItemTableAdapter();
+            this.financeItemCollectorTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceItemCollectorTableAdapter();
+            this.financeAcquittanceTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter();
+            this.tableAdapterManager = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.mainTabPage = new System.Windows.Forms.TabPage();
             this.noteTabPage = new System.Windows.Forms.TabPage();
             this.noteTextBox = new System.Windows.Forms.TextBox();
             this.attachmentTabPage = new System.Windows.Forms.TabPage();
             this.attachments = new RalbeRio.Link.AttachmentsControl();
-            this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedFileTableAdapter();
+            this.financeMixedFileTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedFileTableAdapter();
             cLabel2 = new Jalsanex.Custom.CLabel();
             cLabel1 = new Jalsanex.Custom.CLabel();
             cLabel3 = new Jalsanex.Custom.CLabel();
@@ -419,7 +420,7 @@ namespace WelnoLix
             this.tableAdapterManager.FinanceMixedFileTableAdapter = null;
             this.tableAdapterManager.FinanceMixedItemTableAdapter = this.financeMixedItemTableAdapter;
             this.tableAdapterManager.FinanceMixedTableAdapter = this.financeMixedTableAdapter;
-            this.tableAdapterManager.UpdateOrder = WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // tabControl1
             // 
@@ -502,7 +503,7 @@ namespace WelnoLix
         private Jalsanex.Custom.CLabel cLabel4;
         private Jalsanex.Custom.DateEdit bookingDateDateEdit;
         private System.Windows.Forms.GroupBox HeadGroupBox;
-        private RalbeRio.Partner.PartnerEdit partnerIdPartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerIdPartnerEdit;
         private Jalsanex.Custom.TextLabel StatusTextLabel;
         private Jalsanex.Custom.CLabel partnerIdCLabel;
         private Jalsanex.Custom.CLabel currencyRateCLabel;
@@ -525,16 +526,16 @@ namespace WelnoLix
         private Jalsanex.Custom.TextEdit currencyIdTextEdit;
         private System.Windows.Forms.BindingSource voucherViewBindingSource;
         private FinanceMixedAcquittanceDataSet financeMixedAcquittanceDataSet;
-        private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.VoucherView voucherView;
+        private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.VoucherView voucherView;
         private System.Windows.Forms.BindingSource financeMixedBindingSource;
-        private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedTableAdapter financeMixedTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedTableAdapter financeMixedTableAdapter;
         private System.Windows.Forms.BindingSource oppositMixedItemBindingSource;
-        private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedItemTableAdapter financeMixedItemTableAdapter;
-        private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceItemCollectorTableAdapter financeItemCollectorTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedItemTableAdapter financeMixedItemTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceItemCollectorTableAdapter financeItemCollectorTableAdapter;
         private System.Windows.Forms.BindingSource acquittanceMixedItemBindingSource;
         private System.Windows.Forms.BindingSource financeAcquittanceBindingSource;
-        private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
-        private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage noteTabPage;
         private System.Windows.Forms.TabPage mainTabPage;
@@ -542,7 +543,7 @@ namespace WelnoLix
         private System.Windows.Forms.TabPage attachmentTabPage;
         private RalbeRio.Link.AttachmentsControl attachments;
         private Jalsanex.Custom.TextEdit mixedVoucherNumTextEdit;
-        private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
         private System.Windows.Forms.CheckBox bookableCheckBox;
     }
 }

@@ -1,3 +1,9 @@
+using Collector = RalbeRio.Link.Collector;
+using AvatarCollectorDataSet = RalbeRio.Link.AvatarCollectorDataSet;
+using AvatarCollector = RalbeRio.Link.AvatarCollector;
+using CurrencyExchangeBrowserHandler = RalbeRio.Firm.UI.CurrencyExchangeBrowserHandler;
+using FinanceMixedAcquittanceDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters;
+using WelnoLix.Mixed;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -104,7 +110,7 @@ namespace WelnoLix
                 }
                 else
                 {
-                    throw new Base.InvalidValueException(ContoMessageBox.WarningYearClosed);
+                    throw new Jalsanex.Base.InvalidValueException(ContoMessageBox.WarningYearClosed);
                 }
             }
             else
@@ -142,7 +148,7 @@ namespace WelnoLix
                     }
                     else
                     {
-                        throw new Base.InvalidValueException(LocalText.FinanceMixedFileNotSet);
+                        throw new Jalsanex.Base.InvalidValueException(LocalText.FinanceMixedFileNotSet);
                     }
                 }
             }
@@ -179,7 +185,7 @@ namespace WelnoLix
             }
             if (this.financeMixedAcquittanceDataSet.FinanceMixedFile.Rows.Count == 0)
             {
-                throw new Base.InvalidValueException(ContoMessageBox.WarningNoFile);
+                throw new Jalsanex.Base.InvalidValueException(ContoMessageBox.WarningNoFile);
             }
             this.mixedFileRow = this.financeMixedAcquittanceDataSet.FinanceMixedFile[0];
             taxYearTableAdapter.Fill(this.financeMixedAcquittanceDataSet.TaxYear, this.mixedFileRow.Id);
@@ -194,7 +200,7 @@ namespace WelnoLix
             this.voucherView.Fill(this.financeMixedAcquittanceDataSet.VoucherView, this.SrcAvatarId);
             if (this.financeMixedAcquittanceDataSet.VoucherView.Rows.Count == 0)
             {
-                throw new Base.InvalidValueException(ContoMessageBox.WarningNoVoucher);
+                throw new Jalsanex.Base.InvalidValueException(ContoMessageBox.WarningNoVoucher);
             }
 
             this.voucherViewRow = (FinanceMixedAcquittanceDataSet.VoucherViewRow)this.financeMixedAcquittanceDataSet.VoucherView.Rows[0];
@@ -342,7 +348,7 @@ namespace WelnoLix
             }
             else
             {
-                throw new Base.InvalidValueException(LocalText.DataPositioningError);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.DataPositioningError);
             }
 
             System.ComponentModel.PropertyDescriptorCollection pdc2 = this.acquittanceMixedItemBindingSource.CurrencyManager.GetItemProperties();
@@ -353,7 +359,7 @@ namespace WelnoLix
             }
             else
             {
-                throw new Base.InvalidValueException(ContoMessageBox.WarningNoVoucher);
+                throw new Jalsanex.Base.InvalidValueException(ContoMessageBox.WarningNoVoucher);
             }
         }
 
@@ -370,7 +376,7 @@ namespace WelnoLix
             }
             else
             {
-                throw new Base.InvalidValueException(ContoMessageBox.WarningNoVoucher);
+                throw new Jalsanex.Base.InvalidValueException(ContoMessageBox.WarningNoVoucher);
             }
 
             // Only the first acquittance row is used, so the entry must have at least one.
@@ -385,7 +391,7 @@ namespace WelnoLix
             }
             else
             {
-                throw new Base.InvalidValueException(LocalText.DataPositioningError);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.DataPositioningError);
             }
 
             // The opposite item is whatever item remains. An entry with more than two items is
@@ -397,7 +403,7 @@ namespace WelnoLix
             }
             else
             {
-                throw new Base.InvalidValueException(LocalText.DataPositioningError);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.DataPositioningError);
             }
 
             // For existing entries the plan flag comes from the stored type, not from the
@@ -492,13 +498,13 @@ namespace WelnoLix
                 DBNull.Value.Equals(this.nameTextEdit.Value) ||
                 (0 == (Decimal)this.rateDecimalEdit.Value))
             {
-                throw new Base.InvalidValueException(LocalText.MandatoryFieldsNotFilled);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.MandatoryFieldsNotFilled);
             }
 
             // The booking date must fall within the tax year; both ends are allowed.
             if ((DateTime)this.bookingDateDateEdit.Value < this.taxYearRow.StartDate || (DateTime)this.bookingDateDateEdit.Value > this.taxYearRow.EndDate)
             {
-                throw new Base.InvalidValueException(LocalText.OutOfTaxYearDateRange);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.OutOfTaxYearDateRange);
             }
         }
 
@@ -516,7 +522,7 @@ namespace WelnoLix
                 if (this.mixedFileRow.VoucherNumbering)
                 {
                     VoucherNumber voucherNum = new VoucherNumber();
-                    RalbeRio.Data.TaxYear taxYear = new RalbeRio.Data.TaxYear(this.mixedFileRow.TaxYearId);
+                    RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear(this.mixedFileRow.TaxYearId);
                     voucherNum.Format = (VoucherNumber.Formats)taxYear.ReferenceNumFormat;
                     voucherNum.Digits = taxYear.ReferenceNumDigits;
                     voucherNum.ShortYearNumber = taxYear.ReferenceShortYearNumber;
@@ -690,7 +696,7 @@ namespace WelnoLix
 
                 this.attachments.SaveAttachments(this.mixedRow.AvatarId, this.Connection, transaction);
 
-                Finance.LedgerBuilder.AvatarLedgerWriter avatarLedgerWriter = new Finance.LedgerBuilder.AvatarLedgerWriter((int)financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.AvatarIdColumn], this.Connection, transaction);
+                RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter avatarLedgerWriter = new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter((int)financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.AvatarIdColumn], this.Connection, transaction);
 
                 transaction.Commit();
 
@@ -749,10 +755,10 @@ namespace WelnoLix
         protected override Boolean HasChanges()
         {
             // Pending edits are ended first, so that values still in the editors count as changes.
-            Developer.EndEditBinding(this.financeMixedBindingSource);
-            Developer.EndEditBinding(this.acquittanceMixedItemBindingSource);
-            Developer.EndEditBinding(this.oppositMixedItemBindingSource);
-            Developer.EndEditBinding(this.financeAcquittanceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeMixedBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.acquittanceMixedItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.oppositMixedItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeAcquittanceBindingSource);
             return this.financeMixedAcquittanceDataSet.HasChanges() || attachments.HasChanges();
         }
 
@@ -813,7 +819,7 @@ namespace WelnoLix
             // The change log is shown only for entries that have been saved with an avatar id.
             if (!this.mixedRow.IsAvatarIdNull() && this.mixedRow.AvatarId > 0)
             {
-                ChangeLog.ShowRecordChangeLog(this.mixedRow.AvatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.mixedRow.AvatarId, this);
             }
         }
     }

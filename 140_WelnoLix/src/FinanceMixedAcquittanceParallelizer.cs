@@ -1,3 +1,4 @@
+using WelnoLix.Mixed;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -57,7 +58,7 @@ namespace WelnoLix
 
         public FinanceMixedAcquittanceParallelizer(FinanceMixedAcquittanceDataSet AFinanceMixedAcquittanceDataSet, SqlConnection AConnection, SqlTransaction ATransaction) : base(AConnection, ATransaction)
         {
-            int userId = Login.ContoUser.Id;
+            int userId = RalbeRio.Login.ContoUser.Id;
 
             financeMixedAcquittanceDataSet = AFinanceMixedAcquittanceDataSet;
 

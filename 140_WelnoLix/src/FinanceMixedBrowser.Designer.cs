@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceMixedBrowser
@@ -42,19 +43,19 @@ namespace WelnoLix
 			this.idColumn = new Jalsanex.Custom.IdentityColumn();
 			this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
 			this.financeMixedBindingSource = new System.Windows.Forms.BindingSource();
-			this.financeMixedBrowserDataSet = new WelnoLix.FinanceMixedBrowserDataSet();
+			this.financeMixedBrowserDataSet = new WelnoLix.Browsers.FinanceMixedBrowserDataSet();
 			this.BrowserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
 			this.ledgerViewToolStripButton = new System.Windows.Forms.ToolStripButton();
 			this.lockToolStripButton = new System.Windows.Forms.ToolStripButton();
 			this.taxYearFilterCombo = new Jalsanex.Custom.CComboBox();
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
 			this.taxYearFilterLabel = new Jalsanex.Custom.CLabel();
-			this.financeMixedTableAdapter = new WelnoLix.FinanceMixedBrowserDataSetTableAdapters.FinanceMixedTableAdapter();
-			this.taxYearTableAdapter = new WelnoLix.FinanceMixedBrowserDataSetTableAdapters.TaxYearTableAdapter();
+			this.financeMixedTableAdapter = new WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters.FinanceMixedTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters.TaxYearTableAdapter();
 			this.financeFileFilterCombo = new Jalsanex.Custom.CComboBox();
 			this.financeMixedFileBindingSource = new System.Windows.Forms.BindingSource();
 			this.financeFileFilterLabel = new Jalsanex.Custom.CLabel();
-			this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
+			this.financeMixedFileTableAdapter = new WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
 			this.toolStripSplitContainer = new System.Windows.Forms.SplitContainer();
 			this.otherTools = new System.Windows.Forms.ToolStrip();
 			this.insertSplitButton = new System.Windows.Forms.ToolStripSplitButton();
@@ -252,7 +253,7 @@ namespace WelnoLix
 			this.ordinalNumberColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.ordinalNumberColumn.ToolTipText = "Sorszám";
 			this.ordinalNumberColumn.Width = 70;
-			this.ordinalNumberColumn.ZeroStyle = Jalsanex.Util.CIntegerField.ZeroStyles.Space;
+			this.ordinalNumberColumn.ZeroStyle = Jalsanex.Util.CIntegerField.ZeroStyles.zdString;
 			// 
 			// cancellationStateColumn
 			// 
@@ -715,15 +716,15 @@ namespace WelnoLix
 		private Jalsanex.Custom.BrowserToolStrip BrowserToolStrip;
 		private FinanceMixedBrowserDataSet financeMixedBrowserDataSet;
 		private System.Windows.Forms.BindingSource financeMixedBindingSource;
-		private WelnoLix.FinanceMixedBrowserDataSetTableAdapters.FinanceMixedTableAdapter financeMixedTableAdapter;
+		private WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters.FinanceMixedTableAdapter financeMixedTableAdapter;
 		private Jalsanex.Custom.CComboBox taxYearFilterCombo;
 		private Jalsanex.Custom.CLabel taxYearFilterLabel;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
-		private WelnoLix.FinanceMixedBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private Jalsanex.Custom.CComboBox financeFileFilterCombo;
 		private Jalsanex.Custom.CLabel financeFileFilterLabel;
 		private System.Windows.Forms.BindingSource financeMixedFileBindingSource;
-		private WelnoLix.FinanceMixedBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+		private WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
 		private System.Windows.Forms.SplitContainer toolStripSplitContainer;
 		private System.Windows.Forms.ToolStrip otherTools;
 		private Jalsanex.Custom.IntegerEdit toOrdinalNumberFilterEdit;

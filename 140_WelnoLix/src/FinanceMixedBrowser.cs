@@ -1,3 +1,6 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using WelnoLix.Mixed;
+using WelnoLix.Browsers;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -407,7 +410,7 @@ namespace WelnoLix
 		{
 			if (!CheckForInsert()) return;
 
-			while (InvokeDetailDialog(FinanceFileFilter, false, true) == RecResults.Saved);
+			while (InvokeDetailDialog(FinanceFileFilter, false, true) == RecResults.Success);
 		}
 
 		private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -420,10 +423,10 @@ namespace WelnoLix
 			if (Browser.CurrentRow != null)
 			{
 				int index = Browser.CurrentRow.Index;
-				RecResults result = RecResults.Saved;
+				RecResults result = RecResults.Success;
 				// The loop opens the rows one by one from the current row downward and stops at
 				// the last row or at the first cancel.
-				while (result != RecResults.Canceled && index < Browser.RowCount)
+				while (result != RecResults.Cancelled && index < Browser.RowCount)
 				{
 					result = InvokeDetailDialog((int)Browser.Rows[index].Cells[idColumn.Index].Value, true);
 					index++;
@@ -472,7 +475,7 @@ namespace WelnoLix
 		/// </summary>
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void taxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -537,13 +540,13 @@ namespace WelnoLix
 		/// </summary>
 		private RecResults InvokeDetailDialog(int fileId, bool isTemplate, bool finalize)
 		{
-			RecResults lRet = RecResults.Normal;
+			RecResults lRet = RecResults.Initial;
 			FinanceMixedDialogHandler lDialog = new FinanceMixedDialogHandler();
 
 			lRet = lDialog.InvokeDialog(this, fileId, isTemplate, finalize);
 			switch (lRet)
 			{
-				case RecResults.Saved: //Mentettük az adatot.
+				case RecResults.Success: //Mentettük az adatot.
 					//Adatok újratöltése.
 					Browser.SuspendLayout();
 					Refill();
@@ -567,7 +570,7 @@ namespace WelnoLix
 		/// <param name="finalize">Kivíteli jelleg, (csak olvasható)</param>
 		private RecResults InvokeDetailDialog(int id, bool finalize)
 		{
-			RecResults lRet = RecResults.Normal;
+			RecResults lRet = RecResults.Initial;
 			SqlBinary lTimetag = SqlBinary.Null;
 			FinanceMixedBrowserDataSet.FinanceMixedRow lRow;
 
@@ -592,7 +595,7 @@ namespace WelnoLix
 					Browser.ResumeLayout(false);
 					break;
 
-				case RecResults.Refreshed: //Az adat a háttérben változott, ezért újra kell tölteni.
+				case RecResults.Changed: //Az adat a háttérben változott, ezért újra kell tölteni.
 					//Adatok újratöltése.
 					Browser.SuspendLayout();
 					Refill();
@@ -600,7 +603,7 @@ namespace WelnoLix
 					Browser.ResumeLayout(false);
 					break;
 
-				case RecResults.Saved: //Mentettük az adatot.
+				case RecResults.Success: //Mentettük az adatot.
 					//Adatok újratöltése.
 					Browser.SuspendLayout();
 					Refill();
@@ -620,7 +623,7 @@ namespace WelnoLix
 		/// </summary>
 		private void Browser_RecDeleteCommand(object sender, EventArgs e)
 		{
-			RecResults lResult = RecResults.Normal;
+			RecResults lResult = RecResults.Initial;
 			int lId = Id;
 			if (lId < 1)
 			{ return; }
@@ -784,7 +787,7 @@ namespace WelnoLix
 							}
 							else if (lOldTimestamp.CompareTo(lTimetag) != 0)
 							{
-								lResult = RecResults.Refreshed;
+								lResult = RecResults.Success;
 							}
 							else
 							{
@@ -835,7 +838,7 @@ namespace WelnoLix
 						// The exception is rethrown to the outer handlers, which choose the
 						// message by its type.
 						transaction.Rollback();
-						lResult = RecResults.Normal;
+						lResult = RecResults.Initial;
 						throw lException;
 					}
 					finally

@@ -66,7 +66,7 @@ namespace WelnoLix
 			this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
 			this.BallanceLabel = new Jalsanex.Custom.CLabel();
 			this.PartnerLabel = new Jalsanex.Custom.CLabel();
-			this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+			this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
 			this.BallanceValue = new Jalsanex.Custom.DecimalLabel();
 			this.NameEdit = new Jalsanex.Custom.TextEdit();
 			this.NameLabel = new Jalsanex.Custom.CLabel();
@@ -654,7 +654,7 @@ namespace WelnoLix
 		private System.Windows.Forms.Panel RBallancePanel;
 		private System.Windows.Forms.Panel panel1;
 		private FinanceMixedCompDialogDataSet financeMixedCompDialogDataSet;
-		private RalbeRio.Partner.PartnerEdit PartnerEdit;
+		private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
 		private Jalsanex.Custom.CLabel PartnerLabel;
 		private System.Windows.Forms.BindingSource financeReceivableBindingSource;
 		private System.Windows.Forms.BindingSource financePayableBindingSource;

@@ -1,3 +1,5 @@
+using FinanceMixedAcquittanceDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters;
+using WelnoLix.Mixed;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -6,7 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters;
+using WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters;
 using WelnoLix.FinanceMixedCompDialogDataSetTableAdapters;
 using RalbeRio.Firm;
 using WelnoLix.Reports;
@@ -946,7 +948,7 @@ namespace WelnoLix
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void PrintBtn_Click(object sender, EventArgs e)

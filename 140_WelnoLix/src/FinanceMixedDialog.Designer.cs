@@ -40,8 +40,8 @@ namespace WelnoLix
             this.itemNoteEdit = new System.Windows.Forms.TextBox();
             this.financeMixedItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeMixedBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeMixedDataSet = new WelnoLix.FinanceMixedDataSet();
-            this.FinanceMixedCollector = new WelnoLix.FinanceCollector();
+            this.financeMixedDataSet = new WelnoLix.Mixed.FinanceMixedDataSet();
+            this.FinanceMixedCollector = new WelnoLix.UI.FinanceCollector();
             this.financeItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.itemsGrid = new Jalsanex.Custom.CDataGrid();
             this.itemsSepPanel = new System.Windows.Forms.Panel();
@@ -53,7 +53,7 @@ namespace WelnoLix
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.balanceTextBox = new System.Windows.Forms.ToolStripTextBox();
             this.balanceLabel = new System.Windows.Forms.ToolStripLabel();
-            this.financeMixedItemTableAdapter = new WelnoLix.FinanceMixedDataSetTableAdapters.FinanceMixedItemTableAdapter();
+            this.financeMixedItemTableAdapter = new WelnoLix.Mixed.FinanceMixedDataSetTableAdapters.FinanceMixedItemTableAdapter();
             this.mainGroup = new DevExpress.XtraEditors.GroupControl();
             this.kindCombo = new Jalsanex.Custom.CComboBox();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
@@ -71,10 +71,10 @@ namespace WelnoLix
             this.BookingDateEdit = new Jalsanex.Custom.DateEdit();
             this.BookingDateLabel = new Jalsanex.Custom.CLabel();
             this.noteEdit = new System.Windows.Forms.TextBox();
-            this.financeMixedTableAdapter = new WelnoLix.FinanceMixedDataSetTableAdapters.FinanceMixedTableAdapter();
-            this.currencyTableAdapter = new WelnoLix.FinanceMixedDataSetTableAdapters.CurrencyTableAdapter();
+            this.financeMixedTableAdapter = new WelnoLix.Mixed.FinanceMixedDataSetTableAdapters.FinanceMixedTableAdapter();
+            this.currencyTableAdapter = new WelnoLix.Mixed.FinanceMixedDataSetTableAdapters.CurrencyTableAdapter();
             this.financeMixedFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedDataSetTableAdapters.FinanceMixedFileTableAdapter();
+            this.financeMixedFileTableAdapter = new WelnoLix.Mixed.FinanceMixedDataSetTableAdapters.FinanceMixedFileTableAdapter();
             this.itemsTabControl = new System.Windows.Forms.TabControl();
             this.ItemTab = new System.Windows.Forms.TabPage();
             this.itemsSplitContainer = new System.Windows.Forms.SplitContainer();
@@ -82,12 +82,12 @@ namespace WelnoLix
             this.AttachmentTab = new System.Windows.Forms.TabPage();
             this.attachmentsBrowser = new RalbeRio.Link.AttachmentsControl();
             this.TasksTab = new System.Windows.Forms.TabPage();
-            this.tasks = new RalbeRio.Link.AvatarTasks();
+            this.tasks = new RalbeRio.Link.UI.Task.AvatarTasks();
             this.autoCollectorTabPage = new System.Windows.Forms.TabPage();
-            this.autoCollectorControl = new RalbeRio.Firm.AutoCollectorControl();
+            this.autoCollectorControl = new RalbeRio.Firm.UI.AutoCollectorControl();
             this.finalizeCheck = new System.Windows.Forms.CheckBox();
             this.finalizeGroup = new DevExpress.XtraEditors.GroupControl();
-            this.financeItemCollectorTableAdapter = new WelnoLix.FinanceMixedDataSetTableAdapters.FinanceItemCollectorTableAdapter();
+            this.financeItemCollectorTableAdapter = new WelnoLix.Mixed.FinanceMixedDataSetTableAdapters.FinanceItemCollectorTableAdapter();
             this.importtMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.importCobraMunBerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.importTemplateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -96,7 +96,7 @@ namespace WelnoLix
             this.templateNameEdit = new Jalsanex.Custom.TextEdit();
             this.financeMixedTemplateNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.templateNameLabel = new Jalsanex.Custom.CLabel();
-            this.financeMixedTemplateNameTableAdapter = new WelnoLix.FinanceMixedDataSetTableAdapters.FinanceMixedTemplateNameTableAdapter();
+            this.financeMixedTemplateNameTableAdapter = new WelnoLix.Mixed.FinanceMixedDataSetTableAdapters.FinanceMixedTemplateNameTableAdapter();
             this.accountIdColumn = new RalbeRio.Firm.AccountColumn();
             this.secondaryAccountIdColumn = new RalbeRio.Firm.AccountColumn();
             this.parallelAccountIdColumn = new RalbeRio.Firm.AccountColumn();
@@ -104,7 +104,7 @@ namespace WelnoLix
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.debitAmountColumn = new Jalsanex.Custom.DecimalColumn();
             this.creditAmountColumn = new Jalsanex.Custom.DecimalColumn();
-            this.partnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.partnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.sideColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.amountColumn = new Jalsanex.Custom.DecimalColumn();
             this.financeMixedIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -861,7 +861,7 @@ namespace WelnoLix
         private System.Windows.Forms.DataGridViewTextBoxColumn nameColumn;
         private Jalsanex.Custom.DecimalColumn debitAmountColumn;
         private Jalsanex.Custom.DecimalColumn creditAmountColumn;
-        private RalbeRio.Partner.PartnerColumn partnerIdColumn;
+        private RalbeRio.Partner.UI.PartnerColumn partnerIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn sideColumn;
         private Jalsanex.Custom.DecimalColumn amountColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn financeMixedIdColumn;

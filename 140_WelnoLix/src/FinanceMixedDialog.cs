@@ -1,3 +1,8 @@
+using CurrencyExchangeBrowserHandler = RalbeRio.Firm.UI.CurrencyExchangeBrowserHandler;
+using FinanceMixedDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedDataSetTableAdapters;
+using AutoCollectorControl = RalbeRio.Firm.UI.AutoCollectorControl;
+using RalbeRio.Link.UI.Task;
+using WelnoLix.Mixed;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Custom;
@@ -7,7 +12,6 @@ using RalbeRio.Firm;
 using RalbeRio.Standard;
 using RalbeRio.Partner;
 using RalbeRio.Link;
-using RalbeRio.Datatype;
 using Jalsanex.Base;
 using S = System.Data.SqlTypes;
 using Jalsanex.Util;
@@ -134,7 +138,7 @@ namespace WelnoLix
                 return value;
             }
         }
-        private RalbeRio.Data.TaxYear mTaxYear = new RalbeRio.Data.TaxYear();
+        private RalbeRio.Firm.TaxYear mTaxYear = new RalbeRio.Firm.TaxYear();
         /// <summary>
         /// Profile flags are read once, when the dialog is created; later profile changes do not
         /// affect an open dialog.
@@ -170,7 +174,7 @@ namespace WelnoLix
         private FinanceMixedDataSetTableAdapters.FinanceItemCollectorTableAdapter financeItemCollectorTableAdapter;
         private TextBox voucherNumEdit;
         private CLabel voucherNumLabel;
-        private FinanceCollector FinanceMixedCollector;
+        private WelnoLix.UI.FinanceCollector FinanceMixedCollector;
         private CLabel currencyLabel;
         private ContextMenuStrip importtMenu;
         private ToolStripMenuItem importCobraMunBerMenuItem;
@@ -464,7 +468,7 @@ namespace WelnoLix
             else
             {
                 //Kezdeti check
-                Developer.EndEditBinding(financeMixedItemBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeMixedItemBindingSource);
                 mInitialChangeLog = ChangeLog.MakeRecordChangeLog(financeMixedDataSet.FinanceMixed);
             }
             itemsGrid.ResumeLayout(false);
@@ -633,10 +637,10 @@ namespace WelnoLix
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(financeMixedBindingSource);
-            Developer.EndEditBinding(financeMixedItemBindingSource);
-            Developer.EndEditBinding(financeItemCollectorBindingSource);
-            Developer.EndEditBinding(financeMixedTemplateNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeMixedBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeMixedItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeItemCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeMixedTemplateNameBindingSource);
 
             string currentChangeLog = ChangeLog.MakeRecordChangeLog(financeMixedDataSet.FinanceMixed);
 
@@ -733,7 +737,7 @@ namespace WelnoLix
 
                 if (finalize)
                 {
-                    subject.FinanlzeIt();
+                    subject.FinalizeIt();
                 }
                 subject.BookVoucher();
 
@@ -786,7 +790,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         private void currencyLabel_Click(object sender, EventArgs e)

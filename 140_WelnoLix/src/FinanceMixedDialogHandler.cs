@@ -1,3 +1,4 @@
+using FinanceMixed = WelnoLix.Mixed.FinanceMixed;
 using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
@@ -39,7 +40,7 @@ namespace WelnoLix
 			if (!ContoUser.HasModifyRight(FinanceMixed.DataSpaceName(FileId)))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.Failed;
+				return RecResults.Aborted;
 			}
 
 			RecResults res = InvokeDialog(owner, finalize);
@@ -49,7 +50,7 @@ namespace WelnoLix
 		public RecResults InvokeDialog(IWin32Window owner, Int32 id, SqlBinary timeStamp, Boolean finalize)
 		{
 			if (id < 1) throw new ArgumentException("id < 1");
-			RecResults res = RecResults.Ok;
+			RecResults res = RecResults.Success;
 			Id = id;
 
 			GetDataById(Id);
@@ -61,23 +62,29 @@ namespace WelnoLix
 
 			// FileId stays 0 when the row was not found, so the rights check only runs for an
 			// existing record.
-			if ((res == RecResults.Ok) && (FileId > 0))
+			if ((res == RecResults.Success) && (FileId > 0))
 			{
 				if (!ContoUser.HasDetailRight(FinanceMixed.DataSpaceName(FileId)))
 				{
 					CMessageBox.NoRights(owner);
-					res = RecResults.Failed;
+					res = RecResults.Aborted;
 				}
 			}
-			if (res == RecResults.Ok)
+			if (res == RecResults.Success)
 				res = InvokeDialog(owner, finalize);
 			return res;
+		}
+
+		/// <summary>Opens the existing mixed voucher with this id (no timestamp check, not finalizing).</summary>
+		public RecResults InvokeDialog(IWin32Window owner, Int32 id)
+		{
+			return InvokeDialog(owner, id, SqlBinary.Null, false);
 		}
 
 		public RecResults InvokeDialog(IWin32Window owner, Int32 avatarId, SqlBinary timeStamp)
 		{
 			if (avatarId < 1) throw new ArgumentException("avatarId < 1");
-			RecResults res = RecResults.Ok;
+			RecResults res = RecResults.Success;
 			AvatarId = avatarId;
 
 			GetDataByAvatar(AvatarId);
@@ -86,15 +93,15 @@ namespace WelnoLix
 			else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
 				res = RecResults.Changed;
 
-			if ((res == RecResults.Ok) && (FileId > 0))
+			if ((res == RecResults.Success) && (FileId > 0))
 			{
 				if (!ContoUser.HasDetailRight(FinanceMixed.DataSpaceName(FileId)))
 				{
 					CMessageBox.NoRights(owner);
-					res = RecResults.Failed;
+					res = RecResults.Aborted;
 				}
 			}
-			if (res == RecResults.Ok)
+			if (res == RecResults.Success)
 				res = InvokeDialog(owner, true);
 			return res;
 		}
@@ -103,10 +110,10 @@ namespace WelnoLix
 		{
 			// Plugins must load before the dialog is built; failure aborts without showing it.
 			if (!FinancePlugins.TryLoad(owner, true))
-				return RecResults.Failed;
+				return RecResults.Aborted;
 
 			// Any dialog result other than OK or Abort, such as Cancel, is reported as Exception.
-			RecResults res = RecResults.Exception;
+			RecResults res = RecResults.Aborted;
 			FinanceMixedDialog dlg = null;
 			try
 			{
@@ -120,10 +127,10 @@ namespace WelnoLix
 						// available to the caller.
 						AvatarId = dlg.AvatarId;
 						Id = dlg.Id;
-						res = RecResults.Done;
+						res = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						res = RecResults.Failed;
+						res = RecResults.Aborted;
 						break;
 				}
 			}

@@ -1,3 +1,5 @@
+using FinanceMixedDraftBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 using Jalsanex.Custom;
 
 namespace WelnoLix
@@ -49,17 +51,17 @@ namespace WelnoLix
 			this.idColumn = new Jalsanex.Custom.IdentityColumn();
 			this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
 			this.financeMixedBindingSource = new System.Windows.Forms.BindingSource();
-			this.financeMixedDraftBrowserDataSet = new WelnoLix.FinanceMixedDraftBrowserDataSet();
+			this.financeMixedDraftBrowserDataSet = new WelnoLix.Browsers.FinanceMixedDraftBrowserDataSet();
 			this.browserTools = new Jalsanex.Custom.BrowserToolStrip();
 			this.taxYearFilterCombo = new Jalsanex.Custom.CComboBox();
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
 			this.taxYearFilterLabel = new Jalsanex.Custom.CLabel();
-			this.financeMixedTableAdapter = new WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedTableAdapter();
-			this.taxYearTableAdapter = new WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.TaxYearTableAdapter();
+			this.financeMixedTableAdapter = new WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.TaxYearTableAdapter();
 			this.financeFileFilterCombo = new Jalsanex.Custom.CComboBox();
 			this.financeMixedFileBindingSource = new System.Windows.Forms.BindingSource();
 			this.financeFileFilterLabel = new Jalsanex.Custom.CLabel();
-			this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
+			this.financeMixedFileTableAdapter = new WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
 			this.toolStripSplitContainer = new System.Windows.Forms.SplitContainer();
 			this.otherTools = new System.Windows.Forms.ToolStrip();
 			this.insertSplitButton = new System.Windows.Forms.ToolStripSplitButton();

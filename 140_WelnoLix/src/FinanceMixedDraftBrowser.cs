@@ -1,3 +1,5 @@
+using FinanceMixed = WelnoLix.Mixed.FinanceMixed;
+using WelnoLix.Browsers;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -167,7 +169,7 @@ namespace WelnoLix
 					Refill();
 					SetPrimaryKey();
 				}
-				Util.BrowserPluginRegister.Load(Browser, Connection);
+				Jalsanex.Util.BrowserPluginRegister.Load(Browser, Connection);
 			}
 			finally
 			{
@@ -283,7 +285,7 @@ namespace WelnoLix
 		{
 			if (!CheckForInsert()) return;
 			// Insert dialogs keep opening while each one saves a new entry.
-			while (InvokeDetailDialog(FinanceFileFilter, false, false) == RecResults.SavedInsert)
+			while (InvokeDetailDialog(FinanceFileFilter, false, false) == RecResults.Success)
 			{ }
 		}
 
@@ -299,10 +301,10 @@ namespace WelnoLix
 			if (Browser.CurrentRow != null)
 			{
 				int index = Browser.CurrentRow.Index;
-				RecResults res = RecResults.SavedInsert;
+				RecResults res = RecResults.Success;
 				// Rows open one after another from the current row downward. The loop stops when a
 				// dialog returns NotChangedOverview or when the last row is reached.
-				while (res != RecResults.NotChangedOverview &&  index < Browser.RowCount)
+				while (res != RecResults.Initial &&  index < Browser.RowCount)
 				{
 					res = InvokeDetailDialog((int)Browser.Rows[index].Cells[idColumn.Index].Value, false);
 					++index;
@@ -342,7 +344,7 @@ namespace WelnoLix
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void taxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -377,14 +379,14 @@ namespace WelnoLix
 
 		private RecResults InvokeDetailDialog(int fileId, bool isTemplate, bool finalize)
 		{
-			RecResults res = RecResults.Unknown;
+			RecResults res = RecResults.Initial;
 
 			FinanceMixedDialogHandler handler = new FinanceMixedDialogHandler();
 			res = handler.InvokeDialog(this, fileId, isTemplate, finalize);
 
 			switch(res)
 			{
-				case RecResults.SavedInsert:
+				case RecResults.Success:
 					this.Browser.SuspendLayout();
 					Refill();
 					this.Id = handler.Id;
@@ -398,7 +400,7 @@ namespace WelnoLix
 
 		private RecResults InvokeDetailDialog(int id, bool finalize)
 		{
-			RecResults res = RecResults.Unknown;
+			RecResults res = RecResults.Initial;
 
 			SqlBinary timestamp = SqlBinary.Null;
 			FinanceMixedDraftBrowserDataSet.FinanceMixedRow financeMixedRow = this.financeMixedDraftBrowserDataSet.FinanceMixed.FindById(id);
@@ -417,21 +419,21 @@ namespace WelnoLix
 			switch (res)
 			{
 				#region overview update switch
-				case RecResults.OverviewDelete:
+				case RecResults.Deleted:
 					this.Browser.SuspendLayout();
 					Refill();
 					this.Id = 0;
 					this.Browser.ResumeLayout(false);
 					break;
 
-				case RecResults.OverviewOutdate:
+				case RecResults.Changed:
 					this.Browser.SuspendLayout();
 					Refill();
 					SetPrimaryKey();
 					this.Browser.ResumeLayout(false);
 					break;
 
-				case RecResults.SavedInsert:
+				case RecResults.Success:
 					this.Browser.SuspendLayout();
 					Refill();
 					this.Id = handler.Id;
@@ -484,7 +486,7 @@ namespace WelnoLix
 
 			wait.Start(WaitBox.WaitCapProcess, false);
 
-			RecResults res = RecResults.Unknown;
+			RecResults res = RecResults.Initial;
 			try
 			{
 				bool openedConn = false;
@@ -528,9 +530,9 @@ namespace WelnoLix
 						// database gives OverviewDelete; a different timestamp gives
 						// OverviewOutdate. The delete runs only when the two timestamps are equal.
 						if (selTimestamp.IsNull)
-							res = RecResults.OverviewDelete;
+							res = RecResults.Deleted;
 						else if (selTimestamp.CompareTo(grdTimestamp) != 0)
-							res = RecResults.OverviewOutdate;
+							res = RecResults.Changed;
 						else
 						{
 							cmd.Parameters.Clear();
@@ -540,7 +542,7 @@ namespace WelnoLix
 
 							// ShowRecDeleteResult treats SavedInsert as success. Any exception
 							// turns the result back into Unknown.
-							res = RecResults.SavedInsert;
+							res = RecResults.Success;
 						}
 					}
 
@@ -552,7 +554,7 @@ namespace WelnoLix
 					// handlers then show a SqlException as a warning and anything else as a save
 					// error.
 					transaction.Rollback();
-					res = RecResults.Unknown;
+					res = RecResults.Initial;
 					throw ex;
 				}
 				finally

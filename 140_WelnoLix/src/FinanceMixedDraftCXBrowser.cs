@@ -1,3 +1,5 @@
+using FinanceMixed = WelnoLix.Mixed.FinanceMixed;
+using WelnoLix.Browsers;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -263,7 +265,7 @@ namespace WelnoLix
         }
         private RecResults InvokeNewDialog(int voucherFileId)
         {
-            RecResults result = RecResults.noreturn;
+            RecResults result = RecResults.Cancelled;
 
             FinanceMixedDialogHandler dlg = new FinanceMixedDialogHandler();
             result = dlg.InvokeDialog(this, voucherFileId, false, false);
@@ -272,7 +274,7 @@ namespace WelnoLix
             // returns. Other results leave the grid as it is.
             switch (result)
             {
-                case RecResults.savekeep:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -289,7 +291,7 @@ namespace WelnoLix
         }
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.noreturn;
+            RecResults result = RecResults.Cancelled;
 
             SqlBinary timeStamp = SqlBinary.Null;
 
@@ -309,7 +311,7 @@ namespace WelnoLix
             switch (result)
             {
                 // The record no longer exists: refill and reset the focus to 0.
-                case RecResults.notfound:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -320,7 +322,7 @@ namespace WelnoLix
 
                 // The record was changed meanwhile: reload and refocus the last stored mId so the
                 // user sees fresh data.
-                case RecResults.notsaved:
+                case RecResults.Aborted:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -329,7 +331,7 @@ namespace WelnoLix
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.savekeep:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -434,14 +436,14 @@ namespace WelnoLix
         }
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.savekeep;
+            RecResults result = RecResults.Success;
 
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
             // Walks the visible rows from the focused one downwards. int.MinValue is the invalid
             // handle returned past the last row, and an abort from any dialog stops the walk.
-            while ((result != RecResults.abort)&&(rowHandle != int.MinValue))
+            while ((result != RecResults.Aborted)&&(rowHandle != int.MinValue))
             {
                 // kiolvassuk soronkénti sorrendben az id-kat
                 DataRow row = mainGridView.GetDataRow(rowHandle);
@@ -469,7 +471,7 @@ namespace WelnoLix
             int id = AvatarId;
             if (id > 0)
             {
-                ChangeLog.ShowRecordChangeLog(id, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(id, this);
             }
         }
         protected override void OnRecInsertCommand()
@@ -483,13 +485,13 @@ namespace WelnoLix
         {
             if (CheckForInsert())
             {
-                RecResults result = RecResults.noreturn;
+                RecResults result = RecResults.Cancelled;
                 // Opens a new dialog again after each kept save. Any other result ends the loop.
                 do
                 {
                     result = InvokeNewDialog(FinanceMixedFileFilter);
                 }
-                while (result == RecResults.savekeep);
+                while (result == RecResults.Success);
             }
         }
         protected override void OnRecDeleteCommand()
@@ -531,7 +533,7 @@ namespace WelnoLix
             w.Line = WaitBox.WaitMsgVerify;
             w.Start(WaitBox.WaitCapProcess, false);
 
-            RecResults result = RecResults.noreturn;
+            RecResults result = RecResults.Cancelled;
             try
             {
                 // kapcsolat belépés
@@ -590,11 +592,11 @@ namespace WelnoLix
                         // a két timestamp eltérése alapján az optimistic lock ellenőrzés
                         if (timeStamp.IsNull)
                         {
-                            result = RecResults.notfound;
+                            result = RecResults.Aborted;
                         }
                         else if (timeStamp.CompareTo(timeStampBefore) != 0)
                         {
-                            result = RecResults.notsaved;
+                            result = RecResults.Aborted;
                         }
                         else
                         {
@@ -606,7 +608,7 @@ namespace WelnoLix
                             command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                             command.ExecuteNonQuery();
 
-                            result = RecResults.savekeep;
+                            result = RecResults.Success;
                         }
 
                         // Committed in all three outcomes. For notfound and notsaved nothing was
@@ -621,7 +623,7 @@ namespace WelnoLix
                     tr.Rollback();
                     // The error goes on to the outer handlers, which report it. The list is still
                     // refilled afterwards and the result shown as noreturn.
-                    result = RecResults.noreturn;
+                    result = RecResults.Cancelled;
 
                     throw e;
                 }
@@ -764,7 +766,7 @@ namespace WelnoLix
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject18 = new DevExpress.Utils.SerializableAppearanceObject();
             this.financeMixedDraftBrowserDataSet = new FinanceMixedDraftBrowserDataSet();
             this.financeMixedBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeMixedTableAdapter = new WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedTableAdapter();
+            this.financeMixedTableAdapter = new WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBookingDate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -806,8 +808,8 @@ namespace WelnoLix
             this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
             this.popupMenu1 = new DevExpress.XtraBars.PopupMenu();
             this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
-            this.taxYearTableAdapter = new WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeMixedFileTableAdapter = new WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
             this.extraBar = new DevExpress.XtraBars.Bar();
             this.compensationBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.browserGrid)).BeginInit();
@@ -1506,7 +1508,7 @@ namespace WelnoLix
 
         private System.Windows.Forms.BindingSource financeMixedBindingSource;
         private FinanceMixedDraftBrowserDataSet financeMixedDraftBrowserDataSet;
-        private WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedTableAdapter financeMixedTableAdapter;
+        private WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedTableAdapter financeMixedTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
         private DevExpress.XtraGrid.Columns.GridColumn colBookingDate;
@@ -1547,9 +1549,9 @@ namespace WelnoLix
         private DevExpress.XtraLayout.LayoutControlItem layerLayoutItem;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource financeMixedFileBindingSource;
-        private WelnoLix.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+        private WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
         private DevExpress.XtraBars.BarButtonItem compensationBarButtonItem;
         private DevExpress.XtraBars.Bar extraBar;
     }

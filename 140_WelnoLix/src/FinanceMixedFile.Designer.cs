@@ -1,3 +1,5 @@
+using FinanceMixedFileDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters;
+using WelnoLix.Mixed;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -23,8 +25,8 @@ namespace WelnoLix
 
         private BindingSource financeMixedFileBindingSource = new BindingSource();
 
-        private FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter = new WelnoLix.FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter();
-        private FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter = new WelnoLix.FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter();
+        private FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter = new WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter();
+        private FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter = new WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter();
 
         #endregion
 

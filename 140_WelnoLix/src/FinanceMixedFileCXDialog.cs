@@ -255,7 +255,7 @@ namespace WelnoLix
         {
             // Ending the edit pushes any value still held in an editor into the row before changes
             // are checked.
-            Developer.EndEditBinding(this.financeMixedFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeMixedFileBindingSource);
 
             return financeMixedFileDataSet.HasChanges();
         }

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
@@ -146,7 +147,7 @@ namespace WelnoLix
         protected override bool HasChanges()
         {
             // Ends the pending edit so a value still in a control counts as a change.
-            Jalsanex.Util.Developer.EndEditBinding(financeMixedFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeMixedFileBindingSource);
             return financeMixedFileDataSet.HasChanges();
 
         }

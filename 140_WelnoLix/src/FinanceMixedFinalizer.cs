@@ -1,5 +1,8 @@
 #region
 
+using TaxYear = RalbeRio.Firm.TaxYear;
+using FinanceMixedDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedDataSetTableAdapters;
+using WelnoLix.Mixed;
 using System;
 using System.Data;
 using System.Data.SqlClient;

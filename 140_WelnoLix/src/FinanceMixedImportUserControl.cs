@@ -58,7 +58,7 @@ namespace WelnoLix
         public void SaveControl(System.Data.SqlClient.SqlConnection conn)
         {
             // Commits any pending edit in the client binding before the selections are read.
-            Jalsanex.Util.Developer.EndEditBinding(clientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(clientNoBindingSource);
 
             // Settings live in the first PluginParam row only, which is updated in place or added
             // once.

@@ -7,6 +7,9 @@ namespace WelnoLix
 {
   public static class FinanceMixedKind
   {
+    /// <summary>Kind of the withholding's mixed voucher, as Receivable/FinanceReceivableWithholdingHandler writes it (1).</summary>
+    public const int Value_Credit = 1;
+
     private static ArrayList? mItems;
 
     public static ArrayList Names

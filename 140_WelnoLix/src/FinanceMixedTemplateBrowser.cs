@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
 using Jalsanex.Base;
-using Jalsanex.Base.Dialog;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using RalbeRio.Login;

@@ -1,3 +1,5 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
+using WelnoLix.IXROTIX.Mixed;
 using System;
 using System.Collections.Generic;
 using RalbeRio.Data;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -54,7 +55,7 @@ namespace WelnoLix
         private RadioButton PayableRadioBtn;
         private Label label4;
         private Label label3;
-        private Conto.Partner.PartnerEdit partnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerEdit;
         private Label label5;
         private GridView gridView2;
         private DevExpress.XtraGrid.Columns.GridColumn colAmount;
@@ -176,7 +177,7 @@ namespace WelnoLix
             this.label2 = new System.Windows.Forms.Label();
             this.ReceivableRadioBtn = new System.Windows.Forms.RadioButton();
             this.PayableRadioBtn = new System.Windows.Forms.RadioButton();
-            this.partnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();

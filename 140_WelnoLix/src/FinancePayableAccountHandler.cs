@@ -1,3 +1,5 @@
+using FinancePayableDataSetTableAdapters = WelnoLix.Payable.FinancePayableDataSetTableAdapters;
+using WelnoLix.Payable;
 using System;
 using System.Data.SqlClient;
 using RalbeRio.Login;
@@ -7,7 +9,7 @@ namespace WelnoLix
     /// <summary>
     /// Copies the payable's AccountId and PartnerId onto the settling bank, cash and mixed lines.
     /// </summary>
-    class FinancePayableAccountHandler : RalbeRio.Util.VoucherHandlerBase, IDisposable
+    class FinancePayableAccountHandler : Jalsanex.Util.VoucherHandlerBase, IDisposable
     {
         private int Id { get; set; }
         private int AvatarId { get; set; }

@@ -976,7 +976,7 @@ namespace WelnoLix {
 			this.ordinalNumberLabel = new Jalsanex.Custom.CLabel();
 			this.partnerIdRadio = new System.Windows.Forms.RadioButton();
 			this.partnerNameRadio = new System.Windows.Forms.RadioButton();
-			this.partnerIdFilterEdit = new RalbeRio.Partner.PartnerEdit();
+			this.partnerIdFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
 			this.withPlannedAcquittanceCheck = new System.Windows.Forms.CheckBox();
 			this.cLabel1 = new Jalsanex.Custom.CLabel();
 			this.odmaIdTextEdit = new Jalsanex.Custom.TextEdit();
@@ -1665,7 +1665,7 @@ namespace WelnoLix {
 		private Jalsanex.Custom.CLabel ordinalNumberLabel;
 		private System.Windows.Forms.RadioButton partnerIdRadio;
 		private System.Windows.Forms.RadioButton partnerNameRadio;
-		private RalbeRio.Partner.PartnerEdit partnerIdFilterEdit;
+		private RalbeRio.Partner.UI.PartnerEdit partnerIdFilterEdit;
 		private System.Windows.Forms.CheckBox withPlannedAcquittanceCheck;
 		private System.Windows.Forms.ToolStripSeparator selectAllBtnSeparator;
 		private Jalsanex.Custom.SelectAllToolButton selectAllToolButton;

@@ -16,14 +16,14 @@ namespace WelnoLix
         /// The default comes from the profile, not a constant, so it cannot go in a DefaultValue
         /// attribute; the ShouldSerialize and Reset methods below handle it instead.
         /// </summary>
-        public SqlFilter.Value PartnerNameFilterType = Profile.ClientProfile.DefaultFilterType;
+        public SqlFilter.Value PartnerNameFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;
         [DefaultValue(null)]
         public string PartnerNameFilter = null;
         
         [DefaultValue(0)]
         public int PartnerId = 0;
 
-        public SqlFilter.Value VoucherNumFilterType = Profile.ClientProfile.DefaultFilterType;
+        public SqlFilter.Value VoucherNumFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;
         [DefaultValue(null)]
         public string VoucherNumFilter = null;
                 
@@ -55,13 +55,13 @@ namespace WelnoLix
         [DefaultValue(null)]
         public int? StateIdFilter = null;
 
-        public SqlFilter.Value ODMAIdFilterType = Profile.ClientProfile.DefaultFilterType;
+        public SqlFilter.Value ODMAIdFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;
         [DefaultValue(null)]
         public string ODMAIdFilter = null;
         [DefaultValue(null)]
         public string DescriptionFilter = null;
 
-        public SqlFilter.Value PropertyFilterType = Profile.ClientProfile.DefaultFilterType;
+        public SqlFilter.Value PropertyFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;
         [DefaultValue(null)]
         public string PropertyValueFilter = null;
         [DefaultValue(null)]
@@ -107,12 +107,12 @@ namespace WelnoLix
         /// </summary>
         public bool ShouldSerializePartnerNameFilterType()
         {
-            return !(PartnerNameFilterType == Profile.ClientProfile.DefaultFilterType);
+            return !(PartnerNameFilterType == Jalsanex.Profile.ClientProfile.DefaultFilterType);
         }
 
         public void ResetPartnerNameFilterType()
         {
-            PartnerNameFilterType = Profile.ClientProfile.DefaultFilterType;
+            PartnerNameFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;
         }
 
         public bool ShouldSerializePartnerId()
@@ -128,12 +128,12 @@ namespace WelnoLix
 
         public bool ShouldSerializeVoucherNumFilterType()
         {
-            return !(VoucherNumFilterType == Profile.ClientProfile.DefaultFilterType);
+            return !(VoucherNumFilterType == Jalsanex.Profile.ClientProfile.DefaultFilterType);
         }
 
         public void ResetVoucherNumFilterType()
         {
-            VoucherNumFilterType = Profile.ClientProfile.DefaultFilterType;
+            VoucherNumFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;
         }
 
         public bool ShouldSerializeFinancePayableFileFilter()
@@ -178,22 +178,22 @@ namespace WelnoLix
 
         public bool ShouldSerializeODMAIdFilterType()
         {
-            return !(ODMAIdFilterType == Profile.ClientProfile.DefaultFilterType);
+            return !(ODMAIdFilterType == Jalsanex.Profile.ClientProfile.DefaultFilterType);
         }
 
         public void ResetODMAIdFilterType()
         {
-            ODMAIdFilterType = Profile.ClientProfile.DefaultFilterType;
+            ODMAIdFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;
         }
 
         public bool ShouldSerializePropertyFilterType()
         {
-            return !(PropertyFilterType == Profile.ClientProfile.DefaultFilterType);
+            return !(PropertyFilterType == Jalsanex.Profile.ClientProfile.DefaultFilterType);
         }
 
         public void ResetPropertyFilterType()
         {
-            PropertyFilterType = Profile.ClientProfile.DefaultFilterType;
+            PropertyFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;
         }
 
         public bool ShouldSerializePropertyFilter()

@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 using Jalsanex.Base;
 using WelnoLix.GALREFEN;
 using RalbeRio.GALREFEN;
@@ -29,20 +30,20 @@ namespace WelnoLix
         public static RecResults ShowInputModal(IWin32Window owner, string invoiceNumber, string taxNumber, FinancePayableDataSet financePayableDataSet)
         {
             // Any dialog result other than OK, Abort or Cancel leaves the value as Invalid.
-            RecResults retVal = RecResults.Invalid;
+            RecResults retVal = RecResults.Aborted;
             using (var inputWindow = new FinancePayableCXInput(invoiceNumber, taxNumber, financePayableDataSet))
             {
                 var result = inputWindow.SafeShowDialog(owner);
                 switch (result)
                 {
                     case DialogResult.OK:
-                        retVal = RecResults.Save;
+                        retVal = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        retVal = RecResults.Delete;
+                        retVal = RecResults.Success;
                         break;
                     case DialogResult.Cancel:
-                        retVal = RecResults.Cancel;
+                        retVal = RecResults.Cancelled;
                         break;
                 }
             }

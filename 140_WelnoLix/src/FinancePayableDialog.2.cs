@@ -1,5 +1,8 @@
 #region Usings
 
+using FinancePayableDataSetTableAdapters = WelnoLix.Payable.FinancePayableDataSetTableAdapters;
+using WelnoLix.Payable;
+using RalbeRio.Link.UI.Property;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -15,16 +18,13 @@ using RalbeRio.Firm;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using RalbeRio.Login;
-using Jalsanex.App.Context;
 using Jalsanex.GALREFEN;
 using Jalsanex.Util;
 using DevExpress.XtraBars;
 using RalbeRio.Link;
-using RalbeRio.Log;
 using RalbeRio.GALREFEN;
 using RalbeRio.Partner;
 using RalbeRio.Plugin;
-using RalbeRio.Partner.Login;
 using RalbeRio.Standard;
 using Jalsanex.Db;
 
@@ -52,7 +52,7 @@ namespace WelnoLix
             TimeStamp = SqlBinary.Null;
             AvatarId = 0;
 
-            transactionTypeIdComboBox.DataSource = VoucherTransaction.NamesBindingSource;
+            transactionTypeIdComboBox.DataSource = VoucherTransaction.Instance.NamesBindingSource();
             transactionTypeIdComboBox.DisplayMember = VoucherTransaction.DisplayMember;
             transactionTypeIdComboBox.ValueMember = VoucherTransaction.ValueMember;
 
@@ -187,13 +187,13 @@ namespace WelnoLix
             // import constructor, which never sets FinancePayableId.
             base.IsNewRec = FinancePayableId < 1;
 
-            taxSideColumn.DataSource = FinanceTaxSide.Names;
+            taxSideColumn.DataSource = FinanceTaxSide.Instance.Names;
             taxSideColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             taxSideColumn.ValueMember = FinanceTaxSide.ValueMember;
 
-            taxRestSideColumn.DataSource = FinanceTaxRestSide.Names;
-            taxRestSideColumn.DisplayMember = FinanceTaxRestSide.DisplayMember;
-            taxRestSideColumn.ValueMember = FinanceTaxRestSide.ValueMember;
+            taxRestSideColumn.DataSource = WelnoLix.Tax.FinanceTaxRestSide.Instance.Names;
+            taxRestSideColumn.DisplayMember = WelnoLix.Tax.FinanceTaxRestSide.DisplayMember;
+            taxRestSideColumn.ValueMember = WelnoLix.Tax.FinanceTaxRestSide.ValueMember;
 
             withholdingTypeIdComboBox.DataSource = InvoiceWithholdingType.NamesBindingSource;
             withholdingTypeIdComboBox.DisplayMember = InvoiceWithholdingType.DisplayMember;
@@ -374,8 +374,8 @@ namespace WelnoLix
             currencyTableAdapter.Fill(financePayableDataSet.Currency, payableFileRow.TaxYearId, -1);
             // A new record uses tax rates valid at the current booking date, since it has no
             // fulfilment date yet.
-            taxTableAdapter.Fill(financePayableDataSet.Tax, Globals.CurrentBookingDate.NativeValue);
-            taxTypeTableAdapter.Fill(financePayableDataSet.TaxType, payableFileRow.TaxYearId, Globals.CurrentBookingDate.NativeValue);
+            taxTableAdapter.Fill(financePayableDataSet.Tax, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue);
+            taxTypeTableAdapter.Fill(financePayableDataSet.TaxType, payableFileRow.TaxYearId, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue);
 
             payableRow = (FinancePayableDataSet.FinancePayableRow)financePayableDataSet.FinancePayable.NewRow();
             payableRow.FinancePayableFileId = FinancePayableFileId;
@@ -428,11 +428,11 @@ namespace WelnoLix
             // it on, the due date is still cleared.
             if (mDateFillout)
             {
-                payableRow.VoucherDate = Globals.CurrentBookingDate.NativeValue;
-                payableRow.BookingDate = Globals.CurrentBookingDate.NativeValue;
+                payableRow.VoucherDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
+                payableRow.BookingDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                 payableRow.SetDueDateNull();
-                payableRow.CompletionDate = Globals.CurrentBookingDate.NativeValue;
-                payableRow.FulfilmentDate = Globals.CurrentBookingDate.NativeValue;
+                payableRow.CompletionDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
+                payableRow.FulfilmentDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
             }
 
             // Rates start at 1, so amounts are taken as already in the booking currency until a
@@ -477,8 +477,8 @@ namespace WelnoLix
             }
             else
             {
-                taxTableAdapter.Fill(financePayableDataSet.Tax, Globals.CurrentBookingDate.NativeValue);
-                taxTypeTableAdapter.Fill(financePayableDataSet.TaxType, payableFileRow.TaxYearId, Globals.CurrentBookingDate.NativeValue);
+                taxTableAdapter.Fill(financePayableDataSet.Tax, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue);
+                taxTypeTableAdapter.Fill(financePayableDataSet.TaxType, payableFileRow.TaxYearId, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue);
             }
 
             financePayableItemTableAdapter.Fill(financePayableDataSet.FinancePayableItem, FinancePayableId);

@@ -1,3 +1,5 @@
+using WelnoLix.Payable;
+using RalbeRio.Partner.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -97,7 +99,7 @@ namespace WelnoLix
       try
       {
         // hogy ne jöjjön elő az error messagebox (BindingSource Current is null), mikor nem választunk pénznemet
-        Developer.EndEditBinding(financePayableBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableBindingSource);
       }
       catch
       {
@@ -286,7 +288,7 @@ namespace WelnoLix
             var id = ((FinancePayableDataSet.WithholdingScheduleRow)(changes.WithholdingSchedule.Select(null, null, DataViewRowState.CurrentRows)[0])).Id;
             var withholdingId = ((FinancePayableDataSet.WithholdingScheduleRow)(changes.WithholdingSchedule.Select(null, null, DataViewRowState.CurrentRows)[0])).WithholdingId;
 
-            var withholding = new RalbeRio.Project.Withholding(withholdingId, conn1, tran);
+            var withholding = new RalbeRio.Project.Withholding.Withholding(withholdingId, conn1, tran);
             var withholdingSchedule = withholding.WithholdingDataSet.WithholdingSchedule.FindById(id);
 
             // If the schedule row is no longer on the withholding, nothing is saved and no error
@@ -303,7 +305,7 @@ namespace WelnoLix
           if (changes.FinancePayable[0].WithholdingType == (int)WithholdingType.Once && changes.Withholding.Select(null, null, DataViewRowState.CurrentRows).Length > 0)
           {
             var id = ((FinancePayableDataSet.WithholdingRow)(changes.Withholding.Select(null, null, DataViewRowState.CurrentRows)[0])).Id;
-            var withholding = new RalbeRio.Project.Withholding(id, conn1, tran);
+            var withholding = new RalbeRio.Project.Withholding.Withholding(id, conn1, tran);
 
             withholding.WithholdingRow.FinanceAvatarId = changes.FinancePayable[0].AvatarId;
             withholding.Save();
@@ -318,7 +320,7 @@ namespace WelnoLix
           // header and on its schedule rows.
           if (mOriginalWithholdingType != (int)WithholdingType.Null && mOriginalWithholdingId > 0)
           {
-            RalbeRio.Project.Withholding wh = new RalbeRio.Project.Withholding(mOriginalWithholdingId, conn1, tran);
+            RalbeRio.Project.Withholding.Withholding wh = new RalbeRio.Project.Withholding.Withholding(mOriginalWithholdingId, conn1, tran);
 
             #region fejléc szint
             // Only links that point to this invoice's avatar are cleared; a withholding settled by
@@ -328,7 +330,7 @@ namespace WelnoLix
             #endregion
 
             #region sor szint (nem kell mert csak  wh.WithholdingType == 1 eleve egy sor lehet, de gyorsabb, mintha select lenne)
-            foreach (RalbeRio.Project.WithholdingDataSet.WithholdingScheduleRow tmpRow in wh.WithholdingDataSet.WithholdingSchedule)
+            foreach (RalbeRio.Project.Withholding.WithholdingDataSet.WithholdingScheduleRow tmpRow in wh.WithholdingDataSet.WithholdingSchedule)
             {
               if (!tmpRow.IsFinanceAvatarIdNull() && tmpRow.FinanceAvatarId.Equals(changes.FinancePayable[0].AvatarId))
                 tmpRow.SetFinanceAvatarIdNull();
@@ -592,14 +594,14 @@ namespace WelnoLix
       {
         // Pending edits in every grid and editor are pushed into the dataset first; otherwise an
         // unfinished cell edit would not count as a change.
-        Developer.EndEditBinding(financePayableBindingSource);
-        Developer.EndEditBinding(financePayableTemplateNameBindingSource);
-        Developer.EndEditBinding(financePayableScheduleBindingSource);
-        Developer.EndEditBinding(financePayableItemBindingSource);
-        Developer.EndEditBinding(financeItemCollectorBindingSource);
-        Developer.EndEditBinding(financeTaxVoucherInfoBindingSource);
-        Developer.EndEditBinding(fFinancePayableItemPurchaseCompletionItemFinancePayableItemBindingSource);
-        Developer.EndEditBinding(financePayableWithholdingItemBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableTemplateNameBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableScheduleBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableItemBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeItemCollectorBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxVoucherInfoBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fFinancePayableItemPurchaseCompletionItemFinancePayableItemBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableWithholdingItemBindingSource);
 
         string currentLog = ChangeLog.MakeRecordChangeLog(financePayableDataSet.FinancePayable);
 

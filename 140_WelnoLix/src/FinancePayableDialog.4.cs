@@ -1,5 +1,6 @@
 #region
 
+using WelnoLix.Payable;
 using System;
 using System.Data;
 using System.Diagnostics;
@@ -18,7 +19,6 @@ using Jalsanex.Util;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using FinanceCard = RalbeRio.Standard.FinanceCard;
 using Globals = RalbeRio.Data.Globals;
 
 #endregion
@@ -68,7 +68,7 @@ namespace WelnoLix
         // ignored, so the dates already filled stay.
         try
         {
-          Developer.EndEditBinding(financePayableBindingSource);
+          Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableBindingSource);
         }
         catch
         {
@@ -106,7 +106,7 @@ namespace WelnoLix
 
         try
         {
-          Developer.EndEditBinding(financePayableBindingSource);
+          Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableBindingSource);
         }
         catch
         {
@@ -183,7 +183,7 @@ namespace WelnoLix
 
         try
         {
-          Developer.EndEditBinding(financePayableBindingSource);
+          Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableBindingSource);
         }
         catch
         {

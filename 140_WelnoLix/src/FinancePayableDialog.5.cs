@@ -1,3 +1,6 @@
+using ProductBrowserHandler = RalbeRio.Product.UI.ProductBrowserHandler;
+using CurrencyExchangeBrowserHandler = RalbeRio.Firm.UI.CurrencyExchangeBrowserHandler;
+using WelnoLix.Payable;
 using ClosedXML.Excel;
 using DevExpress.Utils;
 using DevExpress.XtraDataLayout;
@@ -17,11 +20,7 @@ using RalbeRio.Firm;
 using RalbeRio.Partner;
 using RalbeRio.Product;
 using RalbeRio.Report;
-using RalbeRio.Report.FinancePayableReport;
-using RalbeRio.Report.FinancePayableReport.DataSetUtil;
-using RalbeRio.Report.FinancePayableReport.XtraReports;
 using RalbeRio.Util;
-using Jalsanex.Core;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using DevExpress.XtraBars;
@@ -275,7 +274,7 @@ namespace WelnoLix
             // filled.
             try
             {
-                Developer.EndEditBinding(financePayableBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableBindingSource);
             }
             catch
             {
@@ -334,7 +333,7 @@ namespace WelnoLix
                 if (!String.IsNullOrEmpty(VatRegNo))
                 {
                     vatRegNoTextEdit.Value = VatRegNo;
-                    Developer.EndEditBinding(financeTaxVoucherInfoBindingSource);
+                    Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxVoucherInfoBindingSource);
                 }
             }
 
@@ -375,7 +374,7 @@ namespace WelnoLix
             // currency handler runs.
             try
             {
-                Developer.EndEditBinding(financePayableBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableBindingSource);
             }
             catch
             {

@@ -1,3 +1,11 @@
+using MiniPartnerDialogHandler = RalbeRio.Partner.UI.MiniPartnerDialogHandler;
+using WithholdingDataSet = RalbeRio.Project.Withholding.WithholdingDataSet;
+using Withholding = RalbeRio.Project.Withholding.Withholding;
+using UnbilledWithholdingScheduleBrowserHandler = RalbeRio.Project.UI.Withholding.UnbilledWithholdingScheduleBrowserHandler;
+using WithholdingBrowserHandler = RalbeRio.Project.UI.Withholding.WithholdingBrowserHandler;
+using WithholdingTitleBrowserHandler = RalbeRio.Project.UI.Withholding.WithholdingTitleBrowserHandler;
+using WelnoLix.Payable;
+using WelnoLix.Browsers;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -17,11 +25,9 @@ using RalbeRio.Standard;
 using RalbeRio.Util;
 using Jalsanex.Context;
 using Jalsanex.Custom;
-using Cobra.Data;
 using Jalsanex.Db;
 using Jalsanex.Profile;
 using Jalsanex.Util;
-using Jalsanex.Util.Utility;
 
 
 using RalbeRio.Common;
@@ -31,7 +37,6 @@ using RalbeRio.Common;
 using System.Linq; 
 
 
-using static RalbeRio.Common.ExcelUtils;
 
 
 namespace WelnoLix
@@ -41,7 +46,7 @@ namespace WelnoLix
         private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
             // A record with no avatar yet is shown with id 0.
-            ChangeLog.ShowRecordChangeLog(payableRow.IsAvatarIdNull() ? 0 : payableRow.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(payableRow.IsAvatarIdNull() ? 0 : payableRow.AvatarId, this);
 		}
 
 
@@ -798,7 +803,7 @@ namespace WelnoLix
         {
             try
             {
-                Jalsanex.Util.Developer.EndEditBinding(financePayableBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableBindingSource);
                 // Any pending edit is committed before the taxes are recalculated, so the new
                 // cash-accounting state is used. Errors are ignored.
                 taxBuilder.Fill(this.financePayableDataSet);

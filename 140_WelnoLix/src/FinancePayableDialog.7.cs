@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 using System;
 using System.Linq;
 
@@ -184,13 +185,13 @@ namespace WelnoLix
                 return;
             }
 
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Cancel;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Cancelled;
             Jalsanex.GALREFEN.GALREFENInvoiceData galrefenInvoiceData = null;
             WelnoLix.GALREFEN.FinanceGALREFENImportSettings settings = null;
             result = WelnoLix.GALREFEN.FinanceGALREFENImportCXInput.ShowInputModal(this, payableFileRow.TaxYearId,
                 true, out galrefenInvoiceData, out settings);
 
-            if (result != Jalsanex.Base.RecResults.OK)
+            if (result != Jalsanex.Base.RecResults.Success)
             {
                 return;
             }
@@ -215,14 +216,14 @@ namespace WelnoLix
             string vatRegNo = vatRegNoTextEdit.Value as string;
             vatRegNo = vatRegNo != null ? vatRegNo : null;
              
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Cancel; ;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Cancelled; ;
             Jalsanex.GALREFEN.GALREFENInvoiceData galrefenInvoiceData = null;
             WelnoLix.GALREFEN.FinanceGALREFENImportSettings settings = null;
             // Pre-filled with the voucher number and VAT number typed on the form.
             result = WelnoLix.GALREFEN.FinancePayableDownloadCXInput.ShowInputModal(this, voucherNum, vatRegNo,
                payableFileRow.TaxYearId, out galrefenInvoiceData, out settings);
 
-            if (result != Jalsanex.Base.RecResults.OK)
+            if (result != Jalsanex.Base.RecResults.Success)
             {
                 return;
             }

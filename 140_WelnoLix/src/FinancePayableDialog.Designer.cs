@@ -59,7 +59,7 @@ namespace WelnoLix
             this.financePayableItemNoteTextBox = new System.Windows.Forms.TextBox();
             this.financePayableItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financePayableBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financePayableDataSet = new WelnoLix.FinancePayableDataSet();
+            this.financePayableDataSet = new WelnoLix.Payable.FinancePayableDataSet();
             this.itemPurchaseCompletionLinkTabPage = new System.Windows.Forms.TabPage();
             this.purchaseCompletionItemLinkInputBrowser = new Jalsanex.Custom.CInputBrowser();
             this.linkVoucherNumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -73,7 +73,7 @@ namespace WelnoLix
             this.linkPpurchaseCompletionItemIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fFinancePayableItemPurchaseCompletionItemFinancePayableItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.purchaseCompletionItemLinkToolStrip = new Jalsanex.Custom.InputBrowserToolStrip();
-            this.financeCollector = new WelnoLix.FinanceCollector();
+            this.financeCollector = new WelnoLix.UI.FinanceCollector();
             this.financeItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.DetailTabControl = new System.Windows.Forms.TabControl();
@@ -157,7 +157,7 @@ namespace WelnoLix
             this.financePayableAttachmentTabPage = new System.Windows.Forms.TabPage();
             this.attachments = new RalbeRio.Link.AttachmentsControl();
             this.financePayableTaskTabPage = new System.Windows.Forms.TabPage();
-            this.tasks = new RalbeRio.Link.AvatarTasks();
+            this.tasks = new RalbeRio.Link.UI.Task.AvatarTasks();
             this.financePayableWithholdingItemTabPage = new System.Windows.Forms.TabPage();
             this.financePayableWithholdingItemDataGrid = new Jalsanex.Custom.CDataGrid();
             this.fpwiWithholdingTitleIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -192,14 +192,14 @@ namespace WelnoLix
             this.partnerBankIdLabel = new Jalsanex.Custom.CLabel();
             this.odmaIdEdit = new Jalsanex.Custom.TextEdit();
             this.avatarCategories = new RalbeRio.Link.AvatarCategoriesControl();
-            this.avatarCollectorControl = new RalbeRio.Firm.AvatarCollectorControl();
+            this.avatarCollectorControl = new RalbeRio.Link.UI.Collector.AvatarCollectorControl();
             this.avatarPropertyTabPage = new System.Windows.Forms.TabPage();
-            this.avatarProperty = new RalbeRio.Firm.AvatarPropertyControl();
+            this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
             this.originalRateDecimalEdit = new Jalsanex.Custom.DecimalEdit();
             this.parallelAccountEdit = new RalbeRio.Firm.AccountEdit();
             this.parallelAccountNameLabel = new Jalsanex.Custom.TextLabel();
             this.cLabel8 = new Jalsanex.Custom.CLabel();
-            this.agentPartnerIdPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.agentPartnerIdPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.StatusTextLabel = new Jalsanex.Custom.TextLabel();
             this.cLabel15 = new Jalsanex.Custom.CLabel();
             this.templateNameTextEdit = new Jalsanex.Custom.TextEdit();
@@ -215,7 +215,7 @@ namespace WelnoLix
             this.accountIdAccountEdit = new RalbeRio.Firm.AccountEdit();
             this.financePayableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.transactionTypeIdComboBox = new Jalsanex.Custom.CComboBox();
-            this.partnerIdPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerIdPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.accountIdCLabel = new Jalsanex.Custom.CLabel();
             this.departmentIdTextEdit = new Jalsanex.Custom.TextEdit();
             this.partnerIdCLabel = new Jalsanex.Custom.CLabel();
@@ -254,22 +254,22 @@ namespace WelnoLix
             this.scontoRateEdit = new Jalsanex.Custom.DecimalEdit();
             this.cLabel21 = new Jalsanex.Custom.CLabel();
             this.cLabel20 = new Jalsanex.Custom.CLabel();
-            this.financePayableTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableTableAdapter();
-            this.financePayableCurrencyRevaluationTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableCurrencyRevaluationTableAdapter();
-            this.currencyTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.CurrencyTableAdapter();
-            this.financePayableScheduleTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableScheduleTableAdapter();
-            this.financePayableLinkTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableLinkTableAdapter();
-            this.financePayableItemTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableItemTableAdapter();
-            this.taxTypeTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.TaxTypeTableAdapter();
-            this.taxTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.TaxTableAdapter();
-            this.financePayableItemCollectorTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinanceItemCollectorTableAdapter();
-            this.financePayableFileTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableFileTableAdapter();
-            this.financePayableTemplateNameTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableTemplateNameTableAdapter();
+            this.financePayableTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableTableAdapter();
+            this.financePayableCurrencyRevaluationTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableCurrencyRevaluationTableAdapter();
+            this.currencyTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.CurrencyTableAdapter();
+            this.financePayableScheduleTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableScheduleTableAdapter();
+            this.financePayableLinkTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableLinkTableAdapter();
+            this.financePayableItemTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableItemTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.TaxTypeTableAdapter();
+            this.taxTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.TaxTableAdapter();
+            this.financePayableItemCollectorTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinanceItemCollectorTableAdapter();
+            this.financePayableFileTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableFileTableAdapter();
+            this.financePayableTemplateNameTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableTemplateNameTableAdapter();
             this.finalizeGroupBox = new System.Windows.Forms.GroupBox();
             this.finalizeCheckBox = new System.Windows.Forms.CheckBox();
-            this.financeTaxTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinanceTaxTableAdapter();
+            this.financeTaxTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinanceTaxTableAdapter();
             this.financeTaxRestBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeTaxRestTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinanceTaxRestTableAdapter();
+            this.financeTaxRestTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinanceTaxRestTableAdapter();
             this.importBtn = new Jalsanex.Custom.SplitButton();
             this.importtMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.importTemplateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -277,8 +277,8 @@ namespace WelnoLix
             this.galrefenSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.downloadGALREFENInvoiceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.importGALREFENFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.financeTaxVoucherInfoTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter();
-            this.bankTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.BankTableAdapter();
+            this.financeTaxVoucherInfoTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter();
+            this.bankTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.BankTableAdapter();
             this.headerTabControl = new System.Windows.Forms.TabControl();
             this.voucherTabPage = new System.Windows.Forms.TabPage();
             this.invoiceChainGroupBox = new System.Windows.Forms.GroupBox();
@@ -293,7 +293,7 @@ namespace WelnoLix
             this.avatarCollectorTabPage = new System.Windows.Forms.TabPage();
             this.autoCollectorTabPage = new System.Windows.Forms.TabPage();
             this.autoCollectorPanel = new Jalsanex.Custom.CScrollableControl();
-            this.autoCollectorControl = new RalbeRio.Firm.AutoCollectorControl();
+            this.autoCollectorControl = new RalbeRio.Firm.UI.AutoCollectorControl();
             this.avatarCategoryTabPage = new System.Windows.Forms.TabPage();
             this.miscTabPage = new System.Windows.Forms.TabPage();
             this.ltssProducerCheckBox = new System.Windows.Forms.CheckBox();
@@ -308,13 +308,13 @@ namespace WelnoLix
             this.fromFinancePayableIdColumn = new Jalsanex.Custom.IntegerColumn();
             this.toFinancePayableLinkBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.toFinancePayableLinkInputBrowserToolStrip = new Jalsanex.Custom.InputBrowserToolStrip();
-            this.financePayableItemPurchaseCompletionItemTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableItemPurchaseCompletionItemTableAdapter();
-            this.financePayableWithholdingItemTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.FinancePayableWithholdingItemTableAdapter();
-            this.withholdingTitleTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.WithholdingTitleTableAdapter();
-            this.withholdingScheduleTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.WithholdingScheduleTableAdapter();
-            this.withholdingTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.WithholdingTableAdapter();
-            this.depositDeductionListTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.DepositDeductionListTableAdapter();
-            this.toFinancePayableLinkTableAdapter = new WelnoLix.FinancePayableDataSetTableAdapters.ToFinancePayableLinkTableAdapter();
+            this.financePayableItemPurchaseCompletionItemTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableItemPurchaseCompletionItemTableAdapter();
+            this.financePayableWithholdingItemTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.FinancePayableWithholdingItemTableAdapter();
+            this.withholdingTitleTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.WithholdingTitleTableAdapter();
+            this.withholdingScheduleTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.WithholdingScheduleTableAdapter();
+            this.withholdingTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.WithholdingTableAdapter();
+            this.depositDeductionListTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.DepositDeductionListTableAdapter();
+            this.toFinancePayableLinkTableAdapter = new WelnoLix.Payable.FinancePayableDataSetTableAdapters.ToFinancePayableLinkTableAdapter();
             cLabel9 = new Jalsanex.Custom.CLabel();
             cLabel7 = new Jalsanex.Custom.CLabel();
             cLabel16 = new Jalsanex.Custom.CLabel();
@@ -845,7 +845,7 @@ namespace WelnoLix
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.accountIdColumn.DefaultCellStyle = dataGridViewCellStyle12;
             resources.ApplyResources(this.accountIdColumn, "accountIdColumn");
-            this.accountIdColumn.LayerId = ((uint)(1u));
+            this.accountIdColumn.LayerId = 1;
             this.accountIdColumn.Name = "accountIdColumn";
             this.accountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
@@ -855,7 +855,7 @@ namespace WelnoLix
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.secondaryAccountIdColumn.DefaultCellStyle = dataGridViewCellStyle13;
             resources.ApplyResources(this.secondaryAccountIdColumn, "secondaryAccountIdColumn");
-            this.secondaryAccountIdColumn.LayerId = ((uint)(1u));
+            this.secondaryAccountIdColumn.LayerId = 1;
             this.secondaryAccountIdColumn.Name = "secondaryAccountIdColumn";
             this.secondaryAccountIdColumn.SecondaryAccount = true;
             // 
@@ -863,14 +863,14 @@ namespace WelnoLix
             // 
             this.parallelAccountIdColumn.DataPropertyName = "ParallelAccountId";
             resources.ApplyResources(this.parallelAccountIdColumn, "parallelAccountIdColumn");
-            this.parallelAccountIdColumn.LayerId = ((uint)(2u));
+            this.parallelAccountIdColumn.LayerId = 2;
             this.parallelAccountIdColumn.Name = "parallelAccountIdColumn";
             // 
             // secondaryParallelAccountIdColumn
             // 
             this.secondaryParallelAccountIdColumn.DataPropertyName = "SecondaryParallelAccountId";
             resources.ApplyResources(this.secondaryParallelAccountIdColumn, "secondaryParallelAccountIdColumn");
-            this.secondaryParallelAccountIdColumn.LayerId = ((uint)(2u));
+            this.secondaryParallelAccountIdColumn.LayerId = 2;
             this.secondaryParallelAccountIdColumn.Name = "secondaryParallelAccountIdColumn";
             this.secondaryParallelAccountIdColumn.SecondaryAccount = true;
             // 
@@ -1170,7 +1170,7 @@ namespace WelnoLix
             // 
             this.taxAccountIdColumn.DataPropertyName = "AccountId";
             resources.ApplyResources(this.taxAccountIdColumn, "taxAccountIdColumn");
-            this.taxAccountIdColumn.LayerId = ((uint)(1u));
+            this.taxAccountIdColumn.LayerId = 1;
             this.taxAccountIdColumn.Name = "taxAccountIdColumn";
             this.taxAccountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
@@ -1178,7 +1178,7 @@ namespace WelnoLix
             // 
             this.taxParallelAccountIdColumn.DataPropertyName = "ParallelAccountId";
             resources.ApplyResources(this.taxParallelAccountIdColumn, "taxParallelAccountIdColumn");
-            this.taxParallelAccountIdColumn.LayerId = ((uint)(1u));
+            this.taxParallelAccountIdColumn.LayerId = 1;
             this.taxParallelAccountIdColumn.Name = "taxParallelAccountIdColumn";
             // 
             // financeTaxBindingSource
@@ -1307,7 +1307,7 @@ namespace WelnoLix
             // 
             this.taxRestAccountIdColumn.DataPropertyName = "AccountId";
             resources.ApplyResources(this.taxRestAccountIdColumn, "taxRestAccountIdColumn");
-            this.taxRestAccountIdColumn.LayerId = ((uint)(1u));
+            this.taxRestAccountIdColumn.LayerId = 1;
             this.taxRestAccountIdColumn.Name = "taxRestAccountIdColumn";
             this.taxRestAccountIdColumn.ReadOnly = true;
             this.taxRestAccountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -1316,7 +1316,7 @@ namespace WelnoLix
             // 
             this.taxRestParallelAccountIdColumn.DataPropertyName = "ParallelAccountId";
             resources.ApplyResources(this.taxRestParallelAccountIdColumn, "taxRestParallelAccountIdColumn");
-            this.taxRestParallelAccountIdColumn.LayerId = ((uint)(1u));
+            this.taxRestParallelAccountIdColumn.LayerId = 1;
             this.taxRestParallelAccountIdColumn.Name = "taxRestParallelAccountIdColumn";
             // 
             // financeTaxRestViewBindingSource
@@ -1931,7 +1931,7 @@ namespace WelnoLix
             this.partnerIdPartnerEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.partnerIdPartnerEdit.DataBindings.Add(new System.Windows.Forms.Binding("DepartmentId", this.financePayableBindingSource, "DepartmentId", true));
             this.partnerIdPartnerEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.financePayableBindingSource, "PartnerId", true));
-            this.partnerIdPartnerEdit.DepartmentId = ((uint)(0u));
+            this.partnerIdPartnerEdit.DepartmentId = 0;
             resources.ApplyResources(this.partnerIdPartnerEdit, "partnerIdPartnerEdit");
             this.partnerIdPartnerEdit.Name = "partnerIdPartnerEdit";
             this.partnerIdPartnerEdit.DataChanged += new System.EventHandler(this.partnerIdPartnerEdit_DataChanged);

@@ -1,3 +1,5 @@
+using FinancePayableDataSetTableAdapters = WelnoLix.Payable.FinancePayableDataSetTableAdapters;
+using WelnoLix.Payable;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Custom;
@@ -125,14 +127,14 @@ namespace WelnoLix
 		private System.Windows.Forms.TextBox financePayableItemNoteTextBox;
 		private RalbeRio.Firm.AccountEdit accountIdAccountEdit;
 		private Jalsanex.Custom.TextEdit departmentIdTextEdit;
-		private RalbeRio.Partner.PartnerEdit partnerIdPartnerEdit;
+		private RalbeRio.Partner.UI.PartnerEdit partnerIdPartnerEdit;
 		private System.Windows.Forms.Panel SepPanel2;
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.Panel panel2;
 		private RalbeRio.Link.AttachmentsControl attachments;
 		private System.Windows.Forms.GroupBox finalizeGroupBox;
 		private System.Windows.Forms.CheckBox finalizeCheckBox;
-		private FinanceCollector financeCollector;
+		private WelnoLix.UI.FinanceCollector financeCollector;
 		private FinanceAcquittance financeAcquittance;
 		private Jalsanex.Custom.TextEdit templateNameTextEdit;
 		private Jalsanex.Custom.CLabel templateNameCLabel;
@@ -158,9 +160,9 @@ namespace WelnoLix
 		private System.Windows.Forms.BindingSource financeTaxRestViewBindingSource;
 		private System.Windows.Forms.BindingSource financePayableItemNameBindingSource;
 		private Jalsanex.Custom.CComboBox transactionTypeIdComboBox;
-		private RalbeRio.Partner.PartnerEdit agentPartnerIdPartnerEdit;
+		private RalbeRio.Partner.UI.PartnerEdit agentPartnerIdPartnerEdit;
 		private System.Windows.Forms.CheckBox continousFulfilmentCheckBox;
-		private RalbeRio.Link.AvatarTasks tasks;
+		private RalbeRio.Link.UI.Task.AvatarTasks tasks;
 		private RalbeRio.Firm.AccountEdit parallelAccountEdit;
 		private Jalsanex.Custom.TextLabel parallelAccountNameLabel;
 		private Jalsanex.Custom.CLabel cLabel8;
@@ -174,7 +176,7 @@ namespace WelnoLix
 		private System.Windows.Forms.BindingSource financeTaxVoucherInfoBindingSource;
 		private FinancePayableDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter financeTaxVoucherInfoTableAdapter;
 		private RalbeRio.Link.AvatarCategoriesControl avatarCategories;
-		private RalbeRio.Firm.AvatarCollectorControl avatarCollectorControl;
+		private RalbeRio.Link.UI.Collector.AvatarCollectorControl avatarCollectorControl;
 		private Jalsanex.Custom.DecimalEdit originalRateDecimalEdit;
 		private Jalsanex.Custom.TextEdit ledgerItemNameTextEdit;
 		private System.Windows.Forms.CheckBox electronicCheckBox;
@@ -183,7 +185,7 @@ namespace WelnoLix
 		private Jalsanex.Custom.DecimalColumn financePayableScheduleAmountColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn financePayableIdDataGridViewTextBoxColumn;
 		private System.Windows.Forms.TabPage avatarPropertyTabPage;
-		private RalbeRio.Firm.AvatarPropertyControl avatarProperty;
+		private RalbeRio.Link.UI.Property.AvatarPropertyControl avatarProperty;
 		private Jalsanex.Custom.TextEdit odmaIdEdit;
 		private System.Windows.Forms.GroupBox bankTransferGroupBox;
 		private Jalsanex.Custom.TextEdit partnerBankAccountEdit;
@@ -211,7 +213,7 @@ namespace WelnoLix
 		private Jalsanex.Custom.DateEdit expectedPayementDateDate;
 		private System.Windows.Forms.TabPage autoCollectorTabPage;
 		private Jalsanex.Custom.CScrollableControl autoCollectorPanel;
-		private RalbeRio.Firm.AutoCollectorControl autoCollectorControl;
+		private RalbeRio.Firm.UI.AutoCollectorControl autoCollectorControl;
 		private Jalsanex.Custom.CButton partnerAddButton;
 		private Jalsanex.Custom.CLabel financePayableRegisterLabel;
 		private System.Windows.Forms.TabControl itemTabControl;

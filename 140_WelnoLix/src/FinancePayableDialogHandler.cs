@@ -1,6 +1,6 @@
+using WelnoLix.Payable;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Data.Param;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Db;
@@ -277,17 +277,17 @@ namespace WelnoLix {
 		public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp) {
 			if(!ContoUser.HasDetailRight(DataSpaceName)) {
 				CMessageBox.NoRights(owner);
-				return RecResults.accessDenied;
+				return RecResults.NoRights;
 			} else {
 				if(FinancePayableId <= 0 && !LicenseReader.IsFunctionActive("WelnoLix")) {
 					if(LicenseReader.VoucherDemoLimitReached("WelnoLix.FinancePayable", TableType.FinancePayable, 50)) {
 						CMessageBox.VoucherDemoLimitReached(owner, 50);
-						return RecResults.accessDenied;
+						return RecResults.NoRights;
 					}
 				}
 			}
 
-			RecResults recResults = RecResults.none;
+			RecResults recResults = RecResults.Initial;
 
 			// Only the voucher id is passed here, so the file id and TemplateMode set on this
 			// handler do not reach the form.
@@ -296,17 +296,17 @@ namespace WelnoLix {
 					// The form loads the record; a null timestamp for a positive id means the row
 					// no longer exists.
 					if(frmFinancePayable.TimeStamp.IsNull) {
-						recResults = RecResults.concurrenceDeleted;
+						recResults = RecResults.Deleted;
 					} else if(!knownTimestamp.IsNull) {
 						if(knownTimestamp.CompareTo(frmFinancePayable.TimeStamp) != 0) {
-							recResults = RecResults.concurrenceChanged;
+							recResults = RecResults.Changed;
 						}
 					}
 				}
 
 				// Once the record is found deleted or changed, the form is disposed without being
 				// shown.
-				if(recResults == RecResults.none) {
+				if(recResults == RecResults.Initial) {
 					frmFinancePayable.FinalizeChecked = FinalizeChecked;
 					frmFinancePayable.PartnerId = PartnerId;
 
@@ -324,11 +324,11 @@ namespace WelnoLix {
 					dialogResult = frmFinancePayable.SafeShowDialog(owner);
 					if(dialogResult == DialogResult.OK) {
 						SetReturnProperties(frmFinancePayable);
-						recResults = RecResults.valueChanged;
+						recResults = RecResults.Success;
 					} else if(dialogResult == DialogResult.Abort) {
-						recResults = RecResults.accessDenied;
+						recResults = RecResults.NoRights;
 					} else {
-						recResults = RecResults.valueNotChanged;
+						recResults = RecResults.Initial;
 					}
 				}
 			}
@@ -351,7 +351,7 @@ namespace WelnoLix {
 		public RecResults InvokeDialog(IWin32Window owner, int financePayableFileId, GALREFENInvoiceData galrefenInvoiceData, GALREFEN.FinanceGALREFENImportSettings importSettings, GALREFENInvoiceOperation.Value invoiceOperation, string originalInvoiceNumber, int rootPayableId) {
 			if(!ContoUser.HasDetailRight(FinancePayable.DataSpaceName(financePayableFileId))) {
 				CMessageBox.NoRights(owner);
-				return RecResults.accessDenied;
+				return RecResults.NoRights;
 			}
 
 			// An import always creates a voucher, so the demo limit is checked whatever the ids
@@ -359,11 +359,11 @@ namespace WelnoLix {
 			if(!LicenseReader.IsFunctionActive("WelnoLix")) {
 				if(LicenseReader.VoucherDemoLimitReached("WelnoLix.FinancePayable", TableType.FinancePayable, 50)) {
 					CMessageBox.VoucherDemoLimitReached(owner, 50);
-					return RecResults.accessDenied;
+					return RecResults.NoRights;
 				}
 			}
 
-			RecResults recResults = RecResults.none;
+			RecResults recResults = RecResults.Initial;
 
 			using(FinancePayableDialog frmPayableDialog = new FinancePayableDialog(financePayableFileId, galrefenInvoiceData, importSettings)) {
 				// Finalization follows the import settings rather than this handler's
@@ -394,11 +394,11 @@ namespace WelnoLix {
 
 				if(dialogResult == DialogResult.OK) {
 					SetReturnProperties(frmPayableDialog);
-					recResults = RecResults.valueChanged;
+					recResults = RecResults.Success;
 				} else if(dialogResult == DialogResult.Abort) {
-					recResults = RecResults.accessDenied;
+					recResults = RecResults.NoRights;
 				} else {
-					recResults = RecResults.valueNotChanged;
+					recResults = RecResults.Initial;
 				}
 			}
 			return recResults;
@@ -418,7 +418,7 @@ namespace WelnoLix {
 		public RecResults InvokeDialog(IWin32Window owner, int id, int financePayableFileId, SqlBinary timeStamp) {
 			bool useShowDialog = true;
 
-			RecResults recResults = RecResults.none;
+			RecResults recResults = RecResults.Initial;
 			if(useShowDialog) {
 				FinancePayableId = id;
 				FinancePayableFileId = financePayableFileId;
@@ -432,9 +432,9 @@ namespace WelnoLix {
 					// Only OK and Abort are translated; Cancel from a new voucher leaves the
 					// result as none, not valueNotChanged.
 					if(dialogResult == DialogResult.OK) {
-						recResults = RecResults.valueChanged;
+						recResults = RecResults.Success;
 					} else if(dialogResult == DialogResult.Abort) {
-						recResults = RecResults.accessDenied;
+						recResults = RecResults.NoRights;
 					}
 				}
 			} else {
@@ -443,7 +443,7 @@ namespace WelnoLix {
 
 				if(!ContoUser.HasDetailRight(FinancePayable.DataSpaceName(financePayableFileId))) {
 					CMessageBox.NoRights(owner);
-					return RecResults.accessDenied;
+					return RecResults.NoRights;
 				}
 
 				FinancePayableId = id;
@@ -452,9 +452,9 @@ namespace WelnoLix {
 				GetDataById();
 
 				if(TimeStamp.IsNull) {
-					recResults = RecResults.concurrenceDeleted;
+					recResults = RecResults.Deleted;
 				} else if(!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) {
-					recResults = RecResults.concurrenceChanged;
+					recResults = RecResults.Changed;
 				} else {
 					recResults = InvokeDialogPrivate(owner);
 				}
@@ -475,7 +475,7 @@ namespace WelnoLix {
 		public RecResults InvokeDialog(int financePayableFileId, IWin32Window owner) {
 			if(!ContoUser.HasDetailRight(FinancePayable.DataSpaceName(financePayableFileId))) {
 				CMessageBox.NoRights(owner);
-				return RecResults.accessDenied;
+				return RecResults.NoRights;
 			}
 
 			// The id and timestamp are reset so values from an earlier record on this handler
@@ -486,7 +486,7 @@ namespace WelnoLix {
 
 			bool useShowDialog = true;
 
-			RecResults recResults = RecResults.none;
+			RecResults recResults = RecResults.Initial;
 			if(useShowDialog) {
 				// A null timestamp together with id 0 skips every concurrency check.
 				recResults = ShowDialog(owner, SqlBinary.Null);
@@ -505,7 +505,7 @@ namespace WelnoLix {
 		/// <returns>Status of dialog result as RecResults value</returns>
 		private RecResults InvokeDialogPrivate(IWin32Window owner) {
 			// Always reports valueNotChanged without opening any form.
-			RecResults recResults = RecResults.valueNotChanged;
+			RecResults recResults = RecResults.Initial;
 			return recResults;
 		}
 		#endregion InvokeDialogPrivate

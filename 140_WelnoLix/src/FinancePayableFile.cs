@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 using System;
 using System.Windows.Forms;
 
@@ -7,7 +8,7 @@ using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Login;
 
-using WelnoLix.FinancePayableFileDataSetTableAdapters;
+using WelnoLix.Payable.FinancePayableFileDataSetTableAdapters;
 
 
 namespace  WelnoLix

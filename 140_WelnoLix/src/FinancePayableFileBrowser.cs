@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -162,7 +163,7 @@ namespace WelnoLix
                 return false;
             }
 
-            RecResults detailResult = RecResults.Empty;
+            RecResults detailResult = RecResults.Initial;
             // A new file takes the tax year from the filter; an existing file keeps the tax year
             // of its own row, even if the filter shows another year.
             int taxYearId = (financePayableFileId == 0) ? (int)TaxYearFilterComboBox.SelectedValue : (int)Browser.CurrentRow.Cells[taxYearIdColumn.Index].Value;
@@ -189,7 +190,7 @@ namespace WelnoLix
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
 
-                        detailResult = RecResults.NotFound;
+                        detailResult = RecResults.Aborted;
                     }
                     else
                     {
@@ -207,9 +208,9 @@ namespace WelnoLix
                     }
                 }
 
-                if ((detailResult == RecResults.Empty) && (dlg.SafeShowDialog(this) == DialogResult.OK))
+                if ((detailResult == RecResults.Initial) && (dlg.SafeShowDialog(this) == DialogResult.OK))
                 {
-                    detailResult = RecResults.Update;
+                    detailResult = RecResults.Success;
 
                     Browser.SuspendLayout();
                     Refill();
@@ -224,7 +225,7 @@ namespace WelnoLix
             base.ShowRecDetailResult(detailResult);
             // Only a saved record returns true. The multi-insert loop relies on this to stop when
             // the user cancels or the save fails.
-            return (detailResult == RecResults.Update);
+            return (detailResult == RecResults.Success);
         }
 
         /// <summary>
@@ -255,7 +256,7 @@ namespace WelnoLix
                 return;
             }
 
-            RecResults result = RecResults.Empty;
+            RecResults result = RecResults.Initial;
             try
             {
                 // Reads the current timestamp and the count of payables that still reference this
@@ -331,7 +332,7 @@ namespace WelnoLix
                         // Check for changes and delete
                         if (newTimestamp.IsNull)
                         {
-                            result = RecResults.NotFound;
+                            result = RecResults.Aborted;
                         }
                         else if (newTimestamp.CompareTo(oldTimestamp) != 0)
                         {
@@ -345,7 +346,7 @@ namespace WelnoLix
                             command.Parameters.Add(new SqlParameter("@Id", FinancePayableFileId));
                             command.ExecuteNonQuery();
 
-                            result = RecResults.Delete;
+                            result = RecResults.Success;
                         }
 
                         // Commit also runs when nothing was deleted. It only ends the transaction
@@ -356,7 +357,7 @@ namespace WelnoLix
                 catch (Exception ex)
                 {
                     dbTransaction.Rollback();
-                    result = RecResults.Empty;
+                    result = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -435,7 +436,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         /// <summary>
@@ -483,13 +484,13 @@ namespace WelnoLix
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
             this.financePayableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financePayableFileBrowserDataSet = new WelnoLix.FinancePayableFileBrowserDataSet();
+            this.financePayableFileBrowserDataSet = new WelnoLix.Browsers.FinancePayableFileBrowserDataSet();
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
-            this.financePayableFileTableAdapter = new WelnoLix.FinancePayableFileBrowserDataSetTableAdapters.FinancePayableFileTableAdapter();
-            this.tableAdapterManager = new WelnoLix.FinancePayableFileBrowserDataSetTableAdapters.TableAdapterManager();
+            this.financePayableFileTableAdapter = new WelnoLix.Browsers.FinancePayableFileBrowserDataSetTableAdapters.FinancePayableFileTableAdapter();
+            this.tableAdapterManager = new WelnoLix.Browsers.FinancePayableFileBrowserDataSetTableAdapters.TableAdapterManager();
             this.TaxYearFilterComboBox = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new WelnoLix.FinancePayableFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinancePayableFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.nameColumn = new Jalsanex.Custom.TextColumn();
             this.lockedUntilColumn = new Jalsanex.Custom.DateColumn();
             this.isClosedColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -631,7 +632,7 @@ namespace WelnoLix
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.Connection = null;
             this.tableAdapterManager.TaxYearTableAdapter = null;
-            this.tableAdapterManager.UpdateOrder = WelnoLix.FinancePayableFileBrowserDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = WelnoLix.Browsers.FinancePayableFileBrowserDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // TaxYearFilterComboBox
             // 
@@ -739,11 +740,11 @@ namespace WelnoLix
         private Jalsanex.Custom.CBrowserGrid Browser;
         private FinancePayableFileBrowserDataSet financePayableFileBrowserDataSet;
         private System.Windows.Forms.BindingSource financePayableFileBindingSource;
-        private WelnoLix.FinancePayableFileBrowserDataSetTableAdapters.FinancePayableFileTableAdapter financePayableFileTableAdapter;
-        private WelnoLix.FinancePayableFileBrowserDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private WelnoLix.Browsers.FinancePayableFileBrowserDataSetTableAdapters.FinancePayableFileTableAdapter financePayableFileTableAdapter;
+        private WelnoLix.Browsers.FinancePayableFileBrowserDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private Jalsanex.Custom.CComboBox TaxYearFilterComboBox;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinancePayableFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinancePayableFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private Jalsanex.Custom.TextColumn nameColumn;
         private Jalsanex.Custom.DateColumn lockedUntilColumn;
         private System.Windows.Forms.DataGridViewCheckBoxColumn isClosedColumn;

@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 namespace WelnoLix
 {
 
@@ -9,12 +10,12 @@ namespace WelnoLix
     {
         private FinancePayableFileDataSet financePayableFileDataSet;
         private System.Windows.Forms.BindingSource financePayableFileBindingSource;
-        private WelnoLix.FinancePayableFileDataSetTableAdapters.FinancePayableFileTableAdapter financePayableFileTableAdapter;
-        private WelnoLix.FinancePayableFileDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.FinancePayableFileTableAdapter financePayableFileTableAdapter;
+        private WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private Jalsanex.Custom.TextEdit nameTextEdit;
         private Jalsanex.Custom.CComboBox financeMixedFileIdCComboBox;
         private System.Windows.Forms.BindingSource financeMixedFileBindingSource;
-        private WelnoLix.FinancePayableFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+        private WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
         private Jalsanex.Custom.TextLabel accountNameTextLabel;
         private RalbeRio.Firm.AccountEdit accountIdaccountEdit;
         private Jalsanex.Custom.CComboBox defaultTransactionTypeComboBox;
@@ -27,7 +28,7 @@ namespace WelnoLix
         private System.Windows.Forms.CheckBox ledgerRelatedFileCheckBox;
         private Jalsanex.Custom.CComboBox withholdingFinancePayableIdComboBox;
         private System.Windows.Forms.BindingSource financePayableFileLookUpBindingSource;
-        private WelnoLix.FinancePayableFileDataSetTableAdapters.FinancePayableFileLookUpTableAdapter financePayableFileLookUpTableAdapter;
+        private WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.FinancePayableFileLookUpTableAdapter financePayableFileLookUpTableAdapter;
         private Jalsanex.Custom.DateEdit voucherDateDateEdit;
         private System.Windows.Forms.CheckBox purchaseTicketContainerCheck;
 
@@ -80,7 +81,7 @@ namespace WelnoLix
 
         }//property
 
-        private RalbeRio.Data.TaxYear mTaxYear = new RalbeRio.Data.TaxYear();
+        private RalbeRio.Firm.TaxYear mTaxYear = new RalbeRio.Firm.TaxYear();
         private int mTaxYearId = 0;
 
         /// <summary>
@@ -114,7 +115,7 @@ namespace WelnoLix
             financePayableFileDataSet.FinancePayableFile.IsClosedColumn.DefaultValue = false;
 
             //binds default transaction
-            defaultTransactionTypeComboBox.DataSource = Jalsanex.Util.VoucherTransaction.Names;
+            defaultTransactionTypeComboBox.DataSource = Jalsanex.Util.VoucherTransaction.Instance.Names;
             defaultTransactionTypeComboBox.DisplayMember = Jalsanex.Util.VoucherTransaction.DisplayMember;
             defaultTransactionTypeComboBox.ValueMember = Jalsanex.Util.VoucherTransaction.ValueMember;
 
@@ -242,7 +243,7 @@ namespace WelnoLix
         /// </summary>
         protected override bool HasChanges()
         {
-            Jalsanex.Util.Developer.EndEditBinding(financePayableFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableFileBindingSource);
             return financePayableFileDataSet.HasChanges();
         }
 
@@ -468,7 +469,7 @@ namespace WelnoLix
         private void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
             // Receives 0 for a journal that has not been saved yet.
-            RalbeRio.Data.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         protected override void Dispose(bool disposing)
@@ -494,12 +495,12 @@ namespace WelnoLix
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinancePayableFileDialog));
             this.financePayableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financePayableFileDataSet = new FinancePayableFileDataSet();
-            this.financePayableFileTableAdapter = new WelnoLix.FinancePayableFileDataSetTableAdapters.FinancePayableFileTableAdapter();
-            this.tableAdapterManager = new WelnoLix.FinancePayableFileDataSetTableAdapters.TableAdapterManager();
+            this.financePayableFileTableAdapter = new WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.FinancePayableFileTableAdapter();
+            this.tableAdapterManager = new WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.TableAdapterManager();
             this.nameTextEdit = new Jalsanex.Custom.TextEdit();
             this.financeMixedFileIdCComboBox = new Jalsanex.Custom.CComboBox();
             this.financeMixedFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeMixedFileTableAdapter = new WelnoLix.FinancePayableFileDataSetTableAdapters.FinanceMixedFileTableAdapter();
+            this.financeMixedFileTableAdapter = new WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.FinanceMixedFileTableAdapter();
             this.accountNameTextLabel = new Jalsanex.Custom.TextLabel();
             this.accountIdaccountEdit = new RalbeRio.Firm.AccountEdit();
             this.defaultTransactionTypeComboBox = new Jalsanex.Custom.CComboBox();
@@ -512,7 +513,7 @@ namespace WelnoLix
             this.ledgerRelatedFileCheckBox = new System.Windows.Forms.CheckBox();
             this.withholdingFinancePayableIdComboBox = new Jalsanex.Custom.CComboBox();
             this.financePayableFileLookUpBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financePayableFileLookUpTableAdapter = new WelnoLix.FinancePayableFileDataSetTableAdapters.FinancePayableFileLookUpTableAdapter();
+            this.financePayableFileLookUpTableAdapter = new WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.FinancePayableFileLookUpTableAdapter();
             this.voucherDateDateEdit = new Jalsanex.Custom.DateEdit();
             this.purchaseTicketContainerCheck = new System.Windows.Forms.CheckBox();
             nameLabel = new System.Windows.Forms.Label();
@@ -660,7 +661,7 @@ namespace WelnoLix
             // 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.FinancePayableFileTableAdapter = this.financePayableFileTableAdapter;
-            this.tableAdapterManager.UpdateOrder = WelnoLix.FinancePayableFileDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = WelnoLix.Payable.FinancePayableFileDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // nameTextEdit
             // 

@@ -752,7 +752,7 @@ namespace WelnoLix
 
                         payable.LoadAvatarCollectors();
                         payable.Save(true);
-                        payable.FinanlzeIt();
+                        payable.FinalizeIt();
                         payable.BookVoucher();
                         payable.GenerateAccrual();
                         FinancePayablePostProcessor post = new FinancePayablePostProcessor(payable.FinancePayableRow.Id, Connection, transaction);

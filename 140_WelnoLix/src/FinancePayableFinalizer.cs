@@ -1,8 +1,11 @@
+using FinancePayableFileDataSetTableAdapters = WelnoLix.Payable.FinancePayableFileDataSetTableAdapters;
+using FinancePayableDataSetTableAdapters = WelnoLix.Payable.FinancePayableDataSetTableAdapters;
+using WelnoLix.Payable;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Util;
-using Jalsanex.Db.Exceptions;
 using System;
 using System.Data.SqlClient;
 

@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -52,7 +53,7 @@ namespace WelnoLix
 
 	    /// <summary>
 	    /// A zero balance must not leave an opening payable behind. If the target is already saved
-	    /// (Id above zero), it is marked CancellationState.State2, saved and rebooked so that its
+	    /// (Id above zero), it is marked CancellationState.Cancelled, saved and rebooked so that its
 	    /// voucher follows. If it was never saved, AcceptChanges discards the pending rows and
 	    /// nothing reaches the database.
 	    /// </summary>
@@ -60,7 +61,7 @@ namespace WelnoLix
         {
 			if(this.frTo.FinancePayableRow.Id > 0)
 			{
-                this.frTo.FinancePayableRow.CancellationState = (int)CancellationState.State2;
+                this.frTo.FinancePayableRow.CancellationState = (int)FinanceUtils.CancellationState.Cancelled;
                 this.frTo.Save();
 				this.frTo.BookVoucher();
 			}
@@ -92,7 +93,7 @@ namespace WelnoLix
 			}
 
             // Find the openning account from AutoAccount event.
-            int aa_event = (int)Constants.AutoAccountEvent.PayableYearOpening;
+            int aa_event = (int)RalbeRio.Firm.AutoAccountEvents.Mode.OpeningAccount;
 			int faccount_id;
 			int fcollector_id;
             string name_text;
@@ -569,7 +570,7 @@ namespace WelnoLix
                 // An unbalanced voucher must not abort the whole year opening. The
                 // VoucherHandlerException is swallowed, and the payable stays saved without a
                 // booked voucher.
-                this.frTo.FinanlzeIt();
+                this.frTo.FinalizeIt();
                 this.frTo.BookVoucher();
             }
             catch(VoucherHandlerException) {} // Don't break if not balanced.

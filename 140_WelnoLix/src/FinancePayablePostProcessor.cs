@@ -1,3 +1,4 @@
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using RalbeRio.Login;

@@ -1,3 +1,5 @@
+using WelnoLix.Mixed;
+using WelnoLix.Payable;
 using System;
 using System.Data.SqlClient;
 
@@ -70,7 +72,7 @@ namespace WelnoLix
                     // Remove 
                     mFinancePayableCurrencyRevaluationRow.Delete();
                     fp.Save();
-                    fp.FinanlzeIt();
+                    fp.FinalizeIt();
                     fp.BookVoucher();
 
                     // Changes rates of childen created in current period.
@@ -116,7 +118,7 @@ namespace WelnoLix
                 // A rise in rate on a positive debt, or a fall on a negative one, costs more in
                 // booking currency and books LossCreditor. Every other case, including equal
                 // rates, books AgioDebt.
-                int auto_account_event_id = !(this.mCurrentFromRate < this.mCurrentToRate && unpaidAmount > decimal.Zero || this.mCurrentFromRate > this.mCurrentToRate && unpaidAmount < decimal.Zero) ? (int)Constants.AutoAccountEvent.AgioDebt : (int)Constants.AutoAccountEvent.LossCreditor;
+                int auto_account_event_id = !(this.mCurrentFromRate < this.mCurrentToRate && unpaidAmount > decimal.Zero || this.mCurrentFromRate > this.mCurrentToRate && unpaidAmount < decimal.Zero) ? (int)RalbeRio.Firm.AutoAccountEvents.Mode.RevaluationProfit : (int)RalbeRio.Firm.AutoAccountEvents.Mode.RevaluationLoss;
 
                 int faccount_id;
                 int fcollector_id;
@@ -165,7 +167,7 @@ namespace WelnoLix
                     // A loss debits the result account. The balance line posts the same amount on
                     // the opposite side to the payable's account and partner, which keeps the
                     // voucher balanced.
-                    int bookSide = (auto_account_event_id == (int)Constants.AutoAccountEvent.LossCreditor) ? (int)Constants.BookSide.DEBIT : (int)Constants.BookSide.CREDIT;
+                    int bookSide = (auto_account_event_id == (int)RalbeRio.Firm.AutoAccountEvents.Mode.RevaluationLoss) ? (int)FinanceMixedSideEnum.Debit : (int)FinanceMixedSideEnum.Credit;
 
                     // Transaction part of voucher.
                     FinanceMixedDataSet.FinanceMixedItemRow item = fm.FinanceMixedDataSet.FinanceMixedItem.NewFinanceMixedItemRow();
@@ -219,7 +221,7 @@ namespace WelnoLix
                     fm.FinanceMixedRow.Generated = (int)FinanceMixedGenerated.FinancePayableRateRevaluation; // MARKOR FINANCEMIXED FROM REVALUATION
 
                     fm.Save();
-                    fm.FinanlzeIt();
+                    fm.FinalizeIt();
                     fm.BookVoucher();
 
                     // Create the hierarchy pivot row.
@@ -263,7 +265,7 @@ namespace WelnoLix
                 // The rate changes and the revaluation row are saved together with the payable,
                 // which is then rebooked at CurrentRate.
                 fp.Save();
-                fp.FinanlzeIt();
+                fp.FinalizeIt();
                 fp.BookVoucher();
             }
         }
@@ -326,7 +328,7 @@ namespace WelnoLix
             }
 
             fpChild.Save();
-            fpChild.FinanlzeIt();
+            fpChild.FinalizeIt();
             fpChild.BookVoucher();
         }
 	}

@@ -1,3 +1,6 @@
+using FinancePayableTemplateBrowserDataSetTableAdapters = WelnoLix.Browsers.FinancePayableTemplateBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
+using Custom = Jalsanex.Custom;
 namespace WelnoLix
 {
     partial class FinancePayableTemplateBrowser
@@ -37,7 +40,7 @@ namespace WelnoLix
             this.NameFilterTextEdit = new Jalsanex.Custom.TextEdit();
             this.FileFilterComboBox = new Jalsanex.Custom.CComboBox();
             this.financePayableFileBindingSource = new System.Windows.Forms.BindingSource();
-            this.financePayableTemplateBrowserDataSet = new WelnoLix.FinancePayableTemplateBrowserDataSet();
+            this.financePayableTemplateBrowserDataSet = new WelnoLix.Browsers.FinancePayableTemplateBrowserDataSet();
             this.TaxYearFilterComboBox = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.label1 = new System.Windows.Forms.Label();
@@ -50,9 +53,9 @@ namespace WelnoLix
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.financePayableTemplateNameBindingSource = new System.Windows.Forms.BindingSource();
-            this.financePayableTemplateNameTableAdapter = new WelnoLix.FinancePayableTemplateBrowserDataSetTableAdapters.FinancePayableTemplateNameTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.FinancePayableTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financePayableFileTableAdapter = new WelnoLix.FinancePayableTemplateBrowserDataSetTableAdapters.FinancePayableFileTableAdapter();
+            this.financePayableTemplateNameTableAdapter = new WelnoLix.Browsers.FinancePayableTemplateBrowserDataSetTableAdapters.FinancePayableTemplateNameTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinancePayableTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financePayableFileTableAdapter = new WelnoLix.Browsers.FinancePayableTemplateBrowserDataSetTableAdapters.FinancePayableFileTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

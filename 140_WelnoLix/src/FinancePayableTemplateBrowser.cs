@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -179,7 +180,7 @@ namespace WelnoLix
             if (Browser.CurrentRow != null)
             {
                 int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 
@@ -223,7 +224,7 @@ namespace WelnoLix
 
         private bool InvokeDetailDialog(int AId)
         {
-            RecResults dlgResult = RecResults.SaveFailed;
+            RecResults dlgResult = RecResults.Aborted;
             try
             {
                 FinancePayableDialogHandler dlg = new FinancePayableDialogHandler();
@@ -248,7 +249,7 @@ namespace WelnoLix
 
                 // The list is refilled for every result except SaveFailed, so a deleted or
                 // concurrently changed record shows its current state.
-                if (dlgResult != RecResults.SaveFailed)
+                if (dlgResult != RecResults.Aborted)
                 {
                     Browser.SuspendLayout();
                     Refill();
@@ -257,10 +258,10 @@ namespace WelnoLix
 
                 switch (dlgResult)
                 {
-                    case RecResults.RecNotExist:
+                    case RecResults.Deleted:
                         Id = 0;
                         break;
-                    case RecResults.Saved:
+                    case RecResults.Success:
                         GotoId(dlg.FinancePayableId);
                         break;
                 }
@@ -272,7 +273,7 @@ namespace WelnoLix
                 CMessageBox.Warning(this, ex.Message);
             }
             // Only Saved counts as success; RecNotExist and other outcomes return false.
-            return (dlgResult == RecResults.Saved);
+            return (dlgResult == RecResults.Success);
         }
 
         public void GotoId(int AId)
@@ -341,7 +342,7 @@ namespace WelnoLix
             string recInfo = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(recInfo))
             {
-                RecResults dlgResult = RecResults.SaveFailed;
+                RecResults dlgResult = RecResults.Aborted;
                 try
                 {
                     bool closeConn = false;
@@ -410,12 +411,12 @@ namespace WelnoLix
                             // Saved.
                             if (timestamp.IsNull)
                             {
-                                dlgResult = RecResults.RecNotExist;
+                                dlgResult = RecResults.Deleted;
                             }
                             else
                                 if (timestamp.CompareTo(rowtimestamp) != 0)
                                 {
-                                    dlgResult = RecResults.OverlappedUpdated;
+                                    dlgResult = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -427,7 +428,7 @@ namespace WelnoLix
                                     deleteCommand.Parameters.Add(new SqlParameter("@PayableId", payableId));
                                     deleteCommand.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                                     deleteCommand.ExecuteNonQuery();
-                                    dlgResult = RecResults.Saved;
+                                    dlgResult = RecResults.Success;
                                 }
                         }
                         transaction.Commit();
@@ -437,7 +438,7 @@ namespace WelnoLix
                         // Any failure inside the transaction, including the TypeId check, rolls
                         // back and is rethrown to the outer handlers by exception type.
                         transaction.Rollback();
-                        dlgResult = RecResults.SaveFailed;
+                        dlgResult = RecResults.Aborted;
                         throw ex;
                     }
                     finally

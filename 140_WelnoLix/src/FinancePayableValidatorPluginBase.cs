@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -1,3 +1,5 @@
+using WelnoLix.Mixed;
+using WelnoLix.Payable;
 using RalbeRio.Login;
 using Jalsanex.Db;
 using System;
@@ -199,7 +201,7 @@ namespace WelnoLix
                     transferVat.Save();
                     if (payable.IsFinalized)
                     {
-                        transferVat.FinanlzeIt();
+                        transferVat.FinalizeIt();
                     }
                     transferVat.BookVoucher();
                     if (payable.FinancePayableRow.IsFinanceMixedId_3Null())

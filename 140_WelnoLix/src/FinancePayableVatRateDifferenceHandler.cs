@@ -1,3 +1,5 @@
+using WelnoLix.Mixed;
+using WelnoLix.Payable;
 using RalbeRio.Firm;
 using RalbeRio.Login;
 using Jalsanex.Db;
@@ -186,7 +188,7 @@ namespace WelnoLix
                     vatRateDifference.Save();
                     if (payable.IsFinalized)
                     {
-                        vatRateDifference.FinanlzeIt();
+                        vatRateDifference.FinalizeIt();
                     }
                     vatRateDifference.BookVoucher();
                     if (payable.FinancePayableRow.IsFinanceMixedId_4Null())

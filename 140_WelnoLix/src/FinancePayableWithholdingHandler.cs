@@ -1,3 +1,5 @@
+using WelnoLix.Mixed;
+using WelnoLix.Payable;
 using System;
 using System.Data;
 using System.Linq;
@@ -104,7 +106,7 @@ namespace WelnoLix
             {
                 // The linked retained payable is not deleted but marked cancelled and rebooked.
                 wfp = new FinancePayable((int)wfpId, Connection, Transaction);
-                wfp.FinancePayableRow.CancellationState = WellKnownValues.CancellationState.Y;
+                wfp.FinancePayableRow.CancellationState = (int)WelnoLix.Payable.FinancePayable.FinancePayableCancellationState.Cancelled;
                 wfp.Save();
                 wfp.BookVoucher();
 
@@ -126,7 +128,7 @@ namespace WelnoLix
             bool hasAutoAccount = AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, fp.FinancePayableFileRow.TaxYearId, mWithholdingEventTypeId, out mWithholdingTransferAccountId, out mWithholdingCollectorId, out mWithholdingName);
             if (hasAutoAccount)
             {
-                if (fp.FinancePayableRow.WithholdingType == WellKnownValues.FinancePayableWithholdingType.None)
+                if (fp.FinancePayableRow.WithholdingType == InvoiceWithholdingType.None)
                 {
                     // Withholding items without a withholding type are rejected rather than
                     // silently ignored.
@@ -167,7 +169,7 @@ namespace WelnoLix
             }
             else
             {
-                if (fp.FinancePayableRow.WithholdingType != WellKnownValues.FinancePayableWithholdingType.None)
+                if (fp.FinancePayableRow.WithholdingType != InvoiceWithholdingType.None)
                 {
                     throw new InvalidValueException(LocalText.WithholdingTransferAutoAccountMissing);
                 }
@@ -314,7 +316,7 @@ namespace WelnoLix
             }
             financeAcquittance.ParallelizeDraft = true;
             financeAcquittance.Save();
-            financeAcquittance.FinanlzeIt();
+            financeAcquittance.FinalizeIt();
             financeAcquittance.BookVoucher();
 
             // The id is available only after Save, so the link is stored here. An existing link is
@@ -369,14 +371,14 @@ namespace WelnoLix
             wfp.FinancePayableRow.WithholdingFinancePayableId = fp.FinancePayableRow.Id;
             // The retained payable itself has no withholding. This keeps Perform from generating a
             // further one from it.
-            wfp.FinancePayableRow.WithholdingType = WellKnownValues.FinancePayableWithholdingType.None;
+            wfp.FinancePayableRow.WithholdingType = InvoiceWithholdingType.None;
             // The voucher number is the invoice's number plus the configured postfix. An empty
             // setting makes the two numbers identical.
             wfp.FinancePayableRow.VoucherNum = fp.FinancePayableRow.VoucherNum + mWitholdingVoucherNumPostfix;
             wfp.FinancePayableRow.CurrencyId =fp.FinancePayableRow.CurrencyId;
             // An earlier Cancel may have set the payable to cancelled, so a renewed withholding
             // reactivates it.
-            wfp.FinancePayableRow.CancellationState = WellKnownValues.CancellationState.N;
+            wfp.FinancePayableRow.CancellationState = (int)WelnoLix.Payable.FinancePayable.FinancePayableCancellationState.Valid;
             wfp.FinancePayableRow.VoucherDate = fp.FinancePayableRow.VoucherDate;
             wfp.FinancePayableRow.BookingDate = fp.FinancePayableRow.BookingDate;
             wfp.FinancePayableRow.CompletionDate = fp.FinancePayableRow.CompletionDate;
@@ -399,7 +401,7 @@ namespace WelnoLix
             // type, or a null file account, leaves AccountId unchanged.
             switch (fp.FinancePayableRow.TransactionTypeId)
             {
-                case WellKnownValues.FinancePayableTransactionType.Domestic:
+                case Jalsanex.Util.VoucherTransaction.DomesticBooking:
                     {
                         if (!wfp.FinancePayableFileRow.IsDomesticAccountIdNull())
                         {
@@ -408,7 +410,7 @@ namespace WelnoLix
                         break;
                     }
 
-                case WellKnownValues.FinancePayableTransactionType.EU:
+                case Jalsanex.Util.VoucherTransaction.EUBooking:
                     {
                         if (!wfp.FinancePayableFileRow.IsEUAccountIdNull())
                         {
@@ -416,7 +418,7 @@ namespace WelnoLix
                         }
                         break;
                     }
-                case WellKnownValues.FinancePayableTransactionType.Other:
+                case Jalsanex.Util.VoucherTransaction.OtherBooking:
                     {
                         if (!wfp.FinancePayableFileRow.IsOtherAccountIdNull())
                         {
@@ -668,7 +670,7 @@ namespace WelnoLix
             }
 
 
-            wfp.FinanlzeIt();
+            wfp.FinalizeIt();
             wfp.BookVoucher();
 
 

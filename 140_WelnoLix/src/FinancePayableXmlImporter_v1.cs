@@ -1,3 +1,6 @@
+using AvatarCollectorDataSet = RalbeRio.Link.AvatarCollectorDataSet;
+using AvatarCollector = RalbeRio.Link.AvatarCollector;
+using WelnoLix.IXROTIX.Payable;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -113,19 +113,19 @@ namespace WelnoLix
             // Each call filters the registered plugins by base type name and document kind, and
             // adds the matches to the given list.
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(Plugin.ValidatorPluginBase).FullName,
+                typeof(RalbeRio.Plugin.ValidatorPluginBase).FullName,
                 "FinancePayable", FinancePayableValidatorPlugins);
 
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(Plugin.ValidatorPluginBase).FullName,
+                typeof(RalbeRio.Plugin.ValidatorPluginBase).FullName,
                 "FinanceReceivable", FinanceReceivableValidatorPlugins);
 
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(Plugin.PostProcessPluginBase).FullName,
+                typeof(RalbeRio.Plugin.PostProcessPluginBase).FullName,
                 "FinancePayable", FinancePayablePostProcessPlugins);
 
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(Plugin.PostProcessPluginBase).FullName,
+                typeof(RalbeRio.Plugin.PostProcessPluginBase).FullName,
                 "FinanceReceivable", FinanceReceivablePostProcessPlugins);
 
             // The flag is set only after all four loads succeed, so a failure in any of them

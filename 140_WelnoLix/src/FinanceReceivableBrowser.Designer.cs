@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceReceivableBrowser
@@ -29,7 +30,7 @@ namespace WelnoLix
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
             this.financeReceivableBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeReceivableBrowserDataSet = new WelnoLix.FinanceReceivableBrowserDataSet();
+            this.financeReceivableBrowserDataSet = new WelnoLix.Browsers.FinanceReceivableBrowserDataSet();
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.selectAllBtnSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.selectAllToolButton = new Jalsanex.Custom.SelectAllToolButton();
@@ -42,9 +43,9 @@ namespace WelnoLix
             this.voucherNumFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.unpayedFilterCheckBox = new System.Windows.Forms.CheckBox();
             this.noteTextEdit = new Jalsanex.Custom.TextEdit();
-            this.taxYearTableAdapter = new WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeReceivableFileTableAdapter = new WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
-            this.financeReceivableTableAdapter = new WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeReceivableFileTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+            this.financeReceivableTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableTableAdapter();
             this.FinanceReceivableFileCLabel = new Jalsanex.Custom.CLabel();
             this.taxYearCComboBox = new Jalsanex.Custom.CComboBox();
             this.TaxYearCLabel = new Jalsanex.Custom.CLabel();
@@ -62,7 +63,7 @@ namespace WelnoLix
             this.cLabel6 = new Jalsanex.Custom.CLabel();
             this.partnerIdRadio = new System.Windows.Forms.RadioButton();
             this.partnerNameRadio = new System.Windows.Forms.RadioButton();
-            this.partnerIdFilterEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerIdFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.withPlannedAcquittanceCheck = new System.Windows.Forms.CheckBox();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
             this.odmaIdTextEdit = new Jalsanex.Custom.TextEdit();
@@ -761,11 +762,11 @@ namespace WelnoLix
         private Jalsanex.Custom.TextEdit noteTextEdit;
         private FinanceReceivableBrowserDataSet financeReceivableBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource financeReceivableFileBindingSource;
-        private WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter financeReceivableFileTableAdapter;
+        private WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter financeReceivableFileTableAdapter;
         private System.Windows.Forms.BindingSource financeReceivableBindingSource;
-        private WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableTableAdapter financeReceivableTableAdapter;
+        private WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableTableAdapter financeReceivableTableAdapter;
         private Jalsanex.Custom.CLabel FinanceReceivableFileCLabel;
         private Jalsanex.Custom.CComboBox taxYearCComboBox;
         private Jalsanex.Custom.CLabel TaxYearCLabel;
@@ -783,7 +784,7 @@ namespace WelnoLix
         private Jalsanex.Custom.DecimalEdit fromOrdinalNumberFilter;
         private System.Windows.Forms.RadioButton partnerIdRadio;
         private System.Windows.Forms.RadioButton partnerNameRadio;
-        private RalbeRio.Partner.PartnerEdit partnerIdFilterEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerIdFilterEdit;
         private System.Windows.Forms.CheckBox withPlannedAcquittanceCheck;
         private System.Windows.Forms.ToolStripSeparator selectAllBtnSeparator;
         private Jalsanex.Custom.SelectAllToolButton selectAllToolButton;

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.Properties;
@@ -586,7 +587,7 @@ namespace WelnoLix
         /// </summary>
         private bool InvokeDetailDialog(int ActualFinanceReceivableId)
         {
-            RecResults recResults = RecResults.None;
+            RecResults recResults = RecResults.Initial;
             FinanceReceivableDialogHandler dialog = new FinanceReceivableDialogHandler();
             dialog.TemplateMode = false;
             dialog.FinalizeChecked = true;
@@ -606,9 +607,9 @@ namespace WelnoLix
             this.dialogResult = dialog.dialogResult;
             // The grid is refilled only when the dialog reports an outcome other than none, cancel
             // or error.
-            if (recResults != RecResults.None &&
-                recResults != RecResults.Cancel &&
-                recResults != RecResults.Error)
+            if (recResults != RecResults.Initial &&
+                recResults != RecResults.Cancelled &&
+                recResults != RecResults.Aborted)
             {
                 Browser.SuspendLayout();
                 Refill();
@@ -616,7 +617,7 @@ namespace WelnoLix
             }
             switch (recResults)
             {
-                case RecResults.NoRecord:
+                case RecResults.Aborted:
                     this.FinanceReceivableId = 0;
                     break;
                 case RecResults.Success:
@@ -699,7 +700,7 @@ namespace WelnoLix
             string message = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(message))
             {
-                RecResults recResult = RecResults.None;
+                RecResults recResult = RecResults.Initial;
                 try
                 {
                     bool needClose = false;
@@ -796,11 +797,11 @@ namespace WelnoLix
                             //Ha Timestamp null, akkor nem rekord
                             if (timestamp.IsNull)
                             {
-                                recResult = RecResults.NoRecord;
+                                recResult = RecResults.Aborted;
                             }
                             else if (timestamp.CompareTo(tableTimestamp) != 0)
                             {
-                                recResult = RecResults.ConcurrencyError;
+                                recResult = RecResults.Changed;
                             }
                             else
                             {
@@ -823,7 +824,7 @@ namespace WelnoLix
                     catch (Exception ex)
                     {
                         transaction.Rollback();
-                        recResult = RecResults.None;
+                        recResult = RecResults.Initial;
                         throw ex;
                     }
                     finally

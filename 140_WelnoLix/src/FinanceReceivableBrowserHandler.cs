@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Base;

@@ -1,5 +1,5 @@
 using Jalsanex.Profile;
-using Jalsanex.Util.SqlFilter;
+using static Jalsanex.Util.SqlFilter;
 using System;
 using System.ComponentModel;
 

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using System;
 using System.ComponentModel;
 using System.IO;
@@ -141,7 +142,7 @@ namespace WelnoLix
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.Unknown;
+            RecResults result = RecResults.Initial;
 
             int finFileId = 0;
             SqlBinary fdata = SqlBinary.Null;
@@ -215,13 +216,13 @@ namespace WelnoLix
             // from the handler after the dialog, not the id passed in.
             switch (result)
             {
-                case RecResults.New:
+                case RecResults.Success:
                     Refill(0);
                     break;
-                case RecResults.Edited:
+                case RecResults.Changed:
                     Refill(id);                    
                     break;
-                case RecResults.InvoiceCopy:
+                case RecResults.DeletedOrChanged:
                     Refill(frdh.FinanceReceivableId);       
                     break;
                 default:

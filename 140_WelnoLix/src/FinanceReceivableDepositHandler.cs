@@ -1,3 +1,6 @@
+using BoolType = Jalsanex.Context.BoolType;
+using WelnoLix.Mixed;
+using WelnoLix.Receivable;
 using System;
 using System.Data.SqlClient;
 using System.Data;
@@ -177,9 +180,9 @@ namespace WelnoLix
 					// With no current revaluation row the current rate is used, otherwise the
 					// original rate; the VAT handlers use the same rule.
 					voucher.FinanceMixedRow.Rate = (receivable.FinanceReceivableDataSet.FinanceReceivableCurrencyRevaluation.Select(null, null, DataViewRowState.CurrentRows).Length == 0) ? receivable.FinanceReceivableRow.CurrentRate : receivable.FinanceReceivableRow.OriginalRate;
-					voucher.FinanceMixedRow.CancellationState = (int)VoucherCancellationState.NotCancelled;
+					voucher.FinanceMixedRow.CancellationState = (int)FinanceUtils.CancellationState.NoCancellation;
 					// Jelöljük a bizonylatot automatikus generáltként.
-					voucher.FinanceMixedRow.Generated = (int)BoolType.Booleans.True;
+					voucher.FinanceMixedRow.Generated = (int)WelnoLix.Mixed.FinanceMixed.GeneratedType.Yes;
 
 					// Elmentjük
 					voucher.Save();
@@ -188,7 +191,7 @@ namespace WelnoLix
 					// generált bizonylatot is.
 					if (receivable.IsFinalized)
 					{
-						voucher.FinanlzeIt();
+						voucher.FinalizeIt();
 					}
 
 					// Könyvelés generálása.

@@ -1,3 +1,5 @@
+using WelnoLix.Receivable;
+using Custom = Jalsanex.Custom;
 namespace WelnoLix
 {
     partial class FinanceReceivableDialog
@@ -56,9 +58,9 @@ namespace WelnoLix
             this.financeReceivableItemNoteTextBox = new System.Windows.Forms.TextBox();
             this.financeReceivableItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeReceivableBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeReceivableDataSet = new WelnoLix.FinanceReceivableDataSet();
+            this.financeReceivableDataSet = new WelnoLix.Receivable.FinanceReceivableDataSet();
             this.NoteLabel = new System.Windows.Forms.Label();
-            this.financeCollector = new WelnoLix.FinanceCollector();
+            this.financeCollector = new WelnoLix.UI.FinanceCollector();
             this.financeItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.DetailTabControl = new System.Windows.Forms.TabControl();
@@ -140,7 +142,7 @@ namespace WelnoLix
             this.financeReceivableAttachmentTabPage = new System.Windows.Forms.TabPage();
             this.attachments = new RalbeRio.Link.AttachmentsControl();
             this.financeReceivableTaskTabPage = new System.Windows.Forms.TabPage();
-            this.tasks = new RalbeRio.Link.AvatarTasks();
+            this.tasks = new RalbeRio.Link.UI.Task.AvatarTasks();
             this.financeReceivableWithholdingItemTabPage = new System.Windows.Forms.TabPage();
             this.financeReceivableWithholdingItemDataGrid = new Jalsanex.Custom.CDataGrid();
             this.frwiWithholdingTitleIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -158,9 +160,9 @@ namespace WelnoLix
             this.withholdingSelectButton = new Jalsanex.Custom.CButton();
             this.invoiceWithholdingItemDataGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
             this.avatarCategories = new RalbeRio.Link.AvatarCategoriesControl();
-            this.avatarCollector = new RalbeRio.Firm.AvatarCollectorControl();
-            this.avatarProperty = new RalbeRio.Firm.AvatarPropertyControl();
-            this.partnerDirectDebitCombo = new RalbeRio.Partner.PartnerDirectDebitComboBox();
+            this.avatarCollector = new RalbeRio.Link.UI.Collector.AvatarCollectorControl();
+            this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
+            this.partnerDirectDebitCombo = new RalbeRio.Partner.UI.PartnerDirectDebitComboBox();
             this.financeMixedIdEdit = new Jalsanex.Custom.TextEdit();
             this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.odmaIdEdit = new Jalsanex.Custom.TextEdit();
@@ -168,7 +170,7 @@ namespace WelnoLix
             this.parallelAccountEdit = new RalbeRio.Firm.AccountEdit();
             this.parallelAccountNameLabel = new Jalsanex.Custom.TextLabel();
             this.cLabel8 = new Jalsanex.Custom.CLabel();
-            this.agentPartnerIdPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.agentPartnerIdPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.roundingValueEdit = new Jalsanex.Custom.DecimalEdit();
             this.cLabel6 = new Jalsanex.Custom.CLabel();
             this.StatusTextLabel = new Jalsanex.Custom.TextLabel();
@@ -189,7 +191,7 @@ namespace WelnoLix
             this.accountIdCLabel = new Jalsanex.Custom.CLabel();
             this.transactionTypeIdComboBox = new Jalsanex.Custom.CComboBox();
             this.continousFulfilmentCheckBox = new System.Windows.Forms.CheckBox();
-            this.partnerIdPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerIdPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.departmentIdTextEdit = new Jalsanex.Custom.TextEdit();
             this.partnerIdCLabel = new Jalsanex.Custom.CLabel();
             this.taxRateCLabel = new Jalsanex.Custom.CLabel();
@@ -227,22 +229,22 @@ namespace WelnoLix
             this.scontoRateEdit = new Jalsanex.Custom.DecimalEdit();
             this.cLabel21 = new Jalsanex.Custom.CLabel();
             this.cLabel20 = new Jalsanex.Custom.CLabel();
-            this.financeReceivableTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableTableAdapter();
-            this.financeReceivableCurrencyRevaluationTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableCurrencyRevaluationTableAdapter();
-            this.currencyTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.CurrencyTableAdapter();
-            this.financeReceivableScheduleTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableScheduleTableAdapter();
-            this.financeReceivableItemTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableItemTableAdapter();
-            this.taxTypeTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.TaxTypeTableAdapter();
-            this.taxTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.TaxTableAdapter();
-            this.financeReceivableItemCollectorTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceItemCollectorTableAdapter();
-            this.financeReceivableFileTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableFileTableAdapter();
-            this.financeReceivableTemplateNameTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableTemplateNameTableAdapter();
-            this.financeReceivableLinkTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableLinkTableAdapter();
+            this.financeReceivableTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableTableAdapter();
+            this.financeReceivableCurrencyRevaluationTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableCurrencyRevaluationTableAdapter();
+            this.currencyTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.CurrencyTableAdapter();
+            this.financeReceivableScheduleTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableScheduleTableAdapter();
+            this.financeReceivableItemTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableItemTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.TaxTypeTableAdapter();
+            this.taxTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.TaxTableAdapter();
+            this.financeReceivableItemCollectorTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceItemCollectorTableAdapter();
+            this.financeReceivableFileTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+            this.financeReceivableTemplateNameTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableTemplateNameTableAdapter();
+            this.financeReceivableLinkTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableLinkTableAdapter();
             this.finalizeGroupBox = new System.Windows.Forms.GroupBox();
             this.finalizeCheckBox = new System.Windows.Forms.CheckBox();
-            this.financeTaxTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceTaxTableAdapter();
+            this.financeTaxTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceTaxTableAdapter();
             this.financeTaxRestBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeTaxRestTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceTaxRestTableAdapter();
+            this.financeTaxRestTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceTaxRestTableAdapter();
             this.importBtn = new Jalsanex.Custom.SplitButton();
             this.importtMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.importTemplateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -250,14 +252,14 @@ namespace WelnoLix
             this.galrefenSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.importGALREFENFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.downloadGALREFENInvoiceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.financeTaxVoucherInfoTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter();
+            this.financeTaxVoucherInfoTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter();
             this.headerTabControl = new System.Windows.Forms.TabControl();
             this.voucherTabPage = new System.Windows.Forms.TabPage();
             this.depositCheckBox = new System.Windows.Forms.CheckBox();
             this.avatarPropertyTabPage = new System.Windows.Forms.TabPage();
             this.avatarCollectorTabPage = new System.Windows.Forms.TabPage();
             this.autoCollectorTabPage = new System.Windows.Forms.TabPage();
-            this.autoCollectorControl = new RalbeRio.Firm.AutoCollectorControl();
+            this.autoCollectorControl = new RalbeRio.Firm.UI.AutoCollectorControl();
             this.avatarCategoryTabPage = new System.Windows.Forms.TabPage();
             this.miscTabPage = new System.Windows.Forms.TabPage();
             this.expedtedPayementDateDate = new Jalsanex.Custom.DateEdit();
@@ -266,10 +268,10 @@ namespace WelnoLix
             this.financeMixedId4CLabel = new Jalsanex.Custom.CLabel();
             this.financeMixedId3CLabel = new Jalsanex.Custom.CLabel();
             this.depositFinanceMixedIdCLabel = new Jalsanex.Custom.CLabel();
-            this.financeReceivableWithholdingItemTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableWithholdingItemTableAdapter();
-            this.withholdingTitleTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.WithholdingTitleTableAdapter();
-            this.withholdingScheduleTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.WithholdingScheduleTableAdapter();
-            this.withholdingTableAdapter = new WelnoLix.FinanceReceivableDataSetTableAdapters.WithholdingTableAdapter();
+            this.financeReceivableWithholdingItemTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableWithholdingItemTableAdapter();
+            this.withholdingTitleTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.WithholdingTitleTableAdapter();
+            this.withholdingScheduleTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.WithholdingScheduleTableAdapter();
+            this.withholdingTableAdapter = new WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.WithholdingTableAdapter();
             cLabel9 = new Jalsanex.Custom.CLabel();
             cLabel7 = new Jalsanex.Custom.CLabel();
             cLabel17 = new Jalsanex.Custom.CLabel();
@@ -664,7 +666,7 @@ namespace WelnoLix
             dataGridViewCellStyle61.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.accountIdColumn.DefaultCellStyle = dataGridViewCellStyle61;
             resources.ApplyResources(this.accountIdColumn, "accountIdColumn");
-            this.accountIdColumn.LayerId = ((uint)(1u));
+            this.accountIdColumn.LayerId = 1;
             this.accountIdColumn.Name = "accountIdColumn";
             this.accountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
@@ -672,7 +674,7 @@ namespace WelnoLix
             // 
             this.parallelAccountIdColumn.DataPropertyName = "ParallelAccountId";
             resources.ApplyResources(this.parallelAccountIdColumn, "parallelAccountIdColumn");
-            this.parallelAccountIdColumn.LayerId = ((uint)(1u));
+            this.parallelAccountIdColumn.LayerId = 1;
             this.parallelAccountIdColumn.Name = "parallelAccountIdColumn";
             // 
             // itemIdColumn
@@ -953,7 +955,7 @@ namespace WelnoLix
             // 
             this.taxAccountIdColumn.DataPropertyName = "AccountId";
             resources.ApplyResources(this.taxAccountIdColumn, "taxAccountIdColumn");
-            this.taxAccountIdColumn.LayerId = ((uint)(1u));
+            this.taxAccountIdColumn.LayerId = 1;
             this.taxAccountIdColumn.Name = "taxAccountIdColumn";
             this.taxAccountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
@@ -961,7 +963,7 @@ namespace WelnoLix
             // 
             this.taxParallelAccountIdColumn.DataPropertyName = "ParallelAccountId";
             resources.ApplyResources(this.taxParallelAccountIdColumn, "taxParallelAccountIdColumn");
-            this.taxParallelAccountIdColumn.LayerId = ((uint)(1u));
+            this.taxParallelAccountIdColumn.LayerId = 1;
             this.taxParallelAccountIdColumn.Name = "taxParallelAccountIdColumn";
             // 
             // financeTaxBindingSource
@@ -1090,7 +1092,7 @@ namespace WelnoLix
             // 
             this.taxRestAccountIdColumn.DataPropertyName = "AccountId";
             resources.ApplyResources(this.taxRestAccountIdColumn, "taxRestAccountIdColumn");
-            this.taxRestAccountIdColumn.LayerId = ((uint)(1u));
+            this.taxRestAccountIdColumn.LayerId = 1;
             this.taxRestAccountIdColumn.Name = "taxRestAccountIdColumn";
             this.taxRestAccountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
@@ -1098,7 +1100,7 @@ namespace WelnoLix
             // 
             this.taxRestParallelAccountIdColumn.DataPropertyName = "ParallelAccountId";
             resources.ApplyResources(this.taxRestParallelAccountIdColumn, "taxRestParallelAccountIdColumn");
-            this.taxRestParallelAccountIdColumn.LayerId = ((uint)(1u));
+            this.taxRestParallelAccountIdColumn.LayerId = 1;
             this.taxRestParallelAccountIdColumn.Name = "taxRestParallelAccountIdColumn";
             // 
             // financeTaxRestViewBindingSource
@@ -2333,7 +2335,7 @@ namespace WelnoLix
         private System.Windows.Forms.TextBox financeReceivableItemNoteTextBox;
         private System.Windows.Forms.BindingSource financeReceivableItemBindingSource;
         private System.Windows.Forms.Label NoteLabel;
-        private WelnoLix.FinanceCollector financeCollector;
+        private WelnoLix.UI.FinanceCollector financeCollector;
         private System.Windows.Forms.BindingSource financeItemCollectorBindingSource;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TabControl DetailTabControl;
@@ -2384,13 +2386,13 @@ namespace WelnoLix
         private System.Windows.Forms.TabPage financeReceivableAttachmentTabPage;
         private RalbeRio.Link.AttachmentsControl attachments;
         private System.Windows.Forms.TabPage financeReceivableTaskTabPage;
-        private RalbeRio.Link.AvatarTasks tasks;
+        private RalbeRio.Link.UI.Task.AvatarTasks tasks;
         private System.Windows.Forms.TabPage financeReceivableWithholdingItemTabPage;
         private Jalsanex.Custom.CDataGrid financeReceivableWithholdingItemDataGrid;
         private RalbeRio.Link.AvatarCategoriesControl avatarCategories;
-        private RalbeRio.Firm.AvatarCollectorControl avatarCollector;
-        private RalbeRio.Firm.AvatarPropertyControl avatarProperty;
-        private RalbeRio.Partner.PartnerDirectDebitComboBox partnerDirectDebitCombo;
+        private RalbeRio.Link.UI.Collector.AvatarCollectorControl avatarCollector;
+        private RalbeRio.Link.UI.Property.AvatarPropertyControl avatarProperty;
+        private RalbeRio.Partner.UI.PartnerDirectDebitComboBox partnerDirectDebitCombo;
         private Jalsanex.Custom.TextEdit financeMixedIdEdit;
         private System.Windows.Forms.BindingSource financeReceivableFileBindingSource;
         private Jalsanex.Custom.TextEdit odmaIdEdit;
@@ -2398,7 +2400,7 @@ namespace WelnoLix
         private RalbeRio.Firm.AccountEdit parallelAccountEdit;
         private Jalsanex.Custom.TextLabel parallelAccountNameLabel;
         private Jalsanex.Custom.CLabel cLabel8;
-        private RalbeRio.Partner.PartnerEdit agentPartnerIdPartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit agentPartnerIdPartnerEdit;
         private Jalsanex.Custom.DecimalEdit roundingValueEdit;
         private Jalsanex.Custom.CLabel cLabel6;
         private Jalsanex.Custom.TextLabel StatusTextLabel;
@@ -2419,7 +2421,7 @@ namespace WelnoLix
         private Jalsanex.Custom.CLabel accountIdCLabel;
         private Jalsanex.Custom.CComboBox transactionTypeIdComboBox;
         private System.Windows.Forms.CheckBox continousFulfilmentCheckBox;
-        private RalbeRio.Partner.PartnerEdit partnerIdPartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerIdPartnerEdit;
         private Jalsanex.Custom.TextEdit departmentIdTextEdit;
         private Jalsanex.Custom.CLabel partnerIdCLabel;
         private Jalsanex.Custom.CLabel taxRateCLabel;
@@ -2451,26 +2453,26 @@ namespace WelnoLix
         private Jalsanex.Custom.CLabel cLabel10;
         private Jalsanex.Custom.DecimalLabel taxValueDecimalLabel;
         private System.Windows.Forms.GroupBox dateGroupBox;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableTableAdapter financeReceivableTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableCurrencyRevaluationTableAdapter financeReceivableCurrencyRevaluationTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableScheduleTableAdapter financeReceivableScheduleTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableTableAdapter financeReceivableTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableCurrencyRevaluationTableAdapter financeReceivableCurrencyRevaluationTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableScheduleTableAdapter financeReceivableScheduleTableAdapter;
         private System.Windows.Forms.BindingSource financeReceivableScheduleBindingSource;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableItemTableAdapter financeReceivableItemTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableItemTableAdapter financeReceivableItemTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
         private System.Windows.Forms.BindingSource taxTypeBindingSource;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
         private System.Windows.Forms.BindingSource taxBindingSource;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceItemCollectorTableAdapter financeReceivableItemCollectorTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableFileTableAdapter financeReceivableFileTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableTemplateNameTableAdapter financeReceivableTemplateNameTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableLinkTableAdapter financeReceivableLinkTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceItemCollectorTableAdapter financeReceivableItemCollectorTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableFileTableAdapter financeReceivableFileTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableTemplateNameTableAdapter financeReceivableTemplateNameTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableLinkTableAdapter financeReceivableLinkTableAdapter;
         private System.Windows.Forms.GroupBox finalizeGroupBox;
         private System.Windows.Forms.CheckBox finalizeCheckBox;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceTaxTableAdapter financeTaxTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceTaxTableAdapter financeTaxTableAdapter;
         private System.Windows.Forms.BindingSource financeTaxBindingSource;
         private System.Windows.Forms.BindingSource financeTaxRestBindingSource;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceTaxRestTableAdapter financeTaxRestTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceTaxRestTableAdapter financeTaxRestTableAdapter;
         private System.Windows.Forms.BindingSource financeReceivableItemNameBindingSource;
         private System.Windows.Forms.BindingSource financeTaxRestViewBindingSource;
         private Jalsanex.Custom.CLabel cLabel21;
@@ -2480,14 +2482,14 @@ namespace WelnoLix
         private Jalsanex.Custom.SplitButton importBtn;
         private System.Windows.Forms.ContextMenuStrip importtMenu;
         private System.Windows.Forms.ToolStripMenuItem importReceivableMenuItem;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter financeTaxVoucherInfoTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter financeTaxVoucherInfoTableAdapter;
         private System.Windows.Forms.ToolStripMenuItem importTemplateMenuItem;
         private System.Windows.Forms.TabControl headerTabControl;
         private System.Windows.Forms.TabPage voucherTabPage;
         private System.Windows.Forms.TabPage avatarPropertyTabPage;
         private System.Windows.Forms.TabPage avatarCollectorTabPage;
         private System.Windows.Forms.TabPage autoCollectorTabPage;
-        private Firm.AutoCollectorControl autoCollectorControl;
+        private RalbeRio.Firm.UI.AutoCollectorControl autoCollectorControl;
         private System.Windows.Forms.TabPage avatarCategoryTabPage;
         private System.Windows.Forms.TabPage miscTabPage;
         private System.Windows.Forms.CheckBox depositCheckBox;
@@ -2510,8 +2512,8 @@ namespace WelnoLix
         private Custom.DecimalColumn taxVoucherTaxColumn;
         private Custom.DecimalColumn taxReturnAmountColumn;
         private Custom.DecimalColumn taxReturnTaxColumn;
-        private Firm.AccountColumn taxAccountIdColumn;
-        private Firm.AccountColumn taxParallelAccountIdColumn;
+        private RalbeRio.Firm.AccountColumn taxAccountIdColumn;
+        private RalbeRio.Firm.AccountColumn taxParallelAccountIdColumn;
         private System.Windows.Forms.BindingSource taxTaxTypeBindingSource;
         private System.Windows.Forms.BindingSource taxTaxBindingSource;
         private System.Windows.Forms.DataGridViewComboBoxColumn taxRestSrcFinanceLinkIdColumn;
@@ -2520,8 +2522,8 @@ namespace WelnoLix
         private Custom.DecimalColumn taxRestTaxRateColumn;
         private Custom.DecimalColumn taxRestAmountColumn;
         private Custom.DecimalColumn taxRestTaxColumn;
-        private Firm.AccountColumn taxRestAccountIdColumn;
-        private Firm.AccountColumn taxRestParallelAccountIdColumn;
+        private RalbeRio.Firm.AccountColumn taxRestAccountIdColumn;
+        private RalbeRio.Firm.AccountColumn taxRestParallelAccountIdColumn;
         private Custom.CLabel cLabel2;
         private Custom.CLabel cLabel3;
         private Custom.CLabel depositFinanceMixedIdCLabel;
@@ -2535,15 +2537,15 @@ namespace WelnoLix
         private System.Windows.Forms.DataGridViewTextBoxColumn frwiIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn frwiFinanceReceivableIdColumn;
         private System.Windows.Forms.BindingSource financeReceivableWithholdingItemBindingSource;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.FinanceReceivableWithholdingItemTableAdapter financeReceivableWithholdingItemTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.FinanceReceivableWithholdingItemTableAdapter financeReceivableWithholdingItemTableAdapter;
         private DevExpress.XtraEditors.PanelControl withholdingPanelControl;
         private Custom.CLabel withholdingTypeCaptionLabel;
         private Custom.CComboBox withholdingTypeIdComboBox;
         private Custom.CButton withholdingSelectButton;
         private Custom.DataGridToolStrip invoiceWithholdingItemDataGridToolStrip;
         private System.Windows.Forms.BindingSource withholdingTitleBindingSource;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.WithholdingTitleTableAdapter withholdingTitleTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.WithholdingScheduleTableAdapter withholdingScheduleTableAdapter;
-        private WelnoLix.FinanceReceivableDataSetTableAdapters.WithholdingTableAdapter withholdingTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.WithholdingTitleTableAdapter withholdingTitleTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.WithholdingScheduleTableAdapter withholdingScheduleTableAdapter;
+        private WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters.WithholdingTableAdapter withholdingTableAdapter;
     }
 }

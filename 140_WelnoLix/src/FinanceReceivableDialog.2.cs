@@ -1,3 +1,5 @@
+using WelnoLix.Receivable;
+using RalbeRio.Partner.UI;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -22,7 +24,6 @@ using Jalsanex.RemotePrint;
 using RalbeRio.Login;
 using DevExpress.LookAndFeel;
 using RalbeRio.RemotePrint;
-using RalbeRio.Project.MailDistributionTask;
 using RalbeRio.MailSender;
 
 namespace WelnoLix
@@ -73,8 +74,8 @@ namespace WelnoLix
                         int _scheduleId = ((FinanceReceivableDataSet.WithholdingScheduleRow)_tmpDs.WithholdingSchedule.Select(null, null, DataViewRowState.CurrentRows)[0]).Id;
                         int _withholdingId = ((FinanceReceivableDataSet.WithholdingScheduleRow)_tmpDs.WithholdingSchedule.Select(null, null, DataViewRowState.CurrentRows)[0]).WithholdingId;
 
-                        RalbeRio.Project.Withholding _tmpWithholdingSlip = new RalbeRio.Project.Withholding(_withholdingId, _connection, _sqlTransaction);
-                        RalbeRio.Project.WithholdingDataSet.WithholdingScheduleRow _tmpWithholdingScheduleRow = _tmpWithholdingSlip.WithholdingDataSet.WithholdingSchedule.FindById(_scheduleId);
+                        RalbeRio.Project.Withholding.Withholding _tmpWithholdingSlip = new RalbeRio.Project.Withholding.Withholding(_withholdingId, _connection, _sqlTransaction);
+                        RalbeRio.Project.Withholding.WithholdingDataSet.WithholdingScheduleRow _tmpWithholdingScheduleRow = _tmpWithholdingSlip.WithholdingDataSet.WithholdingSchedule.FindById(_scheduleId);
 
                         // The schedule row may no longer exist on the slip, and then nothing is
                         // written back.
@@ -89,20 +90,20 @@ namespace WelnoLix
                     {
                         int _withholdingId = ((FinanceReceivableDataSet.WithholdingRow)_tmpDs.Withholding.Select(null, null, DataViewRowState.CurrentRows)[0]).Id;
 
-                        RalbeRio.Project.Withholding _tmpWithholdingSlip = new RalbeRio.Project.Withholding(_withholdingId, _connection, _sqlTransaction);
+                        RalbeRio.Project.Withholding.Withholding _tmpWithholdingSlip = new RalbeRio.Project.Withholding.Withholding(_withholdingId, _connection, _sqlTransaction);
                         _tmpWithholdingSlip.WithholdingRow.FinanceAvatarId = _tmpDs.FinanceReceivable[0].AvatarId;
                         _tmpWithholdingSlip.Save();
                     }
                 }
                 else if (mOriginalWithholdingType != (int)FinanceUtils.WithholdingType.None && mOriginalWithholdingId > 0)
                 {
-                    RalbeRio.Project.Withholding _tmpWithholdingSlip = new RalbeRio.Project.Withholding(mOriginalWithholdingId, _connection, _sqlTransaction);
+                    RalbeRio.Project.Withholding.Withholding _tmpWithholdingSlip = new RalbeRio.Project.Withholding.Withholding(mOriginalWithholdingId, _connection, _sqlTransaction);
                     if (!_tmpWithholdingSlip.WithholdingRow.IsFinanceAvatarIdNull() && _tmpWithholdingSlip.WithholdingRow.FinanceAvatarId.Equals(_tmpDs.FinanceReceivable[0].AvatarId))
                     {
                         _tmpWithholdingSlip.WithholdingRow.SetFinanceAvatarIdNull();
                     }
 
-                    foreach (RalbeRio.Project.WithholdingDataSet.WithholdingScheduleRow _tmpSchedule in _tmpWithholdingSlip.WithholdingDataSet.WithholdingSchedule)
+                    foreach (RalbeRio.Project.Withholding.WithholdingDataSet.WithholdingScheduleRow _tmpSchedule in _tmpWithholdingSlip.WithholdingDataSet.WithholdingSchedule)
                     {
                         if (!_tmpSchedule.IsFinanceAvatarIdNull() && _tmpSchedule.FinanceAvatarId.Equals(_tmpDs.FinanceReceivable[0].AvatarId))
                         {
@@ -342,13 +343,13 @@ namespace WelnoLix
                 return false;
             }
 
-            Developer.EndEditBinding(financeReceivableBindingSource);
-            Developer.EndEditBinding(financeReceivableTemplateNameBindingSource);
-            Developer.EndEditBinding(financeReceivableScheduleBindingSource);
-            Developer.EndEditBinding(financeReceivableItemBindingSource);
-            Developer.EndEditBinding(financeItemCollectorBindingSource);
-            Developer.EndEditBinding(financeTaxVoucherInfoBindingSource);
-            Developer.EndEditBinding(financeReceivableWithholdingItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableTemplateNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableScheduleBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeItemCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxVoucherInfoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableWithholdingItemBindingSource);
 
             string _sChangeLog = ChangeLog.MakeRecordChangeLog(financeReceivableDataSet.FinanceReceivable);
             if (mInitialChangeLog.Equals(_sChangeLog))
@@ -722,7 +723,7 @@ namespace WelnoLix
                     // does not stop the date cascade.
                     try
                     {
-                        Developer.EndEditBinding(financeReceivableBindingSource);
+                        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableBindingSource);
                     }
                     catch
                     {
@@ -765,7 +766,7 @@ namespace WelnoLix
 
                     try
                     {
-                        Developer.EndEditBinding(financeReceivableBindingSource);
+                        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableBindingSource);
                     }
                     catch
                     {
@@ -813,7 +814,7 @@ namespace WelnoLix
 
                     try
                     {
-                        Developer.EndEditBinding(financeReceivableBindingSource);
+                        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableBindingSource);
                     }
                     catch
                     {

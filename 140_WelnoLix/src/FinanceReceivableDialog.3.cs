@@ -1,3 +1,5 @@
+using ProductBrowserHandler = RalbeRio.Product.UI.ProductBrowserHandler;
+using WelnoLix.Receivable;
 using System;
 using System.Data;
 using System.Windows.Forms;

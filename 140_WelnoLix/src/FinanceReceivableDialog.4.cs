@@ -1,3 +1,7 @@
+using UnbilledWithholdingScheduleBrowserHandler = RalbeRio.Project.UI.Withholding.UnbilledWithholdingScheduleBrowserHandler;
+using WithholdingTitleBrowserHandler = RalbeRio.Project.UI.Withholding.WithholdingTitleBrowserHandler;
+using CurrencyExchangeBrowserHandler = RalbeRio.Firm.UI.CurrencyExchangeBrowserHandler;
+using WelnoLix.Receivable;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -6,16 +10,13 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using Jalsanex.Base;
-using Cobra.Common;
 using Jalsanex.Util;
 using RalbeRio.Data;
-using RalbeRio.DataTable;
 using RalbeRio.Firm;
 using RalbeRio.Partner;
 using RalbeRio.Project;
 using RalbeRio.Util;
 using RalbeRio.ReportX;
-using RalbeRio.ReportX.Scheme;
 
 namespace WelnoLix
 {
@@ -564,7 +565,7 @@ namespace WelnoLix
         {
             // Pushes the edited partner into the row before the defaults are read. Binding errors
             // are ignored here.
-            try { Developer.EndEditBinding(financeReceivableBindingSource); } catch { }
+            try { Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableBindingSource); } catch { }
             int? defaultTransactionTypeId = PartnerUtil.GetDefaultTransactionId(
                 partnerIdPartnerEdit.PartnerId, 
                 partnerIdPartnerEdit.DepartmentId, 
@@ -597,7 +598,7 @@ namespace WelnoLix
                 if (!string.IsNullOrEmpty(regNo))
                 {
                     vatRegNoTextEdit.Value = regNo;
-                    try { Developer.EndEditBinding(financeTaxVoucherInfoBindingSource); } catch { }
+                    try { Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxVoucherInfoBindingSource); } catch { }
                 }
             }
 
@@ -618,7 +619,7 @@ namespace WelnoLix
 
             // Commits the e-invoice flag to the row before the currency change triggers further
             // recalculation.
-            try { Developer.EndEditBinding(financeReceivableBindingSource); } catch { }
+            try { Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableBindingSource); } catch { }
 
             if(!string.IsNullOrEmpty(defaultCurrencyId))
             {
@@ -636,7 +637,7 @@ namespace WelnoLix
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
             // A receivable without an avatar shows the change log for id 0.
-            ChangeLog.ShowRecordChangeLog(receivableRow.IsAvatarIdNull() ? 0 : receivableRow.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(receivableRow.IsAvatarIdNull() ? 0 : receivableRow.AvatarId, this);
         }
 
         #region Collector Control Events

@@ -1,3 +1,7 @@
+using WithholdingDataSet = RalbeRio.Project.Withholding.WithholdingDataSet;
+using Withholding = RalbeRio.Project.Withholding.Withholding;
+using WithholdingBrowserHandler = RalbeRio.Project.UI.Withholding.WithholdingBrowserHandler;
+using WelnoLix.Receivable;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Partner;
@@ -211,7 +215,7 @@ namespace WelnoLix
       {
         // Pending edits are committed first, so the tax build sees the new checkbox value.
         // Failures are ignored.
-        Developer.EndEditBinding(this.financeReceivableBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeReceivableBindingSource);
         this.taxBuilder.Fill(this.financeReceivableDataSet);
       }
       catch
@@ -227,7 +231,7 @@ namespace WelnoLix
         // not a number.
         if (this.depositCheckBox.Checked)
           return;
-        Developer.EndEditBinding(this.financeReceivableItemBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeReceivableItemBindingSource);
         int result = 0;
         if (string.IsNullOrEmpty(this.itemGrid.CurrentRow.Cells[this.itemIdColumn.Index].FormattedValue.ToString()))
           return;
@@ -263,7 +267,7 @@ namespace WelnoLix
       {
         GALREFENInvoiceData galrefenInvoiceData;
         FinanceGALREFENImportSettings importSettings;
-        if (FinanceGALREFENImportCXInput.ShowInputModal(this, this.receivableFileRow.TaxYearId, false, out galrefenInvoiceData, out importSettings) != RecResults.OK)
+        if (FinanceGALREFENImportCXInput.ShowInputModal(this, this.receivableFileRow.TaxYearId, false, out galrefenInvoiceData, out importSettings) != RecResults.Success)
           return;
         string message;
         if (!this.ProcessGALREFENInvoiceData(galrefenInvoiceData, importSettings, out message))
@@ -282,7 +286,7 @@ namespace WelnoLix
         string invoiceNumber = ((EditBase) this.voucherNumTextEdit).Value as string;
         GALREFENInvoiceData galrefenInvoiceData;
         FinanceGALREFENImportSettings importSettings;
-        if (FinanceReceivableDownloadCXInput.ShowInputModal(this, invoiceNumber, this.receivableFileRow.TaxYearId, out galrefenInvoiceData, out importSettings) != RecResults.OK)
+        if (FinanceReceivableDownloadCXInput.ShowInputModal(this, invoiceNumber, this.receivableFileRow.TaxYearId, out galrefenInvoiceData, out importSettings) != RecResults.Success)
           return;
         string message;
         if (!this.ProcessGALREFENInvoiceData(galrefenInvoiceData, importSettings, out message))

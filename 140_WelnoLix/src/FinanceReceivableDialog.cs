@@ -1,3 +1,5 @@
+using WelnoLix.Receivable;
+using RalbeRio.Link.UI.Property;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -24,7 +26,7 @@ namespace WelnoLix
             taxRestGrid.SuspendLayout();
             financeCollector.SuspendLayout();
 
-            transactionTypeIdComboBox.DataSource = VoucherTransaction.Names;
+            transactionTypeIdComboBox.DataSource = VoucherTransaction.Instance.Names;
             transactionTypeIdComboBox.DisplayMember = VoucherTransaction.DisplayMember;
             transactionTypeIdComboBox.ValueMember = VoucherTransaction.ValueMember;
 
@@ -43,13 +45,13 @@ namespace WelnoLix
             // before the new-or-existing branch below.
             IsNewRec = this.FinanceReceivableId == 0;
 
-            taxSideColumn.DataSource = FinanceTaxSide.Names;
+            taxSideColumn.DataSource = FinanceTaxSide.Instance.Names;
             taxSideColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             taxSideColumn.ValueMember = FinanceTaxSide.ValueMember;
 
-            taxRestSideColumn.DataSource = FinanceTaxRestSide.Names;
-            taxRestSideColumn.DisplayMember = FinanceTaxRestSide.DisplayMember;
-            taxRestSideColumn.ValueMember = FinanceTaxRestSide.ValueMember;
+            taxRestSideColumn.DataSource = WelnoLix.Tax.FinanceTaxRestSide.Instance.Names;
+            taxRestSideColumn.DisplayMember = WelnoLix.Tax.FinanceTaxRestSide.DisplayMember;
+            taxRestSideColumn.ValueMember = WelnoLix.Tax.FinanceTaxRestSide.ValueMember;
 
             // Runs before InsertData or LoadData because both read receivableFileRow for the tax
             // year, the currencies and the default accounts.
@@ -78,7 +80,7 @@ namespace WelnoLix
             else
             {
                 this.LoadData();
-                taxBuilder = new FinanceTaxBuilder(this.receivableRow.AvatarId, TableType.FiReceivable, this.Connection, (System.Data.SqlClient.SqlTransaction)null);
+                taxBuilder = new FinanceTaxBuilder(this.receivableRow.AvatarId, TableType.FinanceReceivable, this.Connection, (System.Data.SqlClient.SqlTransaction)null);
                 // Total can be null in storage; it is set to zero first so the collectors below
                 // always get a number.
                 if (this.receivableRow.IsTotalNull())
@@ -93,7 +95,7 @@ namespace WelnoLix
             
             this.attachments.LoadAttachments(avatarId, this.Connection);
             this.tasks.LoadTasks(avatarId, this.Connection);
-            this.avatarCategories.LoadAvatarCategories(avatarId, TableType.FiReceivable, this.Connection);
+            this.avatarCategories.LoadAvatarCategories(avatarId, TableType.FinanceReceivable, this.Connection);
             this.avatarCollector.LoadAvatarCollector(avatarId, this.Connection);
             this.autoCollectorControl.LoadAutoCollector(avatarId, this.Connection);
             avatarProperty.BeforeBrowse += new CustomAvatarPropertyItemSqlFilterEventHandler(avatarProperty_BeforeBrowse);
@@ -534,7 +536,7 @@ namespace WelnoLix
             // Any exception from ending the edit is ignored, so setting rates never stops loading.
             try
             {
-                Developer.EndEditBinding(this.financeReceivableBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeReceivableBindingSource);
             }
             catch
             {

@@ -1,6 +1,4 @@
 using Jalsanex.Base;
-using Jalsanex.Common;
-using Jalsanex.Common.Browser.Managers;
 using RalbeRio.Data;
 using WelnoLix.Properties;
 using Jalsanex.Context;

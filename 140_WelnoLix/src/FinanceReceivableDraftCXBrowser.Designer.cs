@@ -208,7 +208,7 @@ namespace WelnoLix
             this.fromDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.voucherNumFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();
             this.voucherNumEdit = new Jalsanex.Custom.XCTextEdit();
-            this.partnerFilterControl = new RalbeRio.Partner.XPartnerFilterControl();
+            this.partnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
             this.propertyFilterTypeLookUpEdit = new Jalsanex.Custom.XFLookUpEdit();
             this.propertyValueEdit = new Jalsanex.Custom.XCTextEdit();
             this.propertyLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();

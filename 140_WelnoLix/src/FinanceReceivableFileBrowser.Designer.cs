@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix {
     partial class FinanceReceivableFileBrowser {
         /// <summary> 
@@ -31,13 +32,13 @@ namespace WelnoLix {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.TaxYearFilterComboBox = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeReceivableFileBrowserDataSet = new WelnoLix.FinanceReceivableFileBrowserDataSet();
+            this.financeReceivableFileBrowserDataSet = new WelnoLix.Browsers.FinanceReceivableFileBrowserDataSet();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
             this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
-            this.financeReceivableFileTableAdapter = new WelnoLix.FinanceReceivableFileBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
-            this.tableAdapterManager = new WelnoLix.FinanceReceivableFileBrowserDataSetTableAdapters.TableAdapterManager();
-            this.taxYearTableAdapter = new WelnoLix.FinanceReceivableFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeReceivableFileTableAdapter = new WelnoLix.Browsers.FinanceReceivableFileBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+            this.tableAdapterManager = new WelnoLix.Browsers.FinanceReceivableFileBrowserDataSetTableAdapters.TableAdapterManager();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceReceivableFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
             System.Windows.Forms.Label TaxYearFilterLabel = new System.Windows.Forms.Label();
             this.nameColumn = new Jalsanex.Custom.TextColumn();
             this.lockedUntilColumn = new Jalsanex.Custom.DateColumn();
@@ -195,7 +196,7 @@ namespace WelnoLix {
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.Connection = null;
             this.tableAdapterManager.TaxYearTableAdapter = null;
-            this.tableAdapterManager.UpdateOrder = WelnoLix.FinanceReceivableFileBrowserDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = WelnoLix.Browsers.FinanceReceivableFileBrowserDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // taxYearTableAdapter
             // 
@@ -286,10 +287,10 @@ namespace WelnoLix {
 
         private FinanceReceivableFileBrowserDataSet financeReceivableFileBrowserDataSet;
         private System.Windows.Forms.BindingSource financeReceivableFileBindingSource;
-        private WelnoLix.FinanceReceivableFileBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter financeReceivableFileTableAdapter;
-        private WelnoLix.FinanceReceivableFileBrowserDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private WelnoLix.Browsers.FinanceReceivableFileBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter financeReceivableFileTableAdapter;
+        private WelnoLix.Browsers.FinanceReceivableFileBrowserDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceReceivableFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceReceivableFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private Jalsanex.Custom.TextColumn nameColumn;
         private Jalsanex.Custom.DateColumn lockedUntilColumn;
         private System.Windows.Forms.DataGridViewCheckBoxColumn isClosedColumn;

@@ -1,3 +1,5 @@
+using WelnoLix.Browsers;
+using Custom = Jalsanex.Custom;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -133,7 +135,7 @@ namespace WelnoLix
 				return false;
 			}
 
-			RecResults Results = RecResults.NoAction;
+			RecResults Results = RecResults.Initial;
 
 			// A new file takes the tax year from the filter. An existing one keeps the year of its
 			// row.
@@ -169,13 +171,13 @@ namespace WelnoLix
 						Browser.SuspendLayout();
 						Refill();
 						Browser.ResumeLayout(false);
-						Results = RecResults.Dirty;
+						Results = RecResults.Changed;
 					}
 				}
 
-				if ((Results == RecResults.NoAction) && Dialog.SafeShowDialog(this) == DialogResult.OK)
+				if ((Results == RecResults.Initial) && Dialog.SafeShowDialog(this) == DialogResult.OK)
 				{
-					Results = RecResults.Default;
+					Results = RecResults.Initial;
 					Browser.SuspendLayout();
 					Refill();
 					FinanceReceivableFileId = Dialog.FinanceReceivableFileId;
@@ -188,7 +190,7 @@ namespace WelnoLix
 
 			// This is true only after a save, so the multi-insert loop stops on cancel, missing
 			// rights, a missing year or a conflict.
-			return (Results == RecResults.Default);
+			return (Results == RecResults.Initial);
 		}
 		#region Browser events
 
@@ -209,7 +211,7 @@ namespace WelnoLix
 
 			if (ConfirmRecDelete(currInfo))
 			{
-				RecResults Results = RecResults.NoAction;
+				RecResults Results = RecResults.Initial;
 
 				try
 				{
@@ -283,7 +285,7 @@ DELETE FROM AvatarRelation WHERE (FromAvatarId = @AvatarId OR ToAvatarId = @Avat
 							}
 							else if (sourceTimeStamp.CompareTo(destBinaryTimeStamp) != 0)
 							{
-								Results = RecResults.Dirty;
+								Results = RecResults.Changed;
 							}
 							else
 							{
@@ -292,7 +294,7 @@ DELETE FROM AvatarRelation WHERE (FromAvatarId = @AvatarId OR ToAvatarId = @Avat
 								command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 								command.Parameters.Add(new SqlParameter("@Id", FinanceReceivableFileId));
 								command.ExecuteNonQuery();
-								Results = RecResults.Default;
+								Results = RecResults.Initial;
 							}
 							// The commit also runs when nothing was deleted, which ends the
 							// transaction.
@@ -302,7 +304,7 @@ DELETE FROM AvatarRelation WHERE (FromAvatarId = @AvatarId OR ToAvatarId = @Avat
 					catch (Exception excp)
 					{
 						transaction.Rollback();
-						Results = RecResults.NoAction;
+						Results = RecResults.Initial;
 						throw excp;
 					}
 					finally
@@ -380,7 +382,7 @@ DELETE FROM AvatarRelation WHERE (FromAvatarId = @AvatarId OR ToAvatarId = @Avat
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void FinanceReceivableFileBrowser_Shown_1(object sender, EventArgs e)

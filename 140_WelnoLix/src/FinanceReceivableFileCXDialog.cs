@@ -46,7 +46,7 @@ namespace WelnoLix
 		}
 
 		public int TaxYearId { get; private set; }		// Üzleti év azonosító
-		private RalbeRio.Data.TaxYear mTaxYear;			// Üzleti évet megvalósító objektum
+		private RalbeRio.Firm.TaxYear mTaxYear;			// Üzleti évet megvalósító objektum
 
 		/// <summary>
 		/// First row of the table, or null while it is empty.
@@ -184,7 +184,7 @@ namespace WelnoLix
 		{
 			// Pending edits in the focused control are pushed into the dataset first, or they
 			// would not count.
-			Developer.EndEditBinding(financeReceivableFileBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableFileBindingSource);
 			return financeReceivableFileDataSet.HasChanges();
 		}
 

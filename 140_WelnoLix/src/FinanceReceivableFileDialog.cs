@@ -1,3 +1,5 @@
+using FinanceReceivableFileDataSetTableAdapters = WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters;
+using WelnoLix.Receivable;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -32,17 +34,17 @@ namespace WelnoLix
 		}
 
 		private string nameLanguage = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
-		private RalbeRio.Data.TaxYear mTaxYear = new RalbeRio.Data.TaxYear();
+		private RalbeRio.Firm.TaxYear mTaxYear = new RalbeRio.Firm.TaxYear();
 
 
 		private FinanceReceivableFileDataSet financeReceivableFileDataSet;
 		private System.Windows.Forms.BindingSource financeReceivableFileBindingSource;
-		private WelnoLix.FinanceReceivableFileDataSetTableAdapters.FinanceReceivableFileTableAdapter financeReceivableFileTableAdapter;
-		private WelnoLix.FinanceReceivableFileDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+		private WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters.FinanceReceivableFileTableAdapter financeReceivableFileTableAdapter;
+		private WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters.TableAdapterManager tableAdapterManager;
 		private Jalsanex.Custom.TextEdit nameTextEdit;
 		private Jalsanex.Custom.CComboBox financeMixedFileIdCComboBox;
 		private System.Windows.Forms.BindingSource financeMixedFileBindingSource;
-		private WelnoLix.FinanceReceivableFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+		private WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
 		private Jalsanex.Custom.TextLabel accountNameTextLabel;
 		private RalbeRio.Firm.AccountEdit AccountIdAccountEdit;
 		private RalbeRio.Firm.AccountEdit euAccountIdAccountEdit;
@@ -66,7 +68,7 @@ namespace WelnoLix
 
 			this.financeReceivableFileDataSet.FinanceReceivableFile.DefaultTransactionTypeIdColumn.DefaultValue = 1;
 			
-			this.defaultTransactionTypeComboBox.DataSource = Jalsanex.Util.VoucherTransaction.Names;
+			this.defaultTransactionTypeComboBox.DataSource = Jalsanex.Util.VoucherTransaction.Instance.Names;
 			this.defaultTransactionTypeComboBox.DisplayMember = Jalsanex.Util.VoucherTransaction.DisplayMember;
 			this.defaultTransactionTypeComboBox.ValueMember = Jalsanex.Util.VoucherTransaction.ValueMember;
 
@@ -214,7 +216,7 @@ namespace WelnoLix
 		{
 			// Ending the edit pushes any half-typed value into the row. Without this, HasChanges
 			// would miss it.
-			Developer.EndEditBinding(financeReceivableFileBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeReceivableFileBindingSource);
 			return this.financeReceivableFileDataSet.HasChanges();
 		}
 
@@ -390,7 +392,7 @@ namespace WelnoLix
 		private void formManager_FormChangeLog(System.Object sender, System.EventArgs e)
 		{
             // A record that was never saved has no AvatarId, so 0 is passed instead.
-            ChangeLog.ShowRecordChangeLog(FinanceReceivableFileRow.IsAvatarIdNull() ? 0 : FinanceReceivableFileRow.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(FinanceReceivableFileRow.IsAvatarIdNull() ? 0 : FinanceReceivableFileRow.AvatarId, this);
 		}
 
 		/// <summary>
@@ -421,14 +423,14 @@ namespace WelnoLix
 			Jalsanex.Custom.CLabel cLabel9;
 			Jalsanex.Custom.CLabel cLabel3;
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinanceReceivableFileDialog));
-			this.financeReceivableFileDataSet = new WelnoLix.FinanceReceivableFileDataSet();
+			this.financeReceivableFileDataSet = new WelnoLix.Receivable.FinanceReceivableFileDataSet();
 			this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeReceivableFileTableAdapter = new WelnoLix.FinanceReceivableFileDataSetTableAdapters.FinanceReceivableFileTableAdapter();
-			this.tableAdapterManager = new WelnoLix.FinanceReceivableFileDataSetTableAdapters.TableAdapterManager();
+			this.financeReceivableFileTableAdapter = new WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+			this.tableAdapterManager = new WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters.TableAdapterManager();
 			this.nameTextEdit = new Jalsanex.Custom.TextEdit();
 			this.financeMixedFileIdCComboBox = new Jalsanex.Custom.CComboBox();
 			this.financeMixedFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeMixedFileTableAdapter = new WelnoLix.FinanceReceivableFileDataSetTableAdapters.FinanceMixedFileTableAdapter();
+			this.financeMixedFileTableAdapter = new WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters.FinanceMixedFileTableAdapter();
 			this.accountNameTextLabel = new Jalsanex.Custom.TextLabel();
 			this.AccountIdAccountEdit = new RalbeRio.Firm.AccountEdit();
 			this.euAccountIdAccountEdit = new RalbeRio.Firm.AccountEdit();
@@ -441,7 +443,7 @@ namespace WelnoLix
 			this.ledgerRelatedFileCheckBox = new System.Windows.Forms.CheckBox();
 			this.withholdingFinanceReceivableIdComboBox = new Jalsanex.Custom.CComboBox();
 			this.financeReceivableFileLookUpBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeReceivableFileLookUpTableAdapter = new WelnoLix.FinanceReceivableFileDataSetTableAdapters.FinanceReceivableFileLookUpTableAdapter();
+			this.financeReceivableFileLookUpTableAdapter = new WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters.FinanceReceivableFileLookUpTableAdapter();
 			this.voucherDateDateEdit = new Jalsanex.Custom.DateEdit();
 			nameLabel = new System.Windows.Forms.Label();
 			FinanceMixedFilecLabel = new Jalsanex.Custom.CLabel();
@@ -583,7 +585,7 @@ namespace WelnoLix
 			this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
 			this.tableAdapterManager.FinanceReceivableFileTableAdapter = this.financeReceivableFileTableAdapter;
 			this.tableAdapterManager.TaxYearTableAdapter = null;
-			this.tableAdapterManager.UpdateOrder = WelnoLix.FinanceReceivableFileDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+			this.tableAdapterManager.UpdateOrder = WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
 			// 
 			// nameTextEdit
 			// 

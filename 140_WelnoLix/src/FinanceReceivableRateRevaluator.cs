@@ -1,3 +1,5 @@
+using WelnoLix.Mixed;
+using WelnoLix.Receivable;
 using System;
 using System.Data.SqlClient;
 using System.Data;
@@ -8,7 +10,7 @@ using Jalsanex.Util;
 
 namespace WelnoLix
 {
-    public class FinanceReceivableRateRevaluator: Db.ConnectedObject
+    public class FinanceReceivableRateRevaluator: Jalsanex.Db.ConnectedObject
     {
         private FinanceReceivable fr;
 
@@ -249,7 +251,7 @@ namespace WelnoLix
                     fm.FinanceMixedRow.Generated = 1;
 
                     fm.Save();
-                    fm.FinanlzeIt();
+                    fm.FinalizeIt();
                     fm.BookVoucher();
 
                     // ha volt már árfolyam automatika, akkor a bizonylaton cserélem ki az adatokat

@@ -1,3 +1,4 @@
+using WelnoLix.Receivable;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 

@@ -1,3 +1,6 @@
+using BoolType = Jalsanex.Context.BoolType;
+using WelnoLix.Mixed;
+using WelnoLix.Receivable;
 using System;
 using System.Data.SqlClient;
 using System.Data;
@@ -119,9 +122,9 @@ namespace WelnoLix
 				{
 					voucher.FinanceMixedRow.Rate = (receivable.FinanceReceivableDataSet.FinanceReceivableCurrencyRevaluation.Select(null, null, DataViewRowState.CurrentRows).Length == 0) ? receivable.FinanceReceivableRow.CurrentRate : receivable.FinanceReceivableRow.OriginalRate;					
 				}
-				voucher.FinanceMixedRow.CancellationState = (int)VoucherCancellationState.NotCancelled;
+				voucher.FinanceMixedRow.CancellationState = (int)FinanceUtils.CancellationState.NoCancellation;
 				// Jelöljük a bizonylatot automatikus generáltként.
-				voucher.FinanceMixedRow.Generated = (int)BoolType.Booleans.True;
+				voucher.FinanceMixedRow.Generated = (int)WelnoLix.Mixed.FinanceMixed.GeneratedType.Yes;
 
 				// Each non-zero tax line yields a pair of equal items on opposite sides: side -1
 				// on the tax type's output account, side 1 on the tax line's own account.
@@ -180,7 +183,7 @@ namespace WelnoLix
 					// generált bizonylatot is.
 					if (receivable.IsFinalized)
 					{
-						voucher.FinanlzeIt();
+						voucher.FinalizeIt();
 					}
 					    
 					// Könyvelés generálása.

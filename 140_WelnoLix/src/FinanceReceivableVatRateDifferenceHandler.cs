@@ -1,3 +1,6 @@
+using BoolType = Jalsanex.Context.BoolType;
+using WelnoLix.Mixed;
+using WelnoLix.Receivable;
 using System;
 using System.Data.SqlClient;
 using System.Data;
@@ -97,9 +100,9 @@ namespace WelnoLix
 				 * ÁFA ÁRFOLYAM:
 				 */				
 				voucher.FinanceMixedRow.Rate = 1M;
-				voucher.FinanceMixedRow.CancellationState = (int)VoucherCancellationState.NotCancelled;
+				voucher.FinanceMixedRow.CancellationState = (int)FinanceUtils.CancellationState.NoCancellation;
 				// Jelöljük a bizonylatot automatikus generáltként.
-				voucher.FinanceMixedRow.Generated = (int)BoolType.Booleans.True;				
+				voucher.FinanceMixedRow.Generated = (int)WelnoLix.Mixed.FinanceMixed.GeneratedType.Yes;				
 				foreach (FinanceReceivableDataSet.FinanceTaxRow financeTax in receivable.FinanceReceivableDataSet.FinanceTax)
 				{
                     if (!financeTax.VoucherTax.Equals(decimal.Zero))
@@ -191,7 +194,7 @@ namespace WelnoLix
 					// generált bizonylatot is.
 					if (receivable.IsFinalized)
 					{
-						voucher.FinanlzeIt();
+						voucher.FinalizeIt();
 					}
 					    
 					// Könyvelés generálása.

@@ -1,3 +1,5 @@
+using WelnoLix.Mixed;
+using WelnoLix.Receivable;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -284,7 +286,7 @@ namespace WelnoLix
             financeAcquittance.ParallelizeDraft = true;
 
             financeAcquittance.Save();
-            financeAcquittance.FinanlzeIt();
+            financeAcquittance.FinalizeIt();
             financeAcquittance.BookVoucher();
 
             // This is checked again after saving because only now does a new transfer have an id
@@ -350,19 +352,19 @@ namespace WelnoLix
             // type. If that file account is null, AccountId is left unchanged.
             switch (fr.FinanceReceivableRow.TransactionTypeId)
             {
-                case TransactionKind.Value.Domestic:
+                case Jalsanex.Util.VoucherTransaction.DomesticBooking:
                     if (!wfr.FinanceReceivableFileRow.IsDomesticAccountIdNull())
                     {
                         wfr.FinanceReceivableRow.AccountId = wfr.FinanceReceivableFileRow.DomesticAccountId;
                     }
                     break;
-                case TransactionKind.Value.EU:
+                case Jalsanex.Util.VoucherTransaction.EUBooking:
                     if (!wfr.FinanceReceivableFileRow.IsEUAccountIdNull())
                     {
                         wfr.FinanceReceivableRow.AccountId = wfr.FinanceReceivableFileRow.EUAccountId;
                     }
                     break;
-                case TransactionKind.Value.Other:
+                case Jalsanex.Util.VoucherTransaction.OtherBooking:
                     if (!wfr.FinanceReceivableFileRow.IsOtherAccountIdNull())
                     {
                         wfr.FinanceReceivableRow.AccountId = wfr.FinanceReceivableFileRow.OtherAccountId;

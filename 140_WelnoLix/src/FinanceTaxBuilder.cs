@@ -1,3 +1,8 @@
+using WelnoLix.Tax;
+using WelnoLix.Cash;
+using WelnoLix.Bank;
+using WelnoLix.Payable;
+using WelnoLix.Receivable;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,7 +11,7 @@ using System.Linq;
 using RalbeRio.Data;
 using RalbeRio.Partner;
 using RalbeRio.Firm;
-using WelnoLix.FinanceTaxDataSetTableAdapters;
+using WelnoLix.Tax.FinanceTaxDataSetTableAdapters;
 
 namespace WelnoLix
 {
@@ -76,6 +81,17 @@ namespace WelnoLix
         /// <summary>
         /// Loads every tax and tax type once. All later calculations look them up from these lists.
         /// </summary>
+        /// <summary>A builder working without a transaction.</summary>
+        public FinanceTaxBuilder(SqlConnection connection) : this(connection, null)
+        {
+        }
+
+        /// <summary>A builder for the voucher's taxes, working without a transaction.</summary>
+        public FinanceTaxBuilder(int srcAvatarId, TableType voucherType, SqlConnection connection)
+            : this(srcAvatarId, voucherType, connection, null)
+        {
+        }
+
         public FinanceTaxBuilder(SqlConnection connection, SqlTransaction transaction)
         {
             Connection = connection;
@@ -158,7 +174,7 @@ namespace WelnoLix
             taxAdapter.Connection = Connection;
             taxAdapter.Transaction = Transaction;
             // Bank vouchers read their stored tax rows through a separate query.
-            if (VoucherType == TableType.BankVoucher)
+            if (VoucherType == TableType.FinanceBank)
             {
                 taxAdapter.FillBank(ds.FinanceTax, SrcAvatarId);
             }
@@ -2523,7 +2539,7 @@ namespace WelnoLix
                             // non-deductible.
                             if (IRestTax != decimal.Zero)
                             {
-                                item.FinanceItemTaxRestIn = new FinanceItemTaxRestRow();
+                                item.FinanceItemTaxRestIn = new WelnoLix.Tax.FinanceItemTaxRestRow();
                                 item.FinanceItemTaxRestIn.Side = 1;
                                 item.FinanceItemTaxRestIn.Amount = IRestAmount;
                                 item.FinanceItemTaxRestIn.AmountRate = 100 - taxType.InputRate;
@@ -2591,7 +2607,7 @@ namespace WelnoLix
 
                             if (IRestTax != decimal.Zero)
                             {
-                                item.FinanceItemTaxRestOut = new FinanceItemTaxRestRow();
+                                item.FinanceItemTaxRestOut = new WelnoLix.Tax.FinanceItemTaxRestRow();
                                 item.FinanceItemTaxRestOut.Side = -1;
                                 item.FinanceItemTaxRestOut.Amount = IRestAmount;
                                 item.FinanceItemTaxRestOut.AmountRate = 100 - taxType.OutputRate;
@@ -2647,7 +2663,7 @@ namespace WelnoLix
 
                                 if (IRestTax != decimal.Zero)
                                 {
-                                    item.FinanceItemTaxRestIn = new FinanceItemTaxRestRow();
+                                    item.FinanceItemTaxRestIn = new WelnoLix.Tax.FinanceItemTaxRestRow();
                                     item.FinanceItemTaxRestIn.Side = 1;
                                     item.FinanceItemTaxRestIn.Amount = IRestAmount;
                                     item.FinanceItemTaxRestIn.AmountRate = 100 - taxType.InputRate;
@@ -2717,7 +2733,7 @@ namespace WelnoLix
 
                                 if (IRestTax != decimal.Zero)
                                 {
-                                    item.FinanceItemTaxRestOut = new FinanceItemTaxRestRow();
+                                    item.FinanceItemTaxRestOut = new WelnoLix.Tax.FinanceItemTaxRestRow();
                                     item.FinanceItemTaxRestOut.Side = -1;
                                     item.FinanceItemTaxRestOut.Amount = IRestAmount;
                                     item.FinanceItemTaxRestOut.AmountRate = 100 - taxType.OutputRate;

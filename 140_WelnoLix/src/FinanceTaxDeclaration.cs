@@ -1,6 +1,7 @@
+using WelnoLix.Tax;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using WelnoLix.FinanceTaxDeclarationDataSetTableAdapters;
+using WelnoLix.Tax.FinanceTaxDeclarationDataSetTableAdapters;
 using RalbeRio.Login;
 using Jalsanex.Db;
 using Jalsanex.Util;

@@ -1,7 +1,6 @@
 using RalbeRio.Firm;
 
 using RalbeRio.Standard;
-using Jalsanex.Firm;
 using Jalsanex.Util;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

@@ -2,7 +2,6 @@ using Jalsanex.Base;
 using RalbeRio.Partner;
 using Jalsanex.Custom;
 using Jalsanex.Db;
-using Jalsanex.Firm;
 using Jalsanex.Util;
 using System;
 using System.Data.SqlClient;

@@ -1,3 +1,6 @@
+using FinanceTaxSide = WelnoLix.Tax.FinanceTaxSide;
+using FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 using System;
 using System.Data;
 using System.Collections.Generic;
@@ -5,17 +8,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Cobra.Common;
 using Jalsanex.Util;
 using Jalsanex.Db;
-using Jalsanex.Db.Database;
-using Cobra.Data;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using System.Data.SqlClient;
 
 using RalbeRio.Common;
-using WelnoLix.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters;
+using WelnoLix.Browsers.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters;
 
 namespace WelnoLix
 {
@@ -89,7 +89,7 @@ namespace WelnoLix
             sideColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             sideColumn.ValueMember = FinanceTaxSide.ValueMember;
 
-            transactionTypeIdColumn.DataSource = VoucherTransaction.Names;
+            transactionTypeIdColumn.DataSource = VoucherTransaction.Instance.Names;
             transactionTypeIdColumn.DisplayMember = VoucherTransaction.DisplayMember;
             transactionTypeIdColumn.ValueMember = VoucherTransaction.ValueMember;
         }
@@ -322,16 +322,16 @@ namespace WelnoLix
             this.containerVoucherNumColumn = new Jalsanex.Custom.TextColumn();
             this.financeTaxDeclarationScheduleIdColumn = new Jalsanex.Custom.TextColumn();
             this.financeTaxItemizedBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeTaxDeclarationTaxTypeBrowserDataSet = new WelnoLix.FinanceTaxDeclarationTaxTypeBrowserDataSet();
-            this.financeTaxItemizedTableAdapter = new WelnoLix.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters.FinanceTaxItemizedTableAdapter();
+            this.financeTaxDeclarationTaxTypeBrowserDataSet = new WelnoLix.Browsers.FinanceTaxDeclarationTaxTypeBrowserDataSet();
+            this.financeTaxItemizedTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters.FinanceTaxItemizedTableAdapter();
             this.cLabel2 = new Jalsanex.Custom.CLabel();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeTaxDeclarationCombo = new Jalsanex.Custom.CComboBox();
             this.financeTaxDeclarationBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new WelnoLix.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeTaxDeclarationTableAdapter = new WelnoLix.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeTaxDeclarationTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

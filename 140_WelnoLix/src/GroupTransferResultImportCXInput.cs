@@ -1,3 +1,4 @@
+using WelnoLix.Banking;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -561,7 +562,7 @@ WHERE
             this.bankAccountLabel = new Jalsanex.Custom.XCLabelControl();
             this.itemsBrowser = new Jalsanex.Custom.XBrowserGrid();
             this.dETSTAImportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.groupTransferResultImportDataSet = new WelnoLix.GroupTransferResultImportDataSet();
+            this.groupTransferResultImportDataSet = new WelnoLix.Banking.GroupTransferResultImportDataSet();
             this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();

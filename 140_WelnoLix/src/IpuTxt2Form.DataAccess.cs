@@ -86,7 +86,7 @@ namespace WelnoLix
             this.completionDateColumn = new Jalsanex.Custom.DateColumn();
             this.dueDateColumn = new Jalsanex.Custom.DateColumn();
             this.parterCodeColumn = new Jalsanex.Custom.TextColumn();
-            this.partnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.partnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.accountCodeColumn = new RalbeRio.Firm.AccountColumn();
             this.amountDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.paidAmountColumn = new Jalsanex.Custom.DecimalColumn();
@@ -833,8 +833,8 @@ namespace WelnoLix
         private DateColumn completionDateColumn;
         private DateColumn dueDateColumn;
         private TextColumn parterCodeColumn;
-        private RalbeRio.Partner.PartnerColumn partnerIdColumn;
-        private Firm.AccountColumn accountCodeColumn;
+        private RalbeRio.Partner.UI.PartnerColumn partnerIdColumn;
+        private RalbeRio.Firm.AccountColumn accountCodeColumn;
         private DataGridViewTextBoxColumn amountDataGridViewTextBoxColumn;
         private DecimalColumn paidAmountColumn;
         private TextColumn itemCountColumn;

@@ -814,7 +814,7 @@ namespace WelnoLix
                     newCancelAcq.Save();
                     if (doFinalization)
                     {
-                        newCancelAcq.FinanlzeIt();
+                        newCancelAcq.FinalizeIt();
                     }
                     newCancelAcq.BookVoucher();
                     newCancelAcq = null;
@@ -844,7 +844,7 @@ namespace WelnoLix
                     newAcq.Save();
                     if (doFinalization)
                     {
-                        newAcq.FinanlzeIt();
+                        newAcq.FinalizeIt();
                     }
                     newAcq.BookVoucher();
                     newAcq = null;
@@ -968,7 +968,7 @@ namespace WelnoLix
                 {
                     line = string.Format("{0} / {1} bizonylat véglegesítése", rowIndex, mImportFile.Rows.Count);
                     this.waitBox.Line = line;
-                    newVoucher.FinanlzeIt();
+                    newVoucher.FinalizeIt();
                 }
 
                 line = string.Format("{0} / {1} bizonylat könyvelése", rowIndex, mImportFile.Rows.Count);
@@ -988,7 +988,7 @@ namespace WelnoLix
                     newCancelAcq.Save();
                     if (doFinalization)
                     {
-                        newCancelAcq.FinanlzeIt();
+                        newCancelAcq.FinalizeIt();
                     }
                     newCancelAcq.BookVoucher();
                     newCancelAcq = null;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 
 namespace WelnoLix
@@ -100,7 +101,7 @@ namespace WelnoLix
             this.completionDateColumn = new Jalsanex.Custom.DateColumn();
             this.dueDateColumn = new Jalsanex.Custom.DateColumn();
             this.parterCodeColumn = new Jalsanex.Custom.TextColumn();
-            this.partnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.partnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.accountCodeColumn = new RalbeRio.Firm.AccountColumn();
             this.amountDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.itemCountColumn = new Jalsanex.Custom.TextColumn();
@@ -782,8 +783,8 @@ namespace WelnoLix
         private Jalsanex.Custom.DateColumn completionDateColumn;
         private Jalsanex.Custom.DateColumn dueDateColumn;
         private Jalsanex.Custom.TextColumn parterCodeColumn;
-        private Conto.Partner.PartnerColumn partnerIdColumn;
-        private Conto.Firm.AccountColumn accountCodeColumn;
+        private RalbeRio.Partner.UI.PartnerColumn partnerIdColumn;
+        private RalbeRio.Firm.AccountColumn accountCodeColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn amountDataGridViewTextBoxColumn;
         private Jalsanex.Custom.TextColumn itemCountColumn;
         private System.Windows.Forms.BindingSource accountBindingSource;

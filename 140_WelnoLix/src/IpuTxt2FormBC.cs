@@ -826,7 +826,7 @@ namespace WelnoLix
                     i, mImportFile.Rows.Count);
                     waitBox.Line = p;
                     System.Threading.Thread.Sleep(3);
-                    _financeCash.FinanlzeIt();
+                    _financeCash.FinalizeIt();
                 }
 
                 p = string.Format("{0} / {1} bizonylat könyvelése",

@@ -100,7 +100,7 @@ namespace WelnoLix
         private Jalsanex.Custom.DateColumn completionDateColumn;
         private Jalsanex.Custom.DateColumn dueDateColumn;
         private Jalsanex.Custom.TextColumn parterCodeColumn;
-        private RalbeRio.Partner.PartnerColumn partnerIdColumn;
+        private RalbeRio.Partner.UI.PartnerColumn partnerIdColumn;
         private RalbeRio.Firm.AccountColumn accountCodeColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn amountDataGridViewTextBoxColumn;
         private Jalsanex.Custom.TextColumn itemCountColumn;
@@ -874,7 +874,7 @@ namespace WelnoLix
                 {
                     if (waitBox != null) waitBox.Line = string.Format("{0} / {1} bizonylat véglegesítése", rowcounter, mImportFile.Rows.Count);
                     System.Threading.Thread.Sleep(3);
-                    data.FinanlzeIt();
+                    data.FinalizeIt();
                 }
                 if (waitBox != null) waitBox.Line = string.Format("{0} / {1} bizonylat könyvelése", rowcounter, mImportFile.Rows.Count);
                 data.BookVoucher();
@@ -1304,7 +1304,7 @@ namespace WelnoLix
             this.completionDateColumn = new Jalsanex.Custom.DateColumn();
             this.dueDateColumn = new Jalsanex.Custom.DateColumn();
             this.parterCodeColumn = new Jalsanex.Custom.TextColumn();
-            this.partnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.partnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.accountCodeColumn = new RalbeRio.Firm.AccountColumn();
             this.amountDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.itemCountColumn = new Jalsanex.Custom.TextColumn();

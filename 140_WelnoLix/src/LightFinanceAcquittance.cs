@@ -202,7 +202,7 @@ namespace WelnoLix
         {
             // The completed row stores a finance link id, not the voucher id, so the cash voucher
             // must be looked up first; no voucher means no dialog.
-            int? VoucherId = FinanceUtils.GetVoucherIdByFinanceLinkId(TableType.Cash, srcFinanceLinkId,
+            int? VoucherId = FinanceUtils.GetVoucherIdByFinanceLinkId(TableType.FinanceCash, srcFinanceLinkId,
                 ConnectionManager.GetSqlConnection(), null);
 
             if (VoucherId.HasValue)
@@ -256,7 +256,7 @@ namespace WelnoLix
                         case (int)TableType.FinanceMixed:
                             this.InvokeMixedAcquittanceDialog(acquittanceId, false);
                             break;
-                        case (int)TableType.Cash:
+                        case (int)TableType.FinanceCash:
                             this.InvokeCashDialog(srcFinanceLinkId);
                             break;
                         case (int)TableType.Bank:

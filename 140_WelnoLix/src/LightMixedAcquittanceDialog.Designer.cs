@@ -20,7 +20,7 @@ namespace WelnoLix
 			this.oppositAccountEdit = new RalbeRio.Firm.AccountEdit();
 			this.oppositMixedItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.financeMixedBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeMixedAcquittanceDataSet = new WelnoLix.FinanceMixedAcquittanceDataSet();
+			this.financeMixedAcquittanceDataSet = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSet();
 			this.acquittanceMixedItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.mixedAccountNameLabel = new Jalsanex.Custom.TextLabel();
 			this.cLabel4 = new Jalsanex.Custom.CLabel();
@@ -34,7 +34,7 @@ namespace WelnoLix
 			this.cLabel2 = new Jalsanex.Custom.CLabel();
 			this.voucherAmountDecimalEdit = new Jalsanex.Custom.DecimalEdit();
 			this.acquittanceAccountEdit = new RalbeRio.Firm.AccountEdit();
-			this.partnerIdPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+			this.partnerIdPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
 			this.voucherAccountNameLabel = new Jalsanex.Custom.TextLabel();
 			this.accountIdCLabel = new Jalsanex.Custom.CLabel();
 			this.partnerIdCLabel = new Jalsanex.Custom.CLabel();
@@ -53,18 +53,18 @@ namespace WelnoLix
 			this.finalizeGroupBox = new System.Windows.Forms.GroupBox();
 			this.finalizeCheckBox = new System.Windows.Forms.CheckBox();
 			this.financeAcquittanceBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.voucherView = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.VoucherView();
-			this.financeMixedTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedTableAdapter();
-			this.financeMixedItemTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedItemTableAdapter();
-			this.financeAcquittanceTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter();
-			this.tableAdapterManager = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager();
+			this.voucherView = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.VoucherView();
+			this.financeMixedTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedTableAdapter();
+			this.financeMixedItemTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedItemTableAdapter();
+			this.financeAcquittanceTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter();
+			this.tableAdapterManager = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager();
 			this.tabControl1 = new System.Windows.Forms.TabControl();
 			this.mainTabPage = new System.Windows.Forms.TabPage();
 			this.noteTabPage = new System.Windows.Forms.TabPage();
 			this.noteTextBox = new System.Windows.Forms.TextBox();
 			this.attachmentTabPage = new System.Windows.Forms.TabPage();
 			this.attachments = new RalbeRio.Link.AttachmentsControl();
-			this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedFileTableAdapter();
+			this.financeMixedFileTableAdapter = new WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedFileTableAdapter();
 			base.FunctionPanel.SuspendLayout();
 			base.DataPanel.SuspendLayout();
 			base.ButtonsPanel.SuspendLayout();
@@ -247,7 +247,7 @@ namespace WelnoLix
 			this.tableAdapterManager.FinanceMixedFileTableAdapter = null;
 			this.tableAdapterManager.FinanceMixedItemTableAdapter = this.financeMixedItemTableAdapter;
 			this.tableAdapterManager.FinanceMixedTableAdapter = this.financeMixedTableAdapter;
-			this.tableAdapterManager.UpdateOrder = WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+			this.tableAdapterManager.UpdateOrder = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
 			this.tabControl1.Controls.Add(this.mainTabPage);
 			this.tabControl1.Controls.Add(this.noteTabPage);
 			this.tabControl1.Controls.Add(this.attachmentTabPage);
@@ -304,7 +304,7 @@ namespace WelnoLix
 
 		private System.Windows.Forms.GroupBox HeadGroupBox;
 
-		private RalbeRio.Partner.PartnerEdit partnerIdPartnerEdit;
+		private RalbeRio.Partner.UI.PartnerEdit partnerIdPartnerEdit;
 
 		private Jalsanex.Custom.TextLabel StatusTextLabel;
 
@@ -340,11 +340,11 @@ namespace WelnoLix
 
 		private Jalsanex.Custom.CLabel cLabel9;
 
-		private WelnoLix.FinanceMixedAcquittanceDataSet financeMixedAcquittanceDataSet;
+		private WelnoLix.Mixed.FinanceMixedAcquittanceDataSet financeMixedAcquittanceDataSet;
 
 		private System.Windows.Forms.BindingSource voucherViewBindingSource;
 
-		private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.VoucherView voucherView;
+		private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.VoucherView voucherView;
 
 		private RalbeRio.Firm.AccountEdit oppositAccountEdit;
 
@@ -352,13 +352,13 @@ namespace WelnoLix
 
 		private System.Windows.Forms.BindingSource oppositMixedItemBindingSource;
 
-		private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedTableAdapter financeMixedTableAdapter;
+		private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedTableAdapter financeMixedTableAdapter;
 
-		private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedItemTableAdapter financeMixedItemTableAdapter;
+		private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedItemTableAdapter financeMixedItemTableAdapter;
 
-		private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
+		private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
 
-		private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+		private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.TableAdapterManager tableAdapterManager;
 
 		private Jalsanex.Custom.TextLabel mixedAccountNameLabel;
 
@@ -388,7 +388,7 @@ namespace WelnoLix
 
 		private Jalsanex.Custom.TextEdit currencyIdTextEdit;
 
-		private WelnoLix.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+		private WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
 
 		private System.Windows.Forms.CheckBox bookableCheckBox;
 	}

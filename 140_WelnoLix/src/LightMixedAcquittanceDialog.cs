@@ -1,3 +1,6 @@
+using CurrencyExchangeBrowserHandler = RalbeRio.Firm.UI.CurrencyExchangeBrowserHandler;
+using FinanceMixedAcquittanceDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters;
+using WelnoLix.Mixed;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Firm;
@@ -443,7 +446,7 @@ namespace WelnoLix
 				if (this.mixedFileRow.VoucherNumbering)
 				{
 					VoucherNumber voucherNumber = new VoucherNumber();
-					RalbeRio.Data.TaxYear taxYear = new RalbeRio.Data.TaxYear(this.mixedFileRow.TaxYearId);
+					RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear(this.mixedFileRow.TaxYearId);
 					voucherNumber.Format = (VoucherNumber.Formats)taxYear.ReferenceNumFormat;
 					voucherNumber.Digits = taxYear.ReferenceNumDigits;
 					voucherNumber.SeparatorFirst = taxYear.ReferenceNumSepFirst;
@@ -513,7 +516,7 @@ namespace WelnoLix
 				this.financeAcquittanceTableAdapter.Update(this.financeMixedAcquittanceDataSet.FinanceAcquittance.Select(null, null, DataViewRowState.Added));
 				ChangeLog.StoreRecordChangeLog(logCmd, this.mixedRow.AvatarId, ContoUser.Id, connection, transaction);
 				this.attachments.SaveAttachments(this.mixedRow.AvatarId, connection, transaction);
-				new WelnoLix.LedgerBuilder.AvatarLedgerWriter((int)this.financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.AvatarIdColumn], connection, transaction);
+				new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter((int)this.financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.AvatarIdColumn], connection, transaction);
 				// The dataset's changes are accepted only after the commit. On rollback the rows
 				// keep their pending state, so the same save can be tried again.
 				transaction.Commit();
@@ -559,10 +562,10 @@ namespace WelnoLix
 		{
 			// Pending edits in the bound controls are pushed into the rows first, so a value still
 			// being typed counts as a change.
-			Jalsanex.Util.Developer.EndEditBinding(this.financeMixedBindingSource);
-			Jalsanex.Util.Developer.EndEditBinding(this.acquittanceMixedItemBindingSource);
-			Jalsanex.Util.Developer.EndEditBinding(this.oppositMixedItemBindingSource);
-			Jalsanex.Util.Developer.EndEditBinding(this.financeAcquittanceBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeMixedBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.acquittanceMixedItemBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.oppositMixedItemBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeAcquittanceBindingSource);
 			return this.financeMixedAcquittanceDataSet.HasChanges() || this.attachments.HasChanges();
 		}
 

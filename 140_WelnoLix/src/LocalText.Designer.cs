@@ -3646,5 +3646,40 @@ namespace WelnoLix {
                 return ResourceManager.GetString("WithholdingTransferAutoAccountMissing", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Process store.
+        /// </summary>
+        internal static string FinanceBank_ProcessStore {
+            get {
+                return ResourceManager.GetString("FinanceBank_ProcessStore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Processing.
+        /// </summary>
+        internal static string FinanceBank_Processing {
+            get {
+                return ResourceManager.GetString("FinanceBank_Processing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Liability kind wage extra.
+        /// </summary>
+        internal static string LiabilityKindWageExtra {
+            get {
+                return ResourceManager.GetString("LiabilityKindWageExtra", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Msg war not decided item.
+        /// </summary>
+        internal static string MsgWarNotDecidedItem {
+            get {
+                return ResourceManager.GetString("MsgWarNotDecidedItem", resourceCulture);
+            }
+        }
     }
 }

@@ -44,7 +44,7 @@ namespace WelnoLix
 			this.numberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.typeIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.payerIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.partnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+			this.partnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
 			this.voucherNumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.pEKImportBindingSource = new System.Windows.Forms.BindingSource();
 			this.pEKImportDataSet = new WelnoLix.PEKImportDataSet();
@@ -330,7 +330,7 @@ namespace WelnoLix
 		private System.Windows.Forms.DataGridViewTextBoxColumn numberColumn;
 		private System.Windows.Forms.DataGridViewComboBoxColumn typeIdColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn payerIdColumn;
-		private RalbeRio.Partner.PartnerColumn partnerIdColumn;
+		private RalbeRio.Partner.UI.PartnerColumn partnerIdColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn voucherNumColumn;
 		private System.Windows.Forms.ToolStripButton replacePayerIdButton;
 	}

@@ -61,7 +61,7 @@ namespace WelnoLix {
 			this.voucherNumColumn = new Jalsanex.Custom.TextColumn();
 			this.nameColumn = new Jalsanex.Custom.TextColumn();
 			this.kindColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-			this.partnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+			this.partnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
 			this.bookingDateColumn = new Jalsanex.Custom.DateColumn();
 			this.dueDateColumn = new Jalsanex.Custom.DateColumn();
 			this.amountColumn = new Jalsanex.Custom.DecimalColumn();
@@ -86,7 +86,7 @@ namespace WelnoLix {
 			this.taxYearTableAdapter = new WelnoLix.PrepaymentBrowserDataSetTableAdapters.TaxYearTableAdapter();
 			this.prepaymentFileTableAdapter = new WelnoLix.PrepaymentBrowserDataSetTableAdapters.PrepaymentFileTableAdapter();
 			this.prepaymentTableAdapter = new WelnoLix.PrepaymentBrowserDataSetTableAdapters.PrepaymentTableAdapter();
-			this.partnerFilterEdit = new RalbeRio.Partner.PartnerEdit();
+			this.partnerFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
 			this.partnerLabel = new Jalsanex.Custom.CLabel();
 			this.partnerNameLabel = new Jalsanex.Custom.CLabel();
 			this.partnerNameFilterTypeCombo = new Jalsanex.Custom.FComboBox();

@@ -64,7 +64,7 @@ namespace WelnoLix
         private TextLabel textLabel4;
         private CComboBox bankAccountIdCombo;
         private TextLabel textLabel3;
-        private RalbeRio.Partner.PartnerEdit agentPartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit agentPartnerEdit;
         private Jalsanex.Custom.CLabel agentPartnerLabel;
         private Jalsanex.Custom.CLabel projectLabel;
         private RalbeRio.Project.ProjectEdit srcProjectIdEdit;
@@ -98,7 +98,7 @@ namespace WelnoLix
         private BindingSource fPrepaymentItemInterestDetailPrepaymentItemBindingSource;
         private PrepaymentDataSetTableAdapters.PrepaymentItemInterestDetailTableAdapter prepaymentItemInterestDetailTableAdapter;
         private Jalsanex.Custom.CLabel cLabel1;
-        private RalbeRio.Firm.EmployeeEdit employeeEdit1;
+        private RalbeRio.Firm.UI.EmployeeEdit employeeEdit1;
         private Jalsanex.Custom.DateColumn detailInterestDateColumn;
         private Jalsanex.Custom.DecimalColumn detailExpectedAmountColumn;
         private Jalsanex.Custom.DecimalColumn detailPaidAmountColumn;
@@ -866,10 +866,10 @@ namespace WelnoLix
         {
             // Pushes values still being edited in bound controls into the rows, otherwise
             // HasChanges would miss them.
-            Developer.EndEditBinding(prepaymentBindingSource);
-            Developer.EndEditBinding(prepaymentItemBindingSource);
-            Developer.EndEditBinding(fPrepaymentItemInterestDetailPrepaymentItemBindingSource);
-            Developer.EndEditBinding(avatarRemotePrintBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(prepaymentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(prepaymentItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fPrepaymentItemInterestDetailPrepaymentItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(avatarRemotePrintBindingSource);
 
             bool changes = false;
             changes = prepaymentDataSet.HasChanges() ||
@@ -963,7 +963,7 @@ namespace WelnoLix
         {
             try
             {
-                Developer.EndEditBinding(prepaymentBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(prepaymentBindingSource);
 
                 PrepaymentVoucherPreview v = new PrepaymentVoucherPreview(
                     prepaymentDataSet,
@@ -1373,16 +1373,16 @@ namespace WelnoLix
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
             this.headPanel = new System.Windows.Forms.Panel();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
-            this.employeeEdit1 = new RalbeRio.Firm.EmployeeEdit();
+            this.employeeEdit1 = new RalbeRio.Firm.UI.EmployeeEdit();
             this.voucherAddressControl = new RalbeRio.Partner.VoucherAddressControl();
             this.avatarPropertyTabPage = new System.Windows.Forms.TabPage();
-            this.avatarProperty = new RalbeRio.Firm.AvatarPropertyControl();
+            this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
             this.srcProjectIdEdit = new RalbeRio.Project.ProjectEdit();
             this.prepaymentBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.prepaymentDataSet = new WelnoLix.PrepaymentDataSet();
             this.projectLabel = new Jalsanex.Custom.CLabel();
             this.agentPartnerLabel = new Jalsanex.Custom.CLabel();
-            this.agentPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.agentPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.languageCombo = new Jalsanex.Custom.CComboBox();
             this.prepaymentFileNoteBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.textLabel4 = new Jalsanex.Custom.TextLabel();
@@ -1449,7 +1449,7 @@ namespace WelnoLix
             this.attachmentTabPage = new System.Windows.Forms.TabPage();
             this.attachments = new RalbeRio.Link.AttachmentsControl();
             this.taskTabPage = new System.Windows.Forms.TabPage();
-            this.tasks = new RalbeRio.Link.AvatarTasks();
+            this.tasks = new RalbeRio.Link.UI.Task.AvatarTasks();
             this.noteTabPage = new System.Windows.Forms.TabPage();
             this.footNoteGroupBox = new System.Windows.Forms.GroupBox();
             this.footNoteTextBox = new System.Windows.Forms.TextBox();

@@ -1,6 +1,5 @@
 using System.Collections;
 using Jalsanex.Db;
-using Jalsanex.Db.Common;
 using Jalsanex.Context;
 using Jalsanex.OPF;
 using Jalsanex.Util;

@@ -318,16 +318,16 @@ namespace WelnoLix
 		
 		protected override void OnFormChangeLog()
 		{
-			Data.ChangeLog.ShowTableChangeLog(TableType.TaxYearFinanceTax, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.TaxYearFinanceTax, this);
 		}
 
 		protected override bool HasChanges()
 		{
 			// Pending edits in the bound editors are pushed into the rows first; otherwise a value
 			// still being typed would not count as a change.
-			Developer.EndEditBinding(this.taxYearFinanceTaxBindingSource);
-			Developer.EndEditBinding(this.financeTaxDeclarationScheduleBindingSource);
-			Developer.EndEditBinding(this.financeTaxEUDeclarationScheduleBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxYearFinanceTaxBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeTaxDeclarationScheduleBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeTaxEUDeclarationScheduleBindingSource);
 			return this.taxYearFinanceTaxDataSet.HasChanges();
 		}
 
@@ -394,7 +394,7 @@ namespace WelnoLix
 
 				// The change log is written inside the same transaction, so it is rolled back
 				// together with the data.
-				Data.ChangeLog.StoreTableChangeLog(workDataSet.TaxYearFinanceTax, (int)TableType.TaxYearFinanceTax, RalbeRio.Login.ContoUser.Id, connection, transaction);
+				RalbeRio.Data.ChangeLog.StoreTableChangeLog(workDataSet.TaxYearFinanceTax, (int)TableType.TaxYearFinanceTax, RalbeRio.Login.ContoUser.Id, connection, transaction);
 				// Schedule deletes go first, then the settings row, then schedule updates and
 				// inserts. Added schedule rows are written only after their parent settings row
 				// has been stored. Changing this order can break the link between the two tables.
@@ -477,7 +477,7 @@ namespace WelnoLix
 					// Commits the combo's current BookingPeriod so generation uses what the user
 					// just picked. If the commit fails, the user is warned and nothing is
 					// generated.
-					Developer.EndEditBinding(this.taxYearFinanceTaxBindingSource);
+					Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxYearFinanceTaxBindingSource);
 				}
 				catch (Exception exc)
 				{
@@ -507,7 +507,7 @@ namespace WelnoLix
 			{
 				try
 				{
-					Developer.EndEditBinding(this.taxYearFinanceTaxBindingSource);
+					Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxYearFinanceTaxBindingSource);
 				}
 				catch (Exception exc)
 				{
@@ -575,15 +575,15 @@ namespace WelnoLix
 		{
 			try
 			{
-				Developer.EndEditBinding(this.taxYearFinanceTaxBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxYearFinanceTaxBindingSource);
 			}
 			catch (Exception exc)
 			{
 				CMessageBox.Warning(this, exc.Message);
-				return RecResults.Empty;
+				return RecResults.Initial;
 			}
 
-			RecResults res = RecResults.Empty;
+			RecResults res = RecResults.Initial;
 
 			// The input form gets a full copy, so a cancelled edit needs no undo.
 			TaxYearFinanceTaxDataSet workDataSet = (TaxYearFinanceTaxDataSet)this.taxYearFinanceTaxDataSet.Copy();
@@ -598,18 +598,18 @@ namespace WelnoLix
 				{
 					case DialogResult.OK:
 						resultId = form.Id;
-						res = RecResults.Modified;
+						res = RecResults.Changed;
 						break;
 					case DialogResult.Abort:
-						res = RecResults.Invalid;
+						res = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						res = RecResults.Cancellation;
+						res = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (res == RecResults.Modified)
+			if (res == RecResults.Changed)
 			{
 				// We merge back the FinanceTaxDeclarationSchedule part of the dataset
 				this.taxYearFinanceTaxDataSet.EnforceConstraints = false;
@@ -681,15 +681,15 @@ namespace WelnoLix
 		{
 			try
 			{
-				Developer.EndEditBinding(this.taxYearFinanceTaxBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxYearFinanceTaxBindingSource);
 			}
 			catch (Exception exc)
 			{
 				CMessageBox.Warning(this, exc.Message);
-				return RecResults.Empty;
+				return RecResults.Initial;
 			}
 
-			RecResults res = RecResults.Empty;
+			RecResults res = RecResults.Initial;
 
 			TaxYearFinanceTaxDataSet workDataSet = (TaxYearFinanceTaxDataSet)this.taxYearFinanceTaxDataSet.Copy();
 
@@ -703,18 +703,18 @@ namespace WelnoLix
 				{
 					case DialogResult.OK:
 						resultId = form.Id;
-						res = RecResults.Modified;
+						res = RecResults.Changed;
 						break;
 					case DialogResult.Abort:
-						res = RecResults.Invalid;
+						res = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						res = RecResults.Cancellation;
+						res = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (res == RecResults.Modified)
+			if (res == RecResults.Changed)
 			{
 				// We merge back the FinanceTaxEUDeclarationSchedule part of the dataset
 				this.taxYearFinanceTaxDataSet.EnforceConstraints = false;

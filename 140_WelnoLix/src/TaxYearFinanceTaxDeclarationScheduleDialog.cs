@@ -317,8 +317,8 @@ namespace WelnoLix
         {
             // Pending edits in the bound controls are committed first, so that they count as
             // changes.
-            Developer.EndEditBinding(taxYearFinanceTaxBindingSource);
-            Developer.EndEditBinding(financeTaxDeclarationScheduleBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxYearFinanceTaxBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxDeclarationScheduleBindingSource);
 
             if (taxYearFinanceTaxDeclarationScheduleDataSet.HasChanges())
             {
@@ -638,7 +638,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            RalbeRio.Data.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.TaxYearFinanceTax, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.TaxYearFinanceTax, this);
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -63,7 +63,7 @@ namespace WelnoLix
             if (this.TimeStamp.IsNull)
             {
                 //Már törölték
-                result = RecResults.Error;
+                result = RecResults.Aborted;
             }
             else
             {
@@ -73,7 +73,7 @@ namespace WelnoLix
                 if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
                 {
                     //Már megváltozott
-                    result = RecResults.Confl;
+                    result = RecResults.Changed;
                 }
                 else
                 {
@@ -88,7 +88,7 @@ namespace WelnoLix
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Any dialog result other than OK or Abort, such as Cancel, is reported as No.
-            RecResults result = RecResults.No;
+            RecResults result = RecResults.Cancelled;
 
             using (TaxYearFinanceTaxCXDialog frm = new TaxYearFinanceTaxCXDialog(this.Id))
             {
@@ -99,7 +99,7 @@ namespace WelnoLix
                     // On save, take the form's Id, which may now hold a newly created record's
                     // key.
                     this.Id = frm.Id;
-                    result = RecResults.Save;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {

@@ -99,7 +99,7 @@ namespace WelnoLix
     protected override void OnValidate()
     {
       // Pending edits are committed first so the row holds its final values before the id is read.
-      Jalsanex.Util.Developer.EndEditBinding(this.financeTaxEUDeclarationScheduleBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeTaxEUDeclarationScheduleBindingSource);
       this.Id = this.mFinanceTaxEUDeclarationScheduleRow.Id;
     }
 

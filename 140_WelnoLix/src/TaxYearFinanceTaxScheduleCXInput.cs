@@ -51,7 +51,7 @@ namespace WelnoLix {
         }
 
         protected override void OnValidate() {
-            Developer.EndEditBinding(financeTaxDeclarationScheduleBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxDeclarationScheduleBindingSource);
 
             // Read after the edit is committed, so a new record reports its own Id.
             Id = mFinanceTaxDeclarationScheduleRow.Id;

@@ -38,6 +38,10 @@ namespace Jalsanex.Custom
         /// stay in step.
         /// </summary>
         public const bool DefImagesOnly = false;
+
+        /// <summary>The rich tool tip of the tool strip (kept as set).</summary>
+        [DefaultValue(null)]
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         private bool mImagesOnly = DefImagesOnly;
         private ToolStripItemDisplayStyle mItemStyle = ToolStripItemDisplayStyle.ImageAndText;
 

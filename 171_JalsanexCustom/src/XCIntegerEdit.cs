@@ -55,6 +55,10 @@ namespace Jalsanex.Custom
         DXMenuItem dxmDivideK = new DXMenuItem();
         DXMenuItem dxmDivideM = new DXMenuItem();
 
+        /// <summary>Whether the editor starts from its default value settings (kept as set).</summary>
+        [System.ComponentModel.DefaultValue(true)]
+        public bool UseDefaultValues { get; set; } = true;
+
         public XCIntegerEdit()
         {
             dxmMultipleD.BeginGroup = true;

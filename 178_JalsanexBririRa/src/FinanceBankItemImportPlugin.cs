@@ -11,7 +11,7 @@ using Jalsanex.Util;
 
 namespace Jalsanex.BririRa
 {
-    public class FinanceBankItemImportPlugin : FinanceBankItemImportPluginBase
+    public class FinanceBankItemImportPlugin : WelnoLix.FinanceBankItemImportPluginBase
     {
         private Guid mGUID = new Guid("F7A65BBF-4F24-4727-86DC-C02C3A1A9E51");
 
@@ -41,10 +41,10 @@ namespace Jalsanex.BririRa
 
         public override void Perform(Control owner, FinanceBankDataSet.FinanceBankFileRow bankFileRow, FinanceBankDataSet.FinanceBankRow bankRow, FinanceBankDataSet.FinanceBankTransactionRow bankTransactionRow)
         {
-            // Only incoming transfers can be broken down by invoice; any other transaction is
+            // Only incoming (side 1) transfers can be broken down by invoice; any other transaction is
             // refused before the import dialog is shown.
-            if (bankTransactionRow.Side != (int)RalbeRio.BaseTypes.TaxSide.Recived ||
-                bankTransactionRow.TypeId != (int)RalbeRio.BaseTypes.PayType.Transfer)
+            if (bankTransactionRow.Side != 1 ||
+                bankTransactionRow.TypeId != (int)Jalsanex.BankingAddon.BankTransactionType.Value.Transfer)
             {
                 CMessageBox.Warning(owner, "Átutalás részletező csak jóváírás irányú és átutalás típusú tranzakcióhoz importálható.");
                 return;
@@ -103,7 +103,7 @@ namespace Jalsanex.BririRa
         private void FillNotDecidedBankItem(SqlConnection connection, int taxYearId, FinanceBankDataSet.FinanceBankItemRow bankItemRow)
         {
             bankItemRow.SetSrcAvatarIdNull();
-            bankItemRow.TypeId = (int)WelnoLix.PayableType.NotDecided;
+            bankItemRow.TypeId = BankItemType.NotDecided;
             bankItemRow.OrdinalNumber = 0;
             bankItemRow.IsVoucherIdentified = false;
 
@@ -172,7 +172,7 @@ namespace Jalsanex.BririRa
                     avatarId = avatarIdTmp.Value;
 
                     itemRow.SrcAvatarId = avatarIdTmp.Value;
-                    itemRow.TypeId = (int)WelnoLix.PayableType.Sales;
+                    itemRow.TypeId = BankItemType.ReceivableAcquittance;
                     itemRow.OrdinalNumber = 0;
                     if (!string.IsNullOrEmpty(voucherNumTmp))
                     {
@@ -260,12 +260,12 @@ namespace Jalsanex.BririRa
                     acquittanceRow.Rate = rate;
                 }
 
-                acquittanceRow.IsPlan = (bankRow.TypeId == (int)WelnoLix.PayableType.InvoicePlan);
+                acquittanceRow.IsPlan = (bankRow.TypeId == (int)FinanceAquittanceKinds.Value.Plan);
                 acquittanceRow.Reference = bankRow.VoucherNum;
                 // Links the acquittance to the bank item just added, so the two rows stay together
                 // in the data set.
                 acquittanceRow.FinanceBankItemRow = itemRow;
-                acquittanceRow.Kind = (int)WelnoLix.AcquittanceType.IncomingPayAccount;
+                acquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.Transfer;
                 acquittanceRow.IsGenerated = false;
                 acquittanceTable.AddFinanceAcquittanceRow(acquittanceRow);
             }

@@ -28,7 +28,7 @@ namespace RalbeRio.PurchaseTicket
 
 		internal static string DataSpaceName(int fileId) 
 		{
-			return string.Format("{0}.{1}", (int)RalbeRio.Data.Globals.ObjectKinds.PurchaseTicket, fileId);
+			return string.Format("{0}.{1}", (int)RalbeRio.Data.TableType.PurchaseTicketFile, fileId);
 		}
 
 		/// <summary>
@@ -133,6 +133,7 @@ namespace RalbeRio.PurchaseTicket
 
 		private readonly PurchaseTicketDataSetTableAdapters.PurchaseTicketFileTableAdapter purchaseTicketFileTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters.PurchaseTicketFileTableAdapter();
 		private readonly PurchaseTicketDataSetTableAdapters.PurchaseTicketFileStockTableAdapter purchaseTicketFileStockTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters.PurchaseTicketFileStockTableAdapter();
+		private readonly PurchaseTicketDataSetTableAdapters.PurchaseTicketLinkPurchaseTicketTableAdapter purchaseTicketLinkPurchaseTicketTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters.PurchaseTicketLinkPurchaseTicketTableAdapter();
 		#endregion TableAdapters
 
 		/// <summary>
@@ -451,11 +452,13 @@ WHERE
 			// The header is written before modified and added items, because new items take their
 			// PurchaseTicketId from the header row and need its database Id to exist first.
 			this.purchaseTicketTableAdapter.Update(this.PurchaseTicketDataSet.PurchaseTicket);
+			// Links (a cancelling ticket's link to the ticket it cancels) take the header's database Id through their relation.
+			this.purchaseTicketLinkPurchaseTicketTableAdapter.Update(this.PurchaseTicketDataSet.PurchaseTicketLinkPurchaseTicket);
 			this.purchaseTicketItemTableAdapter.Update(this.PurchaseTicketDataSet.PurchaseTicketItem.Select(null, null, DataViewRowState.ModifiedCurrent));
 			this.purchaseTicketItemTableAdapter.Update(this.PurchaseTicketDataSet.PurchaseTicketItem.Select(null, null, DataViewRowState.Added));
 			// The change log is stored under the header's AvatarId after all updates, so a new
 			// ticket needs its AvatarId filled in by the header update before this call.
-			RalbeRio.Data.ChangeLog.StoreRecordChangeLog(this.ChangeLog, this.PurchaseTicketRow.AvatarId, RalbeRio.Login.AldedexUser.Id, this.Connection, this.Transaction);
+			RalbeRio.Data.ChangeLog.StoreRecordChangeLog(this.ChangeLog, this.PurchaseTicketRow.AvatarId, RalbeRio.Login.ContoUser.Id, this.Connection, this.Transaction);
 		}
 
 		/// <summary>
@@ -556,14 +559,14 @@ WHERE
 						{
 							RalbeRio.Data.ChangeLog.StoreRecordChangeLog(
 								PurchaseTicketLinkModes.Instance.Name(PurchaseTicketLinkModes.Value.Cancel), 
-								cancelledAvatarId, RalbeRio.Login.AldedexUser.Id, this.Connection, this.Transaction);
+								cancelledAvatarId, RalbeRio.Login.ContoUser.Id, this.Connection, this.Transaction);
 						}
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				string processResultMessage= RalbeRio.Firm.StockProcessResult.CreateProcessResultMessage(ex, this.Connection, this.Transaction);
+				string processResultMessage= QuaraTor.Firm.StockProcessResult.CreateProcessResultMessage(ex, this.Connection, this.Transaction);
 				// Exceptions with no stock process message are rethrown as they are; otherwise
 				// they are wrapped, and the original Data entries are copied over.
 				if (string.IsNullOrEmpty(processResultMessage))

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Jalsanex.Common;
 using RalbeRio.Data;
 using RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters;
 using RalbeRio.Util;

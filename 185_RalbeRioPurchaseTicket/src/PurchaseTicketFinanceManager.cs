@@ -63,7 +63,7 @@ namespace RalbeRio.PurchaseTicket
     /// </summary>
     private int GetPaymentMode(int paymentId)
     {
-      int result = (int)PaymentModes.Value.Cash;
+      int result = (int)Jalsanex.Util.PaymentMode.Mode.Cash;
 
       if (paymentId > 0)
       {
@@ -336,20 +336,20 @@ namespace RalbeRio.PurchaseTicket
         // settlement is made.
         int paymentMode = GetPaymentMode((purchaseTicketRow.IsPaymentIdNull()) ? 0 : purchaseTicketRow.PaymentId);
 
-        if (paymentMode == (int)PaymentModes.Value.Card)
+        if (paymentMode == (int)Jalsanex.Util.PaymentMode.Mode.CreditCard)
         {
-          FinanceMixedAcquittance acquittance = new FinanceMixedAcquittance(0, financePayable.FinancePayableRow.AvatarId, FinanceAquittanceKinds.Value.Technical, Connection, Transaction);
+          WelnoLix.Mixed.FinanceMixedAcquittance acquittance = new WelnoLix.Mixed.FinanceMixedAcquittance(0, financePayable.FinancePayableRow.AvatarId, FinanceAquittanceKinds.Value.Technical, Connection, Transaction);
 
           acquittance.ParallelizeDraft = false;
           acquittance.Save();
-          acquittance.FinanlzeIt();
+          acquittance.FinalizeIt();
           acquittance.BookVoucher();
         }
       }
 
       // Post-processing runs after the optional card settlement, so it sees the payable in its
       // settled state.
-      FinancePayablePostProcessor postProcessor = new FinancePayablePostProcessor(financePayable.FinancePayableRow.Id, Connection, Transaction);
+      WelnoLix.Payable.FinancePayablePostProcessor postProcessor = new WelnoLix.Payable.FinancePayablePostProcessor(financePayable.FinancePayableRow.Id, Connection, Transaction);
 
       postProcessor.Owner = null;
       postProcessor.Perform();
@@ -580,7 +580,7 @@ WHERE
       financeMixed.FinanceMixedDataSet.FinanceAcquittance.AddFinanceAcquittanceRow(financeAcquitanceRowTo);
 
       financeMixed.Save();
-      financeMixed.FinanlzeIt();
+      financeMixed.FinalizeIt();
     }
   }
 }

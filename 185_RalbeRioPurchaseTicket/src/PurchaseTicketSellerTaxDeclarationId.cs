@@ -3,7 +3,7 @@ namespace RalbeRio.PurchaseTicket
 	using System.Xml.Serialization;
 	using Jalsanex.Util;
 
-	internal class PurchaseTicketSellerTaxDeclarationId : EnumDataSource
+	public class PurchaseTicketSellerTaxDeclarationId : EnumDataSource
     {
         private static PurchaseTicketSellerTaxDeclarationId mInstance;
 

@@ -205,7 +205,7 @@ namespace RalbeRio.PurchaseTicket
 			Avatar.AddAvatarRelation(
 				vyfakturovanieAvatarId, 
 				novyAvatarId, 
-				Avatar.AvatarRelationMode.COPY_TO_NEW_TAX_YEAR_INSTANCE, 
+				Avatar.AvatarRelationMode.TaxYearInstanceCopy, 
 				LocalText.TaxYearInstanceCopy, 
 				true, 
 				Connection, 

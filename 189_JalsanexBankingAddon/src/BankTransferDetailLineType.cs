@@ -32,7 +32,11 @@ namespace Jalsanex.BankingAddon
 			/// <summary>
 			/// Altalanos
 			/// </summary>
-			Text
+			Text,
+			/// <summary>
+			/// A tetel megjegyzese (the item's own narrative text)
+			/// </summary>
+			ItemNarrativeText
 		}
 
 		/// <summary>

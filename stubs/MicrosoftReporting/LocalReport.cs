@@ -13,6 +13,17 @@ namespace Microsoft.Reporting.WinForms
 
 		public string ReportEmbeddedResource { get; set; }
 		public ReportDataSourceCollection DataSources { get; private set; }
+		public System.Collections.Generic.List<ReportParameter> Parameters { get; } = new System.Collections.Generic.List<ReportParameter>();
+
+		/// <summary>Sets the report's parameters: a parameter of the same name is replaced.</summary>
+		public void SetParameters(System.Collections.Generic.IEnumerable<ReportParameter> parameters)
+		{
+			foreach (ReportParameter parameter in parameters)
+			{
+				Parameters.RemoveAll(p => p.Name == parameter.Name);
+				Parameters.Add(parameter);
+			}
+		}
 
 		/// <summary>
 		/// Renders the report into the given format. No report renderer is part of this stand-in, so

@@ -24,6 +24,12 @@ namespace Microsoft.Reporting.WinForms
 		public ZoomMode ZoomMode { get; set; }
 		public int ZoomPercent { get; set; }
 		public bool ShowToolBar { get; set; }
+		public bool ShowPromptAreaButton { get; set; }
+		public bool ShowFindControls { get; set; }
+		public bool ShowExportButton { get; set; }
+		public bool ShowDocumentMapButton { get; set; }
+		public bool ShowCredentialPrompts { get; set; }
+		public bool ShowContextMenu { get; set; }
 
 		/// <summary>The page shown, counted from 1.</summary>
 		public int CurrentPage

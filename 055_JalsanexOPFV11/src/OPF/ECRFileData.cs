@@ -23,6 +23,11 @@ namespace Jalsanex.OPF
         public string FilesNotSentReason { get; set; }
 
         public List<ECRFile> Files { get; private set; } = new List<ECRFile>();
+
+        /// <summary>
+        /// The journal files read from Files.
+        /// </summary>
+        public List<LogFile> LogFiles { get; private set; } = new List<LogFile>();
     }
 
     /// <summary>

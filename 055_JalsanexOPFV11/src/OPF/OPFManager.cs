@@ -1,6 +1,9 @@
 namespace Jalsanex.OPF
 {
     using System;
+    using System.Collections.Generic;
+    using System.Threading;
+    using System.Threading.Tasks;
     using Jalsanex.Util;
 
     /// <summary>
@@ -41,6 +44,65 @@ namespace Jalsanex.OPF
                     break;
             }
             return success;
+        }
+
+        /// <summary>
+        /// Queries the status of the given cash registers (of the settings' version) into ecrStatusList.
+        /// </summary>
+        public bool GetStatus(string[] apNumberList, List<ECRStatus> ecrStatusList, out string message)
+        {
+            switch (Settings.Version)
+            {
+                case OPFVersion.Value.OPF_1_1_0:
+                    return new V11.OPFManager(Settings, mBadFileDirectory, mDumpDirectory).GetStatus(apNumberList, ecrStatusList, out message);
+                default:
+                    message = null;
+                    Developer.ThrowMustBeImplemented();
+                    return false;
+            }
+        }
+
+        /// <summary>GetStatus, asynchronously.</summary>
+        public Task<OperationResult> GetStatusAsync(CancellationToken cancellationToken, IProgress<string> progress, string[] apNumberList, List<ECRStatus> ecrStatusList)
+        {
+            switch (Settings.Version)
+            {
+                case OPFVersion.Value.OPF_1_1_0:
+                    return new V11.OPFManager(Settings, mBadFileDirectory, mDumpDirectory).GetStatusAsync(cancellationToken, progress, apNumberList, ecrStatusList);
+                default:
+                    Developer.ThrowMustBeImplemented();
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Downloads the files of a cash register from fileNumberStart (to fileNumberEnd, 0: to the last one).
+        /// </summary>
+        public bool GetFiles(string apNumber, int fileNumberStart, out ECRFileData ecrFileData, out string message, int fileNumberEnd = 0)
+        {
+            switch (Settings.Version)
+            {
+                case OPFVersion.Value.OPF_1_1_0:
+                    return new V11.OPFManager(Settings, mBadFileDirectory, mDumpDirectory).GetFiles(apNumber, fileNumberStart, out ecrFileData, out message, fileNumberEnd);
+                default:
+                    ecrFileData = null;
+                    message = null;
+                    Developer.ThrowMustBeImplemented();
+                    return false;
+            }
+        }
+
+        /// <summary>GetFiles, asynchronously.</summary>
+        public Task<OperationResultGetFiles> GetFilesAsync(CancellationToken cancellationToken, IProgress<string> progress, string apNumber, int fileNumberStart, int fileNumberEnd = 0)
+        {
+            switch (Settings.Version)
+            {
+                case OPFVersion.Value.OPF_1_1_0:
+                    return new V11.OPFManager(Settings, mBadFileDirectory, mDumpDirectory).GetFilesAsync(cancellationToken, progress, apNumber, fileNumberStart, fileNumberEnd);
+                default:
+                    Developer.ThrowMustBeImplemented();
+                    return null;
+            }
         }
 
         /// <summary>

@@ -34,5 +34,11 @@ namespace Jalsanex.OPF
         /// </summary>
         [DefaultValue(OPFVersion.Value.Undefined)]
         public OPFVersion.Value Version { get; set; }
+
+        /// <summary>
+        /// Whether the settings were checked (the Validity column of the settings row that OPFSettingsLoader reads).
+        /// </summary>
+        [DefaultValue(Jalsanex.Util.DataValidity.Value.Undefined)]
+        public Jalsanex.Util.DataValidity.Value Validity { get; set; }
     }
 }

@@ -217,14 +217,14 @@ namespace WelnoLix.UI.Bank
             if (id < 1 && (Settings.TaxYearFilter < 1) /* must have taxyear to insert new record */)
             {
                 ContoMessageBox.NoTaxYear(this);
-                return RecResults.Cancel;
+                return RecResults.Cancelled;
             }
 
             string deniedRight;
             if (!ContoUser.HasDetailRight("Finance", out deniedRight))
             {
                 CMessageBox.NoRights(this, deniedRight);
-                return RecResults.Cancel;
+                return RecResults.Cancelled;
             }
 
             SqlBinary timestamp = SqlBinary.Null;
@@ -247,7 +247,7 @@ namespace WelnoLix.UI.Bank
             switch (rval)
             {
                 // The record has disappeared, so the grid is reloaded and focus is cleared.
-                case RecResults.NotFound:
+                case RecResults.Aborted:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -257,7 +257,7 @@ namespace WelnoLix.UI.Bank
                     break;
                 // The record was changed by someone else, so the grid is reloaded and focus
                 // returns to the same key.
-                case RecResults.Concurency:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
 
                     Refill();
@@ -265,7 +265,7 @@ namespace WelnoLix.UI.Bank
 
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Ok:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
 
                     // After a save, focus moves to the id the dialog reports, which for an insert
@@ -319,7 +319,7 @@ namespace WelnoLix.UI.Bank
             // other than Ok.
             do
                 rval = InvokeDetailDialog(0);
-            while (rval == RecResults.Ok);
+            while (rval == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -337,10 +337,10 @@ namespace WelnoLix.UI.Bank
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults rval = RecResults.Ok;
+            RecResults rval = RecResults.Success;
             int row = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(row);
-            while (rval != RecResults.Cancel && rowHandle != int.MinValue)
+            while (rval != RecResults.Cancelled && rowHandle != int.MinValue)
             {
                 BankItemTemplateBrowserDataSet.BankItemTemplateRow dRow = mainGridView.GetDataRow(rowHandle) as BankItemTemplateBrowserDataSet.BankItemTemplateRow;
                 if (dRow != null)
@@ -378,7 +378,7 @@ namespace WelnoLix.UI.Bank
 
             if (!ConfirmRecDelete(recInfo)) return;
 
-            RecResults rval = RecResults.Unknown;
+            RecResults rval = RecResults.Initial;
             try
             {
                 using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -424,11 +424,11 @@ namespace WelnoLix.UI.Bank
                                 // deleted.
                                 if (ts.IsNull)
                                 {
-                                    rval = RecResults.NotFound;
+                                    rval = RecResults.Aborted;
                                 }
                                 else if (ts.CompareTo(currTs) != 0)
                                 {
-                                    rval = RecResults.Concurency;
+                                    rval = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -440,7 +440,7 @@ namespace WelnoLix.UI.Bank
                                     // The log entry is written inside the same transaction, so it
                                     // is only kept if the delete commits.
                                     RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, 151, RalbeRio.Login.ContoUser.Id, Connection, tr);
-                                    rval = RecResults.Ok;
+                                    rval = RecResults.Success;
                                 }
                                 // Commit runs on every branch that did not throw, including
                                 // NotFound and Concurency. On those branches no statement has
@@ -451,7 +451,7 @@ namespace WelnoLix.UI.Bank
                         catch
                         {
                             tr.Rollback();
-                            rval = RecResults.Unknown;
+                            rval = RecResults.Initial;
                             throw;
                         }
                     }

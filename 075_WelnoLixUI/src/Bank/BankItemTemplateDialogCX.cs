@@ -455,20 +455,20 @@ namespace WelnoLix.UI.Bank
                 {
                     case DialogResult.OK:
                         newCollectorId = inputDialog.CollectorId;
-                        result = RecResults.OpenEditOK;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Abort:
-                        result = RecResults.OpenEditFailed;
+                        result = RecResults.Aborted;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.Canceled;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.OpenEditOK)
+            if (result == RecResults.Success)
             {
                 // Constraints are off during the merge because the merged split rows may not yet
                 // satisfy the relation to the template row; turning them back on in finally checks

@@ -59,7 +59,7 @@ namespace WelnoLix.UI.Bank
 			if (!ContoUser.HasDetailRight("Finance", out string rightName))
 			{
 				CMessageBox.NoRights(owner, rightName);
-				return RecResults.recNoRights;
+				return RecResults.NoRights;
 			}
 			else
 			{
@@ -87,7 +87,7 @@ namespace WelnoLix.UI.Bank
 			if (!ContoUser.HasDetailRight("Finance", out string rightName))
 			{
 				CMessageBox.NoRights(owner, rightName);
-				return RecResults.recNoRights;
+				return RecResults.NoRights;
 			}
 			else
 			{
@@ -99,11 +99,11 @@ namespace WelnoLix.UI.Bank
 				RecResults results;
 				if (TimeStamp.IsNull)
 				{
-					results = RecResults.recNotFound;
+					results = RecResults.Aborted;
 				}
 				else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
 				{
-					results = RecResults.recChanged;
+					results = RecResults.Changed;
 				}
 				else
 				{
@@ -121,7 +121,7 @@ namespace WelnoLix.UI.Bank
 		{
 			// Any dialog result other than OK or Abort, such as Cancel, is reported as
 			// recCannotSave.
-			RecResults recResult = RecResults.recCannotSave;
+			RecResults recResult = RecResults.Aborted;
 			using (var cx = (Id <= 0) ? new BankItemTemplateDialogCX(TaxYearId, Side) : new BankItemTemplateDialogCX(Id))
 			{
 				var cxResult = cx.SafeShowDialog(owner);
@@ -132,11 +132,11 @@ namespace WelnoLix.UI.Bank
 					Id = cx.Id;
 					TaxYearId = cx.TaxYearId;
 					Side = cx.Side;
-					recResult = RecResults.recOK;
+					recResult = RecResults.Success;
 				}
 				else if (cxResult == DialogResult.Abort)
 				{
-					recResult = RecResults.recNoRights;
+					recResult = RecResults.NoRights;
 				}
 			}
 			return recResult;

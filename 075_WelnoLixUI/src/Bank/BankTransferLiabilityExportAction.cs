@@ -197,8 +197,8 @@ namespace WelnoLix.UI.Bank
 		private RecResults InvokeDetailDialog(int id)
 		{
 			if (id < 1)
-				return RecResults.Discarded;
-			FinanceLiabilityDialogHandler fh = new FinanceLiabilityDialogHandler();
+				return RecResults.Cancelled;
+			WelnoLix.UI.Liability.FinanceLiabilityDialogHandler fh = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler();
 			
 			
 			RecResults r = fh.InvokeDialog(this, id, null, true);

@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using Custom = Jalsanex.Custom;
 using System;
 using System.ComponentModel;
 using System.Data.SqlTypes;
@@ -83,8 +85,8 @@ namespace WelnoLix.UI.Bank
 			this.details3LineCombo.DisplayMember = EnumDataSource.NameMember;
 
 			this.details1LineCombo.SelectedValue = (int)BankTransferDetailLineType.Value.PartnerName;		
-			this.details2LineCombo.SelectedValue = (int)BankTransferDetailLineType.Value.Empty;		
-			this.details3LineCombo.SelectedValue =  (int)BankTransferDetailLineType.Value.Empty;	
+			this.details2LineCombo.SelectedValue = (int)BankTransferDetailLineType.Value.None;		
+			this.details3LineCombo.SelectedValue =  (int)BankTransferDetailLineType.Value.None;	
 			this.shortNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;			
 		}
 
@@ -194,10 +196,10 @@ namespace WelnoLix.UI.Bank
 			// Ids below 1 mean no row was current, so no dialog is opened.
 			if(id < 1)
 			{
-				return RecResults.OK;
+				return RecResults.Success;
 			}
 
-			FinanceLiabilityDialogHandler dialog = new FinanceLiabilityDialogHandler();
+			WelnoLix.UI.Liability.FinanceLiabilityDialogHandler dialog = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler();
 			RecResults rslt = dialog.InvokeDialog(this, id, (SqlBinary)null, true);
             CMessageBox.ShowRecDetailResult(this, rslt);
 			return rslt;
@@ -566,7 +568,7 @@ namespace WelnoLix.UI.Bank
 
 			switch ((BankTransferDetailLineType.Value)detailsLineCombo.SelectedValue)
 			{
-				case BankTransferDetailLineType.Value.Empty:
+				case BankTransferDetailLineType.Value.None:
 					detailsLineEdit.Value = string.Empty;
 					detailsLineEdit.Enabled = false;
 					break;
@@ -642,7 +644,7 @@ namespace WelnoLix.UI.Bank
 
 			// The list is reloaded only when the record was deleted in the dialog, so it drops out
 			// of the grid.
-			if(InvokeDetailDialog(payableId) == RecResults.Delete)
+			if(InvokeDetailDialog(payableId) == RecResults.Deleted)
 			{
 				FillLiabilities();
 			}

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
@@ -419,7 +420,7 @@ namespace WelnoLix.UI.Bank
 			RecResults recResults = financeBankDialogHandler.InvokeDialog(this, fileId, modal);
 			if (modal)
 			{
-                if (recResults == RecResults.Save)
+                if (recResults == RecResults.Success)
 				{
 					browserGrid.SuspendLayout();
 					Refill();
@@ -450,19 +451,19 @@ namespace WelnoLix.UI.Bank
 			{
 			// After a delete nothing is refocused. After a failure the grid is refilled and the
 			// previous row is refocused. A non-modal save does not refill here.
-			case RecResults.Delete:
+			case RecResults.Deleted:
 				browserGrid.SuspendLayout();
 				Refill();
 				Id = 0;
 				browserGrid.ResumeLayout(performLayout: false);
 				break;
-			case RecResults.Failure:
+			case RecResults.Aborted:
 				browserGrid.SuspendLayout();
 				Refill();
 				SetPrimaryKey(colId, mId);
 				browserGrid.ResumeLayout(performLayout: false);
 				break;
-			case RecResults.Save:
+			case RecResults.Success:
 				if (modal)
 				{
 					browserGrid.SuspendLayout();
@@ -505,12 +506,12 @@ namespace WelnoLix.UI.Bank
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResults = RecResults.Save;
+			RecResults recResults = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Each visible row from the focused one down is opened in turn, until the user cancels
 			// or the rows run out. int.MinValue is the grid's invalid row handle.
-			while (recResults != RecResults.Cancel && visibleRowHandle != int.MinValue)
+			while (recResults != RecResults.Cancelled && visibleRowHandle != int.MinValue)
 			{
 				FinanceBankBrowserDataSet.FinanceBankRow financeBankRow = mainGridView.GetDataRow(visibleRowHandle) as FinanceBankBrowserDataSet.FinanceBankRow;
 				if (financeBankRow != null)
@@ -537,7 +538,7 @@ namespace WelnoLix.UI.Bank
 			if (CheckForInsert())
 			{
 				// New statements keep being added as long as each dialog ends with Save.
-				while (InvokeNewDialog(FileFilter) == RecResults.Save)
+				while (InvokeNewDialog(FileFilter) == RecResults.Success)
 				{
 				}
 			}
@@ -579,7 +580,7 @@ namespace WelnoLix.UI.Bank
 			{
 				return;
 			}
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, fast: false))
@@ -643,11 +644,11 @@ namespace WelnoLix.UI.Bank
 								// case nothing is deleted and the result is Failure.
 								if (sqlBinary.IsNull)
 								{
-									result = RecResults.Delete;
+									result = RecResults.Deleted;
 								}
 								else if (sqlBinary.CompareTo(sqlBinary2) != 0)
 								{
-									result = RecResults.Failure;
+									result = RecResults.Aborted;
 								}
 								else
 								{
@@ -661,7 +662,7 @@ namespace WelnoLix.UI.Bank
 									sqlCommand.Parameters.Clear();
 									sqlCommand.Parameters.AddWithValue("@FinanceBankId", id);
 									sqlCommand.ExecuteNonQuery();
-									result = RecResults.Save;
+									result = RecResults.Success;
 								}
 								sqlTransaction.Commit();
 							}
@@ -669,7 +670,7 @@ namespace WelnoLix.UI.Bank
 						catch
 						{
 							sqlTransaction.Rollback();
-							result = RecResults.None;
+							result = RecResults.Initial;
 							throw;
 						}
 					}

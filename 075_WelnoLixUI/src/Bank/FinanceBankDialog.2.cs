@@ -508,7 +508,7 @@ namespace WelnoLix.UI.Bank
 					// The browser is not limited to the tax year and shows only unpaid items; it
 					// fills itself at once only when the transaction has a partner, since partner
 					// id 0 means none.
-					FinanceReceivableBrowserHandler browserHandler = new FinanceReceivableBrowserHandler
+					WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler browserHandler = new WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler
 					{
 						TaxYearId = bankFileRow.TaxYearId,
 						DisableTaxYearFilter = true,

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
@@ -55,7 +56,7 @@ namespace WelnoLix.UI.Bank
 			switch (itemTypeId)
 			{
 				case 3:
-					FinanceReceivableBrowserHandler rb = new FinanceReceivableBrowserHandler();
+					WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler rb = new WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler();
 					rb.TaxYearId = bankFileRow.TaxYearId;
 					rb.DisableTaxYearFilter = true;
 					rb.VoucherNumFilter = Sender.Text;
@@ -174,7 +175,7 @@ namespace WelnoLix.UI.Bank
 				case 52:
 					// Unlike the invoice lookups, this one does not filter by voucher number or
 					// partner. The tax year is locked, and autofill is always on.
-					FinanceLiabilityBrowserHandler laiabilityBrowser = new FinanceLiabilityBrowserHandler();
+					WelnoLix.UI.Liability.FinanceLiabilityBrowserHandler laiabilityBrowser = new WelnoLix.UI.Liability.FinanceLiabilityBrowserHandler();
 					laiabilityBrowser.Settings.TaxYearFilter = bankFileRow.TaxYearId;
 					laiabilityBrowser.Settings.TaxYearLocked = true;
 					laiabilityBrowser.AutoFill = true;
@@ -594,7 +595,7 @@ namespace WelnoLix.UI.Bank
 
 		private void notDecidedMenuItem_Click(object sender, EventArgs e)
 		{
-			mWaitBox.Line = WelnoLix.LocalText.FinanceBank_NotDecidedCheck;
+			mWaitBox.Line = LocalText.FinanceBank_NotDecidedCheck;
 			mWaitBox.Start(WaitBox.WaitCapProcess, false);
 			try
 			{

@@ -1,3 +1,4 @@
+using Login = RalbeRio.Login;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -36,7 +37,7 @@ namespace WelnoLix.UI.Bank
                 {
                     if (itemRow.IsAccountIdNull())
                     {
-                        errors.AppendLine(WelnoLix.LocalText.MissingAccountCheck_AccountMissing);
+                        errors.AppendLine(LocalText.MissingAccountCheck_AccountMissing);
                     }
 
                     // A secondary account is only demanded for transactions with Side -1, for item
@@ -48,7 +49,7 @@ namespace WelnoLix.UI.Bank
                         {
                             if (!itemRow.IsAccountIdNull() && HasTransactionAccount(itemRow.AccountId))
                             {
-                                errors.AppendLine(WelnoLix.LocalText.MissingAccountCheck_SecondaryAccountMissing);
+                                errors.AppendLine(LocalText.MissingAccountCheck_SecondaryAccountMissing);
                             }
                         }
                     }
@@ -58,7 +59,7 @@ namespace WelnoLix.UI.Bank
                     {
                         if (itemRow.IsParallelAccountIdNull())
                         {
-                            errors.AppendLine(WelnoLix.LocalText.MissingAccountCheck_ParallelAccountMissing);
+                            errors.AppendLine(LocalText.MissingAccountCheck_ParallelAccountMissing);
                         }
                         if (mIsSecondaryBookingAllowed && (transactionRow.Side == -1) && itemRow.IsSecondaryParallelAccountIdNull())
                         {
@@ -66,7 +67,7 @@ namespace WelnoLix.UI.Bank
                             {
                                 if (!itemRow.IsParallelAccountIdNull() && HasTransactionAccount(itemRow.ParallelAccountId))
                                 {
-                                    errors.AppendLine(WelnoLix.LocalText.MissingAccountCheck_ParallelSecondaryAccountMissing);
+                                    errors.AppendLine(LocalText.MissingAccountCheck_ParallelSecondaryAccountMissing);
                                 }
                             }
                         }

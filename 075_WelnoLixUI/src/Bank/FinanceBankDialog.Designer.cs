@@ -474,7 +474,7 @@ namespace WelnoLix.UI.Bank
 			resources.ApplyResources(this.closingBalanceEdit, "closingBalanceEdit");
 			this.closingBalanceEdit.Name = "closingBalanceEdit";
 			this.closingBalanceEdit.ZeroString = "0";
-			this.closingBalanceEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Signed;
+			this.closingBalanceEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
 			// 
 			// openingBalanceEdit
 			// 
@@ -483,7 +483,7 @@ namespace WelnoLix.UI.Bank
 			resources.ApplyResources(this.openingBalanceEdit, "openingBalanceEdit");
 			this.openingBalanceEdit.Name = "openingBalanceEdit";
 			this.openingBalanceEdit.ZeroString = "0";
-			this.openingBalanceEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Signed;
+			this.openingBalanceEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
 			// 
 			// bookingDateEdit
 			// 
@@ -628,7 +628,7 @@ namespace WelnoLix.UI.Bank
 			this.transactionAmountColumn.Name = "transactionAmountColumn";
 			this.transactionAmountColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.transactionAmountColumn.ZeroString = "0";
-			this.transactionAmountColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Signed;
+			this.transactionAmountColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
 			// 
 			// transactionCompletionColumn
 			// 
@@ -1857,7 +1857,7 @@ namespace WelnoLix.UI.Bank
 			this.creditRateDecimalEdit.Name = "creditRateDecimalEdit";
 			this.creditRateDecimalEdit.StoredDecimals = 7;
 			this.creditRateDecimalEdit.ZeroString = "0";
-			this.creditRateDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Signed;
+			this.creditRateDecimalEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
 			this.creditRateDecimalEdit.EditLookup += new System.EventHandler(this.creditRateDecimalEdit_EditLookup);
 			// 
 			// systemDefaultBindingSource

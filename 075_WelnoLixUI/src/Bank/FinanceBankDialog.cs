@@ -74,7 +74,7 @@ namespace WelnoLix.UI.Bank
 
             if (financeBankTransactionBindingSource.Current != null)
             {
-                var row = (Conto.Finance.Bank.FinanceBankDataSet.FinanceBankTransactionRow)((DataRowView)financeBankTransactionBindingSource.Current).Row;
+                var row = (WelnoLix.Bank.FinanceBankDataSet.FinanceBankTransactionRow)((DataRowView)financeBankTransactionBindingSource.Current).Row;
                 var transactionAmount = row.Amount;
                 // A zero transaction amount gives a zero remainder instead of a negative one.
                 // Otherwise the remainder is amount minus items: 1000 with 600 already itemised

@@ -824,7 +824,7 @@ namespace WelnoLix.UI.Bank
             this.closingBalanceEdit.Name = "closingBalanceEdit";
             this.closingBalanceEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.closingBalanceEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.closingBalanceEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Red;
+            this.closingBalanceEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             this.closingBalanceEdit.StyleController = this.headLayoutControl;
             this.closingBalanceEdit.EditValueChanged += new System.EventHandler(this.ClosingBalanceEdit_EditValueChanged);
             // 
@@ -836,7 +836,7 @@ namespace WelnoLix.UI.Bank
             this.sumDebitEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.sumDebitEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.sumDebitEdit.Properties.ReadOnly = true;
-            this.sumDebitEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Red;
+            this.sumDebitEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             this.sumDebitEdit.Properties.ZeroStyleEdit = true;
             this.sumDebitEdit.StyleController = this.headLayoutControl;
             // 
@@ -848,7 +848,7 @@ namespace WelnoLix.UI.Bank
             this.sumCreditEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.sumCreditEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.sumCreditEdit.Properties.ReadOnly = true;
-            this.sumCreditEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Red;
+            this.sumCreditEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             this.sumCreditEdit.Properties.ZeroStyleEdit = true;
             this.sumCreditEdit.StyleController = this.headLayoutControl;
             // 
@@ -860,7 +860,7 @@ namespace WelnoLix.UI.Bank
             this.openingBalanceEdit.Name = "openingBalanceEdit";
             this.openingBalanceEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.openingBalanceEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.openingBalanceEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Red;
+            this.openingBalanceEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             this.openingBalanceEdit.StyleController = this.headLayoutControl;
             this.openingBalanceEdit.EditValueChanged += new System.EventHandler(this.OpeningBalanceEdit_EditValueChanged);
             // 

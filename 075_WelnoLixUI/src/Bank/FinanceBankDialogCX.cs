@@ -1,3 +1,4 @@
+using XAttachmentsControl = RalbeRio.Link.UI.XAttachmentsControl;
 #region
 
 using System;
@@ -9,21 +10,10 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Cobra.Common;
 using RalbeRio.Data;
-using RalbeRio.Data.Repositories;
-using RalbeRio.Data.Services;
 using RalbeRio.Data.UI;
-using RalbeRio.Db;
-using RalbeRio.Db.Lookups;
-using RalbeRio.Db.Sql;
-using RalbeRio.Db.Types;
 using WelnoLix.Bank;
-using WelnoLix.Bank.ExportX.Abstract;
-using WelnoLix.Bank.ExportX.Rules;
-using WelnoLix.Low;
 using WelnoLix.Tax;
-using WelnoLix.UI.Tax.Rest;
 using RalbeRio.Firm.UI;
 using RalbeRio.Link;
 using RalbeRio.Link.UI;
@@ -32,8 +22,6 @@ using RalbeRio.Login;
 using RalbeRio.Partner.UI;
 using RalbeRio.Project.UI;
 using RalbeRio.Report;
-using RalbeRio.Report.DataModel;
-using RalbeRio.Report.Views;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using DevExpress.XtraBars;

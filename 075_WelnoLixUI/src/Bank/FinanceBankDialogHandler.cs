@@ -57,14 +57,14 @@ namespace WelnoLix.UI.Bank
 			if (!ContoUser.HasModifyRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
 			{
 				CMessageBox.NoRights(owner, missingRight);
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
 			// Without the finance licence, new statements stop once the demo limit of 10 vouchers
 			// is reached; existing statements can still be opened.
-			if (!LicenseReader.IsFunctionActive("WelnoLix") && LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceBank", TableType.Advanced, 10))
+			if (!LicenseReader.IsFunctionActive("WelnoLix") && LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceBank", TableType.FinanceBank, 10))
 			{
 				CMessageBox.VoucherDemoLimitReached(owner, 10);
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
 			return InvokeDialog(owner, modal);
 		}
@@ -79,7 +79,7 @@ namespace WelnoLix.UI.Bank
 			{
 				throw new ArgumentOutOfRangeException("id", "id < 1");
 			}
-			RecResults recState = RecResults.None;
+			RecResults recState = RecResults.Initial;
 			Id = id;
 			// Fills FileId and TimeStamp from the row; a missing row leaves TimeStamp null, which
 			// is reported as Deleted.
@@ -90,16 +90,16 @@ namespace WelnoLix.UI.Bank
 			}
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
 			{
-				recState = RecResults.TimeStamp;
+				recState = RecResults.Changed;
 			}
 			// The rights check runs only when the row exists and is unchanged, so no rights
 			// message appears for a deleted or changed record.
-			if (recState == RecResults.None && FileId > 0 && !ContoUser.HasDetailRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
+			if (recState == RecResults.Initial && FileId > 0 && !ContoUser.HasDetailRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
 			{
 				CMessageBox.NoRights(owner, missingRight);
-				recState = RecResults.Abort;
+				recState = RecResults.Aborted;
 			}
-			if (recState == RecResults.None)
+			if (recState == RecResults.Initial)
 			{
 				recState = InvokeDialog(owner, modal, startupTransactionId);
 			}
@@ -116,7 +116,7 @@ namespace WelnoLix.UI.Bank
 			{
 				throw new ArgumentException("avatarId < 1");
 			}
-			RecResults recState = RecResults.None;
+			RecResults recState = RecResults.Initial;
 			AvatarId = avatarId;
 			GetDataByAvatar(AvatarId);
 			if (TimeStamp.IsNull)
@@ -125,14 +125,14 @@ namespace WelnoLix.UI.Bank
 			}
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
 			{
-				recState = RecResults.TimeStamp;
+				recState = RecResults.Changed;
 			}
-			if (recState == RecResults.None && FileId > 0 && !ContoUser.HasDetailRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
+			if (recState == RecResults.Initial && FileId > 0 && !ContoUser.HasDetailRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
 			{
 				CMessageBox.NoRights(owner, missingRight);
-				recState = RecResults.Abort;
+				recState = RecResults.Aborted;
 			}
-			if (recState == RecResults.None)
+			if (recState == RecResults.Initial)
 			{
 				// No startup transaction or item is selected when opening by avatar.
 				recState = InvokeDialog(owner, modal, 0, 0, accountExistenceCheck);
@@ -151,21 +151,21 @@ namespace WelnoLix.UI.Bank
 				throw new ArgumentException("avatarId < 1");
 			}
 			GetDataByTransactionAvatar(transactionAvatarId, out int transactionId);
-			RecResults recState = RecResults.None;
+			RecResults recState = RecResults.Initial;
 			if (TimeStamp.IsNull)
 			{
 				recState = RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
 			{
-				recState = RecResults.TimeStamp;
+				recState = RecResults.Changed;
 			}
-			if (recState == RecResults.None && FileId > 0 && !ContoUser.HasDetailRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
+			if (recState == RecResults.Initial && FileId > 0 && !ContoUser.HasDetailRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
 			{
 				CMessageBox.NoRights(owner, missingRight);
-				recState = RecResults.Abort;
+				recState = RecResults.Aborted;
 			}
-			if (recState == RecResults.None)
+			if (recState == RecResults.Initial)
 			{
 				recState = InvokeDialog(owner, modal, transactionId);
 			}
@@ -183,21 +183,21 @@ namespace WelnoLix.UI.Bank
 				throw new ArgumentException("avatarId < 1");
 			}
 			GetDataByFinanceLinkId(financeLinkId, out int transactionId, out int itemId);
-			RecResults recState = RecResults.None;
+			RecResults recState = RecResults.Initial;
 			if (TimeStamp.IsNull)
 			{
 				recState = RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
 			{
-				recState = RecResults.TimeStamp;
+				recState = RecResults.Changed;
 			}
-			if (recState == RecResults.None && FileId > 0 && !ContoUser.HasDetailRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
+			if (recState == RecResults.Initial && FileId > 0 && !ContoUser.HasDetailRight(FinanceBank.DataSpaceName(FileId), out string missingRight))
 			{
 				CMessageBox.NoRights(owner, missingRight);
-				recState = RecResults.Abort;
+				recState = RecResults.Aborted;
 			}
-			if (recState == RecResults.None)
+			if (recState == RecResults.Initial)
 			{
 				recState = InvokeDialog(owner, modal, transactionId, itemId);
 			}
@@ -213,9 +213,9 @@ namespace WelnoLix.UI.Bank
 		{
 			if (!FinanceBankPlugins.TryLoad(owner, true))
 			{
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
-			RecResults rtnState = RecResults.Update;
+			RecResults rtnState = RecResults.Success;
 			if (UseObsoleteDialog)
 			{
 				// Id > 0 opens an existing statement; otherwise a new one is created in FileId.
@@ -233,10 +233,10 @@ namespace WelnoLix.UI.Bank
 								FileId = dlg.FileId;
 								AvatarId = dlg.AvatarId;
 								TimeStamp = dlg.TimeStamp;
-								rtnState = RecResults.Cancel;
+								rtnState = RecResults.Cancelled;
 								break;
 							case DialogResult.Abort:
-								rtnState = RecResults.Abort;
+								rtnState = RecResults.Aborted;
 								break;
 						}
 					}
@@ -262,10 +262,10 @@ namespace WelnoLix.UI.Bank
 							FileId = dlgCX.FileId;
 							AvatarId = dlgCX.AvatarId;
 							TimeStamp = dlgCX.TimeStamp;
-							rtnState = RecResults.Cancel;
+							rtnState = RecResults.Cancelled;
 							break;
 						case DialogResult.Abort:
-							rtnState = RecResults.Abort;
+							rtnState = RecResults.Aborted;
 							break;
 					}
 				}

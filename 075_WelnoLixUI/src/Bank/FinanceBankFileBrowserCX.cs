@@ -150,7 +150,7 @@ namespace WelnoLix.UI.Bank {
             RecResults recResult = courseEventDialog.InvokeDialog(this, taxYearId);
 
             // After a save the grid is refilled and the new record is focused.
-            if (recResult == RecResults.Saved) {
+            if (recResult == RecResults.Success) {
                 browserGrid.SuspendLayout();
                 Refill();
                 Id = courseEventDialog.Id;
@@ -181,21 +181,21 @@ namespace WelnoLix.UI.Bank {
 
             switch (recResult) {
                 // The record is gone, so focus is cleared instead of restored.
-                case RecResults.NotExists:
+                case RecResults.Aborted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.TimeStampDeny:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Saved:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = courseEventDialog.Id;
@@ -236,7 +236,7 @@ namespace WelnoLix.UI.Bank {
         /// such as group rows, are skipped.
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
-            RecResults recResult = RecResults.Saved;
+            RecResults recResult = RecResults.Success;
 
             int iVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int iVisibleRow = mainGridView.GetVisibleRowHandle(iVisibleIndex);
@@ -272,7 +272,7 @@ namespace WelnoLix.UI.Bank {
                 return;
             }
             // Keeps opening new-record dialogs until one is not saved.
-            while (InvokeNewDialog(TaxYearIdFilter) == RecResults.Saved) {
+            while (InvokeNewDialog(TaxYearIdFilter) == RecResults.Success) {
             }
         }
 
@@ -315,7 +315,7 @@ namespace WelnoLix.UI.Bank {
                 return;
             }
 
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
             string diag = null;
 
             using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, false)) {
@@ -325,7 +325,7 @@ namespace WelnoLix.UI.Bank {
 
             // None together with a message means the delete failed or was refused. Any other
             // result goes through the standard delete result display.
-            if (recResult == RecResults.None && !string.IsNullOrEmpty(diag)) {
+            if (recResult == RecResults.Initial && !string.IsNullOrEmpty(diag)) {
                 CMessageBox.Warning(this, CMessageBox.MsgErrSave, diag);
             } else {
                 ShowRecDeleteResult(recResult, recName);
@@ -339,7 +339,7 @@ namespace WelnoLix.UI.Bank {
         /// </summary>
         private RecResults PerformRecDelete(int id, int avatarId, WaitOverlay waitOverlay, out string message) {
             message = null;
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try {
                 using (new LocalOpen(Connection)) {
@@ -403,10 +403,10 @@ WHERE
                             // timestamp means the record changed after the last refill, so nothing
                             // is deleted.
                             if (newTimeStamp.IsNull) {
-                                result = RecResults.NotExists;
+                                result = RecResults.Aborted;
                             }
                             else if (newTimeStamp.CompareTo(oldTimeStamp) != 0) {
-                                result = RecResults.TimeStampDeny;
+                                result = RecResults.Changed;
                             }
                             else {
                                 if (waitOverlay != null) {
@@ -423,7 +423,7 @@ DELETE FROM dbo.Avatar WHERE Avatar.Id = @AvatarId;
 
                                 netCommand.ExecuteNonQuery();
 
-                                result = RecResults.Saved;
+                                result = RecResults.Success;
                             }
 
                             // Commits on all three non-error paths. The NotExists and
@@ -437,7 +437,7 @@ DELETE FROM dbo.Avatar WHERE Avatar.Id = @AvatarId;
                     }
                     catch {
                         transaction.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Initial;
                         throw;
                     }
                 }

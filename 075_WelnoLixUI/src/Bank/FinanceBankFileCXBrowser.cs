@@ -209,7 +209,7 @@ namespace WelnoLix.UI.Bank
 			FinanceBankFileDialogHandler handler = new FinanceBankFileDialogHandler();
 			RecResults result = handler.InvokeDialog(this, taxYearId);
 
-			if (result == RecResults.Ok)
+			if (result == RecResults.Success)
 			{
 				browserGrid.SuspendLayout();
 
@@ -251,7 +251,7 @@ namespace WelnoLix.UI.Bank
 			// row. Ok focuses the id returned by the dialog.
 			switch (result)
 			{
-				case RecResults.NotFound:
+				case RecResults.Aborted:
 					browserGrid.SuspendLayout();
 
 					Refill();
@@ -269,7 +269,7 @@ namespace WelnoLix.UI.Bank
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Ok:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 
 					Refill();
@@ -321,7 +321,7 @@ namespace WelnoLix.UI.Bank
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Ok;
+			RecResults result = RecResults.Success;
 
 			int column = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int row = mainGridView.GetVisibleRowHandle(column);
@@ -329,7 +329,7 @@ namespace WelnoLix.UI.Bank
 			// Walks the visible rows from the focused one downward. The loop ends when a dialog
 			// returns Break or when the next handle is Int32.MinValue, which the loop treats as
 			// past the last row.
-			while (result != RecResults.Break && row != Int32.MinValue)
+			while (result != RecResults.Cancelled && row != Int32.MinValue)
 			{
 				DataRow currentDataRow = mainGridView.GetDataRow(row);
 				if (currentDataRow is FinanceBankFileBrowserDataSet.FinanceBankFileRow)
@@ -379,7 +379,7 @@ namespace WelnoLix.UI.Bank
 			do
 			{
 				result = InvokeNewDialog(TaxYearIdFilter);
-			} while (result == RecResults.Ok);
+			} while (result == RecResults.Success);
 		}
 
 		/// <summary>
@@ -427,7 +427,7 @@ namespace WelnoLix.UI.Bank
 			if (ConfirmRecDelete(caption) == false)
 				return;
 
-			RecResults result = RecResults.Cancel;
+			RecResults result = RecResults.Cancelled;
 			string warningMessage = null;
 
 			using (OverlayTextPainter textPainter = new OverlayTextPainter(WaitBox.WaitMsgVerify))
@@ -442,7 +442,7 @@ namespace WelnoLix.UI.Bank
 
 			// A warning is shown only for a failed delete with a message. All other results go to
 			// the standard delete feedback.
-			if ((result == RecResults.Cancel) && !string.IsNullOrEmpty(warningMessage))
+			if ((result == RecResults.Cancelled) && !string.IsNullOrEmpty(warningMessage))
 			{
 				CMessageBox.Warning(this, CMessageBox.MsgErrSave, warningMessage);
 				return;
@@ -463,7 +463,7 @@ namespace WelnoLix.UI.Bank
 		{
 			// Alapból nem jött meg üzenet a hibáról, minden ok
 			message = null;
-			RecResults result = RecResults.Cancel;
+			RecResults result = RecResults.Cancelled;
 
 			try
 			{
@@ -536,7 +536,7 @@ WHERE
 							// cached row's timestamp, the ledger was edited since the grid loaded
 							// (Changed). Only an exact match goes on to the delete.
 							if (lastSqlBinary.IsNull)
-								result = RecResults.NotFound;
+								result = RecResults.Aborted;
 							else if (lastSqlBinary.CompareTo(catchTimeStamp) != 0)
 								result = RecResults.Changed;
 							else
@@ -555,7 +555,7 @@ DELETE FROM dbo.Avatar WHERE Avatar.Id = @AvatarId;
 
 								comm.ExecuteNonQuery();
 
-								result = RecResults.Ok;
+								result = RecResults.Success;
 							}
 
 							transaction.Commit();
@@ -570,7 +570,7 @@ DELETE FROM dbo.Avatar WHERE Avatar.Id = @AvatarId;
 						// message. Cancel together with a non-empty message is how the caller
 						// tells a failure apart from a plain cancel.
 						transaction.Rollback();
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						throw;
 					}
 				}

@@ -324,7 +324,7 @@ namespace WelnoLix.UI.Bank
 			this.startingRateEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.startingRateEdit.Properties.Decimals = 0;
 			this.startingRateEdit.Properties.StoredDecimals = 7;
-			this.startingRateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Empty;
+			this.startingRateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
 			this.startingRateEdit.Size = new System.Drawing.Size(142, 20);
 			this.startingRateEdit.StyleController = this.layoutControl;
 			this.startingRateEdit.TabIndex = 3;
@@ -337,7 +337,7 @@ namespace WelnoLix.UI.Bank
 			this.startingBalanceEdit.Name = "startingBalanceEdit";
 			this.startingBalanceEdit.Properties.Appearance.Options.UseTextOptions = true;
 			this.startingBalanceEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.startingBalanceEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Empty;
+			this.startingBalanceEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
 			this.startingBalanceEdit.Size = new System.Drawing.Size(172, 20);
 			this.startingBalanceEdit.StyleController = this.layoutControl;
 			this.startingBalanceEdit.TabIndex = 2;

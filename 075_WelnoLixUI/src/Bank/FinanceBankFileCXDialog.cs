@@ -1,3 +1,4 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.Data;
 using System.Data.SqlClient;

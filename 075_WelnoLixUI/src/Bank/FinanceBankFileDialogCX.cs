@@ -1,3 +1,5 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
+using Firm = RalbeRio.Firm;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -793,7 +795,7 @@ namespace WelnoLix.UI.Bank
 			this.startingRateEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.startingRateEdit.Properties.Decimals = 0;
 			this.startingRateEdit.Properties.StoredDecimals = 7;
-			this.startingRateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.EmptyField;
+			this.startingRateEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
 			this.startingRateEdit.StyleController = this.layoutControl;
 			// 
 			// startingBalanceEdit
@@ -804,7 +806,7 @@ namespace WelnoLix.UI.Bank
 			this.startingBalanceEdit.Name = "startingBalanceEdit";
 			this.startingBalanceEdit.Properties.Appearance.Options.UseTextOptions = true;
 			this.startingBalanceEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.startingBalanceEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.EmptyField;
+			this.startingBalanceEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
 			this.startingBalanceEdit.StyleController = this.layoutControl;
 			// 
 			// bankAccountCombo

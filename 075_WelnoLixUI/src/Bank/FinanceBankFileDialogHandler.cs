@@ -40,7 +40,7 @@ namespace WelnoLix.UI.Bank
             string sRights;
             if (ContoUser.HasDetailRight("Finance", out sRights) == false) {
                 CMessageBox.NoRights(owner, sRights);
-                return RecResults.rrAbort;
+                return RecResults.Aborted;
             }
 
 			return InvokeDialog(owner);
@@ -48,7 +48,7 @@ namespace WelnoLix.UI.Bank
         public RecResults InvokeDialog(IWin32Window owner, int id, SqlBinary timeStamp)
         {
             if (id < 1) { throw new ArgumentException("id < 1"); }
-            RecResults results = RecResults.rrNone;
+            RecResults results = RecResults.Initial;
 
             Id = id;
             GetDataById(Id);
@@ -56,21 +56,21 @@ namespace WelnoLix.UI.Bank
             // A null TimeStamp after the lookup means no row matched the id, because GetDataById
             // resets it first and sets it only from a read row.
             if (TimeStamp.IsNull == true) {
-                results = RecResults.rrDeleted;
+                results = RecResults.Deleted;
             } else if (timeStamp.IsNull == false && timeStamp.CompareTo(TimeStamp) != 0) {
-                results = RecResults.rrAltered;
+                results = RecResults.Changed;
             }
 
             // TaxYearId stays 0 when no row was found, so a deleted or altered result skips the
             // rights check and the message box.
-            if (results == RecResults.rrNone && TaxYearId > 0) {
+            if (results == RecResults.Initial && TaxYearId > 0) {
                 string sRights;
                 if (ContoUser.HasDetailRight("Finance", out sRights) == false) {
                     CMessageBox.NoRights(owner, sRights);
-                    results = RecResults.rrAbort;
+                    results = RecResults.Aborted;
                 }
             }
-            if (results == RecResults.rrNone) {
+            if (results == RecResults.Initial) {
                 results = InvokeDialog(owner);
             }
 
@@ -79,7 +79,7 @@ namespace WelnoLix.UI.Bank
         public RecResults InvokeDialogByAvatar(IWin32Window owner, int avatarId, SqlBinary timeStamp)
         {
             if (avatarId < 1) { throw new ArgumentException("avatarId < 1"); }
-            RecResults results = RecResults.rrNone;
+            RecResults results = RecResults.Initial;
 
             AvatarId = avatarId;
             GetDataByAvatar(AvatarId);
@@ -87,19 +87,19 @@ namespace WelnoLix.UI.Bank
             // Same order as the lookup by id: deleted wins over altered, and neither is reported
             // once the row is gone.
             if (TimeStamp.IsNull == true) {
-                results = RecResults.rrDeleted;
+                results = RecResults.Deleted;
             } else if (timeStamp.IsNull == false && timeStamp.CompareTo(TimeStamp) != 0) {
-                results = RecResults.rrAltered;
+                results = RecResults.Changed;
             }
 
-            if (results == RecResults.rrNone && TaxYearId > 0) {
+            if (results == RecResults.Initial && TaxYearId > 0) {
                 string sRights;
                 if (ContoUser.HasDetailRight("Finance", out sRights) == false) {
                     CMessageBox.NoRights(owner, sRights);
-                    results = RecResults.rrAbort;
+                    results = RecResults.Aborted;
                 }
             }
-            if (results == RecResults.rrNone) {
+            if (results == RecResults.Initial) {
                 results = InvokeDialog(owner);
             }
 
@@ -113,10 +113,10 @@ namespace WelnoLix.UI.Bank
         private RecResults InvokeDialog(IWin32Window owner)
         {
             // ensure files logic class is loaded!
-            if (FinanceBankPlugins.TryLoad(owner, true) == false) { return RecResults.rrAbort; }
+            if (FinanceBankPlugins.TryLoad(owner, true) == false) { return RecResults.Aborted; }
             
             // Any dialog result other than OK or Abort counts as a cancel.
-            RecResults results = RecResults.rrCancel;
+            RecResults results = RecResults.Cancelled;
             using (FinanceBankFileDialogCX dialog = new FinanceBankFileDialogCX(TaxYearId, Id)) {
 				dialog.ReadOnly = ReadOnly;
             
@@ -127,10 +127,10 @@ namespace WelnoLix.UI.Bank
                         Id 		  = dialog.Id;
                         AvatarId  = dialog.AvatarId;
                         TimeStamp = dialog.TimeStamp;
-                        results   = RecResults.rrUpdate;
+                        results   = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results   = RecResults.rrAbort;
+                        results   = RecResults.Aborted;
                         break;
                     default:
                         // stay with "canceled"

@@ -13,13 +13,11 @@ using WelnoLix.Liability;
 using WelnoLix.Tax;
 using WelnoLix.UI.Liability;
 using WelnoLix.UI.Prepayment;
-using WelnoLix.UI.Tax;
 using RalbeRio.Firm;
 using RalbeRio.Firm.UI;
 using RalbeRio.Login;
 using RalbeRio.Product.UI;
 using RalbeRio.Util;
-using RalbeRio.Util.UI;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using DevExpress.Utils.Menu;
@@ -348,7 +346,7 @@ namespace WelnoLix.UI.Bank
             }
             if (BankItemRow.Amount == 0)
             {
-                throw new InvalidValueException(WelnoLix.LocalText.FinanceBankErrorCheck_BadItemAmount);
+                throw new InvalidValueException(LocalText.FinanceBankErrorCheck_BadItemAmount);
             }
             CalculateNetAndTaxAmounts();
 
@@ -1042,7 +1040,7 @@ namespace WelnoLix.UI.Bank
             this.amountEdit.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.amountEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.amountEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.amountEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Empty;
+            this.amountEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             this.amountEdit.Properties.ZeroStyleEdit = true;
             this.amountEdit.StyleController = this.layoutControl;
             this.amountEdit.EditValueChanged += new System.EventHandler(this.AmountEdit_EditValueChanged);
@@ -1134,7 +1132,7 @@ namespace WelnoLix.UI.Bank
             this.partnerAmountEdit.Name = "partnerAmountEdit";
             this.partnerAmountEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.partnerAmountEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.partnerAmountEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Empty;
+            this.partnerAmountEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             this.partnerAmountEdit.Properties.ZeroStyleEdit = true;
             this.partnerAmountEdit.StyleController = this.layoutControl;
             // 

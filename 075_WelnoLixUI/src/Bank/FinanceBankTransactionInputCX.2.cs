@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Diagnostics;
@@ -413,7 +414,7 @@ namespace WelnoLix.UI.Bank
 
         private void BrowseFinanceReceivables(int partnerId)
         {
-            var browserHandler = new FinanceReceivableBrowserHandler
+            var browserHandler = new WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler
                                     {
                                         TaxYearId = BankFileRow.TaxYearId,
                                         DisableTaxYearFilter = true,
@@ -520,7 +521,7 @@ namespace WelnoLix.UI.Bank
         /// </summary>
         private RecResults InvokeItemInput(int itemId, int collectorId)
         {
-            var recResult = RecResults.Failed;
+            var recResult = RecResults.Aborted;
 
             try
             {
@@ -548,19 +549,19 @@ namespace WelnoLix.UI.Bank
                     {
                         case DialogResult.OK:
                             focusedId = fx.Id;
-                            recResult = RecResults.Succeeded;
+                            recResult = RecResults.Success;
                             break;
                         case DialogResult.Abort:
                             recResult = RecResults.Deleted;
                             break;
                         case DialogResult.Cancel:
-                            recResult = RecResults.Cancel;
+                            recResult = RecResults.Cancelled;
                             break;
                     }
                 }
             }
 
-            if (recResult == RecResults.Succeeded)
+            if (recResult == RecResults.Success)
             {
                 financeBankDataSet.EnforceConstraints = false;
                 financeBankBindingSource.RaiseListChangedEvents = false;
@@ -618,7 +619,7 @@ namespace WelnoLix.UI.Bank
 
         private void ItemsBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeItemInput(0, 0) == RecResults.Succeeded)
+            while (InvokeItemInput(0, 0) == RecResults.Success)
             {
             }
         }
@@ -646,7 +647,7 @@ namespace WelnoLix.UI.Bank
 
         private void ItemsBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            var recResults = RecResults.Succeeded;
+            var recResults = RecResults.Success;
 
             var visibleIndex = itemsMainView.GetVisibleIndex(itemsMainView.FocusedRowHandle);
             var rowHandle = itemsMainView.GetVisibleRowHandle(visibleIndex);

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -17,7 +18,6 @@ using WelnoLix.UI.Properties;
 using RalbeRio.Login;
 using RalbeRio.Partner.UI;
 using Jalsanex.Cloud;
-using Jalsanex.Cloud.Client;
 using Jalsanex.Context;
 using Jalsanex.Custom;
 using Jalsanex.Db;

@@ -14,7 +14,7 @@ namespace WelnoLix.UI.Bank
 			this.colCollectorCategoryId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colCollectorCategoryIdEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
 			this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeBankLookupDataSet = new Conto.Finance.UI.Bank.FinanceBankLookupDataSet();
+			this.financeBankLookupDataSet = new WelnoLix.UI.Bank.FinanceBankLookupDataSet();
 			this.colCollectorPercent = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colCollectorPercentEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
 			this.colCollectorAmount = new DevExpress.XtraGrid.Columns.GridColumn();

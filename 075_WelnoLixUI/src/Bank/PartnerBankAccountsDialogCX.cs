@@ -1,3 +1,4 @@
+using Partner = RalbeRio.Partner;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;

@@ -416,14 +416,14 @@ namespace WelnoLix.UI.Banking
          /// </summary>
         private void spentLoanBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            var recResults = RecResults.FormOpenNext;
+            var recResults = RecResults.Success;
             int visibleRowIndex = this.spentLoanMainView.GetVisibleIndex(this.spentLoanMainView.FocusedRowHandle);
             int visibleRowHandle = this.spentLoanMainView.GetVisibleRowHandle(visibleRowIndex);
 
             // Opens each visible row in turn from the focused one, moving focus along with it. It
             // stops when the dialog returns InterruptBatch or the rows run out. Group rows have no
             // data row and are skipped.
-            while (recResults != RecResults.InterruptBatch && visibleRowHandle != GridControl.InvalidRowHandle)
+            while (recResults != RecResults.Aborted && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 if(this.spentLoanMainView.GetDataRow(visibleRowHandle) is BankLoanRateDifferenceDataSet.SpentLoanRow dataRow)
                 {
@@ -450,11 +450,11 @@ namespace WelnoLix.UI.Banking
 
         private void repaidLoanBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            var recResults = RecResults.FormOpenNext;
+            var recResults = RecResults.Success;
             int visibleRowIndex = this.repaidLoanMainView.GetVisibleIndex(this.repaidLoanMainView.FocusedRowHandle);
             int visibleRowHandle = this.repaidLoanMainView.GetVisibleRowHandle(visibleRowIndex);
 
-            while (recResults != RecResults.InterruptBatch && visibleRowHandle != GridControl.InvalidRowHandle)
+            while (recResults != RecResults.Aborted && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 if (this.repaidLoanMainView.GetDataRow(visibleRowHandle) is BankLoanRateDifferenceDataSet.RepaidLoanRow dataRow)
                 {

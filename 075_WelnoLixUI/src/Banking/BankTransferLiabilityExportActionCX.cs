@@ -29,7 +29,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.HitInfo;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using Jalsanex.Util;
 
 namespace WelnoLix.UI.Banking
@@ -655,7 +654,7 @@ namespace WelnoLix.UI.Banking
 			// multi-open loop.
 			if (id < 1)
 			{
-				return RecResults.NoKey;
+				return RecResults.Initial;
 			}
 
 			SqlBinary timestamp = SqlBinary.Null;
@@ -668,13 +667,13 @@ namespace WelnoLix.UI.Banking
 				timestamp = new SqlBinary(_row.timestamp);
 			}
 
-			FinanceLiabilityDialogHandler handler = new FinanceLiabilityDialogHandler();
+			WelnoLix.UI.Liability.FinanceLiabilityDialogHandler handler = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler();
 			RecResults result = handler.InvokeDialog(this, id, timestamp, modal);
 			// After any change, the whole list is reloaded, and the ticks carry over through
 			// RefillLiabilities. For a new record, focus moves to Id 0, that is, no specific row.
 			switch (result)
 			{
-				case RecResults.New:
+				case RecResults.Success:
 					resultsGrid.SuspendLayout();
 					RefillLiabilities();
 					SetPrimaryKey(0);
@@ -688,7 +687,7 @@ namespace WelnoLix.UI.Banking
 					resultsGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.NonModal:
+				case RecResults.Initial:
 					resultsGrid.SuspendLayout();
 					RefillLiabilities();
 					SetPrimaryKey(id);
@@ -711,12 +710,12 @@ namespace WelnoLix.UI.Banking
 
 		private void resultsBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults result = RecResults.NonModal;
+			RecResults result = RecResults.Initial;
 			int visibleIndex = resultsMainView.GetVisibleIndex(resultsMainView.FocusedRowHandle);
 			int rowHandle = resultsMainView.GetVisibleRowHandle(visibleIndex);
 			// Records are opened one after another in visible order, starting at the focused row,
 			// until the rows run out or a dialog returns NoKey.
-			while (result != RecResults.NoKey && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (result != RecResults.Initial && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				if (resultsMainView.GetDataRow(rowHandle) is BankTransferLiabilityExportDataSet.LiabilitiesRow _row)
 				{

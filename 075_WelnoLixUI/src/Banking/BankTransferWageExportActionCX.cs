@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using BankingAddon = Jalsanex.BankingAddon;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -613,7 +615,7 @@ namespace WelnoLix.UI.Banking
 			// Ids below 1 are not real records, so no dialog opens and the result is Cancel.
 			if (id < 1)
 			{
-				return RecResults.Cancel;
+				return RecResults.Cancelled;
 			}
 
 			SqlBinary timestamp = SqlBinary.Null;
@@ -626,22 +628,12 @@ namespace WelnoLix.UI.Banking
 				timestamp = new SqlBinary(row.timestamp);
 			}
 
-			FinanceLiabilityDialogHandler dialogHandler = new FinanceLiabilityDialogHandler();
+			WelnoLix.UI.Liability.FinanceLiabilityDialogHandler dialogHandler = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler();
 
 			RecResults rec = dialogHandler.InvokeDialog(this, id, timestamp, modal);
 			switch (rec)
 			{
-				case RecResults.Ins:
-					resultsGrid.SuspendLayout();
-					RefillLiabilities();
-					// After an insert, focus goes to Id 0, because the new record's id is not
-					// returned here.
-					SetPrimaryKey(0);
-					resultsGrid.ResumeLayout(false);
-
-					break;
-
-				case RecResults.Mod:
+				case RecResults.Success:
 					resultsGrid.SuspendLayout();
 					RefillLiabilities();
 					SetPrimaryKey(id);
@@ -649,7 +641,7 @@ namespace WelnoLix.UI.Banking
 
 					break;
 
-				case RecResults.Attn:
+				case RecResults.Initial:
 					resultsGrid.SuspendLayout();
 					RefillLiabilities();
 					SetPrimaryKey(id);
@@ -681,14 +673,14 @@ namespace WelnoLix.UI.Banking
 
 		private void resultsBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults result = RecResults.Attn;
+			RecResults result = RecResults.Initial;
 
 			int visibleIndex = resultsMainView.GetVisibleIndex(resultsMainView.FocusedRowHandle);
 
 			int visibleRowhandle = resultsMainView.GetVisibleRowHandle(visibleIndex);
 			// Rows are opened one after another in visible order until the user cancels a dialog
 			// or the last visible row is passed.
-			while (result != RecResults.Cancel && visibleRowhandle != int.MinValue)
+			while (result != RecResults.Cancelled && visibleRowhandle != int.MinValue)
 			{
 				BankTransferWageExportDataSet.LiabilitiesRow row = resultsMainView.GetDataRow(visibleRowhandle) as BankTransferWageExportDataSet.LiabilitiesRow;
 				if (row != null)

@@ -41,7 +41,7 @@ namespace WelnoLix.UI.Banking
 		/// <summary>
 		/// Only the first detail line has a type by default; lines two and three start as None.
 		/// </summary>
-		[DefaultValue(BankTransferDetailLineType.Value.Details1)]
+		[DefaultValue(BankTransferDetailLineType.Value.VoucherNum)]
 		[Bindable(true)]
 		public BankTransferDetailLineType.Value Details1Type { get; set; }
 

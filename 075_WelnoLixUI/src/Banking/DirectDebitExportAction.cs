@@ -157,7 +157,7 @@ namespace WelnoLix.UI.Banking
 			if (browserGrid.CurrentRow != null)
 				id = (int)browserGrid.CurrentRow.Cells[idColumn.Index].Value;
 
-			if (InvokeDetailDialog(id) == RecResults.Modified)
+			if (InvokeDetailDialog(id) == RecResults.Changed)
 				RefillReceivables();
 		}
 
@@ -167,10 +167,10 @@ namespace WelnoLix.UI.Banking
 
 			int i = browserGrid.CurrentRow.Index;
 
-			RecResults res = RecResults.Modified;
+			RecResults res = RecResults.Changed;
 			// The loop opens dialogs for each row from the current one onward until the user
 			// chooses Exit. The list is then reloaded once, whatever the results.
-			while (res != RecResults.Exit && i < browserGrid.RowCount)
+			while (res != RecResults.Cancelled && i < browserGrid.RowCount)
 			{
 				res = InvokeDetailDialog((int)(browserGrid.Rows[i].Cells[idColumn.Index].Value));
 				i++;

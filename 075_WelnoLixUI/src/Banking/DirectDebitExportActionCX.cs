@@ -279,18 +279,18 @@ namespace WelnoLix.UI.Banking
             if ( row == null )
                 return;
 
-            if ( InvokeDetailDialog(row.Id, row.timestamp) == RecResults.OK )
+            if ( InvokeDetailDialog(row.Id, row.timestamp) == RecResults.Success )
                 RefillReceivables();
         }
 
         private void resultsBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
             int handle;
             int index = resultsMainView.GetVisibleIndex(resultsMainView.FocusedRowHandle);
             // Opens the rows one after another from the focused visible row onward until the user
             // cancels or the visible rows run out. The list is reloaded once at the end.
-            while ( result != RecResults.Cancel && (handle = resultsMainView.GetVisibleRowHandle(index)) != GridControl.InvalidRowHandle )
+            while ( result != RecResults.Cancelled && (handle = resultsMainView.GetVisibleRowHandle(index)) != GridControl.InvalidRowHandle )
             {
                 DirectDebitExportDataSet.ReceivablesRow row = resultsMainView.GetDataRow(handle) as DirectDebitExportDataSet.ReceivablesRow;
                 if ( row != null )
@@ -311,7 +311,7 @@ namespace WelnoLix.UI.Banking
             if ( row == null )
                 return;
 
-            if ( InvokeDetailDialog(row.Id, row.timestamp, false) == RecResults.OK )
+            if ( InvokeDetailDialog(row.Id, row.timestamp, false) == RecResults.Success )
                 RefillReceivables();
         }
 

@@ -20,7 +20,7 @@ using RalbeRio.Partner.UI;
 
 namespace WelnoLix.UI.Banking {
 	internal class DirectDebitImportDialog : XInputBase {
-		public Conto.Finance.Banking.DirectDebitImportDataSet ImportDataSet
+		public WelnoLix.Banking.DirectDebitImportDataSet ImportDataSet
 			{ get { return directDebitImportDataSet; } }
 
 		public string FileName {
@@ -80,7 +80,7 @@ namespace WelnoLix.UI.Banking {
 				// Validation is rerun here rather than trusted from loading, because the partner
 				// column is editable and row errors are cleared and rebuilt on every pass.
 				this.ValidateDirectDebitImport();
-				foreach (Conto.Finance.Banking.DirectDebitImportDataSet.DirectDebitImportRow lRow in this.directDebitImportDataSet.DirectDebitImport) {
+				foreach (WelnoLix.Banking.DirectDebitImportDataSet.DirectDebitImportRow lRow in this.directDebitImportDataSet.DirectDebitImport) {
 					if (lRow.HasErrors) {
 						// The ordinal number is used as the search key, so the grid moves to the
 						// first failing row before the exception stops acceptance; later rows are
@@ -165,7 +165,7 @@ namespace WelnoLix.UI.Banking {
 				if (lItem.State != "00")
 					continue;
 
-				Conto.Finance.Banking.DirectDebitImportDataSet.DirectDebitImportRow lRow = this.directDebitImportDataSet.DirectDebitImport.NewDirectDebitImportRow();
+				WelnoLix.Banking.DirectDebitImportDataSet.DirectDebitImportRow lRow = this.directDebitImportDataSet.DirectDebitImport.NewDirectDebitImportRow();
 
 				lRow.OrdinalNumber = ++lOrdinalNumber;
 				this.mWaitBox.Line = $"{LocalText.WaitProcessCounter}: {lRow.OrdinalNumber}";
@@ -240,7 +240,7 @@ namespace WelnoLix.UI.Banking {
 
 						int lPartnerId = 0;
 						object lValue = null;
-						foreach (Conto.Finance.Banking.DirectDebitImportDataSet.DirectDebitImportRow lRow in this.directDebitImportDataSet.DirectDebitImport) {
+						foreach (WelnoLix.Banking.DirectDebitImportDataSet.DirectDebitImportRow lRow in this.directDebitImportDataSet.DirectDebitImport) {
 							this.mWaitBox.Line = $"{LocalText.WaitProcessCounter}: {lRow.OrdinalNumber}";
 
 							// Errors and lookup results are reset per row because the same
@@ -320,7 +320,7 @@ namespace WelnoLix.UI.Banking {
 			this.partnerIdColumn = new PartnerColumn();
 			this.voucherNumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.directDebitImportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.directDebitImportDataSet = new Conto.Finance.Banking.DirectDebitImportDataSet();
+			this.directDebitImportDataSet = new WelnoLix.Banking.DirectDebitImportDataSet();
 			this.itemSepPanel = new System.Windows.Forms.Panel();
 			this.FunctionPanel.SuspendLayout();
 			this.DataPanel.SuspendLayout();
@@ -598,7 +598,7 @@ namespace WelnoLix.UI.Banking {
 		private System.Windows.Forms.Panel itemSepPanel;
 		private Jalsanex.Custom.DataGridToolStrip itemTools;
 		private System.Windows.Forms.BindingSource directDebitImportBindingSource;
-		private Conto.Finance.Banking.DirectDebitImportDataSet directDebitImportDataSet;
+		private WelnoLix.Banking.DirectDebitImportDataSet directDebitImportDataSet;
 		private System.Windows.Forms.DataGridViewTextBoxColumn ordinalNumberColumn;
 		private Jalsanex.Custom.DateColumn completionDateColumn;
 		private Jalsanex.Custom.DecimalColumn amountColumn;

@@ -1,3 +1,4 @@
+using BankingAddon = Jalsanex.BankingAddon;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -69,7 +70,7 @@ namespace WelnoLix.UI.Banking
 		public int		TaxYearId { get; private set; }
 
 		public BankingAddon.PEKFile					ImportFile { get; private set; }
-		public Conto.Finance.Banking.PEKImportDataSet	ImportDataSet { get { return this.pEKImportDataSet; } }
+		public WelnoLix.Banking.PEKImportDataSet	ImportDataSet { get { return this.pEKImportDataSet; } }
 		
 		public PEKImportInputCX(string bankAccount, int taxYearId, string fileName = null)
 		{
@@ -116,7 +117,7 @@ namespace WelnoLix.UI.Banking
 
 					// Validation errors do not stop the form. The first row with errors is
 					// selected and the exception blocks acceptance.
-					foreach (Conto.Finance.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
+					foreach (WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
 					{
 						if (importRow.HasErrors)
 						{
@@ -226,7 +227,7 @@ namespace WelnoLix.UI.Banking
 			int ordinalNumber = 0;
 			foreach (BankingAddon.PEKTransaction transaction in this.ImportFile.Transactions)
 			{
-				Conto.Finance.Banking.PEKImportDataSet.PEKImportRow importRow  = this.pEKImportDataSet.PEKImport.NewPEKImportRow();
+				WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow  = this.pEKImportDataSet.PEKImport.NewPEKImportRow();
 				importRow.OrdinalNumber  = ++ordinalNumber;
 				if (waitOverlay != null)
 				{
@@ -282,7 +283,7 @@ namespace WelnoLix.UI.Banking
 				{
 					// Rows keep their lookup results across passes. Fields are written only on a
 					// hit, so a row that no longer matches keeps the ids it was given earlier.
-					foreach (Conto.Finance.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
+					foreach (WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
 					{
 						if (waitOverlay != null)
 						{
@@ -490,7 +491,7 @@ namespace WelnoLix.UI.Banking
 								var payerId = line.Split(separator)[0];
 								var voucherNum = line.Split(separator)[1];
 
-								Conto.Finance.Banking.PEKImportDataSet.PEKImportRow importRow =
+								WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow =
 									this.pEKImportDataSet.PEKImport.AsEnumerable().FirstOrDefault(x => x.Identifier == payerId);
 								if (importRow != null)
 								{
@@ -510,7 +511,7 @@ namespace WelnoLix.UI.Banking
 							this.ValidateImport(waitOverlay);
 						}
 
-						foreach (Conto.Finance.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
+						foreach (WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
 						{
 							if (importRow.HasErrors)
 							{

@@ -1,3 +1,4 @@
+using BankingAddon = Jalsanex.BankingAddon;
 using Jalsanex.Base;
 using Jalsanex.BankingAddon;
 using RalbeRio.Data;

@@ -15,15 +15,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Selection;
 
 using Jalsanex.Base;
-using Cobra.Common;
 using Jalsanex.Custom;
-using RalbeRio.Message;
 using Jalsanex.Profile;
 using RalbeRio.Login;
 using Jalsanex.Context;
 using RalbeRio.Query;
 using RalbeRio.Query.TableExtender;
-using RalbeRio.FormProvider;
 using RalbeRio.Firm;
 using RalbeRio.Product;
 using RalbeRio.Partner;
@@ -242,11 +239,11 @@ namespace WelnoLix.UI.Cash {
 		/// </summary>
 		private RecResults InvokeNewDialog(int voucherSide, Boolean modal = true) {
 			if (TaxYearFilter == 0)
-				return RecResults.Cancel;
+				return RecResults.Cancelled;
 			if (FinanceCashFileFilter == 0) {
-				FinanceFileBrowserHandler financeFileBrowserCtrl = new FinanceFileBrowserHandler(TableType.Finance, 0, TaxYearFilter);
+				FinanceFileBrowserHandler financeFileBrowserCtrl = new FinanceFileBrowserHandler(TableType.FinanceCashFile, 0, TaxYearFilter);
 				if (financeFileBrowserCtrl.ShowDialog() != DialogResult.OK) {
-					return RecResults.Cancel;
+					return RecResults.Cancelled;
 				}
 				financeCashFileFilterLookUpEdit.EditValue = financeFileBrowserCtrl.FinanceFileId;
 			}
@@ -257,7 +254,7 @@ namespace WelnoLix.UI.Cash {
 			// row selected only in that case.
 			if (modal) {
 				switch (result) {
-					case RecResults.NewAndClose:
+					case RecResults.Success:
 						browserGrid.SuspendLayout();
 						// Refill runs before setting Id so the new voucher's row exists when it is
 						// selected.
@@ -285,7 +282,7 @@ namespace WelnoLix.UI.Cash {
 			FinanceCashDialogHandler dialogCtrl = new FinanceCashDialogHandler();
 			RecResults result = dialogCtrl.InvokeDialog(this, id, timestamp, true, modal);
 			switch (result) {
-				case RecResults.Close:
+				case RecResults.Cancelled:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After Close the selection is cleared because the edited record may no longer
@@ -293,13 +290,7 @@ namespace WelnoLix.UI.Cash {
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Apply:
-					browserGrid.SuspendLayout();
-					Refill();
-					SetPrimaryKey(colId, mId);
-					browserGrid.ResumeLayout(false);
-					break;
-				case RecResults.NewAndClose:
+				case RecResults.Success:
 					if (modal) {
 						browserGrid.SuspendLayout();
 						Refill();
@@ -318,11 +309,11 @@ namespace WelnoLix.UI.Cash {
 		}
 
 		/// <summary>
-		/// Keeps opening new income dialogs while each one ends with NewAndClose; any other result
+		/// Keeps opening new income dialogs while each one ends with Success; any other result
 		/// stops the loop.
 		/// </summary>
 		private void recInsertInputMultiBtn_ItemClick(object sender, ItemClickEventArgs e) {
-			while (InvokeNewDialog(1) == RecResults.NewAndClose);
+			while (InvokeNewDialog(1) == RecResults.Success);
 		}
 
 		private void recInsertOutputBtn_ItemClick(object sender, ItemClickEventArgs e) {
@@ -330,7 +321,7 @@ namespace WelnoLix.UI.Cash {
 		}
 
 		private void recInsertOutputMultiBtn_ItemClick(object sender, ItemClickEventArgs e) {
-			while (InvokeNewDialog(-1) == RecResults.NewAndClose);
+			while (InvokeNewDialog(-1) == RecResults.Success);
 		}
 
 		private void ledgerViewBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) {

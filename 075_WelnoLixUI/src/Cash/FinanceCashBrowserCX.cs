@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -411,13 +412,13 @@ namespace WelnoLix.UI.Cash
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults lResult = RecResults.MultiChanged;
+            RecResults lResult = RecResults.Changed;
             int lindex;
             int lFocusedIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int lFocusedRowHandle = mainGridView.GetVisibleRowHandle(lFocusedIndex);
             int lId;
             lindex = lFocusedIndex;
-            while (lResult != RecResults.MultiCanceled && lFocusedRowHandle != GridControl.InvalidRowHandle)
+            while (lResult != RecResults.Cancelled && lFocusedRowHandle != GridControl.InvalidRowHandle)
             {
                 if (mainGridView.GetDataRow(lFocusedRowHandle) is FinanceCashBrowserDataSet.FinanceCashRow)
                 {
@@ -473,7 +474,7 @@ namespace WelnoLix.UI.Cash
             string lCurrentRecInfo = this.GetCurrentRecInfo();
             if (ConfirmRecDelete(lCurrentRecInfo))
             {
-                RecResults lResult = RecResults.Fail;
+                RecResults lResult = RecResults.Aborted;
                 try
                 {
                     bool lCloseConnection = false;
@@ -606,8 +607,8 @@ namespace WelnoLix.UI.Cash
                             // A mismatch between the database timestamp and the loaded one means
                             // someone else saved the voucher since the last refill. The result
                             // becomes RecChanged, and nothing is altered in that case.
-                            if (rowTimestamp.IsNull) lResult = RecResults.NotFound;
-                            else if (rowTimestamp.CompareTo(lTS) != 0) lResult = RecResults.RecChanged;
+                            if (rowTimestamp.IsNull) lResult = RecResults.Aborted;
+                            else if (rowTimestamp.CompareTo(lTS) != 0) lResult = RecResults.Changed;
                             else
                             {
                                 // Before the header is deleted or cancelled, the voucher is
@@ -662,7 +663,7 @@ namespace WelnoLix.UI.Cash
                                 lCommand.Parameters.Add(new SqlParameter("@FinanceCashId", Id));
                                 lCommand.Parameters.Add(new SqlParameter("@ContoUserId", ContoUser.Id));
                                 lCommand.ExecuteNonQuery();
-                                lResult = RecResults.DeleteOk;
+                                lResult = RecResults.Success;
                             }
                             lTransaction.Commit();
                         }
@@ -670,7 +671,7 @@ namespace WelnoLix.UI.Cash
                     catch (Exception)
                     {
                         lTransaction.Rollback();
-                        lResult = RecResults.Fail;
+                        lResult = RecResults.Aborted;
                         throw;
                     }
                     finally

@@ -49,7 +49,7 @@ namespace WelnoLix.UI.Cash
         /// <summary>
         /// Nastavitve
         /// </summary>
-        public Conto.Finance.Browsers.FinanceCashDraftBrowserSettings Settings { get; private set; }
+        public WelnoLix.Browsers.FinanceCashDraftBrowserSettings Settings { get; private set; }
         #endregion
 
         #region Private
@@ -70,7 +70,7 @@ namespace WelnoLix.UI.Cash
             mFinanceCashId = 0;
             
             AutoFill = false;
-            Settings = new Conto.Finance.Browsers.FinanceCashDraftBrowserSettings();
+            Settings = new WelnoLix.Browsers.FinanceCashDraftBrowserSettings();
         }
         #endregion
 
@@ -178,7 +178,7 @@ namespace WelnoLix.UI.Cash
         /// <summary>
         /// Nastavitve
         /// </summary>
-        public Conto.Finance.Browsers.FinanceCashBrowserSettings Settings { get; private set; }
+        public WelnoLix.Browsers.FinanceCashBrowserSettings Settings { get; private set; }
         #endregion
 
         #region Private
@@ -199,7 +199,7 @@ namespace WelnoLix.UI.Cash
             mFinanceCashId = 0;
 
             AutoFill = false;
-            Settings = new Conto.Finance.Browsers.FinanceCashBrowserSettings();
+            Settings = new WelnoLix.Browsers.FinanceCashBrowserSettings();
         }
         #endregion
 

@@ -17,22 +17,16 @@ using RalbeRio.Partner.UI;
 using RalbeRio.Partner;
 using ClosedXML.Excel;
 using RalbeRio.Util;
-using RalbeRio.Link.UI.Print;
 using RalbeRio.Report;
 using WelnoLix.Cash;
 using WelnoLix.Ledger;
 using WelnoLix.Receivable;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraPdfViewer;
 using Jalsanex.BankingAddon;
 using Jalsanex.RemotePrint;
 using RalbeRio.RemotePrint;
-using RalbeRio.Data.UI.Ecr;
 using RalbeRio.Ecr.UI;
 using Jalsanex.Profile;
-using WelnoLix.UI.AVAC;
-using WelnoLix.AVAC;
-using Jalsanex.GALREFEN.UI.Numbering;
 
 
 namespace WelnoLix.UI.Cash

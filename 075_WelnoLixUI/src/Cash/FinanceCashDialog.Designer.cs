@@ -1,5 +1,4 @@
 namespace WelnoLix.UI.Cash { partial class FinanceCashDialog {
-private System.ComponentModel.IContainer components = null;
    private void InitializeComponent() {
          this.components = new System.ComponentModel.Container();
          Jalsanex.Custom.CLabel cLabel2;
@@ -145,7 +144,7 @@ private System.ComponentModel.IContainer components = null;
          this.noteTab = new System.Windows.Forms.TabPage();
          this.splitContainer2 = new System.Windows.Forms.SplitContainer();
          this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-         this.avatarCategories = new RalbeRio.Link.UI.Category.AvatarCategoriesControl();
+         this.avatarCategories = new RalbeRio.Link.AvatarCategoriesControl();
          this.avatarCollector = new RalbeRio.Link.UI.Collector.AvatarCollectorControl();
          this.noteGroupBox = new System.Windows.Forms.GroupBox();
          this.fianceCashNoteTextBox = new System.Windows.Forms.TextBox();

@@ -1,3 +1,5 @@
+using Data = RalbeRio.Data;
+using Link = RalbeRio.Link;
 using System;
 using System.Drawing;
 using System.Data;
@@ -254,7 +256,7 @@ namespace WelnoLix.UI.Cash
 		private System.Windows.Forms.ToolStripMenuItem importCashMenuItem;
 		private System.Windows.Forms.SplitContainer splitContainer2;
 		private System.Windows.Forms.SplitContainer splitContainer1;
-		private RalbeRio.Link.UI.Category.AvatarCategoriesControl avatarCategories;
+		private RalbeRio.Link.AvatarCategoriesControl avatarCategories;
 		private RalbeRio.Link.UI.Collector.AvatarCollectorControl avatarCollector;
 		private System.Windows.Forms.GroupBox noteGroupBox;
 		private System.Windows.Forms.Panel templatePanel;

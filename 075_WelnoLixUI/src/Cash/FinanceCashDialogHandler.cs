@@ -1,3 +1,4 @@
+using Data = RalbeRio.Data;
 /**
     @file FinanceCashDialogHandler.cs
 */
@@ -6,8 +7,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.Cash;
 using WelnoLix.UI.Cash;
-using WelnoLix.Util;
-using RalbeRio.Link.AttachmentsDataSet;
+using static RalbeRio.Link.AttachmentsDataSet;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Db;
@@ -209,7 +209,7 @@ namespace WelnoLix.UI.Cash
             }
 
             // Lite pazi, če je to t.im. nov dokument, potem mora biti v 2. paketu
-            if (FinanceCashId <= 0 && !Conto.Data.LicenseReader.IsFunctionActive("WelnoLix") && Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceCash", TableType.FinanceCash, 10))
+            if (FinanceCashId <= 0 && !RalbeRio.Data.LicenseReader.IsFunctionActive("WelnoLix") && Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceCash", TableType.FinanceCash, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 return;
@@ -253,7 +253,7 @@ namespace WelnoLix.UI.Cash
             }
 
             // Lite pazi, če je to t.im. nov dokument, potem mora biti v 2. paketu            
-            if (FinanceCashId <= 0 && !Conto.Data.LicenseReader.IsFunctionActive("WelnoLix") && Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceCash", TableType.FinanceCash, 10))
+            if (FinanceCashId <= 0 && !RalbeRio.Data.LicenseReader.IsFunctionActive("WelnoLix") && Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceCash", TableType.FinanceCash, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 return result;
@@ -290,7 +290,7 @@ namespace WelnoLix.UI.Cash
         /// </summary>
         public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp)
         {
-            RecResults result = RecResults.NoChange;
+            RecResults result = RecResults.Initial;
 
             if (!ContoUser.HasDetailRight(DataSpaceName))
             {
@@ -299,7 +299,7 @@ namespace WelnoLix.UI.Cash
                 return result;
             }
             // Lite pazi, če je to t.im. nov dokument, potem mora biti v 2. paketu
-            if (FinanceCashId <= 0 && !Conto.Data.LicenseReader.IsFunctionActive("WelnoLix") && Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceCash", TableType.FinanceCash, 10))
+            if (FinanceCashId <= 0 && !RalbeRio.Data.LicenseReader.IsFunctionActive("WelnoLix") && Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceCash", TableType.FinanceCash, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 return result;
@@ -327,19 +327,19 @@ namespace WelnoLix.UI.Cash
                         }
                         else if (knownTimestamp.CompareTo(dialog.TimeStamp) != 0)
                         {
-                            result = RecResults.Updated;
+                            result = RecResults.Success;
                         }
                     }
 
                     // The dialog opens only when the record is new or unchanged.
-                    if (RecResults.NoChange == result)
+                    if (RecResults.Initial == result)
                     {
                         this.dialogResult = dialog.SafeShowDialog(owner);
 
                         if (DialogResult.OK == this.dialogResult)
                         {
                             this.GetProperties(dialog);
-                            result = RecResults.Modified;
+                            result = RecResults.Changed;
                         }
                     }
                 }
@@ -365,17 +365,17 @@ namespace WelnoLix.UI.Cash
 
             // Creating a voucher needs modify rights; opening an existing one needs only detail
             // rights.
-            if (!ContoUser.HasModifyRight(Conto.Finance.Cash.FinanceCash.DataSpaceName(this.FinanceCashFileId)))
+            if (!ContoUser.HasModifyRight(WelnoLix.Cash.FinanceCash.DataSpaceName(this.FinanceCashFileId)))
             {
                 CMessageBox.NoRights(owner, null);
-                return RecResults.Other;
+                return RecResults.Initial;
             }
 
             // Lite pazi, če je to t.im. nov dokument, potem mora biti v 2. paketu            
-            if (FinanceCashId <= 0 && !Conto.Data.LicenseReader.IsFunctionActive("WelnoLix") && Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceCash", TableType.FinanceCash, 10))
+            if (FinanceCashId <= 0 && !RalbeRio.Data.LicenseReader.IsFunctionActive("WelnoLix") && Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceCash", TableType.FinanceCash, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.Other;
+                return RecResults.Initial;
             }
 
             return this.InvokeDialog(owner, modal);
@@ -389,7 +389,7 @@ namespace WelnoLix.UI.Cash
                 throw new ArgumentException("id < 1");
             }
 
-            RecResults result = RecResults.NoChange;
+            RecResults result = RecResults.Initial;
 
             this.FinanceCashId = id;
             this.FinalizeChecked = finalize;
@@ -404,20 +404,20 @@ namespace WelnoLix.UI.Cash
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                result = RecResults.Updated;
+                result = RecResults.Success;
             }
 
-            if (result == RecResults.NoChange)
+            if (result == RecResults.Initial)
             {
                 // A file id of 0 skips the rights check.
-                if (FinanceCashFileId > 0 && !ContoUser.HasDetailRight(Conto.Finance.Cash.FinanceCash.DataSpaceName(FinanceCashFileId)))
+                if (FinanceCashFileId > 0 && !ContoUser.HasDetailRight(WelnoLix.Cash.FinanceCash.DataSpaceName(FinanceCashFileId)))
                 {
                     CMessageBox.NoRights(owner, null);
-                    result = RecResults.Other;
+                    result = RecResults.Initial;
                 }
             }
 
-            if (result == RecResults.NoChange)
+            if (result == RecResults.Initial)
             {
                 result = InvokeDialog(owner, modal);
             }
@@ -432,7 +432,7 @@ namespace WelnoLix.UI.Cash
                 throw new ArgumentException("avatarId < 1");
             }
 
-            RecResults result = RecResults.NoChange;
+            RecResults result = RecResults.Initial;
 
             // FinanceCashId is usually still 0 here, so the setter looks it up from the avatar.
             // GetDataByAvatar below sets it again either way.
@@ -448,19 +448,19 @@ namespace WelnoLix.UI.Cash
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                result = RecResults.Updated;
+                result = RecResults.Success;
             }
 
-            if (result == RecResults.NoChange)
+            if (result == RecResults.Initial)
             {
-                if (FinanceCashFileId > 0 && !ContoUser.HasDetailRight(Conto.Finance.Cash.FinanceCash.DataSpaceName(FinanceCashFileId)))
+                if (FinanceCashFileId > 0 && !ContoUser.HasDetailRight(WelnoLix.Cash.FinanceCash.DataSpaceName(FinanceCashFileId)))
                 {
                     CMessageBox.NoRights(owner, null);
-                    result = RecResults.Other;
+                    result = RecResults.Initial;
                 }
             }
 
-            if (result == RecResults.NoChange)
+            if (result == RecResults.Initial)
             {
                 result = InvokeDialog(owner, modal);
             }
@@ -473,7 +473,7 @@ namespace WelnoLix.UI.Cash
             // Without the finance plugins nothing opens, and Other is returned.
             if (FinancePlugins.TryLoad(owner, true))
             {
-                RecResults result = RecResults.OK;
+                RecResults result = RecResults.Success;
                 
                 FinanceCashDialog dialog = null;
                 try
@@ -501,10 +501,10 @@ namespace WelnoLix.UI.Cash
                         {
                             case DialogResult.OK:
                                 this.GetProperties(dialog);
-                                result = RecResults.Modified;
+                                result = RecResults.Changed;
                                 break;
                             case DialogResult.Abort:                                
-                                result = RecResults.Other;
+                                result = RecResults.Initial;
                                 break;
                         }                      
                     }
@@ -512,7 +512,7 @@ namespace WelnoLix.UI.Cash
                     {
                         // Modeless use reports Modified right away, before the user has saved
                         // anything.
-                        result = RecResults.Modified;
+                        result = RecResults.Changed;
 
                         dialog.SafeShow();
                     }
@@ -530,7 +530,7 @@ namespace WelnoLix.UI.Cash
                 return result;
             }
 
-            return RecResults.Other;
+            return RecResults.Initial;
         }
 
         private void GetDataById(int id)

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -282,12 +283,12 @@ namespace WelnoLix.UI.Cash
 
         protected override void OnRecOpenMultiCommand()
         {
-            var result = RecResults.Updated;
+            var result = RecResults.Success;
             var i = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             var r = mainGridView.GetVisibleRowHandle(i);
             // Visible rows from the focused row down are opened one by one. The loop ends when a
             // dialog is cancelled or the last visible row is passed.
-            while (result != RecResults.Cancel && r != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && r != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 if (mainGridView.GetDataRow(r) is FinanceCashBrowserDataSet.FinanceCashRow row)
                 {
@@ -336,7 +337,7 @@ namespace WelnoLix.UI.Cash
             string recInfo = GetCurrentRecInfo();
             if (ConfirmRecDelete(recInfo))
             {
-                RecResults recResult = RecResults.Empty;
+                RecResults recResult = RecResults.Initial;
                 try
                 {
                     // Only a connection that this method opened is closed again. A connection that
@@ -389,9 +390,9 @@ namespace WelnoLix.UI.Cash
                             var dsTimestamp = new SqlBinary(dsTimestampObject as byte[]);
                             
                             if (itemTimestamp.IsNull)
-                                recResult = RecResults.RecordDeleted;
+                                recResult = RecResults.Deleted;
                             else if (itemTimestamp.CompareTo(dsTimestamp) != 0)
-                                recResult = RecResults.DatabaseChanged;
+                                recResult = RecResults.Changed;
                             else                            
                             {                                
                                 cmd.Parameters.Clear();
@@ -399,7 +400,7 @@ namespace WelnoLix.UI.Cash
                                 cmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                                 cmd.ExecuteNonQuery();
 
-                                recResult = RecResults.Deleted;
+                                recResult = RecResults.Success;
                             }
                             // The transaction is committed even when nothing was deleted. In that
                             // case it only ends the read.
@@ -409,7 +410,7 @@ namespace WelnoLix.UI.Cash
                     catch (Exception ex)
                     {
                         transaction.Rollback();
-                        recResult = RecResults.Empty;
+                        recResult = RecResults.Initial;
                         // Rethrowing passes the error on to the outer handlers below, which pick
                         // the message. recResult stays Empty, and Refill and the result message
                         // still run.
@@ -656,14 +657,14 @@ namespace WelnoLix.UI.Cash
         private RecResults InvokeNewDialog(int voucherSide, bool modal = true)
         {
             // No voucher can be added without a tax year. Empty is returned and nothing happens.
-            if (TaxYearFilter == 0) return RecResults.Empty;
+            if (TaxYearFilter == 0) return RecResults.Initial;
 
             if (FinanceCashFileFilter == 0)
             {
                 var financeFileBrowserHandler = new FinanceFileBrowserHandler(TableType.FinanceCashFile, 0, TaxYearFilter, null, null);
                 // If the user cancels choosing a file, Empty is returned, which also ends the
                 // repeated-insert loops.
-                if (financeFileBrowserHandler.ShowDialog(null) != DialogResult.OK) return RecResults.Empty;
+                if (financeFileBrowserHandler.ShowDialog(null) != DialogResult.OK) return RecResults.Initial;
                 financeCashFileFilterLookUpEdit.EditValue = financeFileBrowserHandler.FinanceFileId;
             }
 
@@ -675,7 +676,7 @@ namespace WelnoLix.UI.Cash
             // refreshed after a modal insert.
             if (modal)
             {
-                if (recResult == RecResults.Inserted)
+                if (recResult == RecResults.Success)
                 {
                     browserGrid.SuspendLayout();
                     Refill();
@@ -709,7 +710,7 @@ namespace WelnoLix.UI.Cash
             var result = financeHandler.InvokeDialog(this, id, timestamp, viewModeIncludeDrafts: false, modal);
             switch (result)
             {
-                case RecResults.RecordDeleted:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The record is gone, so the focus key is cleared and no missing row is
@@ -717,7 +718,7 @@ namespace WelnoLix.UI.Cash
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.DatabaseChanged:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     // mId still holds the key read before the dialog opened, so the changed record
@@ -725,7 +726,7 @@ namespace WelnoLix.UI.Cash
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Updated:
+                case RecResults.Success:
                     // A non-modal Updated result comes back before editing is finished, so the
                     // grid is not refilled here.
                     if (modal)
@@ -761,7 +762,7 @@ namespace WelnoLix.UI.Cash
         {
             // A new dialog opens after every successful insert, until the user cancels or the
             // insert does not end in Inserted.
-            do { } while (InvokeNewDialog(1, true) == RecResults.Inserted);
+            do { } while (InvokeNewDialog(1, true) == RecResults.Success);
         }
 
         private void recInsertOutputBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -771,7 +772,7 @@ namespace WelnoLix.UI.Cash
 
         private void recInsertOutputMultiBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            do { } while (InvokeNewDialog(-1, true) == RecResults.Inserted);
+            do { } while (InvokeNewDialog(-1, true) == RecResults.Success);
         }
     }
 }

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -164,12 +165,12 @@ namespace WelnoLix.UI.Cash
     protected override void OnRecOpenMultiCommand()
     {
       // Added is only a starting value that lets the loop run at least once.
-      RecResults lResult = RecResults.Added;
+      RecResults lResult = RecResults.Success;
       int lSkip = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
       int lHandle = this.mainGridView.GetVisibleRowHandle(lSkip);
       // The walk starts at the focused visible row. It stops when a dialog returns MultiEscape or
       // when the handle reaches int.MinValue, which marks the end of the visible rows.
-      while ((lResult != RecResults.MultiEscape) && (lHandle != int.MinValue))
+      while ((lResult != RecResults.Cancelled) && (lHandle != int.MinValue))
       {
         FinanceCashFileBrowserDataSet.FinanceCashFileRow lRow;
         lRow = (this.mainGridView.GetDataRow(lHandle) as FinanceCashFileBrowserDataSet.FinanceCashFileRow);
@@ -205,7 +206,7 @@ namespace WelnoLix.UI.Cash
       if (!this.CheckForInsert())
         return;
       // New dialogs keep opening until one returns anything other than Added.
-      while (this.InvokeNewDialog(this.TaxYearFilter) == RecResults.Added)
+      while (this.InvokeNewDialog(this.TaxYearFilter) == RecResults.Success)
       {
       }
     }
@@ -234,7 +235,7 @@ namespace WelnoLix.UI.Cash
       lWait.Line = WaitBox.WaitMsgVerify;
       lWait.Start(WaitBox.WaitCapProcess, false);
 
-      RecResults lResult = RecResults.Escape;
+      RecResults lResult = RecResults.Cancelled;
       try
       {
         #region Delete
@@ -305,7 +306,7 @@ namespace WelnoLix.UI.Cash
             if (lVersion.IsNull)
               lResult = RecResults.Deleted; // a rekord nem létezik
             else if (lVersion.CompareTo(lVersion2) != 0)
-              lResult = RecResults.Updated; // az adatbázisbeli rekord módosult
+              lResult = RecResults.Success; // az adatbázisbeli rekord módosult
             else
             {
               // rekord törlese
@@ -314,7 +315,7 @@ namespace WelnoLix.UI.Cash
               lSqlCommand.CommandText = lCommandSql;
               lSqlCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AvatarId", lAvatarId));
               lSqlCommand.ExecuteNonQuery();
-              lResult = RecResults.Added; // a rekord törölve lett
+              lResult = RecResults.Success; // a rekord törölve lett
             }
 
             lTransaction.Commit();
@@ -325,7 +326,7 @@ namespace WelnoLix.UI.Cash
           // Rolling back and rethrowing lets the outer handlers show the message. Escape is what
           // ShowRecDeleteResult receives after any failure.
           lTransaction.Rollback();
-          lResult = RecResults.Escape;
+          lResult = RecResults.Cancelled;
           throw;
         }
         finally
@@ -389,10 +390,10 @@ namespace WelnoLix.UI.Cash
 
     private RecResults InvokeNewDialog(int taxYearId)
     {
-      RecResults lResult = RecResults.Escape;
+      RecResults lResult = RecResults.Cancelled;
       FinanceCashFileDialogHandler lDialog = new FinanceCashFileDialogHandler();
       lResult = lDialog.InvokeDialog(this, taxYearId);
-      if (lResult == RecResults.Added)
+      if (lResult == RecResults.Success)
       {
         this.Refill();
         this.Id = lDialog.Id;
@@ -404,7 +405,7 @@ namespace WelnoLix.UI.Cash
 
     private RecResults InvokeDetailDialog(int id)
     {
-      RecResults lResult = RecResults.Escape;
+      RecResults lResult = RecResults.Cancelled;
 
       // If the row is not in the dataset, the dialog gets a null version.
       System.Data.SqlTypes.SqlBinary lVersion = System.Data.SqlTypes.SqlBinary.Null;
@@ -423,9 +424,7 @@ namespace WelnoLix.UI.Cash
       {
         case RecResults.Deleted:
           { this.browserGrid.BeginUpdate(); this.Refill(); this.Id = 0; this.browserGrid.EndUpdate(); } break;
-        case RecResults.Updated:
-          { this.browserGrid.BeginUpdate(); this.Refill(); this.SetPrimaryKey(this.colId, this.mId); this.browserGrid.EndUpdate(); } break;
-        case RecResults.Added:
+        case RecResults.Success:
           { this.browserGrid.BeginUpdate(); this.Refill(); this.Id = lDialog.Id; this.SetPrimaryKey(this.colId, this.mId); this.browserGrid.EndUpdate(); } break;
       }
       this.ShowRecDetailResult(lResult);

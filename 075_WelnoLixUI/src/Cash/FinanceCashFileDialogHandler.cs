@@ -49,7 +49,7 @@ namespace WelnoLix.UI.Cash
       {
         throw new ArgumentException("id < 1");
       }
-      RecResults result = RecResults.Cancel;
+      RecResults result = RecResults.Cancelled;
       Id = id;      
       // This reload also sets TaxYearId from the stored row, so the dialog opens in the record's
       // own year.
@@ -57,17 +57,17 @@ namespace WelnoLix.UI.Cash
       // A Null time stamp here means no row was found for the id.
       if (TimeStamp.IsNull)
       {
-        result = RecResults.RecordDeleted;
+        result = RecResults.Deleted;
       }
       else if (!timeStamp.IsNull)
       {
         if (timeStamp.CompareTo(TimeStamp) != 0)
         {
-          result = RecResults.TimeStampConflict;
+          result = RecResults.Changed;
         }
       }
       // Cancel still means no check failed, so only then is the dialog shown.
-      if (result ==RecResults.Cancel)
+      if (result ==RecResults.Cancelled)
       {
         result = InvokeDialog(owner);
       }
@@ -76,7 +76,7 @@ namespace WelnoLix.UI.Cash
 
     private RecResults InvokeDialog(IWin32Window owner)
     {
-      RecResults result = RecResults.Error;
+      RecResults result = RecResults.Aborted;
       string reason = null;
 
       // Without the Finance detail right, the dialog is never opened.
@@ -95,7 +95,7 @@ namespace WelnoLix.UI.Cash
             this.AvatarId = dialog.AvatarId;
             // After a new record is saved, Id holds the id the dialog reports.
             this.Id = dialog.FinanceCashFileId;
-            result = RecResults.Ok;
+            result = RecResults.Success;
             break;
 
           case DialogResult.Abort:

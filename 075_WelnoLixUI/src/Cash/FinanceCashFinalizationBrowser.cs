@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -239,7 +240,7 @@ namespace WelnoLix.UI.Cash
         /// <param name="ActualFinanceCashId"></param>
         private bool InvokeModifyDialog(int ActualFinanceCashId)
         {
-            var recResults = RecResults.Undefined;
+            var recResults = RecResults.Initial;
             var financeCashDH = new FinanceCashDialogHandler();
             financeCashDH.FinanceCashId = ActualFinanceCashId;
 
@@ -256,7 +257,7 @@ namespace WelnoLix.UI.Cash
                 dialogResult = financeCashDH.dialogResult;
 
                 // The grid is refilled only when the dialog changed something.
-                if (recResults != RecResults.Undefined)
+                if (recResults != RecResults.Initial)
                     Refill();
 
                 switch (recResults)
@@ -266,7 +267,7 @@ namespace WelnoLix.UI.Cash
                         FinanceCashId = 0;
                     }
                         break;
-                    case RecResults.Saved:
+                    case RecResults.Success:
                     {
                         SetPrimaryKey(financeCashDH.FinanceCashId);
                     }
@@ -275,7 +276,7 @@ namespace WelnoLix.UI.Cash
             }
 
             ShowRecDetailResult(recResults);
-            return (recResults == RecResults.Saved);
+            return (recResults == RecResults.Success);
         }
 
         #endregion
@@ -306,7 +307,7 @@ namespace WelnoLix.UI.Cash
 
             if (ConfirmRecDelete(financeCashInfo))
             {
-                var recResults = RecResults.Undefined;
+                var recResults = RecResults.Initial;
 
                 try
                 {
@@ -360,14 +361,14 @@ namespace WelnoLix.UI.Cash
                             if (currentTimestamp.IsNull)
                                 recResults = RecResults.Deleted;
                             else if (currentTimestamp.CompareTo(rowTimestamp) != 0)
-                                recResults = RecResults.ModifiedByOther;
+                                recResults = RecResults.Changed;
                             else
                             {
                                 command.Parameters.Clear();
                                 command.CommandText = deleteSqlStatement;
                                 command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                                 command.ExecuteNonQuery();
-                                recResults = RecResults.Saved;
+                                recResults = RecResults.Success;
                             }
 
                             transaction.Commit();
@@ -376,7 +377,7 @@ namespace WelnoLix.UI.Cash
                     catch (Exception ex)
                     {
                         transaction.Rollback();
-                        recResults = RecResults.Undefined;
+                        recResults = RecResults.Initial;
                         // Rethrowing sends the error to the outer handlers, which pick the message
                         // by exception type.
                         throw ex;
@@ -460,17 +461,17 @@ namespace WelnoLix.UI.Cash
         /// <returns>Returns the result of the record operation.</returns>
         /// <remarks>
         ///     Both modes first compare the timestamp in the database with the one in the dataset. If the record no longer
-        ///     exists, RecResults.Deleted is returned; if it was changed, RecResults.ModifiedByOther.
+        ///     exists, RecResults.Deleted is returned; if it was changed, RecResults.Changed.
         ///     In delete mode the avatar of the record is deleted. Otherwise the voucher is checked against the partner cash
         ///     limit, saved, finalized, post processed, booked and, if printing is enabled, printed.
-        ///     On success RecResults.Saved is returned.
+        ///     On success RecResults.Success is returned.
         /// </remarks>
         private RecResults Perform(int cashId, int avatarId, SqlConnection conn, SqlTransaction transaction)
         {
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
 
             // An id of 0 gives Called, which the caller treats as "not Saved" and stops on.
-            if (cashId == 0) return RecResults.Called; // Nothing to do, return.
+            if (cashId == 0) return RecResults.Initial; // Nothing to do, return.
 
             if (deleteMode)
             {
@@ -518,7 +519,7 @@ namespace WelnoLix.UI.Cash
                     }
                     else if (currentTimestamp.CompareTo(rowTimestamp) != 0)
                     {
-                        result = RecResults.ModifiedByOther;
+                        result = RecResults.Changed;
                     }
                     else
                     {
@@ -527,7 +528,7 @@ namespace WelnoLix.UI.Cash
                         // Deleting the Avatar row is how the voucher is removed in this mode.
                         command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                         command.ExecuteNonQuery();
-                        result = RecResults.Saved;
+                        result = RecResults.Success;
                     }
                 }
                 #endregion Delete form
@@ -579,7 +580,7 @@ namespace WelnoLix.UI.Cash
                     }
                     else if (currentTimestamp.CompareTo(rowTimestamp) != 0)
                     {
-                        result = RecResults.ModifiedByOther;
+                        result = RecResults.Changed;
                         return result;
                     }
 
@@ -628,7 +629,7 @@ namespace WelnoLix.UI.Cash
                             finance.FinanceCashDataSet.AcceptChanges();
                         }
                     }
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
 
                     #endregion  Finalize form
                 }
@@ -707,7 +708,7 @@ namespace WelnoLix.UI.Cash
                         // Called for an id of 0. Work already done on earlier rows stays in the
                         // transaction.
                         if (Perform((int)dataGridViewRow.Cells[idColumn.Index].Value, (int) dataGridViewRow.Cells[avatarIdColumn.Index].Value, Connection, transaction) !=
-                            RecResults.Saved)
+                            RecResults.Success)
                         {
                             break;
                         }

@@ -148,7 +148,7 @@ namespace WelnoLix.UI.Cash
         /// </summary>
         private bool InvokeModifyDialog(int id)
         {
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.None;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
             try {
                 FinanceCashDialogHandler dialog = new FinanceCashDialogHandler();
                 dialog.TemplateMode = true;
@@ -166,13 +166,13 @@ namespace WelnoLix.UI.Cash
                 result = dialog.ShowDialog(this, timestamp);
                 // None means the dialog changed nothing, so the grid is reloaded for every other
                 // result.
-                if (result != Jalsanex.Base.RecResults.None) {
+                if (result != Jalsanex.Base.RecResults.Initial) {
                     browserGrid.SuspendLayout();
                     Refill();
                     browserGrid.ResumeLayout(false);
                 }
                 switch (result) {
-                    case Jalsanex.Base.RecResults.NotFound:
+                    case Jalsanex.Base.RecResults.Aborted:
                         // The record no longer exists. The stored id is cleared so no later
                         // refresh tries to refocus it.
                         Id = 0;
@@ -258,7 +258,7 @@ namespace WelnoLix.UI.Cash
             }
             string recInfo = GetCurrentRecInfo();
             if (base.ConfirmRecDelete(recInfo)) {
-                Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.None;
+                Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
                 try {
                     bool connectionOpened = false;
                     string selectCommandText = "SELECT Id, timestamp, TypeId FROM [dbo].[FinanceCash] WHERE ([Id] = @CashId)";
@@ -302,7 +302,7 @@ namespace WelnoLix.UI.Cash
                                 // timestamp gives Changed. In both cases nothing is deleted, and
                                 // the commit only ends the read.
                                 if (dbTimestamp.IsNull) {
-                                    result = Jalsanex.Base.RecResults.NotFound;
+                                    result = Jalsanex.Base.RecResults.Aborted;
                                 } else if (dbTimestamp.CompareTo(rowTimestamp) != 0) {
                                     result = Jalsanex.Base.RecResults.Changed;
                                 } else {
@@ -319,7 +319,7 @@ namespace WelnoLix.UI.Cash
                             // Any failure rolls back, resets the result to None and rethrows to
                             // the outer handlers below.
                             transaction.Rollback();
-                            result = Jalsanex.Base.RecResults.None;
+                            result = Jalsanex.Base.RecResults.Initial;
                             throw;
                         }
                     } finally {

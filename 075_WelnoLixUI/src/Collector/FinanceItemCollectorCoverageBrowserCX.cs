@@ -149,7 +149,7 @@ namespace WelnoLix.UI.Collector
                     break;
 
                 case TableType.FinancePayable:
-                    res = new FinancePayableDialogHandler
+                    res = new WelnoLix.UI.Payable.FinancePayableDialogHandler
                         {
                             TemplateMode = false,
                             FinancePayableFileId = coverage.VoucherFileId,
@@ -164,7 +164,7 @@ namespace WelnoLix.UI.Collector
                     break;
 
                 case TableType.FinanceCash:
-                    res = new FinanceCashDialogHandler().InvokeDialog(
+                    res = new WelnoLix.UI.Cash.FinanceCashDialogHandler().InvokeDialog(
                         this,
                         coverage.VoucherId,
                         timeStamp,
@@ -173,7 +173,7 @@ namespace WelnoLix.UI.Collector
                     break;
 
                 case TableType.FinanceBank:
-                    res = new FinanceBankDialogHandler().InvokeDialog(
+                    res = new WelnoLix.UI.Bank.FinanceBankDialogHandler().InvokeDialog(
                         this,
                         coverage.VoucherId,
                         timeStamp,
@@ -198,7 +198,7 @@ namespace WelnoLix.UI.Collector
 
             // Only inserted, modified or deleted results reload the grid; any other result, such
             // as a cancel, keeps the current rows and focus.
-            if (res == RecResults.I || res == RecResults.M || res == RecResults.D)
+            if (res == RecResults.Success || res == RecResults.Success || res == RecResults.Success)
             {
                 try
                 {

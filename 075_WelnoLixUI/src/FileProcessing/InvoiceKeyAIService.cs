@@ -1,3 +1,4 @@
+using Finance = WelnoLix;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

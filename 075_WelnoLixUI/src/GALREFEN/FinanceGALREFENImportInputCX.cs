@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Drawing;
@@ -19,7 +20,7 @@ namespace WelnoLix.UI.GALREFEN
         {
             galrefenInvoiceData = null;
             importSettings = null;
-            RecResults result = RecResults.Ignore;
+            RecResults result = RecResults.Aborted;
 
             using (var form = new FinanceGALREFENImportInputCX(taxYearId, payable))
             {
@@ -30,17 +31,17 @@ namespace WelnoLix.UI.GALREFEN
                         // A clone is returned because the form and its bound settings object are
                         // disposed when the using block ends.
                         importSettings = (FinanceGALREFENImportSettings)form.ImportSettings.Clone();
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                         break;
 
                     // Abort is reported to the caller as New; any other dialog result keeps the
                     // Ignore default.
                     case DialogResult.Abort:
-                        result = RecResults.New;
+                        result = RecResults.Success;
                         break;
 
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }

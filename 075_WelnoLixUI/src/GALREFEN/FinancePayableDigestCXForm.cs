@@ -618,7 +618,7 @@ namespace WelnoLix.UI.GALREFEN
             Validate();
             UpdateSettings();
 
-            RecResults recResult = RecResults.First;
+            RecResults recResult = RecResults.Initial;
 
             // The walk starts at the focused row and follows visible order, so grid sorting and
             // filtering decide the sequence. GetVisibleRowHandle returns int.MinValue past the
@@ -626,7 +626,7 @@ namespace WelnoLix.UI.GALREFEN
             int visibleIndex = digestMainView.GetVisibleIndex(digestMainView.FocusedRowHandle);
             int rowHandle = digestMainView.GetVisibleRowHandle(visibleIndex);
 
-            while (recResult != RecResults.Abort && rowHandle != int.MinValue)
+            while (recResult != RecResults.Aborted && rowHandle != int.MinValue)
             {
                 FinancePayableDigest financePayableDigest = digestMainView.GetRow(rowHandle) as FinancePayableDigest;
 
@@ -663,9 +663,9 @@ namespace WelnoLix.UI.GALREFEN
             if (DigestSettings.ImportSettings.Finalize && !ContoUser.GetFuncRight("FinancePayable.Finalisation"))
             {
                 CMessageBox.Warning(this, CMessageBox.WarningRightsMissing, finalizeCheck.Text);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
 
             if (financePayableDigest.FinancePayableId > 0)
             {
@@ -673,7 +673,7 @@ namespace WelnoLix.UI.GALREFEN
                 // an existing payable is opened by id.
                 int nullInteger = 0;
 
-                FinancePayableDialogHandler financePayableDialogHandler = new FinancePayableDialogHandler()
+                WelnoLix.UI.Payable.FinancePayableDialogHandler financePayableDialogHandler = new WelnoLix.UI.Payable.FinancePayableDialogHandler()
                 {
                     TemplateMode = false,
                     FinancePayableFileId = nullInteger,
@@ -689,7 +689,7 @@ namespace WelnoLix.UI.GALREFEN
                 if (DigestSettings.TaxYearId.GetValueOrDefault() < 1)
                 {
                     ContoMessageBox.NoTaxYear(this);
-                    return RecResults.Abort;
+                    return RecResults.Aborted;
                 }
 
                 if (DigestSettings.FileId.GetValueOrDefault() < 1)
@@ -707,7 +707,7 @@ namespace WelnoLix.UI.GALREFEN
                 if (DigestSettings.FileId.GetValueOrDefault() < 1)
                 {
                     ContoMessageBox.NoFile(this);
-                    return RecResults.Abort;
+                    return RecResults.Aborted;
                 }
 
                 int mode = 1;
@@ -776,7 +776,7 @@ namespace WelnoLix.UI.GALREFEN
                             }
                         }
 
-                        FinancePayableDialogHandler financePayableDialogHandler = new FinancePayableDialogHandler()
+                        WelnoLix.UI.Payable.FinancePayableDialogHandler financePayableDialogHandler = new WelnoLix.UI.Payable.FinancePayableDialogHandler()
                         {
                             TemplateMode = false,
                             FinancePayableFileId = DigestSettings.FileId.GetValueOrDefault(),
@@ -785,7 +785,7 @@ namespace WelnoLix.UI.GALREFEN
 
                         recResult = financePayableDialogHandler.InvokeDialog(this, DigestSettings.FileId.GetValueOrDefault(), invoiceData, DigestSettings.ImportSettings, financePayableDigest.InvoiceDigest.InvoiceOperation, financePayableDigest.InvoiceDigest.OriginalInvoiceNumber, originalPayableId, true);
 
-                        if (recResult == RecResults.Save)
+                        if (recResult == RecResults.Success)
                         {
                             financePayableDigest.FinancePayableId = financePayableDialogHandler.FinancePayableId;
                         }
@@ -797,16 +797,16 @@ namespace WelnoLix.UI.GALREFEN
                 }
             }
 
-            // Remove clears the link so the row is rebuilt as New. Cancel and Save reload the row
-            // so its state reflects any change made in the dialog.
+            // Deleted clears the link so the row is rebuilt as New. Cancelled and Success reload
+            // the row so its state reflects any change made in the dialog.
             switch (recResult)
             {
-                case RecResults.Remove:
+                case RecResults.Deleted:
                     financePayableDigest.FinancePayableId = 0;
                     UpdateFinancePayableDigest(financePayableDigest);
                     break;
-                case RecResults.Cancel:
-                case RecResults.Save:
+                case RecResults.Cancelled:
+                case RecResults.Success:
                     UpdateFinancePayableDigest(financePayableDigest);
                     break;
             }

@@ -836,10 +836,10 @@ namespace WelnoLix.UI.GALREFEN
             this.Validate();
             this.UpdateSettings();
 
-            RecResults results = RecResults.No;
+            RecResults results = RecResults.Cancelled;
             int visibleIndex = this.digestMainView.GetVisibleIndex(this.digestMainView.FocusedRowHandle);
             int rowHandle = this.digestMainView.GetVisibleRowHandle(visibleIndex);
-            while ((results != RecResults.Abort) && (rowHandle != int.MinValue))
+            while ((results != RecResults.Aborted) && (rowHandle != int.MinValue))
             {
                 FinancePayableDigest financePayableDigest = this.digestMainView.GetRow(rowHandle) as FinancePayableDigest;
                 if (financePayableDigest != null)
@@ -873,14 +873,14 @@ namespace WelnoLix.UI.GALREFEN
             if (this.DigestSettings.ImportSettings.Finalize && !ContoUser.GetFuncRight("FinancePayable.Finalisation"))
             {
                 CMessageBox.Warning(this, CMessageBox.WarningRightsMissing, this.finalizeCheck.Text);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
-            RecResults results = RecResults.Nothing;
+            RecResults results = RecResults.Initial;
             if (financePayableDigest.FinancePayableId > 0)
             {
                 int payableFileId = 0;
-                FinancePayableDialogHandler dialogHandler = new FinancePayableDialogHandler
+                WelnoLix.UI.Payable.FinancePayableDialogHandler dialogHandler = new WelnoLix.UI.Payable.FinancePayableDialogHandler
                 {
                     TemplateMode = false,
                     FinancePayableFileId = payableFileId,
@@ -893,7 +893,7 @@ namespace WelnoLix.UI.GALREFEN
             else if (financePayableDigest.FinanceCashId > 0)
             {
                 int cashFileId = 0;
-                FinanceCashDialogHandler dialogHandler = new FinanceCashDialogHandler
+                WelnoLix.UI.Cash.FinanceCashDialogHandler dialogHandler = new WelnoLix.UI.Cash.FinanceCashDialogHandler
                 {
                     TemplateMode = false,
                     FinanceCashFileId = cashFileId,
@@ -910,7 +910,7 @@ namespace WelnoLix.UI.GALREFEN
                 if (this.DigestSettings.TaxYearId.GetValueOrDefault() < 1)
                 {
                     ContoMessageBox.NoTaxYear(this);
-                    return RecResults.Abort;
+                    return RecResults.Aborted;
                 }
                 if (this.DigestSettings.FileId.GetValueOrDefault() < 1)
                 {
@@ -924,7 +924,7 @@ namespace WelnoLix.UI.GALREFEN
                 if (this.DigestSettings.FileId.GetValueOrDefault() < 1)
                 {
                     ContoMessageBox.NoFile(this);
-                    return RecResults.Abort;
+                    return RecResults.Aborted;
                 }
 
                 // The import mode radio group is not data-bound, so its value is copied into the
@@ -996,7 +996,7 @@ namespace WelnoLix.UI.GALREFEN
                             }
                         }
 
-                        FinancePayableDialogHandler dialogHandler = new FinancePayableDialogHandler
+                        WelnoLix.UI.Payable.FinancePayableDialogHandler dialogHandler = new WelnoLix.UI.Payable.FinancePayableDialogHandler
                         {
                             TemplateMode = false,
                             FinancePayableFileId = this.DigestSettings.FileId.GetValueOrDefault(),
@@ -1005,7 +1005,7 @@ namespace WelnoLix.UI.GALREFEN
                         results = dialogHandler.InvokeDialog(this, this.DigestSettings.FileId.GetValueOrDefault(), invoiceData, this.DigestSettings.ImportSettings, financePayableDigest.InvoiceDigest.InvoiceOperation, financePayableDigest.InvoiceDigest.OriginalInvoiceNumber, originalPayableId, true);
                         // AddNoClose keeps the new payable's id on the item, so the refresh below
                         // links the row to it.
-                        if (results == RecResults.AddNoClose)
+                        if (results == RecResults.Success)
                         {
                             financePayableDigest.FinancePayableId = dialogHandler.FinancePayableId;
                         }
@@ -1017,17 +1017,16 @@ namespace WelnoLix.UI.GALREFEN
                 }
             }
 
-            // Next unlinks the item, and the refresh then marks it NotExists. Yes and AddNoClose
-            // reload the linked voucher. Other results leave the item unchanged.
+            // Deleted unlinks the item, and the refresh then marks it NotExists. Success
+            // reloads the linked voucher. Other results leave the item unchanged.
             switch (results)
             {
-                case RecResults.Next:
+                case RecResults.Deleted:
                     financePayableDigest.FinancePayableId = 0;
                     financePayableDigest.FinanceCashId = 0;
                     this.UpdateFinancePayableDigest(financePayableDigest);
                     break;
-                case RecResults.Yes:
-                case RecResults.AddNoClose:
+                case RecResults.Success:
                     this.UpdateFinancePayableDigest(financePayableDigest);
                     break;
             }

@@ -53,7 +53,7 @@ namespace WelnoLix.UI.GALREFEN {
         /// Cancel leave the result Undefined.
         /// </summary>
         public static RecResults ShowInputModal(IWin32Window owner, string invoiceNumber, string taxNumber, int taxYearId, out GALREFENInvoiceData galrefenInvoiceData, out FinanceGALREFENImportSettings importSettings, out string enteredInvoiceNumber, out string enteredTaxNumber) {
-            RecResults rc = RecResults.Undefined;
+            RecResults rc = RecResults.Initial;
             galrefenInvoiceData = null;
             importSettings = null;
             using (FinancePayableDownloadInputCX inputCX = new FinancePayableDownloadInputCX(invoiceNumber, taxNumber, taxYearId)) {
@@ -68,13 +68,13 @@ namespace WelnoLix.UI.GALREFEN {
                         // Returns a clone so the caller's settings are detached from the dialog's
                         // binding source, which is disposed when the using block ends.
                         importSettings = (FinanceGALREFENImportSettings)inputCX.ImportSettings.Clone();
-                        rc = RecResults.ModalOk;
+                        rc = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        rc = RecResults.FatalError;
+                        rc = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        rc = RecResults.NoSave;
+                        rc = RecResults.Cancelled;
                         break;
                 }
             }

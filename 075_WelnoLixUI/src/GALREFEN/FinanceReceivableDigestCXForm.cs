@@ -605,12 +605,12 @@ namespace WelnoLix.UI.GALREFEN
 		{
 			Validate(); //! Ellenőrzés után controlok
 			UpdateSettings();
-			RecResults recResults = RecResults.Save;
+			RecResults recResults = RecResults.Success;
 			int visibleIndex = digestMainView.GetVisibleIndex(digestMainView.FocusedRowHandle);
 			int rowHandle = digestMainView.GetVisibleRowHandle(visibleIndex);
 			// Stepping goes by visible index, so the order follows the grid's sorting. The loop
 			// ends when the dialog returns Close or no visible rows remain.
-			while ((recResults != RecResults.Close) && (rowHandle != GridControl.InvalidRowHandle))
+			while ((recResults != RecResults.Cancelled) && (rowHandle != GridControl.InvalidRowHandle))
 			{
 				if (digestMainView.GetRow(rowHandle) is FinanceReceivableDigest financeReceivableDigest)
 				{
@@ -641,11 +641,11 @@ namespace WelnoLix.UI.GALREFEN
 				if (!ContoUser.GetFuncRight("FinanceReceivable.Finalisation"))
 				{
 					CMessageBox.Warning(this, CMessageBox.WarningRightsMissing, finalizeCheck.Text);
-					return RecResults.Close;
+					return RecResults.Cancelled;
 				}
 			}
 
-			RecResults recResult = RecResults.Cancel;
+			RecResults recResult = RecResults.Cancelled;
 			if (financeReceivableDigest.FinanceReceivableId > 0)
 			{
 				// File id 0 is passed for an existing receivable. The comment beside it says the
@@ -675,7 +675,7 @@ namespace WelnoLix.UI.GALREFEN
 				if (DigestSettings.TaxYearId.GetValueOrDefault() < 1)
 				{
 					ContoMessageBox.NoTaxYear(this);
-					return RecResults.Close;
+					return RecResults.Cancelled;
 				}
 				if (DigestSettings.FileId.GetValueOrDefault() < 1)
 				{
@@ -690,7 +690,7 @@ namespace WelnoLix.UI.GALREFEN
 				if (DigestSettings.FileId.GetValueOrDefault() < 1)
 				{
 					ContoMessageBox.NoFile(this);
-					return RecResults.Close;
+					return RecResults.Cancelled;
 				}
 
 				// The radio group is read again because the import mode is not data-bound. Any
@@ -768,7 +768,7 @@ namespace WelnoLix.UI.GALREFEN
 								financeReceivableDigest.InvoiceDigest.OriginalInvoiceNumber,
 								originalFinanceReceivableId,
 								true);
-						if (recResult == RecResults.Save)
+						if (recResult == RecResults.Success)
 						{
 							// The new receivable's id is stored on the digest only after a save,
 							// so the refresh below looks up the new row.
@@ -784,15 +784,14 @@ namespace WelnoLix.UI.GALREFEN
 
 			switch (recResult)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					// After a delete, the id is set to 0 so the refresh below resets the digest to
 					// the unmatched New state.
 					financeReceivableDigest.FinanceReceivableId = 0;
 					UpdateFinanceReceivableDigest(financeReceivableDigest);
 					break;
 
-				case RecResults.Save:
-				case RecResults.SaveMulti:
+				case RecResults.Success:
 					UpdateFinanceReceivableDigest(financeReceivableDigest);
 					break;
 			}
@@ -932,7 +931,7 @@ namespace WelnoLix.UI.GALREFEN
 			{
 				// Without the finance licence, bulk recording is blocked once the demo voucher
 				// limit of 10 is reached.
-				if (LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceDocument, 10))
+				if (LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivable, 10))
 				{
 					CMessageBox.VoucherDemoLimitReached(this, 10);
 					return;

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Firm = RalbeRio.Firm;
 namespace WelnoLix.UI.GALREFEN
 {
     partial class FinanceReceivableDigestFormCX

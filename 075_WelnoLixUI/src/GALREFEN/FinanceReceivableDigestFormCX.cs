@@ -998,13 +998,13 @@ namespace WelnoLix.UI.GALREFEN
             Validate();
             UpdateSettings();
             
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
             var visibleRowIndex = digestMainView.GetVisibleIndex(digestMainView.FocusedRowHandle);
             var visibleRowHandle = digestMainView.GetVisibleRowHandle(visibleRowIndex);
 
             // DataRow-k szerint ciklus (a csoportosító sorok kimaradnak)
             // ------------------------------------------------------
-            while ((result != RecResults.Quit) && visibleRowHandle != GridControl.InvalidRowHandle)
+            while ((result != RecResults.Cancelled) && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 var financeReceivableDigest = digestMainView.GetRow(visibleRowHandle) as FinanceReceivableDigest;
                 if (financeReceivableDigest != null)
@@ -1044,10 +1044,10 @@ namespace WelnoLix.UI.GALREFEN
             {
                 // Nincs joga a lezáráshoz!
                 CMessageBox.Warning(this, CMessageBox.WarningRightsMissing, finalizeCheck.Text);
-                return RecResults.Quit;
+                return RecResults.Cancelled;
             }
 
-            RecResults result = RecResults.Skip;
+            RecResults result = RecResults.Cancelled;
 
             // Import állapota
             if (financeReceivableDigest.FinanceReceivableId > 0 ||
@@ -1080,7 +1080,7 @@ namespace WelnoLix.UI.GALREFEN
                 {
                     const int financeCashFileId = 0; // semmihez nem köt nem kell meghatározni.
 
-                    var financeCashDialogHandler = new FinanceCashDialogHandler
+                    var financeCashDialogHandler = new WelnoLix.UI.Cash.FinanceCashDialogHandler
                     {
                         TemplateMode = false,
                         FinanceCashFileId = financeCashFileId,
@@ -1103,14 +1103,14 @@ namespace WelnoLix.UI.GALREFEN
                 if (DigestSettings.TaxYearId.GetValueOrDefault() < 1)
                 {
                     ContoMessageBox.NoTaxYear(this);
-                    return RecResults.Quit;
+                    return RecResults.Cancelled;
                 }
 
                 // Fájl
                 if (DigestSettings.FileId.GetValueOrDefault() < 1)
                 {
                     var financeFileBrowser = new FinanceFileBrowserHandler(
-                        TableType.FinanceReceivableFileCard,
+                        TableType.FinanceReceivableFile,
                         0,
                         DigestSettings.TaxYearId.Value
                         );
@@ -1124,7 +1124,7 @@ namespace WelnoLix.UI.GALREFEN
                 if (DigestSettings.FileId.GetValueOrDefault() < 1)
                 {
                     ContoMessageBox.NoFile(this);
-                    return RecResults.Quit;
+                    return RecResults.Cancelled;
                 }
 
                 var fileId = DigestSettings.FileId.GetValueOrDefault();
@@ -1218,7 +1218,7 @@ namespace WelnoLix.UI.GALREFEN
                             );
                         // Only a saved dialog links the new receivable id to the row. Cancel or
                         // Skip keep the row unlinked.
-                        if (result == RecResults.Save)
+                        if (result == RecResults.Success)
                         {
                             financeReceivableDigest.FinanceReceivableId = financeReceivableDialogHandler.FinanceReceivableId;
                         }
@@ -1234,13 +1234,12 @@ namespace WelnoLix.UI.GALREFEN
             {
                 // After a delete, both ids are cleared so the refresh marks the row NotFound and
                 // it can be imported again.
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     financeReceivableDigest.FinanceReceivableId = 0;
                     financeReceivableDigest.FinanceCashId = 0;
                     UpdateFinanceReceivableDigest(financeReceivableDigest);
                     break;
-                case RecResults.New:
-                case RecResults.Save:
+                case RecResults.Success:
                     UpdateFinanceReceivableDigest(financeReceivableDigest);
                     break;
             }
@@ -1368,7 +1367,7 @@ namespace WelnoLix.UI.GALREFEN
             if (DigestSettings.FileId.GetValueOrDefault() < 1)
             {
                 var financeFileBrowser = new FinanceFileBrowserHandler(
-                    TableType.FinanceReceivableFileCard,
+                    TableType.FinanceReceivableFile,
                     0,
                     DigestSettings.TaxYearId.Value
                     );
@@ -1406,7 +1405,7 @@ namespace WelnoLix.UI.GALREFEN
             // Without an active licence the demo limit of 10 vouchers applies to the whole bulk
             // save.
             if (!LicenseReader.IsFunctionActive("WelnoLix") &&
-                LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivableCard, 10)
+                LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivable, 10)
                 )
             {
                 CMessageBox.VoucherDemoLimitReached(this, 10);

@@ -98,13 +98,13 @@ namespace WelnoLix.UI.GALREFEN
                         // The caller gets the object returned by Clone, not the instance bound to
                         // the form's editors.
                         importSettings = (FinanceGALREFENImportSettings)form.ImportSettings.Clone();
-                        res = RecResults.Ok;
+                        res = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        res = RecResults.Failed;
+                        res = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        res = RecResults.Cancel;
+                        res = RecResults.Cancelled;
                         break;
                 }
             }

@@ -67,13 +67,13 @@ internal partial class FinanceReceivableDownloadInputCX : CXInputBase
                     // Hand the caller a clone rather than the instance the dialog's editors were
                     // bound to, since the view is disposed when this block ends.
                     importSettings = (FinanceGALREFENImportSettings)view.ImportSettings.Clone();
-                    res = RecResults.RecOk;
+                    res = RecResults.Success;
                     break;
                 case DialogResult.Abort:
-                    res = RecResults.RecGeneral;
+                    res = RecResults.Initial;
                     break;
                 case DialogResult.Cancel:
-                    res = RecResults.RecCancel;
+                    res = RecResults.Cancelled;
                     break;
             }
         }

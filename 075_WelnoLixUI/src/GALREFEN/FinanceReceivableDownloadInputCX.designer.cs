@@ -175,7 +175,7 @@ partial class FinanceReceivableDownloadInputCX
             // 
             // financeGALREFENImportSettingsBindingSource
             // 
-            this.financeGALREFENImportSettingsBindingSource.DataSource = typeof(Conto.Finance.GALREFEN.FinanceGALREFENImportSettings);
+            this.financeGALREFENImportSettingsBindingSource.DataSource = typeof(WelnoLix.GALREFEN.FinanceGALREFENImportSettings);
             // 
             // taxTypeBindingSource
             // 

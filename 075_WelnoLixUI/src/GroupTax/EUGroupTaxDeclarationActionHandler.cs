@@ -35,7 +35,7 @@ namespace WelnoLix.UI.GroupTax
             {
                 // The same Settings instance is edited by the input dialog and kept on the
                 // handler, so the next call starts from the last entered header values.
-                if (EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 2) == RecResults.Save)
+                if (EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 2) == RecResults.Success)
                 {
                     if (Settings.ToDate.HasValue)
                     {
@@ -68,7 +68,7 @@ namespace WelnoLix.UI.GroupTax
             string _unauthorizedUserMessage;
             if (ContoUser.GetFuncRight("Finance.GroupTax.Declaration", out _unauthorizedUserMessage))
             {
-                if (EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 2) == RecResults.Save)
+                if (EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 2) == RecResults.Success)
                 {
                     if (Settings.ToDate.HasValue)
                     {

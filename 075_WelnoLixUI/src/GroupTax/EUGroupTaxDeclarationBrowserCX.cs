@@ -249,7 +249,7 @@ namespace WelnoLix.UI.GroupTax
             }
 
             // set transaction to rollback request status on errors
-            RecResults result = RecResults.Unsaved;
+            RecResults result = RecResults.Initial;
             try
             {
                 using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -272,14 +272,14 @@ namespace WelnoLix.UI.GroupTax
                                 // system log
                                 RalbeRio.Data.ChangeLog.StoreTableDeleteLog(verboseInfo, (int)TableType.GroupTaxEUDeclaration, ContoUser.Id, Connection, transaction);
 
-                                result = RecResults.Deleted;
+                                result = RecResults.Success;
                                 transaction.Commit();
                             }
                         }
                         catch
                         {
                             transaction.Rollback();
-                            result = RecResults.Unsaved;
+                            result = RecResults.Initial;
                             throw;
                         }
                     }

@@ -34,7 +34,7 @@ namespace WelnoLix.UI.GroupTax
             }
             // The settings object lives as long as this handler, so a second call starts from the
             // previously entered period.
-            if (TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 2) == RecResults.Accept)
+            if (TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 2) == RecResults.Success)
             {
                 if (Settings.ToDate.HasValue)
                 {
@@ -64,7 +64,7 @@ namespace WelnoLix.UI.GroupTax
                 return ret;
             }
 
-            if (TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 2) == RecResults.Accept)
+            if (TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 2) == RecResults.Success)
             {
                 if (Settings.ToDate.HasValue)
                 {

@@ -1,3 +1,4 @@
+using Data = RalbeRio.Data;
 using System;
 using System.Windows.Forms;
 using RalbeRio.Login;
@@ -245,7 +246,7 @@ namespace WelnoLix.UI.GroupTax
 				return;
 			}
 
-			RecResults result = RecResults.Undefined;
+			RecResults result = RecResults.Initial;
 
 			try
 			{
@@ -270,7 +271,7 @@ namespace WelnoLix.UI.GroupTax
 								// delete, so either both are kept or both are rolled back.
 								Data.ChangeLog.StoreTableDeleteLog(recInfo, 455, ContoUser.Id, Connection, sqlTransaction);
 
-								result = RecResults.Deleted;
+								result = RecResults.Success;
 								// result is set before Commit; if Commit throws, the catch resets
 								// it to Undefined.
 								sqlTransaction.Commit();
@@ -279,7 +280,7 @@ namespace WelnoLix.UI.GroupTax
 						catch
 						{
 							sqlTransaction.Rollback();
-							result = RecResults.Undefined;
+							result = RecResults.Initial;
 							throw;
 						}
 					}

@@ -381,7 +381,7 @@ namespace WelnoLix.UI.Liability
 
 			if (modal)
 			{
-				if (result == RecResults.Saved)
+				if (result == RecResults.Success)
 				{
 					browserGrid.SuspendLayout();
 					Refill();
@@ -427,7 +427,7 @@ namespace WelnoLix.UI.Liability
 					break;
 				// Restored means the record changed elsewhere. The list is reloaded and focus is
 				// kept on the same row.
-				case RecResults.Restored:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					{
 						Refill();
@@ -435,7 +435,7 @@ namespace WelnoLix.UI.Liability
 					}
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Saved:
+				case RecResults.Success:
 					// A non-modal dialog saves later, so the list is not refilled here.
 					if (modal)
 					{
@@ -496,7 +496,7 @@ namespace WelnoLix.UI.Liability
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog() == RecResults.Saved) ;
+			while (InvokeDetailDialog() == RecResults.Success) ;
 		}
 
 		/// <summary>
@@ -528,13 +528,13 @@ namespace WelnoLix.UI.Liability
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Saved;
+			RecResults result = RecResults.Success;
 			int currentVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int currentVisibleHandle = mainGridView.GetVisibleRowHandle(currentVisibleIndex);
 			// Opens the visible rows one after another, starting from the focused row. The loop
 			// stops when a dialog returns None or the visible rows run out, which gives a handle
 			// of int.MinValue.
-			while (result != RecResults.None && currentVisibleHandle != int.MinValue)
+			while (result != RecResults.Initial && currentVisibleHandle != int.MinValue)
 			{
 				FinanceLiabilityBrowserDataSet.FinanceLiabilityBrowserRow row =
 					mainGridView.GetDataRow(currentVisibleHandle) as FinanceLiabilityBrowserDataSet.FinanceLiabilityBrowserRow;
@@ -576,7 +576,7 @@ namespace WelnoLix.UI.Liability
 				return;
 			}
 
-			RecResults rr = RecResults.None;
+			RecResults rr = RecResults.Initial;
 			try
 			{
 				SqlCommand cmd;
@@ -619,7 +619,7 @@ namespace WelnoLix.UI.Liability
 								}
 								else if (timestamp.CompareTo(localTimestamp) != 0)
 								{
-									rr = RecResults.Restored;
+									rr = RecResults.Changed;
 								}
 								else
 								{
@@ -637,7 +637,7 @@ namespace WelnoLix.UI.Liability
                                     // is rolled back together with the delete.
                                     RalbeRio.Data.ChangeLog.StoreTableDeleteLog(title, (int)TableType.FinanceLiability, ContoUser.Id, cmd.Connection, cmd.Transaction);
 
-									rr = RecResults.Deleted;
+									rr = RecResults.Success;
 								}
 
 								tran.Commit();
@@ -649,7 +649,7 @@ namespace WelnoLix.UI.Liability
 							// reset to None. The exception is then rethrown to the outer handlers,
 							// which show the warning.
 							tran.Rollback();
-							rr = RecResults.None;
+							rr = RecResults.Initial;
 							throw;
 						}
 					}
@@ -1031,19 +1031,19 @@ namespace WelnoLix.UI.Liability
                     };
                     // The property data type sets the column type. Any type not listed is stored
                     // as string.
-                    switch ((PropertyType)propertyRow.DataType)
+                    switch ((RalbeRio.Link.PropertyDataType.Value)propertyRow.DataType)
                     {
-                        case PropertyType.Decimal:
+                        case RalbeRio.Link.PropertyDataType.Value.NumericFormat:
                             financeLiabilityBrowserDataSet.FinanceLiabilityBrowser.Columns.Add(name, typeof(decimal));
                             column.ColumnEdit = new RepositoryItemXCDecimalEdit { Decimals = 0, StoredDecimals = 6 };
                             column.MinWidth = 90;
                             break;
-                        case PropertyType.Date:
+                        case RalbeRio.Link.PropertyDataType.Value.DateFormat:
                             financeLiabilityBrowserDataSet.FinanceLiabilityBrowser.Columns.Add(name, typeof(DateTime));
                             column.ColumnEdit = new RepositoryItemXCDateEdit();
                             column.MinWidth = 85;
                             break;
-                        case PropertyType.Boolean:
+                        case RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
                             financeLiabilityBrowserDataSet.FinanceLiabilityBrowser.Columns.Add(name, typeof(bool));
                             column.ColumnEdit = new RepositoryItemXCheckBoxColumn();
                             column.MinWidth = 30;

@@ -1,3 +1,4 @@
+using Data = RalbeRio.Data;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -252,7 +253,7 @@ namespace WelnoLix.UI.Liability
       do
       {
         result = InvokeDetailDialog();
-      } while (result == RecResults.Inserted);
+      } while (result == RecResults.Success);
     }
 
     protected override void OnRecOpenCommand()
@@ -271,7 +272,7 @@ namespace WelnoLix.UI.Liability
 
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults result = RecResults.Inserted;
+      RecResults result = RecResults.Success;
 
       // Iterating by visible index follows the user's current sort and filter; starting at the
       // focused row means the rows above it are skipped.
@@ -280,7 +281,7 @@ namespace WelnoLix.UI.Liability
 
       // The loop stops when a dialog is cancelled or the last visible row is passed; any other
       // result moves on to the next row.
-      while (result != RecResults.Cancel && rowHandle != GridControl.InvalidRowHandle)
+      while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
       {
         FinanceLiabilityBrowserDataSet.FinanceLiabilityBrowserRow row = mainGridView.GetDataRow(rowHandle) as FinanceLiabilityBrowserDataSet.FinanceLiabilityBrowserRow;
         if (row != null)
@@ -315,7 +316,7 @@ namespace WelnoLix.UI.Liability
 
       // Starts as Unregisted so that, if the transaction throws before any branch assigns a
       // result, the shown outcome is still a defined failure rather than a stale value.
-      RecResults result = RecResults.Unregisted; // Ez a biztonság kedvéért van így, ide nem juthat el, ha nincs beállítva a ténylegesen visszaadandó adat
+      RecResults result = RecResults.Initial; // Ez a biztonság kedvéért van így, ide nem juthat el, ha nincs beállítva a ténylegesen visszaadandó adat
       try
       {
         using (OverlayTextPainter painter = new OverlayTextPainter(WaitBox.WaitMsgVerify))
@@ -385,7 +386,7 @@ namespace WelnoLix.UI.Liability
                 // discards the log entry.
                 Data.ChangeLog.StoreTableDeleteLog(formInfo, (int)TableType.FinanceLiability, ContoUser.Id, command.Connection, command.Transaction);
 
-                result = RecResults.Destroyed;
+                result = RecResults.Success;
               }
 
               // Commit runs on every branch, including Deleted and Changed, where nothing was
@@ -398,7 +399,7 @@ namespace WelnoLix.UI.Liability
             // The rollback is followed by a rethrow so the outer handlers can show the error; the
             // result is reset so ShowRecDeleteResult does not report a deletion.
             sqlTran.Rollback();
-            result = RecResults.Unregisted;
+            result = RecResults.Initial;
             throw;
           }
         }
@@ -864,7 +865,7 @@ namespace WelnoLix.UI.Liability
       RecResults result = handler.InvokeDialog(this, TaxYearFilter, modal);
       if (modal)
       {
-        if (result == RecResults.Inserted)
+        if (result == RecResults.Success)
         {
           this.browserGrid.SuspendLayout();
 
@@ -913,7 +914,7 @@ namespace WelnoLix.UI.Liability
 
           this.browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Updated:
+        case RecResults.Success:
           // A non-modal dialog returns before editing finishes, so refilling is only done for
           // modal calls.
           if (modal)

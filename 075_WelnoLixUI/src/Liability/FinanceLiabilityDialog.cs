@@ -1,3 +1,5 @@
+using PartnerUtil = RalbeRio.Partner.PartnerUtil;
+using Link = RalbeRio.Link;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,7 +13,7 @@ using RalbeRio.Data;
 using WelnoLix.Liability;
 using WelnoLix.Tax;
 using RalbeRio.Link;
-using RalbeRio.Link.Property;
+using static RalbeRio.Link.Property;
 using RalbeRio.Link.UI;
 using RalbeRio.Link.UI.Collector;
 using RalbeRio.Link.UI.Property;
@@ -20,6 +22,7 @@ using RalbeRio.Partner;
 using RalbeRio.Project;
 using RalbeRio.Util;
 using Jalsanex.Util;
+using Jalsanex.Custom;
 
 namespace WelnoLix.UI.Liability
 {

@@ -484,7 +484,7 @@ namespace WelnoLix.UI.Liability {
             this.saldoEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.saldoEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.saldoEdit.Properties.ReadOnly = true;
-            this.saldoEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Empty;
+            this.saldoEdit.Properties.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdString;
             this.saldoEdit.StyleController = this.layoutControl;
             // 
             // taxYearNameEdit
@@ -519,7 +519,7 @@ namespace WelnoLix.UI.Liability {
             this.avatarPropertyControl.DataSource = this.financeLiabilityDataSet;
             resources.ApplyResources(this.avatarPropertyControl, "avatarPropertyControl");
             this.avatarPropertyControl.Name = "avatarPropertyControl";
-            this.avatarPropertyControl.TableTypeId = RalbeRio.Data.TableType.InvoiceDocumentInt;
+            this.avatarPropertyControl.TableTypeId = RalbeRio.Data.TableType.FinanceLiability;
             // 
             // attachmentsControl
             // 

@@ -68,7 +68,7 @@ namespace WelnoLix.UI.Liability
       if (!ContoUser.HasDetailRight("Finance.FinanceLiability", out string exp))
       {
         CMessageBox.NoRights(owner, exp);
-        return RecResults.Cancel;
+        return RecResults.Cancelled;
       }
 
       Id = id;
@@ -79,14 +79,14 @@ namespace WelnoLix.UI.Liability
       // missing row read as null here.
       if (TimeStamp.IsNull) // not found with Id
       {
-        return RecResults.DataNotFound;
+        return RecResults.Aborted;
       }
 
       // A null timeStamp skips the conflict check, so callers without a known row version always
       // open the dialog; a non-null one must match the stored value byte for byte.
       if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) // changed in the meantime
       {
-        return RecResults.ConcurrentDataConflict;
+        return RecResults.Changed;
       }
 
       return InvokeDialogPrivate(owner, modal);
@@ -100,13 +100,13 @@ namespace WelnoLix.UI.Liability
       if (taxYearId < 1)
       {
         ContoMessageBox.NoTaxYear(null);
-        return RecResults.Cancel;
+        return RecResults.Cancelled;
       }
 
       if (!ContoUser.HasModifyRight("Finance.FinanceLiability", out string exp))
       {
         CMessageBox.NoRights(owner, exp);
-        return RecResults.Cancel;
+        return RecResults.Cancelled;
       }
       // The demo limit applies only to creating records, and only when the finance function is not
       // licensed; opening existing records is never limited.
@@ -117,7 +117,7 @@ namespace WelnoLix.UI.Liability
         if (LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceLiability", TableType.FinanceLiability, 10))
         {
           CMessageBox.VoucherDemoLimitReached(owner, 10);
-          return RecResults.Cancel;
+          return RecResults.Cancelled;
         }
       }
 
@@ -138,7 +138,7 @@ namespace WelnoLix.UI.Liability
     /// </summary>
     private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
     {
-      RecResults ret = RecResults.Save;
+      RecResults ret = RecResults.Success;
 
       if (mUseObsoleteDialog)
       {
@@ -152,11 +152,11 @@ namespace WelnoLix.UI.Liability
             if (res == DialogResult.OK)
             {
               Id = dialog.Id;
-              return RecResults.InvokeDialog;
+              return RecResults.Initial;
             }
             else if (res == DialogResult.Abort)
             {
-              ret = RecResults.Cancel;
+              ret = RecResults.Cancelled;
             }
           }
         }
@@ -166,7 +166,7 @@ namespace WelnoLix.UI.Liability
           // A non-modal dialog is not disposed here and its Id is not read back, so Id keeps the
           // value it had before showing.
           dialog.SafeShow();
-          ret = RecResults.InvokeDialog;
+          ret = RecResults.Initial;
         }
 
       }
@@ -182,11 +182,11 @@ namespace WelnoLix.UI.Liability
             if (res == DialogResult.OK)
             {
               Id = dialog.Id;
-              return RecResults.InvokeDialog;
+              return RecResults.Initial;
             }
             else if (res == DialogResult.Abort)
             {
-              ret = RecResults.Cancel;
+              ret = RecResults.Cancelled;
             }
           }
         }
@@ -194,7 +194,7 @@ namespace WelnoLix.UI.Liability
         {
           dialog.ReadOnly = ReadOnly;
           dialog.SafeShow();
-          ret = RecResults.InvokeDialog;
+          ret = RecResults.Initial;
         }
       }
 

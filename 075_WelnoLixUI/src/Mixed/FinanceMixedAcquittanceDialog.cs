@@ -1,3 +1,4 @@
+using XAttachmentsControl = RalbeRio.Link.UI.XAttachmentsControl;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -315,7 +316,7 @@ namespace WelnoLix.UI.Mixed
                 FinanceMixedAcquittanceDataSet.FinanceItemCollectorRow collector = financeMixedAcquittanceDataSet.FinanceItemCollector.NewFinanceItemCollectorRow();
                 collector.Amount = oppositItemRow.Amount;
                 collector.CollectorId = collectorId;
-                int? defCategory = Collector.GetCollectorDefaultCategory(collectorId, Connection, null);
+                int? defCategory = RalbeRio.Link.Collector.GetCollectorDefaultCategory(collectorId, Connection, null);
                 if (defCategory.HasValue)
                 {
                     collector.CategoryId = defCategory.Value;

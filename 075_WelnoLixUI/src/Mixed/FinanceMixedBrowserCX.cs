@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -297,7 +298,7 @@ namespace WelnoLix.UI.Mixed {
             FinanceMixedDialogHandler handler = new FinanceMixedDialogHandler();
             RecResults result = handler.InvokeDialog(this, voucherFileId, false, true, modal);
             if (modal) {
-                if (result == RecResults.Ok) {
+                if (result == RecResults.Success) {
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -314,7 +315,7 @@ namespace WelnoLix.UI.Mixed {
         /// SqlBinary.Null is passed instead.
         /// </summary>
         private RecResults InvokeDetailDialog(int id, bool modal = true) {
-            RecResults result = RecResults.Unknown;
+            RecResults result = RecResults.Initial;
             SqlBinary timestamp = SqlBinary.Null;
             FinanceMixedBrowserDataSet.FinanceMixedRow row = financeMixedBrowserDataSet.FinanceMixed.FindById(id);
             if (row != null) {
@@ -326,20 +327,20 @@ namespace WelnoLix.UI.Mixed {
             result = handler.InvokeDialog(this, id, timestamp, true, modal);
             switch (result) {
                 // The record vanished, so the focus key is reset to 0 before the grid reloads.
-                case RecResults.ErrDel:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
                 // The record changed elsewhere, so the grid reloads and stays on the same key.
-                case RecResults.ErrBusy:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Ok:
+                case RecResults.Success:
                     // A non-modal dialog is still open when it returns Ok, so the refresh is left
                     // until it finishes.
                     if (modal) {
@@ -435,10 +436,10 @@ namespace WelnoLix.UI.Mixed {
         /// dialog returns Cancel or after the last visible row.
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (result != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+            while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
                 if (row is FinanceMixedBrowserDataSet.FinanceMixedRow) {
                     int id = (row as FinanceMixedBrowserDataSet.FinanceMixedRow).Id;
@@ -468,9 +469,9 @@ namespace WelnoLix.UI.Mixed {
         protected override void OnRecInsertMultiCommand() {
             if (!CheckFileForInsert()) { return; }
 
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
             // The new dialog keeps reopening until it returns anything other than Ok.
-            while (result == RecResults.Ok) {
+            while (result == RecResults.Success) {
                 result = InvokeNewDialog(FinanceMixedFileFilter);
             }
         }
@@ -526,7 +527,7 @@ namespace WelnoLix.UI.Mixed {
             WaitBox waitBox = new WaitBox();
             waitBox.Line = WaitBox.WaitMsgVerify;
             waitBox.Start(WaitBox.WaitCapProcess, false);
-            RecResults result = RecResults.Unknown;
+            RecResults result = RecResults.Initial;
             try {
                 bool useExistingConnection = false;
                 // The connection is closed afterwards only when this method opened it; a
@@ -562,14 +563,14 @@ namespace WelnoLix.UI.Mixed {
                             row = null;
                         }
 
-                        // A missing row means someone else already deleted it (ErrDel). A
+                        // A missing row means someone else already deleted it (Deleted). A
                         // timestamp that differs from the one loaded into the grid means it
-                        // changed since the last fill (ErrBusy). In both cases nothing is written,
+                        // changed since the last fill (Changed). In both cases nothing is written,
                         // but the transaction is still committed.
                         if (currentTs.IsNull) {
-                            result = RecResults.ErrDel;
+                            result = RecResults.Deleted;
                         } else if (currentTs.CompareTo(sourceTs) != 0) {
-                            result = RecResults.ErrBusy;
+                            result = RecResults.Changed;
                         } else {
                             command.Parameters.Clear();
                             // A logical delete keeps the voucher but marks it cancelled. It
@@ -590,14 +591,14 @@ namespace WelnoLix.UI.Mixed {
                             command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                             command.Parameters.Add(new SqlParameter("@ContoUserId", ContoUser.Id));
                             command.ExecuteNonQuery();
-                            result = RecResults.Ok;
+                            result = RecResults.Success;
                         }
 
                         transaction.Commit();
                     }
                 } catch (Exception transactionException) {
                     transaction.Rollback();
-                    result = RecResults.Unknown;
+                    result = RecResults.Initial;
                     throw transactionException;
                 } finally {
                     if (useExistingConnection) { this.Connection.Close(); }

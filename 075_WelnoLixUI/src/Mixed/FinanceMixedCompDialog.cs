@@ -731,7 +731,7 @@ namespace WelnoLix.UI.Mixed
             }
 
 
-            FinanceReceivableBrowserHandler browserHandler = new FinanceReceivableBrowserHandler();
+            WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler browserHandler = new WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler();
             if (partnerEdit.EditValue is int)
             {
                 int id = (int)partnerEdit.EditValue;
@@ -812,7 +812,7 @@ namespace WelnoLix.UI.Mixed
         {
             if (BrowserReceivable.CurrentRow != null)
             {
-                FinanceReceivableDialog dialog = new FinanceReceivableDialog((int)BrowserReceivable.CurrentRow.Cells[rIdColumn.Index].Value);
+                WelnoLix.UI.Receivable.FinanceReceivableDialog dialog = new WelnoLix.UI.Receivable.FinanceReceivableDialog((int)BrowserReceivable.CurrentRow.Cells[rIdColumn.Index].Value);
                 dialog.ReadOnly = true;
                 if (dialog.SafeShowDialog(this) == DialogResult.OK)
                 {
@@ -926,7 +926,7 @@ namespace WelnoLix.UI.Mixed
         {
             if (BrowserPayable.CurrentRow != null)
             {
-                FinancePayableDialog dialog = new FinancePayableDialog((int)BrowserPayable.CurrentRow.Cells[pIdColumn.Index].Value);
+                WelnoLix.UI.Payable.FinancePayableDialog dialog = new WelnoLix.UI.Payable.FinancePayableDialog((int)BrowserPayable.CurrentRow.Cells[pIdColumn.Index].Value);
                 dialog.ReadOnly = true;
                 if (dialog.SafeShowDialog(this) == DialogResult.OK)
                 {

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -264,14 +265,14 @@ namespace WelnoLix.UI.Mixed
 
 		private RecResults InvokeNewDialog(int voucherFileId, bool modal = true)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			FinanceMixedDialogHandler handler = new FinanceMixedDialogHandler();
 			result = handler.InvokeDialog(this, voucherFileId, false, false, modal);
 			// A non-modal dialog returns before the user finishes, so the grid is refilled only
 			// for modal calls.
 			if (modal)
 			{
-				if (result == RecResults.Ok)
+				if (result == RecResults.Success)
 				{
 					this.browserGrid.SuspendLayout();
 					this.Refill();
@@ -288,7 +289,7 @@ namespace WelnoLix.UI.Mixed
 
 		private RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			// The row timestamp goes to the dialog so it can detect changes by others; when the
 			// row is not in the grid, SqlBinary.Null is passed.
 			SqlBinary timestamp = SqlBinary.Null;
@@ -308,13 +309,13 @@ namespace WelnoLix.UI.Mixed
 				this.Id = 0;
 				this.browserGrid.ResumeLayout(false);
 				break;
-			case RecResults.Modified:
+			case RecResults.Changed:
 				this.browserGrid.SuspendLayout();
 				this.Refill();
 				this.SetPrimaryKey(this.colId, this.mId);
 				this.browserGrid.ResumeLayout(false);
 				break;
-			case RecResults.Ok:
+			case RecResults.Success:
 				if (modal)
 				{
 					this.browserGrid.SuspendLayout();
@@ -410,12 +411,12 @@ namespace WelnoLix.UI.Mixed
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Ok;
+			RecResults result = RecResults.Success;
 			// The walk starts at the focused row and follows the visible order, so grid sorting
 			// and filtering set the order of the dialogs; Cancel in any dialog stops the walk.
 			int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
-			while (result != RecResults.Cancel && rowHandle != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
 			{
 				FinanceMixedDraftBrowserDataSet.FinanceMixedRow row = this.mainGridView.GetDataRow(rowHandle) as FinanceMixedDraftBrowserDataSet.FinanceMixedRow;
 				if (row != null)
@@ -456,7 +457,7 @@ namespace WelnoLix.UI.Mixed
 				return;
 			}
 			// Entries are added one after another until a dialog ends with anything other than Ok.
-			while (this.InvokeNewDialog(this.FinanceMixedFileFilter, true) == RecResults.Ok)
+			while (this.InvokeNewDialog(this.FinanceMixedFileFilter, true) == RecResults.Success)
 			{
 			}
 		}
@@ -495,7 +496,7 @@ namespace WelnoLix.UI.Mixed
 			WaitBox waitBox = new WaitBox();
 			waitBox.Line = WaitBox.WaitMsgVerify;
 			waitBox.Start(WaitBox.WaitCapProcess, false);
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				bool opened = false;
@@ -541,7 +542,7 @@ namespace WelnoLix.UI.Mixed
 							}
 							else if (dbTimestamp.CompareTo(rowTimestamp) != 0)
 							{
-								result = RecResults.Modified;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -552,7 +553,7 @@ namespace WelnoLix.UI.Mixed
 								command.CommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
 								command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 								command.ExecuteNonQuery();
-								result = RecResults.Ok;
+								result = RecResults.Success;
 							}
 							// The commit also runs when nothing was deleted, which just ends the
 							// transaction that held the timestamp read.
@@ -564,7 +565,7 @@ namespace WelnoLix.UI.Mixed
 						// Any failure rolls back and resets the result to None, so
 						// ShowRecDeleteResult never reports a delete that was not committed.
 						transaction.Rollback();
-						result = RecResults.None;
+						result = RecResults.Initial;
 						throw;
 					}
 				}

@@ -182,13 +182,13 @@ namespace WelnoLix.UI.Mixed
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResults = RecResults.diaOkAllCreate;
+			RecResults recResults = RecResults.Success;
 
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Starts at the focused row and opens each visible row in turn until a dialog returns
 			// diaOk or the rows run out; diaOkAllCreate keeps the loop going.
-			while (recResults != RecResults.diaOk && visibleRowHandle != Int32.MinValue)
+			while (recResults != RecResults.Success && visibleRowHandle != Int32.MinValue)
 			{
 				FinanceMixedFileBrowserDataSet.FinanceMixedFileRow row = mainGridView.GetDataRow(visibleRowHandle)
 					as FinanceMixedFileBrowserDataSet.FinanceMixedFileRow;
@@ -230,7 +230,7 @@ namespace WelnoLix.UI.Mixed
 				return;
 			}
 			// Keeps opening new-record dialogs as long as each one ends with diaOkAllCreate.
-			while (InvokeNewDialog(TaxYearFilter) == RecResults.diaOkAllCreate)
+			while (InvokeNewDialog(TaxYearFilter) == RecResults.Success)
 			{
 			}
 		}
@@ -257,7 +257,7 @@ namespace WelnoLix.UI.Mixed
 			WaitBox wb = new WaitBox();
 			wb.Line = Jalsanex.Base.WaitBox.WaitMsgVerify;
 			wb.Start(WaitBox.WaitCapProcess);
-			RecResults res = RecResults.diaError;
+			RecResults res = RecResults.Aborted;
 			try
 			{
                 // The usage counts run inside the same transaction as the delete, so a row is only
@@ -320,13 +320,13 @@ namespace WelnoLix.UI.Mixed
 						// record is already gone from the database.
 						if (dbTimestamp.IsNull)
 						{
-							res = RecResults.errNotFound;
+							res = RecResults.Aborted;
 						}
 						else
 						{
 							if (dbTimestamp.CompareTo(currTimestamp) != 0)
 							{
-								res = RecResults.errUpdated;
+								res = RecResults.Changed;
 							}
 							else
 							{
@@ -335,7 +335,7 @@ namespace WelnoLix.UI.Mixed
 								cmd.CommandText = strExec;
 								cmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 								cmd.ExecuteNonQuery();
-								res = RecResults.diaOkAllCreate;
+								res = RecResults.Success;
 							}
 						}
 						// Commit runs on every non-throwing path, including errNotFound and
@@ -346,7 +346,7 @@ namespace WelnoLix.UI.Mixed
 				catch (Exception ex)
 				{
 					tran.Rollback();
-					res = RecResults.diaError;
+					res = RecResults.Aborted;
 					throw ex;
 				}
 				finally
@@ -420,7 +420,7 @@ namespace WelnoLix.UI.Mixed
 		{
 			FinanceMixedFileDialogHandler dialog = new FinanceMixedFileDialogHandler();
 			RecResults res = dialog.InvokeDialog(this, taxYearId);
-			if (res == RecResults.diaOkAllCreate)
+			if (res == RecResults.Success)
 			{
 				Refill();
 				Id = dialog.Id;
@@ -432,7 +432,7 @@ namespace WelnoLix.UI.Mixed
 
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults res = RecResults.diaError;
+			RecResults res = RecResults.Aborted;
 
             FinanceMixedFileBrowserDataSet.FinanceMixedFileRow row = 
 				financeMixedFileBrowserDataSet.FinanceMixedFile.FindById(id);
@@ -450,19 +450,19 @@ namespace WelnoLix.UI.Mixed
 			switch (res)
 			{
 				// The record vanished, so focus is cleared instead of restored.
-				case RecResults.errNotFound:
+				case RecResults.Aborted:
 					browserGrid.BeginUpdate();
 					Refill();
 					Id = 0;
 					browserGrid.EndUpdate();
 					break;
-				case RecResults.errUpdated:
+				case RecResults.Changed:
 					browserGrid.BeginUpdate();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.EndUpdate();
 					break;
-				case RecResults.diaOkAllCreate:
+				case RecResults.Success:
 					browserGrid.BeginUpdate();
 					Refill();
 					// After save, focus moves to the record id the dialog reports.

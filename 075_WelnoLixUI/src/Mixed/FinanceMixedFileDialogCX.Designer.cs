@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace WelnoLix.UI.Mixed
 {
     using System;
@@ -31,9 +32,9 @@ namespace WelnoLix.UI.Mixed
         private Custom.CButton fileClearButton;
         private LayoutControlItem layoutControlItem1;
         private BindingSource financeMixedFileBindingSource;
-        private Conto.Finance.Mixed.FinanceMixedFileDataSet financeMixedFileDataSet;
-        private Conto.Finance.Mixed.FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
-        private Conto.Finance.Mixed.FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedFileDataSet financeMixedFileDataSet;
+        private WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 
         protected override void Dispose(bool disposing)
         {

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using Jalsanex.Base;
 using WelnoLix.Mixed;
 using WelnoLix.UI.Properties;
@@ -218,7 +219,7 @@ namespace WelnoLix.UI.Mixed
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         private void fileClearButton_Click(object sender, EventArgs e)

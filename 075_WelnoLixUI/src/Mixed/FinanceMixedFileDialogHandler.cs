@@ -49,15 +49,15 @@ namespace WelnoLix.UI.Mixed
         {
             if (id <= 0) throw new ArgumentException("id < 1");
             Id = id;
-            RecResults result = RecResults.NoAction;
+            RecResults result = RecResults.Initial;
             GetDataById(Id);
             // A null stamp means GetDataById found no row, so the record was deleted; a caller
             // passing a null stamp skips the change check and only the deletion check applies.
-            if (TimeStamp.IsNull) result = RecResults.IsDeleted;
-            else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) result = RecResults.HasChanged;
+            if (TimeStamp.IsNull) result = RecResults.Deleted;
+            else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) result = RecResults.Changed;
             // The dialog opens only when the record still exists and its stamp matches the
             // caller's, so a stale edit never starts.
-            if (result == RecResults.NoAction) result = InvokeDialog(owner);
+            if (result == RecResults.Initial) result = InvokeDialog(owner);
             return result;
         }
 
@@ -67,13 +67,13 @@ namespace WelnoLix.UI.Mixed
         /// </summary>
         private RecResults InvokeDialog(IWin32Window owner)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             string rightCode;
             bool allow = ContoUser.HasDetailRight("Finance", out rightCode);
             if (!allow)
             {
                 CMessageBox.NoRights(owner, rightCode);
-                return RecResults.NoUserRight;
+                return RecResults.NoRights;
             }
             using (FinanceMixedFileDialogCX dlg = new FinanceMixedFileDialogCX(Id, TaxYearId))
             {
@@ -85,12 +85,12 @@ namespace WelnoLix.UI.Mixed
                         // the handler's values as they were.
                         AvatarId = dlg.AvatarId;
                         Id = dlg.Id;
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                         break;
                     // Abort from the dialog is reported as a missing right, the same as the check
                     // above.
                     case DialogResult.Abort:
-                        result = RecResults.NoUserRight;
+                        result = RecResults.NoRights;
                         break;
                 }
             }

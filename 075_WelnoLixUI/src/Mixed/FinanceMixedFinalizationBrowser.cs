@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -368,7 +369,7 @@ namespace WelnoLix.UI.Mixed
             // Keeps opening a new-record dialog until one is not saved.
             for (; ; )
             {
-                if (this.InvokeDetailDialog(this.FinanceFileFilter, false, false) != RecResults.Save)
+                if (this.InvokeDetailDialog(this.FinanceFileFilter, false, false) != RecResults.Success)
                 {
                     break;
                 }
@@ -385,10 +386,10 @@ namespace WelnoLix.UI.Mixed
             if (this.Browser.CurrentRow != null)
             {
                 int rowIndex = this.Browser.CurrentRow.Index;
-                RecResults result = RecResults.Save;
+                RecResults result = RecResults.Success;
                 // Opens each row from the current one down to the end, stopping as soon as a
                 // dialog is cancelled.
-                while ((result != RecResults.Cancel) && (rowIndex < this.Browser.RowCount))
+                while ((result != RecResults.Cancelled) && (rowIndex < this.Browser.RowCount))
                 {
                     result = this.InvokeDetailDialog((int)this.Browser.Rows[rowIndex].Cells[this.idColumn.Index].Value, false);
                     ++rowIndex;
@@ -453,12 +454,12 @@ namespace WelnoLix.UI.Mixed
 
         private RecResults InvokeDetailDialog(int fileId, bool isTemplate, bool finalize)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             FinanceMixedDialogHandler dialogHandler = new FinanceMixedDialogHandler();
             result = dialogHandler.InvokeDialog(this, fileId, isTemplate, finalize, true);
             switch (result)
             {
-                case RecResults.Save:
+                case RecResults.Success:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.Id = dialogHandler.Id;
@@ -476,7 +477,7 @@ namespace WelnoLix.UI.Mixed
 
         private RecResults InvokeDetailDialog(int id, bool finalize)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
             // Passes the timestamp the grid loaded, so the dialog can detect changes made after
             // the grid was filled. The timestamp stays Null when the row is not in the local
@@ -490,19 +491,19 @@ namespace WelnoLix.UI.Mixed
             result = dialogHandler.InvokeDialog(this, id, timestamp, finalize);
             switch (result)
             {
-                case RecResults.Lost:
+                case RecResults.Deleted:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.Id = 0;
                     this.Browser.ResumeLayout(false);
                     break;
-                case RecResults.Modified:
+                case RecResults.Changed:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey();
                     this.Browser.ResumeLayout(false);
                     break;
-                case RecResults.Save:
+                case RecResults.Success:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.Id = dialogHandler.Id;
@@ -549,7 +550,7 @@ namespace WelnoLix.UI.Mixed
             WaitBox wb = new WaitBox();
             wb.Line = WaitBox.WaitMsgVerify;
             wb.Start(WaitBox.WaitCapProcess, false);
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 bool innerConnection = false;
@@ -591,11 +592,11 @@ namespace WelnoLix.UI.Mixed
                         // one loaded into the grid. The same check runs in Perform.
                         if (timestamp.IsNull)
                         {
-                            result = RecResults.Lost;
+                            result = RecResults.Deleted;
                         }
                         else if (timestamp.CompareTo(savedTimestamp) != 0)
                         {
-                            result = RecResults.Modified;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -605,7 +606,7 @@ namespace WelnoLix.UI.Mixed
                             command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                             command.ExecuteNonQuery();
 
-                            result = RecResults.Save;
+                            result = RecResults.Success;
                         }
                         // The transaction is committed on every branch, including Lost and
                         // Modified. Those branches make no changes, so only the Save branch
@@ -616,7 +617,7 @@ namespace WelnoLix.UI.Mixed
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    result = RecResults.None;
+                    result = RecResults.Initial;
                     // Rethrowing with "throw ex" resets the stack trace. The outer handlers only
                     // turn the exception into a message box.
                     throw ex;
@@ -727,7 +728,7 @@ namespace WelnoLix.UI.Mixed
                         // A Lost or Modified result stops the loop without aborting the wait box.
                         // Rows handled before the stop are still committed below, and the rows
                         // after it are skipped.
-                        if (result != RecResults.Save)
+                        if (result != RecResults.Success)
                         {
                             break;
                         }
@@ -793,10 +794,10 @@ namespace WelnoLix.UI.Mixed
         /// </summary>
         private RecResults Perform(int MixedId, int avatarId, SqlTransaction transaction)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             if (MixedId == 0)
             {
-                return RecResults.Wrong;
+                return RecResults.Aborted;
             }
             if (deleteMode)
             {
@@ -837,12 +838,12 @@ namespace WelnoLix.UI.Mixed
                     // after the grid was filled.
                     if (timestamp.IsNull)
                     {
-                        result = RecResults.Lost;
+                        result = RecResults.Deleted;
                         return result;
                     }
                     else if (timestamp.CompareTo(savedTimestamp) != 0)
                     {
-                        result = RecResults.Modified;
+                        result = RecResults.Changed;
                         return result;
                     }
                     else
@@ -853,7 +854,7 @@ namespace WelnoLix.UI.Mixed
                         cmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                         cmd.ExecuteNonQuery();
 
-                        result = RecResults.Save;
+                        result = RecResults.Success;
                     }
                 }
             }
@@ -887,12 +888,12 @@ namespace WelnoLix.UI.Mixed
                     System.Data.SqlTypes.SqlBinary savedTimestamp = new System.Data.SqlTypes.SqlBinary(timestampBytes2);
                     if (timestamp.IsNull)
                     {
-                        result = RecResults.Lost;
+                        result = RecResults.Deleted;
                         return result;
                     }
                     else if (timestamp.CompareTo(savedTimestamp) != 0)
                     {
-                        result = RecResults.Modified;
+                        result = RecResults.Changed;
                         return result;
                     }
                     else
@@ -903,7 +904,7 @@ namespace WelnoLix.UI.Mixed
                         fm.Save();
                         fm.FinanlzeIt();
                         fm.BookVoucher();
-                        result = RecResults.Save;
+                        result = RecResults.Success;
                     }
                 }
             }

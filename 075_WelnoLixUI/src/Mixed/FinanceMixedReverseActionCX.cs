@@ -192,20 +192,7 @@ namespace WelnoLix.UI.Mixed {
       FinanceMixedDialogHandler detailDialog = new FinanceMixedDialogHandler();
       RecResults result = detailDialog.InvokeDialog(this, id, timestamp, false, modal);
       switch (result) {
-        case RecResults.Save:
-          browserGrid.SuspendLayout();
-          Refill();
-          Id = 0;
-          browserGrid.ResumeLayout(false);
-          break;
-        case RecResults.SaveAndNew:
-          browserGrid.SuspendLayout();
-          Refill();
-          // Refocuses the row whose Id was stored in mId, since Refill rebuilds the rows.
-          SetPrimaryKey(colId, mId);
-          browserGrid.ResumeLayout(false);
-          break;
-        case RecResults.New:
+        case RecResults.Success:
           // After a non-modal open the dialog has not finished yet, so the grid is not refilled
           // here.
           if (modal) {

@@ -245,13 +245,13 @@ namespace WelnoLix.UI.Mixed
 		/// </summary>
 		private RecResults InvokeDetailDialog(bool modal = true)
 		{
-			RecResults recResult = RecResults.Init;
+			RecResults recResult = RecResults.Initial;
 			if (FileFilter > 0)
 			{
 				FinanceMixedDialogHandler financeMixedDialogHandler = new FinanceMixedDialogHandler();
 				recResult = financeMixedDialogHandler.InvokeDialog(this, FileFilter, true, true, modal);
 				// After an insert the list is refilled and focus moves to the new record's Id.
-				if (recResult == RecResults.Inserted)
+				if (recResult == RecResults.Success)
 				{
 					browserGrid.SuspendLayout();
 					Refill();
@@ -270,7 +270,7 @@ namespace WelnoLix.UI.Mixed
 
 		private RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			RecResults recResult = RecResults.Init;
+			RecResults recResult = RecResults.Initial;
 			// The timestamp stays Null when the id is 0 or the row is not in the loaded table.
 			SqlBinary timestamp = SqlBinary.Null;
 			if (id > 0)
@@ -291,13 +291,7 @@ namespace WelnoLix.UI.Mixed
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Saved:
-					browserGrid.SuspendLayout();
-					Refill();
-					SetPrimaryKey();
-					browserGrid.ResumeLayout(false);
-					break;
-				case RecResults.Inserted:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = financeMixedDialogHandler.Id;
@@ -362,14 +356,14 @@ namespace WelnoLix.UI.Mixed
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			RecResults recResult = RecResults.Init;
+			RecResults recResult = RecResults.Initial;
 			// Keeps opening empty insert dialogs while each one ends in an insert; any other
 			// result ends the loop.
 			do
 			{
 				recResult = InvokeDetailDialog(true);
 			}
-			while (recResult == RecResults.Inserted);
+			while (recResult == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -383,7 +377,7 @@ namespace WelnoLix.UI.Mixed
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResult = RecResults.Init;
+			RecResults recResult = RecResults.Initial;
 			// Starts at the focused row and walks the visible rows in display order. It stops when
 			// a dialog is cancelled or when GetVisibleRowHandle returns Int32.MinValue past the
 			// last row.
@@ -424,7 +418,7 @@ namespace WelnoLix.UI.Mixed
 			bool confirmed = ConfirmRecDelete(recInfo);
 			if (confirmed)
 			{
-				RecResults recResult = RecResults.Init;
+				RecResults recResult = RecResults.Initial;
 
 				try
 				{
@@ -484,11 +478,11 @@ namespace WelnoLix.UI.Mixed
 							// deleted, but the transaction is still committed.
 							if (timestamp.IsNull)
 							{
-								recResult = RecResults.NotFound;
+								recResult = RecResults.Aborted;
 							}
 							else if (timestamp.CompareTo(recordBinary) != 0)
 							{
-								recResult = RecResults.OverWritten;
+								recResult = RecResults.Changed;
 							}
 							else
 							{
@@ -499,7 +493,7 @@ namespace WelnoLix.UI.Mixed
 								sqlCommand.Parameters.Add(new SqlParameter("@MixedId", mixedId));
 								sqlCommand.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 								sqlCommand.ExecuteNonQuery();
-								recResult = RecResults.Deleted;
+								recResult = RecResults.Success;
 							}
 							sqlTransaction.Commit();
 						}
@@ -511,7 +505,7 @@ namespace WelnoLix.UI.Mixed
 						// message to show.
 						sqlTransaction.Rollback();
 
-						recResult = RecResults.Init;
+						recResult = RecResults.Initial;
 
 						throw exc;
 					}

@@ -1,3 +1,5 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;

@@ -1,6 +1,6 @@
+using Login = RalbeRio.Login;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Data.Merges;
 using RalbeRio.Data.UI;
 using WelnoLix.Browsers;
 using WelnoLix.Notification;

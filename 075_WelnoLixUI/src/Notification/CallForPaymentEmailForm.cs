@@ -1,3 +1,4 @@
+using Data = RalbeRio.Data;
 #region
 using System;
 using System.Collections.Generic;

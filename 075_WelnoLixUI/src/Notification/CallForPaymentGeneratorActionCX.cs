@@ -1,3 +1,5 @@
+using Partner = RalbeRio.Partner;
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -37,7 +39,7 @@ namespace WelnoLix.UI.Notification
 	/// </summary>
 	internal class CallForPaymentGeneratorActionCX : Jalsanex.Base.CXActionBase
 	{
-		private RalbeRio.Data.TaxYear mTaxYear;
+		private RalbeRio.Firm.TaxYear mTaxYear;
 		private CallForPaymentGeneratorActionSettings mSettings;
 		private PANSettingsHelper mPANSettings = new PANSettingsHelper();
 		private string mRemotePrintInfo;
@@ -99,7 +101,7 @@ namespace WelnoLix.UI.Notification
 
 			this.callForPaymentDataSet = ds;
 			this.mSettings = settings;
-			this.mTaxYear = new RalbeRio.Data.TaxYear(settings.TaxYearId);
+			this.mTaxYear = new RalbeRio.Firm.TaxYear(settings.TaxYearId);
 			this.SelectedIdentifiers = new List<int>();
 		}
 

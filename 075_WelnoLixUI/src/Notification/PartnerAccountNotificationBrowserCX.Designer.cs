@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -1586,7 +1587,7 @@ namespace WelnoLix.UI.Notification
         private GridColumn colNote;
         private Custom.XCLookUpEdit statementTypeFilterLookUpEdit;
         private DevExpress.XtraEditors.CheckEdit onlyWithOpenTaskFilterCheckEdit;
-        private Conto.Partner.UI.XPartnerFilterControl partnerFilterControl;
+        private RalbeRio.Partner.UI.XPartnerFilterControl partnerFilterControl;
         private Custom.XCTextEdit referenceFilterEdit;
         private Custom.XCTextEdit jobIdFilterEdit;
         private Custom.XCDateEdit fromDateFilterEdit;

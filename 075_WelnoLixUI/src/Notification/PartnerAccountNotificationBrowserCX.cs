@@ -1,3 +1,6 @@
+using StatementType = WelnoLix.Notification.StatementType;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Linq;
@@ -12,6 +15,7 @@ using RalbeRio.Data.UI;
 using RalbeRio.Login;
 using RalbeRio.RemotePrint;
 using WelnoLix.Notification;
+using Jalsanex.Custom;
 
 namespace WelnoLix.UI.Notification
 {
@@ -745,7 +749,7 @@ namespace WelnoLix.UI.Notification
         /// <param name="e"></param>
         private void categoryBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            new RalbeRio.Link.UI.Category.CategoryBrowserHandler(TableType.Global_PartnerAccountNotification).Show();
+            new RalbeRio.Link.UI.Category.CategoryBrowserHandler(TableType.PartnerAccountNotification).Show();
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using StatementType = WelnoLix.Notification.StatementType;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Partner = RalbeRio.Partner;
 namespace WelnoLix.UI.Notification
 {
     partial class PartnerAccountNotificationWizard

@@ -1,3 +1,5 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.Collections.Generic;
 using System.Data;

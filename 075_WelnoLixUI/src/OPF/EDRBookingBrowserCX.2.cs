@@ -82,17 +82,14 @@ namespace WelnoLix.UI.OPF
 			dlgEDRBooking.Id = id;
 			result = dlgEDRBooking.InvokeDialog(this, id, ffid, endOfDayReportId, timestamp, null, modal);
 
-			// New refills with no row to select, Refresh reselects the edited id, and Close
+			// Success refills and reselects the edited id (0 for a new one), and Close
 			// refills only for a modal dialog, selecting the id the dialog ended on.
 			switch (result)
 			{
-				case RecResults.New:
-					Refill(0);
-					break;
-				case RecResults.Refresh:
+				case RecResults.Success:
 					Refill(id);
 					break;
-				case RecResults.Close:
+				case RecResults.Cancelled:
 					if (modal)
 						Refill(dlgEDRBooking.Id);
 					break;

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -6,7 +7,6 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraPrinting;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
@@ -400,13 +400,13 @@ namespace WelnoLix.UI.OPF {
 		/// Zobrazení modálního dialogu na editaci všech vybraných záznamů.
 		/// </summary>
 		protected override void OnRecOpenMultiCommand() {
-			RecResults res = RecResults.OK;
+			RecResults res = RecResults.Success;
 			int rowVisibleIndex = mainGridView.GetVisibleIndex( mainGridView.FocusedRowHandle );
 			int rowHandle = mainGridView.GetVisibleRowHandle( rowVisibleIndex );
 			// Walks the visible rows from the focused one downward and opens each in a modal
 			// dialog. Cancelling a dialog stops the loop; rows that are not booking rows, such as
 			// group rows, are skipped.
-			while( ( res != RecResults.CANCELLED ) && ( rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle ) ) {
+			while( ( res != RecResults.Cancelled ) && ( rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle ) ) {
 				DataRow currentRow = mainGridView.GetDataRow( rowHandle );
 				ECRBookingBrowserDataSet.FinanceReceivableRow theRow = currentRow as ECRBookingBrowserDataSet.FinanceReceivableRow;
 				if( theRow != null ) {
@@ -446,7 +446,7 @@ namespace WelnoLix.UI.OPF {
 				return;
 			}
 
-			RecResults res = RecResults.NONE;
+			RecResults res = RecResults.Initial;
 			try {
 
 				bool wasOpen = false;
@@ -553,9 +553,9 @@ namespace WelnoLix.UI.OPF {
 						// since the grid was filled, so nothing is deleted and the user gets a
 						// concurrency result instead.
 						if( timestamp.IsNull ) {
-							res = RecResults.NO_SUCH_RECORD;
+							res = RecResults.Aborted;
 						} else if( timestamp.CompareTo( timestampTrv ) != 0 ) {
-							res = RecResults.TIMESTAMP_ERROR;
+							res = RecResults.Changed;
 						} else {
 
 							// smazat platbu
@@ -603,7 +603,7 @@ namespace WelnoLix.UI.OPF {
 							command.Parameters.Add( new SqlParameter( "@ContoUserId", ContoUser.Id ) );
 							command.ExecuteNonQuery();
 
-							res = RecResults.OK;
+							res = RecResults.Success;
 
 						}
 
@@ -616,7 +616,7 @@ namespace WelnoLix.UI.OPF {
 				} catch( Exception ) {
 
 					sqlTransaction.Rollback();
-					res = RecResults.NONE;
+					res = RecResults.Initial;
 					throw;
 
 				} finally {

@@ -1,3 +1,5 @@
+using Ecr = RalbeRio.Ecr;
+using Base = Jalsanex.Base;
 using WelnoLix.Receivable;
 using Jalsanex.Custom;
 using Jalsanex.Db;
@@ -13,7 +15,7 @@ namespace WelnoLix.UI.OPF
         /// <summary>
         /// Report data for the dialog; it is not set in the constructor.
         /// </summary>
-        private OPG.EndOfDayReport mEndOfDayReport;
+        private Jalsanex.OPF.EndOfDayReport mEndOfDayReport;
         private EcrEndOfDayReportViewerDataSet.EcrEndOfDayReportRow EcrEndOfDayReportRow;
 
         /// <summary>
@@ -27,12 +29,12 @@ namespace WelnoLix.UI.OPF
         /// Receivable record that holds the income items; created or loaded in the constructor and
         /// never null afterwards.
         /// </summary>
-        private Receivable.FinanceReceivable mFinanceReceivable;
+        private WelnoLix.Receivable.FinanceReceivable mFinanceReceivable;
         /// <summary>
         /// Transfer record linked to the receivable through EDRMixedId; its Side 1 items make up
         /// TransferTotal.
         /// </summary>
-        private Mixed.FinanceMixed mFinanceMixed;
+        private WelnoLix.Mixed.FinanceMixed mFinanceMixed;
         private readonly Tax.FinanceTaxBuilder mFinanceTaxBuilder;
 
         /// <summary>
@@ -277,8 +279,8 @@ namespace WelnoLix.UI.OPF
 
             // A new receivable is created under fileId; an existing one is loaded by its id.
             mFinanceReceivable = IsNewRec
-               ? new Receivable.FinanceReceivable(fileId, false, Connection)
-               : new Receivable.FinanceReceivable(Id, Connection);
+               ? new WelnoLix.Receivable.FinanceReceivable(fileId, false, Connection)
+               : new WelnoLix.Receivable.FinanceReceivable(Id, Connection);
             // Avatar collectors are loaded only for a stored receivable, since a new record has
             // none yet.
             if (!IsNewRec)
@@ -291,11 +293,11 @@ namespace WelnoLix.UI.OPF
             // row, so it normally takes the second branch.
             if (!mFinanceReceivable.FinanceReceivableRow.IsEDRMixedIdNull())
             {
-                mFinanceMixed = new Mixed.FinanceMixed(mFinanceReceivable.FinanceReceivableRow.EDRMixedId, Connection);
+                mFinanceMixed = new WelnoLix.Mixed.FinanceMixed(mFinanceReceivable.FinanceReceivableRow.EDRMixedId, Connection);
             }
             else
             {
-                mFinanceMixed = new Mixed.FinanceMixed(
+                mFinanceMixed = new WelnoLix.Mixed.FinanceMixed(
                     mFinanceReceivable.FinanceReceivableFileRow.FinanceMixedFileId,
                     false, 
                     Connection);

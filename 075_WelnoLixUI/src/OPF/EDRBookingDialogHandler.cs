@@ -10,7 +10,7 @@ using WelnoLix.Receivable;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Db;
-using Jalsanex.OPG;
+using Jalsanex.OPF;
 
 namespace WelnoLix.UI.OPF
 {
@@ -132,7 +132,7 @@ namespace WelnoLix.UI.OPF
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                result = RecResults.UsedByOtherUser;
+                result = RecResults.Changed;
             }
             else
             {
@@ -144,7 +144,7 @@ namespace WelnoLix.UI.OPF
 
         private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
         {
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
 
             // With no tax year supplied, the register's tax year is looked up from the report
             // date; it is set only when exactly one row matches, otherwise it stays null.
@@ -184,7 +184,7 @@ namespace WelnoLix.UI.OPF
                     if (dResult == DialogResult.OK)
                     {
                         this.Id = dialog.Id;
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                     }
                     else if (dResult == DialogResult.Abort)
                     {
@@ -198,7 +198,7 @@ namespace WelnoLix.UI.OPF
             {
                 // A modeless dialog reports OK at once; the booking id it may create is never
                 // copied back into Id.
-                result = RecResults.OK;
+                result = RecResults.Success;
 
                 EDRBookingDialogCX dialog = new EDRBookingDialogCX(Id, FinanceReceivableFileId, EcrEndOfDayReportId, EcrTaxYearRow);
                 dialog.Show();

@@ -407,7 +407,7 @@ namespace WelnoLix.UI.OPF
         private DevExpress.XtraLayout.LayoutControlItem parallelDebitAccountLayoutControlItem;
         private DevExpress.XtraLayout.EmptySpaceItem debitAccountSpaceItem;
         private DevExpress.XtraLayout.EmptySpaceItem parallelDebitAccountSpaceItem;
-        private Mixed.FinanceMixedDataSet financeMixedDataSet;
+        private WelnoLix.Mixed.FinanceMixedDataSet financeMixedDataSet;
         private System.Windows.Forms.BindingSource financeMixedItemBindingSource;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
     }

@@ -219,17 +219,10 @@ namespace WelnoLix.UI.OPF
 					browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Saved:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
-					SetPrimaryKey(colId, mId);
-					browserGrid.ResumeLayout(false);
-					break;
-
-				case RecResults.Inserted:
-					browserGrid.SuspendLayout();
-					Refill();
-					// A newly inserted report gets its key from the dialog handler, since it was
+					// A saved report gets its key from the dialog handler, since a new one was
 					// not in the grid before the reload.
 					Id = handler.Id;
 					SetPrimaryKey(colId, mId);
@@ -286,13 +279,13 @@ namespace WelnoLix.UI.OPF
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Inserted;
+			RecResults result = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Each row is opened in turn down the visible order, starting at the focused row,
 			// until the dialog returns Exit or rows run out. Starting from Inserted only makes
 			// sure the loop is entered.
-			while (result != RecResults.Exit && rowHandle != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
 			{
 				EcrEndOfDayReportBrowserDataSet.EcrEndOfDayReportRow row = mainGridView.GetDataRow(rowHandle) as EcrEndOfDayReportBrowserDataSet.EcrEndOfDayReportRow;
 				if (row != null)
@@ -407,7 +400,7 @@ namespace WelnoLix.UI.OPF
 					}
 
 					var handler = new EDRBookingDialogHandler();
-					if (RecResults.Inserted == handler.InvokeDialog(
+					if (RecResults.Success == handler.InvokeDialog(
 						this,
 						financeReceivableId,
 						ecrDataTable[0].FinanceReceivableFileId,
@@ -487,7 +480,7 @@ namespace WelnoLix.UI.OPF
 						accountId = ecrDataTable[0].CashAccountId;
 					}
 
-					var handler = new FinanceCashDialogHandler
+					var handler = new WelnoLix.UI.Cash.FinanceCashDialogHandler
 					{
 						FinanceCashFileId = ecrDataTable[0].FinanceCashFileId,
 						FinanceCashId = financeCashId,

@@ -8,8 +8,8 @@ namespace WelnoLix.UI.OPF {
     using System.Xml.Serialization;
     using System.IO;
     using Jalsanex.Base;
-    using Jalsanex.OPG;
     using RalbeRio.Ecr;
+    using Jalsanex.OPF;
     using RalbeRio.Ecr.UI;
 
     /// <summary>

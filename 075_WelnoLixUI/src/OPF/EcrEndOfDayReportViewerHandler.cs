@@ -40,11 +40,11 @@ namespace WelnoLix.UI.OPF
 			TimeStamp = System.Data.SqlTypes.SqlBinary.Null;
 			GetDataById();
 			if (TimeStamp.IsNull)
-				return RecResults.CXNotExist;
+				return RecResults.Aborted;
 			// A Null caller stamp skips the concurrency check; otherwise any byte difference from
 			// the stored row version means the record changed since it was loaded.
 			if ((!timeStamp.IsNull) && (timeStamp.CompareTo(TimeStamp) != 0))
-				return RecResults.CXReserved;
+				return RecResults.Initial;
 			return InvokeDialogPrivate(owner, modal);
 		}
 		//-----------------------------------------------------------------------
@@ -60,10 +60,10 @@ namespace WelnoLix.UI.OPF
 					{
 						// Reads the id back from the viewer before reporting saved changes.
 						Id = cx.Id;
-						return RecResults.CXSavedChanges;
+						return RecResults.Success;
 					}
 					else if (dr == DialogResult.Abort)
-						return RecResults.CXAborted;
+						return RecResults.Aborted;
 				}
 			}
 			else
@@ -73,7 +73,7 @@ namespace WelnoLix.UI.OPF
 			}
 			// Reached for a free window, which returns at once, and for any modal result other
 			// than OK or Abort.
-			return RecResults.CXCanceledChanges;
+			return RecResults.Cancelled;
 		}
 		//-----------------------------------------------------------------------
 		private void GetDataById()

@@ -1,3 +1,6 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using Custom = Jalsanex.Custom;
 using Jalsanex.Util;
 using System;
 using System.Data;
@@ -211,7 +214,7 @@ namespace WelnoLix.UI.OPF
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.EcrReport, this);
+            ChangeLog.ShowTableChangeLog(TableType.EcrLogFile, this);
 		}
 
         /// <summary>
@@ -236,7 +239,7 @@ namespace WelnoLix.UI.OPF
             var r = h.InvokeDialog(ecrEndOfDayReportId, timestamp, this, modal);
             switch (r)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     {
                         browserGrid.SuspendLayout();
                         Refill();
@@ -246,7 +249,7 @@ namespace WelnoLix.UI.OPF
                         browserGrid.ResumeLayout(false);
                         break;
                     }
-                case RecResults.Cancel:
+                case RecResults.Cancelled:
                     {
                         browserGrid.SuspendLayout();
                         Refill();
@@ -254,7 +257,7 @@ namespace WelnoLix.UI.OPF
                         browserGrid.ResumeLayout(false);
                         break;
                     }
-                case RecResults.Return:
+                case RecResults.Initial:
                     {
                         browserGrid.SuspendLayout();
                         Refill();
@@ -286,7 +289,7 @@ namespace WelnoLix.UI.OPF
 			var r = h.InvokeDialog(logFileId, timestamp, this, modal);
 			switch (r)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -294,7 +297,7 @@ namespace WelnoLix.UI.OPF
 						browserGrid.ResumeLayout(false);
 						break;
 					}
-				case RecResults.Cancel:
+				case RecResults.Cancelled:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -302,7 +305,7 @@ namespace WelnoLix.UI.OPF
 						browserGrid.ResumeLayout(false);
 						break;
 					}
-				case RecResults.Return:
+				case RecResults.Initial:
 					{
 						browserGrid.SuspendLayout();
 						Refill();
@@ -428,8 +431,8 @@ namespace WelnoLix.UI.OPF
             int iRow = gridView.GetVisibleIndex(gridView.FocusedRowHandle);
             int rowHandle = gridView.GetVisibleRowHandle(iRow);
 
-			var r = RecResults.Return;
-			while (r != RecResults.Discard && rowHandle != GridControl.InvalidRowHandle)
+			var r = RecResults.Initial;
+			while (r != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 var row = gridView.GetDataRow(rowHandle);
                 if (row is EcrLogFileBrowserDataSet.EcrLogFileRow logFileRow)

@@ -5,7 +5,6 @@ using Jalsanex.Custom;
 using System;
 using Jalsanex.Util;
 using WelnoLix.OPF;
-using Jalsanex.OPG;
 using Jalsanex.Base;
 using System.Data.SqlClient;
 using System.Data;

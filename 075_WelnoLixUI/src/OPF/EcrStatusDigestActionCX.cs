@@ -5,7 +5,6 @@ using Jalsanex.Context;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.OPF;
-using Jalsanex.OPG;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -185,7 +184,7 @@ namespace WelnoLix.UI.OPF
             RecResults result = ecrStatusDigest.EcrId > 0
                 ? dialogHandler.InvokeDialog(this, ecrStatusDigest.EcrId, ecrStatusDigest.EcrTimeStamp)
                 : dialogHandler.InvokeDialog(this, ecrStatusDigest.APNumber);
-            if (result == RecResults.Selected)
+            if (result == RecResults.Success)
             {
                 // The dialog may come back with a different register, compared case-insensitively.
                 // In that case the row is unlinked and marked NotRegistered rather than taking

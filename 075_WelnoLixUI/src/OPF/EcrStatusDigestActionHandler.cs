@@ -1,3 +1,4 @@
+using Data = RalbeRio.Data;
 using Jalsanex.Base;
 using System.Windows.Forms;
 

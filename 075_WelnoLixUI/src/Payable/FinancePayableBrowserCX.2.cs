@@ -1,3 +1,5 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,25 +13,19 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Callback;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using Jalsanex.Base;
 using Jalsanex.CashBook;
-using RalbeRio.Attachment.AttachmentViewer;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
-using RalbeRio.DataType;
 using RalbeRio.EventLog;
 using WelnoLix.Browsers;
-using WelnoLix.Encashment;
 using WelnoLix.Mixed;
 using WelnoLix.Payable;
-using WelnoLix.Payable.UI;
 using WelnoLix.Tax;
 using RalbeRio.Link.UI;
 using RalbeRio.Login;
@@ -39,6 +35,7 @@ using RalbeRio.Standard.UI;
 using RalbeRio.Util;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using Jalsanex.Custom;
 
 namespace WelnoLix.UI.Payable
 {
@@ -326,7 +323,7 @@ namespace WelnoLix.UI.Payable
             {
                 recResult = InvokeDetailDialog(0, true);
             }
-            while (recResult == RecResults.OkRefreshMulti);
+            while (recResult == RecResults.Success);
         }
 
         #endregion InsertCommand
@@ -362,12 +359,12 @@ namespace WelnoLix.UI.Payable
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResult = RecResults.OkRefreshMulti;
+            RecResults recResult = RecResults.Success;
 
             int i = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int k = mainGridView.GetVisibleRowHandle(i);
 
-            while (recResult != RecResults.CloseMulti && k != Int32.MinValue)
+            while (recResult != RecResults.Cancelled && k != Int32.MinValue)
             {
                 DataRow dr = mainGridView.GetDataRow(k);
                 // Rows that are not FinancePayableRow, such as group rows, are skipped.
@@ -537,11 +534,11 @@ namespace WelnoLix.UI.Payable
                         SqlBinary fptabletimestamp = new SqlBinary(fptableb);
                         if (vrRecTimestamp.IsNull)
                         {
-                            recResult = RecResults.NotFound;
+                            recResult = RecResults.Aborted;
                         }
                         else if (vrRecTimestamp.CompareTo(fptabletimestamp) != 0)
                         {
-                            recResult = RecResults.ChangedByOtherUser;
+                            recResult = RecResults.Changed;
                         }
                         else
                         {
@@ -592,7 +589,7 @@ namespace WelnoLix.UI.Payable
 
                             cmd.ExecuteNonQuery();
 
-                            recResult = RecResults.OkRefreshMulti;
+                            recResult = RecResults.Success;
                         }
                         #endregion Original Record Create
                         #endregion RecordLock
@@ -630,7 +627,7 @@ namespace WelnoLix.UI.Payable
 
             // The post processor runs only after a successful logical delete, and in its own
             // connection scope after the commit. A failure there does not undo the cancellation.
-            if (recResult == RecResults.OkRefreshMulti && mPayableDeleteLogical)
+            if (recResult == RecResults.Success && mPayableDeleteLogical)
             {
                 try
                 {

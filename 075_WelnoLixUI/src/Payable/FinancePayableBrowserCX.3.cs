@@ -312,7 +312,7 @@ namespace WelnoLix.UI.Payable
 		/// </summary>
 		private RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			RecResults dlgResult = RecResults.Cancel;
+			RecResults dlgResult = RecResults.Cancelled;
 			int _financePayableFileId = 0;
 			SqlBinary _timestamp = SqlBinary.Null;
 
@@ -378,17 +378,8 @@ namespace WelnoLix.UI.Payable
 			// the dialog finished when this line runs.
 			switch (dlgResult)
 			{
-				case RecResults.Insert:
-					Refill(0);
-					break;
-
-				case RecResults.Update:
+				case RecResults.Success:
 					Refill(id);
-					break;
-
-				case RecResults.UpdateRelation:
-					if (modal)
-						Refill(dlgHandler.FinancePayableId);
 					break;
 			}
 			ShowRecDetailResult(dlgResult);

@@ -1,3 +1,5 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using FileStoreUtils = RalbeRio.Link.FileStoreUtils;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -7,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
-using RalbeRio.Filter;
 using RalbeRio.Link;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Query.TableExtender;
@@ -81,7 +82,7 @@ namespace WelnoLix.UI.Payable
             // selection is written back to the lookup so the screen shows it.
             if (fileId < 1)
             {
-                FinanceFileBrowserHandler browser = new FinanceFileBrowserHandler(TableType.Document, 0, taxYearId, null, null);
+                FinanceFileBrowserHandler browser = new FinanceFileBrowserHandler(TableType.FinancePayableFile, 0, taxYearId, null, null);
                 if (browser.ShowDialog(null) == DialogResult.OK)
                 {
                     financePayableFileLookUpEdit.EditValue = fileId = browser.FinanceFileId;

@@ -210,7 +210,7 @@ namespace WelnoLix.UI.Payable
             this.bankBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.partnerBankIdLabel = new Jalsanex.Custom.CLabel();
             this.odmaIdEdit = new Jalsanex.Custom.TextEdit();
-            this.avatarCategories = new RalbeRio.Link.UI.Category.AvatarCategoriesControl();
+            this.avatarCategories = new RalbeRio.Link.AvatarCategoriesControl();
             this.avatarCollectorControl = new RalbeRio.Link.UI.Collector.AvatarCollectorControl();
             this.avatarPropertyTabPage = new System.Windows.Forms.TabPage();
             this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();

@@ -10,37 +10,27 @@ using WelnoLix.Payable;
 using Jalsanex.Custom;
 using WelnoLix.Ledger;
 using WelnoLix.Tax;
-using WelnoLix.Localization;
 using Jalsanex.Util;
 using RalbeRio.Firm;
-using WelnoLix.Localization.US;
 using RalbeRio.Product;
-using WelnoLix.Project;
 using RalbeRio.Link;
 using RalbeRio.Link.UI.Property;
-using RalbeRio.Link.UI.Rating;
 using Jalsanex.Db;
 using RalbeRio.Login;
-using RalbeRio.Link.UI.Document;
 using RalbeRio.Link.UI.Task;
 using RalbeRio.Link.UI.Collector;
 using RalbeRio.Link.UI.Category;
 using RalbeRio.Util;
 using RalbeRio.Firm.UI;
-using WelnoLix.Project.UI;
 using Jalsanex.GALREFEN;
-using WelnoLix.GALREFEN.Processors;
 using DevExpress.XtraEditors.Repository;
 using WelnoLix.GALREFEN;
-using WelnoLix.GALREFEN.Data;
-using WelnoLix.GALREFEN.Search;
 using System.Data.SqlTypes;
 using Jalsanex.Cloud;
 using DevExpress.XtraEditors;
-using WelnoLix.Project.Withholding;
 using RalbeRio.Project.Withholding;
 using WelnoLix.Receivable;
-using TransactionType = RalbeRio.Data.TransactionType;
+using TransactionType = Jalsanex.Util.VoucherTransactionType;
 
 namespace WelnoLix.UI.Payable
 {
@@ -455,21 +445,21 @@ namespace WelnoLix.UI.Payable
 
                     payableRow.TransactionTypeId = (int)TransactionType.Domestic;
                     break;
-                case (int)TransactionType.EUIntro:
+                case (int)TransactionType.EU:
                     if (!payableFileRow.IsEUAccountIdNull())
                     {
                         payableRow.AccountId = payableFileRow.EUAccountId;
                     }
 
-                    payableRow.TransactionTypeId = (int)TransactionType.EUIntro;
+                    payableRow.TransactionTypeId = (int)TransactionType.EU;
                     break;
-                case (int)TransactionType.OtherIntro:
+                case (int)TransactionType.Other:
                     if (!payableFileRow.IsOtherAccountIdNull())
                     {
                         payableRow.AccountId = payableFileRow.OtherAccountId;
                     }
 
-                    payableRow.TransactionTypeId = (int)TransactionType.OtherIntro;
+                    payableRow.TransactionTypeId = (int)TransactionType.Other;
                     break;
             }
 

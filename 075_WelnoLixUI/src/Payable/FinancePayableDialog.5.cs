@@ -1,9 +1,8 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using TransactionType = Jalsanex.Util.VoucherTransactionType;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.Payable;
-using WelnoLix.Store.Voucher;
-using WelnoLix.UI.Common;
-using WelnoLix.UI.StandardBanking;
 using RalbeRio.Firm.UI;
 using RalbeRio.Link;
 using RalbeRio.Link.UI;
@@ -19,7 +18,6 @@ using RalbeRio.Standard.UI;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
-using DevExpress.XtraDialogs.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
@@ -513,7 +511,7 @@ namespace WelnoLix.UI.Payable
                                         if (!taxType.IsDefaultDomesticTaxIdNull())
                                             taxId = taxType.DefaultDomesticTaxId;
                                         break;
-                                    case TransactionType.EuropeanUnion:
+                                    case TransactionType.EU:
                                         if (!taxType.IsDefaultEUTaxIdNull())
                                             taxId = taxType.DefaultEUTaxId;
                                         break;

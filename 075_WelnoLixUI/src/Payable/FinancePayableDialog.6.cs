@@ -17,7 +17,6 @@ using RalbeRio.Firm;
 using Jalsanex.Base;
 using RalbeRio.Partner.UI;
 using RalbeRio.Firm.UI;
-using RalbeRio.Data.Internal;
 using RalbeRio.Data;
 using DevExpress.Data.Filtering;
 using RalbeRio.RemotePrint;
@@ -26,18 +25,13 @@ using RalbeRio.ReportX;
 using Jalsanex.Custom;
 using DevExpress.XtraReports.UI;
 using RalbeRio.Link;
-using WelnoLix.Summary;
-using WelnoLix.Payable.ECESAR;
 using WelnoLix.UI.Mixed;
 using DevExpress.XtraReports.Parameters;
-using Parameter = Jalsanex.Custom.Parameter;
-using CoType = Jalsanex.Custom.Type;
 using RalbeRio.Project;
 using RalbeRio.Project.UI;
 using RalbeRio.Link.UI;
 using RalbeRio.Product;
 using RalbeRio.Product.UI;
-using WelnoLix.Payable.EInvoice;
 
 namespace WelnoLix.UI.Payable
 {

@@ -1,3 +1,4 @@
+using Data = RalbeRio.Data;
 namespace WelnoLix.UI.Payable {
     using System;
     using System.Collections.Generic;
@@ -12,9 +13,7 @@ namespace WelnoLix.UI.Payable {
     using RalbeRio.Firm;
     using RalbeRio.Firm.UI;
     using RalbeRio.Link;
-    using RalbeRio.Link.UI.ToLink;
     using RalbeRio.Partner.UI;
-    using RalbeRio.Product.UI.Autocoding;
     using RalbeRio.Project.UI.Withholding;
     using RalbeRio.Query;
     using RalbeRio.Util;

@@ -17,17 +17,14 @@ using WelnoLix.Payable;
 using RalbeRio.Firm;
 using RalbeRio.Link;
 using RalbeRio.Project;
-using WelnoLix.Voucher;
 using WelnoLix.GALREFEN;
 using WelnoLix.UI.GALREFEN;
 using RalbeRio.Util;
 using Jalsanex.ANYK;
-using Jalsanex.OPG;
 using Jalsanex.OPF;
 using Jalsanex.GALREFEN;
 using RalbeRio.GALREFEN;
 using Jalsanex.GALREFEN.UI;
-using WelnoLix.Exchange.UI;
 
 using DevExpress.XtraLayout.Utils;
 
@@ -390,7 +387,7 @@ namespace WelnoLix.UI.Payable
             RecResults result = FinanceGALREFENImportInputCX.ShowInputModal(this, payableFileRow.TaxYearId,
                 true, out galrefenInvoiceData, out importSettings);
 
-            if (result == RecResults.Ok)
+            if (result == RecResults.Success)
                 {
                 string message;
 
@@ -423,7 +420,7 @@ namespace WelnoLix.UI.Payable
             RecResults result = FinancePayableDownloadInputCX.ShowInputModal(this, invoiceNumber, partnerRegNum, payableFileRow.TaxYearId,
                 out galrefenInvoiceData, out importSettings);
 
-            if (result == RecResults.Ok)
+            if (result == RecResults.Success)
                 {
                 string message;
 
@@ -721,7 +718,7 @@ namespace WelnoLix.UI.Payable
                         }
                     else
                         ncpcRow.Amount = 0;
-                    ncpcRow.LedgerRelated = Collector.IsCollectorLedgerRelated(row.CollectorId, this.Connection, null).Value;
+                    ncpcRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(row.CollectorId, this.Connection, null).Value;
 
                     if (newRow)
                         this.avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.AddAvatarCollectorRow(ncpcRow);
@@ -749,7 +746,7 @@ namespace WelnoLix.UI.Payable
                     cpcRow.Percent = row.Percent;
                     // Automatic collectors get only a percent, and their amount is always 0 here.
                     cpcRow.Amount = 0;
-                    cpcRow.LedgerRelated = Collector.IsCollectorLedgerRelated(row.CollectorId, this.Connection, null).Value;
+                    cpcRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(row.CollectorId, this.Connection, null).Value;
 
                     if (newRow)
                         this.autoCollectorControl.AutoCollectorDataSet.AutoCollector.AddAutoCollectorRow(cpcRow);

@@ -1,3 +1,7 @@
+using AccountColumn = RalbeRio.Firm.UI.AccountColumn;
+using XAttachmentsControl = RalbeRio.Link.UI.XAttachmentsControl;
+using AccountEdit = RalbeRio.Firm.UI.AccountEdit;
+using ProjectEdit = RalbeRio.Project.UI.ProjectEdit;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -16,13 +20,10 @@ using RalbeRio.Firm;
 using RalbeRio.Firm.UI;
 using WelnoLix;
 using WelnoLix.Tax;
-using WelnoLix.Data;
 using WelnoLix.Payable;
 using WelnoLix.Payable.FinancePayableDataSetTableAdapters;
-using WelnoLix.Query;
 using WelnoLix.GALREFEN;
 using WelnoLix.UI.Payable;
-using WelnoLix.UI.Report;
 using RalbeRio.Link;
 using RalbeRio.Link.UI;
 using RalbeRio.Partner.UI;
@@ -30,7 +31,6 @@ using RalbeRio.Project;
 using RalbeRio.Project.UI;
 using RalbeRio.Standard.UI;
 using RalbeRio.Product.UI;
-using RalbeRio.Firm.Data;
 using RalbeRio.Standard;
 
 using Jalsanex.GALREFEN;
@@ -338,7 +338,7 @@ namespace WelnoLix.UI.Payable {
 		Jalsanex.Custom.TextEdit vatRegNoTextEdit;
 		BindingSource financeTaxVoucherInfoBindingSource;
 		FinanceTaxVoucherInfoTableAdapter financeTaxVoucherInfoTableAdapter;
-		RalbeRio.Link.UI.Category.AvatarCategoriesControl avatarCategories;
+		RalbeRio.Link.AvatarCategoriesControl avatarCategories;
 		RalbeRio.Link.UI.Collector.AvatarCollectorControl avatarCollectorControl;
 		DecimalEdit originalRateDecimalEdit;
 		Jalsanex.Custom.TextEdit ledgerItemNameTextEdit;

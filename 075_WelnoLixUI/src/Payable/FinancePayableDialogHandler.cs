@@ -13,7 +13,7 @@ using RalbeRio.Partner;
 using RalbeRio.Util;
 using WelnoLix.Payable;
 using WelnoLix.GALREFEN;
-using RalbeRio.Link.AttachmentsDataSet;
+using static RalbeRio.Link.AttachmentsDataSet;
 
 namespace WelnoLix.UI.Payable
 {
@@ -266,7 +266,7 @@ namespace WelnoLix.UI.Payable
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 return RecResults.NoRights;
             }
-            RecResults retCode = RecResults.Ok;
+            RecResults retCode = RecResults.Success;
 
             if (modal)
             {
@@ -281,7 +281,7 @@ namespace WelnoLix.UI.Payable
                         if (dlg.TimeStamp.IsNull)
                         {
                             // rekord nem letezik
-                            retCode = RecResults.NotExists;
+                            retCode = RecResults.Aborted;
                         }
                         else
                         {
@@ -289,13 +289,13 @@ namespace WelnoLix.UI.Payable
                             {
                                 if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                                 {
-                                    retCode = RecResults.Modosult;
+                                    retCode = RecResults.Changed;
                                 }
                             }
                         }
                     }
 
-                    if (retCode == RecResults.Ok)
+                    if (retCode == RecResults.Success)
                     {
                         dlg.FinalizeChecked = this.FinalizeChecked;
                         dlg.PartnerId = PartnerId;
@@ -317,14 +317,14 @@ namespace WelnoLix.UI.Payable
                             // betoltjuk a dialogbol a propertyket
                             SetReturnProperties(dlg);
 
-                            retCode = RecResults.Updated;
+                            retCode = RecResults.Success;
                         }
                         else if (dialogResult == DialogResult.Abort)
                         {
                             retCode = RecResults.NoRights;
                         }
                         else
-                            retCode = RecResults.Cancel;
+                            retCode = RecResults.Cancelled;
                     }
                 }
             }
@@ -336,7 +336,7 @@ namespace WelnoLix.UI.Payable
                     if (dlg.TimeStamp.IsNull)
                     {
                         // rekord nem letezik
-                        retCode = RecResults.NotExists;
+                        retCode = RecResults.Aborted;
                     }
                     else
                     {
@@ -344,13 +344,13 @@ namespace WelnoLix.UI.Payable
                         {
                             if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                             {
-                                retCode = RecResults.Modosult;
+                                retCode = RecResults.Changed;
                             }
                         }
                     }
                 }
 
-                if (retCode == RecResults.Ok)
+                if (retCode == RecResults.Success)
                 {
                     dlg.FinalizeChecked = this.FinalizeChecked;
                     dlg.PartnerId = PartnerId;
@@ -365,7 +365,7 @@ namespace WelnoLix.UI.Payable
                     dlg.DisableFialization = DisableFinalization;
 
                     // Modeless: Updated is returned before the user saves anything.
-                    retCode = RecResults.Updated;
+                    retCode = RecResults.Success;
                     dlg.SafeShow();
                 }
             }
@@ -410,7 +410,7 @@ namespace WelnoLix.UI.Payable
                 return RecResults.NoRights;
             }
 
-            RecResults retCode = RecResults.Ok;
+            RecResults retCode = RecResults.Success;
 
             using (FinancePayableDialog dlg = new FinancePayableDialog(financePayableFileId, galrefenInvoiceData, importSettings))
             {
@@ -442,14 +442,14 @@ namespace WelnoLix.UI.Payable
                     // betoltjuk a dialogbol a propertyket
                     SetReturnProperties(dlg);
 
-                    retCode = RecResults.Updated;
+                    retCode = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
                     retCode = RecResults.NoRights;
                 }
                 else
-                    retCode = RecResults.Cancel;
+                    retCode = RecResults.Cancelled;
             }
 
             return retCode;
@@ -475,7 +475,7 @@ namespace WelnoLix.UI.Payable
                 return RecResults.NoRights;
             }
 
-            RecResults retCode = RecResults.Ok;
+            RecResults retCode = RecResults.Success;
 
             using (FinancePayableDialog dlg = new FinancePayableDialog(newVoucherParams))
             {
@@ -491,14 +491,14 @@ namespace WelnoLix.UI.Payable
                     // betoltjuk a dialogbol a propertyket
                     SetReturnProperties(dlg);
 
-                    retCode = RecResults.Updated;
+                    retCode = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
                     retCode = RecResults.NoRights;
                 }
                 else
-                    retCode = RecResults.Cancel;
+                    retCode = RecResults.Cancelled;
             }
 
             return retCode;
@@ -522,7 +522,7 @@ namespace WelnoLix.UI.Payable
                 return RecResults.NoRights;
             }
 
-            RecResults retCode = RecResults.Ok;
+            RecResults retCode = RecResults.Success;
 
             using (FinancePayableDialog dlg = new FinancePayableDialog(financePayableFileId, galrefenInvoiceData, importSettings, filesToAttach, cashBookId))
             {
@@ -546,14 +546,14 @@ namespace WelnoLix.UI.Payable
                     // betoltjuk a dialogbol a propertyket
                     SetReturnProperties(dlg);
 
-                    retCode = RecResults.Updated;
+                    retCode = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
                     retCode = RecResults.NoRights;
                 }
                 else
-                    retCode = RecResults.Cancel;
+                    retCode = RecResults.Cancelled;
             }
 
             return retCode;
@@ -562,7 +562,7 @@ namespace WelnoLix.UI.Payable
         // HA timeStamp == SqlBinary.Null, akkor NEM FOG ELLENORZES, hogy valtoztak-e az adatok!
         public RecResults InvokeDialog(IWin32Window owner, int id, int financePayableFileId, SqlBinary timeStamp, bool modal = true)
         {
-            RecResults retCode = RecResults.Ok;
+            RecResults retCode = RecResults.Success;
 
             // Both ids are stored on the handler before either path runs, so DataSpaceName and the
             // checks below see them.
@@ -580,7 +580,7 @@ namespace WelnoLix.UI.Payable
                 dialogResult = ShowDialog(owner, modal);
                 if (dialogResult == DialogResult.OK)
                 {
-                    retCode = RecResults.Updated;
+                    retCode = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {

@@ -1,3 +1,5 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -286,7 +288,7 @@ namespace WelnoLix.UI.Payable {
 
         protected override void OnRecInsertMultiCommand() {
 			// New records keep opening until the dialog returns something other than SaveNew.
-			while (InvokeDetailDialog(0, true) == RecResults.SaveNew) {
+			while (InvokeDetailDialog(0, true) == RecResults.Success) {
 			}
         }
 
@@ -310,7 +312,7 @@ namespace WelnoLix.UI.Payable {
 
 		protected override void OnRecOpenMultiCommand() {
 
-			RecResults lResult = RecResults.SaveNew;
+			RecResults lResult = RecResults.Success;
 			
 			// The loop walks the visible rows from the focused one and opens each payable row. It
 			// stops when a dialog returns RowSave or the rows run out. Group rows are skipped but
@@ -318,7 +320,7 @@ namespace WelnoLix.UI.Payable {
 			int lVisibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int lRowHandle = this.mainGridView.GetVisibleRowHandle(lVisibleIndex);
 
-			while (lResult != RecResults.RowSave && lRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+			while (lResult != RecResults.Success && lRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
 				DataRow lDataRow = this.mainGridView.GetDataRow(lRowHandle);
 
 				if (lDataRow is FinancePayableBrowserDataSet.FinancePayableRow) {
@@ -338,7 +340,7 @@ namespace WelnoLix.UI.Payable {
 		}
 
 		protected override void OnRecDeleteCommand() {
-			RecResults lResult = RecResults.None;
+			RecResults lResult = RecResults.Initial;
 
 			int lFinancePayableId = Id;
             if (lFinancePayableId < 1) {
@@ -358,7 +360,7 @@ namespace WelnoLix.UI.Payable {
 			// Both the modify right on the record's file data space and the voucher delete
 			// function right are required.
 			if (!ContoUser.HasModifyRight(
-					Conto.Finance.Payable.FinancePayable.DataSpaceName(this.FinancePayableFileId)) ||
+					WelnoLix.Payable.FinancePayable.DataSpaceName(this.FinancePayableFileId)) ||
 					!lDeleteFunctionAllowed) {
 				
 				CMessageBox.NoRights(this);
@@ -423,9 +425,9 @@ namespace WelnoLix.UI.Payable {
 						// The database timestamp is null only when the SELECT found no row, so the
 						// record was already deleted elsewhere and nothing is removed.
 						if (lTimestamp.IsNull) {
-							lResult = RecResults.NoRecord;
+							lResult = RecResults.Aborted;
 						} else if (lTimestamp.CompareTo(lTimestampRow) != 0) {
-							lResult = RecResults.ChangedRecord;
+							lResult = RecResults.Changed;
 						} else {
 							lCommand.Parameters.Clear();
 							// The register, withholding and withholding-schedule references are
@@ -442,7 +444,7 @@ namespace WelnoLix.UI.Payable {
 
 							lCommand.ExecuteNonQuery();
 
-							lResult = RecResults.Deleted;
+							lResult = RecResults.Success;
 						}
 					}
 
@@ -450,7 +452,7 @@ namespace WelnoLix.UI.Payable {
 
 				} catch (Exception ex) {
 					lTransaction.Rollback();
-					lResult = RecResults.None;
+					lResult = RecResults.Initial;
 					// Rethrown so the outer handlers below can pick the message by exception type
 					// after the rollback.
 					throw ex;

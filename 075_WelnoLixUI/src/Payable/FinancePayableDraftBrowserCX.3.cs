@@ -1,3 +1,4 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 using System;
 using System.IO;
 using System.Xml.Serialization;
@@ -227,7 +228,7 @@ namespace WelnoLix.UI.Payable
         /// </summary>
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             int financeFileId = 0;
             SqlBinary timestamp = SqlBinary.Null;
@@ -241,7 +242,7 @@ namespace WelnoLix.UI.Payable
                     financeFileId = (int)this.financePayableFileLookUpEdit.EditValue;
                 else if (!(this.financePayableFileLookUpEdit.EditValue is int) && this.taxYearLookUpEdit.EditValue is int)
                 {
-                    var financeFileBrowser = new FinanceFileBrowserHandler(TableType.FINANCE_PAYABLE_FILE, 0, (int)this.taxYearLookUpEdit.EditValue);
+                    var financeFileBrowser = new FinanceFileBrowserHandler(TableType.FinancePayableFile, 0, (int)this.taxYearLookUpEdit.EditValue);
 
                     if (financeFileBrowser.ShowDialog(null) == DialogResult.OK)
                         this.financePayableFileLookUpEdit.EditValue = financeFileId = financeFileBrowser.FinanceFileId;
@@ -287,9 +288,8 @@ namespace WelnoLix.UI.Payable
             // result refreshes only when the dialog was modal.
             switch (result)
             {
-                case RecResults.Inserted: Refill(0); break;
-                case RecResults.Updated: Refill(id); break;
-                case RecResults.Closed: if (modal) Refill(dialog.FinancePayableId); break;
+                case RecResults.Success: Refill(id); break;
+                case RecResults.Cancelled: if (modal) Refill(dialog.FinancePayableId); break;
             }
 
             ShowRecDetailResult(result);
@@ -557,7 +557,7 @@ namespace WelnoLix.UI.Payable
             var tag = e.Button.Tag as string;
             if (tag == "ShowInput")
             {
-                var handler = new PropertyBrowserHandler(TableType.FINANCE_PAYABLE, false);
+                var handler = new PropertyBrowserHandler(TableType.FinancePayable, false);
                 handler.MultiSelect = true;
                 handler.SelectedProperties = Settings.ShownPropertyList;
                 handler.ShowDialog(this);

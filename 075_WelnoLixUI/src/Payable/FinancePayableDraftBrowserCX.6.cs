@@ -2,11 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using Jalsanex.Base;
-using Cobra.Common;
-using Cobra.ContextModel;
-using Cobra.EditorModel;
-using Cobra.EditorModelData;
-using RalbeRio.Query.WC;
 using Jalsanex.Profile;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
@@ -17,17 +12,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using RalbeRio.Query;
 using Jalsanex.RemotePrint;
-using WelnoLix.UI.Browsers.FinancePayable;
 using Jalsanex.Util;
-using Cobra.Fejleco.Util.SpecialLogic;
 using RalbeRio.Data;
-using RalbeRio.Util.Sdk;
 using System.Data.OleDb;
-using RalbeRio.Data.OleDbUtil;
-using RalbeRio.Data.Viewer.UI.OrderView;
-using RalbeRio.Data.OleDbUtil.Factory;
 using Jalsanex.Config;
-using RalbeRio.Data.LogBook;
 
 namespace WelnoLix.UI.Payable
 {

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Windows.Forms;
 
 using WelnoLix.Browsers;
-using WelnoLix.UI.Payable.BrowserCX;
 
 namespace WelnoLix.UI.Payable
 {

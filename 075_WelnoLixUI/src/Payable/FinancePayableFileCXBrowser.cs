@@ -1,3 +1,5 @@
+using Data = RalbeRio.Data;
+using Base = Jalsanex.Base;
 using Jalsanex.Base;
 using WelnoLix;
 using WelnoLix.Browsers.FinancePayableFileBrowserDataSetTableAdapters;
@@ -224,7 +226,7 @@ namespace WelnoLix.UI.Payable
         {
             FinancePayableFileDialogHandler dialogHandler = new FinancePayableFileDialogHandler();
             Base.RecResults res = dialogHandler.InvokeDialog(this, taxYearId);
-            if (res == RecResults.recOk)
+            if (res == RecResults.Success)
             {
                 this.browserGrid.SuspendLayout();
                 this.Refill();
@@ -258,19 +260,19 @@ namespace WelnoLix.UI.Payable
             // as cancel leave the grid as it is.
             switch (res)
             {
-                case Base.RecResults.recNoExist:    // Deleted or cancelled
+                case Base.RecResults.Aborted:    // Deleted or cancelled
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.Id = 0;
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case Base.RecResults.recConflictData:    // Editing conflict
+                case Base.RecResults.Changed:    // Editing conflict
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey(this.colId, this.Id);
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case Base.RecResults.recOk:       // Altered
+                case Base.RecResults.Success:       // Altered
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.Id = dialogHandler.Id;
@@ -319,12 +321,12 @@ namespace WelnoLix.UI.Payable
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            Base.RecResults res = Base.RecResults.recOk;
+            Base.RecResults res = Base.RecResults.Success;
             int vH, vN;
 
             vH = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             vN = this.mainGridView.GetVisibleRowHandle(vH);
-            while (res != Base.RecResults.recAborted && vN != GridControl.InvalidRowHandle)
+            while (res != Base.RecResults.Aborted && vN != GridControl.InvalidRowHandle)
             {
                 if (this.mainGridView.GetDataRow(vN) is Browsers.FinancePayableFileBrowserDataSet.FinancePayableFileRow row)
                 {
@@ -352,7 +354,7 @@ namespace WelnoLix.UI.Payable
         {
             if (!this.CheckForInsert()) return;
             // Keeps opening new-record dialogs until one returns something other than recOk.
-            do { } while (this.InvokeNewDialog(this.TaxYearIdFilter) == RecResults.recOk);
+            do { } while (this.InvokeNewDialog(this.TaxYearIdFilter) == RecResults.Success);
         }
 
         private bool CheckForInsert()
@@ -460,7 +462,7 @@ namespace WelnoLix.UI.Payable
                             // deleted.
                             if (timestamp.IsNull)
                             {
-                                res = RecResults.recNoExist;
+                                res = RecResults.Aborted;
                             }
                             else
                             {
@@ -471,7 +473,7 @@ namespace WelnoLix.UI.Payable
                                 // recConflictData.
                                 if (timestamp.CompareTo(currentVersion) != 0)
                                 {
-                                    res = RecResults.recConflictData;
+                                    res = RecResults.Changed;
                                 }
                                 else
                                 { 
@@ -488,7 +490,7 @@ namespace WelnoLix.UI.Payable
                                     cmd.Parameters.AddWithValue("@AvatarId", avatarId);
                                     cmd.Parameters.AddWithValue("@Id", n);
                                     cmd.ExecuteNonQuery();
-                                    res = RecResults.recOk;
+                                    res = RecResults.Success;
                                     //  Success.
                                 }
                             }

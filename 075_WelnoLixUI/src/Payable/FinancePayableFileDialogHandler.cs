@@ -1,3 +1,4 @@
+using Login = RalbeRio.Login;
 using Jalsanex.Base;
 using System;
 using System.Data.SqlClient;
@@ -39,7 +40,7 @@ namespace WelnoLix.UI.Payable
             if (id < 1)
                 throw new ArgumentException("id < 1");
 
-            Jalsanex.Base.RecResults recResult = RecResults.Visible;
+            Jalsanex.Base.RecResults recResult = RecResults.Initial;
             Id = id;
             GetDataById(Id);
 
@@ -51,10 +52,10 @@ namespace WelnoLix.UI.Payable
             }
             else if (!(timeStamp.IsNull) && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                recResult = RecResults.TimestampChanged;
+                recResult = RecResults.Changed;
             }
 
-            if (recResult == RecResults.Visible)
+            if (recResult == RecResults.Initial)
             {
                 // invoke dialog
                 recResult = this.InvokeDialog(owner);
@@ -66,13 +67,13 @@ namespace WelnoLix.UI.Payable
         private RecResults InvokeDialog(IWin32Window owner)
         {
             // Any other dialog result, such as Cancel, falls through as LostFocus.
-            RecResults recResult = RecResults.LostFocus;
+            RecResults recResult = RecResults.Cancelled;
 
             // access requires
             if (!Login.ContoUser.HasDetailRight("Finance", out string reason))
             {
                 CMessageBox.NoRights(owner, reason);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
 
             // create dialog
@@ -85,11 +86,11 @@ namespace WelnoLix.UI.Payable
                         Id = dia.Id;
                         // A confirmed dialog is reported as Cancel, not as a save; callers read
                         // the new Id and AvatarId from the properties instead.
-                        recResult = RecResults.Cancel;
+                        recResult = RecResults.Cancelled;
                         break;
                     // Abort from the dialog is reported as AccessDenied.
                     case DialogResult.Abort:
-                        recResult = RecResults.AccessDenied;
+                        recResult = RecResults.NoRights;
                         break;
                 }
             }

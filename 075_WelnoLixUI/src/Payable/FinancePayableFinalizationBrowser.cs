@@ -355,7 +355,7 @@ namespace WelnoLix.UI.Payable
         /// </summary>
         private bool InvokeDetailDialog(int ActualFinancePayableId)
         {
-            var recResult = RecResults.Error;
+            var recResult = RecResults.Aborted;
 
             var dlg = new FinancePayableDialogHandler { TemplateMode = false, FinalizeChecked = false, FinancePayableId = ActualFinancePayableId };
             SqlBinary sqlTimestamp = SqlBinary.Null;
@@ -372,7 +372,7 @@ namespace WelnoLix.UI.Payable
             recResult = dlg.ShowDialog(this, sqlTimestamp, true);
             // The grid is refilled after any outcome other than Nothing, so an insert or update
             // appears before the row is positioned.
-            if (recResult != RecResults.Nothing)
+            if (recResult != RecResults.Initial)
             {
                 Browser.SuspendLayout();
                 Refill();
@@ -380,13 +380,11 @@ namespace WelnoLix.UI.Payable
             }
             switch (recResult)
             {
-                    // After an insert, the first row is selected. After an update, the edited row
-                    // is selected again by id.
-                    case RecResults.Insert: financePayableBindingSource.MoveFirst(); break;
-                    case RecResults.Update: SetPrimaryKey(dlg.FinancePayableId); break;
+                    // After a save, the saved row is selected by id.
+                    case RecResults.Success: SetPrimaryKey(dlg.FinancePayableId); break;
             }
             ShowRecDetailResult(recResult);
-            return recResult == RecResults.Update;
+            return recResult == RecResults.Success;
         }
 
         /// <summary>
@@ -422,7 +420,7 @@ namespace WelnoLix.UI.Payable
             var Info = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(Info))
             {
-                var rr = RecResults.Error;
+                var rr = RecResults.Aborted;
                 try
                 {
                     bool openedHere = false;
@@ -488,7 +486,7 @@ namespace WelnoLix.UI.Payable
                             // Changed, and only a match deletes the avatar.
                             if (sqlTimestamp.IsNull)
                             {
-                                rr = RecResults.NotFound;
+                                rr = RecResults.Aborted;
                             }
                             else if (sqlTimestamp.CompareTo(sqlClientTimestamp) != 0)
                             {
@@ -502,7 +500,7 @@ namespace WelnoLix.UI.Payable
                                 SqlCmd.Parameters.Add(new SqlParameter("@AvatarId", ActualAvatarId));
                                 SqlCmd.ExecuteNonQuery();
 
-                                rr = RecResults.Delete;
+                                rr = RecResults.Success;
                             }
 
                             // The transaction is also committed when nothing was deleted. No write
@@ -513,7 +511,7 @@ namespace WelnoLix.UI.Payable
                     catch (Exception Ex)
                     {
                         transaction.Rollback();
-                        rr = RecResults.Error;
+                        rr = RecResults.Aborted;
                         throw Ex;
                     }
                     finally
@@ -635,7 +633,7 @@ namespace WelnoLix.UI.Payable
                         // The first row whose result is not Update stops the loop. Rows processed
                         // before it are still committed below unless the user aborted, so a stale
                         // or missing row ends the batch without undoing earlier work.
-                        if (Perform((int)row.Cells["idColumn"].Value, (int) row.Cells["avatarIdColumn"].Value, transaction) != RecResults.Update)
+                        if (Perform((int)row.Cells["idColumn"].Value, (int) row.Cells["avatarIdColumn"].Value, transaction) != RecResults.Success)
                         {
                             break;
                         }
@@ -698,10 +696,10 @@ namespace WelnoLix.UI.Payable
         /// </summary>
         private RecResults Perform(int PayableId, int avatarId, SqlTransaction transaction)
         {
-            var rr = RecResults.Error;
+            var rr = RecResults.Aborted;
             if (PayableId == 0)
             {
-                return RecResults.HiddenData;
+                return RecResults.Initial;
             }
 
             // In delete mode, the payable is removed by deleting its Avatar row, never the
@@ -749,7 +747,7 @@ namespace WelnoLix.UI.Payable
                     // elsewhere since the last Refill is not overwritten or deleted.
                     if (cTimestamp.IsNull)
                     {
-                        rr = RecResults.NotFound;
+                        rr = RecResults.Aborted;
                     }
                     else if (cTimestamp.CompareTo(sqlClientTimestamp) != 0)
                     {
@@ -761,7 +759,7 @@ namespace WelnoLix.UI.Payable
                         SqlCmd.CommandText = sqlDeleteAvatar;
                         SqlCmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                         SqlCmd.ExecuteNonQuery();
-                        rr = RecResults.Delete;
+                        rr = RecResults.Success;
                     }
                 }
             }
@@ -804,7 +802,7 @@ namespace WelnoLix.UI.Payable
                     var sqlClientTimestamp = new SqlBinary(cTimestamp3);
                     if (cTimestamp.IsNull)
                     {
-                        rr = RecResults.NotFound;
+                        rr = RecResults.Aborted;
                     }
                     else if (cTimestamp.CompareTo(sqlClientTimestamp) != 0)
                     {
@@ -830,7 +828,7 @@ namespace WelnoLix.UI.Payable
 
                         responseParams.Perform();
 
-                        rr = RecResults.Update;
+                        rr = RecResults.Success;
                     }
                 }
             }

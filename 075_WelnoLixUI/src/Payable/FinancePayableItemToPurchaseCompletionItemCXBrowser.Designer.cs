@@ -1,10 +1,11 @@
+using Custom = Jalsanex.Custom;
+using Partner = RalbeRio.Partner;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Data.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -73,7 +74,7 @@ namespace WelnoLix.UI.Payable
         private DevExpress.XtraLayout.LayoutControlItem unLinkedFilterLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem toDateLayoutControlItem;
         private BindingSource currencyBindingSource;
-        private Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+        private WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
         private Custom.XFLookUpEdit voucherNumFilterTypeLookUpEdit;
         private DevExpress.XtraLayout.LayoutControlItem voucherFilterTypeLayoutControlItem;
         private Custom.XCTextEdit voucherNumFilterEdit;
@@ -84,9 +85,9 @@ namespace WelnoLix.UI.Payable
         private DevExpress.XtraLayout.LayoutControlItem purchaseCompletionFileLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private BindingSource taxYearBindingSource;
-        private Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource purchaseCompletionFileBindingSource;
-        private Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.PurchaseCompletionFileTableAdapter purchaseCompletionFileTableAdapter;
+        private WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.PurchaseCompletionFileTableAdapter purchaseCompletionFileTableAdapter;
 
         #endregion // Components
 
@@ -116,10 +117,10 @@ namespace WelnoLix.UI.Payable
             fpQuantityColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             fpQuantityDecimalEdit = new Custom.RepositoryItemXCDecimalEdit();
             fpPartnerNameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            financePayableItemToPurchaseCompletionItemBrowserDataSet = new Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSet();
+            financePayableItemToPurchaseCompletionItemBrowserDataSet = new WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSet();
             purchaseCompletionItemBindingSource = new System.Windows.Forms.BindingSource(components);
-            purchaseCompletionItemTableAdapter = new Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.PurchaseCompletionItemTableAdapter();
-            linkedFinancePayableItemTableAdapter = new Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.LinkedFinancePayableItemTableAdapter();
+            purchaseCompletionItemTableAdapter = new WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.PurchaseCompletionItemTableAdapter();
+            linkedFinancePayableItemTableAdapter = new WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.LinkedFinancePayableItemTableAdapter();
             colId = new DevExpress.XtraGrid.Columns.GridColumn();
             colPurchaseCompletionId = new DevExpress.XtraGrid.Columns.GridColumn();
             colVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -163,10 +164,10 @@ namespace WelnoLix.UI.Payable
             currencyLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             fromDateLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             toDateLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
-            currencyTableAdapter = new Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.CurrencyTableAdapter();
+            currencyTableAdapter = new WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.CurrencyTableAdapter();
             layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
-            taxYearTableAdapter = new Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            purchaseCompletionFileTableAdapter = new Conto.Finance.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.PurchaseCompletionFileTableAdapter();
+            taxYearTableAdapter = new WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            purchaseCompletionFileTableAdapter = new WelnoLix.Browsers.FinancePayableItemToPurchaseCompletionItemBrowserDataSetTableAdapters.PurchaseCompletionFileTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(browserBarManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(propertySplit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(propertySplit.Panel1)).BeginInit();

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using WelnoLix.UI.Payable.BrowserCX;
 
 namespace WelnoLix.UI.Payable
 {

@@ -206,7 +206,7 @@ namespace WelnoLix.UI.Payable
 		/// <returns>Return true if the dialog was confirmed, otherwise false.</returns>
 		private bool InvokeDetailDialog(int id) 
 		{
-			RecResults result = RecResults.rrNone;
+			RecResults result = RecResults.Initial;
 			try 
 			{
 				FinancePayableDialogHandler dialogHandler = new FinancePayableDialogHandler();
@@ -226,7 +226,7 @@ namespace WelnoLix.UI.Payable
 
 				// rrNone means nothing happened, so the grid is only refilled when the dialog
 				// reports some outcome.
-				if (result != RecResults.rrNone) 
+				if (result != RecResults.Initial) 
 				{
 					browserGrid.SuspendLayout();
 					Refill();
@@ -236,10 +236,10 @@ namespace WelnoLix.UI.Payable
 				{
 					// The record has disappeared from the database, so the remembered id is
 					// cleared and no stale row is refocused.
-					case RecResults.rrNotExist:
+					case RecResults.Aborted:
 						Id = 0;
 						break;
-					case RecResults.rrOk:
+					case RecResults.Success:
 						SetPrimaryKey();
 						break;
 				}
@@ -249,7 +249,7 @@ namespace WelnoLix.UI.Payable
 			{
 				CMessageBox.Warning(this, ex.Message);
 			}
-			return result == RecResults.rrOk;
+			return result == RecResults.Success;
 		}
 
 		/// <summary>
@@ -385,7 +385,7 @@ namespace WelnoLix.UI.Payable
 			string recordIdent = GetCurrentRecInfo();
 
 			if (!ConfirmRecDelete(recordIdent)) return;
-			RecResults operationResult = RecResults.rrNone;
+			RecResults operationResult = RecResults.Initial;
 
 			try 
 			{
@@ -451,9 +451,9 @@ namespace WelnoLix.UI.Payable
 					    // rrConcurrencyError. Neither runs the delete, but the transaction is
 					    // still committed so it is always closed.
 					    if (dataBaseTimestamp.IsNull)
-					            operationResult = RecResults.rrNotExist;
+					            operationResult = RecResults.Aborted;
 					    else if (dataBaseTimestamp.CompareTo(dataSetTimestamp) != 0)
-					            operationResult = RecResults.rrConcurrencyError;
+					            operationResult = RecResults.Changed;
 					    else 
 						{
 					        cmd.Parameters.Clear();
@@ -464,7 +464,7 @@ namespace WelnoLix.UI.Payable
 
 							cmd.ExecuteNonQuery();
 
-					        operationResult = RecResults.rrOk;
+					        operationResult = RecResults.Success;
 					    }
 					    sqlTran.Commit();
 					}
@@ -475,7 +475,7 @@ namespace WelnoLix.UI.Payable
 					// rethrown, so the outer handlers choose the message and the grid is still
 					// refilled below.
 					sqlTran.Rollback();
-					operationResult = RecResults.rrNone;	
+					operationResult = RecResults.Initial;	
 					throw ex;
 				} 
 				finally 

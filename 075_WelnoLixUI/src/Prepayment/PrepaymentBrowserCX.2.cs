@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -78,7 +79,7 @@ namespace WelnoLix.UI.Prepayment
 
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            RecResults result = RecResults.NoChange;
+            RecResults result = RecResults.Initial;
 
             int prepaymentFileId = 0;
             SqlBinary timestamp = SqlBinary.Null;
@@ -142,23 +143,11 @@ namespace WelnoLix.UI.Prepayment
 
             switch(result) {
 
-                case RecResults.Insert:
-                    Refill();
-                    break;
-
-                case RecResults.Update:
+                case RecResults.Success:
                     Refill();
                     SetPrimaryKey(colId, id);
                     break;
 
-                // UpdateDisplay refreshes only for a modal dialog. A modeless dialog is still open
-                // when the call returns.
-                case RecResults.UpdateDisplay:
-                    if(modal) {
-                        Refill();
-                        SetPrimaryKey(colId, dh.PrepaymentId);
-                    }
-                    break;
             }
             ShowRecDetailResult(result);
 

@@ -8,32 +8,22 @@ using DevExpress.Utils;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraEditors.Mask;
 
 using Jalsanex.Base;
 using Jalsanex.Util;
 using Jalsanex.Context;
-using Cobra.Report;
-using RalbeRio.Util.Query;
-using RalbeRio.Util.Query.Conds;
 
 using RalbeRio.Query;
 using RalbeRio.Report;
 using Jalsanex.Db;
-using RalbeRio.Data.UI.Item.Anyk;
 using Jalsanex.Config;
 using RalbeRio.Util;
-using RalbeRio.Data.UI.ReportViewer;
 using Jalsanex.Custom;
-using RalbeRio.Partner.UI.Dialog;
 using RalbeRio.Login;
 using RalbeRio.Data.UI;
 using RalbeRio.Link.UI;
 using DevExpress.XtraReports.UI;
-using WelnoLix.UI.Report;
-using WelnoLix.UI.Dialog;
-using RalbeRio.Report.Printouts;
 using Jalsanex.Cloud;
 using Jalsanex.BankingAddon;
 

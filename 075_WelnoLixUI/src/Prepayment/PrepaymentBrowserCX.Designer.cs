@@ -1,3 +1,4 @@
+using Query = RalbeRio.Query;
 using WelnoLix.Browsers;
 using WelnoLix.Browsers.PrepaymentBrowserDataSetTableAdapters;
 using RalbeRio.Project.UI;

@@ -25,10 +25,8 @@ using RalbeRio.Link.UI.Collector;
 using RalbeRio.Login;
 using RalbeRio.Query;
 using RalbeRio.Query.TableExtender;
-using RalbeRio.Query.UI;
 using RalbeRio.Report;
 using RalbeRio.Util;
-using WelnoLix.UI.Report;
 using WelnoLix.Browsers;
 using WelnoLix.Browsers.PrepaymentBrowserDataSetTableAdapters;
 using WelnoLix.Prepayment;
@@ -198,7 +196,7 @@ namespace WelnoLix.UI.Prepayment {
 		protected override void OnRecInsertMultiCommand() {
 			// Opens new-record dialogs one after another for as long as each returns Again.
 			do {
-			} while (InvokeDetailDialog(0, true) == RecResults.Again);
+			} while (InvokeDetailDialog(0, true) == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand() {
@@ -225,10 +223,10 @@ namespace WelnoLix.UI.Prepayment {
 		/// (int.MinValue).
 		/// </summary>
 		protected override void OnRecOpenMultiCommand() {
-			var result = RecResults.Again;
+			var result = RecResults.Success;
 			var row = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			var visibleRowHandle = mainGridView.GetVisibleRowHandle(row);
-			while (result != RecResults.End && visibleRowHandle != int.MinValue) {
+			while (result != RecResults.Cancelled && visibleRowHandle != int.MinValue) {
 				if (mainGridView.GetDataRow(visibleRowHandle) is PrepaymentBrowserDataSet.PrepaymentRow currentRow) {
 					var currentId = currentRow.Id;
 					mainGridView.FocusedRowHandle = visibleRowHandle;
@@ -255,7 +253,7 @@ namespace WelnoLix.UI.Prepayment {
 				return;
 			}
 
-			var financeFileId = FinanceUtils.GetFinanceFileId(TableType.PrepaymentView, Id);
+			var financeFileId = FinanceUtils.GetFinanceFileId(TableType.Prepayment, Id);
 			if (!financeFileId.HasValue || financeFileId.Value < 1) {
 				ContoMessageBox.NoFile(this);
 				return;
@@ -271,7 +269,7 @@ namespace WelnoLix.UI.Prepayment {
 				return;
 			}
 
-			var result = RecResults.Failure;
+			var result = RecResults.Aborted;
 
 			var avatarId = AvatarId;
 
@@ -336,9 +334,9 @@ namespace WelnoLix.UI.Prepayment {
 										row = null;
 									}
 									if (byteTimeStamp1.IsNull) {
-										result = RecResults.NoDataFound;
+										result = RecResults.Aborted;
 									} else if (byteTimeStamp1.CompareTo(byteTimeStamp3) != 0) {
-										result = RecResults.BatchUpdate;
+										result = RecResults.Success;
 									} else {
 										overlayPainter.Text = WaitBox.WaitMsgDelete;
 
@@ -359,14 +357,14 @@ namespace WelnoLix.UI.Prepayment {
 
 										// Again is the success value that ShowRecDeleteResult
 										// receives here.
-										result = RecResults.Again;
+										result = RecResults.Success;
 									}
 								}
 
 								sqlTransaction.Commit();
 							} catch {
 								sqlTransaction.Rollback();
-								result = RecResults.Failure;
+								result = RecResults.Aborted;
 								throw;
 							}
 						}

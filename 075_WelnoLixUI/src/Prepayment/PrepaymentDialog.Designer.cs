@@ -1,3 +1,8 @@
+using Project = RalbeRio.Project;
+using Link = RalbeRio.Link;
+using Custom = Jalsanex.Custom;
+using Firm = RalbeRio.Firm;
+using Partner = RalbeRio.Partner;
 namespace WelnoLix.UI.Prepayment
 {
     partial class PrepaymentDialog

@@ -1,3 +1,5 @@
+using Data = RalbeRio.Data;
+using Link = RalbeRio.Link;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -436,7 +438,7 @@ namespace WelnoLix.UI.Prepayment
 			// opens only for the row being edited.
 			if (itemGrid.CurrentRow == null || itemGrid.CurrentRow.Index != RowIndex)
 				return;
-			Conto.Product.UI.ProductBrowserHandler pbh = new Conto.Product.UI.ProductBrowserHandler();
+			RalbeRio.Product.UI.ProductBrowserHandler pbh = new RalbeRio.Product.UI.ProductBrowserHandler();
 			pbh.AutoFill = true;
 			if (pbh.ShowDialog() == DialogResult.OK)
 			{

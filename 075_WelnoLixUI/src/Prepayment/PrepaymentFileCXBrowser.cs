@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections;
 using System.Windows.Forms;
@@ -178,13 +179,13 @@ namespace WelnoLix.UI.Prepayment {
         /// no PrepaymentFileRow and are passed over.
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
-            RecResults recResult = RecResults.OK;
+            RecResults recResult = RecResults.Success;
 
             int currentVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(currentVisibleIndex);
             // GetVisibleRowHandle returns int.MinValue, the invalid handle, once the index moves
             // past the last visible row.
-            while ((recResult != RecResults.Abort) && (rowHandle != int.MinValue)) {
+            while ((recResult != RecResults.Aborted) && (rowHandle != int.MinValue)) {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
                 if (row is Browsers.PrepaymentFileBrowserDataSet.PrepaymentFileRow) {
                     int id = (row as Browsers.PrepaymentFileBrowserDataSet.PrepaymentFileRow).Id;
@@ -216,7 +217,7 @@ namespace WelnoLix.UI.Prepayment {
             }
             // Keeps opening new-file dialogs until one returns anything other than OK.
             do {
-            } while (InvokeNewDialog(TaxYearFilter) == RecResults.OK);
+            } while (InvokeNewDialog(TaxYearFilter) == RecResults.Success);
         }
 
         /// <summary>
@@ -240,7 +241,7 @@ namespace WelnoLix.UI.Prepayment {
             }
             int avatarId = AvatarId;
 
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             try {
                 using (OverlayTextPainter textPainter = new OverlayTextPainter(
                             WaitBox.WaitMsgVerify)) {
@@ -293,7 +294,7 @@ WHERE
                                     // and the version compare gives Changed rather than a delete.
                                     SqlBinary moduleTstmp = new SqlBinary(moduleTms);
                                     if (timestamp.IsNull) {
-                                        result = RecResults.NotFound;
+                                        result = RecResults.Aborted;
                                     } else if (timestamp.CompareTo(moduleTstmp) != 0) {
                                         result = RecResults.Changed;
                                     } else {
@@ -307,7 +308,7 @@ WHERE
 DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;";
                                         command.Parameters.AddWithValue("@AvatarId", avatarId);
                                         command.ExecuteNonQuery();
-                                        result = RecResults.OK;
+                                        result = RecResults.Success;
                                     }
                                     // The commit also runs in the NotFound and Changed cases.
                                     // Nothing was written then, so it only ends the transaction.
@@ -317,7 +318,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;";
                                 // Any failure rolls back and is then thrown again, so the outer
                                 // handlers pick the message. The result stays Cancel.
                                 transact.Rollback();
-                                result = RecResults.Cancel;
+                                result = RecResults.Cancelled;
                                 throw;
                             } 
                         }
@@ -364,10 +365,10 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;";
         }
 
         private RecResults InvokeNewDialog(int taxYearId) {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             PrepaymentFileDialogHandler detailDialog = new PrepaymentFileDialogHandler();
             result = detailDialog.InvokeDialog(this, taxYearId);
-            if (result == RecResults.OK) {
+            if (result == RecResults.Success) {
                 Refill();
                 Id = detailDialog.Id;
                 SetPrimaryKey(colId, mId);
@@ -377,7 +378,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;";
         }
       
         private RecResults InvokeDetailDialog(int id) {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             SqlBinary tstBinary = SqlBinary.Null;
             // The row version held in the grid goes to the dialog, which reports NotFound or
             // Changed when the database no longer matches it.
@@ -390,7 +391,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;";
             PrepaymentFileDialogHandler detailDialog = new PrepaymentFileDialogHandler();
             result = detailDialog.InvokeDialog(this, id, tstBinary);
             switch (result) {
-                case RecResults.NotFound:
+                case RecResults.Aborted:
                     browserGrid.BeginUpdate();
                     Refill();
                     // After NotFound the record is gone, so no row is reselected.
@@ -403,7 +404,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;";
                     SetPrimaryKey(colId, mId);
                     browserGrid.EndUpdate();
                     break;
-                case RecResults.OK:
+                case RecResults.Success:
                     browserGrid.BeginUpdate();
                     Refill();
                     Id = detailDialog.Id;

@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.Data;
 using System.Data.SqlClient;

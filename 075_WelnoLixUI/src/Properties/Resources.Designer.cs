@@ -375,5 +375,14 @@ namespace WelnoLix.UI.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+            /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap b_search {
+            get {
+                object obj = ResourceManager.GetObject("b_search", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

@@ -9,8 +9,6 @@ namespace WelnoLix.UI.Receivable {
     using DevExpress.LookAndFeel;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Docking2010;
-    using DevExpress.XtraBars.Docking2010.Customization;
-    using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
@@ -294,7 +292,7 @@ namespace WelnoLix.UI.Receivable {
         /// </summary>
         protected override void OnRecInsertMultiCommand() {
             // The insert dialog keeps reopening for as long as it returns Retry.
-            do { } while (InvokeDetailDialog(0, true) == RecResults.Retry);
+            do { } while (InvokeDetailDialog(0, true) == RecResults.Success);
         }
 
         /// <summary>
@@ -325,11 +323,11 @@ namespace WelnoLix.UI.Receivable {
             // The dialog opens for each visible row from the focused row onward. Focus moves to
             // each row before its dialog opens. The loop stops at the end of the grid or on
             // Cancel.
-            RecResults rResult = RecResults.Retry;
+            RecResults rResult = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-            while ((rResult != RecResults.Cancel) && (visibleRowHandle != GridControl.InvalidRowHandle)) {
+            while ((rResult != RecResults.Cancelled) && (visibleRowHandle != GridControl.InvalidRowHandle)) {
                 DataRow dr = mainGridView.GetDataRow(visibleRowHandle);
                 if (dr is FinanceReceivableBrowserDataSet.FinanceReceivableRow) {
                     var mpId = (dr as FinanceReceivableBrowserDataSet.FinanceReceivableRow).Id;
@@ -365,7 +363,7 @@ namespace WelnoLix.UI.Receivable {
             if (!ConfirmRecDelete(recInfo)) { return; }
 
             int avatarId = AvatarId;
-            RecResults rResult = RecResults.None;
+            RecResults rResult = RecResults.Initial;
             try {
                 // Deletion runs in one transaction: read the row, check the type, lock date and
                 // closed year, compare the row version, detach the mixed vouchers, then remove.
@@ -467,8 +465,8 @@ namespace WelnoLix.UI.Receivable {
                                 // If the row is gone from the database, nothing was read, so
                                 // rowVersionLoaded stays null and the result is NoData instead of
                                 // a delete.
-                                if (rowVersionLoaded.IsNull) { rResult = RecResults.NoData; }
-                                else if (rowVersionLoaded.CompareTo(rowVersionBinary) != 0) { rResult = RecResults.DataChanged; }
+                                if (rowVersionLoaded.IsNull) { rResult = RecResults.Aborted; }
+                                else if (rowVersionLoaded.CompareTo(rowVersionBinary) != 0) { rResult = RecResults.Changed; }
                                 else {
                                     FinanceReceivable receivable = new FinanceReceivable(receivableId, Connection, transaction);
                                     // Each mixed reference is cleared and saved before its
@@ -476,35 +474,35 @@ namespace WelnoLix.UI.Receivable {
                                     // deleted mixed record. Each of the five slots goes through
                                     // the same three steps.
                                     if (!receivable.FinanceReceivableRow.IsFinanceMixedId_2Null()) {
-                                        Mixed.FinanceMixed mixed = new Mixed.FinanceMixed(receivable.FinanceReceivableRow.FinanceMixedId_2, Connection, transaction);
+                                        WelnoLix.Mixed.FinanceMixed mixed = new WelnoLix.Mixed.FinanceMixed(receivable.FinanceReceivableRow.FinanceMixedId_2, Connection, transaction);
                                         receivable.FinanceReceivableRow.SetFinanceMixedId_2Null();
                                         receivable.Save();
                                         mixed.Delete();
                                     }
 
                                     if (!receivable.FinanceReceivableRow.IsFinanceMixedId_3Null()) {
-                                        Mixed.FinanceMixed mixed = new Mixed.FinanceMixed(receivable.FinanceReceivableRow.FinanceMixedId_3, Connection, transaction);
+                                        WelnoLix.Mixed.FinanceMixed mixed = new WelnoLix.Mixed.FinanceMixed(receivable.FinanceReceivableRow.FinanceMixedId_3, Connection, transaction);
                                         receivable.FinanceReceivableRow.SetFinanceMixedId_3Null();
                                         receivable.Save();
                                         mixed.Delete();
                                     }
 
                                     if (!receivable.FinanceReceivableRow.IsFinanceMixedId_4Null()) {
-                                        Mixed.FinanceMixed mixed = new Mixed.FinanceMixed(receivable.FinanceReceivableRow.FinanceMixedId_4, Connection, transaction);
+                                        WelnoLix.Mixed.FinanceMixed mixed = new WelnoLix.Mixed.FinanceMixed(receivable.FinanceReceivableRow.FinanceMixedId_4, Connection, transaction);
                                         receivable.FinanceReceivableRow.SetFinanceMixedId_4Null();
                                         receivable.Save();
                                         mixed.Delete();
                                     }
 
                                     if (!receivable.FinanceReceivableRow.IsDepositFinanceMixedIdNull()) {
-                                        Mixed.FinanceMixed mixed = new Mixed.FinanceMixed(receivable.FinanceReceivableRow.DepositFinanceMixedId, Connection, transaction);
+                                        WelnoLix.Mixed.FinanceMixed mixed = new WelnoLix.Mixed.FinanceMixed(receivable.FinanceReceivableRow.DepositFinanceMixedId, Connection, transaction);
                                         receivable.FinanceReceivableRow.SetDepositFinanceMixedIdNull();
                                         receivable.Save();
                                         mixed.Delete();
                                     }
 
                                     if (!receivable.FinanceReceivableRow.IsWithholdingFinanceMixedIdNull()) {
-                                        Mixed.FinanceMixed mixed = new Mixed.FinanceMixed(receivable.FinanceReceivableRow.WithholdingFinanceMixedId, Connection, transaction);
+                                        WelnoLix.Mixed.FinanceMixed mixed = new WelnoLix.Mixed.FinanceMixed(receivable.FinanceReceivableRow.WithholdingFinanceMixedId, Connection, transaction);
                                         receivable.FinanceReceivableRow.SetWithholdingFinanceMixedIdNull();
                                         receivable.Save();
                                         mixed.Delete();
@@ -520,10 +518,10 @@ namespace WelnoLix.UI.Receivable {
                                     c.Parameters.AddWithValue("@AvatarId", avatarId);
                                     c.Parameters.AddWithValue("@ContoUserId", ContoUser.Id);
                                     c.ExecuteNonQuery();
-                                    // Deleted is set only after the batch has run. The commit
+                                    // Success is set only after the batch has run. The commit
                                     // follows, and a failure in the commit still resets the result
                                     // to None in the catch.
-                                    rResult = RecResults.Deleted;
+                                    rResult = RecResults.Success;
                                 }
                                 transaction.Commit();
                             }
@@ -532,7 +530,7 @@ namespace WelnoLix.UI.Receivable {
                             transaction.Rollback();
                             // The result is reset so that the logical post-processing below never
                             // runs after a rollback.
-                            rResult = RecResults.None;
+                            rResult = RecResults.Initial;
                             throw;
                         }
                     }
@@ -545,7 +543,7 @@ namespace WelnoLix.UI.Receivable {
             // Post-processing for a logical delete runs only after a successful commit, on its own
             // connection open and outside the transaction. If it fails, the error is shown, but
             // the cancellation is already committed.
-            if(mReceivableDeleteLogical && (rResult == RecResults.Deleted))
+            if(mReceivableDeleteLogical && (rResult == RecResults.Success))
             {
                 try
                 {

@@ -307,7 +307,7 @@ namespace WelnoLix.UI.Receivable
 
 		private Jalsanex.Base.RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.None;
+			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 			int fileId = 0;
 			System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
 			// An id below 1 means a new record. It needs a file, taken from the file lookup, or
@@ -363,10 +363,10 @@ namespace WelnoLix.UI.Receivable
 				case Jalsanex.Base.RecResults.Deleted:
 					Refill(0);
 					break;
-				case Jalsanex.Base.RecResults.Modified:
+				case Jalsanex.Base.RecResults.Changed:
 					Refill(id);
 					break;
-				case Jalsanex.Base.RecResults.Inserted:
+				case Jalsanex.Base.RecResults.Success:
 					if (modal)
 					{
 						Refill(dialogHandler.FinanceReceivableId);

@@ -6,7 +6,6 @@ namespace WelnoLix.UI.Receivable
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraTab;
-    using DevExpress.XtraTab.ViewInfo;
     using Jalsanex.Base;
     using Jalsanex.Db;
 

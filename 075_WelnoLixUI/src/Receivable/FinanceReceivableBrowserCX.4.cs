@@ -1,3 +1,6 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using Data = RalbeRio.Data;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -5,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Config;
-using RalbeRio.Base;
 using WelnoLix.Browsers;
 using RalbeRio.Link;
 using RalbeRio.Link.UI;
@@ -17,8 +19,6 @@ using RalbeRio.Data.UI;
 using RalbeRio.Query;
 using RalbeRio.Query.TableExtender;
 using RalbeRio.RemotePrint;
-using RalbeRio.RemotePrint.Client;
-using RalbeRio.Report.FrontConfig;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.RemotePrint;
@@ -228,7 +228,7 @@ namespace WelnoLix.UI.Receivable
         {
             if (e.Button.Tag as string == "ShowInput")
             {
-                PropertyBrowserHandler pbh = new PropertyBrowserHandler(Data.TableType.ObjectStore, false);
+                PropertyBrowserHandler pbh = new PropertyBrowserHandler(Data.TableType.FinanceReceivable, false);
                 pbh.MultiSelect = true;
                 pbh.SelectedProperties = Settings.ShownPropertyList;
                 pbh.ShowDialog(this);

@@ -25,7 +25,6 @@ namespace WelnoLix.UI.Receivable
     using DevExpress.XtraEditors;
 
     using Jalsanex.OPF;
-    using Jalsanex.OPG;
     using Jalsanex.Context;
 
     using System.Data.SqlClient;
@@ -33,16 +32,11 @@ namespace WelnoLix.UI.Receivable
     using System.Windows.Forms;
     using System.Data.Common;
 
-    using Cobra.Common;
-    using Jalsanex.Db.Data;
 
     using DevExpress.XtraPrinting;
 
-    using RalbeRio.Util.Constant;
-    using RalbeRio.Link.SignedSepaPaymentOrderUtil;
     using Jalsanex.Config;
     using Jalsanex.Util;
-    using RalbeRio.ReportX.SepaPayOrderReportX;
     using RalbeRio.Data.UI;
     using RalbeRio.Data;
 
@@ -54,7 +48,6 @@ namespace WelnoLix.UI.Receivable
     using Jalsanex.Profile;
 
     using RalbeRio.Report;
-    using RalbeRio.ReportX.FinanceReceivableFileReport;
 
     #endregion
 

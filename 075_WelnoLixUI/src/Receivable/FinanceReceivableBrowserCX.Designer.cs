@@ -5,7 +5,6 @@ namespace WelnoLix.UI.Receivable
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Component Designer generated code
 

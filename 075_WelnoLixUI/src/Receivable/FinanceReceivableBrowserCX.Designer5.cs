@@ -16,18 +16,12 @@ namespace WelnoLix.UI.Receivable
     using CrystalDecisions.Shared;
     using System.Windows;
     using DevExpress.XtraBars;
-    using Jalsanex.Common;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraWizard;
     using DevExpress.XtraEditors.Repository;
     using Jalsanex.Cloud;
-    using Jalsanex.Common.Utils;
-    using Jalsanex.Common.Properties;
     using DevExpress.XtraReports.UI;
     using DevExpress.Data;
-    using Jalsanex.Cloud.CentralHSMService.Model;
-    using Jalsanex.Cloud.NYDTicket;
-    using XCClasses;
     using DevExpress.XtraGrid.Views.Grid;
 
 

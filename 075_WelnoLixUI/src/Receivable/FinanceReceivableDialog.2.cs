@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -89,12 +90,12 @@ namespace WelnoLix.UI.Receivable
             {
                 if (receivableFileRow.IsClosed)
                 {
-                    throw new InvalidValueException(Conto.Util.ContoMessageBox.WarningYearClosed);
+                    throw new InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningYearClosed);
                 }
 
                 if (receivableFileRow.FileIsClosed)
                 {
-                    throw new InvalidValueException(Conto.Util.ContoMessageBox.WarningFileClosed);
+                    throw new InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningFileClosed);
                 }
 
                 // A new record is a draft unless the dialog was opened for a template.
@@ -129,7 +130,7 @@ namespace WelnoLix.UI.Receivable
             avatarCollector.LoadAvatarCollector(AvatarId, Connection);
             autoCollectorControl.LoadAutoCollector(AvatarId, Connection);
             avatarProperty.BeforeBrowse += new CustomAvatarPropertyItemSqlFilterEventHandler(avatarProperty_BeforeBrowse);
-            avatarProperty.LoadAvatarProperty(AvatarId, (int)Conto.Data.AvatarType.FinanceReceivable, 2, false, Connection);
+            avatarProperty.LoadAvatarProperty(AvatarId, (int)RalbeRio.Data.TableType.FinanceReceivable, 2, false, Connection);
 
             // Tax building needs one voucher info row; a new voucher has none, so it is built from
             // the receivable row, with -1 as source avatar until the voucher is saved.
@@ -208,7 +209,7 @@ namespace WelnoLix.UI.Receivable
             }
             else
             {
-                throw new InvalidValueException(Conto.Util.ContoMessageBox.WarningNoFile);
+                throw new InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningNoFile);
             }
             // Assumes the fill returned at least one row; an empty result throws here.
             receivableFileRow = (FinanceReceivableDataSet.FinanceReceivableFileRow)financeReceivableDataSet.FinanceReceivableFile.Rows[0];
@@ -225,8 +226,8 @@ namespace WelnoLix.UI.Receivable
         {
             // -1 as the voucher id because a new voucher has no stored currency yet.
             currencyTableAdapter.Fill(financeReceivableDataSet.Currency, receivableFileRow.TaxYearId, -1);
-            taxTableAdapter.Fill(financeReceivableDataSet.Tax, Conto.Data.Globals.CurrentBookingDate.NativeValue);
-            taxTypeTableAdapter.Fill(financeReceivableDataSet.TaxType, receivableFileRow.TaxYearId, Conto.Data.Globals.CurrentBookingDate.NativeValue);
+            taxTableAdapter.Fill(financeReceivableDataSet.Tax, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue);
+            taxTypeTableAdapter.Fill(financeReceivableDataSet.TaxType, receivableFileRow.TaxYearId, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue);
 
             receivableRow = financeReceivableDataSet.FinanceReceivable.NewFinanceReceivableRow();
 
@@ -281,11 +282,11 @@ namespace WelnoLix.UI.Receivable
 
             if (mDateFillout)
             {
-                receivableRow.VoucherDate = Conto.Data.Globals.CurrentBookingDate.NativeValue;
-                receivableRow.BookingDate = Conto.Data.Globals.CurrentBookingDate.NativeValue;
+                receivableRow.VoucherDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
+                receivableRow.BookingDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                 receivableRow.SetDueDateNull();
-                receivableRow.CompletionDate = Conto.Data.Globals.CurrentBookingDate.NativeValue;
-                receivableRow.FulfilmentDate = Conto.Data.Globals.CurrentBookingDate.NativeValue;
+                receivableRow.CompletionDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
+                receivableRow.FulfilmentDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
             }
             // Rates start at 1 and are recalculated by SetRates when the currency differs from the
             // file's currency.
@@ -331,8 +332,8 @@ namespace WelnoLix.UI.Receivable
             }
             else
             {
-                taxTableAdapter.Fill(financeReceivableDataSet.Tax, Conto.Data.Globals.CurrentBookingDate.NativeValue);
-                taxTypeTableAdapter.Fill(financeReceivableDataSet.TaxType, receivableFileRow.TaxYearId, Conto.Data.Globals.CurrentBookingDate.NativeValue);
+                taxTableAdapter.Fill(financeReceivableDataSet.Tax, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue);
+                taxTypeTableAdapter.Fill(financeReceivableDataSet.TaxType, receivableFileRow.TaxYearId, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue);
             }
             financeReceivableItemTableAdapter.Fill(financeReceivableDataSet.FinanceReceivableItem, FinanceReceivableId);
             financeReceivableItemCollectorTableAdapter.Fill(financeReceivableDataSet.FinanceItemCollector, FinanceReceivableId);
@@ -429,7 +430,7 @@ namespace WelnoLix.UI.Receivable
 
             // Vouchers in a file flagged as EDR register are always read-only, whatever the user's
             // rights.
-            if (!Conto.Login.ContoUser.HasModifyRight(FinanceReceivable.DataSpaceName(receivableRow.FinanceReceivableFileId)) ||
+            if (!RalbeRio.Login.ContoUser.HasModifyRight(FinanceReceivable.DataSpaceName(receivableRow.FinanceReceivableFileId)) ||
                receivableFileRow.EDRRegister)
             {
                 ReadOnly = true;
@@ -450,7 +451,7 @@ namespace WelnoLix.UI.Receivable
             if (!ReadOnly)
             {
                 //Véglegesítő superman-nak van jogosultsága
-                if (validFinalized && !Conto.Login.ContoUser.GetFuncRight("FinanceReceivable.Finalisation", Connection))
+                if (validFinalized && !RalbeRio.Login.ContoUser.GetFuncRight("FinanceReceivable.Finalisation", Connection))
                 {
                     ReadOnly = true;
                 }
@@ -506,7 +507,7 @@ namespace WelnoLix.UI.Receivable
             }
             // Attachments can still be saved on a read-only voucher as long as the user has modify
             // rights on the file.
-            if (ReadOnly && Conto.Login.ContoUser.HasModifyRight(FinanceReceivable.DataSpaceName(receivableRow.FinanceReceivableFileId)))
+            if (ReadOnly && RalbeRio.Login.ContoUser.HasModifyRight(FinanceReceivable.DataSpaceName(receivableRow.FinanceReceivableFileId)))
             {
                 attachments.AutoSave = true;
             }

@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.ChangeLog;
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,3 +1,4 @@
+using Firm = RalbeRio.Firm;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -10,30 +11,20 @@ using RalbeRio.Query;
 using WelnoLix.Receivable;
 using RalbeRio.ReportX;
 using RalbeRio.Report;
-using RalbeRio.ReportX.UI;
 using RalbeRio.RemotePrint.UI;
-using RalbeRio.Invoicing.Bookkeeped;
 using RalbeRio.Partner;
 using RalbeRio.Product;
 using RalbeRio.Link;
-using WelnoLix.Data;
 using Jalsanex.Context;
 using RalbeRio.Link.UI;
 using RalbeRio.Ecr.UI;
-using RalbeRio.ReportX.Preview;
 using WelnoLix.UI.Mixed;
 using RalbeRio.Standard.UI;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Jalsanex.Custom;
-using WelnoLix.UI.Linking;
-using WelnoLix.Data.EInvoice;
-using WelnoLix.Data.Tax;
-using RalbeRio.Query.UI;
 using Jalsanex.Cloud;
-using WelnoLix.Data.PartnerReminder;
-using WelnoLix.UI.PartnerReminder;
 
 namespace WelnoLix.UI.Receivable {
 	internal partial class FinanceReceivableDialog : XDialogBase {

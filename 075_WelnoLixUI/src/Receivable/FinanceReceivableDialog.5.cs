@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -25,12 +26,10 @@ using WelnoLix.Receivable;
 using WelnoLix.Tax;
 using RalbeRio.Project.UI.Withholding;
 using RalbeRio.Partner.UI;
-using DevExpress.XtraRichEdit.Services;
 using RalbeRio.Project;
 using Jalsanex.GALREFEN;
 using WelnoLix.GALREFEN;
 using WelnoLix.UI.GALREFEN;
-using Jalsanex.OPG;
 using RalbeRio.Data.UI;
 
 namespace WelnoLix.UI.Receivable
@@ -474,7 +473,7 @@ namespace WelnoLix.UI.Receivable
 
             GALREFENInvoiceData galrefenInvoiceData;
             FinanceGALREFENImportSettings impSettings;
-            if (FinanceGALREFENImportInputCX.ShowInputModal(this, receivableFileRow.TaxYearId, isEA: false, out galrefenInvoiceData, out impSettings) == RecResults.OK)
+            if (FinanceGALREFENImportInputCX.ShowInputModal(this, receivableFileRow.TaxYearId, isEA: false, out galrefenInvoiceData, out impSettings) == RecResults.Success)
             {
                 string message;
                 if (!ProcessGALREFENInvoiceData(galrefenInvoiceData, impSettings, out message))
@@ -497,7 +496,7 @@ namespace WelnoLix.UI.Receivable
             GALREFENInvoiceData galrefenInvoiceData;
 
             FinanceGALREFENImportSettings impSettings;
-            if (FinanceReceivableDownloadInputCX.ShowInputModal(this, galrefenInvoiceNumber, receivableFileRow.TaxYearId, out galrefenInvoiceData, out impSettings) == RecResults.OK)
+            if (FinanceReceivableDownloadInputCX.ShowInputModal(this, galrefenInvoiceNumber, receivableFileRow.TaxYearId, out galrefenInvoiceData, out impSettings) == RecResults.Success)
             {
                 string message;
                 if (!ProcessGALREFENInvoiceData(galrefenInvoiceData, impSettings, out message))

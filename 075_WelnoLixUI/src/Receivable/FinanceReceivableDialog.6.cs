@@ -1,3 +1,4 @@
+using Project = RalbeRio.Project;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -6,14 +7,11 @@ using System.Windows.Forms;
 
 using Jalsanex.Base;
 using Jalsanex.Custom;
-using Cobra.Common;
 using Jalsanex.Context;
 using Jalsanex.Db;
-using Cobra.LocationFunctionality;
 
 using RalbeRio;
 using WelnoLix.Receivable;
-using RalbeRio.Profile;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Partner;
@@ -23,15 +21,10 @@ using RalbeRio.Login;
 using System.Runtime;
 
 using DevExpress.XtraGrid.Views.Grid;
-using Jalsanex.RemotePrint.NetFramework.Type;
-using Cobra.Remote.Contract;
 using Jalsanex.Profile;
 using RalbeRio.Project;
 using WelnoLix.Tax;
-using Jalsanex.Db.Framework;
 using static WelnoLix.Receivable.FinanceReceivableDataSet;
-using Jalsanex.Base.Framework;
-using Jalsanex.Util.Logging;
 
 
 
@@ -96,7 +89,7 @@ namespace WelnoLix.UI.Receivable
 						avatarCollectorRow.Amount = 0;
 					}
 
-					avatarCollectorRow.LedgerRelated = (bool)Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, this.Connection, null);
+					avatarCollectorRow.LedgerRelated = (bool)RalbeRio.Link.Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, this.Connection, null);
 
 					// New rows are added only after all fields are set. Rows that already existed
 					// were changed in place.
@@ -132,7 +125,7 @@ namespace WelnoLix.UI.Receivable
 					// here.
 					autoCollectorRow.Amount = 0;
 
-					autoCollectorRow.LedgerRelated = (bool)Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, this.Connection, null);
+					autoCollectorRow.LedgerRelated = (bool)RalbeRio.Link.Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, this.Connection, null);
 
 					if (avatarNew)
 						this.autoCollectorControl.AutoCollectorDataSet.

@@ -151,7 +151,7 @@ namespace WelnoLix.UI.Receivable {
 			this.taxCurrencyRateColumn = new Jalsanex.Custom.DecimalColumn();
 			this.itemRateBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.itemRateGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
-			this.avatarCategories = new RalbeRio.Link.UI.Category.AvatarCategoriesControl();
+			this.avatarCategories = new RalbeRio.Link.AvatarCategoriesControl();
 			this.avatarCollector = new RalbeRio.Link.UI.Collector.AvatarCollectorControl();
 			this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
 			this.partnerDirectDebitCombo = new RalbeRio.Partner.UI.PartnerDirectDebitComboBox();

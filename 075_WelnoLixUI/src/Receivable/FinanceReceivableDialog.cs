@@ -1,3 +1,4 @@
+using XAttachmentsControl = RalbeRio.Link.UI.XAttachmentsControl;
 #region
 
 using System;
@@ -216,7 +217,7 @@ namespace WelnoLix.UI.Receivable
         private CComboBox transactionTypeIdComboBox;
         private PartnerEdit agentPartnerIdPartnerEdit;
         private CheckBox continousFulfilmentCheckBox;
-        private Conto.Link.UI.Task.AvatarTasks tasks;
+        private RalbeRio.Link.UI.Task.AvatarTasks tasks;
         private AccountEdit parallelAccountEdit;
         private TextLabel parallelAccountNameLabel;
         private CLabel cLabel8;
@@ -230,8 +231,8 @@ namespace WelnoLix.UI.Receivable
         private CheckBox cashAccountCheckBox;
         private BindingSource financeTaxVoucherInfoBindingSource;
         private FinanceReceivableDataSetTableAdapters.FinanceTaxVoucherInfoTableAdapter financeTaxVoucherInfoTableAdapter;
-        private Conto.Link.UI.Category.AvatarCategoriesControl avatarCategories;
-        private Conto.Link.UI.Collector.AvatarCollectorControl avatarCollector;
+        private RalbeRio.Link.AvatarCategoriesControl avatarCategories;
+        private RalbeRio.Link.UI.Collector.AvatarCollectorControl avatarCollector;
         private DecimalEdit originalRateDecimalEdit;
         private TextEdit ledgerItemNameTextEdit;
         private CheckBox electronicCheckBox;
@@ -239,7 +240,7 @@ namespace WelnoLix.UI.Receivable
         private Jalsanex.Custom.DateColumn financeReceivableScheduleDueDateColumn;
         private Jalsanex.Custom.DecimalColumn financeReceivableScheduleAmountColumn;
         private DataGridViewTextBoxColumn financeReceivableIdDataGridViewTextBoxColumn;
-        private Conto.Link.UI.Property.AvatarPropertyControl avatarProperty;
+        private RalbeRio.Link.UI.Property.AvatarPropertyControl avatarProperty;
         private TextEdit odmaIdEdit;
         private PartnerDirectDebitComboBox partnerDirectDebitCombo;
         private DataGridViewComboBoxColumn taxTaxTypeIdColumn;

@@ -54,7 +54,7 @@ namespace WelnoLix.UI.Receivable
                     // An avatar that points at a table other than receivables clears both the Id
                     // and the avatar and shows a message, so callers see zeroes instead of an Id
                     // from another table.
-                    if (tableType != (int)TableType.FinanceReceivables)
+                    if (tableType != (int)TableType.FinanceReceivable)
                     {
                         this.FinanceReceivableId = 0;
                         this.mAvatarId = 0;
@@ -135,7 +135,7 @@ namespace WelnoLix.UI.Receivable
                 if (this.FinanceReceivableFileId != 0)
                     dataSpaceName += this.FinanceReceivableFileId.ToString();
                 else
-                    dataSpaceName += FinanceUtils.GetFinanceFileId(TableType.FinanceReceivables, this.FinanceReceivableId).ToString();
+                    dataSpaceName += FinanceUtils.GetFinanceFileId(TableType.FinanceReceivable, this.FinanceReceivableId).ToString();
 
                 return dataSpaceName;
             }
@@ -222,7 +222,7 @@ namespace WelnoLix.UI.Receivable
         {
             // Checks demo limits
             if (this.FinanceReceivableId <= 0 && !RalbeRio.Data.LicenseReader.IsFunctionActive("WelnoLix") &&
-                RalbeRio.Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivables, 10))
+                RalbeRio.Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivable, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 return;
@@ -257,7 +257,7 @@ namespace WelnoLix.UI.Receivable
                 return DialogResult.Abort;
             }
             if (this.FinanceReceivableId <= 0 && !RalbeRio.Data.LicenseReader.IsFunctionActive("WelnoLix") &&
-                RalbeRio.Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivables, 10))
+                RalbeRio.Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivable, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 return DialogResult.Abort;
@@ -301,18 +301,18 @@ namespace WelnoLix.UI.Receivable
             if (!ContoUser.HasDetailRight(this.DataSpaceName))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
             if (this.FinanceReceivableId <= 0 && !RalbeRio.Data.LicenseReader.IsFunctionActive("WelnoLix") &&
-                RalbeRio.Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivables, 10))
+                RalbeRio.Data.LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivable, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
 
             // Error is used as a "not yet decided" marker: the dialog is shown only if the
             // timestamp checks below leave it unchanged.
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
             if (modal)
             {
                 // This overload builds the dialog from the Id alone; file id and template mode are
@@ -325,25 +325,25 @@ namespace WelnoLix.UI.Receivable
                         // dialog. A known timestamp that differs from the loaded one gives
                         // Overwrote. A null known timestamp skips the comparison.
                         if (dlg.TimeStamp.IsNull)
-                            result = RecResults.Modified;
+                            result = RecResults.Changed;
                         else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
-                            result = RecResults.Overwrote;
+                            result = RecResults.Changed;
                     }
                     // An Abort from the dialog maps to AccessDenied; any result other than OK or
                     // Abort maps to Closed.
-                    if (result == RecResults.Error)
+                    if (result == RecResults.Aborted)
                     {
                         SetProperties(dlg);
                         dialogResult = dlg.SafeShowDialog(owner);
                         if (dialogResult == DialogResult.OK)
                         {
                             GetProperties(dlg);
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                         }
                         else if (dialogResult == DialogResult.Abort)
-                            result = RecResults.AccessDenied;
+                            result = RecResults.NoRights;
                         else
-                            result = RecResults.Closed;
+                            result = RecResults.Cancelled;
                     }
                 }
                 return result;
@@ -355,15 +355,15 @@ namespace WelnoLix.UI.Receivable
             if (this.FinanceReceivableId > 0)
             {
                 if (dlgTmp.TimeStamp.IsNull)
-                    result = RecResults.Modified;
+                    result = RecResults.Changed;
                 else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlgTmp.TimeStamp) != 0)
-                    result = RecResults.Overwrote;
+                    result = RecResults.Changed;
             }
-            if (result == RecResults.Error)
+            if (result == RecResults.Aborted)
             {
                 SetProperties(dlgTmp);
                 dialogResult = DialogResult.OK;
-                result = RecResults.Saved;
+                result = RecResults.Success;
                 dlgTmp.SafeShow();
             }
             return result;
@@ -378,7 +378,7 @@ namespace WelnoLix.UI.Receivable
             if (!ContoUser.HasDetailRight(WelnoLix.Receivable.FinanceReceivable.DataSpaceName(financeReceivableFileId)))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
 
             // Clears the Id and timestamp so the shared ShowDialog path treats this as a new
@@ -397,18 +397,18 @@ namespace WelnoLix.UI.Receivable
             if (!ContoUser.HasDetailRight(FinanceReceivable.DataSpaceName(financeReceivableFileId)))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
             // Import always creates a new voucher, so the demo limit is checked with no Id
             // condition.
             if(!LicenseReader.IsFunctionActive("WelnoLix") &&
-                LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivables, 10))
+                LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivable, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
 
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
             using (FinanceReceivableDialog dlg = new FinanceReceivableDialog(
                 financeReceivableFileId,
                 galrefenInvoiceData,
@@ -441,12 +441,12 @@ namespace WelnoLix.UI.Receivable
                 if (dialogResult == DialogResult.OK)
                 {
                     GetProperties(dlg);
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
-                    result = RecResults.AccessDenied;
+                    result = RecResults.NoRights;
                 else
-                    result = RecResults.Closed;
+                    result = RecResults.Cancelled;
             }
             return result;
         }
@@ -458,16 +458,16 @@ namespace WelnoLix.UI.Receivable
             if (!ContoUser.HasDetailRight(FinanceReceivable.DataSpaceName(financeReceivableFileId)))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
             if (!LicenseReader.IsFunctionActive("WelnoLix") &&
-                LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivables, 10))
+                LicenseReader.VoucherDemoLimitReached("WelnoLix.FinanceReceivable", TableType.FinanceReceivable, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.AccessDenied;
+                return RecResults.NoRights;
             }
 
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
             using (FinanceReceivableDialog dlg = new FinanceReceivableDialog(
                 financeReceivableFileId,
                 galrefenInvoiceData,
@@ -495,12 +495,12 @@ namespace WelnoLix.UI.Receivable
                 if (dialogResult == DialogResult.OK)
                 {
                     GetProperties(dlg);
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
-                    result = RecResults.AccessDenied;
+                    result = RecResults.NoRights;
                 else
-                    result = RecResults.Closed;
+                    result = RecResults.Cancelled;
             }
             return result;
         }
@@ -509,7 +509,7 @@ namespace WelnoLix.UI.Receivable
         /// </summary>  		
         public RecResults InvokeDialog(IWin32Window owner, int id, int financeReceivableFileId, SqlBinary timeStamp, bool modal = true)
         {
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
             this.FinanceReceivableId = id;
             this.FinanceReceivableFileId = financeReceivableFileId;
             // A positive Id goes through the timestamp check. Otherwise the DialogResult path is
@@ -520,9 +520,9 @@ namespace WelnoLix.UI.Receivable
             {
                 dialogResult = ShowDialog(owner, modal);
                 if (dialogResult == DialogResult.OK)
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
                 else if (dialogResult == DialogResult.Abort)
-                    result = RecResults.AccessDenied;
+                    result = RecResults.NoRights;
             }
             return result;
         }

@@ -10,14 +10,10 @@ using RalbeRio.Data.UI;
 using RalbeRio.Partner.UI;
 using RalbeRio.Firm.UI;
 using WelnoLix;
-using WelnoLix.UI.Browsers;
 using RalbeRio.Project.UI;
-using RalbeRio.Product.UI.Browsers;
 using RalbeRio.Standard;
-using DevExpress.XtraRichEdit.API.Layout;
 using Jalsanex.Custom;
 using DevExpress.XtraBars;
-using RalbeRio.Report.Finance;
 using RalbeRio.Util;
 
 namespace WelnoLix.UI.Receivable

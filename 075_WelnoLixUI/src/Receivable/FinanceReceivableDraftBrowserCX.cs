@@ -29,7 +29,6 @@ using DevExpress.XtraWizard;
 using Jalsanex.Base;
 using Jalsanex.Db;
 using RalbeRio.Query;
-using WelnoLix.Report.UI;
 using RalbeRio.ReportX;
 using RalbeRio.Util;
 using RalbeRio.Login;
@@ -435,6 +434,18 @@ namespace WelnoLix.UI.Receivable
 		/// class.
 		/// </summary>
 		public FinanceReceivableDraftBrowserSettings Settings { get; private set; }
+
+		/// <summary>
+		/// The browser of the receivable drafts, filtered by the given settings (its handler keeps them
+		/// between openings).
+		/// </summary>
+		public FinanceReceivableDraftBrowserCX(FinanceReceivableDraftBrowserSettings settings)
+		{
+			InitializeComponent();
+			McpBrowserKey = "finance_receivable_draft";
+			SetConnection();
+			Settings = settings;
+		}
 
 		/// <summary>
 		/// The getter reads the focused grid row and caches its Id, so the field always reflects

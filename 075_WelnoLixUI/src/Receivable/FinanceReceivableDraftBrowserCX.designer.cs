@@ -9,17 +9,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using Jalsanex.Base;
-using RalbeRio.Base.ComponentModel;
 using RalbeRio.Common;
-using RalbeRio.Common.ServiceModel.Exceptions;
 using RalbeRio.Data.UI;
 using WelnoLix.Browsers;
 using RalbeRio.Query;
 using RalbeRio.Query.TableExtender;
-using RalbeRio.Query.ViewInfo;
 using RalbeRio.Report.Properties;
 using Jalsanex.Custom;
-using Jalsanex.Custom.Columns;
 using Jalsanex.Util;
 
 

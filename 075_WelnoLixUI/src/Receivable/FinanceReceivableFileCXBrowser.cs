@@ -193,7 +193,7 @@ namespace WelnoLix.UI.Receivable
     {
       var financeReceivableFileDialogHandler = new FinanceReceivableFileDialogHandler();
       RecResults recResults = financeReceivableFileDialogHandler.InvokeDialog(this, taxYearId);
-      if (recResults == RecResults.Save)
+      if (recResults == RecResults.Success)
       {
         browserGrid.SuspendLayout();
         Refill();
@@ -222,25 +222,16 @@ namespace WelnoLix.UI.Receivable
       switch (recResults)
       {
         // A deleted file leaves no row to focus, so the id is cleared.
-        case RecResults.Delete:
+        case RecResults.Deleted:
           browserGrid.SuspendLayout();
           Refill();
           Id = 0;
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Update:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           SetPrimaryKey(colId, Id);
-          browserGrid.ResumeLayout(false);
-          break;
-        // Save is returned from the multi-record open after a cancel or update; the row that was
-        // opened gets the focus again.
-        case RecResults.Save:
-          // update after a cancel or update action in update multiple records
-          browserGrid.SuspendLayout();
-          Refill();
-          SetPrimaryKey(colId, id);
           browserGrid.ResumeLayout(false);
           break;
       }
@@ -278,11 +269,11 @@ namespace WelnoLix.UI.Receivable
     {
       // Starts as Save only so the loop runs at least once; it ends when a dialog is cancelled or
       // the visible rows run out.
-      RecResults recResults = RecResults.Save;
+      RecResults recResults = RecResults.Success;
       int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
 
-      while ((recResults != RecResults.Cancel) && rowHandle != GridControl.InvalidRowHandle)
+      while ((recResults != RecResults.Cancelled) && rowHandle != GridControl.InvalidRowHandle)
       {
         var myRow = mainGridView.GetDataRow(rowHandle) as FinanceReceivableFileBrowserDataSet.FinanceReceivableFileRow;
         if (myRow != null)
@@ -322,7 +313,7 @@ namespace WelnoLix.UI.Receivable
       do
       {
         erResults = InvokeNewDialog(TaxYearIdFilter);
-      } while (erResults == RecResults.Save);
+      } while (erResults == RecResults.Success);
     }
 
     /// <summary>
@@ -375,7 +366,7 @@ namespace WelnoLix.UI.Receivable
         return;
       }
 
-      RecResults recResults = RecResults.None;
+      RecResults recResults = RecResults.Initial;
 
       try
       {
@@ -449,11 +440,11 @@ Avatar.Id = @AvatarId";
               // gone from the server and the result is reported as a delete.
               if (timestamp.IsNull)
               {
-                recResults = RecResults.Delete;
+                recResults = RecResults.Deleted;
               }
               else if (timestamp.CompareTo(newTimestamp) != 0)
               {
-                recResults = RecResults.Update;
+                recResults = RecResults.Success;
               }
               else
               {
@@ -466,7 +457,7 @@ Avatar.Id = @AvatarId";
                 cmd.Parameters.AddWithValue("@mId", myId);
                 cmd.ExecuteNonQuery();
 
-                recResults = RecResults.Save;
+                recResults = RecResults.Success;
               }
 
               // The commit also runs on the no-delete branches; the transaction then holds only
@@ -479,7 +470,7 @@ Avatar.Id = @AvatarId";
             // Any failure, including the not-allowed exception, rolls back the whole batch and
             // resets the result before the outer handlers show a message.
             trans.Rollback();
-            recResults = RecResults.None;
+            recResults = RecResults.Initial;
             throw;
           }
         }

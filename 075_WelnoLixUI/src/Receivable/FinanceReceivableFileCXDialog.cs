@@ -1,3 +1,6 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.Data;
 using System.Windows.Forms;

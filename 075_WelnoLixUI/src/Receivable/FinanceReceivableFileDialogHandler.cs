@@ -39,14 +39,14 @@ namespace WelnoLix.UI.Receivable {
             // Zero here lets GetDataById supply the tax year from the stored row; the dialog then
             // receives the record's own year.
             TaxYearId = 0;
-            RecResults value = RecResults.NotUpdated;
+            RecResults value = RecResults.Initial;
             GetDataById(Id);
             // The stored record's timestamp is read before the dialog opens: a null stamp means no
             // row matched the id, so the record is reported as deleted elsewhere instead of
             // opening an editor on nothing.
-            if(TimeStamp.IsNull) value = RecResults.ForeignDelete;
-            else if(!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) value = RecResults.ForeignUpdate;
-            if(value == RecResults.NotUpdated) value = InvokeDialog(owner);
+            if(TimeStamp.IsNull) value = RecResults.Deleted;
+            else if(!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) value = RecResults.Changed;
+            if(value == RecResults.Initial) value = InvokeDialog(owner);
             return value;
         }
 
@@ -55,10 +55,10 @@ namespace WelnoLix.UI.Receivable {
         /// UserAbort, while Abort from the dialog maps to NoAccess.
         /// </summary>
         private RecResults InvokeDialog(IWin32Window owner) {
-            RecResults value = RecResults.UserAbort;
+            RecResults value = RecResults.Cancelled;
             if(!ContoUser.HasDetailRight("Finance", out string msgText)) {
                 CMessageBox.NoRights(owner, msgText);
-                return RecResults.NoAccess;
+                return RecResults.NoRights;
             }
             using(FinanceReceivableFileCXDialog dialog = new FinanceReceivableFileCXDialog(Id, TaxYearId)) {
                 switch(dialog.SafeShowDialog(owner)) {
@@ -67,10 +67,10 @@ namespace WelnoLix.UI.Receivable {
                         // save.
                         AvatarId = dialog.AvatarId;
                         Id = dialog.Id;
-                        value = RecResults.Updated;
+                        value = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        value = RecResults.NoAccess;
+                        value = RecResults.NoRights;
                         break;
                 }
             }

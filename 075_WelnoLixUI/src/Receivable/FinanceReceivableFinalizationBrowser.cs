@@ -1,9 +1,6 @@
 using Jalsanex.Base;
-using Cobra.CCS.Client;
 using RalbeRio.Data.UI;
-using RalbeRio.DataLoader;
 using WelnoLix.Browsers.FinanceReceivableFinalizationBrowserDataSetTableAdapters;
-using WelnoLix.Payment;
 using WelnoLix.Receivable;
 using RalbeRio.Login;
 using RalbeRio.RemotePrint;
@@ -278,7 +275,7 @@ namespace WelnoLix.UI.Receivable
         /// </summary>
         private bool InvokeDetailDialog(int ActualFinanceReceivableId)
         {
-            var Result = RecResults.Cancel;
+            var Result = RecResults.Cancelled;
             var dialogHandler = new FinanceReceivableDialogHandler();
             {
                 dialogHandler.TemplateMode = false;
@@ -301,7 +298,7 @@ namespace WelnoLix.UI.Receivable
                 Result = dialogHandler.ShowDialog(this, timeStampMs, true);
 
                 // Ha cancel volt akkor nem módosul a rekord
-                if (Result != RecResults.Cancel)
+                if (Result != RecResults.Cancelled)
                 {
                     Browser.SuspendLayout();
                     Refill();
@@ -311,7 +308,7 @@ namespace WelnoLix.UI.Receivable
                 // Eredmény alapján végszelekciók
                 switch (Result)
                 {
-                    case RecResults.NewRec:
+                    case RecResults.Success:
                         {
                             financeReceivableBindingSource.MoveFirst();
                             break;
@@ -354,7 +351,7 @@ namespace WelnoLix.UI.Receivable
             string recordInfo = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(recordInfo))
             {
-                RecResults result = RecResults.None;
+                RecResults result = RecResults.Initial;
                 try
                 {
                     bool closeDatabase = false;
@@ -424,7 +421,7 @@ namespace WelnoLix.UI.Receivable
                             }
                             else if (timeStampMs.CompareTo(memTimeStampMs) != 0)
                             {
-                                result = RecResults.RecChanged;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -444,7 +441,7 @@ namespace WelnoLix.UI.Receivable
                         // Rolls back and rethrows so the outer handlers pick the message type:
                         // SqlException as a warning, anything else as a save error.
                         transaction.Rollback();
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         throw;
                     }
                     finally
@@ -622,10 +619,10 @@ namespace WelnoLix.UI.Receivable
         /// </summary>
         private RecResults Perform(int receivableId, int avatarId, SqlTransaction transaction)
         {
-            var result = RecResults.None;
+            var result = RecResults.Initial;
             // An id of 0 means no real row; NotInsert is not Changed, so the caller's loop stops
             // there.
-            if (receivableId == 0) return RecResults.NotInsert;
+            if (receivableId == 0) return RecResults.Aborted;
 
             if (deleteMode)
             {
@@ -680,7 +677,7 @@ namespace WelnoLix.UI.Receivable
                     }
                     else if (timeStampMs.CompareTo(memTimeStampMs) != 0)
                     {
-                        result = RecResults.RecChanged;
+                        result = RecResults.Changed;
                     }
                     else
                     {
@@ -740,7 +737,7 @@ namespace WelnoLix.UI.Receivable
                     }
                     else if (timeStampMs.CompareTo(memTimeStampMs) != 0)
                     {
-                        result = RecResults.RecChanged;
+                        result = RecResults.Changed;
                     }
                     else
                     {

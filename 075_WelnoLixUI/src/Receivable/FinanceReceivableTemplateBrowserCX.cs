@@ -1,10 +1,13 @@
+using Data = RalbeRio.Data;
+using Util = RalbeRio.Util;
+using Base = Jalsanex.Base;
 using System;
 using System.Collections.Generic;
 using System.Text;
 
 namespace WelnoLix.UI.Receivable
 {
-    internal class FinanceReceivableTemplateBrowserCX : Cobra.Base.CXBrowserBase
+    internal class FinanceReceivableTemplateBrowserCX : Jalsanex.Base.CXBrowserBase
     {
         #region Attributes
 
@@ -28,13 +31,13 @@ namespace WelnoLix.UI.Receivable
         private DevExpress.XtraGrid.Columns.GridColumn colFinanceReceivableFileId;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup filterLayoutControlGroup;
-        private Cobra.Custom.XFLookUpEdit NameFilterComboBox;
+        private Jalsanex.Custom.XFLookUpEdit NameFilterComboBox;
         private DevExpress.XtraLayout.LayoutControlItem nameNameLayoutControlItem;
-        private Cobra.Custom.XCTextEdit nameFilterTextEdit;
+        private Jalsanex.Custom.XCTextEdit nameFilterTextEdit;
         private DevExpress.XtraLayout.LayoutControlItem naemFilterLayoutControlItem;
-        private Cobra.Custom.XCLookUpEdit taxYearFilterComboBox;
+        private Jalsanex.Custom.XCLookUpEdit taxYearFilterComboBox;
         private DevExpress.XtraLayout.LayoutControlItem taxYearLayoutControlItem;
-        private Cobra.Custom.XCLookUpEdit fileFilterComboBox;
+        private Jalsanex.Custom.XCLookUpEdit fileFilterComboBox;
         private DevExpress.XtraLayout.LayoutControlItem fileFilterLayoutControlItem;
 
         #endregion
@@ -159,7 +162,7 @@ namespace WelnoLix.UI.Receivable
 
             // The filter text is built from the chosen match type and the typed name. It is stored
             // in TemplateNameFilter so SafeLoad can restore it into the text box.
-            this.TemplateNameFilter = Cobra.Util.SqlFilter.BuildFilter(this.NameFilterComboBox.FilterType, this.nameFilterTextEdit.Text.ToString());
+            this.TemplateNameFilter = Jalsanex.Util.SqlFilter.BuildFilter(this.NameFilterComboBox.FilterType, this.nameFilterTextEdit.Text.ToString());
             this.financeReceivableTemplateNameTableAdapter.Fill(
                     this.financeReceivableTemplateBrowserDataSet.FinanceReceivableTemplateName,
                     this.TemplateNameFilter,
@@ -220,7 +223,7 @@ namespace WelnoLix.UI.Receivable
         /// </summary>
         private bool InvokeDetailDialog(int id)
         {
-            Base.RecResults res = Base.RecResults.None;
+            Base.RecResults res = Base.RecResults.Initial;
 
             try
             {
@@ -247,7 +250,7 @@ namespace WelnoLix.UI.Receivable
 
                 // The grid is refilled for any result other than None, so the list reflects a
                 // save, a delete or a conflict.
-                if (res != Base.RecResults.None)
+                if (res != Base.RecResults.Initial)
                 {
                     this.browserGrid.SuspendLayout();
                     Refill();
@@ -259,7 +262,7 @@ namespace WelnoLix.UI.Receivable
                     // After a delete, the stored key is cleared so SetPrimaryKey has no stale id
                     // to refocus.
                     case Base.RecResults.Deleted: { this.Id = 0; break; }
-                    case Base.RecResults.Updated: { this.SetPrimaryKey(); break; }
+                    case Base.RecResults.Success: { this.SetPrimaryKey(); break; }
                 }
                 this.ShowRecDetailResult(res);
             }
@@ -267,7 +270,7 @@ namespace WelnoLix.UI.Receivable
             {
                 Base.CMessageBox.Warning(this, ive.Message);
             }
-            return (res == Base.RecResults.Updated);
+            return (res == Base.RecResults.Success);
         }
 
         private void SetPrimaryKey()
@@ -380,7 +383,7 @@ namespace WelnoLix.UI.Receivable
             if (!ConfirmRecDelete(curRecInfo))
             { return; }
 
-            Base.RecResults res = Base.RecResults.None;
+            Base.RecResults res = Base.RecResults.Initial;
             try
             {
                 bool open = false;
@@ -457,7 +460,7 @@ namespace WelnoLix.UI.Receivable
                         }
                         else if (timestamp.CompareTo(timestamp2) != 0)
                         {
-                            res = Base.RecResults.Concurrency;
+                            res = Base.RecResults.Changed;
                         }
                         else
                         {
@@ -470,7 +473,7 @@ namespace WelnoLix.UI.Receivable
                             // at all.
                             command.ExecuteNonQuery();
 
-                            res = Base.RecResults.Updated;
+                            res = Base.RecResults.Success;
                         }
                         // The commit also runs for the Deleted and Concurrency outcomes. There is
                         // nothing to undo in those cases, but the transaction still has to be
@@ -483,7 +486,7 @@ namespace WelnoLix.UI.Receivable
                     // Any failure inside the transaction is rolled back and rethrown, so the outer
                     // catches can pick the message by exception type.
                     trans.Rollback();
-                    res = Base.RecResults.None;
+                    res = Base.RecResults.Initial;
                     throw exc;
                 }
                 finally { if (open) { this.Connection.Close(); } }
@@ -556,10 +559,10 @@ namespace WelnoLix.UI.Receivable
             this.colFinanceReceivableId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colFinanceReceivableFileId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.fileFilterComboBox = new Cobra.Custom.XCLookUpEdit();
-            this.taxYearFilterComboBox = new Cobra.Custom.XCLookUpEdit();
-            this.nameFilterTextEdit = new Cobra.Custom.XCTextEdit();
-            this.NameFilterComboBox = new Cobra.Custom.XFLookUpEdit();
+            this.fileFilterComboBox = new Jalsanex.Custom.XCLookUpEdit();
+            this.taxYearFilterComboBox = new Jalsanex.Custom.XCLookUpEdit();
+            this.nameFilterTextEdit = new Jalsanex.Custom.XCTextEdit();
+            this.NameFilterComboBox = new Jalsanex.Custom.XFLookUpEdit();
             this.filterLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.nameNameLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.naemFilterLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();

@@ -9,7 +9,6 @@ using Jalsanex.Custom;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using WelnoLix.Reports;
-using RalbeRio.Common.UI.Firm;
 using RalbeRio.Report;
 using WelnoLix.UI;
 using RalbeRio.Report.Reports;
@@ -19,7 +18,7 @@ namespace WelnoLix.UI.Reports
     /// <summary>
     /// Ügynök-partner kimutatás nyomtatása.
     /// </summary>
-    public partial class AgentPartnerPrintDialog : FinancePrintBase
+    public partial class AgentPartnerPrintDialog : RalbeRio.Report.PrintBase
     {
         private readonly AgentPartnerPrintDataSetTableAdapters.FinanceReceivableTableAdapter mFinanceReceivableTableAdapter =
             new AgentPartnerPrintDataSetTableAdapters.FinanceReceivableTableAdapter();
@@ -280,7 +279,7 @@ namespace WelnoLix.UI.Reports
             if (SelectedFileRadioBtn.Checked)
             {
                 FinanceFileBrowserHandler fileBrowserHandler =
-                    new FinanceFileBrowserHandler(new[] { TableType.FINANCE_RECEIVABLE }, mFinanceFileAvatarIds, mTaxYearId);
+                    new FinanceFileBrowserHandler(new[] { TableType.FinanceReceivable }, mFinanceFileAvatarIds, mTaxYearId);
 
                 // The file selection changes only when the browser returns OK. Cancelling keeps
                 // the previous ids and file names.

@@ -15,6 +15,7 @@ namespace WelnoLix.UI.Reports
     using Jalsanex.Base;
     using Jalsanex.Config;
     using System.Text;
+    using ReportTypes = RalbeRio.Report.ReportTypes;
 
     public class BalanceLetterPrintDialog : PrintBase
     {

@@ -17,6 +17,7 @@ namespace WelnoLix.UI.Reports {
     using System.Data;
     using System.Linq;
     using System.Windows.Forms;
+    using ReportTypes = RalbeRio.Report.ReportTypes;
     
     public class CallForPaymentPrintDialog : PrintBase {
         private readonly string mDefaultLanguage = SystemProfile.GetValueAsString("Data.Language.Default");

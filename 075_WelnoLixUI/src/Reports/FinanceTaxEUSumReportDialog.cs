@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Data;
 using System.Linq;
@@ -12,7 +13,7 @@ using WelnoLix.Reports;
 
 namespace WelnoLix.UI.Reports
 {
-    public partial class FinanceTaxEUSumReportDialog : FinancePrintBase
+    public partial class FinanceTaxEUSumReportDialog : RalbeRio.Report.PrintBase
     {
         private readonly WelnoLix.Reports.FinanceTaxEUSumDataSetTableAdapters.EUVatSumReportTableAdapter
             mEUVatSumReportTableAdapter =

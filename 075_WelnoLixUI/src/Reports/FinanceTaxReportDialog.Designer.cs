@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace WelnoLix.UI.Reports
 {
     partial class FinanceTaxReportDialog
@@ -348,15 +349,15 @@ namespace WelnoLix.UI.Reports
         private System.Windows.Forms.GroupBox FileGroupBox;
         private System.Windows.Forms.RadioButton SelectedFileRadioBtn;
         private System.Windows.Forms.RadioButton AllFileRadioBtn;
-        private Reports.FinanceTaxReportDataSet financeTaxReportDataSet;
+        private WelnoLix.Reports.FinanceTaxReportDataSet financeTaxReportDataSet;
         private System.Windows.Forms.GroupBox ListTypeGroupBox;
         private System.Windows.Forms.RadioButton RangeOutRadioBtn;
         private System.Windows.Forms.RadioButton RealVatRadioBtn;
-        private Reports.FinanceTaxReportDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private WelnoLix.Reports.FinanceTaxReportDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private Reports.FinanceTaxReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Reports.FinanceTaxReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource taxYearFinanceTaxDeclarationScheduleBindingSource;
-        private Reports.FinanceTaxReportDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter financeTaxDeclarationScheduleTableAdapter;
+        private WelnoLix.Reports.FinanceTaxReportDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter financeTaxDeclarationScheduleTableAdapter;
         private System.Windows.Forms.GroupBox FilerGroupBox;
         private System.Windows.Forms.RadioButton dateRangeRadioButton;
         private System.Windows.Forms.RadioButton financeTaxDeclarationScheduleRadioButton;

@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Data;
 using System.Linq;
@@ -11,7 +12,7 @@ using Jalsanex.Util;
 
 namespace WelnoLix.UI.Reports
 {
-    public partial class FinanceTaxReportDialog : FinancePrintBase
+    public partial class FinanceTaxReportDialog : RalbeRio.Report.PrintBase
     {
         private readonly VatReportTableAdapter mVatReportTableAdapter = new VatReportTableAdapter();
         private readonly FinanceTaxCNTableAdapter mFinanceTaxCNTableAdapter = new FinanceTaxCNTableAdapter();

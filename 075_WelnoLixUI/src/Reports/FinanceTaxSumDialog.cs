@@ -4,15 +4,16 @@ namespace WelnoLix.UI.Reports
     using WelnoLix.Reports;
     using RalbeRio.Report;
     using RalbeRio.Report.Reports;
-    using Jalsanex.Custom;
     using System;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
     using FinanceTaxSumDataSetTableAdapters = WelnoLix.Reports.FinanceTaxSumDataSetTableAdapters;
+    using Jalsanex.Custom;
+    using ReportTypes = RalbeRio.Report.ReportTypes;
 
-    public partial class FinanceTaxSumDialog : FinancePrintBase
+    public partial class FinanceTaxSumDialog : RalbeRio.Report.PrintBase
     {
         private IContainer components;
         private FinanceTaxSumDataSetTableAdapters.VatSumTableAdapter mVatSumTableAdapter = new FinanceTaxSumDataSetTableAdapters.VatSumTableAdapter();

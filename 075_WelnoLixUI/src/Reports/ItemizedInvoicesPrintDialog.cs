@@ -248,7 +248,7 @@ namespace WelnoLix.UI.Reports
 
             if (ReceivableRadionBtn.Checked)
             {
-                FinanceReceivableBrowserHandler browser = new FinanceReceivableBrowserHandler();
+                WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler browser = new WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler();
 
                 browser.TaxYearId = (int)TaxYearCombo.SelectedValue;
                 browser.FinanceReceivableFileId = (int)FileCombo.SelectedValue;
@@ -315,7 +315,7 @@ namespace WelnoLix.UI.Reports
 
             if (ReceivableRadionBtn.Checked)
             {
-                FinanceReceivableBrowserHandler browser = new FinanceReceivableBrowserHandler();
+                WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler browser = new WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler();
 
                 browser.TaxYearId = (int)TaxYearCombo.SelectedValue;
                 browser.FinanceReceivableFileId = (int)FileCombo.SelectedValue;

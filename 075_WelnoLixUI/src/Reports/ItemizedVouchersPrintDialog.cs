@@ -6,7 +6,6 @@ using RalbeRio.Data;
 using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using WelnoLix.Reports;
-using WelnoLix.Reports.Cash;
 using WelnoLix.Reports.ItemizedVouchersDataSetTableAdapters;
 using Jalsanex.Custom;
 
@@ -24,7 +23,7 @@ namespace WelnoLix.UI.Reports
         {
             InitializeComponent();
             SetConnection();
-            this.mReportType = Conto.Data.ReportTypes.Value.ItemizedVouchersReport;
+            this.mReportType = RalbeRio.Data.ReportTypes.Value.ItemizedVouchersReport;
             mFuncSpaceName = "WelnoLix.Reports.Cash";
         }
 
@@ -193,7 +192,7 @@ namespace WelnoLix.UI.Reports
                 {
                     // The bank browser takes its filters through Settings, while the cash browser
                     // takes them as direct properties.
-                    UI.Bank.FinanceBankBrowserHandler browser = new Conto.Finance.UI.Bank.FinanceBankBrowserHandler();
+                    UI.Bank.FinanceBankBrowserHandler browser = new WelnoLix.UI.Bank.FinanceBankBrowserHandler();
                     browser.Settings.TaxYearId = (int)TaxYearCombo.SelectedValue;
                     browser.Settings.FinanceBankFileId = (int)FileCombo.SelectedValue;
                     // Text that is not a valid integer shows a warning, and the browser is not
@@ -248,7 +247,7 @@ namespace WelnoLix.UI.Reports
             {
                 if (BankRadioBtn.Checked)
                 {
-                    UI.Bank.FinanceBankBrowserHandler browser = new Conto.Finance.UI.Bank.FinanceBankBrowserHandler();
+                    UI.Bank.FinanceBankBrowserHandler browser = new WelnoLix.UI.Bank.FinanceBankBrowserHandler();
                     browser.Settings.TaxYearId = (int)TaxYearCombo.SelectedValue;
                     browser.Settings.FinanceBankFileId = (int)FileCombo.SelectedValue;
                     if (!string.IsNullOrEmpty(ToRangeEdit.Text))

@@ -12,7 +12,7 @@ using WelnoLix.UI;
 
 namespace WelnoLix.UI.Reports
 {
-    partial class PartnerCheckingAccountReportDialog : Conto.Report.PrintBase
+    partial class PartnerCheckingAccountReportDialog : RalbeRio.Report.PrintBase
     {
 
         private System.ComponentModel.IContainer components = null;

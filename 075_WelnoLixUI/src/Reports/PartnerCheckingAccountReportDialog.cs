@@ -1,3 +1,5 @@
+using Report = RalbeRio.Report;
+using Finance = WelnoLix;
 using System;
 using System.Windows.Forms;
 using RalbeRio.Data;
@@ -5,7 +7,7 @@ using Jalsanex.Profile;
 
 namespace WelnoLix.UI.Reports
 {
-    public partial class PartnerCheckingAccountReportDialog : Conto.Report.PrintBase
+    public partial class PartnerCheckingAccountReportDialog : RalbeRio.Report.PrintBase
     {
         private string userLanguage = ClientProfile.LanguageId;
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");

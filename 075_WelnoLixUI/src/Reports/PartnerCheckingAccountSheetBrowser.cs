@@ -113,7 +113,7 @@ namespace WelnoLix.UI.Reports
                     payableDialog.ShowDialog( true);
                     break;
                 case 7: //Mixed
-                    Mixed.FinanceMixedDialogHandler mixedDialog = new Mixed.FinanceMixedDialogHandler();
+                    WelnoLix.FinanceMixedDialogHandler mixedDialog = new WelnoLix.FinanceMixedDialogHandler();
                     mixedDialog.InvokeDialog(this, avatarId);
                     break;
                 case 52: //Liability

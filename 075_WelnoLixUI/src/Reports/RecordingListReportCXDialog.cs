@@ -702,19 +702,19 @@ namespace WelnoLix.UI.Reports
                     switch ((RecordingListType.Value) number)
                     {
                         case RecordingListType.Value.Bank:
-                            tableTypes[0] = TableType.FinanceBankAvatar;
+                            tableTypes[0] = TableType.FinanceBank;
                             break;
                         case RecordingListType.Value.Cash:
-                            tableTypes[0] = TableType.FinanceCashAvatar;
+                            tableTypes[0] = TableType.FinanceCash;
                             break;
                         case RecordingListType.Value.Customer:
-                            tableTypes[0] = TableType.FinanceReceivablesAvatar;
+                            tableTypes[0] = TableType.FinanceReceivable;
                             break;
                         case RecordingListType.Value.Mixed:
-                            tableTypes[0] = TableType.FinanceMixedAvatar;
+                            tableTypes[0] = TableType.FinanceMixed;
                             break;
                         case RecordingListType.Value.Supplier:
-                            tableTypes[0] = TableType.FinancePayablesAvatar;
+                            tableTypes[0] = TableType.FinancePayable;
                             break;
                     }
 

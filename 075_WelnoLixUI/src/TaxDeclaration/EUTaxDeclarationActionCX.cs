@@ -1,3 +1,4 @@
+using Login = RalbeRio.Login;
 using System;
 using System.Data;
 using System.IO;

@@ -31,7 +31,7 @@ namespace WelnoLix.UI.TaxDeclaration {
                 return;
             }
 
-            if (EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, this.Settings, 1) == RecResults.Ok) {
+            if (EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, this.Settings, 1) == RecResults.Success) {
                 // A period with no end date is rejected like one ending before MinDate; the
                 // comparison includes time, so 01.01.2021 00:00 passes.
                 if (this.Settings.ToDate.HasValue && this.Settings.ToDate.Value >= this.MinDate) {
@@ -52,7 +52,7 @@ namespace WelnoLix.UI.TaxDeclaration {
                 return result;
             }
 
-            if (EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, this.Settings, 1) == RecResults.Ok) {
+            if (EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, this.Settings, 1) == RecResults.Success) {
                 if (this.Settings.ToDate.HasValue && this.Settings.ToDate.Value >= this.MinDate) {
                     // Disposed here because the modal form is not reused after it closes.
                     using (var form = new EUTaxDeclarationExportActionCX(this.Settings)) {

@@ -1,3 +1,5 @@
+using Data = RalbeRio.Data;
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using WelnoLix.Tax;
 using WelnoLix.TaxDeclaration;
@@ -10,7 +12,7 @@ namespace WelnoLix.UI.TaxDeclaration
   internal class EUTaxDeclarationScheduleInputCX : CXInputBase
   {
     /// <summary>
-    /// Maps the dialog result to RecResults: OK to OK, Abort to ZM, Cancel to CANCEL; any other
+    /// Maps the dialog result to RecResults: OK to Success, Abort to Aborted, Cancel to Cancelled; any other
     /// result returns the default value.
     /// </summary>
     public static RecResults ShowInputModal(IWin32Window owner, EUTaxDeclarationScheduleSettings settings, int groupTaxMembership = 0)
@@ -23,15 +25,15 @@ namespace WelnoLix.UI.TaxDeclaration
         switch (dlg.SafeShowDialog(owner))
         {
           case DialogResult.OK:
-            recResults = RecResults.OK;
+            recResults = RecResults.Success;
             break;
 
           case DialogResult.Abort:
-            recResults = RecResults.ZM;
+            recResults = RecResults.Aborted;
             break;
 
           case DialogResult.Cancel:
-            recResults = RecResults.CANCEL;
+            recResults = RecResults.Cancelled;
             break;
         }
       }

@@ -1,3 +1,4 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 using System;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
@@ -15,12 +16,12 @@ using WelnoLix.UI.Receivable;
 using RalbeRio.Util;
 using RalbeRio.Report;
 using Jalsanex.Util;
-using DevExpress.Printing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using Jalsanex.Custom;
 
 namespace WelnoLix.UI.TaxDeclaration {
     internal partial class FinanceTaxDeclarationBrowserCX : CXBrowserBase {
@@ -194,15 +195,15 @@ namespace WelnoLix.UI.TaxDeclaration {
                 // for no focused row, open nothing.
                 switch (TableTypeId) {
                     case 5:
-                        var fin5 = new FinanceCashDialogHandler { AvatarId = VoucherAvatarId };
+                        var fin5 = new WelnoLix.UI.Cash.FinanceCashDialogHandler { AvatarId = VoucherAvatarId };
                         fin5.ShowDialog(this);
                         break;
                     case 6:
-                        var fin6 = new FinanceBankDialogHandler();
+                        var fin6 = new WelnoLix.UI.Bank.FinanceBankDialogHandler();
                         fin6.InvokeDialogByAvatar(this, VoucherAvatarId, null, true, false);
                         break;
                     case 44:
-                        var fin44 = new FinanceBankDialogHandler();
+                        var fin44 = new WelnoLix.UI.Bank.FinanceBankDialogHandler();
                         fin44.InvokeDialogByTransactionAvatar(this, VoucherAvatarId, null, true);
                         break;
                     case 3:
@@ -210,7 +211,7 @@ namespace WelnoLix.UI.TaxDeclaration {
                         fin3.ShowDialog(this, true);
                         break;
                     case 4:
-                        var fin4 = new FinancePayableDialogHandler { AvatarId = VoucherAvatarId };
+                        var fin4 = new WelnoLix.UI.Payable.FinancePayableDialogHandler { AvatarId = VoucherAvatarId };
                         fin4.ShowDialog(this, true);
                         break;
                     case 7:
@@ -218,7 +219,7 @@ namespace WelnoLix.UI.TaxDeclaration {
                         fin7.InvokeDialog(this, VoucherAvatarId, null, true);
                         break;
                     case 52:
-                        var fin52 = new FinanceLiabilityDialogHandler { AvatarId = VoucherAvatarId };
+                        var fin52 = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler { AvatarId = VoucherAvatarId };
                         fin52.InvokeDialog(this, true);
                         break;
                 }

@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
+using Jalsanex.Custom;
 
 namespace WelnoLix.UI.TaxDeclaration
 {

@@ -21,6 +21,7 @@ using WelnoLix.UI.Mixed;
 using WelnoLix.UI.Bank;
 using WelnoLix.UI.Receivable;
 using WelnoLix.UI.Payable;
+using Jalsanex.Custom;
 
 namespace WelnoLix.UI.TaxDeclaration
 {
@@ -392,34 +393,34 @@ namespace WelnoLix.UI.TaxDeclaration
             {
                 switch ((TableType)TableTypeId)
                 {
-                    case TableType.Cash:
-                        FinanceCashDialogHandler cash = new FinanceCashDialogHandler() { AvatarId = VoucherAvatarId };
+                    case TableType.FinanceCash:
+                        WelnoLix.UI.Cash.FinanceCashDialogHandler cash = new WelnoLix.UI.Cash.FinanceCashDialogHandler() { AvatarId = VoucherAvatarId };
                         cash.ShowDialog(this);
                         break;
                     case TableType.Bank:
-                        FinanceBankDialogHandler bank = new FinanceBankDialogHandler();
+                        WelnoLix.UI.Bank.FinanceBankDialogHandler bank = new WelnoLix.UI.Bank.FinanceBankDialogHandler();
                         // The Bank and Mixed handlers take the avatar id as a call argument. The
                         // other handlers receive it through their AvatarId property.
                         bank.InvokeDialogByAvatar(this, VoucherAvatarId, SqlBinary.Null, true, false);
                         break;
-                    case TableType.BankTransaction:
+                    case TableType.FinanceBankTransaction:
                         FinanceBankTransactionDialogHandler transaction = new FinanceBankTransactionDialogHandler() { AvatarId = VoucherAvatarId };
                         transaction.ShowDialog(this);
                         break;
-                    case TableType.Receivable:
+                    case TableType.FinanceReceivable:
                         FinanceReceivableDialogHandler receivable = new FinanceReceivableDialogHandler() { AvatarId = VoucherAvatarId };
                         receivable.ShowDialog(this, true);
                         break;
-                    case TableType.Payable:
-                        FinancePayableDialogHandler payable = new FinancePayableDialogHandler() { AvatarId = VoucherAvatarId };
+                    case TableType.FinancePayable:
+                        WelnoLix.UI.Payable.FinancePayableDialogHandler payable = new WelnoLix.UI.Payable.FinancePayableDialogHandler() { AvatarId = VoucherAvatarId };
                         payable.ShowDialog(this, true); 
                         break;
-                    case TableType.Mixed:
+                    case TableType.FinanceMixed:
                         FinanceMixedDialogHandler mixed = new FinanceMixedDialogHandler();
                         mixed.InvokeDialog(this, VoucherAvatarId, SqlBinary.Null, true);
                         break;
-                    case TableType.Liability:
-                        FinanceLiabilityDialogHandler liability = new FinanceLiabilityDialogHandler() { AvatarId = VoucherAvatarId };
+                    case TableType.FinanceLiability:
+                        WelnoLix.UI.Liability.FinanceLiabilityDialogHandler liability = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler() { AvatarId = VoucherAvatarId };
                         liability.InvokeDialog(this, true);
                         break;
                     default:

@@ -19,7 +19,6 @@ namespace WelnoLix.UI.TaxDeclaration {
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraPdfViewer;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraSplashScreen;
     using DevExpress.XtraGrid.Columns;
@@ -175,7 +174,7 @@ namespace WelnoLix.UI.TaxDeclaration {
             }
             string info = GetCurrentRecInfo();
             if (ConfirmRecDelete(info)) {
-                RecResults results = RecResults.Unknown;
+                RecResults results = RecResults.Initial;
                 try {
                     bool conOpen = false;
                     // Reads the current timestamp and the schedule's closed flag inside the delete
@@ -250,7 +249,7 @@ namespace WelnoLix.UI.TaxDeclaration {
                                     selectCmd.CommandText = deleteSql;
                                     selectCmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                                     selectCmd.ExecuteNonQuery();
-                                    results = RecResults.OK;
+                                    results = RecResults.Success;
                                 }
                             }
                         }
@@ -259,7 +258,7 @@ namespace WelnoLix.UI.TaxDeclaration {
                         transaction.Commit();
                     } catch (Exception fex) {
                         transaction.Rollback();
-                        results = RecResults.Unknown;
+                        results = RecResults.Initial;
                         throw fex;
                     } finally {
                         if (conOpen) {

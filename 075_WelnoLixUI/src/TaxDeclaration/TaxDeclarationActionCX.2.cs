@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using ANYK = Jalsanex.ANYK;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -377,42 +377,42 @@ namespace WelnoLix.UI.TaxDeclaration {
         }
 
         switch ((TableType)tableTypeId) {
-          case TableType.Cash: {
-            FinanceCashDialogHandler handler = new FinanceCashDialogHandler {
+          case TableType.FinanceCash: {
+            WelnoLix.UI.Cash.FinanceCashDialogHandler handler = new WelnoLix.UI.Cash.FinanceCashDialogHandler {
               AvatarId = avatarId,
             };
             handler.ShowDialog(this);
             break;
           }
           case TableType.Bank: {
-            FinanceBankDialogHandler handler = new FinanceBankDialogHandler();
+            WelnoLix.UI.Bank.FinanceBankDialogHandler handler = new WelnoLix.UI.Bank.FinanceBankDialogHandler();
             // Bank and mixed documents are opened through InvokeDialogByAvatar or InvokeDialog
             // with the avatar id as an argument; the other types take AvatarId as a property
             // before they are shown.
             handler.InvokeDialogByAvatar(this, avatarId, null, true, false);
             break;
           }
-          case TableType.Recivable: {
+          case TableType.FinanceReceivable: {
             FinanceReceivableDialogHandler handler = new FinanceReceivableDialogHandler {
               AvatarId = avatarId,
             };
             handler.ShowDialog(this, true);
             break;
           }
-          case TableType.Payable: {
-            FinancePayableDialogHandler handler = new FinancePayableDialogHandler {
+          case TableType.FinancePayable: {
+            WelnoLix.UI.Payable.FinancePayableDialogHandler handler = new WelnoLix.UI.Payable.FinancePayableDialogHandler {
               AvatarId = avatarId,
             };
             handler.ShowDialog(this, true);
             break;
           }
-          case TableType.Mixed: {
+          case TableType.FinanceMixed: {
             FinanceMixedDialogHandler handler = new FinanceMixedDialogHandler();
             handler.InvokeDialog(this, avatarId, null, true);
             break;
           }
-          case TableType.Liability: {
-            FinanceLiabilityDialogHandler handler = new FinanceLiabilityDialogHandler {
+          case TableType.FinanceLiability: {
+            WelnoLix.UI.Liability.FinanceLiabilityDialogHandler handler = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler {
               AvatarId = avatarId,
             };
             handler.InvokeDialog(this, true);

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -19,8 +20,6 @@ using RalbeRio.Util;
 using WelnoLix.Tax;
 using Jalsanex.ANYK;
 using WelnoLix.TaxDeclaration;
-using RalbeRio.Report.TaxDeclaration.VATInternet;
-using WelnoLix.TaxDeclaration.Exception;
 
 namespace WelnoLix.UI.TaxDeclaration
 {
@@ -485,20 +484,20 @@ namespace WelnoLix.UI.TaxDeclaration
                 }
             }
         }
-        private GroupTax.GroupTaxDeclaration CreateGroupTaxDeclaration(WaitOverlay waitOverlay)
+        private WelnoLix.GroupTax.GroupTaxDeclaration CreateGroupTaxDeclaration(WaitOverlay waitOverlay)
         {
             if (waitOverlay != null)
             {
                 waitOverlay.Text = WaitBox.WaitMsgProcess;
             }
             TaxDeclarationExporter engine = new TaxDeclarationExporter();
-            GroupTax.GroupTaxDeclaration grd = engine.Build(mFirmData, taxDeclarationActionDataSet, Settings);
+            WelnoLix.GroupTax.GroupTaxDeclaration grd = engine.Build(mFirmData, taxDeclarationActionDataSet, Settings);
 
             return grd;
         }
         private void PerformExport(string fileName, WaitOverlay waitOverlay)
         {
-            GroupTax.GroupTaxDeclaration groupTaxDeclaration = CreateGroupTaxDeclaration(waitOverlay);
+            WelnoLix.GroupTax.GroupTaxDeclaration groupTaxDeclaration = CreateGroupTaxDeclaration(waitOverlay);
             // When GroupTaxMembership is 2, the export mode is ignored and the return always goes
             // to the group-tax import with a null alias. Folder and catalog checks in OnValidate
             // are skipped for the same value, so the two conditions must stay in step.
@@ -522,9 +521,9 @@ namespace WelnoLix.UI.TaxDeclaration
                     break;
             }
         }
-        private void HandoverTaxDeclaration(GroupTax.GroupTaxDeclaration groupTaxDeclaration, Jalsanex.Db.DbAlias alias)
+        private void HandoverTaxDeclaration(WelnoLix.GroupTax.GroupTaxDeclaration groupTaxDeclaration, Jalsanex.Db.DbAlias alias)
         {
-            WelnoLix.GroupTax.GroupTaxDeclarationImporter taxDeclarationImporter = new GroupTax.GroupTaxDeclarationImporter();
+            WelnoLix.GroupTax.GroupTaxDeclarationImporter taxDeclarationImporter = new WelnoLix.GroupTax.GroupTaxDeclarationImporter();
             // The alias is null for group-tax members; the value 500 is passed through to the
             // importer as given.
             taxDeclarationImporter.Perform(groupTaxDeclaration, alias, 500);

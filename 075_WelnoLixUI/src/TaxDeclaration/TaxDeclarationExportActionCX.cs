@@ -351,8 +351,8 @@ namespace WelnoLix.UI.TaxDeclaration {
 				// unknown id apart from a known type that has no form here.
 				if (Enum.IsDefined(typeof(TableType), tableTypeId)) {
 					switch ((TableType)tableTypeId) {
-						case TableType.Cash:
-							FinanceCashDialogHandler blagDialogHandler = new FinanceCashDialogHandler {
+						case TableType.FinanceCash:
+							WelnoLix.UI.Cash.FinanceCashDialogHandler blagDialogHandler = new WelnoLix.UI.Cash.FinanceCashDialogHandler {
 								AvatarId = avatarId
 							};
 							blagDialogHandler.ShowDialog(this);
@@ -363,24 +363,24 @@ namespace WelnoLix.UI.TaxDeclaration {
 							Bank.FinanceBankDialogHandler bankDialogHandler = new Bank.FinanceBankDialogHandler();
 							bankDialogHandler.InvokeDialogByAvatar(this, avatarId, null, true, false);
 							break;
-						case TableType.DocumentIssued:
+						case TableType.FinanceReceivable:
 							FinanceReceivableDialogHandler receivableDialogHandler = new FinanceReceivableDialogHandler {
 								AvatarId = avatarId
 							};
 							receivableDialogHandler.ShowDialog(this, true);
 							break;
-						case TableType.DocumentReceived:
-							FinancePayableDialogHandler payableDialogHandler = new FinancePayableDialogHandler {
+						case TableType.FinancePayable:
+							WelnoLix.UI.Payable.FinancePayableDialogHandler payableDialogHandler = new WelnoLix.UI.Payable.FinancePayableDialogHandler {
 								AvatarId = avatarId
 							};
 							payableDialogHandler.ShowDialog(this, true);
 							break;
-						case TableType.Mixed:
-							Mixed.FinanceMixedDialogHandler mixedDialogHandler = new Mixed.FinanceMixedDialogHandler();
+						case TableType.FinanceMixed:
+							WelnoLix.FinanceMixedDialogHandler mixedDialogHandler = new WelnoLix.FinanceMixedDialogHandler();
 							mixedDialogHandler.InvokeDialog(this, avatarId, null, true);
 							break;
-						case TableType.ObligationAdvance:
-							FinanceLiabilityDialogHandler obligationAdvanceDialogHandler = new FinanceLiabilityDialogHandler {
+						case TableType.FinanceLiability:
+							WelnoLix.UI.Liability.FinanceLiabilityDialogHandler obligationAdvanceDialogHandler = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler {
 								AvatarId = avatarId
 							};
 							obligationAdvanceDialogHandler.InvokeDialog(this, true);

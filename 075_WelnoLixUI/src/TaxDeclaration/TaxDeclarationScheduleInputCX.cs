@@ -18,24 +18,24 @@ namespace WelnoLix.UI.TaxDeclaration
     {
 
         /// <summary>
-        /// Maps the dialog result to a RecResults value: OK gives Confirmed, Abort gives Restored
-        /// and Cancel gives Cancelled. Any other result returns None. The caller reads its choice
+        /// Maps the dialog result to a RecResults value: OK gives Success, Abort gives Aborted
+        /// and Cancel gives Cancelled. Any other result returns Initial. The caller reads its choice
         /// back from the settings object, which the dialog changes in place.
         /// </summary>
         public static RecResults ShowInputModal(IWin32Window owner, TaxDeclarationScheduleSettings settings, int groupTaxMembership = 0)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             using (TaxDeclarationScheduleInputCX cx = new TaxDeclarationScheduleInputCX(settings, groupTaxMembership))
             {
                 switch (cx.SafeShowDialog(owner))
                 {
                     case System.Windows.Forms.DialogResult.OK:
-                        result = RecResults.Confirmed;
+                        result = RecResults.Success;
                         break;
 
                     case System.Windows.Forms.DialogResult.Abort:
-                        result = RecResults.Restored;
+                        result = RecResults.Aborted;
                         break;
 
                     case System.Windows.Forms.DialogResult.Cancel:

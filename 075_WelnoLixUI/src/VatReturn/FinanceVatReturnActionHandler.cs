@@ -34,7 +34,7 @@ namespace WelnoLix.UI.VatReturn
             RecResults res = EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 0);
             // Only a confirmed period opens the declaration; any other result of the input dialog
             // ends here without showing anything.
-            if (res == RecResults.SELECT_RECORD)
+            if (res == RecResults.Success)
             {
                 new EUTaxDeclarationActionCX(Settings).SafeShow(owner);
             }
@@ -52,7 +52,7 @@ namespace WelnoLix.UI.VatReturn
             }
 
             RecResults schres = EUTaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 0);
-            if (schres == RecResults.SELECT_RECORD)
+            if (schres == RecResults.Success)
             {
                 using (var form = new EUTaxDeclarationActionCX(Settings))
                 {
@@ -90,7 +90,7 @@ namespace WelnoLix.UI.VatReturn
             }
 
             RecResults schres = TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 0);
-            if (schres == RecResults.SELECT_RECORD)
+            if (schres == RecResults.Success)
             {
                 // A period without an end date falls through to the legacy form.
                 if(Settings.ToDate.HasValue)
@@ -117,7 +117,7 @@ namespace WelnoLix.UI.VatReturn
             }
 
             RecResults schres = TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 0);
-            if (schres == RecResults.SELECT_RECORD)
+            if (schres == RecResults.Success)
             {
                 if (Settings.ToDate.HasValue)
                 {

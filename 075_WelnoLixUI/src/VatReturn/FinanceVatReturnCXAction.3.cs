@@ -25,7 +25,7 @@ namespace WelnoLix.UI.VatReturn
                 TableType tableType = (TableType)tableTypeId;
                 switch (tableType)
                 {
-                    case TableType.CashA:
+                    case TableType.FinanceCash:
                         Cash.FinanceCashDialogHandler cashHandler =
                             new Cash.FinanceCashDialogHandler();
                         cashHandler.AvatarId = avatarId;
@@ -39,24 +39,24 @@ namespace WelnoLix.UI.VatReturn
                         // shown.
                         bankHandler.InvokeDialogByAvatar(this, avatarId, null, true, false);
                         break;
-                    case TableType.Receivable:
+                    case TableType.FinanceReceivable:
                         Receivable.FinanceReceivableDialogHandler recHandler =
                             new Receivable.FinanceReceivableDialogHandler();
                         recHandler.AvatarId = avatarId;
                         recHandler.ShowDialog(this, true);
                         break;
-                    case TableType.Payable:
+                    case TableType.FinancePayable:
                         Payable.FinancePayableDialogHandler payHandler =
                             new Payable.FinancePayableDialogHandler();
                         payHandler.AvatarId = avatarId;
                         payHandler.ShowDialog(this, true);
                         break;
-                    case TableType.Mixed:
-                        Mixed.FinanceMixedDialogHandler mixedHandler =
-                            new Mixed.FinanceMixedDialogHandler();
+                    case TableType.FinanceMixed:
+                        WelnoLix.FinanceMixedDialogHandler mixedHandler =
+                            new WelnoLix.FinanceMixedDialogHandler();
                         mixedHandler.InvokeDialog(this, avatarId, null, true);
                         break;
-                    case TableType.Liability:
+                    case TableType.FinanceLiability:
                         Liability.FinanceLiabilityDialogHandler liabHandler =
                             new Liability.FinanceLiabilityDialogHandler();
                         liabHandler.AvatarId = avatarId;

@@ -1,3 +1,5 @@
+using FinanceTaxSide = WelnoLix.Tax.FinanceTaxSide;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.IO;
 using System.Windows.Forms;
@@ -15,8 +17,6 @@ using RalbeRio.Login;
 using WelnoLix.Tax;
 using WelnoLix.TaxDeclaration;
 using WelnoLix.VatReturn;
-using WelnoLix.VatPayableReceivable;
-using WelnoLix.DeclarationOfVATConsequencesOfABadDebt;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;

@@ -43,13 +43,13 @@ namespace RalbeRio.Purchase.EKAER
 
             switch (Settings.ApplyVersion)
             {
-                // Version2 is handled by EKAERManager21 and Version3 by EKAERManager22, so version
+                // Ver21 is handled by EKAERManager21 and Ver22 by EKAERManager22, so version
                 // names and class suffixes differ.
-                case EKAERVersion.Value.Version2:
+                case EKAERVersion.Value.Ver21:
                     EKAERManager21 em21 = new EKAERManager21(Connection, Transaction);
                     em21.AddPurchaseCompletion(tradeCardObj, purchaseCompletion, tradeReason);
                     break;
-                case EKAERVersion.Value.Version3:
+                case EKAERVersion.Value.Ver22:
                     EKAERManager22 em2 = new EKAERManager22(Connection, Transaction);
                     em2.AddPurchaseCompletion(tradeCardObj, purchaseCompletion, tradeReason);
                     break;

@@ -5,6 +5,7 @@ using System.Linq;
 using RalbeRio.Data;
 using RalbeRio.EKAER;
 using RalbeRio.EKAER.Reports;
+using DivisionLookupDataSetTableAdapters = RalbeRio.EKAER.DivisionLookupDataSetTableAdapters;
 using RalbeRio.Util;
 using Jalsanex.Db;
 using Jalsanex.EKAER;

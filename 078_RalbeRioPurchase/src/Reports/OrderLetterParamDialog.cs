@@ -81,7 +81,7 @@ namespace RalbeRio.Purchase.Reports
         protected override bool HasChanges()
         {
             // Commits edits still pending in the bound text boxes; the result is always true.
-            Developer.EndEditBinding(letterParamBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(letterParamBindingSource);
             return true;
         }
     }

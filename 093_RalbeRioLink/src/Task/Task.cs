@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -14,6 +15,17 @@ namespace RalbeRio.Link.Task
     public class Task : ConnectedObject
     {
         public TaskDataSet TaskDataSet { get; private set; }
+
+        /// <summary>
+        /// Raised after a task's state changed (RaiseTaskStateChanged), for the post-process
+        /// handlers of the source avatar's table.
+        /// </summary>
+        public static event EventHandler<TaskPostProcessEventArgs> OnTaskStateChanged;
+
+        public static void RaiseTaskStateChanged(object sender, TaskPostProcessEventArgs args)
+        {
+            OnTaskStateChanged?.Invoke(sender, args);
+        }
 
         /// <summary>
         /// The task's row: the first row of the Task table, or null when the id matched no task.
@@ -120,6 +132,12 @@ namespace RalbeRio.Link.Task
                 taskWorkGroupControllerTableAdapter.Update(TaskDataSet.TaskWorkGroupController.Select(null, null, DataViewRowState.Deleted));
                 taskTableAdapter.Update(TaskDataSet.Task.Select(null, null, DataViewRowState.Deleted));
 
+                // Tasks whose state flag is new or changed go to the post-process handlers once saved.
+                var stateChanged = TaskDataSet.Task.Select(null, null, DataViewRowState.ModifiedCurrent | DataViewRowState.Added)
+                    .Cast<TaskDataSet.TaskRow>()
+                    .Where(row => row.RowState == DataRowState.Added || !Equals(row["TaskStateFlag", DataRowVersion.Original], row["TaskStateFlag"]))
+                    .ToList();
+
                 // New tasks hold a temporary negative id until the insert returns the real one.
                 var newIds = new Dictionary<int, TaskDataSet.TaskRow>();
                 foreach (TaskDataSet.TaskRow row in TaskDataSet.Task.Select(null, null, DataViewRowState.Added))
@@ -133,6 +151,9 @@ namespace RalbeRio.Link.Task
                 taskWorkgroupOperatorTableAdapter.Update(TaskDataSet.TaskWorkgroupOperator.Select(null, null, changed));
                 taskControllerTableAdapter.Update(TaskDataSet.TaskController.Select(null, null, changed));
                 taskWorkGroupControllerTableAdapter.Update(TaskDataSet.TaskWorkGroupController.Select(null, null, changed));
+
+                foreach (TaskDataSet.TaskRow row in stateChanged)
+                    RaiseTaskStateChanged(this, new TaskPostProcessEventArgs(row.Id, row.IsSrcAvatarIdNull() ? (int?)null : row.SrcAvatarId, TaskDataSet, Connection, Transaction));
 
                 if (sendEmail)
                 {

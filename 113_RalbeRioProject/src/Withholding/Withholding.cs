@@ -36,6 +36,12 @@ namespace RalbeRio.Project.Withholding
         readonly WithholdingItemTableAdapter withholdingItemTableAdapter = new WithholdingItemTableAdapter();
         readonly WithholdingScheduleTableAdapter withholdingScheduleTableAdapter = new WithholdingScheduleTableAdapter();
 
+        /// <summary>Loads the withholding with this id, without a transaction.</summary>
+        public Withholding(int id, SqlConnection connection)
+            : this(id, connection, null)
+        {
+        }
+
         public Withholding(int id, SqlConnection connection, SqlTransaction transaction)
             : base(connection, transaction)
         {

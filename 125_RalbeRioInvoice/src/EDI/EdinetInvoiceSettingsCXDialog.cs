@@ -7,7 +7,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Jalsanex.Base;
 using Jalsanex.Context;
-using RalbeRio.CustomControl;
 using WelnoLix.Util;
 using RalbeRio.Login;
 using RalbeRio.Util;

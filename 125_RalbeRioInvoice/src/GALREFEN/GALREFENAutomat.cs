@@ -165,9 +165,9 @@ namespace RalbeRio.Invoice.GALREFEN
                     // invoice finish.
                     while (!worker.CancellationPending)
                     {
-                        Jalsanex.GALREFEN.GALREFENCobraStatus.Value status = manager.ProcessNextInvoice();
-                        if (status == Jalsanex.GALREFEN.GALREFENCobraStatus.Value.NoPendingInvoice
-                            || status == Jalsanex.GALREFEN.GALREFENCobraStatus.Value.LockError)
+                        GALREFENJalsanexStatus.Value status = manager.ProcessNextInvoice();
+                        if (status == GALREFENJalsanexStatus.Value.NotSet
+                            || status == GALREFENJalsanexStatus.Value.LockError)
                         {
                             break;
                         }

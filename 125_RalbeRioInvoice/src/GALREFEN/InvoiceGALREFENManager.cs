@@ -1,5 +1,8 @@
+using Db = Jalsanex.Db;
 using RalbeRio.Data;
 using RalbeRio.Link.Communication;
+using RalbeRio.Notification;
+using EmailTemplateMerger = RalbeRio.MailSender.EmailTemplateMerger;
 using RalbeRio.Login;
 using RalbeRio.GALREFEN;
 using RalbeRio.Util;
@@ -350,7 +353,7 @@ WHERE
  				}
  				
  				nextStep:
- 				GALREFENState.Value galrefenState = GALREFENState.Value.NotSet;
+ 				GALREFENState.Value galrefenState = GALREFENState.Value.Initial;
  				// Maps the internal status to the State column shown to users. Statuses that are
  				// not listed, such as NotSet, keep State NotSet.
  				switch (status)
@@ -358,7 +361,7 @@ WHERE
  					case GALREFENJalsanexStatus.Value.AmountLimit:
  					case GALREFENJalsanexStatus.Value.Proceed:
  					case GALREFENJalsanexStatus.Value.TaxNumberConfig:
-						galrefenState = GALREFENState.Value.Registered;
+						galrefenState = GALREFENState.Value.Okay;
 						break;
  					
  					case GALREFENJalsanexStatus.Value.Done:
@@ -379,7 +382,7 @@ WHERE
 						break;
  					
  					case GALREFENJalsanexStatus.Value.InvoiceFileConfig:
-						galrefenState = GALREFENState.Value.Registered;
+						galrefenState = GALREFENState.Value.Okay;
 						break;
  				}
  				
@@ -507,17 +510,17 @@ WHERE
 
 					switch (xmlVersion)
 					{
-						case GALREFENVersion.Value.Version11:
+						case GALREFENVersion.Value.Ver11:
 							InvoiceGALREFENManager11 invoiceManager11 = new InvoiceGALREFENManager11(this.Connection, this.Transaction, mGALREFENInvoiceManager.Settings, mGALREFENInvoiceManager.SoftwareId);
 							invoiceXml = invoiceManager11.GenerateInvoiceXml(invoiceId, out invoiceOperation);
 							break;
 
-						case GALREFENVersion.Value.Version20:
+						case GALREFENVersion.Value.Ver20:
 							InvoiceGALREFENManager20 invoiceManager20 = new InvoiceGALREFENManager20(this.Connection, this.Transaction, mGALREFENInvoiceManager.Settings, mGALREFENInvoiceManager.SoftwareId);
 							invoiceXml = invoiceManager20.GenerateInvoiceXml(invoiceId, out invoiceOperation);
 							break;
 
-						case GALREFENVersion.Value.Version30:
+						case GALREFENVersion.Value.Ver30:
 							InvoiceGALREFENManager30 invoiceManager30 = new InvoiceGALREFENManager30(this.Connection, this.Transaction, mGALREFENInvoiceManager.Settings);
 							invoiceXml = invoiceManager30.GenerateInvoiceXml(invoiceId, out invoiceOperation);
 							break;
@@ -1070,7 +1073,7 @@ SELECT @Locked AS Locked, @GALREFENStatus AS GALREFENStatus, @TransactionId AS T
 						// The customer email goes out only for accepted results, meaning
 						// Registered, Warning or Info. Errors and results still being processed
 						// send nothing.
-						case GALREFENState.Value.Registered:
+						case GALREFENState.Value.Okay:
 						case GALREFENState.Value.Warning:
 						case GALREFENState.Value.Info:
 							result = SendInvoicePdf(invoiceId, command.Connection, command.Transaction, out message);
@@ -1118,8 +1121,8 @@ WHERE
 						command.Parameters.Clear();
 						command.Parameters.AddWithValue("@InvoiceId", invoiceId);
 						command.Parameters.AddWithValue("@TestMode", mGALREFENInvoiceManager.Settings.TestMode);
-						command.Parameters.AddWithValue("@GALREFENStatus", (int)GALREFENInvoiceStatus.Value.ProcessError);
-						command.Parameters.AddWithValue("@ProcessError", string.IsNullOrEmpty(message) ? GALREFENInvoiceStatus.Instance.Name(GALREFENInvoiceStatus.Value.ProcessError) : message);
+						command.Parameters.AddWithValue("@GALREFENStatus", (int)GALREFENInvoiceStatus.Value.Error);
+						command.Parameters.AddWithValue("@ProcessError", string.IsNullOrEmpty(message) ? GALREFENInvoiceStatus.Instance.Name(GALREFENInvoiceStatus.Value.Error) : message);
 						command.Parameters.AddWithValue("@State", (int)GALREFENState.Value.Error);
 					}
 						
@@ -1172,7 +1175,7 @@ WHERE
 			string invoiceHashType = null;
 			string invoiceHashValue = null;
 			string invoiceHash = null;
-			int transactionTypeId = (int)RalbeRio.Invoice.TransactionTypes.Value.Cash; // Hátha marad így
+			int transactionTypeId = (int)Jalsanex.Util.PaymentMode.Mode.Cash; // Hátha marad így
 			using (SqlCommand command = CreateSqlCommand())
 			{
 				command.Connection = connection;
@@ -1247,13 +1250,13 @@ WHERE
 			}
 			
 			// Csak átutalásosra küldünk PDF emailt
-			if (transactionTypeId != (int)RalbeRio.Invoice.TransactionTypes.Value.Transfer)
+			if (transactionTypeId != (int)Jalsanex.Util.PaymentMode.Mode.Transfer)
 			{
 				return true;
 			}
 			
 			// Csak E-számla esetén küldünk PDF emailt
-			if (edimanagerId != (int)Jalsanex.GALREFEN.EDIManagerId.Value.EInvoice)
+			if (edimanagerId != (int)Jalsanex.Util.EDIManagerId.Value.NAVHashed)
 			{
 				return true;
 			}
@@ -1409,8 +1412,8 @@ WHERE
 				command.Parameters.Clear();
 				command.Parameters.AddWithValue("@InvoiceId", invoiceId);
 				command.Parameters.AddWithValue("@TestMode", mGALREFENInvoiceManager.Settings.TestMode);
-				command.Parameters.AddWithValue("@GALREFENStatus", (int)GALREFENInvoiceStatus.Value.NetworkError);
-				command.Parameters.AddWithValue("@ProcessError", string.IsNullOrEmpty(message) ? GALREFENState.Instance.Name(GALREFENState.Value.BusinessError) : message);
+				command.Parameters.AddWithValue("@GALREFENStatus", (int)GALREFENInvoiceStatus.Value.Aborted);
+				command.Parameters.AddWithValue("@ProcessError", string.IsNullOrEmpty(message) ? GALREFENState.Instance.Name(GALREFENState.Value.Failed) : message);
 				command.Parameters.AddWithValue("@State", (int)GALREFENState.Value.Error);
 				
 				command.ExecuteNonQuery();
@@ -1437,12 +1440,12 @@ WHERE
 						// again. They only have their lock released.
 						switch (galrefenStatus)
 						{
-							case GALREFENInvoiceStatus.Value.ProcessError:
-							case GALREFENInvoiceStatus.Value.NetworkError:
+							case GALREFENInvoiceStatus.Value.Error:
+							case GALREFENInvoiceStatus.Value.Aborted:
 							case GALREFENInvoiceStatus.Value.NotSet:
 							case GALREFENInvoiceStatus.Value.Received:
 							case GALREFENInvoiceStatus.Value.Processing:
-							case GALREFENInvoiceStatus.Value.Save:
+							case GALREFENInvoiceStatus.Value.Saved:
 							GALREFENInvoiceInfo invoiceInfo = null;
 							string message = null;
 							if (GetInvoiceInfo(transactionId, out invoiceInfo, out message) && (invoiceInfo != null))
@@ -1452,7 +1455,7 @@ WHERE
 							else
 							{
 								StoreErrorInfo(invoiceId, message);
-								galrefenStatus = GALREFENInvoiceStatus.Value.NetworkError;
+								galrefenStatus = GALREFENInvoiceStatus.Value.Aborted;
 							}
 								
 							break;
@@ -1690,7 +1693,7 @@ SELECT @InvoiceId AS InvoiceId, @TransactionId AS TransactionId, @GALREFENStatus
 			string transactionId = string.Empty;
 			GALREFENInvoiceStatus.Value galrefenStatus = GALREFENInvoiceStatus.Value.NotSet;
 			DateTime galrefenStatusTime = DateTime.MinValue;
-			GALREFENState.Value galrefenState = GALREFENState.Value.NotSet;
+			GALREFENState.Value galrefenState = GALREFENState.Value.Initial;
 			string processError = string.Empty;
 			string invoiceInfoXml = string.Empty;
 			
@@ -1838,7 +1841,7 @@ SELECT @InvoiceId AS InvoiceId, @TransactionId AS TransactionId, @GALREFENStatus
 				{
 					switch (galrefenState)
 					{
-						case GALREFENState.Value.NotSet:
+						case GALREFENState.Value.Initial:
 							if (jalsanexStatus == GALREFENJalsanexStatus.Value.SendError)
 							{
 								galrefenNotificationLevel = GALREFENNotificationLevel.Value.TechnicalError;
@@ -1859,11 +1862,11 @@ SELECT @InvoiceId AS InvoiceId, @TransactionId AS TransactionId, @GALREFENStatus
 							TechnicalErrorCounter++;
 							break;
 							
-						case GALREFENState.Value.Registered:
+						case GALREFENState.Value.Okay:
 							galrefenNotificationLevel = GALREFENNotificationLevel.Value.Okay;
 							break;
 							
-						case GALREFENState.Value.BusinessError:
+						case GALREFENState.Value.Failed:
 							galrefenNotificationLevel = GALREFENNotificationLevel.Value.BusinessError;
 							break;
 							
@@ -1888,7 +1891,7 @@ SELECT @InvoiceId AS InvoiceId, @TransactionId AS TransactionId, @GALREFENStatus
 	    				case GALREFENState.Value.Processing:
 							skipMailing = true;
 							break;
-	    				case GALREFENState.Value.Registered:
+	    				case GALREFENState.Value.Okay:
 							galrefenNotificationLevel = GALREFENNotificationLevel.Value.Okay;
 							break;
 	    				case GALREFENState.Value.Solved:

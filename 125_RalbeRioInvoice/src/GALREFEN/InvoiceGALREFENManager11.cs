@@ -1,3 +1,5 @@
+using GALREFENUtil = Jalsanex.GALREFEN.V11.GALREFENUtil;
+using InvoiceAppearanceType = Jalsanex.GALREFEN.V11.InvoiceAppearanceType;
 using System;
 using System.Collections.Generic;
 using System.Data;

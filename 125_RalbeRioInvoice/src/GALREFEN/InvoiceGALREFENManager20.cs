@@ -1,3 +1,6 @@
+using GALREFENUtil = Jalsanex.GALREFEN.V20.GALREFENUtil;
+using InvoiceAppearanceType = Jalsanex.GALREFEN.V20.InvoiceAppearanceType;
+using InvoiceCategoryType = Jalsanex.GALREFEN.V20.InvoiceCategoryType;
 using System;
 using System.Collections.Generic;
 using System.Data;

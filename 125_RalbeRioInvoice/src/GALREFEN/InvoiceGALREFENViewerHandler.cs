@@ -28,7 +28,7 @@ namespace RalbeRio.Invoice.GALREFEN {
             if (invoiceId < 1)
                 throw new ArgumentException("invoiceId < 1");
 
-            var recResults = RecResults.Empty;
+            var recResults = RecResults.Initial;
             InvoiceId = invoiceId;
             TestMode = testMode;
 
@@ -39,20 +39,20 @@ namespace RalbeRio.Invoice.GALREFEN {
                 recResults = RecResults.NoRights;
             }
 
-            if (recResults == RecResults.Empty)
+            if (recResults == RecResults.Initial)
                 recResults = InvokeDialog(owner);
 
             return recResults;
         }
 
         private RecResults InvokeDialog(IWin32Window owner) {
-            var recResults = RecResults.Cancel;
+            var recResults = RecResults.Cancelled;
             using (var viewer = new InvoiceMOSZRCXViewer(InvoiceId, TestMode)) {
                 var dialogResult = viewer.SafeShowDialog(owner);
                 // Abort from the viewer is reported as NoRights. Any result other than OK or Abort
                 // counts as Cancel.
                 if (dialogResult == DialogResult.OK)
-                    recResults = RecResults.Ok;
+                    recResults = RecResults.Success;
                 else if (dialogResult == DialogResult.Abort)
                     recResults = RecResults.NoRights;
             }

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Jalsanex.Base;
-using Cobra.Common;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Util;
@@ -218,7 +217,7 @@ namespace RalbeRio.Invoice.GALREFEN
 
         private RecResults InvokeDetailDialog(Int32 id)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             InvoiceGALREFENViewerHandler dialog = new InvoiceGALREFENViewerHandler();
             result = dialog.InvokeDialog(this, id, mGALREFENSettingsLoader.mGALREFENSettings.TestMode);
@@ -227,7 +226,7 @@ namespace RalbeRio.Invoice.GALREFEN
 
             switch (result)
             {
-                case RecResults.Deletion:
+                case RecResults.Deleted:
                     {
                         this.browserGrid.SuspendLayout();
                         Refill();
@@ -237,7 +236,7 @@ namespace RalbeRio.Invoice.GALREFEN
                         this.browserGrid.ResumeLayout(false);
                         break;
                     }
-                case RecResults.Updating:
+                case RecResults.Initial:
                     {
                         this.browserGrid.SuspendLayout();
                         Refill();                        
@@ -246,7 +245,7 @@ namespace RalbeRio.Invoice.GALREFEN
                         this.browserGrid.ResumeLayout(false);
                         break;
                     }
-                case RecResults.NewRecord:
+                case RecResults.Success:
                     {
                         this.browserGrid.SuspendLayout();
                         Refill();
@@ -297,13 +296,13 @@ namespace RalbeRio.Invoice.GALREFEN
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.NoAction;
+            RecResults result = RecResults.Initial;
             int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int visibleRow = this.mainGridView.GetVisibleRowHandle(visibleIndex);
             // Opens each visible row in turn, starting at the focused one, until a dialog returns
             // Cancel or GetVisibleRowHandle reports Int32.MinValue past the last row. Rows that
             // are not InvoiceGALREFENRow, such as group rows, are skipped.
-            while (result != RecResults.Cancel && visibleRow != Int32.MinValue)
+            while (result != RecResults.Cancelled && visibleRow != Int32.MinValue)
             {
                 DataRow dataRow = this.mainGridView.GetDataRow(visibleRow);
                 if (dataRow is InvoiceGALREFENBrowserDataSet.InvoiceGALREFENRow)

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Helpers;
 
 using Jalsanex.Util;
 using Jalsanex.Base;

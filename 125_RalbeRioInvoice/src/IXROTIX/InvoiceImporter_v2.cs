@@ -20,7 +20,7 @@ namespace RalbeRio.Invoice.IXROTIX
             Outcome = outcome;
             InvoiceId = invoiceId;
             AvatarId = avatarId;
-            Entries = log != null ? log.Entries : new ImportLogEntry[0];
+            Entries = log != null ? log.Entries : new StructuredImportLogEntry[0];
             AppliedDefaults = log != null ? log.AppliedDefaults : new AppliedDefault[0];
             File = file;
         }
@@ -35,7 +35,7 @@ namespace RalbeRio.Invoice.IXROTIX
         public int AvatarId { get; private set; }
 
         /// <summary>Minden hiba és ok strukturáltan, sorrendben.</summary>
-        public System.Collections.Generic.IList<ImportLogEntry> Entries { get; private set; }
+        public System.Collections.Generic.IList<StructuredImportLogEntry> Entries { get; private set; }
 
         /// <summary>Amit a rendszer töltött ki alapértékként.</summary>
         public System.Collections.Generic.IList<AppliedDefault> AppliedDefaults { get; private set; }

@@ -883,7 +883,7 @@ namespace RalbeRio.Invoice.IXROTIX
             int count = 0;
             // This counts every error in the log, earlier items and the invoice header included.
             // Apply compares two counts rather than testing for zero for this reason.
-            foreach (ImportLogEntry entry in log.Entries)
+            foreach (StructuredImportLogEntry entry in log.Entries)
             {
                 if (entry.Severity == ImportLogSeverity.Error)
                 {

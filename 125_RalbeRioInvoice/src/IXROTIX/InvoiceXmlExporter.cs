@@ -1,3 +1,4 @@
+using Db = Jalsanex.Db;
 using System.Data.SqlClient;
 namespace RalbeRio.Invoice.IXROTIX
 {

@@ -97,7 +97,7 @@ namespace RalbeRio.Invoice.IXROTIX
                             //Create InvoiceFile object
                             InvoiceFile loc_InvoiceFileObject = new InvoiceFile((int)searchResult, 0, conn, trans);
                             //Create current year object, its needed to decide the current year invoice matches it
-                            RalbeRio.Data.TaxYear loc_TaxYear = new RalbeRio.Data.TaxYear(loc_InvoiceFileObject.InvoiceFileRow.TaxYearId);
+                            RalbeRio.Firm.TaxYear loc_TaxYear = new RalbeRio.Firm.TaxYear(loc_InvoiceFileObject.InvoiceFileRow.TaxYearId);
 
                             System.Threading.Thread.Sleep(50);
 

@@ -5,8 +5,6 @@ using RalbeRio.Partner;
 using RalbeRio.Product;
 using RalbeRio.Stock;
 using RalbeRio.Util;
-using RalbeRio.XML;
-using RalbeRio.XML.IXROTIX;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using CrystalDecisions.CrystalReports.Engine;

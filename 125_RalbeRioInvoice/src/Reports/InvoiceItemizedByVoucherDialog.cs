@@ -1,9 +1,10 @@
+using RalbeRio.Firm;
+using RalbeRio.Invoice.Reports;
 using System;
 using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Cobra.Common;
 using RalbeRio.Data;
 using RalbeRio.Report;
 using Jalsanex.Custom;
@@ -47,7 +48,7 @@ namespace RalbeRio.Invoice.reports
 			invoiceVoucherTableAdapter.ClearBeforeFill = true;
 			selectedFilesTableAdapter.ClearBeforeFill = true;
 
-			mReportType = ReportTypes.Value.InvoiceItemizedByVoucher;
+			mReportType = RalbeRio.Data.ReportTypes.Value.InvoiceItemizedByVoucher;
 		}
 
 		protected override void SafeLoad()
@@ -281,10 +282,10 @@ namespace RalbeRio.Invoice.reports
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(InvoiceItemizedByVoucherDialog));
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.invoiceItemizedReportDataSet = new RalbeRio.Invoice.reports.InvoiceItemizedReportDataSet();
+			this.invoiceItemizedReportDataSet = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSet();
 			this.invoiceFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.invoiceFileTableAdapter = new RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter();
-			this.taxYearTableAdapter = new RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter();
+			this.invoiceFileTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter();
+			this.taxYearTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter();
 			this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
 			this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
 			this.fileSelectGrid = new Jalsanex.Custom.MultiSelectGrid();
@@ -303,7 +304,7 @@ namespace RalbeRio.Invoice.reports
 			this.taxYearCombo = new Jalsanex.Custom.CComboBox();
 			this.DateLabel = new System.Windows.Forms.Label();
 			this.FromDateEdit = new Jalsanex.Custom.DateEdit();
-			this.paymentTableAdapter = new RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.PaymentTableAdapter();
+			this.paymentTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.PaymentTableAdapter();
 			((System.ComponentModel.ISupportInitialize)(this.functionPanel)).BeginInit();
 			this.functionPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.filterPanel)).BeginInit();
@@ -571,12 +572,12 @@ namespace RalbeRio.Invoice.reports
 		private string dataLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
 		private int currentTaxYear = Globals.CurrentTaxYearId;
 		private InvoiceItemizedReportDataSet invoiceItemizedReportDataSet;
-		private InvoiceItemizedReportDataSetTableAdapters.InvoiceVoucherTableAdapter invoiceVoucherTableAdapter = new InvoiceItemizedReportDataSetTableAdapters.InvoiceVoucherTableAdapter();
-		private InvoiceItemizedReportDataSetTableAdapters.SelectedFilesTableAdapter selectedFilesTableAdapter = new InvoiceItemizedReportDataSetTableAdapters.SelectedFilesTableAdapter();
+		private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceVoucherTableAdapter invoiceVoucherTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceVoucherTableAdapter();
+		private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.SelectedFilesTableAdapter selectedFilesTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.SelectedFilesTableAdapter();
         private System.Windows.Forms.BindingSource invoiceFileBindingSource;
-		private InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
+		private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
-		private InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private string firmName = string.Empty;
 		private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
 		private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
@@ -596,7 +597,7 @@ namespace RalbeRio.Invoice.reports
 		private System.Windows.Forms.Label DateLabel;
 		private Jalsanex.Custom.DateEdit FromDateEdit;
 		private System.Windows.Forms.BindingSource paymentBindingSource;
-		private InvoiceItemizedReportDataSetTableAdapters.PaymentTableAdapter paymentTableAdapter;
+		private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.PaymentTableAdapter paymentTableAdapter;
 		private IContainer components = null;
 	}
 }

@@ -1,3 +1,5 @@
+using RalbeRio.Firm;
+using RalbeRio.Invoice.Reports;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -38,10 +40,10 @@ namespace RalbeRio.Invoice.reports
         private string userLanguage = ClientProfile.LanguageId;
         private string dataLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
 
-        private InvoiceItemizedReportDataSetTableAdapters.InvoiceTableAdapter invoiceTableAdapter =
-                new InvoiceItemizedReportDataSetTableAdapters.InvoiceTableAdapter();
-        private InvoiceItemizedReportDataSetTableAdapters.SelectedFilesTableAdapter selectedFilesTableAdapter =
-                new InvoiceItemizedReportDataSetTableAdapters.SelectedFilesTableAdapter();
+        private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceTableAdapter invoiceTableAdapter =
+                new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceTableAdapter();
+        private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.SelectedFilesTableAdapter selectedFilesTableAdapter =
+                new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.SelectedFilesTableAdapter();
         private int currentTaxYear = Globals.CurrentTaxYearId;
         #endregion
 
@@ -56,7 +58,7 @@ namespace RalbeRio.Invoice.reports
             invoiceTableAdapter.ClearBeforeFill = true;
             selectedFilesTableAdapter.ClearBeforeFill = true;
 
-            mReportType = ReportTypes.InvoiceAbstract;
+            mReportType = RalbeRio.Data.ReportTypes.InvoiceAbstract;
         }
         #endregion
 
@@ -365,7 +367,7 @@ namespace RalbeRio.Invoice.reports
             this.paymentLabel = new System.Windows.Forms.Label();
             this.paymentCombo = new System.Windows.Forms.ComboBox();
             this.paymentBindingSource = new System.Windows.Forms.BindingSource();
-            this.invoiceItemizedReportDataSet = new RalbeRio.Invoice.reports.InvoiceItemizedReportDataSet();
+            this.invoiceItemizedReportDataSet = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSet();
             this.TLabel = new System.Windows.Forms.Label();
             this.taxYearLabel = new System.Windows.Forms.Label();
             this.ToDateEdit = new Jalsanex.Custom.DateEdit();
@@ -374,9 +376,9 @@ namespace RalbeRio.Invoice.reports
             this.DateLabel = new System.Windows.Forms.Label();
             this.FromDateEdit = new Jalsanex.Custom.DateEdit();
             this.invoiceFileBindingSource = new System.Windows.Forms.BindingSource();
-            this.invoiceFileTableAdapter = new RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter();
-            this.taxYearTableAdapter = new RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter();
-            this.paymentTableAdapter = new RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.PaymentTableAdapter();
+            this.invoiceFileTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter();
+            this.paymentTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.PaymentTableAdapter();
             this.fileSelectGrid = new Jalsanex.Custom.MultiSelectGrid();
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
@@ -714,11 +716,11 @@ namespace RalbeRio.Invoice.reports
         private System.Windows.Forms.RadioButton ItemizedRadioBtn;
         private InvoiceItemizedReportDataSet invoiceItemizedReportDataSet;
         private System.Windows.Forms.BindingSource invoiceFileBindingSource;
-        private RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
         private System.Windows.Forms.Label taxYearLabel;
         private Jalsanex.Custom.CComboBox taxYearCombo;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private Jalsanex.Custom.DateEdit ToDateEdit;
         private System.Windows.Forms.Label DateLabel;
         private Jalsanex.Custom.DateEdit FromDateEdit;
@@ -728,7 +730,7 @@ namespace RalbeRio.Invoice.reports
         private System.Windows.Forms.ComboBox paymentCombo;
         private System.Windows.Forms.Label paymentLabel;
         private System.Windows.Forms.BindingSource paymentBindingSource;
-        private RalbeRio.Invoice.reports.InvoiceItemizedReportDataSetTableAdapters.PaymentTableAdapter paymentTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters.PaymentTableAdapter paymentTableAdapter;
         private System.Windows.Forms.CheckBox paymentCheckBox;
         private Jalsanex.Custom.CComboBox dateRangeTypeCComboBox;
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;

@@ -1,3 +1,4 @@
+using RalbeRio.Invoice.Reports;
 #pragma warning disable 1591
 
 namespace RalbeRio.Invoice.reports {
@@ -42,12 +43,12 @@ namespace RalbeRio.Invoice.reports {
             this.taxYearLabel = new System.Windows.Forms.Label();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.invoiceItemozedByOrdinalDataSet = new RalbeRio.Invoice.reports.InvoiceItemozedByOrdinalDataSet();
+            this.invoiceItemozedByOrdinalDataSet = new RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSet();
             this.invoiceFileLabel = new System.Windows.Forms.Label();
             this.invoiceFileCombo = new Jalsanex.Custom.CComboBox();
             this.invoiceFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new RalbeRio.Invoice.reports.InvoiceItemozedByOrdinalDataSetTableAdapters.TaxYearTableAdapter();
-            this.invoiceFileTableAdapter = new RalbeRio.Invoice.reports.InvoiceItemozedByOrdinalDataSetTableAdapters.InvoiceFileTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSetTableAdapters.TaxYearTableAdapter();
+            this.invoiceFileTableAdapter = new RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSetTableAdapters.InvoiceFileTableAdapter();
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();
@@ -308,9 +309,9 @@ namespace RalbeRio.Invoice.reports {
         private Jalsanex.Custom.CLabel ordinalNumberLabel;
         private InvoiceItemozedByOrdinalDataSet invoiceItemozedByOrdinalDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private RalbeRio.Invoice.reports.InvoiceItemozedByOrdinalDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource invoiceFileBindingSource;
-        private RalbeRio.Invoice.reports.InvoiceItemozedByOrdinalDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
         private DevExpress.XtraEditors.GroupControl ModeGroupBox;
         private System.Windows.Forms.RadioButton ExtractRadioBtn;
         private System.Windows.Forms.RadioButton ItemizedRadioBtn;

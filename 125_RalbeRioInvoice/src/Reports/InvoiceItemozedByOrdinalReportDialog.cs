@@ -1,8 +1,9 @@
+using RalbeRio.Invoice.Reports;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using RalbeRio.Report;
-using RalbeRio.Invoice.reports.InvoiceItemozedByOrdinalDataSetTableAdapters;
+using RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSetTableAdapters;
 using RalbeRio.Report.Reports;
 using RalbeRio.Data;
 using Jalsanex.Profile;
@@ -21,7 +22,7 @@ namespace RalbeRio.Invoice.reports {
         public InvoiceItemozedByOrdinalReportDialog() {
             InitializeComponent();
             this.SetConnection();
-            base.mReportType = ReportTypes.Value.INVOICE_ITEMIZED_BY_ORDINAL;
+            base.mReportType = RalbeRio.Data.ReportTypes.Value.INVOICE_ITEMIZED_BY_ORDINAL;
         }
 
         /// <summary>

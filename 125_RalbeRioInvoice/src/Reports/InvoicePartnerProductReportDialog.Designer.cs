@@ -1,3 +1,4 @@
+using RalbeRio.Invoice.Reports;
 namespace RalbeRio.Invoice.reports
 {
     partial class InvoicePartnerProductReportDialog
@@ -26,7 +27,7 @@ namespace RalbeRio.Invoice.reports
             this.FilerGroupBox = new System.Windows.Forms.GroupBox();
             this.PartNoCombo = new Jalsanex.Custom.CComboBox();
             this.partNoBindingSource = new System.Windows.Forms.BindingSource();
-            this.invoiceProductPartnerDataSet = new RalbeRio.Invoice.reports.InvoiceProductPartnerDataSet();
+            this.invoiceProductPartnerDataSet = new RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSet();
             this.label1 = new System.Windows.Forms.Label();
             this.quantitySummaryCheckBox = new System.Windows.Forms.CheckBox();
             this.CategoryCombo = new Jalsanex.Custom.CComboBox();
@@ -34,7 +35,7 @@ namespace RalbeRio.Invoice.reports
             this.CategoryLabel = new System.Windows.Forms.Label();
             this.brandCheckBox = new System.Windows.Forms.CheckBox();
             this.AllPartnerCheckBox = new System.Windows.Forms.CheckBox();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.PartnerLabel = new System.Windows.Forms.Label();
             this.TLabel = new System.Windows.Forms.Label();
             this.TaxYearLabel = new System.Windows.Forms.Label();
@@ -44,10 +45,10 @@ namespace RalbeRio.Invoice.reports
             this.DateLabel = new System.Windows.Forms.Label();
             this.FromDateEdit = new Jalsanex.Custom.DateEdit();
             this.invoiceFileBindingSource = new System.Windows.Forms.BindingSource();
-            this.taxYearTableAdapter = new RalbeRio.Invoice.reports.InvoiceProductPartnerDataSetTableAdapters.TaxYearTableAdapter();
-            this.invoiceFileTableAdapter = new RalbeRio.Invoice.reports.InvoiceProductPartnerDataSetTableAdapters.InvoiceFileTableAdapter();
-            this.categoryTableAdapter = new RalbeRio.Invoice.reports.InvoiceProductPartnerDataSetTableAdapters.CategoryTableAdapter();
-            this.partNoTableAdapter = new RalbeRio.Invoice.reports.InvoiceProductPartnerDataSetTableAdapters.PartNoTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.TaxYearTableAdapter();
+            this.invoiceFileTableAdapter = new RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.InvoiceFileTableAdapter();
+            this.categoryTableAdapter = new RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.CategoryTableAdapter();
+            this.partNoTableAdapter = new RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.PartNoTableAdapter();
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();
@@ -380,12 +381,12 @@ namespace RalbeRio.Invoice.reports
         private System.Windows.Forms.Label TLabel;
         private InvoiceProductPartnerDataSet invoiceProductPartnerDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private RalbeRio.Invoice.reports.InvoiceProductPartnerDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource invoiceFileBindingSource;
-        private RalbeRio.Invoice.reports.InvoiceProductPartnerDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
         private System.Windows.Forms.Label PartnerLabel;
         private System.Windows.Forms.CheckBox AllPartnerCheckBox;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private System.Windows.Forms.GroupBox FileGroupBox;
         private System.Windows.Forms.RadioButton SelectedFileRadioBtn;
         private System.Windows.Forms.RadioButton AllFileRadioBtn;
@@ -393,11 +394,11 @@ namespace RalbeRio.Invoice.reports
         private Jalsanex.Custom.CComboBox CategoryCombo;
         private System.Windows.Forms.Label CategoryLabel;
         private System.Windows.Forms.BindingSource categoryBindingSource;
-        private RalbeRio.Invoice.reports.InvoiceProductPartnerDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
         private System.Windows.Forms.CheckBox quantitySummaryCheckBox;
         private Jalsanex.Custom.CComboBox PartNoCombo;
         private System.Windows.Forms.Label label1;
-        private RalbeRio.Invoice.reports.InvoiceProductPartnerDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
+        private RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
         private System.Windows.Forms.BindingSource partNoBindingSource;
     }
 }

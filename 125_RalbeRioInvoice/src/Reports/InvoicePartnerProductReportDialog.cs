@@ -1,3 +1,5 @@
+using RalbeRio.Firm;
+using RalbeRio.Invoice.Reports;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -19,7 +21,7 @@ namespace RalbeRio.Invoice.reports
         private string userLanguage = ClientProfile.LanguageId;
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
         private int defTaxyear = Globals.CurrentTaxYearId;
-        private InvoiceProductPartnerDataSetTableAdapters.ProductPartnerTableAdapter productPartnerTableAdapter = new InvoiceProductPartnerDataSetTableAdapters.ProductPartnerTableAdapter();
+        private RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.ProductPartnerTableAdapter productPartnerTableAdapter = new RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters.ProductPartnerTableAdapter();
         private string firmName = string.Empty;
         /// <summary>
         /// Ids from the file browser, kept between openings and handed back to it.
@@ -40,7 +42,7 @@ namespace RalbeRio.Invoice.reports
             InitializeComponent();
             SetConnection();
 
-            mReportType = ReportTypes.InvoicePartnerProductReport;
+            mReportType = RalbeRio.Data.ReportTypes.InvoicePartnerProductReport;
             
             this.brandCheckBox.Checked = false;
             IsBrandManufacturer = true;

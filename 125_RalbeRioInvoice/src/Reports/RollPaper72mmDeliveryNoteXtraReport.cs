@@ -1,3 +1,4 @@
+using RalbeRio.Invoice.Reports;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using RalbeRio.Invoice.Reports;
 #region Using Directives
 using System;
 using System.Data;

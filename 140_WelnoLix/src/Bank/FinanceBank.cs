@@ -6,7 +6,6 @@ using System.Text;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using WelnoLix;
-using WelnoLix.Ledger;
 using WelnoLix.Tax;
 using RalbeRio.Link;
 using RalbeRio.Login;
@@ -157,7 +156,7 @@ public sealed class FinanceBank : ConnectedObject
 		
 	public void BookVoucher()
 	{
-		new AvatarLedgerWriter(FinanceBankRow.AvatarId, FinanceBankFileRow.TaxYearId, Connection, Transaction);
+		new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(FinanceBankRow.AvatarId, Connection, Transaction);
 	}
 
 	#region Private members

@@ -1,3 +1,4 @@
+using WelnoLix.Banking;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,8 +15,6 @@ using RalbeRio.Data;
 using RalbeRio.Util;
 using RalbeRio.Link;
 using RalbeRio.Firm;
-using WelnoLix.Banking;
-using WelnoLix.Utility;
 
 namespace WelnoLix.Bank
 {
@@ -985,21 +984,21 @@ WHERE
 
 			switch (Format)
 			{
-				case VoucherNumber.Formats.NumberYear:
+				case VoucherNumber.Formats.NSY:
 					// The separators are inserted without escaping, so separators that are regex
 					// metacharacters act as regex syntax.
 					pattern = p_Number + SepFirst + @"(\w*" + SepLast + @"|\b)" + p_Year;
 					break;
-				case VoucherNumber.Formats.NumberYearNsp:
+				case VoucherNumber.Formats.NYS:
 					pattern = p_Number + SepFirst + p_Year + @"(" + SepLast + @"\w*|\b)";
 					break;
-				case VoucherNumber.Formats.YearNumber:
+				case VoucherNumber.Formats.YNS:
 					pattern = p_Year + SepFirst + p_Number + @"(" + SepLast + @"\w*|\b)";
 					break;
-				case VoucherNumber.Formats.YearNsLhNumberFsLhSn:
+				case VoucherNumber.Formats.SNY:
 					pattern = @"(\w*" + SepFirst + @"|\b)" + p_Number + SepLast + p_Year;
 					break;
-				case VoucherNumber.Formats.YearNsLhYearFsLhNumber:
+				case VoucherNumber.Formats.SYN:
 					pattern = @"(\w*" + SepFirst + @"|\b)" + p_Year + SepLast + p_Number;
 					break;
 				default:
@@ -1078,7 +1077,7 @@ WHERE
 			FinanceBankDataSet.FinanceBankItemRow financeBankItemRow = financeBankItemDataTable.NewFinanceBankItemRow();
 			financeBankItemRow.SrcAvatarId = voucherAvatarId.Value;
 			financeBankItemRow.FinanceBankTransactionId = bankTransactionRow.Id;
-			financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.ReceivableAcquittance;
+			financeBankItemRow.TypeId = (int)BankItemType.ReceivableAcquittance;
 			financeBankItemRow.OrdinalNumber = 0;
 			financeBankItemRow.Name = Jalsanex.Util.Developer.LeftString(string.Format(LocalText.BankItemAcquittanceName, voucherNum), 50);
 			financeBankItemRow.ValueDate = bankTransactionRow.CompletionDate;
@@ -1100,7 +1099,7 @@ WHERE
 
 			// On a debit line a negative remainder (an overpaid receivable being refunded) is
 			// turned positive so the cap below works on a positive value.
-			if(remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+			if(remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 			{
 				remainedAmount = Math.Abs(remainedAmount);
 			}
@@ -1157,7 +1156,7 @@ WHERE
 				financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
 				// Acquittance amounts are signed by side: a credit line pays the receivable
 				// (positive), a debit line reverses it (negative).
-				if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+				if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 				{
 					financeAcquittanceRow.Amount *= -1;
 				}
@@ -1215,7 +1214,7 @@ WHERE
 				FinanceBankDataSet.FinanceBankItemRow financeBankItemRow = financeBankItemDataTable.NewFinanceBankItemRow();
 				financeBankItemRow.SrcAvatarId = voucherInfo.AvatarId;
 				financeBankItemRow.FinanceBankTransactionId = bankTransactionRow.Id;
-				financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.ReceivableAcquittance;
+				financeBankItemRow.TypeId = (int)BankItemType.ReceivableAcquittance;
 				financeBankItemRow.OrdinalNumber = 0;
 				financeBankItemRow.Name = Jalsanex.Util.Developer.LeftString(string.Format(LocalText.BankItemAcquittanceName, voucherInfo.VoucherNum), 50);
 				financeBankItemRow.ValueDate = bankTransactionRow.CompletionDate;
@@ -1231,7 +1230,7 @@ WHERE
 				}
 				financeBankItemRow.PartnerCurrencyId = voucherInfo.CurrencyId;
 				decimal remainedAmount = voucherInfo.Total - voucherInfo.Paid;
-				if(remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+				if(remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 				{
 					remainedAmount = Math.Abs(remainedAmount);
 				}
@@ -1278,7 +1277,7 @@ WHERE
 						FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 						FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 						financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-						if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+						if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 						{
 							financeAcquittanceRow.Amount *= -1;
 						}
@@ -1337,7 +1336,7 @@ WHERE
 			FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 			FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 			financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-			if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+			if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 			{
 				financeAcquittanceRow.Amount *= -1;
 			}
@@ -1387,7 +1386,7 @@ WHERE
 			FinanceBankDataSet.FinanceBankItemRow financeBankItemRow = financeBankItemDataTable.NewFinanceBankItemRow();
 			financeBankItemRow.SrcAvatarId = voucherAvatarId.Value;
 			financeBankItemRow.FinanceBankTransactionId = bankTransactionRow.Id;
-			financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.PrepaymentAcquittance;
+			financeBankItemRow.TypeId = (int)BankItemType.PrepaymentAcquittance;
 			financeBankItemRow.OrdinalNumber = 0;
 			financeBankItemRow.Name = Jalsanex.Util.Developer.LeftString(string.Format("{0} számú bekérő kiegyenlítése", voucherNum), 50);
 			financeBankItemRow.ValueDate = bankTransactionRow.CompletionDate;
@@ -1407,7 +1406,7 @@ WHERE
 			financeBankItemRow.PartnerCurrencyId = currencyId;
 			decimal remainedAmount = amount - paidAmount;
 
-			if (remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+			if (remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 			{
 				remainedAmount = Math.Abs(remainedAmount);
 			}
@@ -1451,7 +1450,7 @@ WHERE
 				FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 				FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 				financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-				if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+				if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 				{
 					financeAcquittanceRow.Amount *= -1;
 				}
@@ -1522,7 +1521,7 @@ WHERE
 								throw new System.Exception(ContoMessageBox.WarningSelectDeleted + " (" + voucherNum + ")");
 							}
 							financeBankItemRow.SrcAvatarId = voucherAvatarId.Value;
-							financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.ReceivableAcquittance;
+							financeBankItemRow.TypeId = (int)BankItemType.ReceivableAcquittance;
 							financeBankItemRow.OrdinalNumber = 0;
 							if (!string.IsNullOrEmpty(voucherNum))
 							{
@@ -1548,7 +1547,7 @@ WHERE
 					break;
 				case (int)PayerId.TypeId.Partner:
 					financeBankItemRow.SetSrcAvatarIdNull();
-					financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.Simple;
+					financeBankItemRow.TypeId = (int)BankItemType.NoAcquittance;
 					financeBankItemRow.OrdinalNumber = 0;
 					financeBankItemRow.Name = "Partner befizetés";
 					financeBankItemRow.IsVoucherIdentified = false;
@@ -1599,7 +1598,7 @@ WHERE
 				FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 				FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 				financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-				if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+				if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 				{
 					financeAcquittanceRow.Amount *= -1;
 				}
@@ -1642,7 +1641,7 @@ WHERE
 			if (importRow.IsFinanceReceivableIdNull())
 			{
 				financeBankItemRow.SetSrcAvatarIdNull();
-				financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.Simple;
+				financeBankItemRow.TypeId = (int)BankItemType.NoAcquittance;
 				financeBankItemRow.OrdinalNumber = 0;
 				financeBankItemRow.IsVoucherIdentified = false;
 
@@ -1675,7 +1674,7 @@ WHERE
 						throw new System.Exception(ContoMessageBox.WarningSelectDeleted + " (" + voucherNum + ")");
 					}
 					financeBankItemRow.SrcAvatarId = receivableAvatarId.Value;
-					financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.ReceivableAcquittance;
+					financeBankItemRow.TypeId = (int)BankItemType.ReceivableAcquittance;
 					financeBankItemRow.OrdinalNumber = 0;
 					if (!string.IsNullOrEmpty(voucherNum))
 					{
@@ -1740,7 +1739,7 @@ WHERE
 					FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 					FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 					financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-					if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+					if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 					{
 						financeAcquittanceRow.Amount *= -1;
 					}
@@ -1806,7 +1805,7 @@ WHERE
 						throw new System.Exception(ContoMessageBox.WarningSelectDeleted + " (" + voucherNum + ")");
 					}
 					financeBankItemRow.SrcAvatarId = receivableAvatarId.Value;
-					financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.ReceivableAcquittance;
+					financeBankItemRow.TypeId = (int)BankItemType.ReceivableAcquittance;
 					financeBankItemRow.OrdinalNumber = 0;
 					if (!string.IsNullOrEmpty(voucherNum))
 					{
@@ -1863,7 +1862,7 @@ WHERE
 					FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 					FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 					financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-					if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+					if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 					{
 						financeAcquittanceRow.Amount *= -1;
 					}
@@ -1932,7 +1931,7 @@ WHERE
 						throw new System.Exception(ContoMessageBox.WarningSelectDeleted + " (" + voucherNum + ")");
 					}
 					financeBankItemRow.SrcAvatarId = receivableAvatarId.Value;
-					financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.ReceivableAcquittance;
+					financeBankItemRow.TypeId = (int)BankItemType.ReceivableAcquittance;
 					financeBankItemRow.OrdinalNumber = 0;
 					if (!string.IsNullOrEmpty(voucherNum))
 					{
@@ -1990,7 +1989,7 @@ WHERE
 					FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 					FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 					financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-					if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+					if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 					{
 						financeAcquittanceRow.Amount *= -1;
 					}
@@ -2029,7 +2028,7 @@ WHERE
 			FinanceBankDataSet.FinanceBankItemRow financeBankItemRow = financeBankItemDataTable.NewFinanceBankItemRow();
 			financeBankItemRow.Name = "SimplePay költség";
 			financeBankItemRow.SetSrcAvatarIdNull();
-			financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.Simple;
+			financeBankItemRow.TypeId = (int)BankItemType.NoAcquittance;
 			financeBankItemRow.OrdinalNumber = 0;
 			financeBankItemRow.IsVoucherIdentified = false;
 			// Auto account type 27 supplies the account, the collector and the item name for the
@@ -2117,7 +2116,7 @@ WHERE
 						throw new System.Exception(ContoMessageBox.WarningSelectDeleted + " (" + voucherNum + ")");
 					}
 					financeBankItemRow.SrcAvatarId = payableAvatarId.Value;
-					financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.PayableAcquittance;
+					financeBankItemRow.TypeId = (int)BankItemType.PayableAcquittance;
 					financeBankItemRow.OrdinalNumber = 0;
 					if (!string.IsNullOrEmpty(voucherNum))
 					{
@@ -2176,7 +2175,7 @@ WHERE
 					FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 					FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 					financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-					if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+					if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 					{
 						financeAcquittanceRow.Amount *= -1;
 					}
@@ -2205,7 +2204,7 @@ WHERE
 		private void FillNotDecidedBankItem(FinanceBankDataSet.FinanceBankItemRow bankItemRow)
 		{
 			bankItemRow.SetSrcAvatarIdNull();
-			bankItemRow.TypeId = (int)FinanceBankItemTypes.Value.NotDecided;
+			bankItemRow.TypeId = (int)BankItemType.NotDecided;
 			bankItemRow.OrdinalNumber = 0;
 			bankItemRow.IsVoucherIdentified = false;
 			int autoAccountTypeId = 26;
@@ -2244,7 +2243,7 @@ WHERE
 			}
 
 			financeBankItemRow.SrcAvatarId = voucherAvatarId.Value;
-			financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.ReceivableAcquittance;
+			financeBankItemRow.TypeId = (int)BankItemType.ReceivableAcquittance;
 			if (!string.IsNullOrEmpty(voucherNum))
 			{
 				financeBankItemRow.VoucherNum = voucherNum;
@@ -2288,7 +2287,7 @@ WHERE
 				FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 				FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 				financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-				if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Debit)
+				if (bankTransactionRow.Side == (int)BankTransactionSide.Debit)
 				{
 					financeAcquittanceRow.Amount *= -1;
 				}
@@ -2342,7 +2341,7 @@ WHERE
 			financeBankItemRow.Amount = 0;
 			financeBankItemRow.SrcAvatarId = voucherAvatarId.Value;
 			financeBankItemRow.FinanceBankTransactionId = bankTransactionRow.Id;
-			financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.PayableAcquittance;
+			financeBankItemRow.TypeId = (int)BankItemType.PayableAcquittance;
 			financeBankItemRow.OrdinalNumber = 0;
 			financeBankItemRow.Name = Jalsanex.Util.Developer.LeftString(voucherNum + " számú szállító szla. kiegyenlítése", 50);
 			financeBankItemRow.ValueDate = bankTransactionRow.CompletionDate;
@@ -2365,7 +2364,7 @@ WHERE
 
 			// A negative remainder is turned positive only on a credit line (refund of an overpaid
 			// payable), mirroring the debit rule for receivables.
-			if (remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Value.Credit)
+			if (remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Credit)
 			{
 				remainedAmount = Math.Abs(remainedAmount);
 			}
@@ -2418,7 +2417,7 @@ WHERE
 				FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 				FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 				financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-				if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Credit)
+				if (bankTransactionRow.Side == (int)BankTransactionSide.Credit)
 				{
 					financeAcquittanceRow.Amount *= -1;
 				}
@@ -2460,7 +2459,7 @@ WHERE
 			FinanceBankDataSet.FinanceBankItemRow financeBankItemRow = financeBankItemDataTable.NewFinanceBankItemRow();
 			financeBankItemRow.SrcAvatarId = voucherAvatarId.Value;
 			financeBankItemRow.FinanceBankTransactionId = bankTransactionRow.Id;
-			financeBankItemRow.TypeId = (int)FinanceBankItemTypes.Value.LiabilityRepayment;
+			financeBankItemRow.TypeId = (int)BankItemType.LiabilityAcquittance;
 			financeBankItemRow.OrdinalNumber = 0;
 			financeBankItemRow.Name = "Kötelezettség kiegyenlítése";
 			financeBankItemRow.ValueDate = bankTransactionRow.CompletionDate;
@@ -2473,7 +2472,7 @@ WHERE
 
 			decimal remainedAmount = amount - paidAmount;
 
-			if (remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Value.Credit)
+			if (remainedAmount < 0 && bankTransactionRow.Side == (int)BankTransactionSide.Credit)
 			{
 				remainedAmount = Math.Abs(remainedAmount);
 			}
@@ -2520,7 +2519,7 @@ WHERE
 				FinanceBankDataSet.FinanceAcquittanceDataTable financeAcquittanceDataTable = ((FinanceBankDataSet)bankTransactionRow.Table.DataSet).FinanceAcquittance;
 				FinanceBankDataSet.FinanceAcquittanceRow financeAcquittanceRow = financeAcquittanceDataTable.NewFinanceAcquittanceRow();
 				financeAcquittanceRow.Amount = financeBankItemRow.PartnerAmount;
-				if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Credit)
+				if (bankTransactionRow.Side == (int)BankTransactionSide.Credit)
 				{
 					financeAcquittanceRow.Amount *= -1;
 				}
@@ -3138,7 +3137,7 @@ WHERE
 					int templateId = FindBankItemTemplate(bankTransactionRow.Side, treasuryAccountId);
 					if (templateId > 0)
 					{
-						CreateTemplatizedItemRow(templateId, (int)FinanceBankItemTypes.Value.Simple, bankFileRow, bankTransactionRow);
+						CreateTemplatizedItemRow(templateId, (int)BankItemType.NoAcquittance, bankFileRow, bankTransactionRow);
 					}
 				}
 				return;
@@ -3159,7 +3158,7 @@ WHERE
 				}
 				else
 				{
-					ReconcileTemplatizedRow((int)FinanceBankItemTypes.Value.LiabilityRepayment, bankFileRow, bankTransactionRow);
+					ReconcileTemplatizedRow((int)BankItemType.LiabilityAcquittance, bankFileRow, bankTransactionRow);
 				}
 
 				return;
@@ -3178,7 +3177,7 @@ WHERE
 
 			// Partners on a running account are paid against their open receivables in due-date
 			// order, without reading voucher numbers from the details text.
-			if (partnerId > 0 && bankTransactionRow.Side == (int)BankTransactionSide.Value.Credit && PartnerRunningAccount(partnerId))
+			if (partnerId > 0 && bankTransactionRow.Side == (int)BankTransactionSide.Credit && PartnerRunningAccount(partnerId))
 			{
 				List<VoucherInfo> voucherInfos = new List<VoucherInfo>();
 				FindPartnerUnpaidReceivables(bankTransactionRow.PartnerId, voucherInfos);
@@ -3209,7 +3208,7 @@ WHERE
 				}
 
 				bool found = false;
-				if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Credit)
+				if (bankTransactionRow.Side == (int)BankTransactionSide.Credit)
 				{
 					StringCollection voucherNumCollection = GetReceivableVoucherNumCollection(details);
 
@@ -3305,7 +3304,7 @@ WHERE
 				}
 				if (!string.IsNullOrEmpty(details))
 				{
-					if (bankTransactionRow.Side == (int)BankTransactionSide.Value.Credit)
+					if (bankTransactionRow.Side == (int)BankTransactionSide.Credit)
 					{
 						StringCollection voucherNumCollection = GetReceivableVoucherNumCollection(details);
 

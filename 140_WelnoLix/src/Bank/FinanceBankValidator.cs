@@ -1,3 +1,4 @@
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -10,7 +11,6 @@ using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Util;
-using WelnoLix.UI.Bank;
 
 namespace WelnoLix.Bank
 {

@@ -271,7 +271,7 @@ namespace WelnoLix.Cash {
         /// </summary>
         internal static string DataSpaceName(int fileId)
         {
-            return string.Format(@"{0}.{1}", (int)Jalsanex.Cloud.CloudAreaName.Finance, fileId);
+            return string.Format(@"{0}.{1}", (int)RalbeRio.Data.TableType.FinanceCashFile, fileId);
         }
 
         /// <summary>
@@ -521,7 +521,7 @@ namespace WelnoLix.Cash {
             {
                 if (!RalbeRio.Login.ContoUser.GetFuncRight("FinanceCash.Finalisation", base.Connection, base.Transaction))
                 {
-                    throw new Jalsanex.Util.VoucherHandlerException(Base.CMessageBox.WarningRightsMissing);
+                    throw new Jalsanex.Util.VoucherHandlerException(Jalsanex.Base.CMessageBox.WarningRightsMissing);
                 }
             }
 
@@ -584,11 +584,11 @@ namespace WelnoLix.Cash {
         /// Finalises a draft. It needs the FinanceCash.Finalisation right even when the voucher is
         /// not a draft, and in that case nothing else happens.
         /// </summary>
-        public void FinanlzeIt()
+        public void FinalizeIt()
         {
             if (!RalbeRio.Login.ContoUser.GetFuncRight("FinanceCash.Finalisation", base.Connection, base.Transaction))
             {
-                throw new Jalsanex.Util.VoucherHandlerException(Base.CMessageBox.WarningRightsMissing);
+                throw new Jalsanex.Util.VoucherHandlerException(Jalsanex.Base.CMessageBox.WarningRightsMissing);
             }
 
             if (IsDraft) //Finalize draft
@@ -711,7 +711,7 @@ WHERE t1.FinanceCashId = @FinanceCashId OR t2.FinanceCashId = @FinanceCashId;";
             }
 
             RalbeRio.Data.ChangeLog.StoreRecordChangeLog(this.ChangeLog, FinanceCashRow.AvatarId
-                                        , Conto.Login.ContoUser.Id, base.Connection, base.Transaction);
+                                        , RalbeRio.Login.ContoUser.Id, base.Connection, base.Transaction);
 
             if (this.IsTemplate)
             {
@@ -799,7 +799,7 @@ WHERE t1.FinanceCashId = @FinanceCashId OR t2.FinanceCashId = @FinanceCashId;";
         public void BookVoucher()
         {
 
-            Ledger.AvatarLedgerWriter awr = new Conto.Finance.Ledger.AvatarLedgerWriter(FinanceCashRow.AvatarId, FinanceCashFileRow.TaxYearId, base.Connection, base.Transaction);
+            RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter awr = new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(FinanceCashRow.AvatarId, base.Connection, base.Transaction);
 
         }
 		
@@ -825,7 +825,7 @@ WHERE t1.FinanceCashId = @FinanceCashId OR t2.FinanceCashId = @FinanceCashId;";
 
             // For an existing voucher, VoucherSide is still 0 here because it is read from the row
             // further down. So any side other than In loads the Out tax types.
-            if (VoucherSide == (int)Ledger.VoucherSide.In)
+            if (VoucherSide == Jalsanex.Util.AccountSide.Debit)
             {
                 taxTypeTableAdapter.FillSideIn(financeCashDataSet.TaxType, FinanceCashFileRow.TaxYearId, RalbeRio.Data.Globals.CurrentBookingDate.NativeValue, IsNewRec);
             }
@@ -889,9 +889,9 @@ WHERE t1.FinanceCashId = @FinanceCashId OR t2.FinanceCashId = @FinanceCashId;";
 				} else{
 
                     if (this.FinanceCashFileRow.IsClosed)
-						throw new Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningYearClosed);
+						throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningYearClosed);
 
-					throw new Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningFileClosed);
+					throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningFileClosed);
 
 				}
 

@@ -1,3 +1,4 @@
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System;
 using System.Data.SqlClient;
 using RalbeRio.Util;
@@ -24,7 +25,7 @@ namespace WelnoLix.Cash
         /// Read once per handler instance when it is created. This is the access level given to a
         /// new FileStore row.
         /// </summary>
-        private Int32 AttachmentDefaultAccess = Conto.Data.SystemProfile.GetValueAsInt("Attachment.DefaultAccess.Generated");
+        private Int32 AttachmentDefaultAccess = RalbeRio.Data.SystemProfile.GetValueAsInt("Attachment.DefaultAccess.Generated");
 
         private ReportLoader reportLoader = null;
         private FinanceCashDataSet financeCashDataSet = null;
@@ -100,7 +101,7 @@ namespace WelnoLix.Cash
                     AccountTableAdapter.Fill(cashVoucherDataSet.Account, Id);
                     ContoUserTableAdapter.Fill(cashVoucherDataSet.ContoUser, ContoUser.Id);
 
-                    reportLoader.LanguageId = Conto.Data.SystemProfile.GetValueAsString("Data.Language.Default");
+                    reportLoader.LanguageId = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
                     reportLoader.SetData(cashVoucherDataSet);
 
                     // With the null printer set, the voucher is only exported and archived, and
@@ -140,7 +141,7 @@ namespace WelnoLix.Cash
             }
             else
             {
-                throw new Base.InvalidValueException(LocalText.ErrorOccured);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.ErrorOccured);
             }
         }
         #endregion

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using RalbeRio.Common;
 using RalbeRio.Data;
@@ -26,7 +27,7 @@ namespace WelnoLix.GALREFEN
       importSettings = null;
 
       // A dialog result other than OK, Abort or Cancel returns Fail.
-      RecResults result = RecResults.Fail;
+      RecResults result = RecResults.Aborted;
       using (FinanceGALREFENImportCXInput inputForm = new FinanceGALREFENImportCXInput(taxYearId, payable))
       {
         switch (inputForm.SafeShowDialog(owner))
@@ -36,14 +37,14 @@ namespace WelnoLix.GALREFEN
             galrefenInvoiceData = inputForm.GalrefenInvoiceData;
             importSettings = (FinanceGALREFENImportSettings) inputForm.ImportSettings.Clone();
 
-            result = RecResults.OK;
+            result = RecResults.Success;
             break;
           case DialogResult.Abort:
-            result = RecResults.Invalid;
+            result = RecResults.Aborted;
             break;
 
           case DialogResult.Cancel:
-            result = RecResults.Cancel;
+            result = RecResults.Cancelled;
             break;
         }
       }
@@ -94,7 +95,7 @@ namespace WelnoLix.GALREFEN
     {
       // Pushes pending tax type and account edits into ImportSettings before they are read or
       // cloned.
-      Developer.EndEditBinding(financeGALREFENImportSettingsBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeGALREFENImportSettingsBindingSource);
 
       // Falls back to Gross when the radio value is not an int. Any int other than Gross maps to
       // VatBreakdown.
@@ -536,7 +537,7 @@ namespace WelnoLix.GALREFEN
     private Custom.XCTextEdit fileNameEdit;
     private DevExpress.XtraLayout.LayoutControlItem fileNameLayoutItem;
     private Custom.XCLookUpEdit taxTypeCombo;
-    private Firm.XCAccountEdit accountEdit;
+    private RalbeRio.Firm.XCAccountEdit accountEdit;
     private DevExpress.XtraLayout.LayoutControlGroup settingsLayoutGroup;
     private DevExpress.XtraLayout.LayoutControlItem taxTypeLayoutItem;
     private DevExpress.XtraLayout.LayoutControlItem accountLayoutItem;

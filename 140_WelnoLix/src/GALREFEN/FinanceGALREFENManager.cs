@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 using System;
 using Jalsanex.Db;
 using Jalsanex.GALREFEN;
@@ -23,11 +24,11 @@ namespace WelnoLix.GALREFEN
         {
             switch (galrefenInvoiceData.XmlVersion)
             {
-                case GALREFENVersion.Value.V1_1:
+                case GALREFENVersion.Value.Ver11:
                     FinanceGALREFENManager11 financeGALREFENManager11 = new FinanceGALREFENManager11(this.Connection, this.Transaction);
                     financeGALREFENManager11.ProcessInvoiceData(galrefenInvoiceData, financePayableDataSet);
                     break;
-                case GALREFENVersion.Value.V2_0:
+                case GALREFENVersion.Value.Ver20:
                     FinanceGALREFENManager20 financeGALREFENManager20 = new FinanceGALREFENManager20(this.Connection, this.Transaction);
                     financeGALREFENManager20.ProcessInvoiceData(galrefenInvoiceData, financePayableDataSet);
                     break;

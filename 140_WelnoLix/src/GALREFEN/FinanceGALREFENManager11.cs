@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 using System;
 using Jalsanex.Db;
 using System.IO;
@@ -18,7 +19,7 @@ namespace WelnoLix.GALREFEN
         {
         }
 
-        public override void ProcessInvoiceData(Jalsanex.GALREFEN.GALREFENInvoiceData galrefenInvoiceData, FinancePayableDataSet financePayableDataSet)
+        public void ProcessInvoiceData(Jalsanex.GALREFEN.GALREFENInvoiceData galrefenInvoiceData, FinancePayableDataSet financePayableDataSet)
         {
             Invoice invoice = null;
 

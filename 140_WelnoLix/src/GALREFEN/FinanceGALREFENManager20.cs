@@ -1,3 +1,4 @@
+using WelnoLix.Payable;
 using System;
 using Jalsanex.Db;
 using System.IO;
@@ -22,7 +23,7 @@ namespace WelnoLix.GALREFEN
         {
         }
 
-        public override void ProcessInvoiceData(Jalsanex.GALREFEN.GALREFENInvoiceData galrefenInvoiceData, FinancePayableDataSet financePayableDataSet)
+        public void ProcessInvoiceData(Jalsanex.GALREFEN.GALREFENInvoiceData galrefenInvoiceData, FinancePayableDataSet financePayableDataSet)
         {
             InvoiceData invoiceData = null;
 
@@ -43,7 +44,7 @@ namespace WelnoLix.GALREFEN
             financePayableRow.VoucherDate = (DateTime)invoiceData.invoiceIssueDate;
             financePayableRow.VoucherNum = invoiceData.invoiceNumber;
             // Only the first item of invoiceMain is imported; an empty Items array throws here.
-            InvoiceType invoiceType = invoiceData.invoiceMain.Items[0] as InvoiceType;
+            Jalsanex.GALREFEN.V20.InvoiceType invoiceType = invoiceData.invoiceMain.Items[0] as Jalsanex.GALREFEN.V20.InvoiceType;
 
             if (invoiceType == null)
             {

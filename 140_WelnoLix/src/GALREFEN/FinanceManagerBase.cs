@@ -1,4 +1,5 @@
 #region Using Directives
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System.Data.SqlClient;
 
 using RalbeRio.Util;

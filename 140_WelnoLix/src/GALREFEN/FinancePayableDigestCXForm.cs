@@ -334,9 +334,9 @@ namespace WelnoLix.GALREFEN
 			//
 			try
 			{
-				Developer.EndEditBinding(digestSettingsBindingSource);
-				Developer.EndEditBinding(galreFenInvoiceDigestParamsBindingSource);
-				Developer.EndEditBinding(financeGALREFENImportSettingsBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(digestSettingsBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(galreFenInvoiceDigestParamsBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeGALREFENImportSettingsBindingSource);
 			}
 			catch { }
 

@@ -23,7 +23,7 @@ namespace WelnoLix.GALREFEN
             galrefenInvoiceData = null;
             importSettings = null;
 
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
 
             using (FinancePayableDownloadCXInput f = new FinancePayableDownloadCXInput(invoiceNumber, taxNumber, taxYearId))
             {
@@ -36,13 +36,13 @@ namespace WelnoLix.GALREFEN
                         // The caller gets the result of Clone, not the instance bound to this
                         // dialog's editors.
                         importSettings = (FinanceGALREFENImportSettings)f.ImportSettings.Clone();
-                        result = RecResults.Save;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.Delete;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
@@ -136,7 +136,7 @@ namespace WelnoLix.GALREFEN
 
             // Commits pending edits in the tax type and account editors into ImportSettings before
             // it is used.
-            Developer.EndEditBinding(this.financeGALREFENImportSettingsBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeGALREFENImportSettingsBindingSource);
 
             // Falls back to 1 (Simple) when the radio group holds no boxed int, such as null.
             var importMode = 1;

@@ -142,10 +142,10 @@ namespace WelnoLix.GALREFEN
                     voucher.FinancePayableRow, RootPayableId, VoucherTypeId);
             }
 
-            FinancePayableGALREFENManager financePayableGALREFENManager = new FinancePayableGALREFENManager(Connection, Transaction);
+            FinanceGALREFENManager financePayableGALREFENManager = new FinanceGALREFENManager(Connection, Transaction);
             // Runs before the cash-book handling, so the CashBookRegister count below reflects
             // what loading and processing produced.
-            financePayableGALREFENManager.ProcessInvoiceData(InvoiceData, voucher.FinancePayableDataSet, ImportSettings);
+            financePayableGALREFENManager.ProcessInvoiceData(InvoiceData, voucher.FinancePayableDataSet);
             
             if (mCashBookTransaction)
             {

@@ -368,9 +368,9 @@ namespace WelnoLix.GALREFEN
             {
                 // Pushes pending editor values into DigestSettings. Failures are ignored so that
                 // the import mode below is still updated.
-                Developer.EndEditBinding(digestSettingsBindingSource);
-                Developer.EndEditBinding(galreFenInvoiceDigestParamsBindingSource);
-                Developer.EndEditBinding(financeGALREFENImportSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(digestSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(galreFenInvoiceDigestParamsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeGALREFENImportSettingsBindingSource);
             }
             catch { }
 

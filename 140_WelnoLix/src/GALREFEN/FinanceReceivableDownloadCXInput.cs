@@ -44,13 +44,13 @@ namespace WelnoLix.GALREFEN
                         // Hand the caller a clone so the returned settings stay independent of the
                         // instance bound to this dialog's editors.
                         importSettings = (FinanceGALREFENImportSettings)fCXInput.ImportSettings.Clone();
-                        ret = RecResults.Ok;
+                        ret = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        ret = RecResults.InvalidParam;
+                        ret = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        ret = RecResults.Cancel;
+                        ret = RecResults.Cancelled;
                         break;
                 }
             }
@@ -126,7 +126,7 @@ namespace WelnoLix.GALREFEN
 
             // Commit pending edits of the tax type and account editors into ImportSettings before
             // it is read or returned.
-            Developer.EndEditBinding(financeGALREFENImportSettingsBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeGALREFENImportSettingsBindingSource);
 
             // Itemised is the fallback when the radio group holds no int; any value other than 1
             // means VAT summary.

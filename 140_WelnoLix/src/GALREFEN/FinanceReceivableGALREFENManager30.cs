@@ -1,3 +1,6 @@
+using GALREFENUtil = Jalsanex.GALREFEN.V30.GALREFENUtil;
+using InvoiceAppearanceType = Jalsanex.GALREFEN.V30.InvoiceAppearanceType;
+using InvoiceCategoryType = Jalsanex.GALREFEN.V30.InvoiceCategoryType;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -66,12 +69,12 @@ namespace WelnoLix.GALREFEN
 			// filled, and an empty table throws here.
 			FinanceReceivableDataSet.FinanceReceivableRow financeReceivableRow = financeReceivableDataSet.FinanceReceivable[0];
 
-			financeReceivableRow.TransactionTypeId = (int)TransactionType.Value.Normal;
+			financeReceivableRow.TransactionTypeId = (int)FinanceUtils.FinanceReceivableTransactionTypes.Domestic;
 			financeReceivableRow.VoucherDate = (DateTime)invoiceData.invoiceIssueDate;
 			financeReceivableRow.VoucherNum = invoiceData.invoiceNumber;
 
 			// Loading the first invoice tag
-			InvoiceType invoice = ((invoiceData.invoiceMain.Items)[0] as InvoiceType);
+			Jalsanex.GALREFEN.V30.InvoiceType invoice = ((invoiceData.invoiceMain.Items)[0] as Jalsanex.GALREFEN.V30.InvoiceType);
 
 			// Only the first item of invoiceMain is considered. If it is not an InvoiceType, the
 			// method returns with only the date, number and transaction type set. No items are
@@ -79,8 +82,8 @@ namespace WelnoLix.GALREFEN
 			if (invoice is null) { return; }
 
 			// A present invoiceReference marks a modifying invoice, which is booked as a
-			// Regulation voucher.
-			financeReceivableRow.VoucherType = (int)(invoice.invoiceReference is null ? Finance.VoucherTrcType.Value.Invoice : Finance.VoucherTrcType.Value.Regulation);
+			// crediting voucher.
+			financeReceivableRow.VoucherType = (int)(invoice.invoiceReference is null ? WelnoLix.VoucherType.Standard : WelnoLix.VoucherType.Crediting);
 
 			// This must run before ManageFinanceTaxVoucherInfo, which copies PartnerId,
 			// TransactionTypeId and CashAccounting from the header row. It also overwrites the
@@ -191,20 +194,20 @@ namespace WelnoLix.GALREFEN
 			// debit type. Mode 1 wins if both exist, and Unknown is used when neither does.
 			financeTaxVoucherInfoRow.VoucherTypeId = financeReceivableDataSet.FinanceReceivableLink.Select(
 				string.Format("FromFinanceReceivableId = {0} AND Mode = 1", financeReceivableRow.Id)).Length != 0
-					? (int)VoucherType.Value.ReceivableCreditType
+					? 1 /* credit type, as in FinanceReceivableGALREFENManager20 */
 					: (financeReceivableDataSet.FinanceReceivableLink.Select(
 						string.Format("FromFinanceReceivableId = {0} AND Mode = 2", financeReceivableRow.Id)).Length != 0
-							? (int)VoucherType.Value.ReceivableDebitType
-							: (int)VoucherType.Value.Unknown);
+							? 2 /* debit type */
+							: 0 /* unknown */);
 			// Deposit stores a VoucherType value. A deposit header always gives the credit type.
 			// Otherwise a Mode 3 link gives the debit type, and Unknown is used when there is
 			// none.
 			financeTaxVoucherInfoRow.Deposit = financeReceivableRow.Deposit
-				? (int)VoucherType.Value.ReceivableCreditType
+				? 1 /* credit type, as in FinanceReceivableGALREFENManager20 */
 				: (financeReceivableDataSet.FinanceReceivableLink.Select(
 					string.Format("FromFinanceReceivableId = {0} AND Mode = 3", financeReceivableRow.Id)).Length != 0
-						? (int)VoucherType.Value.ReceivableDebitType
-						: (int)VoucherType.Value.Unknown);
+						? 2 /* debit type */
+						: 0 /* unknown */);
 
 			string customerVatData = null;
 			if (invoiceHead.customerInfo.customerVatData is not null)
@@ -254,7 +257,7 @@ namespace WelnoLix.GALREFEN
 
 			if (invoiceHead.customerInfo.customerVatData is null)
 			{
-				financeReceivableRow.TransactionTypeId = (int)TransactionType.Value.Cash;
+				financeReceivableRow.TransactionTypeId = (int)FinanceUtils.FinanceReceivableTransactionTypes.Other;
 			}
 			else
 			{
@@ -262,19 +265,19 @@ namespace WelnoLix.GALREFEN
 				{
 					case ItemChoiceType.communityVatNumber:
 						{
-							financeReceivableRow.TransactionTypeId = (int)TransactionType.Value.Community;
+							financeReceivableRow.TransactionTypeId = (int)FinanceUtils.FinanceReceivableTransactionTypes.EuShopping;
 							idPartner = FindPartnerByCommunityTaxNumber(invoiceHead.customerInfo.customerVatData.Item as string);
 							break;
 						}
 					case ItemChoiceType.thirdStateTaxId:
 						{
-							financeReceivableRow.TransactionTypeId = (int)TransactionType.Value.Cash;
+							financeReceivableRow.TransactionTypeId = (int)FinanceUtils.FinanceReceivableTransactionTypes.Other;
 
 							break;
 						}
 					default:
 						{
-							financeReceivableRow.TransactionTypeId = (int)TransactionType.Value.Normal;
+							financeReceivableRow.TransactionTypeId = (int)FinanceUtils.FinanceReceivableTransactionTypes.Domestic;
 
 							CustomerTaxNumberType customerTaxNumber = invoiceHead.customerInfo.customerVatData.Item as CustomerTaxNumberType;
 
@@ -359,7 +362,7 @@ namespace WelnoLix.GALREFEN
 			if (!(line.productCodes is null))
 			{
 				IEnumerable<ProductCodeType> productCodes = line.productCodes.Where(x =>
-					x.productCodeCategory == ProductCodeCategoryType.INTRASTAT && x.ItemElementName == ItemChoiceType1.productCodeValue);
+					x.productCodeCategory == ProductCodeCategoryType.KN && x.ItemElementName == ItemChoiceType1.productCodeValue);
 				if (productCodes.Any())
 				{
 					// Only the first INTRASTAT code that carries a value is used. Other code
@@ -396,7 +399,7 @@ namespace WelnoLix.GALREFEN
 			if (line.advanceData.advanceIndicator)
 			{
 				financeReceivableItemRow.DepositCrediting = true;
-				financeReceivableItemRow.ItemTypeId = (int)(Finance.ItemType.Value.Other);
+				financeReceivableItemRow.ItemTypeId = (int)(WelnoLix.ItemType.Value.Other);
 
 				if (!(line.advanceData.advancePaymentData is null))
 				{
@@ -440,17 +443,17 @@ namespace WelnoLix.GALREFEN
 								// A null ValidUntil makes the validity range open-ended, so the
 								// tax row is valid from ValidFrom onwards.
 								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (GALREFENType = @GALREFENType) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
-								cmd.Parameters.AddWithValue("@GALREFENType", (int)NetworkIB.XML.TaxGALREFENType.Value.MarginScheme);
+								cmd.Parameters.AddWithValue("@GALREFENType", (int)GALREFENVatType.Value.MarginSchemeIndicator);
 								cmd.Parameters.AddWithValue("@GALREFENTypeCase", ((MarginSchemeType)vatRate.Item).ToString());
 								break;
 							}
 						case ItemChoiceType2.vatExemption:
 							{
 								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (BAFRate = 0) AND (GALREFENType = @GALREFENType) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
-								cmd.Parameters.AddWithValue("@GALREFENType", (int)NetworkIB.XML.TaxGALREFENType.Value.Exempt);
+								cmd.Parameters.AddWithValue("@GALREFENType", (int)GALREFENVatType.Value.Exemption);
 								break;
 							}
-						case ItemChoiceType2.vatRate:
+						case ItemChoiceType2.vatContent:
 							{
 								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (Rate = @Rate) AND (GALREFENType = @GALREFENType) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
 								decimal vatRateAmount = (decimal)vatRate.Item;
@@ -462,13 +465,13 @@ namespace WelnoLix.GALREFEN
 								decimal rate = Math.Round(vatRateAmount * 100 / (1 - vatRateAmount));
 
 								cmd.Parameters.AddWithValue("@Rate", rate);
-								cmd.Parameters.AddWithValue("@GALREFENType", (int)NetworkIB.XML.TaxGALREFENType.Value.Normal);
+								cmd.Parameters.AddWithValue("@GALREFENType", (int)GALREFENVatType.Value.Percentage);
 								break;
 							}
-						case ItemChoiceType2.vatAmount:
+						case ItemChoiceType2.vatDomesticReverseCharge:
 							{
 								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 1) AND (IsExtraChargeRate = 0) AND (BAFRate <> 0) AND (GALREFENType = @GALREFENType) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
-								cmd.Parameters.AddWithValue("@GALREFENType", (int)NetworkIB.XML.TaxGALREFENType.Value.BAF);
+								cmd.Parameters.AddWithValue("@GALREFENType", (int)GALREFENVatType.Value.DomesticReverseCharge);
 								break;
 							}
 						case ItemChoiceType2.noVatCharge:
@@ -476,24 +479,24 @@ namespace WelnoLix.GALREFEN
 								// A missing case code on either side matches a missing one on the
 								// other. Otherwise the case code must equal GALREFENTypeCase exactly.
 								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (Rate = 0) AND (GALREFENType = @GALREFENType) AND (ISNULL(GALREFENTypeCase, '') = ISNULL(@GALREFENTypeCase, '')) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
-								cmd.Parameters.AddWithValue("@GALREFENType", (int)NetworkIB.XML.TaxGALREFENType.Value.Oss);
+								cmd.Parameters.AddWithValue("@GALREFENType", (int)GALREFENVatType.Value.NoVatCharge);
 								cmd.Parameters.AddWithValue("@GALREFENTypeCase", (vatRate.Item as DetailedReasonType).@case);
 								break;
 							}
-						case ItemChoiceType2.outsideTheScopeOfVat:
+						case ItemChoiceType2.vatOutOfScope:
 							{
 								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (Rate = 0) AND (GALREFENType = @GALREFENType) AND (ISNULL(GALREFENTypeCase, '') = ISNULL(@GALREFENTypeCase, '')) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
-								cmd.Parameters.AddWithValue("@GALREFENType", (int)NetworkIB.XML.TaxGALREFENType.Value.OutsideSubjectOSS);
+								cmd.Parameters.AddWithValue("@GALREFENType", (int)GALREFENVatType.Value.OutOfScope);
 								cmd.Parameters.AddWithValue("@GALREFENTypeCase", (vatRate.Item as DetailedReasonType).@case);
 								break;
 							}
-						case ItemChoiceType2.vatRatePercentage:
+						case ItemChoiceType2.vatPercentage:
 							{
 								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (Rate = @Rate) AND (GALREFENType = @GALREFENType) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
 								// vatRatePercentage is a fraction of the net amount, so 0.27 is
 								// looked up as Rate 27.
 								cmd.Parameters.AddWithValue("@Rate", 100 * (decimal)vatRate.Item);
-								cmd.Parameters.AddWithValue("@GALREFENType", (int)NetworkIB.XML.TaxGALREFENType.Value.Normal);
+								cmd.Parameters.AddWithValue("@GALREFENType", (int)GALREFENVatType.Value.Percentage);
 								break;
 							}
 					}
@@ -593,7 +596,7 @@ namespace WelnoLix.GALREFEN
 				// tax. For example, gross 12700 with share 0.2126 gives tax 2700.02, which rounds
 				// to 2700 in HUF, so net is 10000.
 				decimal preTaxVal = item.lineGrossAmountSimplified;
-				if (item.lineVatRate.ItemElementName == ItemChoiceType2.vatRate)
+				if (item.lineVatRate.ItemElementName == ItemChoiceType2.vatContent)
 				{
 					decimal taxRate = (decimal)item.lineVatRate.Item;
 					int rounding = "HUF".Equals(financeReceivableRow.CurrencyId, StringComparison.InvariantCultureIgnoreCase) ? 0 : 2;
@@ -646,7 +649,7 @@ namespace WelnoLix.GALREFEN
 				financeReceivableItemRow.Name = string.Format("#{0}", lineNr);
 
 				decimal preTaxVal = item.vatContentGrossAmount;
-				if (item.vatRate.ItemElementName == ItemChoiceType2.vatRate)
+				if (item.vatRate.ItemElementName == ItemChoiceType2.vatContent)
 				{
 					decimal taxRate = (decimal)item.vatRate.Item;
 					int rounding = "HUF".Equals(financeReceivableRow.CurrencyId, StringComparison.InvariantCultureIgnoreCase) ? 0 : 2;
@@ -742,7 +745,7 @@ namespace WelnoLix.GALREFEN
 						// The computed fallback applies only to vatRatePercentage: net 10000 at
 						// 0.27 gives 2700. For other rate kinds without VAT or gross data, Tax
 						// stays unset.
-						if (item.lineVatRate.ItemElementName == ItemChoiceType2.vatRatePercentage)
+						if (item.lineVatRate.ItemElementName == ItemChoiceType2.vatPercentage)
 						{
 							int rounding = "HUF".Equals(financeReceivableRow.CurrencyId, StringComparison.InvariantCultureIgnoreCase) ? 0 : 2;
 							financeReceivableItemRow.Tax = decimal.Round(financeReceivableItemRow.Amount * ((decimal)item.lineVatRate.Item), rounding, System.MidpointRounding.AwayFromZero);

@@ -24,7 +24,7 @@ namespace WelnoLix.GroupTax
         /// </summary>
         private bool Processed = false;
 
-        private Conto.Data.FirmData mFirmData = null;
+        private RalbeRio.Data.FirmData mFirmData = null;
         private readonly WaitBox mWaitBox = new WaitBox();
 
         /// <summary>
@@ -204,8 +204,8 @@ namespace WelnoLix.GroupTax
         {
             try
             {
-                Developer.EndEditBinding(declarationSettingsBindingSource);
-                Developer.EndEditBinding(declarationInfoBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(declarationSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(declarationInfoBindingSource);
             }
             catch
             {

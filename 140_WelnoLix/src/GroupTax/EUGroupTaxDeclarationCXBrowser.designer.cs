@@ -84,7 +84,7 @@ namespace WelnoLix.GroupTax
             this.colVATRegNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPartnerName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.partnerEdit = new RalbeRio.Partner.XCPartnerEdit();
+            this.partnerEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.taxYearCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.scheduleCombo = new Jalsanex.Custom.XCLookUpEdit();
@@ -535,7 +535,7 @@ namespace WelnoLix.GroupTax
         private LayoutControlItem scheduleLayoutItem;
         private LayoutControlItem fromDateLayoutItem;
         private LayoutControlItem toDateLayoutItem;
-        private RalbeRio.Partner.XCPartnerEdit partnerEdit;
+        private RalbeRio.Partner.UI.XCPartnerEdit partnerEdit;
         private LayoutControlItem partnerLayoutItem;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
         private EUGroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;

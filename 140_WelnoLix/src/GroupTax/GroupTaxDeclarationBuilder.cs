@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using RalbeRio.Data;
-using WelnoLix.ProfitTax;
 using WelnoLix.TaxDeclaration;
 using WelnoLix.VatReturn;
 using Jalsanex.Config;
@@ -12,7 +11,6 @@ using Jalsanex.Util;
 using Jalsanex.Validator;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using WelnoLix.FxAccountantData;
 using System.Linq;
 
 namespace WelnoLix.GroupTax
@@ -51,7 +49,7 @@ namespace WelnoLix.GroupTax
 
       // The predecessor VAT number is read from the firm row once and reused on the main sheet and
       // on every partner sheet.
-      PredecessorVATNumber = VATNumberHU.ElectronicFormat(mFirmData.mDataRow["PredecessorVATNumber"].ToString());
+      PredecessorVATNumber = VATNumberHU.ElectronicFormat(mFirmData.PredecessorVATNumber);
 
       TaxReturnUseFulfilmentDate = SystemProfile.GetValueAsBool("Finance.TaxReturn.UseFulfilmentDate");
 
@@ -379,7 +377,7 @@ namespace WelnoLix.GroupTax
 
       MainForm.Info.Taxpayer.Name = mFirmData.ShortName;
       MainForm.Info.Taxpayer.VatNumber = VATNumberHU.ElectronicFormat(mFirmData.VATNumberGroup);
-      MainForm.Info.Taxpayer.UTR = mFirmData.mDataRow["UTR"].ToString();
+      MainForm.Info.Taxpayer.UTR = mFirmData.UTR;
 
 			MainForm.Info.Period.From = Settings.FromDate;
 			MainForm.Info.Period.To = Settings.ToDate;

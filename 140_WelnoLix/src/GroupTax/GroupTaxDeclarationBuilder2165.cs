@@ -38,7 +38,7 @@ namespace WelnoLix.GroupTax
             Settings = settings;
             // The predecessor VAT number is converted to electronic format once, when the builder
             // is created.
-            PredecessorVATNumber = VATNumberHU.ElectronicFormat(FirmData.mDataRow["PredecessorVATNumber"].ToString());
+            PredecessorVATNumber = VATNumberHU.ElectronicFormat(FirmData.PredecessorVATNumber);
             // When this profile flag is true, invoice and correction lines show the fulfilment
             // date instead of the completion date.
             TaxReturnUseFulfilmentDate = SystemProfile.GetValueAsBool("Finance.TaxReturn.UseFulfilmentDate");
@@ -361,7 +361,7 @@ namespace WelnoLix.GroupTax
             MainForm.Info.Version = "1.0";
             MainForm.Info.Taxpayer.Name = FirmData.ShortName;
             MainForm.Info.Taxpayer.VatNumber = VATNumberHU.ElectronicFormat(FirmData.VATNumberGroup);
-            MainForm.Info.Taxpayer.UTR = FirmData.mDataRow["UTR"].ToString();
+            MainForm.Info.Taxpayer.UTR = FirmData.UTR;
             MainForm.Info.Period.From = Settings.FromDate;
             MainForm.Info.Period.To = Settings.ToDate;
 

@@ -21,11 +21,8 @@ using RalbeRio;
 using RalbeRio.Plugin;
 using RalbeRio.Report;
 using RalbeRio.Data;
-using RalbeRio.Data.Firm;
-using RalbeRio.Data.Partner;
 using WelnoLix.TaxDeclaration;
 using WelnoLix.VatReturn;
-using RalbeRio.Report.Finance.VatReturn;
 using RalbeRio.Firm;
 using RalbeRio.Login;
 
@@ -2451,8 +2448,8 @@ namespace WelnoLix.GroupTax
             try
             {
                 // Az űrlapon megadott adatok tovább tárolása a kötött forrásban
-                Developer.EndEditBinding(this.financeVatReturnSettingsBindingSource);
-                Developer.EndEditBinding(this.taxDeclarationInfoBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeVatReturnSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxDeclarationInfoBindingSource);
             }
             catch {}
 
@@ -2879,7 +2876,7 @@ namespace WelnoLix.GroupTax
             TaxDeclarationUtil.SerializeToXmlFile(taxDeclaration, fileName);
         }
 
-        private Finance.TaxDeclaration.TaxDeclarationBase CreateTaxDeclaration2065()
+        private WelnoLix.TaxDeclaration.TaxDeclarationBase CreateTaxDeclaration2065()
         {
             GroupTaxDeclarationBuilder2065 builder = new GroupTaxDeclarationBuilder2065(mFirmData,
                 groupTaxDeclarationActionDataSet, Settings);
@@ -2887,7 +2884,7 @@ namespace WelnoLix.GroupTax
             return builder.TaxDeclaration;
         }
 
-        private Finance.TaxDeclaration.TaxDeclarationBase CreateTaxDeclaration2165()
+        private WelnoLix.TaxDeclaration.TaxDeclarationBase CreateTaxDeclaration2165()
         {
             // Partner names are resolved first, using the chosen PartnerNameType and the database
             // connection. The filled PartnerNameValue is an input to the value builder.

@@ -1,10 +1,7 @@
+using WelnoLix.Browsers;
 using Jalsanex.Base;
-using Jalsanex.Base.EventArguments;
 using RalbeRio.Data;
-using WelnoLix.Config;
-using WelnoLix.Reg;
 using WelnoLix.Tax;
-using RalbeRio.Link.Tax;
 using RalbeRio.Login;
 using RalbeRio.Report;
 using RalbeRio.ReportX;
@@ -50,7 +47,7 @@ namespace WelnoLix.GroupTax
         private int mId = 0;
         #endregion
         private DevExpress.XtraGrid.Columns.GridColumn colPartnerName;
-        private Conto.Partner.XCPartnerEdit partnerEdit;
+        private RalbeRio.Partner.UI.XCPartnerEdit partnerEdit;
         private DevExpress.XtraLayout.LayoutControlItem partnerLayoutItem;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
         private GroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
@@ -464,7 +461,7 @@ namespace WelnoLix.GroupTax
             this.colVATRegNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPartnerName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.partnerEdit = new RalbeRio.Partner.XCPartnerEdit();
+            this.partnerEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.taxYearCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.scheduleCombo = new Jalsanex.Custom.XCLookUpEdit();

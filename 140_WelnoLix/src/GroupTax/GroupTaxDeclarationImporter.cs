@@ -62,7 +62,7 @@ internal sealed class GroupTaxDeclarationImporter
         {
             // User id and password are passed only for SQL Server authentication. Otherwise empty
             // strings are passed.
-            connectionString = ConnectionManager.BuildConnectionString(dbAlias.LocalDB, dbAlias.Server, dbAlias.Catalog, dbAlias.Timeout, dbAlias.AuthenticationMode, dbAlias.Authentication == Jalsanex.Db.ConnectionManager.ADODotNetSQLClient2AuthType.SqalmeRexAuthentication ? dbAlias.UserId : string.Empty, dbAlias.Authentication == Jalsanex.Db.ConnectionManager.ADODotNetSQLClient2AuthType.SqalmeRexAuthentication ? dbAlias.Password : string.Empty, dbAlias.Encrypt, dbAlias.RetryCount, dbAlias.RetryInterval);
+            connectionString = ConnectionManager.BuildConnectionString(dbAlias.LocalDB, dbAlias.Server, dbAlias.Catalog, dbAlias.Timeout, dbAlias.AuthenticationMode, dbAlias.Authentication == (int)Jalsanex.Db.ConnectionManager.AuthenticationMode.SpecifiedUser ? dbAlias.UserId : string.Empty, dbAlias.Authentication == (int)Jalsanex.Db.ConnectionManager.AuthenticationMode.SpecifiedUser ? dbAlias.Password : string.Empty, dbAlias.Encrypt, dbAlias.RetryCount, dbAlias.RetryInterval);
         }
 
         // With no alias, the default connection is used.
@@ -84,14 +84,14 @@ internal sealed class GroupTaxDeclarationImporter
 
                 // Robot users and imports into an explicitly given database are logged as system
                 // changes. Everything else is logged under the current user's Id.
-                if (AldedexUser.IsRobot || dbAlias != null)
+                if (RalbeRio.Login.ContoUser.IsRobot || dbAlias != null)
                 {
                     // Runs before UpdateAll, while the parent row is still in its Added state.
-                    ChangeLog.StoreTableChangeLog(mGroupTaxDeclarationDataSet.GroupTaxDeclaration, CLTable.GroupTaxDeclaration, ChangeLog.TypeId.SystemChange, connection, transaction);
+                    ChangeLog.StoreTableChangeLog(mGroupTaxDeclarationDataSet.GroupTaxDeclaration, (int)RalbeRio.Data.TableType.GroupTaxDeclaration, ChangeLog.TypeId.Robot, connection, transaction);
                 }
                 else
                 {
-                    ChangeLog.StoreTableChangeLog(mGroupTaxDeclarationDataSet.GroupTaxDeclaration, CLTable.GroupTaxDeclaration, AldedexUser.Id, connection, transaction);
+                    ChangeLog.StoreTableChangeLog(mGroupTaxDeclarationDataSet.GroupTaxDeclaration, (int)RalbeRio.Data.TableType.GroupTaxDeclaration, RalbeRio.Login.ContoUser.Id, connection, transaction);
                 }
 
                 UpdateAll();

@@ -1,3 +1,7 @@
+using FinanceReceivableTransferDataSetTableAdapters = WelnoLix.IXROTIX.Receivable.FinanceReceivableTransferDataSetTableAdapters;
+using FinanceCashTransferDataSetTableAdapters = WelnoLix.IXROTIX.Cash.FinanceCashTransferDataSetTableAdapters;
+using FinancePayableTransferDataSetTableAdapters = WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters;
+using FinanceMixedTransferDataSetTableAdapters = WelnoLix.IXROTIX.Mixed.FinanceMixedTransferDataSetTableAdapters;
 using System;
 using System.Data.SqlClient;
 using RalbeRio.Data;
@@ -64,7 +68,7 @@ namespace WelnoLix.IXROTIX
             if (!ContoUser.HasDetailRight(dataSpaceName, connection, transaction, out dataSpaceRightName))
             {
                 return new IxrotixReadResult(
-                    IxrotixReadOutcome.AccessDenied,
+                    IxrotixReadOutcome.NotPermitted,
                     null,
                     "nincs olvasási jog ehhez az állományhoz: " + (dataSpaceRightName ?? dataSpaceName),
                     true);
@@ -76,7 +80,7 @@ namespace WelnoLix.IXROTIX
             if (!IxrotixDefaultKind.TrySingleDefaultId("dbo.ClientNo", connection, transaction, out clientNoId))
             {
                 return new IxrotixReadResult(
-                    IxrotixReadOutcome.Unresolved,
+                    IxrotixReadOutcome.Failure,
                     null,
                     "a cégben nincs egyértelmű alapértelmezett partner-azonosító fajta (ClientNo.IsDefault), "
                     + "ezért a partnerkód nem nevezhető meg",
@@ -154,7 +158,7 @@ namespace WelnoLix.IXROTIX
             }
 
             var dto = TransferDataSetDtoReader.Read<FinancePayableTransferDataSetDto>(dataSet);
-            return new IxrotixReadResult(IxrotixReadOutcome.Found, dto, null, collectorCodesResolved);
+            return new IxrotixReadResult(IxrotixReadOutcome.Success, dto, null, collectorCodesResolved);
         }
 
         /// <summary>
@@ -201,7 +205,7 @@ namespace WelnoLix.IXROTIX
             }
 
             var dto = TransferDataSetDtoReader.Read<FinanceReceivableTransferDataSetDto>(dataSet);
-            return new IxrotixReadResult(IxrotixReadOutcome.Found, dto, null, collectorCodesResolved);
+            return new IxrotixReadResult(IxrotixReadOutcome.Success, dto, null, collectorCodesResolved);
         }
 
         /// <summary>
@@ -236,7 +240,7 @@ namespace WelnoLix.IXROTIX
             }
 
             var dto = TransferDataSetDtoReader.Read<FinanceCashTransferDataSetDto>(dataSet);
-            return new IxrotixReadResult(IxrotixReadOutcome.Found, dto, null, collectorCodesResolved);
+            return new IxrotixReadResult(IxrotixReadOutcome.Success, dto, null, collectorCodesResolved);
         }
 
         /// <summary>
@@ -268,7 +272,7 @@ namespace WelnoLix.IXROTIX
             }
 
             var dto = TransferDataSetDtoReader.Read<FinanceMixedTransferDataSetDto>(dataSet);
-            return new IxrotixReadResult(IxrotixReadOutcome.Found, dto, null, collectorCodesResolved);
+            return new IxrotixReadResult(IxrotixReadOutcome.Success, dto, null, collectorCodesResolved);
         }
 
         /// <summary>

@@ -14,6 +14,11 @@ namespace WelnoLix.Mixed {
 	/// </summary>
 	public sealed class FinanceMixed : ConnectedObject {
 
+		/// <summary>FinanceMixed.Generated: Yes = made by a program step (VAT and rate differences, deposits), not typed in.</summary>
+		public enum GeneratedType {
+			Yes = 1,
+		}
+
 		#region private / vars
 
 		/// <summary>
@@ -127,6 +132,11 @@ namespace WelnoLix.Mixed {
 		/// Loads a stored voucher; ids below 1 are rejected because Load takes them as a request
 		/// for a new draft.
 		/// </summary>
+		/// <summary>Loads the mixed voucher with this id, without a transaction.</summary>
+		public FinanceMixed(int AId, SqlConnection AConnection) : this(AId, AConnection, null)
+		{
+		}
+
 		public FinanceMixed(int AId, SqlConnection AConnection, SqlTransaction ATransaction)
 			: base(AConnection, ATransaction) {
 
@@ -188,7 +198,7 @@ namespace WelnoLix.Mixed {
 		/// dot and 42.
 		/// </summary>
 		public static string DataSpaceName(int fileId) {
-			return (string.Format("{0}.{1}", (int) DataSpaceObjectKind.FinanceOutline, fileId));
+			return (string.Format("{0}.{1}", (int)RalbeRio.Data.TableType.FinanceMixedFile, fileId));
 		}
 
 		#endregion Methods / static
@@ -417,7 +427,7 @@ namespace WelnoLix.Mixed {
 		/// Only drafts are finalized; any other type passes silently once the right check succeeds.
 		/// Lacking the right raises an exception before anything changes.
 		/// </summary>
-		public void FinanlzeIt() {
+		public void FinalizeIt() {
 
 			if (!RalbeRio.Login.ContoUser.GetFuncRight("FinanceMixed.Finalisation", Connection,
 			                                              Transaction))
@@ -437,7 +447,7 @@ namespace WelnoLix.Mixed {
 		/// that.
 		/// </summary>
 		public void BookVoucher() {
-			WelnoLix.Ledger.AvatarLedgerWriter fm = new Conto.Finance.Ledger.AvatarLedgerWriter(this.FinanceMixedRow.AvatarId, this.Connection, this.Transaction);
+			RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter fm = new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(this.FinanceMixedRow.AvatarId, this.Connection, this.Transaction);
 		}
 
 		#endregion Methods / public

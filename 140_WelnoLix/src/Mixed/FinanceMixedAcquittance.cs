@@ -2,7 +2,7 @@ namespace WelnoLix.Mixed {
     /// <summary>
     /// Provides methods for loading data and saving data to a database.
     /// </summary>
-    public sealed class FinanceMixedAcquittance: Db.ConnectedObject {
+    public sealed class FinanceMixedAcquittance: Jalsanex.Db.ConnectedObject {
         /// <summary>
         /// This is true for an acquittance that does not exist yet. Load then builds new rows
         /// instead of filling them from the database.
@@ -147,8 +147,8 @@ namespace WelnoLix.Mixed {
         /// Both profile values are read once per instance when it is constructed. A change to the
         /// profile only takes effect for instances created afterwards.
         /// </summary>
-        private bool mDepositTransfer = Data.SystemProfile.GetValueAsBool("Finance.FinanceReceivable.DepositTransfer");
-        private bool mDepositTransferDirectMode = Data.SystemProfile.GetValueAsBool("Finance.FinanceReceivable.DepositTransfer.DirectMode");
+        private bool mDepositTransfer = RalbeRio.Data.SystemProfile.GetValueAsBool("Finance.FinanceReceivable.DepositTransfer");
+        private bool mDepositTransferDirectMode = RalbeRio.Data.SystemProfile.GetValueAsBool("Finance.FinanceReceivable.DepositTransfer.DirectMode");
 
         private int mId, mFileId;
 
@@ -241,11 +241,11 @@ namespace WelnoLix.Mixed {
             IsNewRec = (FinanceMixedRow.Id <= 0);
             // A TypeId that is neither Draft nor Template leaves both flags false, so the document
             // counts as finalized and Save runs the parallelizer.
-            if (FinanceMixedRow.TypeId == (int)Data.DocumentState.Value.Draft) {
+            if (FinanceMixedRow.TypeId == (int)MixedType.Mode.Draft) {
                 IsDraft = true;
                 IsTemplate = false;
             }
-            else if (FinanceMixedRow.TypeId == (int)Data.DocumentState.Value.Template) {
+            else if (FinanceMixedRow.TypeId == (int)MixedType.Mode.Template) {
                 IsDraft = false;
                 IsTemplate = true;
             }
@@ -280,43 +280,43 @@ namespace WelnoLix.Mixed {
             this.financeMixedFileTableAdapter.Transaction = Transaction;
             // Every adapter gets the same connection, the same transaction and a timeout value of
             // 1000. This keeps all fills and updates inside the caller's transaction.
-            Db.ConnectionManager.SetCommandCollectionTimeout(financeMixedFileTableAdapter, 1000);
+            Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(financeMixedFileTableAdapter, 1000);
 
             // financeAcquittanceTableAdapter
             this.financeAcquittanceTableAdapter.ClearBeforeFill = true;
             this.financeAcquittanceTableAdapter.Connection = Connection;
             this.financeAcquittanceTableAdapter.Transaction = Transaction;
-            Db.ConnectionManager.SetCommandCollectionTimeout(financeAcquittanceTableAdapter, 1000);
+            Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(financeAcquittanceTableAdapter, 1000);
 
             // financeMixedItemTableAdapter
             this.financeMixedItemTableAdapter.ClearBeforeFill = true;
             this.financeMixedItemTableAdapter.Connection = Connection;
             this.financeMixedItemTableAdapter.Transaction = Transaction;
-            Db.ConnectionManager.SetCommandCollectionTimeout(financeMixedItemTableAdapter, 1000);
+            Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(financeMixedItemTableAdapter, 1000);
 
             // financeMixedTableAdapter
             this.financeMixedTableAdapter.ClearBeforeFill = true;
             this.financeMixedTableAdapter.Connection = Connection;
             this.financeMixedTableAdapter.Transaction = Transaction;
-            Db.ConnectionManager.SetCommandCollectionTimeout(financeMixedTableAdapter, 1000);
+            Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(financeMixedTableAdapter, 1000);
 
             // voucherView
             this.voucherView.ClearBeforeFill = true;
             this.voucherView.Connection = Connection;
             this.voucherView.Transaction = Transaction;
-            Db.ConnectionManager.SetCommandCollectionTimeout(voucherView, 1000);
+            Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(voucherView, 1000);
 
             // taxYearTableAdapter
             this.taxYearTableAdapter.ClearBeforeFill = true;
             this.taxYearTableAdapter.Connection = Connection;
             this.taxYearTableAdapter.Transaction = Transaction;
-            Db.ConnectionManager.SetCommandCollectionTimeout(taxYearTableAdapter, 1000);
+            Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(taxYearTableAdapter, 1000);
 
             // financeItemCollectorTableAdapter
             this.financeItemCollectorTableAdapter.ClearBeforeFill = true;
             this.financeItemCollectorTableAdapter.Connection = Connection;
             this.financeItemCollectorTableAdapter.Transaction = Transaction;
-            Db.ConnectionManager.SetCommandCollectionTimeout(financeItemCollectorTableAdapter, 1000);
+            Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(financeItemCollectorTableAdapter, 1000);
 
             // voucherViewBindingSource
             this.voucherViewBindingSource.DataMember = "VoucherView";
@@ -362,7 +362,7 @@ namespace WelnoLix.Mixed {
         private void Store() {
             // The snapshot is taken before any adapter update, because Update accepts the changes
             // and clears the row states the change log has to compare against.
-            var oldLedgerReReadRec = Data.ChangeLog.MakeRecordChangeLog(financeMixedAcquittanceDataSet.FinanceMixed);
+            var oldLedgerReReadRec = RalbeRio.Data.ChangeLog.MakeRecordChangeLog(financeMixedAcquittanceDataSet.FinanceMixed);
 
             // Delete.
             financeItemCollectorTableAdapter.Update(
@@ -414,7 +414,7 @@ namespace WelnoLix.Mixed {
 
             // The log compares the snapshot taken before saving with the saved header rows. It is
             // stored under the header's AvatarId and the current user.
-            Data.ChangeLog.StoreRecordChangeLog(oldLedgerReReadRec, FinanceMixedRow.AvatarId, Login.ContoUser.Id, Connection, Transaction);
+            RalbeRio.Data.ChangeLog.StoreRecordChangeLog(oldLedgerReReadRec, FinanceMixedRow.AvatarId, RalbeRio.Login.ContoUser.Id, Connection, Transaction);
         }
 
         /// <summary>
@@ -423,11 +423,11 @@ namespace WelnoLix.Mixed {
         /// <remarks>
         /// The head type is changed from DRAFT to FINAL.
         /// </remarks>
-        public void FinanlzeIt() {
+        public void FinalizeIt() {
             // Finalizing is delegated to FinanceMixed, loaded by the stored header id. Call it
             // after Save, so that a new header has a real id.
             var mixeFinance = new FinanceMixed(FinanceMixedRow.Id, Connection, Transaction);
-            mixeFinance.FinanlzeIt();
+            mixeFinance.FinalizeIt();
         }
 
         /// <summary>
@@ -435,7 +435,7 @@ namespace WelnoLix.Mixed {
         /// </summary>
         public void BookVoucher() {
             // The writer's work happens in its constructor; the instance is not kept.
-            new Ledger.AvatarLedgerWriter(FinanceMixedRow.AvatarId, Connection, Transaction);
+            new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(FinanceMixedRow.AvatarId, Connection, Transaction);
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace WelnoLix.Mixed {
             // Without a source voucher there is nothing to clear, so loading stops with the
             // no-voucher warning.
             if (financeMixedAcquittanceDataSet.VoucherView.Rows.Count == 0)
-                throw new Base.InvalidValueException(Util.ContoMessageBox.WarningNoVoucher);
+                throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningNoVoucher);
 
             // Mixed file.
             if (mFileId > 0)
@@ -468,14 +468,14 @@ namespace WelnoLix.Mixed {
             }
 
             if (financeMixedAcquittanceDataSet.FinanceMixedFile.Rows.Count == 0)
-                throw new Base.InvalidValueException(Util.ContoMessageBox.WarningNoFile);
+                throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningNoFile);
 
             taxYearTableAdapter.Fill(financeMixedAcquittanceDataSet.TaxYear, FinanceMixedFileRow.Id);
             // New acquittances are only built in an open tax year. A closed year throws the
             // year-closed warning.
             if (IsNewRec) {
                 if (!TaxYearRow.IsClosed) {
-                    var partnerName = Partner.PartnerUtil.GetPartnerNameByPartnerId(
+                    var partnerName = RalbeRio.Partner.PartnerUtil.GetPartnerNameByPartnerId(
                         !VoucherViewRow.IsPartnerIdNull() ? VoucherViewRow.PartnerId : 0, Connection, Transaction);
 
                     // Mixed.
@@ -487,8 +487,8 @@ namespace WelnoLix.Mixed {
                     financeMixedRow.VoucherNum = FinanceMixedFileRow.VoucherNumbering ? System.DateTime.Now.Ticks.ToString("x") : string.Empty;
                     financeMixedRow.FinanceMixedFileId = FinanceMixedFileRow.Id;
                     financeMixedRow.Generated = 0;
-                    financeMixedRow.TypeId = (int)Data.DocumentState.Value.Draft;
-                    financeMixedRow.Kind = (int)FinanceMixedKinds.Value.Acquittance;
+                    financeMixedRow.TypeId = (int)MixedType.Mode.Draft;
+                    financeMixedRow.Kind = FinanceMixedKind.Bookable;
                     financeMixedRow.Name = VoucherViewRow.VoucherNum;
                     // ReSharper disable ReplaceWithSingleAssignment.True
                     // ReSharper disable RedundantAssignment
@@ -498,7 +498,7 @@ namespace WelnoLix.Mixed {
                         // For deposit transfers, a profile setting picks which voucher date
                         // becomes the booking date: 1 is completion, 2 fulfilment, 3 voucher date,
                         // 4 due date. Any other value keeps the voucher's booking date.
-                        switch (Data.SystemProfile.GetValueAsInt("Finance.FinanceReceivable.DepositTransfer.BookingDateOrigin")) {
+                        switch (RalbeRio.Data.SystemProfile.GetValueAsInt("Finance.FinanceReceivable.DepositTransfer.BookingDateOrigin")) {
                             case 1:
                                 bookingDate = VoucherViewRow.CompletionDate;
                                 break;
@@ -529,7 +529,7 @@ namespace WelnoLix.Mixed {
                     // date from the voucher currency to the tax year currency, using the year's
                     // booking exchange type.
                     decimal rate = !VoucherViewRow.IsCurrentRateNull() ? VoucherViewRow.CurrentRate
-                           : Data.ExchangeRate.Get(financeMixedRow.BookingDate, TaxYearRow.BookingExchangeType,
+                           : RalbeRio.Data.ExchangeRate.Get(financeMixedRow.BookingDate, TaxYearRow.BookingExchangeType,
                                                         VoucherViewRow.CurrencyId, TaxYearRow.CurrencyId, Connection, Transaction);
 
                     // A rate of zero is replaced by 1, so an amount times the rate never turns
@@ -564,7 +564,7 @@ namespace WelnoLix.Mixed {
                         mixedItemRowForReceivable.Amount = VoucherViewRow.SumValue;
 
                         //Hämta uppgifter från auto account setup för deposition
-                        Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
+                        RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
                             mDepositTransferDirectMode ? 23 : 22,
                             out accountIdFromAutoAccountSetup, out collectorIdFromAutoAccountSetup,
                             out reskontraTextFromAutoAccountSetup);
@@ -617,7 +617,7 @@ namespace WelnoLix.Mixed {
                             = financeMixedAcquittanceDataSet.FinanceItemCollector.NewFinanceItemCollectorRow();
                         financeItemCollectorByCollectorRow.Amount = mixedItemRowForReceivable.Amount;
                         financeItemCollectorByCollectorRow.CollectorId = collectorIdFromAutoAccountSetup;
-                        var collectorCategory = Link.Collector.GetCollectorDefaultCategory(collectorIdFromAutoAccountSetup, Connection, Transaction);
+                        var collectorCategory = RalbeRio.Link.Collector.GetCollectorDefaultCategory(collectorIdFromAutoAccountSetup, Connection, Transaction);
                         if (collectorCategory != null)
                             financeItemCollectorByCollectorRow.CategoryId = collectorCategory.Value;
                         financeItemCollectorByCollectorRow.IsPercent = true;
@@ -674,7 +674,7 @@ namespace WelnoLix.Mixed {
                         // Amount. The tax part is booked as its own item below.
                         mixedItemRowForFrom.AutoAccountEventId = 25;
                         //Hämta uppgifter från auto account setup för inbetalningskonto
-                        Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
+                        RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
                                                             25,
                                                             out accountIdFromAutoAccountSetup, out collectorIdFromAutoAccountSetup,
                                                             out reskontraTextFromAutoAccountSetup);
@@ -690,7 +690,7 @@ namespace WelnoLix.Mixed {
                                                                       ? ReceivableEventTypeId
                                                                       : PayableEventTypeId;
                         //Hämta uppgifter från auto account setup Receivable eller Payable
-                        Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
+                        RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
                             mixedItemRowForFrom.AutoAccountEventId,
                             out accountIdFromAutoAccountSetup, out collectorIdFromAutoAccountSetup,
                             out reskontraTextFromAutoAccountSetup);
@@ -698,7 +698,7 @@ namespace WelnoLix.Mixed {
                             mixedItemRowForFrom.AccountId = accountIdFromAutoAccountSetup;
                         }
                         else if (mFinanceAquittanceKind == FinanceAquittanceKinds.Value.Invoice && VoucherViewRow.Side == 1) {
-                            Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
+                            RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
                                 11,
                                 out accountIdFromAutoAccountSetup, out collectorIdFromAutoAccountSetup,
                                 out reskontraTextFromAutoAccountSetup);
@@ -743,7 +743,7 @@ namespace WelnoLix.Mixed {
                             = financeMixedAcquittanceDataSet.FinanceItemCollector.NewFinanceItemCollectorRow();
                         financeItemCollectorByCollectorRow.Amount = mixedItemRowForFrom.Amount;
                         financeItemCollectorByCollectorRow.CollectorId = collectorIdFromAutoAccountSetup;
-                        var collectorCategory = Link.Collector.GetCollectorDefaultCategory(collectorIdFromAutoAccountSetup, Connection, Transaction);
+                        var collectorCategory = RalbeRio.Link.Collector.GetCollectorDefaultCategory(collectorIdFromAutoAccountSetup, Connection, Transaction);
                         if (collectorCategory != null)
                             financeItemCollectorByCollectorRow.CategoryId = collectorCategory.Value;
                         financeItemCollectorByCollectorRow.IsPercent = true;
@@ -770,7 +770,7 @@ namespace WelnoLix.Mixed {
                         mixedItemRowForFromTax.FinanceLinkId = -3;
                         mixedItemRowForFromTax.FinanceMixedId = financeMixedRow.Id;
 
-                        Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
+                        RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, FinanceMixedFileRow.TaxYearId,
                                                             24,
                                                             out accountIdFromAutoAccountSetup, out collectorIdFromAutoAccountSetup,
                                                             out reskontraTextFromAutoAccountSetup);
@@ -811,7 +811,7 @@ namespace WelnoLix.Mixed {
                                 = financeMixedAcquittanceDataSet.FinanceItemCollector.NewFinanceItemCollectorRow();
                             financeItemCollectorByCollectorRow.Amount = mixedItemRowForFromTax.Amount;
                             financeItemCollectorByCollectorRow.CollectorId = collectorIdFromAutoAccountSetup;
-                            var collectorCategory = Link.Collector.GetCollectorDefaultCategory(collectorIdFromAutoAccountSetup, Connection, Transaction);
+                            var collectorCategory = RalbeRio.Link.Collector.GetCollectorDefaultCategory(collectorIdFromAutoAccountSetup, Connection, Transaction);
                             if (collectorCategory != null)
                                 financeItemCollectorByCollectorRow.CategoryId = collectorCategory.Value;
                             financeItemCollectorByCollectorRow.IsPercent = true;
@@ -827,7 +827,7 @@ namespace WelnoLix.Mixed {
                     // ReSharper restore RedundantAssignment
                 }
                 else
-                    throw new Base.InvalidValueException(Util.ContoMessageBox.WarningYearClosed);
+                    throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningYearClosed);
             }
             else {
                 // Existing records are loaded by the acquittance id across all four tables. The
@@ -840,7 +840,7 @@ namespace WelnoLix.Mixed {
                 // A stored acquittance needs both a header and at least one acquittance row;
                 // otherwise it is treated as having no voucher.
                 if (financeMixedAcquittanceDataSet.FinanceMixed.Rows.Count == 0 || financeMixedAcquittanceDataSet.FinanceAcquittance.Rows.Count == 0)
-                    throw new Base.InvalidValueException(Util.ContoMessageBox.WarningNoVoucher);
+                    throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningNoVoucher);
 
                 // The event ids come from the first stored acquittance's kind. Invoice and the
                 // other kinds keep the defaults 11 and 12.

@@ -12,7 +12,7 @@ namespace WelnoLix.Mixed
     /// Fills in missing parallel-ledger accounts on the items of one acquittance voucher, only for
     /// bookable vouchers in a tax year with parallel booking.
     /// </summary>
-    internal class FinanceMixedAcquittanceParallelizer : Util.VoucherHandlerBase, IDisposable
+    internal class FinanceMixedAcquittanceParallelizer : Jalsanex.Util.VoucherHandlerBase, IDisposable
     {
         private int Id { get; set; }
 
@@ -79,7 +79,7 @@ namespace WelnoLix.Mixed
                 return;
             }
 
-            if (!new Data.TaxYear(this.financeMixedFileRow.TaxYearId, this.Connection, this.Transaction).ParallelBooking)
+            if (!new RalbeRio.Firm.TaxYear(this.financeMixedFileRow.TaxYearId, this.Connection, this.Transaction).ParallelBooking)
             {
                 return;
             }

@@ -1,3 +1,4 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 
 using RalbeRio.Data;

@@ -10,6 +10,9 @@ namespace WelnoLix.Mixed
     /// </summary>
     public static class FinanceMixedKind
     {
+        /// <summary>Id of the bookable kind (booked on every layer).</summary>
+        public const int Bookable = 1;
+
         private static ArrayList mItems;
 
         public static ArrayList Names

@@ -12,7 +12,7 @@ namespace WelnoLix.Mixed
     /// Fills in missing parallel-ledger accounts for both the primary and the secondary account of
     /// each item of a mixed voucher.
     /// </summary>
-    internal class FinanceMixedParallelizer : Util.VoucherHandlerBase, IDisposable
+    internal class FinanceMixedParallelizer : Jalsanex.Util.VoucherHandlerBase, IDisposable
     {
         private int Id { get; set; }
 
@@ -77,7 +77,7 @@ namespace WelnoLix.Mixed
                 return;
             }
 
-            if (!new Data.TaxYear(this.financeMixedFileRow.TaxYearId, this.Connection, this.Transaction).ParallelBooking)
+            if (!new RalbeRio.Firm.TaxYear(this.financeMixedFileRow.TaxYearId, this.Connection, this.Transaction).ParallelBooking)
             {
                 return;
             }

@@ -1,7 +1,5 @@
 using Jalsanex.Base;
 using Jalsanex.Profile;
-using DevExpress.XtraExport;
-using DevExpress.XtraExport.Helpers;
 
 using System;
 using System.Globalization;

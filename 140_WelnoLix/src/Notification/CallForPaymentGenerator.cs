@@ -1,3 +1,6 @@
+using EmailTemplateMerger = RalbeRio.MailSender.EmailTemplateMerger;
+using CallForPaymentDataSetTableAdapters = WelnoLix.Reports.CallForPaymentDataSetTableAdapters;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -7,7 +10,6 @@ using Jalsanex.Base;
 using RalbeRio.Report;
 using RalbeRio.Partner;
 using RalbeRio.Data;
-using RalbeRio.Report.Forms;
 using RalbeRio.Report.Reports;
 using Jalsanex.Context;
 using Jalsanex.Db;
@@ -308,7 +310,7 @@ namespace WelnoLix.Notification
 
         if (forOrderRow.CreateEventLogEntry && mPANSettings.EventLogId > 0 && mIsEventLicensed)
         {
-          EventLog.EventLog.AddEventLogEntry(Connection,
+          RalbeRio.EventLog.EventLog.AddEventLogEntry(Connection,
                                              Transaction,
                                              mPANSettings.EventLogId,
                                              "Fizetési felszólítás küldés (" + (isRPModeSet ? "Távnyomtatás" : "Email") + ")",
@@ -318,7 +320,7 @@ namespace WelnoLix.Notification
                                              1,
                                              0,
                                              true,
-                                             EventLogInitiator.Value.System).Save();
+                                             EventLogInitiator.Value.Inner).Save();
         }
 
         if (isEmailModeSet)
@@ -394,7 +396,7 @@ namespace WelnoLix.Notification
 
           if (wasSanctioned)
           {
-            var partner = new Partner.Partner(partnerId, Connection, Transaction);
+            var partner = new RalbeRio.Partner.Partner(partnerId, Connection, Transaction);
 
             // Hitelminősítési kategória átsorolás
             if (!forOrderRow.IsDelaySanctionCreditCategoryIdNull())
@@ -429,7 +431,7 @@ namespace WelnoLix.Notification
             // Szankció esemény
             if (forOrderRow.DelaySanctionCreateEventLogEntry && mPANSettings.DelaySanctionEventLogId > 0 && mIsEventLicensed)
             {
-              EventLog.EventLog.AddEventLogEntry(Connection,
+              RalbeRio.EventLog.EventLog.AddEventLogEntry(Connection,
                                                 Transaction,
                                                 mPANSettings.DelaySanctionEventLogId,
                                                 "Kintlévőség miatti szankció",
@@ -439,7 +441,7 @@ namespace WelnoLix.Notification
                                                 1,
                                                 0,
                                                 true,
-                                                EventLogInitiator.Value.System).Save();
+                                                EventLogInitiator.Value.Inner).Save();
             }
 
             // Szankciónál az infok eltárolása későbbi e-mail miatt.

@@ -85,7 +85,7 @@ namespace WelnoLix.Notification
                 // and gets its real id.
                 avatarRow.Id = -1;
                 avatarRow.GlobalId = Guid.NewGuid();
-                avatarRow.TableTypeId = (int)Enumerators.Enums.TableType.PartnerAccountNotification;
+                avatarRow.TableTypeId = (int)TableType.PartnerAccountNotification;
                 PartnerAccountNotificationDataSet.Avatar.AddAvatarRow(avatarRow);
 
                 PartnerAccountNotificationDataSet.PartnerAccountNotificationRow partnerAccountNotificationRow =

@@ -1,3 +1,6 @@
+using EmailTemplateMerger = RalbeRio.MailSender.EmailTemplateMerger;
+using CallForPaymentDataSetTableAdapters = WelnoLix.Reports.CallForPaymentDataSetTableAdapters;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -109,7 +112,7 @@ namespace WelnoLix.Notification
 			//Azon partnerek listája, aki némi értesítésre jogosultak
 			if (mCallForPaymentDataSet.PaymentReminder.Rows.Count == 0)
 			{
-				if (Logger != null) Logger.Log(LogEntryType.Detail, "Nincs egy számla sem, amiről az automata fizetés emlékeztetőt tudna küldeni!");
+				if (Logger != null) Logger.Log(LogEntryType.Information, "Nincs egy számla sem, amiről az automata fizetés emlékeztetőt tudna küldeni!");
 				return;
 			}
 			// Rows are grouped on every partner-level column, not on PartnerId alone. If one
@@ -215,7 +218,7 @@ namespace WelnoLix.Notification
 			}
 			catch (Exception sex)
 			{
-				Logger?.Log(LogEntryType.Detail, "A szankciókrós értesítő email kiküldése közben hiba történt:\n " + sex.Message);
+				Logger?.Log(LogEntryType.Information, "A szankciókrós értesítő email kiküldése közben hiba történt:\n " + sex.Message);
 			}
 		}
 
@@ -320,7 +323,7 @@ namespace WelnoLix.Notification
 				//Tábla létrehozása az EventLogba az összesítõ megjelenítésére.
 				if (settingRow.CreateEventLogEntry && (mPANSettings.EventLogId > 0) && mIsEventLicensed)
 				{
-					EventLog.EventLog entry = EventLog.EventLog.AddEventLogEntry(Connection, Transaction, mPANSettings.EventLogId, "Fizetés emlékeztető küldés (" + notification + ")", eventDetail, avatarId, partnerId, 1, 0, true, EventLogInitiator.Value.System);
+					RalbeRio.EventLog.EventLog entry = RalbeRio.EventLog.EventLog.AddEventLogEntry(Connection, Transaction, mPANSettings.EventLogId, "Fizetés emlékeztető küldés (" + notification + ")", eventDetail, avatarId, partnerId, 1, 0, true, EventLogInitiator.Value.Inner);
 					entry.Save();
 				}
 				//Distribution (Remoteprinterünk nincs, férfias email) majd rendszerüzenetként kiküldjük neki.
@@ -384,7 +387,7 @@ namespace WelnoLix.Notification
 			// The success message is logged only after the commit has gone through.
 			if (ret)
 			{ //ezen dolgok csak sikeres partnerre fussanak le
-				if (Logger != null) Logger.Log(LogEntryType.Detail, message);
+				if (Logger != null) Logger.Log(LogEntryType.Information, message);
 			}
 			return ret;
 		}

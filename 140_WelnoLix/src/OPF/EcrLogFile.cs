@@ -1,10 +1,10 @@
+using Jalsanex.OPF;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.EventLog;
 using WelnoLix.OPF.EcrLogFileDataSetTableAdapters;
 using RalbeRio.Login;
 using Jalsanex.Db;
-using Jalsanex.OPG;
 using Jalsanex.Util;
 using System;
 using System.Data;

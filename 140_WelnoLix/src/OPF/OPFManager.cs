@@ -35,7 +35,7 @@ namespace WelnoLix.OPF
 
         public bool ValidatedSettings
         {
-            get { return mOPFSettingsLoader.Settings.Validity == DataValidity.Value.Validated; }
+            get { return mOPFSettingsLoader.Settings.Validity == DataValidity.Value.Valid; }
         }
 
         public bool LoadedSettings
@@ -51,7 +51,7 @@ namespace WelnoLix.OPF
         {
             var result = new EcrStatusDigestResult()
             {
-                Result = OperationResult.Value.Error
+                Result = OperationResult.Value.Failed
             };
             mOPFSettingsLoader.Load();
             if (!LoadedSettings)
@@ -108,7 +108,7 @@ namespace WelnoLix.OPF
                         result.EcrStatusList.Add(ecrStatusDigest);
                     }
                 }
-                result.Result = Value.Ok;
+                result.Result = Value.Success;
             }
             else
             {
@@ -122,7 +122,7 @@ namespace WelnoLix.OPF
 
             var digestResult = new EcrStatusDigestResult()
             {
-                Result = OperationResult.Value.Error
+                Result = OperationResult.Value.Failed
             };
             progress?.Report(WaitBox.WaitMsgVerify);
 
@@ -147,7 +147,7 @@ namespace WelnoLix.OPF
             }
             progress?.Report(GALREFENSettings.MsgInfWaitForNAV);
             OperationResult operationResult = await mOPFManager.GetStatusAsync(cancellationToken, progress, null, ecrStatusList);
-            if (operationResult.Result == OperationResult.Value.Ok)
+            if (operationResult.Result == OperationResult.Value.Success)
             {
                 var count = ecrStatusList.Count;
                 using (var open = new LocalOpen(Connection))
@@ -184,7 +184,7 @@ namespace WelnoLix.OPF
                         digestResult.EcrStatusList.Add(statusDigest);
                     }
                 }
-                digestResult.Result = Value.Ok;
+                digestResult.Result = Value.Success;
             }
             else if (operationResult.Result == OperationResult.Value.Aborted)
             {
@@ -296,7 +296,7 @@ WHERE
         {
             var result = new OperationResultGetFiles()
             {
-                Result = OperationResult.Value.Error
+                Result = OperationResult.Value.Failed
             };
             mOPFSettingsLoader.Load();
             if (!LoadedSettings)
@@ -321,7 +321,7 @@ WHERE
             if (mOPFManager.GetFiles(apNumber, fileNumberStart, out ecrFileData, out errorMessage, fileNumberEnd))
             {
                 result.EcrFileData = ecrFileData;
-                result.Result = OperationResult.Value.Ok;
+                result.Result = OperationResult.Value.Success;
             }
             else
             {
@@ -334,7 +334,7 @@ WHERE
         {
             var result = new OperationResultGetFiles()
             {
-                Result = OperationResult.Value.Error
+                Result = OperationResult.Value.Failed
             };
             progress?.Report(WaitBox.WaitMsgVerify);
             mOPFSettingsLoader.Load();

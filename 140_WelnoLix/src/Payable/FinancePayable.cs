@@ -11,7 +11,6 @@ using RalbeRio.Util;
 using WelnoLix.Tax;
 using RalbeRio.Partner;
 using WelnoLix.Payable.FinancePayableDataSetTableAdapters;
-using WelnoLix.Ledger;
 
 #pragma warning disable 0693
 
@@ -23,6 +22,21 @@ namespace WelnoLix.Payable
 	/// </summary>
 	public sealed class FinancePayable : ConnectedObject
 	{
+		/// <summary>FinancePayableLink.Mode values (see FinancePayableLinkMode).</summary>
+		public enum FinancePayableLinkModeEnum
+		{
+			Cancellation = FinancePayableLinkMode.Cancellation,
+			Modification = FinancePayableLinkMode.Modification,
+			DepositDeduction = FinancePayableLinkMode.DepositDeduction,
+		}
+
+		/// <summary>FinancePayable.CancellationState: 0 live, 1 cancelled.</summary>
+		public enum FinancePayableCancellationState
+		{
+			Valid = 0,
+			Cancelled = 1,
+		}
+
 		private FinancePayableDataSet financePayableDataSet;
 		private System.Windows.Forms.BindingSource financePayableItemBindingSource;
 		private System.Windows.Forms.BindingSource financePayableBindingSource;
@@ -140,6 +154,11 @@ namespace WelnoLix.Payable
 		/// <summary>
 		/// Loads an existing record. Ids below 1 are rejected before any database access.
 		/// </summary>
+		/// <summary>Loads the payable with this id, without a transaction.</summary>
+		public FinancePayable(int id, SqlConnection connection) : this(id, connection, null)
+		{
+		}
+
 		public FinancePayable(int id, SqlConnection connection, SqlTransaction transaction) : base(connection, transaction)
 		{
 			if (id < 1) {
@@ -609,7 +628,7 @@ namespace WelnoLix.Payable
 
 		public void BookVoucher()
 		{
-			var ledger = new AvatarLedgerWriter(FinancePayableRow.AvatarId, Connection, Transaction);
+			var ledger = new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(FinancePayableRow.AvatarId, Connection, Transaction);
 		}
 
 		public bool UpdateFinancePayableValues()

@@ -200,7 +200,7 @@ namespace WelnoLix.Payable
             Avatar.AddAvatarRelation(sourceAvatarId, destinationAvatarId, Avatar.AvatarRelationMode.InstanceCopy, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
 
             if (copyUserRights)
-                Conto.Data.DataRight.CopyDataRights(sourceAvatarId, destinationAvatarId, true, Connection, Transaction);
+                RalbeRio.Data.DataRight.CopyDataRights(sourceAvatarId, destinationAvatarId, true, Connection, Transaction);
         }
 
         /// <summary>
@@ -219,9 +219,9 @@ namespace WelnoLix.Payable
         {
             // The change log is built before the update, while the row still holds its pending
             // changes.
-            string result = Conto.Data.ChangeLog.MakeRecordChangeLog(FinancePayableFileDataSet.FinancePayableFile);
+            string result = RalbeRio.Data.ChangeLog.MakeRecordChangeLog(FinancePayableFileDataSet.FinancePayableFile);
             financePayableFileTableAdapter.Update(FinancePayableFileDataSet.FinancePayableFile);
-            Conto.Data.ChangeLog.StoreRecordChangeLog(result, FinancePayableFileRow.AvatarId, RalbeRio.Login.ContoUser.Id, Connection, Transaction);
+            RalbeRio.Data.ChangeLog.StoreRecordChangeLog(result, FinancePayableFileRow.AvatarId, RalbeRio.Login.ContoUser.Id, Connection, Transaction);
         }
 
         private void SetConnection()

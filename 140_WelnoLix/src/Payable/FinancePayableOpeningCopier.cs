@@ -285,7 +285,7 @@ namespace WelnoLix.Payable
                         // The auto-account collector always takes 100% of the total. On an
                         // existing row, a missing default category leaves the old category
                         // unchanged.
-                        int? CollCatId = Link.Collector.GetCollectorDefaultCategory(CollectorId, Connection, Transaction);
+                        int? CollCatId = RalbeRio.Link.Collector.GetCollectorDefaultCategory(CollectorId, Connection, Transaction);
                         FinancePayableDataSet.FinanceItemCollectorRow FINCTo = frTo.FinancePayableDataSet.FinanceItemCollector.FindBySrcFinanceLinkIdCollectorId(SrcFinanceLinkId, CollectorId);
                         if (FINCTo == null)
                         {

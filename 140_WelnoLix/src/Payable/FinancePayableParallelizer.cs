@@ -1,3 +1,4 @@
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System;
 using System.Data;
 using System.Data.SqlClient;

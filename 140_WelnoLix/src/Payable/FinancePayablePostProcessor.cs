@@ -1,3 +1,4 @@
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using Jalsanex.CashBook;
 using RalbeRio.Login;
 using RalbeRio.Util;

@@ -213,7 +213,7 @@ namespace WelnoLix.Payable
                 // set.
                 mixed.FinanceMixedRow.Generated = 9;
                 mixed.Save();
-                mixed.FinanlzeIt();
+                mixed.FinalizeIt();
                 mixed.BookVoucher();
                 if (!isNewRec)
                 {

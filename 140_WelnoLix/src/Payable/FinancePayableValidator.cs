@@ -1,3 +1,4 @@
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,8 +12,6 @@ using RalbeRio.Login;
 using RalbeRio.Partner;
 using RalbeRio.Util;
 using Jalsanex.OPF;
-using Jalsanex.OPG;
-using Jalsanex.OPG.Mntn.General;
 using Jalsanex.Db;
 
 namespace WelnoLix.Payable
@@ -525,7 +524,7 @@ namespace WelnoLix.Payable
 
             if (!mPayableRow.IsPartnerIdNull() && !mPayableRow.IsVoucherDateNull())
             {
-                lRetVal = !PartnerUtil.IsPartnerForbidden(mPayableRow.PartnerId, (int)DocumentTypeKey.FinancePayable, mPayableRow.VoucherDate, Connection, Transaction);
+                lRetVal = !PartnerUtil.IsPartnerForbidden(mPayableRow.PartnerId, (int)PartnerForbiddenAction.Value.FinancePayable, mPayableRow.VoucherDate, Connection, Transaction);
                 if (!lRetVal)
                 {
                     err = string.Format(PartnerUtil.MsgWarIsPartnerForbidden, PartnerUtil.GetPartnerNameByPartnerId(mPayableRow.PartnerId, Connection, Transaction));
@@ -830,8 +829,8 @@ namespace WelnoLix.Payable
 
             // A deposit deduction must appear both as a link mode and as an item type, or not at
             // all. A mismatch returns true with a message naming the side that is missing it.
-            var existsDepositDeductionLinkMode = mFinancePayableDataSet.FinancePayableLink.Any(x => x.RowState != DataRowState.Deleted && x.Mode == (int)FinanceLinkMode.DepositDeduction);
-            var existsDepositDeductionItemType = mFinancePayableDataSet.FinancePayableItem.Any(x => x.RowState != DataRowState.Deleted && x.ItemTypeId == (int)FinanceReceivedPaymentPayableItemTypeKey.DepositDeduction);
+            var existsDepositDeductionLinkMode = mFinancePayableDataSet.FinancePayableLink.Any(x => x.RowState != DataRowState.Deleted && x.Mode == (int)FinancePayable.FinancePayableLinkModeEnum.DepositDeduction);
+            var existsDepositDeductionItemType = mFinancePayableDataSet.FinancePayableItem.Any(x => x.RowState != DataRowState.Deleted && x.ItemTypeId == (int)FinancePayableItemType.Value.DepositDeduction);
 
             //Hibát jelzünk, ha az előleglevonás csak a kapcsolatoknál vagy csak a tételsoroknál szerepel.
 

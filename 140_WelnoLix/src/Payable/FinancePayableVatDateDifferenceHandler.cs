@@ -73,8 +73,8 @@ namespace WelnoLix.Payable
                 else
                     financeMixed.FinanceMixedRow.Rate = payable.FinancePayableDataSet.FinancePayableCurrencyRevaluation.Select(null, null, DataViewRowState.CurrentRows).Length == 0 ? payable.FinancePayableRow.CurrentRate : payable.FinancePayableRow.OriginalRate;
 
-                financeMixed.FinanceMixedRow.CancellationState = (int)FinanceCancellationStateEnum.Original;
-                financeMixed.FinanceMixedRow.Generated = (int)FinanceGenerationEnum.Generated;
+                financeMixed.FinanceMixedRow.CancellationState = (int)FinanceUtils.CancellationState.NoCancellation;
+                financeMixed.FinanceMixedRow.Generated = (int)WelnoLix.Mixed.FinanceMixed.GeneratedType.Yes;
 
                 // Expense-side tax: debit the tax type's output account and credit the tax row's
                 // account, each for the full voucher tax.
@@ -167,7 +167,7 @@ namespace WelnoLix.Payable
                     financeMixed.Save();
                     // A finalized invoice finalizes its voucher too, before booking.
                     if (payable.IsFinalized)
-                        financeMixed.FinanlzeIt();
+                        financeMixed.FinalizeIt();
                     financeMixed.BookVoucher();
 
                     // The link is written back only on first creation; a reused voucher keeps the

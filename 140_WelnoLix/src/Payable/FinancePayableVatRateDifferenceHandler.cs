@@ -35,11 +35,11 @@ namespace WelnoLix.Payable
                 int arfolyamNyereseg = 0, arfolyamNyeresegGK = 0; string arfolyamNyesegLeiras;
                 // When no account is configured the item name carries the warning text and the
                 // account stays 0.
-                if (!AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, payable.FinancePayableFileRow.TaxYearId, (int)AutoAccountEnum.AccountingNatureExchangeProfit, out arfolyamNyereseg, out arfolyamNyeresegGK, out arfolyamNyesegLeiras))
+                if (!AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, payable.FinancePayableFileRow.TaxYearId, (int)RalbeRio.Firm.AutoAccountEvents.Mode.RateProfit, out arfolyamNyereseg, out arfolyamNyeresegGK, out arfolyamNyesegLeiras))
                     arfolyamNyesegLeiras = "Árfolyam nyereség számla nincs megadva!";
 
                 int arfolyamVesztesseg = 0, arfolyamVeszteseggGK = 0; string arfolyamVesztesegLeiras;
-                if (!AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, payable.FinancePayableFileRow.TaxYearId, (int)AutoAccountEnum.AccountingNatureExchangeLoss, out arfolyamVesztesseg, out arfolyamVeszteseggGK, out arfolyamVesztesegLeiras))
+                if (!AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, payable.FinancePayableFileRow.TaxYearId, (int)RalbeRio.Firm.AutoAccountEvents.Mode.RateLoss, out arfolyamVesztesseg, out arfolyamVeszteseggGK, out arfolyamVesztesegLeiras))
                     arfolyamVesztesegLeiras = "Árfolyam veszteség számla nincs megadva!";
 
                 // Current rate before any revaluation, original rate after it.
@@ -65,8 +65,8 @@ namespace WelnoLix.Payable
                 // Amounts are already in the file currency, hence rate 1.
                 financeMixed.FinanceMixedRow.CurrencyId = payable.FinancePayableFileRow.CurrencyId;
                 financeMixed.FinanceMixedRow.Rate = 1;
-                financeMixed.FinanceMixedRow.CancellationState = (int)FinanceCancellationStateEnum.Original;
-                financeMixed.FinanceMixedRow.Generated = (int)FinanceGenerationEnum.Generated;
+                financeMixed.FinanceMixedRow.CancellationState = (int)FinanceUtils.CancellationState.NoCancellation;
+                financeMixed.FinanceMixedRow.Generated = (int)WelnoLix.Mixed.FinanceMixed.GeneratedType.Yes;
 
                 int naysegCH;
 
@@ -149,7 +149,7 @@ namespace WelnoLix.Payable
                 {
                     financeMixed.Save();
                     if (payable.IsFinalized)
-                        financeMixed.FinanlzeIt();
+                        financeMixed.FinalizeIt();
                     financeMixed.BookVoucher();
 
                     // Only a newly created voucher is linked back to the invoice.

@@ -1,3 +1,4 @@
+using Collector = RalbeRio.Link.Collector;
 using System;
 using System.Collections.Concurrent;
 using System.Data;
@@ -255,7 +256,7 @@ namespace WelnoLix.Payable
             }
             financeAcquittance.ParallelizeDraft = true;
             financeAcquittance.Save();
-            financeAcquittance.FinanlzeIt();
+            financeAcquittance.FinalizeIt();
             financeAcquittance.BookVoucher();
 
             // The id is stored only the first time. Later runs keep updating the same voucher.

@@ -11,7 +11,6 @@ using WelnoLix.Prepayment.PrepaymentDataSetTableAdapters;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using TableType = RalbeRio.Data.TableType;
-using TaxRate = RalbeRio.Util.TaxRate;
 using DataRowView = System.Data.DataRowView;
 using Jalsanex.Base;
 using RalbeRio.RemotePrint;
@@ -175,10 +174,10 @@ namespace WelnoLix.Prepayment {
                 // fills it in for any row whose id is below 1.
                 nrow.SrcAvatarId = this.PrepaymentRow.AvatarId;
 
-                nrow.State = (int)RemotePrintUtils.RemotePrintStatus.NotSet;
-                nrow.JalsanexStatus = (int)RemotePrintUtils.RemotePrintStatus.NotSet;
+                nrow.State = (int)Jalsanex.RemotePrint.RemotePrintStatus.None;
+                nrow.JalsanexStatus = (int)Jalsanex.RemotePrint.RemotePrintStatus.None;
                 nrow.JalsanexStatusTime = DateTime.Today;
-                nrow.ServerStatus = (int)RemotePrintUtils.RemotePrintStatus.NotSet;
+                nrow.ServerStatus = (int)Jalsanex.RemotePrint.RemotePrintStatus.None;
                 nrow.ServerStatusTime = DateTime.Today;
                 nrow.Locked = false;
                 nrow.Email = email;
@@ -207,10 +206,10 @@ namespace WelnoLix.Prepayment {
             // New requests cannot be added to a closed tax year or a closed file.
             if (this.IsNewRec) {
                 if (this.PrepaymentFileRow.TaxYearIsClosed) {
-                    throw new Jalsanex.Base.InvalidValueException(Util.ContoMessageBox.WarningYearClosed);
+                    throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningYearClosed);
                 }
                 if (this.PrepaymentFileRow.PrepaymentFileIsClosed) {
-                    throw new Jalsanex.Base.InvalidValueException(Util.ContoMessageBox.WarningFileClosed);
+                    throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningFileClosed);
                 }
                 PrepaymentDataSet.PrepaymentRow nrow = this.mPrepaymentDataSet.Prepayment.NewPrepaymentRow();
                 nrow.Id = -1;

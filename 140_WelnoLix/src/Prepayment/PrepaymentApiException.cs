@@ -6,7 +6,7 @@ namespace WelnoLix.Prepayment
 	/// Előleg API validációs hiba. Megőrzi az erőforrás nevét és az argumentumokat,
 	/// így az üzenet bármely kultúra nyelvén előállítható.
 	/// </summary>
-	public class PrepaymentApiException : Base.InvalidValueException
+	public class PrepaymentApiException : Jalsanex.Base.InvalidValueException
 	{
 		public PrepaymentApiException(string resourceName, params object[] arguments)
 			: base(PrepaymentApiText.Format(resourceName, null, arguments))

@@ -254,7 +254,7 @@ namespace WelnoLix.Prepayment
 
             // AvatarId is read after Store, because only the insert assigns the new avatar.
             int destAvatarId = this.PrepaymentFileRow.AvatarId;
-            Avatar.AddAvatarRelation(srcAvatarId, destAvatarId, Data.Avatar.AvatarRelationMode.TaxYearInstance, 
+            Avatar.AddAvatarRelation(srcAvatarId, destAvatarId, RalbeRio.Data.Avatar.AvatarRelationMode.TaxYearInstance, 
                 LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
             if (CopyUserRights)
             {

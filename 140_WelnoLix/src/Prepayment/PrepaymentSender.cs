@@ -1,3 +1,4 @@
+using VoucherAddress = RalbeRio.Sales.VoucherAddress;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -53,7 +54,7 @@ namespace WelnoLix.Prepayment
             string typeCheck = "SELECT Id FROM dbo.Report WHERE Id = @Id"
                 + " AND ReportTypeId = @ReportTypeId AND IsEnabled = 1";
             int checkedId = Jalsanex.Db.Sql.GetIntId(typeCheck,
-                new Dictionary<string, object> { { "@Id", reportId }, { "@ReportTypeId", (int)ReportTypeE.Prepayment } },
+                new Dictionary<string, object> { { "@Id", reportId }, { "@ReportTypeId", (int)ReportTypes.Value.PrepaymentRequest } },
                 connection, transaction, 100);
             if (checkedId == 0)
                 throw new PrepaymentApiException("PrepaymentApiReportNotFound", reportId);
@@ -62,9 +63,9 @@ namespace WelnoLix.Prepayment
             var row = record.PrepaymentRow;
 
             // Templates and cancelled vouchers are refused before anything is written.
-            if (row.TypeId == TypeE.PaymentTemplate)
+            if (row.TypeId == (int)PrepaymentType.Template)
                 throw new PrepaymentApiException("PrepaymentApiTemplateNotModifiable", prepaymentId);
-            if (row.CancellationState != CancellationStateE.NotDeleted)
+            if (row.CancellationState != (int)PrepaymentDataSet.CancellationStateDataSet.NO)
                 throw new PrepaymentApiException("PrepaymentApiDeleted", prepaymentId);
 
             // An unset email falls back to the partner's remote-print channel
@@ -86,7 +87,7 @@ namespace WelnoLix.Prepayment
             // flag.
             record.Save();
 
-            new PrepaymentVoucherPrinter(prepaymentId, reportId, string.Empty, true, OutputFormatE.Pdf,
+            new PrepaymentVoucherPrinter(prepaymentId, reportId, string.Empty, true, 1,
                                          true, connection, transaction).Perform();
 
             // Read again from the database because the printer stores the image id on the row,
@@ -140,7 +141,7 @@ namespace WelnoLix.Prepayment
             if (channelId < 1)
                 return null;
 
-            return RalbeRio.Partner.PartnerUtil.GetDepartmentChannelValue(address.PartnerId,
+            return RalbeRio.Link.UI.PartnerUtil.GetDepartmentChannelValue(address.PartnerId,
                 address.IsDepartmentIdNull() ? 1 : address.DepartmentId, channelId, connection, transaction);
         }
     }

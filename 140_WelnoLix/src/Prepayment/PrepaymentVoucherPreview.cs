@@ -1,3 +1,4 @@
+using RalbeRio.Sales;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,3 +1,4 @@
+using RalbeRio.Sales;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -80,7 +81,7 @@ namespace WelnoLix.Prepayment
 
             // -1 requests a new, empty address record. It is tied to the prepayment only when Save
             // passes the AvatarId.
-            var address = new VoucherAddress(-1, VoucherAddress.AvatarType.Safe, connection, transaction);
+            var address = new VoucherAddress(-1, PrepaymentReader.AddressTypeId, connection, transaction);
 
             ApplyAddress(address, dto, partner, isNew: true);
 
@@ -184,7 +185,7 @@ namespace WelnoLix.Prepayment
             ApplyHead(prepayment, dto, isNew: false, kindChanged: kind != previousKind, connection, transaction);
 
             //Címzett (a bizonylattal együtt frissül)
-            var address = new VoucherAddress(row.AvatarId, VoucherAddress.AvatarType.Safe, connection, transaction);
+            var address = new VoucherAddress(row.AvatarId, PrepaymentReader.AddressTypeId, connection, transaction);
 
             bool partnerChanged = ApplyAddress(address, dto, partner, isNew: false);
 
@@ -512,7 +513,7 @@ namespace WelnoLix.Prepayment
             else if (isNew || !string.Equals(oldCurrencyId, newCurrencyId, StringComparison.Ordinal))
             {
                 if (newCurrencyId != null && !string.Equals(newCurrencyId, fileRow.CurrencyId, StringComparison.OrdinalIgnoreCase))
-                    row.Rate = ExchangeRate.Get(row.BookingDate, ExchangeRate.SumType.Normal, newCurrencyId, fileRow.CurrencyId, connection, transaction);
+                    row.Rate = ExchangeRate.Get(row.BookingDate, (int)Jalsanex.Util.ExchangeTypes.Value.Middle, newCurrencyId, fileRow.CurrencyId, connection, transaction);
                 else
                     row.SetRateNull();
             }

@@ -5,11 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using WelnoLix.Ledger;
 using WelnoLix.Tax;
-using RalbeRio.Link.Link;
 using RalbeRio.Partner;
-using RalbeRio.Report.ReportBuilder;
 using RalbeRio.Util;
 using Jalsanex.Db;
 using Jalsanex.OPF;
@@ -26,6 +23,25 @@ namespace WelnoLix.Receivable
 	/// </summary>
 	public sealed class FinanceReceivable : ConnectedObject
 	{
+		/// <summary>
+		/// Which date of the receivable a deposit transfer is booked on (system setting
+		/// Finance.FinanceReceivable.DepositTransfer.BookingDateOrigin, as FinanceMixedAcquittance reads it).
+		/// </summary>
+		public enum BookingDateOriginType
+		{
+			CompletionDate = 1,
+			FulfilmentDate = 2,
+			IssueDate = 3,
+			DueDate = 4,
+		}
+
+		/// <summary>Booking side of an item (same values as FinanceMixedSideEnum).</summary>
+		public enum DefBookingSideType
+		{
+			Debet = FinanceMixedSideEnum.Debit,
+			Credit = FinanceMixedSideEnum.Credit,
+		}
+
 		private FinanceReceivableDataSet financeReceivableDataSet;
 		private BindingSource financeReceivableItemBindingSource;
 		private BindingSource financeReceivableBindingSource;
@@ -213,12 +229,12 @@ namespace WelnoLix.Receivable
 		}
 
 		/// <summary>
-		/// Builds the rights key for a file: the integer of MainGroupTypes.Finance, a dot, then the
+		/// Builds the rights key for a file: the TableType of the file table (FinanceReceivableFile), a dot, then the
 		/// file id.
 		/// </summary>
 		public static string DataSpaceName(int AFileId)
 		{
-			return string.Format("{0}.{1}", (int)MainGroupTypes.Finance, AFileId.ToString());
+			return string.Format("{0}.{1}", (int)TableType.FinanceReceivableFile, AFileId.ToString());
 		}
 
 		private void InitializeDataSet()
@@ -1001,7 +1017,7 @@ namespace WelnoLix.Receivable
 
 			// The account handler runs last, once every table of the invoice is written within the
 			// same transaction.
-			using (FinanceReceivableAccountHamdler accountHandler = new FinanceReceivableAccountHamdler(this.financeReceivableDataSet, Connection, Transaction))
+			using (FinanceReceivableAccountHandler accountHandler = new FinanceReceivableAccountHandler(this.financeReceivableDataSet, Connection, Transaction))
 			{
 				accountHandler.Perform();
 			}
@@ -1009,7 +1025,7 @@ namespace WelnoLix.Receivable
 
 		public void BookVoucher()
 		{
-			AvatarLedgerWriter avatarLedger = new AvatarLedgerWriter(FinanceReceivableRow.AvatarId, Connection, Transaction);
+			RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter avatarLedger = new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(FinanceReceivableRow.AvatarId, Connection, Transaction);
 		}
 
 		/// <summary>

@@ -242,7 +242,7 @@ namespace WelnoLix.Receivable
                 fm.Save();
                 if (receivable.IsFinalized)
                 {
-                    fm.FinanlzeIt();
+                    fm.FinalizeIt();
                 }
                 fm.BookVoucher();
 

@@ -1,3 +1,4 @@
+using Collector = RalbeRio.Link.Collector;
 using System;
 using System.Data.SqlClient;
 using System.Linq;
@@ -39,7 +40,7 @@ namespace WelnoLix.Receivable
 				return;
 			}
 
-			frTo.FinanceReceivableRow.CancellationState = (int)Jalsanex.CancellationState.CancelledAndDeleted;
+			frTo.FinanceReceivableRow.CancellationState = (int)FinanceUtils.CancellationState.Cancelled;
 			frTo.Save();
 			frTo.BookVoucher();
 		}
@@ -49,14 +50,14 @@ namespace WelnoLix.Receivable
 		{
 			// A voided source, or one whose total is fully paid, has nothing to carry; the target
 			// is cancelled instead. Example: total 1000, paid 1000 gives 0.
-			if (frFrom.FinanceReceivableRow.CancellationState != (int)Jalsanex.CancellationState.Normal ||
+			if (frFrom.FinanceReceivableRow.CancellationState != (int)FinanceUtils.CancellationState.NoCancellation ||
 				frFrom.FinanceReceivableRow.Total - frFrom.FinanceReceivableRow.Paid == 0)
 			{
 				Cancel();
 				return;
 			}
 
-			var eventId  = (int)Jalsanex.LedgerItemNameType.FinanceYearOpening;
+			var eventId  = (int)RalbeRio.Firm.AutoAccountEvents.Mode.OpeningAccount;
 
 			int accountId;
 			int collectorId;

@@ -1,3 +1,4 @@
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System;
 using RalbeRio.Firm;
 using RalbeRio.Util;

@@ -1,3 +1,4 @@
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using WelnoLix.Mixed;

@@ -1,3 +1,5 @@
+using AvatarCollectorDataSet = RalbeRio.Link.AvatarCollectorDataSet;
+using AvatarCollector = RalbeRio.Link.AvatarCollector;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -252,10 +254,10 @@ namespace WelnoLix.Receivable
                     fm.FinanceMixedDataSet.FinanceItemCollector.AddFinanceItemCollectorRow(finaceItemCollectorRow);
                 }
 
-                fm.FinanceMixedRow.Generated = (int)GeneratedType.Generated;
+                fm.FinanceMixedRow.Generated = (int)WelnoLix.Mixed.FinanceMixed.GeneratedType.Yes;
 
                 fm.Save();
-                fm.FinanlzeIt();
+                fm.FinalizeIt();
                 fm.BookVoucher();
 
                 // An existing record keeps its voucher id and schedule id; only the rates, side

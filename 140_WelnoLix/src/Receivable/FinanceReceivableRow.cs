@@ -1,3 +1,4 @@
+using RalbeRio.Finance.Receivable;
 using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

@@ -153,7 +153,7 @@ namespace WelnoLix.Receivable
                 fm.Save();
                 if (receivable.IsFinalized)
                 {
-                    fm.FinanlzeIt();
+                    fm.FinalizeIt();
                 }
                 fm.BookVoucher();
 

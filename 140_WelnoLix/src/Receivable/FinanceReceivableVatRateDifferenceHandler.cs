@@ -57,14 +57,14 @@ namespace WelnoLix.Receivable
             string infoIssue;
             // If no gain account is set, its info text becomes a warning that ends up in the line
             // name.
-            if (!RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, receivable.FinanceReceivableFileRow.TaxYearId, (int)WelnoLix.Ledger.FinanceLedgerVoucherRules.RuleCategoryIdType.ExchangeGain, out autoAccountIdIssue, out collIdIssue, out infoIssue))
+            if (!RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, receivable.FinanceReceivableFileRow.TaxYearId, (int)RalbeRio.Firm.AutoAccountEvents.Mode.RateProfit, out autoAccountIdIssue, out collIdIssue, out infoIssue))
             {
                 infoIssue = "Árfolyam nyereség számla nincs megadva!";
             }
 
             int autoAccountIdReceipt, collIdReceipt;
             string infoReceipt;
-            if(!RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, receivable.FinanceReceivableFileRow.TaxYearId, (int)WelnoLix.Ledger.FinanceLedgerVoucherRules.RuleCategoryIdType.ExchangeLoss, out autoAccountIdReceipt, out collIdReceipt, out infoReceipt))
+            if(!RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, Transaction, receivable.FinanceReceivableFileRow.TaxYearId, (int)RalbeRio.Firm.AutoAccountEvents.Mode.RateLoss, out autoAccountIdReceipt, out collIdReceipt, out infoReceipt))
             {
                 infoReceipt = "Árfolyam veszteség számla nincs megadva!";
             }
@@ -194,7 +194,7 @@ namespace WelnoLix.Receivable
                 fm.Save();
                 if (receivable.IsFinalized)
                 {
-                    fm.FinanlzeIt();
+                    fm.FinalizeIt();
                 }
                 fm.BookVoucher();
 

@@ -280,7 +280,7 @@ namespace WelnoLix.Receivable
 
             this.financeAcquittance.ParallelizeDraft = true;
             this.financeAcquittance.Save();
-            this.financeAcquittance.FinanlzeIt();
+            this.financeAcquittance.FinalizeIt();
             this.financeAcquittance.BookVoucher();
 
             if (this.fr.FinanceReceivableRow.IsWithholdingFinanceMixedIdNull())
@@ -315,10 +315,10 @@ namespace WelnoLix.Receivable
                 // one is set, and otherwise to the same file as this receivable.
                 Int32 fileId = (!fr.FinanceReceivableDataSet.FinanceReceivableFile[0].IsWithholdingFinanceReceivableFileIdNull()) ? fr.FinanceReceivableDataSet.FinanceReceivableFile[0].WithholdingFinanceReceivableFileId : fr.FinanceReceivableDataSet.FinanceReceivableFile[0].Id;
                 this.wfr = new FinanceReceivable(
-                    lastFinanceReceivableFileId: fileId,
-                    vouchersRequested: false,
-                    Connection: this.Connection,
-                    Transaction: this.Transaction
+                    fileId: fileId,
+                    isTemplate: false,
+                    connection: this.Connection,
+                    transaction: this.Transaction
                     );
 
                 this.wfr.IsGenerated = true;
@@ -326,9 +326,9 @@ namespace WelnoLix.Receivable
             else
             {
                 this.wfr = new FinanceReceivable(
-                    receivableId: WithholdingFinanceReceivableId.Value,
-                    Connection: this.Connection,
-                    Transaction: this.Transaction
+                    id: WithholdingFinanceReceivableId.Value,
+                    connection: this.Connection,
+                    transaction: this.Transaction
                     );
                 this.wfr.IsGenerated = true;
                 this.wfr.LoadAvatarCollectors();
@@ -368,19 +368,19 @@ namespace WelnoLix.Receivable
             // is null or the type is another one, the current account stays.
             switch (fr.FinanceReceivableRow.TransactionTypeId)
             {
-                case (Int32)TransactionType.Value.Domestic:
+                case (Int32)Jalsanex.Util.VoucherTransaction.Value.Domestic:
                     if (!wfr.FinanceReceivableFileRow.IsDomesticAccountIdNull())
                     {
                         wfr.FinanceReceivableRow.AccountId = wfr.FinanceReceivableFileRow.DomesticAccountId;
                     }
                     break;
-                case (Int32)TransactionType.Value.IntraCommunity:
+                case (Int32)Jalsanex.Util.VoucherTransaction.Value.EU:
                     if (!wfr.FinanceReceivableFileRow.IsEUAccountIdNull())
                     {
                         wfr.FinanceReceivableRow.AccountId = wfr.FinanceReceivableFileRow.EUAccountId;
                     }
                     break;
-                case (Int32)TransactionType.Value.Abroad:
+                case (Int32)Jalsanex.Util.VoucherTransaction.Value.ThirdCountry:
                     if (!wfr.FinanceReceivableFileRow.IsOtherAccountIdNull())
                     {
                         wfr.FinanceReceivableRow.AccountId = wfr.FinanceReceivableFileRow.OtherAccountId;

@@ -1,3 +1,5 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using Custom = Jalsanex.Custom;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -35,7 +37,7 @@ namespace WelnoLix.Reports
         private string userLanguage = ClientProfile.LanguageId;
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
         private int mFinanceCashFileId = 0;
-        private int defTaxyear = Globals.CurrentTaxYearId;
+        private int defTaxyear = RalbeRio.Data.Globals.CurrentTaxYearId;
         private string firmName = string.Empty;
 		private System.ComponentModel.IContainer components = null;
 
@@ -43,7 +45,7 @@ namespace WelnoLix.Reports
 		{
 			InitializeComponent();
 			SetConnection();
-            mReportType = ReportTypes.Value.FinanceCashFlow;
+            mReportType = ReportTypes.Value.FinanceCashFlowList;
 		}
 
 		protected override void SafeLoad()

@@ -28,7 +28,7 @@ namespace WelnoLix.Reports
         private Label label1;
         private CheckBox StripingCheckBox;
         private Label TaxYearLabel;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private Label PartnerLabel;
         private Label label2;
         private FinanceLedgerCoordinationDataSet financeLedgerCoordinationDataSet;
@@ -41,7 +41,7 @@ namespace WelnoLix.Reports
             InitializeComponent();
             base.SetConnection();
             PartnerId = 0;
-            mReportType = Conto.Report.ReportTypes.Value.ReportF72_29024;
+            mReportType = RalbeRio.Report.ReportTypes.Value.FinanceLedgerCoordination;
         }
 
         protected override void SafeLoad()
@@ -148,7 +148,7 @@ namespace WelnoLix.Reports
             this.financeLedgerCoordinationDataSet = new FinanceLedgerCoordinationDataSet();
             this.label2 = new System.Windows.Forms.Label();
             this.allPartnerCheckBox = new System.Windows.Forms.CheckBox();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.PartnerLabel = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.TaxYearLabel = new System.Windows.Forms.Label();

@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Windows.Forms;
 using RalbeRio.Report;
@@ -74,7 +75,7 @@ namespace WelnoLix.Reports
             this.mixedCompPrintDataSet = dataSet;
 
             this.pid = PartnerId;
-            this.mReportType = ReportTypes.Value.FinanceMixedCompPrint;
+            this.mReportType = ReportTypes.Value.FinanceCompensationAgreement;
         }
         #endregion
 
@@ -273,7 +274,7 @@ namespace WelnoLix.Reports
 		private System.Windows.Forms.BindingSource partnerDataBindingSource;
 		private WelnoLix.Reports.FinanceMixedCompPrintDataSet financeMixedCompPrintDataSet;
 		private WelnoLix.Reports.FinanceMixedCompPrintDataSetTableAdapters.PartnerDataTableAdapter partnerDataTableAdapter;
-		private RalbeRio.Firm.EmployeeEdit EmployeeEdit;
+		private RalbeRio.Firm.UI.EmployeeEdit EmployeeEdit;
 		private System.Windows.Forms.BindingSource partnerContactBindingSource;
 		private WelnoLix.Reports.FinanceMixedCompPrintDataSetTableAdapters.PartnerContactTableAdapter partnerContactTableAdapter;
 		private System.Windows.Forms.BindingSource partnerChannelBindingSource;
@@ -306,7 +307,7 @@ namespace WelnoLix.Reports
             this.FirmGroupBox = new System.Windows.Forms.GroupBox();
             this.DateEdit = new Jalsanex.Custom.DateEdit();
             this.Datelabel = new System.Windows.Forms.Label();
-            this.EmployeeEdit = new RalbeRio.Firm.EmployeeEdit();
+            this.EmployeeEdit = new RalbeRio.Firm.UI.EmployeeEdit();
             this.label1 = new System.Windows.Forms.Label();
             this.FirmAddressComboBox = new System.Windows.Forms.ComboBox();
             this.firmDataBindingSource = new System.Windows.Forms.BindingSource(this.components);

@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -69,7 +70,7 @@ namespace WelnoLix.Reports
 			SetConnection();
 
 			FilesList.Clear();
-            mReportType = ReportTypes.Value.FinanceTaxEUReport;
+            mReportType = ReportTypes.Value.FinanceEUVATReport;
 		}
 
         protected override void SafeLoad()

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 
 namespace WelnoLix.Reports

@@ -1,3 +1,5 @@
+using TaxAuthorityIdentificationDataSet = QuaraTor.Firm.TaxAuthorityIdentificationDataSet;
+using PartnerDialogHandler = RalbeRio.Partner.UI.PartnerDialogHandler;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -96,9 +98,9 @@ namespace WelnoLix.Reports
             sysdAdapt.Fill(this.financeVatEUReturnDataSet.SystemDefault);
             sysdAdapt = null;
 
-            taxTransactionIdColumn.DataSource = EUTaxType.NamesBindingSource;
-            taxTransactionIdColumn.ValueMember = EUTaxType.ValueMember;
-            taxTransactionIdColumn.DisplayMember = EUTaxType.DisplayMember;
+            taxTransactionIdColumn.DataSource = EUTrafficCategory.Instance.Names;
+            taxTransactionIdColumn.ValueMember = EUTrafficCategory.ValueMember;
+            taxTransactionIdColumn.DisplayMember = EUTrafficCategory.DisplayMember;
 
             // The default client number comes from the first SystemDefault row. With no rows the
             // combo keeps its initial selection, and a null default clears it.
@@ -127,7 +129,7 @@ namespace WelnoLix.Reports
             // A missing or zero tax year in the settings falls back to the current tax year.
             if (mSettings.TaxYear < 1)
             {
-                mSettings.TaxYear = Globals.CurrentTaxYearId;
+                mSettings.TaxYear = RalbeRio.Data.Globals.CurrentTaxYearId;
             }
 
             FileName = mSettings.FileName;
@@ -402,7 +404,7 @@ namespace WelnoLix.Reports
 
             // The identification table is cleared first so that repeated exports from the same
             // dialog do not stack rows from earlier reads.
-            ContoPluginParam.ReadXml(taxAuthorityIdentificationDataSet.TaxAuthorityIdentification, TaxAuthorityIdentification.GUID, Connection);
+            ContoPluginParam.ReadXml(taxAuthorityIdentificationDataSet.TaxAuthorityIdentification, QuaraTor.Firm.TaxAuthorityIdentification.GUID, Connection);
 
             int formId = 0;
             if (returnFormCombo.SelectedValue is Int32)

@@ -1,3 +1,4 @@
+using TaxAuthorityIdentificationDataSet = QuaraTor.Firm.TaxAuthorityIdentificationDataSet;
 using System;
 using System.Data;
 using System.Text;

@@ -1,3 +1,4 @@
+using TaxAuthorityIdentificationDataSet = QuaraTor.Firm.TaxAuthorityIdentificationDataSet;
 using RalbeRio.Firm;
 using System.Xml;
 

@@ -20,7 +20,7 @@ namespace WelnoLix.Reports
             InitializeComponent();
             SetConnection();
             FilesList.Clear();
-            mReportType = Conto.Report.ReportTypes.Value.FinanceVatEUSumReport;
+            mReportType = RalbeRio.Report.ReportTypes.Value.FinanceEUVATSumReport;
         }
 
         #endregion CONSTRUCTORS
@@ -187,6 +187,6 @@ namespace WelnoLix.Reports
         /// Both languages are read once, when the dialog is created.
         /// </summary>
         private string userLanguage = ClientProfile.LanguageId;
-        private string defLanguage = Conto.Data.SystemProfile.GetValueAsString("Data.Language.Default");
+        private string defLanguage = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
     }
 }

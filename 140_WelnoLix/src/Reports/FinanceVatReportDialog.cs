@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -43,7 +44,7 @@ namespace WelnoLix.Reports
 			InitializeComponent();
 			SetConnection();
             FilesList.Clear();
-			mReportType = ReportTypes.Value.List;
+			mReportType = ReportTypes.Value.FinanceVATReport;
 		}
 
 		#endregion //Constructor - Destructor

@@ -1,3 +1,4 @@
+using WelnoLix.VatReturn;
 namespace WelnoLix.Reports
 {
     partial class FinanceVatReturn
@@ -59,9 +60,9 @@ namespace WelnoLix.Reports
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.taxExportSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.taxExportBtn = new System.Windows.Forms.ToolStripButton();
-            this.financeVatReturnTableAdapter = new WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters.FinanceVatReturnTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeTaxDeclarationTableAdapter = new WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
+            this.financeVatReturnTableAdapter = new WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters.FinanceVatReturnTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeTaxDeclarationTableAdapter = new WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
             this.vatReturnTabControl = new System.Windows.Forms.TabControl();
             this.vatReturnPageA = new System.Windows.Forms.TabPage();
             this.vatReturnPageM = new System.Windows.Forms.TabPage();
@@ -79,7 +80,7 @@ namespace WelnoLix.Reports
             this.financeTaxReturnByPartnerBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.browserMSepPanel = new System.Windows.Forms.Panel();
             this.browserMToolStrip = new Jalsanex.Custom.BrowserToolStrip();
-            this.financeTaxReturnByPartnerTableAdapter = new WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters.FinanceTaxReturnByPartnerTableAdapter();
+            this.financeTaxReturnByPartnerTableAdapter = new WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters.FinanceTaxReturnByPartnerTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -618,16 +619,16 @@ namespace WelnoLix.Reports
         private System.Windows.Forms.Panel browserSepPanel;
         private FinanceVatReturnDataSet financeVatReturnDataSet;
         private System.Windows.Forms.BindingSource financeVatReturnBindingSource;
-        private WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters.FinanceVatReturnTableAdapter financeVatReturnTableAdapter;
+        private WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters.FinanceVatReturnTableAdapter financeVatReturnTableAdapter;
         private System.Windows.Forms.ToolStripSeparator taxExportSeparator;
         private System.Windows.Forms.ToolStripButton taxExportBtn;
         private Jalsanex.Custom.CLabel cLabel1;
         private Jalsanex.Custom.CComboBox taxYearCombo;
         private Jalsanex.Custom.CComboBox financeTaxDeclarationCombo;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource financeTaxDeclarationBindingSource;
-        private WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters.FinanceTaxDeclarationTableAdapter financeTaxDeclarationTableAdapter;
+        private WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters.FinanceTaxDeclarationTableAdapter financeTaxDeclarationTableAdapter;
         private Jalsanex.Custom.CLabel cLabel2;
         private System.Windows.Forms.ComboBox returnFormCombo;
         private System.Windows.Forms.TabControl vatReturnTabControl;
@@ -637,7 +638,7 @@ namespace WelnoLix.Reports
         private System.Windows.Forms.Panel browserMSepPanel;
         private Jalsanex.Custom.BrowserToolStrip browserMToolStrip;
         private System.Windows.Forms.BindingSource financeTaxReturnByPartnerBindingSource;
-        private WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters.FinanceTaxReturnByPartnerTableAdapter financeTaxReturnByPartnerTableAdapter;
+        private WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters.FinanceTaxReturnByPartnerTableAdapter financeTaxReturnByPartnerTableAdapter;
         private System.Windows.Forms.DataGridViewTextBoxColumn partnerNameColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn vatRegNoColumn;
         private Jalsanex.Custom.DateColumn fulfilmentDateColumn;

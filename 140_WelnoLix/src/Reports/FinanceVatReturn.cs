@@ -1,3 +1,5 @@
+using TaxExportFormHandler = RalbeRio.Firm.UI.TaxExportFormHandler;
+using WelnoLix.VatReturn;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Base;
@@ -7,7 +9,6 @@ using RalbeRio.Data;
 using System.Data;
 using Jalsanex.Custom;
 using System.IO;
-using RalbeRio.Report.VatReturn;
 using RalbeRio.Firm;
 using WelnoLix.Properties;
 
@@ -341,7 +342,7 @@ namespace WelnoLix.Reports
             {
                 switch ((TableType)tableTypeId)
                 {
-                    case TableType.Cash:
+                    case TableType.FinanceCash:
                         FinanceCashDialogHandler hndCash = new FinanceCashDialogHandler();
                         hndCash.AvatarId = srcAvatarId;
                         hndCash.ShowDialog(this);
@@ -353,23 +354,23 @@ namespace WelnoLix.Reports
                         hndBank.ShowDialog(this);
                         break;
 
-                    case TableType.Receivable:
+                    case TableType.FinanceReceivable:
                         FinanceReceivableDialogHandler hndReceivable = new FinanceReceivableDialogHandler();
                         hndReceivable.AvatarId = srcAvatarId;
                         hndReceivable.ShowDialog(this);
                         break;
 
-                    case TableType.Payable:
+                    case TableType.FinancePayable:
                         FinancePayableDialogHandler hndPayable = new FinancePayableDialogHandler();
                         hndPayable.AvatarId = srcAvatarId;
                         hndPayable.ShowDialog(this);
                         break;
 
-                    case TableType.Mixed:
+                    case TableType.FinanceMixed:
                         FinanceMixedDialogHandler hndMixed = new FinanceMixedDialogHandler(srcAvatarId, true);
                         hndMixed.ShowDialog(this);
                         break;
-                    case TableType.Liability:
+                    case TableType.FinanceLiability:
                         FinanceLiabilityDialogHandler hndLiability = new FinanceLiabilityDialogHandler();
                         hndLiability.AvatarId = srcAvatarId;
                         hndLiability.InvokeDialog(this);

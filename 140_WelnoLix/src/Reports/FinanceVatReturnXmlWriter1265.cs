@@ -1,10 +1,10 @@
+using WelnoLix.VatReturn;
 using System;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
-using Cobra.Common;
 using RalbeRio.Data;
 
 namespace WelnoLix.Reports

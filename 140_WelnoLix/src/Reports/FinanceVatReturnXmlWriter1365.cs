@@ -1,3 +1,4 @@
+using WelnoLix.VatReturn;
 namespace WelnoLix.Reports
 {
     using System;

@@ -1,10 +1,10 @@
+using WelnoLix.VatReturn;
 using System;
 using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Data;
 using RalbeRio.Data;
-using RalbeRio.Localization;
 
 
 namespace WelnoLix.Reports

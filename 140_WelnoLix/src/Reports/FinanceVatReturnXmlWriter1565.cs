@@ -1,5 +1,7 @@
+using TaxAuthorityIdentificationDataSet = QuaraTor.Firm.TaxAuthorityIdentificationDataSet;
+using WelnoLix.VatReturn;
 using RalbeRio.Data;
-using WelnoLix.Reports.FinanceVatReturnDataSetTableAdapters;
+using WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters;
 using RalbeRio.Firm;
 using RalbeRio.Firm.TaxAuthorityIdentificationDataSetTableAdapters;
 using Jalsanex.Db;

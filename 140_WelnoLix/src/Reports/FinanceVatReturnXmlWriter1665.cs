@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 
-using Jalsanex.Common;
 
 namespace WelnoLix.Reports
 {

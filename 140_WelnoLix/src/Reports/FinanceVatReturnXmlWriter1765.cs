@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Xml;
 
-using Jalsanex.Common;
 
 namespace WelnoLix.Reports
 {

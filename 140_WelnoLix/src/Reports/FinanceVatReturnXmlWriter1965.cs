@@ -1,9 +1,9 @@
+using WelnoLix.VatReturn;
 using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Xml;
 
-using Jalsanex.Common;
 
 namespace WelnoLix.Reports
 {

@@ -1,5 +1,6 @@
 #region
 
+using WelnoLix.VatReturn;
 using System;
 using System.Data.SqlClient;
 using System.Xml;

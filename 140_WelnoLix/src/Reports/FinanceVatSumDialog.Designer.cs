@@ -1,5 +1,6 @@
 namespace WelnoLix.Reports
 {
+    using ReportTypes = RalbeRio.Report.ReportTypes;
     using Jalsanex.Base;
     using RalbeRio.Plugin;
     using RalbeRio.Report;
@@ -39,7 +40,7 @@ namespace WelnoLix.Reports
             InitializeComponent();                        
             SetConnection();
             FilesList.Clear();
-            this.mReportType = ReportTypes.Value.VAT;
+            this.mReportType = ReportTypes.Value.FinanceVATSummary;
         }
 
         #endregion

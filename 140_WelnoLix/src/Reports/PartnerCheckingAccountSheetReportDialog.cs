@@ -94,7 +94,7 @@ namespace WelnoLix.Reports
       this.StripingCheckBox = new System.Windows.Forms.CheckBox();
       this.ImageCheckBox = new System.Windows.Forms.CheckBox();
       this.FilerGroupBox = new System.Windows.Forms.GroupBox();
-      this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+      this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
       this.PartnerLabel = new System.Windows.Forms.Label();
       this.label1 = new System.Windows.Forms.Label();
       this.TaxYearLabel = new System.Windows.Forms.Label();

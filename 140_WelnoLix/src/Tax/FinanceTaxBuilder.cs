@@ -131,7 +131,7 @@ namespace WelnoLix.Tax
         {
             FinanceTaxDataSet ds = new FinanceTaxDataSet();
             FinanceTaxTableAdapter FinanceTaxTA = new FinanceTaxTableAdapter() { Connection = this.Connection, Transaction = this.Transaction };
-            if (VoucherType == TableType.FINANCE_BANK)
+            if (VoucherType == TableType.FinanceBank)
             {
                 FinanceTaxTA.FillBank(ds.FinanceTax, SrcAvatarId);
             }

@@ -539,7 +539,7 @@ namespace WelnoLix.Tax
 			string cmdText = string.Empty;
 			if (tableTypeId == (int)TableType.FinanceReceivable)
 			{
-				if (deposit == (int)FinanceDepositType.Deposit)
+				if (deposit == (int)TaxVoucherDeposits.Deposit)
 				{
 					// For a deposit receivable, the sum also includes receivables linked from it
 					// with Mode 3.
@@ -572,9 +572,9 @@ namespace WelnoLix.Tax
 			}
 			else if (tableTypeId == (int)TableType.FinancePayable)
 			{
-				if (deposit == (int)FinanceDepositType.Deposit)
+				if (deposit == (int)TaxVoucherDeposits.Deposit)
 				{
-					// For a deposit payable, item lines are summed without the VAT item type.
+					// For a deposit payable, item lines are summed without the deposit deduction lines.
 					cmdText = string.Format(@"SELECT  
 										SUM(fpi.Amount * fp.TaxRate) Amount,
 										SUM(fpi.Tax * fp.TaxRate) Tax
@@ -582,7 +582,7 @@ namespace WelnoLix.Tax
 										FinancePayable fp
 										INNER JOIN FinancePayableItem fpi ON fp.Id = fpi.FinancePayableId
 									WHERE 
- 										fp.AvatarId = @AvatarId AND	fpi.ItemTypeId <> {0}", (int)FinancePayableItemType.Vat);
+ 										fp.AvatarId = @AvatarId AND	fpi.ItemTypeId <> {0}", (int)FinancePayableItemType.Value.DepositDeduction);
 				}
 				else
 				{

@@ -8,8 +8,8 @@ namespace WelnoLix.Tax
         private FinanceTaxRestSide()
         {
             // Entries are listed in the order added, so In comes before Out in drop-down lists.
-            Names.Add(new Util.EnumComboItem(Value.In, LocalText.FinanceTaxRestSide_In));
-            Names.Add(new Util.EnumComboItem(Value.Out, LocalText.FinanceTaxRestSide_Out));
+            Names.Add(new Jalsanex.Util.EnumComboItem(Value.In, LocalText.FinanceTaxRestSide_In));
+            Names.Add(new Jalsanex.Util.EnumComboItem(Value.Out, LocalText.FinanceTaxRestSide_Out));
         }
 
         private static FinanceTaxRestSide mInstance;

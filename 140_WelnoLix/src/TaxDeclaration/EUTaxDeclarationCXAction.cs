@@ -220,8 +220,8 @@ namespace WelnoLix.TaxDeclaration
             // are swallowed so the re-derivation below still runs.
             try
             {
-                Developer.EndEditBinding(declarationSettingsBindingSource);
-                Developer.EndEditBinding(declarationInfoBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(declarationSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(declarationInfoBindingSource);
             }
             catch
             {

@@ -124,7 +124,7 @@ namespace WelnoLix.TaxDeclaration {
 
       try {
         // Commits a pending export mode selection so the switch acts on the mode the user sees.
-        Developer.EndEditBinding(this.taxDeclarationExportSettingsBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxDeclarationExportSettingsBindingSource);
       } catch {
       }
 
@@ -285,8 +285,8 @@ namespace WelnoLix.TaxDeclaration {
     private void UpdateSettings() {
 
       try {
-        Developer.EndEditBinding(this.declarationSettingsBindingSource);
-        Developer.EndEditBinding(this.declarationInfoBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.declarationSettingsBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.declarationInfoBindingSource);
       } catch {
       }
 

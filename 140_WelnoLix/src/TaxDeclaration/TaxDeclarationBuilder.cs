@@ -24,7 +24,7 @@ namespace WelnoLix.TaxDeclaration
 
 			// Read from the firm's data row when the builder is created. The same value goes onto
 			// the main form and onto every partner form.
-			PredecessorVATNumber = VATNumberHU.ElectronicFormat(mFirmData.mDataRow["PredecessorVATNumber"].ToString());
+			PredecessorVATNumber = VATNumberHU.ElectronicFormat(mFirmData.PredecessorVATNumber);
 			TaxReturnUseFulfilmentDate = SystemProfile.GetValueAsBool("Finance.TaxReturn.UseFulfilmentDate");
 
 			#region mezok kitoltese
@@ -460,7 +460,7 @@ namespace WelnoLix.TaxDeclaration
 
 			MainForm.Info.Taxpayer.Name = mFirmData.ShortName;
 			MainForm.Info.Taxpayer.VatNumber = VATNumberHU.ElectronicFormat(mFirmData.VATNumber);
-			MainForm.Info.Taxpayer.UTR = mFirmData.mDataRow["UTR"].ToString();
+			MainForm.Info.Taxpayer.UTR = mFirmData.UTR;
 
 			MainForm.Info.Period.From = Settings.FromDate;
 			MainForm.Info.Period.To = Settings.ToDate;
@@ -512,12 +512,12 @@ namespace WelnoLix.TaxDeclaration
 			// Items with a null AmountColumn are left out. Every remaining item is summed into the
 			// single form cell given by its row and column.
 			var amountReturns = from amountReturnsGroup in
-							   (from amountReturns in mTaxDeclarationActionDataSet.TaxDeclarationItem
-								where !amountReturns.IsAmountColumnNull()
-								group amountReturns by new
+							   (from amountReturnsItem in mTaxDeclarationActionDataSet.TaxDeclarationItem
+								where !amountReturnsItem.IsAmountColumnNull()
+								group amountReturnsItem by new
 								{
-									amountReturns.RowNumber,
-									amountReturns.AmountColumn
+									amountReturnsItem.RowNumber,
+									amountReturnsItem.AmountColumn
 								} into amountReturnsGroup
 								select amountReturnsGroup)
 							   select new
@@ -564,12 +564,12 @@ namespace WelnoLix.TaxDeclaration
 				// field code.
 				var taxReturns =
 						from taxReturnsGroup in
-							(from taxReturns in mTaxDeclarationActionDataSet.TaxDeclarationItem
-							 where !taxReturns.IsTaxColumnNull()
-							 group taxReturns by new
+							(from taxReturnsItem in mTaxDeclarationActionDataSet.TaxDeclarationItem
+							 where !taxReturnsItem.IsTaxColumnNull()
+							 group taxReturnsItem by new
 							 {
-								 taxReturns.RowNumber,
-								 taxReturns.TaxColumn
+								 taxReturnsItem.RowNumber,
+								 taxReturnsItem.TaxColumn
 							 } into taxReturnsGroup
 							 select taxReturnsGroup)
 						select new

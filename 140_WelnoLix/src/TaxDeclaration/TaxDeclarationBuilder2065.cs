@@ -3,7 +3,6 @@
 using Jalsanex.ANYK;
 using RalbeRio.Data;
 using WelnoLix.VatReturn;
-using RalbeRio.Partner.DataBase;
 using Jalsanex.Util;
 using Jalsanex.Validator;
 using System;

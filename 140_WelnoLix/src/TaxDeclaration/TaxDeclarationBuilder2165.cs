@@ -13,7 +13,7 @@ namespace WelnoLix.TaxDeclaration
 	class TaxDeclarationBuilder2165
 	{
 		public TaxDeclaration2165 TaxDeclaration { get; private set; }
-		public Jalsanex.ANYK.TaxDeclaration2165Form MainForm { get; private set; }
+		public TaxDeclaration2165Form MainForm { get; private set; }
 		public FirmData FirmData { get; private set; }
 		public TaxDeclarationValue TaxDeclarationValue { get; private set; }
 		public FinanceVatReturnSettings Settings { get; private set; }

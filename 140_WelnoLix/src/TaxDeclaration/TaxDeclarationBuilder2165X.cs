@@ -41,7 +41,7 @@ namespace WelnoLix.TaxDeclaration
             FirmData = firmData;
             TaxDeclarationValue = taxDeclarationValue;
             Settings = settings;
-            PredecessorVATNumber = VATNumberHU.ElectronicFormat(FirmData.mDataRow["PredecessorVATNumber"].ToString());
+            PredecessorVATNumber = VATNumberHU.ElectronicFormat(FirmData.PredecessorVATNumber);
             // The setting is read once at construction. It decides which date is printed on the
             // per-invoice rows of the M pages.
             TaxReturnUseFulfilmentDate = SystemProfile.GetValueAsBool("Finance.TaxReturn.UseFulfilmentDate");
@@ -381,7 +381,7 @@ namespace WelnoLix.TaxDeclaration
                 ? FirmData.VATNumber : FirmData.VATNumberGroup;
             MainForm.Info.Taxpayer.VatNumber = VATNumberHU.ElectronicFormat(s);
 
-            string utr = FirmData.mDataRow["UTR"].ToString();
+            string utr = FirmData.UTR;
             // The UTR is set only when the firm data holds a non-blank value.
             if (!string.IsNullOrWhiteSpace(utr))
             {

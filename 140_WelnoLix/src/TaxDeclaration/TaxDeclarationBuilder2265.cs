@@ -524,8 +524,8 @@ namespace WelnoLix.TaxDeclaration {
             #endregion
 
             #region [Adózási időszak]
-            MainForm.Info.Period.From = Settings.FromDate.HasValue ? (DateType)Settings.FromDate.Value : null;
-            MainForm.Info.Period.To = Settings.ToDate.HasValue ? (DateType)Settings.ToDate.Value : null;
+            MainForm.Info.Period.From = Settings.FromDate.HasValue ? (Jalsanex.ANYK.DateType)Settings.FromDate.Value : null;
+            MainForm.Info.Period.To = Settings.ToDate.HasValue ? (Jalsanex.ANYK.DateType)Settings.ToDate.Value : null;
             #endregion
 
             #region [mező] Lapazonosító

@@ -352,8 +352,8 @@ namespace WelnoLix.TaxDeclaration
                 MainForm.Info.Taxpayer.UTR = FirmData.UTR;
             }
 
-            MainForm.Info.Period.From = Settings.FromDate.HasValue ? (DateType)Settings.FromDate.Value : null;
-            MainForm.Info.Period.To = Settings.ToDate.HasValue ? (DateType)Settings.ToDate.Value : null;
+            MainForm.Info.Period.From = Settings.FromDate.HasValue ? (Jalsanex.ANYK.DateType)Settings.FromDate.Value : null;
+            MainForm.Info.Period.To = Settings.ToDate.HasValue ? (Jalsanex.ANYK.DateType)Settings.ToDate.Value : null;
 
             MainForm.AddField("0A0001E001A", MainForm.Info.Taxpayer.VatNumber);
             MainForm.AddField("0A0001E002A", MainForm.Info.Taxpayer.UTR);

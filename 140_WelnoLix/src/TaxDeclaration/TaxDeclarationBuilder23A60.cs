@@ -126,8 +126,8 @@ namespace WelnoLix.TaxDeclaration
             {
                 taxDeclarationBaseForm.Info.Taxpayer.UTR = this.FirmData.FirmDataRow.UTR;
             }
-            taxDeclarationBaseForm.Info.Period.From = this.Settings.FromDate.HasValue ? (DateType)this.Settings.FromDate.Value : null;
-            taxDeclarationBaseForm.Info.Period.To = this.Settings.ToDate.HasValue ? (DateType)this.Settings.ToDate.Value : null;
+            taxDeclarationBaseForm.Info.Period.From = this.Settings.FromDate.HasValue ? (Jalsanex.ANYK.DateType)this.Settings.FromDate.Value : null;
+            taxDeclarationBaseForm.Info.Period.To = this.Settings.ToDate.HasValue ? (Jalsanex.ANYK.DateType)this.Settings.ToDate.Value : null;
 
             taxDeclarationBaseForm.AddField("0A0001C001A", taxDeclarationBaseForm.Info.Taxpayer.UTR);
             taxDeclarationBaseForm.AddField("0A0001C003A", taxDeclarationBaseForm.Info.Taxpayer.VatNumberEU);

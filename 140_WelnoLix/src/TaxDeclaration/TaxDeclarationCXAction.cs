@@ -553,8 +553,8 @@ namespace WelnoLix.TaxDeclaration
             {
                 // Any error while ending the edits is swallowed, so the derivation below runs on
                 // whatever values reached Settings.
-                Developer.EndEditBinding(financeVatReturnSettingsBindingSource);
-                Developer.EndEditBinding(taxDeclarationInfoBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeVatReturnSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxDeclarationInfoBindingSource);
             }
             catch
             {

@@ -25,9 +25,9 @@ namespace WelnoLix.TaxDeclaration
             // EndEdit is ignored so the lookups still run with the last committed values.
             try
             {
-                Developer.EndEditBinding(financeVatReturnSettingsBindingSource);
-                Developer.EndEditBinding(taxDeclarationInfoBindingSource);
-                Developer.EndEditBinding(taxDeclarationExportSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeVatReturnSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxDeclarationInfoBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxDeclarationExportSettingsBindingSource);
             }
             catch
             {

@@ -9,8 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Jalsanex.Base;
-using Cobra.Common;
-using Cobra.Common.Util;
 using RalbeRio.Data.DataSets;
 using Jalsanex.Context;
 using WelnoLix.VatReturn;

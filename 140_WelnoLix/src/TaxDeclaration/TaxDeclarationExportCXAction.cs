@@ -296,7 +296,7 @@ namespace WelnoLix.TaxDeclaration
             // last committed mode is used.
             try
             {
-                Developer.EndEditBinding(this.taxDeclarationExportSettingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.taxDeclarationExportSettingsBindingSource);
             }
             catch { }
 

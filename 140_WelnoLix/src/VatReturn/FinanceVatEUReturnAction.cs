@@ -1,3 +1,7 @@
+using TaxAuthorityIdentificationDataSet = QuaraTor.Firm.TaxAuthorityIdentificationDataSet;
+using PartnerDialogHandler = RalbeRio.Partner.UI.PartnerDialogHandler;
+using FinanceVatEUReturnDataSetTableAdapters = WelnoLix.Reports.FinanceVatEUReturnDataSetTableAdapters;
+using WelnoLix.Reports;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -133,7 +137,7 @@ namespace WelnoLix.VatReturn
 			};
 			sadapter.Fill(financeVatEUReturnDataSet.SystemDefault);
 
-			taxTransactionIdColumn.DataSource = EUTrafficCategory.NamesBindingSource;
+			taxTransactionIdColumn.DataSource = EUTrafficCategory.Instance.Names;
 			taxTransactionIdColumn.ValueMember = EUTrafficCategory.ValueMember;
 			taxTransactionIdColumn.DisplayMember = EUTrafficCategory.DisplayMember;			
 
@@ -363,7 +367,7 @@ namespace WelnoLix.VatReturn
 		{
 			// Need to re-read taxAuthorityIdentification
 			this.taxAuthorityIdentificationDataSet.TaxAuthorityIdentification.Clear();
-			ContoPluginParam.ReadXml(this.taxAuthorityIdentificationDataSet.TaxAuthorityIdentification, TaxAuthorityIdentification.GUID, this.Connection, null);
+			ContoPluginParam.ReadXml(this.taxAuthorityIdentificationDataSet.TaxAuthorityIdentification, QuaraTor.Firm.TaxAuthorityIdentification.GUID, this.Connection, null);
 
 
 			int formId = 0;
@@ -552,7 +556,7 @@ namespace WelnoLix.VatReturn
 			this.FirmAddressLabel = new System.Windows.Forms.Label();
 			this.firmNameText = new System.Windows.Forms.Label();
 			this.FirmNameLabel = new System.Windows.Forms.Label();
-			this.financeVatEUReturnDataSet = new WelnoLix.VatReturn.FinanceVatEUReturnDataSet();
+			this.financeVatEUReturnDataSet = new WelnoLix.Reports.FinanceVatEUReturnDataSet();
 			this.returnFormGroup = new DevExpress.XtraEditors.GroupControl();
 			this.fileNameEdit = new Jalsanex.Custom.TextEdit();
 			this.fileNameLabel = new Jalsanex.Custom.CLabel();
@@ -569,7 +573,7 @@ namespace WelnoLix.VatReturn
 			this.toDateEdit = new Jalsanex.Custom.DateEdit();
 			this.fromDateEdit = new Jalsanex.Custom.DateEdit();
 			this.financeTaxDeclarationLabel = new System.Windows.Forms.Label();
-			this.clientNoTableAdapter = new WelnoLix.VatReturn.FinanceVatEUReturnDataSetTableAdapters.ClientNoTableAdapter();
+			this.clientNoTableAdapter = new WelnoLix.Reports.FinanceVatEUReturnDataSetTableAdapters.ClientNoTableAdapter();
 			this.browserGroup = new DevExpress.XtraEditors.GroupControl();
 			this.BrowserPanel = new System.Windows.Forms.Panel();
 			this.Browser = new Jalsanex.Custom.CBrowserGrid();
@@ -583,10 +587,10 @@ namespace WelnoLix.VatReturn
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			this.PartnerBtn = new System.Windows.Forms.ToolStripButton();
 			this.taxTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeEUVatReturnTableAdapter = new WelnoLix.VatReturn.FinanceVatEUReturnDataSetTableAdapters.FinanceEUVatReturnTableAdapter();
-			this.taxTypeTableAdapter = new WelnoLix.VatReturn.FinanceVatEUReturnDataSetTableAdapters.TaxTypeTableAdapter();
-			this.taxYearTableAdapter = new WelnoLix.VatReturn.FinanceVatEUReturnDataSetTableAdapters.TaxYearTableAdapter();
-			this.financeTaxDeclarationTableAdapter = new WelnoLix.VatReturn.FinanceVatEUReturnDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
+			this.financeEUVatReturnTableAdapter = new WelnoLix.Reports.FinanceVatEUReturnDataSetTableAdapters.FinanceEUVatReturnTableAdapter();
+			this.taxTypeTableAdapter = new WelnoLix.Reports.FinanceVatEUReturnDataSetTableAdapters.TaxTypeTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.Reports.FinanceVatEUReturnDataSetTableAdapters.TaxYearTableAdapter();
+			this.financeTaxDeclarationTableAdapter = new WelnoLix.Reports.FinanceVatEUReturnDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
 			this.FunctionPanel.SuspendLayout();
 			this.DataPanel.SuspendLayout();
 			this.ButtonsPanel.SuspendLayout();

@@ -1,5 +1,4 @@
-using Jalsanex.Common;
-using WelnoLix.Model;
+using WelnoLix.Reports;
 
 namespace WelnoLix.VatReturn
 {

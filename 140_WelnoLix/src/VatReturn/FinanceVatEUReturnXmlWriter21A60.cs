@@ -1,3 +1,4 @@
+using WelnoLix.Reports;
 namespace WelnoLix.VatReturn
 {
     class FinanceVatEUReturnXmlWriter21A60 : FinanceVatEUReturnXmlWriter20A60

@@ -402,8 +402,8 @@ namespace WelnoLix.VatReturn
 			// carry on with whatever values reached Settings.
 			try
 			{
-				Util.Developer.EndEditBinding(this.financeVatReturnSettingsBindingSource);
-				Util.Developer.EndEditBinding(this.taxDeclarationInfoBindingSource);
+				Util.BindingSourceHelper.EndEditBinding(this.financeVatReturnSettingsBindingSource);
+				Util.BindingSourceHelper.EndEditBinding(this.taxDeclarationInfoBindingSource);
 			}
 			catch
 			{

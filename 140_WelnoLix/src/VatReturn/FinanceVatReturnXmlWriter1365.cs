@@ -4,7 +4,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Data;
-using Jalsanex.Common;
 using RalbeRio.Data;
 using RalbeRio.Util;
 

@@ -9,7 +9,6 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using Jalsanex.Db;
 using Jalsanex.Context;
-using Jalsanex.ANYK.Finance;
 
 namespace WelnoLix.VatReturn
 {

@@ -1,3 +1,4 @@
+using WelnoLix.Reports;
 using System.Data.SqlClient;
 
 namespace WelnoLix.VatReturn

@@ -1,3 +1,4 @@
+using RalbeRio.Partner.UI;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -12,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Jalsanex.Base;
-using Cobra.Common;
 using Jalsanex.Profile;
 using Jalsanex.Config;
 using Jalsanex.Context;
@@ -22,14 +22,8 @@ using RalbeRio.Link;
 using RalbeRio.Util;
 using RalbeRio.Firm;
 using Jalsanex.Custom;
-using Jalsanex.Custom.Repositoryitem;
-using Jalsanex.Custom.Layout;
-using Jalsanex.Custom.Util;
 using Jalsanex.Db;
 using Jalsanex.Util;
-using Cobra.Initializer;
-using Cobra.Converter;
-using Cobra.UAR;
 using RalbeRio.Partner;
 using Jalsanex.BankingAddon;
 
@@ -118,12 +112,12 @@ namespace WelnoLix.VatReturn {
 
     protected override bool HasChanges() {
       // Ending the pending edit first makes an unfinished cell edit count as a change.
-      Developer.EndEditBinding(groupTaxMemberBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(groupTaxMemberBindingSource);
       return groupTaxMemberDataSet.HasChanges();
     }
 
     protected override void OnFormChangeLog() {
-      ChangeLog.ShowTableChangeLog(TableType.GroupTaxMember, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.GroupTaxMember, this);
     }
 
     protected override void Dispose(bool disposing) {
@@ -139,7 +133,7 @@ namespace WelnoLix.VatReturn {
       groupTaxMemberBindingSource = new System.Windows.Forms.BindingSource(components);
       groupTaxMemberTableAdapter = new WelnoLix.VatReturn.GroupTaxMemberDataSetTableAdapters.GroupTaxMemberTableAdapter();
       colPartnerId = new DevExpress.XtraGrid.Columns.GridColumn();
-      partnerEdit = new RalbeRio.Partner.RepositoryItemXCPartnerEdit();
+      partnerEdit = new RalbeRio.Partner.UI.RepositoryItemXCPartnerEdit();
       colValidFrom = new DevExpress.XtraGrid.Columns.GridColumn();
       validFromDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
       colValidTo = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -108,5 +108,7 @@ namespace Jalsanex.GALREFEN.V11
     [XmlRoot(Namespace = "http://schemas.nav.gov.hu/OSA/1.0/data", IsNullable = false)]
     public class Invoice
     {
+        [XmlElement("invoiceExchange", typeof(InvoiceExchangeType))]
+        public object Item { get; set; }
     }
 }

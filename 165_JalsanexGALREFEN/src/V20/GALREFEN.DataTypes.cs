@@ -97,6 +97,21 @@ namespace Jalsanex.GALREFEN.V20
         vatDomesticReverseCharge,
         vatExemption,
         vatPercentage,
+        marginSchemeIndicator,
+        noVatCharge,
+        vatContent,
+        vatOutOfScope,
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/2.0/data")]
+    public enum MarginSchemeType
+    {
+        TRAVEL_AGENCY,
+        SECOND_HAND,
+        ARTWORK,
+        ANTIQUES,
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -118,8 +133,12 @@ namespace Jalsanex.GALREFEN.V20
     [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/2.0/data")]
     public class VatRateType
     {
+        [XmlElement("marginSchemeIndicator", typeof(MarginSchemeType))]
+        [XmlElement("noVatCharge", typeof(bool))]
+        [XmlElement("vatContent", typeof(decimal))]
         [XmlElement("vatDomesticReverseCharge", typeof(bool))]
         [XmlElement("vatExemption", typeof(string))]
+        [XmlElement("vatOutOfScope", typeof(string))]
         [XmlElement("vatPercentage", typeof(decimal))]
         [XmlChoiceIdentifier("ItemElementName")]
         public object Item { get; set; }
@@ -250,6 +269,8 @@ namespace Jalsanex.GALREFEN.V20
         public TaxNumberType supplierTaxNumber { get; set; }
 
         public TaxNumberType groupMemberTaxNumber { get; set; }
+
+        public string supplierBankAccountNumber { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -263,6 +284,44 @@ namespace Jalsanex.GALREFEN.V20
         public string currencyCode { get; set; }
 
         public InvoiceAppearanceType invoiceAppearance { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime invoiceDeliveryDate { get; set; }
+
+        [XmlIgnore]
+        public bool invoiceDeliveryDateSpecified { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime invoiceAccountingDeliveryDate { get; set; }
+
+        [XmlIgnore]
+        public bool invoiceAccountingDeliveryDateSpecified { get; set; }
+
+        public bool smallBusinessIndicator { get; set; }
+
+        [XmlIgnore]
+        public bool smallBusinessIndicatorSpecified { get; set; }
+
+        public decimal exchangeRate { get; set; }
+
+        [XmlIgnore]
+        public bool exchangeRateSpecified { get; set; }
+
+        public PaymentMethodType paymentMethod { get; set; }
+
+        [XmlIgnore]
+        public bool paymentMethodSpecified { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime paymentDate { get; set; }
+
+        [XmlIgnore]
+        public bool paymentDateSpecified { get; set; }
+
+        public bool cashAccountingIndicator { get; set; }
+
+        [XmlIgnore]
+        public bool cashAccountingIndicatorSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -272,6 +331,8 @@ namespace Jalsanex.GALREFEN.V20
     public class InvoiceHeadType
     {
         public SupplierInfoType supplierInfo { get; set; }
+
+        public CustomerInfoType customerInfo { get; set; }
 
         public InvoiceDetailType invoiceDetail { get; set; }
     }
@@ -286,6 +347,8 @@ namespace Jalsanex.GALREFEN.V20
 
         [XmlArrayItem("line", IsNullable = false)]
         public LineType[] invoiceLines { get; set; }
+
+        public SummaryType invoiceSummary { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -305,6 +368,30 @@ namespace Jalsanex.GALREFEN.V20
     [XmlRoot(Namespace = "http://schemas.nav.gov.hu/OSA/2.0/data", IsNullable = false)]
     public class InvoiceData
     {
+        public string invoiceNumber { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime invoiceIssueDate { get; set; }
+
+        [XmlIgnore]
+        public bool invoiceIssueDateSpecified { get; set; }
+
         public InvoiceMainType invoiceMain { get; set; }
+    }
+
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/2.0/data")]
+    public class CustomerInfoType
+    {
+        public TaxNumberType customerTaxNumber { get; set; }
+
+        public TaxNumberType groupMemberTaxNumber { get; set; }
+
+        public string communityVatNumber { get; set; }
+
+        public string thirdStateTaxId { get; set; }
+
+        public string customerName { get; set; }
+
+        public string customerBankAccountNumber { get; set; }
     }
 }

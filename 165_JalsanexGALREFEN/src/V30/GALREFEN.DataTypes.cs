@@ -224,6 +224,8 @@ namespace Jalsanex.GALREFEN.V30
     public class AdvanceDataType
     {
         public bool advanceIndicator { get; set; }
+
+        public AdvancePaymentDataType advancePaymentData { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -338,6 +340,8 @@ namespace Jalsanex.GALREFEN.V30
         public TaxNumberType supplierTaxNumber { get; set; }
 
         public TaxNumberType groupMemberTaxNumber { get; set; }
+
+        public string supplierBankAccountNumber { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -351,6 +355,44 @@ namespace Jalsanex.GALREFEN.V30
         public string currencyCode { get; set; }
 
         public InvoiceAppearanceType invoiceAppearance { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime invoiceDeliveryDate { get; set; }
+
+        [XmlIgnore]
+        public bool invoiceDeliveryDateSpecified { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime invoiceAccountingDeliveryDate { get; set; }
+
+        [XmlIgnore]
+        public bool invoiceAccountingDeliveryDateSpecified { get; set; }
+
+        public bool smallBusinessIndicator { get; set; }
+
+        [XmlIgnore]
+        public bool smallBusinessIndicatorSpecified { get; set; }
+
+        public decimal exchangeRate { get; set; }
+
+        [XmlIgnore]
+        public bool exchangeRateSpecified { get; set; }
+
+        public PaymentMethodType paymentMethod { get; set; }
+
+        [XmlIgnore]
+        public bool paymentMethodSpecified { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime paymentDate { get; set; }
+
+        [XmlIgnore]
+        public bool paymentDateSpecified { get; set; }
+
+        public bool cashAccountingIndicator { get; set; }
+
+        [XmlIgnore]
+        public bool cashAccountingIndicatorSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -360,6 +402,8 @@ namespace Jalsanex.GALREFEN.V30
     public class InvoiceHeadType
     {
         public SupplierInfoType supplierInfo { get; set; }
+
+        public CustomerInfoType customerInfo { get; set; }
 
         public InvoiceDetailType invoiceDetail { get; set; }
     }
@@ -444,6 +488,8 @@ namespace Jalsanex.GALREFEN.V30
     [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
     public class InvoiceType
     {
+        public InvoiceReferenceType invoiceReference { get; set; }
+
         public InvoiceHeadType invoiceHead { get; set; }
 
         public LinesType invoiceLines { get; set; }
@@ -468,6 +514,66 @@ namespace Jalsanex.GALREFEN.V30
     [XmlRoot(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data", IsNullable = false)]
     public class InvoiceData
     {
+        public string invoiceNumber { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime invoiceIssueDate { get; set; }
+
+        [XmlIgnore]
+        public bool invoiceIssueDateSpecified { get; set; }
+
         public InvoiceMainType invoiceMain { get; set; }
+    }
+
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public enum ItemChoiceType
+    {
+        customerTaxNumber,
+        communityVatNumber,
+        thirdStateTaxId,
+    }
+
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class CustomerVatDataType
+    {
+        [XmlElement("customerTaxNumber", typeof(CustomerTaxNumberType))]
+        [XmlElement("communityVatNumber", typeof(string))]
+        [XmlElement("thirdStateTaxId", typeof(string))]
+        [XmlChoiceIdentifier("ItemElementName")]
+        public object Item { get; set; }
+
+        [XmlIgnore]
+        public ItemChoiceType ItemElementName { get; set; }
+    }
+
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class CustomerInfoType
+    {
+        public CustomerVatDataType customerVatData { get; set; }
+
+        public string customerName { get; set; }
+
+        public string customerBankAccountNumber { get; set; }
+    }
+
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class InvoiceReferenceType
+    {
+        public string originalInvoiceNumber { get; set; }
+
+        public bool modifyWithoutMaster { get; set; }
+
+        public int modificationIndex { get; set; }
+    }
+
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class AdvancePaymentDataType
+    {
+        public string advanceOriginalInvoice { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime advancePaymentDate { get; set; }
+
+        public decimal advanceExchangeRate { get; set; }
     }
 }

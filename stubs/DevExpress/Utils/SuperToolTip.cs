@@ -13,6 +13,10 @@ namespace DevExpress.Utils
 		}
 
 		public ToolTipItemCollection Items { get; private set; }
+		/// <summary>The look of the tool tip (kept as set).</summary>
+		public AppearanceObject Appearance { get; } = new AppearanceObject();
+		/// <summary>The widest the tool tip may grow (0: no limit).</summary>
+		public int MaxWidth { get; set; }
 
 		/// <summary>Replaces the items with the title (when it has a text) and the contents.</summary>
 		public void Setup(SuperToolTipSetupArgs info)

@@ -6,6 +6,8 @@ namespace DevExpress.Utils
 	{
 		public string Text { get; set; }
 		public ImageOptions ImageOptions { get; } = new ImageOptions();
+		/// <summary>The look of the item's text (kept as set).</summary>
+		public AppearanceObject Appearance { get; } = new AppearanceObject();
 
 		public override string ToString()
 		{

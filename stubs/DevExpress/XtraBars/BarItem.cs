@@ -57,6 +57,8 @@ namespace DevExpress.XtraBars
 		public BarShortcut ItemShortcut { get; set; }
 		public string ShortcutKeyDisplayString { get; set; }
 		public bool AllowRightClickInMenu { get; set; } = true;
+		/// <summary>Whether the item shows its shortcut beside its caption.</summary>
+		public DefaultBoolean ShowItemShortcut { get; set; }
 		public BarItemLinkAlignment Alignment { get; set; }
 		public string AccessibleName { get; set; }
 		public string AccessibleDescription { get; set; }

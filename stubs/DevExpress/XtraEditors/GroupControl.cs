@@ -37,6 +37,8 @@ namespace DevExpress.XtraEditors
 		public BaseButtonCollection CustomHeaderButtons { get; private set; }
 		public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
 		public bool ShowCaption { get; set; } = true;
+		/// <summary>The side of the group that the caption stands on.</summary>
+		public DevExpress.Utils.Locations CaptionLocation { get; set; }
 
 		/// <summary>An image drawn before the caption; CaptionImagePadding is the space around it.</summary>
 		public Image CaptionImage

@@ -23,5 +23,20 @@ namespace DevExpress.XtraEditors
 
 		[Browsable(false)]
 		public bool IsDesignMode { get { return DesignMode; } }
+
+		private bool firstLoadDone;
+
+		/// <summary>Runs once, when the control is loaded for the first time.</summary>
+		protected virtual void OnFirstLoad() { }
+
+		protected override void OnLoad(System.EventArgs e)
+		{
+			if (!firstLoadDone)
+			{
+				firstLoadDone = true;
+				OnFirstLoad();
+			}
+			base.OnLoad(e);
+		}
 	}
 }

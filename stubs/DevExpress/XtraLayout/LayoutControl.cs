@@ -45,6 +45,7 @@ namespace DevExpress.XtraLayout
 		public LayoutOptionsPrint OptionsPrint { get; private set; }
 		public LayoutAppearanceCollection Appearance { get; private set; }
 		public LayoutControlOptionsView OptionsView { get; } = new LayoutControlOptionsView();
+		public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
 		public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
 		public bool AllowCustomization { get; set; }
 

@@ -47,6 +47,7 @@ namespace DevExpress.XtraLayout
 		public GroupStyle GroupStyle { get; set; }
 		public LayoutGroupItemTextOptions OptionsItemText { get; } = new LayoutGroupItemTextOptions();
 		public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
+		public DevExpress.XtraLayout.Utils.Padding CaptionImagePadding { get; set; }
 		/// <summary>The caption's image (kept in CaptionImageOptions).</summary>
 		public System.Drawing.Image CaptionImage { get { return CaptionImageOptions.Image; } set { CaptionImageOptions.Image = value; } }
 		public ImageOptions BackgroundImageOptions { get; } = new ImageOptions();
@@ -73,6 +74,8 @@ namespace DevExpress.XtraLayout
 		public LayoutType DefaultLayoutType { get; set; }
 		public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
 		public bool ExpandButtonVisible { get; set; }
+		/// <summary>Whether the user may rearrange the group's items when customizing the layout.</summary>
+		public bool AllowCustomizeChildren { get; set; } = true;
 		public LayoutMode LayoutMode { get; set; }
 		public Size CellSize { get; set; }
 		private Size minSize;

@@ -11,5 +11,7 @@ namespace DevExpress.XtraLayout
 
 		/// <summary>Which neighbouring items a drag of the splitter resizes.</summary>
 		public SplitterItemResizeMode ResizeMode { get; set; }
+		/// <summary>Which side keeps its size when the layout is resized.</summary>
+		public SplitterItemFixedStyles FixedStyle { get; set; }
 	}
 }

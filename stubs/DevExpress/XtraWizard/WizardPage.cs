@@ -5,5 +5,7 @@ namespace DevExpress.XtraWizard
 	public class WizardPage : BaseWizardPage
 	{
 		public string DescriptionText { get; set; }
+		/// <summary>Whether the Finish button is offered on this page.</summary>
+		public bool AllowFinish { get; set; }
 	}
 }

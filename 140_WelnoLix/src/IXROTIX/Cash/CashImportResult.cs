@@ -19,7 +19,7 @@ namespace WelnoLix.IXROTIX.Cash
             this.AvatarId = avatarId;
             // Exposes the log's own collections rather than copies, so later writes to the log
             // would show through this result.
-            this.Entries = log != null ? log.Entries : new ImportLogEntry[0];
+            this.Entries = log != null ? log.Entries : new StructuredImportLogEntry[0];
             this.AppliedDefaults = log != null ? log.AppliedDefaults : new AppliedDefault[0];
             this.File = file;
         }
@@ -30,7 +30,7 @@ namespace WelnoLix.IXROTIX.Cash
 
         public int AvatarId { get; private set; }
 
-        public IList<ImportLogEntry> Entries { get; private set; }
+        public IList<StructuredImportLogEntry> Entries { get; private set; }
 
         public IList<AppliedDefault> AppliedDefaults { get; private set; }
 

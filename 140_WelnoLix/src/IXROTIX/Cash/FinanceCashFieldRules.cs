@@ -19,7 +19,7 @@ namespace WelnoLix.IXROTIX.Cash
         /// and a formatter for the current target value, used for logging and comparison.
         /// voucherIdentity labels log entries for this voucher.
         /// </summary>
-        public static IList<ImportFieldRule<FinanceCashDto, Finance.Cash.FinanceCashDataSet.FinanceCashRow>> Create(
+        public static IList<ImportFieldRule<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>> Create(
             string voucherIdentity, StructuredImportLog log)
         {
             // The cast to object forces a reference comparison, avoiding any overloaded == on the
@@ -28,45 +28,45 @@ namespace WelnoLix.IXROTIX.Cash
 
             // Header fields not listed here, such as TypeId, Side and the balances, are not mapped
             // by these rules.
-            return new List<ImportFieldRule<FinanceCashDto, Finance.Cash.FinanceCashDataSet.FinanceCashRow>>
+            return new List<ImportFieldRule<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>>
             {
-                ImportFieldRules.Text("FinanceCash.VoucherNum",
+                ImportFieldRules.Text<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>("FinanceCash.VoucherNum",
                     s => s.VoucherNum,
                     (t, v) => t.VoucherNum = v,
                     t => t.VoucherNum,
                     false),
-                ImportFieldRules.DateFromText("FinanceCash.VoucherDate",
+                ImportFieldRules.DateFromText<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>("FinanceCash.VoucherDate",
                     s => s.VoucherDate,
                     (t, v) => t.VoucherDate = v,
                     t => t.VoucherDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
                     false,
-                    value => ((ImportLog)log).MakeErrorLog(voucherIdentity, "FinanceCash.VoucherDate", value, UnparsableDate)),
-                ImportFieldRules.Text("FinanceCash.Note",
+                    value => log.MakeErrorLog(voucherIdentity, "FinanceCash.VoucherDate", value, UnparsableDate)),
+                ImportFieldRules.Text<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>("FinanceCash.Note",
                     s => s.Note,
                     (t, v) => t.Note = v,
                     t => t.IsNoteNull() ? null : t.Note,
                     false),
-                ImportFieldRules.Text("FinanceCash.Name",
+                ImportFieldRules.Text<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>("FinanceCash.Name",
                     s => s.Name,
                     (t, v) => t.Name = v,
                     t => t.IsNameNull() ? null : t.Name,
                     false),
-                ImportFieldRules.Decimal("FinanceCash.RoundingValue",
+                ImportFieldRules.Decimal<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>("FinanceCash.RoundingValue",
                     s => s.RoundingValue,
                     (t, v) => t.RoundingValue = v,
                     t => t.RoundingValue.ToString(CultureInfo.InvariantCulture),
                     false),
-                ImportFieldRules.Decimal("FinanceCash.TaxRate",
+                ImportFieldRules.Decimal<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>("FinanceCash.TaxRate",
                     s => s.TaxRate,
                     (t, v) => t.TaxRate = v,
                     t => t.IsTaxRateNull() ? null : t.TaxRate.ToString(CultureInfo.InvariantCulture),
                     false),
-                ImportFieldRules.Int("FinanceCash.TransactionTypeId",
+                ImportFieldRules.Int<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>("FinanceCash.TransactionTypeId",
                     s => s.TransactionTypeId,
                     (t, v) => t.TransactionTypeId = v,
                     t => t.IsTransactionTypeIdNull() ? null : t.TransactionTypeId.ToString(CultureInfo.InvariantCulture),
                     false),
-                ImportFieldRules.Text("FinanceCash.LedgerItemName",
+                ImportFieldRules.Text<FinanceCashDto, WelnoLix.Cash.FinanceCashDataSet.FinanceCashRow>("FinanceCash.LedgerItemName",
                     s => s.LedgerItemName,
                     (t, v) => t.LedgerItemName = v,
                     t => t.IsLedgerItemNameNull() ? null : t.LedgerItemName,

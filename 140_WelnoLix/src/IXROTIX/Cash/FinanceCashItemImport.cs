@@ -140,7 +140,7 @@ namespace WelnoLix.IXROTIX.Cash
             PartnerLookupResult lookupResult = PartnerLookup.ByClientNoId(clientNoId, dto.PartnerCode, connection, transaction);
             switch (lookupResult.Outcome)
             {
-                case PartnerLookupOutcome.Unique:
+                case PartnerLookupOutcome.Found:
                     row.PartnerId = lookupResult.PartnerId.Value;
                     break;
 

@@ -1,10 +1,10 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.IO;
 using System.Data;
 using System.Xml.XPath;
 using System.Data.SqlClient;
 using RalbeRio.Data;
-using RalbeRio.Data.UploaderData;
 using RalbeRio.Util;
 using Jalsanex.Util;
 using WelnoLix.Cash;

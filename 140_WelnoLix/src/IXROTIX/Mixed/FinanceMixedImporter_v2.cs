@@ -22,7 +22,7 @@ namespace WelnoLix.IXROTIX.Mixed
             AvatarId = avatarId;
             // A null log gives empty lists rather than null, so callers may enumerate without
             // checks.
-            Entries = log != null ? log.Entries : new ImportLogEntry[0];
+            Entries = log != null ? log.Entries : new StructuredImportLogEntry[0];
             AppliedDefaults = log != null ? log.AppliedDefaults : new AppliedDefault[0];
             File = file;
         }
@@ -35,7 +35,7 @@ namespace WelnoLix.IXROTIX.Mixed
         /// <summary>The avatar work item the voucher was handed to, 0 when none is linked.</summary>
         public int AvatarId { get; private set; }
 
-        public IList<ImportLogEntry> Entries { get; private set; }
+        public IList<StructuredImportLogEntry> Entries { get; private set; }
 
         public IList<AppliedDefault> AppliedDefaults { get; private set; }
 

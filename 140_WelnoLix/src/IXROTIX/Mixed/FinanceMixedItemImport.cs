@@ -149,7 +149,7 @@ namespace WelnoLix.IXROTIX.Mixed
         {
             int count = 0;
 
-            foreach (ImportLogEntry entry in log.Entries)
+            foreach (StructuredImportLogEntry entry in log.Entries)
             {
                 if (entry.Severity == ImportLogSeverity.Error)
                 {

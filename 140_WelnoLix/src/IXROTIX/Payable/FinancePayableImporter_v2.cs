@@ -222,7 +222,7 @@ namespace WelnoLix.IXROTIX.Payable
                 }
 
                 DateTime dueDate = default(DateTime);
-                if (string.IsNullOrEmpty(source.DueDate) || !ImportFieldRules.TryParseDate(source.DueDate, ref dueDate))
+                if (string.IsNullOrEmpty(source.DueDate) || !ImportFieldRules.TryParseDate(source.DueDate, out dueDate))
                 {
                     log.MakeErrorLog(voucherIdentity, path + ".DueDate", source.DueDate,
                         string.IsNullOrEmpty(source.DueDate) ? "az esedékesség dátuma kötelező" : "nem értelmezhető dátum");
@@ -274,7 +274,7 @@ namespace WelnoLix.IXROTIX.Payable
                 if (lookup.Outcome != CategoryLookupOutcome.Found)
                 {
                     log.MakeErrorLog(voucherIdentity, path + ".CategoryName", source.CategoryName,
-                        lookup.Outcome == CategoryLookupOutcome.NotIncomingVoucher
+                        lookup.Outcome == CategoryLookupOutcome.FoundInDifferentType
                             ? "van ilyen nevű kategória, de nem bejövő számla kategória"
                             : "nincs ilyen nevű kategória a bejövő számlákhoz");
                     continue;

@@ -57,8 +57,8 @@ namespace WelnoLix.IXROTIX.Payable
             int AvatarId,
             string dataXML,
             string voucherId,
-            Data.ImportPolicyType policy,
-            Data.ImportLog Log,
+            RalbeRio.Data.ImportPolicyType policy,
+            RalbeRio.Data.ImportLog Log,
             SqlConnection conn,
             SqlTransaction trans
             )
@@ -89,7 +89,7 @@ namespace WelnoLix.IXROTIX.Payable
                 // The plugin parameters supply the identifier types used below. clientNoId is used
                 // for partner codes, agentClientNoId for agent codes and gatherNoId for collector
                 // codes, together with the TaxTypeCovert mapping table.
-                Util.ContoPluginParam.ReadXml(paramSet, new Guid("7871c130-6113-4a00-92be-129551154296"), conn, trans);
+                RalbeRio.Util.ContoPluginParam.ReadXml(paramSet, new Guid("7871c130-6113-4a00-92be-129551154296"), conn, trans);
                 // When no parameter row exists, all three ids stay 0. Lookups still run with 0 and
                 // will not match unless such ids exist.
                 if (paramSet.PluginParam.Rows.Count > 0)
@@ -152,7 +152,7 @@ namespace WelnoLix.IXROTIX.Payable
                                 // ty comes from the container file's TaxYearId. Main, parallel and
                                 // item account codes are all resolved within this one tax year, so
                                 // the same code can map to a different account in another year.
-                                Data.TaxYear ty = new Data.TaxYear(fp.FinancePayableFileRow.TaxYearId);
+                                RalbeRio.Firm.TaxYear ty = new RalbeRio.Firm.TaxYear(fp.FinancePayableFileRow.TaxYearId);
                                 // fpf is built from the same file Id but is not used anywhere in
                                 // this method.
                                 WelnoLix.Payable.FinancePayableFile fpf = new WelnoLix.Payable.FinancePayableFile((Int32)fileIdResult, 0, conn, trans);
@@ -170,7 +170,7 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 // A null result means no partner has this code under
                                                 // clientNoId.
-                                                int? partnId = Partner.PartnerUtil.GetPartnerIdByClientNo(clientNoId, dataRow.PartnerCode, conn, trans);
+                                                int? partnId = RalbeRio.Partner.PartnerUtil.GetPartnerIdByClientNo(clientNoId, dataRow.PartnerCode, conn, trans);
                                                 if (partnId != null)
                                                 {
                                                     fp.FinancePayableRow.PartnerId = (int)partnId;
@@ -180,7 +180,7 @@ namespace WelnoLix.IXROTIX.Payable
                                                 {
                                                     switch (policy)
                                                     {
-                                                        case Data.ImportPolicyType.CreateError:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateError:
                                                             // For a partner code that was given but not found,
                                                             // only CreateError fails the record. Every other
                                                             // policy logs a warning and leaves PartnerId unset.
@@ -220,7 +220,7 @@ namespace WelnoLix.IXROTIX.Payable
                                                 {
                                                     switch (policy)
                                                     {
-                                                        case Data.ImportPolicyType.CreateError:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateError:
                                                             // The logged value joins ClientNo and PartnerCode
                                                             // with " -  " (two spaces after the dash). For
                                                             // example, ClientNo "TAX" and code "123" are logged
@@ -243,7 +243,7 @@ namespace WelnoLix.IXROTIX.Payable
                                         // CreateError. Every other policy warns.
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.PartnerCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -270,15 +270,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             // differ only in the message text. CreateError fails
                                             // the record. Most optional fields below follow this
                                             // same four-way rule.
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.DepartmentId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.DepartmentId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -336,15 +336,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                             {
                                                                 switch (policy)
                                                                 {
-                                                                    case Data.ImportPolicyType.Default:
+                                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                                         break;
-                                                                    case Data.ImportPolicyType.CreateMissing:
+                                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                         Log.MakeWarningLog(voucherId, "FinancePayable.FinanceMixed_2", dataRow.MixedFileTaxYear_2 + " - " + dataRow.MixedFileName_2 + " - " + dataRow.MixedOrdinalNumber_2 + " - " + dataRow.MixedVoucherNum_2, LocalText.ValueNotFound);
                                                                         break;
-                                                                    case Data.ImportPolicyType.CreateWarning:
+                                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                         Log.MakeWarningLog(voucherId, "FinancePayable.FinanceMixed_2", dataRow.MixedFileTaxYear_2 + " - " + dataRow.MixedFileName_2 + " - " + dataRow.MixedOrdinalNumber_2 + " - " + dataRow.MixedVoucherNum_2, LocalText.DefaultNotFound);
                                                                         break;
-                                                                    case Data.ImportPolicyType.CreateError:
+                                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                         Log.MakeErrorLog(voucherId, "FinancePayable.FinanceMixed_2", dataRow.MixedFileTaxYear_2 + " - " + dataRow.MixedFileName_2 + " - " + dataRow.MixedOrdinalNumber_2 + " - " + dataRow.MixedVoucherNum_2, LocalText.ValueNotFound);
                                                                         HasError = true;
                                                                         break;
@@ -355,15 +355,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                         {
                                                             switch (policy)
                                                             {
-                                                                case Data.ImportPolicyType.Default:
+                                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateMissing:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                     Log.MakeWarningLog(voucherId, "FinancePayable.MixedVoucherNum_2", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateWarning:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                     Log.MakeWarningLog(voucherId, "FinancePayable.MixedVoucherNum_2", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateError:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                     Log.MakeErrorLog(voucherId, "FinancePayable.MixedVoucherNum_2", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                     HasError = true;
                                                                     break;
@@ -374,15 +374,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                     {
                                                         switch (policy)
                                                         {
-                                                            case Data.ImportPolicyType.Default:
+                                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateMissing:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                 Log.MakeWarningLog(voucherId, "FinancePayable.MixedOrdinalNumber_2", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateWarning:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                 Log.MakeWarningLog(voucherId, "FinancePayable.MixedOrdinalNumber_2", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateError:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayable.MixedOrdinalNumber_2", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
@@ -393,18 +393,18 @@ namespace WelnoLix.IXROTIX.Payable
                                                 {
                                                     switch (policy)
                                                     {
-                                                        case Data.ImportPolicyType.Default:
+                                                        case RalbeRio.Data.ImportPolicyType.Default:
                                                             break;
-                                                        case Data.ImportPolicyType.CreateMissing:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                             // The log key says MixedFileName_2 but the value
                                                             // logged is the file name that was not found. The
                                                             // tax year has already matched at this point.
                                                             Log.MakeWarningLog(voucherId, "FinancePayable.MixedFileName_2", dataRow.MixedFileName_2, LocalText.DataNotFound);
                                                             break;
-                                                        case Data.ImportPolicyType.CreateWarning:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                             Log.MakeWarningLog(voucherId, "FinancePayable.MixedFileName_2", dataRow.MixedFileName_2, LocalText.DefaultNotFound);
                                                             break;
-                                                        case Data.ImportPolicyType.CreateError:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateError:
                                                             Log.MakeErrorLog(voucherId, "FinancePayable.MixedFileName_2", dataRow.MixedFileName_2, LocalText.DataNotFound);
                                                             HasError = true;
                                                             break;
@@ -415,15 +415,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeWarningLog(voucherId, "FinancePayable.MixedFileName_2", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeWarningLog(voucherId, "FinancePayable.MixedFileName_2", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayable.MixedFileName_2", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -434,17 +434,17 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     // This branch runs when a tax year name was given
                                                     // but no TaxYear row has that name.
                                                     Log.MakeWarningLog(voucherId, "FinancePayable.MixedFileTaxYear_2", dataRow.MixedFileTaxYear_2, LocalText.DataNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayable.MixedFileTaxYear_2", dataRow.MixedFileTaxYear_2, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayable.MixedFileTaxYear_2", dataRow.MixedFileTaxYear_2, LocalText.DataNotFound);
                                                     HasError = true;
                                                     break;
@@ -455,15 +455,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.MixedFileTaxYear_2", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.MixedFileTaxYear_2", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.MixedFileTaxYear_2", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -519,19 +519,19 @@ namespace WelnoLix.IXROTIX.Payable
                                                             {
                                                                 switch (policy)
                                                                 {
-                                                                    case Data.ImportPolicyType.Default:
+                                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                                         break;
-                                                                    case Data.ImportPolicyType.CreateMissing:
+                                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                         // Not-found messages for this chain use the bare
                                                                         // "FinancePayable" key and join tax year, file,
                                                                         // ordinal and voucher number with " - ". For
                                                                         // example: "2023 - Payables - 15 - INV-15".
                                                                         Log.MakeWarningLog(voucherId, "FinancePayable", dataRow.PrevYearVoucherTaxYear + " - " + dataRow.PrevYearVoucherFileName + " - " + dataRow.PrevYearVoucherOrdinal + " - " + dataRow.PrevYearVoucherVoucherNum, LocalText.ValueNotFound);
                                                                         break;
-                                                                    case Data.ImportPolicyType.CreateWarning:
+                                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                         Log.MakeWarningLog(voucherId, "FinancePayable", dataRow.PrevYearVoucherTaxYear + " - " + dataRow.PrevYearVoucherFileName + " - " + dataRow.PrevYearVoucherOrdinal + " - " + dataRow.PrevYearVoucherVoucherNum, LocalText.DefaultNotFound);
                                                                         break;
-                                                                    case Data.ImportPolicyType.CreateError:
+                                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                         Log.MakeErrorLog(voucherId, "FinancePayable", dataRow.PrevYearVoucherTaxYear + " - " + dataRow.PrevYearVoucherFileName + " - " + dataRow.PrevYearVoucherOrdinal + " - " + dataRow.PrevYearVoucherVoucherNum, LocalText.ValueNotFound);
                                                                         HasError = true;
                                                                         break;
@@ -542,15 +542,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                         {
                                                             switch (policy)
                                                             {
-                                                                case Data.ImportPolicyType.Default:
+                                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateMissing:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                     Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherVoucherNum", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateWarning:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                     Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherVoucherNum", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateError:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                     Log.MakeErrorLog(voucherId, "FinancePayable.PrevYearVoucherVoucherNum", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                     HasError = true;
                                                                     break;
@@ -561,15 +561,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                     {
                                                         switch (policy)
                                                         {
-                                                            case Data.ImportPolicyType.Default:
+                                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateMissing:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                 Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherOrdinal", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateWarning:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                 Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherOrdinal", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateError:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayable.PrevYearVoucherOrdinal", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
@@ -580,15 +580,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                 {
                                                     switch (policy)
                                                     {
-                                                        case Data.ImportPolicyType.Default:
+                                                        case RalbeRio.Data.ImportPolicyType.Default:
                                                             break;
-                                                        case Data.ImportPolicyType.CreateMissing:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                             Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherFileName", dataRow.PrevYearVoucherFileName, LocalText.DataNotFound);
                                                             break;
-                                                        case Data.ImportPolicyType.CreateWarning:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                             Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherFileName", dataRow.PrevYearVoucherFileName, LocalText.DefaultNotFound);
                                                             break;
-                                                        case Data.ImportPolicyType.CreateError:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateError:
                                                             Log.MakeErrorLog(voucherId, "FinancePayable.PrevYearVoucherFileName", dataRow.PrevYearVoucherFileName, LocalText.DataNotFound);
                                                             HasError = true;
                                                             break;
@@ -599,15 +599,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherFileName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherFileName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayable.PrevYearVoucherFileName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -618,15 +618,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherTaxYear", dataRow.PrevYearVoucherTaxYear, LocalText.DataNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherTaxYear", dataRow.PrevYearVoucherTaxYear, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayable.PrevYearVoucherTaxYear", dataRow.PrevYearVoucherTaxYear, LocalText.DataNotFound);
                                                     HasError = true;
                                                     break;
@@ -637,15 +637,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherTaxYear", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.PrevYearVoucherTaxYear", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.PrevYearVoucherTaxYear", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -667,20 +667,20 @@ namespace WelnoLix.IXROTIX.Payable
                                         // warning.
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CurrencyId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CurrencyId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 // Whatever the profile returns is stored as the
                                                 // currency without checking it.
-                                                fp.FinancePayableRow.CurrencyId = Data.SystemProfile.GetValueAsString("Data.Currency.Default");
+                                                fp.FinancePayableRow.CurrencyId = RalbeRio.Data.SystemProfile.GetValueAsString("RalbeRio.Data.Currency.Default");
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CurrencyId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -695,7 +695,7 @@ namespace WelnoLix.IXROTIX.Payable
                                         // The 1 selects the main account kind. The parallel
                                         // account lookups pass 2 for the same code space within
                                         // tax year ty.
-                                        object result = Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, dataRow.AccountCode, 1, conn, trans);
+                                        object result = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, dataRow.AccountCode, 1, conn, trans);
                                         if (result is Int32)
                                         {
                                             fp.FinancePayableRow.AccountId = (Int32)result;
@@ -705,19 +705,19 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     // Account messages prefix the tax year name, because
                                                     // a code is only meaningful within a year. For
                                                     // example, "2024 - 454" means account 454 in tax
                                                     // year 2024.
                                                     Log.MakeWarningLog(voucherId, "FinancePayable.AccountCode", ty.Name + " - " + dataRow.AccountCode, LocalText.DataNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayable.AccountCode", ty.Name + " - " + dataRow.AccountCode, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayable.AccountCode", ty.Name + " - " + dataRow.AccountCode, LocalText.DataNotFound);
                                                     HasError = true;
                                                     break;
@@ -728,15 +728,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.AccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.AccountCode", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.AccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -758,17 +758,17 @@ namespace WelnoLix.IXROTIX.Payable
                                         // it.
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 fp.FinancePayableRow.VoucherNum = string.Empty;
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 fp.FinancePayableRow.VoucherNum = string.Empty;
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.VoucherNum", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 fp.FinancePayableRow.VoucherNum = string.Empty;
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.VoucherNum", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -790,15 +790,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.VoucherDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.VoucherDate", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.VoucherDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -818,15 +818,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.BookingDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.BookingDate", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.BookingDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -845,15 +845,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.DueDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.DueDate", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.DueDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -872,15 +872,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.FulfilmentDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.FulfilmentDate", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.FulfilmentDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -900,15 +900,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.CompletionDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.CompletionDate", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CompletionDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -929,17 +929,17 @@ namespace WelnoLix.IXROTIX.Payable
                                         // a value.
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.OriginalRate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.OriginalRate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.OriginalRate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -989,7 +989,7 @@ namespace WelnoLix.IXROTIX.Payable
                                         // The agent partner is resolved through agentClientNoId,
                                         // which is a different identifier type from the main
                                         // partner's clientNoId.
-                                        object result = Partner.PartnerUtil.GetPartnerIdByClientNo(agentClientNoId, dataRow.AgentPartnerCode, conn, trans);
+                                        object result = RalbeRio.Partner.PartnerUtil.GetPartnerIdByClientNo(agentClientNoId, dataRow.AgentPartnerCode, conn, trans);
 
                                         // An agent code that is given but not found is dropped
                                         // without any log entry. Only a missing code goes through
@@ -1004,15 +1004,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.AgentPartnerCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.AgentPartnerCode", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.AgentPartnerCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1035,18 +1035,18 @@ namespace WelnoLix.IXROTIX.Payable
                                         // logging.
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.ContinuousFulfilment", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.ContinuousFulfilment", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 fp.FinancePayableRow.ContinuousFulfilment = false;
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.ContinuousFulfilment", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1059,7 +1059,7 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         // The 2 selects the parallel account kind, looked up in
                                         // tax year ty like the main account.
-                                        object parallelAccountResult = Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, dataRow.ParallelAccountCode, 2, conn, trans);
+                                        object parallelAccountResult = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, dataRow.ParallelAccountCode, 2, conn, trans);
                                         if (parallelAccountResult is Int32)
                                         {
                                             fp.FinancePayableRow.ParallelAccountId = (Int32)parallelAccountResult;
@@ -1068,15 +1068,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayable.ParallelAccountCode", ty.Name + " - " + dataRow.ParallelAccountCode, LocalText.DataNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayable.ParallelAccountCode", ty.Name + " - " + dataRow.ParallelAccountCode, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayable.ParallelAccountCode", ty.Name + " - " + dataRow.ParallelAccountCode, LocalText.DataNotFound);
                                                     HasError = true;
                                                     break;
@@ -1087,15 +1087,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.ParallelAccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.ParallelAccountCode", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.ParallelAccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1112,15 +1112,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.OutputFormat", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.OutputFormat", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.OutputFormat", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1137,15 +1137,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.InputFormat", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.InputFormat", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.InputFormat", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1162,18 +1162,18 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CancellationState", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CancellationState", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 fp.FinancePayableRow.CancellationState = 0;
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CancellationState", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1190,18 +1190,18 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CashAccounting", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CashAccounting", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 fp.FinancePayableRow.CashAccounting = false;
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.CashAccounting", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1218,15 +1218,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.Amount", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.Amount", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.Amount", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1243,15 +1243,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.Tax", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.Tax", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.Tax", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1268,15 +1268,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.Total", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.Total", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.Total", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1293,15 +1293,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.Paid", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.Paid", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.Paid", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1318,15 +1318,15 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.LedgerItemName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 Log.MakeWarningLog(voucherId, "FinancePayable.LedgerItemName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "FinancePayable.LedgerItemName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1346,13 +1346,13 @@ namespace WelnoLix.IXROTIX.Payable
                                             // Default and CreateMissing leave Electronic unset
                                             // without logging. CreateWarning sets it to false, and
                                             // CreateError fails the record.
-                                            case Data.ImportPolicyType.Default:
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 fp.FinancePayableRow.Electronic = false;
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 // This key is the bare column name, without the
                                                 // "FinancePayable." prefix used elsewhere.
                                                 Log.MakeErrorLog(voucherId, "Electronic", LocalText.EmptyValue, LocalText.ValueNotFound);
@@ -1388,16 +1388,16 @@ namespace WelnoLix.IXROTIX.Payable
                                         // and CreateWarning sets it to false.
                                         switch (policy)
                                         {
-                                            case Data.ImportPolicyType.Default:
+                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                 break;
-                                            case Data.ImportPolicyType.CreateMissing:
+                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                 Log.MakeErrorLog(voucherId, "YearOpeningEntry:", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
-                                            case Data.ImportPolicyType.CreateWarning:
+                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                 fp.FinancePayableRow.YearOpeningEntry = false;
                                                 break;
-                                            case Data.ImportPolicyType.CreateError:
+                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                 Log.MakeErrorLog(voucherId, "YearOpeningEntry:", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                 HasError = true;
                                                 break;
@@ -1450,7 +1450,7 @@ namespace WelnoLix.IXROTIX.Payable
                                         //AccountCode
                                         if (!itemRow.IsAccountCodeNull())
                                         {
-                                            object result = Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, itemRow.AccountCode, 1, conn, trans);
+                                            object result = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, itemRow.AccountCode, 1, conn, trans);
                                             if (result is Int32)
                                             {
                                                 newRow.AccountId = (int)result;
@@ -1459,15 +1459,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.AccountCode", ty.Name + " - " + itemRow.AccountCode, LocalText.DataNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.AccountCode", ty.Name + " - " + itemRow.AccountCode, LocalText.DefaultNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableItem.AccountCode", ty.Name + " - " + itemRow.AccountCode, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -1478,15 +1478,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.AccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.AccountCode", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.AccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1499,7 +1499,7 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             // The secondary account is looked up as a main-kind
                                             // account (1) in tax year ty.
-                                            object result = Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, itemRow.SecondaryAccountCode, 1, conn, trans);
+                                            object result = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, itemRow.SecondaryAccountCode, 1, conn, trans);
                                             if (result is Int32)
                                             {
                                                 newRow.SecondaryAccountId = (int)result;
@@ -1508,15 +1508,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.SecondaryAccountCode", ty.Name + " - " + itemRow.SecondaryAccountCode, LocalText.DataNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.SecondaryAccountCode", ty.Name + " - " + itemRow.SecondaryAccountCode, LocalText.DefaultNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableItem.SecondaryAccountCode", ty.Name + " - " + itemRow.SecondaryAccountCode, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -1527,15 +1527,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.SecondaryAccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.SecondaryAccountCode", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.SecondaryAccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1567,15 +1567,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.TaxTypeId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.TaxTypeId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.TaxTypeId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1601,15 +1601,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.TaxName", itemRow.TaxName, LocalText.DataNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.TaxName", itemRow.TaxName, LocalText.DefaultNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableItem.TaxName", itemRow.TaxName, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -1620,15 +1620,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.TaxName", LocalText.EmptyValue, LocalText.DataNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.TaxName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.TaxName", LocalText.EmptyValue, LocalText.DataNotFound);
                                                     HasError = true;
                                                     break;
@@ -1645,15 +1645,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.Name", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.Name", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1673,16 +1673,16 @@ namespace WelnoLix.IXROTIX.Payable
                                             // DefaultNotFound message.
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.Amount", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.Amount", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     HasError = true;
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.Amount", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1699,12 +1699,12 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.Tax", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     // Under CreateWarning a missing item tax is computed
                                                     // from the amount and the tax's Rate, which is
                                                     // treated as a percentage. For example, amount 10000
@@ -1739,7 +1739,7 @@ namespace WelnoLix.IXROTIX.Payable
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.Tax", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     }
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.Tax", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1756,14 +1756,14 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.Note", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.Note", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1776,7 +1776,7 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             // Item parallel accounts use kind 2 in tax year ty,
                                             // like the header's parallel account.
-                                            object result = Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, itemRow.ParallelAccountCode, 2, conn, trans);
+                                            object result = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, itemRow.ParallelAccountCode, 2, conn, trans);
                                             if (result is Int32)
                                             {
                                                 newRow.ParallelAccountId = (int)result;
@@ -1785,15 +1785,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.ParallelAccountCode", ty.Name + " - " + itemRow.ParallelAccountCode, LocalText.DataNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.ParallelAccountCode", ty.Name + " - " + itemRow.ParallelAccountCode, LocalText.DefaultNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableItem.ParallelAccountCode", ty.Name + " - " + itemRow.ParallelAccountCode, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -1804,15 +1804,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.ParallelAccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.ParallelAccountCode", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.ParallelAccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1823,7 +1823,7 @@ namespace WelnoLix.IXROTIX.Payable
                                         //SecondaryParallelAccountCode
                                         if (!itemRow.IsSecondaryParallelAccountCodeNull())
                                         {
-                                            object result = Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, itemRow.SecondaryParallelAccountCode, 2, conn, trans);
+                                            object result = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(ty.Id, itemRow.SecondaryParallelAccountCode, 2, conn, trans);
                                             if (result is Int32)
                                             {
                                                 newRow.ParallelAccountId = (int)result;
@@ -1832,15 +1832,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.SecondaryParallelAccountCode", ty.Name + " - " + itemRow.SecondaryParallelAccountCode, LocalText.DataNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableItem.SecondaryParallelAccountCode", ty.Name + " - " + itemRow.SecondaryParallelAccountCode, LocalText.DefaultNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableItem.SecondaryParallelAccountCode", ty.Name + " - " + itemRow.SecondaryParallelAccountCode, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -1851,15 +1851,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.SecondaryParallelAccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.SecondaryParallelAccountCode", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.SecondaryParallelAccountCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1876,15 +1876,15 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.AutoAccountEventId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeWarningLog(voucherId, "FinancePayableItem.AutoAccountEventId", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableItem.AutoAccountEventId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -1904,7 +1904,7 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 newRow.ItemCompletionDate = itemRow.ItemCompletionDate;
                                             }
-                                            else if (policy == Data.ImportPolicyType.CreateWarning)
+                                            else if (policy == RalbeRio.Data.ImportPolicyType.CreateWarning)
                                             {
                                                 // If the header has no CompletionDate either, the
                                                 // item's date stays unset and nothing is logged.
@@ -1925,7 +1925,7 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 newRow.ItemCurrencyRate = itemRow.ItemCurrencyRate;
                                             }
-                                            else if (policy == Data.ImportPolicyType.CreateWarning)
+                                            else if (policy == RalbeRio.Data.ImportPolicyType.CreateWarning)
                                             {
                                                 // If the header CurrentRate was never set, reading
                                                 // it here depends on how the typed row handles a
@@ -1944,7 +1944,7 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 newRow.ItemTaxCurrencyRate = itemRow.ItemTaxCurrencyRate;
                                             }
-                                            else if (policy == Data.ImportPolicyType.CreateWarning)
+                                            else if (policy == RalbeRio.Data.ImportPolicyType.CreateWarning)
                                             {
                                                 newRow.ItemTaxCurrencyRate = fp.FinancePayableRow.TaxRate;
                                             }
@@ -2006,19 +2006,19 @@ namespace WelnoLix.IXROTIX.Payable
                                                         {
                                                             switch (policy)
                                                             {
-                                                                case Data.ImportPolicyType.Default:
+                                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                                     Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CollectorName", collectorRow.CollectorCode, LocalText.DataNotFound);
                                                                     HasError = true;
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateMissing:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                     Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CollectorName", collectorRow.CollectorCode, LocalText.DataNotFound);
                                                                     HasError = true;
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateWarning:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                     Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CollectorName", collectorRow.CollectorCode, LocalText.DefaultNotFound);
                                                                     HasError = true;
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateError:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                     Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CollectorName", collectorRow.CollectorCode, LocalText.DataNotFound);
                                                                     HasError = true;
                                                                     break;
@@ -2029,19 +2029,19 @@ namespace WelnoLix.IXROTIX.Payable
                                                     {
                                                         switch (policy)
                                                         {
-                                                            case Data.ImportPolicyType.Default:
+                                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CollectorName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateMissing:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CollectorName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateWarning:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CollectorName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateError:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CollectorName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
@@ -2059,19 +2059,19 @@ namespace WelnoLix.IXROTIX.Payable
                                                     {
                                                         switch (policy)
                                                         {
-                                                            case Data.ImportPolicyType.Default:
+                                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.Amount", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateMissing:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.Amount", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateWarning:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.Amount", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateError:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.Amount", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
@@ -2088,21 +2088,21 @@ namespace WelnoLix.IXROTIX.Payable
                                                     {
                                                         switch (policy)
                                                         {
-                                                            case Data.ImportPolicyType.Default:
+                                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.Percent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateMissing:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.Percent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateWarning:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                 // Under CreateWarning a missing percent becomes 100,
                                                                 // meaning the whole share is assigned to this
                                                                 // collector.
                                                                 newCollectorRow.Percent = 100m;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateError:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.Percent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
@@ -2119,18 +2119,18 @@ namespace WelnoLix.IXROTIX.Payable
                                                     {
                                                         switch (policy)
                                                         {
-                                                            case Data.ImportPolicyType.Default:
+                                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateMissing:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateWarning:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                 newCollectorRow.Percent = 1;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateError:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                 HasError = true;
                                                                 break;
@@ -2158,15 +2158,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                         {
                                                             switch (policy)
                                                             {
-                                                                case Data.ImportPolicyType.Default:
+                                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateMissing:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                     Log.MakeWarningLog(voucherId, "FinancePayableItemCollector.CategoryName", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateWarning:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                     Log.MakeWarningLog(voucherId, "FinancePayableItemCollector.CategoryName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                                     break;
-                                                                case Data.ImportPolicyType.CreateError:
+                                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                     Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CategoryName", LocalText.EmptyValue, LocalText.DataNotFound);
                                                                     HasError = true;
                                                                     break;
@@ -2177,15 +2177,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                     {
                                                         switch (policy)
                                                         {
-                                                            case Data.ImportPolicyType.Default:
+                                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateMissing:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                 Log.MakeWarningLog(voucherId, "FinancePayableItemCollector.CategoryName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateWarning:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                 Log.MakeWarningLog(voucherId, "FinancePayableItemCollector.CategoryName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateError:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.CategoryName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
@@ -2202,21 +2202,21 @@ namespace WelnoLix.IXROTIX.Payable
                                                     {
                                                         switch (policy)
                                                         {
-                                                            case Data.ImportPolicyType.Default:
+                                                            case RalbeRio.Data.ImportPolicyType.Default:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.LedgerRelated", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateMissing:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.LedgerRelated", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateWarning:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                                 // Under CreateWarning a missing LedgerRelated
                                                                 // defaults to true for item collectors, and the same
                                                                 // default applies to header collectors below.
                                                                 newCollectorRow.LedgerRelated = true;
                                                                 break;
-                                                            case Data.ImportPolicyType.CreateError:
+                                                            case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.LedgerRelated", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                                 HasError = true;
                                                                 break;
@@ -2256,12 +2256,12 @@ namespace WelnoLix.IXROTIX.Payable
                                                 // DueDate takes the header DueDate. Every other
                                                 // policy treats a missing schedule DueDate as an
                                                 // error.
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     newRow.DueDate = fp.FinancePayableRow.DueDate;
                                                     break;
-                                                case Data.ImportPolicyType.Default:
-                                                case Data.ImportPolicyType.CreateMissing:
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableSchedule.DueDate", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -2280,19 +2280,19 @@ namespace WelnoLix.IXROTIX.Payable
                                             // including CreateWarning.
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableSchedule.Amount", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableSchedule.Amount", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableSchedule.Amount", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     HasError = true;
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableSchedule.Amount", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -2327,8 +2327,8 @@ namespace WelnoLix.IXROTIX.Payable
                                         // It is loaded for the saved payable's AvatarId and saved
                                         // separately. The 104 argument is passed through
                                         // unchanged; its meaning lies inside AvatarCategories.
-                                        Link.AvatarCategories refAvatarCategories = new Link.AvatarCategories(fp.FinancePayableRow.AvatarId, 104, conn, trans);
-                                        Link.AvatarCategoriesDataSet.AvatarCategoryRow newRow = refAvatarCategories.AvatarCategoriesDataSet.AvatarCategory.NewAvatarCategoryRow();
+                                        RalbeRio.Link.AvatarCategories refAvatarCategories = new RalbeRio.Link.AvatarCategories(fp.FinancePayableRow.AvatarId, 104, conn, trans);
+                                        RalbeRio.Link.AvatarCategoriesDataSet.AvatarCategoryRow newRow = refAvatarCategories.AvatarCategoriesDataSet.AvatarCategory.NewAvatarCategoryRow();
                                         newRow.AvatarId = fp.FinancePayableRow.AvatarId;
 
                                         if (!dr.IsCategoryNameNull())
@@ -2350,19 +2350,19 @@ namespace WelnoLix.IXROTIX.Payable
                                                 // rejects.
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCategory.CategoryName", dr.CategoryName, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCategory.CategoryName", dr.CategoryName, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCategory.CategoryName", dr.CategoryName, LocalText.DefaultNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCategory.CategoryName", dr.CategoryName, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -2373,19 +2373,19 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             switch (policy)
                                             {
-                                                case Data.ImportPolicyType.Default:
+                                                case RalbeRio.Data.ImportPolicyType.Default:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableCategory.CategoryName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
-                                                case Data.ImportPolicyType.CreateMissing:
+                                                case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableCategory.CategoryName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
-                                                case Data.ImportPolicyType.CreateWarning:
+                                                case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableCategory.CategoryName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                     HasError = true;
                                                     break;
-                                                case Data.ImportPolicyType.CreateError:
+                                                case RalbeRio.Data.ImportPolicyType.CreateError:
                                                     Log.MakeErrorLog(voucherId, "FinancePayableCategory.CategoryName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                     HasError = true;
                                                     break;
@@ -2412,8 +2412,8 @@ namespace WelnoLix.IXROTIX.Payable
                                     {
                                         // Each collector row gets its own AvatarCollector, loaded
                                         // for the saved payable's AvatarId and saved separately.
-                                        Link.AvatarCollector refAvatarCollector = new Link.AvatarCollector(fp.FinancePayableRow.AvatarId, conn, trans);
-                                        Link.AvatarCollectorDataSet.AvatarCollectorRow newRow = refAvatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+                                        RalbeRio.Link.AvatarCollector refAvatarCollector = new RalbeRio.Link.AvatarCollector(fp.FinancePayableRow.AvatarId, conn, trans);
+                                        RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow newRow = refAvatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                                         newRow.SrcAvatarId = fp.FinancePayableRow.AvatarId;
                                         {
                                             //CollectorCode
@@ -2437,19 +2437,19 @@ namespace WelnoLix.IXROTIX.Payable
                                                 {
                                                     switch (policy)
                                                     {
-                                                        case Data.ImportPolicyType.Default:
+                                                        case RalbeRio.Data.ImportPolicyType.Default:
                                                             Log.MakeErrorLog(voucherId, "FinancePayableCollector.CollectorCode", dr.CollectorCode, LocalText.DataNotFound);
                                                             HasError = true;
                                                             break;
-                                                        case Data.ImportPolicyType.CreateMissing:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                             Log.MakeErrorLog(voucherId, "FinancePayableCollector.CollectorCode", dr.CollectorCode, LocalText.DataNotFound);
                                                             HasError = true;
                                                             break;
-                                                        case Data.ImportPolicyType.CreateWarning:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                             Log.MakeErrorLog(voucherId, "FinancePayableCollector.CollectorCode", dr.CollectorCode, LocalText.DefaultNotFound);
                                                             HasError = true;
                                                             break;
-                                                        case Data.ImportPolicyType.CreateError:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateError:
                                                             Log.MakeErrorLog(voucherId, "FinancePayableCollector.CollectorCode", dr.CollectorCode, LocalText.DataNotFound);
                                                             HasError = true;
                                                             break;
@@ -2460,19 +2460,19 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.CollectorCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.CollectorCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.CollectorCode", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.CollectorCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -2490,19 +2490,19 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.Amount", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.Amount", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.Amount", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.Amount", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -2519,20 +2519,20 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.Percent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.Percent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         // Under CreateWarning a missing percent becomes 100,
                                                         // as for item collectors.
                                                         newRow.Percent = 100m;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.Percent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -2549,18 +2549,18 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         newRow.Percent = 1;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
                                                         HasError = true;
                                                         break;
@@ -2586,15 +2586,15 @@ namespace WelnoLix.IXROTIX.Payable
                                                 {
                                                     switch (policy)
                                                     {
-                                                        case Data.ImportPolicyType.Default:
+                                                        case RalbeRio.Data.ImportPolicyType.Default:
                                                             break;
-                                                        case Data.ImportPolicyType.CreateMissing:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                             Log.MakeWarningLog(voucherId, "FinancePayableCollector.CategoryName", dr.CategoryName, LocalText.DataNotFound);
                                                             break;
-                                                        case Data.ImportPolicyType.CreateWarning:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                             Log.MakeWarningLog(voucherId, "FinancePayableCollector.CategoryName", dr.CategoryName, LocalText.DefaultNotFound);
                                                             break;
-                                                        case Data.ImportPolicyType.CreateError:
+                                                        case RalbeRio.Data.ImportPolicyType.CreateError:
                                                             Log.MakeErrorLog(voucherId, "FinancePayableCollector.CategoryName", dr.CategoryName, LocalText.DataNotFound);
                                                             HasError = true;
                                                             break;
@@ -2605,15 +2605,15 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableCollector.CategoryName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         Log.MakeWarningLog(voucherId, "FinancePayableCollector.CategoryName", LocalText.EmptyValue, LocalText.DefaultNotFound);
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.CategoryName", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -2630,18 +2630,18 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.LedgerRelated", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.LedgerRelated", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         newRow.LedgerRelated = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.LedgerRelated", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -2679,20 +2679,20 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableTaxVoucherInfo.TransactionTypeId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableTaxVoucherInfo.TransactionTypeId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         // Under CreateWarning a missing transaction type is
                                                         // copied from the header.
                                                         newRow.TransactionTypeId = fp.FinancePayableRow.TransactionTypeId;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableTaxVoucherInfo.TransactionTypeId", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -2709,20 +2709,20 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableTaxVoucherInfo.CashAccounting", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableTaxVoucherInfo.CashAccounting", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         // Under CreateWarning a missing cash accounting flag
                                                         // is copied from the header.
                                                         newRow.CashAccounting = fp.FinancePayableRow.CashAccounting;
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableTaxVoucherInfo.CashAccounting", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -2736,7 +2736,7 @@ namespace WelnoLix.IXROTIX.Payable
                                                 // A partner code given here is resolved through
                                                 // clientNoId. A code that is not found is an error
                                                 // whatever the policy.
-                                                object result = Partner.PartnerUtil.GetPartnerIdByClientNo(clientNoId, dr.PartnerCode, conn, trans);
+                                                object result = RalbeRio.Partner.PartnerUtil.GetPartnerIdByClientNo(clientNoId, dr.PartnerCode, conn, trans);
 
                                                 if (result is Int32)
                                                 {
@@ -2752,9 +2752,9 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
-                                                    case Data.ImportPolicyType.CreateMissing:
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         // Every policy except CreateError lets a missing
                                                         // partner code fall back to the header partner,
                                                         // provided the header has one.
@@ -2763,7 +2763,7 @@ namespace WelnoLix.IXROTIX.Payable
                                                             newRow.PartnerId = fp.FinancePayableRow.PartnerId;
                                                         }
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableTaxVoucherInfo.PartnerCode", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -2781,10 +2781,10 @@ namespace WelnoLix.IXROTIX.Payable
                                             {
                                                 switch (policy)
                                                 {
-                                                    case Data.ImportPolicyType.Default:
-                                                    case Data.ImportPolicyType.CreateMissing:
+                                                    case RalbeRio.Data.ImportPolicyType.Default:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateMissing:
                                                         break;
-                                                    case Data.ImportPolicyType.CreateWarning:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateWarning:
                                                         // Under CreateWarning a missing VAT number is
                                                         // fetched for the partner and the header's
                                                         // transaction type, and a blank result leaves it
@@ -2792,12 +2792,12 @@ namespace WelnoLix.IXROTIX.Payable
                                                         // so this block must stay after PartnerCode.
                                                         if (!newRow.IsPartnerIdNull())
                                                         {
-                                                            string vatNumber = Partner.PartnerUtil.GetVatRegNo(newRow.PartnerId, fp.FinancePayableRow.TransactionTypeId, conn, trans);
+                                                            string vatNumber = RalbeRio.Partner.PartnerUtil.GetVatRegNo(newRow.PartnerId, fp.FinancePayableRow.TransactionTypeId, conn, trans);
                                                             if (!string.IsNullOrWhiteSpace(vatNumber))
                                                                 newRow.VATRegNo = vatNumber;
                                                         }
                                                         break;
-                                                    case Data.ImportPolicyType.CreateError:
+                                                    case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableTaxVoucherInfo.VATRegNo", LocalText.EmptyValue, LocalText.ValueNotFound);
                                                         HasError = true;
                                                         break;
@@ -2821,7 +2821,7 @@ namespace WelnoLix.IXROTIX.Payable
                                         {
                                             if (!fp.FinancePayableRow.IsPartnerIdNull())
                                             {
-                                                string vatNumber = Partner.PartnerUtil.GetVatRegNo(fp.FinancePayableRow.PartnerId, fp.FinancePayableRow.TransactionTypeId, conn, trans);
+                                                string vatNumber = RalbeRio.Partner.PartnerUtil.GetVatRegNo(fp.FinancePayableRow.PartnerId, fp.FinancePayableRow.TransactionTypeId, conn, trans);
                                                 // This check uses IsNullOrEmpty, while the per-row
                                                 // fallback above uses IsNullOrWhiteSpace. Here a
                                                 // whitespace-only lookup result would still be

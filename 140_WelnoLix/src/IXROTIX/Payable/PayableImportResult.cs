@@ -20,7 +20,7 @@ public sealed class PayableImportResult
 		this.AvatarId = avatarId;
 		// A null log yields empty arrays rather than null, so callers can always enumerate Entries
 		// and AppliedDefaults.
-		this.Entries = log == null ? (IList<ImportLogEntry>) new ImportLogEntry[0] : log.Entries;
+		this.Entries = log == null ? (IList<StructuredImportLogEntry>) new StructuredImportLogEntry[0] : log.Entries;
 		// When a log is given, its lists are taken as they are, not copied, so later additions to
 		// that log would show through here.
 		this.AppliedDefaults = log == null ? (IList<AppliedDefault>) new AppliedDefault[0] : log.AppliedDefaults;
@@ -37,7 +37,7 @@ public sealed class PayableImportResult
 	public int AvatarId { get; private set; }
 
 	/// <summary>Gets the publishable log entries, in insertion order.</summary>
-	public IList<ImportLogEntry> Entries { get; private set; }
+	public IList<StructuredImportLogEntry> Entries { get; private set; }
 
 	/// <summary>Gets the non-fatal applied defaults.</summary>
 	public IList<AppliedDefault> AppliedDefaults { get; private set; }

@@ -326,7 +326,7 @@ namespace WelnoLix.IXROTIX.Prepayment
                 // A field is logged only when the engine marked it as defaulted and the stored
                 // value is not empty.
                 if (headOutcomes.TryGetValue(field, out var outcome)
-                        && outcome == ImportFieldOutcome.defaulted
+                        && outcome == ImportFieldOutcome.Defaulted
                         && !string.IsNullOrEmpty(value))
                     log.MakeDefaultLog(voucherIdentity, field, value, WriterDefaultSource);
             };

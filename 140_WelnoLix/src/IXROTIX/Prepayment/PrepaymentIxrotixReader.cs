@@ -40,7 +40,7 @@ namespace WelnoLix.IXROTIX.Prepayment
             // loaded. The message names the object the check reports back, falling back to the
             // file's own designation.
             if (!ContoUser.HasDetailRight(fileObjectName, connection, transaction, out rightObjectName))
-                return new IxrotixReadResult(IxrotixReadOutcome.Forbidden, null, "nincs olvasási jog ehhez a bekérő állományhoz: " + (rightObjectName ?? fileObjectName), true);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotPermitted, null, "nincs olvasási jog ehhez a bekérő állományhoz: " + (rightObjectName ?? fileObjectName), true);
 
             int clientNoKindId;
             // Without exactly one default partner-code kind, the partner code cannot be named, so
@@ -72,12 +72,12 @@ namespace WelnoLix.IXROTIX.Prepayment
             // The out value is 0 on every path that returns None.
             prepaymentId = 0;
             if (string.IsNullOrWhiteSpace(voucherNum))
-                return IxrotixLookupOutcome.None;
+                return IxrotixLookupOutcome.NotFound;
 
             // The number is trimmed, so " 123 " finds the same request as "123". If several
             // requests share a number, the single id that GetIntId returns is used.
             prepaymentId = Sql.GetIntId("SELECT Id FROM dbo.Prepayment WHERE VoucherNum = @VoucherNum", new Dictionary<string, object> { { "@VoucherNum", voucherNum.Trim() } }, connection, transaction, 100);
-            return prepaymentId > 0 ? IxrotixLookupOutcome.Found : IxrotixLookupOutcome.None;
+            return prepaymentId > 0 ? IxrotixLookupOutcome.Found : IxrotixLookupOutcome.NotFound;
         }
     }
 }

@@ -1,9 +1,8 @@
+using FinanceMixedAcquittanceDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters;
 using RalbeRio.Data;
 using WelnoLix.Mixed;
-using WelnoLix.Mixed.TaxVoucher;
 using RalbeRio.Link;
 using RalbeRio.Login;
-using Cobra.Data;
 using Jalsanex.Validator;
 using DevExpress.XtraEditors;
 using System;
@@ -211,7 +210,7 @@ namespace WelnoLix.IXROTIX.Receivable
             mixedRow.FinanceMixedFileId = mixedFileRow.Id;
             mixedRow.Generated = 12;
             mixedRow.TypeId = 3;
-            mixedRow.Kind = Mixed.MixedKind.AllLayerBookable.ToInt();
+            mixedRow.Kind = WelnoLix.Mixed.FinanceMixedKind.Bookable;
             mixedRow.Name = reference;
             mixedRow.BookingDate = date;
             mixedRow.CompletionDate = date;
@@ -334,7 +333,7 @@ namespace WelnoLix.IXROTIX.Receivable
 
                 // This importer adds exactly one FinanceMixed row, so Rows[0] is the entry just
                 // saved.
-                new WelnoLix.Ledger.AvatarLedgerWriter(
+                new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter(
                     (int)financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][
                         financeMixedAcquittanceDataSet.FinanceMixed.AvatarIdColumn],
                     cn,

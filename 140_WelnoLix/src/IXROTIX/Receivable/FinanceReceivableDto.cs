@@ -1,12 +1,6 @@
 using System;
 
 using System.Xml.Serialization;
-using RalbeRio.Data.Common.DB;
-using RalbeRio.Data.Data.Finance;
-using RalbeRio.Data.Database.Finance;
-using RalbeRio.Data.Database.Partner;
-using System.ComponentModel.DataAnnotations.Schema;
-using RalbeRio.Data.Data.Partner;
 using RalbeRio.Data;
 using System.ComponentModel.DataAnnotations;
 

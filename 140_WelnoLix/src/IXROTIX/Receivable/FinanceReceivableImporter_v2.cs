@@ -348,7 +348,7 @@ namespace WelnoLix.IXROTIX.Receivable
                 if (lookup.Outcome != CategoryLookupOutcome.Found)
                 {
                     log.MakeErrorLog(voucherIdentity, item + ".CategoryName", dto.CategoryName,
-                        lookup.Outcome == CategoryLookupOutcome.OtherCategoryType
+                        lookup.Outcome == CategoryLookupOutcome.FoundInDifferentType
                             ? "van ilyen nevű kategória, de nem kimenő számla kategória"
                             : "nincs ilyen nevű kategória a kimenő számlákhoz");
                     continue;
@@ -488,7 +488,7 @@ namespace WelnoLix.IXROTIX.Receivable
                             lookup.MatchCount, lookup.ClientNoName));
                     break;
 
-                case PartnerLookupOutcome.AuthoritySystemNotFound:
+                case PartnerLookupOutcome.UnknownClientNo:
                     log.MakeErrorLog(voucherIdentity, "FinanceReceivable.ClientNo", data.ClientNo,
                         "nincs ilyen nevű azonosító-fajta");
                     break;

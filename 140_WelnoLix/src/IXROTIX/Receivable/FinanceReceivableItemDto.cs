@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using RalbeRio.Data.Data.Finance;
-using RalbeRio.Data.Data.WarehouseReceipt;
 
 namespace WelnoLix.IXROTIX.Receivable
 {

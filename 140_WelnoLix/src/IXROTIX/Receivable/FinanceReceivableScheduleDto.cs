@@ -1,5 +1,4 @@
 using System;
-using RalbeRio.Data.Data.Finance;
 
 using System.Xml.Serialization;
 namespace WelnoLix.IXROTIX.Receivable

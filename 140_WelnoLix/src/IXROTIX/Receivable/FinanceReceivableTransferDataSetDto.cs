@@ -2,19 +2,15 @@ using System.Collections.Generic;
 using RalbeRio.Data;
 using WelnoLix.Cash;
 using WelnoLix.Mixed;
-using WelnoLix.TaxNumberSupplement;
 using RalbeRio.Link;
 using RalbeRio.Login;
-using RalbeRio.Partner.Consignment;
 using RalbeRio.Util;
-using Cobra.Data;
 using Jalsanex.Util;
 using Jalsanex.Validator;
 using System.Data.SqlClient;
 using System.Xml;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
-using PartnerCollectDataSet=WelnoLix.Mixed.TaxVoucher.PartnerCollectDataSet;
 
 namespace WelnoLix.IXROTIX.Receivable
 {

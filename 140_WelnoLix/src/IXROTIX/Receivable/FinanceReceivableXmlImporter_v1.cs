@@ -1,3 +1,5 @@
+using AvatarCollectorDataSet = RalbeRio.Link.AvatarCollectorDataSet;
+using AvatarCollector = RalbeRio.Link.AvatarCollector;
 using System;
 using System.Data;
 using System.Data.SqlClient;

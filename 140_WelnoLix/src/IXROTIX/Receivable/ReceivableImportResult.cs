@@ -17,7 +17,7 @@ namespace WelnoLix.IXROTIX.Receivable
             AvatarId = avatarId;
             // Without a log, Entries and AppliedDefaults are empty arrays instead of null, so
             // callers can enumerate them without a check.
-            Entries = log != null ? log.Entries : new ImportLogEntry[0];
+            Entries = log != null ? log.Entries : new StructuredImportLogEntry[0];
             AppliedDefaults = log != null ? log.AppliedDefaults : new AppliedDefault[0];
             File = file;
         }
@@ -28,7 +28,7 @@ namespace WelnoLix.IXROTIX.Receivable
 
         public int AvatarId { get; private set; }
 
-        public IList<ImportLogEntry> Entries { get; private set; }
+        public IList<StructuredImportLogEntry> Entries { get; private set; }
 
         public IList<AppliedDefault> AppliedDefaults { get; private set; }
 

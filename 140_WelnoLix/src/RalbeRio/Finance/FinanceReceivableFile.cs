@@ -1,3 +1,6 @@
+using LocalText = WelnoLix.LocalText;
+using FinanceReceivableFileDataSetTableAdapters = WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters;
+using WelnoLix.Receivable;
 using Jalsanex.Db;
 using System;
 using System.Linq;
@@ -181,7 +184,7 @@ namespace RalbeRio.Finance
       // The mixed file link follows the same rule as the accounts above.
       if (!this.FinanceReceivableFileRow.IsFinanceMixedFileIdNull())
       {
-        int? lFinanceMixedFileId = FinanceUtils.GetFinanceMixedFileIdByAncestor(this.FinanceReceivableFileRow.FinanceMixedFileId, DestinationTaxYearId, Connection, Transaction);
+        int? lFinanceMixedFileId = WelnoLix.FinanceUtils.GetFinanceMixedFileIdByAncestor(this.FinanceReceivableFileRow.FinanceMixedFileId, DestinationTaxYearId, Connection, Transaction);
         if (lFinanceMixedFileId != null)
         {
           this.FinanceReceivableFileRow.FinanceMixedFileId = (int)lFinanceMixedFileId;

@@ -30,6 +30,12 @@ namespace DevExpress.Utils.Svg
 
 		public string Xml { get; private set; }
 
+		/// <summary>The collection the image was taken from, if any.</summary>
+		public SvgImageCollection Collection { get; set; }
+		public DevExpress.Utils.SvgImageSizeMode SizeMode { get; set; }
+		/// <summary>Where the image was loaded from, if known.</summary>
+		public object Source { get; set; }
+
 		/// <summary>The bitmap the image was made from, if any.</summary>
 		public Image Bitmap { get; private set; }
 

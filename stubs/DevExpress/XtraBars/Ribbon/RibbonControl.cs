@@ -24,7 +24,7 @@ namespace DevExpress.XtraBars.Ribbon
 			Toolbar = new RibbonQuickAccessToolbar(toolbarLinks);
 			PageHeaderItemLinks = new BarItemLinkCollection(pageHeaderLinks);
 			ExpandCollapseItem = new BarButtonItem { Name = "ExpandCollapseItem" };
-			SearchEditItem = new BarEditItem { Name = "SearchEditItem", Visibility = BarItemVisibility.Never };
+			SearchEditItem = new RibbonSearchEditItem { Name = "SearchEditItem", Visibility = BarItemVisibility.Never };
 			toolbarLinks.Changed += (s, e) => ShowItems();
 			pageHeaderLinks.Changed += (s, e) => ShowItems();
 			strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
@@ -42,7 +42,7 @@ namespace DevExpress.XtraBars.Ribbon
 		public BarItemLinkCollection PageHeaderItemLinks { get; private set; }
 		public BarButtonItem ExpandCollapseItem { get; private set; }
 		public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
-		public BarEditItem SearchEditItem { get; private set; }
+		public RibbonSearchEditItem SearchEditItem { get; private set; }
 		public int MaxItemId { get; set; }
 		public RibbonStatusBar StatusBar { get; set; }
 		public BarItemLinkCollection QuickToolbarItemLinks { get { return Toolbar.ItemLinks; } }

@@ -5,5 +5,7 @@ namespace DevExpress.XtraEditors.Controls
 {
 	public class EditorButtonImageOptions : ImageOptions
 	{
+		/// <summary>Where the button's image stands beside its caption.</summary>
+		public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
 	}
 }

@@ -41,6 +41,11 @@ namespace DevExpress.XtraEditors.Mask
 		public char PlaceHolder { get; set; }
 		public bool IgnoreMaskBlank { get; set; }
 		public bool BeepOnError { get; set; }
+		/// <summary>Whether the mask's placeholders hide while the editor has no focus.</summary>
+		public bool AutoHideSymbols { get; set; }
+		/// <summary>The message shown when the text does not fit the mask.</summary>
+		public string ErrorText { get; set; }
+		public DevExpress.Utils.DefaultBoolean ReplaceLiterals { get; set; }
 		public AutoCompleteType AutoComplete { get; set; }
 		public CultureInfo Culture { get; set; }
 

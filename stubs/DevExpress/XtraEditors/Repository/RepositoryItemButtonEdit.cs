@@ -44,6 +44,8 @@ namespace DevExpress.XtraEditors.Repository
 		public override string EditorTypeName { get { return "ButtonEdit"; } }
 
 		public EditorButtonCollection Buttons { get; private set; }
+		/// <summary>The border style of the editor's buttons.</summary>
+		public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
 
 		public virtual TextEditStyles TextEditStyle
 		{

@@ -10,6 +10,8 @@ namespace DevExpress.XtraEditors.Repository
 		public int Maximum { get; set; } = 100;
 		/// <summary>Whether the bar shows its position as text.</summary>
 		public bool ShowTitle { get; set; }
+		/// <summary>Whether the title shows the position as a percent of the range (else the position itself).</summary>
+		public bool PercentView { get; set; } = true;
 		public bool FlowAnimationEnabled { get; set; }
 	}
 }

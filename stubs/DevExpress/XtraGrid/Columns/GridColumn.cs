@@ -47,6 +47,12 @@ namespace DevExpress.XtraGrid.Columns
 		public int GroupIndex { get; set; } = -1;
 		public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
 		public string UnboundExpression { get; set; }
+		/// <summary>The value type of an unbound column.</summary>
+		public System.Type UnboundDataType { get; set; }
+		/// <summary>Whether the column menu offers the expression editor of an unbound column.</summary>
+		public bool ShowUnboundExpressionMenu { get; set; }
+		/// <summary>How the column appears in the view's edit form.</summary>
+		public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
 		public FixedStyle Fixed { get; set; }
 		public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
 		public string CustomizationCaption { get; set; }

@@ -9,5 +9,7 @@ namespace DevExpress.XtraGrid.Columns
 		private StringAlignment alignment = StringAlignment.Near;
 
 		public new StringAlignment Alignment { get { return alignment; } set { alignment = value; OnChanged(); } }
+		/// <summary>Where the image stands beside the caption (kept as set).</summary>
+		public ColumnImageAlignment ImageToTextAlignment { get; set; }
 	}
 }

@@ -4,6 +4,7 @@ namespace DevExpress.XtraGrid.Columns
 	/// <summary>Whether a column's cells can be edited, focused, moved or resized.</summary>
 	public class OptionsColumn
 	{
+		public bool TabStop { get; set; } = true;
 		public bool AllowEdit { get; set; } = true;
 		public bool ReadOnly { get; set; }
 		public bool AllowFocus { get; set; } = true;

@@ -4,5 +4,6 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>The band printed once per data row.</summary>
 	public class DetailBand : Band
 	{
+		public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
 	}
 }

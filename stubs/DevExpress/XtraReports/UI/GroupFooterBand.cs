@@ -4,5 +4,6 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>Printed after the data rows of a group.</summary>
 	public class GroupFooterBand : Band
 	{
+		public int Level { get; set; }
 	}
 }

@@ -4,5 +4,6 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>Printed once after the data rows.</summary>
 	public class ReportFooterBand : Band
 	{
+		public bool PrintAtBottom { get; set; }
 	}
 }

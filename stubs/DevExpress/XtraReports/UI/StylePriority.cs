@@ -12,5 +12,6 @@ namespace DevExpress.XtraReports.UI
 		public bool UseFont { get; set; } = true;
 		public bool UsePadding { get; set; } = true;
 		public bool UseTextAlignment { get; set; } = true;
+		public bool UseBorderDashStyle { get; set; } = true;
 	}
 }

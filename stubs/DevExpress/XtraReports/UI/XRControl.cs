@@ -36,6 +36,7 @@ namespace DevExpress.XtraReports.UI
 		public BorderSide Borders { get; set; }
 		public Color BorderColor { get; set; }
 		public float BorderWidth { get; set; }
+		public DevExpress.XtraPrinting.BorderDashStyle BorderDashStyle { get; set; }
 		public Color BackColor { get; set; }
 		public Color ForeColor { get; set; }
 		public DXFont Font { get; set; }
@@ -53,6 +54,10 @@ namespace DevExpress.XtraReports.UI
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public XRControlCollection Controls { get; private set; }
 		public ExpressionBindingCollection ExpressionBindings { get; } = new ExpressionBindingCollection();
+		private XRBindingCollection dataBindings;
+		public XRBindingCollection DataBindings { get { return dataBindings ?? (dataBindings = new XRBindingCollection(this)); } }
+		public VerticalAnchorStyles AnchorVertical { get; set; }
+		public XRControlScripts Scripts { get; } = new XRControlScripts();
 		public XRControl Parent { get; internal set; }
 
 		/// <summary>The report (or detail report) this control belongs to.</summary>

@@ -7,5 +7,7 @@ namespace DevExpress.XtraReports.UI
 		public bool CanGrow { get; set; } = true;
 		public bool CanShrink { get; set; }
 		public string NullValueText { get; set; }
+		public bool AutoWidth { get; set; }
+		public XRSummary Summary { get; set; } = new XRSummary();
 	}
 }

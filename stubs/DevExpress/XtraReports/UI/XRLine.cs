@@ -4,6 +4,7 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>A report line; it prints no text.</summary>
 	public class XRLine : XRControl
 	{
-		public int LineWidth { get; set; } = 1;
+		public float LineWidth { get; set; } = 1;
+		public DevExpress.Drawing.DXDashStyle LineStyle { get; set; }
 	}
 }

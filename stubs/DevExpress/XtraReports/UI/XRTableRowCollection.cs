@@ -18,6 +18,8 @@ namespace DevExpress.XtraReports.UI
 
 		public void AddRange(XRTableRow[] rows) { foreach (var r in rows) Add(r); }
 
+		public void Clear() { foreach (var r in table.Controls.OfType<XRTableRow>().ToList()) table.Controls.Remove(r); }
+
 		public IEnumerator<XRTableRow> GetEnumerator() { return table.Controls.OfType<XRTableRow>().GetEnumerator(); }
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }

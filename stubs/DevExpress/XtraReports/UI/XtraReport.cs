@@ -24,6 +24,8 @@ namespace DevExpress.XtraReports.UI
 	{
 		private readonly PrintingSystem printingSystem = new PrintingSystem();
 
+		public FormattingRuleSheet FormattingRuleSheet { get; } = new FormattingRuleSheet();
+
 		public XtraReport()
 		{
 			printingSystem.Document.Name = GetType().Name;
@@ -38,6 +40,11 @@ namespace DevExpress.XtraReports.UI
 		public DevExpress.Drawing.Printing.DXPaperKind PaperKind { get; set; } = DevExpress.Drawing.Printing.DXPaperKind.A4;
 		public string DisplayName { get; set; }
 		public bool RequestParameters { get; set; }
+		public object DataAdapter { get; set; }
+		public int PageWidth { get; set; }
+		public int PageHeight { get; set; }
+		public bool RollPaper { get; set; }
+		public ReportUnit ReportUnit { get; set; }
 		public PrintingSystemBase PrintingSystem { get { return printingSystem; } }
 
 		public event EventHandler BeforePrintDocument;
@@ -79,12 +86,14 @@ namespace DevExpress.XtraReports.UI
 		{
 			object first = rows.Count > 0 ? rows[0] : null;
 			object last = rows.Count > 0 ? rows[rows.Count - 1] : null;
+			report.CurrentRow = first;
 			foreach (var band in report.Bands.OfType<ReportHeaderBand>()) PrintBand(band, first, rows, lines);
 			foreach (var band in report.Bands.OfType<GroupHeaderBand>().OrderByDescending(b => b.Level)) PrintBand(band, first, rows, lines);
 			var detail = report.Bands.OfType<DetailBand>().FirstOrDefault();
 			var detailReports = report.Bands.OfType<DetailReportBand>().OrderBy(b => b.Level).ToList();
 			foreach (var row in rows)
 			{
+				report.CurrentRow = row;
 				if (detail != null) PrintBand(detail, row, rows, lines);
 				foreach (var detailReport in detailReports)
 				{
@@ -94,6 +103,7 @@ namespace DevExpress.XtraReports.UI
 					PrintReport(detailReport, DetailRows(report, detailReport, row), lines);
 				}
 			}
+			report.CurrentRow = last;
 			foreach (var band in report.Bands.OfType<GroupFooterBand>()) PrintBand(band, last, rows, lines);
 			foreach (var band in report.Bands.OfType<ReportFooterBand>()) PrintBand(band, last, rows, lines);
 		}

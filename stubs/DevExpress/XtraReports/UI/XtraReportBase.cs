@@ -10,5 +10,15 @@ namespace DevExpress.XtraReports.UI
 		public object DataSource { get; set; }
 		public string DataMember { get; set; }
 		public string FilterString { get; set; }
+		public ReportPrintOptions ReportPrintOptions { get; } = new ReportPrintOptions();
+
+		/// <summary>The row being printed (set while the report is laid out).</summary>
+		public object CurrentRow { get; internal set; }
+
+		/// <summary>The named column of the row being printed; null when no row is printed or it has no such column.</summary>
+		public object GetCurrentColumnValue(string columnName)
+		{
+			return CurrentRow == null ? null : ReportExpressionEvaluator.GetMember(CurrentRow, columnName);
+		}
 	}
 }

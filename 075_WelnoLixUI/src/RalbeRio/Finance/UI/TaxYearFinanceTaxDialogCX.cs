@@ -17,7 +17,6 @@ namespace RalbeRio.Finance.UI
     using RalbeRio.Login;
     using RalbeRio.Util;
     using Jalsanex.Custom;
-    using RalbeRio.Finance.Tax;
     using Jalsanex.Util;
 
     /// <summary>
@@ -614,7 +613,7 @@ namespace RalbeRio.Finance.UI
         /// </summary>
         private RecResults InvokeScheduleInput(int id)
         {
-            RecResults recResults = RecResults.Undefined;
+            RecResults recResults = RecResults.Initial;
             try
             {
                 // Pending edits are pushed into the row first, so the copy given to the input
@@ -641,19 +640,19 @@ namespace RalbeRio.Finance.UI
                 if (dialogResult == DialogResult.OK)
                 {
                     selectedId = scheduleInputCX.Id;
-                    recResults = RecResults.Insert;
+                    recResults = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
-                    recResults = RecResults.Error;
+                    recResults = RecResults.Aborted;
                 }                    
                 else if (dialogResult == DialogResult.Cancel)
                 {
-                    recResults = RecResults.NoChange;
+                    recResults = RecResults.Initial;
                 }
             }
 
-            if (recResults == RecResults.Insert)
+            if (recResults == RecResults.Success)
             {
                 // Constraints and list notifications are suspended during the merge so the grid
                 // does not refresh for each merged row and intermediate states do not fail
@@ -730,7 +729,7 @@ namespace RalbeRio.Finance.UI
         /// </summary>
         private RecResults InvokeEUScheduleInput(int id)
         {
-            RecResults recResults = RecResults.Undefined;
+            RecResults recResults = RecResults.Initial;
             try
             {
                 this.Validate();
@@ -755,19 +754,19 @@ namespace RalbeRio.Finance.UI
                 if (dialogResult == DialogResult.OK)
                 {
                     selectedId = scheduleInputCX.Id;
-                    recResults = RecResults.Insert;
+                    recResults = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
-                    recResults = RecResults.Error;
+                    recResults = RecResults.Aborted;
                 }
                 else if (dialogResult == DialogResult.Cancel)
                 {
-                    recResults = RecResults.NoChange;
+                    recResults = RecResults.Initial;
                 }
             }
 
-            if (recResults == RecResults.Insert)
+            if (recResults == RecResults.Success)
             {
                 this.taxYearFinanceTaxDataSet.EnforceConstraints = false;
                 this.taxYearFinanceTaxBindingSource.RaiseListChangedEvents = false;
@@ -1050,7 +1049,7 @@ namespace RalbeRio.Finance.UI
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.euReturnBrowser = new Jalsanex.Custom.XInputBrowser();
             this.financeTaxEUDeclarationScheduleBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearFinanceTaxDataSet = new RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSet();
+            this.taxYearFinanceTaxDataSet = new WelnoLix.Tax.TaxYearFinanceTaxDataSet();
             this.persistentRepository = new DevExpress.XtraEditors.Repository.PersistentRepository(this.components);
             this.repositoryItemXCDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.repositoryItemXLockStateColumn = new Jalsanex.Custom.RepositoryItemXLockStateColumn();
@@ -1105,17 +1104,17 @@ namespace RalbeRio.Finance.UI
             this.barDockControl2 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl3 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
-            this.taxYearFinanceTaxTableAdapter = new RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearFinanceTaxTableAdapter();
-            this.taxYearTableAdapter = new RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeMixedFileTableAdapter = new RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceMixedFileTableAdapter();
-            this.financeTaxDeclarationScheduleTableAdapter = new RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter();
+            this.taxYearFinanceTaxTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearFinanceTaxTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeMixedFileTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceMixedFileTableAdapter();
+            this.financeTaxDeclarationScheduleTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter();
             this.euReturnBrowserBarManager = new Jalsanex.Custom.XInputBrowserBarManager(this.components);
             this.euReturnToolBar = new DevExpress.XtraBars.Bar();
             this.barDockControl5 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl6 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl7 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl8 = new DevExpress.XtraBars.BarDockControl();
-            this.financeTaxEUDeclarationScheduleTableAdapter = new RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter();
+            this.financeTaxEUDeclarationScheduleTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -2065,12 +2064,12 @@ namespace RalbeRio.Finance.UI
         private TaxYearFinanceTaxDataSet taxYearFinanceTaxDataSet;
         private BindingSource taxYearFinanceTaxBindingSource;
         private BindingSource financeTaxDeclarationScheduleBindingSource;
-        private RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearFinanceTaxTableAdapter taxYearFinanceTaxTableAdapter;
+        private WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearFinanceTaxTableAdapter taxYearFinanceTaxTableAdapter;
         private BindingSource taxYearBindingSource;
-        private RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource financeMixedFileBindingSource;
-        private RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
-        private RalbeRio.Finance.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter financeTaxDeclarationScheduleTableAdapter;
+        private WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+        private WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter financeTaxDeclarationScheduleTableAdapter;
         private DevExpress.XtraBars.StandaloneBarDockControl euReturnStandaloneBarDockControl;
         private XInputBrowser euReturnBrowser;
         private DevExpress.XtraGrid.Views.Grid.GridView euReturnGridView;

@@ -1,3 +1,5 @@
+using WelnoLix.Receivable;
+using WelnoLix.GALREFEN;
 using RalbeRio.Data;
 using RalbeRio.Finance.Receivable;
 using RalbeRio.Partner;
@@ -303,7 +305,7 @@ namespace RalbeRio.Finance.GALREFEN
             financeReceivableRow.CurrencyId = invoiceHead.invoiceDetail.currencyCode;
             financeReceivableRow.TaxRate = invoiceHead.invoiceDetail.exchangeRate;
             financeReceivableRow.CashAccounting = invoiceHead.invoiceDetail.cashAccountingIndicator;
-            financeReceivableRow.Electronic = invoiceHead.invoiceDetail.invoiceAppearance == Jalsanex.GALREFEN.V20.InvoiceAppearanceType.EINVOICE;
+            financeReceivableRow.Electronic = invoiceHead.invoiceDetail.invoiceAppearance == Jalsanex.GALREFEN.V20.InvoiceAppearanceType.ELECTRONIC;
             if (invoiceHead.invoiceDetail.paymentMethodSpecified)
             {
                 financeReceivableRow.PaymentMode =
@@ -347,7 +349,7 @@ namespace RalbeRio.Finance.GALREFEN
                 IEnumerable<Jalsanex.GALREFEN.V20.ProductCodeType> cn =
                     line.productCodes.Where(
                         x =>
-                        x.productCodeCategory == Jalsanex.GALREFEN.V20.ProductCodeCategoryType.Item1 &&
+                        x.productCodeCategory == Jalsanex.GALREFEN.V20.ProductCodeCategoryType.KN &&
                         x.ItemElementName == Jalsanex.GALREFEN.V20.ItemChoiceType.productCodeValue);
                 if (cn.Any())
                 {
@@ -359,7 +361,7 @@ namespace RalbeRio.Finance.GALREFEN
             {
                 switch (line.unitOfMeasure)
                 {
-                    case Jalsanex.GALREFEN.V20.UnitOfMeasureType.KILOgram:
+                    case Jalsanex.GALREFEN.V20.UnitOfMeasureType.KILOGRAM:
                         financeReceivableItemRow.Mass = line.quantity;
                         break;
                     // Tons are converted to kilograms, so 2.5 t gives 2500. Other units leave Mass
@@ -487,7 +489,7 @@ namespace RalbeRio.Finance.GALREFEN
                             command.Parameters.AddWithValue("@GALREFENType", 2);
                             command.Parameters.AddWithValue("@GALREFENTypeCase", (string)vatRate.Item);
                             break;
-                        case Jalsanex.GALREFEN.V20.ItemChoiceType1.vatRate:
+                        case Jalsanex.GALREFEN.V20.ItemChoiceType1.vatPercentage:
                             command.CommandText = "SELECT TOP(1) Id FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (Rate = @Rate) AND (GALREFENType = @GALREFENType) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
                             // The invoice gives the rate as a fraction, and dbo.Tax stores a
                             // percentage, so 0.27 is looked up as 27.
@@ -602,7 +604,7 @@ namespace RalbeRio.Finance.GALREFEN
                 // lookup can be reused. For example, 2700/10000 = 0.27 is looked up as 27. A line
                 // without tax or with a zero net amount is looked up at rate 0.
                 Jalsanex.GALREFEN.V20.VatRateType vatRate = new Jalsanex.GALREFEN.V20.VatRateType {
-                    ItemElementName = Jalsanex.GALREFEN.V20.ItemChoiceType1.vatRate,
+                    ItemElementName = Jalsanex.GALREFEN.V20.ItemChoiceType1.vatPercentage,
                     Item = financeReceivableItemRow.IsTaxNull() || financeReceivableItemRow.Amount == decimal.Zero ? decimal.Zero : (financeReceivableItemRow.Tax / financeReceivableItemRow.Amount),
                 };
                 int taxId = this.GetTaxId(vatRate, referenceDate);
@@ -646,10 +648,10 @@ namespace RalbeRio.Finance.GALREFEN
 
                 decimal vatContentGrossAmount = summarySimplifiedType.vatContentGrossAmount;
                 // The tax here is not rounded, unlike the per-line simplified path.
-                financeReceivableItemRow.Tax = vatContentGrossAmount * summarySimplifiedType.vatContent;
+                financeReceivableItemRow.Tax = vatContentGrossAmount * (decimal)summarySimplifiedType.vatRate.Item;
                 financeReceivableItemRow.Amount = vatContentGrossAmount - financeReceivableItemRow.Tax;
 
-                int taxId = this.GetVatContentTaxId(summarySimplifiedType.vatContent, referenceDate);
+                int taxId = this.GetVatContentTaxId((decimal)summarySimplifiedType.vatRate.Item, referenceDate);
                 if (taxId > 0)
                 {
                     financeReceivableItemRow.TaxId = taxId;
@@ -731,7 +733,7 @@ namespace RalbeRio.Finance.GALREFEN
                         financeReceivableItemRow.Tax = lineAmountsNormalType.lineGrossAmountData.lineGrossAmountNormal -
                                                        financeReceivableItemRow.Amount;
                     }
-                    else if (lineAmountsNormalType.lineVatRate.ItemElementName == Jalsanex.GALREFEN.V20.ItemChoiceType1.vatRate)
+                    else if (lineAmountsNormalType.lineVatRate.ItemElementName == Jalsanex.GALREFEN.V20.ItemChoiceType1.vatPercentage)
                     {
                         int decimals = "HUF".Equals(financeReceivableRow.CurrencyId, StringComparison.InvariantCultureIgnoreCase) ? 0 : 2;
                         // For example, 10000 at 0.27 gives 2700. HUF rounds to whole units and

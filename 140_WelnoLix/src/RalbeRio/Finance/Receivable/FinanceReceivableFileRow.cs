@@ -1,4 +1,5 @@
-using RalbeRio.Finance.Receivable.FinanceReceivableDataSetTableAdapters;
+using WelnoLix.Receivable;
+using WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,4 +1,6 @@
-using RalbeRio.Finance.Receivable.FinanceReceivableDataSetTableAdapters;
+using WelnoLix;
+using WelnoLix.Receivable;
+using WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters;
 using Jalsanex.Db;
 using System;
 using System.Collections.Generic;

@@ -25,6 +25,24 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 
 		public string Name { get; set; }
+		/// <summary>The relation name of the grid level whose template this view is (empty for the main view).</summary>
+		public string LevelName
+		{
+			get
+			{
+				var grid = GridControl;
+				if (grid == null) return string.Empty;
+				var pending = new System.Collections.Generic.List<GridLevelNode>(grid.LevelTree.Nodes);
+				while (pending.Count > 0)
+				{
+					var node = pending[0];
+					pending.RemoveAt(0);
+					if (node.LevelTemplate == this) return node.RelationName ?? string.Empty;
+					pending.AddRange(node.Nodes);
+				}
+				return string.Empty;
+			}
+		}
 		public object Tag { get; set; }
 		public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 

@@ -65,6 +65,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event EventHandler HiddenEditor;
 		public event EventHandler RowCountChanged;
 		public event EventHandler ColumnFilterChanged;
+		/// <summary>Raised after the edits of a row were ended in the data source (UpdateCurrentRow).</summary>
+		public event RowObjectEventHandler RowUpdated;
 
 		/// <summary>The shown columns in their order.</summary>
 		[Browsable(false)]
@@ -577,6 +579,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			CloseEditor();
 			var row = GetFocusedRow() as IEditableObject;
 			row?.EndEdit();
+			RowUpdated?.Invoke(this, new RowObjectEventArgs(FocusedRowHandle, GetFocusedRow()));
 			return true;
 		}
 

@@ -122,6 +122,90 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public event MasterRowGetChildListEventHandler MasterRowGetChildList;
 		public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
 		public event MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
+		/// <summary>Asks for the caption of a master row's detail tab (RelationName in, caption out).</summary>
+		public event MasterRowGetRelationNameEventHandler MasterRowGetRelationDisplayCaption;
+		/// <summary>Raised by GetRowCellRepositoryItem; a handler may give a cell another editor.</summary>
+		public event CustomRowCellEditEventHandler CustomRowCellEdit;
+		/// <summary>When the horizontal scroll bar is shown (kept as set).</summary>
+		public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
+		public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
+
+		/// <summary>The editor of a cell: the column's editor unless CustomRowCellEdit gives another.</summary>
+		public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
+		{
+			var e = new CustomRowCellEditEventArgs(rowHandle, column, column?.ColumnEdit);
+			CustomRowCellEdit?.Invoke(this, e);
+			return e.RepositoryItem;
+		}
+
+		/// <summary>The caption of a master row's detail tab: the relation name unless MasterRowGetRelationDisplayCaption gives another.</summary>
+		public string GetRelationDisplayName(int rowHandle, int relationIndex)
+		{
+			var e = new MasterRowGetRelationNameEventArgs(rowHandle, relationIndex) { RelationName = GetRelationName(rowHandle, relationIndex) };
+			MasterRowGetRelationDisplayCaption?.Invoke(this, e);
+			return e.RelationName;
+		}
+
+		/// <summary>Opens a master row's first detail level.</summary>
+		public void ExpandMasterRow(int rowHandle)
+		{
+			SetMasterRowExpanded(rowHandle, true);
+		}
+
+		/// <summary>The index of the master row's detail relation with this name, or -1.</summary>
+		public int GetRelationIndex(int rowHandle, string relationName)
+		{
+			int count = GetRelationCount(rowHandle);
+			for (int i = 0; i < count; i++)
+				if (string.Equals(GetRelationName(rowHandle, i), relationName, StringComparison.Ordinal)) return i;
+			return -1;
+		}
+
+		/// <summary>
+		/// The view that shows an expanded master row's detail relation: the template view of the
+		/// grid level with that relation name (null when the row is not expanded or no level matches).
+		/// </summary>
+		public BaseView GetDetailView(int rowHandle, int relationIndex)
+		{
+			if (!GetMasterRowExpanded(rowHandle) || GridControl == null || relationIndex < 0) return null;
+			var relationName = GetRelationName(rowHandle, relationIndex);
+			foreach (var node in GridControl.LevelTree.Nodes)
+				if (string.Equals(node.RelationName, relationName, StringComparison.Ordinal)) return node.LevelTemplate;
+			return null;
+		}
+
+		/// <summary>Shows a print preview of the visible columns and rows as a table of their display texts.</summary>
+		public void ShowPrintPreview()
+		{
+			var columns = VisibleColumns.ToList();
+			int row = 0;
+			using (var document = new System.Drawing.Printing.PrintDocument())
+			using (var font = new Font(FontFamily.GenericSansSerif, 8f))
+			using (var bold = new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Bold))
+			{
+				document.BeginPrint += (s, e) => row = 0;
+				document.PrintPage += (s, e) =>
+				{
+					var bounds = e.MarginBounds;
+					float width = columns.Count > 0 ? (float)bounds.Width / columns.Count : bounds.Width;
+					float y = bounds.Top;
+					float lineHeight = font.GetHeight(e.Graphics) + 2;
+					for (int c = 0; c < columns.Count; c++)
+						e.Graphics.DrawString(columns[c].GetCaption(), bold, Brushes.Black, new RectangleF(bounds.Left + c * width, y, width, lineHeight));
+					y += lineHeight;
+					while (row < RowCount && y + lineHeight <= bounds.Bottom)
+					{
+						for (int c = 0; c < columns.Count; c++)
+							e.Graphics.DrawString(GetRowCellDisplayText(row, columns[c]), font, Brushes.Black, new RectangleF(bounds.Left + c * width, y, width, lineHeight));
+						y += lineHeight;
+						row++;
+					}
+					e.HasMorePages = row < RowCount;
+				};
+				using (var dialog = new PrintPreviewDialog { Document = document })
+					dialog.ShowDialog(GridControl?.FindForm());
+			}
+		}
 
 		public bool GetMasterRowExpanded(int rowHandle)
 		{

@@ -6,6 +6,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 	public class GridViewAppearances : AppearanceObject
 	{
 		public AppearanceObject Row { get; } = new AppearanceObject();
+		public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
+		public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
 		public AppearanceObject EvenRow { get; } = new AppearanceObject();
 		public AppearanceObject OddRow { get; } = new AppearanceObject();
 		public AppearanceObject FocusedRow { get; } = new AppearanceObject();

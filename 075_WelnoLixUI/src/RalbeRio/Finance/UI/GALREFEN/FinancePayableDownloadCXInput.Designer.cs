@@ -350,7 +350,7 @@ namespace RalbeRio.Finance.UI.GALREFEN
             // 
             // financeGALREFENImportSettingsBindingSource
             // 
-            this.financeGALREFENImportSettingsBindingSource.DataSource = typeof(RalbeRio.Finance.GALREFEN.FinanceGALREFENImportSettings);
+            this.financeGALREFENImportSettingsBindingSource.DataSource = typeof(WelnoLix.GALREFEN.FinanceGALREFENImportSettings);
             // 
             // FinancePayableDownloadCXInput
             // 

@@ -39,7 +39,7 @@ namespace RalbeRio.Finance.UI.GALREFEN
         {
             galrefenInvoiceData = null;
             importSettings = null;
-            RecResults recResults = RecResults.Failed;
+            RecResults recResults = RecResults.Aborted;
             using (FinancePayableDownloadCXInput fCXInput = new FinancePayableDownloadCXInput(invoiceNumber, taxNumber, taxYearId))
             {
                 switch (fCXInput.SafeShowDialog(owner))
@@ -49,15 +49,15 @@ namespace RalbeRio.Finance.UI.GALREFEN
                         // A clone is returned because the original object is bound to the dialog's
                         // editors and the dialog is disposed when the using block ends.
                         importSettings = (FinanceGALREFENImportSettings)fCXInput.ImportSettings.Clone();
-                        recResults = RecResults.Inserted;
+                        recResults = RecResults.Success;
                         break;
                     // Abort maps to RepeatLater so the caller can retry; any other dialog result
                     // stays Failed.
                     case DialogResult.Abort:
-                        recResults = RecResults.RepeatLater;
+                        recResults = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        recResults = RecResults.OperationCanceled;
+                        recResults = RecResults.Cancelled;
                         break;
                 }
             }

@@ -1,0 +1,125 @@
+using System;
+using System.Data.SqlClient;
+using Jalsanex.Db;
+
+namespace RalbeRio.Partner
+{
+    /// <summary>
+    /// Look-ups of one partner that the voucher dialogs and importers make: name, client numbers,
+    /// VAT number by transaction type, forbidden actions and the partner's tax flags.
+    /// </summary>
+    public static class PartnerUtil
+    {
+        /// <summary>
+        /// Action ids of PartnerForbiddenAction; All checks every action.
+        /// </summary>
+        public static class ForbiddenIn
+        {
+            public const int All = 0;
+        }
+
+        /// <summary>
+        /// "{0}" is the partner's name.
+        /// </summary>
+        public static string MsgWarIsPartnerForbidden
+        {
+            get { return LocalText.MsgWarIsPartnerForbidden; }
+        }
+
+        /// <summary>
+        /// Whether the action is forbidden for the partner on the given date (any action when
+        /// actionId is ForbiddenIn.All).
+        /// </summary>
+        public static bool IsPartnerForbidden(int partnerId, int actionId, DateTime actionDate, SqlConnection connection, SqlTransaction transaction)
+        {
+            string sql = "SELECT TOP (1) PartnerId FROM dbo.PartnerForbiddenAction WHERE PartnerId = @PartnerId AND ValidFrom <= @ActionDate"
+                + (actionId == ForbiddenIn.All ? string.Empty : " AND ActionId = @ActionId");
+            object value = Scalar(sql, connection, transaction,
+                new SqlParameter("@PartnerId", partnerId), new SqlParameter("@ActionDate", actionDate), new SqlParameter("@ActionId", actionId));
+            return value != null && value != DBNull.Value;
+        }
+
+        public static string GetPartnerNameByPartnerId(int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT Name FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as string;
+        }
+
+        /// <summary>
+        /// The partner whose client number of the given kind (PartnerClientNo.ClientNoId) has that
+        /// value; null when there is none.
+        /// </summary>
+        public static int? GetPartnerIdByClientNo(int clientNoId, string value, SqlConnection connection, SqlTransaction transaction)
+        {
+            if (string.IsNullOrWhiteSpace(value))
+            {
+                return null;
+            }
+            object id = Scalar("SELECT TOP (1) PartnerId FROM dbo.PartnerClientNo WHERE (ClientNoId = @ClientNoId) AND ([Value] = @Value)",
+                connection, transaction, new SqlParameter("@ClientNoId", clientNoId), new SqlParameter("@Value", value));
+            return id is int ? (int)id : (int?)null;
+        }
+
+        /// <summary>
+        /// The partner's VAT number that a voucher of the transaction type carries: the EU VAT number
+        /// for an EU transaction (2), the domestic one otherwise; null when the partner has none.
+        /// </summary>
+        public static string GetVatRegNo(int partnerId, int transactionTypeId, SqlConnection connection, SqlTransaction transaction = null)
+        {
+            string kind = transactionTypeId == 2 ? "EUVATNrClientNoId" : "VATNrClientNoId";
+            return Scalar("SELECT TOP (1) PartnerClientNo.[Value] FROM dbo.PartnerClientNo INNER JOIN dbo.SystemDefault ON SystemDefault.Id = 1 AND PartnerClientNo.ClientNoId = SystemDefault."
+                + kind + " WHERE (PartnerClientNo.PartnerId = @PartnerId)", connection, transaction, new SqlParameter("@PartnerId", partnerId)) as string;
+        }
+
+        public static bool GetCashAccounting(int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT CashAccounting FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as bool? ?? false;
+        }
+
+        public static bool GetKATA(int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT KATA FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as bool? ?? false;
+        }
+
+        public static bool GetLTSSProducer(int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT LTSSProducer FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as bool? ?? false;
+        }
+
+        public static string GetDefaultCurrencyId(int partnerId, SqlConnection connection, SqlTransaction transaction = null)
+        {
+            return Scalar("SELECT DefaultCurrencyId FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as string;
+        }
+
+        /// <summary>
+        /// Whether the partner belongs to the firm's VAT group on the date (a dbo.GroupTaxMember row whose
+        /// ValidFrom..ValidTo covers it; no ValidTo means still a member). The membership rows are not kept per
+        /// tax year, so taxYearId only names the year the caller works in.
+        /// </summary>
+        public static bool IsPartnerGroupTaxMember(int partnerId, int taxYearId, DateTime date, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo.GroupTaxMember WHERE (PartnerId = @PartnerId) AND (ValidFrom <= @Date) AND (ValidTo IS NULL OR ValidTo >= @Date)) THEN 1 ELSE 0 END",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@Date", date.Date)) as int? == 1;
+        }
+
+        /// <summary>
+        /// The transaction type (Jalsanex.Util.VoucherTransactionType: 1 domestic, 2 EU, 3 other) that
+        /// the partner's seat department (its first department) gives as DefaultTransactionTypeId, as the
+        /// stock dialogs read it; domestic when the partner has no department with one set.
+        /// </summary>
+        public static int GetVoucherTransactionType(int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT TOP (1) DefaultTransactionTypeId FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (DefaultTransactionTypeId IS NOT NULL) ORDER BY Id",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId)) as int? ?? (int)Jalsanex.Util.VoucherTransactionType.Domestic;
+        }
+
+        private static object Scalar(string sql, SqlConnection connection, SqlTransaction transaction, params SqlParameter[] parameters)
+        {
+            using (new LocalOpen(connection))
+            using (var command = new SqlCommand(sql, connection, transaction))
+            {
+                command.Parameters.AddRange(parameters);
+                return command.ExecuteScalar();
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel;
+using Jalsanex.Context;
+using Jalsanex.Util;
+using Jalsanex.Profile;
+
+namespace RalbeRio.Purchase
+{
+    /// <summary>
+    /// The browser's filter settings, stored per user as XML.
+    /// </summary>
+    [Serializable]
+    public class PurchaseOrderFileBrowserSettings : SerializableBase
+    {
+        public int TaxYearFilter { get; set; }
+    }
+}

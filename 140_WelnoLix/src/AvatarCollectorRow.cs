@@ -1,0 +1,26 @@
+using System;
+
+namespace WelnoLix
+{
+    /// <summary>
+    /// A cost allocation (AvatarCollector row) of a voucher as the receivable and payable readers
+    /// copy it: collector, amount or percent, category.
+    /// </summary>
+    [Serializable]
+    public class AvatarCollectorRow
+    {
+        public int SrcAvatarId { get; set; }
+
+        public int CollectorId { get; set; }
+
+        public decimal Amount { get; set; }
+
+        public decimal Percent { get; set; }
+
+        public bool IsPercent { get; set; }
+
+        public int? CategoryId { get; set; }
+
+        public bool LedgerRelated { get; set; }
+    }
+}
