@@ -30,6 +30,7 @@ namespace WelnoLix
             SimplePay = 14,
             Plan = 15,
             Completion = 16,
+            Technical = 17,
         }
 
         private static ArrayList mItems;

@@ -8,5 +8,6 @@ namespace WelnoLix
     {
         public const int By_System = 0;
         public const int FinancePayableRateRevaluation = 9;
+        public const int PurchaseTicketCancel = 14;
     }
 }

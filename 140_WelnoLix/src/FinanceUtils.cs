@@ -180,6 +180,7 @@ namespace WelnoLix
             Closed = 4,
             Finalized = 5,
             Draft_Parallelize = 6,
+            InterimAquittance = 7,
         }
 
         public static string FinanceMixedTypeName(int typeId)

@@ -107,7 +107,7 @@ namespace Jalsanex.BririRa
             bankItemRow.OrdinalNumber = 0;
             bankItemRow.IsVoucherIdentified = false;
 
-            int autoAccountKind = (int)WelnoLix.Bank.BankTypes.NotDecided;
+            int autoAccountKind = (int)AutoAccountEvents.Mode.FinanceBankItemNotDecided;
             int autoAccountId;
             int currencyType;
             string currencyId;

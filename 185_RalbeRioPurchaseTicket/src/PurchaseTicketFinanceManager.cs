@@ -494,9 +494,9 @@ WHERE
 
       FinanceMixed financeMixed = new FinanceMixed(financeMixedFileId, false, Connection, Transaction);
 
-      financeMixed.FinanceMixedRow.TypeId = (int)FinanceMixedTypeIds.Value.InterimAquittance;
-      financeMixed.FinanceMixedRow.Kind = (int)FinanceMixedKinds.Value.InterimAquittance_Technical;
-      financeMixed.FinanceMixedRow.Generated = (int)FinanceMixedGenerating.Value.PurchaseTicketCancel;
+      financeMixed.FinanceMixedRow.TypeId = (int)MixedType.Mode.InterimAquittance;
+      financeMixed.FinanceMixedRow.Kind = WelnoLix.Mixed.FinanceMixedKind.Bookable;
+      financeMixed.FinanceMixedRow.Generated = FinanceMixedGenerated.PurchaseTicketCancel;
 
       string txtFinanceMixedName = PurchaseTicketLinkModes.Instance.Name(PurchaseTicketLinkModes.Value.Cancel) + ":" + financePayableFrom.FinancePayableRow.VoucherNum + "->" + financePayableTo.FinancePayableRow.VoucherNum;
       // The name is cut to the column's MaxLength so Save does not fail on long voucher numbers.
