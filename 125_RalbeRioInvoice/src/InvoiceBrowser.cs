@@ -476,7 +476,7 @@ namespace RalbeRio.Invoice
                 // Szamlatomb nincs kivalasztva, de ev igen
                 if (this.InvoiceFileFilterComboBox.SelectedValue == null && this.TaxYearFilterComboBox.SelectedValue != null)
                 {
-                    using (InvoiceFileSelectCXBrowser dialog = new InvoiceFileSelectCXBrowser())
+                    using (InvoiceFileSelectBrowser dialog = new InvoiceFileSelectBrowser())
                     {
                         dialog.TaxYearId = (int)this.TaxYearFilterComboBox.SelectedValue;
                         dialog.ReadOnlyTaxYear = true;
@@ -1374,7 +1374,7 @@ namespace RalbeRio.Invoice
             {
                 //Szamlaszam meghatarozasa
                 int invoiceFileId = 0;
-                using (InvoiceFileSelectCXBrowser dialog = new InvoiceFileSelectCXBrowser())
+                using (InvoiceFileSelectBrowser dialog = new InvoiceFileSelectBrowser())
                 {
                     if (this.TaxYearFilterComboBox.SelectedValue != null)
                     {

@@ -611,7 +611,7 @@ namespace RalbeRio.Invoice
 				{
 					if (taxYearFilterComboBox.EditValue is int taxYearId)
 					{
-						using (InvoiceFileSelectBrowserCX frm = new InvoiceFileSelectBrowserCX())
+						using (InvoiceFileSelectBrowser frm = new InvoiceFileSelectBrowser())
 						{
 							frm.TaxYearId = taxYearId;
 							frm.ReadOnlyTaxYear = true; // ne engedje változtatni

@@ -77,7 +77,7 @@ namespace RalbeRio.Invoice
 			{
 				Int32 invoiceFileId = 0;
 
-				using (InvoiceFileSelectBrowserCX dlg = new InvoiceFileSelectBrowserCX())
+				using (InvoiceFileSelectBrowser dlg = new InvoiceFileSelectBrowser())
 				{
 					// A piszaki adóévben új rekordot lehet létrehozni
 					object editValue = ((DevExpress.XtraEditors.BaseEdit)this.taxYearFilterComboBox).EditValue;

@@ -563,9 +563,9 @@ namespace RalbeRio.Invoice
             transactionTypeIdComboBox.DisplayMember = Jalsanex.Util.VoucherTransaction.DisplayMember;
             transactionTypeIdComboBox.ValueMember = Jalsanex.Util.VoucherTransaction.ValueMember;
 
-            FinalizationAcquittanceCombo.DataSource = RalbeRio.Firm.InvoiceAcquittanceMode.Names;
-            FinalizationAcquittanceCombo.DisplayMember = RalbeRio.Firm.InvoiceAcquittanceMode.DisplayMember;
-            FinalizationAcquittanceCombo.ValueMember = RalbeRio.Firm.InvoiceAcquittanceMode.ValueMember;
+            FinalizationAcquittanceCombo.DataSource = InvoiceAcquittanceMode.Names;
+            FinalizationAcquittanceCombo.DisplayMember = InvoiceAcquittanceMode.DisplayMember;
+            FinalizationAcquittanceCombo.ValueMember = InvoiceAcquittanceMode.ValueMember;
 
             OverheadsCutPrintTypeComboBox.DataSource = OverheadsCutPrintType.NamesBindingSource;
             OverheadsCutPrintTypeComboBox.DisplayMember = OverheadsCutPrintType.DisplayMember;

@@ -185,10 +185,10 @@ namespace RalbeRio.Invoice
 					// always follows the product, and is cleared when the product has no tax.
 					if (mTransactionTypeId > 0)
 						{
-						if (!ProductItemRow.IsTaxIdNull() && (mTransactionTypeId == (int)TransactionTypeEnum.Domestic))
+						if (!ProductItemRow.IsTaxIdNull() && (mTransactionTypeId == (int)Jalsanex.Util.VoucherTransaction.Value.Domestic))
               ItemGrid.CurrentRow.Cells[TaxIdColumn.Index].Value = ProductItemRow.TaxId;
 												
-						if ((ProductItemRow.StockManagement == false) && (mTransactionTypeId == (int)TransactionTypeEnum.EUProvider) && (invoiceFileRow.IsEUServiceTaxTypeIdNull()==false))
+						if ((ProductItemRow.StockManagement == false) && (mTransactionTypeId == (int)Jalsanex.Util.VoucherTransaction.Value.EU) && (invoiceFileRow.IsEUServiceTaxTypeIdNull()==false))
 							ItemGrid.CurrentRow.Cells[TaxTypeIdColumn.Index].Value = invoiceFileRow.EUServiceTaxTypeId;
 						}
 					else

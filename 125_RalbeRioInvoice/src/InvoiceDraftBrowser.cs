@@ -317,8 +317,8 @@ namespace RalbeRio.Invoice
                 if (this.InvoiceFileFilterComboBox.SelectedValue == null &&
                     this.TaxYearFilterComboBox.SelectedValue != null)
                 {
-                    using (InvoiceFileSelectCXBrowser fsb =
-                        new InvoiceFileSelectCXBrowser())
+                    using (InvoiceFileSelectBrowser fsb =
+                        new InvoiceFileSelectBrowser())
                     {
                         fsb.TaxYearId = (int)TaxYearFilterComboBox.SelectedValue;
                         fsb.ReadOnlyTaxYear = true;

@@ -289,7 +289,7 @@ namespace RalbeRio.Invoice
         else if (!(invoiceFileFilterComboBox.EditValue is int) && taxYearFilterComboBox.EditValue is int)
         {
           // Ki kell választani
-          using (InvoiceFileSelectBrowserCX invoiceFileSelect = new ())
+          using (InvoiceFileSelectBrowser invoiceFileSelect = new ())
           {
             invoiceFileSelect.TaxYearId = (int)taxYearFilterComboBox.EditValue;
             invoiceFileSelect.ReadOnlyTaxYear = true;

@@ -33,14 +33,14 @@ namespace RalbeRio.Invoice
         /// </summary>
         public void Show(IWin32Window owner)
         {
-            if (AldedexUser.HasAccessRight("Invoice") == false)
+            if (ContoUser.HasAccessRight("Invoice") == false)
             {
                 CMessageBox.NoRights(owner);
                 return;
             }
             // Non-modal, so the selection is never copied back and AvatarId and InvoiceFileId on
             // this handler stay unchanged.
-            var f = new InvoiceFileSelectCXBrowser()
+            var f = new InvoiceFileSelectBrowser()
             {
                 TaxYearId = this.TaxYearId,
                 InvoiceFileId = this.InvoiceFileId,
@@ -62,14 +62,14 @@ namespace RalbeRio.Invoice
         {
             // Without the Invoice right the caller gets Cancel, the same as an aborted dialog.
             DialogResult retval = DialogResult.Cancel;
-            if (AldedexUser.HasAccessRight("Invoice") == false)
+            if (ContoUser.HasAccessRight("Invoice") == false)
             {
                 CMessageBox.NoRights(owner);
                 return retval;
             }
             // The form is disposed at the end of this block, so its selection must be read inside
             // it.
-            using (var f = new InvoiceFileSelectCXBrowser())
+            using (var f = new InvoiceFileSelectBrowser())
             {
                 f.TaxYearId = this.TaxYearId;
                 f.InvoiceFileId = this.InvoiceFileId;

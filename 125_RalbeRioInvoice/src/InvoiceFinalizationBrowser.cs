@@ -443,7 +443,7 @@ namespace RalbeRio.Invoice
                 // picker aborts without opening the invoice dialog.
                 if (InvoiceFileFilterComboBox.SelectedValue == null && TaxYearFilterComboBox.SelectedValue != null)
                 {
-                    using (var dlg = new RalbeRio.Invoice.InvoiceFileSelectCXBrowser())
+                    using (var dlg = new RalbeRio.Invoice.InvoiceFileSelectBrowser())
                     {
                         dlg.TaxYearId = (int)TaxYearFilterComboBox.SelectedValue;
                         dlg.ReadOnlyTaxYear = true;

@@ -11,5 +11,7 @@ namespace RalbeRio.Invoice
     /// </summary>
     public abstract class InvoicePostProcessPluginBase : PostProcessPluginBase
     {
+        /// <summary>Works on the saved invoice within the caller's transaction; throws to stop the remaining add-ins.</summary>
+        public abstract bool Process(IWin32Window owner, int invoiceId, SqlConnection connection, SqlTransaction transaction);
     }
 }

@@ -269,7 +269,7 @@ namespace RalbeRio.Invoice
 								// Invoices of the Blank type are refused. The reader is closed
 								// before throwing so the connection is free for the rollback in
 								// the catch block.
-								if ((int)dr["TypeId"] == (int)TInvoiceTypes.Blank) 
+								if ((int)dr["TypeId"] == (int)InvoiceUtil.InvoiceTypes.Invoice) 
 								{
 									dr.Close();
 									throw new InvoiceDeleteNotallowedExeption(LocalText.InvoiceDeletNotAllowed);

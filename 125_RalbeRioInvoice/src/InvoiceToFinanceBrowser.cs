@@ -346,7 +346,7 @@ namespace RalbeRio.Invoice
             {
                 if (InvoiceFileFilterComboBox.SelectedValue == null && TaxYearFilterComboBox.SelectedValue != null)
                 {
-                    using (InvoiceFileSelectCXBrowser ShowForm = new InvoiceFileSelectCXBrowser())
+                    using (InvoiceFileSelectBrowser ShowForm = new InvoiceFileSelectBrowser())
                     {
                         ShowForm.TaxYearId = (Int32)TaxYearFilterComboBox.SelectedValue;
 

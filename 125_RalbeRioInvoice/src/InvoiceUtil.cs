@@ -77,6 +77,16 @@ namespace RalbeRio.Invoice
 			Template = 3
 		}
 
+		/// <summary>
+		/// Values of InvoiceAddress.AddressType: 1 the invoice's (partner's) header address, which the finalizer's
+		/// SQL reads ("ia.AddressType = 1"), 2 the postal address.
+		/// </summary>
+		public enum InvoiceAddressTypes
+		{
+			HeaderAddress = 1,
+			InvoiceAddress = 2
+		}
+
         /// <summary>
         /// Számla azonosítója utóddal, a másolást követően 
         /// AAncestorInvoiceFileId alapján

@@ -47,12 +47,12 @@ namespace RalbeRio.Invoice
             // no date yet. Changing the date after load does not reload them here.
             this.taxTableAdapter.FillByDate(this.invoiceDataSet.Tax, InvoiceDate);
 
-            if (invoiceRow.TypeId == (int)EInvoiceType.Stencil)
+            if (invoiceRow.TypeId == (int)InvoiceUtil.InvoiceTypes.Template)
             {
                 IsDraft = false;
                 IsTemplate = true;
             }
-            else if (invoiceRow.TypeId == (Int32)EInvoiceType.Invoice)
+            else if (invoiceRow.TypeId == (Int32)InvoiceUtil.InvoiceTypes.Invoice)
             {
                 this.ReadOnly = true;
                 IsDraft = false;
@@ -87,7 +87,7 @@ namespace RalbeRio.Invoice
             if (invoiceDataSet.InvoiceAddress.Rows.Count == 0)
             {
                 invoiceAddressRow = (InvoiceDataSet.InvoiceAddressRow)(invoiceDataSet.InvoiceAddress.NewRow());
-                invoiceAddressRow.AddressType = (int)EInvoiceAddressType.Invoice;
+                invoiceAddressRow.AddressType = (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress;
                 invoiceAddressRow.InvoiceId = this.InvoiceId;
                 invoiceDataSet.InvoiceAddress.Rows.Add(invoiceAddressRow);
             }
@@ -105,7 +105,7 @@ namespace RalbeRio.Invoice
             if (this.invoiceDataSet.InvoicePostalAddress.Rows.Count == 0)
             {
                 this.invoicePostalAddressRow = (InvoiceDataSet.InvoicePostalAddressRow)(this.invoiceDataSet.InvoicePostalAddress.NewRow());
-                this.invoicePostalAddressRow.AddressType = (int)EInvoiceAddressType.Delivery;
+                this.invoicePostalAddressRow.AddressType = (int)InvoiceUtil.InvoiceAddressTypes.InvoiceAddress;
                 this.invoicePostalAddressRow.InvoiceId = this.InvoiceId;
                 this.invoiceDataSet.InvoicePostalAddress.Rows.Add(this.invoicePostalAddressRow);
             }
@@ -193,7 +193,7 @@ namespace RalbeRio.Invoice
                 currencyIdCComboBox.Enabled = false;
                 bankAccountIdCComboBox.Enabled = false;
 
-                if (invoiceRow.TypeId == (Int32)EInvoiceType.Invoice)
+                if (invoiceRow.TypeId == (Int32)InvoiceUtil.InvoiceTypes.Invoice)
                 {
                     this.Text = LocalText.InvoiceDlgTextViewInvoice;
                 }
@@ -404,7 +404,7 @@ namespace RalbeRio.Invoice
             defaultTransactionTypeComboBox.DisplayMember = VoucherTransaction.DisplayMember;
             defaultTransactionTypeComboBox.ValueMember = VoucherTransaction.ValueMember;
 
-            if (invoiceRow.TypeId == (int)EInvoiceType.Invoice)
+            if (invoiceRow.TypeId == (int)InvoiceUtil.InvoiceTypes.Invoice)
             {
                 FolderName = invoiceFileRow.Name + " - " + invoiceRow.VoucherNum;
                 voucherValue.Visible = true;

@@ -377,9 +377,9 @@ namespace RalbeRio.Invoice.EDI
                     throw new VoucherHandlerException(string.Format(LocalText.EdinetMeasurementUnitNotFound, input));
                 }
                 // Only the first matching row is used if several settings rows carry the same
-                // UserValue. EdinetValue is cast to the EdinetMeasurementUnit enum, and its member
+                // UserValue. EdinetValue is cast to EDIManagerId.Value (the unit codes), and its member
                 // name becomes the unit text written to the XML.
-                output = ((EdinetMeasurementUnit)row[0].EdinetValue).ToString();
+                output = ((EDIManagerId.Value)row[0].EdinetValue).ToString();
             }
             
             return output;

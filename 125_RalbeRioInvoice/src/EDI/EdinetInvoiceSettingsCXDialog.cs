@@ -7,7 +7,7 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Jalsanex.Base;
 using Jalsanex.Context;
-using WelnoLix.Util;
+using WelnoLix;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Db;

@@ -35,7 +35,7 @@ namespace RalbeRio.Invoice.IXROTIX
             List<InvoiceItemDto> items = data.InvoiceItems;
             if (items == null || items.Count == 0)
             {
-                ((ImportLog)log).MakeErrorLog(voucherIdentity, "InvoiceItem", string.Empty, "a számlához legalább egy tétel kell");
+                log.MakeErrorLog(voucherIdentity, "InvoiceItem", string.Empty, "a számlához legalább egy tétel kell");
                 return;
             }
 
@@ -48,7 +48,7 @@ namespace RalbeRio.Invoice.IXROTIX
 
                 if (dto == null)
                 {
-                    ((ImportLog)log).MakeErrorLog(voucherIdentity, itemIdentity, string.Empty, "üres tétel");
+                    log.MakeErrorLog(voucherIdentity, itemIdentity, string.Empty, "üres tétel");
                     continue;
                 }
 
@@ -199,7 +199,7 @@ namespace RalbeRio.Invoice.IXROTIX
                 return;
             }
 
-            ((ImportLog)log).MakeErrorLog(
+            log.MakeErrorLog(
                 voucherIdentity,
                 itemIdentity + ".ProductCode",
                 dto.ProductCode,
@@ -240,7 +240,7 @@ namespace RalbeRio.Invoice.IXROTIX
                 }
             }
 
-            ((ImportLog)log).MakeErrorLog(voucherIdentity, itemIdentity + ".TaxName", dto.TaxName, "nincs ilyen rövid nevű áfa kulcs");
+            log.MakeErrorLog(voucherIdentity, itemIdentity + ".TaxName", dto.TaxName, "nincs ilyen rövid nevű áfa kulcs");
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace RalbeRio.Invoice.IXROTIX
                 }
             }
 
-            ((ImportLog)log).MakeErrorLog(voucherIdentity, itemIdentity + ".StockName", dto.StockName, "nincs ilyen nevű raktár");
+            log.MakeErrorLog(voucherIdentity, itemIdentity + ".StockName", dto.StockName, "nincs ilyen nevű raktár");
         }
 
         /// <summary>
@@ -565,7 +565,7 @@ namespace RalbeRio.Invoice.IXROTIX
             // drops the item.
             if (row.IsProductIdNull())
             {
-                ((ImportLog)log).MakeErrorLog(
+                log.MakeErrorLog(
                     voucherIdentity,
                     itemIdentity + ".DescriptionDefault",
                     string.Empty,
@@ -591,7 +591,7 @@ namespace RalbeRio.Invoice.IXROTIX
 
             if (string.IsNullOrWhiteSpace(productName))
             {
-                ((ImportLog)log).MakeErrorLog(
+                log.MakeErrorLog(
                     voucherIdentity,
                     itemIdentity + ".DescriptionDefault",
                     string.Empty,
@@ -660,7 +660,7 @@ namespace RalbeRio.Invoice.IXROTIX
 
                     if (!found)
                     {
-                        ((ImportLog)log).MakeErrorLog(voucherIdentity, settingName + ".StockName", identifierDto.StockName, "nincs ilyen nevű raktár");
+                        log.MakeErrorLog(voucherIdentity, settingName + ".StockName", identifierDto.StockName, "nincs ilyen nevű raktár");
                         // An unknown warehouse drops only this identifier. The item has already
                         // been added and stays.
                         continue;
@@ -732,7 +732,7 @@ namespace RalbeRio.Invoice.IXROTIX
                 // on the invoice.
                 if (ids.Count != 1)
                 {
-                    ((ImportLog)log).MakeErrorLog(
+                    log.MakeErrorLog(
                         voucherIdentity,
                         settingName + ".PropertyName",
                         propertyDto.PropertyName,
@@ -854,7 +854,7 @@ namespace RalbeRio.Invoice.IXROTIX
                     continue;
                 }
 
-                ((ImportLog)log).MakeErrorLog(
+                log.MakeErrorLog(
                     voucherIdentity,
                     string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}[{1}].ItemNr", listName, i + 1),
                     itemNr.HasValue ? itemNr.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty,

@@ -203,14 +203,14 @@ namespace RalbeRio.Invoice.Reports.DX {
 
                             // Only the buyer's Genuine address numbers count; national, EU and
                             // group VAT numbers are appended in that order.
-                            InvoiceDataSet.InvoiceAddressClientNoRow noRow = invoiceDataSet.InvoiceAddressClientNo.FirstOrDefault(x => x.ClientNoId == vatId && x.AddressType == (int)ClientAddressType.Genuine);
+                            InvoiceDataSet.InvoiceAddressClientNoRow noRow = invoiceDataSet.InvoiceAddressClientNo.FirstOrDefault(x => x.ClientNoId == vatId && x.AddressType == (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress);
                             if (noRow != null) {
                                 customerVatNumber = noRow.Value;
                             }
 
                             vatId = (invoiceDataSet.SystemDefault[0].IsEUVATNrClientNoIdNull()) ? 0 : invoiceDataSet.SystemDefault[0].EUVATNrClientNoId;
 
-                            noRow = invoiceDataSet.InvoiceAddressClientNo.FirstOrDefault(x => x.ClientNoId == vatId && x.AddressType == (int)ClientAddressType.Genuine);
+                            noRow = invoiceDataSet.InvoiceAddressClientNo.FirstOrDefault(x => x.ClientNoId == vatId && x.AddressType == (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress);
                             if (noRow != null) {
                                 if (customerVatNumber.Length > 0) {
                                     customerVatNumber += ", ";
@@ -221,7 +221,7 @@ namespace RalbeRio.Invoice.Reports.DX {
 
                             vatId = (invoiceDataSet.SystemDefault[0].IsGroupVATNrClientNoIdNull()) ? 0 : invoiceDataSet.SystemDefault[0].GroupVATNrClientNoId;
 
-                            noRow = invoiceDataSet.InvoiceAddressClientNo.FirstOrDefault(x => x.ClientNoId == vatId && x.AddressType == (int)ClientAddressType.Genuine);
+                            noRow = invoiceDataSet.InvoiceAddressClientNo.FirstOrDefault(x => x.ClientNoId == vatId && x.AddressType == (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress);
                             if (noRow != null) {
                                 if (customerVatNumber.Length > 0) {
                                     customerVatNumber += ", ";
@@ -659,7 +659,7 @@ namespace RalbeRio.Invoice.Reports.DX {
         private void customerSubBand_BeforePrint(object sender, CancelEventArgs e) {
             // The buyer address is the first attached, undeleted Genuine address of this invoice;
             // when none is found, the label keeps its previous text.
-            InvoiceDataSet.InvoiceAddressRow invoiceAddressRow = invoiceDataSet.InvoiceAddress.FirstOrDefault(x => x.RowState != System.Data.DataRowState.Detached && x.RowState != System.Data.DataRowState.Deleted && x.AddressType == (int)ClientAddressType.Genuine && x.InvoiceId == InvoiceRow.Id);
+            InvoiceDataSet.InvoiceAddressRow invoiceAddressRow = invoiceDataSet.InvoiceAddress.FirstOrDefault(x => x.RowState != System.Data.DataRowState.Detached && x.RowState != System.Data.DataRowState.Deleted && x.AddressType == (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress && x.InvoiceId == InvoiceRow.Id);
             if (invoiceAddressRow != null) {
                 voucherAddressAddressLabel.Text = PostalAddress.MakeOneLine(!invoiceAddressRow.IsZipNull() ? invoiceAddressRow.Zip : string.Empty,
                                                                     !invoiceAddressRow.IsRegionNull() ? invoiceAddressRow.Region : string.Empty,
