@@ -359,9 +359,9 @@ namespace Jalsanex.GALREFEN.V30
     [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/api")]
     public class DateIntervalParamType
     {
-        public DateType dateFrom { get; set; }
+        public Jalsanex.GALREFEN.DateType dateFrom { get; set; }
 
-        public DateType dateTo { get; set; }
+        public Jalsanex.GALREFEN.DateType dateTo { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]

@@ -7,7 +7,9 @@ namespace Jalsanex.GALREFEN.V30
 
     // Classes of the service's 3.0 invoice data schema (namespace http://schemas.nav.gov.hu/OSA/3.0/data), in
     // the form that xsd.exe generates, with the members that GALREFENUtil and GALREFENManager30 use; the
-    // embedded invoiceData.xsd describes the same elements.
+    // embedded invoiceData.xsd describes the same elements. The members after them (addresses, product fee,
+    // aggregate and additional data, HUF amounts) are those the invoice writers of other parts set; they are
+    // optional and written only when set, and the embedded schema does not list them.
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
     [Serializable]
@@ -80,6 +82,8 @@ namespace Jalsanex.GALREFEN.V30
         TESZOR,
         OWN,
         OTHER,
+        HIPOTH,
+        HULLAD,
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -122,6 +126,7 @@ namespace Jalsanex.GALREFEN.V30
         Item02_ga,
         [XmlEnum("02_gb")]
         Item02_gb,
+        NOTHING,
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -131,6 +136,7 @@ namespace Jalsanex.GALREFEN.V30
     {
         productCodeOwnValue,
         productCodeValue,
+        CN8,
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -210,6 +216,7 @@ namespace Jalsanex.GALREFEN.V30
 
         [XmlElement("productCodeOwnValue", typeof(string))]
         [XmlElement("productCodeValue", typeof(string))]
+        [XmlElement("CN8", typeof(string))]
         [XmlChoiceIdentifier("ItemElementName")]
         public string Item { get; set; }
 
@@ -235,6 +242,17 @@ namespace Jalsanex.GALREFEN.V30
     public class LineNetAmountDataType
     {
         public decimal lineNetAmount { get; set; }
+
+        private decimal lineNetAmountHUFField;
+
+        public decimal lineNetAmountHUF
+        {
+            get { return this.lineNetAmountHUFField; }
+            set { this.lineNetAmountHUFField = value; this.lineNetAmountHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool lineNetAmountHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -244,6 +262,17 @@ namespace Jalsanex.GALREFEN.V30
     public class LineVatDataType
     {
         public decimal lineVatAmount { get; set; }
+
+        private decimal lineVatAmountHUFField;
+
+        public decimal lineVatAmountHUF
+        {
+            get { return this.lineVatAmountHUFField; }
+            set { this.lineVatAmountHUFField = value; this.lineVatAmountHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool lineVatAmountHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -253,6 +282,17 @@ namespace Jalsanex.GALREFEN.V30
     public class LineGrossAmountDataType
     {
         public decimal lineGrossAmountNormal { get; set; }
+
+        private decimal lineGrossAmountNormalHUFField;
+
+        public decimal lineGrossAmountNormalHUF
+        {
+            get { return this.lineGrossAmountNormalHUFField; }
+            set { this.lineGrossAmountNormalHUFField = value; this.lineGrossAmountNormalHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool lineGrossAmountNormalHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -279,6 +319,17 @@ namespace Jalsanex.GALREFEN.V30
         public VatRateType lineVatRate { get; set; }
 
         public decimal lineGrossAmountSimplified { get; set; }
+
+        private decimal lineGrossAmountSimplifiedHUFField;
+
+        public decimal lineGrossAmountSimplifiedHUF
+        {
+            get { return this.lineGrossAmountSimplifiedHUFField; }
+            set { this.lineGrossAmountSimplifiedHUFField = value; this.lineGrossAmountSimplifiedHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool lineGrossAmountSimplifiedHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -319,6 +370,39 @@ namespace Jalsanex.GALREFEN.V30
         [XmlElement("lineAmountsNormal", typeof(LineAmountsNormalType))]
         [XmlElement("lineAmountsSimplified", typeof(LineAmountsSimplifiedType))]
         public object Item { get; set; }
+
+        public LineModificationReferenceType lineModificationReference { get; set; }
+
+        public bool lineNatureIndicator { get; set; }
+
+        [XmlIgnore]
+        public bool lineNatureIndicatorSpecified { get; set; }
+
+        private bool intermediatedServiceField;
+
+        public bool intermediatedService
+        {
+            get { return this.intermediatedServiceField; }
+            set { this.intermediatedServiceField = value; this.intermediatedServiceSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool intermediatedServiceSpecified { get; set; }
+
+        public bool obligatedForProductFee { get; set; }
+
+        [XmlIgnore]
+        public bool obligatedForProductFeeSpecified { get; set; }
+
+        public ProductFeeClauseType productFeeClause { get; set; }
+
+        [XmlElement("lineProductFeeContent")]
+        public ProductFeeDataType[] lineProductFeeContent { get; set; }
+
+        public AggregateInvoiceLineDataType aggregateInvoiceLineData { get; set; }
+
+        [XmlElement("additionalLineData")]
+        public AdditionalDataType[] additionalLineData { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -329,6 +413,17 @@ namespace Jalsanex.GALREFEN.V30
     {
         [XmlElement("line")]
         public LineType[] line { get; set; }
+
+        private bool mergedItemIndicatorField;
+
+        public bool mergedItemIndicator
+        {
+            get { return this.mergedItemIndicatorField; }
+            set { this.mergedItemIndicatorField = value; this.mergedItemIndicatorSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool mergedItemIndicatorSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -342,6 +437,12 @@ namespace Jalsanex.GALREFEN.V30
         public TaxNumberType groupMemberTaxNumber { get; set; }
 
         public string supplierBankAccountNumber { get; set; }
+
+        public string supplierName { get; set; }
+
+        public AddressType supplierAddress { get; set; }
+
+        public string communityVatNumber { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -393,6 +494,9 @@ namespace Jalsanex.GALREFEN.V30
 
         [XmlIgnore]
         public bool cashAccountingIndicatorSpecified { get; set; }
+
+        [XmlElement("additionalInvoiceData")]
+        public AdditionalDataType[] additionalInvoiceData { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -415,6 +519,17 @@ namespace Jalsanex.GALREFEN.V30
     public class VatRateNetDataType
     {
         public decimal vatRateNetAmount { get; set; }
+
+        private decimal vatRateNetAmountHUFField;
+
+        public decimal vatRateNetAmountHUF
+        {
+            get { return this.vatRateNetAmountHUFField; }
+            set { this.vatRateNetAmountHUFField = value; this.vatRateNetAmountHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool vatRateNetAmountHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -424,6 +539,17 @@ namespace Jalsanex.GALREFEN.V30
     public class VatRateVatDataType
     {
         public decimal vatRateVatAmount { get; set; }
+
+        private decimal vatRateVatAmountHUFField;
+
+        public decimal vatRateVatAmountHUF
+        {
+            get { return this.vatRateVatAmountHUFField; }
+            set { this.vatRateVatAmountHUFField = value; this.vatRateVatAmountHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool vatRateVatAmountHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -433,6 +559,17 @@ namespace Jalsanex.GALREFEN.V30
     public class VatRateGrossDataType
     {
         public decimal vatRateGrossAmount { get; set; }
+
+        private decimal vatRateGrossAmountHUFField;
+
+        public decimal vatRateGrossAmountHUF
+        {
+            get { return this.vatRateGrossAmountHUFField; }
+            set { this.vatRateGrossAmountHUFField = value; this.vatRateGrossAmountHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool vatRateGrossAmountHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -458,6 +595,50 @@ namespace Jalsanex.GALREFEN.V30
     {
         [XmlElement("summaryByVatRate")]
         public SummaryByVatRateType[] summaryByVatRate { get; set; }
+
+        private decimal invoiceNetAmountField;
+
+        public decimal invoiceNetAmount
+        {
+            get { return this.invoiceNetAmountField; }
+            set { this.invoiceNetAmountField = value; this.invoiceNetAmountSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool invoiceNetAmountSpecified { get; set; }
+
+        private decimal invoiceNetAmountHUFField;
+
+        public decimal invoiceNetAmountHUF
+        {
+            get { return this.invoiceNetAmountHUFField; }
+            set { this.invoiceNetAmountHUFField = value; this.invoiceNetAmountHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool invoiceNetAmountHUFSpecified { get; set; }
+
+        private decimal invoiceVatAmountField;
+
+        public decimal invoiceVatAmount
+        {
+            get { return this.invoiceVatAmountField; }
+            set { this.invoiceVatAmountField = value; this.invoiceVatAmountSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool invoiceVatAmountSpecified { get; set; }
+
+        private decimal invoiceVatAmountHUFField;
+
+        public decimal invoiceVatAmountHUF
+        {
+            get { return this.invoiceVatAmountHUFField; }
+            set { this.invoiceVatAmountHUFField = value; this.invoiceVatAmountHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool invoiceVatAmountHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -469,6 +650,17 @@ namespace Jalsanex.GALREFEN.V30
         public VatRateType vatRate { get; set; }
 
         public decimal vatContentGrossAmount { get; set; }
+
+        private decimal vatContentGrossAmountHUFField;
+
+        public decimal vatContentGrossAmountHUF
+        {
+            get { return this.vatContentGrossAmountHUFField; }
+            set { this.vatContentGrossAmountHUFField = value; this.vatContentGrossAmountHUFSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool vatContentGrossAmountHUFSpecified { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -480,6 +672,8 @@ namespace Jalsanex.GALREFEN.V30
         [XmlElement("summaryNormal", typeof(SummaryNormalType))]
         [XmlElement("summarySimplified", typeof(SummarySimplifiedType))]
         public object[] Items { get; set; }
+
+        public SummaryGrossDataType summaryGrossData { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -495,6 +689,9 @@ namespace Jalsanex.GALREFEN.V30
         public LinesType invoiceLines { get; set; }
 
         public SummaryType invoiceSummary { get; set; }
+
+        [XmlElement("productFeeSummary")]
+        public ProductFeeSummaryType[] productFeeSummary { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -523,6 +720,17 @@ namespace Jalsanex.GALREFEN.V30
         public bool invoiceIssueDateSpecified { get; set; }
 
         public InvoiceMainType invoiceMain { get; set; }
+
+        private bool completenessIndicatorField;
+
+        public bool completenessIndicator
+        {
+            get { return this.completenessIndicatorField; }
+            set { this.completenessIndicatorField = value; this.completenessIndicatorSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool completenessIndicatorSpecified { get; set; }
     }
 
     [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
@@ -554,6 +762,19 @@ namespace Jalsanex.GALREFEN.V30
         public string customerName { get; set; }
 
         public string customerBankAccountNumber { get; set; }
+
+        private CustomerVatStatusType customerVatStatusField;
+
+        public CustomerVatStatusType customerVatStatus
+        {
+            get { return this.customerVatStatusField; }
+            set { this.customerVatStatusField = value; this.customerVatStatusSpecified = true; }
+        }
+
+        [XmlIgnore]
+        public bool customerVatStatusSpecified { get; set; }
+
+        public AddressType customerAddress { get; set; }
     }
 
     [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
@@ -575,5 +796,252 @@ namespace Jalsanex.GALREFEN.V30
         public DateTime advancePaymentDate { get; set; }
 
         public decimal advanceExchangeRate { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public enum LineOperationType
+    {
+        CREATE,
+        MODIFY,
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public enum CustomerVatStatusType
+    {
+        DOMESTIC,
+        OTHER,
+        PRIVATE_PERSON,
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public enum ProductFeeOperationType
+    {
+        USAGE,
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public enum ProductFeeMeasuringUnitType
+    {
+        PCS,
+        KG,
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public enum ProductStreamType
+    {
+        WASTE_MENAGEMENT,
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class CountryCodeType
+    {
+        [XmlText]
+        public string Value { get; set; }
+
+        public static implicit operator CountryCodeType(string value)
+        {
+            return value == null ? null : new CountryCodeType() { Value = value };
+        }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class CurrencyCodeType
+    {
+        public CurrencyCodeType()
+        {
+        }
+
+        public CurrencyCodeType(string value)
+        {
+            this.Value = value;
+        }
+
+        [XmlText]
+        public string Value { get; set; }
+
+        public static implicit operator string(CurrencyCodeType value)
+        {
+            return value == null ? null : value.Value;
+        }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class DateType : Jalsanex.GALREFEN.DateType
+    {
+        public DateType()
+        {
+        }
+
+        public DateType(DateTime value)
+            : base(value)
+        {
+        }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class LineModificationReferenceType
+    {
+        [XmlElement(DataType = "nonNegativeInteger")]
+        public string lineNumberReference { get; set; }
+
+        public LineOperationType lineOperation { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class SimpleAddressType
+    {
+        public CountryCodeType countryCode { get; set; }
+
+        public string region { get; set; }
+
+        public string postalCode { get; set; }
+
+        public string city { get; set; }
+
+        public string additionalAddressDetail { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class AddressType
+    {
+        [XmlElement("simpleAddress", typeof(SimpleAddressType))]
+        public object Item { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class CustomerDeclarationType
+    {
+        public ProductStreamType productStream { get; set; }
+
+        public decimal productFeeWeight { get; set; }
+
+        [XmlIgnore]
+        public bool productFeeWeightSpecified { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class ProductFeeTakeoverDataType
+    {
+        public TakeoverType takeoverReason { get; set; }
+
+        public decimal takeoverAmount { get; set; }
+
+        [XmlIgnore]
+        public bool takeoverAmountSpecified { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class ProductFeeClauseType
+    {
+        [XmlElement("productFeeTakeoverData", typeof(ProductFeeTakeoverDataType))]
+        [XmlElement("customerDeclaration", typeof(CustomerDeclarationType))]
+        public object Item { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class ProductFeeDataType
+    {
+        public ProductCodeType productFeeCode { get; set; }
+
+        public decimal productFeeQuantity { get; set; }
+
+        public ProductFeeMeasuringUnitType productFeeMeasuringUnit { get; set; }
+
+        public decimal productFeeRate { get; set; }
+
+        public decimal productFeeAmount { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class ProductFeeSummaryType
+    {
+        public ProductFeeOperationType productFeeOperation { get; set; }
+
+        [XmlElement("productFeeData")]
+        public ProductFeeDataType[] productFeeData { get; set; }
+
+        public decimal productChargeSum { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class AggregateInvoiceLineDataType
+    {
+        public decimal lineExchangeRate { get; set; }
+
+        [XmlIgnore]
+        public bool lineExchangeRateSpecified { get; set; }
+
+        [XmlElement(DataType = "date")]
+        public DateTime lineDeliveryDate { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class AdditionalDataType
+    {
+        public string dataName { get; set; }
+
+        public string dataDescription { get; set; }
+
+        public string dataValue { get; set; }
+    }
+
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/3.0/data")]
+    public class SummaryGrossDataType
+    {
+        public decimal invoiceGrossAmount { get; set; }
+
+        public decimal invoiceGrossAmountHUF { get; set; }
     }
 }

@@ -49,7 +49,7 @@ namespace Jalsanex.GALREFEN.V30
 
             // Without ToDate the range is FromDate plus MaxDigestDays. For example, from 1 March
             // it runs to 5 April.
-            DateType toDate = (DateType)(invoiceDigestParams.ToDate ?? invoiceDigestParams.FromDate.Value.AddDays(MaxDigestDays));
+            Jalsanex.GALREFEN.DateType toDate = (Jalsanex.GALREFEN.DateType)(invoiceDigestParams.ToDate ?? invoiceDigestParams.FromDate.Value.AddDays(MaxDigestDays));
             // With UseInsDate the query uses a timestamp interval from local midnight of FromDate
             // to the end of ToDate, both converted to UTC. Otherwise it uses plain dates.
             if (invoiceDigestParams.UseInsDate)
@@ -64,7 +64,7 @@ namespace Jalsanex.GALREFEN.V30
             {
                 request.invoiceQueryParams.mandatoryQueryParams.Item = new DateIntervalParamType()
                     {
-                        dateFrom = (DateType)invoiceDigestParams.FromDate.Value,
+                        dateFrom = (Jalsanex.GALREFEN.DateType)invoiceDigestParams.FromDate.Value,
                         dateTo = toDate
                     };
             }
