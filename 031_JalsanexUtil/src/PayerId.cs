@@ -13,14 +13,8 @@ namespace Jalsanex.Util
 			NOT_SPECIFIED = 0,
 			/// <summary>Cheque printed from an invoice; the id is the invoice id.</summary>
 			Invoice = 1,
-			INVOICE = Invoice,
-			FinanceReceivable = Invoice,
-			Natural = Invoice,
 			/// <summary>Cheque printed for a partner; the id is the partner id.</summary>
 			Partner = 2,
-			PARTNER = Partner,
-			Customer = Partner,
-			Corporate = Partner,
 			/// <summary>Cheque printed from a prepayment request; the id is the prepayment id.</summary>
 			Prepayment = 3,
 		}

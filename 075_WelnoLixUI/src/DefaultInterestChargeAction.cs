@@ -1069,8 +1069,8 @@ namespace WelnoLix.UI {
                 defaultInterestChargeDataSet.AvatarRelation.Clear();
                 ordinal = 0;
 				WelnoLix.Prepayment.Prepayment mPrepayment = new WelnoLix.Prepayment.Prepayment(fileId, false, connection, transaction);
-				mPrepayment.PrepaymentRow.Kind = PrepaymentKind.Value.Delay.ToInt();
-				mPrepayment.PrepaymentRow.Name = PrepaymentKind.Name(PrepaymentKind.Value.Delay.ToInt());
+				mPrepayment.PrepaymentRow.Kind = PrepaymentKind.Value.DefaultInterest.ToInt();
+				mPrepayment.PrepaymentRow.Name = PrepaymentKind.Name(PrepaymentKind.Value.DefaultInterest.ToInt());
 				mPrepayment.PrepaymentRow.CurrencyId = itemData.CurrencyId;
                 foreach (DataGridViewRow dataRow in resultsGrid.Rows) {
                     if (dataRow.IsNewRow) continue;
@@ -1095,7 +1095,7 @@ namespace WelnoLix.UI {
 
 						pir = mPrepayment.PrepaymentDataSet.PrepaymentItem.NewPrepaymentItemRow();
 						pir.PrepaymentId = mPrepayment.PrepaymentRow.Id;
-						pir.Name = PrepaymentKind.Name(PrepaymentKind.Value.Delay.ToInt());
+						pir.Name = PrepaymentKind.Name(PrepaymentKind.Value.DefaultInterest.ToInt());
                         pir.Reference = (string)dataRow.Cells[voucherNumColumn.Index].Value;
                         pir.Amount = data.TotalInterest;
                         pir.OrdinalNumber = ++ordinal;
@@ -1120,7 +1120,7 @@ namespace WelnoLix.UI {
                         if (delayCost) {
 							pir = mPrepayment.PrepaymentDataSet.PrepaymentItem.NewPrepaymentItemRow();
 							pir.PrepaymentId = mPrepayment.PrepaymentRow.Id;
-							pir.Name = string.Format("{0} ({1} {2})", PrepaymentKind.Name(PrepaymentKind.Value.DelayCost.ToInt()), rate, euro);
+							pir.Name = string.Format("{0} ({1} {2})", PrepaymentKind.Name(PrepaymentKind.Value.DelayCostLumpSum.ToInt()), rate, euro);
                             pir.Reference = (string)dataRow.Cells[voucherNumColumn.Index].Value;
                             pir.OrdinalNumber = ++ordinal;
                             pir.Amount = rate;
@@ -1170,7 +1170,7 @@ namespace WelnoLix.UI {
                         }
 
 						var relationRow = defaultInterestChargeDataSet.AvatarRelation.NewAvatarRelationRow();
-						relationRow.Name = PrepaymentKind.Name(PrepaymentKind.Value.Delay.ToInt());
+						relationRow.Name = PrepaymentKind.Name(PrepaymentKind.Value.DefaultInterest.ToInt());
 						relationRow.FromAvatarId = (int)dataRow.Cells[avatarIdColumn.Index].Value;
 						// ToAvatarId is a placeholder here. The prepayment's AvatarId exists only
 						// after Save, and the relations are filled in then.

@@ -227,7 +227,7 @@ namespace RalbeRio.FinancePayableRegister
                 FinancePayableRegisterFileDataSet.FinancePayableRegisterVoucherFileRow newVoucherFileRow2 = this.FinancePayableRegisterFileDataSet.FinancePayableRegisterVoucherFile.FirstOrDefault(x => x.TaxYearId == destinationTaxYearId);
                 if (newVoucherFileRow2 != null)
                 {
-                    Avatar.AddAvatarRelation(avatarId, newVoucherFileRow2.AvatarId, Avatar.AvatarRelationMode.TaxYearInstanceCopy, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
+                    Avatar.AddAvatarRelation(avatarId, newVoucherFileRow2.AvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
 
                     if (copyUserRights)
                     {

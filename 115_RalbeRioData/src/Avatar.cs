@@ -16,14 +16,10 @@ namespace RalbeRio.Data
             StockMinimum = 49,
             /// <summary>
             /// A finance file (or voucher) and its copy in the next tax year (year-opening copy of
-            /// the bank, cash, mixed, payable, receivable and prepayment files). The callers name it
-            /// with the synonyms below. No source of the stored code was found: 50 is assigned here.
+            /// the bank, cash, mixed, payable, receivable and prepayment files). No source of the stored
+            /// code was found: 50 is assigned here.
             /// </summary>
             TaxYearInstance = 50,
-            TaxYearInstanceCopy = TaxYearInstance,
-            TaxYear = TaxYearInstance,
-            InstanceCopy = TaxYearInstance,
-            OriginalOfCopy = TaxYearInstance,
             /// <summary>
             /// A purchase ticket and the payable booked from it (PurchaseTicketFinanceManager). No source of
             /// the stored code was found: 51 is assigned here.

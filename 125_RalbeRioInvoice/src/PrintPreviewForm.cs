@@ -905,7 +905,7 @@ namespace RalbeRio.Invoice
             InvoiceReportDataSet.CheckRow curCheckRow = this.dsInvoice.Check.NewCheckRow();
             curCheckRow.InvoiceId = curInvoice.Id;
             // The absolute value is used, so an invoice id of -5 yields the same payer id as 5.
-            curCheckRow.PayerId = Conto.Util.PayerId.Make(Conto.Util.PayerId.TypeId.INVOICE, Math.Abs(curInvoice.Id));
+            curCheckRow.PayerId = Conto.Util.PayerId.Make(Conto.Util.PayerId.TypeId.Invoice, Math.Abs(curInvoice.Id));
             this.dsInvoice.Check.Rows.Add(curCheckRow);
 
             #region AvatarProperty

@@ -1444,7 +1444,7 @@ namespace WelnoLix
 						}
 					}
 					break;
-				case PayerId.TypeId.Customer:
+				case PayerId.TypeId.Partner:
 					bankItemRow.SetSrcAvatarIdNull();
 					bankItemRow.TypeId = BankItemType.NoAcquittance;
 					bankItemRow.OrdinalNumber = 0;

@@ -237,7 +237,7 @@ namespace WelnoLix {
 
       // This is read after Store, so it holds the AvatarId that the header insert left in the row.
       int newAvatarId = FinanceCashFileRow.AvatarId;
-      Avatar.AddAvatarRelation(oldAvatarId, newAvatarId, Avatar.AvatarRelationMode.TaxYearInstanceCopy, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
+      Avatar.AddAvatarRelation(oldAvatarId, newAvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
 
       if(CopyUserRights) {
         DataRight.CopyDataRights(oldAvatarId, newAvatarId, true, Connection, Transaction);

@@ -203,7 +203,7 @@ namespace  WelnoLix
 			// Read only after Store, since the inserted row carries the avatar of the new record.
 			Int32 targetAvatarId = FinancePayableFileRow.AvatarId;
 			// adding link between source and target records
-			Avatar.AddAvatarRelation(sourceAvatarId, targetAvatarId, Avatar.AvatarRelationMode.OriginalOfCopy, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
+			Avatar.AddAvatarRelation(sourceAvatarId, targetAvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
 			// cloning datarights, if required
 			if (copyUserRights)
 			{

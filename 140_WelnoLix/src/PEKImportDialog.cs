@@ -272,7 +272,7 @@ namespace WelnoLix
 						// re-make linking in every test	nov 2017
 						switch ((PayerId.TypeId)row.TypeId)
 						{
-							case PayerId.TypeId.Natural:
+							case PayerId.TypeId.Invoice:
 								command.CommandText = @"SELECT
 										  FinanceReceivable.Id, FinanceReceivable.PartnerId, FinanceReceivable.VoucherNum
 									FROM
@@ -310,7 +310,7 @@ namespace WelnoLix
 								}
 								break;
 
-							case PayerId.TypeId.Corporate:
+							case PayerId.TypeId.Partner:
 								// For corporate payers the decoded payer id is used directly as
 								// the partner id.
 								row.PartnerId = row.PayerId;
@@ -346,7 +346,7 @@ namespace WelnoLix
 												{
 													// A match by voucher number turns the row into a
 													// natural-person row without a payer id.
-													row.TypeId = (int)PayerId.TypeId.Natural;
+													row.TypeId = (int)PayerId.TypeId.Invoice;
 													row.PayerId = 0;
 												}
 											}

@@ -260,7 +260,7 @@ SELECT TOP 1 fnew.Id
 
             // Read after Store, once the insert has given the row its new avatar.
             int destAvatarId = OrderFileRow.AvatarId;
-            Avatar.AddAvatarRelation(sourceAvatarId, destAvatarId, Avatar.AvatarRelationMode.TaxYearInstanceCopy, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
+            Avatar.AddAvatarRelation(sourceAvatarId, destAvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
 
             if (CopyUserRights) {
                 //NEW COPIED ITEM gets the user privilage also

@@ -205,7 +205,7 @@ namespace RalbeRio.PurchaseTicket
 			Avatar.AddAvatarRelation(
 				vyfakturovanieAvatarId, 
 				novyAvatarId, 
-				Avatar.AvatarRelationMode.TaxYearInstanceCopy, 
+				Avatar.AvatarRelationMode.TaxYearInstance, 
 				LocalText.TaxYearInstanceCopy, 
 				true, 
 				Connection, 

@@ -297,7 +297,7 @@ namespace WelnoLix.UI.Banking
 						PayerId.TypeId payerTypeId = (PayerId.TypeId)importRow.TypeId;
 						switch (payerTypeId)
 						{
-							case PayerId.TypeId.INVOICE:
+							case PayerId.TypeId.Invoice:
 								localCmd.CommandText = @"SELECT
 									  FinanceReceivable.Id, FinanceReceivable.PartnerId, FinanceReceivable.VoucherNum
 									FROM
@@ -331,7 +331,7 @@ namespace WelnoLix.UI.Banking
 								}
 								break;
 
-							case PayerId.TypeId.PARTNER:
+							case PayerId.TypeId.Partner:
 								importRow.PartnerId = importRow.PayerId;
 								break;
 							default:
@@ -367,7 +367,7 @@ namespace WelnoLix.UI.Banking
 												importRow.FinanceReceivableId = id;
 												if (importRow.FinanceReceivableId > 0)
 												{
-													importRow.TypeId = (int)PayerId.TypeId.INVOICE;
+													importRow.TypeId = (int)PayerId.TypeId.Invoice;
 													importRow.PayerId = 0;
 												}
 											}

@@ -136,7 +136,7 @@ namespace WelnoLix.Bank
             // Read after Store, expecting the insert to have filled in the new AvatarId.
             int newAvatarId = FinanceBankFileRow.AvatarId;
 
-            Avatar.AddAvatarRelation(originalAvatarId, newAvatarId, Avatar.AvatarRelationMode.TaxYear, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
+            Avatar.AddAvatarRelation(originalAvatarId, newAvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
 
             if (copyUserRights)
             {

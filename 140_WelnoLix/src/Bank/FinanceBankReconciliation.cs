@@ -606,7 +606,7 @@ WHERE
 
 						// Only a payer id of the receivable type with a positive invoice id is
 						// searched for.
-						if (TypeId == PayerId.TypeId.FinanceReceivable && InvoiceId > 0)
+						if (TypeId == PayerId.TypeId.Invoice && InvoiceId > 0)
 						{
 							command.CommandText = @"SELECT
   FinanceReceivable.Id
@@ -1488,7 +1488,7 @@ WHERE
 
 			switch(pekImportRow.TypeId)
 			{
-				case (int)PayerId.TypeId.FinanceReceivable:
+				case (int)PayerId.TypeId.Invoice:
 					financeBankItemRow.Name = pekImportRow.Identifier;
 					if (!pekImportRow.IsPartnerIdNull())
 					{

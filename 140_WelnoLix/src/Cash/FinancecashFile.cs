@@ -200,7 +200,7 @@ namespace WelnoLix.Cash
       int DestinationAvatarId = this.FinanceCashFileRow.AvatarId;
 
       // Avatar kapcsolat létrehozása
-      Avatar.AddAvatarRelation(orgAvatarId, DestinationAvatarId, Avatar.AvatarRelationMode.TaxYearInstanceCopy, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
+      Avatar.AddAvatarRelation(orgAvatarId, DestinationAvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
 
       // Használati jog másolása
       if (CopyUserRights)

@@ -197,7 +197,7 @@ namespace WelnoLix.Payable
             // avatar id exists only after the insert.
             Store();
             int destinationAvatarId = FinancePayableFileRow.AvatarId;
-            Avatar.AddAvatarRelation(sourceAvatarId, destinationAvatarId, Avatar.AvatarRelationMode.InstanceCopy, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
+            Avatar.AddAvatarRelation(sourceAvatarId, destinationAvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
 
             if (copyUserRights)
                 RalbeRio.Data.DataRight.CopyDataRights(sourceAvatarId, destinationAvatarId, true, Connection, Transaction);

@@ -124,7 +124,7 @@ namespace WelnoLix.Prepayment
                 newRow.DivisionId = -1; //WFC-740 Részleg módosításának felutasítása esetén hiba-üzenet
                 newRow.BankAccountMode = (int)PrepaymentFileDataSet.BankAccountModeDataSet.NO;
                 newRow.AllowKindChange = false;
-                newRow.DefaultKind = (int)PrepaymentKind.Supplement;
+                newRow.DefaultKind = (int)PrepaymentKind.Value.PrepaymentRequest;
 
                 this.PrepaymentFileDataSet.PrepaymentFile.Rows.Add(newRow);
             }

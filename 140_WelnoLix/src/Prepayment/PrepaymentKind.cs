@@ -7,7 +7,7 @@ namespace WelnoLix.Prepayment
     /// <summary>
     /// Kinds of a prepayment (dbo.Prepayment.Kind, PrepaymentFile.DefaultKind), with the names of LocalText.PrepaymentKind_*.
     /// PrepaymentInvoicing.IsPaidInFull counts kinds 1 and 2 (the request and the proforma, which are paid ahead);
-    /// the other codes follow the order of the names. The second names are the ones other callers use for the same kind.
+    /// the other codes follow the order of the names.
     /// </summary>
     public static class PrepaymentKind
     {
@@ -18,16 +18,7 @@ namespace WelnoLix.Prepayment
             DefaultInterest = 3,
             DelayCostLumpSum = 4,
             AccountingDocument = 5,
-
-            /// <summary>A request whose amount is booked on the deposit receivable account (PrepaymentWriter).</summary>
-            Receivable = PrepaymentRequest,
-            Interest = DefaultInterest,
-            Delay = DefaultInterest,
-            DelayCost = DelayCostLumpSum,
         }
-
-        /// <summary>The kind a new prepayment file starts with.</summary>
-        public const Value Supplement = Value.PrepaymentRequest;
 
         private static ArrayList mItems;
 

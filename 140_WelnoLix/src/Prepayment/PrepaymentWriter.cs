@@ -56,7 +56,7 @@ namespace WelnoLix.Prepayment
             int kind = dto.Kind ?? fileRow.DefaultKind;
             RequireKind(kind, fileRow);
             // Creating an interest prepayment is not supported here.
-            if (kind == (int)PrepaymentKind.Value.Interest)
+            if (kind == (int)PrepaymentKind.Value.DefaultInterest)
                 throw new PrepaymentApiException("PrepaymentApiDefaultInterestNotSupported", kind);
 
             row.Kind = kind;
@@ -172,7 +172,7 @@ namespace WelnoLix.Prepayment
 
             // An interest prepayment can be changed only if it stays interest and its items are
             // left alone. No other kind may switch to or from interest through this API.
-            if (previousKind == (int)PrepaymentKind.Value.Interest || kind == (int)PrepaymentKind.Value.Interest)
+            if (previousKind == (int)PrepaymentKind.Value.DefaultInterest || kind == (int)PrepaymentKind.Value.DefaultInterest)
             {
                 //A kamat előleg csak változatlanul, tételek nélkül módosítható
                 if (kind != previousKind || replacesItems)
@@ -526,7 +526,7 @@ namespace WelnoLix.Prepayment
                 else
                     row.SetAccountIdNull();
             }
-            else if ((isNew || kindChanged) && row.IsAccountIdNull() && row.Kind == (int)PrepaymentKind.Value.Receivable)
+            else if ((isNew || kindChanged) && row.IsAccountIdNull() && row.Kind == (int)PrepaymentKind.Value.PrepaymentRequest)
             {
                 int autoAccountId = FinanceUtils.GetAutoAccountId(
                     SystemProfile.GetValueAsBool("Finance.FinanceReceivable.DepositTransfer.DirectMode") ? 22 : 23,

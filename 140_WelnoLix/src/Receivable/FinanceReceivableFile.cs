@@ -165,7 +165,7 @@ namespace WelnoLix.Receivable {
             Store();
             int lNewAvatarId = FinanceReceivableFileRow.AvatarId;
             Avatar.AddAvatarRelation(nHistoryAvatarId, lNewAvatarId,
-                Avatar.AvatarRelationMode.TaxYearInstanceCopy, LocalText.TaxYearInstanceCopy, true,Connection,Transaction);
+                Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true,Connection,Transaction);
             if (CopyUserRights) {
                 DataRight.CopyDataRights(nHistoryAvatarId, lNewAvatarId, true,Connection,Transaction);
             }

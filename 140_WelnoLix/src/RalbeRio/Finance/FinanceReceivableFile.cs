@@ -200,7 +200,7 @@ namespace RalbeRio.Finance
 
       // Read after Store, since it was cleared above.
       int lDestinationFileId = this.FinanceReceivableFileRow.AvatarId;
-      Avatar.AddAvatarRelation(lSourceFileId, lDestinationFileId, Avatar.AvatarRelationMode.TaxYearInstanceCopy, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
+      Avatar.AddAvatarRelation(lSourceFileId, lDestinationFileId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
 
       // Copy user-rights to destination
       if (CopyUserRights)
