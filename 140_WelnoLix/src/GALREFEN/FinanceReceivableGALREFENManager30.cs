@@ -399,7 +399,7 @@ namespace WelnoLix.GALREFEN
 			if (line.advanceData.advanceIndicator)
 			{
 				financeReceivableItemRow.DepositCrediting = true;
-				financeReceivableItemRow.ItemTypeId = (int)(WelnoLix.ItemType.Value.Other);
+				financeReceivableItemRow.ItemTypeId = (int)FinanceUtils.ItemType.Default;
 
 				if (!(line.advanceData.advancePaymentData is null))
 				{
