@@ -101,6 +101,11 @@ namespace RalbeRio.MailSender
 		/// </summary>
 		public List<Int32> AttachmentFromAvatarIds { get; private set; }
 
+		/// <summary>
+		/// Id of the Email row that the last Save inserted (0 before a Save).
+		/// </summary>
+		public Int32 EmailId { get; private set; }
+
 		#endregion
 
 		#endregion
@@ -149,6 +154,22 @@ namespace RalbeRio.MailSender
 			this.Load();
 		}
 
+		/// <summary>
+		/// An email with no template: the caller sets Subject, Body and the recipients before Save.
+		/// </summary>
+		public EmailTemplateMerger()
+			: base(null, null)
+		{
+			this.LanguageId = this.mDefaultLanguageId;
+			this.Subject = String.Empty;
+			this.Body = String.Empty;
+			this.DueDate = DateTime.Now;
+			this.To = new List<MailAddress>();
+			this.Cc = new List<MailAddress>();
+			this.AttachmentFileStoreIds = new List<Int32>();
+			this.AttachmentFromAvatarIds = new List<Int32>();
+		}
+
 		#endregion
 
 		#region -- Public --
@@ -194,6 +215,7 @@ namespace RalbeRio.MailSender
 			try
 			{
 				Int32 emailId = this.saveEmail();
+				this.EmailId = emailId;
 
 				// Attachments are inserted after the Email row because they need its new id. Both
 				// inserts share one transaction, so a failure leaves neither behind.

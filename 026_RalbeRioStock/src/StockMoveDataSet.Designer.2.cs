@@ -5394,6 +5394,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnIntrastatCtOfNonEUDispatchId;
             
+            private global::System.Data.DataColumn columnProjectId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveDataTable() {
                 this.TableName = "StockMove";
@@ -5650,6 +5652,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIdColumn {
+                get {
+                    return this.columnProjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5772,6 +5781,7 @@ namespace RalbeRio.Stock {
                 this.columnIntrastatMTId = base.Columns["IntrastatMTId"];
                 this.columnStockActivityId = base.Columns["StockActivityId"];
                 this.columnIntrastatCtOfNonEUDispatchId = base.Columns["IntrastatCtOfNonEUDispatchId"];
+                this.columnProjectId = base.Columns["ProjectId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5842,6 +5852,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnStockActivityId);
                 this.columnIntrastatCtOfNonEUDispatchId = new global::System.Data.DataColumn("IntrastatCtOfNonEUDispatchId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtOfNonEUDispatchId);
+                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6408,6 +6420,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectId {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMove.ProjectIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectId\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.ProjectIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInputFormatNull() {
                 return this.IsNull(this.tableStockMove.InputFormatColumn);
             }
@@ -6725,6 +6752,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIntrastatCtOfNonEUDispatchIdNull() {
                 this[this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectIdNull() {
+                return this.IsNull(this.tableStockMove.ProjectIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectIdNull() {
+                this[this.tableStockMove.ProjectIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19757,6 +19794,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IntrastatMTId", "IntrastatMTId");
             tableMapping.ColumnMappings.Add("StockActivityId", "StockActivityId");
             tableMapping.ColumnMappings.Add("IntrastatCtOfNonEUDispatchId", "IntrastatCtOfNonEUDispatchId");
+            tableMapping.ColumnMappings.Add("ProjectId", "ProjectId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19765,7 +19803,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.StockMove ([InputFormat], [AvatarId], [TypeId], [IsGenerated], [LayerId], [Name], [Reference], [MoveDate], [CompletionDate], [SrcAvatarId], [CurrencyId], [StockMoveBookingTypeId], [OrdinalNumber], [TransactionTypeId], [CancellationState], [Rate], [StockVoucherFileId], [Side], [IntrastatCurrencyId], [IntrastatRate], [Note], [FootNote], [PriceTypeId], [DocumentTypeId], [HandoverStockId], [IntrastatCtOfDispatchId], [IntrastatNoTCId], [IntrastatDTId], [IntrastatMTId], [StockActivityId], [IntrastatCtOfNonEUDispatchId]) VALUES (@InputFormat, @AvatarId, @TypeId, @IsGenerated, @LayerId, @Name, @Reference, @MoveDate, @CompletionDate, @SrcAvatarId, @CurrencyId, @StockMoveBookingTypeId, @OrdinalNumber, @TransactionTypeId, @CancellationState, @Rate, @StockVoucherFileId, @Side, @IntrastatCurrencyId, @IntrastatRate, @Note, @FootNote, @PriceTypeId, @DocumentTypeId, @HandoverStockId, @IntrastatCtOfDispatchId, @IntrastatNoTCId, @IntrastatDTId, @IntrastatMTId, @StockActivityId, @IntrastatCtOfNonEUDispatchId); SELECT [Id], [InputFormat], [AvatarId], [TypeId], [IsGenerated], [LayerId], [Name], [Reference], [MoveDate], [CompletionDate], [SrcAvatarId], [CurrencyId], [StockMoveBookingTypeId], [OrdinalNumber], [TransactionTypeId], [CancellationState], [Rate], [timestamp], [StockVoucherFileId], [Side], [IntrastatCurrencyId], [IntrastatRate], [Note], [FootNote], [PriceTypeId], [DocumentTypeId], [HandoverStockId], [IntrastatCtOfDispatchId], [IntrastatNoTCId], [IntrastatDTId], [IntrastatMTId], [StockActivityId], [IntrastatCtOfNonEUDispatchId] FROM dbo.StockMove WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.StockMove ([InputFormat], [AvatarId], [TypeId], [IsGenerated], [LayerId], [Name], [Reference], [MoveDate], [CompletionDate], [SrcAvatarId], [CurrencyId], [StockMoveBookingTypeId], [OrdinalNumber], [TransactionTypeId], [CancellationState], [Rate], [StockVoucherFileId], [Side], [IntrastatCurrencyId], [IntrastatRate], [Note], [FootNote], [PriceTypeId], [DocumentTypeId], [HandoverStockId], [IntrastatCtOfDispatchId], [IntrastatNoTCId], [IntrastatDTId], [IntrastatMTId], [StockActivityId], [IntrastatCtOfNonEUDispatchId], [ProjectId]) VALUES (@InputFormat, @AvatarId, @TypeId, @IsGenerated, @LayerId, @Name, @Reference, @MoveDate, @CompletionDate, @SrcAvatarId, @CurrencyId, @StockMoveBookingTypeId, @OrdinalNumber, @TransactionTypeId, @CancellationState, @Rate, @StockVoucherFileId, @Side, @IntrastatCurrencyId, @IntrastatRate, @Note, @FootNote, @PriceTypeId, @DocumentTypeId, @HandoverStockId, @IntrastatCtOfDispatchId, @IntrastatNoTCId, @IntrastatDTId, @IntrastatMTId, @StockActivityId, @IntrastatCtOfNonEUDispatchId, @ProjectId); SELECT [Id], [InputFormat], [AvatarId], [TypeId], [IsGenerated], [LayerId], [Name], [Reference], [MoveDate], [CompletionDate], [SrcAvatarId], [CurrencyId], [StockMoveBookingTypeId], [OrdinalNumber], [TransactionTypeId], [CancellationState], [Rate], [timestamp], [StockVoucherFileId], [Side], [IntrastatCurrencyId], [IntrastatRate], [Note], [FootNote], [PriceTypeId], [DocumentTypeId], [HandoverStockId], [IntrastatCtOfDispatchId], [IntrastatNoTCId], [IntrastatDTId], [IntrastatMTId], [StockActivityId], [IntrastatCtOfNonEUDispatchId], [ProjectId] FROM dbo.StockMove WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19798,9 +19836,10 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatMTId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatMTId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockActivityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockActivityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfNonEUDispatchId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfNonEUDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.StockMove SET [InputFormat] = @InputFormat, [AvatarId] = @AvatarId, [TypeId] = @TypeId, [IsGenerated] = @IsGenerated, [LayerId] = @LayerId, [Name] = @Name, [Reference] = @Reference, [MoveDate] = @MoveDate, [CompletionDate] = @CompletionDate, [SrcAvatarId] = @SrcAvatarId, [CurrencyId] = @CurrencyId, [StockMoveBookingTypeId] = @StockMoveBookingTypeId, [OrdinalNumber] = @OrdinalNumber, [TransactionTypeId] = @TransactionTypeId, [CancellationState] = @CancellationState, [Rate] = @Rate, [StockVoucherFileId] = @StockVoucherFileId, [Side] = @Side, [IntrastatCurrencyId] = @IntrastatCurrencyId, [IntrastatRate] = @IntrastatRate, [Note] = @Note, [FootNote] = @FootNote, [PriceTypeId] = @PriceTypeId, [DocumentTypeId] = @DocumentTypeId, [HandoverStockId] = @HandoverStockId, [IntrastatCtOfDispatchId] = @IntrastatCtOfDispatchId, [IntrastatNoTCId] = @IntrastatNoTCId, [IntrastatDTId] = @IntrastatDTId, [IntrastatMTId] = @IntrastatMTId, [StockActivityId] = @StockActivityId, [IntrastatCtOfNonEUDispatchId] = @IntrastatCtOfNonEUDispatchId WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.StockMove SET [InputFormat] = @InputFormat, [AvatarId] = @AvatarId, [TypeId] = @TypeId, [IsGenerated] = @IsGenerated, [LayerId] = @LayerId, [Name] = @Name, [Reference] = @Reference, [MoveDate] = @MoveDate, [CompletionDate] = @CompletionDate, [SrcAvatarId] = @SrcAvatarId, [CurrencyId] = @CurrencyId, [StockMoveBookingTypeId] = @StockMoveBookingTypeId, [OrdinalNumber] = @OrdinalNumber, [TransactionTypeId] = @TransactionTypeId, [CancellationState] = @CancellationState, [Rate] = @Rate, [StockVoucherFileId] = @StockVoucherFileId, [Side] = @Side, [IntrastatCurrencyId] = @IntrastatCurrencyId, [IntrastatRate] = @IntrastatRate, [Note] = @Note, [FootNote] = @FootNote, [PriceTypeId] = @PriceTypeId, [DocumentTypeId] = @DocumentTypeId, [HandoverStockId] = @HandoverStockId, [IntrastatCtOfDispatchId] = @IntrastatCtOfDispatchId, [IntrastatNoTCId] = @IntrastatNoTCId, [IntrastatDTId] = @IntrastatDTId, [IntrastatMTId] = @IntrastatMTId, [StockActivityId] = @StockActivityId, [IntrastatCtOfNonEUDispatchId] = @IntrastatCtOfNonEUDispatchId, [ProjectId] = @ProjectId WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19833,6 +19872,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatMTId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatMTId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockActivityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockActivityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfNonEUDispatchId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfNonEUDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -19846,7 +19886,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [InputFormat], [AvatarId], [TypeId], [IsGenerated], [LayerId], [Name], [Reference], [MoveDate], [CompletionDate], [SrcAvatarId], [CurrencyId], [StockMoveBookingTypeId], [OrdinalNumber], [TransactionTypeId], [CancellationState], [Rate], [timestamp], [StockVoucherFileId], [Side], [IntrastatCurrencyId], [IntrastatRate], [Note], [FootNote], [PriceTypeId], [DocumentTypeId], [HandoverStockId], [IntrastatCtOfDispatchId], [IntrastatNoTCId], [IntrastatDTId], [IntrastatMTId], [StockActivityId], [IntrastatCtOfNonEUDispatchId] FROM dbo.StockMove WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [InputFormat], [AvatarId], [TypeId], [IsGenerated], [LayerId], [Name], [Reference], [MoveDate], [CompletionDate], [SrcAvatarId], [CurrencyId], [StockMoveBookingTypeId], [OrdinalNumber], [TransactionTypeId], [CancellationState], [Rate], [timestamp], [StockVoucherFileId], [Side], [IntrastatCurrencyId], [IntrastatRate], [Note], [FootNote], [PriceTypeId], [DocumentTypeId], [HandoverStockId], [IntrastatCtOfDispatchId], [IntrastatNoTCId], [IntrastatDTId], [IntrastatMTId], [StockActivityId], [IntrastatCtOfNonEUDispatchId], [ProjectId] FROM dbo.StockMove WHERE ([Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

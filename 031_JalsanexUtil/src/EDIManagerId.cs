@@ -41,6 +41,26 @@ namespace Jalsanex.Util
             NAVHashed,
 
             EDIsys,
+
+            // Edinet unit-of-measure codes: EdinetMeasurementUnits (part 125) lists them and the Edinet
+            // invoice builder writes the member name as the unit text.
+            MTR,
+            MTK,
+            KGM,
+            LTR,
+            PCE,
+            PR,
+            TNE,
+            CMK,
+            CMQ,
+            CMT,
+            MTQ,
+            DZN,
+            GRM,
+            HLT,
+            KTM,
+            MMT,
+            NRL,
         }
     }
 }

@@ -112,6 +112,81 @@ namespace RalbeRio.Partner
                 connection, transaction, new SqlParameter("@PartnerId", partnerId)) as int? ?? (int)Jalsanex.Util.VoucherTransactionType.Domestic;
         }
 
+        /// <summary>
+        /// The EDI manager the partner's electronic invoices go through (Jalsanex.Util.EDIManagerId.Value);
+        /// 0 (none) when it has none.
+        /// </summary>
+        public static int GetEDIManagerId(int partnerId, SqlConnection connection, SqlTransaction transaction = null)
+        {
+            return Scalar("SELECT EDIManagerId FROM dbo.[Partner] WHERE (Id = @PartnerId)",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId)) as int? ?? 0;
+        }
+
+        /// <summary>
+        /// The partner's general discount percent (a PartnerDiscountPercent row with no category) valid
+        /// on the date, the latest starting one when several are; 0 when there is none.
+        /// </summary>
+        public static decimal GetPartnerDefaultDiscountPercent(int partnerId, DateTime date, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT TOP (1) [Percent] FROM dbo.PartnerDiscountPercent WHERE (PartnerId = @PartnerId) AND (CategoryId IS NULL)"
+                + " AND (ValidFrom IS NULL OR ValidFrom <= @Date) AND (ValidUntil IS NULL OR ValidUntil >= @Date) ORDER BY ValidFrom DESC",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@Date", date.Date)) as decimal? ?? decimal.Zero;
+        }
+
+        /// <summary>
+        /// Whether the partner receives electronic invoices on the date (Partner.ReceivesEInvoiceFrom
+        /// set and reached, ReceivesEInvoiceTo empty or not passed).
+        /// </summary>
+        public static bool IsPartnerEInvoiceReceiver(int partnerId, DateTime date, SqlConnection connection, SqlTransaction transaction)
+        {
+            object value = Scalar("SELECT Id FROM dbo.[Partner] WHERE (Id = @PartnerId) AND (ReceivesEInvoiceFrom IS NOT NULL) AND (ReceivesEInvoiceFrom <= @Date)"
+                + " AND (ReceivesEInvoiceTo IS NULL OR ReceivesEInvoiceTo >= @Date)",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@Date", date.Date));
+            return value != null && value != DBNull.Value;
+        }
+
+        /// <summary>
+        /// Whether the partner sends electronic invoices on the date (Partner.SendsEInvoiceFrom set and
+        /// reached, SendsEInvoiceTo empty or not passed), as the payable dialog reads it.
+        /// </summary>
+        public static bool IsPartnerEInvoiceSender(int partnerId, DateTime date, SqlConnection connection, SqlTransaction transaction)
+        {
+            object value = Scalar("SELECT Id FROM dbo.[Partner] WHERE (Id = @PartnerId) AND (SendsEInvoiceFrom IS NOT NULL) AND (SendsEInvoiceFrom <= @Date)"
+                + " AND (SendsEInvoiceTo IS NULL OR SendsEInvoiceTo >= @Date)",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@Date", date.Date));
+            return value != null && value != DBNull.Value;
+        }
+
+        /// <summary>
+        /// The default transaction type (1 domestic, 2 EU, 3 other) of the partner's department, which the
+        /// finance dialogs take over when a partner is chosen; null when the department has none set.
+        /// </summary>
+        public static int? GetDefaultTransactionId(int partnerId, int departmentId, SqlConnection connection, SqlTransaction transaction = null)
+        {
+            return Scalar("SELECT DefaultTransactionTypeId FROM dbo.Department WHERE (Id = @DepartmentId) AND (PartnerId = @PartnerId)",
+                connection, transaction, new SqlParameter("@DepartmentId", departmentId), new SqlParameter("@PartnerId", partnerId)) as int?;
+        }
+
+        /// <summary>
+        /// The value (e.g. an e-mail address) of the partner department's contact channel; null when
+        /// the department has none of that channel.
+        /// </summary>
+        public static string GetDepartmentChannelValue(int partnerId, int departmentId, int channelId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT TOP (1) [Value] FROM dbo.DepartmentChannel WHERE (PartnerId = @PartnerId) AND (DepartmentId = @DepartmentId) AND (ChannelId = @ChannelId)",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@DepartmentId", departmentId),
+                new SqlParameter("@ChannelId", channelId)) as string;
+        }
+
+        /// <summary>
+        /// The partner's client number of the given kind (PartnerClientNo.ClientNoId); null when it has none.
+        /// </summary>
+        public static string GetPartnerClientNoValue(int clientNoId, int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT TOP (1) [Value] FROM dbo.PartnerClientNo WHERE (ClientNoId = @ClientNoId) AND (PartnerId = @PartnerId)",
+                connection, transaction, new SqlParameter("@ClientNoId", clientNoId), new SqlParameter("@PartnerId", partnerId)) as string;
+        }
+
         private static object Scalar(string sql, SqlConnection connection, SqlTransaction transaction, params SqlParameter[] parameters)
         {
             using (new LocalOpen(connection))

@@ -44,7 +44,7 @@ namespace WelnoLix.UI
             this.fPADataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fPPDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.accrualAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accrualSettingsDataSet = new WelnoLix.UI.AccrualSettingsDataSet();
+            this.accrualSettingsDataSet = new WelnoLix.AccrualSettingsDataSet();
             this.dataGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
             ((System.ComponentModel.ISupportInitialize)(this.FunctionPanel)).BeginInit();
             this.FunctionPanel.SuspendLayout();

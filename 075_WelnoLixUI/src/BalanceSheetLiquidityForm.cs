@@ -10,6 +10,7 @@ using Jalsanex.Custom;
 using RalbeRio.Data;
 using WelnoLix.UI.BalanceSheetLiquidityDataSetTableAdapters;
 
+using TaxYear = RalbeRio.Firm.TaxYear;
 namespace WelnoLix.UI
 {
     /// <summary>
@@ -201,7 +202,7 @@ namespace WelnoLix.UI
                         int tableTypeId = (int)row.Cells[tableTypeIdColumn.Index].Value;
                         switch (tableTypeId)
                         {
-                            case (int)CTableType.Finance_Bank:
+                            case (int)RalbeRio.Data.TableType.FinanceBank:
                                 financeBankTableAdapter.Fill(
                                     balanceSheetLiquidityDataSet.FinanceBank,
                                     (int)row.Cells[idColumn.Index].Value
@@ -216,7 +217,7 @@ namespace WelnoLix.UI
                                         ExchangeRate.Get(DateTime.Today, bookingExchangeType, (string)balanceSheetLiquidityDataSet.FinanceBank.Rows[i]["CurrencyId"], taxYearCurrency, Connection);
                                 }
                                 break;
-                            case (int)CTableType.Finance_Cash:
+                            case (int)RalbeRio.Data.TableType.FinanceCash:
                                 financeCashTableAdapter.Fill(
                                     balanceSheetLiquidityDataSet.FinanceCash,
                                     (int)row.Cells[idColumn.Index].Value
@@ -229,7 +230,7 @@ namespace WelnoLix.UI
                                         ExchangeRate.Get(DateTime.Today, bookingExchangeType, (string)balanceSheetLiquidityDataSet.FinanceCash.Rows[i]["CurrencyId"], taxYearCurrency, Connection);
                                 }
                                 break;
-                            case (int)CTableType.Finance_Payable:
+                            case (int)RalbeRio.Data.TableType.FinancePayable:
                                 financePayableTableAdapter.Fill(
                                     balanceSheetLiquidityDataSet.FinancePayable,
                                     (int)row.Cells[idColumn.Index].Value
@@ -245,7 +246,7 @@ namespace WelnoLix.UI
                                         );
                                 }
                                 break;
-                            case (int)CTableType.Finance_Receivable:
+                            case (int)RalbeRio.Data.TableType.FinanceReceivable:
                                 financeReceivableTableAdapter.Fill(
                                     balanceSheetLiquidityDataSet.FinanceReceivable,
                                     (int)row.Cells[idColumn.Index].Value

@@ -13,7 +13,7 @@ namespace WelnoLix.UI
         private Jalsanex.Custom.XCDateEdit lastProcessedDateEdit;
         private System.Windows.Forms.BindingSource taxYearCurrencyRevaluationScheduleBindingSource;
         private CurrencyRevaluationCXActionDataSet currencyRevaluationCXActionDataSet;
-        private WelnoLix.UI.CurrencyRevaluationCXActionDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter taxYearCurrencyRevaluationScheduleTableAdapter;
+        private WelnoLix.CurrencyRevaluationCXActionDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter taxYearCurrencyRevaluationScheduleTableAdapter;
         private Jalsanex.Custom.XCDateEdit dueDateEdit;
         private Jalsanex.Custom.XCTextEdit periodNameTextEdit;
         private Jalsanex.Custom.XCTextEdit nameTextEdit;
@@ -28,7 +28,7 @@ namespace WelnoLix.UI
         private System.Windows.Forms.BindingSource currencyRateBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colCurrencyId;
         private DevExpress.XtraGrid.Columns.GridColumn colRate;
-        private WelnoLix.UI.CurrencyRevaluationCXActionDataSetTableAdapters.CurrencyRateTableAdapter currencyRateTableAdapter;
+        private WelnoLix.CurrencyRevaluationCXActionDataSetTableAdapters.CurrencyRateTableAdapter currencyRateTableAdapter;
         private Jalsanex.Custom.RepositoryItemXCDecimalEdit rateDecimalEdit;
         private Jalsanex.Custom.XBrowserGrid fpBrowserGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView fpGridView;
@@ -87,8 +87,8 @@ namespace WelnoLix.UI
         private DevExpress.XtraGrid.Columns.GridColumn colFrFinanceMixedOrdinalNumber;
         private DevExpress.XtraGrid.Columns.GridColumn colFrCurrentFromRate;
         private DevExpress.XtraGrid.Columns.GridColumn colFrCurrentToRate;
-        private WelnoLix.UI.CurrencyRevaluationCXActionDataSetTableAdapters.FinanceReceivableTableAdapter financeReceivableTableAdapter;
-        private WelnoLix.UI.CurrencyRevaluationCXActionDataSetTableAdapters.FinancePayableTableAdapter financePayableTableAdapter;
+        private WelnoLix.CurrencyRevaluationCXActionDataSetTableAdapters.FinanceReceivableTableAdapter financeReceivableTableAdapter;
+        private WelnoLix.CurrencyRevaluationCXActionDataSetTableAdapters.FinancePayableTableAdapter financePayableTableAdapter;
         private Jalsanex.Custom.RepositoryItemXCDateEdit frBookingDateEdit;
         private Jalsanex.Custom.RepositoryItemXCDecimalEdit frUnpaidDecimalEdit;
         private Jalsanex.Custom.RepositoryItemXCDecimalEdit frCurrentFromRateEdit;
@@ -124,7 +124,7 @@ namespace WelnoLix.UI
             this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
             this.fpBrowserGrid = new Jalsanex.Custom.XBrowserGrid();
             this.financePayableBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.currencyRevaluationCXActionDataSet = new WelnoLix.UI.CurrencyRevaluationCXActionDataSet();
+            this.currencyRevaluationCXActionDataSet = new WelnoLix.CurrencyRevaluationCXActionDataSet();
             this.fpGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colFinancePayableId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colFpAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -207,10 +207,10 @@ namespace WelnoLix.UI
             this.financeReceivablelayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.fpLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxYearCurrencyRevaluationScheduleTableAdapter = new WelnoLix.UI.CurrencyRevaluationCXActionDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter();
-            this.currencyRateTableAdapter = new WelnoLix.UI.CurrencyRevaluationCXActionDataSetTableAdapters.CurrencyRateTableAdapter();
-            this.financeReceivableTableAdapter = new WelnoLix.UI.CurrencyRevaluationCXActionDataSetTableAdapters.FinanceReceivableTableAdapter();
-            this.financePayableTableAdapter = new WelnoLix.UI.CurrencyRevaluationCXActionDataSetTableAdapters.FinancePayableTableAdapter();
+            this.taxYearCurrencyRevaluationScheduleTableAdapter = new WelnoLix.CurrencyRevaluationCXActionDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter();
+            this.currencyRateTableAdapter = new WelnoLix.CurrencyRevaluationCXActionDataSetTableAdapters.CurrencyRateTableAdapter();
+            this.financeReceivableTableAdapter = new WelnoLix.CurrencyRevaluationCXActionDataSetTableAdapters.FinanceReceivableTableAdapter();
+            this.financePayableTableAdapter = new WelnoLix.CurrencyRevaluationCXActionDataSetTableAdapters.FinancePayableTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

@@ -303,7 +303,7 @@ namespace WelnoLix.UI
                     // The side is set independently of StateId, so a row in state Nothing can
                     // still show a side. Equal rates or a zero unpaid amount give Side 0 and a
                     // null SideName.
-                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.Inactive; //No account booking
+                    currentAutoAccountEventsMode = 0 /* no revaluation booking */; //No account booking
                 }
                 else if (currentRow.CurrentFromRate < currentRow.CurrentToRate && (currentRow.Unpaid > 0))
                 {
@@ -311,20 +311,20 @@ namespace WelnoLix.UI
                     // negative balance, is Credit; every other case is Debit. For example, from
                     // 300 to 310 with Unpaid 100 gives Credit, and from 310 to 300 with Unpaid 100
                     // gives Debit.
-                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.Credit;
+                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.RevaluationProfit;
                 }
                 else if (currentRow.CurrentFromRate > currentRow.CurrentToRate && (currentRow.Unpaid < 0))
                 {
-                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.Credit;
+                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.RevaluationProfit;
                 }
                 else
                 {
-                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.Debit;
+                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.RevaluationLoss;
                 }
 
                 // The Side codes are 0 for inactive, 1 for debit and -1 for credit.
-                currentRow.Side = (currentAutoAccountEventsMode == (int)AutoAccountEvents.Mode.Inactive) ? 0 : (currentAutoAccountEventsMode == (int)AutoAccountEvents.Mode.Debit) ? 1 : -1;
-                if (currentAutoAccountEventsMode == (int)AutoAccountEvents.Mode.Inactive)
+                currentRow.Side = (currentAutoAccountEventsMode == 0 /* no revaluation booking */) ? 0 : (currentAutoAccountEventsMode == (int)AutoAccountEvents.Mode.RevaluationLoss) ? 1 : -1;
+                if (currentAutoAccountEventsMode == 0 /* no revaluation booking */)
                 {
                     currentRow.SetSideNameNull();
                 }
@@ -384,25 +384,25 @@ namespace WelnoLix.UI
                 // Side: 1-Debit, -1-Credit, for automatic account bookings
                 if (currentRow.CurrentFromRate.Equals(currentRow.CurrentToRate) || (currentRow.Unpaid == 0))
                 {
-                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.Inactive; //No account booking
+                    currentAutoAccountEventsMode = 0 /* no revaluation booking */; //No account booking
                 }
                 else if (currentRow.CurrentFromRate < currentRow.CurrentToRate && (currentRow.Unpaid > 0))
                 {
                     // Payables take the mirror image of the receivable rule. A rising rate on a
                     // positive balance is Debit, and the remaining cases are Credit.
-                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.Debit;
+                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.RevaluationLoss;
                 }
                 else if (currentRow.CurrentFromRate > currentRow.CurrentToRate && (currentRow.Unpaid < 0))
                 {
-                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.Debit;
+                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.RevaluationLoss;
                 }
                 else
                 {
-                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.Credit;
+                    currentAutoAccountEventsMode = (int)AutoAccountEvents.Mode.RevaluationProfit;
                 }
 
-                currentRow.Side = (currentAutoAccountEventsMode == (int)AutoAccountEvents.Mode.Inactive) ? 0 : (currentAutoAccountEventsMode == (int)AutoAccountEvents.Mode.Debit) ? 1 : -1;
-                if (currentAutoAccountEventsMode == (int)AutoAccountEvents.Mode.Inactive)
+                currentRow.Side = (currentAutoAccountEventsMode == 0 /* no revaluation booking */) ? 0 : (currentAutoAccountEventsMode == (int)AutoAccountEvents.Mode.RevaluationLoss) ? 1 : -1;
+                if (currentAutoAccountEventsMode == 0 /* no revaluation booking */)
                 {
                     currentRow.SetSideNameNull();
                 }

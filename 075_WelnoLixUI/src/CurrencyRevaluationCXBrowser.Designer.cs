@@ -12,7 +12,7 @@ namespace WelnoLix.UI
         private Jalsanex.Custom.XCLookUpEdit taxYearLookUpEdit;
         private CurrencyRevaluationBrowserDataSet currencyRevaluationBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.UI.CurrencyRevaluationBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.CurrencyRevaluationBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource taxYearCurrencyRevaluationScheduleBindingSource;
         private Jalsanex.Custom.RepositoryItemXCDateEdit dueDateEdit;
         private Jalsanex.Custom.RepositoryItemXCDateEdit lastProcessedDateEdit;
@@ -21,7 +21,7 @@ namespace WelnoLix.UI
         private DevExpress.XtraGrid.Columns.GridColumn colDueDate;
         private DevExpress.XtraGrid.Columns.GridColumn colLastProcessed;
         private DevExpress.XtraGrid.Columns.GridColumn colVoucherCount;
-        private WelnoLix.UI.CurrencyRevaluationBrowserDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter taxYearCurrencyRevaluationScheduleTableAdapter;
+        private WelnoLix.CurrencyRevaluationBrowserDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter taxYearCurrencyRevaluationScheduleTableAdapter;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarButtonItem revaluationBarButtonItem;
 
@@ -50,13 +50,13 @@ namespace WelnoLix.UI
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CurrencyRevaluationCXBrowser));
             this.taxYearLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.currencyRevaluationBrowserDataSet = new WelnoLix.UI.CurrencyRevaluationBrowserDataSet();
+            this.currencyRevaluationBrowserDataSet = new WelnoLix.CurrencyRevaluationBrowserDataSet();
             this.taxYearLabel = new Jalsanex.Custom.XCLabelControl();
             this.periodLabel = new Jalsanex.Custom.XCLabelControl();
             this.periodNameEdit = new Jalsanex.Custom.XCTextEdit();
-            this.taxYearTableAdapter = new WelnoLix.UI.CurrencyRevaluationBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.CurrencyRevaluationBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.taxYearCurrencyRevaluationScheduleBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearCurrencyRevaluationScheduleTableAdapter = new WelnoLix.UI.CurrencyRevaluationBrowserDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter();
+            this.taxYearCurrencyRevaluationScheduleTableAdapter = new WelnoLix.CurrencyRevaluationBrowserDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTaxYearId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDueDate = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -36,7 +36,7 @@ namespace WelnoLix.UI
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.payableBrowserGrid = new Jalsanex.Custom.XBrowserGrid();
             this.financePayableCurrencyRevaluationBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.currencyRevaluationCXViewerDataSet = new WelnoLix.UI.CurrencyRevaluationCXViewerDataSet();
+            this.currencyRevaluationCXViewerDataSet = new WelnoLix.CurrencyRevaluationCXViewerDataSet();
             this.payableGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colfpFinancePayableId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colfpVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -87,10 +87,10 @@ namespace WelnoLix.UI
             this.receivableLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.payableLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.payableLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.financeReceivableCurrencyRevaluationTableAdapter = new WelnoLix.UI.CurrencyRevaluationCXViewerDataSetTableAdapters.FinanceReceivableCurrencyRevaluationTableAdapter();
-            this.financePayableCurrencyRevaluationTableAdapter = new WelnoLix.UI.CurrencyRevaluationCXViewerDataSetTableAdapters.FinancePayableCurrencyRevaluationTableAdapter();
+            this.financeReceivableCurrencyRevaluationTableAdapter = new WelnoLix.CurrencyRevaluationCXViewerDataSetTableAdapters.FinanceReceivableCurrencyRevaluationTableAdapter();
+            this.financePayableCurrencyRevaluationTableAdapter = new WelnoLix.CurrencyRevaluationCXViewerDataSetTableAdapters.FinancePayableCurrencyRevaluationTableAdapter();
             this.taxYearCurrencyRevaluationScheduleBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearCurrencyRevaluationScheduleTableAdapter = new WelnoLix.UI.CurrencyRevaluationCXViewerDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter();
+            this.taxYearCurrencyRevaluationScheduleTableAdapter = new WelnoLix.CurrencyRevaluationCXViewerDataSetTableAdapters.TaxYearCurrencyRevaluationScheduleTableAdapter();
             this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
             this.lastProcessedDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.dueDateEdit = new Jalsanex.Custom.XCDateEdit();

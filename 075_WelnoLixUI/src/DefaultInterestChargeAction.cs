@@ -31,6 +31,7 @@ using ClosedXML.Excel;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
+using VoucherAddress = RalbeRio.Sales.VoucherAddress;
 namespace WelnoLix.UI {
 
 	public class DefaultInterestChargeAction : Jalsanex.Base.XActionBase {

@@ -681,7 +681,7 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 		this.cLabel1 = new Jalsanex.Custom.CLabel();
 		this.reportPanel = new Jalsanex.Custom.ReportPanel();
 		this.reportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-		this.delayCostLumpDisclaimerPayablesDataSet = new WelnoLix.UI.DelayCostLumpDisclaimerPayablesDataSet();
+		this.delayCostLumpDisclaimerPayablesDataSet = new WelnoLix.DelayCostLumpDisclaimerPayablesDataSet();
 		this.fileNameCheck = new System.Windows.Forms.CheckBox();
 		this.fileNameEdit = new Jalsanex.Custom.TextEdit();
 		this.fileGroup = new DevExpress.XtraEditors.GroupControl();
@@ -706,12 +706,12 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 		this.payablesBindingSource = new System.Windows.Forms.BindingSource(this.components);
 		this.receivablesGridSeparator = new System.Windows.Forms.Panel();
 		this.receivablesGridToos = new Jalsanex.Custom.BrowserToolStrip();
-		this.taxYearTableAdapter = new WelnoLix.UI.DelayCostLumpDisclaimerPayablesDataSetTableAdapters.TaxYearTableAdapter();
+		this.taxYearTableAdapter = new WelnoLix.DelayCostLumpDisclaimerPayablesDataSetTableAdapters.TaxYearTableAdapter();
 		this.financePayableFileTableAdapter =
-			new WelnoLix.UI.DelayCostLumpDisclaimerPayablesDataSetTableAdapters.FinancePayableFileTableAdapter();
+			new WelnoLix.DelayCostLumpDisclaimerPayablesDataSetTableAdapters.FinancePayableFileTableAdapter();
 		this.receivablesTableAdapter =
-			new WelnoLix.UI.DelayCostLumpDisclaimerPayablesDataSetTableAdapters.PayablesTableAdapter();
-		this.reportTableAdapter = new WelnoLix.UI.DelayCostLumpDisclaimerPayablesDataSetTableAdapters.ReportTableAdapter();
+			new WelnoLix.DelayCostLumpDisclaimerPayablesDataSetTableAdapters.PayablesTableAdapter();
+		this.reportTableAdapter = new WelnoLix.DelayCostLumpDisclaimerPayablesDataSetTableAdapters.ReportTableAdapter();
 		this.FunctionPanel.SuspendLayout();
 		this.DataPanel.SuspendLayout();
 		this.ButtonsPanel.SuspendLayout();

@@ -48,7 +48,7 @@ namespace WelnoLix.UI {
             this.srcAvatarIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.srcFinanceLinkIdColumn = new Jalsanex.Custom.TextColumn();
             this.financeAcquittanceBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeAcquittanceDataSet = new WelnoLix.UI.FinanceAcquittanceDataSet();
+            this.financeAcquittanceDataSet = new WelnoLix.FinanceAcquittanceDataSet();
             this.panel3 = new System.Windows.Forms.Panel();
             this.acquittanceBrowserToolStrip = new Jalsanex.Custom.InputBrowserToolStrip();
             this.financeReceivableAcquittancePlanGroupBox = new System.Windows.Forms.GroupBox();
@@ -65,8 +65,8 @@ namespace WelnoLix.UI {
             this.financeAcquittancePlanBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel4 = new System.Windows.Forms.Panel();
             this.acquittancePlanBrowserToolStrip = new Jalsanex.Custom.InputBrowserToolStrip();
-            this.financeAcquittanceTableAdapter = new WelnoLix.UI.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter();
-            this.financeAcquittancePlanTableAdapter = new WelnoLix.UI.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittancePlanTableAdapter();
+            this.financeAcquittanceTableAdapter = new WelnoLix.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter();
+            this.financeAcquittancePlanTableAdapter = new WelnoLix.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittancePlanTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).BeginInit();
             this.splitContainer.Panel1.SuspendLayout();
             this.splitContainer.Panel2.SuspendLayout();

@@ -107,13 +107,13 @@ namespace WelnoLix.UI {
 
 			// Kind cells hold the integer kind id, which is matched by ValueMember; the handlers
 			// below cast that value to int.
-			this.kindColumn.DataSource = FinanceAquittanceKinds.Instance.NamesBindingSource();
-			this.kindColumn.ValueMember = EnumDataSource.IdIntMember;
-			this.kindColumn.DisplayMember = EnumDataSource.NameMember;
+			this.kindColumn.DataSource = FinanceAquittanceKinds.NamesBindingSource;
+			this.kindColumn.ValueMember = FinanceAquittanceKinds.ValueMember;
+			this.kindColumn.DisplayMember = FinanceAquittanceKinds.DisplayMember;
 
-			this.planKindColumn.DataSource = FinanceAquittanceKinds.Instance.NamesBindingSource();
-			this.planKindColumn.ValueMember = EnumDataSource.IdIntMember;
-			this.planKindColumn.DisplayMember = EnumDataSource.NameMember;
+			this.planKindColumn.DataSource = FinanceAquittanceKinds.NamesBindingSource;
+			this.planKindColumn.ValueMember = FinanceAquittanceKinds.ValueMember;
+			this.planKindColumn.DisplayMember = FinanceAquittanceKinds.DisplayMember;
 
 			this.referenceColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 			this.planReferenceColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -318,24 +318,24 @@ namespace WelnoLix.UI {
 				int acquittanceKind = (int)this.acquittanceBrowser.CurrentRow.Cells[this.kindColumn.Index].Value;
 				int srcFinanceLinkId = (int)this.acquittanceBrowser.CurrentRow.Cells[this.srcFinanceLinkIdColumn.Index].Value;
 				switch (acquittanceKind) {
-					case (int)FinanceAquittanceKinds.Kinds.Cash:
+					case (int)FinanceAquittanceKinds.Value.Cash:
 						this.InvokeCashDialog(srcFinanceLinkId);
 						break;
-					case (int)FinanceAquittanceKinds.Kinds.Bank:
-					case (int)FinanceAquittanceKinds.Kinds.HackMaskFirst:
-					case (int)FinanceAquittanceKinds.Kinds.Surpluss:
-					case (int)FinanceAquittanceKinds.Kinds.Shortage:
-					case (int)FinanceAquittanceKinds.Kinds.RateDifference:
-					case (int)FinanceAquittanceKinds.Kinds.Clearing:
+					case (int)FinanceAquittanceKinds.Value.Transfer:
+					case (int)FinanceAquittanceKinds.Value.DirectDebit:
+					case (int)FinanceAquittanceKinds.Value.VPOS:
+					case (int)FinanceAquittanceKinds.Value.PEK:
+					case (int)FinanceAquittanceKinds.Value.GroupTransfer:
+					case (int)FinanceAquittanceKinds.Value.SimplePay:
 						this.InvokeBankDialog(srcFinanceLinkId);
 						break;
-					case (int)FinanceAquittanceKinds.Kinds.Csoportos:
-					case (int)FinanceAquittanceKinds.Kinds.PreAccount:
-					case (int)FinanceAquittanceKinds.Kinds.Commission:
-					case (int)FinanceAquittanceKinds.Kinds.AdvanceAccount:
-					case (int)FinanceAquittanceKinds.Kinds.AdvanceAccountClosingInvoice:
-					case (int)FinanceAquittanceKinds.Kinds.CandF:
-					case (int)FinanceAquittanceKinds.Kinds.Kompenzacio:
+					case (int)FinanceAquittanceKinds.Value.Manual:
+					case (int)FinanceAquittanceKinds.Value.Invoice:
+					case (int)FinanceAquittanceKinds.Value.Sconto:
+					case (int)FinanceAquittanceKinds.Value.Compensation:
+					case (int)FinanceAquittanceKinds.Value.Cancellation:
+					case (int)FinanceAquittanceKinds.Value.DepositTransfer:
+					case (int)FinanceAquittanceKinds.Value.WithholdingTransfer:
 						this.InvokeMixedAcquittanceDialog(acquittanceId, false);
 						break;
 					default:
@@ -363,11 +363,11 @@ namespace WelnoLix.UI {
 					int acquittanceKind = (int)valueObject;
 					// Only these kinds open from the plan list; other planned kinds do nothing.
 					switch (acquittanceKind) {
-						case (int)FinanceAquittanceKinds.Kinds.Csoportos:
-						case (int)FinanceAquittanceKinds.Kinds.PreAccount:
-						case (int)FinanceAquittanceKinds.Kinds.Commission:
-						case (int)FinanceAquittanceKinds.Kinds.AdvanceAccount:
-						case (int)FinanceAquittanceKinds.Kinds.Kompenzacio:
+						case (int)FinanceAquittanceKinds.Value.Manual:
+						case (int)FinanceAquittanceKinds.Value.Invoice:
+						case (int)FinanceAquittanceKinds.Value.Sconto:
+						case (int)FinanceAquittanceKinds.Value.Compensation:
+						case (int)FinanceAquittanceKinds.Value.WithholdingTransfer:
 							this.InvokeMixedAcquittanceDialog(acquittanceId, true);
 							break;
 					}
@@ -388,7 +388,7 @@ namespace WelnoLix.UI {
 					// A Mixed kind removes the whole mixed record through its avatar; every other
 					// kind deletes only the acquittance row.
 					switch (acquittanceKind) {
-						case (int)FinanceAquittanceKinds.Kinds.Mixed:
+						case 56 /* mixed voucher plan kind, as FinanceAcquittanceControlX.MixedVoucherPlanKind */:
 							DeleteMixedAcquittance(acquittanceId);
 							break;
 						default:

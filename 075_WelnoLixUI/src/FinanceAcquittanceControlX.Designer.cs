@@ -40,7 +40,7 @@ namespace WelnoLix.UI
 			this.acquittanceBarDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();
 			this.acquittancePlanBrowser = new Jalsanex.Custom.XInputBrowser();
 			this.financeAcquittancePlanBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeAcquittanceDataSet = new WelnoLix.UI.FinanceAcquittanceDataSet();
+			this.financeAcquittanceDataSet = new WelnoLix.FinanceAcquittanceDataSet();
 			this.acquittancePlanMainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
 			this.colDueDatePlan = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colDueDatePlanEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
@@ -90,8 +90,8 @@ namespace WelnoLix.UI
 			this.acquittancePlanLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.acquittancePlanBrowserLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.acquittancePlanToolsLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-			this.financeAcquittanceTableAdapter = new WelnoLix.UI.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter();
-			this.financeAcquittancePlanTableAdapter = new WelnoLix.UI.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittancePlanTableAdapter();
+			this.financeAcquittanceTableAdapter = new WelnoLix.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter();
+			this.financeAcquittancePlanTableAdapter = new WelnoLix.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittancePlanTableAdapter();
 			((System.ComponentModel.ISupportInitialize)(this.layoutControl)).BeginInit();
 			this.layoutControl.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.acquittancePlanBarManager)).BeginInit();
@@ -776,9 +776,9 @@ namespace WelnoLix.UI
 		private DevExpress.XtraLayout.LayoutControlGroup rootLayoutGroup;
 		private FinanceAcquittanceDataSet financeAcquittanceDataSet;
 		private System.Windows.Forms.BindingSource financeAcquittanceBindingSource;
-		private WelnoLix.UI.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
+		private WelnoLix.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittanceTableAdapter financeAcquittanceTableAdapter;
 		private System.Windows.Forms.BindingSource financeAcquittancePlanBindingSource;
-		private WelnoLix.UI.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittancePlanTableAdapter financeAcquittancePlanTableAdapter;
+		private WelnoLix.FinanceAcquittanceDataSetTableAdapters.FinanceAcquittancePlanTableAdapter financeAcquittancePlanTableAdapter;
 		private Jalsanex.Custom.XInputBrowserBarManager acquittanceBarManager;
 		private DevExpress.XtraBars.Bar acquittanceTools;
 		private DevExpress.XtraBars.BarDockControl barDockControlTop;

@@ -154,14 +154,14 @@ namespace WelnoLix.UI
 			base.OnFirstLoad();
 
 			// Both grids share the same kind list, so Kind values show the same names in each.
-			colKindCombo.DataSource = FinanceAquittanceKinds.Instance.Names;
-			colKindCombo.ValueMember = EnumDataSource.IdIntMember;
-			colKindCombo.DisplayMember = EnumDataSource.NameMember;
+			colKindCombo.DataSource = FinanceAquittanceKinds.Names;
+			colKindCombo.ValueMember = FinanceAquittanceKinds.ValueMember;
+			colKindCombo.DisplayMember = FinanceAquittanceKinds.DisplayMember;
 			colKindCombo.ForceInitialize();
 
-			colKindPlanCombo.DataSource = FinanceAquittanceKinds.Instance.Names;
-			colKindPlanCombo.ValueMember = EnumDataSource.IdIntMember;
-			colKindPlanCombo.DisplayMember = EnumDataSource.NameMember;
+			colKindPlanCombo.DataSource = FinanceAquittanceKinds.Names;
+			colKindPlanCombo.ValueMember = FinanceAquittanceKinds.ValueMember;
+			colKindPlanCombo.DisplayMember = FinanceAquittanceKinds.DisplayMember;
 			colKindPlanCombo.ForceInitialize();
 		}
 
@@ -329,7 +329,7 @@ namespace WelnoLix.UI
 				{
 					if (kind == MixedAcquittanceGeneratorId)
 					{
-						using (FinanceMixedAcquittanceDialog dialog = new FinanceMixedAcquittanceDialog(mFromAvatarId, acquittanceId, planMode, false, TaxYearId))
+						using (WelnoLix.UI.Mixed.FinanceMixedAcquittanceDialog dialog = new WelnoLix.UI.Mixed.FinanceMixedAcquittanceDialog(mFromAvatarId, acquittanceId, planMode, false, TaxYearId))
 						{
 							dialog.ReadOnly = ReadOnly;
 							// Only an OK result counts as a change and triggers a reload.
@@ -459,24 +459,24 @@ namespace WelnoLix.UI
 			// loop.
 			switch (acquittanceRow.Kind)
 			{
-				case (int)FinanceAquittanceKinds.Mixed:
-				case (int)FinanceAquittanceKinds.Cofog:
-				case (int)FinanceAquittanceKinds.Revaluation:
-				case (int)FinanceAquittanceKinds.Transaction:
-				case (int)FinanceAquittanceKinds.TransitionalMixed:
-				case (int)FinanceAquittanceKinds.TransitionalMixedReady:
-				case (int)FinanceAquittanceKinds.Settlement:
+				case (int)FinanceAquittanceKinds.Value.Manual:
+				case (int)FinanceAquittanceKinds.Value.Invoice:
+				case (int)FinanceAquittanceKinds.Value.Sconto:
+				case (int)FinanceAquittanceKinds.Value.Compensation:
+				case (int)FinanceAquittanceKinds.Value.Cancellation:
+				case (int)FinanceAquittanceKinds.Value.DepositTransfer:
+				case (int)FinanceAquittanceKinds.Value.WithholdingTransfer:
 					result = InvokeMixedAcquittanceDialog(acquittanceRow.Id, false);
 					break;
-				case (int)FinanceAquittanceKinds.Cash:
+				case (int)FinanceAquittanceKinds.Value.Cash:
 					result = InvokeCashDialog(acquittanceRow.SrcFinanceLinkId);
 					break;
-				case (int)FinanceAquittanceKinds.BankOwn:
-				case (int)FinanceAquittanceKinds.BankOther:
-				case (int)FinanceAquittanceKinds.BankForeign:
-				case (int)FinanceAquittanceKinds.Ebanking:
-				case (int)FinanceAquittanceKinds.Onlinebanking:
-				case (int)FinanceAquittanceKinds.Loan:
+				case (int)FinanceAquittanceKinds.Value.Transfer:
+				case (int)FinanceAquittanceKinds.Value.DirectDebit:
+				case (int)FinanceAquittanceKinds.Value.VPOS:
+				case (int)FinanceAquittanceKinds.Value.PEK:
+				case (int)FinanceAquittanceKinds.Value.GroupTransfer:
+				case (int)FinanceAquittanceKinds.Value.SimplePay:
 					result = InvokeBankDialog(acquittanceRow.SrcFinanceLinkId);
 					break;
 			}
@@ -558,11 +558,11 @@ namespace WelnoLix.UI
 			// other kind returns cancel.
 			switch (acquittancePlanRow.Kind)
 			{
-				case (int)FinanceAquittanceKinds.Mixed:
-				case (int)FinanceAquittanceKinds.Cofog:
-				case (int)FinanceAquittanceKinds.Revaluation:
-				case (int)FinanceAquittanceKinds.Transaction:
-				case (int)FinanceAquittanceKinds.TransitionalMixedReady:
+				case (int)FinanceAquittanceKinds.Value.Manual:
+				case (int)FinanceAquittanceKinds.Value.Invoice:
+				case (int)FinanceAquittanceKinds.Value.Sconto:
+				case (int)FinanceAquittanceKinds.Value.Compensation:
+				case (int)FinanceAquittanceKinds.Value.DepositTransfer:
 					result = InvokeMixedAcquittanceDialog(acquittancePlanRow.Id, true);
 					break;
 			}

@@ -62,10 +62,10 @@ namespace WelnoLix.UI
             this.avatarIdColumn = new Jalsanex.Custom.TextColumn();
             this.idDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.scontoActionBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeAcquittanceScontoActionDataSet = new WelnoLix.UI.FinanceAcquittanceScontoActionDataSet();
+            this.financeAcquittanceScontoActionDataSet = new WelnoLix.FinanceAcquittanceScontoActionDataSet();
             this.toolStrip = new System.Windows.Forms.ToolStrip();
             this.selectAllToolButton = new Jalsanex.Custom.SelectAllToolButton();
-            this.scontoActionTableAdapter = new WelnoLix.UI.FinanceAcquittanceScontoActionDataSetTableAdapters.ScontoActionTableAdapter();
+            this.scontoActionTableAdapter = new WelnoLix.FinanceAcquittanceScontoActionDataSetTableAdapters.ScontoActionTableAdapter();
             this.bookingDateOverrideCheckBox = new System.Windows.Forms.CheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.FunctionPanel)).BeginInit();
             this.FunctionPanel.SuspendLayout();

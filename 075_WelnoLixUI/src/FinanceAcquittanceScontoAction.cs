@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using System;
 using RalbeRio.Data;
 using WelnoLix.Mixed;
-using WelnoLix.UI.FinanceAcquittanceScontoActionDataSetTableAdapters;
+using WelnoLix.FinanceAcquittanceScontoActionDataSetTableAdapters;
 
 namespace WelnoLix.UI
 {
@@ -104,7 +104,7 @@ namespace WelnoLix.UI
                 connectionOpen = true;
             }
 
-            // One transaction spans every selected voucher: any failure in Save, FinanlzeIt or
+            // One transaction spans every selected voucher: any failure in Save, FinalizeIt or
             // BookVoucher rolls back all vouchers, not just the current one.
             System.Data.SqlClient.SqlTransaction transaction = this.Connection.BeginTransaction();
 
@@ -137,10 +137,10 @@ namespace WelnoLix.UI
                             }
                         }
 
-                        // Save, FinanlzeIt and BookVoucher run in this order per voucher, all on
+                        // Save, FinalizeIt and BookVoucher run in this order per voucher, all on
                         // the shared connection and transaction.
                         mixed.Save();
-                        mixed.FinanlzeIt();
+                        mixed.FinalizeIt();
                         mixed.BookVoucher();
 
                         mixed = null;

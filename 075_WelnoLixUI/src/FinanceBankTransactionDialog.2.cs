@@ -15,10 +15,11 @@ using Jalsanex.Profile;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Util;
-using WelnoLix.Ledger;
+using RalbeRio.Ledger.LedgerBuilder;
 using WelnoLix.Bank;
 using RalbeRio.Partner;
 
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI {
 	internal partial class FinanceBankTransactionDialog : XDialogBase
 	{

@@ -9,6 +9,7 @@ using WelnoLix.UI.Receivable;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 
+using TaxYear = RalbeRio.Firm.TaxYear;
 namespace WelnoLix.UI
 {
     public partial class FinanceInvoiceBrowser : XBrowserBase

@@ -474,7 +474,7 @@ namespace WelnoLix.UI
 			if (dcQueryEdit.EditValue is int)
 			{
 				int queryId = (int)dcQueryEdit.EditValue;
-				new DynamicColumnQuery(queryId, Connection).FillByBrowserData(financeItemTemplateBrowserDataSet.FinanceItemTemplate, mainGridView);
+				new DynamicColumnQuery(queryId, Connection, null).FillByBrowserData(financeItemTemplateBrowserDataSet.FinanceItemTemplate, mainGridView);
 			}
 			else
 				DynamicColumnQuery.RemoveQueryColumns(financeItemTemplateBrowserDataSet.FinanceItemTemplate, mainGridView);

@@ -21,8 +21,10 @@ using RalbeRio.Data.UI;
 using WelnoLix.Browsers;
 using Jalsanex.Db;
 
+using FinanceLockDateBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceLockDateBrowserDataSetTableAdapters;
 namespace WelnoLix.UI
 {
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
     internal class FinanceLockDateBrowserCX : CXBrowserBase
     {
         int mId;

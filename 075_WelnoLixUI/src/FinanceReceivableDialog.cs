@@ -35,7 +35,7 @@ using RalbeRio.Project.UI;
 using RalbeRio.Login;
 using RalbeRio.Product.UI;
 
-namespace WelnoLix.UI.Receivable
+namespace WelnoLix.UI
 {
     namespace Receivable
     {

@@ -41,8 +41,8 @@ namespace WelnoLix.UI
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private System.Windows.Forms.BindingSource ledgerBindingSource;
-        private WelnoLix.Ledger.LedgerViewerDataSet ledgerViewerDataSet;
-        private WelnoLix.Ledger.LedgerViewerDataSetTableAdapters.LedgerTableAdapter ledgerTableAdapter;
+        private WelnoLix.LedgerViewerDataSet ledgerViewerDataSet;
+        private WelnoLix.LedgerViewerDataSetTableAdapters.LedgerTableAdapter ledgerTableAdapter;
         private System.Windows.Forms.BindingSource ledgerItemBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colSrcAvatarId;
@@ -57,8 +57,8 @@ namespace WelnoLix.UI
         private DevExpress.XtraGrid.Columns.GridColumn colName;
         private DevExpress.XtraGrid.Columns.GridColumn colRate;
         private DevExpress.XtraGrid.Columns.GridColumn colCurrencyId;
-        private WelnoLix.Ledger.LedgerViewerDataSetTableAdapters.LedgerItemTableAdapter ledgerItemTableAdapter;
-        private WelnoLix.Ledger.LedgerViewerDataSetTableAdapters.LedgerItemCollectorTableAdapter ledgerItemCollectorTableAdapter;
+        private WelnoLix.LedgerViewerDataSetTableAdapters.LedgerItemTableAdapter ledgerItemTableAdapter;
+        private WelnoLix.LedgerViewerDataSetTableAdapters.LedgerItemCollectorTableAdapter ledgerItemCollectorTableAdapter;
         private DevExpress.XtraGrid.Views.Grid.GridView ledgerItemCollectorGridView;
         private DevExpress.XtraGrid.Columns.GridColumn colAccountCode;
         private DevExpress.XtraGrid.Columns.GridColumn colPartnerName;
@@ -121,7 +121,7 @@ namespace WelnoLix.UI
             this.colCategoryId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.browserGrid = new Jalsanex.Custom.XBrowserGrid();
             this.ledgerItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.ledgerViewerDataSet = new WelnoLix.Ledger.LedgerViewerDataSet();
+            this.ledgerViewerDataSet = new WelnoLix.LedgerViewerDataSet();
             this.ledgerItemGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSide = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -167,9 +167,9 @@ namespace WelnoLix.UI
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layerLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
-            this.ledgerTableAdapter = new WelnoLix.Ledger.LedgerViewerDataSetTableAdapters.LedgerTableAdapter();
-            this.ledgerItemTableAdapter = new WelnoLix.Ledger.LedgerViewerDataSetTableAdapters.LedgerItemTableAdapter();
-            this.ledgerItemCollectorTableAdapter = new WelnoLix.Ledger.LedgerViewerDataSetTableAdapters.LedgerItemCollectorTableAdapter();
+            this.ledgerTableAdapter = new WelnoLix.LedgerViewerDataSetTableAdapters.LedgerTableAdapter();
+            this.ledgerItemTableAdapter = new WelnoLix.LedgerViewerDataSetTableAdapters.LedgerItemTableAdapter();
+            this.ledgerItemCollectorTableAdapter = new WelnoLix.LedgerViewerDataSetTableAdapters.LedgerItemCollectorTableAdapter();
             this.printPreviewButton = new Jalsanex.Custom.CButton();
             this.DataPanel.SuspendLayout();
             this.FilterPanel.SuspendLayout();

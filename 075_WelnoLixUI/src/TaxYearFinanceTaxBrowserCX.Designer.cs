@@ -2,6 +2,8 @@ using Util = RalbeRio.Util;
 using Login = RalbeRio.Login;
 using Finance = WelnoLix;
 namespace WelnoLix.UI {
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+    using FinanceTaxDeclarationPeriod = WelnoLix.Tax.FinanceTaxDeclarationPeriod;
     using System;
     using System.Data.SqlTypes;
     using System.Drawing;
@@ -19,7 +21,7 @@ namespace WelnoLix.UI {
         public int Id {
             get {
                 mId = 0;
-                Finance.Browsers.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow row = mainGridView.GetFocusedDataRow() as Finance.Browsers.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow;
+                WelnoLix.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow row = mainGridView.GetFocusedDataRow() as WelnoLix.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow;
                 if (row != null) {
                     mId = row.TaxYearId;
                 }
@@ -65,7 +67,7 @@ namespace WelnoLix.UI {
 
         private RecResults InvokeDetailDialog(int id) {
             SqlBinary timestamp = SqlBinary.Null;
-            Finance.Browsers.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow rec = taxYearFinanceTaxBrowserDataSet.TaxYearFinanceTax.FindByTaxYearId(id);
+            WelnoLix.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow rec = taxYearFinanceTaxBrowserDataSet.TaxYearFinanceTax.FindByTaxYearId(id);
             if (rec != null) {
                 timestamp = new SqlBinary(rec.timestamp);
             }
@@ -120,7 +122,7 @@ namespace WelnoLix.UI {
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             while (res != RecResults.Initial && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
-                Finance.Browsers.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow rec = mainGridView.GetDataRow(rowHandle) as Finance.Browsers.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow;
+                WelnoLix.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow rec = mainGridView.GetDataRow(rowHandle) as WelnoLix.TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow;
                 if (rec != null) {
                     mainGridView.FocusedRowHandle = rowHandle;
                     res = InvokeDetailDialog(rec.TaxYearId);
@@ -177,9 +179,9 @@ namespace WelnoLix.UI {
         void InitializeComponent() {
             components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TaxYearFinanceTaxBrowserCX));
-            this.taxYearFinanceTaxBrowserDataSet = new WelnoLix.Browsers.TaxYearFinanceTaxBrowserDataSet();
+            this.taxYearFinanceTaxBrowserDataSet = new WelnoLix.TaxYearFinanceTaxBrowserDataSet();
             this.taxYearFinanceTaxBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearFinanceTaxTableAdapter = new WelnoLix.Browsers.TaxYearFinanceTaxBrowserDataSetTableAdapters.TaxYearFinanceTaxTableAdapter();
+            this.taxYearFinanceTaxTableAdapter = new WelnoLix.TaxYearFinanceTaxBrowserDataSetTableAdapters.TaxYearFinanceTaxTableAdapter();
             this.colTaxYearId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colFinanceMixedFileId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBookingPeriod = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -521,9 +523,9 @@ namespace WelnoLix.UI {
         }
         #endregion
         
-        private Finance.Browsers.TaxYearFinanceTaxBrowserDataSet taxYearFinanceTaxBrowserDataSet;
+        private WelnoLix.TaxYearFinanceTaxBrowserDataSet taxYearFinanceTaxBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearFinanceTaxBindingSource;
-        private Finance.Browsers.TaxYearFinanceTaxBrowserDataSetTableAdapters.TaxYearFinanceTaxTableAdapter taxYearFinanceTaxTableAdapter;
+        private WelnoLix.TaxYearFinanceTaxBrowserDataSetTableAdapters.TaxYearFinanceTaxTableAdapter taxYearFinanceTaxTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colTaxYearId;
         private DevExpress.XtraGrid.Columns.GridColumn colFinanceMixedFileId;
         private DevExpress.XtraGrid.Columns.GridColumn colBookingPeriod;

@@ -26,7 +26,7 @@ namespace WelnoLix.UI
             this.groupMemberCheck = new DevExpress.XtraEditors.CheckEdit();
             this.financeTaxEUDeclarationScheduleBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.taxYearFinanceTaxBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearFinanceTaxDataSet = new WelnoLix.Tax.TaxYearFinanceTaxDataSet();
+            this.taxYearFinanceTaxDataSet = new WelnoLix.TaxYearFinanceTaxDataSet();
             this.isClosedCheck = new DevExpress.XtraEditors.CheckEdit();
             this.nameEdit = new Jalsanex.Custom.XCTextEdit();
             this.xcDateEdit4 = new Jalsanex.Custom.XCDateEdit();
@@ -490,6 +490,6 @@ namespace WelnoLix.UI
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
         private System.Windows.Forms.BindingSource financeTaxEUDeclarationScheduleBindingSource;
         private System.Windows.Forms.BindingSource taxYearFinanceTaxBindingSource;
-        private WelnoLix.Tax.TaxYearFinanceTaxDataSet taxYearFinanceTaxDataSet;
+        private WelnoLix.TaxYearFinanceTaxDataSet taxYearFinanceTaxDataSet;
     }
 }

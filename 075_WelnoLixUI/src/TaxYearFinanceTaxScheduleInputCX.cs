@@ -122,7 +122,7 @@ namespace WelnoLix.UI
             this.groupMemberCheck = new DevExpress.XtraEditors.CheckEdit();
             this.financeTaxDeclarationScheduleBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.taxYearFinanceTaxBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearFinanceTaxDataSet = new WelnoLix.Tax.TaxYearFinanceTaxDataSet();
+            this.taxYearFinanceTaxDataSet = new WelnoLix.TaxYearFinanceTaxDataSet();
             this.isClosedCheck = new DevExpress.XtraEditors.CheckEdit();
             this.nameEdit = new Jalsanex.Custom.XCTextEdit();
             this.xcDateEdit4 = new Jalsanex.Custom.XCDateEdit();

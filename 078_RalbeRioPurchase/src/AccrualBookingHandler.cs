@@ -180,7 +180,7 @@ namespace RalbeRio.Purchase
                     fMIDataRow.AccountId = itemRow.AccrualAccountId;
                 }
 
-                fMIDataRow.Side = (int)DBDebitCredit.IsDebit;
+                fMIDataRow.Side = (int)WelnoLix.FinanceMixedSideEnum.Debit;
 
                 fMIDataRow.Name = "Elhatárolás";
 
@@ -231,7 +231,7 @@ namespace RalbeRio.Purchase
 
             fMIDataRow2.AccountId = accountIdAccrued;
 
-            fMIDataRow2.Side = (int)DBDebitCredit.IsCredit;
+            fMIDataRow2.Side = (int)WelnoLix.FinanceMixedSideEnum.Credit;
 
             string ellenCaption = string.Format("{0} - {1}", complationRow.VoucherNum, "telj. elhatárolás");
 
@@ -251,7 +251,7 @@ namespace RalbeRio.Purchase
             // The order matters: the entry is saved first, then finalized, then booked.
             fm.Save();
 
-            fm.FinanlzeIt();
+            fm.FinalizeIt();
 
             fm.BookVoucher();
 

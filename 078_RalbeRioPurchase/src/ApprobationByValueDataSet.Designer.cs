@@ -868,14 +868,6 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnIsDefault;
             
-            private global::System.Data.DataColumn columnErrorText;
-            
-            private global::System.Data.DataColumn columnIsNewRow;
-            
-            private global::System.Data.DataColumn columnIndex;
-            
-            private global::System.Data.DataColumn columnCells;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ApprobationContoUserEmailDataTable() {
                 this.TableName = "ApprobationContoUserEmail";
@@ -1048,34 +1040,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ErrorTextColumn {
-                get {
-                    return this.columnErrorText;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsNewRowColumn {
-                get {
-                    return this.columnIsNewRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IndexColumn {
-                get {
-                    return this.columnIndex;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellsColumn {
-                get {
-                    return this.columnCells;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1104,7 +1068,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ApprobationContoUserEmailRow AddApprobationContoUserEmailRow(int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderItemId, decimal UnitPrice, string Value, decimal Quantity, int OrdinalNumber, int PurchaseOrderFileId, string CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int Id, int PurchaseOrderId, string Name, bool IsDefault, string ErrorText, bool IsNewRow, int Index, string Cells) {
+            public ApprobationContoUserEmailRow AddApprobationContoUserEmailRow(int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderItemId, decimal UnitPrice, string Value, decimal Quantity, int OrdinalNumber, int PurchaseOrderFileId, string CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int Id, int PurchaseOrderId, string Name, bool IsDefault) {
                 ApprobationContoUserEmailRow rowApprobationContoUserEmailRow = ((ApprobationContoUserEmailRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ContoUserId,
@@ -1127,11 +1091,7 @@ namespace RalbeRio.Purchase {
                         Id,
                         PurchaseOrderId,
                         Name,
-                        IsDefault,
-                        ErrorText,
-                        IsNewRow,
-                        Index,
-                        Cells};
+                        IsDefault};
                 rowApprobationContoUserEmailRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowApprobationContoUserEmailRow);
                 return rowApprobationContoUserEmailRow;
@@ -1178,10 +1138,6 @@ namespace RalbeRio.Purchase {
                 this.columnPurchaseOrderId = base.Columns["PurchaseOrderId"];
                 this.columnName = base.Columns["Name"];
                 this.columnIsDefault = base.Columns["IsDefault"];
-                this.columnErrorText = base.Columns["ErrorText"];
-                this.columnIsNewRow = base.Columns["IsNewRow"];
-                this.columnIndex = base.Columns["Index"];
-                this.columnCells = base.Columns["Cells"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1228,14 +1184,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnName);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
-                this.columnErrorText = new global::System.Data.DataColumn("ErrorText", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErrorText);
-                this.columnIsNewRow = new global::System.Data.DataColumn("IsNewRow", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsNewRow);
-                this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIndex);
-                this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCells);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1619,66 +1567,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ErrorText {
-                get {
-                    try {
-                        return ((string)(this[this.tableApprobationContoUserEmail.ErrorTextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorText\' in table \'ApprobationContoUserEmail\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableApprobationContoUserEmail.ErrorTextColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNewRow {
-                get {
-                    try {
-                        return ((bool)(this[this.tableApprobationContoUserEmail.IsNewRowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsNewRow\' in table \'ApprobationContoUserEmail\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableApprobationContoUserEmail.IsNewRowColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Index {
-                get {
-                    try {
-                        return ((int)(this[this.tableApprobationContoUserEmail.IndexColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Index\' in table \'ApprobationContoUserEmail\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableApprobationContoUserEmail.IndexColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Cells {
-                get {
-                    try {
-                        return ((string)(this[this.tableApprobationContoUserEmail.CellsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Cells\' in table \'ApprobationContoUserEmail\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableApprobationContoUserEmail.CellsColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContoUserIdNull() {
                 return this.IsNull(this.tableApprobationContoUserEmail.ContoUserIdColumn);
             }
@@ -1876,46 +1764,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDefaultNull() {
                 this[this.tableApprobationContoUserEmail.IsDefaultColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsErrorTextNull() {
-                return this.IsNull(this.tableApprobationContoUserEmail.ErrorTextColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetErrorTextNull() {
-                this[this.tableApprobationContoUserEmail.ErrorTextColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsNewRowNull() {
-                return this.IsNull(this.tableApprobationContoUserEmail.IsNewRowColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsNewRowNull() {
-                this[this.tableApprobationContoUserEmail.IsNewRowColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIndexNull() {
-                return this.IsNull(this.tableApprobationContoUserEmail.IndexColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIndexNull() {
-                this[this.tableApprobationContoUserEmail.IndexColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCellsNull() {
-                return this.IsNull(this.tableApprobationContoUserEmail.CellsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCellsNull() {
-                this[this.tableApprobationContoUserEmail.CellsColumn] = global::System.Convert.DBNull;
             }
             
         }

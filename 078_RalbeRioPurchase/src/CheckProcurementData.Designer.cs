@@ -179,7 +179,6 @@ namespace RalbeRio.Purchase
 			// 
 			// Browser
 			// 
-			this.Browser.AllowUserToAddRows = false;
 			dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
 			this.Browser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
 			this.Browser.AutoGenerateColumns = false;
@@ -228,8 +227,6 @@ namespace RalbeRio.Purchase
 			this.orderQuantityColumn.Name = "orderQuantityColumn";
 			this.orderQuantityColumn.ReadOnly = true;
 			this.orderQuantityColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-			this.orderQuantityColumn.TotalSummaryFormat = null;
-			this.orderQuantityColumn.TotalSummarySource = null;
 			// 
 			// completionQuantityColumn
 			// 
@@ -239,8 +236,6 @@ namespace RalbeRio.Purchase
 			resources.ApplyResources(this.completionQuantityColumn, "completionQuantityColumn");
 			this.completionQuantityColumn.Name = "completionQuantityColumn";
 			this.completionQuantityColumn.ReadOnly = true;
-			this.completionQuantityColumn.TotalSummaryFormat = null;
-			this.completionQuantityColumn.TotalSummarySource = null;
 			// 
 			// remainQuantityColumn
 			// 
@@ -251,8 +246,6 @@ namespace RalbeRio.Purchase
 			this.remainQuantityColumn.Name = "remainQuantityColumn";
 			this.remainQuantityColumn.ReadOnly = true;
 			this.remainQuantityColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-			this.remainQuantityColumn.TotalSummaryFormat = null;
-			this.remainQuantityColumn.TotalSummarySource = null;
 			// 
 			// productIdColumn
 			// 
@@ -284,7 +277,6 @@ namespace RalbeRio.Purchase
 			// 
 			this.ProductEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
 			resources.ApplyResources(this.ProductEdit, "ProductEdit");
-			this.ProductEdit.HoverColor = System.Drawing.Color.Gold;
 			this.ProductEdit.Name = "ProductEdit";
 			// 
 			// allBalanceRadioBtn
@@ -336,7 +328,6 @@ namespace RalbeRio.Purchase
 			this.KeyPreview = true;
 			this.Name = "CheckProcurementData";
 			this.ShowInfoLabel = false;
-			this.ShowTabs = true;
 			this.FunctionPanel.ResumeLayout(false);
 			this.DataPanel.ResumeLayout(false);
 			this.ButtonsPanel.ResumeLayout(false);

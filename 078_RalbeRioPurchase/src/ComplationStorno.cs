@@ -44,7 +44,7 @@ namespace RalbeRio.Purchase {
             {
                 StockMove stockMove = new StockMove(row.StockMoveId, AConnection, ATransaction);
 
-                if(stockMove.StockMoveRow.TypeId == (int)StockMoveType.StockIn)
+                if(stockMove.StockMoveRow.TypeId == (int)StockMoveTypes.Value.Finalized)
                 {
                     StockMove cancelStockMove = StockMove.CreateCancel(row.StockMoveId, AConnection, ATransaction);
                     cancelStockMove.Save();

@@ -40,7 +40,7 @@ namespace RalbeRio.Purchase
             foreach (CompletionStornoDataSet.GetStockMoveRow row in completionStornoDataSet.GetStockMove.Rows)
             {
                 StockMove tmpStockMove = new StockMove(row.StockMoveId, connection, transaction);
-                if (tmpStockMove.StockMoveRow.TypeId == (int)StockMoveType.Receipt)
+                if (tmpStockMove.StockMoveRow.TypeId == (int)StockMoveTypes.Value.Finalized)
                 {
                     // kitárolni és törölni
                     StockMove stockMove = StockMove.CreateCancel(row.StockMoveId, connection, transaction);

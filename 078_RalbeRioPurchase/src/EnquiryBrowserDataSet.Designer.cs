@@ -121,8 +121,6 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnVoucherNum;
             
-            private global::System.Data.DataColumn columnRead;
-            
             private global::System.Data.DataColumn columnClose;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -178,13 +176,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ReadColumn {
-                get {
-                    return this.columnRead;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CloseColumn {
                 get {
                     return this.columnClose;
@@ -220,14 +211,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnquiryRow AddEnquiryRow(byte[] timestamp, int Id, int AvatarId, string VoucherNum, string Read, string Close) {
+            public EnquiryRow AddEnquiryRow(byte[] timestamp, int Id, int AvatarId, string VoucherNum, string Close) {
                 EnquiryRow rowEnquiryRow = ((EnquiryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         timestamp,
                         Id,
                         AvatarId,
                         VoucherNum,
-                        Read,
                         Close};
                 rowEnquiryRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEnquiryRow);
@@ -258,7 +248,6 @@ namespace RalbeRio.Purchase {
                 this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
-                this.columnRead = base.Columns["Read"];
                 this.columnClose = base.Columns["Close"];
             }
             
@@ -272,8 +261,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
-                this.columnRead = new global::System.Data.DataColumn("Read", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRead);
                 this.columnClose = new global::System.Data.DataColumn("Close", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClose);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -404,21 +391,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Read {
-                get {
-                    try {
-                        return ((string)(this[this.tableEnquiry.ReadColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Read\' in table \'Enquiry\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableEnquiry.ReadColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Close {
                 get {
                     try {
@@ -461,16 +433,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherNumNull() {
                 this[this.tableEnquiry.VoucherNumColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsReadNull() {
-                return this.IsNull(this.tableEnquiry.ReadColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetReadNull() {
-                this[this.tableEnquiry.ReadColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1149,7 +1111,6 @@ namespace RalbeRio.Purchase.EnquiryBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
-            tableMapping.ColumnMappings.Add("Read", "Read");
             tableMapping.ColumnMappings.Add("Close", "Close");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -1164,7 +1125,7 @@ namespace RalbeRio.Purchase.EnquiryBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT timestamp, Id, AvatarId, VoucherNum, Read, Close FROM dbo.Enquiry WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter AND EnquiryFileFilter = @EnquiryFileFilter AND P3 = @P3";
+            this._commandCollection[0].CommandText = "SELECT timestamp, Id, AvatarId, VoucherNum, Close FROM dbo.Enquiry WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter AND EnquiryFileFilter = @EnquiryFileFilter AND P3 = @P3";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -107,7 +107,6 @@ namespace RalbeRio.Purchase
 			// 
 			// FunctionPanel
 			// 
-			this.FunctionPanel.LayoutMode = Cobra.StandardUI.FunctionPanelLayoutMode.Full;
 			this.FunctionPanel.Location = new System.Drawing.Point(0, 184);
 			this.FunctionPanel.Size = new System.Drawing.Size(511, 40);
 			// 
@@ -229,11 +228,9 @@ namespace RalbeRio.Purchase
 			// avatarFileDefaultCollectorBrowser
 			// 
 			this.avatarFileDefaultCollectorBrowser.DataSource = this.avatarFileDefaultCollectorBindingSource;
-			this.avatarFileDefaultCollectorBrowser.InputBrowserBarManager = null;
 			this.avatarFileDefaultCollectorBrowser.Location = new System.Drawing.Point(10, 31);
 			this.avatarFileDefaultCollectorBrowser.MainView = this.avatarFileDefaultCollectorMainView;
 			this.avatarFileDefaultCollectorBrowser.Name = "avatarFileDefaultCollectorBrowser";
-			this.avatarFileDefaultCollectorBrowser.RecCaption = "Állománysablon alapértelm. gyűjtő";
 			this.avatarFileDefaultCollectorBrowser.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.percentEdit,
             this.placementOnVoucherCombo});
@@ -467,7 +464,6 @@ namespace RalbeRio.Purchase
 			this.avatarFileDefaultCollectorBrowserBarManager.AllowShowToolbarsPopup = false;
 			this.avatarFileDefaultCollectorBrowserBarManager.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
             this.avatarFileDefaultCollectorBar});
-			this.avatarFileDefaultCollectorBrowserBarManager.DataSource = this.avatarFileDefaultCollectorBindingSource;
 			this.avatarFileDefaultCollectorBrowserBarManager.DockControls.Add(this.barDockControl1);
 			this.avatarFileDefaultCollectorBrowserBarManager.DockControls.Add(this.barDockControl2);
 			this.avatarFileDefaultCollectorBrowserBarManager.DockControls.Add(this.barDockControl3);
@@ -475,7 +471,6 @@ namespace RalbeRio.Purchase
 			this.avatarFileDefaultCollectorBrowserBarManager.Form = this;
 			this.avatarFileDefaultCollectorBrowserBarManager.InputBrowser = this.avatarFileDefaultCollectorBrowser;
 			this.avatarFileDefaultCollectorBrowserBarManager.MaxItemId = 0;
-			this.avatarFileDefaultCollectorBrowserBarManager.TableName = "AvatarFileDefaultCollector";
 			this.avatarFileDefaultCollectorBrowserBarManager.RecInsertCommand += new System.EventHandler(this.avatarFileDefaultCollectorBrowserBarManager_RecInsertCommand);
 			this.avatarFileDefaultCollectorBrowserBarManager.RecInsertMultiCommand += new System.EventHandler(this.avatarFileDefaultCollectorBrowserBarManager_RecInsertMultiCommand);
 			this.avatarFileDefaultCollectorBrowserBarManager.RecOpenCommand += new System.EventHandler(this.avatarFileDefaultCollectorBrowserBarManager_RecOpenCommand);

@@ -49,7 +49,7 @@ namespace RalbeRio.Purchase
             get
             {
                 MinimumStockpileDataSet.MinimumStockpileRow row = mainGridView.GetFocusedDataRow() as MinimumStockpileDataSet.MinimumStockpileRow;
-                return (row == null) ? 0 : row.AvatarId;
+                return (row == null) ? 0 : row.ProductAvatarId;
             }
         }
 

@@ -314,7 +314,7 @@ namespace RalbeRio.Purchase
                     id = propertyComboIntEditValue;
                 }
 
-                var propertyBrowserHandler = new PropertyBrowserHandler(PropertyType.Value.Procurement) { Id = id };
+                var propertyBrowserHandler = new RalbeRio.Link.UI.Property.PropertyBrowserHandler(PropertyType.Value.Voucher) { Id = id };
                 if (propertyBrowserHandler.ShowDialog(this) == DialogResult.OK)
                 {
                     id = propertyBrowserHandler.Id;
@@ -379,7 +379,8 @@ namespace RalbeRio.Purchase
                 TaxYearId = procurementDialogDataSet.TaxYear.Count > 0 ? procurementDialogDataSet.TaxYear[0].Id : 0
             };
 
-            PropertyLookupBrowserHandler handler = new PropertyLookupBrowserHandler(stringListItem, e1) { Id = valueLookUpEdit.EditValue };
+            PropertyLookupBrowserHandler handler = new PropertyLookupBrowserHandler(stringListItem.Replace("@PartnerId", e1.PartnerId.ToString()).Replace("@DepartmentId", e1.DepartmentId.ToString())
+                .Replace("@TaxYearId", e1.TaxYearId.ToString()).Replace("@FileId", e1.FileId.ToString())) { Id = valueLookUpEdit.EditValue };
             if (handler.ShowDialog(this) == DialogResult.OK)
             {
                 valueLookUpEdit.EditValue = handler.Id;

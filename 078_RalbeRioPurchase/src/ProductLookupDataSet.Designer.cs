@@ -1749,8 +1749,6 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnPurchaseOrderFileId;
             
-            private global::System.Data.DataColumn columnErrorText;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderDataTable() {
                 this.TableName = "PurchaseOrder";
@@ -1839,13 +1837,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ErrorTextColumn {
-                get {
-                    return this.columnErrorText;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1874,7 +1865,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderRow AddPurchaseOrderRow(string CurrencyId, decimal OrderValue, global::System.DateTime OrderDate, int AvatarId, int OrdinalNumber, string VoucherNum, int TypeId, int Id, int PurchaseOrderFileId, string ErrorText) {
+            public PurchaseOrderRow AddPurchaseOrderRow(string CurrencyId, decimal OrderValue, global::System.DateTime OrderDate, int AvatarId, int OrdinalNumber, string VoucherNum, int TypeId, int Id, int PurchaseOrderFileId) {
                 PurchaseOrderRow rowPurchaseOrderRow = ((PurchaseOrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CurrencyId,
@@ -1885,8 +1876,7 @@ namespace RalbeRio.Purchase {
                         VoucherNum,
                         TypeId,
                         Id,
-                        PurchaseOrderFileId,
-                        ErrorText};
+                        PurchaseOrderFileId};
                 rowPurchaseOrderRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPurchaseOrderRow);
                 return rowPurchaseOrderRow;
@@ -1921,7 +1911,6 @@ namespace RalbeRio.Purchase {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnId = base.Columns["Id"];
                 this.columnPurchaseOrderFileId = base.Columns["PurchaseOrderFileId"];
-                this.columnErrorText = base.Columns["ErrorText"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1944,8 +1933,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnId);
                 this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderFileId);
-                this.columnErrorText = new global::System.Data.DataColumn("ErrorText", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErrorText);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -2149,21 +2136,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ErrorText {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrder.ErrorTextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorText\' in table \'PurchaseOrder\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrder.ErrorTextColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyIdNull() {
                 return this.IsNull(this.tablePurchaseOrder.CurrencyIdColumn);
             }
@@ -2241,16 +2213,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseOrderFileIdNull() {
                 this[this.tablePurchaseOrder.PurchaseOrderFileIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsErrorTextNull() {
-                return this.IsNull(this.tablePurchaseOrder.ErrorTextColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetErrorTextNull() {
-                this[this.tablePurchaseOrder.ErrorTextColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -140,7 +140,7 @@ namespace RalbeRio.Purchase
 					stockMoveRow.TransactionTypeId = complationRow.TransactionTypeId;
 					// Only non-null address fields are copied, so the receipt's own defaults stay
 					// for the missing ones.
-					VoucherAddress voucherAddress = new VoucherAddress(-1, 1, Connection, Transaction);
+					RalbeRio.Sales.VoucherAddress voucherAddress = new RalbeRio.Sales.VoucherAddress(-1, 1, Connection, Transaction);
 					voucherAddress.FillAddressData(complationRow.PartnerId, complationRow.DepartmentId);
 					StockMoveDataSet.VoucherAddressRow voucherAddressRow = stockMove.StockMoveDataSet.VoucherAddress[0];
 					voucherAddressRow.PartnerId = voucherAddress.VoucherAddressRow.PartnerId;
@@ -348,7 +348,7 @@ namespace RalbeRio.Purchase
 					// The relation row lives in the completion dataset and is stored only when the
 					// completion is saved.
 					purchaseCompletionDataSet.AvatarRelation.AddAvatarRelationRow(null, complationRow.AvatarId, stockMove.StockMoveRow.AvatarId,
-								(int)AvatarRelationType.Friendship, DateTime.Now, LocalText.AvatarRelationToStock, true);
+								14, DateTime.Now, LocalText.AvatarRelationToStock, true);
 					//összeköttetés a Purchase.Complition.Item és a Stock.Move rekordjai között
 					foreach (DataRow row in purchaseCompletionDataSet.PurchaseCompletionItem.Select(null, null, DataViewRowState.CurrentRows))
 					{

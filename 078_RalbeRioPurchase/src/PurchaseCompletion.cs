@@ -178,7 +178,7 @@ namespace RalbeRio.Purchase
         public static string DataSpaceName(int fileId)
         {
             // For file id 12 the name is the document type's integer code, a dot, then 12.
-            return string.Format("{0}.{1}", (int)GenDocType.PCompletion, fileId);
+            return string.Format("{0}.{1}", 226, fileId);
         }
 
         /// <summary>
@@ -277,8 +277,8 @@ namespace RalbeRio.Purchase
                 purchaseCompletionRow.VoucherNum = string.Empty;
                 purchaseCompletionRow.CompletionDate = DateTime.Today;
                 purchaseCompletionRow.Accrual = false;
-                purchaseCompletionRow.TransactionTypeId = (int)TransactionType.Goods;
-                purchaseCompletionRow.CancellationState = (int)CancelState.Incomplete;
+                purchaseCompletionRow.TransactionTypeId = (int)Jalsanex.Util.VoucherTransactionType.Domestic;
+                purchaseCompletionRow.CancellationState = 0;
                 purchaseCompletionRow.ExternalMaintained = false;
                 purchaseCompletionRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
 
@@ -355,7 +355,7 @@ namespace RalbeRio.Purchase
 
             avatarRelationMixedTableAdapter.Connection = Connection;
             avatarRelationMixedTableAdapter.Transaction = Transaction;
-            avatarRelationMixedTableAdapter.Fill(purchaseCompletionDataSet.AvatarRelationMixed, completionAvatarId, (int)EntityType.EntityTypeId);
+            avatarRelationMixedTableAdapter.Fill(purchaseCompletionDataSet.AvatarRelationMixed, completionAvatarId, 15);
 
             if (purchaseCompletionDataSet.AvatarRelationMixed.Rows.Count > 0)
             {
@@ -428,7 +428,7 @@ namespace RalbeRio.Purchase
             // Mixed avatareljárás
             avatarRelationMixedTableAdapter.Connection = Connection;
             avatarRelationMixedTableAdapter.Transaction = Transaction;
-            avatarRelationMixedTableAdapter.Fill(purchaseCompletionDataSet.AvatarRelationMixed, completionAvatarId, (int)EntityType.EntityTypeId);
+            avatarRelationMixedTableAdapter.Fill(purchaseCompletionDataSet.AvatarRelationMixed, completionAvatarId, 15);
 
             if (purchaseCompletionDataSet.AvatarRelationMixed.Rows.Count > 0)
             {
@@ -446,7 +446,7 @@ namespace RalbeRio.Purchase
             for (int i = 0; i < purchaseCompletionDataSet.AvatarRelation.Count; i++)
             {
                 PurchaseCompletionDataSet.AvatarRelationRow arRow = (PurchaseCompletionDataSet.AvatarRelationRow)purchaseCompletionDataSet.AvatarRelation.Rows[i];
-                if (arRow.TypeId == (int)EntityType.Order)
+                if (arRow.TypeId == 23)
                 {
                     arRow.FromAvatarId = completionAvatarId;
 
@@ -477,7 +477,7 @@ namespace RalbeRio.Purchase
                     // Links this document to an order it has no relation to yet, typed as Order
                     // and stamped with the current time.
                     purchaseCompletionDataSet.AvatarRelation.AddAvatarRelationRow(null, completionAvatarId,
-                    ((PurchaseCompletionDataSet.PurchaseOrderAvatarRow)purchaseCompletionDataSet.PurchaseOrderAvatar.Rows[i]).AvatarId, (int)EntityType.Order,
+                    ((PurchaseCompletionDataSet.PurchaseOrderAvatarRow)purchaseCompletionDataSet.PurchaseOrderAvatar.Rows[i]).AvatarId, 23,
                     DateTime.Now, LocalText.AvatarRelationToPurchaseOrder, true);
                 }
 

@@ -585,16 +585,6 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnValid;
             
-            private global::System.Data.DataColumn columnIsNewRow;
-            
-            private global::System.Data.DataColumn columnCells;
-            
-            private global::System.Data.DataColumn columnRead;
-            
-            private global::System.Data.DataColumn columnHasRows;
-            
-            private global::System.Data.DataColumn columnFieldCount;
-            
             private global::System.Data.DataColumn columnCompletionByAmount;
             
             private global::System.Data.DataColumn columnRemainQuantity;
@@ -844,41 +834,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsNewRowColumn {
-                get {
-                    return this.columnIsNewRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellsColumn {
-                get {
-                    return this.columnCells;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ReadColumn {
-                get {
-                    return this.columnRead;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HasRowsColumn {
-                get {
-                    return this.columnHasRows;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FieldCountColumn {
-                get {
-                    return this.columnFieldCount;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompletionByAmountColumn {
                 get {
                     return this.columnCompletionByAmount;
@@ -1054,7 +1009,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseCompletionItemRow AddPurchaseCompletionItemRow(int PurchaseCompletionItemId, int PurchaseCompletionFileId, int TaxYearId, string VoucherNum, int UserId, string UserName, global::System.DateTime CompletionDate, decimal Quantity, bool Deleted, int MoveId, int PurchaseOrderItemId, string Inland, string Unrelated, int PurchaseCompletionId, int ProductId, string ProductName, string Measure, string IdentifierIn, decimal UnitPrice, int StockId, int Id, decimal ItemTotal, int AccrualAccountId, string ReferencePartNo, string ClientPartNo, global::System.DateTime Valid, bool IsNewRow, string Cells, string Read, bool HasRows, int FieldCount, bool CompletionByAmount, decimal RemainQuantity, decimal RemainAmount, decimal Percent, int CollectorId, bool LedgerRelated, string StockRelated, int DefaultCategoryId, int PurchaseOrderFileId, string CurrencyId, global::System.DateTime CreateDate, string ISCC, int PartnerId, string PartnerName, int StateId, string CancellationState, int SalesCompletionItemId, int CompletionFileId, int SalesCompletionId, int SalesOrderItemId, string PCLOTVoucherNum) {
+            public PurchaseCompletionItemRow AddPurchaseCompletionItemRow(int PurchaseCompletionItemId, int PurchaseCompletionFileId, int TaxYearId, string VoucherNum, int UserId, string UserName, global::System.DateTime CompletionDate, decimal Quantity, bool Deleted, int MoveId, int PurchaseOrderItemId, string Inland, string Unrelated, int PurchaseCompletionId, int ProductId, string ProductName, string Measure, string IdentifierIn, decimal UnitPrice, int StockId, int Id, decimal ItemTotal, int AccrualAccountId, string ReferencePartNo, string ClientPartNo, global::System.DateTime Valid, bool CompletionByAmount, decimal RemainQuantity, decimal RemainAmount, decimal Percent, int CollectorId, bool LedgerRelated, string StockRelated, int DefaultCategoryId, int PurchaseOrderFileId, string CurrencyId, global::System.DateTime CreateDate, string ISCC, int PartnerId, string PartnerName, int StateId, int CancellationState, int SalesCompletionItemId, int CompletionFileId, int SalesCompletionId, int SalesOrderItemId, string PCLOTVoucherNum) {
                 PurchaseCompletionItemRow rowPurchaseCompletionItemRow = ((PurchaseCompletionItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PurchaseCompletionItemId,
@@ -1083,11 +1038,6 @@ namespace RalbeRio.Purchase {
                         ReferencePartNo,
                         ClientPartNo,
                         Valid,
-                        IsNewRow,
-                        Cells,
-                        Read,
-                        HasRows,
-                        FieldCount,
                         CompletionByAmount,
                         RemainQuantity,
                         RemainAmount,
@@ -1160,11 +1110,6 @@ namespace RalbeRio.Purchase {
                 this.columnReferencePartNo = base.Columns["ReferencePartNo"];
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
                 this.columnValid = base.Columns["Valid"];
-                this.columnIsNewRow = base.Columns["IsNewRow"];
-                this.columnCells = base.Columns["Cells"];
-                this.columnRead = base.Columns["Read"];
-                this.columnHasRows = base.Columns["HasRows"];
-                this.columnFieldCount = base.Columns["FieldCount"];
                 this.columnCompletionByAmount = base.Columns["CompletionByAmount"];
                 this.columnRemainQuantity = base.Columns["RemainQuantity"];
                 this.columnRemainAmount = base.Columns["RemainAmount"];
@@ -1242,16 +1187,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnClientPartNo);
                 this.columnValid = new global::System.Data.DataColumn("Valid", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValid);
-                this.columnIsNewRow = new global::System.Data.DataColumn("IsNewRow", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsNewRow);
-                this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCells);
-                this.columnRead = new global::System.Data.DataColumn("Read", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRead);
-                this.columnHasRows = new global::System.Data.DataColumn("HasRows", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHasRows);
-                this.columnFieldCount = new global::System.Data.DataColumn("FieldCount", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFieldCount);
                 this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionByAmount);
                 this.columnRemainQuantity = new global::System.Data.DataColumn("RemainQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -1282,7 +1217,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPartnerName);
                 this.columnStateId = new global::System.Data.DataColumn("StateId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStateId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnSalesCompletionItemId = new global::System.Data.DataColumn("SalesCompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSalesCompletionItemId);
@@ -1752,81 +1687,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNewRow {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseCompletionItem.IsNewRowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsNewRow\' in table \'PurchaseCompletionItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseCompletionItem.IsNewRowColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Cells {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseCompletionItem.CellsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Cells\' in table \'PurchaseCompletionItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseCompletionItem.CellsColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Read {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseCompletionItem.ReadColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Read\' in table \'PurchaseCompletionItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseCompletionItem.ReadColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool HasRows {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseCompletionItem.HasRowsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HasRows\' in table \'PurchaseCompletionItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseCompletionItem.HasRowsColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int FieldCount {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseCompletionItem.FieldCountColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FieldCount\' in table \'PurchaseCompletionItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseCompletionItem.FieldCountColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool CompletionByAmount {
                 get {
                     try {
@@ -2052,10 +1912,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseCompletionItem.CancellationStateColumn]));
+                        return ((int)(this[this.tablePurchaseCompletionItem.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'PurchaseCompletionItem\' is DBNull.", e);
@@ -2389,56 +2249,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValidNull() {
                 this[this.tablePurchaseCompletionItem.ValidColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsNewRowNull() {
-                return this.IsNull(this.tablePurchaseCompletionItem.IsNewRowColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsNewRowNull() {
-                this[this.tablePurchaseCompletionItem.IsNewRowColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCellsNull() {
-                return this.IsNull(this.tablePurchaseCompletionItem.CellsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCellsNull() {
-                this[this.tablePurchaseCompletionItem.CellsColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsReadNull() {
-                return this.IsNull(this.tablePurchaseCompletionItem.ReadColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetReadNull() {
-                this[this.tablePurchaseCompletionItem.ReadColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsHasRowsNull() {
-                return this.IsNull(this.tablePurchaseCompletionItem.HasRowsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetHasRowsNull() {
-                this[this.tablePurchaseCompletionItem.HasRowsColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFieldCountNull() {
-                return this.IsNull(this.tablePurchaseCompletionItem.FieldCountColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFieldCountNull() {
-                this[this.tablePurchaseCompletionItem.FieldCountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4118,7 +3928,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseCompletionRow AddPurchaseCompletionRow(int Id, string VoucherNum, int PartnerId, int DepartmentId, int TransactionTypeId, int SrcProjectId, string CurrencyId, string CancellationState, global::System.DateTime CompletionDate, decimal CompletionValue, int PurchaseCompletionFileId, int AvatarId, string Name, int OrdinalNumber, bool Accrual, bool ExternalMaintained, decimal Rate, int ReceiverEmployeeId, string Note, int FinanceMixedId, int PurchaseInStockMoveBookingTypeId) {
+            public PurchaseCompletionRow AddPurchaseCompletionRow(int Id, string VoucherNum, int PartnerId, int DepartmentId, int TransactionTypeId, int SrcProjectId, string CurrencyId, int CancellationState, global::System.DateTime CompletionDate, decimal CompletionValue, int PurchaseCompletionFileId, int AvatarId, string Name, int OrdinalNumber, bool Accrual, bool ExternalMaintained, decimal Rate, int ReceiverEmployeeId, string Note, int FinanceMixedId, int PurchaseInStockMoveBookingTypeId) {
                 PurchaseCompletionRow rowPurchaseCompletionRow = ((PurchaseCompletionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -4206,7 +4016,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnSrcProjectId);
                 this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionDate);
@@ -4407,10 +4217,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseCompletion.CancellationStateColumn]));
+                        return ((int)(this[this.tablePurchaseCompletion.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'PurchaseCompletion\' is DBNull.", e);
@@ -7872,7 +7682,13 @@ namespace RalbeRio.Purchase {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarRelationLookupDataTable : global::System.Data.TypedTableBase<AvatarRelationLookupRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnTypeName;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnCreated;
+            
+            private global::System.Data.DataColumn columnToAvatarId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationLookupDataTable() {
@@ -7899,9 +7715,30 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn TypeNameColumn {
                 get {
-                    return this.columnId;
+                    return this.columnTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedColumn {
+                get {
+                    return this.columnCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToAvatarIdColumn {
+                get {
+                    return this.columnToAvatarId;
                 }
             }
             
@@ -7934,19 +7771,16 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarRelationLookupRow AddAvatarRelationLookupRow(int Id) {
+            public AvatarRelationLookupRow AddAvatarRelationLookupRow(string TypeName, string Name, global::System.DateTime Created, int ToAvatarId) {
                 AvatarRelationLookupRow rowAvatarRelationLookupRow = ((AvatarRelationLookupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id};
+                        TypeName,
+                        Name,
+                        Created,
+                        ToAvatarId};
                 rowAvatarRelationLookupRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarRelationLookupRow);
                 return rowAvatarRelationLookupRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarRelationLookupRow FindById(int Id) {
-                return ((AvatarRelationLookupRow)(this.Rows.Find(new object[] {
-                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7963,17 +7797,23 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
+                this.columnTypeName = base.Columns["TypeName"];
+                this.columnName = base.Columns["Name"];
+                this.columnCreated = base.Columns["Created"];
+                this.columnToAvatarId = base.Columns["ToAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnTypeName = new global::System.Data.DataColumn("TypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeName);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreated);
+                this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToAvatarId);
+                this.columnToAvatarId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8043,13 +7883,88 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string TypeName {
                 get {
-                    return ((int)(this[this.tableAvatarRelationLookup.IdColumn]));
+                    try {
+                        return ((string)(this[this.tableAvatarRelationLookup.TypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeName\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
                 }
                 set {
-                    this[this.tableAvatarRelationLookup.IdColumn] = value;
+                    this[this.tableAvatarRelationLookup.TypeNameColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelationLookup.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Created {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAvatarRelationLookup.CreatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.CreatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ToAvatarId {
+                get {
+                    return ((int)(this[this.tableAvatarRelationLookup.ToAvatarIdColumn]));
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.ToAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeNameNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.TypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeNameNull() {
+                this[this.tableAvatarRelationLookup.TypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAvatarRelationLookup.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.CreatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedNull() {
+                this[this.tableAvatarRelationLookup.CreatedColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -10607,11 +10522,6 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("Valid", "Valid");
-            tableMapping.ColumnMappings.Add("IsNewRow", "IsNewRow");
-            tableMapping.ColumnMappings.Add("Cells", "Cells");
-            tableMapping.ColumnMappings.Add("Read", "Read");
-            tableMapping.ColumnMappings.Add("HasRows", "HasRows");
-            tableMapping.ColumnMappings.Add("FieldCount", "FieldCount");
             tableMapping.ColumnMappings.Add("CompletionByAmount", "CompletionByAmount");
             tableMapping.ColumnMappings.Add("RemainQuantity", "RemainQuantity");
             tableMapping.ColumnMappings.Add("RemainAmount", "RemainAmount");
@@ -10641,7 +10551,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseCompletionItem (PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, IsNewRow, Cells, Read, HasRows, FieldCount, CompletionByAmount, RemainQuantity, RemainAmount, Percent, CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum) VALUES (@PurchaseCompletionItemId, @PurchaseCompletionFileId, @TaxYearId, @VoucherNum, @UserId, @UserName, @CompletionDate, @Quantity, @Deleted, @MoveId, @PurchaseOrderItemId, @Inland, @Unrelated, @PurchaseCompletionId, @ProductId, @ProductName, @Measure, @IdentifierIn, @UnitPrice, @StockId, @ItemTotal, @AccrualAccountId, @ReferencePartNo, @ClientPartNo, @Valid, @IsNewRow, @Cells, @Read, @HasRows, @FieldCount, @CompletionByAmount, @RemainQuantity, @RemainAmount, @Percent, @CollectorId, @LedgerRelated, @StockRelated, @DefaultCategoryId, @PurchaseOrderFileId, @CurrencyId, @CreateDate, @ISCC, @PartnerId, @PartnerName, @StateId, @CancellationState, @SalesCompletionItemId, @CompletionFileId, @SalesCompletionId, @SalesOrderItemId, @PCLOTVoucherNum); SELECT PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, Id, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, IsNewRow, Cells, Read, HasRows, FieldCount, CompletionByAmount, RemainQuantity, RemainAmount, Percent, CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum FROM dbo.PurchaseCompletionItem WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseCompletionItem (PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, CompletionByAmount, RemainQuantity, RemainAmount, Percent, CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum) VALUES (@PurchaseCompletionItemId, @PurchaseCompletionFileId, @TaxYearId, @VoucherNum, @UserId, @UserName, @CompletionDate, @Quantity, @Deleted, @MoveId, @PurchaseOrderItemId, @Inland, @Unrelated, @PurchaseCompletionId, @ProductId, @ProductName, @Measure, @IdentifierIn, @UnitPrice, @StockId, @ItemTotal, @AccrualAccountId, @ReferencePartNo, @ClientPartNo, @Valid, @CompletionByAmount, @RemainQuantity, @RemainAmount, @Percent, @CollectorId, @LedgerRelated, @StockRelated, @DefaultCategoryId, @PurchaseOrderFileId, @CurrencyId, @CreateDate, @ISCC, @PartnerId, @PartnerName, @StateId, @CancellationState, @SalesCompletionItemId, @CompletionFileId, @SalesCompletionId, @SalesOrderItemId, @PCLOTVoucherNum); SELECT PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, Id, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, CompletionByAmount, RemainQuantity, RemainAmount, Percent, CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum FROM dbo.PurchaseCompletionItem WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10668,11 +10578,6 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Valid", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Valid", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Read", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Read", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HasRows", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HasRows", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FieldCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FieldCount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionByAmount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionByAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemainQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RemainQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemainAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RemainAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10688,7 +10593,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SalesCompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesCompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SalesCompletionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10696,7 +10601,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PCLOTVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PCLOTVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseCompletionItem SET PurchaseCompletionItemId = @PurchaseCompletionItemId, PurchaseCompletionFileId = @PurchaseCompletionFileId, TaxYearId = @TaxYearId, VoucherNum = @VoucherNum, UserId = @UserId, UserName = @UserName, CompletionDate = @CompletionDate, Quantity = @Quantity, Deleted = @Deleted, MoveId = @MoveId, PurchaseOrderItemId = @PurchaseOrderItemId, Inland = @Inland, Unrelated = @Unrelated, PurchaseCompletionId = @PurchaseCompletionId, ProductId = @ProductId, ProductName = @ProductName, Measure = @Measure, IdentifierIn = @IdentifierIn, UnitPrice = @UnitPrice, StockId = @StockId, ItemTotal = @ItemTotal, AccrualAccountId = @AccrualAccountId, ReferencePartNo = @ReferencePartNo, ClientPartNo = @ClientPartNo, Valid = @Valid, IsNewRow = @IsNewRow, Cells = @Cells, Read = @Read, HasRows = @HasRows, FieldCount = @FieldCount, CompletionByAmount = @CompletionByAmount, RemainQuantity = @RemainQuantity, RemainAmount = @RemainAmount, Percent = @Percent, CollectorId = @CollectorId, LedgerRelated = @LedgerRelated, StockRelated = @StockRelated, DefaultCategoryId = @DefaultCategoryId, PurchaseOrderFileId = @PurchaseOrderFileId, CurrencyId = @CurrencyId, CreateDate = @CreateDate, ISCC = @ISCC, PartnerId = @PartnerId, PartnerName = @PartnerName, StateId = @StateId, CancellationState = @CancellationState, SalesCompletionItemId = @SalesCompletionItemId, CompletionFileId = @CompletionFileId, SalesCompletionId = @SalesCompletionId, SalesOrderItemId = @SalesOrderItemId, PCLOTVoucherNum = @PCLOTVoucherNum WHERE Id = @Original_Id; SELECT PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, Id, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, IsNewRow, Cells, Read, HasRows, FieldCount, CompletionByAmount, RemainQuantity, RemainAmount, Percent, CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum FROM dbo.PurchaseCompletionItem WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseCompletionItem SET PurchaseCompletionItemId = @PurchaseCompletionItemId, PurchaseCompletionFileId = @PurchaseCompletionFileId, TaxYearId = @TaxYearId, VoucherNum = @VoucherNum, UserId = @UserId, UserName = @UserName, CompletionDate = @CompletionDate, Quantity = @Quantity, Deleted = @Deleted, MoveId = @MoveId, PurchaseOrderItemId = @PurchaseOrderItemId, Inland = @Inland, Unrelated = @Unrelated, PurchaseCompletionId = @PurchaseCompletionId, ProductId = @ProductId, ProductName = @ProductName, Measure = @Measure, IdentifierIn = @IdentifierIn, UnitPrice = @UnitPrice, StockId = @StockId, ItemTotal = @ItemTotal, AccrualAccountId = @AccrualAccountId, ReferencePartNo = @ReferencePartNo, ClientPartNo = @ClientPartNo, Valid = @Valid, CompletionByAmount = @CompletionByAmount, RemainQuantity = @RemainQuantity, RemainAmount = @RemainAmount, Percent = @Percent, CollectorId = @CollectorId, LedgerRelated = @LedgerRelated, StockRelated = @StockRelated, DefaultCategoryId = @DefaultCategoryId, PurchaseOrderFileId = @PurchaseOrderFileId, CurrencyId = @CurrencyId, CreateDate = @CreateDate, ISCC = @ISCC, PartnerId = @PartnerId, PartnerName = @PartnerName, StateId = @StateId, CancellationState = @CancellationState, SalesCompletionItemId = @SalesCompletionItemId, CompletionFileId = @CompletionFileId, SalesCompletionId = @SalesCompletionId, SalesOrderItemId = @SalesOrderItemId, PCLOTVoucherNum = @PCLOTVoucherNum WHERE Id = @Original_Id; SELECT PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, Id, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, CompletionByAmount, RemainQuantity, RemainAmount, Percent, CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum FROM dbo.PurchaseCompletionItem WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10723,11 +10628,6 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Valid", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Valid", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Read", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Read", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HasRows", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HasRows", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FieldCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FieldCount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionByAmount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionByAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemainQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RemainQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemainAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RemainAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10743,7 +10643,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SalesCompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesCompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SalesCompletionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10763,7 +10663,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, Id, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, IsNewRow, Cells, Read, HasRows, FieldCount, CompletionByAmount, RemainQuantity, RemainAmount, Percent, CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum FROM dbo.PurchaseCompletionItem WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, Id, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, CompletionByAmount, RemainQuantity, RemainAmount, Percent, CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum FROM dbo.PurchaseCompletionItem WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10925,6 +10825,12 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Field", "Field");
             tableMapping.ColumnMappings.Add("Key", "Key");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.PurchaseCompletionItemCollector WHERE PurchaseCompletionItemId = @Original_PurchaseCompletionItemId AND CollectorId = @Original_CollectorId";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseCompletionItemCollector (PurchaseCompletionItemId, Amount, CollectorId, CategoryId, Percent, IsPercent, LedgerRelated, StockRelated, Field, Key) VALUES (@PurchaseCompletionItemId, @Amount, @CollectorId, @CategoryId, @Percent, @IsPercent, @LedgerRelated, @StockRelated, @Field, @Key)";
@@ -10939,6 +10845,20 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Field", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Field", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Key", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Key", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseCompletionItemCollector SET Amount = @Amount, CategoryId = @CategoryId, Percent = @Percent, IsPercent = @IsPercent, LedgerRelated = @LedgerRelated, StockRelated = @StockRelated, Field = @Field, Key = @Key WHERE PurchaseCompletionItemId = @Original_PurchaseCompletionItemId AND CollectorId = @Original_CollectorId";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Field", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Field", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Key", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Key", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11487,7 +11407,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11511,7 +11431,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12950,7 +12870,10 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelationLookup";
-            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("TypeName", "TypeName");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Created", "Created");
+            tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12964,7 +12887,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarRelationLookup WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT AvatarRelation.Name AS TypeName, ToAvatar.Name, AvatarRelation.Created, AvatarRelation.ToAvatarId FROM dbo.AvatarRelation INNER JOIN dbo.Avatar AS ToAvatar ON ToAvatar.Id = AvatarRelation.ToAvatarId WHERE AvatarRelation.FromAvatarId = (SELECT AvatarId FROM dbo.PurchaseCompletion WHERE Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13996,18 +13919,18 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT MixedAvatarId, MixedId FROM dbo.AvatarRelationMixed WHERE CompletionAvatarId = @CompletionAvatarId AND EntityTypeId = @EntityTypeId";
+            this._commandCollection[0].CommandText = "SELECT MixedAvatarId, MixedId FROM dbo.AvatarRelationMixed WHERE CompletionAvatarId = @CompletionAvatarId AND P1 = @P1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EntityTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseCompletionDataSet.AvatarRelationMixedDataTable dataTable, int CompletionAvatarId, int EntityTypeId) {
+        public virtual int Fill(PurchaseCompletionDataSet.AvatarRelationMixedDataTable dataTable, int CompletionAvatarId, int P1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionAvatarId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(EntityTypeId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(P1));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

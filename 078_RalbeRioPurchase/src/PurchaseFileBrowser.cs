@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
-using FieldColumn = Jalsanex.Custom.FieldColumn;
 using TextColumn = Jalsanex.Custom.TextColumn;
-using OrdinalColumn = Jalsanex.Custom.OrdinalColumn;
 using IdentityColumn = Jalsanex.Custom.IdentityColumn;
-using LongTextColumn = Jalsanex.Custom.LongTextColumn;
-using LocalText = RalbeRio.Resources.PurchaseLocalText;
+using LocalText = RalbeRio.Purchase.LocalText;
 
 namespace RalbeRio.Purchase
 {

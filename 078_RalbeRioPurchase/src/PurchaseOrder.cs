@@ -5,6 +5,7 @@ using System.Linq;
 using Jalsanex.Db;
 using RalbeRio.Data;
 using RalbeRio.Partner;
+using RalbeRio.Sales;
 using RalbeRio.Login;
 using RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters;
 using RalbeRio.Purchase;
@@ -100,7 +101,7 @@ namespace RalbeRio.Purchase
         /// <summary>
         /// Vevő adatrekordja
         /// </summary>
-        public RalbeRio.Partner.VoucherAddress VoucherAddress
+        public RalbeRio.Sales.VoucherAddress VoucherAddress
         {
             get { return mVoucherAddress; }
             private set { this.mVoucherAddress = value; }

@@ -80,11 +80,11 @@ namespace RalbeRio.Purchase {
         
         private PurchaseOrderListDataTable tablePurchaseOrderList;
         
+        private global::System.Data.DataRelation relationFK_PurchaseOrderItemCollector_PurchaseOrderItem;
+        
         private global::System.Data.DataRelation relationFK_PurchaseOrderItemProcurementItem_PurchaseOrderItem;
         
         private global::System.Data.DataRelation relationFK_PurchaseOrderItemProperty_PurchaseOrderItem;
-        
-        private global::System.Data.DataRelation relationFK_PurchaseOrderItemCollector_PurchaseOrderItem;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public PurchaseOrderDataSet() {
@@ -617,9 +617,9 @@ namespace RalbeRio.Purchase {
                     this.tablePurchaseOrderList.InitVars();
                 }
             }
+            this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = this.Relations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"];
             this.relationFK_PurchaseOrderItemProcurementItem_PurchaseOrderItem = this.Relations["FK_PurchaseOrderItemProcurementItem_PurchaseOrderItem"];
             this.relationFK_PurchaseOrderItemProperty_PurchaseOrderItem = this.Relations["FK_PurchaseOrderItemProperty_PurchaseOrderItem"];
-            this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = this.Relations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -696,6 +696,10 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tablePurchaseOrderProperty);
             this.tablePurchaseOrderList = new PurchaseOrderListDataTable();
             base.Tables.Add(this.tablePurchaseOrderList);
+            this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = new global::System.Data.DataRelation("FK_PurchaseOrderItemCollector_PurchaseOrderItem", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItemCollector.PurchaseOrderItemIdColumn}, false);
+            this.Relations.Add(this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem);
             this.relationFK_PurchaseOrderItemProcurementItem_PurchaseOrderItem = new global::System.Data.DataRelation("FK_PurchaseOrderItemProcurementItem_PurchaseOrderItem", new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItemProcurementItem.PurchaseOrderItemIdColumn}, false);
@@ -704,10 +708,6 @@ namespace RalbeRio.Purchase {
                         this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItemProperty.PurchaseOrderItemIdColumn}, false);
             this.Relations.Add(this.relationFK_PurchaseOrderItemProperty_PurchaseOrderItem);
-            this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = new global::System.Data.DataRelation("FK_PurchaseOrderItemCollector_PurchaseOrderItem", new global::System.Data.DataColumn[] {
-                        this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tablePurchaseOrderItemCollector.PurchaseOrderItemIdColumn}, false);
-            this.Relations.Add(this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem);
         }
         
         public delegate void PurchaseOrderRowChangeEventHandler(object sender, PurchaseOrderRowChangeEvent e);
@@ -833,11 +833,11 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnStatusId;
             
-            private global::System.Data.DataColumn columnSrcProjectId;
+            private global::System.Data.DataColumn columntimestamp;
             
             private global::System.Data.DataColumn columnName;
             
-            private global::System.Data.DataColumn columntimestamp;
+            private global::System.Data.DataColumn columnSrcProjectId;
             
             private global::System.Data.DataColumn columnInCoTermDocNr;
             
@@ -854,8 +854,6 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnExpectedPayementDelay;
             
             private global::System.Data.DataColumn columnLanguageId;
-            
-            private global::System.Data.DataColumn columnErrorText;
             
             private global::System.Data.DataColumn columnContoUserId;
             
@@ -874,14 +872,6 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnPurchaseOrderId;
             
             private global::System.Data.DataColumn columnIsDefault;
-            
-            private global::System.Data.DataColumn columnIsNewRow;
-            
-            private global::System.Data.DataColumn columnIndex;
-            
-            private global::System.Data.DataColumn columnCells;
-            
-            private global::System.Data.DataColumn columnHasValue;
             
             private global::System.Data.DataColumn columnPurchaseCompletionItemId;
             
@@ -1100,9 +1090,9 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SrcProjectIdColumn {
+            public global::System.Data.DataColumn timestampColumn {
                 get {
-                    return this.columnSrcProjectId;
+                    return this.columntimestamp;
                 }
             }
             
@@ -1114,9 +1104,9 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn timestampColumn {
+            public global::System.Data.DataColumn SrcProjectIdColumn {
                 get {
-                    return this.columntimestamp;
+                    return this.columnSrcProjectId;
                 }
             }
             
@@ -1173,13 +1163,6 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn LanguageIdColumn {
                 get {
                     return this.columnLanguageId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ErrorTextColumn {
-                get {
-                    return this.columnErrorText;
                 }
             }
             
@@ -1243,34 +1226,6 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsNewRowColumn {
-                get {
-                    return this.columnIsNewRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IndexColumn {
-                get {
-                    return this.columnIndex;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellsColumn {
-                get {
-                    return this.columnCells;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HasValueColumn {
-                get {
-                    return this.columnHasValue;
                 }
             }
             
@@ -1387,10 +1342,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderRow AddPurchaseOrderRow(int Id, int PurchaseOrderFileId, int TaxYearId, string VoucherNum, string CurrencyId, int UserId, string UserName, global::System.DateTime CreateDate, string ISCC, int PartnerId, string PartnerName, int StateId, string CancellationState, int AvatarId, global::System.DateTime OrderDate, int TransactionTypeId, decimal OrderValue, global::System.DateTime ExpectedPayementDate, int TypeId, string HeadNote, string FootNote, int OrdinalNumber, bool ExternalMaintained, int StatusId, int SrcProjectId, string Name, byte[] timestamp, string InCoTermDocNr, string InCoTermDst, string InCoTermSrc, int TransportModeId, int InCoTermId, global::System.DateTime DueDate, string ExpectedPayementDelay, string LanguageId, string ErrorText, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderItemId, decimal UnitPrice, string Value, decimal Quantity, int PurchaseOrderId, bool IsDefault, bool IsNewRow, int Index, string Cells, bool HasValue, int PurchaseCompletionItemId, int PurchaseCompletionFileId, global::System.DateTime CompletionDate, bool Deleted, int MoveId, int PurchaseCompletionId, int SalesCompletionItemId, int CompletionFileId, int SalesCompletionId, int SalesOrderItemId, string PCLOTVoucherNum, int DepartmentId) {
+            public PurchaseOrderRow AddPurchaseOrderRow(int PurchaseOrderFileId, int TaxYearId, string VoucherNum, string CurrencyId, int UserId, string UserName, global::System.DateTime CreateDate, string ISCC, int PartnerId, string PartnerName, int StateId, int CancellationState, int AvatarId, global::System.DateTime OrderDate, int TransactionTypeId, decimal OrderValue, global::System.DateTime ExpectedPayementDate, int TypeId, string HeadNote, string FootNote, int OrdinalNumber, bool ExternalMaintained, int StatusId, byte[] timestamp, string Name, int SrcProjectId, string InCoTermDocNr, string InCoTermDst, string InCoTermSrc, int TransportModeId, int InCoTermId, global::System.DateTime DueDate, string ExpectedPayementDelay, string LanguageId, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderItemId, decimal UnitPrice, string Value, decimal Quantity, int PurchaseOrderId, bool IsDefault, int PurchaseCompletionItemId, int PurchaseCompletionFileId, global::System.DateTime CompletionDate, bool Deleted, int MoveId, int PurchaseCompletionId, int SalesCompletionItemId, int CompletionFileId, int SalesCompletionId, int SalesOrderItemId, string PCLOTVoucherNum, int DepartmentId) {
                 PurchaseOrderRow rowPurchaseOrderRow = ((PurchaseOrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id,
+                        null,
                         PurchaseOrderFileId,
                         TaxYearId,
                         VoucherNum,
@@ -1414,9 +1369,9 @@ namespace RalbeRio.Purchase {
                         OrdinalNumber,
                         ExternalMaintained,
                         StatusId,
-                        SrcProjectId,
-                        Name,
                         timestamp,
+                        Name,
+                        SrcProjectId,
                         InCoTermDocNr,
                         InCoTermDst,
                         InCoTermSrc,
@@ -1425,7 +1380,6 @@ namespace RalbeRio.Purchase {
                         DueDate,
                         ExpectedPayementDelay,
                         LanguageId,
-                        ErrorText,
                         ContoUserId,
                         NeedEmail,
                         EmailAddress,
@@ -1435,10 +1389,6 @@ namespace RalbeRio.Purchase {
                         Quantity,
                         PurchaseOrderId,
                         IsDefault,
-                        IsNewRow,
-                        Index,
-                        Cells,
-                        HasValue,
                         PurchaseCompletionItemId,
                         PurchaseCompletionFileId,
                         CompletionDate,
@@ -1500,9 +1450,9 @@ namespace RalbeRio.Purchase {
                 this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
                 this.columnExternalMaintained = base.Columns["ExternalMaintained"];
                 this.columnStatusId = base.Columns["StatusId"];
-                this.columnSrcProjectId = base.Columns["SrcProjectId"];
-                this.columnName = base.Columns["Name"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnName = base.Columns["Name"];
+                this.columnSrcProjectId = base.Columns["SrcProjectId"];
                 this.columnInCoTermDocNr = base.Columns["InCoTermDocNr"];
                 this.columnInCoTermDst = base.Columns["InCoTermDst"];
                 this.columnInCoTermSrc = base.Columns["InCoTermSrc"];
@@ -1511,7 +1461,6 @@ namespace RalbeRio.Purchase {
                 this.columnDueDate = base.Columns["DueDate"];
                 this.columnExpectedPayementDelay = base.Columns["ExpectedPayementDelay"];
                 this.columnLanguageId = base.Columns["LanguageId"];
-                this.columnErrorText = base.Columns["ErrorText"];
                 this.columnContoUserId = base.Columns["ContoUserId"];
                 this.columnNeedEmail = base.Columns["NeedEmail"];
                 this.columnEmailAddress = base.Columns["EmailAddress"];
@@ -1521,10 +1470,6 @@ namespace RalbeRio.Purchase {
                 this.columnQuantity = base.Columns["Quantity"];
                 this.columnPurchaseOrderId = base.Columns["PurchaseOrderId"];
                 this.columnIsDefault = base.Columns["IsDefault"];
-                this.columnIsNewRow = base.Columns["IsNewRow"];
-                this.columnIndex = base.Columns["Index"];
-                this.columnCells = base.Columns["Cells"];
-                this.columnHasValue = base.Columns["HasValue"];
                 this.columnPurchaseCompletionItemId = base.Columns["PurchaseCompletionItemId"];
                 this.columnPurchaseCompletionFileId = base.Columns["PurchaseCompletionFileId"];
                 this.columnCompletionDate = base.Columns["CompletionDate"];
@@ -1565,7 +1510,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPartnerName);
                 this.columnStateId = new global::System.Data.DataColumn("StateId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStateId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
@@ -1589,12 +1534,12 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnExternalMaintained);
                 this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatusId);
-                this.columnSrcProjectId = new global::System.Data.DataColumn("SrcProjectId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSrcProjectId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnSrcProjectId = new global::System.Data.DataColumn("SrcProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcProjectId);
                 this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermDocNr);
                 this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
@@ -1611,8 +1556,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnExpectedPayementDelay);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
-                this.columnErrorText = new global::System.Data.DataColumn("ErrorText", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErrorText);
                 this.columnContoUserId = new global::System.Data.DataColumn("ContoUserId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContoUserId);
                 this.columnNeedEmail = new global::System.Data.DataColumn("NeedEmail", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -1631,14 +1574,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPurchaseOrderId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
-                this.columnIsNewRow = new global::System.Data.DataColumn("IsNewRow", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsNewRow);
-                this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIndex);
-                this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCells);
-                this.columnHasValue = new global::System.Data.DataColumn("HasValue", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHasValue);
                 this.columnPurchaseCompletionItemId = new global::System.Data.DataColumn("PurchaseCompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseCompletionItemId);
                 this.columnPurchaseCompletionFileId = new global::System.Data.DataColumn("PurchaseCompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1665,6 +1600,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnDepartmentId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1911,10 +1849,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrder.CancellationStateColumn]));
+                        return ((int)(this[this.tablePurchaseOrder.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'PurchaseOrder\' is DBNull.", e);
@@ -2091,17 +2029,17 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int SrcProjectId {
+            public byte[] timestamp {
                 get {
                     try {
-                        return ((int)(this[this.tablePurchaseOrder.SrcProjectIdColumn]));
+                        return ((byte[])(this[this.tablePurchaseOrder.timestampColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SrcProjectId\' in table \'PurchaseOrder\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'PurchaseOrder\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablePurchaseOrder.SrcProjectIdColumn] = value;
+                    this[this.tablePurchaseOrder.timestampColumn] = value;
                 }
             }
             
@@ -2121,17 +2059,17 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte[] timestamp {
+            public int SrcProjectId {
                 get {
                     try {
-                        return ((byte[])(this[this.tablePurchaseOrder.timestampColumn]));
+                        return ((int)(this[this.tablePurchaseOrder.SrcProjectIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'PurchaseOrder\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcProjectId\' in table \'PurchaseOrder\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablePurchaseOrder.timestampColumn] = value;
+                    this[this.tablePurchaseOrder.SrcProjectIdColumn] = value;
                 }
             }
             
@@ -2252,21 +2190,6 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tablePurchaseOrder.LanguageIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ErrorText {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrder.ErrorTextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorText\' in table \'PurchaseOrder\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrder.ErrorTextColumn] = value;
                 }
             }
             
@@ -2402,66 +2325,6 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tablePurchaseOrder.IsDefaultColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNewRow {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrder.IsNewRowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsNewRow\' in table \'PurchaseOrder\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrder.IsNewRowColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Index {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrder.IndexColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Index\' in table \'PurchaseOrder\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrder.IndexColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Cells {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrder.CellsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Cells\' in table \'PurchaseOrder\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrder.CellsColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool HasValue {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrder.HasValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HasValue\' in table \'PurchaseOrder\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrder.HasValueColumn] = value;
                 }
             }
             
@@ -2876,13 +2739,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSrcProjectIdNull() {
-                return this.IsNull(this.tablePurchaseOrder.SrcProjectIdColumn);
+            public bool IstimestampNull() {
+                return this.IsNull(this.tablePurchaseOrder.timestampColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSrcProjectIdNull() {
-                this[this.tablePurchaseOrder.SrcProjectIdColumn] = global::System.Convert.DBNull;
+            public void SettimestampNull() {
+                this[this.tablePurchaseOrder.timestampColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2896,13 +2759,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IstimestampNull() {
-                return this.IsNull(this.tablePurchaseOrder.timestampColumn);
+            public bool IsSrcProjectIdNull() {
+                return this.IsNull(this.tablePurchaseOrder.SrcProjectIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SettimestampNull() {
-                this[this.tablePurchaseOrder.timestampColumn] = global::System.Convert.DBNull;
+            public void SetSrcProjectIdNull() {
+                this[this.tablePurchaseOrder.SrcProjectIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2983,16 +2846,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLanguageIdNull() {
                 this[this.tablePurchaseOrder.LanguageIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsErrorTextNull() {
-                return this.IsNull(this.tablePurchaseOrder.ErrorTextColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetErrorTextNull() {
-                this[this.tablePurchaseOrder.ErrorTextColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3083,46 +2936,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDefaultNull() {
                 this[this.tablePurchaseOrder.IsDefaultColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsNewRowNull() {
-                return this.IsNull(this.tablePurchaseOrder.IsNewRowColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsNewRowNull() {
-                this[this.tablePurchaseOrder.IsNewRowColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIndexNull() {
-                return this.IsNull(this.tablePurchaseOrder.IndexColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIndexNull() {
-                this[this.tablePurchaseOrder.IndexColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCellsNull() {
-                return this.IsNull(this.tablePurchaseOrder.CellsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCellsNull() {
-                this[this.tablePurchaseOrder.CellsColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsHasValueNull() {
-                return this.IsNull(this.tablePurchaseOrder.HasValueColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetHasValueNull() {
-                this[this.tablePurchaseOrder.HasValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3341,14 +3154,6 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnValue;
             
             private global::System.Data.DataColumn columnClientPartNo;
-            
-            private global::System.Data.DataColumn columnErrorText;
-            
-            private global::System.Data.DataColumn columnIsNewRow;
-            
-            private global::System.Data.DataColumn columnIndex;
-            
-            private global::System.Data.DataColumn columnCells;
             
             private global::System.Data.DataColumn columnAccrualAccountId;
             
@@ -3608,34 +3413,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ErrorTextColumn {
-                get {
-                    return this.columnErrorText;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsNewRowColumn {
-                get {
-                    return this.columnIsNewRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IndexColumn {
-                get {
-                    return this.columnIndex;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellsColumn {
-                get {
-                    return this.columnCells;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccrualAccountIdColumn {
                 get {
                     return this.columnAccrualAccountId;
@@ -3769,7 +3546,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderItemRow AddPurchaseOrderItemRow(int HookId, global::System.DateTime DueDate, int PurchaseOrderItemId, int ProductId, string Name, decimal Quantity, decimal UnitPrice, int PurchaseOrderId, int Id, int AvatarId, string ReferencePartNo, string Measure, decimal PlannedQuantity, int StockId, string Completable, int OrdinalNumber, int CollectorId, decimal Percent, int CategoryId, bool LedgerRelated, decimal Amount, bool IsDefault, int SrcAvatarId, bool IsPercent, int EmployeeId, string Title, string Channel, string Value, string ClientPartNo, string ErrorText, bool IsNewRow, int Index, string Cells, int AccrualAccountId, string Note, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderFileId, string CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int EnquiryItemId) {
+            public PurchaseOrderItemRow AddPurchaseOrderItemRow(int HookId, global::System.DateTime DueDate, int PurchaseOrderItemId, int ProductId, string Name, decimal Quantity, decimal UnitPrice, int PurchaseOrderId, int AvatarId, string ReferencePartNo, string Measure, decimal PlannedQuantity, int StockId, string Completable, int OrdinalNumber, int CollectorId, decimal Percent, int CategoryId, bool LedgerRelated, decimal Amount, bool IsDefault, int SrcAvatarId, bool IsPercent, int EmployeeId, string Title, string Channel, decimal Value, string ClientPartNo, int AccrualAccountId, string Note, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderFileId, int CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int EnquiryItemId) {
                 PurchaseOrderItemRow rowPurchaseOrderItemRow = ((PurchaseOrderItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         HookId,
@@ -3780,7 +3557,7 @@ namespace RalbeRio.Purchase {
                         Quantity,
                         UnitPrice,
                         PurchaseOrderId,
-                        Id,
+                        null,
                         AvatarId,
                         ReferencePartNo,
                         Measure,
@@ -3801,10 +3578,6 @@ namespace RalbeRio.Purchase {
                         Channel,
                         Value,
                         ClientPartNo,
-                        ErrorText,
-                        IsNewRow,
-                        Index,
-                        Cells,
                         AccrualAccountId,
                         Note,
                         ContoUserId,
@@ -3874,10 +3647,6 @@ namespace RalbeRio.Purchase {
                 this.columnChannel = base.Columns["Channel"];
                 this.columnValue = base.Columns["Value"];
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
-                this.columnErrorText = base.Columns["ErrorText"];
-                this.columnIsNewRow = base.Columns["IsNewRow"];
-                this.columnIndex = base.Columns["Index"];
-                this.columnCells = base.Columns["Cells"];
                 this.columnAccrualAccountId = base.Columns["AccrualAccountId"];
                 this.columnNote = base.Columns["Note"];
                 this.columnContoUserId = base.Columns["ContoUserId"];
@@ -3951,18 +3720,10 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTitle);
                 this.columnChannel = new global::System.Data.DataColumn("Channel", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannel);
-                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
                 this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientPartNo);
-                this.columnErrorText = new global::System.Data.DataColumn("ErrorText", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErrorText);
-                this.columnIsNewRow = new global::System.Data.DataColumn("IsNewRow", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsNewRow);
-                this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIndex);
-                this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCells);
                 this.columnAccrualAccountId = new global::System.Data.DataColumn("AccrualAccountId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccrualAccountId);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
@@ -3975,7 +3736,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnEmailAddress);
                 this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderFileId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExternalMaintained);
@@ -3995,6 +3756,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnEnquiryItemId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -4466,10 +4230,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Value {
+            public decimal Value {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderItem.ValueColumn]));
+                        return ((decimal)(this[this.tablePurchaseOrderItem.ValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'PurchaseOrderItem\' is DBNull.", e);
@@ -4492,66 +4256,6 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tablePurchaseOrderItem.ClientPartNoColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ErrorText {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderItem.ErrorTextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorText\' in table \'PurchaseOrderItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderItem.ErrorTextColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNewRow {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderItem.IsNewRowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsNewRow\' in table \'PurchaseOrderItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderItem.IsNewRowColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Index {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderItem.IndexColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Index\' in table \'PurchaseOrderItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderItem.IndexColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Cells {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderItem.CellsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Cells\' in table \'PurchaseOrderItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderItem.CellsColumn] = value;
                 }
             }
             
@@ -4646,10 +4350,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderItem.CancellationStateColumn]));
+                        return ((int)(this[this.tablePurchaseOrderItem.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'PurchaseOrderItem\' is DBNull.", e);
@@ -5061,46 +4765,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsErrorTextNull() {
-                return this.IsNull(this.tablePurchaseOrderItem.ErrorTextColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetErrorTextNull() {
-                this[this.tablePurchaseOrderItem.ErrorTextColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsNewRowNull() {
-                return this.IsNull(this.tablePurchaseOrderItem.IsNewRowColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsNewRowNull() {
-                this[this.tablePurchaseOrderItem.IsNewRowColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIndexNull() {
-                return this.IsNull(this.tablePurchaseOrderItem.IndexColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIndexNull() {
-                this[this.tablePurchaseOrderItem.IndexColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCellsNull() {
-                return this.IsNull(this.tablePurchaseOrderItem.CellsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCellsNull() {
-                this[this.tablePurchaseOrderItem.CellsColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccrualAccountIdNull() {
                 return this.IsNull(this.tablePurchaseOrderItem.AccrualAccountIdColumn);
             }
@@ -5251,6 +4915,16 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PurchaseOrderItemCollectorRow[] GetPurchaseOrderItemCollectorRows() {
+                if ((this.Table.ChildRelations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"] == null)) {
+                    return new PurchaseOrderItemCollectorRow[0];
+                }
+                else {
+                    return ((PurchaseOrderItemCollectorRow[])(base.GetChildRows(this.Table.ChildRelations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderItemProcurementItemRow[] GetPurchaseOrderItemProcurementItemRows() {
                 if ((this.Table.ChildRelations["FK_PurchaseOrderItemProcurementItem_PurchaseOrderItem"] == null)) {
                     return new PurchaseOrderItemProcurementItemRow[0];
@@ -5267,16 +4941,6 @@ namespace RalbeRio.Purchase {
                 }
                 else {
                     return ((PurchaseOrderItemPropertyRow[])(base.GetChildRows(this.Table.ChildRelations["FK_PurchaseOrderItemProperty_PurchaseOrderItem"])));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderItemCollectorRow[] GetPurchaseOrderItemCollectorRows() {
-                if ((this.Table.ChildRelations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"] == null)) {
-                    return new PurchaseOrderItemCollectorRow[0];
-                }
-                else {
-                    return ((PurchaseOrderItemCollectorRow[])(base.GetChildRows(this.Table.ChildRelations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"])));
                 }
             }
             
@@ -6078,14 +5742,6 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnIsDefault;
             
-            private global::System.Data.DataColumn columnErrorText;
-            
-            private global::System.Data.DataColumn columnIsNewRow;
-            
-            private global::System.Data.DataColumn columnIndex;
-            
-            private global::System.Data.DataColumn columnCells;
-            
             private global::System.Data.DataColumn columnSrcAvatarId;
             
             private global::System.Data.DataColumn columnCollectorName;
@@ -6327,34 +5983,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ErrorTextColumn {
-                get {
-                    return this.columnErrorText;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsNewRowColumn {
-                get {
-                    return this.columnIsNewRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IndexColumn {
-                get {
-                    return this.columnIndex;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellsColumn {
-                get {
-                    return this.columnCells;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SrcAvatarIdColumn {
                 get {
                     return this.columnSrcAvatarId;
@@ -6404,7 +6032,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderItemPropertyRow AddPurchaseOrderItemPropertyRow(PurchaseOrderItemRow parentPurchaseOrderItemByFK_PurchaseOrderItemProperty_PurchaseOrderItem, int PropertyId, string Name, string Value, int CompletionItemId, decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int ContoUserId, bool NeedEmail, string EmailAddress, decimal UnitPrice, decimal Quantity, int OrdinalNumber, int PurchaseOrderFileId, string CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int Id, int PurchaseOrderId, bool IsDefault, string ErrorText, bool IsNewRow, int Index, string Cells, int SrcAvatarId, string CollectorName, string CategoryName) {
+            public PurchaseOrderItemPropertyRow AddPurchaseOrderItemPropertyRow(PurchaseOrderItemRow parentPurchaseOrderItemByFK_PurchaseOrderItemProperty_PurchaseOrderItem, int PropertyId, string Name, string Value, int CompletionItemId, decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int ContoUserId, bool NeedEmail, string EmailAddress, decimal UnitPrice, decimal Quantity, int OrdinalNumber, int PurchaseOrderFileId, int CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int Id, int PurchaseOrderId, bool IsDefault, int SrcAvatarId, string CollectorName, string CategoryName) {
                 PurchaseOrderItemPropertyRow rowPurchaseOrderItemPropertyRow = ((PurchaseOrderItemPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -6437,10 +6065,6 @@ namespace RalbeRio.Purchase {
                         Id,
                         PurchaseOrderId,
                         IsDefault,
-                        ErrorText,
-                        IsNewRow,
-                        Index,
-                        Cells,
                         SrcAvatarId,
                         CollectorName,
                         CategoryName};
@@ -6502,10 +6126,6 @@ namespace RalbeRio.Purchase {
                 this.columnId = base.Columns["Id"];
                 this.columnPurchaseOrderId = base.Columns["PurchaseOrderId"];
                 this.columnIsDefault = base.Columns["IsDefault"];
-                this.columnErrorText = base.Columns["ErrorText"];
-                this.columnIsNewRow = base.Columns["IsNewRow"];
-                this.columnIndex = base.Columns["Index"];
-                this.columnCells = base.Columns["Cells"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnCollectorName = base.Columns["CollectorName"];
                 this.columnCategoryName = base.Columns["CategoryName"];
@@ -6551,7 +6171,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnOrdinalNumber);
                 this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderFileId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExternalMaintained);
@@ -6573,14 +6193,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPurchaseOrderId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
-                this.columnErrorText = new global::System.Data.DataColumn("ErrorText", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErrorText);
-                this.columnIsNewRow = new global::System.Data.DataColumn("IsNewRow", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsNewRow);
-                this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIndex);
-                this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCells);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnCollectorName = new global::System.Data.DataColumn("CollectorName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -6945,10 +6557,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderItemProperty.CancellationStateColumn]));
+                        return ((int)(this[this.tablePurchaseOrderItemProperty.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'PurchaseOrderItemProperty\' is DBNull.", e);
@@ -7101,66 +6713,6 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tablePurchaseOrderItemProperty.IsDefaultColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ErrorText {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderItemProperty.ErrorTextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorText\' in table \'PurchaseOrderItemProperty\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderItemProperty.ErrorTextColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNewRow {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderItemProperty.IsNewRowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsNewRow\' in table \'PurchaseOrderItemProperty\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderItemProperty.IsNewRowColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Index {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderItemProperty.IndexColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Index\' in table \'PurchaseOrderItemProperty\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderItemProperty.IndexColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Cells {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderItemProperty.CellsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Cells\' in table \'PurchaseOrderItemProperty\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderItemProperty.CellsColumn] = value;
                 }
             }
             
@@ -7507,46 +7059,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDefaultNull() {
                 this[this.tablePurchaseOrderItemProperty.IsDefaultColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsErrorTextNull() {
-                return this.IsNull(this.tablePurchaseOrderItemProperty.ErrorTextColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetErrorTextNull() {
-                this[this.tablePurchaseOrderItemProperty.ErrorTextColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsNewRowNull() {
-                return this.IsNull(this.tablePurchaseOrderItemProperty.IsNewRowColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsNewRowNull() {
-                this[this.tablePurchaseOrderItemProperty.IsNewRowColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIndexNull() {
-                return this.IsNull(this.tablePurchaseOrderItemProperty.IndexColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIndexNull() {
-                this[this.tablePurchaseOrderItemProperty.IndexColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCellsNull() {
-                return this.IsNull(this.tablePurchaseOrderItemProperty.CellsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCellsNull() {
-                this[this.tablePurchaseOrderItemProperty.CellsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8191,14 +7703,6 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnPurchaseOrderItemId;
             
-            private global::System.Data.DataColumn columnErrorText;
-            
-            private global::System.Data.DataColumn columnIsNewRow;
-            
-            private global::System.Data.DataColumn columnIndex;
-            
-            private global::System.Data.DataColumn columnCells;
-            
             private global::System.Data.DataColumn columnStockRelated;
             
             private global::System.Data.DataColumn columnPropertyId;
@@ -8411,34 +7915,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ErrorTextColumn {
-                get {
-                    return this.columnErrorText;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsNewRowColumn {
-                get {
-                    return this.columnIsNewRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IndexColumn {
-                get {
-                    return this.columnIndex;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellsColumn {
-                get {
-                    return this.columnCells;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StockRelatedColumn {
                 get {
                     return this.columnStockRelated;
@@ -8509,7 +7985,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderEmployeeRow AddPurchaseOrderEmployeeRow(int SrcAvatarId, decimal Amount, int CollectorId, int CategoryId, bool IsPercent, decimal Percent, bool LedgerRelated, int StockId, int ProductId, string Name, int PurchaseOrderId, int EmployeeId, string Title, string Channel, bool IsDefault, string Value, decimal UnitPrice, decimal Quantity, int OrdinalNumber, string Measure, string Completable, int Id, string ReferencePartNo, string ClientPartNo, int PurchaseOrderItemId, string ErrorText, bool IsNewRow, int Index, string Cells, string StockRelated, int PropertyId, string HeadNote, string FootNote, global::System.DateTime DueDate, string Note) {
+            public PurchaseOrderEmployeeRow AddPurchaseOrderEmployeeRow(int SrcAvatarId, decimal Amount, int CollectorId, int CategoryId, bool IsPercent, decimal Percent, bool LedgerRelated, int StockId, int ProductId, string Name, int PurchaseOrderId, int EmployeeId, string Title, string Channel, bool IsDefault, string Value, decimal UnitPrice, decimal Quantity, int OrdinalNumber, string Measure, string Completable, int Id, string ReferencePartNo, string ClientPartNo, int PurchaseOrderItemId, string StockRelated, int PropertyId, string HeadNote, string FootNote, global::System.DateTime DueDate, string Note) {
                 PurchaseOrderEmployeeRow rowPurchaseOrderEmployeeRow = ((PurchaseOrderEmployeeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         SrcAvatarId,
@@ -8537,10 +8013,6 @@ namespace RalbeRio.Purchase {
                         ReferencePartNo,
                         ClientPartNo,
                         PurchaseOrderItemId,
-                        ErrorText,
-                        IsNewRow,
-                        Index,
-                        Cells,
                         StockRelated,
                         PropertyId,
                         HeadNote,
@@ -8597,10 +8069,6 @@ namespace RalbeRio.Purchase {
                 this.columnReferencePartNo = base.Columns["ReferencePartNo"];
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
                 this.columnPurchaseOrderItemId = base.Columns["PurchaseOrderItemId"];
-                this.columnErrorText = base.Columns["ErrorText"];
-                this.columnIsNewRow = base.Columns["IsNewRow"];
-                this.columnIndex = base.Columns["Index"];
-                this.columnCells = base.Columns["Cells"];
                 this.columnStockRelated = base.Columns["StockRelated"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnHeadNote = base.Columns["HeadNote"];
@@ -8661,14 +8129,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnClientPartNo);
                 this.columnPurchaseOrderItemId = new global::System.Data.DataColumn("PurchaseOrderItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderItemId);
-                this.columnErrorText = new global::System.Data.DataColumn("ErrorText", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErrorText);
-                this.columnIsNewRow = new global::System.Data.DataColumn("IsNewRow", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsNewRow);
-                this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIndex);
-                this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCells);
                 this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnPropertyId = new global::System.Data.DataColumn("PropertyId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -9124,66 +8584,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ErrorText {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderEmployee.ErrorTextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorText\' in table \'PurchaseOrderEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderEmployee.ErrorTextColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNewRow {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderEmployee.IsNewRowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsNewRow\' in table \'PurchaseOrderEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderEmployee.IsNewRowColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Index {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderEmployee.IndexColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Index\' in table \'PurchaseOrderEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderEmployee.IndexColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Cells {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderEmployee.CellsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Cells\' in table \'PurchaseOrderEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderEmployee.CellsColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string StockRelated {
                 get {
                     try {
@@ -9511,46 +8911,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseOrderItemIdNull() {
                 this[this.tablePurchaseOrderEmployee.PurchaseOrderItemIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsErrorTextNull() {
-                return this.IsNull(this.tablePurchaseOrderEmployee.ErrorTextColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetErrorTextNull() {
-                this[this.tablePurchaseOrderEmployee.ErrorTextColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsNewRowNull() {
-                return this.IsNull(this.tablePurchaseOrderEmployee.IsNewRowColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsNewRowNull() {
-                this[this.tablePurchaseOrderEmployee.IsNewRowColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIndexNull() {
-                return this.IsNull(this.tablePurchaseOrderEmployee.IndexColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIndexNull() {
-                this[this.tablePurchaseOrderEmployee.IndexColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCellsNull() {
-                return this.IsNull(this.tablePurchaseOrderEmployee.CellsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCellsNull() {
-                this[this.tablePurchaseOrderEmployee.CellsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11361,14 +10721,6 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnPurchaseOrderItemId;
             
-            private global::System.Data.DataColumn columnErrorText;
-            
-            private global::System.Data.DataColumn columnIsNewRow;
-            
-            private global::System.Data.DataColumn columnIndex;
-            
-            private global::System.Data.DataColumn columnCells;
-            
             private global::System.Data.DataColumn columnContoUserId;
             
             private global::System.Data.DataColumn columnNeedEmail;
@@ -11593,34 +10945,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ErrorTextColumn {
-                get {
-                    return this.columnErrorText;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsNewRowColumn {
-                get {
-                    return this.columnIsNewRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IndexColumn {
-                get {
-                    return this.columnIndex;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellsColumn {
-                get {
-                    return this.columnCells;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContoUserIdColumn {
                 get {
                     return this.columnContoUserId;
@@ -11733,7 +11057,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderTemplateNameRow AddPurchaseOrderTemplateNameRow(bool IsDefault, int SrcAvatarId, decimal Amount, int CollectorId, int CategoryId, bool IsPercent, decimal Percent, bool LedgerRelated, int StockId, int ProductId, string Name, int PurchaseOrderId, int EmployeeId, string Title, string Channel, string Value, decimal UnitPrice, decimal Quantity, int OrdinalNumber, string Measure, string Completable, int Id, string ReferencePartNo, string ClientPartNo, int PurchaseOrderItemId, string ErrorText, bool IsNewRow, int Index, string Cells, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderFileId, string CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId) {
+            public PurchaseOrderTemplateNameRow AddPurchaseOrderTemplateNameRow(bool IsDefault, int SrcAvatarId, decimal Amount, int CollectorId, int CategoryId, bool IsPercent, decimal Percent, bool LedgerRelated, int StockId, int ProductId, string Name, int PurchaseOrderId, int EmployeeId, string Title, string Channel, string Value, decimal UnitPrice, decimal Quantity, int OrdinalNumber, string Measure, string Completable, int Id, string ReferencePartNo, string ClientPartNo, int PurchaseOrderItemId, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderFileId, string CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId) {
                 PurchaseOrderTemplateNameRow rowPurchaseOrderTemplateNameRow = ((PurchaseOrderTemplateNameRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         IsDefault,
@@ -11761,10 +11085,6 @@ namespace RalbeRio.Purchase {
                         ReferencePartNo,
                         ClientPartNo,
                         PurchaseOrderItemId,
-                        ErrorText,
-                        IsNewRow,
-                        Index,
-                        Cells,
                         ContoUserId,
                         NeedEmail,
                         EmailAddress,
@@ -11827,10 +11147,6 @@ namespace RalbeRio.Purchase {
                 this.columnReferencePartNo = base.Columns["ReferencePartNo"];
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
                 this.columnPurchaseOrderItemId = base.Columns["PurchaseOrderItemId"];
-                this.columnErrorText = base.Columns["ErrorText"];
-                this.columnIsNewRow = base.Columns["IsNewRow"];
-                this.columnIndex = base.Columns["Index"];
-                this.columnCells = base.Columns["Cells"];
                 this.columnContoUserId = base.Columns["ContoUserId"];
                 this.columnNeedEmail = base.Columns["NeedEmail"];
                 this.columnEmailAddress = base.Columns["EmailAddress"];
@@ -11897,14 +11213,6 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnClientPartNo);
                 this.columnPurchaseOrderItemId = new global::System.Data.DataColumn("PurchaseOrderItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderItemId);
-                this.columnErrorText = new global::System.Data.DataColumn("ErrorText", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErrorText);
-                this.columnIsNewRow = new global::System.Data.DataColumn("IsNewRow", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsNewRow);
-                this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIndex);
-                this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCells);
                 this.columnContoUserId = new global::System.Data.DataColumn("ContoUserId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContoUserId);
                 this.columnNeedEmail = new global::System.Data.DataColumn("NeedEmail", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -12372,66 +11680,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ErrorText {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderTemplateName.ErrorTextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorText\' in table \'PurchaseOrderTemplateName\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderTemplateName.ErrorTextColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNewRow {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderTemplateName.IsNewRowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsNewRow\' in table \'PurchaseOrderTemplateName\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderTemplateName.IsNewRowColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Index {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderTemplateName.IndexColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Index\' in table \'PurchaseOrderTemplateName\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderTemplateName.IndexColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Cells {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderTemplateName.CellsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Cells\' in table \'PurchaseOrderTemplateName\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderTemplateName.CellsColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContoUserId {
                 get {
                     try {
@@ -12849,46 +12097,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseOrderItemIdNull() {
                 this[this.tablePurchaseOrderTemplateName.PurchaseOrderItemIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsErrorTextNull() {
-                return this.IsNull(this.tablePurchaseOrderTemplateName.ErrorTextColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetErrorTextNull() {
-                this[this.tablePurchaseOrderTemplateName.ErrorTextColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsNewRowNull() {
-                return this.IsNull(this.tablePurchaseOrderTemplateName.IsNewRowColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsNewRowNull() {
-                this[this.tablePurchaseOrderTemplateName.IsNewRowColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIndexNull() {
-                return this.IsNull(this.tablePurchaseOrderTemplateName.IndexColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIndexNull() {
-                this[this.tablePurchaseOrderTemplateName.IndexColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCellsNull() {
-                return this.IsNull(this.tablePurchaseOrderTemplateName.CellsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCellsNull() {
-                this[this.tablePurchaseOrderTemplateName.CellsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15087,7 +14295,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int Id, string VoucherFormat, string VoucherDigits, string VoucherShortYearNumber, string VoucherSepFirst, string VoucherSepLast, int YearNum, int SalesExchanceType) {
+            public TaxYearRow AddTaxYearRow(int Id, int VoucherFormat, int VoucherDigits, bool VoucherShortYearNumber, string VoucherSepFirst, string VoucherSepLast, int YearNum, int SalesExchanceType) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -15137,11 +14345,11 @@ namespace RalbeRio.Purchase {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnVoucherFormat = new global::System.Data.DataColumn("VoucherFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherFormat = new global::System.Data.DataColumn("VoucherFormat", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherFormat);
-                this.columnVoucherDigits = new global::System.Data.DataColumn("VoucherDigits", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherDigits = new global::System.Data.DataColumn("VoucherDigits", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherDigits);
-                this.columnVoucherShortYearNumber = new global::System.Data.DataColumn("VoucherShortYearNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherShortYearNumber = new global::System.Data.DataColumn("VoucherShortYearNumber", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherShortYearNumber);
                 this.columnVoucherSepFirst = new global::System.Data.DataColumn("VoucherSepFirst", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSepFirst);
@@ -15234,10 +14442,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherFormat {
+            public int VoucherFormat {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.VoucherFormatColumn]));
+                        return ((int)(this[this.tableTaxYear.VoucherFormatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherFormat\' in table \'TaxYear\' is DBNull.", e);
@@ -15249,10 +14457,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherDigits {
+            public int VoucherDigits {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.VoucherDigitsColumn]));
+                        return ((int)(this[this.tableTaxYear.VoucherDigitsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherDigits\' in table \'TaxYear\' is DBNull.", e);
@@ -15264,10 +14472,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherShortYearNumber {
+            public bool VoucherShortYearNumber {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.VoucherShortYearNumberColumn]));
+                        return ((bool)(this[this.tableTaxYear.VoucherShortYearNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherShortYearNumber\' in table \'TaxYear\' is DBNull.", e);
@@ -16089,7 +15297,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ComplationItemsRow AddComplationItemsRow(bool CompletionByAmount, decimal RemainQuantity, decimal RemainAmount, int PurchaseOrderItemId, decimal UnitPrice, decimal Quantity, string ReferencePartNo, string Name, decimal OrderQuantity, decimal OrderValue, decimal ComplationQuantity, decimal CompletionAmount) {
+            public ComplationItemsRow AddComplationItemsRow(int CompletionByAmount, decimal RemainQuantity, decimal RemainAmount, int PurchaseOrderItemId, decimal UnitPrice, decimal Quantity, string ReferencePartNo, string Name, decimal OrderQuantity, decimal OrderValue, decimal ComplationQuantity, decimal CompletionAmount) {
                 ComplationItemsRow rowComplationItemsRow = ((ComplationItemsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CompletionByAmount,
@@ -16107,6 +15315,12 @@ namespace RalbeRio.Purchase {
                 rowComplationItemsRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowComplationItemsRow);
                 return rowComplationItemsRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ComplationItemsRow FindByPurchaseOrderItemId(int PurchaseOrderItemId) {
+                return ((ComplationItemsRow)(this.Rows.Find(new object[] {
+                            PurchaseOrderItemId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16139,7 +15353,7 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionByAmount);
                 this.columnRemainQuantity = new global::System.Data.DataColumn("RemainQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRemainQuantity);
@@ -16163,6 +15377,10 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnComplationQuantity);
                 this.columnCompletionAmount = new global::System.Data.DataColumn("CompletionAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionAmount);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPurchaseOrderItemId}, true));
+                this.columnPurchaseOrderItemId.AllowDBNull = false;
+                this.columnPurchaseOrderItemId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16232,10 +15450,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool CompletionByAmount {
+            public int CompletionByAmount {
                 get {
                     try {
-                        return ((bool)(this[this.tableComplationItems.CompletionByAmountColumn]));
+                        return ((int)(this[this.tableComplationItems.CompletionByAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CompletionByAmount\' in table \'ComplationItems\' is DBNull.", e);
@@ -16279,12 +15497,7 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PurchaseOrderItemId {
                 get {
-                    try {
-                        return ((int)(this[this.tableComplationItems.PurchaseOrderItemIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderItemId\' in table \'ComplationItems\' is DBNull.", e);
-                    }
+                    return ((int)(this[this.tableComplationItems.PurchaseOrderItemIdColumn]));
                 }
                 set {
                     this[this.tableComplationItems.PurchaseOrderItemIdColumn] = value;
@@ -16439,16 +15652,6 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRemainAmountNull() {
                 this[this.tableComplationItems.RemainAmountColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPurchaseOrderItemIdNull() {
-                return this.IsNull(this.tableComplationItems.PurchaseOrderItemIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPurchaseOrderItemIdNull() {
-                this[this.tableComplationItems.PurchaseOrderItemIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -22569,9 +21772,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             tableMapping.ColumnMappings.Add("ExternalMaintained", "ExternalMaintained");
             tableMapping.ColumnMappings.Add("StatusId", "StatusId");
-            tableMapping.ColumnMappings.Add("SrcProjectId", "SrcProjectId");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("SrcProjectId", "SrcProjectId");
             tableMapping.ColumnMappings.Add("InCoTermDocNr", "InCoTermDocNr");
             tableMapping.ColumnMappings.Add("InCoTermDst", "InCoTermDst");
             tableMapping.ColumnMappings.Add("InCoTermSrc", "InCoTermSrc");
@@ -22580,7 +21783,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DueDate", "DueDate");
             tableMapping.ColumnMappings.Add("ExpectedPayementDelay", "ExpectedPayementDelay");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
-            tableMapping.ColumnMappings.Add("ErrorText", "ErrorText");
             tableMapping.ColumnMappings.Add("ContoUserId", "ContoUserId");
             tableMapping.ColumnMappings.Add("NeedEmail", "NeedEmail");
             tableMapping.ColumnMappings.Add("EmailAddress", "EmailAddress");
@@ -22590,10 +21792,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             tableMapping.ColumnMappings.Add("PurchaseOrderId", "PurchaseOrderId");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
-            tableMapping.ColumnMappings.Add("IsNewRow", "IsNewRow");
-            tableMapping.ColumnMappings.Add("Index", "Index");
-            tableMapping.ColumnMappings.Add("Cells", "Cells");
-            tableMapping.ColumnMappings.Add("HasValue", "HasValue");
             tableMapping.ColumnMappings.Add("PurchaseCompletionItemId", "PurchaseCompletionItemId");
             tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
             tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
@@ -22614,7 +21812,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrder (PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, SrcProjectId, Name, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ErrorText, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, IsNewRow, Index, Cells, HasValue, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId) VALUES (@PurchaseOrderFileId, @TaxYearId, @VoucherNum, @CurrencyId, @UserId, @UserName, @CreateDate, @ISCC, @PartnerId, @PartnerName, @StateId, @CancellationState, @AvatarId, @OrderDate, @TransactionTypeId, @OrderValue, @ExpectedPayementDate, @TypeId, @HeadNote, @FootNote, @OrdinalNumber, @ExternalMaintained, @StatusId, @SrcProjectId, @Name, @InCoTermDocNr, @InCoTermDst, @InCoTermSrc, @TransportModeId, @InCoTermId, @DueDate, @ExpectedPayementDelay, @LanguageId, @ErrorText, @ContoUserId, @NeedEmail, @EmailAddress, @PurchaseOrderItemId, @UnitPrice, @Value, @Quantity, @PurchaseOrderId, @IsDefault, @IsNewRow, @Index, @Cells, @HasValue, @PurchaseCompletionItemId, @PurchaseCompletionFileId, @CompletionDate, @Deleted, @MoveId, @PurchaseCompletionId, @SalesCompletionItemId, @CompletionFileId, @SalesCompletionId, @SalesOrderItemId, @PCLOTVoucherNum, @DepartmentId); SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, SrcProjectId, Name, timestamp, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ErrorText, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, IsNewRow, Index, Cells, HasValue, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrder (PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId) VALUES (@PurchaseOrderFileId, @TaxYearId, @VoucherNum, @CurrencyId, @UserId, @UserName, @CreateDate, @ISCC, @PartnerId, @PartnerName, @StateId, @CancellationState, @AvatarId, @OrderDate, @TransactionTypeId, @OrderValue, @ExpectedPayementDate, @TypeId, @HeadNote, @FootNote, @OrdinalNumber, @ExternalMaintained, @StatusId, @Name, @SrcProjectId, @InCoTermDocNr, @InCoTermDst, @InCoTermSrc, @TransportModeId, @InCoTermId, @DueDate, @ExpectedPayementDelay, @LanguageId, @ContoUserId, @NeedEmail, @EmailAddress, @PurchaseOrderItemId, @UnitPrice, @Value, @Quantity, @PurchaseOrderId, @IsDefault, @PurchaseCompletionItemId, @PurchaseCompletionFileId, @CompletionDate, @Deleted, @MoveId, @PurchaseCompletionId, @SalesCompletionItemId, @CompletionFileId, @SalesCompletionId, @SalesOrderItemId, @PCLOTVoucherNum, @DepartmentId); SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22627,7 +21825,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22639,8 +21837,8 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StatusId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDocNr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDocNr", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDst", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDst", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermSrc", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermSrc", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22649,7 +21847,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExpectedPayementDelay", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExpectedPayementDelay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22659,10 +21856,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HasValue", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HasValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22677,7 +21870,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrder SET PurchaseOrderFileId = @PurchaseOrderFileId, TaxYearId = @TaxYearId, VoucherNum = @VoucherNum, CurrencyId = @CurrencyId, UserId = @UserId, UserName = @UserName, CreateDate = @CreateDate, ISCC = @ISCC, PartnerId = @PartnerId, PartnerName = @PartnerName, StateId = @StateId, CancellationState = @CancellationState, AvatarId = @AvatarId, OrderDate = @OrderDate, TransactionTypeId = @TransactionTypeId, OrderValue = @OrderValue, ExpectedPayementDate = @ExpectedPayementDate, TypeId = @TypeId, HeadNote = @HeadNote, FootNote = @FootNote, OrdinalNumber = @OrdinalNumber, ExternalMaintained = @ExternalMaintained, StatusId = @StatusId, SrcProjectId = @SrcProjectId, Name = @Name, InCoTermDocNr = @InCoTermDocNr, InCoTermDst = @InCoTermDst, InCoTermSrc = @InCoTermSrc, TransportModeId = @TransportModeId, InCoTermId = @InCoTermId, DueDate = @DueDate, ExpectedPayementDelay = @ExpectedPayementDelay, LanguageId = @LanguageId, ErrorText = @ErrorText, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, PurchaseOrderItemId = @PurchaseOrderItemId, UnitPrice = @UnitPrice, Value = @Value, Quantity = @Quantity, PurchaseOrderId = @PurchaseOrderId, IsDefault = @IsDefault, IsNewRow = @IsNewRow, Index = @Index, Cells = @Cells, HasValue = @HasValue, PurchaseCompletionItemId = @PurchaseCompletionItemId, PurchaseCompletionFileId = @PurchaseCompletionFileId, CompletionDate = @CompletionDate, Deleted = @Deleted, MoveId = @MoveId, PurchaseCompletionId = @PurchaseCompletionId, SalesCompletionItemId = @SalesCompletionItemId, CompletionFileId = @CompletionFileId, SalesCompletionId = @SalesCompletionId, SalesOrderItemId = @SalesOrderItemId, PCLOTVoucherNum = @PCLOTVoucherNum, DepartmentId = @DepartmentId WHERE Id = @Original_Id; SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, SrcProjectId, Name, timestamp, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ErrorText, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, IsNewRow, Index, Cells, HasValue, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrder SET PurchaseOrderFileId = @PurchaseOrderFileId, TaxYearId = @TaxYearId, VoucherNum = @VoucherNum, CurrencyId = @CurrencyId, UserId = @UserId, UserName = @UserName, CreateDate = @CreateDate, ISCC = @ISCC, PartnerId = @PartnerId, PartnerName = @PartnerName, StateId = @StateId, CancellationState = @CancellationState, AvatarId = @AvatarId, OrderDate = @OrderDate, TransactionTypeId = @TransactionTypeId, OrderValue = @OrderValue, ExpectedPayementDate = @ExpectedPayementDate, TypeId = @TypeId, HeadNote = @HeadNote, FootNote = @FootNote, OrdinalNumber = @OrdinalNumber, ExternalMaintained = @ExternalMaintained, StatusId = @StatusId, Name = @Name, SrcProjectId = @SrcProjectId, InCoTermDocNr = @InCoTermDocNr, InCoTermDst = @InCoTermDst, InCoTermSrc = @InCoTermSrc, TransportModeId = @TransportModeId, InCoTermId = @InCoTermId, DueDate = @DueDate, ExpectedPayementDelay = @ExpectedPayementDelay, LanguageId = @LanguageId, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, PurchaseOrderItemId = @PurchaseOrderItemId, UnitPrice = @UnitPrice, Value = @Value, Quantity = @Quantity, PurchaseOrderId = @PurchaseOrderId, IsDefault = @IsDefault, PurchaseCompletionItemId = @PurchaseCompletionItemId, PurchaseCompletionFileId = @PurchaseCompletionFileId, CompletionDate = @CompletionDate, Deleted = @Deleted, MoveId = @MoveId, PurchaseCompletionId = @PurchaseCompletionId, SalesCompletionItemId = @SalesCompletionItemId, CompletionFileId = @CompletionFileId, SalesCompletionId = @SalesCompletionId, SalesOrderItemId = @SalesOrderItemId, PCLOTVoucherNum = @PCLOTVoucherNum, DepartmentId = @DepartmentId WHERE Id = @Original_Id; SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22690,7 +21883,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22702,8 +21895,8 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StatusId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDocNr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDocNr", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDst", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDst", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermSrc", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermSrc", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22712,7 +21905,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExpectedPayementDelay", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExpectedPayementDelay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22722,10 +21914,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HasValue", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HasValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22752,12 +21940,12 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, SrcProjectId, Name, timestamp, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ErrorText, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, IsNewRow, Index, Cells, HasValue, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE ISCCPropertyId = @ISCCPropertyId";
+            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE ISCCPropertyId = @ISCCPropertyId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ISCCPropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, SrcProjectId, Name, timestamp, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ErrorText, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, IsNewRow, Index, Cells, HasValue, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id AND StockId = @StockId";
+            this._commandCollection[1].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id AND StockId = @StockId";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22951,10 +22139,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Channel", "Channel");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
-            tableMapping.ColumnMappings.Add("ErrorText", "ErrorText");
-            tableMapping.ColumnMappings.Add("IsNewRow", "IsNewRow");
-            tableMapping.ColumnMappings.Add("Index", "Index");
-            tableMapping.ColumnMappings.Add("Cells", "Cells");
             tableMapping.ColumnMappings.Add("AccrualAccountId", "AccrualAccountId");
             tableMapping.ColumnMappings.Add("Note", "Note");
             tableMapping.ColumnMappings.Add("ContoUserId", "ContoUserId");
@@ -22978,7 +22162,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderItem (HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, ErrorText, IsNewRow, Index, Cells, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId) VALUES (@HookId, @DueDate, @PurchaseOrderItemId, @ProductId, @Name, @Quantity, @UnitPrice, @PurchaseOrderId, @AvatarId, @ReferencePartNo, @Measure, @PlannedQuantity, @StockId, @Completable, @OrdinalNumber, @CollectorId, @Percent, @CategoryId, @LedgerRelated, @Amount, @IsDefault, @SrcAvatarId, @IsPercent, @EmployeeId, @Title, @Channel, @Value, @ClientPartNo, @ErrorText, @IsNewRow, @Index, @Cells, @AccrualAccountId, @Note, @ContoUserId, @NeedEmail, @EmailAddress, @PurchaseOrderFileId, @CancellationState, @ExternalMaintained, @VoucherNum, @OrderDate, @OrderValue, @TypeId, @StatusId, @CurrencyId, @EnquiryItemId); SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, ErrorText, IsNewRow, Index, Cells, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderItem (HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId) VALUES (@HookId, @DueDate, @PurchaseOrderItemId, @ProductId, @Name, @Quantity, @UnitPrice, @PurchaseOrderId, @AvatarId, @ReferencePartNo, @Measure, @PlannedQuantity, @StockId, @Completable, @OrdinalNumber, @CollectorId, @Percent, @CategoryId, @LedgerRelated, @Amount, @IsDefault, @SrcAvatarId, @IsPercent, @EmployeeId, @Title, @Channel, @Value, @ClientPartNo, @AccrualAccountId, @Note, @ContoUserId, @NeedEmail, @EmailAddress, @PurchaseOrderFileId, @CancellationState, @ExternalMaintained, @VoucherNum, @OrderDate, @OrderValue, @TypeId, @StatusId, @CurrencyId, @EnquiryItemId); SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HookId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HookId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23006,19 +22190,15 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Channel", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Channel", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccrualAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccrualAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23029,7 +22209,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderItem SET HookId = @HookId, DueDate = @DueDate, PurchaseOrderItemId = @PurchaseOrderItemId, ProductId = @ProductId, Name = @Name, Quantity = @Quantity, UnitPrice = @UnitPrice, PurchaseOrderId = @PurchaseOrderId, AvatarId = @AvatarId, ReferencePartNo = @ReferencePartNo, Measure = @Measure, PlannedQuantity = @PlannedQuantity, StockId = @StockId, Completable = @Completable, OrdinalNumber = @OrdinalNumber, CollectorId = @CollectorId, Percent = @Percent, CategoryId = @CategoryId, LedgerRelated = @LedgerRelated, Amount = @Amount, IsDefault = @IsDefault, SrcAvatarId = @SrcAvatarId, IsPercent = @IsPercent, EmployeeId = @EmployeeId, Title = @Title, Channel = @Channel, Value = @Value, ClientPartNo = @ClientPartNo, ErrorText = @ErrorText, IsNewRow = @IsNewRow, Index = @Index, Cells = @Cells, AccrualAccountId = @AccrualAccountId, Note = @Note, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, PurchaseOrderFileId = @PurchaseOrderFileId, CancellationState = @CancellationState, ExternalMaintained = @ExternalMaintained, VoucherNum = @VoucherNum, OrderDate = @OrderDate, OrderValue = @OrderValue, TypeId = @TypeId, StatusId = @StatusId, CurrencyId = @CurrencyId, EnquiryItemId = @EnquiryItemId WHERE Id = @Original_Id; SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, ErrorText, IsNewRow, Index, Cells, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderItem SET HookId = @HookId, DueDate = @DueDate, PurchaseOrderItemId = @PurchaseOrderItemId, ProductId = @ProductId, Name = @Name, Quantity = @Quantity, UnitPrice = @UnitPrice, PurchaseOrderId = @PurchaseOrderId, AvatarId = @AvatarId, ReferencePartNo = @ReferencePartNo, Measure = @Measure, PlannedQuantity = @PlannedQuantity, StockId = @StockId, Completable = @Completable, OrdinalNumber = @OrdinalNumber, CollectorId = @CollectorId, Percent = @Percent, CategoryId = @CategoryId, LedgerRelated = @LedgerRelated, Amount = @Amount, IsDefault = @IsDefault, SrcAvatarId = @SrcAvatarId, IsPercent = @IsPercent, EmployeeId = @EmployeeId, Title = @Title, Channel = @Channel, Value = @Value, ClientPartNo = @ClientPartNo, AccrualAccountId = @AccrualAccountId, Note = @Note, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, PurchaseOrderFileId = @PurchaseOrderFileId, CancellationState = @CancellationState, ExternalMaintained = @ExternalMaintained, VoucherNum = @VoucherNum, OrderDate = @OrderDate, OrderValue = @OrderValue, TypeId = @TypeId, StatusId = @StatusId, CurrencyId = @CurrencyId, EnquiryItemId = @EnquiryItemId WHERE Id = @Original_Id; SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HookId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HookId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23057,19 +22237,15 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Channel", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Channel", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccrualAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccrualAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23092,12 +22268,12 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, ErrorText, IsNewRow, Index, Cells, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE HookPropertyId = @HookPropertyId";
+            this._commandCollection[0].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE HookPropertyId = @HookPropertyId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HookPropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, ErrorText, IsNewRow, Index, Cells, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE Id = @Id AND StockId = @StockId";
+            this._commandCollection[1].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, Percent, CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE Id = @Id AND StockId = @StockId";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23330,14 +22506,16 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, CollectorId, Amount, StockRelated, Quantity, Percent, CategoryId, LedgerRelated, IsDefault, Id, IsPercent, PropertyId, Value, SrcAvatarId FROM dbo.PurchaseOrderItemCollector";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, CollectorId, Amount, StockRelated, Quantity, Percent, CategoryId, LedgerRelated, IsDefault, Id, IsPercent, PropertyId, Value, SrcAvatarId FROM dbo.PurchaseOrderItemCollector WHERE PurchaseOrderId = @PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderDataSet.PurchaseOrderItemCollectorDataTable dataTable) {
+        public virtual int Fill(PurchaseOrderDataSet.PurchaseOrderItemCollectorDataTable dataTable, int PurchaseOrderId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PurchaseOrderId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -23509,10 +22687,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PurchaseOrderId", "PurchaseOrderId");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
-            tableMapping.ColumnMappings.Add("ErrorText", "ErrorText");
-            tableMapping.ColumnMappings.Add("IsNewRow", "IsNewRow");
-            tableMapping.ColumnMappings.Add("Index", "Index");
-            tableMapping.ColumnMappings.Add("Cells", "Cells");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("CollectorName", "CollectorName");
             tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
@@ -23524,7 +22698,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderItemProperty (PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, PurchaseOrderId, IsDefault, ErrorText, IsNewRow, Index, Cells, SrcAvatarId, CollectorName, CategoryName) VALUES (@PurchaseOrderItemId, @PropertyId, @Name, @Value, @CompletionItemId, @Amount, @CollectorId, @LedgerRelated, @IsPercent, @Percent, @StockRelated, @CategoryId, @ContoUserId, @NeedEmail, @EmailAddress, @UnitPrice, @Quantity, @OrdinalNumber, @PurchaseOrderFileId, @CancellationState, @ExternalMaintained, @VoucherNum, @OrderDate, @OrderValue, @TypeId, @StatusId, @CurrencyId, @PurchaseOrderId, @IsDefault, @ErrorText, @IsNewRow, @Index, @Cells, @SrcAvatarId, @CollectorName, @CategoryName); SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, ErrorText, IsNewRow, Index, Cells, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderItemProperty (PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName) VALUES (@PurchaseOrderItemId, @PropertyId, @Name, @Value, @CompletionItemId, @Amount, @CollectorId, @LedgerRelated, @IsPercent, @Percent, @StockRelated, @CategoryId, @ContoUserId, @NeedEmail, @EmailAddress, @UnitPrice, @Quantity, @OrdinalNumber, @PurchaseOrderFileId, @CancellationState, @ExternalMaintained, @VoucherNum, @OrderDate, @OrderValue, @TypeId, @StatusId, @CurrencyId, @PurchaseOrderId, @IsDefault, @SrcAvatarId, @CollectorName, @CategoryName); SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23545,7 +22719,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23555,16 +22729,12 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderItemProperty SET PurchaseOrderItemId = @PurchaseOrderItemId, PropertyId = @PropertyId, Name = @Name, Value = @Value, CompletionItemId = @CompletionItemId, Amount = @Amount, CollectorId = @CollectorId, LedgerRelated = @LedgerRelated, IsPercent = @IsPercent, Percent = @Percent, StockRelated = @StockRelated, CategoryId = @CategoryId, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, UnitPrice = @UnitPrice, Quantity = @Quantity, OrdinalNumber = @OrdinalNumber, PurchaseOrderFileId = @PurchaseOrderFileId, CancellationState = @CancellationState, ExternalMaintained = @ExternalMaintained, VoucherNum = @VoucherNum, OrderDate = @OrderDate, OrderValue = @OrderValue, TypeId = @TypeId, StatusId = @StatusId, CurrencyId = @CurrencyId, PurchaseOrderId = @PurchaseOrderId, IsDefault = @IsDefault, ErrorText = @ErrorText, IsNewRow = @IsNewRow, Index = @Index, Cells = @Cells, SrcAvatarId = @SrcAvatarId, CollectorName = @CollectorName, CategoryName = @CategoryName WHERE Id = @Original_Id; SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, ErrorText, IsNewRow, Index, Cells, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderItemProperty SET PurchaseOrderItemId = @PurchaseOrderItemId, PropertyId = @PropertyId, Name = @Name, Value = @Value, CompletionItemId = @CompletionItemId, Amount = @Amount, CollectorId = @CollectorId, LedgerRelated = @LedgerRelated, IsPercent = @IsPercent, Percent = @Percent, StockRelated = @StockRelated, CategoryId = @CategoryId, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, UnitPrice = @UnitPrice, Quantity = @Quantity, OrdinalNumber = @OrdinalNumber, PurchaseOrderFileId = @PurchaseOrderFileId, CancellationState = @CancellationState, ExternalMaintained = @ExternalMaintained, VoucherNum = @VoucherNum, OrderDate = @OrderDate, OrderValue = @OrderValue, TypeId = @TypeId, StatusId = @StatusId, CurrencyId = @CurrencyId, PurchaseOrderId = @PurchaseOrderId, IsDefault = @IsDefault, SrcAvatarId = @SrcAvatarId, CollectorName = @CollectorName, CategoryName = @CategoryName WHERE Id = @Original_Id; SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23585,7 +22755,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23595,10 +22765,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23616,13 +22782,12 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, ErrorText, IsNewRow, Index, Cells, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE FromDate = @FromDate AND StockId = @StockId";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE PurchaseOrderId = @PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, ErrorText, IsNewRow, Index, Cells, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE Id = @Id AND StockId = @StockId";
+            this._commandCollection[1].CommandText = "SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE Id = @Id AND StockId = @StockId";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23630,15 +22795,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderDataSet.PurchaseOrderItemPropertyDataTable dataTable, global::System.Nullable<global::System.DateTime> FromDate, int StockId) {
+        public virtual int Fill(PurchaseOrderDataSet.PurchaseOrderItemPropertyDataTable dataTable, int PurchaseOrderId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((FromDate.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(FromDate.Value));
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(StockId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PurchaseOrderId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -23970,10 +23129,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("PurchaseOrderItemId", "PurchaseOrderItemId");
-            tableMapping.ColumnMappings.Add("ErrorText", "ErrorText");
-            tableMapping.ColumnMappings.Add("IsNewRow", "IsNewRow");
-            tableMapping.ColumnMappings.Add("Index", "Index");
-            tableMapping.ColumnMappings.Add("Cells", "Cells");
             tableMapping.ColumnMappings.Add("StockRelated", "StockRelated");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
@@ -23988,7 +23143,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderEmployee (SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, IsDefault, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ErrorText, IsNewRow, Index, Cells, StockRelated, PropertyId, HeadNote, FootNote, DueDate, Note) VALUES (@SrcAvatarId, @Amount, @CollectorId, @CategoryId, @IsPercent, @Percent, @LedgerRelated, @StockId, @ProductId, @Name, @PurchaseOrderId, @EmployeeId, @Title, @Channel, @IsDefault, @Value, @UnitPrice, @Quantity, @OrdinalNumber, @Measure, @Completable, @ReferencePartNo, @ClientPartNo, @PurchaseOrderItemId, @ErrorText, @IsNewRow, @Index, @Cells, @StockRelated, @PropertyId, @HeadNote, @FootNote, @DueDate, @Note); SELECT SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, IsDefault, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ErrorText, IsNewRow, Index, Cells, StockRelated, PropertyId, HeadNote, FootNote, DueDate, Note FROM dbo.PurchaseOrderEmployee WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderEmployee (SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, IsDefault, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, StockRelated, PropertyId, HeadNote, FootNote, DueDate, Note) VALUES (@SrcAvatarId, @Amount, @CollectorId, @CategoryId, @IsPercent, @Percent, @LedgerRelated, @StockId, @ProductId, @Name, @PurchaseOrderId, @EmployeeId, @Title, @Channel, @IsDefault, @Value, @UnitPrice, @Quantity, @OrdinalNumber, @Measure, @Completable, @ReferencePartNo, @ClientPartNo, @PurchaseOrderItemId, @StockRelated, @PropertyId, @HeadNote, @FootNote, @DueDate, @Note); SELECT SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, IsDefault, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, StockRelated, PropertyId, HeadNote, FootNote, DueDate, Note FROM dbo.PurchaseOrderEmployee WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -24014,10 +23169,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -24026,7 +23177,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderEmployee SET SrcAvatarId = @SrcAvatarId, Amount = @Amount, CollectorId = @CollectorId, CategoryId = @CategoryId, IsPercent = @IsPercent, Percent = @Percent, LedgerRelated = @LedgerRelated, StockId = @StockId, ProductId = @ProductId, Name = @Name, PurchaseOrderId = @PurchaseOrderId, EmployeeId = @EmployeeId, Title = @Title, Channel = @Channel, IsDefault = @IsDefault, Value = @Value, UnitPrice = @UnitPrice, Quantity = @Quantity, OrdinalNumber = @OrdinalNumber, Measure = @Measure, Completable = @Completable, ReferencePartNo = @ReferencePartNo, ClientPartNo = @ClientPartNo, PurchaseOrderItemId = @PurchaseOrderItemId, ErrorText = @ErrorText, IsNewRow = @IsNewRow, Index = @Index, Cells = @Cells, StockRelated = @StockRelated, PropertyId = @PropertyId, HeadNote = @HeadNote, FootNote = @FootNote, DueDate = @DueDate, Note = @Note WHERE Id = @Original_Id; SELECT SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, IsDefault, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ErrorText, IsNewRow, Index, Cells, StockRelated, PropertyId, HeadNote, FootNote, DueDate, Note FROM dbo.PurchaseOrderEmployee WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderEmployee SET SrcAvatarId = @SrcAvatarId, Amount = @Amount, CollectorId = @CollectorId, CategoryId = @CategoryId, IsPercent = @IsPercent, Percent = @Percent, LedgerRelated = @LedgerRelated, StockId = @StockId, ProductId = @ProductId, Name = @Name, PurchaseOrderId = @PurchaseOrderId, EmployeeId = @EmployeeId, Title = @Title, Channel = @Channel, IsDefault = @IsDefault, Value = @Value, UnitPrice = @UnitPrice, Quantity = @Quantity, OrdinalNumber = @OrdinalNumber, Measure = @Measure, Completable = @Completable, ReferencePartNo = @ReferencePartNo, ClientPartNo = @ClientPartNo, PurchaseOrderItemId = @PurchaseOrderItemId, StockRelated = @StockRelated, PropertyId = @PropertyId, HeadNote = @HeadNote, FootNote = @FootNote, DueDate = @DueDate, Note = @Note WHERE Id = @Original_Id; SELECT SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, IsDefault, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, StockRelated, PropertyId, HeadNote, FootNote, DueDate, Note FROM dbo.PurchaseOrderEmployee WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -24052,10 +23203,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -24076,7 +23223,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, IsDefault, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ErrorText, IsNewRow, Index, Cells, StockRelated, PropertyId, HeadNote, FootNote, DueDate, Note FROM dbo.PurchaseOrderEmployee WHERE PurchaseOrderId = @PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, IsDefault, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, StockRelated, PropertyId, HeadNote, FootNote, DueDate, Note FROM dbo.PurchaseOrderEmployee WHERE PurchaseOrderId = @PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -24952,10 +24099,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("PurchaseOrderItemId", "PurchaseOrderItemId");
-            tableMapping.ColumnMappings.Add("ErrorText", "ErrorText");
-            tableMapping.ColumnMappings.Add("IsNewRow", "IsNewRow");
-            tableMapping.ColumnMappings.Add("Index", "Index");
-            tableMapping.ColumnMappings.Add("Cells", "Cells");
             tableMapping.ColumnMappings.Add("ContoUserId", "ContoUserId");
             tableMapping.ColumnMappings.Add("NeedEmail", "NeedEmail");
             tableMapping.ColumnMappings.Add("EmailAddress", "EmailAddress");
@@ -24976,7 +24119,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderTemplateName (IsDefault, SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ErrorText, IsNewRow, Index, Cells, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId) VALUES (@IsDefault, @SrcAvatarId, @Amount, @CollectorId, @CategoryId, @IsPercent, @Percent, @LedgerRelated, @StockId, @ProductId, @Name, @PurchaseOrderId, @EmployeeId, @Title, @Channel, @Value, @UnitPrice, @Quantity, @OrdinalNumber, @Measure, @Completable, @ReferencePartNo, @ClientPartNo, @PurchaseOrderItemId, @ErrorText, @IsNewRow, @Index, @Cells, @ContoUserId, @NeedEmail, @EmailAddress, @PurchaseOrderFileId, @CancellationState, @ExternalMaintained, @VoucherNum, @OrderDate, @OrderValue, @TypeId, @StatusId, @CurrencyId); SELECT IsDefault, SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ErrorText, IsNewRow, Index, Cells, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId FROM dbo.PurchaseOrderTemplateName WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderTemplateName (IsDefault, SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId) VALUES (@IsDefault, @SrcAvatarId, @Amount, @CollectorId, @CategoryId, @IsPercent, @Percent, @LedgerRelated, @StockId, @ProductId, @Name, @PurchaseOrderId, @EmployeeId, @Title, @Channel, @Value, @UnitPrice, @Quantity, @OrdinalNumber, @Measure, @Completable, @ReferencePartNo, @ClientPartNo, @PurchaseOrderItemId, @ContoUserId, @NeedEmail, @EmailAddress, @PurchaseOrderFileId, @CancellationState, @ExternalMaintained, @VoucherNum, @OrderDate, @OrderValue, @TypeId, @StatusId, @CurrencyId); SELECT IsDefault, SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId FROM dbo.PurchaseOrderTemplateName WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -25002,10 +24145,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -25020,7 +24159,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderTemplateName SET IsDefault = @IsDefault, SrcAvatarId = @SrcAvatarId, Amount = @Amount, CollectorId = @CollectorId, CategoryId = @CategoryId, IsPercent = @IsPercent, Percent = @Percent, LedgerRelated = @LedgerRelated, StockId = @StockId, ProductId = @ProductId, Name = @Name, PurchaseOrderId = @PurchaseOrderId, EmployeeId = @EmployeeId, Title = @Title, Channel = @Channel, Value = @Value, UnitPrice = @UnitPrice, Quantity = @Quantity, OrdinalNumber = @OrdinalNumber, Measure = @Measure, Completable = @Completable, ReferencePartNo = @ReferencePartNo, ClientPartNo = @ClientPartNo, PurchaseOrderItemId = @PurchaseOrderItemId, ErrorText = @ErrorText, IsNewRow = @IsNewRow, Index = @Index, Cells = @Cells, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, PurchaseOrderFileId = @PurchaseOrderFileId, CancellationState = @CancellationState, ExternalMaintained = @ExternalMaintained, VoucherNum = @VoucherNum, OrderDate = @OrderDate, OrderValue = @OrderValue, TypeId = @TypeId, StatusId = @StatusId, CurrencyId = @CurrencyId WHERE Id = @Original_Id; SELECT IsDefault, SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ErrorText, IsNewRow, Index, Cells, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId FROM dbo.PurchaseOrderTemplateName WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderTemplateName SET IsDefault = @IsDefault, SrcAvatarId = @SrcAvatarId, Amount = @Amount, CollectorId = @CollectorId, CategoryId = @CategoryId, IsPercent = @IsPercent, Percent = @Percent, LedgerRelated = @LedgerRelated, StockId = @StockId, ProductId = @ProductId, Name = @Name, PurchaseOrderId = @PurchaseOrderId, EmployeeId = @EmployeeId, Title = @Title, Channel = @Channel, Value = @Value, UnitPrice = @UnitPrice, Quantity = @Quantity, OrdinalNumber = @OrdinalNumber, Measure = @Measure, Completable = @Completable, ReferencePartNo = @ReferencePartNo, ClientPartNo = @ClientPartNo, PurchaseOrderItemId = @PurchaseOrderItemId, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, PurchaseOrderFileId = @PurchaseOrderFileId, CancellationState = @CancellationState, ExternalMaintained = @ExternalMaintained, VoucherNum = @VoucherNum, OrderDate = @OrderDate, OrderValue = @OrderValue, TypeId = @TypeId, StatusId = @StatusId, CurrencyId = @CurrencyId WHERE Id = @Original_Id; SELECT IsDefault, SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId FROM dbo.PurchaseOrderTemplateName WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -25046,10 +24185,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ErrorText", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ErrorText", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNewRow", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsNewRow", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Index", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -25076,7 +24211,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT IsDefault, SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ErrorText, IsNewRow, Index, Cells, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId FROM dbo.PurchaseOrderTemplateName WHERE PurchaseOrderId = @PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT IsDefault, SrcAvatarId, Amount, CollectorId, CategoryId, IsPercent, Percent, LedgerRelated, StockId, ProductId, Name, PurchaseOrderId, EmployeeId, Title, Channel, Value, UnitPrice, Quantity, OrdinalNumber, Measure, Completable, Id, ReferencePartNo, ClientPartNo, PurchaseOrderItemId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId FROM dbo.PurchaseOrderTemplateName WHERE PurchaseOrderId = @PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

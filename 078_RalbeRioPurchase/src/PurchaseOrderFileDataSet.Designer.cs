@@ -1405,6 +1405,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnLockedUntil;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
             private global::System.Data.DataColumn columnPurchaseCompletionFileId;
             
             private global::System.Data.DataColumn columnIsDefault;
@@ -1504,6 +1506,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PurchaseCompletionFileIdColumn {
                 get {
                     return this.columnPurchaseCompletionFileId;
@@ -1546,7 +1555,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderFileRow AddPurchaseOrderFileRow(int Id, string Name, string NullVoucherNum, int TaxYearId, int CurrentCounter, bool DisContinued, bool CompletionByAmount, int DivisionId, string VoucherSign, string LockedUntil, int PurchaseCompletionFileId, bool IsDefault) {
+            public PurchaseOrderFileRow AddPurchaseOrderFileRow(int Id, string Name, string NullVoucherNum, int TaxYearId, int CurrentCounter, bool DisContinued, bool CompletionByAmount, int DivisionId, string VoucherSign, string LockedUntil, int AvatarId, int PurchaseCompletionFileId, bool IsDefault) {
                 PurchaseOrderFileRow rowPurchaseOrderFileRow = ((PurchaseOrderFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -1559,6 +1568,7 @@ namespace RalbeRio.Purchase {
                         DivisionId,
                         VoucherSign,
                         LockedUntil,
+                        AvatarId,
                         PurchaseCompletionFileId,
                         IsDefault};
                 rowPurchaseOrderFileRow.ItemArray = columnValuesArray;
@@ -1596,6 +1606,7 @@ namespace RalbeRio.Purchase {
                 this.columnDivisionId = base.Columns["DivisionId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
                 this.columnLockedUntil = base.Columns["LockedUntil"];
+                this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnPurchaseCompletionFileId = base.Columns["PurchaseCompletionFileId"];
                 this.columnIsDefault = base.Columns["IsDefault"];
             }
@@ -1622,6 +1633,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnVoucherSign);
                 this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLockedUntil);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
                 this.columnPurchaseCompletionFileId = new global::System.Data.DataColumn("PurchaseCompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseCompletionFileId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -1844,6 +1857,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrderFile.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'PurchaseOrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFile.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PurchaseCompletionFileId {
                 get {
                     try {
@@ -1961,6 +1989,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLockedUntilNull() {
                 this[this.tablePurchaseOrderFile.LockedUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tablePurchaseOrderFile.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tablePurchaseOrderFile.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3729,39 +3767,13 @@ namespace RalbeRio.Purchase {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PurchaseOrderFilePurchaseCompletionFileDataTable : global::System.Data.TypedTableBase<PurchaseOrderFilePurchaseCompletionFileRow> {
             
-            private global::System.Data.DataColumn columnIsDefault;
-            
-            private global::System.Data.DataColumn columnPurchaseCompletionFileId;
-            
             private global::System.Data.DataColumn columnId;
-            
-            private global::System.Data.DataColumn columnName;
-            
-            private global::System.Data.DataColumn columnNullVoucherNum;
-            
-            private global::System.Data.DataColumn columnTaxYearId;
-            
-            private global::System.Data.DataColumn columnCurrentCounter;
-            
-            private global::System.Data.DataColumn columnDisContinued;
-            
-            private global::System.Data.DataColumn columnCompletionByAmount;
-            
-            private global::System.Data.DataColumn columnDivisionId;
             
             private global::System.Data.DataColumn columnPurchaseOrderFileId;
             
-            private global::System.Data.DataColumn columnLanguageId;
+            private global::System.Data.DataColumn columnPurchaseCompletionFileId;
             
-            private global::System.Data.DataColumn columnHeadNote;
-            
-            private global::System.Data.DataColumn columnFootNote;
-            
-            private global::System.Data.DataColumn columnEmployeeId;
-            
-            private global::System.Data.DataColumn columnChannelId;
-            
-            private global::System.Data.DataColumn columnTitle;
+            private global::System.Data.DataColumn columnIsDefault;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderFilePurchaseCompletionFileDataTable() {
@@ -3788,72 +3800,9 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsDefaultColumn {
-                get {
-                    return this.columnIsDefault;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PurchaseCompletionFileIdColumn {
-                get {
-                    return this.columnPurchaseCompletionFileId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NullVoucherNumColumn {
-                get {
-                    return this.columnNullVoucherNum;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TaxYearIdColumn {
-                get {
-                    return this.columnTaxYearId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CurrentCounterColumn {
-                get {
-                    return this.columnCurrentCounter;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DisContinuedColumn {
-                get {
-                    return this.columnDisContinued;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CompletionByAmountColumn {
-                get {
-                    return this.columnCompletionByAmount;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DivisionIdColumn {
-                get {
-                    return this.columnDivisionId;
                 }
             }
             
@@ -3865,44 +3814,16 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LanguageIdColumn {
+            public global::System.Data.DataColumn PurchaseCompletionFileIdColumn {
                 get {
-                    return this.columnLanguageId;
+                    return this.columnPurchaseCompletionFileId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HeadNoteColumn {
+            public global::System.Data.DataColumn IsDefaultColumn {
                 get {
-                    return this.columnHeadNote;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FootNoteColumn {
-                get {
-                    return this.columnFootNote;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EmployeeIdColumn {
-                get {
-                    return this.columnEmployeeId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ChannelIdColumn {
-                get {
-                    return this.columnChannelId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TitleColumn {
-                get {
-                    return this.columnTitle;
+                    return this.columnIsDefault;
                 }
             }
             
@@ -3935,26 +3856,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderFilePurchaseCompletionFileRow AddPurchaseOrderFilePurchaseCompletionFileRow(bool IsDefault, int PurchaseCompletionFileId, int Id, string Name, string NullVoucherNum, int TaxYearId, int CurrentCounter, bool DisContinued, bool CompletionByAmount, int DivisionId, int PurchaseOrderFileId, string LanguageId, string HeadNote, string FootNote, int EmployeeId, int ChannelId, string Title) {
+            public PurchaseOrderFilePurchaseCompletionFileRow AddPurchaseOrderFilePurchaseCompletionFileRow(int PurchaseOrderFileId, int PurchaseCompletionFileId, bool IsDefault) {
                 PurchaseOrderFilePurchaseCompletionFileRow rowPurchaseOrderFilePurchaseCompletionFileRow = ((PurchaseOrderFilePurchaseCompletionFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        IsDefault,
-                        PurchaseCompletionFileId,
-                        Id,
-                        Name,
-                        NullVoucherNum,
-                        TaxYearId,
-                        CurrentCounter,
-                        DisContinued,
-                        CompletionByAmount,
-                        DivisionId,
+                        null,
                         PurchaseOrderFileId,
-                        LanguageId,
-                        HeadNote,
-                        FootNote,
-                        EmployeeId,
-                        ChannelId,
-                        Title};
+                        PurchaseCompletionFileId,
+                        IsDefault};
                 rowPurchaseOrderFilePurchaseCompletionFileRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPurchaseOrderFilePurchaseCompletionFileRow);
                 return rowPurchaseOrderFilePurchaseCompletionFileRow;
@@ -3980,65 +3888,32 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnIsDefault = base.Columns["IsDefault"];
-                this.columnPurchaseCompletionFileId = base.Columns["PurchaseCompletionFileId"];
                 this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
-                this.columnNullVoucherNum = base.Columns["NullVoucherNum"];
-                this.columnTaxYearId = base.Columns["TaxYearId"];
-                this.columnCurrentCounter = base.Columns["CurrentCounter"];
-                this.columnDisContinued = base.Columns["DisContinued"];
-                this.columnCompletionByAmount = base.Columns["CompletionByAmount"];
-                this.columnDivisionId = base.Columns["DivisionId"];
                 this.columnPurchaseOrderFileId = base.Columns["PurchaseOrderFileId"];
-                this.columnLanguageId = base.Columns["LanguageId"];
-                this.columnHeadNote = base.Columns["HeadNote"];
-                this.columnFootNote = base.Columns["FootNote"];
-                this.columnEmployeeId = base.Columns["EmployeeId"];
-                this.columnChannelId = base.Columns["ChannelId"];
-                this.columnTitle = base.Columns["Title"];
+                this.columnPurchaseCompletionFileId = base.Columns["PurchaseCompletionFileId"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsDefault);
-                this.columnPurchaseCompletionFileId = new global::System.Data.DataColumn("PurchaseCompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPurchaseCompletionFileId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.columnNullVoucherNum = new global::System.Data.DataColumn("NullVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNullVoucherNum);
-                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaxYearId);
-                this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCurrentCounter);
-                this.columnDisContinued = new global::System.Data.DataColumn("DisContinued", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDisContinued);
-                this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCompletionByAmount);
-                this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDivisionId);
                 this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderFileId);
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLanguageId);
-                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHeadNote);
-                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFootNote);
-                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEmployeeId);
-                this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChannelId);
-                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitle);
+                this.columnPurchaseCompletionFileId = new global::System.Data.DataColumn("PurchaseCompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseCompletionFileId);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnPurchaseOrderFileId.AllowDBNull = false;
+                this.columnPurchaseCompletionFileId.AllowDBNull = false;
+                this.columnIsDefault.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4108,36 +3983,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDefault {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.IsDefaultColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.IsDefaultColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PurchaseCompletionFileId {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseCompletionFileIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseCompletionFileId\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseCompletionFileIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.IdColumn]));
@@ -4148,119 +3993,9 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string NullVoucherNum {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.NullVoucherNumColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NullVoucherNum\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.NullVoucherNumColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.TaxYearIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.TaxYearIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrentCounter {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.CurrentCounterColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounter\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.CurrentCounterColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool DisContinued {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.DisContinuedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DisContinued\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.DisContinuedColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool CompletionByAmount {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.CompletionByAmountColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionByAmount\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.CompletionByAmountColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int DivisionId {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.DivisionIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DivisionId\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.DivisionIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PurchaseOrderFileId {
                 get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseOrderFileIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderFileId\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
+                    return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseOrderFileIdColumn]));
                 }
                 set {
                     this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseOrderFileIdColumn] = value;
@@ -4268,253 +4003,23 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LanguageId {
+            public int PurchaseCompletionFileId {
                 get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.LanguageIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
+                    return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseCompletionFileIdColumn]));
                 }
                 set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.LanguageIdColumn] = value;
+                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseCompletionFileIdColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string HeadNote {
+            public bool IsDefault {
                 get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.HeadNoteColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
+                    return ((bool)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.IsDefaultColumn]));
                 }
                 set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.HeadNoteColumn] = value;
+                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.IsDefaultColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FootNote {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.FootNoteColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.FootNoteColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int EmployeeId {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.EmployeeIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeId\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.EmployeeIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ChannelId {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.ChannelIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelId\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.ChannelIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Title {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFilePurchaseCompletionFile.TitleColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'PurchaseOrderFilePurchaseCompletionFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFilePurchaseCompletionFile.TitleColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsDefaultNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.IsDefaultColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsDefaultNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.IsDefaultColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPurchaseCompletionFileIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseCompletionFileIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPurchaseCompletionFileIdNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseCompletionFileIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullVoucherNumNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.NullVoucherNumColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullVoucherNumNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.NullVoucherNumColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTaxYearIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.TaxYearIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTaxYearIdNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.TaxYearIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCurrentCounterNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.CurrentCounterColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCurrentCounterNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.CurrentCounterColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDisContinuedNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.DisContinuedColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDisContinuedNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.DisContinuedColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCompletionByAmountNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.CompletionByAmountColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCompletionByAmountNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.CompletionByAmountColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDivisionIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.DivisionIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDivisionIdNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.DivisionIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPurchaseOrderFileIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseOrderFileIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPurchaseOrderFileIdNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseOrderFileIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLanguageIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.LanguageIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLanguageIdNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.LanguageIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsHeadNoteNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.HeadNoteColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetHeadNoteNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.HeadNoteColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFootNoteNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.FootNoteColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFootNoteNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.FootNoteColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEmployeeIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.EmployeeIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEmployeeIdNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.EmployeeIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsChannelIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.ChannelIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetChannelIdNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.ChannelIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTitleNull() {
-                return this.IsNull(this.tablePurchaseOrderFilePurchaseCompletionFile.TitleColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTitleNull() {
-                this[this.tablePurchaseOrderFilePurchaseCompletionFile.TitleColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5448,21 +4953,28 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.PurchaseOrderFileEmployee WHERE PurchaseOrderFileId = @Original_PurchaseOrderFileId AND EmployeeId = @Original_EmployeeId";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFileEmployee (PurchaseOrderFileId, EmployeeId, ChannelName, EmployeeName, ChannelId, Title, LanguageId, HeadNote, FootNote, PurchaseCompletionFileId, IsDefault) VALUES (@PurchaseOrderFileId, @EmployeeId, @ChannelName, @EmployeeName, @ChannelId, @Title, @LanguageId, @HeadNote, @FootNote, @PurchaseCompletionFileId, @IsDefault)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFileEmployee (PurchaseOrderFileId, EmployeeId, ChannelId, Title) VALUES (@PurchaseOrderFileId, @EmployeeId, @ChannelId, @Title)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderFileEmployee SET ChannelId = @ChannelId, Title = @Title WHERE PurchaseOrderFileId = @Original_PurchaseOrderFileId AND EmployeeId = @Original_EmployeeId";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5921,6 +5433,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
             tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
@@ -5931,7 +5444,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFile (Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, PurchaseCompletionFileId, IsDefault) VALUES (@Name, @NullVoucherNum, @TaxYearId, @CurrentCounter, @DisContinued, @CompletionByAmount, @DivisionId, @VoucherSign, @LockedUntil, @PurchaseCompletionFileId, @IsDefault); SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFile (Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil) VALUES (@Name, @NullVoucherNum, @TaxYearId, @CurrentCounter, @DisContinued, @CompletionByAmount, @DivisionId, @VoucherSign, @LockedUntil); SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5942,11 +5455,9 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderFile SET Name = @Name, NullVoucherNum = @NullVoucherNum, TaxYearId = @TaxYearId, CurrentCounter = @CurrentCounter, DisContinued = @DisContinued, CompletionByAmount = @CompletionByAmount, DivisionId = @DivisionId, VoucherSign = @VoucherSign, LockedUntil = @LockedUntil, PurchaseCompletionFileId = @PurchaseCompletionFileId, IsDefault = @IsDefault WHERE Id = @Original_Id; SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderFile SET Name = @Name, NullVoucherNum = @NullVoucherNum, TaxYearId = @TaxYearId, CurrentCounter = @CurrentCounter, DisContinued = @DisContinued, CompletionByAmount = @CompletionByAmount, DivisionId = @DivisionId, VoucherSign = @VoucherSign, LockedUntil = @LockedUntil WHERE Id = @Original_Id; SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5957,8 +5468,6 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5973,7 +5482,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6128,6 +5637,26 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CollectorPlacementId", "CollectorPlacementId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.AvatarFileExpectedCollectorCategory WHERE AvatarId = @Original_AvatarId AND CategoryId = @Original_CategoryId";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarFileExpectedCollectorCategory (AvatarId, CategoryId, CollectorPlacementId) VALUES (@AvatarId, @CategoryId, @CollectorPlacementId)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorPlacementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorPlacementId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarFileExpectedCollectorCategory SET CollectorPlacementId = @CollectorPlacementId WHERE AvatarId = @Original_AvatarId AND CategoryId = @Original_CategoryId";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorPlacementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorPlacementId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6155,6 +5684,27 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(PurchaseOrderFileDataSet.AvatarFileExpectedCollectorCategoryDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(PurchaseOrderFileDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "AvatarFileExpectedCollectorCategory");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -6568,20 +6118,28 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.PurchaseOrderFileNote WHERE PurchaseOrderFileId = @Original_PurchaseOrderFileId AND LanguageId = @Original_LanguageId";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFileNote (LanguageId, PurchaseOrderFileId, LanguageName, FootNote, HeadNote, EmployeeId, ChannelId, Title, PurchaseCompletionFileId, IsDefault) VALUES (@LanguageId, @PurchaseOrderFileId, @LanguageName, @FootNote, @HeadNote, @EmployeeId, @ChannelId, @Title, @PurchaseCompletionFileId, @IsDefault)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFileNote (PurchaseOrderFileId, LanguageId, HeadNote, FootNote) VALUES (@PurchaseOrderFileId, @LanguageId, @HeadNote, @FootNote)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderFileNote SET HeadNote = @HeadNote, FootNote = @FootNote WHERE PurchaseOrderFileId = @Original_PurchaseOrderFileId AND LanguageId = @Original_LanguageId";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6752,6 +6310,28 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.AvatarFileDefaultCollector WHERE SrcAvatarId = @Original_SrcAvatarId AND CollectorId = @Original_CollectorId";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarFileDefaultCollector (SrcAvatarId, CollectorId, PlacementOnVoucher, [Percent]) VALUES (@SrcAvatarId, @CollectorId, @PlacementOnVoucher, @Percent)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlacementOnVoucher", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlacementOnVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarFileDefaultCollector SET PlacementOnVoucher = @PlacementOnVoucher, [Percent] = @Percent WHERE SrcAvatarId = @Original_SrcAvatarId AND CollectorId = @Original_CollectorId";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlacementOnVoucher", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlacementOnVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6793,6 +6373,27 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(PurchaseOrderFileDataSet.AvatarFileDefaultCollectorDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(PurchaseOrderFileDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "AvatarFileDefaultCollector");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -6908,24 +6509,32 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PurchaseOrderFilePurchaseCompletionFile";
-            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
-            tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("NullVoucherNum", "NullVoucherNum");
-            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
-            tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
-            tableMapping.ColumnMappings.Add("DisContinued", "DisContinued");
-            tableMapping.ColumnMappings.Add("CompletionByAmount", "CompletionByAmount");
-            tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
             tableMapping.ColumnMappings.Add("PurchaseOrderFileId", "PurchaseOrderFileId");
-            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
-            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
-            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
-            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
-            tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
-            tableMapping.ColumnMappings.Add("Title", "Title");
+            tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.PurchaseOrderFilePurchaseCompletionFile WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFilePurchaseCompletionFile (PurchaseOrderFileId, PurchaseCompletionFileId, IsDefault) VALUES (@PurchaseOrderFileId, @PurchaseCompletionFileId, @IsDefault); SELECT Id, PurchaseOrderFileId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFilePurchaseCompletionFile WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderFilePurchaseCompletionFile SET PurchaseOrderFileId = @PurchaseOrderFileId, PurchaseCompletionFileId = @PurchaseCompletionFileId, IsDefault = @IsDefault WHERE Id = @Original_Id; SELECT Id, PurchaseOrderFileId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFilePurchaseCompletionFile WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6938,7 +6547,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT IsDefault, PurchaseCompletionFileId, Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, PurchaseOrderFileId, LanguageId, HeadNote, FootNote, EmployeeId, ChannelId, Title FROM dbo.PurchaseOrderFilePurchaseCompletionFile WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFilePurchaseCompletionFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6953,6 +6562,27 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(PurchaseOrderFileDataSet.PurchaseOrderFilePurchaseCompletionFileDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(PurchaseOrderFileDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "PurchaseOrderFilePurchaseCompletionFile");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
         
     }

@@ -97,10 +97,6 @@ namespace RalbeRio.Purchase
 			// 
 			// settingsMenuManager
 			// 
-			this.settingsMenuManager.MenuAppearance.ApplicationCaptionFont = new System.Drawing.Font("Arial", 18.75F, System.Drawing.FontStyle.Bold);
-			this.settingsMenuManager.MenuAppearance.ApplicationCaptionForeColor = System.Drawing.Color.Navy;
-			this.settingsMenuManager.MenuAppearance.CompanyCaptionFont = new System.Drawing.Font("Arial", 12F);
-			this.settingsMenuManager.MenuAppearance.CompanyCaptionForeColor = System.Drawing.Color.Indigo;
 			// 
 			// headRibbon
 			// 

@@ -17,6 +17,7 @@ using Jalsanex.Util;
 using Jalsanex.Context;
 
 using RalbeRio.Report;
+using RalbeRio.Sales;
 using RalbeRio.Report.Reports;
 using RalbeRio.Link;
 using RalbeRio.Partner;
@@ -164,8 +165,8 @@ namespace RalbeRio.Purchase
                 FillFromDataSet_Employee();
                 FillFromDataSet_OrderLetter();
                 FillFromDataSet_PurchaseOrderEmployee();
-                FillFromDataSet_VoucherAddress(voucherAddressDataSet, (int)VoucherAddressDataSet.VoucherAddressTypeEnum.LetterAndPackAddress);
-                FillFromDataSet_VoucherAddress(deliveryVoucherAddressDataSet, (int)VoucherAddressDataSet.VoucherAddressTypeEnum.DeliveryAddress);
+                FillFromDataSet_VoucherAddress(voucherAddressDataSet, (int)RalbeRio.Util.VoucherAddressTypes.Value.Client);
+                FillFromDataSet_VoucherAddress(deliveryVoucherAddressDataSet, (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee);
                 FillFromDataSet_AvatarProperty();
                 FillFromDataSet_PurchaseOrderItemProperty();
                 FillFromDataSet_AvatarCollector();
@@ -214,7 +215,7 @@ namespace RalbeRio.Purchase
 
             #endregion
 
-            loader.ShowDialog();
+            loader.ShowDialog(null);
         }
 
 
@@ -251,7 +252,7 @@ namespace RalbeRio.Purchase
                 else if (!purchaseOrderRow.IsDueDateNull()) { orderLetterRow.DueDate = purchaseOrderRow.DueDate; }
                 if (!row.IsValueNull()) { orderLetterRow.Value = row.Value; }
                 if (!row.IsNoteNull()) { orderLetterRow.Note = row.Note; }
-                if (purchaseOrderRow.TypeId == (int)PurchaseOrderDataSet.PurchaseOrderTypeEnum.PurchaseOrder) { orderLetterRow.VoucherNum = purchaseOrderRow.VoucherNum; } else { orderLetterRow.VoucherNum = LocalText.PrintPreviewCaption; }
+                if (purchaseOrderRow.TypeId == (int)PurchaseOrderTypeId.Type.Finalized) { orderLetterRow.VoucherNum = purchaseOrderRow.VoucherNum; } else { orderLetterRow.VoucherNum = LocalText.PrintPreviewCaption; }
                 if (!purchaseOrderRow.IsCurrencyIdNull()) { orderLetterRow.CurrencyId = purchaseOrderRow.CurrencyId; }
                 if (!purchaseOrderRow.IsLanguageIdNull()) { orderLetterRow.LanguageId = purchaseOrderRow.LanguageId; }
                 if (!row.IsReferencePartNoNull()) { orderLetterRow.ReferencePartNo = row.ReferencePartNo; }
@@ -313,7 +314,7 @@ namespace RalbeRio.Purchase
             foreach (System.Data.DataRow voucherAddressDataRow in voucherAddressDataSet.VoucherAddress.Select(String.Format("TypeId = {0}", typeId))) // KöpOrder levél és csomagcímek
             {
                 VoucherAddressDataSet.VoucherAddressRow voucherAddressRow = (VoucherAddressDataSet.VoucherAddressRow)voucherAddressDataRow;
-                if (voucherAddressRow.TypeId == (int)VoucherAddressDataSet.VoucherAddressTypeEnum.LetterAndPackAddress) // KöpOrder levél és csomagcímek
+                if (voucherAddressRow.TypeId == (int)RalbeRio.Util.VoucherAddressTypes.Value.Client) // KöpOrder levél és csomagcímek
                 {
                     OrderLetterDataSet.PartnerAddressRow partnerAddressRow = orderLetterReportDataSet.PartnerAddress.NewPartnerAddressRow();
                     partnerAddressRow.Id = voucherAddressRow.Id;
@@ -389,7 +390,7 @@ namespace RalbeRio.Purchase
                         orderLetterReportDataSet.VoucherAddressClientNoChannel.AddVoucherAddressClientNoChannelRow(addressClientNoChannelRow);
                     }
                 }
-                else if (voucherAddressRow.TypeId == (int)VoucherAddressDataSet.VoucherAddressTypeEnum.DeliveryAddress) // Szállítási címek
+                else if (voucherAddressRow.TypeId == (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee) // Szállítási címek
                 {
                     if (!voucherAddressRow.IsPartnerIdNull() || !voucherAddressRow.IsNameNull() && !string.IsNullOrWhiteSpace(voucherAddressRow.Name) || voucherAddressDataSet.VoucherAddressChannel.Select(string.Format("VoucherAddressId = {0}", voucherAddressRow.Id)).Length > 0 || voucherAddressDataSet.VoucherAddressClientNo.Select(string.Format("VoucherAddressId = {0}", voucherAddressRow.Id)).Length > 0)
                     {
@@ -518,7 +519,7 @@ namespace RalbeRio.Purchase
                 AvatarPropertyDataSet.AvatarPropertyRow avatarPropertyRow = (AvatarPropertyDataSet.AvatarPropertyRow)avatarPropertyDataRow;
                 string name = null;
                 string unit = null;
-                AvatarPropertyUtils.GetPropertyPrintName(avatarPropertyRow.PropertyId, this.mLanguageId, string.Empty, out name, out unit, this.Connection);
+                AvatarPropertyUtils.GetPropertyPrintName(avatarPropertyRow.PropertyId, this.mLanguageId, string.Empty, out name, out unit, this.Connection, null);
                 if (!string.IsNullOrEmpty(name))
                 {
                     OrderLetterDataSet.AvatarPropertyRow orderLetterAvatarPropertyRow = orderLetterReportDataSet.AvatarProperty.NewAvatarPropertyRow();
@@ -536,7 +537,7 @@ namespace RalbeRio.Purchase
             {
                 string name = null;
                 string unit = null;
-                AvatarPropertyUtils.GetPropertyPrintName(propertyRow.PropertyId, mLanguageId, string.Empty, out name, out unit, Connection);
+                AvatarPropertyUtils.GetPropertyPrintName(propertyRow.PropertyId, mLanguageId, string.Empty, out name, out unit, Connection, null);
                 if (!String.IsNullOrEmpty(name))
                 {
                     OrderLetterDataSet.PurchaseOrderItemPropertyRow row = orderLetterReportDataSet.PurchaseOrderItemProperty.NewPurchaseOrderItemPropertyRow();

@@ -112,11 +112,11 @@ namespace RalbeRio.Purchase
                         throw new ArgumentOutOfRangeException("StockId", string.Format("Invalid StockId ({0})", StockId));
                     }
 
-                    StockMove purchase = new StockMove((int)dr.Key, this.TaxYearId, (int)StockMove.EntryMode.Header, base.Connection, base.Transaction, false);
+                    StockMove purchase = new StockMove((int)dr.Key, this.TaxYearId, SideDescriptor.StockInputSide, base.Connection, base.Transaction, false);
                     StockMoveDataSet.StockMoveRow purchaseRow = purchase.StockMoveRow;
-                    purchaseRow.TypeId = (int)StockMoveType.Purchase;
+                    purchaseRow.TypeId = (int)StockMoveTypes.Value.Planned;
                     purchaseRow.IsGenerated = true;
-                    purchaseRow.LayerId = (int)StockMove.Layers.Incoming;
+                    purchaseRow.LayerId = (int)StockMoveLayers.Value.Physical;
 
                     purchaseRow.Name = this.CompletionRow.Name;
                     purchaseRow.Reference = this.CompletionRow.VoucherNum;
@@ -157,7 +157,7 @@ namespace RalbeRio.Purchase
                     // The invoice address is resolved from the partner and department. Only
                     // non-null fields are copied, so the move's address row keeps its own values
                     // for the rest.
-                    VoucherAddress address = new VoucherAddress(-1, (int)VoucherAddressType.Invoice, base.Connection, base.Transaction);
+                    RalbeRio.Sales.VoucherAddress address = new RalbeRio.Sales.VoucherAddress(-1, (int)VoucherAddressTypes.Value.Client, base.Connection, base.Transaction);
                     address.FillAddressData(this.CompletionRow.PartnerId, this.CompletionRow.DepartmentId);
                     StockMoveDataSet.VoucherAddressRow voucherAddressRow = purchase.StockMoveDataSet.VoucherAddress[0];
                     voucherAddressRow.PartnerId = address.VoucherAddressRow.PartnerId;
@@ -366,7 +366,7 @@ namespace RalbeRio.Purchase
                     // Finalization runs inside its own savepoint. A failure rolls back only that
                     // step, keeps the saved move and is reported through FinalizationErrorText and
                     // HasFinalizationError.
-                    if (InventoryIncreaseMode == (int)StockModeRevoke.AfterNoteSaveAndControll)
+                    if (InventoryIncreaseMode == (int)RalbeRio.Purchase.InventoryIncreaseMode.Value.Finalized)
                     {
                         string savepointName = string.Format("BeforeStockMoveFinalized{0}", Math.Abs(purchaseRow.Id));
                         base.Transaction.Save(savepointName);
@@ -385,7 +385,7 @@ namespace RalbeRio.Purchase
 
                     // This records the link between the completion and the new stock move.
                     this.purchaseCompletionDataSet.AvatarRelation.AddAvatarRelationRow(null, this.CompletionRow.AvatarId, purchase.StockMoveRow.AvatarId,
-                                                                                        (short)AvatarRelationType.StockRelated, DateTime.Now, LocalText.AvatarRelationToStock, true);
+                                                                                        14, DateTime.Now, LocalText.AvatarRelationToStock, true);
 
                     // All current items are scanned, but only those referenced exactly once by
                     // this move receive its MoveId.
@@ -608,7 +608,7 @@ namespace RalbeRio.Purchase
                 {
                     kvp.Value.Save();
 
-                    if (InventoryIncreaseMode == (int)StockModeRevoke.AfterNoteSaveAndControll)
+                    if (InventoryIncreaseMode == (int)RalbeRio.Purchase.InventoryIncreaseMode.Value.Finalized)
                     {
                         // A savepoint per move means a finalization failure undoes only that
                         // move's finalization. The saved move stays in place, and the error text

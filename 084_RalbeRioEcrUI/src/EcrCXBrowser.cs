@@ -118,19 +118,19 @@ namespace RalbeRio.Ecr.UI
       switch (result)
       {
         // The record was removed elsewhere, so focus is cleared rather than restored.
-        case RecResults.ForeignDelete:
+        case RecResults.Deleted:
           browserGrid.SuspendLayout();
           Refill();
           Id = 0;
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Concurrent:
+        case RecResults.Changed:
           browserGrid.SuspendLayout();
           Refill();
           SetPrimaryKey(colId, mId);
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Ok:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           // Focuses the record the dialog saved, which after an insert is the new Id.
@@ -176,7 +176,7 @@ namespace RalbeRio.Ecr.UI
       {
         result = InvokeDetailDialog(0);
       }
-      while (result == RecResults.Ok);
+      while (result == RecResults.Success);
     }
 
     protected override void OnRecOpenCommand()
@@ -188,15 +188,15 @@ namespace RalbeRio.Ecr.UI
 
     /// <summary>
     /// Walks the visible rows from the focused one, opening each in turn until the dialog returns
-    /// StopIt or the rows run out.
+    /// Cancelled or the rows run out.
     /// </summary>
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults result = RecResults.Ok;
+      RecResults result = RecResults.Success;
 
       int visibleRowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rowHandle = mainGridView.GetVisibleRowHandle(visibleRowIndex);
-      while (result != RecResults.StopIt && rowHandle != int.MinValue)
+      while (result != RecResults.Cancelled && rowHandle != int.MinValue)
       {
         var row = mainGridView.GetDataRow(rowHandle) as EcrBrowserDataSet.ECRRow;
         if (row != null)
@@ -235,7 +235,7 @@ namespace RalbeRio.Ecr.UI
       if (!ConfirmRecDelete(recInfo))
         return;
 
-      RecResults result = RecResults.Failure;
+      RecResults result = RecResults.Aborted;
       try
       {
         // The overlay is shown only when the window handle exists; otherwise the using block gets
@@ -281,11 +281,11 @@ namespace RalbeRio.Ecr.UI
               // changed it after the last load.
               if (timestampSql.IsNull)
               {
-                result = RecResults.ForeignDelete;
+                result = RecResults.Deleted;
               }
               else if (timestampSql.CompareTo(timestamp) != 0)
               {
-                result = RecResults.Concurrent;
+                result = RecResults.Changed;
               }
               else
               {
@@ -297,7 +297,7 @@ namespace RalbeRio.Ecr.UI
                 // rolled back together with the delete.
                 RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, 252, ContoUser.Id, command.Connection, command.Transaction);
 
-                result = RecResults.Ok;
+                result = RecResults.Success;
               }
             }
             transaction.Commit();
@@ -305,7 +305,7 @@ namespace RalbeRio.Ecr.UI
           catch
           {
             transaction.Rollback();
-            result = RecResults.Failure;
+            result = RecResults.Aborted;
             throw;
           }
         }

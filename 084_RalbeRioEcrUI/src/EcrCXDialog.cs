@@ -163,11 +163,11 @@ namespace RalbeRio.Ecr.UI
       #region Nastavení jména ovladačů Daňové řady
 
       // Captions come from the tax register names rather than fixed resource text.
-      taxRegisterALayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.A) + ":";
-      taxRegisterBLayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.B) + ":";
-      taxRegisterCLayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.C) + ":";
-      taxRegisterDLayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.D) + ":";
-      taxRegisterELayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.E) + ":";
+      taxRegisterALayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.A00) + ":";
+      taxRegisterBLayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.B00) + ":";
+      taxRegisterCLayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.C00) + ":";
+      taxRegisterDLayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.D00) + ":";
+      taxRegisterELayoutItem.Text = TaxRegister.Instance.Name(TaxRegister.Value.E00) + ":";
 
 
       #endregion
@@ -310,13 +310,13 @@ namespace RalbeRio.Ecr.UI
     protected override bool HasChanges()
     {
       // Ending the edit first counts a value still in an open editor as a change.
-      BindingSourceHelper.EndEditBinding(ecrBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ecrBindingSource);
       return ecrDataSet.HasChanges();
     }
 
     protected override void OnFormChangeLog()
     {
-      ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }
 
     private void VoucherBrowserBarManager_RecDeleteCommand(object sender, EventArgs e)
@@ -353,13 +353,13 @@ namespace RalbeRio.Ecr.UI
 
     private RecResults InvokeEcrTaxYearInput(int id)
     {
-      RecResults result = RecResults.Continue;
+      RecResults result = RecResults.Initial;
       
       try
       {
         // Commit any pending edit in the stock lookup first. If that throws, a warning is shown
-        // and the editor is not opened; the result stays Continue.
-        BindingSourceHelper.EndEditBinding(stockBindingSource);
+        // and the editor is not opened; the result stays Initial.
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockBindingSource);
       }
       catch (Exception exception)
       {
@@ -375,23 +375,23 @@ namespace RalbeRio.Ecr.UI
       {
         iForm.ReadOnly = ReadOnly;
         DialogResult dr = iForm.SafeShowDialog(this);
-        // Any dialog result other than OK, Abort or Cancel leaves the result as Continue.
+        // Any dialog result other than OK, Abort or Cancel leaves the result as Initial.
         switch (dr)
         {
           case DialogResult.OK:
             getId = iForm.Id;
-            result = RecResults.OK;
+            result = RecResults.Success;
             break;
           case DialogResult.Abort:
-            result = RecResults.Delete;
+            result = RecResults.Aborted;
             break;
           case DialogResult.Cancel:
-            result = RecResults.Cancel;
+            result = RecResults.Cancelled;
             break;
         }
       }
 
-      if (result == RecResults.OK)
+      if (result == RecResults.Success)
       {
         // Constraints are off while EcrTaxYear is emptied and refilled from the copy, so the table
         // can pass through intermediate states. They are turned back on in finally, which rechecks

@@ -36,7 +36,7 @@ namespace RalbeRio.Ecr.UI
             if (!ContoUser.HasDetailRight("Ecr", out AccessKey))
             {
                 CMessageBox.NoRights(owner, AccessKey);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
             Id = 0;
             APNumber = apNumber;
@@ -57,10 +57,10 @@ namespace RalbeRio.Ecr.UI
             if (!ContoUser.HasDetailRight("Ecr", out AccessKey))
             {
                 CMessageBox.NoRights(owner, AccessKey);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
             Id = id;
-            // Reset so that a failed lookup leaves it null and is reported as NotExists.
+            // Reset so that a failed lookup leaves it null and is reported as Deleted.
             TimeStamp = SqlBinary.Null;
 
             GetEcrDataById();
@@ -70,11 +70,11 @@ namespace RalbeRio.Ecr.UI
             // exists.
             if (TimeStamp.IsNull)
             {
-                _rslt = RecResults.NotExists;
+                _rslt = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                _rslt = RecResults.ConcurrentChange;
+                _rslt = RecResults.Changed;
             }
             else
             {
@@ -87,7 +87,7 @@ namespace RalbeRio.Ecr.UI
         {
             // Any dialog result other than OK or Abort, such as closing the window, counts as
             // Cancel.
-            RecResults _result = RecResults.Cancel;
+            RecResults _result = RecResults.Cancelled;
 
             // A positive Id opens the dialog on the stored record; otherwise it opens in create
             // mode, seeded with the AP number.
@@ -103,11 +103,11 @@ namespace RalbeRio.Ecr.UI
                     APNumber = _dlg.APNumber;
                     EcrName = _dlg.EcrName;
                     TimeStamp = _dlg.TimeStamp;
-                    _result = RecResults.Saved;
+                    _result = RecResults.Success;
                 }
                 else if (_drslt == DialogResult.Abort)
                 {
-                    _result = RecResults.Abort;
+                    _result = RecResults.Aborted;
                 }
             }
             return _result;
@@ -120,7 +120,7 @@ namespace RalbeRio.Ecr.UI
                                    + "FROM dbo.Ecr WHERE Id = @Id;";
             #endregion SQL
 
-            using (SqlConnection _conn = Db.ConnectionManager.GetSqlConnection())
+            using (SqlConnection _conn = Jalsanex.Db.ConnectionManager.GetSqlConnection())
             {
                 _conn.Open();
 

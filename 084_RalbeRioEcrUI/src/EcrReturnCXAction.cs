@@ -11,6 +11,7 @@ using Jalsanex.Base;
 using RalbeRio.Data.UI;
 using RalbeRio.Ecr.UI;
 using RalbeRio.Stock;
+using RalbeRio.Firm;
 using RalbeRio.Link.UI;
 using Jalsanex.Util;
 using RalbeRio.Data;

@@ -118,7 +118,7 @@ namespace RalbeRio.Ecr.UI {
 		protected override void OnValidate() {
 			// Pushes pending editor values into the row first, so the checks below see what the
 			// user typed.
-			BindingSourceHelper.EndEditBinding(ecrTaxYearBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ecrTaxYearBindingSource);
 
 			// A null or non-int EditValue becomes 0, which FindById is not expected to match, so
 			// the year fields are left as they were.
@@ -308,7 +308,7 @@ namespace RalbeRio.Ecr.UI {
 			this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
 			this.revenuesBAccountEdit = new RalbeRio.Firm.UI.XCAccountEdit();
 			this.ecrTaxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.ecrDataSet = new RalbeRio.Ecr.UI.EcrDataSet();
+			this.ecrDataSet = new RalbeRio.Ecr.EcrDataSet();
 			this.financeCashFileCombo = new Jalsanex.Custom.XCLookUpEdit();
 			this.financeCashFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.ecrLookupDataSet = new RalbeRio.Ecr.UI.EcrLookupDataSet();

@@ -159,7 +159,7 @@ namespace RalbeRio.Ecr.UI {
       var dialogHandler = new EcrVoucherDialogHandler();
 
       RecResults res = dialogHandler.InvokeDialog(this, id);
-      if (res == RecResults.Saved) {
+      if (res == RecResults.Success) {
         //Recreate datasource and refind the editing Id
         browserGrid.SuspendLayout();
         Refill();
@@ -197,14 +197,14 @@ namespace RalbeRio.Ecr.UI {
 
     protected override void OnRecOpenMultiCommand() {
       //The Save cannot make visible the new Row, because the Saved Id not set the SortId properly
-      RecResults res = RecResults.Saved;
+      RecResults res = RecResults.Success;
       // The loop walks visible indexes, not row handles, so it follows the grid's current sort and
       // filter and starts at the focused row.
       var viewRowHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       var rowHandle = mainGridView.GetVisibleRowHandle(viewRowHandle);
-      // The loop stops when the dialog returns SaveAndNoMore or when the last visible row is
+      // The loop stops when the dialog returns Cancelled or when the last visible row is
       // passed.
-      while (res != RecResults.SaveAndNoMore && rowHandle != GridControl.InvalidRowHandle) {
+      while (res != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle) {
         var row = mainGridView.GetDataRow(rowHandle) as Browsers.EcrVoucherBrowserDataSet.EcrVoucherRow;
         // Group rows have no DataRow and are skipped without opening a dialog.
         if (row != null) {

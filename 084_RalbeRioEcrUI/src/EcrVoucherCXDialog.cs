@@ -153,7 +153,7 @@ namespace RalbeRio.Ecr.UI
         {
             // Pending binding edits are committed first, so HasChanges also sees a value still
             // held in an editor.
-            BindingSourceHelper.EndEditBinding(ecrVoucherBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ecrVoucherBindingSource);
 
             return ecrVoucherDataSet.HasChanges();
         }
@@ -506,7 +506,7 @@ namespace RalbeRio.Ecr.UI
             resources.ApplyResources(this.colTaxRateEdit, "colTaxRateEdit");
             this.colTaxRateEdit.Decimals = 0;
             this.colTaxRateEdit.Name = "colTaxRateEdit";
-            this.colTaxRateEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.Zero;
+            this.colTaxRateEdit.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
             // 
             // colQuantity
             // 

@@ -112,6 +112,25 @@ namespace RalbeRio.Link
         }
 
         /// <summary>
+        /// Writes the changed categories like the three-argument form, and logs them on the avatar: in a record
+        /// change log entry of their own when separateChangeLogEntry is set (the caller logged nothing else),
+        /// else appended to the avatar's last entry.
+        /// </summary>
+        public void SaveAvatarCategories(int avatarId, SqlConnection connection, SqlTransaction transaction, bool separateChangeLogEntry)
+        {
+            // The log is made before the update, while the rows still carry their original versions.
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            ChangeLog.MakeTableLog(AvatarCategoriesDataSet.AvatarCategory, sb);
+            SaveAvatarCategories(avatarId, connection, transaction);
+            if (sb.Length == 0) return;
+            string log = "AvatarCategory log:" + Environment.NewLine + sb.ToString();
+            if (separateChangeLogEntry)
+                ChangeLog.StoreRecordChangeLog(log, avatarId, RalbeRio.Login.ContoUser.Id, connection, transaction);
+            else
+                ChangeLog.AppendLastRecordChangeLog(log, avatarId, connection, transaction);
+        }
+
+        /// <summary>
         /// Accepts the saved changes once the caller's transaction committed.
         /// </summary>
         public void CommitSave()

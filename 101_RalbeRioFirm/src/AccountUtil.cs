@@ -18,6 +18,11 @@ namespace RalbeRio.Firm
 		/// <summary>
 		/// หาเลขผังบัญชีที่ใช้ ตาม Code
 		/// </summary>
+		public static int? GetAccountIdByAccountCode(int taxYearId, string accountCode, int layerId, SqlConnection workConnection)
+		{
+			return GetAccountIdByAccountCode(taxYearId, accountCode, layerId, workConnection, null);
+		}
+
 		public static int? GetAccountIdByAccountCode(int taxYearId, string accountCode, int layerId, SqlConnection workConnection, SqlTransaction workTransaction)
 		{
 			int? returnValue = null;
@@ -53,6 +58,11 @@ namespace RalbeRio.Firm
 		/// <summary>
 		/// หา accountCode ของ AccountId
 		/// </summary>
+		public static string GetAccountCodeByAccountId(int accountId, SqlConnection workConnection)
+		{
+			return GetAccountCodeByAccountId(accountId, workConnection, null);
+		}
+
 		public static string GetAccountCodeByAccountId(int accountId, SqlConnection workConnection, SqlTransaction workTransaction)
 		{
 			string returnValue = string.Empty;
@@ -78,6 +88,11 @@ namespace RalbeRio.Firm
 		/// <summary>
 		/// หา accountTypeId (ประเภทผังบัญชี) ของ AccountId
 		/// </summary>
+		public static int GetAccountTypeIdByAccountId(int accountId, SqlConnection workConnection)
+		{
+			return GetAccountTypeIdByAccountId(accountId, workConnection, null);
+		}
+
 		public static int GetAccountTypeIdByAccountId(int accountId, SqlConnection workConnection, SqlTransaction workTransaction)
 		{
 			int returnValue = AccountType.Notdefined;

@@ -243,6 +243,91 @@ namespace RalbeRio.Link.UI.Collector
             }
         }
 
+        /// <summary>
+        /// Saves the collector rows under fromAvatarId inside the caller's transaction, like the three-argument
+        /// form, but on a copy of the data: the grid keeps its pending changes if the caller rolls back, and
+        /// CommitSave takes the saved state over after the commit. The change log goes into a record change log
+        /// entry of its own when separateChangeLogEntry is set (the caller logged nothing else), else it is
+        /// appended to the avatar's last entry.
+        /// </summary>
+        public void SaveAvatarCollector(int fromAvatarId, SqlConnection connection, SqlTransaction transaction,
+            bool separateChangeLogEntry)
+        {
+            mWorkFromAvatarId = fromAvatarId;
+            mWorkDataSet = null;
+            if (!this.HasChanges())
+                return;
+
+            this.accountExpectedCollectorCategoryTableAdapter.Connection = connection;
+            this.accountExpectedCollectorCategoryTableAdapter.Transaction = transaction;
+            try
+            {
+                this.CheckAvatarCollectorCategory();
+            }
+            finally
+            {
+                this.accountExpectedCollectorCategoryTableAdapter.Connection = mConnection;
+                this.accountExpectedCollectorCategoryTableAdapter.Transaction = null;
+            }
+
+            mWorkDataSet = (AvatarCollectorDataSet)this.avatarCollectorDataSet.Copy();
+            foreach (AvatarCollectorDataSet.AvatarCollectorRow row in
+                mWorkDataSet.AvatarCollector.Select(null, null, DataViewRowState.CurrentRows))
+            {
+                if (row.SrcAvatarId != fromAvatarId)
+                    row.SrcAvatarId = fromAvatarId;
+            }
+
+            // The log is made before the update, which accepts the rows' changes.
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            RalbeRio.Data.ChangeLog.MakeTableLog(mWorkDataSet.AvatarCollector, sb);
+
+            this.avatarCollectorTableAdapter.Connection = connection;
+            this.avatarCollectorTableAdapter.Transaction = transaction;
+            this.avatarCollectorTableAdapter.Update(mWorkDataSet.AvatarCollector);
+            this.avatarCollectorTableAdapter.Connection = mConnection;
+            this.avatarCollectorTableAdapter.Transaction = null;
+
+            if (sb.Length > 0)
+            {
+                ChangeLog = sb.ToString();
+                string log = "AvatarCollector log:" + Environment.NewLine + ChangeLog;
+                if (separateChangeLogEntry)
+                    RalbeRio.Data.ChangeLog.StoreRecordChangeLog(log, fromAvatarId, RalbeRio.Login.ContoUser.Id, connection, transaction);
+                else
+                    RalbeRio.Data.ChangeLog.AppendLastRecordChangeLog(log, fromAvatarId, connection, transaction);
+            }
+        }
+
+        /// <summary>
+        /// After the caller's commit, shows the state that the four-argument SaveAvatarCollector stored, with no
+        /// pending changes, and moves the control to the saved avatar. Nothing happens when that save had nothing
+        /// to store.
+        /// </summary>
+        public void CommitSave()
+        {
+            if (mWorkDataSet == null)
+                return;
+            mWorkDataSet.AcceptChanges();
+            this.avatarCollectorDataSet.AvatarCollector.Clear();
+            this.avatarCollectorDataSet.Merge(mWorkDataSet.AvatarCollector);
+            this.avatarCollectorDataSet.AvatarCollector.AcceptChanges();
+            mFromAvatarId = mWorkFromAvatarId;
+            mWorkDataSet = null;
+        }
+
+        /// <summary>
+        /// Whether the collectors are entered as percentages only; the finance dialogs' designers set it (to false,
+        /// the control's own entry of an amount or a percentage per row).
+        /// </summary>
+        [Category("Jalsanex")]
+        [DefaultValue(false)]
+        public bool PercentageInputMode { get; set; }
+
+        // The copy that the four-argument SaveAvatarCollector stored, and its avatar, until CommitSave.
+        private AvatarCollectorDataSet mWorkDataSet;
+        private int mWorkFromAvatarId;
+
 		public void CheckAvatarCollectorCategory()
 		{
 			CheckAvatarCollectorCategory(0, 0);

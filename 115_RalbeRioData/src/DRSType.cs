@@ -26,6 +26,12 @@ namespace RalbeRio.Data
             get { return mInstance ?? (mInstance = new DRSType()); }
         }
 
+        /// <summary>The name of a DRS kind as printed beside its deposit item; empty for an unknown kind.</summary>
+        public static string ItemName(int drsType)
+        {
+            return Instance.Name(drsType);
+        }
+
         private DRSType()
         {
             // Bound by IdInt, so the ids are plain ints.

@@ -13,6 +13,11 @@ namespace RalbeRio.Data
         /// are equal ignoring case. Returns 0 when the database function gives NULL or a
         /// non-decimal value.
         /// </summary>
+        public static decimal Get(DateTime transactionDate, int exchangeType, string srcCurrencyId, string dstCurrencyId, SqlConnection connection)
+        {
+            return Get(transactionDate, exchangeType, srcCurrencyId, dstCurrencyId, connection, null);
+        }
+
         public static decimal Get(DateTime transactionDate, int exchangeType, string srcCurrencyId, string dstCurrencyId, SqlConnection connection, SqlTransaction transaction)
         {
             if (string.IsNullOrEmpty(srcCurrencyId) || string.IsNullOrEmpty(dstCurrencyId) || (string.Compare(srcCurrencyId, dstCurrencyId, true) == 0))

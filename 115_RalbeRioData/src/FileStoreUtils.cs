@@ -56,5 +56,22 @@ namespace RalbeRio.Data
         {
             File.WriteAllBytes(fileName, fileContent);
         }
+
+        /// <summary>
+        /// The file of the record's default attachment (one not generated first), or null when the
+        /// record has none. A closed connection is opened for the read and closed again.
+        /// </summary>
+        public static int? GetDefaultFileStoreId(int avatarId, SqlConnection connection, SqlTransaction transaction)
+        {
+            using (new LocalOpen(connection))
+            using (SqlCommand cmd = new SqlCommand(
+                "SELECT TOP 1 Attachment.ToFileStoreId FROM dbo.Attachment INNER JOIN dbo.FileStore ON FileStore.Id = Attachment.ToFileStoreId " +
+                "WHERE (Attachment.FromAvatarId = @AvatarId) AND (Attachment.IsDefault = 1) ORDER BY Attachment.IsGenerated", connection, transaction))
+            {
+                cmd.Parameters.AddWithValue("@AvatarId", avatarId);
+                object value = cmd.ExecuteScalar();
+                return value is int id ? id : (int?)null;
+            }
+        }
     }
 }

@@ -47,7 +47,12 @@ namespace RalbeRio.Data
             /// Terminal edition; the stock-in dialog drops its intrastat, identifier and collector tabs for it. The first
             /// commit names the edition but not its number: it takes the next free one.
             /// </summary>
-            Terminal = 13
+            Terminal = 13,
+            /// <summary>
+            /// LiteP2 edition; the cash register dialog hides its stock field for it. The first commit names the
+            /// edition but not its number: it takes the next free one.
+            /// </summary>
+            LiteP2 = 14
         }
 
         private static int mTimeout = 0;

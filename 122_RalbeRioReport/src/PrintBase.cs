@@ -543,6 +543,23 @@ namespace RalbeRio.Report
             RefreshViewer();
         }
 
+        /// <summary>
+        /// The form answers the refresh key that the refresh button's tool tip names (the form needs
+        /// KeyPreview to see the key while a child control has the focus).
+        /// </summary>
+        [DefaultValue(false)]
+        public bool AllowHotkeys { get; set; }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (AllowHotkeys && !e.Handled && VirtualKeyMap.GetKeyCode(e.KeyData) == VirtualKeyCode.VKC_REFRESH)
+            {
+                e.Handled = true;
+                RefreshViewer();
+            }
+            base.OnKeyDown(e);
+        }
+
         private void RefreshViewer()
         {
             if (!string.IsNullOrWhiteSpace(mFuncSpaceName) && !ContoUser.GetFuncRight(mFuncSpaceName, Connection))

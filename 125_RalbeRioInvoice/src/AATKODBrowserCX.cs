@@ -5,6 +5,7 @@ using Jalsanex.Custom;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Plugin;
+using RalbeRio.Invoice.AATKOD;
 using RalbeRio.Invoice.AATKOD.AATKODBrowserDataSetTableAdapters;
 using System.Data;
 using System.Data.SqlClient;

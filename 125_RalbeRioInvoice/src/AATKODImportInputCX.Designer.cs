@@ -231,7 +231,7 @@ namespace RalbeRio.Invoice
             this.transactionMainGridView.OptionsSelection.CheckBoxSelectorColumnWidth = 24;
             this.transactionMainGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
             this.transactionMainGridView.OptionsView.EnableAppearanceEvenRow = true;
-            this.transactionMainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ColumnFilter;
+            this.transactionMainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ColumnFilterButton;
             this.transactionMainGridView.OptionsView.ShowFooter = true;
             this.transactionMainGridView.OptionsView.ShowGroupPanel = false;
             this.transactionMainGridView.OptionsView.ShowIndicator = false;

@@ -72,7 +72,7 @@ namespace RalbeRio.Invoice
         {
             // Ending the binding edit first pushes the value still held in a focused editor into
             // the row; otherwise HasChanges can miss the last edit.
-            Developer.EndEditBinding(this.financeAcquittanceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.financeAcquittanceBindingSource);
             return this.lightInvoiceDataSet.HasChanges();
         }
 
@@ -104,7 +104,6 @@ namespace RalbeRio.Invoice
             Jalsanex.Custom.CLabel AmountLabel = new Jalsanex.Custom.CLabel();
             Jalsanex.Custom.CLabel RateLabel = new Jalsanex.Custom.CLabel();
             Jalsanex.Custom.CLabel ReferenceLabel = new Jalsanex.Custom.CLabel();
-            this.ButtonSeparatorPanel.SuspendLayout();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -112,10 +111,6 @@ namespace RalbeRio.Invoice
             ((System.ComponentModel.ISupportInitialize)(this.financeAcquittanceBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lightInvoiceDataSet)).BeginInit();
             this.SuspendLayout();
-            // 
-            // ButtonSeparatorPanel
-            // 
-            this.ButtonSeparatorPanel.Size = new System.Drawing.Size(407, 1);
             // 
             // FunctionPanel
             // 
@@ -142,10 +137,6 @@ namespace RalbeRio.Invoice
             // 
             this.formManager.FormChangeLog += new System.EventHandler(this.formManager_FormChangeLog);
             // 
-            // ButtonSeparatorLabel
-            // 
-            this.ButtonSeparatorLabel.Size = new System.Drawing.Size(407, 1);
-            // 
             // FunctionSeparatorPanel
             // 
             this.FunctionSeparatorPanel.Size = new System.Drawing.Size(407, 1);
@@ -154,7 +145,6 @@ namespace RalbeRio.Invoice
             // 
             this.MainPanel.Size = new System.Drawing.Size(407, 110);
             this.MainPanel.Controls.SetChildIndex(this.FunctionSeparatorPanel, 0);
-            this.MainPanel.Controls.SetChildIndex(this.ButtonSeparatorPanel, 0);
             this.MainPanel.Controls.SetChildIndex(this.FunctionPanel, 0);
             this.MainPanel.Controls.SetChildIndex(this.DataPanel, 0);
             // 
@@ -252,7 +242,6 @@ namespace RalbeRio.Invoice
             this.Name = "AquittanceForm";
             this.Text = "Számla kiegyenlítés";
             this.Load += new System.EventHandler(this.IrisCodeForm_Load);
-            this.ButtonSeparatorPanel.ResumeLayout(false);
             this.FunctionPanel.ResumeLayout(false);
             this.DataPanel.ResumeLayout(false);
             this.DataPanel.PerformLayout();

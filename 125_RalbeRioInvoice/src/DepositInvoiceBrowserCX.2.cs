@@ -380,9 +380,9 @@ namespace RalbeRio.Invoice
         {
             if (e.Button.Tag as string == "ShowInput")
             {
-                // Opens a multi-select property picker for the Avatar table. It edits
+                // Opens a multi-select property picker for the Invoice table. It edits
                 // Settings.ShownPropertyList, and the text box is then refreshed from that list.
-                PropertyBrowserHandler handler = new PropertyBrowserHandler(TableType.Avatar);
+                RalbeRio.Link.UI.Property.PropertyBrowserHandler handler = new RalbeRio.Link.UI.Property.PropertyBrowserHandler(TableType.Invoice);
                 handler.MultiSelect = true;
                 handler.SelectedProperties = Settings.ShownPropertyList;
                 handler.ShowDialog(this);
@@ -580,18 +580,18 @@ namespace RalbeRio.Invoice
                     column.Visible = false;
                     switch (row.DataType)
                     {
-                        case (int)PropertyDataType.Decimal:
+                        case (int)PropertyDataType.Value.NumericFormat:
                             depositInvoiceBrowserDataSet.Invoice.Columns.Add(columnName, typeof(decimal));
                             // Decimal values keep 6 stored decimals but are displayed with none.
                             column.ColumnEdit = new Custom.RepositoryItemXCDecimalEdit() { Decimals = 0, StoredDecimals = 6 };
                             column.MinWidth = 90;
                             break;
-                        case (int)PropertyDataType.Date:
+                        case (int)PropertyDataType.Value.DateFormat:
                             depositInvoiceBrowserDataSet.Invoice.Columns.Add(columnName, typeof(DateTime));
                             column.ColumnEdit = new Custom.RepositoryItemXCDateEdit();
                             column.MinWidth = 85;
                             break;
-                        case (int)PropertyDataType.Boolean:
+                        case (int)PropertyDataType.Value.BooleanFormat:
                             depositInvoiceBrowserDataSet.Invoice.Columns.Add(columnName, typeof(bool));
                             column.ColumnEdit = new Custom.RepositoryItemXCheckBoxColumn();
                             column.MinWidth = 30;

@@ -7910,7 +7910,7 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_FinalInvoice_FillAll] @DepositInvoiceIdTable";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7937,13 +7937,13 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillAll(DepositInvoiceBrowserDataSet.FinalInvoiceDataTable dataTable, string DepositInvoiceIdTable) {
+        public virtual int FillAll(DepositInvoiceBrowserDataSet.FinalInvoiceDataTable dataTable, object DepositInvoiceIdTable) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((DepositInvoiceIdTable == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DepositInvoiceIdTable));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(DepositInvoiceIdTable));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -8115,7 +8115,7 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_FinalInvoiceItem_FillAll] @DepositInvoiceIdTable";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8142,13 +8142,13 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillAll(DepositInvoiceBrowserDataSet.FinalInvoiceItemDataTable dataTable, string DepositInvoiceIdTable) {
+        public virtual int FillAll(DepositInvoiceBrowserDataSet.FinalInvoiceItemDataTable dataTable, object DepositInvoiceIdTable) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((DepositInvoiceIdTable == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DepositInvoiceIdTable));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(DepositInvoiceIdTable));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

@@ -458,7 +458,7 @@ namespace RalbeRio.Invoice
             // measured, and the forbidden-assessment DRS class.
             invoiceDataSet.InvoiceItem.ItemTypeIdColumn.DefaultValue = (int)InvoiceItemTypes.Value.Product;
             invoiceDataSet.InvoiceItem.IsDiscountPercentColumn.DefaultValue = false;
-            invoiceDataSet.InvoiceItem.DRSTypeColumn.DefaultValue = (int)DRSType.TaxClass.ForbiddenAssessment;
+            invoiceDataSet.InvoiceItem.DRSTypeColumn.DefaultValue = (int)DRSType.Value.None;
             invoiceDataSet.InvoiceItem.MeasuredColumn.DefaultValue = false;
             invoiceDataSet.InvoiceItem.GrossUnitPriceColumn.DefaultValue = false;
         }
@@ -512,10 +512,11 @@ namespace RalbeRio.Invoice
             }
             else
             {
-                // An undefined cost-price check mode is treated as the default mode.
-                if (!invoiceDataSet.SystemDefault[0].IsCostPriceCheckModeNull() && invoiceDataSet.SystemDefault[0].CostPriceCheckMode == (int)StockUtil.CostPriceCheckModes.Undefined)
+                // A warning-only cost-price check (1) is replaced by the refusing one (2) in this
+                // in-memory copy only, as InvoiceFinalizer does; the system defaults are not saved back.
+                if (!invoiceDataSet.SystemDefault[0].IsCostPriceCheckModeNull() && invoiceDataSet.SystemDefault[0].CostPriceCheckMode == 1)
                 {
-                    invoiceDataSet.SystemDefault[0].CostPriceCheckMode = (int)StockUtil.CostPriceCheckModes.Default;
+                    invoiceDataSet.SystemDefault[0].CostPriceCheckMode = 2;
                 }
             }
 
@@ -577,12 +578,12 @@ namespace RalbeRio.Invoice
                     // number.
                     newInvoiceRow.VoucherNum = DateTime.Now.Ticks.ToString("x");
                     newInvoiceRow.RoundingValue = decimal.Zero;
-                    newInvoiceRow.WithholdingType = (int)Withholding.WithholdingType.None;
-                    newInvoiceRow.EDIManagerId = (int)EDIManager.EDIManagerType.NoEDIManager;
+                    newInvoiceRow.WithholdingType = (int)InvoiceCommon.WithholdingType.None;
+                    newInvoiceRow.EDIManagerId = (int)Jalsanex.Util.EDIManagerId.Value.None;
                     newInvoiceRow.ContinousFulfilment = InvoiceFileRow.ContinousFulfilment;
                     newInvoiceRow.IsContinousFulfilmentPreBilled = InvoiceFileRow.IsContinousFulfilmentPreBilledDefault;
                     newInvoiceRow.NoFinancialSettlementRequired = false;
-                    newInvoiceRow.CancellationState = (int)RalbeRio.GALREFEN.GALREFENDocumentBase.CancellationStates.NotCanceled;
+                    newInvoiceRow.CancellationState = (int)InvoiceTypes.CancellationState.NotCancelled;
 
                     int? priceTypeId = InvoiceUtil.GetDefaultPriceTypeId(invoiceDataSet.InvoiceFile[0].DivisionId, Connection, Transaction);
                     if (priceTypeId.HasValue)
@@ -620,7 +621,7 @@ namespace RalbeRio.Invoice
 
                     // Withholding data is loaded only for non-template invoices that have a
                     // withholding type or withholding items.
-                    if (InvoiceRow.WithholdingType != (int)Withholding.WithholdingType.None ||
+                    if (InvoiceRow.WithholdingType != (int)InvoiceCommon.WithholdingType.None ||
                        invoiceDataSet.InvoiceWithholdingItem.Rows.Count > 0)
                     {
                         withholdingTableAdapter.Fill(invoiceDataSet.Withholding, mId);
@@ -645,10 +646,10 @@ namespace RalbeRio.Invoice
                     // booking date or to today, depending on the profile setting.
                     switch (SystemProfile.GetValueAsInt("Invoice.Draft.ExchangeInvoiceDate"))
                     {
-                        case (int)InvoiceUtil.InvoiceExchangeDateModes.ToggleDate:
+                        case 1: // to the booking date
                             InvoiceRow.InvoiceDate = Globals.CurrentBookingDate.NativeValue.Date;
                             break;
-                        case (int)InvoiceUtil.InvoiceExchangeDateModes.ToggleToday:
+                        case 2: // to today
                             InvoiceRow.InvoiceDate = DateTime.Today;
                             break;
                         default:
@@ -1027,7 +1028,7 @@ namespace RalbeRio.Invoice
 
                         // compute the DueDate
 
-                        if (paymentRow.PromptRelationType == PaymentsPromptRelationType.Value.InvoicingDate.ToInt())
+                        if (paymentRow.PromptRelationType == 1)
                         {
                             if (!InvoiceRow.IsInvoiceDateNull())
                                 InvoiceRow.DueDate = InvoiceRow.InvoiceDate.AddDays(paymentRow.Prompt);
@@ -1237,8 +1238,7 @@ namespace RalbeRio.Invoice
 
                 if (isVatRegistered)
                 {
-                    if (dr.InvoiceVatRegNoHandlingMode == (int)InvoiceUtil.InvoiceVatRegNoHandlingMode.AutoCopyFromPartner
-                        || dr.InvoiceVatRegNoHandlingMode == (int)InvoiceUtil.InvoiceVatRegNoHandlingMode.RequestedAutoCopyFromPartner)
+                    if (dr.InvoiceVatRegNoHandlingMode == 1)
                     {
                         int vatNrClientNoId = 0;
                         int euVatNrClientNoId = 0;
@@ -1253,7 +1253,7 @@ namespace RalbeRio.Invoice
                         // EU transactions copy the EU VAT number. Home-market transactions copy
                         // the domestic number and the group VAT number. Other transaction types
                         // copy nothing. Only empty values on the invoice are filled.
-                        if (InvoiceRow.TransactionTypeId == (int)EnumUtil.WorkingProcessType.EUBUSINESS)
+                        if (InvoiceRow.TransactionTypeId == (int)Jalsanex.Util.VoucherTransactionType.EU)
                         {
                             InvoicePartnerLookUpDataSet.PartnerClientNoRow partnerClientNoRow = dsPartner.PartnerClientNo.FindByPartnerIdClientNoId(partnerId, euVatNrClientNoId);
                             if (partnerClientNoRow != null)
@@ -1281,7 +1281,7 @@ namespace RalbeRio.Invoice
                                 }
                             }
                         }
-                        else if (InvoiceRow.TransactionTypeId == (int)EnumUtil.WorkingProcessType.HOMEMARKETBUSINESS)
+                        else if (InvoiceRow.TransactionTypeId == (int)Jalsanex.Util.VoucherTransactionType.Domestic)
                         {
                             InvoicePartnerLookUpDataSet.PartnerClientNoRow partnerClientNoRow = dsPartner.PartnerClientNo.FindByPartnerIdClientNoId(partnerId, vatNrClientNoId);
                             if (partnerClientNoRow != null)
@@ -2128,9 +2128,9 @@ namespace RalbeRio.Invoice
                 InvoiceDataSet.AvatarRemotePrintRow aprd = this.InvoiceDataSet.AvatarRemotePrint.NewAvatarRemotePrintRow();
                 // Before the invoice has an avatar, -1 is used, and Store replaces it.
                 aprd.SrcAvatarId = !this.InvoiceRow.IsAvatarIdNull() ? InvoiceRow.AvatarId : -1;
-                aprd.CobraStatus = (int)RemotePrintStatus.NotUsed;
-                aprd.CobraStatusTime = SqlDateTime.MinValue.Value;
-                aprd.ServerStatus = (int)RemotePrintStatus.NotUsed;
+                aprd.JalsanexStatus = 0;
+                aprd.JalsanexStatusTime = SqlDateTime.MinValue.Value;
+                aprd.ServerStatus = (int)RemotePrintStatus.None;
                 aprd.ServerStatusTime = SqlDateTime.MinValue.Value;
                 // int.MinValue marks a row that has not been processed yet.
                 // SetRemotePrintEmailNull and this method rely on it.
@@ -2154,10 +2154,10 @@ namespace RalbeRio.Invoice
             // Product-assessment items are grouped under the system default tax set for that
             // purpose. Items with a higher DRS class are grouped under their own tax and need a
             // TaxId. Items with a zero or null DRS value are ignored.
-            var drs = invoiceDataSet.InvoiceItem.Where(x => x.RowState != DataRowState.Deleted && x.DRSType == (int)DRSType.TaxClass.ProductAssessment && !x.IsDRSValueNull() && x.DRSValue != decimal.Zero)
+            var drs = invoiceDataSet.InvoiceItem.Where(x => x.RowState != DataRowState.Deleted && x.DRSType == (int)DRSType.Value.NonReusable && !x.IsDRSValueNull() && x.DRSValue != decimal.Zero)
                 .GroupBy(x => new { x.DRSType, x.DRSValue, TaxId = invoiceDataSet.SystemDefault[0].ProductDRSNonReusableTax }).ToList();
 
-            var nsvs = invoiceDataSet.InvoiceItem.Where(x => x.RowState != DataRowState.Deleted && x.DRSType > (int)DRSType.TaxClass.ProductAssessment && !x.IsDRSValueNull() && x.DRSValue != decimal.Zero && !x.IsTaxIdNull())
+            var nsvs = invoiceDataSet.InvoiceItem.Where(x => x.RowState != DataRowState.Deleted && x.DRSType > (int)DRSType.Value.NonReusable && !x.IsDRSValueNull() && x.DRSValue != decimal.Zero && !x.IsTaxIdNull())
                 .GroupBy(x => new { x.DRSType, x.DRSValue, x.TaxId }).ToList();
 
             if (nsvs.Count > 0) drs.AddRange(nsvs);
@@ -2189,7 +2189,7 @@ namespace RalbeRio.Invoice
                     row.ItemTypeId = (int)InvoiceItemTypes.Value.DRS;
                     row.ItemNr = ordinalNumber;
                     row.GrossUnitPrice = true;
-                    row.DescriptionDefault = DRSType.SummaryName(group.Key.DRSType);
+                    row.DescriptionDefault = DRSType.ItemName(group.Key.DRSType);
                     row.Quantity = group.Sum(x => x.Quantity);
                     row.MeasureDefault = "db";
                     row.TaxId = group.Key.TaxId;
@@ -2201,7 +2201,7 @@ namespace RalbeRio.Invoice
                     row.SetDRSValueNull();
                     decimal grossAmount = group.Key.DRSValue * row.Quantity;
                     decimal calcTax = Decimal.Zero;
-                    if (group.Key.DRSType > (int)DRSType.TaxClass.ProductAssessment)
+                    if (group.Key.DRSType > (int)DRSType.Value.NonReusable)
                     {
                         InvoiceDataSet.TaxRow tr = invoiceDataSet.Tax.FindById(row.TaxId);
                         if (tr != null)

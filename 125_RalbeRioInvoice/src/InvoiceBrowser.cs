@@ -1,4 +1,5 @@
 using System;
+using RalbeRio.Invoice.UI;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -291,7 +292,7 @@ namespace RalbeRio.Invoice
             }
             else
             {
-                this.partnerNameTextEdit.Value = PartnerUtil.GetPartnerNameByPartnerId(PartnerIdFilter, Connection);
+                this.partnerNameTextEdit.Value = PartnerUtil.GetPartnerNameByPartnerId(PartnerIdFilter, Connection, null);
             }
             this.voucherNumTextEdit.Value = VoucherNumberFilter;
             this.dateRangeTypeCComboBox.SelectedValue = (int)DateFilterType;
@@ -978,7 +979,7 @@ namespace RalbeRio.Invoice
                                 // connection. It is reached only when the finance stage did not
                                 // throw.
                                 DetachPrepayment(invalidatorId);
-                                InvoicePostProcessor processor = new InvoicePostProcessor(newId, this.Connection);
+                                InvoicePostProcessor processor = new InvoicePostProcessor(newId, this.Connection, null);
                                 processor.Owner = this;
                                 processor.Perform();
                                 processor = null;
@@ -1004,12 +1005,12 @@ namespace RalbeRio.Invoice
                     {
                         try
                         {
-                            InvoiceGALREFENManager manager = new InvoiceGALREFENManager();
+                            GALREFEN.InvoiceGALREFENManager manager = new GALREFEN.InvoiceGALREFENManager();
                             manager.LoadGALREFENSettings();
-                            GALREFENCobraStatus.Value status = manager.ProcessInvoice(finalInvoiceId);
+                            GALREFEN.GALREFENJalsanexStatus.Value status = manager.ProcessInvoice(finalInvoiceId);
                             if (SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification"))
                             {
-                                if (status == GALREFENCobraStatus.Value.Error)
+                                if (status == GALREFEN.GALREFENJalsanexStatus.Value.Error)
                                 {
                                     CMessageBox.Warning(LocalText.Warning_GALREFENErrorOccured);
                                 }

@@ -112,7 +112,7 @@ namespace RalbeRio.Invoice
 
 			HideItemList = new List<int>();
 
-			this.mGALREFENSettingsLoader = new GALREFENSettingsLoader();
+			this.mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
 		}
 		#endregion
 

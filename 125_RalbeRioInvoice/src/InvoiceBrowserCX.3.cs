@@ -1,5 +1,6 @@
 using Conto = RalbeRio;
 using System;
+using RalbeRio.Invoice.UI;
 using System.Data;
 using DevExpress.XtraLayout;
 using System.Windows.Forms;
@@ -913,7 +914,7 @@ namespace RalbeRio.Invoice
                         }
 
                         // POST PROCESS
-                        new InvoicePostProcessor(invoiceId, Connection)
+                        new InvoicePostProcessor(invoiceId, Connection, null)
                         {
                             Owner = this
                         }.Perform();
@@ -937,19 +938,19 @@ namespace RalbeRio.Invoice
                 {
                     try
                     {
-                        var manager = new InvoiceGALREFENManager();
+                        var manager = new GALREFEN.InvoiceGALREFENManager();
                         manager.LoadGALREFENSettings();
 
                         string reason = string.Empty;
                         // The invoice is processed only when the tax authority service state check
                         // passes. reason holds the explanation when the check fails.
-                        if (NAVService.Instance.IsStateOkay(NAVServiceType.Value.ManageInvoice, manager.GALREFENSettings.TestMode, out reason))
+                        if (NAVService.Instance.IsStateOkay(NAVServiceType.Value.SendInvoiceXml, manager.GALREFENSettings.TestMode, out reason))
                         {
                             var function = manager.ProcessInvoice(cancellatedInvoiceId);
 
                             if (RalbeRio.Data.SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification"))
                             {
-                                if (function == GALREFENCobraStatus.Value.InvalidReject)
+                                if (function == GALREFEN.GALREFENJalsanexStatus.Value.Error)
                                 {
                                     CMessageBox.Warning(LocalText.Warning_GALREFENErrorOccured);
                                 }
@@ -1020,7 +1021,8 @@ namespace RalbeRio.Invoice
 
         private void financeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var dialog = new InvoiceToFinanceActionCX();
+            // The posting of invoices to finance in this part (part 201's InvoiceToFinanceActionCX is its later form).
+            var dialog = new InvoiceToFinanceBrowser();
 
             object value = taxYearFilterComboBox.EditValue;
             if (value is int)

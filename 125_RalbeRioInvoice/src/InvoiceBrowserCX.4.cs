@@ -270,10 +270,10 @@ namespace RalbeRio.Invoice
 
 				switch (voucher.State)
 				{
-					case Jalsanex.RemotePrint.AvatarRemotePrintState.NoLicense:
+					case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseNotExists:
 						CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
 						return;
-					case Jalsanex.RemotePrint.AvatarRemotePrintState.PrintedNoSendLink:
+					case Jalsanex.RemotePrint.AvatarRemotePrintState.Printed:
 						CMessageBox.Warning(LocalText.MsgRemotePrintPrintedNoSendLink);
 						return;
 				}
@@ -318,10 +318,10 @@ namespace RalbeRio.Invoice
 
 				switch (voucher.State)
 				{
-					case Jalsanex.RemotePrint.AvatarRemotePrintState.NoLicense:
+					case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseNotExists:
 						CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
 						return;
-					case Jalsanex.RemotePrint.AvatarRemotePrintState.PrintedNoSendLink:
+					case Jalsanex.RemotePrint.AvatarRemotePrintState.Printed:
 						CMessageBox.Warning(LocalText.MsgRemotePrintNoRevoke);
 						return;
 					case Jalsanex.RemotePrint.AvatarRemotePrintState.Revoked:
@@ -580,19 +580,19 @@ namespace RalbeRio.Invoice
 
 					switch (propertyRow.DataType)
 					{
-						case (Int32)PropertyType.Number:
+						case (Int32)PropertyDataType.Value.NumericFormat:
 							// The DataTable column type chosen here decides which parse branch
 							// RefillPivot uses when copying values in.
 							invoiceBrowserDataSet.Invoice.Columns.Add(columnName, typeof(Decimal));
 							gridColumn.ColumnEdit = new RepositoryItemXCDecimalEdit { Decimals = 0, StoredDecimals = 6 };
 							gridColumn.MinWidth = 90;
 							break;
-						case (Int32)(PropertyType.DateTime):
+						case (Int32)(PropertyDataType.Value.DateFormat):
 							invoiceBrowserDataSet.Invoice.Columns.Add(columnName, typeof(DateTime));
 							gridColumn.ColumnEdit = new RepositoryItemXCDateEdit();
 							gridColumn.MinWidth = 85;
 							break;
-						case (Int32)(PropertyType.Logic):
+						case (Int32)(PropertyDataType.Value.BooleanFormat):
 							invoiceBrowserDataSet.Invoice.Columns.Add(columnName, typeof(Boolean));
 							gridColumn.ColumnEdit = new RepositoryItemXCheckBoxColumn();
 							gridColumn.MinWidth = 30;

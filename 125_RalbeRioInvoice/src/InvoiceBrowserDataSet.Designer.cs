@@ -1547,7 +1547,7 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow AddInvoiceRow(byte[] timestamp, int Id, int InvoiceFileId, int AvatarId, string VoucherNum, int ImageFileStoreId, int IsInvalid, bool RemotePrint, int OrdinalNumber, string InvoiceDate) {
+            public InvoiceRow AddInvoiceRow(byte[] timestamp, int Id, int InvoiceFileId, int AvatarId, string VoucherNum, int ImageFileStoreId, int IsInvalid, bool RemotePrint, int OrdinalNumber, global::System.DateTime InvoiceDate) {
                 InvoiceRow rowInvoiceRow = ((InvoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         timestamp,
@@ -1617,7 +1617,7 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnRemotePrint);
                 this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrdinalNumber);
-                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -1822,10 +1822,10 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InvoiceDate {
+            public global::System.DateTime InvoiceDate {
                 get {
                     try {
-                        return ((string)(this[this.tableInvoice.InvoiceDateColumn]));
+                        return ((global::System.DateTime)(this[this.tableInvoice.InvoiceDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InvoiceDate\' in table \'Invoice\' is DBNull.", e);
@@ -13580,7 +13580,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_Invoice_Fill] @CurrentTopCount, @TypeId, @FileId, @ContoUser, @TaxYearId, @PartnerNameFilter, @CommentFilter, @VdateFrom, @VdateTo, @CdateFrom, @CdateTo, @FdateFrom, @FdateTo, @CpdateFrom, @CpdateTo, @NoClientNote, @AvatarRelationTypeId, @p18";
@@ -13603,6 +13603,68 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NoClientNote", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarRelationTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p18", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_Invoice_Fill] @CurrentTopCount = @CurrentTopCount, @PropertyId = @PropertyId, @IncludeIncomplete = @IncludeIncomplete, @AvatarCollectorId = @AvatarCollectorId, @TypeId = @TypeId, @FileId = @FileId, @ContoUser = @ContoUser, @TaxYearId = @TaxYearId, @PartnerNameFilter = @PartnerNameFilter, @VoucherNumFilter = @VoucherNumFilter, @VdateFrom = @VdateFrom, @VdateTo = @VdateTo, @CdateFrom = @CdateFrom, @CdateTo = @CdateTo, @FdateFrom = @FdateFrom, @FdateTo = @FdateTo, @CpdateFrom = @CpdateFrom, @CpdateTo = @CpdateTo, @FromOrdinalNumber = @FromOrdinalNumber, @ToOrdinalNumber = @ToOrdinalNumber, @PartnerId = @PartnerId, @PropertyValue = @PropertyValue, @OnlyOpenTaskOwner = @OnlyOpenTaskOwner, @LastEventDate = @LastEventDate, @LastEventDateRelation = @LastEventDateRelation, @OnlyRemotePrint = @OnlyRemotePrint, @RemotePrintState = @RemotePrintState";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IncludeIncomplete", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VdateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CdateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FdateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CpdateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CpdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpenTaskOwner", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyRemotePrint", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemotePrintState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "EXEC [dbo].[InvoiceBrowser_Invoice_Fill] @CurrentTopCount = @CurrentTopCount, @FileId = @FileId, @TypeId = @TypeId, @PartnerNameFilter = @PartnerNameFilter, @VoucherNumFilter = @VoucherNumFilter, @VdateFrom = @VdateFrom, @VdateTo = @VdateTo, @CdateFrom = @CdateFrom, @CdateTo = @CdateTo, @FdateFrom = @FdateFrom, @FdateTo = @FdateTo, @CpdateFrom = @CpdateFrom, @CpdateTo = @CpdateTo, @ContoUser = @ContoUser, @TaxYearId = @TaxYearId, @FromOrdinalNumber = @FromOrdinalNumber, @ToOrdinalNumber = @ToOrdinalNumber, @PartnerId = @PartnerId, @PropertyId = @PropertyId, @PropertyValue = @PropertyValue, @AvatarRelationTypeId = @AvatarRelationTypeId, @NoClientNote = @NoClientNote, @SaveCache = @SaveCache, @AvatarCollectorId = @AvatarCollectorId, @IncludeIncomplete = @IncludeIncomplete, @HideInconsistent = @HideInconsistent, @RecCount = @RecCount";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VdateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CdateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FdateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CpdateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CpdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarRelationTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NoClientNote", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SaveCache", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IncludeIncomplete", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HideInconsistent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RecCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13697,6 +13759,282 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             this.Adapter.SelectCommand.Parameters[17].Value = ((int)(p18));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(InvoiceBrowserDataSet.InvoiceDataTable dataTable, int CurrentTopCount, int PropertyId, bool IncludeIncomplete, int AvatarCollectorId, int TypeId, global::System.Nullable<int> FileId, int ContoUser, global::System.Nullable<int> TaxYearId, string PartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> VdateFrom, global::System.Nullable<global::System.DateTime> VdateTo, global::System.Nullable<global::System.DateTime> CdateFrom, global::System.Nullable<global::System.DateTime> CdateTo, global::System.Nullable<global::System.DateTime> FdateFrom, global::System.Nullable<global::System.DateTime> FdateTo, global::System.Nullable<global::System.DateTime> CpdateFrom, global::System.Nullable<global::System.DateTime> CpdateTo, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<int> PartnerId, string PropertyValue, global::System.Nullable<bool> OnlyOpenTaskOwner, global::System.Nullable<global::System.DateTime> LastEventDate, global::System.Nullable<int> LastEventDateRelation, global::System.Nullable<bool> OnlyRemotePrint, global::System.Nullable<int> RemotePrintState) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IncludeIncomplete));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(AvatarCollectorId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TypeId));
+            if ((FileId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((int)(FileId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ContoUser));
+            if ((TaxYearId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((int)(TaxYearId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            if ((PartnerNameFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(PartnerNameFilter));
+            }
+            if ((VoucherNumFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(VoucherNumFilter));
+            }
+            if ((VdateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(VdateFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            if ((VdateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((global::System.DateTime)(VdateTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            if ((CdateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(CdateFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            if ((CdateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(CdateTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
+            if ((FdateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(FdateFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[14].Value = global::System.DBNull.Value;
+            }
+            if ((FdateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((global::System.DateTime)(FdateTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
+            }
+            if ((CpdateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((global::System.DateTime)(CpdateFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
+            }
+            if ((CpdateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((global::System.DateTime)(CpdateTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
+            if ((FromOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[18].Value = ((int)(FromOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
+            if ((ToOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[19].Value = ((int)(ToOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[19].Value = global::System.DBNull.Value;
+            }
+            if ((PartnerId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[20].Value = ((int)(PartnerId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[20].Value = global::System.DBNull.Value;
+            }
+            if ((PropertyValue == null)) {
+                this.Adapter.SelectCommand.Parameters[21].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[21].Value = ((string)(PropertyValue));
+            }
+            if ((OnlyOpenTaskOwner.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[22].Value = ((bool)(OnlyOpenTaskOwner.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[22].Value = global::System.DBNull.Value;
+            }
+            if ((LastEventDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[23].Value = ((global::System.DateTime)(LastEventDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[23].Value = global::System.DBNull.Value;
+            }
+            if ((LastEventDateRelation.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[24].Value = ((int)(LastEventDateRelation.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[24].Value = global::System.DBNull.Value;
+            }
+            if ((OnlyRemotePrint.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[25].Value = ((bool)(OnlyRemotePrint.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[25].Value = global::System.DBNull.Value;
+            }
+            if ((RemotePrintState.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[26].Value = ((int)(RemotePrintState.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[26].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(InvoiceBrowserDataSet.InvoiceDataTable dataTable, int CurrentTopCount, global::System.Nullable<int> FileId, int TypeId, string PartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> VdateFrom, global::System.Nullable<global::System.DateTime> VdateTo, global::System.Nullable<global::System.DateTime> CdateFrom, global::System.Nullable<global::System.DateTime> CdateTo, global::System.Nullable<global::System.DateTime> FdateFrom, global::System.Nullable<global::System.DateTime> FdateTo, global::System.Nullable<global::System.DateTime> CpdateFrom, global::System.Nullable<global::System.DateTime> CpdateTo, int ContoUser, global::System.Nullable<int> TaxYearId, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<int> PartnerId, int PropertyId, string PropertyValue, global::System.Nullable<int> AvatarRelationTypeId, global::System.Nullable<int> NoClientNote, int SaveCache, int AvatarCollectorId, bool IncludeIncomplete, bool HideInconsistent, global::System.Nullable<int> RecCount) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            if ((FileId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FileId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TypeId));
+            if ((PartnerNameFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(PartnerNameFilter));
+            }
+            if ((VoucherNumFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(VoucherNumFilter));
+            }
+            if ((VdateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((global::System.DateTime)(VdateFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            if ((VdateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(VdateTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            if ((CdateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(CdateFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            if ((CdateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(CdateTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            if ((FdateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FdateFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            if ((FdateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(FdateTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            if ((CpdateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((global::System.DateTime)(CpdateFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            if ((CpdateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(CpdateTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[13].Value = ((int)(ContoUser));
+            if ((TaxYearId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((int)(TaxYearId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[14].Value = global::System.DBNull.Value;
+            }
+            if ((FromOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((int)(FromOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
+            }
+            if ((ToOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((int)(ToOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
+            }
+            if ((PartnerId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((int)(PartnerId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[18].Value = ((int)(PropertyId));
+            if ((PropertyValue == null)) {
+                this.Adapter.SelectCommand.Parameters[19].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[19].Value = ((string)(PropertyValue));
+            }
+            if ((AvatarRelationTypeId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[20].Value = ((int)(AvatarRelationTypeId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[20].Value = global::System.DBNull.Value;
+            }
+            if ((NoClientNote.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[21].Value = ((int)(NoClientNote.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[21].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[22].Value = ((int)(SaveCache));
+            this.Adapter.SelectCommand.Parameters[23].Value = ((int)(AvatarCollectorId));
+            this.Adapter.SelectCommand.Parameters[24].Value = ((bool)(IncludeIncomplete));
+            this.Adapter.SelectCommand.Parameters[25].Value = ((bool)(HideInconsistent));
+            if ((RecCount.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[26].Value = ((int)(RecCount.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[26].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -14090,7 +14428,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceNote_FillAll] @IdTable";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14117,13 +14455,13 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillAll(InvoiceBrowserDataSet.InvoiceNoteDataTable dataTable, string IdTable) {
+        public virtual int FillAll(InvoiceBrowserDataSet.InvoiceNoteDataTable dataTable, object IdTable) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((IdTable == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(IdTable));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(IdTable));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -16843,7 +17181,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_AvatarRelation_FillAll] @IdTable";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16870,13 +17208,13 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillAll(InvoiceBrowserDataSet.AvatarRelationDataTable dataTable, string IdTable) {
+        public virtual int FillAll(InvoiceBrowserDataSet.AvatarRelationDataTable dataTable, object IdTable) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((IdTable == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(IdTable));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(IdTable));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

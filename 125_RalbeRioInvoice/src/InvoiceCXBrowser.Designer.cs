@@ -152,14 +152,14 @@ namespace RalbeRio.Invoice
             this.avatarRelationCreatedDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.invoiceGALREFENGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colImState = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.imGALREFENStateColumn = new Jalsanex.GALREFEN.RepositoryItemXMOSZRStateColumn();
+            this.imGALREFENStateColumn = new Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRStateColumn();
             this.colImTestMode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.imTestModeCheckBoxColumn = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
             this.colImCobraStatus = new DevExpress.XtraGrid.Columns.GridColumn();
             this.imGALREFENCobraStatusColumn = new Jalsanex.GALREFEN.RepositoryItemXMOSZRCobraStatusColumn();
             this.colImCobraStatusTime = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colImGALREFENStatus = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.imGALREFENInvoiceStatusColumn = new Jalsanex.GALREFEN.RepositoryItemXMOSZRInvoiceStatusColumn();
+            this.imGALREFENInvoiceStatusColumn = new Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRInvoiceStatusColumn();
             this.colImGALREFENStatusTime = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colImProcessError = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colImTransactionId = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -169,7 +169,7 @@ namespace RalbeRio.Invoice
             this.colImInvoiceXml = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colImLocked = new DevExpress.XtraGrid.Columns.GridColumn();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.avatarCollectorFilterEdit = new RalbeRio.Firm.XCCollectorEdit();
+            this.avatarCollectorFilterEdit = new RalbeRio.Link.UI.Collector.XCCollectorEdit();
             this.onlyOpenTaskOwnerFilterCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.partnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
             this.taxYearFilterComboBox = new Jalsanex.Custom.XCLookUpEdit();
@@ -307,7 +307,7 @@ namespace RalbeRio.Invoice
             this.colInvoiceTransportModeName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colInvoiceLanguageId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colInvoiceGALREFENState = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.invoiceGALREFENStateColumn = new Jalsanex.GALREFEN.RepositoryItemXMOSZRStateColumn();
+            this.invoiceGALREFENStateColumn = new Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRStateColumn();
             this.avatarRelationTableAdapter = new RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters.AvatarRelationTableAdapter();
             this.colIsAggregate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.isAggregateCheckBoxColumn = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
@@ -323,7 +323,7 @@ namespace RalbeRio.Invoice
             this.newRecTools = new DevExpress.XtraBars.Bar();
             this.barStaticItem1 = new DevExpress.XtraBars.BarStaticItem();
             this.colAvatarCollector = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.avatarCollectorEdit = new RalbeRio.Firm.RepositoryItemXCCollectorEdit();
+            this.avatarCollectorEdit = new RalbeRio.Link.UI.Collector.RepositoryItemXCCollectorEdit();
             this.colRemotePrint = new DevExpress.XtraGrid.Columns.GridColumn();
             this.remotePrintCheckBoxColumn = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
             this.colRemotePrintState = new DevExpress.XtraGrid.Columns.GridColumn();

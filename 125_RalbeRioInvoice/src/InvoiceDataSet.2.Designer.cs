@@ -150,7 +150,7 @@ namespace RalbeRio.Invoice {
                         int? accountId = null;
                         if (prepaymentItemRow.IsAccountIdNull()) {
                             if (prepayment.PrepaymentRow.Kind == 2 /* KIND_OUTGOING */) {
-                                accountId = Finance.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, connection, transaction); // Egyéb forgalomból kikerülő eszközök
+                                accountId = WelnoLix.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, connection, transaction); // Egyéb forgalomból kikerülő eszközök
                             }
 
                             if (accountId == 0) {
@@ -260,7 +260,7 @@ namespace RalbeRio.Invoice {
                 if (invoiceRow.TransactionTypeId > 0) {
                     int? accountId = null;
                     if (prepaymentItemRow.IsAccountIdNull()) {
-                        accountId = Finance.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, connection, transaction); // Egyéb forgalomból kikerülő eszközök
+                        accountId = WelnoLix.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, connection, transaction); // Egyéb forgalomból kikerülő eszközök
                     } else {
                         accountId = RalbeRio.Firm.AccountUtil.GetAccountIdByAncestor(invoiceFileRow.TaxYearId, prepaymentItemRow.AccountId, connection, transaction);
                     }

@@ -508,7 +508,7 @@ namespace RalbeRio.Invoice {
             {
                 switch ((RalbeRio.Project.ProjectPrice.ProjectPriceTresholdValueType.Value)ppm.ProjectPriceRow.TresholdValueTypeId)
                 {
-                    case RalbeRio.Project.ProjectPrice.ProjectPriceTresholdValueType.Value.Quantity:
+                    case RalbeRio.Project.ProjectPrice.ProjectPriceTresholdValueType.Value.ProductQuantity:
                         tresholdQuantity = this.InvoiceItem.Where(r => r.RowState != System.Data.DataRowState.Deleted
                             && r.RowState != System.Data.DataRowState.Detached
                             && ((!r.IsProductIdNull() && r.ProductId == productId)
@@ -516,7 +516,7 @@ namespace RalbeRio.Invoice {
                                             && (!this.Invoice[0].IsAggregate || (!r.IsItemProjectPriceIdNull() && r.ItemProjectPriceId == ppm.ProjectPriceRow.Id))))
                             .Sum(r => r.Quantity);
                         break;
-                    case RalbeRio.Project.ProjectPrice.ProjectPriceTresholdValueType.Value.MeasurementSign:
+                    case RalbeRio.Project.ProjectPrice.ProjectPriceTresholdValueType.Value.ProductSumQuantity:
                         tresholdQuantity = this.InvoiceItem.Where(r => r.RowState != System.Data.DataRowState.Deleted
                             && r.RowState != System.Data.DataRowState.Detached
                             && (ppm.IsProductInPriceList(r.ProductId) && r.MeasureDefault == measureSign)

@@ -6420,7 +6420,7 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow AddInvoiceRow(int PriceTypeId, string CurrencyId, string LanguageId, string CompletionDate, int Id, int TransactionTypeId, int OrdinalNumber, int InvoiceFileId, bool IsAggregate, bool BruttoCalcMode, string InvoiceDate, string FulfilmentDate, int BankAccountId, decimal CurrencyRate, decimal TaxCurrencyRate, int TypeId, bool Deposit, bool Electronic, bool RemotePrint, string VoucherNum, decimal RoundingValue, int WithholdingType, int EDIManagerId, bool CashAccounting, int CancellationState, bool ContinousFulfilment, bool IsContinousFulfilmentPreBilled, bool NoFinancialSettlementRequired, string HeadNoteDefault, string FootNoteDefault, int AvatarId, int InputFormat, decimal DefaultDiscountPercent, bool MediatedService, string CN, string DescriptionDefault, string ReferencePartNo, int AccountId, string Contact, int ContactId, int PaymentId, string District, string DoorNumber, string Storey, string StairWay, string Building, string PublicPlaceNumber, string PublicPlaceKind, string PublicPlaceName, string Zip, string City, string Name, string Street, string CountryId, string Region, bool VatRegistrated, bool NaturalPerson, bool IsDefault, string DueDate, string Period, string HeadNoteForeign, string FootNoteForeign, decimal InterestPercent, string InCoTermSrc, string InCoTermDst, string InCoTermDocNr, string InCoTermId, int TransportModeId, int ScontoDays, decimal ScontoRate, decimal Total, string CurrencyName, string PaymentName, string BankAccountName, string LanguageName, string CustomerName, int ImageFileStoreId, string AddressLine, string CustomerClientNo, string RemotePrintEmail, string MailTo, string OnlineTransactionId, string RemotePrintDescription, string ToStock, string ToReceivabe, bool FinalizationNeeded, string EmailAddress, string PartnerName, string PartnerVoucherName, decimal Amount, decimal Tax, int ProjectPriceId, int ChainRootId, int ChainIndex, global::System.DateTime FinalizedAt, string cs, int ProjectId, global::System.DateTime StockMoveDate, int OutputFormat, byte[] timestamp, int AgentPartnerId, int ParallelAccountId, global::System.DateTime FinanceCompletionDate, global::System.DateTime FinanceFulfilmentDate, global::System.DateTime FinanceBookingDate, string FinanceNote, int PartnerDirectDebitId, InvoiceAddressRow parentInvoiceAddressByfInvoiceAddressInvoice, InvoiceItemRow parentInvoiceItemByfInvoiceItemInvoice, InvoicePostalAddressRow parentInvoicePostalAddressByfInvoicePostalAddressInvoice, InvoiceTemplateNameRow parentInvoiceTemplateNameByfInvoiceTemplateNameInvoice) {
+            public InvoiceRow AddInvoiceRow(int PriceTypeId, string CurrencyId, string LanguageId, global::System.DateTime CompletionDate, int Id, int TransactionTypeId, int OrdinalNumber, int InvoiceFileId, bool IsAggregate, bool BruttoCalcMode, global::System.DateTime InvoiceDate, global::System.DateTime FulfilmentDate, int BankAccountId, decimal CurrencyRate, decimal TaxCurrencyRate, int TypeId, bool Deposit, bool Electronic, bool RemotePrint, string VoucherNum, decimal RoundingValue, int WithholdingType, int EDIManagerId, bool CashAccounting, int CancellationState, bool ContinousFulfilment, bool IsContinousFulfilmentPreBilled, bool NoFinancialSettlementRequired, string HeadNoteDefault, string FootNoteDefault, int AvatarId, int InputFormat, decimal DefaultDiscountPercent, bool MediatedService, string CN, string DescriptionDefault, string ReferencePartNo, int AccountId, string Contact, int ContactId, int PaymentId, string District, string DoorNumber, string Storey, string StairWay, string Building, string PublicPlaceNumber, string PublicPlaceKind, string PublicPlaceName, string Zip, string City, string Name, string Street, string CountryId, string Region, bool VatRegistrated, bool NaturalPerson, bool IsDefault, global::System.DateTime DueDate, string Period, string HeadNoteForeign, string FootNoteForeign, decimal InterestPercent, string InCoTermSrc, string InCoTermDst, string InCoTermDocNr, string InCoTermId, int TransportModeId, int ScontoDays, decimal ScontoRate, decimal Total, string CurrencyName, string PaymentName, string BankAccountName, string LanguageName, string CustomerName, int ImageFileStoreId, string AddressLine, string CustomerClientNo, string RemotePrintEmail, string MailTo, string OnlineTransactionId, string RemotePrintDescription, string ToStock, string ToReceivabe, bool FinalizationNeeded, string EmailAddress, string PartnerName, string PartnerVoucherName, decimal Amount, decimal Tax, int ProjectPriceId, int ChainRootId, int ChainIndex, global::System.DateTime FinalizedAt, string cs, int ProjectId, global::System.DateTime StockMoveDate, int OutputFormat, byte[] timestamp, int AgentPartnerId, int ParallelAccountId, global::System.DateTime FinanceCompletionDate, global::System.DateTime FinanceFulfilmentDate, global::System.DateTime FinanceBookingDate, string FinanceNote, int PartnerDirectDebitId, InvoiceAddressRow parentInvoiceAddressByfInvoiceAddressInvoice, InvoiceItemRow parentInvoiceItemByfInvoiceItemInvoice, InvoicePostalAddressRow parentInvoicePostalAddressByfInvoicePostalAddressInvoice, InvoiceTemplateNameRow parentInvoiceTemplateNameByfInvoiceTemplateNameInvoice) {
                 InvoiceRow rowInvoiceRow = ((InvoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PriceTypeId,
@@ -6692,7 +6692,7 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
-                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionDate);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -6706,9 +6706,9 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnIsAggregate);
                 this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBruttoCalcMode);
-                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceDate);
-                this.columnFulfilmentDate = new global::System.Data.DataColumn("FulfilmentDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFulfilmentDate = new global::System.Data.DataColumn("FulfilmentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFulfilmentDate);
                 this.columnBankAccountId = new global::System.Data.DataColumn("BankAccountId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBankAccountId);
@@ -6802,7 +6802,7 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnNaturalPerson);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
-                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDueDate);
                 this.columnPeriod = new global::System.Data.DataColumn("Period", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPeriod);
@@ -9362,7 +9362,7 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceFileRow AddInvoiceFileRow(string CurrencyId, int SalesExchanceType, int TaxYearId, string TaxCurrencyId, bool ContinousFulfilmentStrict, string Name, int Id, int DivisionId, bool IsClosed, bool TaxYearIsClosed, int DefaultTransactionTypeId, bool CashAccounting, bool ContinousFulfilment, bool IsContinousFulfilmentPreBilledDefault, int ExclusivePaymentId, bool AllowRemotePrint, int DomesticTaxTypeId, int DomesticAccountId, int EUTaxTypeId, int EUAccountId, int OtherTaxTypeId, int OtherAccountId, int EUServiceTaxTypeId, int IsPOS, string RoundItem, bool RoundVat, decimal RoundTotal, int BookingExchangeType, int StockMoveInBookingTypeId, int StockMoveOutBookingTypeId, bool IsSimplified, int FinanceReceivableFileId, global::System.DateTime StartDate, int BankAccountMode, bool GALREFENActive) {
+            public InvoiceFileRow AddInvoiceFileRow(string CurrencyId, int SalesExchanceType, int TaxYearId, string TaxCurrencyId, bool ContinousFulfilmentStrict, string Name, int Id, int DivisionId, bool IsClosed, bool TaxYearIsClosed, int DefaultTransactionTypeId, bool CashAccounting, bool ContinousFulfilment, bool IsContinousFulfilmentPreBilledDefault, int ExclusivePaymentId, bool AllowRemotePrint, int DomesticTaxTypeId, int DomesticAccountId, int EUTaxTypeId, int EUAccountId, int OtherTaxTypeId, int OtherAccountId, int EUServiceTaxTypeId, int IsPOS, bool RoundItem, bool RoundVat, bool RoundTotal, int BookingExchangeType, int StockMoveInBookingTypeId, int StockMoveOutBookingTypeId, bool IsSimplified, int FinanceReceivableFileId, global::System.DateTime StartDate, int BankAccountMode, bool GALREFENActive) {
                 InvoiceFileRow rowInvoiceFileRow = ((InvoiceFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CurrencyId,
@@ -9512,11 +9512,11 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnEUServiceTaxTypeId);
                 this.columnIsPOS = new global::System.Data.DataColumn("IsPOS", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPOS);
-                this.columnRoundItem = new global::System.Data.DataColumn("RoundItem", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnRoundItem = new global::System.Data.DataColumn("RoundItem", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundItem);
                 this.columnRoundVat = new global::System.Data.DataColumn("RoundVat", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundVat);
-                this.columnRoundTotal = new global::System.Data.DataColumn("RoundTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnRoundTotal = new global::System.Data.DataColumn("RoundTotal", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundTotal);
                 this.columnBookingExchangeType = new global::System.Data.DataColumn("BookingExchangeType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingExchangeType);
@@ -9962,10 +9962,10 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string RoundItem {
+            public bool RoundItem {
                 get {
                     try {
-                        return ((string)(this[this.tableInvoiceFile.RoundItemColumn]));
+                        return ((bool)(this[this.tableInvoiceFile.RoundItemColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundItem\' in table \'InvoiceFile\' is DBNull.", e);
@@ -9992,10 +9992,10 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal RoundTotal {
+            public bool RoundTotal {
                 get {
                     try {
-                        return ((decimal)(this[this.tableInvoiceFile.RoundTotalColumn]));
+                        return ((bool)(this[this.tableInvoiceFile.RoundTotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundTotal\' in table \'InvoiceFile\' is DBNull.", e);
@@ -13370,7 +13370,7 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow AddSystemDefaultRow(int InvoicePartNoId, int CostPriceCheckMode, int ProductDRSNonReusableTax, string HeadNote, string FootNote, int InvoiceVatRegNoHandlingMode, int VATNrClientNoId, int EUVATNrClientNoId, int GroupVATNrClientNoId, string District, string PublicPlaceName, string PublicPlaceKind, string PublicPlaceNumber, string Building, string StairWay, string Storey, string DoorNumber, string Street, int TaxId, global::System.DateTime ItemCompletionDate, int InvoiceInStockMoveBookingTypeId, int InvoiceOutStockMoveBookingTypeId, int InvoiceVoucherCopyEmailChannelId, string InvoiceVatRegNoCheck) {
+            public SystemDefaultRow AddSystemDefaultRow(int InvoicePartNoId, int CostPriceCheckMode, int ProductDRSNonReusableTax, string HeadNote, string FootNote, int InvoiceVatRegNoHandlingMode, int VATNrClientNoId, int EUVATNrClientNoId, int GroupVATNrClientNoId, string District, string PublicPlaceName, string PublicPlaceKind, string PublicPlaceNumber, string Building, string StairWay, string Storey, string DoorNumber, string Street, int TaxId, global::System.DateTime ItemCompletionDate, int InvoiceInStockMoveBookingTypeId, int InvoiceOutStockMoveBookingTypeId, int InvoiceVoucherCopyEmailChannelId, bool InvoiceVatRegNoCheck) {
                 SystemDefaultRow rowSystemDefaultRow = ((SystemDefaultRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         InvoicePartNoId,
@@ -13490,7 +13490,7 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnInvoiceOutStockMoveBookingTypeId);
                 this.columnInvoiceVoucherCopyEmailChannelId = new global::System.Data.DataColumn("InvoiceVoucherCopyEmailChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceVoucherCopyEmailChannelId);
-                this.columnInvoiceVatRegNoCheck = new global::System.Data.DataColumn("InvoiceVatRegNoCheck", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnInvoiceVatRegNoCheck = new global::System.Data.DataColumn("InvoiceVatRegNoCheck", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceVatRegNoCheck);
             }
             
@@ -13906,10 +13906,10 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InvoiceVatRegNoCheck {
+            public bool InvoiceVatRegNoCheck {
                 get {
                     try {
-                        return ((string)(this[this.tableSystemDefault.InvoiceVatRegNoCheckColumn]));
+                        return ((bool)(this[this.tableSystemDefault.InvoiceVatRegNoCheckColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InvoiceVatRegNoCheck\' in table \'SystemDefault\' is DBNull.", e);
@@ -33457,14 +33457,14 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAggregate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsAggregate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BruttoCalcMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BruttoCalcMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceDate", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxCurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxCurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -33511,7 +33511,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NaturalPerson", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NaturalPerson", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Period", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Period", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNoteForeign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNoteForeign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNoteForeign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNoteForeign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -33570,14 +33570,14 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAggregate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsAggregate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BruttoCalcMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BruttoCalcMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceDate", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxCurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxCurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -33624,7 +33624,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NaturalPerson", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NaturalPerson", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Period", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Period", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNoteForeign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNoteForeign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNoteForeign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNoteForeign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -35085,9 +35085,9 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OtherAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OtherAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUServiceTaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUServiceTaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPOS", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPOS", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingExchangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingExchangeType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveInBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveInBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveOutBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveOutBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -35123,9 +35123,9 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OtherAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OtherAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUServiceTaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUServiceTaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPOS", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPOS", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingExchangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingExchangeType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveInBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveInBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveOutBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveOutBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -38499,7 +38499,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT [DivisionData] FROM [InvoiceIssuerAddress] WHERE ([InvoiceFileId] = @InvoiceFileId)";
+            this._commandCollection[1].CommandText = "SELECT d.[Id] AS [DivisionId], d.[VoucherName] AS [Name], d.[RealCountryId] AS [CountryId], d.[RealStreet] AS [Street], d.[RealCity] AS [City], d.[RealRegion] AS [Region], d.[RealZip] AS [Zip], d.[GLN], d.[RealDistrict] AS [District], d.[RealPublicPlaceName] AS [PublicPlaceName], d.[RealPublicPlaceKind] AS [PublicPlaceKind], d.[RealPublicPlaceNumber] AS [PublicPlaceNumber], d.[RealBuilding] AS [Building], d.[RealStairWay] AS [Stairway], d.[RealStorey] AS [Storey], d.[RealDoorNumber] AS [DoorNumber] FROM [dbo].[InvoiceFile] f INNER JOIN [dbo].[Division] d ON d.[Id] = f.[DivisionId] WHERE (f.[Id] = @InvoiceFileId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -38527,30 +38527,12 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual global::System.Nullable<int> GetDivisionData(int InvoiceFileId) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            command.Parameters[0].Value = ((int)(InvoiceFileId));
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            object returnValue;
-            try {
-                returnValue = command.ExecuteScalar();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
-            if (((returnValue == null) 
-                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
-                return null;
-            }
-            else {
-                return new global::System.Nullable<int>(((int)(returnValue)));
-            }
+        public virtual InvoiceDataSet.InvoiceIssuerAddressDataTable GetDivisionData(int InvoiceFileId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
+            InvoiceDataSet.InvoiceIssuerAddressDataTable dataTable = new InvoiceDataSet.InvoiceIssuerAddressDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

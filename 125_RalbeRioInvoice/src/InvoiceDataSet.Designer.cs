@@ -83,11 +83,11 @@ namespace RalbeRio.Invoice {
                 DateTime completionDate = Data.Globals.CurrentBookingDate.NativeValue.Date;
                 int completionDateFilterSource = Data.SystemProfile.GetValueAsInt("ProductPrice.DateFilter.Source");
 
-                if (completionDateFilterSource == (int)Globals.ItemSourceFilter.Completion) {
+                if (completionDateFilterSource == 2 /* completion date */) {
                     if (!invoiceRow.IsCompletionDateNull()) {
                         completionDate = invoiceRow.CompletionDate;
                     }
-                } else if (completionDateFilterSource == (int)Globals.ItemSourceFilter.Invoice) {
+                } else if (completionDateFilterSource == 1 /* invoice date */) {
                     if (!invoiceRow.IsInvoiceDateNull()) {
                         completionDate = invoiceRow.InvoiceDate;
                     }
@@ -105,7 +105,7 @@ namespace RalbeRio.Invoice {
                         productLookupDataSet.ProductItem.Rows[0];
 
                     newInvoiceItemRow.InvoiceId = invoiceRow.Id;
-                    newInvoiceItemRow.ItemTypeId = (int)Globals.InvoiceItemType.Normal;
+                    newInvoiceItemRow.ItemTypeId = (int)InvoiceItemTypes.Value.Product;
                     newInvoiceItemRow.ItemNr = this.NextItemNr;
                     newInvoiceItemRow.CompletionItemId = completionItemRow.Id;
                     newInvoiceItemRow.Measured = productItemRow.Measured;
@@ -120,7 +120,7 @@ namespace RalbeRio.Invoice {
 
                     newInvoiceItemRow.ProductId = completionItemRow.ProductId;
 
-                    if (completion.CompletionRow.StateId == (int)Globals.CompletionState.Finished) {
+                    if (completion.CompletionRow.StateId == 3 /* acknowledged completion, as InvoiceDialog reads it */) {
                         newInvoiceItemRow.Quantity = (!completionItemRow.IsRealQuantityNull()) ? completionItemRow.RealQuantity : completionItemRow.PlannedQuantity;
                     } else {
                         newInvoiceItemRow.Quantity = completionItemRow.PlannedQuantity;
@@ -495,7 +495,7 @@ namespace RalbeRio.Invoice {
                     newInvoiceItemRow.MoveId = completionItemRow.PlannedMoveId;
                 }
 
-                if (completion.CompletionRow.StateId == (int)RalbeRio.Invoice.Globals.CompletionState.Finished) {
+                if (completion.CompletionRow.StateId == 3 /* acknowledged completion */) {
                     newInvoiceItemRow.Quantity = (!completionItemRow.IsRealQuantityNull()) ? completionItemRow.RealQuantity : completionItemRow.PlannedQuantity;
                 } else {
                     newInvoiceItemRow.Quantity = completionItemRow.PlannedQuantity;

@@ -274,7 +274,7 @@ namespace RalbeRio.Invoice
 						invoiceItemCollectorRow.Amount = 0m;
 						// Amount is zeroed first so SetAmountValue starts from a defined value
 						// when it derives the amount from the percent and the item row.
-						SetAmountValue(invoiceItemCollectorRow, invoiceItemRow);
+						invoiceDataSet.SetItemCollectorAmountValue(invoiceItemCollectorRow, invoiceItemRow);
 						invoiceDataSet.InvoiceItemCollector.Rows.Add(invoiceItemCollectorRow);
 					}
 				}
@@ -297,7 +297,7 @@ namespace RalbeRio.Invoice
 								invoiceItemCollectorRow.CategoryId = productCollectorRow.DefaultCategoryId;
 							}
 							invoiceItemCollectorRow.Amount = 0m;
-							SetAmountValue(invoiceItemCollectorRow, invoiceItemRow);
+							invoiceDataSet.SetItemCollectorAmountValue(invoiceItemCollectorRow, invoiceItemRow);
 							invoiceDataSet.InvoiceItemCollector.Rows.Add(invoiceItemCollectorRow);
 						}
 					}

@@ -324,7 +324,7 @@ namespace RalbeRio.Invoice
                             // Amount is zeroed first so that SetAmountValue starts from a known
                             // value. The rule it uses to derive the amount from the percent and
                             // the invoice line is defined elsewhere.
-                            SetAmountValue(newInvoiceItemCollectorRow, newInvoiceItemRow);
+                            invoiceDataSet.SetItemCollectorAmountValue(newInvoiceItemCollectorRow, newInvoiceItemRow);
                             invoiceDataSet.InvoiceItemCollector.Rows.Add(newInvoiceItemCollectorRow);
                         }
                     }
@@ -347,7 +347,7 @@ namespace RalbeRio.Invoice
                                     newInvoiceItemCollectorRow.CategoryId = productCollectorRow.DefaultCategoryId;
                                 }
                                 newInvoiceItemCollectorRow.Amount = decimal.Zero;
-                                SetAmountValue(newInvoiceItemCollectorRow, newInvoiceItemRow);
+                                invoiceDataSet.SetItemCollectorAmountValue(newInvoiceItemCollectorRow, newInvoiceItemRow);
                                 invoiceDataSet.InvoiceItemCollector.Rows.Add(newInvoiceItemCollectorRow);
                             }
                             newInvoiceItemCollectorRow = null;
@@ -565,7 +565,7 @@ namespace RalbeRio.Invoice
                         newInvoiceItemCollectorRow.LedgerRelated = row.LedgerRelated;
                         newInvoiceItemCollectorRow.StockRelated = true;
                         newInvoiceItemCollectorRow.Amount = decimal.Zero;
-                        SetAmountValue(newInvoiceItemCollectorRow, newInvoiceItemRow);
+                        invoiceDataSet.SetItemCollectorAmountValue(newInvoiceItemCollectorRow, newInvoiceItemRow);
                         invoiceDataSet.InvoiceItemCollector.Rows.Add(newInvoiceItemCollectorRow);
                     }
                 }
@@ -735,7 +735,7 @@ namespace RalbeRio.Invoice
                         {
                             if (prepayment.PrepaymentRow.Kind == 2)
                             {
-                                accountId = WelnoLix.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, Connection);
+                                accountId = WelnoLix.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, Connection, null);
                             }
 
                             // The product's account is used when the automatic lookup returns 0.
@@ -803,7 +803,7 @@ namespace RalbeRio.Invoice
                                 newInvoiceItemCollectorRow.CategoryId = productCollectorRow.DefaultCategoryId;
                             }
                             newInvoiceItemCollectorRow.Amount = decimal.Zero;
-                            SetAmountValue(newInvoiceItemCollectorRow, newInvoiceItemRow);
+                            invoiceDataSet.SetItemCollectorAmountValue(newInvoiceItemCollectorRow, newInvoiceItemRow);
                             invoiceDataSet.InvoiceItemCollector.Rows.Add(newInvoiceItemCollectorRow);
                         }
                         newInvoiceItemCollectorRow = null;
@@ -868,7 +868,7 @@ namespace RalbeRio.Invoice
                     {
                         // Without a stored account, automatic account 25 is used here regardless
                         // of the prepayment kind.
-                        accountId = WelnoLix.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, Connection);
+                        accountId = WelnoLix.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, Connection, null);
                     }
                     else
                     {

@@ -40,16 +40,16 @@ namespace RalbeRio.Invoice
                 return result;
 
 
-            UnbilledDeliveryNoteBrowser deliveryNoteBrowser = null;
+            UnbilledDeliveryNoteBrowserHandler deliveryNoteBrowser = null;
 
             try
             {
-                deliveryNoteBrowser = new UnbilledDeliveryNoteBrowser
+                deliveryNoteBrowser = new UnbilledDeliveryNoteBrowserHandler
                 {
-                    ShowSelection = true,
-                    InvoiceFileFilter = invoiceFileRow.Id,
-                    InvoiceCurrencyIdFilter = invoiceRow.CurrencyId
+                    MultiSelect = true,
+                    InvoiceFileFilter = invoiceFileRow.Id
                 };
+                deliveryNoteBrowser.Settings.InvoiceCurrencyFilter = invoiceRow.CurrencyId;
                 // Relations of type 3 are collected as already invoiced avatars and handed to the
                 // browser, so notes already on this invoice can be marked there.
                 foreach (InvoiceDataSet.AvatarRelationRow avatarRelationRow in invoiceDataSet.AvatarRelation.Select("TypeId = 3", null, DataViewRowState.CurrentRows))
@@ -57,10 +57,10 @@ namespace RalbeRio.Invoice
 
 
                 if(!invoiceAddressRow.IsNameNull())
-                    deliveryNoteBrowser.InvoicePartnerFilter = invoiceAddressRow.Name;
+                    deliveryNoteBrowser.Settings.InvoicePartnerNameFilter = invoiceAddressRow.Name;
 
                 bool copyNote = false, copyItemNote = false, partnerAddress= false;
-                if (deliveryNoteBrowser.SafeShowDialog(this) == DialogResult.OK)
+                if (deliveryNoteBrowser.ShowDialog(this) == DialogResult.OK)
                 {
                     copyNote = deliveryNoteBrowser.CopyNote;
                     copyItemNote = deliveryNoteBrowser.CopyItemNote;
@@ -203,7 +203,7 @@ namespace RalbeRio.Invoice
             if (!ImportDeliveryNote())
                 return;
 
-            Developer.EndEditBinding(invoiceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
 
             // The plugin works on a copy of the data. Only a successful Process replaces the live
             // data set, so a rejected run leaves the dialog data untouched.
@@ -487,7 +487,7 @@ namespace RalbeRio.Invoice
                             }
 
                             invoiceItemCollectorRow.Amount = Decimal.Zero;
-                            SetAmountValue(invoiceItemCollectorRow, invoiceItemRow);
+                            invoiceDataSet.SetItemCollectorAmountValue(invoiceItemCollectorRow, invoiceItemRow);
                             invoiceDataSet.InvoiceItemCollector.Rows.Add(invoiceItemCollectorRow);
                         }
 

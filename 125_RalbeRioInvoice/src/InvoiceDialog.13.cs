@@ -72,7 +72,7 @@ namespace RalbeRio.Invoice
             if (deliveryPartnerEdit.Value is int)
             {
                 taPartner.Fill(dsDeliveryPartner.Partner, deliveryPartnerEdit.PartnerId);
-                taDepartment.Fill(dsDeliveryPartner.Department, deliveryPartnerEdit.PartnerId, deliveryPartnerEdit.DepartmentId);
+                taDepartment.FillInvoiceAddress(dsDeliveryPartner.Department, deliveryPartnerEdit.PartnerId, deliveryPartnerEdit.DepartmentId);
             }
             DeliveryAddressFillup();
         }

@@ -559,7 +559,7 @@ namespace RalbeRio.Invoice
             iliModeColumn.DisplayMember = InvoiceLinkInvoiceMode.DisplayMember;
             iliModeColumn.ValueMember = InvoiceLinkInvoiceMode.ValueMember;
 
-            transactionTypeIdComboBox.DataSource = Jalsanex.Util.VoucherTransaction.Names;
+            transactionTypeIdComboBox.DataSource = Jalsanex.Util.VoucherTransaction.Instance.Names;
             transactionTypeIdComboBox.DisplayMember = Jalsanex.Util.VoucherTransaction.DisplayMember;
             transactionTypeIdComboBox.ValueMember = Jalsanex.Util.VoucherTransaction.ValueMember;
 
@@ -653,7 +653,7 @@ namespace RalbeRio.Invoice
             attachments.LoadAttachments(avatarId, this.Connection);
             avatarCollector.LoadAvatarCollector(avatarId, this.Connection);
             autoCollectorControl.LoadAutoCollector(avatarId, this.Connection);
-            avatarProperty.BeforeBrowse += new RalbeRio.Firm.CustomAvatarPropertyItemSqlFilterEventHandler(avatarProperty_BeforeBrowse);
+            avatarProperty.BeforeBrowse += new RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventHandler(avatarProperty_BeforeBrowse);
             avatarProperty.LoadAvatarProperty(avatarId, 8, 2, false, this.Connection);
 
             if (invoiceRow.TypeId == 2)

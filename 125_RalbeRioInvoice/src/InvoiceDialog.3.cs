@@ -338,7 +338,7 @@ namespace RalbeRio.Invoice
 
                             collectorRow.Amount = 0;
 
-                            SetAmountValue(collectorRow, row);
+                            invoiceDataSet.SetItemCollectorAmountValue(collectorRow, row);
 
                             invoiceDataSet.InvoiceItemCollector.Rows.Add((DataRow)collectorRow);
                         }
@@ -899,7 +899,7 @@ namespace RalbeRio.Invoice
                         var emailAdress = PartnerUtil.GetDepartmentChannelValue(
                             invoiceAddressRow.PartnerId,
                             invoiceAddressRow.IsDepartmentIdNull() ? 1 : invoiceAddressRow.DepartmentId,
-                            RemotePrintUtils.GetEmailChannelId(TableType.Partner_Department),
+                            RemotePrintUtils.GetEmailChannelId(TableType.Department, Connection, null),
                             Connection,
                             null);
 

@@ -19,7 +19,7 @@ namespace RalbeRio.Invoice {
         /// </summary>
         private void VatRegNoFillUp() {
             // Push pending edits into the row before it is searched and changed.
-            Developer.EndEditBinding(invoiceAddressClientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceAddressClientNoBindingSource);
             var vatNrClientNoId = !SystemDefault.IsVATNrClientNoIdNull() ? SystemDefault.VATNrClientNoId : 0;
             var euVatNrClientNoId = !SystemDefault.IsEUVATNrClientNoIdNull() ? SystemDefault.EUVATNrClientNoId : 0;
             var groupVatNrClientNoId = !SystemDefault.IsGroupVATNrClientNoIdNull() ? SystemDefault.GroupVATNrClientNoId : 0;

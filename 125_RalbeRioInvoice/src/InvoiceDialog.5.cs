@@ -538,7 +538,7 @@ namespace RalbeRio.Invoice
                 if (!productCollectorRow.IsDefaultCategoryIdNull())
                   itemCollectorRow.CategoryId = productCollectorRow.DefaultCategoryId;
                 itemCollectorRow.Amount = 0;
-                SetAmountValue(itemCollectorRow, itemRow);
+                invoiceDataSet.SetItemCollectorAmountValue(itemCollectorRow, itemRow);
                 invoiceDataSet.InvoiceItemCollector.Rows.Add(itemCollectorRow);
               }
               itemCollectorRow = null;

@@ -95,7 +95,7 @@ namespace RalbeRio.Invoice
 					invoiceDataSetToSave.AvatarRemotePrint[0].Delete();
 				}
 				// Ha van távoli nyomtatás és még nem történt vele semmi, akkor beállítja a státusz idejét
-				else if (invoiceDataSetToSave.AvatarRemotePrint.Select(null, null, DataViewRowState.CurrentRows).Length == 1 && invoiceDataSetToSave.AvatarRemotePrint[0].JalsanexStatus == (int)RemotePrintJalsanexStatus.Value.NothingHappendYet)
+				else if (invoiceDataSetToSave.AvatarRemotePrint.Select(null, null, DataViewRowState.CurrentRows).Length == 1 && invoiceDataSetToSave.AvatarRemotePrint[0].JalsanexStatus == 0)
 					invoiceDataSetToSave.AvatarRemotePrint[0].JalsanexStatusTime = DateTime.Now;
 
 				UpdateItemTaxationFields(invoiceDataSetToSave);
@@ -240,7 +240,7 @@ namespace RalbeRio.Invoice
 							if (FinalizationAcquittanceCombo.SelectedValue is int)
 								AcquittanceMode = (int)FinalizationAcquittanceCombo.SelectedValue;
 							else
-								AcquittanceMode = (int)RalbeRio.Common.AcquittanceMode.None;
+								AcquittanceMode = (int)InvoiceAcquittanceMode.Value.None;
 
 							// invoiceId and remotePrintAvatarId are set only after a successful
 							// finalization. They gate the GALREFEN and remote print steps below, so a
@@ -313,7 +313,7 @@ namespace RalbeRio.Invoice
 			{
 				try
 				{
-					InvoiceGALREFENManager manager = new InvoiceGALREFENManager();
+					RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager manager = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
 					manager.LoadGALREFENSettings();
 					GALREFENJalsanexStatus.Value value = manager.ProcessInvoice(invoiceId);
 					if (mGALREFENErrorNotification)
@@ -379,10 +379,10 @@ namespace RalbeRio.Invoice
 			// is cast directly, so a null selection throws on this line.
 			if (FinalizationAcquittanceCombo.Visible == true)
 				if (invoiceFileRow.IsFinanceReceivableFileIdNull())
-					if ((int)FinalizationAcquittanceCombo.SelectedValue != (int)RalbeRio.Common.AcquittanceMode.None)
+					if ((int)FinalizationAcquittanceCombo.SelectedValue != (int)InvoiceAcquittanceMode.Value.None)
 						throw new InvalidValueException(LocalText.FinalizationAcquittance_NoReceivableFileError);
 			// binding kényszerítése ellenőrzések előtt
-			Developer.EndEditBinding(invoiceBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
 
 			// Kimeneti formátum
 			if (overheadsCut != null)

@@ -146,7 +146,7 @@ namespace RalbeRio.Invoice {
                         // In multiple-row mode the tax numbers are copied from the partner's
                         // client numbers into the invoice when missing. In the other mode they are
                         // only checked for presence.
-                        if (SystemDefault.InvoiceVatRegNoHandlingMode == (int)VatRegNoHandlingModeEnum.MultipleRows) {
+                        if (SystemDefault.InvoiceVatRegNoHandlingMode == 1) {
                             int partnerId = !invoiceAddressRow.IsPartnerIdNull() ? invoiceAddressRow.PartnerId : 0;
                             // Transaction type 2 needs the EU VAT number, and finalizing fails
                             // when the partner has none.
@@ -376,21 +376,21 @@ namespace RalbeRio.Invoice {
         /// committed count as changes.
         /// </summary>
         protected override bool HasChanges() {
-            Developer.EndEditBinding(invoiceBindingSource);
-            Developer.EndEditBinding(invoiceAddressBindingSource);
-            Developer.EndEditBinding(invoicePostalAddressBindingSource);
-            Developer.EndEditBinding(invoiceDeliveryAddressBindingSource);
-            Developer.EndEditBinding(invoiceAddressClientNoBindingSource);
-            Developer.EndEditBinding(invoiceItemBindingSource);
-            Developer.EndEditBinding(invoiceTemplateNameBindingSource);
-            Developer.EndEditBinding(invoiceItemCollectorBindingSource);
-            Developer.EndEditBinding(invoiceItemIdentifierBindingSource);
-            Developer.EndEditBinding(invoiceItemPropertyBindingSource);
-            Developer.EndEditBinding(invoiceItemEcoTaxBindingSource);
-            Developer.EndEditBinding(fromAvatarRelationBindingSource);
-            Developer.EndEditBinding(invoiceWithholdingItemBindingSource);
-            Developer.EndEditBinding(avatarRemotePrintBindingSource);
-            Developer.EndEditBinding(invoiceIssuerAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoicePostalAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceDeliveryAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceAddressClientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceTemplateNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemIdentifierBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemPropertyBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemEcoTaxBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fromAvatarRelationBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceWithholdingItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(avatarRemotePrintBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceIssuerAddressBindingSource);
             // Ticking finalize on a draft counts as a change even when no data was edited, so the
             // dialog still saves.
             return invoiceDataSet.HasChanges() || attachments.HasChanges() || avatarCollector.HasChanges() || autoCollectorControl.HasChanges() || avatarProperty.HasChanges() || (IsDraft && finalizeCheckBox.Checked);
@@ -411,7 +411,7 @@ namespace RalbeRio.Invoice {
         /// fill is turned on only when the typed text is not empty.
         /// </summary>
         private void FindPartner(bool SecondaryLookup) {
-            PartnerBrowserHandler browser = new PartnerBrowserHandler();
+            RalbeRio.Partner.UI.PartnerBrowserHandler browser = new RalbeRio.Partner.UI.PartnerBrowserHandler();
             if (SecondaryLookup) {
                 browser.Settings.ClientNoFilter = partnerFindTextEdit.Text;
             } else {
@@ -420,16 +420,16 @@ namespace RalbeRio.Invoice {
             if (!string.IsNullOrEmpty(browser.Settings.NameFilter) || !string.IsNullOrEmpty(browser.Settings.ClientNoFilter)) {
                 browser.AutoFill = true;
             }
-            browser.Settings.ForbiddenModeFilter = (int)ForbiddenModeEnum.PossiblyForbidden;
+            browser.Settings.ForbiddenModeFilter = 1;
             // Forbidden-partner warnings depend on the payment method: a payment in Forbidden mode
             // checks offer validity, any other checks supply validity. Both use the invoice date
             // when one is set. With no payment selected no action filter is set.
             if (paymentIdCComboBox.SelectedValue is int) {
                 InvoiceDataSet.PaymentRow paymentRow = invoiceDataSet.Payment.FindById((int)paymentIdCComboBox.SelectedValue);
-                if (paymentRow != null && paymentRow.Mode == (int)PaymentModeEnum.Forbidden) {
-                    browser.Settings.ForbiddenActionIdFilter = (int)PartnerForbiddenActionEnum.OfferInvalidWarning;
+                if (paymentRow != null && paymentRow.Mode == 2) {
+                    browser.Settings.ForbiddenActionIdFilter = (int)RalbeRio.Partner.PartnerForbiddenAction.Value.InvoiceCash;
                 } else {
-                    browser.Settings.ForbiddenActionIdFilter = (int)PartnerForbiddenActionEnum.SupplyInvalidWarning;
+                    browser.Settings.ForbiddenActionIdFilter = (int)RalbeRio.Partner.PartnerForbiddenAction.Value.InvoiceBankTransfer;
                 };
                 DateTime? orderDate = null;
                 if (invoiceDateDateEdit.Value is DateTime) {
@@ -463,9 +463,9 @@ namespace RalbeRio.Invoice {
         /// partner is set.
         /// </summary>
         private void AddPartnerButton_Click(object sender, EventArgs e) {
-            MiniPartnerDialogHandler dlg = new MiniPartnerDialogHandler();
+            RalbeRio.Partner.UI.MiniPartnerDialogHandler dlg = new RalbeRio.Partner.UI.MiniPartnerDialogHandler();
             if (dlg.ShowDialog(this, null) == DialogResult.OK) {
-                PartnerFillup(dlg.PartnerId, (int)DepartmentType.Partner);
+                PartnerFillup(dlg.PartnerId, 1); // the mini partner dialog makes the partner's first (head office) department
                 PartnerTransactionTypeFillup();
                 AddressFillup();
                 if (currencyIdCComboBox.Enabled) {

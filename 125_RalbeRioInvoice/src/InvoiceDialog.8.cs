@@ -278,8 +278,8 @@ namespace RalbeRio.Invoice
             {
                // Törzsszámla
                overheadsCutEnabledCheckBox.Checked = (!invoiceRow.IsOutputFormatNull() &&
-                                                      (invoiceRow.OutputFormat == (int)DeliveryVoucherOutputFormat.Cheque1Form ||
-                                                       invoiceRow.OutputFormat == (int)DeliveryVoucherOutputFormat.Cheque2Form));
+                                                      (invoiceRow.OutputFormat == (int)InvoiceUtil.InvoiceOutputFormat.OverHeadsCutCheck ||
+                                                       invoiceRow.OutputFormat == (int)InvoiceUtil.InvoiceOutputFormat.OverHeadsCutNormal));
 
                if (!invoiceAddressRow.IsPartnerIdNull())
                {
@@ -328,11 +328,11 @@ namespace RalbeRio.Invoice
             {
                // Jóváíró számla suffix ág
                ModifiedInvoiceId = ((DataRow)secondRole as InvoiceDataSet.InvoiceLinkInvoiceRow).ToInvoiceId;
-               modifyText = String.Format(LocalText.CreditingInvoiceFolderName, InvoiceUtil.GetInvoiceVoucherNum(ModifiedInvoiceId.Value, Connection));
+               modifyText = String.Format(LocalText.CreditingInvoiceFolderName, InvoiceUtil.GetInvoiceVoucherNum(ModifiedInvoiceId.Value, Connection, null));
             }
 
             // Törzsszámlánál a bizonylatszám is megjelenik
-            if (invoiceRow.TypeId == (int)InvoiceType.MasterInvoice)
+            if (invoiceRow.TypeId == (int)InvoiceUtil.InvoiceTypes.Invoice)
             {
                // Only master invoices show their own voucher number in the header; modifyText is
                // empty when no crediting link exists.
@@ -580,8 +580,8 @@ namespace RalbeRio.Invoice
             }
          }
 
-         handler.Settings.ForbiddenActionIdFilter = (int)InvoiceForbiddenAction.Creating;
-         handler.Settings.ForbiddenModeFilter = (int)ForbiddenMode.Forbidden;
+         handler.Settings.ForbiddenActionIdFilter = (int)RalbeRio.Product.ProductForbiddenAction.Value.Invoice;
+         handler.Settings.ForbiddenModeFilter = 1;
 
          // The product id is passed as a string; the three zeros are passed as they stand.
          if (handler.ShowDialog() == DialogResult.OK)

@@ -65,7 +65,7 @@ namespace RalbeRio.Invoice
 				InvoiceDataSet.PaymentRow paymentRow = invoiceDataSet.Payment.FindById(paymentId);
 				if (paymentRow != null)
 				{
-					if (paymentRow.PromptRelationType == (int)Payment.PromptRelationType.InvoiceAddDays)
+					if (paymentRow.PromptRelationType == 1)
 					{
 						dueDateDateEdit.Value = ((DateTime)completionDateDateEdit.Value).AddDays(paymentRow.Prompt);
 					}
@@ -235,7 +235,7 @@ namespace RalbeRio.Invoice
 				// the not yet saved invoice.
 				if (itemRowAdded)
 				{
-					AvatarPropertyTransferHelper avatarPropertyTransferHelper = new AvatarPropertyTransferHelper(completion.CompletionRow.AvatarId, (int)AvatarPropertyTransferHelper.PropertyObjectType.InvoiceItem, Connection, (SqlTransaction)null);
+					AvatarPropertyTransferHelper avatarPropertyTransferHelper = new AvatarPropertyTransferHelper(completion.CompletionRow.AvatarId, (int)RalbeRio.Data.TableType.InvoiceItem, Connection, (SqlTransaction)null);
 					avatarPropertyTransferHelper.FillList();
 					foreach (AvatarPropertyTransferHelper.InitialProperty initialProperty in avatarPropertyTransferHelper.InitialProperties)
 					{
@@ -250,7 +250,7 @@ namespace RalbeRio.Invoice
 					avatarRelationRow.Created = DateTime.Now;
 					avatarRelationRow.ToAvatarId = completion.CompletionRow.AvatarId;
 					avatarRelationRow.FromAvatarId = -1;
-					avatarRelationRow.TypeId = (int)AvatarRelation.Type.InvoiceToCompletion;
+					avatarRelationRow.TypeId = 19; // invoice to completion, the type the completion import looks for
 					avatarRelationRow.IsDefault = false;
 					avatarRelationRow.Name = LocalText.AvatarRelation_InvoiceToCompletionName;
 					invoiceDataSet.AvatarRelation.Rows.Add(avatarRelationRow);
@@ -287,7 +287,7 @@ namespace RalbeRio.Invoice
 				{
 					// A zero booking rate means the source gave no rate, so one is looked up for
 					// the date. Advance invoices keep the given rate even when it is zero.
-					if (bookingRate == 0 && invoiceRow.TypeId != (int)Invoice.Type.Advance)
+					if (bookingRate == 0 && !invoiceRow.Deposit)
 					{
 						invoiceItemRateRow.Rate = FillCurrencyRate(itemCompletionDate, invoiceFileRow.BookingExchangeType, invoiceRow.CurrencyId,
 							invoiceFileRow.CurrencyId);
@@ -324,7 +324,7 @@ namespace RalbeRio.Invoice
 
 				if (invoiceItemRateRow.IsRateNull() || invoiceItemRateRow.Rate == 0)
 				{
-					if (bookingRate == 0 && invoiceRow.TypeId != (int)Invoice.Type.Advance)
+					if (bookingRate == 0 && !invoiceRow.Deposit)
 					{
 						invoiceItemRateRow.Rate = FillCurrencyRate(itemCompletionDate, invoiceFileRow.BookingExchangeType, invoiceRow.CurrencyId,
 							invoiceFileRow.TaxCurrencyId);
@@ -494,7 +494,7 @@ namespace RalbeRio.Invoice
 					avatarRelationRow.Created = DateTime.Now;
 					avatarRelationRow.ToAvatarId = stockMove.StockMoveRow.AvatarId;
 					avatarRelationRow.FromAvatarId = -1;
-					avatarRelationRow.TypeId = (int)AvatarRelation.Type.StockToInvoice;
+					avatarRelationRow.TypeId = 3; // delivery note to invoice, the type the delivery note import looks for
 					avatarRelationRow.IsDefault = false;
 					avatarRelationRow.Name = LocalText.AvatarRelation_StockToInvoiceName;
 					invoiceDataSet.AvatarRelation.Rows.Add(avatarRelationRow);

@@ -384,7 +384,7 @@ namespace RalbeRio.Invoice
 
         // Pending grid and field edits must be pushed into the rows before the totals and address
         // are copied for printing.
-        Jalsanex.Util.Developer.EndEditBinding(invoiceBindingSource);
+        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
         #region Update Invoice
         if (invoiceRow != null)
           {
@@ -564,7 +564,7 @@ namespace RalbeRio.Invoice
 			{
 			object Id = paymentIdCComboBox.SelectedValue;
 
-			PaymentBrowserHandler Handler = new PaymentBrowserHandler();
+			QuaraTor.Firm.PaymentBrowserHandler Handler = new QuaraTor.Firm.PaymentBrowserHandler();
 			if (Id != null)
 				Handler.Id = (int) Id;
 			if (Handler.ShowDialog(this) == DialogResult.OK)
@@ -580,7 +580,7 @@ namespace RalbeRio.Invoice
 
     private void ForeignLanguageLabel_Click(object sender, System.EventArgs e)
       {
-      RalbeRio.Standard.LanguagesFormHandler FormHandler = new RalbeRio.Standard.LanguagesFormHandler();
+      RalbeRio.Standard.UI.LanguagesFormHandler FormHandler = new RalbeRio.Standard.UI.LanguagesFormHandler();
       if (FormHandler.ShowDialog(this) == DialogResult.OK)
         {
         this.languageIdCComboBox.SuspendLayout();

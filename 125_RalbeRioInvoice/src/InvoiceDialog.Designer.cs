@@ -138,8 +138,8 @@ namespace RalbeRio.Invoice
             if (!filteredInvoiceItem.IsMoveIdNull())
                 return;
 
-            RalbeRio.Stock.MoveIdentifierBrowserHandler identifierBrowser;
-            identifierBrowser = new RalbeRio.Stock.MoveIdentifierBrowserHandler(filteredInvoiceItem.StockId, filteredInvoiceItem.ProductId);
+            RalbeRio.Stock.UI.MoveIdentifierBrowserHandler identifierBrowser;
+            identifierBrowser = new RalbeRio.Stock.UI.MoveIdentifierBrowserHandler(filteredInvoiceItem.StockId, filteredInvoiceItem.ProductId);
 
             cellValue = Sender.Text;
             if (cellValue is string)
@@ -201,7 +201,7 @@ namespace RalbeRio.Invoice
                 SetSconto();
             }
 
-            if (invoiceRow.TypeId != (int)Invoice.InvoiceDataSet.InvoiceTypeId.CTLInvoice)
+            if (invoiceRow.TypeId != (int)InvoiceUtil.InvoiceTypes.CTLInvoice)
             {
                 if (!mOverheadsEnabled)
                 {
@@ -363,7 +363,7 @@ namespace RalbeRio.Invoice
 
         private void incoTermIdLabel_Click(object sender, EventArgs e)
         {
-            RalbeRio.Common.InCoTermFormHandler incoTermForm = new Common.InCoTermFormHandler();
+            RalbeRio.Common.UI.InCoTermFormHandler incoTermForm = new RalbeRio.Common.UI.InCoTermFormHandler();
             if (incoTermForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 string selectedIncoTerm = null;
@@ -391,7 +391,7 @@ namespace RalbeRio.Invoice
 
         private void transportModeIdLabel_Click(object sender, EventArgs e)
         {
-            Common.TransportModeBrowserHandler transportModeBrowser = new Common.TransportModeBrowserHandler();
+            RalbeRio.Common.UI.TransportModeBrowserHandler transportModeBrowser = new RalbeRio.Common.UI.TransportModeBrowserHandler();
             if (transportModeBrowser.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 int selectedTransportModeId = 0;
@@ -419,7 +419,7 @@ namespace RalbeRio.Invoice
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            Data.ChangeLog.ShowRecordChangeLog(invoiceRow.IsAvatarIdNull() ? 0 : invoiceRow.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(invoiceRow.IsAvatarIdNull() ? 0 : invoiceRow.AvatarId, this);
         }
 
         private void quantityColumn_ColumnLookup(int ColumnIndex, int RowIndex, Custom.EditBase Sender)
@@ -442,8 +442,8 @@ namespace RalbeRio.Invoice
                 decimal quantity = 0;
                 decimal.TryParse(Sender.Text, out quantity);
 
-                Product.PackagingQuantityCalculatorFormHandler calculatorForm;
-                calculatorForm = new Product.PackagingQuantityCalculatorFormHandler();
+                RalbeRio.Product.UI.PackagingQuantityCalculatorFormHandler calculatorForm;
+                calculatorForm = new RalbeRio.Product.UI.PackagingQuantityCalculatorFormHandler();
                 if (!SecondaryLookup)
                     calculatorForm.MoveQuantity = quantity;
                 else
@@ -464,7 +464,7 @@ namespace RalbeRio.Invoice
         {
             try
             {
-                Jalsanex.Util.Developer.EndEditBinding(invoiceBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
                 if (invoiceRow != null && (IsDraft || IsTemplate))
                 {
                     if (RoundingValue != 0)
@@ -610,7 +610,7 @@ namespace RalbeRio.Invoice
                 if (toAvatarRelationBrowser.CurrentRow != null)
                 {
                     int avatarId = (int)toAvatarRelationBrowser.CurrentRow.Cells[toAvatarRelationFromAvatarIdColumn.Index].Value;
-                    Data.Avatar.ShowAvatarObject(this, avatarId);
+                    RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatarId);
                 }
             }
             catch (Exception ex)
@@ -626,7 +626,7 @@ namespace RalbeRio.Invoice
                 if (fromAvatarRelationBrowser.CurrentRow != null)
                 {
                     int avatarId = (int)fromAvatarRelationBrowser.CurrentRow.Cells[fromAvatarRelationToAvatarIdColumn.Index].Value;
-                    Data.Avatar.ShowAvatarObject(this, avatarId);
+                    RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatarId);
                 }
             }
             catch (Exception ex)

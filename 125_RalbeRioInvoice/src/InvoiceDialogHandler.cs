@@ -840,7 +840,7 @@ namespace RalbeRio.Invoice
                             }
                         }
 
-                        FinanceCashDialogHandler newDialog = new FinanceCashDialogHandler();
+                        WelnoLix.UI.Cash.FinanceCashDialogHandler newDialog = new WelnoLix.UI.Cash.FinanceCashDialogHandler();
                         newDialog.FinanceCashFileId = xFinanceCashFileId;
                         newDialog.FinanceCashId = 0;
                         // The cash voucher is always a new record, created with the finalized flag
@@ -1069,6 +1069,50 @@ namespace RalbeRio.Invoice
                     }
                 }
             }
+        }
+
+            /// <summary>
+        /// The browsers' calls with a modal flag: modal runs ShowDialog(owner); otherwise the dialog is
+        /// only shown (Show) and DialogResult.None comes back, since nothing has been decided yet.
+        /// </summary>
+        public DialogResult ShowDialog(IWin32Window owner, bool modal)
+        {
+            if (modal)
+            {
+                return ShowDialog(owner);
+            }
+            Show(owner);
+            return DialogResult.None;
+        }
+
+        /// <summary>
+        /// Modal: ShowDialog(owner, knownTimestamp). Non-modal: the dialog is only shown and
+        /// RecResults.Initial comes back.
+        /// </summary>
+        public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp, bool modal)
+        {
+            if (modal)
+            {
+                return ShowDialog(owner, knownTimestamp);
+            }
+            Show(owner);
+            return RecResults.Initial;
+        }
+
+        /// <summary>
+        /// Modal: InvokeDialog(owner, id, invoiceFileId, timeStamp). Non-modal: the invoice (or a new
+        /// one when id is 0) is only shown and RecResults.Initial comes back.
+        /// </summary>
+        public RecResults InvokeDialog(IWin32Window owner, int id, int invoiceFileId, SqlBinary timeStamp, bool modal)
+        {
+            if (modal)
+            {
+                return InvokeDialog(owner, id, invoiceFileId, timeStamp);
+            }
+            InvoiceId = id;
+            InvoiceFileId = invoiceFileId;
+            Show(owner);
+            return RecResults.Initial;
         }
 
     }

@@ -276,7 +276,7 @@ namespace RalbeRio.Invoice
 				// uses the current booking date, 2 uses today, and any other value also keeps the
 				// stored date. Only the in-memory rows change; this method writes nothing back.
 				DateTime? InvoiceDateOverride = null;
-				switch (SystemProfile.GetValueAsInt("Invoice.Draft.ExchangeInvoiceDate"))
+				switch ((int?)SystemProfile.GetValueAsInt("Invoice.Draft.ExchangeInvoiceDate"))
 				{
 					case null:
 					case 0:
@@ -863,10 +863,10 @@ namespace RalbeRio.Invoice
                     {
                         GALREFEN.InvoiceGALREFENManager manager = new GALREFEN.InvoiceGALREFENManager();
                         manager.LoadGALREFENSettings();
-                        GALREFENCobraStatus.Value GALREFENStatus = manager.ProcessInvoice(key);
+                        GALREFEN.GALREFENJalsanexStatus.Value GALREFENStatus = manager.ProcessInvoice(key);
                         if (SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification"))
                         {
-                            if (GALREFENStatus == GALREFENCobraStatus.Value.Error)
+                            if (GALREFENStatus == GALREFEN.GALREFENJalsanexStatus.Value.Error)
                             {
                                 CMessageBox.Warning(LocalText.Warning_GALREFENErrorOccured);
                             }

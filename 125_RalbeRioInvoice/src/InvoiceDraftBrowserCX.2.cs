@@ -345,13 +345,13 @@ namespace RalbeRio.Invoice
             {
                 try
                 {
-                    InvoiceGALREFENManager lInvoiceGALREFENManager = new InvoiceGALREFENManager();
+                    GALREFEN.InvoiceGALREFENManager lInvoiceGALREFENManager = new GALREFEN.InvoiceGALREFENManager();
                     lInvoiceGALREFENManager.LoadGALREFENSettings();
                     string lMessage;
-                    if (NAVService.Instance.IsStateOkay(NAVServiceType.Value.Calendar, lInvoiceGALREFENManager.GALREFENSettings.TestMode, out lMessage))
+                    if (NAVService.Instance.IsStateOkay(NAVServiceType.Value.SendInvoiceXml, lInvoiceGALREFENManager.GALREFENSettings.TestMode, out lMessage))
                     {
-                        GALREFENCobraStatus.Value lGALREFENCobraStatusResult = lInvoiceGALREFENManager.ProcessInvoice(lMOSZRID);
-                        if (SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification") && lGALREFENCobraStatusResult == GALREFENCobraStatus.Value.Error)
+                        GALREFEN.GALREFENJalsanexStatus.Value lGALREFENCobraStatusResult = lInvoiceGALREFENManager.ProcessInvoice(lMOSZRID);
+                        if (SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification") && lGALREFENCobraStatusResult == GALREFEN.GALREFENJalsanexStatus.Value.Error)
                         {
                             CMessageBox.Warning(LocalText.Warning_GALREFENErrorOccured);
                         }
@@ -461,7 +461,7 @@ namespace RalbeRio.Invoice
         {
             if (e.Button.Tag as string == "ShowInput")
             {
-                RalbeRio.Link.PropertyBrowserHandler lPropertyBrowserHandler = new RalbeRio.Link.PropertyBrowserHandler(TableType.InvoiceProperty);
+                RalbeRio.Link.UI.Property.PropertyBrowserHandler lPropertyBrowserHandler = new RalbeRio.Link.UI.Property.PropertyBrowserHandler(TableType.Invoice);
                 lPropertyBrowserHandler.MultiSelect = true;
                 lPropertyBrowserHandler.SelectedProperties = Settings.ShownPropertyList;
 

@@ -14,6 +14,9 @@ namespace RalbeRio.Invoice
         private string mPropertyValue;
         private bool mRefreshMultiRequested;
         private List<string> mOccupiedPivotColumns = new List<string>();
+        // The shown-properties edit, as in the invoice browser (InvoiceBrowserCX); its button handler
+        // (shownPropertiesEdit_ButtonClick) edits Settings.ShownPropertyList.
+        private Jalsanex.Custom.XCTextEdit shownPropertiesEdit;
 
         public InvoiceDraftCXBrowser(InvoiceDraftBrowserSettings settings)
         {

@@ -54,7 +54,7 @@ namespace RalbeRio.Invoice
                 LInvoiceName = (string)ids.InvoiceAddress.Rows[0][ids.InvoiceAddress.NameColumn];
 
             // Levélküldő létrehozása
-            RalbeRio.MailSender.MailSender LMailSender = new RalbeRio.MailSender.MailSender(0, 0, AConnection, ATranzaction);
+            RalbeRio.Notification.EmailSender LMailSender = new RalbeRio.Notification.EmailSender(0, AConnection, ATranzaction);
             MailSenderTemplate _MST = new MailSenderTemplate(ATemplateTypeId, AInvoicePrefixId, AConnection, ATranzaction);
            
             EmailParamReplace _EPR = new EmailParamReplace();
@@ -65,14 +65,14 @@ namespace RalbeRio.Invoice
                 throw new InvalidValueException(LocalText.NoEmailBodyToLanguage);
 
             LMailSender.EmailRow.Subject = _MST.EmailTemplateLocalizationRow.Subject;
-            LMailSender.EmailRow.Body = _EPR.DoReplace(_MST.EmailTemplateLocalizationRow.Body, LInvoiceName, EmailParamTypes.Value.Invoice);
+            LMailSender.EmailRow.Body = _EPR.DoReplace(_MST.EmailTemplateLocalizationRow.Body, LInvoiceName, EmailParamTypes.Value.Partner);
             LMailSender.EmailRow.To = EmailAddressList;
             LMailSender.EmailRow.ContoUserId = ContoUser.Id;
             LMailSender.EmailRow.SrcAvatarId = AvatarId;
             LMailSender.EmailRow.EmailTemplateTypeId = 4;
 
             // Számla képe
-            MailSenderDataSet.EmailAttachmentRow LInvoiceEAR = LMailSender.MailSenderDataSet.EmailAttachment.NewEmailAttachmentRow();
+            RalbeRio.Notification.EmailSenderDataSet.EmailAttachmentRow LInvoiceEAR = LMailSender.MailSenderDataSet.EmailAttachment.NewEmailAttachmentRow();
             LInvoiceEAR.FileStoreId = FileStoreId;
             LInvoiceEAR.EmailId = -1;
             LMailSender.MailSenderDataSet.EmailAttachment.Rows.Add(LInvoiceEAR);
@@ -80,7 +80,7 @@ namespace RalbeRio.Invoice
             // Levélhez tartozó csatolmányok
             for (int i = 0; i < _MST.FileStoreDataTable.Rows.Count; i++)
             {
-                MailSenderDataSet.EmailAttachmentRow LFileStoreRow = LMailSender.MailSenderDataSet.EmailAttachment.NewEmailAttachmentRow();
+                RalbeRio.Notification.EmailSenderDataSet.EmailAttachmentRow LFileStoreRow = LMailSender.MailSenderDataSet.EmailAttachment.NewEmailAttachmentRow();
 
                 LFileStoreRow.FileStoreId = (int)_MST.FileStoreDataTable.Rows[i][_MST.FileStoreDataTable.IdColumn];
                 LFileStoreRow.EmailId = -1;

@@ -329,10 +329,8 @@ public sealed class InvoiceFile : ConnectedObject
         // Take care of the tax type bindings.
         if (!InvoiceFileRow.IsDomesticTaxTypeIdNull())
         {
-            // The argument order differs from AccountUtil: here the tax type id comes first and
-            // the year second.
-            int? genDomTaxType = TaxTypeChartCopy.GetTaxTypeIdByAncestor(InvoiceFileRow.DomesticTaxTypeId,
-                DestinationTaxYearId, this.Connection, this.Transaction);
+            int? genDomTaxType = TaxTypeUtil.GetTaxTypeIdByAncestor(DestinationTaxYearId,
+                InvoiceFileRow.DomesticTaxTypeId, this.Connection, this.Transaction);
 
             if (genDomTaxType.HasValue)
             {
@@ -350,8 +348,8 @@ public sealed class InvoiceFile : ConnectedObject
 
         if (!InvoiceFileRow.IsEUTaxTypeIdNull())
         {
-            int? genEuTaxType = TaxTypeChartCopy.GetTaxTypeIdByAncestor(InvoiceFileRow.EUTaxTypeId,
-                DestinationTaxYearId, this.Connection, this.Transaction);
+            int? genEuTaxType = TaxTypeUtil.GetTaxTypeIdByAncestor(DestinationTaxYearId,
+                InvoiceFileRow.EUTaxTypeId, this.Connection, this.Transaction);
 
             if (genEuTaxType.HasValue)
             {
@@ -369,8 +367,8 @@ public sealed class InvoiceFile : ConnectedObject
 
         if (!InvoiceFileRow.IsEUServiceTaxTypeIdNull())
         {
-            int? genEuServiceTaxType = TaxTypeChartCopy.GetTaxTypeIdByAncestor(InvoiceFileRow.EUServiceTaxTypeId,
-                DestinationTaxYearId, this.Connection, this.Transaction);
+            int? genEuServiceTaxType = TaxTypeUtil.GetTaxTypeIdByAncestor(DestinationTaxYearId,
+                InvoiceFileRow.EUServiceTaxTypeId, this.Connection, this.Transaction);
 
             if (genEuServiceTaxType.HasValue)
             {
@@ -388,8 +386,8 @@ public sealed class InvoiceFile : ConnectedObject
 
         if (!InvoiceFileRow.IsOtherTaxTypeIdNull())
         {
-            int? genOtherTaxType = TaxTypeChartCopy.GetTaxTypeIdByAncestor(InvoiceFileRow.OtherTaxTypeId,
-                DestinationTaxYearId, this.Connection, this.Transaction);
+            int? genOtherTaxType = TaxTypeUtil.GetTaxTypeIdByAncestor(DestinationTaxYearId,
+                InvoiceFileRow.OtherTaxTypeId, this.Connection, this.Transaction);
 
             if (genOtherTaxType.HasValue)
             {
@@ -433,7 +431,7 @@ public sealed class InvoiceFile : ConnectedObject
         // Links the source avatar to the new one as an instance copy. This can only happen after
         // Store, when the destination avatar exists.
         Avatar.AddAvatarRelation(srcAvatarId, destAvatarId, 
-            Avatar.AvatarRelationMode.Instance, 
+            Avatar.AvatarRelationMode.TaxYearInstance, 
             LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
 
         if (CopyUserRights)

@@ -944,17 +944,17 @@ namespace RalbeRio.Invoice
             }
 
             // Reporting runs only after a committed finalization and is skipped in GALREFEN service
-            // mode. A StorageError counts as an error only when ErrorNotification is on.
+            // mode. An Error status counts only when ErrorNotification is on.
             if (ActualInvoiceId > 0)
             {
                 if (RalbeRio.Data.SystemProfile.GetValueAsBool("Invoice.GALREFEN.ServiceMode") == false)
                 {
                     RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager InvoiceGALREFENManager = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
                     InvoiceGALREFENManager.LoadGALREFENSettings();
-                    Jalsanex.GALREFEN.GALREFENCobraStatus.Value ProcessResult = InvoiceGALREFENManager.ProcessInvoice(ActualInvoiceId);
+                    RalbeRio.Invoice.GALREFEN.GALREFENJalsanexStatus.Value ProcessResult = InvoiceGALREFENManager.ProcessInvoice(ActualInvoiceId);
                     if (RalbeRio.Data.SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification") == true)
                     {
-                        if (ProcessResult == Jalsanex.GALREFEN.GALREFENCobraStatus.Value.StorageError)
+                        if (ProcessResult == RalbeRio.Invoice.GALREFEN.GALREFENJalsanexStatus.Value.Error)
                         {
                             MOSZRerror = true;
                         }
@@ -1011,7 +1011,7 @@ namespace RalbeRio.Invoice
             Validate();
             // Commits the checkbox the user is still editing, so the FinalizationNeeded = 1
             // selection below sees it.
-            Jalsanex.Util.Developer.EndEditBinding(invoiceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
 
             // 0 when no sort order is selected, which sorts by date and customer name only.
             int sortOrder = finalizationSortOrderComboBox.SelectedValue is int ? (int)finalizationSortOrderComboBox.SelectedValue : 0;
@@ -1171,7 +1171,7 @@ namespace RalbeRio.Invoice
             // Validate and EndEditBinding push a checkbox still being edited into the DataTable.
             // Without them, the last click would be missing from the FinalizationNeeded = 1
             // selection.
-            Jalsanex.Util.Developer.EndEditBinding(invoiceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
 
             bool WithTechnicalAcquittance = technicalAcquittanceCheckBox.Checked;
             bool withErrors = false;
@@ -1365,7 +1365,7 @@ namespace RalbeRio.Invoice
 
             // Marks the first N rows in grid order and unmarks the rest. For example, 50 with 120
             // rows marks rows 1 to 50 and clears 51 to 120. An input of 0 clears every mark.
-            if (CInputBox.Show(this, "Sorok kijelölése", "Kijelölendő sorok száma:", ref topCount) == DialogResult.OK)
+            if (CInputBox.Show(this, "Sorok kijelölése", "Kijelölendő sorok száma:", ref topCount, null) == DialogResult.OK)
             {
                 int rowIndex = 0;
                 // EndEdit first, so a pending cell edit does not overwrite the values set below.

@@ -586,7 +586,7 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow AddInvoiceRow(bool FinalizationNeeded, int DataType, int Id, int InvoiceFileId, int AvatarId, string InvoiceDate, byte[] timestamp, string Name, bool RemotePrint, string InvoiceDataSet, int BankAccountId, string CurrencyId, string LanguageId, int TypeId, int PaymentId, bool Deposit, string DueDate, string FulfilmentDate, string CompletionDate, decimal RoundingValue, decimal Total, string CurrencyName, string PaymentName, string BankAccountName, string LanguageName, string CustomerName, bool ContinousFulfilment, bool IsContinousFulfilmentPreBilled, bool Electronic, int ImageFileStoreId, string City, string AddressLine, string CustomerClientNo, string RemotePrintEmail, bool IsAggregate, string MailTo, string Period, string OnlineTransactionId, int TransactionTypeId, int EDIManagerId, string RemotePrintDescription, string Cells) {
+            public InvoiceRow AddInvoiceRow(bool FinalizationNeeded, int DataType, int Id, int InvoiceFileId, int AvatarId, global::System.DateTime InvoiceDate, byte[] timestamp, string Name, bool RemotePrint, string InvoiceDataSet, int BankAccountId, string CurrencyId, string LanguageId, int TypeId, int PaymentId, bool Deposit, string DueDate, string FulfilmentDate, string CompletionDate, decimal RoundingValue, decimal Total, string CurrencyName, string PaymentName, string BankAccountName, string LanguageName, string CustomerName, bool ContinousFulfilment, bool IsContinousFulfilmentPreBilled, bool Electronic, int ImageFileStoreId, string City, string AddressLine, string CustomerClientNo, string RemotePrintEmail, bool IsAggregate, string MailTo, string Period, string OnlineTransactionId, int TransactionTypeId, int EDIManagerId, string RemotePrintDescription, string Cells) {
                 InvoiceRow rowInvoiceRow = ((InvoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         FinalizationNeeded,
@@ -712,7 +712,7 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnInvoiceFileId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceDate);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
@@ -929,10 +929,10 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InvoiceDate {
+            public global::System.DateTime InvoiceDate {
                 get {
                     try {
-                        return ((string)(this[this.tableInvoice.InvoiceDateColumn]));
+                        return ((global::System.DateTime)(this[this.tableInvoice.InvoiceDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InvoiceDate\' in table \'Invoice\' is DBNull.", e);

@@ -54,6 +54,34 @@ namespace RalbeRio.Invoice
 		public string VoucherNum { get; private set; }
 		public int OrdinalNumber { get; private set; }
 
+		// The callers that hand the finalizer their output settings (report, printer, copies, export)
+		// leave the finance entry and the printout to it; those that set none post the receivable and
+		// print with InvoiceFinanceHandler and InvoiceVoucherPrinter themselves.
+		private bool mOutputRequested;
+
+		public int ReportId { get { return mReportId; } set { mReportId = value; mOutputRequested = true; } }
+		public string PrinterName { get { return mPrinterName; } set { mPrinterName = value; mOutputRequested = true; } }
+		private int mPrintCopies = 1;
+		public int PrintCopies { get { return mPrintCopies; } set { mPrintCopies = value; mOutputRequested = true; } }
+		/// <summary>A negative ReportId selects a plugin report.</summary>
+		public bool Plugin { get; set; }
+		/// <summary>Overheads cut invoice: the cover (cheque) report is printed too.</summary>
+		public bool OverheadsEnabled { get; set; }
+		public string ChequePrinterName { get; set; }
+		public int ChequeReportId { get; set; }
+		private string mExportPath;
+		public string ExportPath { get { return mExportPath; } set { mExportPath = value; mOutputRequested = true; } }
+		private bool? mExportPdf;
+		/// <summary>Unset, an export path exports the pdf (as InvoiceVoucherPrinter does).</summary>
+		public bool ExportPdf { get { return mExportPdf ?? false; } set { mExportPdf = value; } }
+		public bool ExportXml { get; set; }
+		public string ExportFileName { get; set; }
+		/// <summary>The receivable posted by Perform is settled at once by a technical acquittance.</summary>
+		public bool TechnicalAcquittance { get; set; }
+		public int FinanceReceivableId { get; private set; }
+		public int FinanceReceivableAvatarId { get; private set; }
+		public int FinanceOrdinalNumber { get; private set; }
+
 		#endregion
 
 		#region Constructors
@@ -86,6 +114,22 @@ namespace RalbeRio.Invoice
 			mReportId = reportId;
 			if (!String.IsNullOrEmpty(printerName))
 				mPrinterName = printerName;
+		}
+
+		/// <summary>
+		/// InvoiceFinalizer: finalizes a stored invoice; report, printer and copies are given by the properties.
+		/// </summary>
+		public InvoiceFinalizer(int invoiceId, SqlConnection AConnection, SqlTransaction ATransaction)
+			: this(invoiceId, 0, null, AConnection, ATransaction)
+		{
+		}
+
+		/// <summary>
+		/// InvoiceFinalizer: finalizes the invoice of the dataset; report, printer and copies are given by the properties.
+		/// </summary>
+		public InvoiceFinalizer(InvoiceDataSet dsInvoice, SqlConnection AConnection, SqlTransaction ATransaction)
+			: this(dsInvoice, 0, null, AConnection, ATransaction)
+		{
 		}
 		#endregion
 
@@ -441,6 +485,72 @@ namespace RalbeRio.Invoice
 			// its voucher number; all of it shares one transaction.
 			GenerateStockMoveEntry();
 			CreateOriginalReportFileStoreEntry();
+
+			if (mOutputRequested)
+			{
+				GenerateFinanceEntry();
+				PrintOutput(false);
+			}
+		}
+
+		/// <summary>
+		/// Posts the finalized invoice to a receivable of its invoice file's receivable file; an invoice file
+		/// without one gets no finance entry.
+		/// </summary>
+		private void GenerateFinanceEntry()
+		{
+			if (invoiceFileDataSet.InvoiceFile[0].IsFinanceReceivableFileIdNull())
+				return;
+			InvoiceFinanceHandler financeHandler = new InvoiceFinanceHandler(invoiceDataSet, invoiceFileDataSet.InvoiceFile[0].FinanceReceivableFileId, Connection, Transaction, true);
+			financeHandler.TechnicalAcquittance = TechnicalAcquittance;
+			financeHandler.Perform();
+			FinanceReceivableId = financeHandler.FinanceReceivableId;
+			FinanceReceivableAvatarId = financeHandler.FinanceReceivableAvatarId;
+			FinanceOrdinalNumber = financeHandler.FinanceOrdinalNumber;
+		}
+
+		/// <summary>
+		/// Prints (and exports) the finalized invoice with the given settings; with neither a printer nor an
+		/// existing export folder nothing is printed. A reprint renders again through InvoiceVoucherPrinter.RePrint
+		/// (no printer or folder check, no plugin, no change log entry).
+		/// </summary>
+		private void PrintOutput(bool rePrint)
+		{
+			if (!rePrint && String.IsNullOrEmpty(mPrinterName) && !System.IO.Directory.Exists(mExportPath))
+				return;
+			using (InvoiceVoucherPrinter printer = new InvoiceVoucherPrinter(Id, Connection, Transaction))
+			{
+				printer.PrintCopies = PrintCopies;
+				printer.PrinterName = mPrinterName;
+				printer.ReportId = mReportId;
+				printer.Plugin = Plugin || mReportId < 0;
+				printer.OverheadsEnabled = OverheadsEnabled;
+				if (OverheadsEnabled)
+				{
+					printer.ChequePrinterName = ChequePrinterName;
+					printer.ChequeReportId = ChequeReportId;
+				}
+				if (!String.IsNullOrEmpty(mExportPath))
+				{
+					printer.ExportPath = mExportPath;
+					if (mExportPdf.HasValue)
+						printer.ExportPdf = mExportPdf.Value;
+					printer.ExportXml = ExportXml;
+					printer.ExportFileName = ExportFileName;
+				}
+				if (rePrint)
+					printer.RePrint();
+				else
+					printer.Perform();
+			}
+		}
+
+		/// <summary>
+		/// Prints an already finalized invoice again with the given settings.
+		/// </summary>
+		public void RePrint()
+		{
+			PrintOutput(true);
 		}
 
 		private void GenerateStockMoveEntry()

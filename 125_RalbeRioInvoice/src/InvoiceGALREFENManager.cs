@@ -6,8 +6,9 @@ namespace RalbeRio.Invoice
     public class InvoiceGALREFENManager
     {
         /// <summary>
-        /// Mutable static field: reassigning it swaps the manager for every caller.
+        /// Mutable static field: reassigning it swaps the manager for every caller. The invoice reporting
+        /// manager (GALREFEN.InvoiceGALREFENManager) does the sending and querying that the interface names.
         /// </summary>
-        public static Jalsanex.GALREFEN.IMOSZRManager GALREFENManager = new Jalsanex.GALREFEN.GALREFENManager(8);
+        public static Jalsanex.GALREFEN.IMOSZRManager GALREFENManager = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
     }
 }

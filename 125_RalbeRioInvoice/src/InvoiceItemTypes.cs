@@ -18,7 +18,9 @@ namespace RalbeRio.Invoice
             Deposit = 4,
             Discount = 5,
             DRS = 6,
-            Offset = 7
+            Offset = 7,
+            /// <summary>A text line: the printouts show its description only, without quantity and amounts.</summary>
+            TextOnPrint = 8
         }
     }
 }

@@ -326,6 +326,58 @@ namespace RalbeRio.Invoice
         }
 
         /// <summary>
+        /// Previews the invoice with the chosen template: the built-in layouts of a simplified invoice file
+        /// (1 and 3 roll paper 72mm, 2 and 4 A4, 3 and 4 delivery note), a stored report (positive Id) or
+        /// a plugin's own preview (negative Id).
+        /// </summary>
+        private void PrintPreviewButton_Click(object sender, EventArgs e)
+        {
+            if (ReportComboBox.SelectedIndex == -1)
+            {
+                CMessageBox.Warning(this, LocalText.InvoicePrintDlgReportNotSetError);
+                return;
+            }
+            int reportId = (int)ReportComboBox.SelectedValue;
+            if (IsSimplified != null && (bool)IsSimplified)
+            {
+                DevExpress.XtraReports.UI.XtraReport report;
+                switch (reportId)
+                {
+                    case 1:
+                        report = new Reports.DX.SimplifiedRollPaper72mmInvoiceXR(mInvoiceId, Connection, null);
+                        break;
+                    case 3:
+                        report = new Reports.DX.SimplifiedRollPaper72mmDeliveryNoteXR(mInvoiceId, Connection, null);
+                        break;
+                    case 4:
+                        report = new Reports.DX.SimplifiedA4DeliveryNoteXR(mInvoiceId, Connection, null);
+                        break;
+                    default:
+                        report = new Reports.DX.SimplifiedA4InvoiceXR(mInvoiceId, Connection, null);
+                        break;
+                }
+                using (var printTool = new DevExpress.XtraReports.UI.ReportPrintTool(report))
+                {
+                    printTool.ShowPreviewDialog(this);
+                }
+            }
+            else if (reportId > 0)
+            {
+                using (PrintPreviewForm form = new PrintPreviewForm())
+                {
+                    form.ReportId = reportId;
+                    form.InvoiceId = mInvoiceId;
+                    form.SafeShowDialog(this);
+                }
+            }
+            else
+            {
+                InvoiceVoucherPrinterPluginBase p = (InvoiceVoucherPrinterPluginBase)InvoicePlugins.InvoiceVoucherPrinterPlugins[Math.Abs(reportId) - 1];
+                p.PerformPreview(mInvoiceId, Connection);
+            }
+        }
+
+        /// <summary>
         /// Among rows marked default, returns the one with the lowest Id. With no default row it
         /// returns the first row's Id, and 0 when the table is empty.
         /// </summary>

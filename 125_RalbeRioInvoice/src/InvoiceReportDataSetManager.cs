@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using RalbeRio.Data;
 using RalbeRio.Stock;
 using RalbeRio.Util;
+using Jalsanex.Util;
 using Jalsanex.Db;
 using RalbeRio.Invoice.Reports;
 using RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters;
@@ -17,6 +18,11 @@ namespace RalbeRio.Invoice
     {
         public InvoiceReportDataSetManager(SqlConnection connection, SqlTransaction transaction) :
             base(connection, transaction)
+        {
+        }
+
+        /// <summary>Fills outside any transaction.</summary>
+        public InvoiceReportDataSetManager(SqlConnection connection) : this(connection, null)
         {
         }
 
@@ -230,7 +236,7 @@ namespace RalbeRio.Invoice
                 // rows, PayerId is left as filled.
                 if (invoiceReportDataSet.Check.Rows.Count == 1)
                 {
-                    invoiceReportDataSet.Check.Rows[0][invoiceReportDataSet.Check.PayerIdColumn] = PayerId.Make(PayerId.TypeId.Partner, invoiceId);
+                    invoiceReportDataSet.Check.Rows[0][invoiceReportDataSet.Check.PayerIdColumn] = PayerId.Make(PayerId.TypeId.Invoice, invoiceId);
                 }
 
                 // Only the first invoice row is used, because the fill is for a single invoice id.

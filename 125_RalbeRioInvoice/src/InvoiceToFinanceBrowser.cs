@@ -811,9 +811,9 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             // order, so StartFinanceInput can delete rows from the table while this loop walks
             // them. Example: marked rows dated the 3rd, 1st and 2nd are posted in the order 1st,
             // 2nd, 3rd.
-            IEnumerable<w<DataRow>> DS = invoiceToFinanceBrowserDataSet.Invoice.Select(
+            var DS = invoiceToFinanceBrowserDataSet.Invoice.Select(
                 String.Concat("FinalizationNeeded = ", "1"),
-                "InvoiceDate ASC", DataViewRowState.CurrentRows).Select(dr => new w<DataRow>(dr)
+                "InvoiceDate ASC", DataViewRowState.CurrentRows).Select(dr => new { dr }
                 );
             if (!DS.Any())
             { return; }
@@ -833,7 +833,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                 // The first failure ends the loop. Invoices posted before it stay committed, and
                 // later ones are not tried. If the 2nd fails, the 1st stays posted, the 3rd is
                 // left marked, and the message ends with the 2nd's voucher number.
-                foreach (w<DataRow> row in DS)
+                foreach (var row in DS)
                 {
                     String BookingDate = String.Empty;
                     if (!((InvoiceToFinanceBrowserDataSet.InvoiceRow)row.dr).IsInvoiceDateNull())

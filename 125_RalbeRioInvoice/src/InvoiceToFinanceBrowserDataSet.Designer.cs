@@ -506,7 +506,7 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow AddInvoiceRow(string InvoiceDate, string VoucherNum, int Id, byte[] timestamp, bool FinalizationNeeded) {
+            public InvoiceRow AddInvoiceRow(global::System.DateTime InvoiceDate, string VoucherNum, int Id, byte[] timestamp, bool FinalizationNeeded) {
                 InvoiceRow rowInvoiceRow = ((InvoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         InvoiceDate,
@@ -548,7 +548,7 @@ namespace RalbeRio.Invoice {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceDate);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
@@ -631,10 +631,10 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InvoiceDate {
+            public global::System.DateTime InvoiceDate {
                 get {
                     try {
-                        return ((string)(this[this.tableInvoice.InvoiceDateColumn]));
+                        return ((global::System.DateTime)(this[this.tableInvoice.InvoiceDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InvoiceDate\' in table \'Invoice\' is DBNull.", e);

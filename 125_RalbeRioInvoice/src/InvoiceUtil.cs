@@ -74,7 +74,12 @@ namespace RalbeRio.Invoice
 			/// </summary>
 			Invoice = 1,
 			Draft = 2,
-			Template = 3
+			Template = 3,
+			/// <summary>
+			/// The invoice dialog leaves its print-output defaults alone for this type. The first commit names it
+			/// without a number: it takes the next free one.
+			/// </summary>
+			CTLInvoice = 4
 		}
 
 		/// <summary>
@@ -531,7 +536,7 @@ namespace RalbeRio.Invoice
 		/// </summary>
 		/// <param name="invoiceId"></param>
 		/// <returns></returns>
-		public static bool IsInvoiceInvalid(int invoiceId, SqlConnection workConnection, SqlTransaction workTransaction)
+		public static bool IsInvoiceInvalid(int invoiceId, SqlConnection workConnection, SqlTransaction workTransaction = null)
 		{
 
 			bool result = false;
@@ -700,7 +705,7 @@ namespace RalbeRio.Invoice
 		/// <param name="workConnection"></param>
 		/// <param name="workTransaction"></param>
 		/// <returns></returns>
-		public static string GetInvoiceHeadNote(int invoiceId, SqlConnection workConnection, SqlTransaction workTransaction)
+		public static string GetInvoiceHeadNote(int invoiceId, SqlConnection workConnection, SqlTransaction workTransaction = null)
 		{
 			// Returns an empty string, not null, for a missing invoice or a NULL note.
 			string result = string.Empty;

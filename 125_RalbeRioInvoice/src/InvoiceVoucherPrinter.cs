@@ -70,6 +70,9 @@ namespace RalbeRio.Invoice
 
         private int mChequeReportId;
         public int ChequeReportId { get { return mChequeReportId; } set { mChequeReportId = value; } }
+        /// <summary>Overheads cut invoice: the cover (cheque) report of ChequeReportId is printed too.</summary>
+        public bool OverheadsEnabled { get; set; }
+        public string ChequePrinterName { get; set; }
 
         private bool mPrintNavHashed = RalbeRio.Data.SystemProfile.GetValueAsBool("Invoice.Print.NAVHashed");
         private RalbeRio.Invoice.Reports.InvoiceReportDataSet dsInvoice = new InvoiceReportDataSet();
@@ -307,7 +310,7 @@ namespace RalbeRio.Invoice
             {
                 //Export Original to Filestore
                 string navHashedText = "";
-                if (dsInvoice.Invoice[0].Electronic && dsInvoice.Invoice[0].EDIManagerId == (int)EDIManagerId.Value.NAVOnline)
+                if (dsInvoice.Invoice[0].Electronic && dsInvoice.Invoice[0].EDIManagerId == (int)EDIManagerId.Value.NAVHashed)
                 {
                     navHashedText = "NAV hash kódolt"; 
                 }
@@ -369,6 +372,9 @@ namespace RalbeRio.Invoice
                     }
                 }
 
+                if (OverheadsEnabled && ChequeReportId > 0)
+                    PrintCheque(dsInvoice);
+
                 if (StoreCopyToFileStore)
                 {
                     // param_original is reset to 2 because the copy loop may have left a higher
@@ -397,7 +403,7 @@ namespace RalbeRio.Invoice
                 }
                 if (StoreECopyToFileStore)
                 {
-                    reportLoader.ReplaceReportText("InvoiceStateText", ediManagerId == (int)EDIManagerId.Value.NAVOnline ? ("NAV hash kódolt - " + StoredCopyInvoiceText) : StoredCopyInvoiceText);
+                    reportLoader.ReplaceReportText("InvoiceStateText", ediManagerId == (int)EDIManagerId.Value.NAVHashed ? ("NAV hash kódolt - " + StoredCopyInvoiceText) : StoredCopyInvoiceText);
                     ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_original", "2");
                     byte[] filestreamCopy = reportLoader.ExportToStream(ExportFormatType.PortableDocFormat);
                     AddFileStreamToDB(dsInvoice.Invoice[0].Id, filestreamCopy, "C.COPY", dsInvoice.Invoice[0].VoucherNum, dsInvoice.Invoice[0].VoucherNum);
@@ -406,15 +412,15 @@ namespace RalbeRio.Invoice
                 // EDI manager values not listed here start no export.
                 switch (ediManagerId)
                 {
-                    case (int)EDIManagerId.Value.InvoiceMationV2:
+                    case (int)EDIManagerId.Value.EdinetXML:
                         EDIInvoiceExporter eDIInvoiceExporter = new EDIInvoiceExporter(dsInvoice.Invoice[0].Id, Connection, Transaction, "EDIInvoice");
-                        eDIInvoiceExporter.Export(EDIManagerId.Value.InvoiceMationV2, true);
+                        eDIInvoiceExporter.Export(EDIManagerId.Value.EdinetXML, true);
                         break;
-                    case (int)EDIManagerId.Value.InvoiceMationV3:
+                    case (int)EDIManagerId.Value.EDIsys:
                         EDIInvoiceExporter eDIInvoiceExporter2 = new EDIInvoiceExporter(dsInvoice.Invoice[0].Id, Connection, Transaction, "INVOIC");
-                        eDIInvoiceExporter2.Export(EDIManagerId.Value.InvoiceMationV3, true);
+                        eDIInvoiceExporter2.Export(EDIManagerId.Value.EDIsys, true);
                         break;
-                    case (int)EDIManagerId.Value.NAVOnline:
+                    case (int)EDIManagerId.Value.NAVHashed:
                         reportLoader.ReplaceReportText("InvoiceStateText", "NAV hash kódolt - " + StoredCopyInvoiceText);
                         ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_original", "2");
                         // The NAV-hashed printout also requires the Invoice.Print.NAVHashed
@@ -432,6 +438,37 @@ namespace RalbeRio.Invoice
             }
         }
         
+        /// <summary>
+        /// Prints the cover (cheque) sheet of an overheads cut invoice with report ChequeReportId on the cheque
+        /// printer (the invoice printer when none is given), and exports it beside the invoice as
+        /// ChequeExportFileName (the invoice file name with "_cheque" when none is given) when the pdf is exported.
+        /// </summary>
+        private void PrintCheque(InvoiceReportDataSet dsInvoice)
+        {
+            var chequeLoader = new RalbeRio.Report.ReportLoader(ChequeReportId, Connection, Transaction);
+            chequeLoader.LanguageId = reportLoader.LanguageId;
+            chequeLoader.ForeignLanguageId = reportLoader.ForeignLanguageId;
+            chequeLoader.SetData(dsInvoice);
+
+            string printerName = string.IsNullOrEmpty(ChequePrinterName) ? PrinterName : ChequePrinterName;
+            if (!string.IsNullOrEmpty(printerName))
+            {
+                chequeLoader.PrinterSettings.PrinterName = printerName;
+                try
+                {
+                    chequeLoader.PrintToPrinter(1, false, 0, 0);
+                }
+                catch { }
+            }
+
+            if (ExportPdf && Directory.Exists(ExportPath))
+            {
+                if (string.IsNullOrEmpty(ChequeExportFileName))
+                    ChequeExportFileName = Path.GetInvalidFileNameChars().Aggregate((dsInvoice.Invoice[0].VoucherNum ?? string.Empty) + "_cheque", (current, c) => current.Replace(c.ToString(), string.Empty)) + ".pdf";
+                FileStoreUtils.Write(Path.Combine(ExportPath, ChequeExportFileName), chequeLoader.ExportToStream(ExportFormatType.PortableDocFormat));
+            }
+        }
+
         // pdf exportal a gépre és nem biztosit. jellegű operációt végez
         private void ExportToDisk(bool navhashed = false)
         {
@@ -534,26 +571,27 @@ namespace RalbeRio.Invoice
         private void AddFileStreamToDB(int InvoiceId, byte[] fstream, string xmlcontent, string name, string originalname)
         {
             bool transactioncreated = false;
-            if (Transaction == null)
+            SqlTransaction transaction = Transaction;
+            if (transaction == null)
             {
                 transactioncreated = true;
-                Transaction = Connection.BeginTransaction();
+                transaction = Connection.BeginTransaction();
             }
 
             try
             {
-                AddFileStreamToDB(InvoiceId, fstream, xmlcontent, name, originalname, Connection, Transaction);
+                AddFileStreamToDB(InvoiceId, fstream, xmlcontent, name, originalname, Connection, transaction);
             }
             catch
             {
                 if (transactioncreated)
-                    Transaction.Rollback();
+                    transaction.Rollback();
                 throw;
             }
 
             if (transactioncreated)
             {
-                Transaction.Commit();
+                transaction.Commit();
             }
         }
         /// <summary>

@@ -505,7 +505,7 @@ namespace RalbeRio.Invoice
 
                         if (!iRow.IsInvoiceDateNull())
                         {
-                            workInvoice.InvoiceRow.InvoiceDate = iRow.InvoiceDate;
+                            workInvoice.InvoiceRow.InvoiceDate = DateTime.ParseExact(iRow.InvoiceDate, "yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -531,7 +531,7 @@ namespace RalbeRio.Invoice
 
                         if (!iRow.IsDueDateNull())
                         {
-                            workInvoice.InvoiceRow.DueDate = iRow.DueDate;
+                            workInvoice.InvoiceRow.DueDate = DateTime.ParseExact(iRow.DueDate, "yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -554,7 +554,7 @@ namespace RalbeRio.Invoice
 
                         if (!iRow.IsFulfilmentDateNull())
                         {
-                            workInvoice.InvoiceRow.FulfilmentDate = iRow.FulfilmentDate;
+                            workInvoice.InvoiceRow.FulfilmentDate = DateTime.ParseExact(iRow.FulfilmentDate, "yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -577,7 +577,7 @@ namespace RalbeRio.Invoice
 
                         if (!iRow.IsCompletionDateNull())
                         {
-                            workInvoice.InvoiceRow.CompletionDate = iRow.CompletionDate;
+                            workInvoice.InvoiceRow.CompletionDate = DateTime.ParseExact(iRow.CompletionDate, "yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture);
                         }
                         else
                         {

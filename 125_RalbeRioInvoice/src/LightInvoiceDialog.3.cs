@@ -400,7 +400,7 @@ namespace RalbeRio.Invoice
             paymentTableAdapter.Fill(invoiceDataSet.Payment);
             divisionTableAdapter.Fill(invoiceDataSet.Division, (int)EFirmType.Supplier);
             countryTableAdapter.Fill(invoiceDataSet.Country);
-            defaultTransactionTypeComboBox.DataSource = VoucherTransaction.Names;
+            defaultTransactionTypeComboBox.DataSource = VoucherTransaction.Instance.Names;
             defaultTransactionTypeComboBox.DisplayMember = VoucherTransaction.DisplayMember;
             defaultTransactionTypeComboBox.ValueMember = VoucherTransaction.ValueMember;
 
@@ -610,7 +610,7 @@ namespace RalbeRio.Invoice
                 {
                     if (!row.IsProductIdNull() && !row.IsStockIdNull())
                     {
-                        bool? isStockManaged = InvoiceUtil.IsProductStockManaged(row.ProductId, this.Connection);
+                        bool? isStockManaged = InvoiceUtil.IsProductStockManaged(row.ProductId, this.Connection, null);
                         if (isStockManaged.HasValue)
                         {
                             if (!isStockManaged.Value)
@@ -680,7 +680,7 @@ namespace RalbeRio.Invoice
 
                 try
                 {
-                    using (InvoiceFinalizer invoiceFinalizer = new InvoiceFinalizer((DataSet)invoiceDataSet, workConnection, workTransaction))
+                    using (InvoiceFinalizer invoiceFinalizer = new InvoiceFinalizer(invoiceDataSet, workConnection, workTransaction))
                     {
                         invoiceFinalizer.PrintCopies = reportPanel.Copies;
                         invoiceFinalizer.PrinterName = reportPanel.PrinterName;

@@ -41,12 +41,12 @@ namespace RalbeRio.Invoice
     {
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(invoiceBindingSource);
-            Developer.EndEditBinding(invoiceTemplateNameBindingSource);
-            Developer.EndEditBinding(invoiceAddressBindingSource);
-            Developer.EndEditBinding(invoicePostalAddressBindingSource);
-            Developer.EndEditBinding(invoiceAddressClientNoBindingSource);
-            Developer.EndEditBinding(invoiceItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceTemplateNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoicePostalAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceAddressClientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemBindingSource);
             return invoiceDataSet.HasChanges() || attachments.HasChanges() || (IsDraft && finalizeCheckBox.Checked);
         }
 
@@ -185,7 +185,7 @@ namespace RalbeRio.Invoice
         private void partnerFindTextEdit_EditLookup(object sender, EventArgs e)
         {
             PartnerBrowserHandler browser = new PartnerBrowserHandler();
-            browser.NameFilter = partnerFindTextEdit.Text;
+            browser.Settings.NameFilter = partnerFindTextEdit.Text;
             if (browser.ShowDialog() == DialogResult.OK)
             {
                 // A partner is usable only if it has at least one PartnerAddressXml row. Otherwise
@@ -569,7 +569,7 @@ namespace RalbeRio.Invoice
                 {
                     throw new InvalidValueException(LocalText.InvoicePrintDlgReportNotSetError);
                 }
-                Developer.EndEditBinding(invoiceBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
                 // Only drafts and templates get their RoundingValue synchronised before preview;
                 // finalised invoices keep the stored value. A RoundingValue of 0 clears the stored
                 // value instead of saving a zero.

@@ -203,7 +203,7 @@ namespace RalbeRio.Invoice {
                         // For continuous fulfilment the completion date follows the due date, and
                         // the binding is committed before rates are recalculated for that date.
                         completionDateDateEdit.Value = dueDateDateEdit.Value;
-                        Developer.EndEditBinding(invoiceBindingSource);
+                        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
                         SetRates();
                     }
                 }
@@ -257,7 +257,7 @@ namespace RalbeRio.Invoice {
         /// </summary>
         private bool IsRelatedAvatar(int AAvatarId) {
             bool result = true;
-            if(!InvoiceUtil.IsDeliveriNoteBilled(AAvatarId, Connection, null)) {
+            if(!InvoiceUtil.IsDeliveryNoteBilled(AAvatarId, Connection, null)) {
                 result = invoiceDataSet.AvatarRelation.Select("ToAvatarId = " + AAvatarId.ToString(), null, DataViewRowState.CurrentRows).Length > 0;
             }
             return result;
@@ -392,7 +392,7 @@ namespace RalbeRio.Invoice {
                 } else {
                     paymentIdCComboBox.SelectedValue = invoiceFileRow.ExclusivePaymentId;
                 }
-                Developer.EndEditBinding(invoiceBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
             } catch {
             }
         }

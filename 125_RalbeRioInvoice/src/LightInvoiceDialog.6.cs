@@ -601,7 +601,7 @@ namespace RalbeRio.Invoice
 		private void partnerLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			PartnerBrowserHandler pb = new PartnerBrowserHandler();
-			pb.NameFilter = partnerEdit.Text;
+			pb.Settings.NameFilter = partnerEdit.Text;
 
 			if (pb.ShowDialog() == DialogResult.OK)
 			{

@@ -402,7 +402,7 @@ namespace RalbeRio.Invoice
                 timestamp = new SqlBinary(tstamp);
             }
 
-            var detailDialogHandler = new StockMoveDialogHandler();
+            var detailDialogHandler = new RalbeRio.Stock.UI.StockMoveDialogHandler();
 
             recResult = detailDialogHandler.InvokeDialog(this, AId, timestamp, true, true);
 
@@ -461,7 +461,7 @@ namespace RalbeRio.Invoice
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UnbilledDeliveryNoteBrowser));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LightUnbilledDeliveryNoteBrowser));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();

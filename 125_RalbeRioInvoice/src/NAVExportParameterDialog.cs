@@ -94,7 +94,7 @@ namespace RalbeRio.Invoice
 		protected override bool HasChanges()
 		{
 			// Commits a cell still being edited so it counts as a change.
-			Developer.EndEditBinding(nAVExportParameterDataSetBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(nAVExportParameterDataSetBindingSource);
 
 			return nAVExportParameterDataSet.HasChanges();
 		}

@@ -229,7 +229,7 @@ namespace RalbeRio.Invoice
                             }
                             catch (Exception exception)
                             {
-                                Base.CMessageBox.Warning(string.Format("Hiba történt exportálás közben az Id={0} állománynál.", invoiceFileId), exception.Message);
+                                Jalsanex.Base.CMessageBox.Warning(string.Format("Hiba történt exportálás közben az Id={0} állománynál.", invoiceFileId), exception.Message);
                             }
                         }
                     }

@@ -90,9 +90,9 @@ namespace RalbeRio.Invoice
 		{
 			// Commit pending cell edits first, otherwise a value still being typed is not seen by
 			// HasChanges.
-			Developer.EndEditBinding(this.overheadsCutParamBindingSource);
-			Developer.EndEditBinding(this.overheadsCutProductBindingSource);
-			Developer.EndEditBinding(this.invoiceFilePriceTableBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.overheadsCutParamBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.overheadsCutProductBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.invoiceFilePriceTableBindingSource);
 			return this.overheadsCutParamDataSet.HasChanges();
 		}
 

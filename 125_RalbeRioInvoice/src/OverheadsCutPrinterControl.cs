@@ -16,11 +16,11 @@ namespace RalbeRio.Invoice
         public OverheadsCutPrinterControl()
         {
             var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 3 };
-            layout.Controls.Add(new Label { Text = "Részletező nyomtató", AutoSize = true }, 0, 0);
+            layout.Controls.Add(new System.Windows.Forms.Label { Text = "Részletező nyomtató", AutoSize = true }, 0, 0);
             layout.Controls.Add(detailPrinterComboBox, 1, 0);
-            layout.Controls.Add(new Label { Text = "Fedlap nyomtató", AutoSize = true }, 0, 1);
+            layout.Controls.Add(new System.Windows.Forms.Label { Text = "Fedlap nyomtató", AutoSize = true }, 0, 1);
             layout.Controls.Add(chequePrinterComboBox, 1, 1);
-            layout.Controls.Add(new Label { Text = "Példányszám", AutoSize = true }, 0, 2);
+            layout.Controls.Add(new System.Windows.Forms.Label { Text = "Példányszám", AutoSize = true }, 0, 2);
             layout.Controls.Add(copiesNumericUpDown, 1, 2);
             detailPrinterComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             chequePrinterComboBox.DropDownStyle = ComboBoxStyle.DropDownList;

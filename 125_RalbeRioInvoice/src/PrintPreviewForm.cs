@@ -487,12 +487,12 @@ namespace RalbeRio.Invoice
                         curInvoiceItemRow.ProductBundleId = orderedInvoiceItem.ProductBundleId;
                         // The bundle name is looked up in the default language, plus the invoice
                         // language when that differs.
-                        curInvoiceItemRow.ProductBundleDefaultName = Conto.Product.ProductUtil.GetProductBundleName(orderedInvoiceItem.ProductBundleId, mDefaultLanguage, this.Connection);
+                        curInvoiceItemRow.ProductBundleDefaultName = Conto.Product.ProductUtil.GetProductBundleName(orderedInvoiceItem.ProductBundleId, mDefaultLanguage, this.Connection, null);
 
 						if (!curInvoiceRow.IsLanguageIdNull() &&
 							this.mDefaultLanguage != curInvoiceRow.LanguageId)
 						{
-							curInvoiceItemRow.ProductBundleForeignName = Conto.Product.ProductUtil.GetProductBundleName(orderedInvoiceItem.ProductBundleId, curInvoiceRow.LanguageId, this.Connection);
+							curInvoiceItemRow.ProductBundleForeignName = Conto.Product.ProductUtil.GetProductBundleName(orderedInvoiceItem.ProductBundleId, curInvoiceRow.LanguageId, this.Connection, null);
 						}
                     }
 
@@ -545,7 +545,7 @@ namespace RalbeRio.Invoice
 
                         if (!orderedInvoiceItem.IsProductBundleIdNull())
                         {
-                            curInvoiceItemRow.ProductBundleDefaultName = Conto.Product.ProductUtil.GetProductBundleName(orderedInvoiceItem.ProductBundleId, curInvoiceRow.LanguageId, this.Connection);
+                            curInvoiceItemRow.ProductBundleDefaultName = Conto.Product.ProductUtil.GetProductBundleName(orderedInvoiceItem.ProductBundleId, curInvoiceRow.LanguageId, this.Connection, null);
                         }
                     }
 
@@ -905,7 +905,7 @@ namespace RalbeRio.Invoice
             InvoiceReportDataSet.CheckRow curCheckRow = this.dsInvoice.Check.NewCheckRow();
             curCheckRow.InvoiceId = curInvoice.Id;
             // The absolute value is used, so an invoice id of -5 yields the same payer id as 5.
-            curCheckRow.PayerId = Conto.Util.PayerId.Make(Conto.Util.PayerId.TypeId.Invoice, Math.Abs(curInvoice.Id));
+            curCheckRow.PayerId = Jalsanex.Util.PayerId.Make(Jalsanex.Util.PayerId.TypeId.Invoice, Math.Abs(curInvoice.Id));
             this.dsInvoice.Check.Rows.Add(curCheckRow);
 
             #region AvatarProperty
@@ -920,7 +920,7 @@ namespace RalbeRio.Invoice
 
                     string printName = null;
                     string foreignName = null;
-                    Firm.AvatarPropertyUtils.GetPropertyPrintName(avatarProperty.PropertyId, SystemProfile.GetValueAsString("Data.Language.Default"), languageId, out printName, out foreignName, this.Connection);
+                    RalbeRio.Link.AvatarPropertyUtils.GetPropertyPrintName(avatarProperty.PropertyId, SystemProfile.GetValueAsString("Data.Language.Default"), languageId, out printName, out foreignName, this.Connection, null);
 
                     if(!string.IsNullOrEmpty(printName))
                     {
@@ -936,7 +936,7 @@ namespace RalbeRio.Invoice
 
                         propertyRow.Value = avatarProperty.Value;
                         // Every property value is passed as text, whatever its source type.
-                        propertyRow.DataType = (int)Firm.AvatarProperty.DataType_.Text;
+                        propertyRow.DataType = (int)RalbeRio.Link.PropertyDataType.Value.StringFormat;
                         this.dsInvoice.AvatarProperty.AddAvatarPropertyRow(propertyRow);
                     }
                 }   

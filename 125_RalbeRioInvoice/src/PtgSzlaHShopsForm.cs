@@ -146,7 +146,7 @@ namespace RalbeRio.Invoice
         protected override bool HasChanges()
         {
             // Commits a cell still being edited so HasChanges counts it.
-            Developer.EndEditBinding(shopBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(shopBindingSource);
             return ptgSzlaHDataSet.HasChanges();
         }
 

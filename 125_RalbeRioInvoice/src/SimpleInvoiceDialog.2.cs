@@ -33,7 +33,7 @@ namespace RalbeRio.Invoice
         private void InitializeData()
         {
             // ---- Set up look up data -------
-            this.transactionTypeIdComboBox.DataSource = VoucherTransaction.Names;
+            this.transactionTypeIdComboBox.DataSource = VoucherTransaction.Instance.Names;
             this.transactionTypeIdComboBox.DisplayMember = VoucherTransaction.DisplayMember;
             this.transactionTypeIdComboBox.ValueMember = VoucherTransaction.ValueMember;
 
@@ -105,7 +105,7 @@ namespace RalbeRio.Invoice
             // Change handlers are attached only after data is inserted or loaded, so filling the
             // data set does not trigger row recalculation.
             this.invoiceDataSet.InvoiceItem.RowChanged += new DataRowChangeEventHandler(this.OnInvoiceItemRowChange);
-            this.ProductIdColumn.ColumnDataChangeCommitted += new Conto.Product.ProductColumn.ColumnDataChangeCommittedHandler(DescriptionDefaultColumn_ColumnLookup);
+            this.ProductIdColumn.ColumnDataChangeCommitted += new RalbeRio.Product.UI.ProductColumn.ColumnDataChangeCommittedHandler(DescriptionDefaultColumn_ColumnLookup);
             this.identifierColumn.ColumnLookup += new TextColumn.ColumnLookupHandler(invoiceIdentifierColumn_ColumnLookup);
         }
 

@@ -842,12 +842,12 @@ namespace RalbeRio.Invoice {
             // Invoice.GALREFEN.ServiceMode profile flag is set. An Error status only shows a warning,
             // and only when notification is enabled; the invoice stays finalized either way.
             if (mozrInvoiceId > 0 && !SystemProfile.GetValueAsBool("Invoice.GALREFEN.ServiceMode")) {
-                InvoiceGALREFENManager mozrManager = new InvoiceGALREFENManager();
+                RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager mozrManager = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
                 mozrManager.LoadGALREFENSettings();
-                GALREFENCobraStatus.Value mozrStatus = mozrManager.ProcessInvoice(mozrInvoiceId);
+                GALREFENJalsanexStatus.Value mozrStatus = mozrManager.ProcessInvoice(mozrInvoiceId);
                 
                 if (mGALREFENErrorNotification) {
-                    if (mozrStatus == GALREFENCobraStatus.Value.Error) {
+                    if (mozrStatus == GALREFENJalsanexStatus.Value.Error) {
                         CMessageBox.Warning(this, LocalText.Warning_GALREFENErrorOccured);
                     }
                 }              

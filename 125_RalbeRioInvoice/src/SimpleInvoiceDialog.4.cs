@@ -38,16 +38,16 @@ namespace RalbeRio.Invoice
         /// </summary>
         protected override bool HasChanges()
         {
-            Jalsanex.Util.Developer.EndEditBinding(invoiceBindingSource);
-            Developer.EndEditBinding(invoiceAddressBindingSource);
-            Developer.EndEditBinding(invoicePostalAddressBindingSource);
-            Developer.EndEditBinding(invoiceAddressClientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoicePostalAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceAddressClientNoBindingSource);
 
-            Developer.EndEditBinding(invoiceItemBindingSource);
-            Developer.EndEditBinding(invoiceItemIdentifierBindingSource);
-            Developer.EndEditBinding(invoiceItemEcoTaxBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemIdentifierBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemEcoTaxBindingSource);
 
-            Developer.EndEditBinding(invoiceTemplateNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceTemplateNameBindingSource);
 
             // Attachments are tracked apart from invoiceDataSet, so they are checked on their own.
             return invoiceDataSet.HasChanges() || attachments.HasChanges() || ( IsDraft && finalizeCheckBox.Checked );

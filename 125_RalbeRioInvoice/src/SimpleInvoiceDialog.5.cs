@@ -303,7 +303,7 @@ namespace RalbeRio.Invoice
                     {
                         // AccountId is set only when a transaction type is selected and the lookup
                         // yields an account; otherwise it stays unset.
-                        int? productAccountId = InvoiceUtil.GetProductAccountId(invoiceFileRow.TaxYearId, item.Id, (int)transactionTypeIdComboBox.SelectedValue, stockId, Connection);
+                        int? productAccountId = InvoiceUtil.GetProductAccountId(invoiceFileRow.TaxYearId, item.Id, (int)transactionTypeIdComboBox.SelectedValue, stockId, Connection, null);
                         if (productAccountId.HasValue)
                         {
                             newItemRow.AccountId = productAccountId.Value;
@@ -359,7 +359,7 @@ namespace RalbeRio.Invoice
                                     string ecoTaxLegalNotation = null;
 
                                     //CNA-324
-                                    if (InvoiceUtil.GetEcotaxInvoiceDescription(etr.FirstCode, newItemRow.EcoTaxCode, etr.LastCode, out ecoTaxReport, out ecoTaxName, out ecoTaxLegalNotation, Connection))
+                                    if (InvoiceUtil.GetEcotaxInvoiceDescription(etr.FirstCode, newItemRow.EcoTaxCode, etr.LastCode, out ecoTaxReport, out ecoTaxName, out ecoTaxLegalNotation, Connection, null))
                                     {
                                         ecoTaxIR.Report = ecoTaxReport;
                                         ecoTaxIR.ComponentName = ecoTaxName;
@@ -584,7 +584,7 @@ namespace RalbeRio.Invoice
                     // managed, before the validator runs.
                     if (!invoiceItemRow.IsProductIdNull() && !invoiceItemRow.IsStockIdNull())
                     {
-                        if (InvoiceUtil.IsProductStockManaged(invoiceItemRow.ProductId, Connection) == false)
+                        if (InvoiceUtil.IsProductStockManaged(invoiceItemRow.ProductId, Connection, null) == false)
                         {
                             invoiceItemRow.BeginEdit();
                             invoiceItemRow.SetStockIdNull();
@@ -807,7 +807,7 @@ namespace RalbeRio.Invoice
         {
             object paymentId = paymentIdCComboBox.SelectedValue;
 
-            Firm.PaymentBrowserHandler browser = new Firm.PaymentBrowserHandler();
+            QuaraTor.Firm.PaymentBrowserHandler browser = new QuaraTor.Firm.PaymentBrowserHandler();
             if (paymentId != null)
             {
                 browser.Id = (int)paymentId;

@@ -152,7 +152,7 @@ namespace RalbeRio.Invoice
                                     bool report;
                                     string componentName, legalNotation;
 
-                                    if (InvoiceUtil.GetEcotaxInvoiceDescription(r.FirstCode, itemRow.EcoTaxCode, r.LastCode, out report, out componentName, out legalNotation, Connection))
+                                    if (InvoiceUtil.GetEcotaxInvoiceDescription(r.FirstCode, itemRow.EcoTaxCode, r.LastCode, out report, out componentName, out legalNotation, Connection, null))
                                     {
                                         eco.Report = report;
                                         eco.ComponentName = componentName;
@@ -431,7 +431,7 @@ namespace RalbeRio.Invoice
             // The lookup is offered only for items with both stock and product and no move yet.
             if (!itemRow.IsMoveIdNull()) return;
 
-            MoveIdentifierBrowserHandler eMelementBrowserHandler = new MoveIdentifierBrowserHandler(itemRow.StockId, itemRow.ProductId);
+            RalbeRio.Stock.UI.MoveIdentifierBrowserHandler eMelementBrowserHandler = new RalbeRio.Stock.UI.MoveIdentifierBrowserHandler(itemRow.StockId, itemRow.ProductId);
             // The typed text pre-filters the browser.
             object identifierInValue = Sender.Text;
             if (identifierInValue is string)
@@ -508,7 +508,7 @@ namespace RalbeRio.Invoice
         {
             // Commits pending edits in the client-number grid before its rows are deleted or
             // overwritten.
-            Developer.EndEditBinding(invoiceAddressClientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceAddressClientNoBindingSource);
 
             // Missing system defaults become 0, and lookups then search for ClientNoId 0.
             int VATNrClientNoId = SystemDefault.IsVATNrClientNoIdNull() ? 0 : SystemDefault.VATNrClientNoId;
@@ -656,7 +656,7 @@ namespace RalbeRio.Invoice
                       ecoTaxGrid.Rows[e.RowIndex].Cells[ecoTaxFirstCodeColumn.Index].Value.ToString(),
                       ecoTaxGrid.Rows[e.RowIndex].Cells[ecoTaxEcoTaxCodeColumn.Index].Value.ToString(),
                       ecoTaxGrid.Rows[e.RowIndex].Cells[ecoTaxLastCodeColumn.Index].Value.ToString(),
-                      out report, out componentName, out legalNotation, Connection))
+                      out report, out componentName, out legalNotation, Connection, null))
                     {
 
                         // Written to the grid cells; when the lookup fails, earlier values stay.

@@ -620,7 +620,7 @@ namespace RalbeRio.Invoice
 		}
 		
 		/// <summary>
-		/// Gives true only for invoices of type Issued whose finalize box is checked. Any other
+		/// Gives true only for drafts whose finalize box is checked. Any other
 		/// type never finalizes, whatever the checkbox shows. This throws when no invoice row is
 		/// loaded.
 		/// </summary>
@@ -629,7 +629,7 @@ namespace RalbeRio.Invoice
 			get
 			{
 				bool retval = false;
-				if(invoiceRow.TypeId == (int)InvoiceTypeEnum.Issued)
+				if(invoiceRow.TypeId == (int)InvoiceUtil.InvoiceTypes.Draft)
 				{
 					retval = finalizeCheckBox.Checked;
 				}

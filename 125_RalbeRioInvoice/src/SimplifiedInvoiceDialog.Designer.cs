@@ -106,9 +106,9 @@ namespace RalbeRio.Invoice
             this.BuyerCardEdit = new Jalsanex.Custom.TextEdit();
             this.BuyerCardLabel = new Jalsanex.Custom.TextLabel();
             this.invoiceTableAdapter = new RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters.InvoiceTableAdapter();
-            ((Jalsanex.Base.InputBase)(this)).FunctionPanel.SuspendLayout();
-            ((Jalsanex.Base.InputBase)(this)).DataPanel.SuspendLayout();
-            ((Jalsanex.Base.InputBase)(this)).ButtonsPanel.SuspendLayout();
+            this.FunctionPanel.SuspendLayout();
+            this.DataPanel.SuspendLayout();
+            this.ButtonsPanel.SuspendLayout();
             this.MainPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Browser)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceItemBindingSource)).BeginInit();
@@ -132,22 +132,22 @@ namespace RalbeRio.Invoice
             //
             // FunctionPanel
             //
-            ((Jalsanex.Base.InputBase)(this)).FunctionPanel.Location = new System.Drawing.Point(0, 595);
-            ((Jalsanex.Base.InputBase)(this)).FunctionPanel.Size = new System.Drawing.Size(984, 39);
+            this.FunctionPanel.Location = new System.Drawing.Point(0, 595);
+            this.FunctionPanel.Size = new System.Drawing.Size(984, 39);
             //
             // DataPanel
             //
-            ((Jalsanex.Base.InputBase)(this)).DataPanel.Controls.Add(this.splitContainer);
-            ((Jalsanex.Base.InputBase)(this)).DataPanel.Controls.Add(this.RightPanel);
-            ((Jalsanex.Base.InputBase)(this)).DataPanel.Size = new System.Drawing.Size(984, 595);
+            this.DataPanel.Controls.Add(this.splitContainer);
+            this.DataPanel.Controls.Add(this.RightPanel);
+            this.DataPanel.Size = new System.Drawing.Size(984, 595);
             //
             // ButtonsPanel
             //
-            ((Jalsanex.Base.InputBase)(this)).ButtonsPanel.Location = new System.Drawing.Point(797, 1);
+            this.ButtonsPanel.Location = new System.Drawing.Point(797, 1);
             //
             // FunctionSeparatorPanel
             //
-            ((Jalsanex.Base.InputBase)(this)).FunctionSeparatorPanel.Size = new System.Drawing.Size(984, 1);
+            this.FunctionSeparatorPanel.Size = new System.Drawing.Size(984, 1);
             //
             // MainPanel
             //
@@ -800,9 +800,9 @@ namespace RalbeRio.Invoice
             this.Text = "Egyszerűsített számlakészítés";
             this.Load += new System.EventHandler(this.SimplifiedInvoiceDialog_Load);
             this.Shown += new System.EventHandler(this.SimplifiedInvoiceDialog_Shown);
-            ((Jalsanex.Base.InputBase)(this)).FunctionPanel.ResumeLayout(false);
-            ((Jalsanex.Base.InputBase)(this)).DataPanel.ResumeLayout(false);
-            ((Jalsanex.Base.InputBase)(this)).ButtonsPanel.ResumeLayout(false);
+            this.FunctionPanel.ResumeLayout(false);
+            this.DataPanel.ResumeLayout(false);
+            this.ButtonsPanel.ResumeLayout(false);
             this.MainPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.Browser)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceItemBindingSource)).EndInit();

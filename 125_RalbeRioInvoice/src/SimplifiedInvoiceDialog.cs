@@ -155,7 +155,7 @@ namespace RalbeRio.Invoice
         /// </summary>
         protected override bool HasChanges()
         {            
-            Jalsanex.Util.Developer.EndEditBinding(invoiceItemBindingSource);                    
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceItemBindingSource);                    
             return true;
         }
 

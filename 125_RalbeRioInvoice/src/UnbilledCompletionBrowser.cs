@@ -404,7 +404,7 @@ namespace RalbeRio.Invoice
 
         private void InvokeDetailDialog(int avatarId)
         {
-            Avatar.ShowAvatarObject(this, avatarId);
+            RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatarId);
         }
     }
 }

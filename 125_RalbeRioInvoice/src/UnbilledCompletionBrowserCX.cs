@@ -320,7 +320,7 @@ namespace RalbeRio.Invoice
 
 		private void InvokeDetailDialog(int avatarId)
 		{
-			RalbeRio.Data.Avatar.ShowAvatarObject(this, avatarId, true);
+			RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatarId, true);
 		}
 
 		protected override void PerformApplyFormSetting(string value)
@@ -423,7 +423,7 @@ namespace RalbeRio.Invoice
 					// In identified-partner mode the name filter is dropped, so only one partner
 					// criterion is stored.
 					Settings.PartnerId = partnerFilterControl.PartnerFilter;
-					Settings.PartnerNameFilterType = SqlFilter.Value.Value1;
+					Settings.PartnerNameFilterType = SqlFilter.Value.Begins;
 					Settings.PartnerNameFilter = null;
 				}
 				else
@@ -557,7 +557,7 @@ namespace RalbeRio.Invoice
 			// visibility are refreshed from Settings after it closes.
 			if (e.Button.Tag as string == "ShowInput")
 			{
-				new PropertyBrowserHandler(TableType.CompletionProperty)
+				new RalbeRio.Link.UI.Property.PropertyBrowserHandler(TableType.Completion)
 				{
 					MultiSelect = true,
 					SelectedProperties = Settings.ShownPropertyList
@@ -753,9 +753,9 @@ namespace RalbeRio.Invoice
 
 					// The DataColumn type decides how RefillPivot parses the text value; unknown
 					// types fall back to string.
-					switch ((PropertyDataType)property.DataType)
+					switch ((PropertyDataType.Value)property.DataType)
 					{
-						case PropertyDataType.Decimal:
+						case PropertyDataType.Value.NumericFormat:
 							{
 								this.unbilledCompletionBrowserDataSet.Completion.Columns.Add(name, typeof(decimal));
 								// Shows whole numbers but keeps six stored decimals.
@@ -768,7 +768,7 @@ namespace RalbeRio.Invoice
 								colProp.MinWidth = 90;
 							}
 							break;
-						case PropertyDataType.DateTime:
+						case PropertyDataType.Value.DateFormat:
 							{
 								this.unbilledCompletionBrowserDataSet.Completion.Columns.Add(name, typeof(DateTime));
 								RepositoryItemXCDateEdit editor = new RepositoryItemXCDateEdit();
@@ -776,7 +776,7 @@ namespace RalbeRio.Invoice
 								colProp.MinWidth = 85;
 							}
 							break;
-						case PropertyDataType.Boolean:
+						case PropertyDataType.Value.BooleanFormat:
 							{
 								this.unbilledCompletionBrowserDataSet.Completion.Columns.Add(name, typeof(bool));
 								colProp.ColumnEdit = new RepositoryItemXCheckBoxColumn();
@@ -784,7 +784,7 @@ namespace RalbeRio.Invoice
 								colProp.ToolTip = caption;
 							}
 							break;
-						case PropertyDataType.String:
+						case PropertyDataType.Value.StringFormat:
 						default:
 							{
 								this.unbilledCompletionBrowserDataSet.Completion.Columns.Add(name, typeof(string));

@@ -394,7 +394,7 @@ namespace RalbeRio.Invoice
 		/// </summary>
 		private void InvokeDetailDialog(int avatarId)
 		{
-			RalbeRio.Data.Avatar.ShowAvatarObject(this, avatarId, true);
+			RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatarId, true);
 		}
 		#endregion
 
@@ -524,7 +524,7 @@ namespace RalbeRio.Invoice
 				{
 					Settings.DeliveryPartnerId = deliveryPartnerFilterControl.PartnerFilter;
 
-					Settings.DeliveryPartnerNameFilterType = SqlFilter.Value.EqualsPlainText;
+					Settings.DeliveryPartnerNameFilterType = SqlFilter.Value.Exact;
 					Settings.DeliveryPartnerNameFilter = null;
 				}
 				else
@@ -540,7 +540,7 @@ namespace RalbeRio.Invoice
 				{
 					Settings.InvoicePartnerId = invoicePartnerFilterControl.PartnerFilter;
 
-					Settings.InvoicePartnerNameFilterType = SqlFilter.Value.EqualsPlainText;
+					Settings.InvoicePartnerNameFilterType = SqlFilter.Value.Exact;
 					Settings.InvoicePartnerNameFilter = null;
 				}
 				else
@@ -874,18 +874,18 @@ namespace RalbeRio.Invoice
 
 					switch (item.DataType)
 					{
-						case (int)DataType.DecimalType:
+						case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
 							unbilledDeliveryNoteBrowserDataSet.DeliveryNote.Columns.Add(columnName, typeof(decimal));
 							// Shows whole numbers while keeping up to 6 stored decimals.
 							column.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit() { Decimals = 0, StoredDecimals = 6 };
 							column.MinWidth = 90;
 							break;
-						case (int)DataType.DateType:
+						case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
 							unbilledDeliveryNoteBrowserDataSet.DeliveryNote.Columns.Add(columnName, typeof(DateTime));
 							column.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
 							column.MinWidth = 85;
 							break;
-						case (int)DataType.BoolType:
+						case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
 							unbilledDeliveryNoteBrowserDataSet.DeliveryNote.Columns.Add(columnName, typeof(bool));
 							column.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
 							column.MinWidth = 30;

@@ -510,7 +510,7 @@ namespace RalbeRio.Invoice
                 if (partnerFilterControl.PartnerFilterMode)
                 {
                     Settings.PartnerId = partnerFilterControl.PartnerFilter;
-                    Settings.PartnerNameFilterType = SqlFilter.Value.Default;
+                    Settings.PartnerNameFilterType = ClientProfile.DefaultFilterType;
                     Settings.PartnerNameFilter = null;
                 }
                 else

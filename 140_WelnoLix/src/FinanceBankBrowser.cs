@@ -18,6 +18,8 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 
 
+using FinanceBankDialogHandler = WelnoLix.UI.Bank.FinanceBankDialogHandler;
+using LedgerViewerHandler = WelnoLix.UI.LedgerViewerHandler;
 namespace WelnoLix {
     /// <summary>
     /// Zusammenfassung für FinanceBankBrowser.

@@ -73,6 +73,9 @@ namespace WelnoLix
         public Int32 FromOrdinalNumber { get; set; }
         [DefaultValue(0)]
         public Int32 ToOrdinalNumber { get; set; }
+        /// <summary>The browser's dynamic column query (null: none).</summary>
+        [DefaultValue(null)]
+        public Int32? ColumnQueryFilter { get; set; }
 
     }
 }

@@ -19,6 +19,8 @@ using Report = RalbeRio.Report;
 using ReportX = RalbeRio.Util;
 using RalbeRio.Util;
 
+using FinanceBankDialogHandler = WelnoLix.UI.Bank.FinanceBankDialogHandler;
+using LedgerViewerHandler = WelnoLix.UI.LedgerViewerHandler;
 namespace WelnoLix
 {
 	/// <summary>

@@ -15,6 +15,7 @@ using RalbeRio.Login;
 using RalbeRio.Util;
 using RalbeRio.Data;
 
+using LedgerViewerHandler = WelnoLix.UI.LedgerViewerHandler;
 namespace WelnoLix
 {
 	/// <summary>

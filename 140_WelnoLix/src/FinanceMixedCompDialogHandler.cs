@@ -3,6 +3,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
 
+using FinanceMixedCompDialog = WelnoLix.UI.Mixed.FinanceMixedCompDialog;
 namespace WelnoLix
 {
     //=========================================================================================================

@@ -19,6 +19,7 @@ using System.Data.SqlClient;
 
 namespace WelnoLix
 {
+    using CancellationState = WelnoLix.FinanceUtils.CancellationState;
     using FinanceMixedDataSetTableAdapters;
 
     internal partial class FinanceMixedDialog : Jalsanex.Base.XDialogBase
@@ -250,7 +251,7 @@ namespace WelnoLix
             // code.
             financeMixedDataSet.FinanceAcquittance.IsGeneratedColumn.DefaultValue=false;
             financeMixedDataSet.FinanceMixed.KindColumn.DefaultValue = (int)FinanceMixedKind.Mode.Internal;
-            financeMixedDataSet.FinanceMixed.CancellationStateColumn.DefaultValue = (int)CancellationState.Mode.Normal;
+            financeMixedDataSet.FinanceMixed.CancellationStateColumn.DefaultValue = (int)CancellationState.NoCancellation;
             if (!ContoUser.HasModifyRight(FinanceMixed.DataSpaceName(FileId)))
             {
                 base.ReadOnly = true;
@@ -298,7 +299,7 @@ namespace WelnoLix
                 // looked up for that date in the tax year's booking exchange type.
                 row.CompletionDate = row.BookingDate; 
                 row.CurrencyId = mTaxYear.CurrencyId;
-                row.CancellationState = (int)CancellationState.Mode.Normal;
+                row.CancellationState = (int)CancellationState.NoCancellation;
                 row.Rate = ExchangeRate.Get(row.CompletionDate, mTaxYear.BookingExchangeType, row.CurrencyId, mTaxYear.CurrencyId, base.Connection, null);
                 if(mFinanceMixedFileRow.VoucherNumbering)
                 {

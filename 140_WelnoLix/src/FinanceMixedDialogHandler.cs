@@ -75,6 +75,26 @@ namespace WelnoLix
 			return res;
 		}
 
+		/// <summary>
+		/// Whether the next dialog opens modally; the overloads with a modal argument set it for their call. A
+		/// non-modal dialog stays open after the call, which then returns Success.
+		/// </summary>
+		private Boolean mModal = true;
+
+		public RecResults InvokeDialog(IWin32Window owner, Int32 fileId, Boolean template, Boolean finalize, Boolean modal)
+		{
+			mModal = modal;
+			try { return InvokeDialog(owner, fileId, template, finalize); }
+			finally { mModal = true; }
+		}
+
+		public RecResults InvokeDialog(IWin32Window owner, Int32 id, SqlBinary timeStamp, Boolean finalize, Boolean modal)
+		{
+			mModal = modal;
+			try { return InvokeDialog(owner, id, timeStamp, finalize); }
+			finally { mModal = true; }
+		}
+
 		/// <summary>Opens the existing mixed voucher with this id (no timestamp check, not finalizing).</summary>
 		public RecResults InvokeDialog(IWin32Window owner, Int32 id)
 		{
@@ -120,6 +140,12 @@ namespace WelnoLix
 				if (Id > 0) dlg = new FinanceMixedDialog(Id, finalize);
 				else dlg = new FinanceMixedDialog(FileId, IsTemplate, finalize);
 				dlg.ReadOnly = ReadOnly;
+				if (!mModal)
+				{
+					dlg.SafeShow(owner);
+					dlg = null;
+					return RecResults.Success;
+				}
 				switch (dlg.SafeShowDialog(owner))
 				{
 					case DialogResult.OK:

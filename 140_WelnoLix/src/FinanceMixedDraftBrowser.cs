@@ -169,7 +169,7 @@ namespace WelnoLix
 					Refill();
 					SetPrimaryKey();
 				}
-				Jalsanex.Util.BrowserPluginRegister.Load(Browser, Connection);
+				RalbeRio.Util.BrowserPluginRegister.Load(Browser, Connection);
 			}
 			finally
 			{

@@ -9,6 +9,7 @@ using Jalsanex.Db;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 
+using FinancePayableItemToPurchaseCompletionItemCXBrowser = WelnoLix.UI.Payable.FinancePayableItemToPurchaseCompletionItemCXBrowser;
 namespace WelnoLix
 {
     /// <summary>

@@ -17,6 +17,12 @@ using System.Data.SqlClient;
 using RalbeRio.Common;
 using WelnoLix.Browsers.FinanceTaxDeclarationTaxTypeBrowserDataSetTableAdapters;
 
+using FinanceBankDialogHandler = WelnoLix.UI.Bank.FinanceBankDialogHandler;
+using FinanceBankTransactionDialogHandler = WelnoLix.UI.FinanceBankTransactionDialogHandler;
+using FinanceCashDialogHandler = WelnoLix.UI.Cash.FinanceCashDialogHandler;
+using FinanceLiabilityDialogHandler = WelnoLix.UI.Liability.FinanceLiabilityDialogHandler;
+using FinancePayableDialogHandler = WelnoLix.UI.Payable.FinancePayableDialogHandler;
+using FinanceReceivableDialogHandler = WelnoLix.UI.Receivable.FinanceReceivableDialogHandler;
 namespace WelnoLix
 {
     /// <summary>

@@ -10,6 +10,8 @@ using Jalsanex.Custom;
 using RalbeRio.Data;
 using RalbeRio.Product;
 
+using FinanceBankDialogHandler = WelnoLix.UI.Bank.FinanceBankDialogHandler;
+using FinanceCashDialogHandler = WelnoLix.UI.Cash.FinanceCashDialogHandler;
 namespace WelnoLix
 {
     public partial class LightFinanceAcquittance : UserControl
@@ -137,7 +139,7 @@ namespace WelnoLix
                     new WelnoLix.FinanceAcquittanceDataSetTableAdapters.QueriesTableAdapter();
 
                 // Be kell állítani a connection-t!
-                AcquittanceQueries.SetConnection(Connection);
+                AcquittanceQueries.Connection = Connection;
 
                 // Meghívjuk az adatbázis eljárást
                 AcquittanceQueries.DeleteMixedAcquittance(acquittanceId);
@@ -222,9 +224,9 @@ namespace WelnoLix
 
             if (VoucherId.HasValue)
             {
-                FinanceBankDialogHandler FinanceBank = new FinanceBankDialogHandler() { FinanceBankId = VoucherId.Value };
-                DialogResult DlgResult = FinanceBank.ShowDialog();
-                if (DlgResult == DialogResult.OK)
+                FinanceBankDialogHandler FinanceBank = new FinanceBankDialogHandler();
+                // The bank handler reports a statement confirmed in its modal dialog as Cancelled.
+                if (FinanceBank.InvokeDialog(this, VoucherId.Value, System.Data.SqlTypes.SqlBinary.Null) == RecResults.Cancelled)
                     this.ReFill();
             }
         }

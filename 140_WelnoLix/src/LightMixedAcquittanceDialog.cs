@@ -214,7 +214,7 @@ namespace WelnoLix
 
 		private void LoadVoucherData()
 		{
-			this.voucherView.Fill(this.financeMixedAcquittanceDataSet.VoucherView, new int?(this.SrcAvatarId));
+			this.voucherView.Fill(this.financeMixedAcquittanceDataSet.VoucherView, this.SrcAvatarId);
 			if (this.financeMixedAcquittanceDataSet.VoucherView.Rows.Count == 0)
 			{
 				throw new InvalidValueException(ContoMessageBox.WarningNoVoucher);

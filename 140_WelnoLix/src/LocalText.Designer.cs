@@ -3681,5 +3681,22 @@ namespace WelnoLix {
                 return ResourceManager.GetString("MsgWarNotDecidedItem", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to Generated group report by month.
+        /// </summary>
+        internal static string GeneratedGroupReportByMonth {
+            get {
+                return ResourceManager.GetString("GeneratedGroupReportByMonth", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Generated internal companies by month.
+        /// </summary>
+        internal static string GeneratedInternalCompaniesByMonth {
+            get {
+                return ResourceManager.GetString("GeneratedInternalCompaniesByMonth", resourceCulture);
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@ using RalbeRio;
 using System;
 using System.Windows.Forms;
 
+using PrepaymentFileCXBrowser = WelnoLix.UI.Prepayment.PrepaymentFileCXBrowser;
 namespace WelnoLix
 {
     /// <summary>Belastingteruggave/enaanslag scherm</summary>

@@ -12,6 +12,15 @@ namespace RalbeRio.RemotePrint
 {
 	public static class RemotePrintUtils
 	{
+		/// <summary>How a partner's vouchers go out (Partner.VoucherPrintMode, system profile "Voucher.PrintMode").</summary>
+		public enum VoucherPrintMode
+		{
+			/// <summary>The partner follows the system setting.</summary>
+			DefaultSetup = 0,
+			LocalPrint = 1,
+			RemotePrint = 2
+		}
+
 		static bool? mIsRemotePrintLicensed = null;
 
 		public static bool IsRemotePrintLicensed

@@ -69,6 +69,11 @@ namespace RalbeRio.RemotePrint
 
         public List<Jalsanex.RemotePrint.Models.Recipient> Recipients { get; private set; } = new List<Jalsanex.RemotePrint.Models.Recipient>();
 
+        /// <summary>Loads the remote print voucher of the avatar outside any transaction.</summary>
+        public RemotePrintVoucher(int avatarId, SqlConnection connection) : this(avatarId, connection, null)
+        {
+        }
+
         public RemotePrintVoucher(int avatarId, SqlConnection connection, SqlTransaction transaction) : base(connection, transaction)
         {
             // Ids below 1 are rejected before any query runs, so Load never runs with such an id.

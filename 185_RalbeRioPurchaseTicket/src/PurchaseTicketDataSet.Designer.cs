@@ -5742,6 +5742,8 @@ namespace RalbeRio.PurchaseTicket {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnIsDefault;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartNoDataTable() {
                 this.TableName = "PartNo";
@@ -5781,6 +5783,13 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5809,11 +5818,12 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PartNoRow AddPartNoRow(int Id, string Name) {
+            public PartNoRow AddPartNoRow(int Id, string Name, bool IsDefault) {
                 PartNoRow rowPartNoRow = ((PartNoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Name};
+                        Name,
+                        IsDefault};
                 rowPartNoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartNoRow);
                 return rowPartNoRow;
@@ -5841,6 +5851,7 @@ namespace RalbeRio.PurchaseTicket {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5849,11 +5860,14 @@ namespace RalbeRio.PurchaseTicket {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnName.AllowDBNull = false;
+                this.columnIsDefault.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5942,6 +5956,16 @@ namespace RalbeRio.PurchaseTicket {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    return ((bool)(this[this.tablePartNo.IsDefaultColumn]));
+                }
+                set {
+                    this[this.tablePartNo.IsDefaultColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -5988,6 +6012,8 @@ namespace RalbeRio.PurchaseTicket {
             private global::System.Data.DataColumn columnCreated;
             
             private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnAvatarId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FromAvatarRelationDataTable() {
@@ -6042,6 +6068,13 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6070,13 +6103,14 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FromAvatarRelationRow AddFromAvatarRelationRow(int Id, string Name, global::System.DateTime Created, string VoucherNum) {
+            public FromAvatarRelationRow AddFromAvatarRelationRow(int Id, string Name, global::System.DateTime Created, string VoucherNum, int AvatarId) {
                 FromAvatarRelationRow rowFromAvatarRelationRow = ((FromAvatarRelationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
                         Name,
                         Created,
-                        VoucherNum};
+                        VoucherNum,
+                        AvatarId};
                 rowFromAvatarRelationRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowFromAvatarRelationRow);
                 return rowFromAvatarRelationRow;
@@ -6106,6 +6140,7 @@ namespace RalbeRio.PurchaseTicket {
                 this.columnName = base.Columns["Name"];
                 this.columnCreated = base.Columns["Created"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnAvatarId = base.Columns["AvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6118,10 +6153,13 @@ namespace RalbeRio.PurchaseTicket {
                 base.Columns.Add(this.columnCreated);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnAvatarId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6242,6 +6280,16 @@ namespace RalbeRio.PurchaseTicket {
                 }
                 set {
                     this[this.tableFromAvatarRelation.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    return ((int)(this[this.tableFromAvatarRelation.AvatarIdColumn]));
+                }
+                set {
+                    this[this.tableFromAvatarRelation.AvatarIdColumn] = value;
                 }
             }
             
@@ -9193,10 +9241,10 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT p.Id AS ProductId, ISNULL(pn.Value, @Noname) AS ProductNameValue, pp.Value AS ProductPartNoValue, p.CN AS ProductCN, m.Name AS MeasureName, (SELECT TOP 1 li.UnitPrice FROM dbo.PurchaseTicketItem li INNER JOIN dbo.PurchaseTicket lt ON lt.Id = li.PurchaseTicketId INNER JOIN dbo.PurchaseTicketVoucherFile lv ON lv.Id = lt.PurchaseTicketVoucherFileId INNER JOIN dbo.TaxYear ly ON ly.Id = lv.TaxYearId INNER JOIN dbo.Currency lc ON lc.Id = ly.CurrencyId WHERE li.ProductId = p.Id AND lt.PartnerId = @PartnerId AND lt.InvoiceDate <= @Date AND lc.Sign = @CurrencySign ORDER BY lt.InvoiceDate DESC, li.Id DESC) AS UnitPrice, tx.TaxId AS ExtraChargeTaxId, tx.TaxTypeId AS ExtraChargeTaxTypeId FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo pp ON pp.ProductId = p.Id AND pp.PartNoId = @PartNoId LEFT OUTER JOIN dbo.Measure m ON m.Id = p.MeasureId LEFT OUTER JOIN dbo.ProductTax tx ON tx.ProductId = p.Id AND tx.TaxYearId = @TaxYearId WHERE p.Id = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT p.Id AS ProductId, ISNULL(pn.Value, @Noname) AS ProductNameValue, pp.Value AS ProductPartNoValue, p.CN AS ProductCN, m.Name AS MeasureName, (SELECT TOP 1 li.UnitPrice FROM dbo.PurchaseTicketItem li INNER JOIN dbo.PurchaseTicket lt ON lt.Id = li.PurchaseTicketId INNER JOIN dbo.PurchaseTicketVoucherFile lv ON lv.Id = lt.PurchaseTicketVoucherFileId INNER JOIN dbo.TaxYear ly ON ly.Id = lv.TaxYearId INNER JOIN dbo.Currency lc ON lc.Id = ly.CurrencyId WHERE li.ProductId = p.Id AND lt.PartnerId = @PartnerId AND lt.InvoiceDate <= @Date AND lc.Sign = @CurrencySign ORDER BY lt.InvoiceDate DESC, li.Id DESC) AS UnitPrice, tx.TaxId AS ExtraChargeTaxId, tx.TaxTypeId AS ExtraChargeTaxTypeId FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = (SELECT lg.Id FROM dbo.Language lg WHERE lg.Sign = @LanguageSign) LEFT OUTER JOIN dbo.ProductPartNo pp ON pp.ProductId = p.Id AND pp.PartNoId = @PartNoId LEFT OUTER JOIN dbo.Measure m ON m.Id = p.MeasureId LEFT OUTER JOIN dbo.ProductTax tx ON tx.ProductId = p.Id AND tx.TaxYearId = @TaxYearId WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Noname", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9207,7 +9255,7 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseTicketDataSet.ProductInfoDataTable dataTable, string Noname, int LanguageId, int PartNoId, global::System.DateTime Date, int ProductId, int PartnerId, string CurrencySign, int TaxYearId) {
+        public virtual int Fill(PurchaseTicketDataSet.ProductInfoDataTable dataTable, string Noname, string LanguageSign, int PartNoId, global::System.DateTime Date, int ProductId, int PartnerId, string CurrencySign, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((Noname == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -9215,7 +9263,12 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((string)(Noname));
             }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(LanguageId));
+            if ((LanguageSign == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageSign));
+            }
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(PartNoId));
             this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(Date));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(ProductId));
@@ -9236,7 +9289,7 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual PurchaseTicketDataSet.ProductInfoDataTable GetData(string Noname, int LanguageId, int PartNoId, global::System.DateTime Date, int ProductId, int PartnerId, string CurrencySign, int TaxYearId) {
+        public virtual PurchaseTicketDataSet.ProductInfoDataTable GetData(string Noname, string LanguageSign, int PartNoId, global::System.DateTime Date, int ProductId, int PartnerId, string CurrencySign, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((Noname == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -9244,7 +9297,12 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((string)(Noname));
             }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(LanguageId));
+            if ((LanguageSign == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageSign));
+            }
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(PartNoId));
             this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(Date));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(ProductId));
@@ -9376,6 +9434,7 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             tableMapping.DataSetTable = "PartNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9389,7 +9448,7 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PartNo ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -9530,6 +9589,7 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Created", "Created");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9543,7 +9603,7 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.Created, pt.VoucherNum FROM dbo.AvatarRelation r INNER JOIN dbo.Avatar a ON a.Id = r.FromAvatarId INNER JOIN dbo.PurchaseTicket pt ON pt.AvatarId = r.ToAvatarId WHERE pt.Id = @PurchaseTicketId";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.Created, pt.VoucherNum, r.FromAvatarId AS AvatarId FROM dbo.AvatarRelation r INNER JOIN dbo.Avatar a ON a.Id = r.FromAvatarId INNER JOIN dbo.PurchaseTicket pt ON pt.AvatarId = r.ToAvatarId WHERE pt.Id = @PurchaseTicketId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseTicketId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -10,6 +10,7 @@ using RalbeRio.Util;
 using Jalsanex.Context;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using RalbeRio.PurchaseTicket.UI;
 
 namespace RalbeRio.PurchaseTicket
 {
@@ -57,7 +58,7 @@ namespace RalbeRio.PurchaseTicket
             if (!ContoUser.HasDetailRight("PurchaseTicket"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Unauthorized;
+                return RecResults.NoRights;
             }
 
             // Id 0 with a Null stamp tells the dialog to create a new record, whatever earlier
@@ -88,10 +89,10 @@ namespace RalbeRio.PurchaseTicket
             if (!ContoUser.HasDetailRight("PurchaseTicket"))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Unauthorized;
+                return RecResults.NoRights;
             }
 
-            RecResults retVal = RecResults.Ok;
+            RecResults retVal = RecResults.Success;
 
             Id = id;
             // Cleared before the lookup so that a missing row leaves it Null, which the check
@@ -137,12 +138,12 @@ namespace RalbeRio.PurchaseTicket
                     // Taken from the dialog so that a newly created record's id reaches the
                     // caller.
                     Id = dlg.Id;
-                    retVal = RecResults.Saved;
+                    retVal = RecResults.Success;
                 }
                 else if (dlgResult == DialogResult.Abort)
                 {
                     // An Abort from the dialog is reported as a rights failure.
-                    retVal = RecResults.Unauthorized;
+                    retVal = RecResults.NoRights;
                 }
             }
             return retVal;

@@ -15,11 +15,14 @@ namespace RalbeRio.PurchaseTicket
 		public enum Value
 		{
 			/// <summary>
-			/// Numeric values are not contiguous: 3 and 4 are unused. Stored values depend on these
-			/// numbers, so existing members must keep them.
+			/// No form: the tax year has none, or an imported file names none. Stored values depend
+			/// on these numbers, so existing members must keep them.
 			/// </summary>
+			None = 0,
 			PTSTD2008 = 1,
 			PTSTD2108 = 2,
+			PTSTD2208 = 3,
+			PTSTD2308 = 4,
 			PTSTD2408 = 5,
 			PTSTD2508 = 6,
 			PTSTD2608 = 7,

@@ -163,7 +163,7 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow AddSystemDefaultRow(string id, int PurchaseTicketStockMoveInBookingType) {
+            public SystemDefaultRow AddSystemDefaultRow(int id, int PurchaseTicketStockMoveInBookingType) {
                 SystemDefaultRow rowSystemDefaultRow = ((SystemDefaultRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         id,
@@ -174,7 +174,7 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow FindByid(string id) {
+            public SystemDefaultRow FindByid(int id) {
                 return ((SystemDefaultRow)(this.Rows.Find(new object[] {
                             id})));
             }
@@ -199,7 +199,7 @@ namespace RalbeRio.PurchaseTicket {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnid = new global::System.Data.DataColumn("id", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid);
                 this.columnPurchaseTicketStockMoveInBookingType = new global::System.Data.DataColumn("PurchaseTicketStockMoveInBookingType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseTicketStockMoveInBookingType);
@@ -276,9 +276,9 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string id {
+            public int id {
                 get {
-                    return ((string)(this[this.tableSystemDefault.idColumn]));
+                    return ((int)(this[this.tableSystemDefault.idColumn]));
                 }
                 set {
                     this[this.tableSystemDefault.idColumn] = value;
@@ -704,13 +704,19 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketSystemDefaultDataSetTableAdapter
             tableMapping.ColumnMappings.Add("id", "id");
             tableMapping.ColumnMappings.Add("PurchaseTicketStockMoveInBookingType", "PurchaseTicketStockMoveInBookingType");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SystemDefault (id, PurchaseTicketStockMoveInBookingType) VALUES (@id, @PurchaseTicketStockMoveInBookingType); SELECT id, PurchaseTicketStockMoveInBookingType FROM dbo.SystemDefault WHERE (id = @id)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseTicketStockMoveInBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseTicketStockMoveInBookingType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SystemDefault SET PurchaseTicketStockMoveInBookingType = @PurchaseTicketStockMoveInBookingType WHERE (id = @Original_id); SELECT id, PurchaseTicketStockMoveInBookingType FROM dbo.SystemDefault WHERE (id = @id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseTicketStockMoveInBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseTicketStockMoveInBookingType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_id", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -816,6 +816,12 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ZipByCodeRow FindByCity(string City) {
+                return ((ZipByCodeRow)(this.Rows.Find(new object[] {
+                            City})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ZipByCodeDataTable cln = ((ZipByCodeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -842,8 +848,11 @@ namespace RalbeRio.PurchaseTicket {
                 base.Columns.Add(this.columnCity);
                 this.columnPostRegionName = new global::System.Data.DataColumn("PostRegionName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPostRegionName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCity}, true));
                 this.columnZipCode.AllowDBNull = false;
                 this.columnCity.AllowDBNull = false;
+                this.columnCity.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1088,6 +1097,12 @@ namespace RalbeRio.PurchaseTicket {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ZipByCityRow FindByZipCode(string ZipCode) {
+                return ((ZipByCityRow)(this.Rows.Find(new object[] {
+                            ZipCode})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ZipByCityDataTable cln = ((ZipByCityDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1114,7 +1129,10 @@ namespace RalbeRio.PurchaseTicket {
                 base.Columns.Add(this.columnCity);
                 this.columnPostRegionName = new global::System.Data.DataColumn("PostRegionName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPostRegionName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnZipCode}, true));
                 this.columnZipCode.AllowDBNull = false;
+                this.columnZipCode.Unique = true;
                 this.columnCity.AllowDBNull = false;
             }
             

@@ -100,7 +100,7 @@ namespace RalbeRio.Ecr
         {
             // The pending cell edit is ended first, otherwise a value still being typed would not
             // count as a change.
-            Developer.EndEditBinding(EcrBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(EcrBindingSource);
             return ecrsDataSet.HasChanges();
         }
 
@@ -108,7 +108,7 @@ namespace RalbeRio.Ecr
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.Ecr, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Ecr, this);
         }
     }
 }

@@ -1,3 +1,6 @@
+using PrinterBox = RalbeRio.Report.PrinterBox;
+using VoucherState = Jalsanex.Util.VoucherState;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -21,8 +24,8 @@ using RalbeRio.Data.UI;
 using Jalsanex.Util;
 using Jalsanex.Profile;
 
-using RalbeRio.PurchaseTicket.Browsers;
-using RalbeRio.PurchaseTicket.Browsers.PurchaseTicketBrowserDataSetTableAdapters;
+using RalbeRio.PurchaseTicket;
+using RalbeRio.PurchaseTicket.PurchaseTicketBrowserDataSetTableAdapters;
 
 namespace RalbeRio.PurchaseTicket.UI
 {
@@ -365,7 +368,7 @@ namespace RalbeRio.PurchaseTicket.UI
             PurchaseTicketDialogHandler aDialogHandler = new PurchaseTicketDialogHandler();
             RecResults result = aDialogHandler.InvokeDialog(this, voucherFileId, true, modal: modal);
 
-            if (result == RecResults.trInserted)
+            if (result == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -393,7 +396,7 @@ namespace RalbeRio.PurchaseTicket.UI
 
             switch (result)
             {
-                case RecResults.trDeleted:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The deleted row is gone after the refill, so no focus is restored.
@@ -401,14 +404,14 @@ namespace RalbeRio.PurchaseTicket.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.trCanceled:
+                case RecResults.Cancelled:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.trUpdated:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = aDialogHandler.Id;
@@ -449,16 +452,16 @@ namespace RalbeRio.PurchaseTicket.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.trUpdated;
+            RecResults result = RecResults.Success;
 
             // Works on visible order, so grid sorting and auto-filter decide which tickets are
             // opened and in what order.
             int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int iRow = mainGridView.GetVisibleRowHandle(index);
 
-            // Stops when a dialog is aborted or there is no next visible row, which the grid
+            // Stops when a dialog is cancelled or there is no next visible row, which the grid
             // reports as int.MinValue.
-            while (result != RecResults.trAborted && iRow != int.MinValue)
+            while (result != RecResults.Cancelled && iRow != int.MinValue)
             {
                 PurchaseTicketBrowserDataSet.PurchaseTicketRow aRow = mainGridView.GetDataRow(iRow) as PurchaseTicketBrowserDataSet.PurchaseTicketRow;
 
@@ -507,7 +510,7 @@ namespace RalbeRio.PurchaseTicket.UI
             {
                 result = InvokeNewDialog(PurchaseTicketVoucherFileFilter, true);
 
-            } while (result == RecResults.trInserted);
+            } while (result == RecResults.Success);
         }
 
         protected override void OnRecInsertNonModalCommand()
@@ -645,7 +648,7 @@ namespace RalbeRio.PurchaseTicket.UI
 
             // The function right alone is not enough: the user also needs read-write rights on the
             // ticket's voucher file.
-            if (PurchaseTicketUtils.UserRightsOnPurchaseTicketVoucherFile(aRow.Id, Connection) != Jalsanex.Util.DataRights.Value.ReadWrite)
+            if (PurchaseTicketUtils.UserRightsOnPurchaseTicketVoucherFile(aRow.Id, Connection) != Jalsanex.Util.DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -655,11 +658,11 @@ namespace RalbeRio.PurchaseTicket.UI
             // each case shows its own message and stops.
             switch ((VoucherState)aRow.CancellationState)
             {
-                case VoucherState.csCanceller:
+                case VoucherState.Canceller:
                     ContoMessageBox.CancelCanceller(this);
                     return;
 
-                case VoucherState.csCancelled:
+                case VoucherState.Cancelled:
                     ContoMessageBox.CancelCancelled(this);
                     return;
             }
@@ -670,7 +673,7 @@ namespace RalbeRio.PurchaseTicket.UI
             if (!PurchaseTicketCancelInfoCXInput.ShowInputModal(this, aRow.IsVoucherNumNull() ? null : aRow.VoucherNum, out DateTime cancellationDate, out string cancellationReason))
                 return;
 
-            RecResults result = RecResults.trNone;
+            RecResults result = RecResults.Initial;
             string text = null;
 
             using OverlayTextPainter textPainter = new(WaitBox.WaitMsgVerify);
@@ -693,22 +696,22 @@ namespace RalbeRio.PurchaseTicket.UI
 
                 switch (result)
                 {
-                    case RecResults.trDeleted:
+                    case RecResults.Deleted:
                         browserGrid.SuspendLayout();
                         Refill();
                         Id = 0;
                         browserGrid.ResumeLayout(false);
                         break;
 
-                    case RecResults.trCanceled:
-                    case RecResults.trPrintErr:
+                    case RecResults.Cancelled:
+                    case RecResults.PrintFailed:
                         browserGrid.SuspendLayout();
                         Refill();
                         SetPrimaryKey(colId, mId);
                         browserGrid.ResumeLayout(false);
                         break;
 
-                    case RecResults.trFinalized:
+                    case RecResults.Success:
                         browserGrid.SuspendLayout();
                         Refill();
 
@@ -721,7 +724,7 @@ namespace RalbeRio.PurchaseTicket.UI
                         browserGrid.ResumeLayout(false);
                         break;
 
-                    case RecResults.trUpdated:
+                    case RecResults.Changed:
                         browserGrid.SuspendLayout();
                         Refill();
                         // Unlike the finalized case, an updated result always focuses cancellerId,

@@ -1,4 +1,6 @@
 #undef DllTest
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 using Jalsanex.Base;
 using RalbeRio.Data;
@@ -51,19 +53,19 @@ namespace RalbeRio.PurchaseTicket.UI {
       if (workDataSet.PurchaseTicket.Count > 0) {
         purchaseTicketRow = workDataSet.PurchaseTicket[0];
       }
-      // With no header row the type stays Transport, so only the finalize check box decides
+      // With no header row the type stays Draft, so only the finalize check box decides
       // whether stock is finalized.
-      var type = PurchaseTicketTypes.Value.Transport; // alapból szállítólevél
+      var type = PurchaseTicketTypes.Value.Draft; // alapból szállítólevél
       if (purchaseTicketRow is not null) {
         type = (PurchaseTicketTypes.Value)purchaseTicketRow.TypeId;
       }
       switch (type) {
-        case PurchaseTicketTypes.Value.Invoice: // finalizálásakor le kell gyártani és el kell nyomtatni a számlát
+        case PurchaseTicketTypes.Value.Finalized: // finalizálásakor le kell gyártani és el kell nyomtatni a számlát
           // Only an invoice without a stored image (ImageFileStoreId 0 or null) needs to be
           // generated and printed.
           printPreInvoiceTransport = (GetImageFileStoreId() == 0);
           break;
-        case PurchaseTicketTypes.Value.Transport: // Beérkeztetésnél kérdésként megjelenik: El legyen-e végleg számolva
+        case PurchaseTicketTypes.Value.Draft: // Beérkeztetésnél kérdésként megjelenik: El legyen-e végleg számolva
           finalize = finalizeCheck.Checked;
           break;
       }
@@ -189,7 +191,7 @@ namespace RalbeRio.PurchaseTicket.UI {
       #region Bizonylat nyomtatása elő-számla szállítólevélnél
       // Checked again after the save, because the image id may have changed since the first check.
       // Assumes a header row exists; purchaseTicketRow is still the row of the copy.
-      if ((purchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Invoice) && (GetImageFileStoreId() == 0)) {
+      if ((purchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Finalized) && (GetImageFileStoreId() == 0)) {
         if (textPainter is not null) {
           textPainter.Text = Jalsanex.Base.WaitBox.WaitMsgPrint;
         }
@@ -234,7 +236,7 @@ namespace RalbeRio.PurchaseTicket.UI {
       // Stock is booked only for an invoice with a stock file set and at least one current item
       // that has no MoveId yet; items that already have a move are not moved again.
       if (purchaseTicketDataSet.PurchaseTicketFileStock.Count > 0
-          && purchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Invoice
+          && purchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Finalized
           && workDataSet.PurchaseTicketItem.Select(null, null, DataViewRowState.CurrentRows).Where(x => x[workDataSet.PurchaseTicketItem.MoveIdColumn] is DBNull).Count() > 0) {
         if (textPainter is not null) {
           textPainter.Text = LocalText.WaitMsgStockManagement;
@@ -277,7 +279,7 @@ namespace RalbeRio.PurchaseTicket.UI {
       // Payables are booked only when the voucher file has a payable file id. Assumes
       // PurchaseTicketVoucherFile has at least one row.
       if (purchaseTicketDataSet.PurchaseTicketVoucherFile[0].IsFinancePayableFileIdNull()==false
-          && purchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Invoice) {
+          && purchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Finalized) {
         if (textPainter is not null) {
           textPainter.Text = LocalText.WaitMsgFinanceManagement;
         }
@@ -362,7 +364,7 @@ namespace RalbeRio.PurchaseTicket.UI {
         var row = mPurchaseTicketRow;
         var type = (PurchaseTicketTypes.Value)row.TypeId;
         switch (type) {
-          case PurchaseTicketTypes.Value.Invoice:
+          case PurchaseTicketTypes.Value.Finalized:
             // Számla: stock mozgás azonosító igénylése
             if (row.IsImageFileStoreIdNull()) {
               tNoStockMove = true;
@@ -370,7 +372,7 @@ namespace RalbeRio.PurchaseTicket.UI {
               tNoStockMove = row.IsFinancePayableIdNull() ? !purchaseTicketDataSet.PurchaseTicketVoucherFile[0].IsFinancePayableFileIdNull() : false;
             }
             break;
-          case PurchaseTicketTypes.Value.Transport: // Beérkeztetésnél kérdésként megjelenik: El legyen-e végleg számolva
+          case PurchaseTicketTypes.Value.Draft: // Beérkeztetésnél kérdésként megjelenik: El legyen-e végleg számolva
             tNoStockMove = finalizeCheck.Checked;
             break;
           default:
@@ -479,7 +481,7 @@ namespace RalbeRio.PurchaseTicket.UI {
       PurchaseTicketDataSet workDataSet = (PurchaseTicketDataSet)purchaseTicketDataSet.Copy();
       RecResults tResult = SellerAddressCXInput.ShowInputModal(this, workDataSet, ReadOnly, IsNewRec);
       //Ha sikerült végrehajtani
-      if (tResult == RecResults.Update) {
+      if (tResult == RecResults.Success) {
         // Constraints are off during the merge so the header can be replaced while its child rows
         // are still present.
         purchaseTicketDataSet.EnforceConstraints = false;
@@ -528,7 +530,7 @@ namespace RalbeRio.PurchaseTicket.UI {
 
     private void itemsToolBarManager_RecInsertMultiCommand(object sender, EventArgs e) {
       if (ReadOnly) { return; }
-      while (InvokeItemInputDialog(0) == RecResults.Update) ;
+      while (InvokeItemInputDialog(0) == RecResults.Success) ;
     }
 
     private void itemsToolBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -543,12 +545,12 @@ namespace RalbeRio.PurchaseTicket.UI {
     }
 
     private void itemsToolBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-      RecResults tResult = RecResults.Update;
+      RecResults tResult = RecResults.Success;
       int tVisIndex = itemsMainView.GetVisibleIndex(itemsMainView.FocusedRowHandle);
       int tRowHandle = itemsMainView.GetVisibleRowHandle(tVisIndex);
       // Walks the visible rows from the focused one and stops on Cancel or after the last row.
       // Non-Cancel results such as no change go on to the next row.
-      while ((tResult != RecResults.Cancel) & (tRowHandle != GridControl.InvalidRowHandle)) {
+      while ((tResult != RecResults.Cancelled) & (tRowHandle != GridControl.InvalidRowHandle)) {
         DataRow dataRow = itemsMainView.GetDataRow(tRowHandle);
         if (dataRow is PurchaseTicketDataSet.PurchaseTicketItemRow) {
           int id = (dataRow as PurchaseTicketDataSet.PurchaseTicketItemRow).Id;
@@ -575,7 +577,7 @@ namespace RalbeRio.PurchaseTicket.UI {
       PurchaseTicketDataSet workDataSet = (PurchaseTicketDataSet)purchaseTicketDataSet.Copy();
       tResult = PurchaseTicketItemCXInput.ShowInputModal(this, workDataSet, ReadOnly, id, mDataLanguageId, mCurrentPartNoId, out int newId);
       //Ha sikerült végrehajtani
-      if (tResult == RecResults.Update) {
+      if (tResult == RecResults.Success) {
         purchaseTicketDataSet.EnforceConstraints = false;
         fPurchaseTicketItemPurchaseTicketBindingSource.RaiseListChangedEvents = false;
         try {
@@ -692,7 +694,7 @@ WHERE
 
     private void importVoucherBarBtn_ItemClick(object sender, ItemClickEventArgs e) {
       // Only delivery notes can import; for an invoice the button does nothing.
-      if (mPurchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Invoice) {
+      if (mPurchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Finalized) {
         return;
       }
 

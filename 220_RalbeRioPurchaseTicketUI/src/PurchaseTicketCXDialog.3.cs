@@ -1,3 +1,5 @@
+using Avatar = RalbeRio.Data.UI.Avatar;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -18,7 +20,6 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraVerticalGrid.Events;
 
 using Jalsanex.Db;
 using Jalsanex.Base;
@@ -68,7 +69,7 @@ namespace RalbeRio.PurchaseTicket.UI
 
                 using (LocalOpen localOpen = new LocalOpen(Connection))
                 {
-                    PurchaseTicket purchaseTicket = new PurchaseTicket(id, Connection);
+                    PurchaseTicket purchaseTicket = new PurchaseTicket(id, Connection, null);
                     // Constraints are off while rows are copied so that relations and keys can be
                     // temporarily inconsistent; the finally block turns them back on even if
                     // copying throws.
@@ -89,7 +90,7 @@ namespace RalbeRio.PurchaseTicket.UI
                         mPurchaseTicketRow.Id = -1;
                         purchaseTicketDataSet.PurchaseTicket.IdColumn.ReadOnly = true;
                         mPurchaseTicketRow.PurchaseTicketVoucherFileId = VoucherFileId;
-                        mPurchaseTicketRow.TypeId = (int)PurchaseTicketType.PurchaseTicketDraft;
+                        mPurchaseTicketRow.TypeId = (int)PurchaseTicketTypes.Value.Draft;
                         purchaseTicketDataSet.PurchaseTicket.timestampColumn.ReadOnly = false;
                         // Clearing the timestamp marks the row as never stored, so no concurrency
                         // check runs against the source ticket's version.
@@ -101,7 +102,7 @@ namespace RalbeRio.PurchaseTicket.UI
                         mPurchaseTicketRow.SetReferenceNull();
                         mPurchaseTicketRow.SetVoucherDateNull();
                         mPurchaseTicketRow.SetVoucherNumNull();
-                        mPurchaseTicketRow.CancellationState = (int)Cancellation.State.NotCanceled;
+                        mPurchaseTicketRow.CancellationState = (int)PurchaseTicketTypes.CancellationStateValue.Normal;
 
                         mPurchaseTicketRow.SetFinancePayableIdNull();
 
@@ -162,7 +163,7 @@ namespace RalbeRio.PurchaseTicket.UI
                         // Extra charges and item prices are recomputed from the current voucher
                         // file, not kept from the source ticket. This assumes the voucher file
                         // table holds at least one row.
-                        new PurchaseTicket(purchaseTicketDataSet, Connection).UpdateExtraCharges();
+                        new PurchaseTicket(purchaseTicketDataSet, Connection, null, 0).UpdateExtraCharges();
 
                         PurchaseTicketDataSet.PurchaseTicketVoucherFileRow voucherFileRow = purchaseTicketDataSet.PurchaseTicketVoucherFile[0];
 
@@ -302,14 +303,14 @@ namespace RalbeRio.PurchaseTicket.UI
             if (restoreVoucherNum)
                 dataSet.PurchaseTicket[0].VoucherNum = CMessageBox.VoucherNumPreview;
 
-            using (PurchaseTicketPortraitXReport report = new PurchaseTicketPortraitXReport(dataSet, Connection))
+            using (PurchaseTicketPortraitXReport report = new PurchaseTicketPortraitXReport(dataSet, Connection, null))
             {
                 report.Watermark.Text = CMessageBox.VoucherSampleWatermark;
                 report.Watermark.TextTransparency = 90;
                 report.Watermark.TextDirection = DirectionMode.ForwardDiagonal;
                 report.Watermark.ShowBehind = false;
 
-                CXPrintPreview.ShowDialog(this, report);
+                CXPrintPreview.ShowDialog(this, report, true);
             }
         }
 
@@ -369,13 +370,13 @@ namespace RalbeRio.PurchaseTicket.UI
 
         private void fromAvatarRelationToolBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults recResult = RecResults.OK;
+            RecResults recResult = RecResults.Success;
             // Walks the visible rows from the focused one downward and opens each linked object in
             // turn until the user cancels or the rows run out.
             int rowIndex = fromAvatarRelationMainView.GetVisibleIndex(fromAvatarRelationMainView.FocusedRowHandle);
             int visibleRowHandle = fromAvatarRelationMainView.GetVisibleRowHandle(rowIndex);
 
-            while (recResult != RecResults.Cancel && visibleRowHandle != GridControl.InvalidRowHandle)
+            while (recResult != RecResults.Cancelled && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow row = fromAvatarRelationMainView.GetDataRow(visibleRowHandle);
                 if (row is PurchaseTicketDataSet.FromAvatarRelationRow)
@@ -394,7 +395,7 @@ namespace RalbeRio.PurchaseTicket.UI
         private RecResults InvokeAvatarObjectDialog(int avatarId)
         {
             // Defaults to Cancel so a failure to open stops a multi-open loop.
-            RecResults res = RecResults.Cancel;
+            RecResults res = RecResults.Cancelled;
             try
             {
                 res = Avatar.ShowAvatarObject(this, avatarId, true);
@@ -435,7 +436,7 @@ namespace RalbeRio.PurchaseTicket.UI
             {
                 // Drafts have no voucher number yet, so they are labelled by seller name or, when
                 // that is empty, by id.
-                if (this.mPurchaseTicketRow.TypeId == (int)PurchaseTicketType.PurchaseTicketDraft)
+                if (this.mPurchaseTicketRow.TypeId == (int)PurchaseTicketTypes.Value.Draft)
                     return string.Format(LocalText.ActivityText_PurchaseTicketDraft, (!this.mPurchaseTicketRow.IsSellerNameNull() ? mPurchaseTicketRow.SellerName : mPurchaseTicketRow.Id.ToString()));
 
                 return string.Format(LocalText.ActivityText_PurchaseTicket, !this.mPurchaseTicketRow.IsVoucherNumNull() ? this.mPurchaseTicketRow.VoucherNum : this.mPurchaseTicketRow.Id.ToString());

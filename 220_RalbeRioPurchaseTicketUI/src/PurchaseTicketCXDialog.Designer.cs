@@ -381,7 +381,7 @@ namespace RalbeRio.PurchaseTicket.UI
             // 
             resources.ApplyResources(this.mainSplitContainer, "mainSplitContainer");
             this.mainSplitContainer.CaptionImageOptions.ImageKey = resources.GetString("mainSplitContainer.CaptionImageOptions.ImageKey");
-            this.mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel1;
+            this.mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitFixedPanel.Panel1;
             this.mainSplitContainer.Name = "mainSplitContainer";
             // 
             // mainSplitContainer.Panel1
@@ -637,7 +637,7 @@ namespace RalbeRio.PurchaseTicket.UI
             // 
             resources.ApplyResources(this.voucherDateLabel, "voucherDateLabel");
             this.voucherDateLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.purchaseTicketBindingSource, "VoucherDate", true));
-            this.voucherDateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.Date;
+            this.voucherDateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfShortDate;
             this.voucherDateLabel.Name = "voucherDateLabel";
             this.voucherDateLabel.StyleController = this.headLayout;
             // 

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.IO;
 using System.ComponentModel;
@@ -24,7 +25,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraSplashScreen;
 using Jalsanex.Base;
 using Jalsanex.Custom;
-using Jalsanex.Custom.Db;
 using Jalsanex.Util;
 using Jalsanex.Profile;
 using RalbeRio.Login;
@@ -33,9 +33,7 @@ using RalbeRio.Data.UI;
 using RalbeRio.Firm;
 using RalbeRio.Util;
 using RalbeRio.ReportX;
-using RalbeRio.ReportX.UI;
 using RalbeRio.Link.UI;
-using RalbeRio.Util.UI;
 using RalbeRio.Partner.UI;
 using RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters;
 
@@ -65,8 +63,8 @@ namespace RalbeRio.PurchaseTicket.UI
         {
             get
             {
-                // When there is no row yet, the type falls back to StandardPurchase.
-                PurchaseTicketTypes.Value type = PurchaseTicketTypes.Value.StandardPurchase;
+                // When there is no row yet, the type falls back to Draft.
+                PurchaseTicketTypes.Value type = PurchaseTicketTypes.Value.Draft;
                 if (mPurchaseTicketRow != null)
                     type = PurchaseTicketTypes.Instance.FromInt(mPurchaseTicketRow.TypeId);
                 return type;
@@ -203,11 +201,11 @@ namespace RalbeRio.PurchaseTicket.UI
                 // value into new item rows, so they point at the placeholder row.
                 mPurchaseTicketRow.Id = -1;
                 mPurchaseTicketRow.PurchaseTicketVoucherFileId = this.VoucherFileId;
-                mPurchaseTicketRow.TypeId = PurchaseTicketTypes.Instance.ToInt(PurchaseTicketTypes.Value.StandardPurchase);
+                mPurchaseTicketRow.TypeId = PurchaseTicketTypes.Instance.ToInt(PurchaseTicketTypes.Value.Draft);
                 mPurchaseTicketRow.InvoiceDate = Globals.CurrentBookingDate.NativeValue;
                 mPurchaseTicketRow.CompletionDate = Globals.CurrentBookingDate.NativeValue;
                 mPurchaseTicketRow.DueDate = Globals.CurrentBookingDate.NativeValue;
-                mPurchaseTicketRow.CancellationState = (int)SqlCancellationState.Value.None;
+                mPurchaseTicketRow.CancellationState = (int)PurchaseTicketTypes.CancellationStateValue.Normal;
                 purchaseTicketDataSet.PurchaseTicket.AddPurchaseTicketRow(mPurchaseTicketRow);
             }
 
@@ -313,7 +311,7 @@ namespace RalbeRio.PurchaseTicket.UI
             // Memo tickets are always finalized and read-only. The finalize group is disabled,
             // forced to checked and hidden, and importing is switched off.
             if (mPurchaseTicketRow.TypeId
-                == PurchaseTicketTypes.Instance.ToInt(PurchaseTicketTypes.Value.MemoPurchase))
+                == PurchaseTicketTypes.Instance.ToInt(PurchaseTicketTypes.Value.Finalized))
             {
                 finalizeGroup.Enabled = false;
                 finalizeCheck.Checked = true;

@@ -75,9 +75,9 @@ namespace RalbeRio.PurchaseTicket.UI
             AvatarId = 0;
             TimeStamp = SqlBinary.Null;
             ReadOnly = false;
-            // Issue is only the starting type. It is replaced by the dialog's type after a modal
+            // Draft is only the starting type. It is replaced by the dialog's type after a modal
             // OK.
-            PurchaseTicketType = PurchaseTicketTypes.Value.Issue;
+            PurchaseTicketType = PurchaseTicketTypes.Value.Draft;
             StartupItemId = 0;
         }
 
@@ -103,20 +103,20 @@ namespace RalbeRio.PurchaseTicket.UI
             if (!ContoUser.HasModifyRight(PurchaseTicket.DataSpaceName(VoucherFileId), out string rightsMessage))
             {
                 CMessageBox.NoRights(owner, rightsMessage);
-                return RecResults.NoRightsToModify;
+                return RecResults.NoRights;
             }
 
             // The demo limit is checked only when adding. The value 10 is passed both to the check
             // and to the message, so both must change together.
-            if (LicenseReader.VoucherDemoLimitReached("RalbeRio.PurchaseTicket", TableType.PurchaseTicketVouchers, 10))
+            if (LicenseReader.VoucherDemoLimitReached("RalbeRio.PurchaseTicket", TableType.PurchaseTicket, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 // Reaching the demo limit is reported as NoRightsToModify, the same result as
                 // missing rights, so callers cannot tell the two apart by the return value.
-                return RecResults.NoRightsToModify;
+                return RecResults.NoRights;
             }
 
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
 
             if (modal)
             {
@@ -134,13 +134,13 @@ namespace RalbeRio.PurchaseTicket.UI
                         AvatarId = dlg.AvatarId;
                         TimeStamp = dlg.TimeStamp;
                         PurchaseTicketType = dlg.PurchaseTicketType;
-                        result = RecResults.Done;
+                        result = RecResults.Success;
                     }
                     else if (dlgResult == DialogResult.Abort)
                     {
                         // The dialog returns Abort when it refuses editing, which is mapped to the
                         // same result as a failed rights check.
-                        result = RecResults.NoRightsToModify;
+                        result = RecResults.NoRights;
                     }
                 }
             }
@@ -169,7 +169,7 @@ namespace RalbeRio.PurchaseTicket.UI
         /// <exception cref="System.ArgumentException">id &lt; 1</exception>
         public RecResults InvokeDialog(IWin32Window owner, int id, SqlBinary timeStamp, bool modal = true)
         {
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
 
             // Id 0 is the "no record" value used throughout, so only positive ids are accepted.
             if (id <= 0)
@@ -186,23 +186,23 @@ namespace RalbeRio.PurchaseTicket.UI
             // in the database.
             if (ts.IsNull)
             {
-                result = RecResults.InDataBaseNoRecord;
+                result = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(ts) != 0)
             {
-                result = RecResults.InDataBaseRecordChanged;
+                result = RecResults.Changed;
             }
 
             // Do we have edit rights?
-            if (result == RecResults.Ok && VoucherFileId > 0 && !ContoUser.HasDetailRight(PurchaseTicket.DataSpaceName(VoucherFileId), out string rightsMessage))
+            if (result == RecResults.Success && VoucherFileId > 0 && !ContoUser.HasDetailRight(PurchaseTicket.DataSpaceName(VoucherFileId), out string rightsMessage))
             {
                 CMessageBox.NoRights(owner, rightsMessage);
-                return RecResults.NoRightsToModify;
+                return RecResults.NoRights;
             }
 
             // Missing and changed records are reported back without opening the dialog or showing
             // a message; the caller decides how to tell the user.
-            if (result != RecResults.Ok)
+            if (result != RecResults.Success)
             {
                 return result;
             }
@@ -225,7 +225,7 @@ namespace RalbeRio.PurchaseTicket.UI
                 throw new ArgumentException("avatarId < 1");
             }
 
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
 
             AvatarId = avatarId;
 
@@ -236,17 +236,17 @@ namespace RalbeRio.PurchaseTicket.UI
             // read, so an Id below 1 means no purchase ticket carries this avatar id.
             if (Id < 1)
             {
-                result = RecResults.InDataBaseNoRecord;
+                result = RecResults.Deleted;
             }
 
             // Do we have edit rights?
-            if (result == RecResults.Ok && VoucherFileId > 0 && !ContoUser.HasDetailRight(PurchaseTicket.DataSpaceName(VoucherFileId), out string rightsMessage))
+            if (result == RecResults.Success && VoucherFileId > 0 && !ContoUser.HasDetailRight(PurchaseTicket.DataSpaceName(VoucherFileId), out string rightsMessage))
             {
                 CMessageBox.NoRights(owner, rightsMessage);
-                return RecResults.NoRightsToModify;
+                return RecResults.NoRights;
             }
 
-            if (result != RecResults.Ok)
+            if (result != RecResults.Success)
             {
                 return result;
             }
@@ -262,7 +262,7 @@ namespace RalbeRio.PurchaseTicket.UI
         /// <returns>A RecResults value.</returns>
         private RecResults InvokeDialog(IWin32Window owner, bool modal)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
 
             if (modal)
             {
@@ -283,11 +283,11 @@ namespace RalbeRio.PurchaseTicket.UI
                         AvatarId = dlg.AvatarId;
                         TimeStamp = dlg.TimeStamp;
                         PurchaseTicketType = dlg.PurchaseTicketType;
-                        result = RecResults.Done;
+                        result = RecResults.Success;
                     }
                     else if (dlgResult == DialogResult.Abort)
                     {
-                        result = RecResults.NoRightsToModify;
+                        result = RecResults.NoRights;
                     }
                 }
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Jalsanex.Base.Enums;
-using RalbeRio.PurchaseTicket.Browsers;
+using RalbeRio.PurchaseTicket;
 
 namespace RalbeRio.PurchaseTicket.UI
 {

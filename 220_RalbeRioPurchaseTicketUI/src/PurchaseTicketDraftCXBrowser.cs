@@ -1,3 +1,6 @@
+using PrinterBox = RalbeRio.Report.PrinterBox;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,7 +14,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
-using RalbeRio.PurchaseTicket.Browsers;
+using RalbeRio.PurchaseTicket;
 using RalbeRio.ReportX;
 using RalbeRio.Util;
 using Jalsanex.Db;
@@ -57,7 +60,7 @@ namespace RalbeRio.PurchaseTicket.UI
             get
             {
                 mId = 0;
-                Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = mainGridView.GetFocusedDataRow() as Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow;
+                PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = mainGridView.GetFocusedDataRow() as PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow;
                 if (selRow != null)
                 {
                     mId = selRow.Id;
@@ -80,7 +83,7 @@ namespace RalbeRio.PurchaseTicket.UI
         {
             get
             {
-                Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = mainGridView.GetFocusedDataRow() as Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow;
+                PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = mainGridView.GetFocusedDataRow() as PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow;
                 if (selRow == null)
                 {
                     return 0;
@@ -241,7 +244,7 @@ namespace RalbeRio.PurchaseTicket.UI
                 if (!(purchaseTicketVoucherFileFilterCombo.EditValue is int))
                 {
                     int voucherFileId = 0;
-                    foreach (Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketVoucherFileRow voucherFileRow in purchaseTicketDraftBrowserDataSet.PurchaseTicketVoucherFile)
+                    foreach (PurchaseTicketDraftBrowserDataSet.PurchaseTicketVoucherFileRow voucherFileRow in purchaseTicketDraftBrowserDataSet.PurchaseTicketVoucherFile)
                     {
                         if (voucherFileRow.TaxYearId == Globals.CurrentTaxYearId)
                         {
@@ -350,10 +353,10 @@ namespace RalbeRio.PurchaseTicket.UI
         {
             var handler = new PurchaseTicketDialogHandler();
 
-            // A RefreshAndNew result means a draft was saved. The grid is reloaded and the new
+            // A Success result means a draft was saved. The grid is reloaded and the new
             // handler.Id is focused.
             RecResults result = handler.InvokeDialog(this, voucherFileId, false, true);
-            if (result == RecResults.RefreshAndNew)
+            if (result == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -374,7 +377,7 @@ namespace RalbeRio.PurchaseTicket.UI
         private RecResults InvokeDetailDialog(int id)
         {
             SqlBinary dialogTimestamp = SqlBinary.Null;
-            Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = this.purchaseTicketDraftBrowserDataSet.PurchaseTicket.FindById(id);
+            PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = this.purchaseTicketDraftBrowserDataSet.PurchaseTicket.FindById(id);
             if (selRow != null)
             {
                 dialogTimestamp = new SqlBinary(selRow.timestamp);
@@ -385,21 +388,21 @@ namespace RalbeRio.PurchaseTicket.UI
             RecResults result = handler.InvokeDialog(this, id, dialogTimestamp, true);
             switch (result)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Change:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, this.mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.RefreshAndNew:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -441,17 +444,17 @@ namespace RalbeRio.PurchaseTicket.UI
 
         /// <summary>
         /// Opens the detail dialog for each visible row in turn, starting at the focused one. It
-        /// stops when a dialog returns Close or when the visible rows run out. Rows that are not
+        /// stops when a dialog returns Cancelled or when the visible rows run out. Rows that are not
         /// PurchaseTicketRow are skipped.
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.RefreshAndNew;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (result != RecResults.Close && rowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
-                Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = mainGridView.GetDataRow(rowHandle) as Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow;
+                PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = mainGridView.GetDataRow(rowHandle) as PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow;
                 if (selRow != null)
                 {
                     int id = selRow.Id;
@@ -473,10 +476,10 @@ namespace RalbeRio.PurchaseTicket.UI
 
             int avtarId = this.AvatarId;
 
-            // Delete requires exactly UpdateRights on the voucher file. Any other rights value
+            // Delete requires exactly Modify rights on the voucher file. Any other rights value
             // stops the command before the confirmation is shown.
             DataRights.Value userRights = PurchaseTicketUtils.UserRightsOnPurchaseTicketVoucherFile(id, this.Connection);
-            if (userRights != DataRights.Value.UpdateRights)
+            if (userRights != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -532,16 +535,16 @@ namespace RalbeRio.PurchaseTicket.UI
                                     selRow = null;
                                 }
 
-                                // If the row is already gone, that is reported as Delete and
+                                // If the row is already gone, that is reported as Deleted and
                                 // nothing is executed. A timestamp that differs from the grid's
-                                // copy reports Recovery, and nothing is deleted either.
+                                // copy reports Changed, and nothing is deleted either.
                                 if (savedTimestamp.IsNull)
                                 {
-                                    result = RecResults.Delete;
+                                    result = RecResults.Deleted;
                                 }
                                 else if (savedTimestamp.CompareTo(dialogTimestamp) != 0)
                                 {
-                                    result = RecResults.Recovery;
+                                    result = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -552,7 +555,7 @@ namespace RalbeRio.PurchaseTicket.UI
                                     command.Parameters.AddWithValue("@AvatarId", avtarId);
                                     command.ExecuteNonQuery();
 
-                                    result = RecResults.RefreshAndNew;
+                                    result = RecResults.Success;
                                 }
                                 transaction.Commit();
                             }
@@ -604,7 +607,7 @@ namespace RalbeRio.PurchaseTicket.UI
         }
 
         /// <summary>
-        /// New dialogs keep opening while each one returns RefreshAndNew. Any other result ends the
+        /// New dialogs keep opening while each one returns Success. Any other result ends the
         /// loop.
         /// </summary>
         protected override void OnRecInsertMultiCommand()
@@ -618,7 +621,7 @@ namespace RalbeRio.PurchaseTicket.UI
             do
             {
                 result = InvokeNewDialog(PurchaseTicketVoucherFileFilter);
-            } while (result == RecResults.RefreshAndNew);
+            } while (result == RecResults.Success);
         }
 
         #region CXBrowserBase Form Settings
@@ -718,16 +721,16 @@ namespace RalbeRio.PurchaseTicket.UI
                 return;
             }
 
-            Browsers.PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = this.purchaseTicketDraftBrowserDataSet.PurchaseTicket.FindById(id);
+            PurchaseTicketDraftBrowserDataSet.PurchaseTicketRow selRow = this.purchaseTicketDraftBrowserDataSet.PurchaseTicket.FindById(id);
             if (selRow == null)
             {
                 return;
             }
 
-            // Finalizing has the same rights rule as delete: exactly UpdateRights on the voucher
+            // Finalizing has the same rights rule as delete: exactly Modify rights on the voucher
             // file.
             DataRights.Value userRights = PurchaseTicketUtils.UserRightsOnPurchaseTicketVoucherFile(selRow.Id, this.Connection);
-            if (userRights != DataRights.Value.UpdateRights)
+            if (userRights != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -773,11 +776,11 @@ namespace RalbeRio.PurchaseTicket.UI
                         // is cleared.
                         if (savedTimestamp.IsNull)
                         {
-                            result = RecResults.Delete;
+                            result = RecResults.Deleted;
                         }
                         else if (!(currentTimestamp.IsNull || currentTimestamp.CompareTo(savedTimestamp) == 0))
                         {
-                            result = RecResults.Recovery;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -811,7 +814,7 @@ namespace RalbeRio.PurchaseTicket.UI
                             }
                             financeVoucherManager = null;
                         }
-                        // Commit also runs for the Delete and Recovery outcomes. In those cases
+                        // Commit also runs for the Delete and Changed outcomes. In those cases
                         // nothing was written, so the commit only ends the transaction.
                         transaction.Commit();
 
@@ -821,14 +824,14 @@ namespace RalbeRio.PurchaseTicket.UI
                         // is the only case in which printing follows.
                         if (result == 0)
                         {
-                            result = RecResults.RefreshAndNew;
+                            result = RecResults.Success;
                         }
                     }
                     catch (Exception ex)
                     {
                         transaction.Rollback();
 
-                        result = RecResults.FinalizationFail;
+                        result = RecResults.FinalizationFailed;
                         warnings.AppendLine(ex.Message);
                     }
                     finally
@@ -837,9 +840,9 @@ namespace RalbeRio.PurchaseTicket.UI
                     }
 
                     // Printing reopens the connection because the finally above closed it. It gets
-                    // its own transaction so that a print error becomes PrintFail and leaves the
+                    // its own transaction so that a print error becomes PrintFailed and leaves the
                     // committed vouchers in place.
-                    if (result == RecResults.RefreshAndNew)
+                    if (result == RecResults.Success)
                     {
                         painter.Text = WaitBox.WaitMsgPrint;
                         connection = this.Connection;
@@ -864,7 +867,7 @@ namespace RalbeRio.PurchaseTicket.UI
                         {
                             transaction.Rollback();
 
-                            result = RecResults.PrintFail;
+                            result = RecResults.PrintFailed;
                             warnings.AppendLine(ex.Message);
                         }
                         finally
@@ -873,8 +876,8 @@ namespace RalbeRio.PurchaseTicket.UI
                         }
                     }
 
-                    // The grid is rebuilt according to the outcome. Both Delete and a successful
-                    // finalize clear the focus, because the row is no longer a draft. Recovery and
+                    // The grid is rebuilt according to the outcome. Both Deleted and a successful
+                    // finalize clear the focus, because the row is no longer a draft. Changed and
                     // FinalizationFail refill the grid and try to re-focus the same Id.
                     painter.Text = WaitBox.WaitMsgLoad;
                     browserGrid.SuspendLayout();
@@ -882,25 +885,25 @@ namespace RalbeRio.PurchaseTicket.UI
                     {
                         switch (result)
                         {
-                            case RecResults.Delete:
+                            case RecResults.Deleted:
                                 Refill();
                                 Id = 0;
                                 break;
 
-                            case RecResults.Recovery:
-                            case RecResults.FinalizationFail:
+                            case RecResults.Changed:
+                            case RecResults.FinalizationFailed:
                                 Refill();
                                 SetPrimaryKey(colId, this.mId);
                                 break;
 
-                            case RecResults.RefreshAndNew:
+                            case RecResults.Success:
                                 Refill();
                                 Id = 0;
                                 break;
 
-                            // On PrintFail the grid is not refilled, even though the draft was
+                            // On PrintFailed the grid is not refilled, even though the draft was
                             // already finalized in the first transaction.
-                            case RecResults.PrintFail:
+                            case RecResults.PrintFailed:
                                 break;
                         }
                     }
@@ -951,7 +954,7 @@ namespace RalbeRio.PurchaseTicket.UI
             this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.propertyTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.purchaseTicketDraftBrowserDataSet = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketDraftBrowserDataSet();
+            this.purchaseTicketDraftBrowserDataSet = new RalbeRio.PurchaseTicket.PurchaseTicketDraftBrowserDataSet();
             this.toInvoiceDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.fromInvoiceDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.sellerNameFilterEdit = new Jalsanex.Custom.XCTextEdit();
@@ -982,10 +985,10 @@ namespace RalbeRio.PurchaseTicket.UI
             this.referenceFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.referenceFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.referenceFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.purchaseTicketFileTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter();
-            this.purchaseTicketVoucherFileTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter();
+            this.purchaseTicketFileTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter();
+            this.purchaseTicketVoucherFileTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter();
             this.purchaseTicketBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.purchaseTicketTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketTableAdapter();
+            this.purchaseTicketTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colReference = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -995,7 +998,7 @@ namespace RalbeRio.PurchaseTicket.UI
             this.finalizeBtn = new DevExpress.XtraBars.BarButtonItem();
             this.finalizePopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
             this.printerSettingsBtn = new DevExpress.XtraBars.BarButtonItem();
-            this.propertyTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketDraftBrowserDataSetTableAdapters.PropertyTableAdapter();
+            this.propertyTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketDraftBrowserDataSetTableAdapters.PropertyTableAdapter();
             this.colPropertyValue = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPayableTotal = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPayableTotalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
@@ -1892,17 +1895,17 @@ namespace RalbeRio.PurchaseTicket.UI
         private DevExpress.XtraLayout.LayoutControlItem sellerNameFilterLayoutItem;
         private DevExpress.XtraLayout.LayoutControlGroup filterLayoutGroup;
         private System.Windows.Forms.BindingSource purchaseTicketVoucherFileBindingSource;
-        private Browsers.PurchaseTicketDraftBrowserDataSet purchaseTicketDraftBrowserDataSet;
+        private PurchaseTicketDraftBrowserDataSet purchaseTicketDraftBrowserDataSet;
         private System.Windows.Forms.BindingSource purchaseTicketFileBindingSource;
-        private Browsers.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter purchaseTicketFileTableAdapter;
-        private Browsers.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter purchaseTicketVoucherFileTableAdapter;
+        private PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter purchaseTicketFileTableAdapter;
+        private PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter purchaseTicketVoucherFileTableAdapter;
         private System.Windows.Forms.BindingSource purchaseTicketBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colInvoiceDate;
         private DevExpress.XtraGrid.Columns.GridColumn colReference;
         private DevExpress.XtraGrid.Columns.GridColumn colSellerName;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
-        private Browsers.PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketTableAdapter purchaseTicketTableAdapter;
+        private PurchaseTicketDraftBrowserDataSetTableAdapters.PurchaseTicketTableAdapter purchaseTicketTableAdapter;
         private Custom.XCDateEdit toInvoiceDateEdit;
         private Custom.XCDateEdit fromInvoiceDateEdit;
         private DevExpress.XtraLayout.LayoutControlItem fromInvoiceDateLayoutItem;
@@ -1921,7 +1924,7 @@ namespace RalbeRio.PurchaseTicket.UI
         private Custom.XCTextEdit propertyFilterEdit;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private System.Windows.Forms.BindingSource propertyBindingSource;
-        private Browsers.PurchaseTicketDraftBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
+        private PurchaseTicketDraftBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
         private GridColumn colPropertyValue;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
         private Custom.RepositoryItemXCDecimalEdit colPayableTotalEdit;

@@ -9,8 +9,8 @@ namespace RalbeRio.PurchaseTicket.UI
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraSplashScreen;
     using Jalsanex.Base;
-    using RalbeRio.PurchaseTicket.Browsers;
-    using RalbeRio.PurchaseTicket.Browsers.PurchaseTicketFileBrowserDataSetTableAdapters;
+    using RalbeRio.PurchaseTicket;
+    using RalbeRio.PurchaseTicket.PurchaseTicketFileBrowserDataSetTableAdapters;
     using RalbeRio.Data;
     using RalbeRio.Data.UI;
     using RalbeRio.Login;
@@ -162,13 +162,13 @@ namespace RalbeRio.PurchaseTicket.UI
                     break;
                 // mId still holds the id captured by the Id read above, so focus returns to the
                 // record the user tried to save.
-                case RecResults.Concurrency:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey(this.colId, this.mId);
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Modified:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // For an insert the handler's Id is the new record's id, so focus moves to the
@@ -223,7 +223,7 @@ namespace RalbeRio.PurchaseTicket.UI
             {
                 res = this.InvokeDetailDialog(0);
             }
-            while (res == RecResults.Modified);
+            while (res == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -238,7 +238,7 @@ namespace RalbeRio.PurchaseTicket.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults res = RecResults.Modified;
+            RecResults res = RecResults.Success;
             // Walks the visible rows from the focused one downward, opening each in turn. It stops
             // when a dialog is cancelled or the last visible row has been passed.
             int vi = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
@@ -290,7 +290,7 @@ namespace RalbeRio.PurchaseTicket.UI
                 return;
             }
 
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Initial;
 
             try
             {
@@ -347,7 +347,7 @@ namespace RalbeRio.PurchaseTicket.UI
                                 }
                                 else if (currentTimestamp.CompareTo(prefreshTimestamp) != 0)
                                 {
-                                    res = RecResults.Concurrency;
+                                    res = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -359,7 +359,7 @@ namespace RalbeRio.PurchaseTicket.UI
                                     cmd.ExecuteNonQuery();
 
                                     RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, 439, ContoUser.Id, this.Connection, transaction);
-                                    res = RecResults.Modified;
+                                    res = RecResults.Success;
                                 }
 
                                 transaction.Commit();
@@ -368,7 +368,7 @@ namespace RalbeRio.PurchaseTicket.UI
                         catch
                         {
                             transaction.Rollback();
-                            res = RecResults.None;
+                            res = RecResults.Initial;
                             throw;
                         }
                     }
@@ -451,9 +451,9 @@ namespace RalbeRio.PurchaseTicket.UI
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PurchaseTicketFileCXBrowser));
-            this.purchaseTicketBrowserDataSet = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketFileBrowserDataSet();
+            this.purchaseTicketBrowserDataSet = new RalbeRio.PurchaseTicket.PurchaseTicketFileBrowserDataSet();
             this.purchaseTicketBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.purchaseTicketTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketFileBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter();
+            this.purchaseTicketTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketFileBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();

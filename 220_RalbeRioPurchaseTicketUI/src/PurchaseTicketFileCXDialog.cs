@@ -447,7 +447,7 @@ internal class PurchaseTicketFileCXDialog : CXDialogBase
     /// <returns> 적용 결과. </returns>
     private RecResults InvokeVoucherFileInput(int id)
     {
-        RecResults invokeRes = RecResults.Abort;
+        RecResults invokeRes = RecResults.Aborted;
 
         // Pending edits of the file row are pushed first, so the copy handed to the input dialog
         // holds them; if that fails, the warning is shown and Abort returned.
@@ -475,21 +475,21 @@ internal class PurchaseTicketFileCXDialog : CXDialogBase
             {
                 case DialogResult.OK:
                     invokedId = cxInput.Id;
-                    invokeRes = RecResults.Update;
+                    invokeRes = RecResults.Success;
                     break;
 
                 case DialogResult.Abort:
-                    invokeRes = RecResults.Delete;
+                    invokeRes = RecResults.Deleted;
                     break;
 
                 case DialogResult.Cancel:
-                    invokeRes = RecResults.Cancel;
+                    invokeRes = RecResults.Cancelled;
                     break;
             }
         }
 
         // 위 다이얼로그 루틴이 저장되었을 경우.
-        if (invokeRes == RecResults.Update)
+        if (invokeRes == RecResults.Success)
         {
             // The merged voucher table may briefly break dataset constraints while rows arrive;
             // constraints come back on in finally, which throws there if the result is still

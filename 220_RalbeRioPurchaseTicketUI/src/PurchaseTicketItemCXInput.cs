@@ -11,12 +11,12 @@ namespace RalbeRio.PurchaseTicket.UI
     internal partial class PurchaseTicketItemCXInput : CXInputBase
   {
     /// <summary>
-    /// Opens the item dialog and maps its result: OK means Stored, Abort means Deleted, Cancel
-    /// means Unchanged, and any other result stays Uknown. newId is set only on OK.
+    /// Opens the item dialog and maps its result: OK means Success, Abort means Deleted, Cancel
+    /// means Cancelled, and any other result stays Initial. newId is set only on OK.
     /// </summary>
     public static RecResults ShowInputModal(IWin32Window owner, PurchaseTicketDataSet dataSet, bool readOnly, int id, string languageId, int partNoId, out int newId)
     {
-      RecResults result = RecResults.Uknown;
+      RecResults result = RecResults.Initial;
       newId = 0;
       using (PurchaseTicketItemCXInput cxInput = new PurchaseTicketItemCXInput(id, dataSet, languageId, partNoId))
       {
@@ -24,14 +24,14 @@ namespace RalbeRio.PurchaseTicket.UI
         switch (cxInput.SafeShowDialog(owner))
         {
           case DialogResult.OK:
-            result = RecResults.Stored;
+            result = RecResults.Success;
             newId = cxInput.Id;
             break;
           case DialogResult.Abort:
             result = RecResults.Deleted;
             break;
           case DialogResult.Cancel:
-            result = RecResults.Unchanged;
+            result = RecResults.Cancelled;
             break;
         }
       }

@@ -1,4 +1,5 @@
-using RalbeRio.PurchaseTicket.Browsers;
+using Custom = Jalsanex.Custom;
+using RalbeRio.PurchaseTicket;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -37,7 +38,7 @@ namespace RalbeRio.PurchaseTicket.UI
             this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.propertyTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.purchaseTicketProductSheetBrowserDataSet = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketProductSheetBrowserDataSet();
+            this.purchaseTicketProductSheetBrowserDataSet = new RalbeRio.PurchaseTicket.PurchaseTicketProductSheetBrowserDataSet();
             this.toInvoiceDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.fromInvoiceDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.sellerNameFilterEdit = new Jalsanex.Custom.XCTextEdit();
@@ -68,14 +69,14 @@ namespace RalbeRio.PurchaseTicket.UI
             this.referenceFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.referenceFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.referenceFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.purchaseTicketFileTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter();
-            this.purchaseTicketVoucherFileTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter();
+            this.purchaseTicketFileTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter();
+            this.purchaseTicketVoucherFileTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter();
             this.productSheetBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.productSheetTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketProductSheetBrowserDataSetTableAdapters.ProductSheetTableAdapter();
+            this.productSheetTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketProductSheetBrowserDataSetTableAdapters.ProductSheetTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.printerSettingsBtn = new DevExpress.XtraBars.BarButtonItem();
-            this.propertyTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PropertyTableAdapter();
+            this.propertyTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PropertyTableAdapter();
             this.colCompletionDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.riCompletionDateDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.colExtraChargeAmount = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -1126,12 +1127,12 @@ namespace RalbeRio.PurchaseTicket.UI
         private BindingSource purchaseTicketVoucherFileBindingSource;
         private PurchaseTicketProductSheetBrowserDataSet purchaseTicketProductSheetBrowserDataSet;
         private BindingSource purchaseTicketFileBindingSource;
-        private RalbeRio.PurchaseTicket.Browsers.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter purchaseTicketFileTableAdapter;
-        private RalbeRio.PurchaseTicket.Browsers.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter purchaseTicketVoucherFileTableAdapter;
+        private RalbeRio.PurchaseTicket.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter purchaseTicketFileTableAdapter;
+        private RalbeRio.PurchaseTicket.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter purchaseTicketVoucherFileTableAdapter;
         private BindingSource productSheetBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
-        private Browsers.PurchaseTicketProductSheetBrowserDataSetTableAdapters.ProductSheetTableAdapter productSheetTableAdapter;
+        private PurchaseTicketProductSheetBrowserDataSetTableAdapters.ProductSheetTableAdapter productSheetTableAdapter;
         private Jalsanex.Custom.XCDateEdit toInvoiceDateEdit;
         private Jalsanex.Custom.XCDateEdit fromInvoiceDateEdit;
         private DevExpress.XtraLayout.LayoutControlItem fromInvoiceDateLayoutItem;
@@ -1147,7 +1148,7 @@ namespace RalbeRio.PurchaseTicket.UI
         private Jalsanex.Custom.XCTextEdit propertyFilterEdit;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private BindingSource propertyBindingSource;
-        private Conto.PurchaseTicket.Browsers.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
+        private RalbeRio.PurchaseTicket.PurchaseTicketProductSheetBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
         private DevExpress.XtraGrid.Columns.GridColumn colVoucherNum;
         private DevExpress.XtraGrid.Columns.GridColumn colSeller;

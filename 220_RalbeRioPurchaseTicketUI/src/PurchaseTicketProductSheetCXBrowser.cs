@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
-using RalbeRio.PurchaseTicket.Browsers;
+using RalbeRio.PurchaseTicket;
 using RalbeRio.Standard.UI;
 using RalbeRio.Util;
 using Jalsanex.Profile;
@@ -350,11 +350,11 @@ namespace RalbeRio.PurchaseTicket.UI
 
         /// <summary>
         /// Opens one ticket for editing, then refills and refocuses to match the dialog result.
-        /// Returns that result so multi-open can stop on SavedClose.
+        /// Returns that result so multi-open can stop on Cancelled.
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            Jalsanex.Base.RecResults result = RecResults.Undo;
+            Jalsanex.Base.RecResults result = RecResults.Initial;
             System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
             // If the row is no longer in the table, SqlBinary.Null is passed as the timestamp.
             var row = purchaseTicketProductSheetBrowserDataSet.ProductSheet.FindById(id);
@@ -368,7 +368,7 @@ namespace RalbeRio.PurchaseTicket.UI
 
             switch (result)
             {
-                case RecResults.Saved:
+                case RecResults.Deleted:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // After a plain save no row is kept for refocusing.
@@ -376,14 +376,14 @@ namespace RalbeRio.PurchaseTicket.UI
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.SavedNew:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     base.SetPrimaryKey(colId, mId);
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.SavedNext:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // Focus moves to the record the dialog ended on, not the one that was opened.
@@ -426,14 +426,14 @@ namespace RalbeRio.PurchaseTicket.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            Jalsanex.Base.RecResults result = RecResults.SavedNext;
+            Jalsanex.Base.RecResults result = RecResults.Success;
 
             // Walks visible rows starting at the focused one. Group rows have no ProductSheetRow
             // and are skipped. The loop ends past the last row, where the handle is int.MinValue,
-            // or when the dialog returns SavedClose.
+            // or when the dialog returns Cancelled.
             int rowHandle = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int id = this.mainGridView.GetVisibleRowHandle(rowHandle);
-            while (result != RecResults.SavedClose && id != int.MinValue)
+            while (result != RecResults.Cancelled && id != int.MinValue)
             {
                 if (this.mainGridView.GetDataRow(id) is PurchaseTicketProductSheetBrowserDataSet.ProductSheetRow row)
                 {
@@ -514,7 +514,7 @@ namespace RalbeRio.PurchaseTicket.UI
         /// </summary>
         private void PrinterSettingsBtn_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var printerDialog = new RalbeRio.ReportX.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter, null);
+            var printerDialog = new RalbeRio.Report.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter, null);
 
             DialogResult printerResult = printerDialog.ShowDialog(this, null);
             if (printerResult == DialogResult.OK)

@@ -1,6 +1,6 @@
 using Jalsanex.Base;
 using System.Collections;
-using RalbeRio.PurchaseTicket.Browsers;
+using RalbeRio.PurchaseTicket;
 using System.Windows.Forms;
 
 namespace RalbeRio.PurchaseTicket.UI

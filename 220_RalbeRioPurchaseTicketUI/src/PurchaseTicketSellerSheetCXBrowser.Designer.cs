@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.PurchaseTicket.UI {
     
     
@@ -24,7 +25,7 @@ namespace RalbeRio.PurchaseTicket.UI {
 			this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
 			this.propertyTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
 			this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.purchaseTicketSellerSheetBrowserDataSet = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketSellerSheetBrowserDataSet();
+			this.purchaseTicketSellerSheetBrowserDataSet = new RalbeRio.PurchaseTicket.PurchaseTicketSellerSheetBrowserDataSet();
 			this.toInvoiceDateEdit = new Jalsanex.Custom.XCDateEdit();
 			this.fromInvoiceDateEdit = new Jalsanex.Custom.XCDateEdit();
 			this.sellerNameFilterEdit = new Jalsanex.Custom.XCTextEdit();
@@ -55,17 +56,17 @@ namespace RalbeRio.PurchaseTicket.UI {
 			this.referenceFilterLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.referenceFilterTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.referenceFilterLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-			this.purchaseTicketFileTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter();
-			this.purchaseTicketVoucherFileTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter();
+			this.purchaseTicketFileTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter();
+			this.purchaseTicketVoucherFileTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter();
 			this.sellerSheetBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.sellerSheetTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.SellerSheetTableAdapter();
+			this.sellerSheetTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.SellerSheetTableAdapter();
 			this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colReference = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colSellerName = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.finalizePopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
 			this.printerSettingsBtn = new DevExpress.XtraBars.BarButtonItem();
-			this.propertyTableAdapter = new RalbeRio.PurchaseTicket.Browsers.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PropertyTableAdapter();
+			this.propertyTableAdapter = new RalbeRio.PurchaseTicket.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PropertyTableAdapter();
 			this.colPropertyValue = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colPayableTotalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
 			this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -1211,16 +1212,16 @@ namespace RalbeRio.PurchaseTicket.UI {
         private DevExpress.XtraLayout.LayoutControlItem sellerNameFilterLayoutItem;
         private DevExpress.XtraLayout.LayoutControlGroup filterLayoutGroup;
         private System.Windows.Forms.BindingSource purchaseTicketVoucherFileBindingSource;
-        private Browsers.PurchaseTicketSellerSheetBrowserDataSet purchaseTicketSellerSheetBrowserDataSet;
+        private PurchaseTicketSellerSheetBrowserDataSet purchaseTicketSellerSheetBrowserDataSet;
         private System.Windows.Forms.BindingSource purchaseTicketFileBindingSource;
-        private Browsers.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter purchaseTicketFileTableAdapter;
-        private Browsers.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter purchaseTicketVoucherFileTableAdapter;
+        private PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PurchaseTicketFileTableAdapter purchaseTicketFileTableAdapter;
+        private PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PurchaseTicketVoucherFileTableAdapter purchaseTicketVoucherFileTableAdapter;
         private System.Windows.Forms.BindingSource sellerSheetBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colReference;
         private DevExpress.XtraGrid.Columns.GridColumn colSellerName;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
-        private Browsers.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.SellerSheetTableAdapter sellerSheetTableAdapter;
+        private PurchaseTicketSellerSheetBrowserDataSetTableAdapters.SellerSheetTableAdapter sellerSheetTableAdapter;
         private Custom.XCDateEdit toInvoiceDateEdit;
         private Custom.XCDateEdit fromInvoiceDateEdit;
         private DevExpress.XtraLayout.LayoutControlItem fromInvoiceDateLayoutItem;
@@ -1237,7 +1238,7 @@ namespace RalbeRio.PurchaseTicket.UI {
         private Custom.XCTextEdit propertyFilterEdit;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private System.Windows.Forms.BindingSource propertyBindingSource;
-        private Browsers.PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
+        private PurchaseTicketSellerSheetBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colPropertyValue;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
         private Custom.RepositoryItemXCDecimalEdit colPayableTotalEdit;

@@ -1,3 +1,4 @@
+using PrinterBox = RalbeRio.Report.PrinterBox;
 using System;
 using System.ComponentModel;
 using System.Data.SqlTypes;
@@ -10,7 +11,7 @@ using DevExpress.XtraEditors;
 
 using RalbeRio.Data;
 using RalbeRio.Util;
-using RalbeRio.PurchaseTicket.Browsers;
+using RalbeRio.PurchaseTicket;
 using RalbeRio.ReportX;
 using RalbeRio.Login;
 using Jalsanex.Profile;
@@ -286,7 +287,7 @@ namespace RalbeRio.PurchaseTicket.UI
 
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults result = RecResults.OK;
+			RecResults result = RecResults.Initial;
 
 			// The row timestamp is passed to the dialog for concurrency checking; it stays
 			// SqlBinary.Null when the id is not in the loaded table.
@@ -301,20 +302,20 @@ namespace RalbeRio.PurchaseTicket.UI
 
 			switch(result)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After a delete the focus is cleared, because the old id no longer exists.
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Edit:
+				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Insert:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// After an insert the new record's id from the dialog becomes the focus target
@@ -356,15 +357,15 @@ namespace RalbeRio.PurchaseTicket.UI
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults res = RecResults.Insert;
+			RecResults res = RecResults.Success;
 
 			// The walk goes by visible index, starting at the focused row. Group rows yield no
-			// SellerSheetRow and are skipped. The loop ends when a dialog returns Quit or past the
+			// SellerSheetRow and are skipped. The loop ends when a dialog returns Cancelled or past the
 			// last visible row, where the handle is int.MinValue.
 			int sourceHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(sourceHandle);
 
-			while(res != RecResults.Quit && rowHandle != int.MinValue)
+			while(res != RecResults.Cancelled && rowHandle != int.MinValue)
 			{
 
 				if(mainGridView.GetDataRow(rowHandle) is PurchaseTicketSellerSheetBrowserDataSet.SellerSheetRow aRow)

@@ -43,6 +43,8 @@ namespace RalbeRio.PurchaseTicket.UI {
   using Jalsanex.M2M;
   using Jalsanex.Util;
   using Jalsanex.Validator;
+  using M2MManager = RalbeRio.M2M.M2MManager;
+  using TaxAuthorityIdentification = QuaraTor.Firm.TaxAuthorityIdentification;
 
   /// <summary>
   /// Dialog that loads the sellers from purchase tickets for a tax year and period, checks their
@@ -108,29 +110,29 @@ namespace RalbeRio.PurchaseTicket.UI {
     private void UpdateFormId() {
       PurchaseTicketSellerTaxDeclarationActionDataSet.TaxYearRow row = this.purchaseTicketSellerTaxDeclarationActionDataSet.TaxYear.FindById(Settings.TaxYearId);
       if (row == null) {
-        Settings.FormId = PurchaseTicketSellerTaxDeclarationId.NONE;
+        Settings.FormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.None;
       } else {
-        // The form is derived only from the tax year's YearNum. Years not listed here get NONE,
-        // and for NONE the export shows the under-construction message and writes nothing. A new
+        // The form is derived only from the tax year's YearNum. Years not listed here get None,
+        // and for None the export shows the under-construction message and writes nothing. A new
         // yearly form needs a case here, a case in PerformExport, and a case in ProcessImportFile.
         switch (row.YearNum) {
         case 2020:
-          Settings.FormId = PurchaseTicketSellerTaxDeclarationId._2008;
+          Settings.FormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2008;
           break;
         case 2021:
-          Settings.FormId = PurchaseTicketSellerTaxDeclarationId._2108;
+          Settings.FormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2108;
           break;
         case 2024:
-          Settings.FormId = PurchaseTicketSellerTaxDeclarationId._2408;
+          Settings.FormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2408;
           break;
         case 2025:
-          Settings.FormId = PurchaseTicketSellerTaxDeclarationId._2508;
+          Settings.FormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2508;
           break;
         case 2026:
-          Settings.FormId = PurchaseTicketSellerTaxDeclarationId._2608;
+          Settings.FormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2608;
           break;
         default:
-          Settings.FormId = PurchaseTicketSellerTaxDeclarationId.NONE;
+          Settings.FormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.None;
           break;
         }
       }
@@ -138,15 +140,15 @@ namespace RalbeRio.PurchaseTicket.UI {
     }
 
     private void UpdateExportFileActions() {
-      // Only form _2608 gets the full Names list. Every other form gets AbevNames.
-      // SEND_REPLACE_CANCEL is reset to SAVE for other forms because PerformSendDocumentAsync
-      // handles only _2608.
-      bool isAbevImplemented = Settings.FormId == PurchaseTicketSellerTaxDeclarationId._2608;
+      // Only form PTSTD2608 gets the full Names list. Every other form gets AbevNames.
+      // M2MSendDocument is reset to None for other forms because PerformSendDocumentAsync
+      // handles only PTSTD2608.
+      bool isAbevImplemented = Settings.FormId == (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2608;
       List<EnumComboItem> imp = isAbevImplemented ? ExportFileAction.Instance.Names : ExportFileAction.Instance.AbevNames;
       exportFileActionCombo.Properties.DataSource = imp;
       exportFileActionCombo.Properties.DropDownRows = imp.Count;
-      if (!isAbevImplemented && Settings.ExportFileAction == ExportFileAction.Value.SEND_REPLACE_CANCEL) {
-        Settings.ExportFileAction = ExportFileAction.Value.SAVE;
+      if (!isAbevImplemented && Settings.ExportFileAction == ExportFileAction.Value.M2MSendDocument) {
+        Settings.ExportFileAction = ExportFileAction.Value.None;
       }
 
       // This runs after the list swap, so the combo always shows a value that is valid for the
@@ -200,8 +202,8 @@ namespace RalbeRio.PurchaseTicket.UI {
       Settings.GenerateFileName = generateFileNameCheck.EditValue is bool isChecked && isChecked;
       Settings.OutputDirectory = outputDirectoryEdit.EditValue as string;
 
-      // If the combo holds no valid action, SAVE is used.
-      Settings.ExportFileAction = exportFileActionCombo.EditValue is ExportFileAction.Value action ? action : ExportFileAction.Value.SAVE;
+      // If the combo holds no valid action, None is used.
+      Settings.ExportFileAction = exportFileActionCombo.EditValue is ExportFileAction.Value action ? action : ExportFileAction.Value.None;
       // This must run after ExportFileAction is read, because UpdateExportFileActions writes
       // Settings.ExportFileAction back into the combo. It must also run before UpdateFileName,
       // which reads FormId.
@@ -322,7 +324,7 @@ namespace RalbeRio.PurchaseTicket.UI {
 
       var handler = new PartnerDialogHandler();
       // The grid reloads only when the partner dialog reports a change.
-      if (handler.InvokeDialog(this, row.PartnerId, null, true) == RecResults.REFRESH) {
+      if (handler.InvokeDialog(this, row.PartnerId, null, true) == RecResults.Success) {
         RefillVatReturnTable();
       }
     }
@@ -411,27 +413,27 @@ namespace RalbeRio.PurchaseTicket.UI {
                 ++errorCount;
               }
 
-              // Rules that depend on the form. _2408 accepts either of the two identifiers. _2508
-              // and _2608 require the activity identifier. Older forms add no rule.
+              // Rules that depend on the form. PTSTD2408 accepts either of the two identifiers. PTSTD2508
+              // and PTSTD2608 require the activity identifier. Older forms add no rule.
               switch (Settings.FormId) {
-              case PurchaseTicketSellerTaxDeclarationId._2408:
+              case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2408:
                 if (row.IsOstermeloTevekenysegAzonositoNull() && row.IsCsaladiGazdasagAzonositoNull()) {
                   message.AppendLine("A NEBIH és OCSG mezők egyike kötelező.");
                   ++errorCount;
                 }
                 break;
-              case PurchaseTicketSellerTaxDeclarationId._2508:
-              case PurchaseTicketSellerTaxDeclarationId._2608:
+              case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2508:
+              case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2608:
                 if (row.IsOstermeloTevekenysegAzonositoNull()) {
                   message.AppendLine("A NEBIH tevékenység-azonosító kötelező.");
                   ++errorCount;
                 }
                 break;
-              case PurchaseTicketSellerTaxDeclarationId._2008:
-              case PurchaseTicketSellerTaxDeclarationId._2108:
-              case PurchaseTicketSellerTaxDeclarationId._2208:
-              case PurchaseTicketSellerTaxDeclarationId._2308:
-              case PurchaseTicketSellerTaxDeclarationId.NONE:
+              case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2008:
+              case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2108:
+              case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2208:
+              case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2308:
+              case (int)PurchaseTicketSellerTaxDeclarationId.Value.None:
               default:
                 break;
               }
@@ -495,20 +497,20 @@ namespace RalbeRio.PurchaseTicket.UI {
         }
 
         switch (exportFileAction) {
-        case ExportFileAction.Value.SAVE:
+        case ExportFileAction.Value.None:
           CMessageBox.Success(this);
           break;
-        case ExportFileAction.Value.OPEN_FOLDER:
+        case ExportFileAction.Value.OpenFolder:
           var path = Path.GetDirectoryName(exportFileName);
           BaseUtils.StartProcess(this, path, true);
           break;
-        case ExportFileAction.Value.OPEN_IN_ABEV:
+        case ExportFileAction.Value.OpenAbev:
           BaseUtils.StartABEVOpenXml(this, exportFileName, true);
           break;
-        case ExportFileAction.Value.IMPORT_IN_ABEV:
+        case ExportFileAction.Value.ImportAbev:
           BaseUtils.StartABEVImportXml(this, exportFileName, true);
           break;
-        case ExportFileAction.Value.SEND_REPLACE_CANCEL:
+        case ExportFileAction.Value.M2MSendDocument:
           await PerformSendDocumentAsync(taxDeclaration);
           break;
         default:
@@ -521,8 +523,8 @@ namespace RalbeRio.PurchaseTicket.UI {
     }
 
     private async Task PerformSendDocumentAsync(TaxDeclarationBase taxDeclaration) {
-      // Sending is only possible for a _2608 declaration while _2608 is still the selected form.
-      if (!(taxDeclaration is TaxDeclaration2608) || Settings.FormId != PurchaseTicketSellerTaxDeclarationId._2608) {
+      // Sending is only possible for a PTSTD2608 declaration while PTSTD2608 is still the selected form.
+      if (!(taxDeclaration is TaxDeclaration2608) || Settings.FormId != (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2608) {
         CMessageBox.UnderConstruction(this);
         return;
       }
@@ -550,16 +552,16 @@ namespace RalbeRio.PurchaseTicket.UI {
         // Any result already received is kept, and only its status and message are marked as
         // aborted.
         mSendDocumentResult = mSendDocumentResult ?? new OperationResultSendDocument();
-        mSendDocumentResult.Result = OperationResult.Value.ABORTED;
+        mSendDocumentResult.Result = OperationResult.Value.Aborted;
         mSendDocumentResult.Message = WaitBox.WaitMsgAborted;
       } catch (Exception ex) {
-        // Any other failure becomes a WARNING whose message holds the exception details, including
+        // Any other failure becomes Failed whose message holds the exception details, including
         // inner exceptions.
-        mSendDocumentResult = new OperationResultSendDocument() { Result = OperationResult.Value.WARNING, Message = ErrorLog.CreateDetails(ex, false, null, "InnerException:") };
+        mSendDocumentResult = new OperationResultSendDocument() { Result = OperationResult.Value.Failed, Message = ErrorLog.CreateDetails(ex, false, null, "InnerException:") };
       }
 
       // Returns true only when the send was aborted.
-      return mSendDocumentResult.Result == OperationResult.Value.ABORTED;
+      return mSendDocumentResult.Result == OperationResult.Value.Aborted;
     }
 
     private void ShowSendResult() {
@@ -569,7 +571,7 @@ namespace RalbeRio.PurchaseTicket.UI {
       }
 
       switch (mSendDocumentResult.Result) {
-      case OperationResult.Value.SUCCESS:
+      case OperationResult.Value.Success:
         var msg = DocumentErrorText.FormatSuccessMessage(String.IsNullOrEmpty(mSendDocumentResult.ArrivalNumber) ? LocalText.MsgInf2608Sent : string.Format(CultureInfo.CurrentCulture, LocalText.MsgInf2608SentWithArrivalNumber, mSendDocumentResult.ArrivalNumber), (IEnumerable<DocumentError>)mSendDocumentResult.Errors, (IEnumerable<AttachmentError>)mSendDocumentResult.AttachmentErrors);
         if (DocumentErrorText.HasErrors((IEnumerable<DocumentError>)mSendDocumentResult.Errors, (IEnumerable<AttachmentError>)mSendDocumentResult.AttachmentErrors)) {
           CMessageBox.Warning(this, msg);
@@ -577,13 +579,13 @@ namespace RalbeRio.PurchaseTicket.UI {
           CMessageBox.Info(this, msg);
         }
         break;
-      case OperationResult.Value.WARNING:
+      case OperationResult.Value.Failed:
         CMessageBox.Warning(this, mSendDocumentResult.Message);
         break;
-      case OperationResult.Value.ABORTED:
+      case OperationResult.Value.Aborted:
         CMessageBox.Info(this, OperationResult.Instance.Name(mSendDocumentResult.Result));
         break;
-      case OperationResult.Value.ERROR:
+      case OperationResult.Value.Error:
         CMessageBox.Failed(this, mSendDocumentResult.Message);
         break;
       }
@@ -649,22 +651,22 @@ namespace RalbeRio.PurchaseTicket.UI {
 
       TaxDeclarationBase taxDeclaration;
       switch (Settings.FormId) {
-      case PurchaseTicketSellerTaxDeclarationId._2008:
+      case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2008:
         taxDeclaration = PerformExport2008();
         break;
-      case PurchaseTicketSellerTaxDeclarationId._2108:
+      case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2108:
         taxDeclaration = PerformExport2108();
         break;
-      case PurchaseTicketSellerTaxDeclarationId._2408:
+      case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2408:
         taxDeclaration = PerformExport2408();
         break;
-      case PurchaseTicketSellerTaxDeclarationId._2508:
+      case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2508:
         taxDeclaration = PerformExport2508();
         break;
-      case PurchaseTicketSellerTaxDeclarationId._2608:
+      case (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2608:
         taxDeclaration = PerformExport2608();
         break;
-      default: // PurchaseTicketSellerTaxDeclarationId.NONE, PurchaseTicketSellerTaxDeclarationId._2208, PurchaseTicketSellerTaxDeclarationId._2308
+      default: // PurchaseTicketSellerTaxDeclarationId.Value.None, PTSTD2208, PTSTD2308
         CMessageBox.UnderConstruction(this);
         taxDeclaration = null;
         break;
@@ -1570,7 +1572,7 @@ namespace RalbeRio.PurchaseTicket.UI {
     /// </summary>
     private void ResetSettings() {
       Settings.TaxYearId = 0;
-      Settings.FormId = PurchaseTicketSellerTaxDeclarationId.NONE;
+      Settings.FormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.None;
       Settings.FromDate = default(DateTime?);
       Settings.ToDate = default(DateTime?);
     }
@@ -1634,7 +1636,7 @@ namespace RalbeRio.PurchaseTicket.UI {
 
       XmlElement root = xmlDoc.DocumentElement;
 
-      int taxFormId = PurchaseTicketSellerTaxDeclarationId.NONE;
+      int taxFormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.None;
       DateTime? fromDate = default(DateTime?);
       DateTime? toDate = default(DateTime?);
       var taxPayerVatNumber = VATNumberHU.ElectronicFormat(firmData.VATNumber);
@@ -1648,7 +1650,7 @@ namespace RalbeRio.PurchaseTicket.UI {
           if (!string.Equals(node.SelectSingleNode("ns:adozo/ns:adoszam", nsmgr)?.InnerText, taxPayerVatNumber)) {
             throw new Exception(LocalText.MsgWarFormVATNumber);
           }
-          taxFormId = PurchaseTicketSellerTaxDeclarationId._2008;
+          taxFormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2008;
           fromDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:tol", nsmgr)?.InnerText);
           toDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:ig", nsmgr)?.InnerText);
           break;
@@ -1656,7 +1658,7 @@ namespace RalbeRio.PurchaseTicket.UI {
           if (!string.Equals(node.SelectSingleNode("ns:adozo/ns:adoszam", nsmgr)?.InnerText, taxPayerVatNumber)) {
             throw new Exception(LocalText.MsgWarFormVATNumber);
           }
-          taxFormId = PurchaseTicketSellerTaxDeclarationId._2108;
+          taxFormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2108;
           fromDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:tol", nsmgr)?.InnerText);
           toDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:ig", nsmgr)?.InnerText);
           break;
@@ -1664,7 +1666,7 @@ namespace RalbeRio.PurchaseTicket.UI {
           if (!string.Equals(node.SelectSingleNode("ns:adozo/ns:adoszam", nsmgr)?.InnerText, taxPayerVatNumber)) {
             throw new Exception(LocalText.MsgWarFormVATNumber);
           }
-          taxFormId = PurchaseTicketSellerTaxDeclarationId._2408;
+          taxFormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2408;
           fromDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:tol", nsmgr)?.InnerText);
           toDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:ig", nsmgr)?.InnerText);
           break;
@@ -1672,7 +1674,7 @@ namespace RalbeRio.PurchaseTicket.UI {
           if (!string.Equals(node.SelectSingleNode("ns:adozo/ns:adoszam", nsmgr)?.InnerText, taxPayerVatNumber)) {
             throw new Exception(LocalText.MsgWarFormVATNumber);
           }
-          taxFormId = PurchaseTicketSellerTaxDeclarationId._2508;
+          taxFormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2508;
           fromDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:tol", nsmgr)?.InnerText);
           toDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:ig", nsmgr)?.InnerText);
           break;
@@ -1681,19 +1683,19 @@ namespace RalbeRio.PurchaseTicket.UI {
           if (!string.Equals(node.SelectSingleNode("ns:adozo/ns:adoszam", nsmgr)?.InnerText, taxPayerVatNumber)) {
             throw new Exception(LocalText.MsgWarFormVATNumber);
           }
-          taxFormId = PurchaseTicketSellerTaxDeclarationId._2608;
+          taxFormId = (int)PurchaseTicketSellerTaxDeclarationId.Value.PTSTD2608;
           fromDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:tol", nsmgr)?.InnerText);
           toDate = ParseDateString(node.SelectSingleNode("ns:idoszak/ns:ig", nsmgr)?.InnerText);
           break;
         }
 
         // The first recognized header form decides the form and period. Later ones are ignored.
-        if (taxFormId != PurchaseTicketSellerTaxDeclarationId.NONE) {
+        if (taxFormId != (int)PurchaseTicketSellerTaxDeclarationId.Value.None) {
           break;
         }
       }
 
-      if (taxFormId != PurchaseTicketSellerTaxDeclarationId.NONE) {
+      if (taxFormId != (int)PurchaseTicketSellerTaxDeclarationId.Value.None) {
         // The tax year is looked up from the start date. It stays 0 when no start date was parsed
         // or no year covers it.
         Settings.TaxYearId = 0;

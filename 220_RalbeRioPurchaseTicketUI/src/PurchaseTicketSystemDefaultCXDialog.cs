@@ -66,7 +66,7 @@ namespace RalbeRio.PurchaseTicket.UI
                 systemDefaultTableAdapter.Transaction = tran;
                 // The change log is written in the same transaction and before Update, while the
                 // rows still carry their pending states.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(ds.SystemDefault, TableType.PurchaseTicketSystemDefault, ContoUser.Id, conn, tran);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(ds.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, conn, tran);
                 this.systemDefaultTableAdapter.Update(ds.SystemDefault);
                 tran.Commit();
 
@@ -95,7 +95,7 @@ namespace RalbeRio.PurchaseTicket.UI
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.PurchaseTicketSystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
     }
 }

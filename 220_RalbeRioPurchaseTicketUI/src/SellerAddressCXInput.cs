@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -38,20 +39,20 @@ namespace RalbeRio.PurchaseTicket.UI
                                                 bool readOnly,
                                                 bool activeCountriesOnly = false)
         {
-            RecResults recResult = RecResults.DontCare;
+            RecResults recResult = RecResults.Initial;
             using (SellerAddressCXInput dialog =
                        new SellerAddressCXInput(dataSet, activeCountriesOnly) {ReadOnly = readOnly})
             {
                 switch (dialog.SafeShowDialog(owner))
                 {
                     case DialogResult.OK:
-                        recResult = RecResults.Added;
+                        recResult = RecResults.Success;
                         break;
                     case DialogResult.Abort:
                         recResult = RecResults.Changed;
                         break;
                     case DialogResult.Cancel:
-                        recResult = RecResults.NotChanged;
+                        recResult = RecResults.Cancelled;
                         break;
                     default:
                         break;

@@ -4,3 +4,5 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("RalbeRio.Link.UI")]
 // Part 101 (RalbeRio.Firm) opens this part's EmailStateCXDialog.
 [assembly: InternalsVisibleTo("RalbeRio.Firm")]
+// The tests open part 108's catalog dialog, which is built into this assembly.
+[assembly: InternalsVisibleTo("Tests")]

@@ -21,6 +21,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
+using BankItemTemplateDataSetTableAdapters = WelnoLix.Bank.BankItemTemplateDataSetTableAdapters;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.Bank
 {
 	internal class BankItemTemplateDialogCX : CXDialogBase
@@ -774,7 +776,7 @@ namespace WelnoLix.UI.Bank
             // 
             // splitContainer
             // 
-            this.splitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel2;
+            this.splitContainer.CollapsePanel = DevExpress.XtraEditors.SplitFixedPanel.Panel2;
             resources.ApplyResources(this.splitContainer, "splitContainer");
             this.splitContainer.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
             this.splitContainer.Name = "splitContainer";

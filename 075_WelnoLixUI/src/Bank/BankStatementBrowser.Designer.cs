@@ -103,7 +103,6 @@ namespace WelnoLix.UI.Bank
             this.baseToolTip.SetTitle(this.FilterPanel, resources.GetString("FilterPanel.Title"));
             this.baseToolTip.SetToolTip(this.FilterPanel, resources.GetString("FilterPanel.ToolTip"));
             this.baseToolTip.SetToolTipIconType(this.FilterPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("FilterPanel.ToolTipIconType"))));
-            this.FilterPanel.Controls.SetChildIndex(this.FilterLabel, 0);
             this.FilterPanel.Controls.SetChildIndex(this.browserTools, 0);
             // 
             // SelectPanel

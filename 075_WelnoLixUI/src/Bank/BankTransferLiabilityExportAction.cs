@@ -356,7 +356,7 @@ namespace WelnoLix.UI.Bank
 				mBankTransferFile.BankAccountCurrency = BankAccountCurrencyId;
 				mBankTransferFile.BankAccountOwner = BankAccountOwner;
 				
-				mBankTransferFile.Detail1LineType = BankTransferDetailLineType.Value.CompanyRegistrationNumber;
+				mBankTransferFile.Detail1LineType = BankTransferDetailLineType.Value.Text;
 				mBankTransferFile.Detail1LineText = mFirmData.VATNumber;
 				mBankTransferFile.Detail2LineType = BankTransferDetailLineType.Value.None;
 				mBankTransferFile.Detail2LineText = string.Empty;

@@ -84,7 +84,7 @@ namespace WelnoLix.UI.Bank
 			this.details3LineCombo.ValueMember = EnumDataSource.IdIntMember;
 			this.details3LineCombo.DisplayMember = EnumDataSource.NameMember;
 
-			this.details1LineCombo.SelectedValue = (int)BankTransferDetailLineType.Value.PartnerName;		
+			this.details1LineCombo.SelectedValue = (int)BankTransferDetailLineType.Value.Name;		
 			this.details2LineCombo.SelectedValue = (int)BankTransferDetailLineType.Value.None;		
 			this.details3LineCombo.SelectedValue =  (int)BankTransferDetailLineType.Value.None;	
 			this.shortNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;			
@@ -167,8 +167,8 @@ namespace WelnoLix.UI.Bank
 						// beforehand; the Selected flag and any typed CurrentAmount carry over to
 						// rows with the same Id and DueDate, and rows that are new after the
 						// reload start unselected.
-						BankTransferWageExportDataSet.LiabilitiesRow origRow = tmpTable.FindByIdDueDate(row.Id, row.DueDate);
-						if(origRow!=null)
+						BankTransferWageExportDataSet.LiabilitiesRow origRow = tmpTable.FindById(row.Id);
+						if(origRow!=null && origRow.DueDate == row.DueDate)
 						{
 							row.Selected = origRow.Selected;                                                        
                             if(origRow.IsCurrentAmountNull())
@@ -572,11 +572,11 @@ namespace WelnoLix.UI.Bank
 					detailsLineEdit.Value = string.Empty;
 					detailsLineEdit.Enabled = false;
 					break;
-				case BankTransferDetailLineType.Value.PartnerName:
+				case BankTransferDetailLineType.Value.Name:
 					detailsLineEdit.Value = string.Empty;
 					detailsLineEdit.Enabled = false;
 					break;
-				case BankTransferDetailLineType.Value.PartnerNameAndVoucherNo:
+				case BankTransferDetailLineType.Value.VoucherNum:
 					detailsLineEdit.Value = string.Empty;
 					detailsLineEdit.Enabled = false;
 					break;
@@ -809,7 +809,7 @@ namespace WelnoLix.UI.Bank
             this.bankAccountNumberLabel = new Jalsanex.Custom.CLabel();
             this.details1LineCombo = new Jalsanex.Custom.CComboBox();
             this.bankAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.bankTransferWageExportDataSet = new WelnoLix.UI.Bank.BankTransferWageExportDataSet();
+            this.bankTransferWageExportDataSet = new WelnoLix.BankTransferWageExportDataSet();
             this.details3LineEdit = new Jalsanex.Custom.TextEdit();
             this.details3LineCombo = new Jalsanex.Custom.CComboBox();
             this.details1LineLabel = new System.Windows.Forms.Label();
@@ -853,10 +853,10 @@ namespace WelnoLix.UI.Bank
             this.openBtn = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.selectAllBtn = new Jalsanex.Custom.SelectAllToolButton();
-            this.liabilitiesTableAdapter = new WelnoLix.UI.Bank.BankTransferWageExportDataSetTableAdapters.LiabilitiesTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.UI.Bank.BankTransferWageExportDataSetTableAdapters.TaxYearTableAdapter();
-            this.currencyTableAdapter = new WelnoLix.UI.Bank.BankTransferWageExportDataSetTableAdapters.CurrencyTableAdapter();
-            this.bankAccountTableAdapter = new WelnoLix.UI.Bank.BankTransferWageExportDataSetTableAdapters.BankAccountTableAdapter();
+            this.liabilitiesTableAdapter = new WelnoLix.BankTransferWageExportDataSetTableAdapters.LiabilitiesTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.BankTransferWageExportDataSetTableAdapters.TaxYearTableAdapter();
+            this.currencyTableAdapter = new WelnoLix.BankTransferWageExportDataSetTableAdapters.CurrencyTableAdapter();
+            this.bankAccountTableAdapter = new WelnoLix.BankTransferWageExportDataSetTableAdapters.BankAccountTableAdapter();
             this.sumAmountCheckBtn = new Jalsanex.Custom.CButton();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();

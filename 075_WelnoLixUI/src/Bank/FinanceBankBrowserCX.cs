@@ -366,7 +366,7 @@ namespace WelnoLix.UI.Bank
 			browserGrid.SuspendLayout();
 			try
 			{
-				using (new WaitOverlay(this, WaitBox.WaitMsgLoad, fast: false))
+				using (new WaitOverlay(this, WaitBox.WaitMsgLoad))
 				{
 					financeBankTableAdapter.Fill(financeBankBrowserDataSet.FinanceBank, browserGrid.CurrentTopCount, 42, Settings.FinanceBankFileId, VoucherNumFilterValue, 1, 2, Settings.FromVoucherDate, Settings.ToVoucherDate, Settings.FromOrdinalNumber, Settings.ToOrdinalNumber);
 					// Each row's warnings are rebuilt from scratch on every fill. The opening
@@ -570,7 +570,7 @@ namespace WelnoLix.UI.Bank
 			}
 			// Both the modify right on the file's data space and the voucher delete function right
 			// are required. Either one missing stops the delete before any confirmation is asked.
-			if (!ContoUser.HasModifyRight(FinanceUtils.GetFinanceFileDataSpaceName(FinanceUtils.GetFinanceFileId(TableType.FinanceBank, id).Value)) || !ContoUser.GetFuncRight("Finance.Voucher.Delete"))
+			if (!ContoUser.HasModifyRight(WelnoLix.Bank.FinanceBank.DataSpaceName(FinanceUtils.GetFinanceFileId(TableType.FinanceBank, id).Value)) || !ContoUser.GetFuncRight("Finance.Voucher.Delete"))
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -583,7 +583,7 @@ namespace WelnoLix.UI.Bank
 			RecResults result = RecResults.Initial;
 			try
 			{
-				using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, fast: false))
+				using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify))
 				{
 					using (new LocalOpen(Connection))
 					{

@@ -24,7 +24,7 @@ namespace WelnoLix.UI.Bank
 		/// Creates an item row from a bank item template when one matches the transaction's side,
 		/// type and details.
 		/// </summary>
-		private void ReconcileTemplatizedRow(int bankItemType, FinanceBankReconciliation bankReconciliation, FinanceBankDataSet.FinanceBankTransactionRow bankTransactionRow)
+		private void ReconcileTemplatizedRow(int bankItemType, WelnoLix.Bank.FinanceBankReconciliation bankReconciliation, FinanceBankDataSet.FinanceBankTransactionRow bankTransactionRow)
 		{
 			string details = string.Empty;
 			if (!bankTransactionRow.IsDetailsNull())
@@ -106,7 +106,7 @@ namespace WelnoLix.UI.Bank
 				return;
 			}
 
-			WelnoLix.Banking.PEKImportDataSet pekDataSet = null;
+			WelnoLix.PEKImportDataSet pekDataSet = null;
 			// Everything that is not a letter or digit is stripped from the terminal number before
 			// it goes to the import input dialog.
 			using (
@@ -132,7 +132,7 @@ namespace WelnoLix.UI.Bank
 				mWaitBox.Start(WaitBox.WaitCapProcess, true);
 
 
-				FinanceBankReconciliation bankReconciliation = new FinanceBankReconciliation(TaxYearId, base.Connection, null);
+				WelnoLix.Bank.FinanceBankReconciliation bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, base.Connection, null);
 
 				int rowCount = pekDataSet.PEKImport.Count;
 				int rowserial = 0;
@@ -206,7 +206,7 @@ namespace WelnoLix.UI.Bank
 						mWaitBox.Line = WaitBox.WaitMsgLoad;
 						mWaitBox.Start(WaitBox.WaitCapProcess, true);
 
-						FinanceBankReconciliation bankReconciliation = new FinanceBankReconciliation(TaxYearId, base.Connection, null);
+						WelnoLix.Bank.FinanceBankReconciliation bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, base.Connection, null);
 
 						int rowCount = documentInputCX.ImportDataSet.DirectDebitImport.Count;
 						int rowserial = 0;
@@ -241,7 +241,7 @@ namespace WelnoLix.UI.Bank
 				return;
 			}
 
-			WelnoLix.Banking.SimplePayImportDataSet simplepayDataSet = null;
+			WelnoLix.SimplePayImportDataSet simplepayDataSet = null;
 			using (
 				SimplePayImportInputCX documentInputCX = new Banking.SimplePayImportInputCX(RxNonAlNum.Replace(bankFileRow.NumberOnVPOS, string.Empty), TaxYearId, bankTransactionRow.CompletionDate, null))
 			{
@@ -265,7 +265,7 @@ namespace WelnoLix.UI.Bank
 				mWaitBox.Start(WaitBox.WaitCapProcess, true);
 
 				
-				FinanceBankReconciliation bankReconciliation = new FinanceBankReconciliation(TaxYearId, base.Connection, null);
+				WelnoLix.Bank.FinanceBankReconciliation bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, base.Connection, null);
 
 				int rowCount = simplepayDataSet.SimplePayImport.Count;
 				int rowserial = 0;
@@ -310,7 +310,7 @@ namespace WelnoLix.UI.Bank
 				return;
 			}
 
-			WelnoLix.Banking.VPOSImportDataSet voposDataSet = null;
+			WelnoLix.VPOSImportDataSet voposDataSet = null;
 
 			// A bank file without a bank software id is passed on as 0.
 			int bankSoftwareId = 0;
@@ -340,7 +340,7 @@ namespace WelnoLix.UI.Bank
 				mWaitBox.Line = WaitBox.WaitMsgLoad;
 				mWaitBox.Start(WaitBox.WaitCapProcess, true);
 
-				FinanceBankReconciliation bankReconciliation = new FinanceBankReconciliation(TaxYearId, base.Connection, null);
+				WelnoLix.Bank.FinanceBankReconciliation bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, base.Connection, null);
 
 				int rowCount = voposDataSet.VPOSImport.Count;
 				int rowserial = 0;
@@ -396,7 +396,7 @@ namespace WelnoLix.UI.Bank
 				mWaitBox.Line = WaitBox.WaitMsgLoad;
 				mWaitBox.Start(WaitBox.WaitCapProcess, true);
 
-				FinanceBankReconciliation bankReconciliation = new FinanceBankReconciliation(TaxYearId, base.Connection, null);
+				WelnoLix.Bank.FinanceBankReconciliation bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, base.Connection, null);
 
 				int rowCount = detstaDataSet.DETSTAImport.Count;
 				int rowserial = 0;
@@ -532,7 +532,7 @@ namespace WelnoLix.UI.Bank
 							mWaitBox.Line = WaitBox.WaitMsgLoad;
 							mWaitBox.Start(WaitBox.WaitCapProcess, true);
 
-							FinanceBankReconciliation bankReconciliation = new FinanceBankReconciliation(TaxYearId, base.Connection, null);
+							WelnoLix.Bank.FinanceBankReconciliation bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, base.Connection, null);
 
 							// The progress counters here are long, while the import loops use int.
 							long rowCount = browserHandler.SelectedIds.Length;
@@ -583,7 +583,7 @@ namespace WelnoLix.UI.Bank
 							mWaitBox.Line = WaitBox.WaitMsgLoad;
 							mWaitBox.Start(WaitBox.WaitCapProcess, true);
 
-							FinanceBankReconciliation bankReconciliation = new FinanceBankReconciliation(TaxYearId, base.Connection, null);
+							WelnoLix.Bank.FinanceBankReconciliation bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, base.Connection, null);
 
 							long rowCount = browserHandler.SelectedIds.Length;
 							long rowserial = 0;

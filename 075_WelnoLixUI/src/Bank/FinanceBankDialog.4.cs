@@ -475,7 +475,7 @@ WHERE
                 Debug.Assert(command.Connection != null);
                 using (new LocalOpen(command.Connection))
                 {
-                    FinanceBankReconciliation reconcilation = new FinanceBankReconciliation(TaxYearId, Connection, null);
+                    WelnoLix.Bank.FinanceBankReconciliation reconcilation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
 
                     foreach (FinanceBankDataSet.FinanceBankItemRow itemRow in notDecidedItems)
                     {
@@ -565,7 +565,7 @@ WHERE
                 Debug.Assert(command.Connection != null);
                 using (new LocalOpen(command.Connection))
                 {
-                    FinanceBankReconciliation reconcilation = new FinanceBankReconciliation(TaxYearId, Connection, null);
+                    WelnoLix.Bank.FinanceBankReconciliation reconcilation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
 
                     foreach (FinanceBankDataSet.FinanceBankItemRow itemRow in notDecidedItems)
                     {

@@ -74,7 +74,7 @@ namespace WelnoLix.UI.Bank
                 FinanceBankDataSet.FinanceBankTransactionRow newBankTransactionRow;
                 newBankTransactionRow = workDataSet.FinanceBankTransaction.NewFinanceBankTransactionRow();
                 newBankTransactionRow.TypeId = (int)transactionType;
-                newBankTransactionRow.Side = (int)BankItem.Side.Debit;
+                newBankTransactionRow.Side = BankTransactionSide.Debit;
                 newBankTransactionRow.Amount = banktransactionAmount;
                 newBankTransactionRow.CompletionDate = voucherDate;
                 // The number is the table's row count plus one, taken before the add, so the first
@@ -93,8 +93,8 @@ namespace WelnoLix.UI.Bank
                 // created below reference it. Its Id is read only after this add.
                 workDataSet.FinanceBankTransaction.AddFinanceBankTransactionRow(newBankTransactionRow);
 
-                FinanceBankReconciliation bankTransactionReconciliation;
-                bankTransactionReconciliation = new FinanceBankReconciliation(this.TaxYearId, this.Connection, null);
+                WelnoLix.Bank.FinanceBankReconciliation bankTransactionReconciliation;
+                bankTransactionReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(this.TaxYearId, this.Connection, null);
 
                 long itemCount = receivableIdentifiers.Count, currentItem = 0;
 
@@ -175,7 +175,7 @@ namespace WelnoLix.UI.Bank
                 FinanceBankDataSet.FinanceBankTransactionRow newBankTransactionRow;
                 newBankTransactionRow = workDataSet.FinanceBankTransaction.NewFinanceBankTransactionRow();
                 newBankTransactionRow.TypeId = (int)transactionType;
-                newBankTransactionRow.Side = (int)BankItem.Side.Credit;
+                newBankTransactionRow.Side = BankTransactionSide.Credit;
                 newBankTransactionRow.Amount = banktransactionAmount;
                 newBankTransactionRow.CompletionDate = voucherDate;
                 newBankTransactionRow.Number = (workDataSet.FinanceBankTransaction.Count + 1).ToString();
@@ -187,8 +187,8 @@ namespace WelnoLix.UI.Bank
 
                 workDataSet.FinanceBankTransaction.AddFinanceBankTransactionRow(newBankTransactionRow);
 
-                FinanceBankReconciliation bankTransactionReconciliation;
-                bankTransactionReconciliation = new FinanceBankReconciliation(this.TaxYearId, this.Connection, null);
+                WelnoLix.Bank.FinanceBankReconciliation bankTransactionReconciliation;
+                bankTransactionReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(this.TaxYearId, this.Connection, null);
 
                 long itemCount = prepaymentIdentifiers.Count, currentItem = 0;
 
@@ -259,7 +259,7 @@ namespace WelnoLix.UI.Bank
                 FinanceBankDataSet.FinanceBankTransactionRow newBankTransactionRow;
                 newBankTransactionRow = workDataSet.FinanceBankTransaction.NewFinanceBankTransactionRow();
                 newBankTransactionRow.TypeId = (int)transactionType;
-                newBankTransactionRow.Side = (int)BankItem.Side.Debit;
+                newBankTransactionRow.Side = BankTransactionSide.Debit;
                 newBankTransactionRow.Amount = banktransactionAmount;
                 newBankTransactionRow.CompletionDate = voucherDate;
                 newBankTransactionRow.Number = (workDataSet.FinanceBankTransaction.Count + 1).ToString();
@@ -271,8 +271,8 @@ namespace WelnoLix.UI.Bank
 
                 workDataSet.FinanceBankTransaction.AddFinanceBankTransactionRow(newBankTransactionRow);
 
-                FinanceBankReconciliation bankTransactionReconciliation;
-                bankTransactionReconciliation = new FinanceBankReconciliation(this.TaxYearId, this.Connection, null);
+                WelnoLix.Bank.FinanceBankReconciliation bankTransactionReconciliation;
+                bankTransactionReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(this.TaxYearId, this.Connection, null);
 
                 long itemCount = liabilityIdentifiers.Count, currentItem = 0;
 
@@ -332,8 +332,8 @@ namespace WelnoLix.UI.Bank
 
                 workDataSet.FinanceBankTransaction.AddFinanceBankTransactionRow(newBankTransactionRow);
 
-                FinanceBankReconciliation bankTransactionReconciliation;
-                bankTransactionReconciliation = new FinanceBankReconciliation(this.TaxYearId, this.Connection, null);
+                WelnoLix.Bank.FinanceBankReconciliation bankTransactionReconciliation;
+                bankTransactionReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(this.TaxYearId, this.Connection, null);
                 // Passing 0 here comes before the bank file row. The item created is tied to
                 // newBankTransactionRow.
                 int bankItemId = bankTransactionReconciliation.CreateTemplatizedItemRow(templateId, 0, bankFileRow, newBankTransactionRow);

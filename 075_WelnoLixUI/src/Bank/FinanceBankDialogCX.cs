@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using XAttachmentsControl = RalbeRio.Link.UI.XAttachmentsControl;
 #region
 

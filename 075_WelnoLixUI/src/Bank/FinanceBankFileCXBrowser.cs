@@ -434,7 +434,7 @@ namespace WelnoLix.UI.Bank
 			{
 				// The overlay is shown only when the window handle exists. A null handle inside
 				// using is allowed and simply skips disposal.
-				using (IOverlaySplashScreenHandle handle = IsHandleCreated == true ? SplashScreenManager.ShowOverlayForm(this, painter: new OverlayWindowCompositePainter(textPainter)) : null)
+				using (IOverlaySplashScreenHandle handle = IsHandleCreated == true ? SplashScreenManager.ShowOverlayForm(this, new OverlayWindowCompositePainter(textPainter)) : null)
 				{
 					result = PerformRecDelete(id, avatarId, textPainter, out warningMessage);
 				}

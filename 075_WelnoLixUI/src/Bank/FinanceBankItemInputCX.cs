@@ -25,6 +25,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
 
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.Bank
 {
     internal class FinanceBankItemInputCX : CXInputBase
@@ -314,7 +315,7 @@ namespace WelnoLix.UI.Bank
                 {
                     if (!BankTransactionRow.IsPartnerIdNull())
                     {
-                        result = BankTransactionRow.Side == -1 ? BankItemType.PayableAcquittanceId : BankItemType.ReceivableAcquittanceId;
+                        result = BankTransactionRow.Side == -1 ? BankItemType.PayableAcquittance : BankItemType.ReceivableAcquittance;
                     }
                 }
                 else
@@ -364,7 +365,7 @@ namespace WelnoLix.UI.Bank
         {
             decimal tNetAmount = BankItemRow.Amount;
             decimal tTaxAmount = 0;
-            if (BankItemRow.TypeId == BankItemType.TaxLiabilityId)
+            if (BankItemRow.TypeId == BankItemType.TaxRelated)
             {
                 decimal tBruttoAmount = BankItemRow.Amount;
                 int tTaxId = (BankItemRow.IsTaxIdNull()) ? 0 : BankItemRow.TaxId;
@@ -453,8 +454,8 @@ namespace WelnoLix.UI.Bank
             BankItemRow.Name = templateRow.Name;
             switch (BankItemRow.TypeId)
             {
-                case BankItemType.RegularId:
-                case BankItemType.TaxLiabilityId:
+                case BankItemType.NoAcquittance:
+                case BankItemType.TaxRelated:
                     if (!templateRow.IsPartnerIdNull()) BankItemRow.PartnerId = templateRow.PartnerId;
                     break;
             }
@@ -529,7 +530,7 @@ namespace WelnoLix.UI.Bank
 
             switch (BankItemRow.TypeId)
             {
-                case BankItemType.ReceivableAcquittanceId:
+                case BankItemType.ReceivableAcquittance:
                     Receivable.FinanceReceivableBrowserHandler frbh = new Receivable.FinanceReceivableBrowserHandler()
                     {
                         TaxYearId = BankFileRow.TaxYearId,
@@ -543,7 +544,7 @@ namespace WelnoLix.UI.Bank
                     if (frbh.ShowDialog(this) != DialogResult.OK) return;
                     // Only vouchers whose ledger is clear may be linked; anything else shows a
                     // warning and changes nothing on the row.
-                    if (frbh.CancellationState != FinanceCancellationState.LedgerIsClear)
+                    if (frbh.CancellationState != (int)FinanceUtils.CancellationState.NoCancellation)
                     {
                         CMessageBox.Warning(this, ContoMessageBox.WarningSelectDeleted);
                         return;
@@ -598,7 +599,7 @@ namespace WelnoLix.UI.Bank
                     financeBankItemBindingSource.ResetCurrentItem();
                     break;
 
-                case BankItemType.PayableAcquittanceId:
+                case BankItemType.PayableAcquittance:
                     Payable.FinancePayableBrowserHandler fpbh = new Payable.FinancePayableBrowserHandler()
                     {
                         TaxYearId = BankFileRow.TaxYearId,
@@ -610,7 +611,7 @@ namespace WelnoLix.UI.Bank
                     };
 
                     if (fpbh.ShowDialog(this) != DialogResult.OK) return;
-                    if (fpbh.CancellationState != FinanceCancellationState.LedgerIsClear)
+                    if (fpbh.CancellationState != (int)FinanceUtils.CancellationState.NoCancellation)
                     {
                         CMessageBox.Warning(this, ContoMessageBox.WarningSelectDeleted);
                         return;
@@ -658,7 +659,7 @@ namespace WelnoLix.UI.Bank
                 // voucher number nor the partner as a filter. The line gets no partner and no
                 // voucher number, and its account is resolved from the browser's account code in
                 // the row's tax year.
-                case BankItemType.LiabilityAcquittanceId:
+                case BankItemType.LiabilityAcquittance:
                     Liability.FinanceLiabilityBrowserHandler lbh = new Liability.FinanceLiabilityBrowserHandler();
                     lbh.Settings.TaxYearFilter = BankFileRow.TaxYearId;
                     lbh.Settings.TaxYearLocked = true;
@@ -708,7 +709,7 @@ namespace WelnoLix.UI.Bank
                     break;
                 // A prepayment line always ends with no partner, even though the partner was used
                 // to filter the browser.
-                case BankItemType.PrepaymentAcquittanceId:
+                case BankItemType.PrepaymentAcquittance:
                     PrepaymentBrowserHandler pbh = new PrepaymentBrowserHandler()
                     {
                         TaxYearId = BankFileRow.TaxYearId
@@ -718,7 +719,7 @@ namespace WelnoLix.UI.Bank
                     pbh.Settings.PartnerId = lookupPartnerId;
                     pbh.AutoFill = lookupPartnerId > 0;
                     if (pbh.ShowDialog(this) != DialogResult.OK) return;
-                    if (pbh.CancellationState != FinanceCancellationState.LedgerIsClear)
+                    if (pbh.CancellationState != (int)FinanceUtils.CancellationState.NoCancellation)
                     {
                         CMessageBox.Warning(this, ContoMessageBox.WarningSelectDeleted);
                         return;

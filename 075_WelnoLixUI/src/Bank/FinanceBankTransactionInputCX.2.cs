@@ -65,7 +65,7 @@ namespace WelnoLix.UI.Bank
                         BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
                         financeBankTransactionBindingSource.RaiseListChangedEvents = false;
                         financeBankItemBindingSource.RaiseListChangedEvents = false;
-                        var bankReconciliation = new FinanceBankReconciliation(TaxYearId, Connection, null);
+                        var bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
                         var numOfElements = fx.ImportDataSet.DirectDebitImport.Count;
                         var counter = 0;
                         foreach (var row in fx.ImportDataSet.DirectDebitImport)
@@ -135,7 +135,7 @@ namespace WelnoLix.UI.Bank
                     BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
                     financeBankTransactionBindingSource.RaiseListChangedEvents = false;
                     financeBankItemBindingSource.RaiseListChangedEvents = false;
-                    var bankReconciliation = new FinanceBankReconciliation(TaxYearId, Connection, null);
+                    var bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
                     var numOfElements = importDataSet.SimplePayImport.Count;
                     var counter = 0;
 
@@ -213,7 +213,7 @@ namespace WelnoLix.UI.Bank
                     BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
                     financeBankTransactionBindingSource.RaiseListChangedEvents = false;
                     financeBankItemBindingSource.RaiseListChangedEvents = false;
-                    var bankReconciliation = new FinanceBankReconciliation(TaxYearId, Connection, null);
+                    var bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
                     var numOfElements = importDataSet.VPOSImport.Count;
                     var counter = 0;
                     foreach (var row in importDataSet.VPOSImport)
@@ -284,7 +284,7 @@ namespace WelnoLix.UI.Bank
                     BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
                     financeBankTransactionBindingSource.RaiseListChangedEvents = false;
                     financeBankItemBindingSource.RaiseListChangedEvents = false;
-                    var bankReconciliation = new FinanceBankReconciliation(TaxYearId, Connection, null);
+                    var bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
                     var numOfElements = importDataSet.DETSTAImport.Count;
                     var counter = 0;
 
@@ -324,7 +324,7 @@ namespace WelnoLix.UI.Bank
             var type = BankTransactionType.Instance.FromInt(BankTransactionRow.TypeId);
             if (BankTransactionRow.Side == 1)
             {
-                if (type == BankTransactionType.Value.Etc)
+                if (type == BankTransactionType.Value.Other)
                 {
                     BrowseFinanceReceivables(partnerId);
                 }
@@ -335,7 +335,7 @@ namespace WelnoLix.UI.Bank
             }
             else if (BankTransactionRow.Side == -1)
             {
-                if (type == BankTransactionType.Value.Etc || type == BankTransactionType.Value.Slip)
+                if (type == BankTransactionType.Value.Other || type == BankTransactionType.Value.PostCheck)
                 {
                     BrowseFinancePayables(partnerId);
                 }
@@ -383,7 +383,7 @@ namespace WelnoLix.UI.Bank
                     BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
                     financeBankTransactionBindingSource.RaiseListChangedEvents = false;
                     financeBankItemBindingSource.RaiseListChangedEvents = false;
-                    var bankReconciliation = new FinanceBankReconciliation(TaxYearId, Connection, null);
+                    var bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
                     long numOfElements = browserHandler.SelectedIdentifiers.Count;
                     long counter = 0;
                     foreach (var identifier in browserHandler.SelectedIdentifiers)
@@ -445,7 +445,7 @@ namespace WelnoLix.UI.Bank
                     BindingSourceHelper.EndEditBinding(financeBankItemBindingSource);
                     financeBankTransactionBindingSource.RaiseListChangedEvents = false;
                     financeBankItemBindingSource.RaiseListChangedEvents = false;
-                    var bankReconciliation = new FinanceBankReconciliation(TaxYearId, Connection, null);
+                    var bankReconciliation = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
                     long numOfElements = browserHandler.SelectedIdentifiers.Count;
                     long counter = 0;
                     foreach (var identifier in browserHandler.SelectedIdentifiers)

@@ -185,8 +185,8 @@ namespace WelnoLix.UI.Bank
 				return;
 			}
 
-			// Only VPOS and SimplePay transactions have an item-level reconciliation. Off and
-			// Mixed get a type-mismatch warning, Normal silently does nothing, and unknown type
+			// Only VPOS and SimplePay transactions have an item-level reconciliation. Other and
+			// GroupTransfer get a type-mismatch warning, Transfer silently does nothing, and unknown type
 			// ids get an invalid-type warning.
 			BankTransactionType.Value transactionType = BankTransactionType.Instance.FromInt(BankTransactionRow.TypeId);
 
@@ -198,11 +198,11 @@ namespace WelnoLix.UI.Bank
 				case BankTransactionType.Value.SimplePay:
 					ReconcileNotDecidedSimplePayItems();
 					break;
-				case BankTransactionType.Value.Off:
-				case BankTransactionType.Value.Mixed:
+				case BankTransactionType.Value.Other:
+				case BankTransactionType.Value.GroupTransfer:
 					CMessageBox.Warning(this, LocalText.FinanceBankItemsNotDecidedReconciliation_TypeMismatch);
 					break;
-				case BankTransactionType.Value.Normal:
+				case BankTransactionType.Value.Transfer:
 					break;
 				default:
 					CMessageBox.Warning(this, LocalText.FinanceBankItemsImport_InvalidType);
@@ -216,7 +216,7 @@ namespace WelnoLix.UI.Bank
 			// NotDecided, e.g. "FinanceBankTransactionId = 17 AND TypeId = n".
 			string filter = string.Format("{0} = {1} AND {2} = {3}",
 				financeBankDataSet.FinanceBankItem.FinanceBankTransactionIdColumn.ColumnName, BankTransactionRow.Id,
-				financeBankDataSet.FinanceBankItem.TypeIdColumn.ColumnName, (int)FinanceBanksTypeEnum.NotDecided);
+				financeBankDataSet.FinanceBankItem.TypeIdColumn.ColumnName, BankItemType.NotDecided);
 			DataRow[] notDecidedItems = financeBankDataSet.FinanceBankItem.Select(filter, null, DataViewRowState.CurrentRows);
 
 			if (notDecidedItems.Length < 1)
@@ -282,7 +282,7 @@ namespace WelnoLix.UI.Bank
 				// updates instead of reopening it for every item.
 				using (new LocalOpen(command.Connection))
 				{
-					FinanceBankReconciliation finreco = new FinanceBankReconciliation(TaxYearId, Connection, null);
+					WelnoLix.Bank.FinanceBankReconciliation finreco = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
 
 					foreach (FinanceBankDataSet.FinanceBankItemRow bankItem in notDecidedItems.Cast<FinanceBankDataSet.FinanceBankItemRow>())
 					{
@@ -310,7 +310,7 @@ namespace WelnoLix.UI.Bank
 		{
 			string filter = string.Format("{0} = {1} AND {2} = {3}",
 				financeBankDataSet.FinanceBankItem.FinanceBankTransactionIdColumn.ColumnName, BankTransactionRow.Id,
-				financeBankDataSet.FinanceBankItem.TypeIdColumn.ColumnName, (int)FinanceBanksTypeEnum.NotDecided);
+				financeBankDataSet.FinanceBankItem.TypeIdColumn.ColumnName, BankItemType.NotDecided);
 			DataRow[] notDecidedItems = financeBankDataSet.FinanceBankItem.Select(filter, null, DataViewRowState.CurrentRows);
 
 			if (notDecidedItems.Length < 1)
@@ -367,7 +367,7 @@ namespace WelnoLix.UI.Bank
 
 				using (new LocalOpen(command.Connection))
 				{
-					FinanceBankReconciliation finreco = new FinanceBankReconciliation(TaxYearId, Connection, null);
+					WelnoLix.Bank.FinanceBankReconciliation finreco = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
 
 					foreach (FinanceBankDataSet.FinanceBankItemRow bankItem in notDecidedItems.Cast<FinanceBankDataSet.FinanceBankItemRow>())
 					{
@@ -415,7 +415,7 @@ namespace WelnoLix.UI.Bank
 
 			using (new WaitOverlay(this, LocalText.FinanceBankDialog_Reconciliation, false))
 			{
-				FinanceBankReconciliation finreco = new FinanceBankReconciliation(TaxYearId, Connection, null);
+				WelnoLix.Bank.FinanceBankReconciliation finreco = new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
 				// Uses the first file row of the data set as the statement file for the
 				// reconciliation.
 				FinanceBankDataSet.FinanceBankFileRow bankFileRow = financeBankDataSet.FinanceBankFile[0];

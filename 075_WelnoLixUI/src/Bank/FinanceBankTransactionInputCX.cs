@@ -21,6 +21,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Utils;
 using static WelnoLix.Bank.FinanceBankDataSet;
 
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.Bank
 {
     internal partial class FinanceBankTransactionInputCX : CXInputBase
@@ -381,7 +382,7 @@ namespace WelnoLix.UI.Bank
 
             switch (BankTransactionType.Instance.FromInt(BankTransactionRow.TypeId))
             {
-                case BankTransactionType.Value.PEK: PEKImport(); break;
+                case BankTransactionType.Value.PostCheck: PEKImport(); break;
                 case BankTransactionType.Value.VPOS: VPOSImport(); break;
                 case BankTransactionType.Value.GroupTransfer: GroupTransferImport(); break;
                 case BankTransactionType.Value.DirectDebit: DirectDebitImport(); break;
@@ -402,7 +403,7 @@ namespace WelnoLix.UI.Bank
                 return;
             }
 
-            WelnoLix.Banking.PEKImportDataSet importDataSet = null;
+            WelnoLix.PEKImportDataSet importDataSet = null;
 
             // Every non-alphanumeric character is stripped from the terminal number. For example
             // "12-34 56" becomes "123456".
@@ -436,12 +437,12 @@ namespace WelnoLix.UI.Bank
                     financeBankTransactionBindingSource.RaiseListChangedEvents = false;
                     financeBankItemBindingSource.RaiseListChangedEvents = false;
 
-                    FinanceBankReconciliation reconciliation =
-                        new FinanceBankReconciliation(TaxYearId, Connection, null);
+                    WelnoLix.Bank.FinanceBankReconciliation reconciliation =
+                        new WelnoLix.Bank.FinanceBankReconciliation(TaxYearId, Connection, null);
 
                     int count = importDataSet.PEKImport.Count;
                     int index = 0;
-                    foreach (WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow in importDataSet.PEKImport)
+                    foreach (WelnoLix.PEKImportDataSet.PEKImportRow importRow in importDataSet.PEKImport)
                     {
                         // Progress shows as the caption followed by a position, for example "...
                         // 3/10" for the third of ten rows.

@@ -179,7 +179,7 @@ END;";
     {
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PartnerBankAccountsDialogCX));
-      this.partnerBankAccountsDataSet = new WelnoLix.UI.Bank.PartnerBankAccountsDataSet();
+      this.partnerBankAccountsDataSet = new WelnoLix.PartnerBankAccountsDataSet();
       this.bankAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.colNumber = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colPartnerId = new DevExpress.XtraGrid.Columns.GridColumn();

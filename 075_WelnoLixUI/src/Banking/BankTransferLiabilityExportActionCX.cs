@@ -31,6 +31,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Jalsanex.Util;
 
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.Banking
 {
 	/// <summary>
@@ -79,13 +80,13 @@ namespace WelnoLix.UI.Banking
 		private DevExpress.XtraGrid.Columns.GridColumn colCurrencyId;
 		private DevExpress.XtraGrid.Columns.GridColumn colScheduledAmount;
 		private DevExpress.XtraGrid.Columns.GridColumn colCurrentAmount;
-		private WelnoLix.UI.Banking.BankTransferLiabilityExportDataSetTableAdapters.LiabilitiesTableAdapter liabilitiesTableAdapter;
+		private WelnoLix.BankTransferLiabilityExportDataSetTableAdapters.LiabilitiesTableAdapter liabilitiesTableAdapter;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
-		private WelnoLix.UI.Banking.BankTransferLiabilityExportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private WelnoLix.BankTransferLiabilityExportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private System.Windows.Forms.BindingSource currencyBindingSource;
-		private WelnoLix.UI.Banking.BankTransferLiabilityExportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+		private WelnoLix.BankTransferLiabilityExportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
 		private System.Windows.Forms.BindingSource bankAccountBindingSource;
-		private WelnoLix.UI.Banking.BankTransferLiabilityExportDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
+		private WelnoLix.BankTransferLiabilityExportDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
 		private Jalsanex.Custom.XInputBrowser totalsBrowser;
 		private DevExpress.XtraGrid.Views.Grid.GridView totalsMainGridView;
 		private Jalsanex.Custom.CButton refreshBtn;
@@ -951,11 +952,11 @@ namespace WelnoLix.UI.Banking
 				mBankTransferFile.BankAccountOwner = BankAccountOwner;
 
 				// Setup generic detail line entries
-				mBankTransferFile.Detail1LineType = BankTransferDetailLineType.Value.AdoAzonosito;
+				mBankTransferFile.Detail1LineType = BankTransferDetailLineType.Value.Text;
 				mBankTransferFile.Detail1LineText = mFirmData.VATNumber;
-				mBankTransferFile.Detail2LineType = BankTransferDetailLineType.Value.Szoveges;
+				mBankTransferFile.Detail2LineType = BankTransferDetailLineType.Value.Text;
 				mBankTransferFile.Detail2LineText = string.Empty;
-				mBankTransferFile.Detail3LineType = BankTransferDetailLineType.Value.Szoveges;
+				mBankTransferFile.Detail3LineType = BankTransferDetailLineType.Value.Text;
 				mBankTransferFile.Detail3LineText = string.Empty;
 
 				// > Detail
@@ -1138,7 +1139,7 @@ namespace WelnoLix.UI.Banking
 			completionDateEdit = new Jalsanex.Custom.XCDateEdit();
 			bankAccountCombo = new Jalsanex.Custom.XCLookUpEdit();
 			bankAccountBindingSource = new System.Windows.Forms.BindingSource(components);
-			bankTransferLiabilityExportDataSet = new WelnoLix.UI.Banking.BankTransferLiabilityExportDataSet();
+			bankTransferLiabilityExportDataSet = new WelnoLix.BankTransferLiabilityExportDataSet();
 			taxYearCombo = new Jalsanex.Custom.XCLookUpEdit();
 			taxYearBindingSource = new System.Windows.Forms.BindingSource(components);
 			dueDateEdit = new Jalsanex.Custom.XCDateEdit();
@@ -1175,10 +1176,10 @@ namespace WelnoLix.UI.Banking
 			colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
 			colOrdinalNumberEdit = new Jalsanex.Custom.RepositoryItemXCIntegerEdit();
 			resultsToolsBarDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();
-			liabilitiesTableAdapter = new WelnoLix.UI.Banking.BankTransferLiabilityExportDataSetTableAdapters.LiabilitiesTableAdapter();
-			taxYearTableAdapter = new WelnoLix.UI.Banking.BankTransferLiabilityExportDataSetTableAdapters.TaxYearTableAdapter();
-			currencyTableAdapter = new WelnoLix.UI.Banking.BankTransferLiabilityExportDataSetTableAdapters.CurrencyTableAdapter();
-			bankAccountTableAdapter = new WelnoLix.UI.Banking.BankTransferLiabilityExportDataSetTableAdapters.BankAccountTableAdapter();
+			liabilitiesTableAdapter = new WelnoLix.BankTransferLiabilityExportDataSetTableAdapters.LiabilitiesTableAdapter();
+			taxYearTableAdapter = new WelnoLix.BankTransferLiabilityExportDataSetTableAdapters.TaxYearTableAdapter();
+			currencyTableAdapter = new WelnoLix.BankTransferLiabilityExportDataSetTableAdapters.CurrencyTableAdapter();
+			bankAccountTableAdapter = new WelnoLix.BankTransferLiabilityExportDataSetTableAdapters.BankAccountTableAdapter();
 			resultsBarManager = new Jalsanex.Custom.XBrowserBarManager(components);
 			resultsToolsBar = new DevExpress.XtraBars.Bar();
 			selectionToolBar = new DevExpress.XtraBars.Bar();
@@ -1302,7 +1303,7 @@ namespace WelnoLix.UI.Banking
 			// 
 			// mainSplitContainer
 			// 
-			mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel1;
+			mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitFixedPanel.Panel1;
 			resources.ApplyResources(mainSplitContainer, "mainSplitContainer");
 			mainSplitContainer.Horizontal = false;
 			mainSplitContainer.Name = "mainSplitContainer";

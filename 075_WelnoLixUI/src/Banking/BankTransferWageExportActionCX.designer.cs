@@ -74,7 +74,7 @@ namespace WelnoLix.UI.Banking
 			this.completionDateEdit = new Jalsanex.Custom.XCDateEdit();
 			this.bankAccountCombo = new Jalsanex.Custom.XCLookUpEdit();
 			this.bankAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.bankTransferWageExportDataSet = new WelnoLix.UI.Banking.BankTransferWageExportDataSet();
+			this.bankTransferWageExportDataSet = new WelnoLix.BankTransferWageExportDataSet();
 			this.taxYearCombo = new Jalsanex.Custom.XCLookUpEdit();
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.dueDateEdit = new Jalsanex.Custom.XCDateEdit();
@@ -124,10 +124,10 @@ namespace WelnoLix.UI.Banking
 			this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colOrdinalNumberEdit = new Jalsanex.Custom.RepositoryItemXCIntegerEdit();
 			this.resultsToolsBarDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();
-			this.liabilitiesTableAdapter = new WelnoLix.UI.Banking.BankTransferWageExportDataSetTableAdapters.LiabilitiesTableAdapter();
-			this.taxYearTableAdapter = new WelnoLix.UI.Banking.BankTransferWageExportDataSetTableAdapters.TaxYearTableAdapter();
-			this.currencyTableAdapter = new WelnoLix.UI.Banking.BankTransferWageExportDataSetTableAdapters.CurrencyTableAdapter();
-			this.bankAccountTableAdapter = new WelnoLix.UI.Banking.BankTransferWageExportDataSetTableAdapters.BankAccountTableAdapter();
+			this.liabilitiesTableAdapter = new WelnoLix.BankTransferWageExportDataSetTableAdapters.LiabilitiesTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.BankTransferWageExportDataSetTableAdapters.TaxYearTableAdapter();
+			this.currencyTableAdapter = new WelnoLix.BankTransferWageExportDataSetTableAdapters.CurrencyTableAdapter();
+			this.bankAccountTableAdapter = new WelnoLix.BankTransferWageExportDataSetTableAdapters.BankAccountTableAdapter();
 			this.resultsBarManager = new Jalsanex.Custom.XBrowserBarManager(this.components);
 			this.resultsToolsBar = new DevExpress.XtraBars.Bar();
 			this.selectionToolBar = new DevExpress.XtraBars.Bar();
@@ -262,7 +262,7 @@ namespace WelnoLix.UI.Banking
 			// 
 			// mainSplitContainer
 			// 
-			this.mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel1;
+			this.mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitFixedPanel.Panel1;
 			resources.ApplyResources(this.mainSplitContainer, "mainSplitContainer");
 			this.mainSplitContainer.Horizontal = false;
 			this.mainSplitContainer.Name = "mainSplitContainer";

@@ -39,7 +39,7 @@ namespace WelnoLix.UI.Banking
 			this.fileGroup = new System.Windows.Forms.GroupBox();
 			this.fileSelectGrid = new Jalsanex.Custom.MultiSelectGrid();
 			this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.directDebitExportDataSet = new WelnoLix.UI.Banking.DirectDebitExportDataSet();
+			this.directDebitExportDataSet = new WelnoLix.DirectDebitExportDataSet();
 			this.filterGroup = new System.Windows.Forms.GroupBox();
 			this.taxYearCombo = new Jalsanex.Custom.CComboBox();
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -68,10 +68,10 @@ namespace WelnoLix.UI.Banking
 			this.receivablesBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.browserSepPanel = new System.Windows.Forms.Panel();
 			this.browserTools = new Jalsanex.Custom.BrowserToolStrip();
-			this.receivablesTableAdapter = new WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.ReceivablesTableAdapter();
-			this.financeReceivableFileTableAdapter = new WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.FinanceReceivableFileTableAdapter();
-			this.originatorTableAdapter = new WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.OriginatorTableAdapter();
-			this.taxYearTableAdapter = new WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.TaxYearTableAdapter();
+			this.receivablesTableAdapter = new WelnoLix.DirectDebitExportDataSetTableAdapters.ReceivablesTableAdapter();
+			this.financeReceivableFileTableAdapter = new WelnoLix.DirectDebitExportDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+			this.originatorTableAdapter = new WelnoLix.DirectDebitExportDataSetTableAdapters.OriginatorTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.DirectDebitExportDataSetTableAdapters.TaxYearTableAdapter();
 			this.FunctionPanel.SuspendLayout();
 			this.DataPanel.SuspendLayout();
 			this.ButtonsPanel.SuspendLayout();

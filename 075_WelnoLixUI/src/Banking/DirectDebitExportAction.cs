@@ -15,7 +15,7 @@ using Jalsanex.Custom;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.UI.Receivable;
-using WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters;
+using WelnoLix.DirectDebitExportDataSetTableAdapters;
 
 namespace WelnoLix.UI.Banking
 {
@@ -74,7 +74,7 @@ namespace WelnoLix.UI.Banking
 			}
 
 			int originatorId = (int)originatorCombo.SelectedValue;
-			DateTime dueDate = dueDateEdit.Value;
+			DateTime dueDate = (DateTime)dueDateEdit.Value;
 
 			try
 			{
@@ -230,7 +230,7 @@ namespace WelnoLix.UI.Banking
 
 			DateTime? completionDate = null;
 			if (!completionDateEdit.DataField.IsNull)
-				completionDate = completionDateEdit.Value;
+				completionDate = (DateTime)completionDateEdit.Value;
 
 			foreach (DirectDebitExportDataSet.ReceivablesRow row in directDebitExportDataSet.Receivables)
 			{
@@ -271,7 +271,7 @@ namespace WelnoLix.UI.Banking
 
 			string fileName = string.Empty;
 			if (!fileNameEdit.DataField.IsNull) 
-				fileName = fileNameEdit.Value;
+				fileName = (string)fileNameEdit.Value;
 
 			if (File.Exists(fileName)
 				&& CMessageBox.Show(this
@@ -314,9 +314,9 @@ namespace WelnoLix.UI.Banking
 
 		private void PerformAction(string fileName)
 		{
-			DateTime messageDate = messageDateEdit.Value;
+			DateTime messageDate = (DateTime)messageDateEdit.Value;
 
-			int messageNum = messageNumEdit.Value;
+			int messageNum = (int)messageNumEdit.Value;
 			// The message number is written as 4 digits, and values below 1 are raised to 1.
 			if (messageNum < 1) messageNum = 1;
 
@@ -339,7 +339,7 @@ namespace WelnoLix.UI.Banking
 
 			DateTime? completionDate = null;
 			if (!completionDateEdit.DataField.IsNull)
-				completionDate = completionDateEdit.Value;
+				completionDate = (DateTime)completionDateEdit.Value;
 
 			SqlConnection con = Connection;
 			con.Open();
@@ -462,7 +462,7 @@ namespace WelnoLix.UI.Banking
 			{
 				if (!fileNameEdit.DataField.IsNull)
 				{
-					string iDir = Path.GetDirectoryName(fileNameEdit.Value);
+					string iDir = Path.GetDirectoryName((string)fileNameEdit.Value);
 					if (!String.IsNullOrEmpty(iDir)) sfDialog.InitialDirectory = iDir;
 				}
 				sfDialog.Filter = LocalText.DirectDebit + "|*.txt|" + FileNameManager.FileFilterAllFiles;

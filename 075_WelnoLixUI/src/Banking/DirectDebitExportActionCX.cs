@@ -27,6 +27,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.Banking
 {
     /// <summary>Direct debit export action form.</summary>
@@ -719,21 +720,21 @@ namespace WelnoLix.UI.Banking
         private System.ComponentModel.IContainer components = null;
 
         private BindingSource financeReceivableFileBindingSource;
-        private WelnoLix.UI.Banking.DirectDebitExportDataSet directDebitExportDataSet;
+        private WelnoLix.DirectDebitExportDataSet directDebitExportDataSet;
         private BindingSource taxYearBindingSource;
         private BindingSource originatorBindingSource;
         private BindingSource receivablesBindingSource;
 
-        private WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.ReceivablesTableAdapter
+        private WelnoLix.DirectDebitExportDataSetTableAdapters.ReceivablesTableAdapter
             receivablesTableAdapter;
 
-        private WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.FinanceReceivableFileTableAdapter
+        private WelnoLix.DirectDebitExportDataSetTableAdapters.FinanceReceivableFileTableAdapter
             financeReceivableFileTableAdapter;
 
-        private WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.OriginatorTableAdapter
+        private WelnoLix.DirectDebitExportDataSetTableAdapters.OriginatorTableAdapter
             originatorTableAdapter;
 
-        private WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.TaxYearTableAdapter
+        private WelnoLix.DirectDebitExportDataSetTableAdapters.TaxYearTableAdapter
             taxYearTableAdapter;
 
         private LayoutControl layoutControl;
@@ -792,14 +793,14 @@ namespace WelnoLix.UI.Banking
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DirectDebitExportActionCX));
             this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.directDebitExportDataSet = new WelnoLix.UI.Banking.DirectDebitExportDataSet();
+            this.directDebitExportDataSet = new WelnoLix.DirectDebitExportDataSet();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.originatorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.receivablesBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.receivablesTableAdapter = new WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.ReceivablesTableAdapter();
-            this.financeReceivableFileTableAdapter = new WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.FinanceReceivableFileTableAdapter();
-            this.originatorTableAdapter = new WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.OriginatorTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.UI.Banking.DirectDebitExportDataSetTableAdapters.TaxYearTableAdapter();
+            this.receivablesTableAdapter = new WelnoLix.DirectDebitExportDataSetTableAdapters.ReceivablesTableAdapter();
+            this.financeReceivableFileTableAdapter = new WelnoLix.DirectDebitExportDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+            this.originatorTableAdapter = new WelnoLix.DirectDebitExportDataSetTableAdapters.OriginatorTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.DirectDebitExportDataSetTableAdapters.TaxYearTableAdapter();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.completionDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.directDebitExportActionSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);

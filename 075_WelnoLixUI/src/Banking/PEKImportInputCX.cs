@@ -28,7 +28,7 @@ namespace WelnoLix.UI.Banking
 		private System.ComponentModel.IContainer components;
 		private Jalsanex.Custom.XBrowserGrid itemBrowser;
 		private DevExpress.XtraGrid.Views.Grid.GridView itemMainGridView;
-		private WelnoLix.Banking.PEKImportDataSet pEKImportDataSet;
+		private WelnoLix.PEKImportDataSet pEKImportDataSet;
 		private System.Windows.Forms.BindingSource pEKImportBindingSource;
 		private DevExpress.XtraGrid.Columns.GridColumn colOrdinalNumber;
 		private DevExpress.XtraGrid.Columns.GridColumn colAmount;
@@ -70,7 +70,7 @@ namespace WelnoLix.UI.Banking
 		public int		TaxYearId { get; private set; }
 
 		public BankingAddon.PEKFile					ImportFile { get; private set; }
-		public WelnoLix.Banking.PEKImportDataSet	ImportDataSet { get { return this.pEKImportDataSet; } }
+		public WelnoLix.PEKImportDataSet	ImportDataSet { get { return this.pEKImportDataSet; } }
 		
 		public PEKImportInputCX(string bankAccount, int taxYearId, string fileName = null)
 		{
@@ -92,9 +92,9 @@ namespace WelnoLix.UI.Banking
 			DateTime? buildDate = BankingAddon.BankingAddonLoader.AddonLoader?.BuildDate;
 			this.addonBuildDateLabel.Text = buildDate == null ? null : String.Format(global::Jalsanex.Util.AddonLoader.AddonBuildDate, buildDate);
 			
-			this.colTypeIdEdit.DataSource	 = RalbeRio.Util.PayerId.NamesBindingSource;
-			this.colTypeIdEdit.ValueMember   = RalbeRio.Util.PayerId.ValueMember;
-			this.colTypeIdEdit.DisplayMember = RalbeRio.Util.PayerId.DisplayMember;
+			this.colTypeIdEdit.DataSource	 = Jalsanex.Util.PayerId.NamesBindingSource;
+			this.colTypeIdEdit.ValueMember   = Jalsanex.Util.PayerId.ValueMember;
+			this.colTypeIdEdit.DisplayMember = Jalsanex.Util.PayerId.DisplayMember;
 			
 			this.bankAccountLabel.Text = this.BankAccount;
 			this.fileNameEdit.EditValue = this.FileName;
@@ -117,7 +117,7 @@ namespace WelnoLix.UI.Banking
 
 					// Validation errors do not stop the form. The first row with errors is
 					// selected and the exception blocks acceptance.
-					foreach (WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
+					foreach (WelnoLix.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
 					{
 						if (importRow.HasErrors)
 						{
@@ -227,7 +227,7 @@ namespace WelnoLix.UI.Banking
 			int ordinalNumber = 0;
 			foreach (BankingAddon.PEKTransaction transaction in this.ImportFile.Transactions)
 			{
-				WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow  = this.pEKImportDataSet.PEKImport.NewPEKImportRow();
+				WelnoLix.PEKImportDataSet.PEKImportRow importRow  = this.pEKImportDataSet.PEKImport.NewPEKImportRow();
 				importRow.OrdinalNumber  = ++ordinalNumber;
 				if (waitOverlay != null)
 				{
@@ -283,7 +283,7 @@ namespace WelnoLix.UI.Banking
 				{
 					// Rows keep their lookup results across passes. Fields are written only on a
 					// hit, so a row that no longer matches keeps the ids it was given earlier.
-					foreach (WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
+					foreach (WelnoLix.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
 					{
 						if (waitOverlay != null)
 						{
@@ -491,7 +491,7 @@ namespace WelnoLix.UI.Banking
 								var payerId = line.Split(separator)[0];
 								var voucherNum = line.Split(separator)[1];
 
-								WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow =
+								WelnoLix.PEKImportDataSet.PEKImportRow importRow =
 									this.pEKImportDataSet.PEKImport.AsEnumerable().FirstOrDefault(x => x.Identifier == payerId);
 								if (importRow != null)
 								{
@@ -511,7 +511,7 @@ namespace WelnoLix.UI.Banking
 							this.ValidateImport(waitOverlay);
 						}
 
-						foreach (WelnoLix.Banking.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
+						foreach (WelnoLix.PEKImportDataSet.PEKImportRow importRow in this.pEKImportDataSet.PEKImport)
 						{
 							if (importRow.HasErrors)
 							{
@@ -586,7 +586,7 @@ namespace WelnoLix.UI.Banking
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PEKImportInputCX));
 			this.itemBrowser = new Jalsanex.Custom.XBrowserGrid();
 			this.pEKImportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.pEKImportDataSet = new WelnoLix.Banking.PEKImportDataSet();
+			this.pEKImportDataSet = new WelnoLix.PEKImportDataSet();
 			this.itemMainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
 			this.colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();

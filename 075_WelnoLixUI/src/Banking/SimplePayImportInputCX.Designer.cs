@@ -62,7 +62,7 @@ namespace WelnoLix.UI.Banking
       this.logoLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
       this.itemBrowser = new Jalsanex.Custom.XBrowserGrid();
       this.simplePayImportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.simplePayImportDataSet = new WelnoLix.Banking.SimplePayImportDataSet();
+      this.simplePayImportDataSet = new WelnoLix.SimplePayImportDataSet();
       this.itemMainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
       this.colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colFulfilmentDate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -541,7 +541,7 @@ namespace WelnoLix.UI.Banking
     private DevExpress.XtraGrid.Columns.GridColumn colNumber;
     private DevExpress.XtraGrid.Columns.GridColumn colReference;
     private System.Windows.Forms.BindingSource simplePayImportBindingSource;
-    private WelnoLix.Banking.SimplePayImportDataSet simplePayImportDataSet;
+    private WelnoLix.SimplePayImportDataSet simplePayImportDataSet;
     private DevExpress.XtraGrid.Columns.GridColumn colVoucherNum;
     private DevExpress.XtraGrid.Columns.GridColumn colOrdinalNumber;
     private DevExpress.XtraGrid.Columns.GridColumn colFulfilmentDate;

@@ -62,7 +62,7 @@ namespace WelnoLix.UI.Banking
       }
 
       BankStatement.Error errorState = Statement.ErrorState;
-      if (errorState != BankStatement.Error.None)
+      if (errorState != BankStatement.Error.NoError)
       {
         throw new InvalidValueException(GetErrorStateMessage(errorState));
       }
@@ -313,7 +313,7 @@ namespace WelnoLix.UI.Banking
 
       // Balances and transactions are only displayed for a consistent statement. For a faulty
       // statement, Statement is still set, and OnValidate rejects it.
-      if (errorState == BankStatement.Error.None)
+      if (errorState == BankStatement.Error.NoError)
       {
         ordinalNumberLabel.Text = Statement.OrdinalNumber.ToString();
         voucherNumLabel.Text = Statement.VoucherNum;

@@ -43,7 +43,7 @@ namespace WelnoLix.UI.Banking
 		private DevExpress.XtraGrid.Columns.GridColumn colNumber;
 		private DevExpress.XtraGrid.Columns.GridColumn colReference;
 		private BindingSource vPOSImportBindingSource;
-		private WelnoLix.Banking.VPOSImportDataSet vPOSImportDataSet;
+		private WelnoLix.VPOSImportDataSet vPOSImportDataSet;
 		private DevExpress.XtraGrid.Columns.GridColumn colVoucherNum;
 		private DevExpress.XtraGrid.Columns.GridColumn colOrdinalNumber;
 		private XCLabelControl addonBuildDateLabel;
@@ -56,7 +56,7 @@ namespace WelnoLix.UI.Banking
 		public string FileName { get; private set; }
 		public int TaxYearId { get; private set; }
 		public VPOSTransactionFile TransactionFile { get; private set; }
-		public WelnoLix.Banking.VPOSImportDataSet ImportDataSet { get { return vPOSImportDataSet; } }
+		public WelnoLix.VPOSImportDataSet ImportDataSet { get { return vPOSImportDataSet; } }
 		#endregion
 
 		#region Fields
@@ -108,7 +108,7 @@ namespace WelnoLix.UI.Banking
 			try
 			{
 				ValidateImport(waitOverlay);
-				foreach (WelnoLix.Banking.VPOSImportDataSet.VPOSImportRow row in vPOSImportDataSet.VPOSImport)
+				foreach (WelnoLix.VPOSImportDataSet.VPOSImportRow row in vPOSImportDataSet.VPOSImport)
 					if (row.HasErrors)
 					{
 						// Focus moves to the first row in error before the throw, so the grid
@@ -203,7 +203,7 @@ namespace WelnoLix.UI.Banking
 			int ordinalNumber = 0;
 			foreach (VPOSTransaction vPOSTransaction in TransactionFile.Transactions)
 			{
-				WelnoLix.Banking.VPOSImportDataSet.VPOSImportRow row = vPOSImportDataSet.VPOSImport.NewVPOSImportRow();
+				WelnoLix.VPOSImportDataSet.VPOSImportRow row = vPOSImportDataSet.VPOSImport.NewVPOSImportRow();
 				// One-based ordinals drive the grid's sort order and the row lookup in OnValidate.
 				// For three transactions they are 1, 2 and 3.
 				row.OrdinalNumber = ++ordinalNumber;
@@ -292,7 +292,7 @@ WHERE
 				SqlParameter prmReference = cmdSelectFinanceReceivableVPOS.Parameters.Add(new SqlParameter("@Reference", System.Data.SqlDbType.NVarChar));
 				using (new LocalOpen(cmdSelectFinanceReceivableVPOS.Connection))
 				{
-					foreach (WelnoLix.Banking.VPOSImportDataSet.VPOSImportRow row in vPOSImportDataSet.VPOSImport)
+					foreach (WelnoLix.VPOSImportDataSet.VPOSImportRow row in vPOSImportDataSet.VPOSImport)
 					{
 						if (waitOverlay != null)
 							waitOverlay.Text = string.Format("{0}{1}{2}: {3}", fixedWaitOverlayText, Environment.NewLine, LocalText.WaitProcessCounter, row.OrdinalNumber);
@@ -351,7 +351,7 @@ WHERE
 					LoadFile();
 					break;
 
-				case ButtonPredefines.OpenFile:
+				case ButtonPredefines.Ellipsis:
 
 					// Opens/Searches a file
 					ShowOpenFileDialog();
@@ -422,7 +422,7 @@ WHERE
 			this.completionDateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.transactionBrowser = new XBrowserGrid();
 			this.vPOSImportBindingSource = new BindingSource(this.components);
-			this.vPOSImportDataSet = new WelnoLix.Banking.VPOSImportDataSet();
+			this.vPOSImportDataSet = new WelnoLix.VPOSImportDataSet();
 			this.transactionMainGridView = new GridView();
 			this.colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colCompletionDate = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -238,7 +238,7 @@ namespace WelnoLix.UI.Cash
     private void PrintingVoucher(int CashId, string CashVoucher, SqlConnection workConnection, SqlTransaction workTransaction)
     {
       FinanceCash aFinanceCash = new FinanceCash(CashId, workConnection, workTransaction);
-      aFinanceCash.FinanlzeIt();
+      aFinanceCash.FinalizeIt();
 
       // Rate recalculation runs only when the cash file's CurrencyEvaluationMode is not 3, the
       // file is not Disordered, and the voucher type is 1 or 2. It comes after finalizing and

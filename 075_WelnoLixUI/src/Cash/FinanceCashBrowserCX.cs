@@ -460,7 +460,7 @@ namespace WelnoLix.UI.Cash
 
             // Both checks are needed: modify right on this particular cash book, keyed as "object
             // type.cash book id", plus the general voucher-delete function right.
-            if (!ContoUser.HasModifyRight(String.Format("{0}.{1}", (int)ContoObjects.FinanceCashFile, FinanceCashFileId)) || !rightDeleteByCommand)
+            if (!ContoUser.HasModifyRight(String.Format("{0}.{1}", (int)RalbeRio.Data.TableType.FinanceCashFile, FinanceCashFileId)) || !rightDeleteByCommand)
             {
                 CMessageBox.NoRights(this);
                 return;

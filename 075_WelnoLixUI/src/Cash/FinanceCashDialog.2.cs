@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.ChangeLog;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -19,7 +20,7 @@ using ClosedXML.Excel;
 using RalbeRio.Util;
 using RalbeRio.Report;
 using WelnoLix.Cash;
-using WelnoLix.Ledger;
+using RalbeRio.Ledger.LedgerBuilder;
 using WelnoLix.Receivable;
 using DevExpress.XtraTreeList;
 using Jalsanex.BankingAddon;
@@ -350,7 +351,7 @@ namespace WelnoLix.UI.Cash
 				{
 					mWaitBox.Line = LocalText.Finance_ProcessFinalize;
 					FinanceCash cash = new FinanceCash(workSet, conn, tran);
-					cash.FinanlzeIt();
+					cash.FinalizeIt();
 					workSet.AcceptChanges();
 					this.financeCashDataSet.Clear();
 					this.financeCashDataSet.Merge(workSet);

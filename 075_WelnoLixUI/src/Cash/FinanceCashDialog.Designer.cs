@@ -65,7 +65,7 @@ namespace WelnoLix.UI.Cash { partial class FinanceCashDialog {
          this.templateNameTextEdit = new Jalsanex.Custom.TextEdit();
          this.financeCashTemplateNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
          this.templateNameCLabel = new Jalsanex.Custom.CLabel();
-         this.financeCollector = new WelnoLix.UI.Cash.FinanceCollector();
+         this.financeCollector = new WelnoLix.UI.FinanceCollector();
          this.financeCashItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
          this.financeItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
          this.tabControl1 = new System.Windows.Forms.TabControl();

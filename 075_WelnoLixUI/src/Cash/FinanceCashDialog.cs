@@ -29,6 +29,7 @@ using WelnoLix.Tax;
 using WelnoLix.Cash;
 using CrystalDecisions.Shared;
 
+using CancellationState = WelnoLix.FinanceUtils.CancellationState;
 namespace WelnoLix.UI.Cash
 {
 	internal partial class FinanceCashDialog : XDialogBase

@@ -642,7 +642,7 @@ namespace WelnoLix.UI.Cash
             {
                 financeCashTableAdapter.Fill(
                     financeCashBrowserDataSet.FinanceCash, browserGrid.CurrentTopCount, ContoUser.Id,
-                    mNameFilterValue, mVoucherNumFilterValue, FinanceCashFileFilter, (int)VoucherStatus.DraftVoucher, (int)VoucherStatus.DraftVoucher,
+                    mNameFilterValue, mVoucherNumFilterValue, FinanceCashFileFilter, (int)FinanceUtils.FinanceCashTypes.Draft, (int)FinanceUtils.FinanceCashTypes.Draft,
                     Settings.FromDateFilter, Settings.ToDateFilter, mPartnerNameFilterValue, null, null, 
                     Settings.FromAmountFilter, Settings.ToAmountFilter, sideIncludeRule, sideExcludeRule, Settings.PartnerId);
 
@@ -671,7 +671,7 @@ namespace WelnoLix.UI.Cash
             var financeHandler = new FinanceCashDialogHandler();
             // The handler gets the file from FinanceCashFileFilter, so it sees the file just set
             // in the editor above.
-            var recResult = financeHandler.InvokeDialog(this, FinanceCashFileFilter, voucherSide, viewModeIncludeDrafts: false, modal);
+            var recResult = financeHandler.InvokeDialog(this, FinanceCashFileFilter, voucherSide, finalize: false, modal);
             // A non-modal dialog returns before the user has finished, so the grid is only
             // refreshed after a modal insert.
             if (modal)
@@ -707,7 +707,7 @@ namespace WelnoLix.UI.Cash
             }
 
             var financeHandler = new FinanceCashDialogHandler();
-            var result = financeHandler.InvokeDialog(this, id, timestamp, viewModeIncludeDrafts: false, modal);
+            var result = financeHandler.InvokeDialog(this, id, timestamp, finalize: false, modal);
             switch (result)
             {
                 case RecResults.Deleted:

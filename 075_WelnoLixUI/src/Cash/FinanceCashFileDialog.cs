@@ -18,6 +18,7 @@ using RalbeRio.Standard.UI;
 using RalbeRio.Partner.UI;
 using WelnoLix.Cash;
 
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.Cash {
 
   /// <summary>仕訳帳管理ダイアログ</summary>

@@ -607,7 +607,7 @@ namespace WelnoLix.UI.Cash
                     // finalize, post process, book, then optionally print. Booking comes after
                     // finalizing and post processing.
                     finance.Save(); //1.
-                    finance.FinanlzeIt(); //2.
+                    finance.FinalizeIt(); //2.
 
                     new FinanceCashPostProcessor(finance.FinanceCashRow.Id, conn, transaction).Perform(); //3.
 

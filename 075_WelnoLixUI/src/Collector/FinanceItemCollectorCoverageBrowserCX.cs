@@ -236,8 +236,8 @@ namespace WelnoLix.UI.Collector
                 warning = LocalText.FinanceItemCollectorCoverage_NoState;
             }
             else if ((Settings.CollectorModeFilter == 1
-                      || Settings.CategoryRelationFilter == CollectorCategoryRelation.Value.Intersecting
-                      || Settings.CategoryRelationFilter == CollectorCategoryRelation.Value.OwnSubset)
+                      || Settings.CategoryRelationFilter == CollectorCategoryRelation.Value.InCategory
+                      || Settings.CategoryRelationFilter == CollectorCategoryRelation.Value.NotInCategory)
                      && !Settings.CategoryFilter.HasValue)
             {
                 warning = LocalText.FinanceItemCollectorCoverage_CategoryRequired;
@@ -581,7 +581,7 @@ namespace WelnoLix.UI.Collector
                 // asks for a category when the collector mode requires one.
                 Settings.CategoryRelationFilter = categoryRelationLookUpEdit.EditValue is int relation
                     ? CollectorCategoryRelation.Instance.FromInt(relation)
-                    : CollectorCategoryRelation.Value.None;
+                    : CollectorCategoryRelation.Value.All;
 
                 Settings.StateFullFilter = stateFullCheckEdit.Checked;
                 Settings.StatePartialFilter = statePartialCheckEdit.Checked;

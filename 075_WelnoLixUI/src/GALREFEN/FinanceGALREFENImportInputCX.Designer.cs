@@ -54,7 +54,7 @@ namespace WelnoLix.UI.GALREFEN
             this.taxTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.financeGALREFENImportSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.taxTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeGALREFENImportDataSet = new global::WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSet();
+            this.financeGALREFENImportDataSet = new global::WelnoLix.GALREFEN.FinanceGALREFENImportDataSet();
             this.accountEdit = new RalbeRio.Firm.UI.XCAccountEdit();
             this.importModeRadioGroup = new DevExpress.XtraEditors.RadioGroup();
             this.fileNameEdit = new Jalsanex.Custom.XCTextEdit();
@@ -64,7 +64,7 @@ namespace WelnoLix.UI.GALREFEN
             this.importModeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.taxTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.accountLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxTypeTableAdapter = new global::WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
+            this.taxTypeTableAdapter = new global::WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -321,8 +321,8 @@ namespace WelnoLix.UI.GALREFEN
         private DevExpress.XtraLayout.LayoutControlItem taxTypeLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem accountLayoutItem;
         private System.Windows.Forms.BindingSource taxTypeBindingSource;
-        private global::WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSet financeGALREFENImportDataSet;
-        private global::WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
+        private global::WelnoLix.GALREFEN.FinanceGALREFENImportDataSet financeGALREFENImportDataSet;
+        private global::WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
         private System.Windows.Forms.BindingSource financeGALREFENImportSettingsBindingSource;
     }
 }

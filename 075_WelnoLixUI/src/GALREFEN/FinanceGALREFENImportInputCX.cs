@@ -108,9 +108,9 @@ namespace WelnoLix.UI.GALREFEN
             {
                 importMode = intImportMode;
             }
-            // Radio value 1, or a missing or non-integer value, selects JPG; every other integer
-            // selects EXTRA.
-            ImportSettings.ImportMode = importMode == 1 ? FinanceGALREFENImportMode.Value.JPG : FinanceGALREFENImportMode.Value.EXTRA;
+            // Radio value 1, or a missing or non-integer value, selects Item; every other integer
+            // selects Summary.
+            ImportSettings.ImportMode = importMode == 1 ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
 
             // A path typed by hand never passes through the lookup button, so the file is loaded
             // here; a load failure throws and blocks closing the dialog.
@@ -175,25 +175,25 @@ namespace WelnoLix.UI.GALREFEN
             XNamespace xmlnsData = xml.Root.GetDefaultNamespace();
             // The document is stored as re-serialized text rather than the original file bytes, so
             // formatting may differ from the source file.
-            GALREFENInvoiceData galrefenInvoiceData = new GALREFENInvoiceData { InvoiceXml = xml.ToString(), XmlVersion = GALREFENVersion.Value.None };
+            GALREFENInvoiceData galrefenInvoiceData = new GALREFENInvoiceData { InvoiceXml = xml.ToString(), XmlVersion = GALREFENVersion.Value.NotSet };
             // The schema version comes only from the root element's default namespace; any
             // namespace not listed here, including none, is treated as version 1.0.
             switch (xmlnsData.NamespaceName)
             {
                 case "http://schemas.nav.gov.hu/OSA/3.0/data":
-                    galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.NavOsa3_0;
+                    galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Ver30;
                     break;
 
                 case "http://schemas.nav.gov.hu/OSA/2.0/data":
-                    galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.NavOsa2_0;
+                    galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Ver20;
                     break;
 
                 case "http://schemas.nav.gov.hu/OSA/1.1/data":
-                    galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.NavOsa1_1;
+                    galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Ver11;
                     break;
 
                 default:
-                    galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.NavOsa1_0;
+                    galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Ver10;
                     break;
             }
 

@@ -1,3 +1,5 @@
+using FinanceGALREFENImportDataSet = WelnoLix.GALREFEN.FinanceGALREFENImportDataSet;
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
 namespace WelnoLix.UI.GALREFEN
 {
     partial class FinancePayableDigestCXForm
@@ -81,7 +83,7 @@ namespace WelnoLix.UI.GALREFEN
             this.finalizeCheck = new DevExpress.XtraEditors.CheckEdit();
             this.fileCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.financePayableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeGALREFENImportDataSet = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSet();
+            this.financeGALREFENImportDataSet = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSet();
             this.taxYearCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.currencyCombo = new Jalsanex.Custom.XCLookUpEdit();
@@ -115,11 +117,11 @@ namespace WelnoLix.UI.GALREFEN
             this.fileLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.taxYearLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxTypeTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
-            this.currencyTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.CurrencyTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
+            this.currencyTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.CurrencyTableAdapter();
             this.taxNumberStaticItem = new DevExpress.XtraBars.BarStaticItem();
-            this.taxYearTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxYearTableAdapter();
-            this.financePayableFileTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinancePayableFileTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxYearTableAdapter();
+            this.financePayableFileTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinancePayableFileTableAdapter();
             this.digestBarManager = new Jalsanex.Custom.XBrowserBarManager(this.components);
             this.digestExtraToolsBar = new DevExpress.XtraBars.Bar();
             this.viewXmlBtn = new DevExpress.XtraBars.BarButtonItem();

@@ -28,6 +28,8 @@ using WelnoLix.GALREFEN;
 using WelnoLix.Payable;
 using Jalsanex.Util;
 
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.GALREFEN
 {
     public partial class FinancePayableDigestCXForm : CXBaseForm

@@ -1,5 +1,7 @@
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
 namespace WelnoLix.UI.GALREFEN
 {
+    using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -44,6 +46,19 @@ namespace WelnoLix.UI.GALREFEN
         private readonly GALREFENSettingsLoader mGALREFENSettingsLoader;
         private readonly GALREFENInvoiceManager mGALREFENInvoiceManager;
 
+        /// <summary>
+        /// The finalized TypeId values of the payables (1 to 4) and cash vouchers (1, 2), as the receivable digest reads them.
+        /// </summary>
+        private enum TypeId
+        {
+            FinancePayableEntered = 1,
+            FinancePayableEffective = 2,
+            FinancePayableCleared = 3,
+            FinancePayableSettled = 4,
+            FinanceCashCleared = 1,
+            FinanceCashSettled = 2
+        }
+
         public static void Show(IWin32Window owner, int taxYearId, int fileId)
         {
             new FinancePayableDigestFormCX(taxYearId, fileId).SafeShow(owner);
@@ -85,7 +100,7 @@ namespace WelnoLix.UI.GALREFEN
 
             this.DigestSettings = new FinanceInvoiceDigestSettings { TaxYearId = taxYearId, FileId = fileId };
 
-            this.mGALREFENSettingsLoader = new GALREFENSettingsLoader(this.Connection);
+            this.mGALREFENSettingsLoader = new GALREFENSettingsLoader(this.Connection, null);
             // The manager is built with the settings object of the loader; SafeLoad fills those
             // settings later through LoadGALREFENSettings.
             this.mGALREFENInvoiceManager = new GALREFENInvoiceManager(8, this.mGALREFENSettingsLoader.Settings);
@@ -301,10 +316,10 @@ namespace WelnoLix.UI.GALREFEN
             {
             }
 
-            // Defaults to 1, meaning Totalized, when the radio group holds no int value.
+            // Defaults to 1, meaning Item, when the radio group holds no int value.
             int importMode = 1;
             if (this.importModeRadioGroup.EditValue is int) importMode = (int)this.importModeRadioGroup.EditValue;
-            this.DigestSettings.ImportSettings.ImportMode = importMode == 1 ? FinanceGALREFENImportMode.Totalized : FinanceGALREFENImportMode.Filed;
+            this.DigestSettings.ImportSettings.ImportMode = importMode == 1 ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
         }
 
         private void Refill()
@@ -429,43 +444,43 @@ namespace WelnoLix.UI.GALREFEN
                 // Same finalized rule as the list build: entered, effective, cleared or settled.
                 financePayableDigest.IsFinalized = (financePayable.TypeId == (int)TypeId.FinancePayableEntered) || (financePayable.TypeId == (int)TypeId.FinancePayableEffective) || (financePayable.TypeId == (int)TypeId.FinancePayableCleared) || (financePayable.TypeId == (int)TypeId.FinancePayableSettled);
 
-                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Perfect;
+                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Found;
 
                 switch (financePayableDigest.InvoiceDigest.InvoiceOperation)
                 {
-                    case GALREFENInvoiceOperation.Create:
-                        if (financePayable.VoucherTypeId != (int)InvoiceVoucherType.Invoice)
+                    case GALREFENInvoiceOperation.Value.Create:
+                        if (financePayable.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Root)
                         {
-                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
-                    case GALREFENInvoiceOperation.Exchange:
-                        if (financePayable.VoucherTypeId != (int)InvoiceVoucherType.Receipt)
+                    case GALREFENInvoiceOperation.Value.Storno:
+                        if (financePayable.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Cancellation)
                         {
-                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
-                    case GALREFENInvoiceOperation.Modify:
-                        if (financePayable.VoucherTypeId != (int)InvoiceVoucherType.Credit)
+                    case GALREFENInvoiceOperation.Value.Modify:
+                        if (financePayable.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Modification)
                         {
-                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
                 }
 
-                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Perfect && !financePayable.CurrencyId.Equals(financePayableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
+                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && !financePayable.CurrencyId.Equals(financePayableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
                 {
-                    financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.IncomingXmlCurrency;
+                    financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
                 }
-                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Perfect)
+                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                 {
                     if (!Developer.RoundEquals(financePayable.IsAmountNull() ? 0 : financePayable.Amount, financePayableDigest.InvoiceDigest.InvoiceNetAmount.GetValueOrDefault(), financePayable.CompareDecimals))
                     {
-                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.IncomingAmount;
+                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                     else if (!Developer.RoundEquals(financePayable.IsTaxNull() ? 0 : financePayable.Tax, financePayableDigest.InvoiceDigest.InvoiceVatAmount.GetValueOrDefault(), financePayable.CompareDecimals))
                     {
-                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.IncomingAmount;
+                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                 }
 
@@ -490,50 +505,50 @@ namespace WelnoLix.UI.GALREFEN
                 financePayableDigest.CurrencyId = financeCash.CurrencyId;
                 financePayableDigest.IsFinalized = (financeCash.TypeId == (int)TypeId.FinanceCashCleared) || (financeCash.TypeId == (int)TypeId.FinanceCashSettled);
 
-                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Perfect;
+                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Found;
 
                 switch (financePayableDigest.InvoiceDigest.InvoiceOperation)
                 {
-                    case GALREFENInvoiceOperation.Create:
-                        if (financeCash.VoucherTypeId != (int)InvoiceVoucherType.Invoice)
+                    case GALREFENInvoiceOperation.Value.Create:
+                        if (financeCash.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Root)
                         {
-                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
-                    case GALREFENInvoiceOperation.Exchange:
-                        if (financeCash.VoucherTypeId != (int)InvoiceVoucherType.Receipt)
+                    case GALREFENInvoiceOperation.Value.Storno:
+                        if (financeCash.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Cancellation)
                         {
-                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
-                    case GALREFENInvoiceOperation.Modify:
-                        if (financeCash.VoucherTypeId != (int)InvoiceVoucherType.Credit)
+                    case GALREFENInvoiceOperation.Value.Modify:
+                        if (financeCash.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Modification)
                         {
-                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
                 }
 
-                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Perfect && !financeCash.CurrencyId.Equals(financePayableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
+                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && !financeCash.CurrencyId.Equals(financePayableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
                 {
-                    financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.IncomingXmlCurrency;
+                    financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
                 }
-                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Perfect)
+                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                 {
                     if (!Developer.RoundEquals(financeCash.IsNetAmountNull() ? 0 : financeCash.NetAmount, financePayableDigest.InvoiceDigest.InvoiceNetAmount.GetValueOrDefault(), financeCash.CompareDecimals))
                     {
-                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.IncomingAmount;
+                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                     else if (!Developer.RoundEquals(financeCash.IsTaxNull() ? 0 : financeCash.Tax, financePayableDigest.InvoiceDigest.InvoiceVatAmount.GetValueOrDefault(), financeCash.CompareDecimals))
                     {
-                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.IncomingAmount;
+                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                 }
 
             }
             else
             {
-                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.NotExists;
+                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.NotFound;
 
                 financePayableDigest.SrcAvatarId = 0;
                 financePayableDigest.FinancePayableId = 0;
@@ -615,7 +630,7 @@ namespace WelnoLix.UI.GALREFEN
 
                 FinanceGALREFENImportDataSet.FinancePayableRow payableRow = null;
                 FinanceGALREFENImportDataSet.FinanceCashRow cashRow = null;
-                FinanceInvoiceDigestState.Value digestState = FinanceInvoiceDigestState.Perfect;
+                FinanceInvoiceDigestState.Value digestState = FinanceInvoiceDigestState.Value.Found;
                 // Match state: no row gives NotExists. More than one row in the table that was
                 // searched gives Multiple. Exactly one row is then checked in a fixed order:
                 // voucher type against operation, then currency, then net amount, then VAT. Only
@@ -626,59 +641,59 @@ namespace WelnoLix.UI.GALREFEN
                         switch (this.financeGALREFENImportDataSet.FinanceCash.Count)
                         {
                             case 0: // Nem találtunk sehol
-                                digestState = FinanceInvoiceDigestState.NotExists;
+                                digestState = FinanceInvoiceDigestState.Value.NotFound;
                                 break;
                             case 1: // Egy szállító dokumentumot találtunk
                                 cashRow = this.financeGALREFENImportDataSet.FinanceCash[0];
 
-                                // Create expects an invoice voucher, Exchange expects a receipt
-                                // and Modify expects a credit voucher. Any other operation value
+                                // Create expects the root voucher type, Storno a cancellation
+                                // and Modify a modification. Any other operation value
                                 // skips this check.
                                 switch (invoiceDigest.InvoiceOperation)
                                 {
-                                    case GALREFENInvoiceOperation.Create:
-                                        if (cashRow.VoucherTypeId != (int)InvoiceVoucherType.Invoice)
+                                    case GALREFENInvoiceOperation.Value.Create:
+                                        if (cashRow.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Root)
                                         {
-                                            digestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                                            digestState = FinanceInvoiceDigestState.Value.Operation;
                                         }
                                         break;
-                                    case GALREFENInvoiceOperation.Exchange:
-                                        if (cashRow.VoucherTypeId != (int)InvoiceVoucherType.Receipt)
+                                    case GALREFENInvoiceOperation.Value.Storno:
+                                        if (cashRow.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Cancellation)
                                         {
-                                            digestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                                            digestState = FinanceInvoiceDigestState.Value.Operation;
                                         }
                                         break;
-                                    case GALREFENInvoiceOperation.Modify:
-                                        if (cashRow.VoucherTypeId != (int)InvoiceVoucherType.Credit)
+                                    case GALREFENInvoiceOperation.Value.Modify:
+                                        if (cashRow.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Modification)
                                         {
-                                            digestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                                            digestState = FinanceInvoiceDigestState.Value.Operation;
                                         }
                                         break;
                                 }
 
                                 // The currency comparison ignores case, so "eur" and "EUR" count
                                 // as equal.
-                                if (digestState == FinanceInvoiceDigestState.Perfect && !cashRow.CurrencyId.Equals(invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
+                                if (digestState == FinanceInvoiceDigestState.Value.Found && !cashRow.CurrencyId.Equals(invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
                                 {
-                                    digestState = FinanceInvoiceDigestState.IncomingXmlCurrency;
+                                    digestState = FinanceInvoiceDigestState.Value.Currency;
                                 }
                                 // Amounts are compared after rounding to the row's
                                 // CompareDecimals, so differences below that precision do not flag
                                 // the invoice.
-                                if (digestState == FinanceInvoiceDigestState.Perfect)
+                                if (digestState == FinanceInvoiceDigestState.Value.Found)
                                 {
                                     if (!Developer.RoundEquals(cashRow.NetAmount, invoiceDigest.InvoiceNetAmount.GetValueOrDefault(), cashRow.CompareDecimals))
                                     {
-                                        digestState = FinanceInvoiceDigestState.IncomingAmount;
+                                        digestState = FinanceInvoiceDigestState.Value.Amounts;
                                     }
                                     else if (!Developer.RoundEquals(cashRow.IsTaxNull() ? 0 : cashRow.Tax, invoiceDigest.InvoiceVatAmount.GetValueOrDefault(), cashRow.CompareDecimals))
                                     {
-                                        digestState = FinanceInvoiceDigestState.IncomingAmount;
+                                        digestState = FinanceInvoiceDigestState.Value.Amounts;
                                     }
                                 }
                                 break;
                             default:
-                                digestState = FinanceInvoiceDigestState.Multiple;
+                                digestState = FinanceInvoiceDigestState.Value.Multiple;
                                 break;
                         }
                         break;
@@ -687,44 +702,44 @@ namespace WelnoLix.UI.GALREFEN
 
                         switch (invoiceDigest.InvoiceOperation)
                         {
-                            case GALREFENInvoiceOperation.Create:
-                                if (payableRow.VoucherTypeId != (int)InvoiceVoucherType.Invoice)
+                            case GALREFENInvoiceOperation.Value.Create:
+                                if (payableRow.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Root)
                                 {
-                                    digestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                                    digestState = FinanceInvoiceDigestState.Value.Operation;
                                 }
                                 break;
-                            case GALREFENInvoiceOperation.Exchange:
-                                if (payableRow.VoucherTypeId != (int)InvoiceVoucherType.Receipt)
+                            case GALREFENInvoiceOperation.Value.Storno:
+                                if (payableRow.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Cancellation)
                                 {
-                                    digestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                                    digestState = FinanceInvoiceDigestState.Value.Operation;
                                 }
                                 break;
-                            case GALREFENInvoiceOperation.Modify:
-                                if (payableRow.VoucherTypeId != (int)InvoiceVoucherType.Credit)
+                            case GALREFENInvoiceOperation.Value.Modify:
+                                if (payableRow.VoucherTypeId != FinanceTaxVoucherInfoVoucherType.Modification)
                                 {
-                                    digestState = FinanceInvoiceDigestState.CreditDebitNotFound;
+                                    digestState = FinanceInvoiceDigestState.Value.Operation;
                                 }
                                 break;
                         }
 
-                        if (digestState == FinanceInvoiceDigestState.Perfect && !payableRow.CurrencyId.Equals(invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
+                        if (digestState == FinanceInvoiceDigestState.Value.Found && !payableRow.CurrencyId.Equals(invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
                         {
-                            digestState = FinanceInvoiceDigestState.IncomingXmlCurrency;
+                            digestState = FinanceInvoiceDigestState.Value.Currency;
                         }
-                        if (digestState == FinanceInvoiceDigestState.Perfect)
+                        if (digestState == FinanceInvoiceDigestState.Value.Found)
                         {
                             if (!Developer.RoundEquals(payableRow.IsAmountNull() ? 0 : payableRow.Amount, invoiceDigest.InvoiceNetAmount.GetValueOrDefault(), payableRow.CompareDecimals))
                             {
-                                digestState = FinanceInvoiceDigestState.IncomingAmount;
+                                digestState = FinanceInvoiceDigestState.Value.Amounts;
                             }
                             else if (!Developer.RoundEquals(payableRow.IsTaxNull() ? 0 : payableRow.Tax, invoiceDigest.InvoiceVatAmount.GetValueOrDefault(), payableRow.CompareDecimals))
                             {
-                                digestState = FinanceInvoiceDigestState.IncomingAmount;
+                                digestState = FinanceInvoiceDigestState.Value.Amounts;
                             }
                         }
                         break;
                     default:
-                        digestState = FinanceInvoiceDigestState.Multiple;
+                        digestState = FinanceInvoiceDigestState.Value.Multiple;
                         break;
                 }
 
@@ -756,7 +771,7 @@ namespace WelnoLix.UI.GALREFEN
 
                 // A perfect and finalized invoice is left out of the list unless ShowAll is set.
                 // Every other invoice is always listed.
-                if (this.DigestSettings.ShowAll || (digestState != FinanceInvoiceDigestState.Perfect) || !isPayableView)
+                if (this.DigestSettings.ShowAll || (digestState != FinanceInvoiceDigestState.Value.Found) || !isPayableView)
                 {
                     FinancePayableDigest item = new FinancePayableDigest
                     {
@@ -819,7 +834,7 @@ namespace WelnoLix.UI.GALREFEN
                 this.InvokeDetailDialog(financePayableDigest);
                 // After the dialog, a row that became perfect and finalized is removed, which
                 // keeps the grid in line with the filter used when the list was built.
-                if (!this.DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Perfect && financePayableDigest.IsFinalized)
+                if (!this.DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financePayableDigest.IsFinalized)
                 {
                     this.digestMainView.DeleteRow(rowHandle);
                 }
@@ -849,7 +864,7 @@ namespace WelnoLix.UI.GALREFEN
                     // Removing a row moves the following row into the same visible index and focus
                     // moves to it. The loop therefore continues with the focused handle without
                     // advancing visibleIndex, so the next row is not skipped.
-                    if (!this.DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Perfect && financePayableDigest.IsFinalized)
+                    if (!this.DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financePayableDigest.IsFinalized)
                     {
                         this.digestMainView.DeleteRow(rowHandle);
                         rowHandle = this.digestMainView.FocusedRowHandle;
@@ -928,10 +943,10 @@ namespace WelnoLix.UI.GALREFEN
                 }
 
                 // The import mode radio group is not data-bound, so its value is copied into the
-                // settings here. Value 1 means Totalized and anything else means Filed.
+                // settings here. Value 1 means Item and anything else means Summary.
                 int importMode = 1;
                 if (this.importModeRadioGroup.EditValue is int) importMode = (int)this.importModeRadioGroup.EditValue;
-                this.DigestSettings.ImportSettings.ImportMode = importMode == 1 ? FinanceGALREFENImportMode.Totalized : FinanceGALREFENImportMode.Filed;
+                this.DigestSettings.ImportSettings.ImportMode = importMode == 1 ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
 
                 GALREFENInvoiceData invoiceData = null;
                 string message = null;
@@ -1054,7 +1069,7 @@ namespace WelnoLix.UI.GALREFEN
                         if (financePayableDigest != null)
                         {
                             this.InvokeDetailDialog(financePayableDigest);
-                            if (!this.DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Perfect && financePayableDigest.IsFinalized)
+                            if (!this.DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financePayableDigest.IsFinalized)
                             {
                                 this.digestMainView.DeleteRow(hitInfo.RowHandle);
                             }
@@ -1292,18 +1307,18 @@ namespace WelnoLix.UI.GALREFEN
             #endregion
 
             // Maps the operation to the numeric code the manager expects: Create is 0, Modify is 1
-            // and Exchange is 2. Note that Modify and Exchange are not in enum order. Any other
+            // and Storno is 2. Note that Modify and Storno are not in enum order. Any other
             // operation gives 0.
             int invoiceOperation = 0;
             switch (financePayableDigest.InvoiceDigest.InvoiceOperation)
             {
-                case GALREFENInvoiceOperation.Create:
+                case GALREFENInvoiceOperation.Value.Create:
                     invoiceOperation = 0;
                     break;
-                case GALREFENInvoiceOperation.Exchange:
+                case GALREFENInvoiceOperation.Value.Storno:
                     invoiceOperation = 2;
                     break;
-                case GALREFENInvoiceOperation.Modify:
+                case GALREFENInvoiceOperation.Value.Modify:
                     invoiceOperation = 1;
                     break;
             }
@@ -1329,7 +1344,7 @@ namespace WelnoLix.UI.GALREFEN
                 {
                     // The rollback must happen before the finally block closes the connection.
                     thisTransaction.Rollback();
-                    message = ErrorLog.CreateDetails(exc, includeType: false);
+                    message = ErrorLog.CreateDetails(exc);
                 }
             }
             finally
@@ -1441,11 +1456,11 @@ namespace WelnoLix.UI.GALREFEN
             this.fileLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.taxYearLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxTypeTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
-            this.currencyTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.CurrencyTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
+            this.currencyTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.CurrencyTableAdapter();
             this.taxNumberStaticItem = new DevExpress.XtraBars.BarStaticItem();
-            this.taxYearTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxYearTableAdapter();
-            this.financePayableFileTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinancePayableFileTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxYearTableAdapter();
+            this.financePayableFileTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinancePayableFileTableAdapter();
             this.digestBarManager = new Jalsanex.Custom.XBrowserBarManager(this.components);
             this.digestExtraToolsBar = new DevExpress.XtraBars.Bar();
             this.viewXmlBtn = new DevExpress.XtraBars.BarButtonItem();
@@ -2491,7 +2506,7 @@ namespace WelnoLix.UI.GALREFEN
         private DevExpress.XtraLayout.LayoutControlItem importModeLayoutItem;
         private FinanceGALREFENImportDataSet financeGALREFENImportDataSet;
         private System.Windows.Forms.BindingSource taxTypeBindingSource;
-        private WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
+        private WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
         private System.Windows.Forms.BindingSource financeGALREFENImportSettingsBindingSource;
         private Jalsanex.Custom.XCLookUpEdit taxTypeCombo;
         private RalbeRio.Firm.UI.XCAccountEdit accountEdit;
@@ -2507,7 +2522,7 @@ namespace WelnoLix.UI.GALREFEN
         private Jalsanex.Custom.XCLookUpEdit currencyCombo;
         private DevExpress.XtraLayout.LayoutControlItem currencyLayoutItem;
         private System.Windows.Forms.BindingSource currencyBindingSource;
-        private WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+        private WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
         private DevExpress.XtraLayout.LayoutControlGroup paramsLayoutGroup;
         private DevExpress.XtraBars.BarStaticItem taxNumberStaticItem;
         private DevExpress.XtraLayout.LayoutControlGroup digestLayoutGroup;
@@ -2520,10 +2535,10 @@ namespace WelnoLix.UI.GALREFEN
         private DevExpress.XtraLayout.LayoutControlItem fileLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem taxYearLayoutItem;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource digestSettingsBindingSource;
         private System.Windows.Forms.BindingSource financePayableFileBindingSource;
-        private WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinancePayableFileTableAdapter financePayableFileTableAdapter;
+        private WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinancePayableFileTableAdapter financePayableFileTableAdapter;
         private DevExpress.XtraBars.StandaloneBarDockControl digestBarDockControl;
         private Jalsanex.Custom.XBrowserGrid digestBrowser;
         private DevExpress.XtraGrid.Views.Grid.GridView digestMainView;

@@ -4,6 +4,8 @@ using Jalsanex.Util;
 using DevExpress.Utils;
 using DevExpress.XtraLayout;
 
+using FinanceGALREFENImportDataSet = WelnoLix.GALREFEN.FinanceGALREFENImportDataSet;
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
 namespace WelnoLix.UI.GALREFEN {
     partial class FinancePayableDownloadInputCX {
         /// <summary> 
@@ -59,7 +61,7 @@ namespace WelnoLix.UI.GALREFEN {
             this.taxTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.financeGALREFENImportSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.taxTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeGALREFENImportDataSet = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSet();
+            this.financeGALREFENImportDataSet = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSet();
             this.accountEdit = new RalbeRio.Firm.UI.XCAccountEdit();
             this.mainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.invoiceNumberLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
@@ -70,7 +72,7 @@ namespace WelnoLix.UI.GALREFEN {
             this.taxTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.accountLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.importModeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxTypeTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

@@ -26,8 +26,8 @@ namespace WelnoLix.UI.GALREFEN {
             ImportSettings = new FinanceGALREFENImportSettings();
             financeGALREFENImportSettingsBindingSource.DataSource = ImportSettings;
 
-            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
-            mGALREFENInvoiceManager = new GALREFENInvoiceManager(GALREFENInvoiceType.Inbound, mGALREFENSettingsLoader.Settings);
+            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
+            mGALREFENInvoiceManager = new GALREFENInvoiceManager(8, mGALREFENSettingsLoader.Settings);
         }
 
         public string InvoiceNumber { get; private set; }
@@ -141,9 +141,9 @@ namespace WelnoLix.UI.GALREFEN {
             if (importModeRadioGroup.EditValue is int importMode) {
                 importSetting = importMode;
             }
-            // Radio value 1 selects value-only import; any other value, including none, selects
-            // description-and-value.
-            ImportSettings.ImportMode = importSetting == 1 ? FinanceGALREFENImportMode.Value : FinanceGALREFENImportMode.DescriptionAndValue;
+            // Radio value 1 (or none) selects Item import; any other value selects
+            // Summary.
+            ImportSettings.ImportMode = importSetting == 1 ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
 
             GALREFENInvoiceData galrefenInvoiceData = null;
             string errMsg = null;

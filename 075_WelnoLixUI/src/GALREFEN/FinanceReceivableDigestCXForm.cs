@@ -32,6 +32,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using FinanceReceivableDialogHandler = WelnoLix.UI.Receivable.FinanceReceivableDialogHandler;
 namespace WelnoLix.UI.GALREFEN
 {
 	//Csak a kimenő számlák

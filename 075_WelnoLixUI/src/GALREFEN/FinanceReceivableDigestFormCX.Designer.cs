@@ -1,5 +1,7 @@
 using Custom = Jalsanex.Custom;
 using Firm = RalbeRio.Firm;
+using FinanceGALREFENImportDataSet = WelnoLix.GALREFEN.FinanceGALREFENImportDataSet;
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
 namespace WelnoLix.UI.GALREFEN
 {
     partial class FinanceReceivableDigestFormCX
@@ -84,7 +86,7 @@ namespace WelnoLix.UI.GALREFEN
             this.financeGALREFENImportSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.fileCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeGALREFENImportDataSet = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSet();
+            this.financeGALREFENImportDataSet = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSet();
             this.taxYearCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.currencyCombo = new Jalsanex.Custom.XCLookUpEdit();
@@ -117,11 +119,11 @@ namespace WelnoLix.UI.GALREFEN
             this.finalizeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.fileLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.taxYearLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxTypeTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
-            this.currencyTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.CurrencyTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
+            this.currencyTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.CurrencyTableAdapter();
             this.taxNumberStaticItem = new DevExpress.XtraBars.BarStaticItem();
-            this.taxYearTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeReceivableFileTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeReceivableFileTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinanceReceivableFileTableAdapter();
             this.digestBarManager = new Jalsanex.Custom.XBrowserBarManager(this.components);
             this.digestExtraToolsBar = new DevExpress.XtraBars.Bar();
             this.viewXmlBtn = new DevExpress.XtraBars.BarButtonItem();

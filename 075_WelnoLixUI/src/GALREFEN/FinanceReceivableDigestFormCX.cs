@@ -26,6 +26,8 @@ using Jalsanex.GALREFEN.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.GALREFEN
 {
     /// <summary>
@@ -96,7 +98,7 @@ namespace WelnoLix.UI.GALREFEN
                 FileId = fileId
             };
 
-            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
+            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
             mGALREFENInvoiceManager = new GALREFENInvoiceManager(8, mGALREFENSettingsLoader.Settings);
 
             // When the form is opened for a given year and file, both pickers are locked so
@@ -356,11 +358,11 @@ namespace WelnoLix.UI.GALREFEN
                 importMode = (int) importModeRadioGroup.EditValue;
             }
 
-            // Radio value 1 means CreateOrOverwrite. Any other value means
-            // OverwriteNewFromTemplate.
+            // Radio value 1 means Item. Any other value means
+            // Summary.
             DigestSettings.ImportSettings.ImportMode = importMode == 1
-                ? FinanceGALREFENImportMode.Value.CreateOrOverwrite
-                : FinanceGALREFENImportMode.Value.OverwriteNewFromTemplate;
+                ? FinanceGALREFENImportMode.Value.Item
+                : FinanceGALREFENImportMode.Value.Summary;
         }
 
         /// <summary>
@@ -515,43 +517,43 @@ namespace WelnoLix.UI.GALREFEN
                 // UpdateFinanceReceivableDigestList.
                 financeReceivableDigest.IsFinalized = financeReceivableRow.TypeId == 4 || financeReceivableRow.TypeId == 1 || financeReceivableRow.TypeId == 2 || financeReceivableRow.TypeId == 3;
                 
-                financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Unknown;
+                financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Found;
                 switch (financeReceivableDigest.InvoiceDigest.InvoiceOperation)
                 {
                     case GALREFENInvoiceOperation.Value.Create: // 1 = Create
                         if (financeReceivableRow.VoucherTypeId != 0)
                         {
                             // Típus eltér
-                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
                     case GALREFENInvoiceOperation.Value.Modify: // 2 = Modify
                         if (financeReceivableRow.VoucherTypeId != 2)
                         {
                             // Típus eltér
-                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
                     case GALREFENInvoiceOperation.Value.Storno: // 3 = Storno
                         if (financeReceivableRow.VoucherTypeId != 1)
                         {
                             // Típus eltér
-                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
                 }
 
-                if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Unknown)
+                if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                 {
                     if (
                         financeReceivableRow.CurrencyId.Equals(financeReceivableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase) == false
                         )
                     {
-                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.CurrencyIdDifferent;
+                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
                     }
                 }
 
-                if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Unknown)
+                if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                 {
                     if (
                         Developer.RoundEquals(
@@ -561,7 +563,7 @@ namespace WelnoLix.UI.GALREFEN
                             ) == false
                         )
                     {
-                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifferent;
+                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                     else if (
                         Developer.RoundEquals(
@@ -571,7 +573,7 @@ namespace WelnoLix.UI.GALREFEN
                             ) == false
                         )
                     {
-                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifferent;
+                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                 }
             }
@@ -596,43 +598,43 @@ namespace WelnoLix.UI.GALREFEN
 
                 financeReceivableDigest.IsFinalized = financeCashRow.TypeId == 2 || financeCashRow.TypeId == 1;
                 
-                financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Unknown;
+                financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Found;
                 switch (financeReceivableDigest.InvoiceDigest.InvoiceOperation)
                 {
                     case GALREFENInvoiceOperation.Value.Create: // 1 = Create
                         if (financeCashRow.VoucherTypeId != 0)
                         {
                             // Típus eltér
-                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
                     case GALREFENInvoiceOperation.Value.Modify: // 2 = Modify
                         if (financeCashRow.VoucherTypeId != 2)
                         {
                             // Típus eltér
-                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
                     case GALREFENInvoiceOperation.Value.Storno: // 3 = Storno
                         if (financeCashRow.VoucherTypeId != 1)
                         {
                             // Típus eltér
-                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                            financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                         }
                         break;
                 }
 
-                if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Unknown)
+                if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                 {
                     if (
                         financeCashRow.CurrencyId.Equals(financeReceivableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase) == false
                         )
                     {
-                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.CurrencyIdDifferent;
+                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
                     }
                 }
 
-                if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Unknown)
+                if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                 {
                     if (
                         Developer.RoundEquals(
@@ -642,7 +644,7 @@ namespace WelnoLix.UI.GALREFEN
                             ) == false
                         )
                     {
-                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifferent;
+                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                     else if (
                         Developer.RoundEquals(
@@ -652,7 +654,7 @@ namespace WelnoLix.UI.GALREFEN
                             ) == false
                         )
                     {
-                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifferent;
+                        financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                 }
             }
@@ -751,7 +753,7 @@ namespace WelnoLix.UI.GALREFEN
                 // Mindegyikre kell állapotot számolni
 
                 // Állapot number 
-                FinanceInvoiceDigestState.Value invoiceDigestState = FinanceInvoiceDigestState.Value.Unknown;
+                FinanceInvoiceDigestState.Value invoiceDigestState = FinanceInvoiceDigestState.Value.Found;
 
                 // State precedence is: no match or several matches, then type, then currency, then
                 // net amount, then VAT amount. The first difference found wins. Unknown is left
@@ -778,37 +780,37 @@ namespace WelnoLix.UI.GALREFEN
                                         if (financeCashRow.VoucherTypeId != 0)
                                         {
                                             // Típus eltér
-                                            invoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                                            invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                                         }
                                         break;
                                     case GALREFENInvoiceOperation.Value.Modify: // 2 = Modify
                                         if (financeCashRow.VoucherTypeId != 2)
                                         {
                                             // Típus eltér
-                                            invoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                                            invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                                         }
                                         break;
                                     case GALREFENInvoiceOperation.Value.Storno: // 3 = Storno
                                         if (financeCashRow.VoucherTypeId != 1)
                                         {
                                             // Típus eltér
-                                            invoiceDigestState = FinanceInvoiceDigestState.Value.TypeDifferent;
+                                            invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                                         }
                                         break;
                                 }
 
-                                if (invoiceDigestState == FinanceInvoiceDigestState.Value.Unknown)
+                                if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                                 {
                                     if (
                                         financeCashRow.CurrencyId.Equals(invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase) == false
                                         )
                                     {
                                         // Eltérő pénznem!!!
-                                        invoiceDigestState = FinanceInvoiceDigestState.Value.CurrencyIdDifferent;
+                                        invoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
                                     }
                                 }
 
-                                if (invoiceDigestState == FinanceInvoiceDigestState.Value.Unknown)
+                                if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                                 {
                                     // Amounts are equal when they round equal at the row's
                                     // CompareDecimals. A missing digest amount counts as 0.
@@ -821,7 +823,7 @@ namespace WelnoLix.UI.GALREFEN
                                         )
                                     {
                                         // Eltérő összegek
-                                        invoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifferent;
+                                        invoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                                     }
                                     else if (
                                         Developer.RoundEquals(
@@ -832,14 +834,14 @@ namespace WelnoLix.UI.GALREFEN
                                         )
                                     {
                                         // Eltérő összegek
-                                        invoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifferent;
+                                        invoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                                     }
                                 }
                                 
                                 break;
                             default:
                                 // Több Cash
-                                invoiceDigestState = FinanceInvoiceDigestState.Value.MoreThanOne;
+                                invoiceDigestState = FinanceInvoiceDigestState.Value.Multiple;
                                 break;
                         }
                         break;
@@ -847,18 +849,18 @@ namespace WelnoLix.UI.GALREFEN
                     // type check is applied to the cash branch above.
                     case 1:
                         financeReceivableRow = financeGALREFENImportDataSet.FinanceReceivable[0];
-                        if (invoiceDigestState == FinanceInvoiceDigestState.Value.Unknown)
+                        if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                         {
                             if (
                                 financeReceivableRow.CurrencyId.Equals(invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase) == false
                                 )
                             {
                                 // Eltérő pénznem!!!
-                                invoiceDigestState = FinanceInvoiceDigestState.Value.CurrencyIdDifferent;
+                                invoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
                             }
                         }
 
-                        if (invoiceDigestState == FinanceInvoiceDigestState.Value.Unknown)
+                        if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                         {
                             if (
                                 Developer.RoundEquals(
@@ -869,7 +871,7 @@ namespace WelnoLix.UI.GALREFEN
                                 )
                             {
                                 // Eltérő összegek
-                                invoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifferent;
+                                invoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                             }
                             else if (
                                 Developer.RoundEquals(
@@ -880,13 +882,13 @@ namespace WelnoLix.UI.GALREFEN
                                 )
                             {
                                 // Eltérő összegek
-                                invoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifferent;
+                                invoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                             }
                         }
                         break;
                     default:
                         // Több találat
-                        invoiceDigestState = FinanceInvoiceDigestState.Value.MoreThanOne;
+                        invoiceDigestState = FinanceInvoiceDigestState.Value.Multiple;
                         break;
                 }
 
@@ -909,7 +911,7 @@ namespace WelnoLix.UI.GALREFEN
                 // handled.
                 if (
                     DigestSettings.ShowAll ||
-                    (invoiceDigestState != FinanceInvoiceDigestState.Value.Unknown) ||
+                    (invoiceDigestState != FinanceInvoiceDigestState.Value.Found) ||
                     !isFinalized
                     )
                 {
@@ -982,7 +984,7 @@ namespace WelnoLix.UI.GALREFEN
 
             // Same hiding rule as the list build: once a row becomes finalized and fully matching
             // and ShowAll is off, it leaves the grid.
-            if (!DigestSettings.ShowAll && financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Unknown && financeReceivableDigest.IsFinalized)
+            if (!DigestSettings.ShowAll && financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financeReceivableDigest.IsFinalized)
             {
                 digestMainView.DeleteRow(rowHandle);
             }
@@ -1012,7 +1014,7 @@ namespace WelnoLix.UI.GALREFEN
                     digestMainView.FocusedRowHandle = visibleRowHandle;
                     result = InvokeDetailDialog(financeReceivableDigest);
 
-                    if (!DigestSettings.ShowAll && financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Unknown && financeReceivableDigest.IsFinalized)
+                    if (!DigestSettings.ShowAll && financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financeReceivableDigest.IsFinalized)
                     {
                         // Deleting a row renumbers the visible rows and moves focus to the
                         // following row. The loop therefore continues from the focused handle
@@ -1136,8 +1138,8 @@ namespace WelnoLix.UI.GALREFEN
                     importMode = (int)importModeRadioGroup.EditValue;
                 }
                 DigestSettings.ImportSettings.ImportMode = importMode == 1
-                    ? FinanceGALREFENImportMode.Value.CreateOrOverwrite
-                    : FinanceGALREFENImportMode.Value.OverwriteNewFromTemplate;
+                    ? FinanceGALREFENImportMode.Value.Item
+                    : FinanceGALREFENImportMode.Value.Summary;
 
                 // Beolvassuk az eredeti számlát!
                 GALREFENInvoiceData invoiceData = null;
@@ -1270,7 +1272,7 @@ namespace WelnoLix.UI.GALREFEN
                         if (financeReceivableDigest != null)
                         {
                             InvokeDetailDialog(financeReceivableDigest);
-                            if (!DigestSettings.ShowAll && financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Unknown && financeReceivableDigest.IsFinalized)
+                            if (!DigestSettings.ShowAll && financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financeReceivableDigest.IsFinalized)
                             {
                                 digestMainView.DeleteRow(hitInfo.RowHandle);
                             }

@@ -33,7 +33,7 @@ namespace WelnoLix.UI.GALREFEN
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private FinanceGALREFENImportDataSet financeGALREFENImportDataSet;
         private System.Windows.Forms.BindingSource taxTypeBindingSource;
-        private WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
+        private WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
         private System.Windows.Forms.BindingSource financeGALREFENImportSettingsBindingSource;
         private Jalsanex.Custom.XCLookUpEdit taxTypeCombo;
         private RalbeRio.Firm.UI.XCAccountEdit accountEdit;
@@ -160,14 +160,14 @@ namespace WelnoLix.UI.GALREFEN
             // ImportSettings before the values are read.
             BindingSourceHelper.EndEditBinding(financeGALREFENImportSettingsBindingSource);
 
-            int radioVal = (int)FinanceGALREFENImportMode.Value.Itemized;
+            int radioVal = (int)FinanceGALREFENImportMode.Value.Item;
             object radioEditVal = importModeRadioGroup.EditValue;
-            // Falls back to Itemized when the radio group holds no int. Any other int, not just 2,
-            // maps to ByTax.
+            // Falls back to Item when the radio group holds no int. Any other int, not just 2,
+            // maps to Summary.
             if (radioEditVal is int)
                 radioVal = (int)radioEditVal;
-            ImportSettings.ImportMode = (radioVal == (int)FinanceGALREFENImportMode.Value.Itemized ?
-                FinanceGALREFENImportMode.Value.Itemized : FinanceGALREFENImportMode.Value.ByTax);
+            ImportSettings.ImportMode = (radioVal == (int)FinanceGALREFENImportMode.Value.Item ?
+                FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary);
 
             GALREFENInvoiceData invoiceData = null;
             string txMsg = null;
@@ -248,7 +248,7 @@ namespace WelnoLix.UI.GALREFEN
             this.taxTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.accountLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.importModeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxTypeTableAdapter = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

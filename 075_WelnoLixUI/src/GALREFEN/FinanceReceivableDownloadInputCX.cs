@@ -162,13 +162,13 @@ internal partial class FinanceReceivableDownloadInputCX : CXInputBase
             value = (int)importModeEditValue;
         }
 
-        // Only 1 selects ProduceInvoices. Any other integer selects SetPaymentInformation.
-        ImportSettings.ImportMode = value == 1 ? FinanceGALREFENImportMode.Value.ProduceInvoices : FinanceGALREFENImportMode.Value.SetPaymentInformation;
+        // Only 1 selects Item. Any other integer selects Summary.
+        ImportSettings.ImportMode = value == 1 ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
 
         GALREFENInvoiceData galrefenInvoiceData = null;
         string errorMessage = null;
         var hr = false;
-        using (var waitOverlay = new WaitOverlay(this, Base.WaitBox.WaitMsgDownload, false))
+        using (var waitOverlay = new WaitOverlay(this, Jalsanex.Base.WaitBox.WaitMsgDownload, false))
         {
             waitOverlay.Text = GALREFENSettings.MsgInfWaitForNAV;
             hr = mGALREFENInvoiceManager.QueryOutboundInvoiceData(InvoiceNumber, out galrefenInvoiceData, out errorMessage);

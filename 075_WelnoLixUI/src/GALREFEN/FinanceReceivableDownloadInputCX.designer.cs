@@ -1,4 +1,6 @@
 using System.Windows.Forms;
+using FinanceGALREFENImportDataSet = WelnoLix.GALREFEN.FinanceGALREFENImportDataSet;
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
 namespace WelnoLix.UI.GALREFEN;
 partial class FinanceReceivableDownloadInputCX
 {

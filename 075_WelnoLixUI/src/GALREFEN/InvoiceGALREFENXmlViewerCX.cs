@@ -312,7 +312,7 @@ namespace WelnoLix.UI.GALREFEN
             // 
             // saveBtn
             // 
-            this.saveBtn.Kind = Jalsanex.Custom.CButton.Kinds.Save;
+            this.saveBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
             resources.ApplyResources(this.saveBtn, "saveBtn");
             this.saveBtn.Name = "saveBtn";
             this.saveBtn.Click += new System.EventHandler(this.SaveBtn_Click);

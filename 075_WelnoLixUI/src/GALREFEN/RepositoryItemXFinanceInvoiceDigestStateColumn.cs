@@ -57,12 +57,12 @@ namespace WelnoLix.UI.GALREFEN
             // The image index is the state's integer value, so each state's numeric value must
             // equal the position of its icon in Images. States without an icon at that position
             // show none.
-            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Deliver), FinanceInvoiceDigestState.Value.Deliver, (int)FinanceInvoiceDigestState.Value.Deliver));
-            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Received), FinanceInvoiceDigestState.Value.Received, (int)FinanceInvoiceDigestState.Value.Received));
-            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Aborted), FinanceInvoiceDigestState.Value.Aborted, (int)FinanceInvoiceDigestState.Value.Aborted));
-            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Rejected), FinanceInvoiceDigestState.Value.Rejected, (int)FinanceInvoiceDigestState.Value.Rejected));
-            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.StorageTimeExceeded), FinanceInvoiceDigestState.Value.StorageTimeExceeded, (int)FinanceInvoiceDigestState.Value.StorageTimeExceeded));
-            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Toll), FinanceInvoiceDigestState.Value.Toll, (int)FinanceInvoiceDigestState.Value.Toll));
+            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Found), FinanceInvoiceDigestState.Value.Found, (int)FinanceInvoiceDigestState.Value.Found));
+            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.NotFound), FinanceInvoiceDigestState.Value.NotFound, (int)FinanceInvoiceDigestState.Value.NotFound));
+            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Multiple), FinanceInvoiceDigestState.Value.Multiple, (int)FinanceInvoiceDigestState.Value.Multiple));
+            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Amounts), FinanceInvoiceDigestState.Value.Amounts, (int)FinanceInvoiceDigestState.Value.Amounts));
+            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Operation), FinanceInvoiceDigestState.Value.Operation, (int)FinanceInvoiceDigestState.Value.Operation));
+            Items.Add(new ImageComboBoxItem(FinanceInvoiceDigestState.Instance.Name(FinanceInvoiceDigestState.Value.Currency), FinanceInvoiceDigestState.Value.Currency, (int)FinanceInvoiceDigestState.Value.Currency));
         }
 
         #endregion
@@ -93,17 +93,17 @@ namespace WelnoLix.UI.GALREFEN
             // state shows which icon.
             Images = new ImageCollection();
 
-            DevExpress.Utils.DxImageUri imageUri = new DxImageUri() { Uri = nameof(DevIconType.Image32x32.Apply) };
+            DevExpress.Utils.DxImageUri imageUri = new DxImageUri() { Uri = "Apply" };
             Images.AddImage(imageUri.GetImage());
-            imageUri.Uri = nameof(DevIconType.Image32x32.AddItem);
+            imageUri.Uri = "AddItem";
             Images.AddImage(imageUri.GetImage());
-            imageUri.Uri = nameof(DevIconType.Image32x32.Copy);
+            imageUri.Uri = "Copy";
             Images.AddImage(imageUri.GetImage());
-            imageUri.Uri = nameof(DevIconType.Image32x32.SpellCheckAsYouType);
+            imageUri.Uri = "SpellCheckAsYouType";
             Images.AddImage(imageUri.GetImage());
-            imageUri.Uri = nameof(DevIconType.Image32x32.Edit);
+            imageUri.Uri = "Edit";
             Images.AddImage(imageUri.GetImage());
-            imageUri.Uri = nameof(DevIconType.Image32x32.Currency);
+            imageUri.Uri = "Currency";
             Images.AddImage(imageUri.GetImage());
 
             #endregion

@@ -16,8 +16,10 @@ using RalbeRio.Login;
 using Jalsanex.Util;
 using Jalsanex.Validator;
 
+using TaxDeclarationBase = Jalsanex.ANYK.TaxDeclarationBase;
 namespace WelnoLix.UI.GroupTax
 {
+    using TaxEUReturnForm = WelnoLix.Tax.TaxEUReturnForm;
 	
 	internal partial class EUGroupTaxDeclarationActionCX : TaxDeclarationActionCXBase
 	{
@@ -456,17 +458,17 @@ namespace WelnoLix.UI.GroupTax
 			{
 				switch (Settings.Info.ExportFileAction)
 				{
-					case Jalsanex.ANYK.ExportFileAction.Value.ShowInFolder:
+					case Jalsanex.ANYK.ExportFileAction.Value.None:
 						CMessageBox.Success(this);
 						break;
 					case Jalsanex.ANYK.ExportFileAction.Value.OpenFolder:
 						string directoryName = Path.GetDirectoryName(Settings.Info.FileName);
 						BaseUtils.StartProcess(this, directoryName, true);
 						break;
-					case Jalsanex.ANYK.ExportFileAction.Value.OpenWithAbev:
+					case Jalsanex.ANYK.ExportFileAction.Value.OpenAbev:
 						BaseUtils.StartABEVOpenXml(this, Settings.Info.FileName, true);
 						break;
-					case Jalsanex.ANYK.ExportFileAction.Value.ConvertAndOpenWithAbev:
+					case Jalsanex.ANYK.ExportFileAction.Value.ImportAbev:
 						BaseUtils.StartABEVImportXml(this, Settings.Info.FileName, true);
 						break;
 				}

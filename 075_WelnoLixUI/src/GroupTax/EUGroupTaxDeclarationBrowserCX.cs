@@ -24,6 +24,7 @@ using RalbeRio.Util;
 using WelnoLix.Browsers;
 using WelnoLix.GroupTax;
 
+using EUGroupTaxDeclarationBrowserSettings = WelnoLix.Browsers.EUGroupTaxDeclarationBrowserSettings;
 namespace WelnoLix.UI.GroupTax
 {
     /// <summary>
@@ -375,12 +376,12 @@ namespace WelnoLix.UI.GroupTax
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.BindingSource groupTaxDeclarationBindingSource;
-        private Browsers.EUGroupTaxDeclarationBrowserDataSet groupTaxDeclarationBrowserDataSet;
+        private WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSet groupTaxDeclarationBrowserDataSet;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colScheduleName;
         private DevExpress.XtraGrid.Columns.GridColumn colVATRegNo;
         private DevExpress.XtraGrid.Columns.GridColumn colPartnerName;
-        private Browsers.EUGroupTaxDeclarationBrowserDataSetTableAdapters.GroupTaxEUDeclarationTableAdapter groupTaxEUDeclarationTableAdapter;
+        private WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSetTableAdapters.GroupTaxEUDeclarationTableAdapter groupTaxEUDeclarationTableAdapter;
         private DevExpress.XtraLayout.LayoutControl filterLayoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup mainFilterLayoutGroup;
         private XCLookUpEdit taxYearCombo;
@@ -396,9 +397,9 @@ namespace WelnoLix.UI.GroupTax
         private XCPartnerEdit partnerEdit;
         private DevExpress.XtraLayout.LayoutControlItem partnerLayoutItem;
         private BindingSource taxYearBindingSource;
-        private Browsers.EUGroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource financeTaxEUDeclarationScheduleBindingSource;
-        private Browsers.EUGroupTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter financeTaxEUDeclarationScheduleTableAdapter;
+        private WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter financeTaxEUDeclarationScheduleTableAdapter;
         #endregion
 
         #region Dispose
@@ -460,9 +461,9 @@ namespace WelnoLix.UI.GroupTax
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject30 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject31 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject32 = new DevExpress.Utils.SerializableAppearanceObject();
-            groupTaxDeclarationBrowserDataSet = new Browsers.EUGroupTaxDeclarationBrowserDataSet();
+            groupTaxDeclarationBrowserDataSet = new WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSet();
             groupTaxDeclarationBindingSource = new System.Windows.Forms.BindingSource(components);
-            groupTaxEUDeclarationTableAdapter = new Browsers.EUGroupTaxDeclarationBrowserDataSetTableAdapters.GroupTaxEUDeclarationTableAdapter();
+            groupTaxEUDeclarationTableAdapter = new WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSetTableAdapters.GroupTaxEUDeclarationTableAdapter();
             colId = new DevExpress.XtraGrid.Columns.GridColumn();
             colScheduleName = new DevExpress.XtraGrid.Columns.GridColumn();
             colVATRegNo = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -481,8 +482,8 @@ namespace WelnoLix.UI.GroupTax
             toDateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             partnerLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             scheduleLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            taxYearTableAdapter = new Browsers.EUGroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            financeTaxEUDeclarationScheduleTableAdapter = new Browsers.EUGroupTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter();
+            taxYearTableAdapter = new WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            financeTaxEUDeclarationScheduleTableAdapter = new WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter();
             importButton = new DevExpress.XtraBars.BarButtonItem();
             extraToolsBar = new DevExpress.XtraBars.Bar();
             ((System.ComponentModel.ISupportInitialize)browserBarManager).BeginInit();

@@ -16,8 +16,10 @@ using Jalsanex.Util;
 using WelnoLix.GroupTax;
 using WelnoLix.GroupTax.GroupTaxDeclarationActionDataSetTableAdapters;
 
+using TaxDeclarationBase = Jalsanex.ANYK.TaxDeclarationBase;
 namespace WelnoLix.UI.GroupTax
 {
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
     /// <summary>
     /// Contains the controls for GroupTaxDeclarationAction.
     /// </summary>
@@ -244,10 +246,10 @@ namespace WelnoLix.UI.GroupTax
                     // Unknown actions end quietly with no message.
                     default:
                         return;
-                    case ExportFileAction.Value.NO:
+                    case ExportFileAction.Value.None:
                         CMessageBox.Success(this);
                         return;
-                    case ExportFileAction.Value.EXPLORER:
+                    case ExportFileAction.Value.OpenFolder:
                         // The folder comes from Settings.Info.FileName, not from the local
                         // fileName. Both should name the same file.
                         string path = Path.GetDirectoryName(Settings.Info.FileName);
@@ -255,10 +257,10 @@ namespace WelnoLix.UI.GroupTax
                         BaseUtils.StartProcess(this, path, true);
 
                         return;
-                    case ExportFileAction.Value.EXCEL:
+                    case ExportFileAction.Value.OpenAbev:
                         BaseUtils.StartABEVOpenXml(this, Settings.Info.FileName, true);
                         return;
-                    case ExportFileAction.Value.NAV:
+                    case ExportFileAction.Value.ImportAbev:
                         BaseUtils.StartABEVImportXml(this, Settings.Info.FileName, true);
                         return;
                 }

@@ -23,6 +23,7 @@ using DevExpress.XtraBars;
 using WelnoLix.UI.TaxDeclaration;
 
 namespace WelnoLix.UI.GroupTax {
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
     internal partial class GroupTaxDeclarationActionCX : TaxDeclarationActionCXBase
     {
         private bool Processed;

@@ -70,9 +70,9 @@ namespace WelnoLix.UI.GroupTax
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject30 = new DevExpress.Utils.SerializableAppearanceObject();
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject31 = new DevExpress.Utils.SerializableAppearanceObject();
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject32 = new DevExpress.Utils.SerializableAppearanceObject();
-			this.groupTaxDeclarationBrowserDataSet = new WelnoLix.Browsers.GroupTaxDeclarationBrowserDataSet();
+			this.groupTaxDeclarationBrowserDataSet = new WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSet();
 			this.groupTaxDeclarationBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.groupTaxDeclarationTableAdapter = new WelnoLix.Browsers.GroupTaxDeclarationBrowserDataSetTableAdapters.GroupTaxDeclarationTableAdapter();
+			this.groupTaxDeclarationTableAdapter = new WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSetTableAdapters.GroupTaxDeclarationTableAdapter();
 			this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colScheduleName = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colVATRegNo = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -91,8 +91,8 @@ namespace WelnoLix.UI.GroupTax
 			this.toDateLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.partnerLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.scheduleLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-			this.taxYearTableAdapter = new WelnoLix.Browsers.GroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter();
-			this.financeTaxDeclarationScheduleTableAdapter = new WelnoLix.Browsers.GroupTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter();
+			this.financeTaxDeclarationScheduleTableAdapter = new WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter();
 			this.importButton = new DevExpress.XtraBars.BarButtonItem();
 			this.extraToolsBar = new DevExpress.XtraBars.Bar();
 			((System.ComponentModel.ISupportInitialize)(this.browserBarManager)).BeginInit();
@@ -541,12 +541,12 @@ namespace WelnoLix.UI.GroupTax
 		#endregion
 
 		private System.Windows.Forms.BindingSource groupTaxDeclarationBindingSource;
-		private WelnoLix.Browsers.GroupTaxDeclarationBrowserDataSet groupTaxDeclarationBrowserDataSet;
+		private WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSet groupTaxDeclarationBrowserDataSet;
 		private DevExpress.XtraGrid.Columns.GridColumn colId;
 		private DevExpress.XtraGrid.Columns.GridColumn colScheduleName;
 		private DevExpress.XtraGrid.Columns.GridColumn colVATRegNo;
 		private DevExpress.XtraGrid.Columns.GridColumn colPartnerName;
-		private WelnoLix.Browsers.GroupTaxDeclarationBrowserDataSetTableAdapters.GroupTaxDeclarationTableAdapter groupTaxDeclarationTableAdapter;
+		private WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSetTableAdapters.GroupTaxDeclarationTableAdapter groupTaxDeclarationTableAdapter;
 		private DevExpress.XtraLayout.LayoutControl filterLayoutControl;
 		private DevExpress.XtraLayout.LayoutControlGroup mainFilterLayoutGroup;
 		private Jalsanex.Custom.XCLookUpEdit taxYearCombo;
@@ -562,8 +562,8 @@ namespace WelnoLix.UI.GroupTax
 		private RalbeRio.Partner.UI.XCPartnerEdit partnerEdit;
 		private DevExpress.XtraLayout.LayoutControlItem partnerLayoutItem;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
-		private WelnoLix.Browsers.GroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private System.Windows.Forms.BindingSource financeTaxDeclarationScheduleBindingSource;
-		private WelnoLix.Browsers.GroupTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter financeTaxDeclarationScheduleTableAdapter;
+		private WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter financeTaxDeclarationScheduleTableAdapter;
 	}
 }

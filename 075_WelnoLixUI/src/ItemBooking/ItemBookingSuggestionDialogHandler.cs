@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using static WelnoLix.UI.ItemBooking.ItemBookingSuggestionDataSet;
+using static WelnoLix.ItemBookingSuggestionDataSet;
 
 /// <summary>
 /// A kontír-javaslat dialogus állapotának kezelője: a tételsorokat tárolja, a javaslatokat az

@@ -38,7 +38,7 @@ internal class FinanceAcquittanceViewerCX : CXViewerBase
     {
         this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
         this.rootLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
-        this.financeAcquittanceControl = new WelnoLix.UI.Liability.FinanceAcquittanceControlX();
+        this.financeAcquittanceControl = new WelnoLix.UI.FinanceAcquittanceControlX();
         this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
         this.DataPanel.SuspendLayout();
         this.FilterPanel.SuspendLayout();

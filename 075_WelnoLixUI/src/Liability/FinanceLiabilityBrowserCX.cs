@@ -33,6 +33,9 @@ using RalbeRio.Query.TableExtender;
 
 namespace WelnoLix.UI.Liability
 {
+    // WelnoLix.FinanceLiabilityBrowserSettings (an older, shorter copy) would win over the using of WelnoLix.Browsers.
+    using FinanceLiabilityBrowserSettings = WelnoLix.Browsers.FinanceLiabilityBrowserSettings;
+
 	/// <summary>
 	/// A kötelezettségek böngészője
 	/// </summary>

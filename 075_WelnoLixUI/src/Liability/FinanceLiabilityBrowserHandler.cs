@@ -8,6 +8,9 @@ using WelnoLix.Browsers;
 
 namespace WelnoLix.UI.Liability
 {
+    // WelnoLix.FinanceLiabilityBrowserSettings (an older, shorter copy) would win over the using of WelnoLix.Browsers.
+    using FinanceLiabilityBrowserSettings = WelnoLix.Browsers.FinanceLiabilityBrowserSettings;
+
     public class FinanceLiabilityBrowserHandler
     {
         /// <summary>

@@ -36,6 +36,9 @@ using DevExpress.XtraVerticalGrid;
 
 namespace WelnoLix.UI.Liability
 {
+    // WelnoLix.FinanceLiabilityBrowserSettings (an older, shorter copy) would win over the using of WelnoLix.Browsers.
+    using FinanceLiabilityBrowserSettings = WelnoLix.Browsers.FinanceLiabilityBrowserSettings;
+
   internal class FinanceLiabilityCXBrowser : CXBrowserBase
   {
     private int mId;
@@ -171,7 +174,7 @@ namespace WelnoLix.UI.Liability
 
       this.taxYearCombo.Enabled = !this.TaxYearLocked;
 
-      typeCombo.Properties.DataSource = FinanceLiabilityKind.NamesBindingSource;
+      typeCombo.Properties.DataSource = FinanceLiabilityKind.Instance.NamesBindingSource();
       typeCombo.Properties.DisplayMember = FinanceLiabilityKind.DisplayMember;
       typeCombo.Properties.ValueMember = FinanceLiabilityKind.ValueMember;
 
@@ -190,7 +193,7 @@ namespace WelnoLix.UI.Liability
       this.browserGrid.SuspendLayout();
       try
       {
-        this.kindItemXCLookUpEdit.DataSource = FinanceLiabilityKind.NamesBindingSource;
+        this.kindItemXCLookUpEdit.DataSource = FinanceLiabilityKind.Instance.NamesBindingSource();
         this.kindItemXCLookUpEdit.DisplayMember = FinanceLiabilityKind.DisplayMember;
         this.kindItemXCLookUpEdit.ValueMember = FinanceLiabilityKind.ValueMember;
 
@@ -773,7 +776,7 @@ namespace WelnoLix.UI.Liability
       this.nameFilterTypeCombo.FilterType = Settings.NameFilterType;
       this.nameFilterEdit.EditValue = Settings.NameFilter;
 
-      this.typeCombo.EditValue = Settings.TypeFilter;
+      this.typeCombo.EditValue = Settings.KindFilter;
       this.employeeEdit.EditValue = Settings.EmployeeFilter;
       this.accountEdit.EditValue = Settings.AccountFilter;
 			this.withArrearsOnlyCheck.EditValue = Settings.WithArrearsOnly;
@@ -797,10 +800,7 @@ namespace WelnoLix.UI.Liability
         Settings.NameFilterType = this.nameFilterTypeCombo.FilterType;
         Settings.NameFilter = string.IsNullOrEmpty(this.nameFilterEdit.Text) ? null : this.nameFilterEdit.Text;
 
-        if (this.typeCombo.EditValue is int)
-          Settings.TypeFilter = (int)this.typeCombo.EditValue;
-        else
-          Settings.ResetTypeFilter();
+        Settings.KindFilter = this.typeCombo.EditValue is int ? (int?)this.typeCombo.EditValue : null;
         Settings.EmployeeFilter = (this.employeeEdit.EditValue is int) ? (int)this.employeeEdit.EditValue : 0;
         Settings.AccountFilter = (this.accountEdit.EditValue is int) ? (int)this.accountEdit.EditValue : 0;
 				Settings.WithArrearsOnly = this.withArrearsOnlyCheck.Checked;
@@ -821,10 +821,10 @@ namespace WelnoLix.UI.Liability
         // With no tax year selected nothing is loaded, and the grid keeps its previous rows.
         if (TaxYearFilter > 0)
         {
-          // Settings.TaxYearFilter.Value is read after UpdateSettings has copied TaxYearFilter
+          // Settings.TaxYearFilter is read after UpdateSettings has copied TaxYearFilter
           // into it; before loading it comes from the saved settings and could differ from the
           // combo.
-          this.financeLiabilityBrowserTableAdapter.Fill(this.financeLiabilityBrowserDataSet.FinanceLiabilityBrowser, this.browserGrid.CurrentTopCount, Settings.WithArrearsOnly, Settings.TaxYearFilter.Value, Settings.AccountFilter, Settings.EmployeeFilter, Settings.FromDateFilter, Settings.ToDateFilter, Settings.TypeFilter, NameFilterValue);
+          this.financeLiabilityBrowserTableAdapter.Fill(this.financeLiabilityBrowserDataSet.FinanceLiabilityBrowser, this.browserGrid.CurrentTopCount, Settings.WithArrearsOnly, Settings.WithPlannedAcquittance, Settings.TaxYearFilter, Settings.AccountFilter, Settings.EmployeeFilter, Settings.FromDateFilter, Settings.ToDateFilter, Settings.KindFilter, NameFilterValue);
           RefillPivot();
         }
       }

@@ -24,6 +24,7 @@ using RalbeRio.Util;
 using Jalsanex.Util;
 using Jalsanex.Custom;
 
+using LinkType = RalbeRio.Util.RalbeRioNetLink.LinkType;
 namespace WelnoLix.UI.Liability
 {
     internal class FinanceLiabilityDialog : XDialogBase
@@ -190,7 +191,7 @@ namespace WelnoLix.UI.Liability
             // -1 marks a row that has no owner yet.
             financeLiabilityDataSet.FinanceTaxVoucherInfo.CashAccountingColumn.DefaultValue = false;
             financeLiabilityDataSet.FinanceTaxVoucherInfo.SrcAvatarIdColumn.DefaultValue = -1;
-            financeLiabilityDataSet.FinanceTaxVoucherInfo.TransactionTypeIdColumn.DefaultValue = (int)VoucherTransaction.Id.VAT_ACCOUNTING;
+            financeLiabilityDataSet.FinanceTaxVoucherInfo.TransactionTypeIdColumn.DefaultValue = (int)VoucherTransaction.Value.Domestic;
 
             currencyTableAdapter.Fill(financeLiabilityDataSet.Currency);
             taxTableAdapter.Fill(financeLiabilityDataSet.Tax, Globals.CurrentBookingDate.NativeValue);
@@ -249,7 +250,7 @@ namespace WelnoLix.UI.Liability
             row.TaxYearId = TaxYearId;
             row.Name = string.Empty;
 
-            row.Kind = (int)FinanceLiabilityKind.Id.VAT_LIABILITY;
+            row.Kind = (int)FinanceLiabilityKind.Value.Vat;
 
             row.BookingDate = Globals.CurrentBookingDate.NativeValue;
             row.DueDate = Globals.CurrentBookingDate.NativeValue;
@@ -302,7 +303,7 @@ namespace WelnoLix.UI.Liability
 
             // The VAT tab is shown only for the VAT liability kind. SetupLiabilityKind adds it
             // back when the kind changes.
-            if (mLiabilityRow.Kind != (int)FinanceLiabilityKind.Id.VAT_LIABILITY)
+            if (mLiabilityRow.Kind != (int)FinanceLiabilityKind.Value.Vat)
             {
                 tabControl.TabPages.Remove(vatTabPage);
             }
@@ -336,7 +337,7 @@ namespace WelnoLix.UI.Liability
             avatarCollector.LoadAvatarCollector(mLiabilityRow.IsAvatarIdNull() ? 0 : mLiabilityRow.AvatarId, Connection);
 
             avatarProperty.LoadAvatarProperty(mLiabilityRow.IsAvatarIdNull() ? 0 : mLiabilityRow.AvatarId, 
-                (int)PropertyCategory.Id.FINANCE_COLLECTOR_ADDTIONAL, (int)LinkType.Id.FINANCE_LEDGER_FINAL_TRANSACTION, false, 
+                (int)RalbeRio.Data.TableType.FinanceLiability, 2, false, 
                 Connection);
 
             AccountEdit.TaxYearId = mTaxYearRow.Id;
@@ -490,7 +491,7 @@ namespace WelnoLix.UI.Liability
 
             // For non-VAT kinds, pending grid and header edits are dropped instead of ended.
             // OnValidate then deletes those rows.
-            if (mLiabilityRow.Kind == (int)FinanceLiabilityKind.Id.VAT_LIABILITY)
+            if (mLiabilityRow.Kind == (int)FinanceLiabilityKind.Value.Vat)
             {
                 Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeTaxVoucherInfoBindingSource);
 
@@ -521,7 +522,7 @@ namespace WelnoLix.UI.Liability
 
             // Switching away from the VAT kind deletes all voucher info and tax rows, and that
             // deletion is saved.
-            if (mLiabilityRow.Kind != (int)FinanceLiabilityKind.Id.VAT_LIABILITY)
+            if (mLiabilityRow.Kind != (int)FinanceLiabilityKind.Value.Vat)
             {
                 DeleteFinanceTaxVoucherInfoRows();
                 DeleteFinanceTaxRows();
@@ -590,7 +591,7 @@ namespace WelnoLix.UI.Liability
 
             e.Row.Cells[autoDatedColumn.Index].Value = false;
 
-            e.Row.Cells[sideColumn.Index].Value = FinanceTaxSide.Value.INVOICED;
+            e.Row.Cells[sideColumn.Index].Value = FinanceTaxSide.Value.In;
         }
 
         private void kindCombo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -607,7 +608,7 @@ namespace WelnoLix.UI.Liability
 
         private void SetupLiabilityKind(int kind)
         {
-            if (kind == (int)FinanceLiabilityKind.Id.VAT_LIABILITY)
+            if (kind == (int)FinanceLiabilityKind.Value.Vat)
             {
                 if (!tabControl.TabPages.Contains(vatTabPage))
                 {
@@ -712,7 +713,7 @@ namespace WelnoLix.UI.Liability
                     closeConnection = true;
                 }
 
-                FinanceLiability liability = new FinanceLiability(id, Connection);
+                FinanceLiability liability = new FinanceLiability(id, Connection, null);
 
                 FinanceLiabilityDataSet.FinanceLiabilityRow liabilityRow = mLiabilityRow;
 
@@ -1090,10 +1091,10 @@ SELECT Id FROM cteRecursion WHERE TaxYearId = @TaxYearId;";
                     // Only collectors placed at Point or Header are applied. An existing,
                     // non-deleted row for the same collector is updated in place rather than
                     // duplicated.
-                    if (collectorRow.PlacementOnVoucher == (int)ProjectCollector.PlacementOnVoucherType.Point ||
-                        collectorRow.PlacementOnVoucher == (int)ProjectCollector.PlacementOnVoucherType.Header)
+                    if (collectorRow.PlacementOnVoucher == 1 ||
+                        collectorRow.PlacementOnVoucher == 2)
                     {
-                        AvatarCollectorDataSet.AvatarCollectorRow collectRow =
+                        RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow collectRow =
                             avatarCollector.AvatarCollectorDataSet.AvatarCollector.FirstOrDefault(x => x.RowState != DataRowState.Deleted &&
                                 x.CollectorId == collectorRow.CollectorId);
 
@@ -1138,7 +1139,7 @@ SELECT Id FROM cteRecursion WHERE TaxYearId = @TaxYearId;";
                             collectRow.Amount = decimal.Zero;
                         }
 
-                        collectRow.LedgerRelated = Link.Collector.IsCollectorLedgerRelated(collectorRow.CollectorId, Connection)
+                        collectRow.LedgerRelated = Link.Collector.IsCollectorLedgerRelated(collectorRow.CollectorId, Connection, null)
                             .Value;
 
                         if (newRow)
@@ -1237,7 +1238,7 @@ SELECT Id FROM cteRecursion WHERE TaxYearId = @TaxYearId;";
             financeTaxBindingSource = new System.Windows.Forms.BindingSource(components);
             taxTools = new Jalsanex.Custom.DataGridToolStrip();
             acquitancePage = new System.Windows.Forms.TabPage();
-            financeAcquittance = new WelnoLix.UI.Liability.FinanceAcquittance();
+            financeAcquittance = new WelnoLix.UI.FinanceAcquittance();
             attachmentPage = new System.Windows.Forms.TabPage();
             LiabilityAttachment = new RalbeRio.Link.UI.XAttachmentsControl();
             avatarPropertyPage = new System.Windows.Forms.TabPage();
@@ -1921,7 +1922,7 @@ SELECT Id FROM cteRecursion WHERE TaxYearId = @TaxYearId;";
             // 
             // importBtn
             // 
-            importBtn.Kind = Jalsanex.Custom.CButton.Kinds.Import;
+            importBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileImport;
             resources.ApplyResources(importBtn, "importBtn");
             importBtn.Name = "importBtn";
             importBtn.Click += importBtn_Click;

@@ -145,7 +145,7 @@ namespace WelnoLix.UI.Liability {
             this.avatarCollectorTableAdapter = new WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters.AvatarCollectorTableAdapter();
             this.financeTaxVoucherInfoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.financeAcquittanceControl = new WelnoLix.UI.Liability.FinanceAcquittanceControlX();
+            this.financeAcquittanceControl = new WelnoLix.UI.FinanceAcquittanceControlX();
             this.saldoEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.taxYearNameEdit = new Jalsanex.Custom.XCTextEdit();
             this.avatarCollectorControl = new RalbeRio.Link.UI.Collector.AvatarCollectorControlX();
@@ -472,7 +472,7 @@ namespace WelnoLix.UI.Liability {
             // 
             resources.ApplyResources(this.financeAcquittanceControl, "financeAcquittanceControl");
             this.financeAcquittanceControl.Name = "financeAcquittanceControl";
-            this.financeAcquittanceControl.AcquittancesChanged += new WelnoLix.UI.Liability.FinanceAcquittanceControlX.AcquittancesChangedHandler(this.financeAcquittanceControl_AcquittancesChanged);
+            this.financeAcquittanceControl.AcquittancesChanged += new WelnoLix.UI.FinanceAcquittanceControlX.AcquittancesChangedHandler(this.financeAcquittanceControl_AcquittancesChanged);
             // 
             // saldoEdit
             // 

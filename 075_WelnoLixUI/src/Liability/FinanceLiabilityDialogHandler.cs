@@ -172,7 +172,7 @@ namespace WelnoLix.UI.Liability
       }
       else
       {
-        var dialog = (Id > 0) ? new FinanceLiabilityDialogCX(Id) : new FinanceLiabilityDialogCX(TaxYearId, FinanceLiabilityKind.Value.Custom);
+        var dialog = (Id > 0) ? new FinanceLiabilityDialogCX(Id) : new FinanceLiabilityDialogCX(TaxYearId, FinanceLiabilityKind.Value.Other);
         if (modal)
         {
           using (dialog)

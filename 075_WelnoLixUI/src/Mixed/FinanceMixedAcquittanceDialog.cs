@@ -18,6 +18,8 @@ using RalbeRio.Link.UI;
 using RalbeRio.Login;
 using RalbeRio.Util;
 
+using FinanceMixedAcquittanceDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters;
+using TaxYear = RalbeRio.Firm.TaxYear;
 namespace WelnoLix.UI.Mixed
 {
     public class FinanceMixedAcquittanceDialog : XDialogBase

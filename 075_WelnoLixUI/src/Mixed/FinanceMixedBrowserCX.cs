@@ -735,7 +735,7 @@ namespace WelnoLix.UI.Mixed {
             if (value is int) {
                 int queryId = (int)value;
                 DynamicColumnQuery dcQuery = 
-                    new DynamicColumnQuery(queryId, Connection);
+                    new DynamicColumnQuery(queryId, Connection, null);
                 dcQuery.FillByBrowserData(financeMixedBrowserDataSet.FinanceMixed, mainGridView);
             } else {
                 DynamicColumnQuery.RemoveQueryColumns(financeMixedBrowserDataSet.FinanceMixed, mainGridView);

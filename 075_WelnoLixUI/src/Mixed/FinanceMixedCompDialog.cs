@@ -23,6 +23,8 @@ using System.IO;
 using System.Windows.Forms;
 
 
+using FinanceMixedAcquittanceDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters;
+using FinanceMixedCompPrintDialog = WelnoLix.Reports.FinanceMixedCompPrintDialog;
 namespace WelnoLix.UI.Mixed
 {
     internal class FinanceMixedCompDialog : CXDialogBase

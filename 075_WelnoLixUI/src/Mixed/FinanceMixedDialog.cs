@@ -271,11 +271,11 @@ namespace WelnoLix.UI.Mixed {
                 }
 
                 // Csak a nem generált, év közi csoportos és analitikus üzemi beszámolók generált irányaihoz enged módosítást.
-                if (financeMixedDataSet.FinanceMixed[0].Generated == (int)MixedGenerated.Mode.Manual
+                if (financeMixedDataSet.FinanceMixed[0].Generated == (int)MixedGenerated.Mode.Normal
                     || financeMixedDataSet.FinanceMixed[0].Generated == (int)MixedGenerated.Mode.GroupReportByMonth
                     || financeMixedDataSet.FinanceMixed[0].Generated == (int)MixedGenerated.Mode.InternalCompaniesByMonth
                 ) {
-                    generatedComboBox.DataSource = MixedGenerated.GetFilteredNames(MixedGenerated.Mode.Manual, MixedGenerated.Mode.GroupReportByMonth, MixedGenerated.Mode.InternalCompaniesByMonth);
+                    generatedComboBox.DataSource = MixedGenerated.GetFilteredNames(MixedGenerated.Mode.Normal, MixedGenerated.Mode.GroupReportByMonth, MixedGenerated.Mode.InternalCompaniesByMonth);
                 } else {
                     generatedComboBox.Enabled = false;
                 }
@@ -289,7 +289,7 @@ namespace WelnoLix.UI.Mixed {
                 rowBuff.Id = -1;
                 rowBuff.OrdinalNumber = 0;
                 rowBuff.FinanceMixedFileId = FileId;
-                rowBuff.Generated = (int)MixedGenerated.Mode.Manual;
+                rowBuff.Generated = (int)MixedGenerated.Mode.Normal;
                 rowBuff.TypeId = mIsTemplate ? (int)MixedType.Mode.Template : (int)MixedType.Mode.Draft;
                 rowBuff.Kind = (int)MixedKind.Normal;
                 rowBuff.Name = string.Empty;
@@ -318,7 +318,7 @@ namespace WelnoLix.UI.Mixed {
 
                 importBtn.Visible = true;
 
-                generatedComboBox.DataSource = MixedGenerated.GetFilteredNames(MixedGenerated.Mode.Manual, MixedGenerated.Mode.GroupReportByMonth, MixedGenerated.Mode.InternalCompaniesByMonth);
+                generatedComboBox.DataSource = MixedGenerated.GetFilteredNames(MixedGenerated.Mode.Normal, MixedGenerated.Mode.GroupReportByMonth, MixedGenerated.Mode.InternalCompaniesByMonth);
             }
 
             // Ha template, akkor nevezzük el
@@ -369,11 +369,11 @@ namespace WelnoLix.UI.Mixed {
             switch ((MixedGenerated.Mode)mFinanceMixedRow.Generated) {
                 // For asset and stock-move generated vouchers, the function right alone sets
                 // ReadOnly here, in both directions.
-                case MixedGenerated.Mode.Asset: {
+                case MixedGenerated.Mode.AssetBooking: {
                         ReadOnly = !ContoUser.GetFuncRight("Ledger.FinanceMixed.AssetGenerated.AllowEdit");
                         break;
                     }
-                case MixedGenerated.Mode.StockMove: {
+                case MixedGenerated.Mode.StockBooking: {
                         ReadOnly = !ContoUser.GetFuncRight("Ledger.FinanceMixed.StockMoveGenerated.AllowEdit");
                         break;
                     }
@@ -676,7 +676,7 @@ namespace WelnoLix.UI.Mixed {
                 }
 
                 if (finMixedFin) {
-                    finMixed.FinanlzeIt();
+                    finMixed.FinalizeIt();
                 }
 
                 finMixed.BookVoucher();

@@ -40,6 +40,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
 
 namespace WelnoLix.UI.Mixed
 {
+    using FinanceMixedDraftBrowserSettings = WelnoLix.Browsers.FinanceMixedDraftBrowserSettings;
 	// Token: 0x02000176 RID: 374
 	internal class FinanceMixedDraftBrowserCX : CXBrowserBase
 	{

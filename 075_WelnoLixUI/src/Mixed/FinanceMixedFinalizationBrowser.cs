@@ -902,7 +902,7 @@ namespace WelnoLix.UI.Mixed
                         // rolls back along with the whole batch.
                         FinanceMixed fm = new FinanceMixed(MixedId, this.Connection, transaction);
                         fm.Save();
-                        fm.FinanlzeIt();
+                        fm.FinalizeIt();
                         fm.BookVoucher();
                         result = RecResults.Success;
                     }

@@ -402,7 +402,7 @@ namespace WelnoLix.UI.Mixed {
               // Save comes before finalizing and booking, and all three use the same transaction.
               finMixedRow.Save();
               if (bFinalize) {
-                finMixedRow.FinanlzeIt();
+                finMixedRow.FinalizeIt();
               }
               finMixedRow.BookVoucher();
 

@@ -351,10 +351,10 @@ namespace WelnoLix.UI.Mixed {
               // Links the new header to the original voucher's Id.
               financeMixed.FinanceMixedDataSet.FinanceMixedLink.AddFinanceMixedLinkRow(financeMixed.FinanceMixedRow, varufejRow.Id, 1);
 
-              // Save runs first, then FinanlzeIt, then BookVoucher, all on the same transaction.
+              // Save runs first, then FinalizeIt, then BookVoucher, all on the same transaction.
               // ReversedId below reads the header Id as it stands after these calls.
               financeMixed.Save();
-              financeMixed.FinanlzeIt();
+              financeMixed.FinalizeIt();
               financeMixed.BookVoucher();
 
               // ReversedId is set on the grid row before Commit. If Commit throws, the row still

@@ -26,6 +26,7 @@ using System.Text;
 using System.Windows.Forms;
 using RalbeRio.EventLog;
 
+using EmailTemplateMerger = RalbeRio.MailSender.EmailTemplateMerger;
 namespace WelnoLix.UI.Notification
 {
     internal class BalanceLetterGeneratorActionCX : CXActionBase
@@ -499,7 +500,7 @@ namespace WelnoLix.UI.Notification
                     if (settingRow.CreateEventLogEntry && this.mPANSettings.EventLogId > 0 && mIsEventLicensed)
                         RalbeRio.EventLog.EventLog.AddEventLogEntry(conn, tran, this.mPANSettings.EventLogId, remotePrintAttachment ? "Vevői egyenlegközlő küldés (távnyomtatás)" :
                             "Vevői egyenlegközlő küldés (nyomtatott)", body, avatarId, partnerId, 1, 0, true,
-                            EventLogInitiator.Value.System).Save();
+                            EventLogInitiator.Value.Inner).Save();
                     if (attachmentByEmail)
                     {
                         CallForPaymentEmailDataSet paymNotDataSet = new CallForPaymentEmailDataSet();

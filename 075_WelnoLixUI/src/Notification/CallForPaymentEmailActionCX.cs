@@ -27,8 +27,10 @@ using System.Linq;
 using System.Net.Mail;
 using System.Windows.Forms;
 
+using EmailTemplateMerger = RalbeRio.MailSender.EmailTemplateMerger;
 namespace WelnoLix.UI.Notification
 {
+    using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
     public class CallForPaymentEmailActionCX : CXActionBase
     {
         PluginParamTableAdapter pluginParamTableAdapter = new PluginParamTableAdapter();
@@ -421,7 +423,7 @@ namespace WelnoLix.UI.Notification
 
                     // Only successful sends are counted, so the final message can report fewer
                     // emails than partners processed.
-                    if (state == CallForPaymentResultTypes.Value.Success)
+                    if (state == CallForPaymentResultTypes.Value.SuccessfullyPassed)
                         countEmails++;
 
                     waitBox.Line = countEmails.ToString() + " --> " + partner.Name;
@@ -462,7 +464,7 @@ namespace WelnoLix.UI.Notification
             }
             catch
             {
-                return CallForPaymentResultTypes.Value.InvalidEmail;
+                return CallForPaymentResultTypes.Value.IncorrectEmailAddress;
             }
 
             // The code expects at least one PaymentNotice row for the partner, because its
@@ -475,7 +477,7 @@ namespace WelnoLix.UI.Notification
 
             if (isLetterParam_Exists == false)
             {
-                return CallForPaymentResultTypes.Value.EmailNotSent;
+                return CallForPaymentResultTypes.Value.NoTableHeaderLocalization;
             }
             else
             {
@@ -492,7 +494,7 @@ namespace WelnoLix.UI.Notification
                 emailMerger.Merge(callForPaymentEmailDataSet);
                 emailMerger.Recipient.AddRange(partnerEmailAddress);
                 emailMerger.Save();
-                return CallForPaymentResultTypes.Value.Success;
+                return CallForPaymentResultTypes.Value.SuccessfullyPassed;
             }
         }
 

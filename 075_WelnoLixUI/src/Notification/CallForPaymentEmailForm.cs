@@ -24,6 +24,7 @@ using Jalsanex.Custom;
 using Jalsanex.Util;
 #endregion
 
+using EmailTemplateMerger = RalbeRio.MailSender.EmailTemplateMerger;
 namespace WelnoLix.UI.Notification {
 	[SuppressMessage("ReSharper", "LocalizableElement")]
 	public class CallForPaymentEmailForm : XBaseForm {
@@ -94,7 +95,7 @@ namespace WelnoLix.UI.Notification {
 		[SuppressMessage("ReSharper", "InconsistentNaming")]
 		private readonly SystemDefaultTableAdapter systemDefaultTableAdapter = new();
 
-		private readonly Guid guid = Locals.CallForPaymentEmailParamGuid;
+		private readonly Guid guid = WelnoLix.Notification.Locals.CallForPaymentEmailParamGuid;
 		/// <summary>
 		/// Default header, used until GetLetterParams builds a header for the partner's language.
 		/// </summary>
@@ -310,7 +311,7 @@ namespace WelnoLix.UI.Notification {
 						}
 					}
 
-					if (result == CallForPaymentResultTypes.Value.Sent) {
+					if (result == CallForPaymentResultTypes.Value.SuccessfullyPassed) {
 						++sentCount;
 					}
 
@@ -347,7 +348,7 @@ namespace WelnoLix.UI.Notification {
 				_ = new MailAddress(partnerEmailAddress);
 			}
 			catch {
-				return CallForPaymentResultTypes.Value.Skipped;
+				return CallForPaymentResultTypes.Value.IncorrectEmailAddress;
 			}
 
 			new PaymentNoticeTableAdapter {
@@ -362,7 +363,7 @@ namespace WelnoLix.UI.Notification {
 			// A successful lookup replaces tableHeader with the labels for this language. Later
 			// partners reuse that header until another language replaces it.
 			if (!this.GetLetterParams(languageId)) {
-				return CallForPaymentResultTypes.Value.NoLetterParams;
+				return CallForPaymentResultTypes.Value.NoTableHeaderLocalization;
 			}
 
 			// The table body is emailTable, placed between the header and footer. The template
@@ -373,7 +374,7 @@ namespace WelnoLix.UI.Notification {
 			templateMerger.Recipient.AddRange(partnerEmailAddress);
 			// Once Save returns, the message counts as Sent.
 			templateMerger.Save();
-			return CallForPaymentResultTypes.Value.Sent;
+			return CallForPaymentResultTypes.Value.SuccessfullyPassed;
 		}
 
 		private bool GetLetterParams(string languageId) {

@@ -62,7 +62,7 @@ namespace WelnoLix.UI.Notification
 		/// <summary>
 		/// Key of the single parameter row that this dialog loads and saves.
 		/// </summary>
-		private Guid guid = Locals.CallForPaymentEmailParamGuid;
+		private Guid guid = WelnoLix.Notification.Locals.CallForPaymentEmailParamGuid;
 		
 		public CallForPaymentEmailParamDialogCX()
         {

@@ -32,6 +32,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 
+using EmailTemplateMerger = RalbeRio.MailSender.EmailTemplateMerger;
 namespace WelnoLix.UI.Notification
 {
 	/// <summary>
@@ -459,7 +460,7 @@ namespace WelnoLix.UI.Notification
 
 					if (settingRow.CreateEventLogEntry && mPANSettings.EventLogId > 0 && mIsEventLicensed)
 					{
-						RalbeRio.EventLog.EventLogEntry eventLogEntry = RalbeRio.EventLog.EventLog.AddEventLogEntry(connection, transaction, mPANSettings.EventLogId, "Fizetési felszólítás küldés (" + this.GetVoucherPrintModeName(partnerId) + ")", resultText, partnerAccountNotificationAvatarId, partnerId, 1, 0, true, RalbeRio.EventLog.EventLogInitiator.Value.Generated);
+						RalbeRio.EventLog.EventLog eventLogEntry = RalbeRio.EventLog.EventLog.AddEventLogEntry(connection, transaction, mPANSettings.EventLogId, "Fizetési felszólítás küldés (" + this.GetVoucherPrintModeName(partnerId) + ")", resultText, partnerAccountNotificationAvatarId, partnerId, 1, 0, true, RalbeRio.EventLog.EventLogInitiator.Value.Inner);
 						eventLogEntry.Save();
 					}
 
@@ -547,7 +548,7 @@ namespace WelnoLix.UI.Notification
 							// Szankcionálás miatti EventLog rekord létrehozása
 							if (settingRow.DelaySanctionCreateEventLogEntry && mPANSettings.DelaySanctionEventLogId > 0 && mIsEventLicensed)
 							{
-								RalbeRio.EventLog.EventLogEntry eventLogEntry = RalbeRio.EventLog.EventLog.AddEventLogEntry(connection, transaction, mPANSettings.DelaySanctionEventLogId, "Kintlévőség miatti szankció", partnerName + " szankcionálva lett, a következő okból: " + reason, partnerAccountNotificationAvatarId, partnerId, 1, 0, true, RalbeRio.EventLog.EventLogInitiator.Value.Generated);
+								RalbeRio.EventLog.EventLog eventLogEntry = RalbeRio.EventLog.EventLog.AddEventLogEntry(connection, transaction, mPANSettings.DelaySanctionEventLogId, "Kintlévőség miatti szankció", partnerName + " szankcionálva lett, a következő okból: " + reason, partnerAccountNotificationAvatarId, partnerId, 1, 0, true, RalbeRio.EventLog.EventLogInitiator.Value.Inner);
 								eventLogEntry.Save();
 							}
 							// Szankcionálás miatti összesítő email adatainak gyűjtése
@@ -629,7 +630,7 @@ namespace WelnoLix.UI.Notification
 				// partners' list lines are joined with "\n" into the body.
 				if (mSanctionNotificationEmails.ContainsKey(key))
 				{
-					RalbeRio.Link.Communication.EmailTemplateMerger sanctionMerger = new RalbeRio.Link.Communication.EmailTemplateMerger();
+					RalbeRio.MailSender.EmailTemplateMerger sanctionMerger = new RalbeRio.MailSender.EmailTemplateMerger();
 					WelnoLix.Notification.PANSettingBrowserDataSet.PartnerAccountNotificationSettingRow settingRow = mPANSettings.SettingDataSet.PartnerAccountNotificationSetting.FindById(key);
 					sanctionMerger.Subject = "FF szankció alkalmazás: " + settingRow.Name;
 					sanctionMerger.Body = message;

@@ -434,15 +434,15 @@ namespace WelnoLix.UI.Notification
                 {
                     // A license error and a printed-but-unlinked voucher end here with a warning.
                     // Every other state goes on to the send-link dialog.
-                    case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseError:
+                    case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseNotExists:
                         CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
                         return;
-                    case Jalsanex.RemotePrint.AvatarRemotePrintState.PrintedNotSentLink:
+                    case Jalsanex.RemotePrint.AvatarRemotePrintState.Printed:
                         CMessageBox.Warning(LocalText.MsgRemotePrintPrintedNoSendLink);
                         return;
                     default:
                         // A távoli nyomtatásba küldés többkörös esemény, nem lehet egyben kezelni.
-                        RalbeRio.RemotePrint.UI.RemotePrintActionHandler RemotePrintActionHandler = new RalbeRio.RemotePrint.UI.RemotePrintActionHandler(AvatarId);
+                        RalbeRio.RemotePrint.RemotePrintActionHandler RemotePrintActionHandler = new RalbeRio.RemotePrint.RemotePrintActionHandler(AvatarId);
                         RemotePrintActionHandler.ShowSendLinkDialog(null);
                         break;
                 }
@@ -480,10 +480,10 @@ namespace WelnoLix.UI.Notification
                 RalbeRio.RemotePrint.RemotePrintVoucher remotePrintVoucher = new RalbeRio.RemotePrint.RemotePrintVoucher(AvatarId, Connection, null);
                 switch (remotePrintVoucher.State)
                 {
-                    case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseError:
+                    case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseNotExists:
                         CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
                         return;
-                    case Jalsanex.RemotePrint.AvatarRemotePrintState.PrintedNotSentLink:
+                    case Jalsanex.RemotePrint.AvatarRemotePrintState.Printed:
                         CMessageBox.Warning(LocalText.MsgRemotePrintNoRevoke);
                         return;
                     case Jalsanex.RemotePrint.AvatarRemotePrintState.Revoked:
@@ -749,7 +749,7 @@ namespace WelnoLix.UI.Notification
         /// <param name="e"></param>
         private void categoryBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            new RalbeRio.Link.UI.Category.CategoryBrowserHandler(TableType.PartnerAccountNotification).Show();
+            new RalbeRio.Link.CategoryBrowserHandler(TableType.PartnerAccountNotification).ShowDialog(this);
         }
 
         /// <summary>
@@ -761,7 +761,7 @@ namespace WelnoLix.UI.Notification
         {
             var handler = new RalbeRio.Link.UI.Communication.EmailTemplateBrowserHandler();
             // Only e-mail templates are listed in the template browser opened here.
-            handler.TypeIdFilter = (int)MessageTemplateType.EMail; // Csak az email templateket listázza ki
+            handler.TypeIdFilter = (int)RalbeRio.MailSender.EmailTemplateTypes.Value.PaymentNotice; // Csak az email templateket listázza ki
             handler.Show(null);
         }
 

@@ -6,9 +6,12 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using WelnoLix.Notification;
+using Jalsanex.Custom;
 
+using PANLetterTextBrowserDataSetTableAdapters = WelnoLix.Notification.PANLetterTextBrowserDataSetTableAdapters;
 namespace WelnoLix.UI.Notification
 {
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
     /// <summary>
     /// Summary description for PartnerAccountNotificationLetterTextBrowserCX.
     /// </summary>

@@ -60,8 +60,6 @@ namespace WelnoLix.UI.Notification {
             BindingSource enumBS = new BindingSource();
 
             enumBS.DataSource = StatementType.Instance.Names
-                                .Where(x => x.IdInt != (int)StatementType.StatementTypes.CreditContract)
-                                .Where(x => x.IdInt != (int)StatementType.StatementTypes.Warning)
                                 .OrderBy(x => x.Name);
 
             statementTypeIdLookUpEdit.Properties.DataSource = enumBS;
@@ -117,7 +115,7 @@ namespace WelnoLix.UI.Notification {
                 // The change log is written before Update, while the rows still carry their row
                 // states and original values, and inside the same transaction so log and data
                 // commit or roll back together.
-                ChangeLog.StoreTableChangeLog(ds.PartnerAccountNotificationLetterText, (int)CollectionType.PartnerAccountNotificationLetterText, ContoUser.Id, conn, trans);
+                ChangeLog.StoreTableChangeLog(ds.PartnerAccountNotificationLetterText, (int)RalbeRio.Data.TableType.PartnerAccountNotificationLetterText, ContoUser.Id, conn, trans);
 
                 panLetterTextTableAdapter.Update(ds.PartnerAccountNotificationLetterText);
                 trans.Commit();

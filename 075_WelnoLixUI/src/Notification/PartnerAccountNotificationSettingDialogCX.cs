@@ -72,8 +72,8 @@ namespace WelnoLix.UI.Notification
 
             // Payment reminders and calls for payment share the Viewlist template list. Balance
             // letters use the Statement list.
-            string sql1 = string.Format("SELECT Id, [Name] FROM EmailTemplate WHERE TypeId = {0} ORDER BY [Name];", ((int)CustomGridViewEmailType.Viewlist));
-            string sql2 = string.Format("SELECT Id, [Name] FROM EmailTemplate WHERE TypeId = {0} ORDER BY [Name];", ((int)CustomGridViewEmailType.Statement));
+            string sql1 = string.Format("SELECT Id, [Name] FROM EmailTemplate WHERE TypeId = {0} ORDER BY [Name];", ((int)RalbeRio.MailSender.EmailTemplateTypes.Value.PaymentNotice));
+            string sql2 = string.Format("SELECT Id, [Name] FROM EmailTemplate WHERE TypeId = {0} ORDER BY [Name];", ((int)RalbeRio.MailSender.EmailTemplateTypes.Value.BalanceNotification));
 
             // Each lookup gets its own table from a separate query, so the two editors that use
             // sql1 do not share one data source.
@@ -90,10 +90,7 @@ namespace WelnoLix.UI.Notification
             balanceLetterEmailTemplateIdLookUpEdit.Properties.ValueMember = "Id";
                 
             BindingSource bindingSource = new BindingSource();
-            // View lists and sales promotions are left out of the statement types a letter row can
-            // use.
             bindingSource.DataSource = StatementType.Instance.Names
-                .Where(x => x.IdInt != (int)StatementTypeId.ViewList && x.IdInt != (int)StatementTypeId.SalesPromotion)
                 .OrderBy(x => x.Name);
             statementTypeIdLookUpEdit.DataSource = bindingSource;
             statementTypeIdLookUpEdit.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
@@ -194,8 +191,8 @@ namespace WelnoLix.UI.Notification
                 // The change log is written on the same connection and transaction as the updates,
                 // so a rollback drops the log entry as well.
                 ChangeLog.StoreTableChangeLog(ChangeLog.MakeRecordChangeLog(ds.PartnerAccountNotificationSetting),
-                    (int)TableTypeId.PartnerAccountNotificationSetting,
-                    ContoUser.Id, ChangeLog.TypeId.RecordUpdate, conn, trans);
+                    (int)TableType.PartnerAccountNotificationSetting,
+                    ContoUser.Id, ChangeLog.TypeId.User, conn, trans);
 
                 // delete
                 panSettingLetterTableAdapter.Update(ds.PartnerAccountNotificationSettingLetter.Select(null, null, System.Data.DataViewRowState.Deleted));

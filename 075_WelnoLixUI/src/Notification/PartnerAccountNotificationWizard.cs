@@ -14,6 +14,8 @@ using DevExpress.XtraWizard;
 
 namespace WelnoLix.UI.Notification
 {
+    using BalanceLetterDataSetTableAdapters = WelnoLix.Reports.BalanceLetterDataSetTableAdapters;
+    using CallForPaymentDataSetTableAdapters = WelnoLix.Reports.CallForPaymentDataSetTableAdapters;
     public partial class PartnerAccountNotificationWizard : CXBaseForm
     {
         #region Private Property(ies)

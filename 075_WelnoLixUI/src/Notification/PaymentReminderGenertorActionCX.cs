@@ -33,6 +33,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 
+using EmailTemplateMerger = RalbeRio.MailSender.EmailTemplateMerger;
 namespace WelnoLix.UI.Notification
 {
 	internal class PaymentReminderGenertorActionCX : CXActionBase
@@ -510,7 +511,7 @@ namespace WelnoLix.UI.Notification
 					Sql.ExecuteNonQuery("UPDATE dbo.FileStore SET SrcAvatarId = @SrcAvatarId WHERE Id = @Id", new Dictionary<string, object> { { "@SrcAvatarId", num }, { "@Id", num2 } }, connection, transaction, 100);
 					if (partnerAccountNotificationSettingRow.CreateEventLogEntry && this.mPANSettings.EventLogId > 0 && this.mIsEventLicensed)
 					{
-						RalbeRio.EventLog.EventLog.AddEventLogEntry(connection, transaction, this.mPANSettings.EventLogId, "Fizetési emlékeztető küldés (" + voucherPrintModeName + ")", str, num, partnerId, 1, 0, true, EventLogInitiator.Value.FinanceNotification).Save();
+						RalbeRio.EventLog.EventLog.AddEventLogEntry(connection, transaction, this.mPANSettings.EventLogId, "Fizetési emlékeztető küldés (" + voucherPrintModeName + ")", str, num, partnerId, 1, 0, true, EventLogInitiator.Value.Inner).Save();
 					}
 					if (isEmail)
 					{

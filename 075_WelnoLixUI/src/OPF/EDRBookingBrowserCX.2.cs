@@ -150,7 +150,7 @@ namespace WelnoLix.UI.OPF
 			if (evDcQuery is Int32)
 			{
 				int dcqId = (int)evDcQuery;
-				DynamicColumnQuery dcqTemplate = new DynamicColumnQuery(dcqId, this.Connection);
+				DynamicColumnQuery dcqTemplate = new DynamicColumnQuery(dcqId, this.Connection, null);
 				dcqTemplate.FillByBrowserData(ecrBookingBrowserDataSet.FinanceReceivable, this.mainGridView);
 			}
 			else

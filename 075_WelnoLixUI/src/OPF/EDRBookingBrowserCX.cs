@@ -818,7 +818,7 @@ namespace WelnoLix.UI.OPF {
 			mPropertyValue = SqlFilter.BuildFilter( Settings.PropertyFilterType, Settings.PropertyValueFilter );
 			// The description filter always matches on both parts of the text, whatever filter
 			// type is chosen elsewhere.
-			mDescriptionValue = SqlFilter.BuildFilter( SqlFilter.Value.BothParts, Settings.DescriptionFilter );
+			mDescriptionValue = SqlFilter.BuildFilter( SqlFilter.Value.Contains, Settings.DescriptionFilter );
 
 		}
 		#endregion

@@ -65,7 +65,7 @@ namespace WelnoLix.UI.OPF
             this.packagingCollectorValuesGridView});
             this.packagingCollectorValuesBindingSource.DataMember = "PackagingCollectorValues";
             this.packagingCollectorValuesBindingSource.DataSource = this.endOfDayReportBindingSource;
-            this.endOfDayReportBindingSource.DataSource = typeof(Jalsanex.OPG.EndOfDayReport);
+            this.endOfDayReportBindingSource.DataSource = typeof(Jalsanex.OPF.EndOfDayReport);
             resources.ApplyResources(this.packagingCollectorValuesGridView, "packagingCollectorValuesGridView");
             this.packagingCollectorValuesGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colPackagingCollectorId,

@@ -38,8 +38,8 @@ namespace WelnoLix.UI.OPF
 					// EndOfDayReport.
 					using (System.IO.StringReader sr = new System.IO.StringReader(System.Text.Encoding.UTF8.GetString(xmlData)))
 					{
-						var ser = new System.Xml.Serialization.XmlSerializer(typeof(global::Jalsanex.OPG.EndOfDayReport));
-						this.mEndOfDayReport = (global::Jalsanex.OPG.EndOfDayReport)ser.Deserialize(sr);
+						var ser = new System.Xml.Serialization.XmlSerializer(typeof(global::Jalsanex.OPF.EndOfDayReport));
+						this.mEndOfDayReport = (global::Jalsanex.OPF.EndOfDayReport)ser.Deserialize(sr);
 						sr.Close();
 					}
 				}

@@ -259,7 +259,7 @@ namespace WelnoLix.UI.OPF
 				this.mFinanceMixed = new FinanceMixed(auxMixedDataSet, conn, tran) { ParallelizeDraft = true };
 				this.mFinanceMixed.Save();
 				new FinanceMixedValidator(auxMixedDataSet, conn, tran).Perform();
-				this.mFinanceMixed.FinanlzeIt();
+				this.mFinanceMixed.FinalizeIt();
 				this.mFinanceMixed.BookVoucher();
 
 				this.mFinanceReceivable = new FinanceReceivable(auxReceivableDataSet, conn, tran);

@@ -735,7 +735,7 @@ namespace WelnoLix.UI.OPF
             // 
             // cashDrawerReportBindingSource
             // 
-            this.cashDrawerReportBindingSource.DataSource = typeof(Jalsanex.OPG.CashDrawerReport);
+            this.cashDrawerReportBindingSource.DataSource = typeof(Jalsanex.OPF.CashDrawerReport);
             // 
             // persistentRepository
             // 

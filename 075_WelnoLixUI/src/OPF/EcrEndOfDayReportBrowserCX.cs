@@ -24,6 +24,8 @@ using WelnoLix.UI.Cash;
 
 namespace WelnoLix.UI.OPF
 {
+    using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 	internal partial class EcrEndOfDayReportBrowserCX : CXBrowserBase
 	{
 		private int mId = 0;
@@ -522,7 +524,7 @@ namespace WelnoLix.UI.OPF
 		{
 			if (dcQueryEdit.EditValue is int customColumnQueryId)
 			{
-				var query = new DynamicColumnQuery(customColumnQueryId, Connection);
+				var query = new DynamicColumnQuery(customColumnQueryId, Connection, null);
 				query.FillByBrowserData(ecrEndOfDayReportBrowserDataSet.EcrEndOfDayReport, mainGridView);
 			}
 			else

@@ -510,7 +510,7 @@ namespace WelnoLix.UI.OPF {
             // 
             // cashDrawerReportBindingSource
             // 
-            this.cashDrawerReportBindingSource.DataSource = typeof(Jalsanex.OPG.CashDrawerReport);
+            this.cashDrawerReportBindingSource.DataSource = typeof(Jalsanex.OPF.CashDrawerReport);
             // 
             // persistentRepository
             // 
@@ -724,7 +724,7 @@ namespace WelnoLix.UI.OPF {
             // 
             // endOfDayReportBindingSource
             // 
-            this.endOfDayReportBindingSource.DataSource = typeof(Jalsanex.OPG.EndOfDayReport);
+            this.endOfDayReportBindingSource.DataSource = typeof(Jalsanex.OPF.EndOfDayReport);
             // 
             // packagingCollectorValuesGridView
             // 

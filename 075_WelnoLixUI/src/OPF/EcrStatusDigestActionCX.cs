@@ -25,6 +25,7 @@ using IContainer = System.ComponentModel.IContainer;
 
 namespace WelnoLix.UI.OPF
 {
+    using OPFManager = WelnoLix.OPF.OPFManager;
     internal class EcrStatusDigestActionCX : CXActionBase
     {
         /// <summary>
@@ -138,19 +139,19 @@ namespace WelnoLix.UI.OPF
             {
                 // Keep any partial result already fetched and only mark it as aborted.
                 StatusDigestResult = StatusDigestResult ?? new EcrStatusDigestResult();
-                StatusDigestResult.Result = OperationResult.Value.TaskAbort;
+                StatusDigestResult.Result = OperationResult.Value.Aborted;
                 StatusDigestResult.Message = WaitBox.WaitMsgAborted;
             }
             catch (Exception ex)
             {
                 StatusDigestResult = new EcrStatusDigestResult
                 {
-                    Result = OperationResult.Value.Failure,
+                    Result = OperationResult.Value.Failed,
                     Message = ErrorLog.CreateDetails(ex, false, null, "InnerException:")
                 };
             }
             // True only on cancellation. Failures are reported through StatusDigestResult instead.
-            return StatusDigestResult.Result == OperationResult.Value.TaskAbort;
+            return StatusDigestResult.Result == OperationResult.Value.Aborted;
         }
 
         private async void BrowserBarManager_RecRefreshCommand(object sender, EventArgs e)
@@ -165,11 +166,11 @@ namespace WelnoLix.UI.OPF
             {
                 switch (StatusDigestResult.Result)
                 {
-                    case OperationResult.Value.Failure:
+                    case OperationResult.Value.Failed:
                         CMessageBox.Failed(this, StatusDigestResult.Message);
                         break;
 
-                    case OperationResult.Value.TaskAbort:
+                    case OperationResult.Value.Aborted:
                         CMessageBox.Info(this, StatusDigestResult.Message);
                         break;
                 }
@@ -194,14 +195,14 @@ namespace WelnoLix.UI.OPF
                     ecrStatusDigest.EcrId = dialogHandler.Id;
                     ecrStatusDigest.EcrName = dialogHandler.EcrName;
                     ecrStatusDigest.EcrTimeStamp = dialogHandler.TimeStamp;
-                    ecrStatusDigest.DigestState = EcrStatusDigestState.Value.Waiting;
+                    ecrStatusDigest.DigestState = EcrStatusDigestState.Value.Found;
                 }
                 else
                 {
                     ecrStatusDigest.EcrId = 0;
                     ecrStatusDigest.EcrName = ecrStatusDigest.APNumber;
                     ecrStatusDigest.EcrTimeStamp = (byte[])null;
-                    ecrStatusDigest.DigestState = EcrStatusDigestState.Value.NotRegistered;
+                    ecrStatusDigest.DigestState = EcrStatusDigestState.Value.NotFound;
                 }
             }
         }
@@ -268,7 +269,7 @@ namespace WelnoLix.UI.OPF
 
                     // Unregistered registers have no record to attach files to. Registers already
                     // at the highest available number have nothing left to fetch.
-                    if (ecrStatus.DigestState != EcrStatusDigestState.Value.NotRegistered &&
+                    if (ecrStatus.DigestState != EcrStatusDigestState.Value.NotFound &&
                         ecrStatus.LastFileNumber < ecrStatus.MaxAvailableFileNumber)
                     {
                         OperationResultGetFiles getFilesResult = new OperationResultGetFiles();
@@ -280,13 +281,13 @@ namespace WelnoLix.UI.OPF
                             var startFileNumber = Math.Max(ecrStatus.LastFileNumber + 1, ecrStatus.MinAvailableFileNumber);
                             getFilesResult = await opfManager.GetEcrFilesAsync(waitOverlay.AbortToken,
                                 progress, ecrStatus.APNumber, startFileNumber, 0);
-                            if (getFilesResult.Result == OperationResult.Value.Failure)
+                            if (getFilesResult.Result == OperationResult.Value.Failed)
                             {
-                                GetFilesResult.Result = OperationResult.Value.Failure;
+                                GetFilesResult.Result = OperationResult.Value.Failed;
                                 GetFilesResult.Message = getFilesResult.Message;
                                 break;
                             }
-                            if (getFilesResult.Result == OperationResult.Value.TaskAbort)
+                            if (getFilesResult.Result == OperationResult.Value.Aborted)
                             {
                                 aborted = true;
                                 break;
@@ -295,7 +296,7 @@ namespace WelnoLix.UI.OPF
                             // but the outer loop still moves on to the next register.
                             if (getFilesResult.EcrFileData.FileDataResult == FileDataResult.Value.NoData)
                             {
-                                GetFilesResult.Result = OperationResult.Value.Failure;
+                                GetFilesResult.Result = OperationResult.Value.Failed;
                                 GetFilesResult.Message = getFilesResult.Message;
                                 break;
                             }
@@ -312,7 +313,7 @@ namespace WelnoLix.UI.OPF
             }
             catch (Exception ex)
             {
-                GetFilesResult.Result = OperationResult.Value.Failure;
+                GetFilesResult.Result = OperationResult.Value.Failed;
                 GetFilesResult.Message = ErrorLog.CreateDetails(ex, false, null, "InnerException:");
             }
             return aborted;

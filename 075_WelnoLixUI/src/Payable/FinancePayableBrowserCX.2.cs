@@ -150,7 +150,7 @@ namespace WelnoLix.UI.Payable
 		#endregion Properties		
 		#region Constructor
 
-        public FinancePayableBrowserCX(FinancePayableBrowserSettings settings)
+        public FinancePayableBrowserCX(WelnoLix.Browsers.FinancePayableBrowserSettings settings)
         {
             InitializeComponent();
             McpBrowserKey = "finance_payable";
@@ -158,7 +158,7 @@ namespace WelnoLix.UI.Payable
             attachmentViewButton.ButtonClick += attachmentViewButton_ButtonClick;
 
             SetConnection();
-            global::TableAdapterExtensions.SetRecompile(financePayableTableAdapter, 0);
+            financePayableTableAdapter.SetRecompile(0);
 
             Settings = settings;
 
@@ -633,7 +633,7 @@ namespace WelnoLix.UI.Payable
                 {
                     using (new LocalOpen(Connection))
                     {
-                        FinancePayablePostProcessor processor = new FinancePayablePostProcessor(Id, Connection)
+                        FinancePayablePostProcessor processor = new FinancePayablePostProcessor(Id, Connection, null)
                                                                     { Owner = this };
                         processor.Perform();
                     }

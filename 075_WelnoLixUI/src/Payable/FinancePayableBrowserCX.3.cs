@@ -115,35 +115,35 @@ namespace WelnoLix.UI.Payable
 			{
 				switch ((FinanceDates.Value)Settings.DateRangeType)
 				{
-					case FinanceDates.Value.Issue:
+					case FinanceDates.Value.Completion:
 						if (Settings.FromDateFilter != null)
 							issueDateFromFilter = Settings.FromDateFilter.Value;
 						if (Settings.ToDateFilter != null)
 							issueDateToFilter = Settings.ToDateFilter.Value.EndOfDay();
 						break;
 
-					case FinanceDates.Value.Payment:
+					case FinanceDates.Value.Due:
 						if (Settings.FromDateFilter != null)
 							paymentDateFromFilter = Settings.FromDateFilter.Value;
 						if (Settings.ToDateFilter != null)
 							paymentDateToFilter = Settings.ToDateFilter.Value.EndOfDay();
 						break;
 
-					case FinanceDates.Value.Timestamp:
+					case FinanceDates.Value.Fulfilment:
 						if (Settings.FromDateFilter != null)
 							timestampFromFilter = Settings.FromDateFilter.Value;
 						if (Settings.ToDateFilter != null)
 							timestampToFilter = Settings.ToDateFilter.Value.EndOfDay();
 						break;
 
-					case FinanceDates.Value.AccountingIssue:
+					case FinanceDates.Value.Booking:
 						if (Settings.FromDateFilter != null)
 							accountingIssueDateFromFilter = Settings.FromDateFilter.Value;
 						if (Settings.ToDateFilter != null)
 							accountingIssueDateToFilter = Settings.ToDateFilter.Value.EndOfDay();
 						break;
 
-					case FinanceDates.Value.Normal:
+					case FinanceDates.Value.Voucher:
 						if (Settings.FromDateFilter != null)
 							dateFromFilter = Settings.FromDateFilter.Value;
 						if (Settings.ToDateFilter != null)
@@ -184,7 +184,7 @@ namespace WelnoLix.UI.Payable
 				Settings.WithPlannedAcquittanceFilter, mODMAIdValue, mPropertyValue, 0,
 				Settings.OnlyOpenTaskOwnerFilter, Settings.LastEventDateFilter, Settings.LastEventDateRelation, 0,
 				withForeignCurrency: false,
-				projectsIds: Settings.ProjectIds.Count == 0
+				ProjectIds: Settings.ProjectIds.Count == 0
 					? null
 					: string.Join(",", Settings.ProjectIds));
 
@@ -423,7 +423,7 @@ namespace WelnoLix.UI.Payable
 			using (StringReader r = new StringReader(value))
 			{
 				var xs = new System.Xml.Serialization.XmlSerializer(Settings.GetType());
-				Settings = (FinancePayableBrowserSettings)xs.Deserialize(r);
+				Settings = (WelnoLix.Browsers.FinancePayableBrowserSettings)xs.Deserialize(r);
 				r.Close();
 			}
 			ApplySettings();
@@ -548,7 +548,7 @@ namespace WelnoLix.UI.Payable
 					Settings.FinancePayableFileFilter = (int)financePayableFileLookUpEdit.EditValue;
 
 				// Falls back to the Normal date type when no range type is selected.
-				Settings.DateRangeType = (int)FinanceDates.Value.Normal;
+				Settings.DateRangeType = (int)FinanceDates.Value.Voucher;
 				if (dateRangeTypeLookUpEdit.EditValue is int)
 					Settings.DateRangeType = (int)dateRangeTypeLookUpEdit.EditValue;
 
@@ -568,8 +568,8 @@ namespace WelnoLix.UI.Payable
 				if (toOrdinalNumberEdit.EditValue is int)
 					Settings.ToOrdinalNumberFilter = (int)toOrdinalNumberEdit.EditValue;
 
-				// Falls back to Equal when no relation is selected.
-				Settings.LastEventDateRelation = (int)NumericRelationType.Type.Equal;
+				// Falls back to "equal" when no relation is selected.
+				Settings.LastEventDateRelation = RalbeRio.EventLog.LastEventLogDateRelationToFilter.LastEventLogDateIsEqual;
 				if (lastEventDateRelationLookUpEdit.EditValue is int)
 					Settings.LastEventDateRelation = (int)lastEventDateRelationLookUpEdit.EditValue;
 

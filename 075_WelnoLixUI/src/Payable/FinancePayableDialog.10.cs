@@ -87,7 +87,7 @@ namespace WelnoLix.UI.Payable
             this.linkPpurchaseCompletionItemIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fFinancePayableItemPurchaseCompletionItemFinancePayableItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.purchaseCompletionItemLinkToolStrip = new Jalsanex.Custom.InputBrowserToolStrip();
-            this.financeCollector = new WelnoLix.UI.Payable.FinanceCollector();
+            this.financeCollector = new WelnoLix.UI.FinanceCollector();
             this.financeItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.DetailTabControl = new System.Windows.Forms.TabControl();
@@ -159,7 +159,7 @@ namespace WelnoLix.UI.Payable
             this.taxRestToolStrip = new System.Windows.Forms.ToolStrip();
             this.taxRestCaptionLabel = new System.Windows.Forms.ToolStripLabel();
             this.financePayableAcquittanceTabPage = new System.Windows.Forms.TabPage();
-            this.financeAcquittance = new WelnoLix.UI.Payable.FinanceAcquittance();
+            this.financeAcquittance = new WelnoLix.UI.FinanceAcquittance();
             this.financePayableScheduleGroupBox = new System.Windows.Forms.GroupBox();
             this.financePayableScheduleCDataGrid = new Jalsanex.Custom.CDataGrid();
             this.financePayableScheduleDueDateColumn = new Jalsanex.Custom.DateColumn();
@@ -1424,7 +1424,7 @@ namespace WelnoLix.UI.Payable
             // 
             resources.ApplyResources(this.financeAcquittance, "financeAcquittance");
             this.financeAcquittance.Name = "financeAcquittance";
-            this.financeAcquittance.AcquittancesChanged += new WelnoLix.UI.Payable.FinanceAcquittance.AcquittancesChangedHandler(this.financeAcquittance_AcquittancesChanged);
+            this.financeAcquittance.AcquittancesChanged += new WelnoLix.UI.FinanceAcquittance.AcquittancesChangedHandler(this.financeAcquittance_AcquittancesChanged);
             // 
             // financePayableScheduleGroupBox
             // 

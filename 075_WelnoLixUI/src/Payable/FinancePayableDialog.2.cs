@@ -8,7 +8,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.Payable;
 using Jalsanex.Custom;
-using WelnoLix.Ledger;
+using RalbeRio.Ledger.LedgerBuilder;
 using WelnoLix.Tax;
 using Jalsanex.Util;
 using RalbeRio.Firm;
@@ -32,6 +32,8 @@ using RalbeRio.Project.Withholding;
 using WelnoLix.Receivable;
 using TransactionType = Jalsanex.Util.VoucherTransactionType;
 
+using PartnerBankAccountTableAdapter = WelnoLix.Payable.FinancePayableDataSetTableAdapters.PartnerBankAccountTableAdapter;
+using WithholdingTitleType = RalbeRio.Project.WithholdingTitleType;
 namespace WelnoLix.UI.Payable
 {
     internal partial class FinancePayableDialog : XDialogBase
@@ -231,7 +233,7 @@ namespace WelnoLix.UI.Payable
             IsNewRec = FinancePayableId < 1;
 
 
-            taxSideColumn.DataSource = FinanceTaxSide.Instance.Names;
+            taxSideColumn.DataSource = WelnoLix.Tax.FinanceTaxSide.Instance.Names;
             taxSideColumn.DisplayMember = EnumDataSource.NameMember;
             taxSideColumn.ValueMember = EnumDataSource.IdIntMember;
 
@@ -308,7 +310,7 @@ namespace WelnoLix.UI.Payable
             autoCollectorControl.LoadAutoCollector(AvatarId, Connection);
 
             avatarProperty.BeforeBrowse += new CustomAvatarPropertyItemSqlFilterEventHandler(avatarProperty_BeforeBrowse);
-            avatarProperty.LoadAvatarProperty(AvatarId, (int)TableType.FinancePayable, (int)LayerId.ParallelLayer, false, Connection);
+            avatarProperty.LoadAvatarProperty(AvatarId, (int)TableType.FinancePayable, RalbeRio.Firm.AccountLookup.ParallelLayerId, false, Connection);
 
             // When no tax voucher info row was loaded, one is built from the payable row so the
             // tax builder always has exactly one source. SrcAvatarId is -1 for a new record
@@ -408,15 +410,15 @@ namespace WelnoLix.UI.Payable
             // Account editors and columns are restricted to the file's tax year. Only the parallel
             // ones are also pinned to the parallel layer.
             parallelAccountEdit.TaxYearId = payableFileRow.TaxYearId;
-            parallelAccountEdit.LayerId = (int)LayerId.ParallelLayer;
+            parallelAccountEdit.LayerId = RalbeRio.Firm.AccountLookup.ParallelLayerId;
 
             accountIdColumn.TaxYearId = payableFileRow.TaxYearId;
             secondaryAccountIdColumn.TaxYearId = payableFileRow.TaxYearId;
             parallelAccountIdColumn.TaxYearId = payableFileRow.TaxYearId;
             secondaryParallelAccountIdColumn.TaxYearId = payableFileRow.TaxYearId;
 
-            parallelAccountIdColumn.LayerId = (int)LayerId.ParallelLayer;
-            secondaryParallelAccountIdColumn.LayerId = (int)LayerId.ParallelLayer;
+            parallelAccountIdColumn.LayerId = RalbeRio.Firm.AccountLookup.ParallelLayerId;
+            secondaryParallelAccountIdColumn.LayerId = RalbeRio.Firm.AccountLookup.ParallelLayerId;
         }
 
         private void InsertData()
@@ -471,15 +473,15 @@ namespace WelnoLix.UI.Payable
 
             payableRow.LTSSProducer = payableFileRow.PurchaseTicketContainer;
             payableRow.Deposit = false;
-            payableRow.CancellationState = (int)PayableCancellationState.Normal;
+            payableRow.CancellationState = (int)FinanceUtils.CancellationState.NoCancellation;
 
             if (IsDraft)
             {
-                payableRow.TypeId = (int)VoucherTypeOld.Draft;
+                payableRow.TypeId = (int)FinanceUtils.FinancePayableTypes.Draft;
             }
             else
             {
-                payableRow.TypeId = (int)VoucherTypeOld.Voucher;
+                payableRow.TypeId = (int)FinanceUtils.FinancePayableTypes.Template;
             }
 
             payableRow.VoucherNum = string.Empty;
@@ -572,7 +574,7 @@ namespace WelnoLix.UI.Payable
                     // row is taken, and an id is recorded only when its table matches the stored
                     // type.
                     mOriginalWithholdingType = payableRow.WithholdingType;
-                    if (financePayableDataSet.Withholding.Rows.Count > 0 && payableRow.WithholdingType == (int)WithholdingType.SingleWithholding)
+                    if (financePayableDataSet.Withholding.Rows.Count > 0 && payableRow.WithholdingType == InvoiceWithholdingType.Instant)
                     {
                         mOriginalWithholdingId = financePayableDataSet.Withholding[0].Id;
                     }
@@ -587,14 +589,14 @@ namespace WelnoLix.UI.Payable
 
             financeAcquittance.LoadAquittances(payableRow.AvatarId, Connection);
 
-            // Draft and Template types both open as drafts with IsTemplate cleared. The Voucher
+            // Draft and generated draft types both open as drafts with IsTemplate cleared. The Template
             // type sets IsTemplate and loads its template name.
-            if (payableRow.TypeId == (int)VoucherTypeOld.Draft || payableRow.TypeId == (int)VoucherTypeOld.Template)
+            if (payableRow.TypeId == (int)FinanceUtils.FinancePayableTypes.Draft || payableRow.TypeId == (int)FinanceUtils.FinancePayableTypes.DraftGenerated)
             {
                 IsDraft = true;
                 IsTemplate = false;
             }
-            else if (payableRow.TypeId == (int)VoucherTypeOld.Voucher)
+            else if (payableRow.TypeId == (int)FinanceUtils.FinancePayableTypes.Template)
             {
                 IsDraft = false;
                 IsTemplate = true;

@@ -30,9 +30,9 @@ namespace WelnoLix.UI.Payable {
     /// </summary>
     private void ApplyRestrictions() {
       // Per-item rates apply only to a new voucher (no FinancePayableId yet) of the
-      // HermesPayableInvoice voucher type that is not a year-opening entry. It must be set before
+      // ItemRate voucher type that is not a year-opening entry. It must be set before
       // SetRates, which reads it.
-      ItemRateInputMode = !payableRow.YearOpeningEntry && payableRow.IsFinancePayableIdNull() && !payableRow.IsVoucherTypeNull() && payableRow.VoucherType == VoucherType.HermesPayableInvoice.ToInt();
+      ItemRateInputMode = !payableRow.YearOpeningEntry && payableRow.IsFinancePayableIdNull() && !payableRow.IsVoucherTypeNull() && payableRow.VoucherType == (int)VoucherType.ItemRate;
       itemRateCheckBox.Checked = ItemRateInputMode;
 
       FillItemRateTable();
@@ -148,15 +148,15 @@ namespace WelnoLix.UI.Payable {
           }
           else {
             voucherType = 0;
-            link = financePayableDataSet.FinancePayableLink.FirstOrDefault(x => x.Mode == (int)FinanceUtils.FinancePayableLinkType.Reversal);
+            link = financePayableDataSet.FinancePayableLink.FirstOrDefault(x => x.Mode == FinancePayableLinkMode.Cancellation);
             if (link != null) {
-              voucherType = (int)FinanceUtils.FinancePayableLinkType.Reversal;
+              voucherType = FinancePayableLinkMode.Cancellation;
               rootFinancePayableEdit.Tag = link.ToFinancePayableId;
             }
             else {
-              link = financePayableDataSet.FinancePayableLink.FirstOrDefault(x => x.Mode == (int)FinanceUtils.FinancePayableLinkType.Continuation);
+              link = financePayableDataSet.FinancePayableLink.FirstOrDefault(x => x.Mode == FinancePayableLinkMode.Modification);
               if (link != null) {
-                voucherType = (int)FinanceUtils.FinancePayableLinkType.Continuation;
+                voucherType = FinancePayableLinkMode.Modification;
                 rootFinancePayableEdit.Tag = link.ToFinancePayableId;
               }
             }
@@ -330,7 +330,7 @@ namespace WelnoLix.UI.Payable {
       // Existing revaluation rows keep the stored rate. A rate lookup that returns 0 leaves the
       // current value unchanged.
       if (RateDate.HasValue && financePayableDataSet.FinancePayableCurrencyRevaluation.Select(null, null, DataViewRowState.CurrentRows).Length == 0) {
-        Rate = ExchangeRate.Get(RateDate.Value, payableFileRow.BookingExchangeType, (string)currencyIdCComboBox.SelectedValue, payableFileRow.CurrencyId, Connection);
+        Rate = ExchangeRate.Get(RateDate.Value, payableFileRow.BookingExchangeType, (string)currencyIdCComboBox.SelectedValue, payableFileRow.CurrencyId, Connection, null);
       }
       if (Rate != 0m) {
         currentRateDecimalEdit.Value = Rate;
@@ -343,7 +343,7 @@ namespace WelnoLix.UI.Payable {
       decimal Rate = 0m;
       DateTime? RateDate = GetRateDate(true);
       if (RateDate.HasValue) {
-        Rate = ExchangeRate.Get(RateDate.Value, payableFileRow.BookingExchangeType, (string)currencyIdCComboBox.SelectedValue, payableFileRow.TaxCurrencyId, Connection);
+        Rate = ExchangeRate.Get(RateDate.Value, payableFileRow.BookingExchangeType, (string)currencyIdCComboBox.SelectedValue, payableFileRow.TaxCurrencyId, Connection, null);
       } 
       if (Rate != 0m) {
         taxRateDecimalEdit.Value = Rate;

@@ -163,7 +163,7 @@ namespace WelnoLix.UI.Payable
                 // a draft.
                 if (this.IsDraft && this.finalizeCheckBox.Checked)
                 {
-                    using (var financePayableFinalizer = new FinancePayableFinalizer(callerDataSet, FinanceUtils.FinancePayableTypes.NextVoucher, connection, transaction))
+                    using (var financePayableFinalizer = new FinancePayableFinalizer(callerDataSet, FinanceUtils.FinancePayableTypes.Open, connection, transaction))
                     {
                         financePayableFinalizer.Perform();
                         if (callerDataSet.FinancePayable[0].WithholdingType != 0)
@@ -396,17 +396,17 @@ namespace WelnoLix.UI.Payable
 			this.avatarCollectorControl.CheckAvatarCollectorCategory(!r.IsAccountIdNull() ? r.AccountId : 0, (int)FinanceUtils.UseCategoryFor.Payable);
 			if (this.ItemRateInputMode)
 			{
-				// Item-rate input mode forces the Confirmation voucher type. Otherwise, the type
-				// loaded into the checkbox Tag is restored. -1 and Confirmation both clear it, so
-				// turning item-rate mode off removes Confirmation.
-				r.VoucherType = (int)VoucherType.Confirmation;
+				// Item-rate input mode forces the ItemRate voucher type. Otherwise, the type
+				// loaded into the checkbox Tag is restored. -1 and ItemRate both clear it, so
+				// turning item-rate mode off removes ItemRate.
+				r.VoucherType = (int)VoucherType.ItemRate;
 			}
 			else
 			{
                 if ((this.itemRateCheckBox.Tag as int?).HasValue)
                 {
                     var itemRateCheckBoxTag = (this.itemRateCheckBox.Tag as int?).Value;
-                    if (itemRateCheckBoxTag != -1 && itemRateCheckBoxTag != (int)VoucherType.Confirmation)
+                    if (itemRateCheckBoxTag != -1 && itemRateCheckBoxTag != (int)VoucherType.ItemRate)
                     {
                         r.VoucherType = itemRateCheckBoxTag;
                     }

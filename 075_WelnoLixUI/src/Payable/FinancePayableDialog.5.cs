@@ -28,10 +28,24 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 
+using AccountBrowserHandler = RalbeRio.Firm.AccountBrowserHandler;
 namespace WelnoLix.UI.Payable
 {
     internal partial class FinancePayableDialog : XDialogBase
     {
+        /// <summary>
+        /// The date fields that the rate and booking date source settings name, by the codes 1 to 5 they store
+        /// (the receivable dialog reads the same codes).
+        /// </summary>
+        private enum DateSource
+        {
+            VoucherDate = 1,
+            DueDate = 2,
+            CompletionDate = 3,
+            FulfilmentDate = 4,
+            BookingDate = 5
+        }
+
         #region Events
         private void clientSearchEdit_GetActionDate(RalbeRio.Partner.UI.PartnerEdit sender)
         {
@@ -76,7 +90,7 @@ namespace WelnoLix.UI.Payable
             if (LockFinancePeriod)
                 return;
 
-            if (IsRateDate(DateSource.VoucherDate))
+            if (IsRateDate((int)DateSource.VoucherDate))
                 SetRates();
 
             if (mDateFillout)
@@ -86,21 +100,21 @@ namespace WelnoLix.UI.Payable
                 if (comletionDateDateEdit.Tag == null && voucherDateDateEdit.Value is DateTime)
                 {
                     comletionDateDateEdit.Value = voucherDateDateEdit.Value;
-                    if (IsRateDate(DateSource.CompletionDate))
+                    if (IsRateDate((int)DateSource.CompletionDate))
                         SetRates();
                 }
 
                 if (fulfilmentDateDateEdit.Tag == null && voucherDateDateEdit.Value is DateTime)
                 {
                     fulfilmentDateDateEdit.Value = voucherDateDateEdit.Value;
-                    if (IsRateDate(DateSource.FulfilmentDate))
+                    if (IsRateDate((int)DateSource.FulfilmentDate))
                         SetRates();
                 }
                 var bookingDate = GetBookingDateFromSourceDate(voucherDateDateEdit.Value);
                 if (bookingDateDateEdit.Tag == null && bookingDate != null)
                 {
                     bookingDateDateEdit.Value = bookingDate.Value;
-                    if (IsRateDate(DateSource.BookingDate))
+                    if (IsRateDate((int)DateSource.BookingDate))
                         SetRates();
                 }
                 // Exceptions from ending the binding edit are swallowed, so a failed commit does
@@ -113,21 +127,21 @@ namespace WelnoLix.UI.Payable
         {
             if (LockFinancePeriod)
                 return;
-            if(IsRateDate(DateSource.CompletionDate))
+            if(IsRateDate((int)DateSource.CompletionDate))
                 SetRates();
             if (mDateFillout)
             {
                 if (fulfilmentDateDateEdit.Tag == null && comletionDateDateEdit.Value is DateTime)
                 {
                     fulfilmentDateDateEdit.Value = comletionDateDateEdit.Value;
-                    if (IsRateDate(DateSource.FulfilmentDate))
+                    if (IsRateDate((int)DateSource.FulfilmentDate))
                         SetRates();
                 }
                 var bookingDate = GetBookingDateFromSourceDate(comletionDateDateEdit.Value);
                 if (bookingDateDateEdit.Tag == null && bookingDate != null)
                 {
                     bookingDateDateEdit.Value = bookingDate.Value;
-                    if (IsRateDate(DateSource.BookingDate))
+                    if (IsRateDate((int)DateSource.BookingDate))
                         SetRates();
                 }
                 try { BindingSourceHelper.EndEditBinding(financePayableBindingSource); } catch {}
@@ -185,7 +199,7 @@ namespace WelnoLix.UI.Payable
             if (LockFinancePeriod)
                 return;
 
-            if (IsRateDate(DateSource.FulfilmentDate))
+            if (IsRateDate((int)DateSource.FulfilmentDate))
                 SetRates();
             if (mDateFillout)
             {
@@ -193,7 +207,7 @@ namespace WelnoLix.UI.Payable
                 if (bookingDateDateEdit.Tag == null && bookingDate != null)
                 {
                     bookingDateDateEdit.Value = bookingDate.Value;
-                    if (IsRateDate(DateSource.BookingDate))
+                    if (IsRateDate((int)DateSource.BookingDate))
                         SetRates();
                 }
                 try { BindingSourceHelper.EndEditBinding(financePayableBindingSource); } catch { }
@@ -219,7 +233,7 @@ namespace WelnoLix.UI.Payable
             // value clears the Tag.
             if (!(bookingDateDateEdit.Value is DateTime))
             {
-                if (IsRateDate(DateSource.BookingDate))
+                if (IsRateDate((int)DateSource.BookingDate))
                     SetRates();
                 bookingDateDateEdit.Tag = true;
             }
@@ -608,7 +622,7 @@ namespace WelnoLix.UI.Payable
 
         private void dueDateDateEdit_DataChangeCommitted(object sender, EventArgs e)
         {
-            if (IsRateDate(DateSource.DueDate))
+            if (IsRateDate((int)DateSource.DueDate))
                 SetRates();
             // The due date is copied into the payment schedule only when there is exactly one
             // schedule row. With several rows there is no single row it could belong to.

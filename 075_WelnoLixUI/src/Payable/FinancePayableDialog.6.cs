@@ -33,6 +33,7 @@ using RalbeRio.Link.UI;
 using RalbeRio.Product;
 using RalbeRio.Product.UI;
 
+using PartnerUtil = RalbeRio.Partner.PartnerUtil;
 namespace WelnoLix.UI.Payable
 {
     partial class FinancePayableDialog
@@ -60,7 +61,7 @@ namespace WelnoLix.UI.Payable
 
             FinanceItemTemplateBrowserHandler handler = new FinanceItemTemplateBrowserHandler();
             handler.Settings.NameFilter = Sender.Text;
-            handler.Settings.SideFilter = (Int32)eFinanceSide.Payable;
+            handler.Settings.SideFilter = (int)WelnoLix.Payable.FinancePayableSideEnum.Liability;
             handler.Settings.SideLocked = true;
             handler.Settings.TaxYearFilter = payableFileRow.TaxYearId;
             handler.Settings.TaxYearLocked = true;
@@ -193,7 +194,7 @@ namespace WelnoLix.UI.Payable
             }
             // Second pass: the avatar collector rows from the control are copied into the work
             // dataset.
-            foreach (AvatarCollectorDataSet.AvatarCollectorRow acrow in
+            foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow acrow in
                       avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.Select(null, null, DataViewRowState.CurrentRows))
             {
                 FinancePayableDataSet.AvatarCollectorRow workRow = workDataSet.AvatarCollector.NewAvatarCollectorRow();
@@ -577,7 +578,7 @@ namespace WelnoLix.UI.Payable
                 // not create duplicate collectors.
                 if (!avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.Any(x => x.CollectorId == acr.CollectorId))
                 {
-                    AvatarCollectorDataSet.AvatarCollectorRow newRow = avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow newRow = avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                     newRow.SrcAvatarId = avatarCollectorControl.FromAvatarId;
                     newRow.Amount = acr.Amount;
                     newRow.Percent = acr.Percent;
@@ -694,8 +695,8 @@ namespace WelnoLix.UI.Payable
             if (!payableRow.IsFinanceMixedId_2Null())
             {
                 FinanceMixedDialogHandler fmh = new FinanceMixedDialogHandler();
-                // No binary value is passed; a null byte array is cast to SqlBinary.
-                fmh.InvokeDialog(this, payableRow.FinanceMixedId_2, (SqlBinary)(byte[])null, false, Modal);
+                // No timestamp is passed (SqlBinary.Null); the mixed dialog opens modal.
+                fmh.InvokeDialog(this, payableRow.FinanceMixedId_2, SqlBinary.Null, false);
             }
         }
 
@@ -748,31 +749,31 @@ namespace WelnoLix.UI.Payable
             DateTime? retVal = null;
             switch (sourceDateFieldId)
             {
-                case (int)SourceDateField.VoucherDate:
+                case (int)DateSource.VoucherDate:
                     if (!voucherDateDateEdit.DataField.IsNull)
                     {
                         retVal = (DateTime)voucherDateDateEdit.Value;
                     }
                     break;
-                case (int)SourceDateField.DueDate:
+                case (int)DateSource.DueDate:
                     if (!dueDateDateEdit.DataField.IsNull)
                     {
                         retVal = (DateTime)dueDateDateEdit.Value;
                     }
                     break;
-                case (int)SourceDateField.CompletionDate:
+                case (int)DateSource.CompletionDate:
                     if (!comletionDateDateEdit.DataField.IsNull)
                     {
                         retVal = (DateTime)comletionDateDateEdit.Value;
                     }
                     break;
-                case (int)SourceDateField.FulfilmentDate:
+                case (int)DateSource.FulfilmentDate:
                     if (!fulfilmentDateDateEdit.DataField.IsNull)
                     {
                         retVal = (DateTime)fulfilmentDateDateEdit.Value;
                     }
                     break;
-                case (int)SourceDateField.BookingDate:
+                case (int)DateSource.BookingDate:
                     if (!bookingDateDateEdit.DataField.IsNull)
                     {
                         retVal = (DateTime)bookingDateDateEdit.Value;

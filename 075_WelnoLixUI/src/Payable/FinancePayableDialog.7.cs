@@ -136,7 +136,7 @@ internal partial class FinancePayableDialog : XDialogBase {
     #region Költségviselés
 
     private void autoCollectorControl_CopyCommand(object sender, EventArgs e) {
-        foreach(AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in this.avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector) {
+        foreach(RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in this.avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector) {
             // The copy is keyed on source avatar and collector. Any pair that already exists in
             // the auto-collector table is skipped, so running the copy twice adds no duplicates
             // and overwrites no edited values.
@@ -395,7 +395,7 @@ internal partial class FinancePayableDialog : XDialogBase {
     private void purchaseCompletionItemLinkInputBrowser_RecOpenCommand(object sender, EventArgs e) {
         decimal currentQuantity = ((FinancePayableDataSet.FinancePayableItemPurchaseCompletionItemRow)((DataRowView)this.fFinancePayableItemPurchaseCompletionItemFinancePayableItemBindingSource.Current).Row).Quantity;
 
-        DialogResult r = CInputBox.Show(this, "Mennyiség módosítása", "Új mennyiség", ref currentQuantity);
+        DialogResult r = CInputBox.Show(this, "Mennyiség módosítása", "Új mennyiség", ref currentQuantity, null);
         if(r == DialogResult.OK) {
             // A zero or negative quantity is ignored and the old value is kept. When a unit price
             // exists, the amount is set to unit price times the new quantity; for example, 12.50
@@ -634,16 +634,16 @@ internal partial class FinancePayableDialog : XDialogBase {
 
     private void financeMixedId3CLabel_Click(object sender, EventArgs e) {
         if(!payableRow.IsFinanceMixedId_3Null()) {
-            var dialog = new WelnoLix.UI.Mixed.FinanceMixedDialogHandler();
-            // The linked mixed record opens with the same modality as this dialog.
-            dialog.InvokeDialog(this, payableRow.FinanceMixedId_3, (byte[])null, false, this.Modal);
+            var dialog = new WelnoLix.FinanceMixedDialogHandler();
+            // The linked mixed record opens in the mixed handler's own (modal) dialog.
+            dialog.InvokeDialog(this, payableRow.FinanceMixedId_3, System.Data.SqlTypes.SqlBinary.Null, false);
         }
     }
 
     private void financeMixedId4CLabel_Click(object sender, EventArgs e) {
         if(!payableRow.IsFinanceMixedId_4Null()) {
-            var dialog = new WelnoLix.UI.Mixed.FinanceMixedDialogHandler();
-            dialog.InvokeDialog(this, payableRow.FinanceMixedId_4, (byte[])null, false, this.Modal);
+            var dialog = new WelnoLix.FinanceMixedDialogHandler();
+            dialog.InvokeDialog(this, payableRow.FinanceMixedId_4, System.Data.SqlTypes.SqlBinary.Null, false);
         }
     }
 

@@ -49,7 +49,7 @@ namespace WelnoLix.UI.Payable
             // second link cannot be added without undoing the first.
             if (!rootFinancePayableEdit.Enabled
                 || !(voucherTypeIdComboBox.SelectedValue is int)
-                || (int)voucherTypeIdComboBox.SelectedValue == (int)VoucherTypeIdList.Normal
+                || (int)voucherTypeIdComboBox.SelectedValue == FinanceTaxVoucherInfoVoucherType.Root
                 || rootFinancePayableEdit.ReadOnly)
                 {
                 return;
@@ -101,13 +101,13 @@ namespace WelnoLix.UI.Payable
                         }
 
                     // javítás
-                    if (linkMode == (int)VoucherTypeIdList.Modification)
+                    if (linkMode == FinancePayableLinkMode.Modification)
                         {
                         // ha a kiválasztott számlának van módosítási hivatkozása,
                         // akkor a hivatkozott bizonylat azonosítóját használjuk
                         FinancePayableDataSet.FinancePayableLinkRow finalLinkRow =
                             financePayable.FinancePayableDataSet.FinancePayableLink
-                                .FirstOrDefault(x => x.Mode == (int)VoucherTypeIdList.Modification);
+                                .FirstOrDefault(x => x.Mode == FinancePayableLinkMode.Modification);
 
                         // If the chosen invoice was itself modified, the link points to the
                         // invoice its modification link names, not to the one picked in the
@@ -211,7 +211,7 @@ namespace WelnoLix.UI.Payable
                 // The field stays read-only while a link exists or the type is normal. Otherwise a
                 // new link could be entered next to the existing one.
                 rootFinancePayableEdit.ReadOnly = (rootFinancePayableEdit.Tag is int) ||
-                    (n == (int)VoucherTypeIdList.Normal);
+                    (n == FinanceTaxVoucherInfoVoucherType.Root);
                 }
             }
 
@@ -276,14 +276,14 @@ namespace WelnoLix.UI.Payable
                         }
 
                     // terhelés levonása
-                    int linkMode = (int)OperationList.DepositDeduction;
+                    int linkMode = FinancePayableLinkMode.DepositDeduction;
 
                     // hivatkozási sor felvitele ebben a formában
                     // és a memóriában lévő másik táblába
                     financePayableDataSet.FinancePayableLink.AddFinancePayableLinkRow(payableRow,
                         foundFinancePayableId, linkMode);
 
-                    financePayableDataSet.DepositDeductionList.AddDepositDeductionListRow(foundFinancePayableId, browser.VoucherNum);
+                    financePayableDataSet.DepositDeductionList.AddDepositDeductionListRow(browser.VoucherNum, foundFinancePayableId);
                     }
                 }
             // The deposit checkbox is enabled only while no mode 3 links remain, so an invoice
@@ -331,7 +331,7 @@ namespace WelnoLix.UI.Payable
                 {
                 int id = (int)row.Cells[deductedIdColumn.Index].Value;
                 DataRow []dr = financePayableDataSet.FinancePayableLink.Select(
-                    String.Format("Mode = {0} AND ToFinancePayableId = {1}", (int)OperationList.DepositDeduction, id), null, DataViewRowState.CurrentRows);
+                    String.Format("Mode = {0} AND ToFinancePayableId = {1}", FinancePayableLinkMode.DepositDeduction, id), null, DataViewRowState.CurrentRows);
                 // The grid row is removed only when exactly one matching link row is found. With
                 // none or several, both stay as they are.
                 if(dr != null && dr.Length == 1)
@@ -504,7 +504,7 @@ namespace WelnoLix.UI.Payable
                 return;
 
             UI.ItemBooking.ItemBookingSuggestionDialogHandler dialogHandler = new UI.ItemBooking.ItemBookingSuggestionDialogHandler(
-                payableFileRow.TaxYearId, ItemBookingSide.Incoming);
+                payableFileRow.TaxYearId, ItemBookingSide.Payable);
             dialogHandler.AddItems(pending);
             dialogHandler.AIStatus = aiStatus;
 
@@ -550,7 +550,7 @@ namespace WelnoLix.UI.Payable
 
             // Input lista összeállítása
             UI.ItemBooking.ItemBookingSuggestionDialogHandler dialogHandler = new UI.ItemBooking.ItemBookingSuggestionDialogHandler(
-                payableFileRow.TaxYearId, ItemBookingSide.Incoming);
+                payableFileRow.TaxYearId, ItemBookingSide.Payable);
 
             foreach (FinancePayableDataSet.FinancePayableItemRow rowItem in financePayableDataSet.FinancePayableItem.Select(null, null,
                 DataViewRowState.CurrentRows))
@@ -646,12 +646,12 @@ namespace WelnoLix.UI.Payable
                 {
                 // The Template case reads the first template name row. If it is missing, or the
                 // text cannot be built, the catch falls back to FolderName.
-                switch ((VoucherTypeIdList)payableRow.TypeId)
+                switch ((FinanceUtils.FinancePayableTypes)payableRow.TypeId)
                     {
-                    case VoucherTypeIdList.Template:
+                    case FinanceUtils.FinancePayableTypes.Template:
                         return String.Format(LocalText.ActivityText_FinancePayableTemplate,
                             $"{financePayableDataSet.FinancePayableTemplateName[0].Name} [{payableFileRow.YearNum} - {payableFileRow.Name}]");
-                    case VoucherTypeIdList.Draft:
+                    case FinanceUtils.FinancePayableTypes.Draft:
                         return String.Format(LocalText.ActivityText_FinancePayableDraft,
                             payableRow.VoucherNum);
                     default:
@@ -689,7 +689,7 @@ namespace WelnoLix.UI.Payable
                     {
                     // An existing, not deleted row for the same collector is overwritten, so
                     // picking the project again does not duplicate collectors.
-                    AvatarCollectorDataSet.AvatarCollectorRow ncpcRow = this.avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow ncpcRow = this.avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector
                         .Where(x => x.RowState != DataRowState.Deleted && x.CollectorId == row.CollectorId)
                         .FirstOrDefault();
 

@@ -83,7 +83,7 @@ namespace WelnoLix.UI.Payable
         {
             get
             {
-                string retVal = ((int)FileType.FinancePayables).ToString() + ".";
+                string retVal = ((int)TableType.FinancePayableFile).ToString() + ".";
                 if (FinancePayableFileId != 0)
                     retVal += FinancePayableFileId.ToString();
                 else
@@ -136,12 +136,12 @@ namespace WelnoLix.UI.Payable
             CompletionDate = dlg.CompletionDate;
             FulfilmentDate = dlg.FulfilmentDate;
             TypeId = dlg.TypeId;
-            // Finalized, partially paid, paid and bank-statement-paid all count as finalized; any
-            // other type id gives false.
-            IsFinalized = TypeId == (int)FinanceTransactionType.Finalized
-                || TypeId == (int)FinanceTransactionType.PartiallyPaid
-                || TypeId == (int)FinanceTransactionType.Paid
-                || TypeId == (int)FinanceTransactionType.BankStatementPaid;
+            // Type ids 1 to 4 (finalized, partially paid, paid, paid by bank statement) count as
+            // finalized, as in the receivable handler; any other type id gives false.
+            IsFinalized = TypeId == 1
+                || TypeId == 2
+                || TypeId == 3
+                || TypeId == 4;
         }
 
         public void Show()
@@ -422,14 +422,14 @@ namespace WelnoLix.UI.Payable
                 // VoucherTypeId as the dialog set it.
                 switch (invoiceOperation)
                 {
-                    case GALREFENInvoiceOperation.Value.Invoice:
-                        dlg.VoucherTypeId = (int)FinanceVoucherType.Adatlap;
+                    case GALREFENInvoiceOperation.Value.Create:
+                        dlg.VoucherTypeId = FinanceTaxVoucherInfoVoucherType.Root;
                         break;                    
-                    case GALREFENInvoiceOperation.Value.InvoiceCancellation:
-                        dlg.VoucherTypeId = (int)FinanceVoucherType.Sztorno;
+                    case GALREFENInvoiceOperation.Value.Storno:
+                        dlg.VoucherTypeId = FinanceTaxVoucherInfoVoucherType.Cancellation;
                         break;
-                    case GALREFENInvoiceOperation.Value.InvoiceDelta:
-                        dlg.VoucherTypeId = (int)FinanceVoucherType.Modosito;
+                    case GALREFENInvoiceOperation.Value.Modify:
+                        dlg.VoucherTypeId = FinanceTaxVoucherInfoVoucherType.Modification;
                         break;
                 }
 
@@ -483,7 +483,7 @@ namespace WelnoLix.UI.Payable
                 dlg.ReadOnly = ReadOnly;
                 dlg.DisableFialization = DisableFinalization;
 
-                dlg.VoucherTypeId = (int)FinanceVoucherType.Adatlap;
+                dlg.VoucherTypeId = FinanceTaxVoucherInfoVoucherType.Root;
 
                 dialogResult = dlg.SafeShowDialog(owner);
                 if (dialogResult == DialogResult.OK)
@@ -531,7 +531,7 @@ namespace WelnoLix.UI.Payable
                 dlg.CashBookCollectorCategoryId = CashBookCollectorCategoryId;
                 dlg.ReadOnly = ReadOnly;
                 dlg.DisableFialization = DisableFinalization;
-                dlg.VoucherTypeId = (int)FinanceVoucherType.Adatlap;
+                dlg.VoucherTypeId = FinanceTaxVoucherInfoVoucherType.Root;
 
                 if (galrefenInvoiceData == null)
                 {

@@ -217,7 +217,7 @@ namespace WelnoLix.UI.Payable {
             this.fmrFinanceMixedRelationKindLookUpEdit.ValueMember = FinanceUtils.FinanceMixedRelationKind.ValueMember;
 
 			this.lastEventDateRelationLookUpEdit.Properties.DataSource =
-				EventLog.LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
+				RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
 			// Here ValueMember is the name member and DisplayMember is the id member, the reverse
 			// of the other lookups in this method.
 			this.lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;

@@ -44,31 +44,31 @@ namespace WelnoLix.UI.Payable
             if (Settings.FromDateFilter != null || Settings.ToDateFilter != null)
                 switch ((FinanceDates.Value)Settings.DateRangeType)
                 {
-                    case FinanceDates.Value.VoucherDate:
+                    case FinanceDates.Value.Voucher:
                         if (Settings.FromDateFilter != null)
                             fromDateFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)
                             toDateFilter = DateUtils.EndOfDay((DateTime)Settings.ToDateFilter);
                         break;
-                    case FinanceDates.Value.ReceiptDate:
+                    case FinanceDates.Value.Booking:
                         if (Settings.FromDateFilter != null)
                             fromReceiptDateFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)
                             toReceiptDateFilter = DateUtils.EndOfDay((DateTime)Settings.ToDateFilter);
                         break;
-                    case FinanceDates.Value.ExtDocDate:
+                    case FinanceDates.Value.Completion:
                         if (Settings.FromDateFilter != null)
                             fromExtDocDateFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)
                             toExtDocDateFilter = DateUtils.EndOfDay((DateTime)Settings.ToDateFilter);
                         break;
-                    case FinanceDates.Value.ECCDate:
+                    case FinanceDates.Value.Due:
                         if (Settings.FromDateFilter != null)
                             fromEccDateFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)
                             toEccDateFilter = DateUtils.EndOfDay((DateTime)Settings.ToDateFilter);
                         break;
-                    case FinanceDates.Value.VatPeriodValue:
+                    case FinanceDates.Value.Fulfilment:
                         if (Settings.FromDateFilter != null)
                             fromVatPeriodValueFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)
@@ -499,7 +499,7 @@ namespace WelnoLix.UI.Payable
             mPropertyValue = SqlFilter.BuildFilter(Settings.PropertyFilterType, Settings.PropertyValueFilter);
             mODMAIdValue = SqlFilter.BuildFilter(Settings.ODMAIdFilterType, Settings.ODMAIdFilter);
             // The description always uses a contains match; it has no type selector of its own.
-            mDescriptionValue = SqlFilter.BuildFilter(SqlFilter.Value.StringContains, Settings.DescriptionFilter);
+            mDescriptionValue = SqlFilter.BuildFilter(SqlFilter.Value.Contains, Settings.DescriptionFilter);
         }
 
 

@@ -190,9 +190,10 @@ namespace WelnoLix.UI.Payable
 					col.FieldName = name;
 					col.Caption = p.Name;
 					col.Visible = false;
-					switch ((SqlDataType)p.DataType)
+					// The property's data type code (2 numeric, 3 date, 4 bool, as the payable browser reads it); 0 (text) when the Property table carries none.
+					switch (p.Table.Columns.Contains("DataType") ? System.Convert.ToInt32(p["DataType"]) : 0)
 					{
-						case SqlDataType.Integer:
+						case 2:
 							financePayableBrowserDataSet.FinancePayable.Columns.Add(name, typeof(decimal));
 							col.ColumnEdit = new RepositoryItemXCDecimalEdit()
 							{
@@ -201,12 +202,12 @@ namespace WelnoLix.UI.Payable
 							};
 							col.MinWidth = 90;
 							break;
-						case SqlDataType.DateTime:
+						case 3:
 							financePayableBrowserDataSet.FinancePayable.Columns.Add(name, typeof(DateTime));
 							col.ColumnEdit = new RepositoryItemXCDateEdit();
 							col.MinWidth = 85;
 							break;
-						case SqlDataType.Boolean:
+						case 4:
 							financePayableBrowserDataSet.FinancePayable.Columns.Add(name, typeof(bool));
 							col.ColumnEdit = new RepositoryItemXCheckBoxColumn();
 							col.MinWidth = 30;

@@ -401,7 +401,7 @@ namespace WelnoLix.UI.Payable
 
         private void FinanceMixedFilecLabel_Click(object sender, EventArgs e)
         {
-            FinanceMixedFileBrowserHandler frm = new FinanceMixedFileBrowserHandler();
+            WelnoLix.UI.Mixed.FinanceMixedFileBrowserHandler frm = new WelnoLix.UI.Mixed.FinanceMixedFileBrowserHandler();
             frm.TaxYearFilter = this.TaxYearId;
             if (frm.ShowDialog(this) == DialogResult.OK)
             {

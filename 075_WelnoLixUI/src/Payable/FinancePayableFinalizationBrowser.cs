@@ -17,6 +17,7 @@ using Jalsanex.Util;
 using FinancePayableFinalizationBrowserDataSet = WelnoLix.Browsers.FinancePayableFinalizationBrowserDataSet;
 using RalbeRio.Data.UI;
 
+using FinancePayableFinalizationBrowserDataSetTableAdapters = WelnoLix.Browsers.FinancePayableFinalizationBrowserDataSetTableAdapters;
 namespace WelnoLix.UI.Payable
 {
     internal class FinancePayableFinalizationBrowser : XBrowserBase
@@ -278,7 +279,7 @@ namespace WelnoLix.UI.Payable
                 {
                     switch ((FinanceDates.Value)DateFilterTypeCombo.SelectedValue)
                     {
-                        case FinanceDates.Value.TaxDate:
+                        case FinanceDates.Value.Fulfilment:
                             if (!DBNull.Value.Equals(FromDateEdit.Value))
                             {
                                 taxDateFilterEqual = (DateTime)FromDateEdit.Value;
@@ -289,7 +290,7 @@ namespace WelnoLix.UI.Payable
                             }
                             break;
 
-                        case FinanceDates.Value.VoucherDate:
+                        case FinanceDates.Value.Voucher:
                             if (!DBNull.Value.Equals(FromDateEdit.Value))
                             {
                                 transactionDocumentDateFilterEqual = (DateTime)FromDateEdit.Value;
@@ -300,7 +301,7 @@ namespace WelnoLix.UI.Payable
                             }
                             break;
 
-                        case FinanceDates.Value.VoucherDateOperation:
+                        case FinanceDates.Value.Completion:
                             if (!DBNull.Value.Equals(FromDateEdit.Value))
                             {
                                 transactionDateFilterEqual = (DateTime)FromDateEdit.Value;
@@ -311,7 +312,7 @@ namespace WelnoLix.UI.Payable
                             }
                             break;
 
-                        case FinanceDates.Value.MaturityDate:
+                        case FinanceDates.Value.Due:
                             if (!DBNull.Value.Equals(FromDateEdit.Value))
                             {
                                 maturityDateFilterEqual = (DateTime)FromDateEdit.Value;
@@ -322,7 +323,7 @@ namespace WelnoLix.UI.Payable
                             }
                             break;
 
-                        case FinanceDates.Value.BookingDateRecord:
+                        case FinanceDates.Value.Booking:
 
                             if (!DBNull.Value.Equals(FromDateEdit.Value))
                             {

@@ -42,13 +42,13 @@ namespace WelnoLix.UI.Prepayment
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject22 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject23 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject24 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.prepaymentBrowserDataSet = new WelnoLix.Browsers.PrepaymentBrowserDataSet();
+            this.prepaymentBrowserDataSet = new WelnoLix.PrepaymentBrowserDataSet();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new WelnoLix.Browsers.PrepaymentBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.PrepaymentBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.prepaymentFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.prepaymentFileTableAdapter = new WelnoLix.Browsers.PrepaymentBrowserDataSetTableAdapters.PrepaymentFileTableAdapter();
+            this.prepaymentFileTableAdapter = new WelnoLix.PrepaymentBrowserDataSetTableAdapters.PrepaymentFileTableAdapter();
             this.prepaymentBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.prepaymentTableAdapter = new WelnoLix.Browsers.PrepaymentBrowserDataSetTableAdapters.PrepaymentTableAdapter();
+            this.prepaymentTableAdapter = new WelnoLix.PrepaymentBrowserDataSetTableAdapters.PrepaymentTableAdapter();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.projectFilterEdit = new RalbeRio.Project.UI.XCProjectEdit();
             this.onlyBillableFilterCheckEdit = new DevExpress.XtraEditors.CheckEdit();
@@ -95,7 +95,7 @@ namespace WelnoLix.UI.Prepayment
             this.fromOrdinalLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.toOrdinalLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.propertyTableAdapter = new WelnoLix.Browsers.PrepaymentBrowserDataSetTableAdapters.PropertyTableAdapter();
+            this.propertyTableAdapter = new WelnoLix.PrepaymentBrowserDataSetTableAdapters.PropertyTableAdapter();
             this.noteSelectionPanel = new DevExpress.XtraEditors.PanelControl();
             this.taxYearFilter = new Jalsanex.Custom.CLabel();
             this.copyItemNoteCheckEdit = new DevExpress.XtraEditors.CheckEdit();

@@ -410,7 +410,7 @@ namespace WelnoLix.UI.Prepayment
             // other state opens the send dialog.
             switch(rpState) {
 
-                case Jalsanex.RemotePrint.AvatarRemotePrintState.NotEnabled:
+                case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseNotExists:
                     CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
                     return;
 
@@ -419,7 +419,7 @@ namespace WelnoLix.UI.Prepayment
                     return;
             }
 
-            var dialog = new RalbeRio.RemotePrint.UI.RemotePrintActionHandler(AvatarId);
+            var dialog = new RalbeRio.RemotePrint.RemotePrintActionHandler(AvatarId);
             dialog.ShowSendLinkDialog();
             Refill();
         }
@@ -447,7 +447,7 @@ namespace WelnoLix.UI.Prepayment
 
                 switch(rpState) {
 
-                    case Jalsanex.RemotePrint.AvatarRemotePrintState.NotEnabled:
+                    case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseNotExists:
                         CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
                         return;
 
@@ -743,7 +743,7 @@ EXECUTE sp_executesql @sql;",
             // those columns again.
             if(dcQueryEdit.EditValue is int) {
                 int qId = (int)dcQueryEdit.EditValue;
-                DynamicColumnQuery dcQyuery = new DynamicColumnQuery(qId, Connection);
+                DynamicColumnQuery dcQyuery = new DynamicColumnQuery(qId, Connection, null);
 
                 dcQyuery.FillByBrowserData(prepaymentBrowserDataSet.Prepayment, this.mainGridView);
             }

@@ -1,6 +1,6 @@
 using Query = RalbeRio.Query;
 using WelnoLix.Browsers;
-using WelnoLix.Browsers.PrepaymentBrowserDataSetTableAdapters;
+using WelnoLix.PrepaymentBrowserDataSetTableAdapters;
 using RalbeRio.Project.UI;
 using DevExpress.XtraLayout;
 

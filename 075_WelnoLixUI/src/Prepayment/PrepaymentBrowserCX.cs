@@ -28,7 +28,7 @@ using RalbeRio.Query.TableExtender;
 using RalbeRio.Report;
 using RalbeRio.Util;
 using WelnoLix.Browsers;
-using WelnoLix.Browsers.PrepaymentBrowserDataSetTableAdapters;
+using WelnoLix.PrepaymentBrowserDataSetTableAdapters;
 using WelnoLix.Prepayment;
 using RalbeRio.Product.UI;
 using RalbeRio.Project;
@@ -259,7 +259,7 @@ namespace WelnoLix.UI.Prepayment {
 				return;
 			}
 
-			if (!ContoUser.HasDetailRight(Finance.Prepayment.Prepayment.DataSpaceName(financeFileId.Value), out debugInfo)) {
+			if (!ContoUser.HasDetailRight(global::WelnoLix.Prepayment.Prepayment.DataSpaceName(financeFileId.Value), out debugInfo)) {
 				CMessageBox.NoRights(this, debugInfo);
 				return;
 			}
@@ -390,7 +390,7 @@ namespace WelnoLix.UI.Prepayment {
 				ContoMessageBox.NoVoucher(this);
 				return;
 			}
-			FileStoreUtils.View(this, id, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.View(this, id, Connection);
 		}
 
 		protected override void OnFileSaveCommand() {
@@ -399,7 +399,7 @@ namespace WelnoLix.UI.Prepayment {
 				ContoMessageBox.NoVoucher(this);
 				return;
 			}
-			FileStoreUtils.Save(this, id, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.Save(this, id, Connection);
 		}
 
 		public PrepaymentBrowserSettings Settings { get; private set; }

@@ -280,7 +280,7 @@ WHERE
                                             // connection is no longer busy.
                                             if ((int)reader["recordcount"] > 0) {
                                                 reader.Close();
-                                                throw new DeleteNotallowedExeption(this.LocalText.FinanceFileDeletNotAllowed);
+                                                throw new DeleteNotallowedExeption(LocalText.FinanceFileDeletNotAllowed);
                                             }
                                         }
                                     }

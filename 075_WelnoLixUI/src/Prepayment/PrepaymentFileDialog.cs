@@ -40,7 +40,7 @@ namespace WelnoLix.UI.Prepayment
       InitializeComponent();
       Id = AId; TimeStamp = null; mTaxYearId = ATaxYearId;
       SetConnection();
-      bankAccountModeComboBox.DataSource = BankAccountUseMode.Instance.NamesBindingSource();
+      bankAccountModeComboBox.DataSource = BankAccountUseMode.NamesBindingSource;
       bankAccountModeComboBox.ValueMember = EnumDataSource.IdIntMember;
       bankAccountModeComboBox.DisplayMember = EnumDataSource.NameMember;
       defaultKindCombo.DataSource = PrepaymentKind.NamesBindingSource;

@@ -255,7 +255,7 @@ namespace WelnoLix.UI.Receivable {
             ((DevExpress.XtraGrid.Views.Base.BaseView)(this.attachmentGridView)).GridControl = this.browserGrid;
             ((DevExpress.XtraGrid.Views.Base.BaseView)(this.attachmentGridView)).Name = "attachmentGridView";
             this.attachmentGridView.OptionsView.EnableAppearanceEvenRow = true;
-            ((DevExpress.XtraGrid.Views.Base.ColumnViewOptionsView)(this.attachmentGridView.OptionsView)).ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
+            this.attachmentGridView.OptionsView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.attachmentGridView.OptionsView.ShowGroupPanel = false;
             this.attachmentGridView.OptionsView.ShowIndicator = false;
             // 

@@ -1,4 +1,6 @@
 namespace WelnoLix.UI.Receivable {
+    using EventLog = RalbeRio.EventLog.EventLog;
+    using FinanceReceivableBrowserSettings = WelnoLix.Browsers.FinanceReceivableBrowserSettings;
     using System;
     using System.Data;
     using System.Data.SqlClient;
@@ -206,13 +208,13 @@ namespace WelnoLix.UI.Receivable {
             fmrFinanceMixedRelationKindLookUpEdit.DisplayMember = FinanceUtils.FinanceMixedRelationKind.DisplayMember;
             fmrFinanceMixedRelationKindLookUpEdit.ValueMember = FinanceUtils.FinanceMixedRelationKind.ValueMember;
 
-            lastEventDateRelationLookUpEdit.Properties.DataSource = EventLog.LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
+            lastEventDateRelationLookUpEdit.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance);
             // Unlike the other lookups here, this one binds ValueMember to the name member and
             // DisplayMember to the id member.
             lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
             lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
 
-            paymentModeLookUpEdit.DataSource = PaymentMode.Instance.NamesBindingSource();
+            paymentModeLookUpEdit.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(PaymentMode.Instance);
             paymentModeLookUpEdit.ValueMember = EnumDataSource.IdIntMember;
             paymentModeLookUpEdit.DisplayMember = EnumDataSource.NameMember;
 
@@ -549,7 +551,7 @@ namespace WelnoLix.UI.Receivable {
                 {
                     using (LocalOpen lo = new LocalOpen(Connection))
                     {
-                        var preparator = new FinanceReceivablePostProcessor(receivableId, Connection, null) { Owner = this };
+                        var preparator = new WelnoLix.Receivable.FinanceReceivablePostProcessor(receivableId, Connection, null) { Owner = this };
                         preparator.Perform();
                     }
                 } 

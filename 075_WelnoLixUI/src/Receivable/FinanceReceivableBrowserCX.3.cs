@@ -108,7 +108,7 @@ namespace WelnoLix.UI.Receivable
 			{
 				switch ((FinanceDates.Value)Settings.DateRangeType)
 				{
-					case FinanceDates.Value.IssueDate:
+					case FinanceDates.Value.Voucher:
 						if (Settings.FromDateFilter.HasValue)
 						{
 							issueDateFrom = Settings.FromDateFilter.Value;
@@ -121,7 +121,7 @@ namespace WelnoLix.UI.Receivable
 							issueDateTo = Jalsanex.Util.DateUtils.EndOfDay(Settings.ToDateFilter.Value);
 						}
 						break;
-					case FinanceDates.Value.FulfilmentDate:
+					case FinanceDates.Value.Fulfilment:
 						if (Settings.FromDateFilter.HasValue)
 						{
 							fulfilmentDateFrom = Settings.FromDateFilter.Value;
@@ -131,7 +131,7 @@ namespace WelnoLix.UI.Receivable
 							fulfilmentDateTo = Jalsanex.Util.DateUtils.EndOfDay(Settings.ToDateFilter.Value);
 						}
 						break;
-					case FinanceDates.Value.DueDate:
+					case FinanceDates.Value.Due:
 						if (Settings.FromDateFilter.HasValue)
 						{
 							dueDateFrom = Settings.FromDateFilter.Value;
@@ -141,7 +141,7 @@ namespace WelnoLix.UI.Receivable
 							dueDateTo = Jalsanex.Util.DateUtils.EndOfDay(Settings.ToDateFilter.Value);
 						}
 						break;
-					case FinanceDates.Value.AccountingDate:
+					case FinanceDates.Value.Booking:
 						if (Settings.FromDateFilter.HasValue)
 						{
 							accountingDateFrom = Settings.FromDateFilter.Value;
@@ -151,7 +151,7 @@ namespace WelnoLix.UI.Receivable
 							accountingDateTo = Jalsanex.Util.DateUtils.EndOfDay(Settings.ToDateFilter.Value);
 						}
 						break;
-					case FinanceDates.Value.VatDate:
+					case FinanceDates.Value.Completion:
 						if (Settings.FromDateFilter.HasValue)
 						{
 							vatDateFrom = Settings.FromDateFilter.Value;

@@ -113,9 +113,9 @@ namespace WelnoLix.UI.Receivable
                     Settings.ToOrdinalNumberFilter = (int)toOrdinalNumberEdit.EditValue;
                 }
 
-                // With no selection the relation falls back to Less, so a last event date entered
+                // With no selection the relation falls back to "earlier", so a last event date entered
                 // without a relation still compares one way.
-                Settings.LastEventDateRelation = (int)DateRelationType.Less;
+                Settings.LastEventDateRelation = RalbeRio.EventLog.LastEventLogDateRelationToFilter.LastEventLogDateIsEarlier;
                 if (lastEventDateRelationLookUpEdit.EditValue is int)
                 {
                     Settings.LastEventDateRelation = (int)lastEventDateRelationLookUpEdit.EditValue;
@@ -173,9 +173,9 @@ namespace WelnoLix.UI.Receivable
             mVoucherNumValue = SqlFilter.BuildFilter(Settings.VoucherNumFilterType, Settings.VoucherNumFilter);
             mPropertyValue = SqlFilter.BuildFilter(Settings.PropertyFilterType, Settings.PropertyValueFilter);
             mODMAIdValue = SqlFilter.BuildFilter(Settings.ODMAIdFilterType, Settings.ODMAIdFilter);
-            // The description always uses LeftWildcarded, because there is no filter type setting
+            // The description always uses Ends (a left wildcard), because there is no filter type setting
             // for it.
-            mDescriptionValue = SqlFilter.BuildFilter(SqlFilter.Value.LeftWildcarded, Settings.DescriptionFilter);
+            mDescriptionValue = SqlFilter.BuildFilter(SqlFilter.Value.Ends, Settings.DescriptionFilter);
         }
 
         #endregion
@@ -287,17 +287,17 @@ namespace WelnoLix.UI.Receivable
                     newColumn.Visible = false;
                     switch (column.DataType)
                     {
-                        case Data.DataType.Numeric:
+                        case 2: // numeric
                             // Values are shown without decimals but stored with 6. For example,
                             // 12.5 is stored as 12.500000.
                             newColumn.ColumnEdit = new RepositoryItemXCDecimalEdit() { Decimals = 0, StoredDecimals = 6 };
                             newColumn.MinWidth = 90;
                             break;
-                        case Data.DataType.Date:
+                        case 3: // date
                             newColumn.ColumnEdit = new RepositoryItemXCDateEdit();
                             newColumn.MinWidth = 85;
                             break;
-                        case Data.DataType.Bool:
+                        case 4: // bool
                             newColumn.ColumnEdit = new RepositoryItemXCheckBoxColumn();
                             newColumn.MinWidth = 30;
                             // Check box columns are only 30 pixels wide, so the tooltip carries

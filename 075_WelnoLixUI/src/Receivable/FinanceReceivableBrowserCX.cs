@@ -4,6 +4,7 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using WelnoLix.Browsers;
 
+using FinanceReceivableBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters;
 namespace WelnoLix.UI.Receivable
 {
 	internal partial class FinanceReceivableBrowserCX : CXBrowserBase

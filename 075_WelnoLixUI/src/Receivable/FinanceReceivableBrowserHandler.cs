@@ -53,7 +53,7 @@ namespace WelnoLix.UI.Receivable
 
         public bool MultiSelect { get; set; }
 
-        public FinanceReceivableBrowserSettings Settings { get; private set; }
+        public WelnoLix.Browsers.FinanceReceivableBrowserSettings Settings { get; private set; }
 
         public FinanceReceivableBrowserHandler()
         {
@@ -64,7 +64,7 @@ namespace WelnoLix.UI.Receivable
             AutoFill = false;
             SelectedIds = null;
             SelectedIdentifiers = new ArrayList();
-            Settings = new FinanceReceivableBrowserSettings();
+            Settings = new WelnoLix.Browsers.FinanceReceivableBrowserSettings();
         }
 
         public void Show(IWin32Window owner = null)

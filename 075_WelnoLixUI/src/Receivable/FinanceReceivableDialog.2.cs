@@ -14,6 +14,8 @@ using WelnoLix.Tax;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Project.Withholding;
 
+using FinanceReceivableTypes = WelnoLix.FinanceUtils.FinanceReceivableTypes;
+using WithholdingTitleType = RalbeRio.Project.WithholdingTitleType;
 namespace WelnoLix.UI.Receivable
 {
     internal partial class FinanceReceivableDialog : XDialogBase
@@ -55,7 +57,7 @@ namespace WelnoLix.UI.Receivable
             taxGrid.SuspendLayout();
             taxRestGrid.SuspendLayout();
             financeCollector.SuspendLayout();
-            transactionTypeIdComboBox.DataSource = global::EnumDataSourceExtensions.NamesBindingSource( VoucherTransaction.Instance);
+            transactionTypeIdComboBox.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource( VoucherTransaction.Instance);
             transactionTypeIdComboBox.DisplayMember = EnumDataSource.NameMember;
             transactionTypeIdComboBox.ValueMember = EnumDataSource.IdIntMember;
 
@@ -238,33 +240,33 @@ namespace WelnoLix.UI.Receivable
             // leaves both account and type unset.
             switch (receivableFileRow.DefaultTransactionTypeId)
             {
-                case ((int)VoucherTransactionTypes.Domestic):
+                case VoucherTransaction.DomesticBooking:
                     if (!receivableFileRow.IsDomesticAccountIdNull())
                     {
                         receivableRow.AccountId = receivableFileRow.DomesticAccountId;
                     }
-                    receivableRow.TransactionTypeId = ((int)VoucherTransactionTypes.Domestic);
+                    receivableRow.TransactionTypeId = VoucherTransaction.DomesticBooking;
                     break;
-                case ((int)VoucherTransactionTypes.EU):
+                case VoucherTransaction.EUBooking:
                     if (!receivableFileRow.IsEUAccountIdNull())
                     {
                         receivableRow.AccountId = receivableFileRow.EUAccountId;
                     }
-                    receivableRow.TransactionTypeId = ((int)VoucherTransactionTypes.EU);
+                    receivableRow.TransactionTypeId = VoucherTransaction.EUBooking;
                     break;
-                case ((int)VoucherTransactionTypes.Other):
+                case VoucherTransaction.OtherBooking:
                     if (!receivableFileRow.IsOtherAccountIdNull())
                     {
                         receivableRow.AccountId = receivableFileRow.OtherAccountId;
                     }
-                    receivableRow.TransactionTypeId = ((int)VoucherTransactionTypes.Other);
+                    receivableRow.TransactionTypeId = VoucherTransaction.OtherBooking;
                     break;
             }
             transactionTypeIdComboBox.SelectedValue = receivableRow.TransactionTypeId;
 
             // Cash accounting is only possible for domestic transactions and only if the file
             // allows it.
-            receivableRow.CashAccounting = receivableRow.TransactionTypeId == (int)VoucherTransactionTypes.Domestic && receivableFileRow.CashAccounting;
+            receivableRow.CashAccounting = receivableRow.TransactionTypeId == VoucherTransaction.DomesticBooking && receivableFileRow.CashAccounting;
 
             receivableRow.CancellationState = 0; //normálként tároljuk
 
@@ -401,7 +403,7 @@ namespace WelnoLix.UI.Receivable
         {
             // Item-level rates apply only to transaction rate corrections that are not
             // year-opening entries and have no linked receivable.
-            this.ItemRateInputMode = !receivableRow.YearOpeningEntry && receivableRow.IsFinanceReceivableIdNull() && !receivableRow.IsVoucherTypeNull() && receivableRow.VoucherType == (int)VoucherType.TransactionRateCorrection;
+            this.ItemRateInputMode = !receivableRow.YearOpeningEntry && receivableRow.IsFinanceReceivableIdNull() && !receivableRow.IsVoucherTypeNull() && receivableRow.VoucherType == (int)VoucherType.ItemRate;
             itemRateCheckBox.Checked = ItemRateInputMode;
 
             FillItemRateTable();

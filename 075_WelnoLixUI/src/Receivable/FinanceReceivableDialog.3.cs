@@ -396,9 +396,9 @@ namespace WelnoLix.UI.Receivable
                     lastVoucherType = -1;
 
                 // The switch counts as changed when it is checked but the loaded type was not
-                // ReceivedItemReturn, or unchecked while the loaded type was ReceivedItemReturn.
-                if (itemRateCheckBox.Enabled && ((lastVoucherType != (int)WelnoLix.VoucherType.ReceivedItemReturn) && itemRateCheckBox.Checked ||
-                                                 (lastVoucherType == (int)WelnoLix.VoucherType.ReceivedItemReturn) && (!itemRateCheckBox.Checked)))
+                // ItemRate, or unchecked while the loaded type was ItemRate.
+                if (itemRateCheckBox.Enabled && ((lastVoucherType != (int)WelnoLix.VoucherType.ItemRate) && itemRateCheckBox.Checked ||
+                                                 (lastVoucherType == (int)WelnoLix.VoucherType.ItemRate) && (!itemRateCheckBox.Checked)))
                     bRateSwitchchenged = true;
 
                 return attachments.HasChanges() || 
@@ -487,15 +487,15 @@ namespace WelnoLix.UI.Receivable
             // ha nincs akkor a típus null
             // ha van pont akkor marad az eredeti vagy a beállítottak 8-tól eltérő érték
             if (ItemRateInputMode)
-                row.VoucherType = (int)VoucherType.ReceivedItemReturn;
+                row.VoucherType = (int)VoucherType.ItemRate;
             else
             {
                 if (itemRateCheckBox.Tag is int)
                 {
                     int lastVoucherType = (int) itemRateCheckBox.Tag;
-                    // Without item-rate mode, a loaded type other than ReceivedItemReturn is
-                    // restored. A load value of -1 or ReceivedItemReturn clears the type.
-                    if (lastVoucherType != -1 && lastVoucherType != (int)VoucherType.ReceivedItemReturn)
+                    // Without item-rate mode, a loaded type other than ItemRate is
+                    // restored. A load value of -1 or ItemRate clears the type.
+                    if (lastVoucherType != -1 && lastVoucherType != (int)VoucherType.ItemRate)
                         row.VoucherType = lastVoucherType;
                     else
                         row.SetVoucherTypeNull();
@@ -746,7 +746,7 @@ namespace WelnoLix.UI.Receivable
 
         private void accountIdCLabel_Click(object sender, EventArgs e)
         {
-            RalbeRio.Firm.UI.AccountBrowserHandler dlg = new RalbeRio.Firm.UI.AccountBrowserHandler();
+            RalbeRio.Firm.AccountBrowserHandler dlg = new RalbeRio.Firm.AccountBrowserHandler();
             dlg.Settings.TaxYearFilter = receivableFileRow.TaxYearId;
             dlg.Settings.TaxYearLocked = true;
             dlg.ShowDialog(this);

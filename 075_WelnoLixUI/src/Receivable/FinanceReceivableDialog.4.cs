@@ -26,6 +26,7 @@ using DevExpress.XtraEditors.Repository;
 using Jalsanex.Custom;
 using Jalsanex.Cloud;
 
+using PartnerUtil = RalbeRio.Partner.PartnerUtil;
 namespace WelnoLix.UI.Receivable {
 	internal partial class FinanceReceivableDialog : XDialogBase {
 
@@ -61,7 +62,7 @@ namespace WelnoLix.UI.Receivable {
 			// bei einer Aenderung einer Zeile die alte Zeile aktualisiert.
 			// D.h. wir duerfen den AvatarCollector nicht direkt ins IC zurueckschreiben, denn wir wollen keine Zeilen aktualisieren,
 			// die aus dem IC stammen (aus dem DB geladen und nicht editiert)
-			foreach( AvatarCollectorDataSet.AvatarCollectorRow acrow in avatarCollector.AvatarCollectorDataSet.AvatarCollector.Select( null, null, DataViewRowState.CurrentRows ) ) {
+			foreach( RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow acrow in avatarCollector.AvatarCollectorDataSet.AvatarCollector.Select( null, null, DataViewRowState.CurrentRows ) ) {
 				FinanceReceivableDataSet.AvatarCollectorRow newRow = workDataSet.AvatarCollector.NewAvatarCollectorRow();
 				newRow.Amount = acrow.Amount;
 				newRow.CollectorId = acrow.CollectorId;
@@ -403,7 +404,7 @@ namespace WelnoLix.UI.Receivable {
 		private void financeMixedId2CLabel_Click( object sender, System.EventArgs e ) {
 			if( !this.receivableRow.IsFinanceMixedId_2Null() ) {
 				FinanceMixedDialogHandler handler = new FinanceMixedDialogHandler();
-				handler.InvokeDialog( this, this.receivableRow.FinanceMixedId_2, null, false, this.Modal );
+				handler.InvokeDialog( this, this.receivableRow.FinanceMixedId_2, System.Data.SqlTypes.SqlBinary.Null, false );
 			}
 		}
 
@@ -650,7 +651,7 @@ namespace WelnoLix.UI.Receivable {
 				// receives e-invoices.
 				bookingDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
 			}
-			electronicCheckBox.Checked = PartnerUtil.IsPartnerEInvoiceReceiver( partnerIdPartnerEdit.PartnerId, bookingDate.Value, base.Connection );
+			electronicCheckBox.Checked = PartnerUtil.IsPartnerEInvoiceReceiver( partnerIdPartnerEdit.PartnerId, bookingDate.Value, base.Connection, null );
 
 			// Update to DataSource
 			// Belegwaehrung
@@ -674,7 +675,7 @@ namespace WelnoLix.UI.Receivable {
 		/// Existing pairs keep their values.
 		/// </summary>
 		private void autoCollectorControl_CopyCommand( object sender, EventArgs e ) {
-			foreach( RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow row in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector ) {
+			foreach( RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow row in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector ) {
 				RalbeRio.Firm.AutoCollectorDataSet.AutoCollectorRow ar = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId( row.SrcAvatarId, row.CollectorId );
 				if( ar == null ) {
 					ar = autoCollectorControl.AutoCollectorDataSet.AutoCollector.NewAutoCollectorRow();

@@ -383,7 +383,7 @@ namespace WelnoLix.UI.Receivable
             if (!receivableRow.IsDepositFinanceMixedIdNull())
             {
                 FinanceMixedDialogHandler h = new FinanceMixedDialogHandler();
-                h.InvokeDialog(this, receivableRow.DepositFinanceMixedId, null, false, this.Modal);
+                h.InvokeDialog(this, receivableRow.DepositFinanceMixedId, System.Data.SqlTypes.SqlBinary.Null, false);
             }
         }
 
@@ -392,7 +392,7 @@ namespace WelnoLix.UI.Receivable
             if (!receivableRow.IsFinanceMixedId_3Null())
             {
                 FinanceMixedDialogHandler h = new FinanceMixedDialogHandler();
-                h.InvokeDialog(this, receivableRow.FinanceMixedId_3, null, false, this.Modal);
+                h.InvokeDialog(this, receivableRow.FinanceMixedId_3, System.Data.SqlTypes.SqlBinary.Null, false);
             }
         }
 
@@ -401,7 +401,7 @@ namespace WelnoLix.UI.Receivable
             if (!receivableRow.IsFinanceMixedId_4Null())
             {
                 FinanceMixedDialogHandler h = new FinanceMixedDialogHandler();
-                h.InvokeDialog(this, receivableRow.FinanceMixedId_4, null, false, this.Modal);
+                h.InvokeDialog(this, receivableRow.FinanceMixedId_4, System.Data.SqlTypes.SqlBinary.Null, false);
             }
         }
 
@@ -473,7 +473,7 @@ namespace WelnoLix.UI.Receivable
 
             GALREFENInvoiceData galrefenInvoiceData;
             FinanceGALREFENImportSettings impSettings;
-            if (FinanceGALREFENImportInputCX.ShowInputModal(this, receivableFileRow.TaxYearId, isEA: false, out galrefenInvoiceData, out impSettings) == RecResults.Success)
+            if (FinanceGALREFENImportInputCX.ShowInputModal(this, receivableFileRow.TaxYearId, payable: false, out galrefenInvoiceData, out impSettings) == RecResults.Success)
             {
                 string message;
                 if (!ProcessGALREFENInvoiceData(galrefenInvoiceData, impSettings, out message))
@@ -586,7 +586,7 @@ namespace WelnoLix.UI.Receivable
             ItemBookingSuggestionDialogHandler dialog = new ItemBookingSuggestionDialogHandler(receivableFileRow.TaxYearId, ItemBookingSide.Receivable);
             dialog.AddItems(itemBookings);
             dialog.AIStatus = aiStatus;
-            if (dialog.ShowDialog(this, withAcceptButton: false) != DialogResult.OK)
+            if (dialog.ShowDialog(this, false) != DialogResult.OK)
             {
                 // The import has already written the items, so cancelling keeps them with the
                 // bookings the import gave them.
@@ -641,8 +641,8 @@ namespace WelnoLix.UI.Receivable
                     itemRow.Name,
                     hasExisting ? itemRow.AccountId : (int?)null,
                     hasExisting && !itemRow.IsTaxTypeIdNull() ? itemRow.TaxTypeId : (int?)null,
-                    srcAccountId: null,
-                    hasExistingBooking: hasExisting);
+                    suggestion: null,
+                    locked: hasExisting);
             }
 
             if (itemBookingSuggestionDialogHandler.Items.Count == 0)
@@ -668,7 +668,7 @@ namespace WelnoLix.UI.Receivable
                 wb.Stop();
             }
 
-            if (itemBookingSuggestionDialogHandler.ShowDialog(this, withAcceptButton: true) != DialogResult.OK)
+            if (itemBookingSuggestionDialogHandler.ShowDialog(this, true) != DialogResult.OK)
             {
                 return;
             }
@@ -757,7 +757,7 @@ namespace WelnoLix.UI.Receivable
                 {
                     // The action reopens the receivable later, capturing its id, file id and the
                     // FinalizeChecked setting at close time.
-                    new FinanceReceivableDialogHandler() { FinalizeChecked = FinalizeChecked }.InvokeDialog(null, FinanceReceivableId, financeReceivableRow.FinanceReceivableFileId);
+                    new FinanceReceivableDialogHandler() { FinalizeChecked = FinalizeChecked }.InvokeDialog(null, FinanceReceivableId, financeReceivableRow.FinanceReceivableFileId, System.Data.SqlTypes.SqlBinary.Null);
                 }));
         }
 

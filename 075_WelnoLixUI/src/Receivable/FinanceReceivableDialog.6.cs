@@ -52,7 +52,7 @@ namespace WelnoLix.UI.Receivable
 				//ima smisla samo za placement = 1 ili 3
 				if (projectCollector.PlacementOnVoucher == 1 || projectCollector.PlacementOnVoucher == 3)
 				{
-					AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow =
+					RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow =
 						this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.
 						FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.CollectorId == projectCollector.CollectorId);
 

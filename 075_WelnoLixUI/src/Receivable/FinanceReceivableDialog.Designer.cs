@@ -51,7 +51,7 @@ namespace WelnoLix.UI.Receivable {
 			this.financeReceivableBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.financeReceivableDataSet = new FinanceReceivableDataSet();
 			this.NoteLabel = new System.Windows.Forms.Label();
-			this.financeCollector = new WelnoLix.UI.Receivable.FinanceCollector();
+			this.financeCollector = new WelnoLix.UI.FinanceCollector();
 			this.financeItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.DetailTabControl = new System.Windows.Forms.TabControl();
@@ -110,7 +110,7 @@ namespace WelnoLix.UI.Receivable {
 			this.panbanreasonlabel = new Jalsanex.Custom.CLabel();
 			this.panBanReasonTextBox = new System.Windows.Forms.TextBox();
 			this.panCheckBox = new System.Windows.Forms.CheckBox();
-			this.financeAcquittance = new WelnoLix.UI.Receivable.FinanceAcquittance();
+			this.financeAcquittance = new WelnoLix.UI.FinanceAcquittance();
 			this.financeReceivableScheduleGroupBox = new System.Windows.Forms.GroupBox();
 			this.financeReceivableScheduleCDataGrid = new Jalsanex.Custom.CDataGrid();
 			this.financeReceivableScheduleDueDateColumn = new Jalsanex.Custom.DateColumn();
@@ -1064,7 +1064,7 @@ namespace WelnoLix.UI.Receivable {
 			// 
 			resources.ApplyResources(this.financeAcquittance, "financeAcquittance");
 			this.financeAcquittance.Name = "financeAcquittance";
-			this.financeAcquittance.AcquittancesChanged += new WelnoLix.UI.Receivable.FinanceAcquittance.AcquittancesChangedHandler(this.financeAcquittance_AcquittancesChanged);
+			this.financeAcquittance.AcquittancesChanged += new WelnoLix.UI.FinanceAcquittance.AcquittancesChangedHandler(this.financeAcquittance_AcquittancesChanged);
 			// 
 			// financeReceivableScheduleGroupBox
 			// 

@@ -423,13 +423,13 @@ namespace WelnoLix.UI.Receivable
                 // values VoucherTypeId is not set here.
                 switch (invoiceOperation)
                 {
-                    case GALREFENInvoiceOperation.Value.CREATE:
+                    case GALREFENInvoiceOperation.Value.Create:
                         dlg.VoucherTypeId = 0;
                         break;
-                    case GALREFENInvoiceOperation.Value.MODIFY:
+                    case GALREFENInvoiceOperation.Value.Modify:
                         dlg.VoucherTypeId = 2;
                         break;
-                    case GALREFENInvoiceOperation.Value.STORNO:
+                    case GALREFENInvoiceOperation.Value.Storno:
                         dlg.VoucherTypeId = 1;
                         break;
                 }

@@ -476,5 +476,37 @@ namespace WelnoLix.UI.Receivable
 				this.mId = value;
 			}
 		}
+
+		/// <summary>
+		/// The avatar of the focused receivable, or 0 when no receivable row is focused (as the payable draft browser).
+		/// </summary>
+		public int AvatarId
+		{
+			get
+			{
+				DataRow dataRow = mainGridView.GetFocusedDataRow();
+				if (dataRow is WelnoLix.Browsers.FinanceReceivableBrowserDataSet.FinanceReceivableRow)
+				{
+					return (dataRow as WelnoLix.Browsers.FinanceReceivableBrowserDataSet.FinanceReceivableRow).AvatarId;
+				}
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// The receivable file of the focused receivable, or 0 when no receivable row is focused.
+		/// </summary>
+		public int FinanceReceivableFileId
+		{
+			get
+			{
+				DataRow dataRow = mainGridView.GetFocusedDataRow();
+				if (dataRow is WelnoLix.Browsers.FinanceReceivableBrowserDataSet.FinanceReceivableRow)
+				{
+					return (dataRow as WelnoLix.Browsers.FinanceReceivableBrowserDataSet.FinanceReceivableRow).FinanceReceivableFileId;
+				}
+				return 0;
+			}
+		}
 	}
 }

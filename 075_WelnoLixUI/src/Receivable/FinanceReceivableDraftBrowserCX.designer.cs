@@ -38,9 +38,10 @@ namespace WelnoLix.UI.Receivable
 					col.Caption = row.Name;
 					col.Visible = false;
 
-					switch (row.DataType)
+					// The property's data type code (2 numeric, 3 date, 4 bool, as the browsers read it); 0 (text) when the Property table carries none.
+					switch (row.Table.Columns.Contains("DataType") ? System.Convert.ToInt32(row["DataType"]) : 0)
 					{
-						case (int)PropertyLink.PropertyTypeEnum.Int:
+						case 2:
 
 							financeReceivableBrowserDataSet.FinanceReceivable.Columns.Add(columnName, typeof(System.Decimal));
 							col.ColumnEdit = new RepositoryItemXCDecimalEdit
@@ -50,13 +51,13 @@ namespace WelnoLix.UI.Receivable
 							};
 							col.MinWidth = 90;
 							break;
-						case (int)PropertyLink.PropertyTypeEnum.Date:
+						case 3:
 
 							financeReceivableBrowserDataSet.FinanceReceivable.Columns.Add(columnName, typeof(System.DateTime));
 							col.ColumnEdit = new RepositoryItemXCDateEdit();
 							col.MinWidth = 85;
 							break;
-						case (int)PropertyLink.PropertyTypeEnum.Bool:
+						case 4:
 
 							financeReceivableBrowserDataSet.FinanceReceivable.Columns.Add(columnName, typeof(bool));
 							col.ColumnEdit = new RepositoryItemXCheckBoxColumn();

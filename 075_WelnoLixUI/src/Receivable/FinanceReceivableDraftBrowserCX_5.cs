@@ -123,7 +123,7 @@ namespace WelnoLix.UI.Receivable
       SerializableAppearanceObject appearanceHot12 = new SerializableAppearanceObject();
       SerializableAppearanceObject appearancePressed12 = new SerializableAppearanceObject();
       componentResourceManager.ApplyResources((object) imageOptions12, "editorButtonImageOptions38");
-      this.lastEventDateEdit.Properties.Buttons.AddRange(new EditorButton[4]
+      this.lastEventDateEdit.Properties.Buttons.AddRange(new EditorButton[5]
       {
         new EditorButton((ButtonPredefines) componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons")),
         new EditorButton((ButtonPredefines) componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons1"), componentResourceManager.GetString("lastEventDateEdit.Properties.Buttons2"), (int) componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons3"), (bool) componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons4"), (bool) componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons5"), (bool) componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons6"), imageOptions9, new KeyShortcut(Keys.F9), (AppearanceObject) appearanceDisabled9, (AppearanceObject) appearanceFocused9, (AppearanceObject) appearanceHot9, (AppearanceObject) appearancePressed9, componentResourceManager.GetString("lastEventDateEdit.Properties.Buttons7"), componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons8"), (SuperToolTip) componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons9"), (ToolTipAnchor) componentResourceManager.GetObject("lastEventDateEdit.Properties.Buttons10")),

@@ -377,7 +377,7 @@ namespace WelnoLix.UI.Receivable
 
         private void financeMixedFileLinkLabel_Click(object sender, EventArgs e)
         {
-            FinanceMixedFileBrowserHandler financeMixedFileBrowserHandler = new FinanceMixedFileBrowserHandler();
+            WelnoLix.UI.Mixed.FinanceMixedFileBrowserHandler financeMixedFileBrowserHandler = new WelnoLix.UI.Mixed.FinanceMixedFileBrowserHandler();
             financeMixedFileBrowserHandler.TaxYearFilter = this.TaxYearId;
             // The template list is reloaded only when the browser closes with OK, so templates
             // created or edited there can be picked without reopening the dialog.

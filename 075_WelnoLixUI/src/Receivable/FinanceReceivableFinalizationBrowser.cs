@@ -210,25 +210,25 @@ namespace WelnoLix.UI.Receivable
                 {
                     switch ((FinanceDates.Value)DateFilterTypeCombo.SelectedValue)
                     {
-                        case FinanceDates.Value.ValueDate:
+                        case FinanceDates.Value.Fulfilment:
                             // An empty date edit holds DBNull, which becomes null so that end of
                             // the range is left open.
                             ValueDateFrom = DBNull.Value.Equals(FromDateEdit.Value) ? null : ((DateTime)FromDateEdit.Value) as DateTime?;
                             ValueDateTo = DBNull.Value.Equals(ToDateEdit.Value) ? null : ((DateTime)ToDateEdit.Value) as DateTime?;
                             break;
-                        case FinanceDates.Value.FinalizationDate:
+                        case FinanceDates.Value.Completion:
                             FinalizationDateFrom = DBNull.Value.Equals(FromDateEdit.Value) ? null : ((DateTime)FromDateEdit.Value) as DateTime?;
                             FinalizationDateTo = DBNull.Value.Equals(ToDateEdit.Value) ? null : ((DateTime)ToDateEdit.Value) as DateTime?;
                             break;
-                        case FinanceDates.Value.DueDate:
+                        case FinanceDates.Value.Due:
                             DueDateFrom = DBNull.Value.Equals(FromDateEdit.Value) ? null : ((DateTime)FromDateEdit.Value) as DateTime?;
                             DueDateTo = DBNull.Value.Equals(ToDateEdit.Value) ? null : ((DateTime)ToDateEdit.Value) as DateTime?;
                             break;
-                        case FinanceDates.Value.VoucherDate:
+                        case FinanceDates.Value.Voucher:
                             VoucherDateFrom = DBNull.Value.Equals(FromDateEdit.Value) ? null : ((DateTime)FromDateEdit.Value) as DateTime?;
                             VoucherDateTo = DBNull.Value.Equals(ToDateEdit.Value) ? null : ((DateTime)ToDateEdit.Value) as DateTime?;
                             break;
-                        case FinanceDates.Value.BookingDate:
+                        case FinanceDates.Value.Booking:
                             BookingDateFrom = DBNull.Value.Equals(FromDateEdit.Value) ? null : ((DateTime)FromDateEdit.Value) as DateTime?;
                             BookingDateTo = DBNull.Value.Equals(ToDateEdit.Value) ? null : ((DateTime)ToDateEdit.Value) as DateTime?;
                             break;

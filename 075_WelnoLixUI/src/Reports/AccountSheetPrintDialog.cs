@@ -24,6 +24,7 @@ using DevExpress.XtraBars;
 
 namespace WelnoLix.UI.Reports
 {
+    using ReportTypes = RalbeRio.Report.ReportTypes;
     public partial class AccountSheetPrintDialog : PrintBase
     {
         private readonly WelnoLix.Reports.AccountSheetPrintDataSetTableAdapters.AccountSheetTableAdapter mAccountSheetTableAdapter = new WelnoLix.Reports.AccountSheetPrintDataSetTableAdapters.AccountSheetTableAdapter();
@@ -40,7 +41,7 @@ namespace WelnoLix.UI.Reports
             InitializeComponent();
             SetConnection();
 
-            mReportType = ReportTypes.Value.GeneralAccountList;
+            mReportType = ReportTypes.Value.FinanceAccountSheet;
             mFuncSpaceName = @"WelnoLix.Reports.Ledger";
         }
 
@@ -150,6 +151,31 @@ namespace WelnoLix.UI.Reports
         private void ledgerLayer_LayerChanged(object sender, EventArgs e)
         {
             AccountEdit.LayerId = ledgerLayer.LayerId;
+        }
+
+        /// <summary>
+        /// Choosing "selected files" opens the finance file browser on the dialog's tax year; the chosen
+        /// files replace the selection (and the names the report header lists) only when it returns OK.
+        /// </summary>
+        private void SelectedFileRadioBtn_Click(object sender, EventArgs e)
+        {
+            if (!SelectedFileRadioBtn.Checked)
+                return;
+            FinanceFileBrowserHandler fileBrowserHandler = new FinanceFileBrowserHandler(
+                new[] { TableType.FinanceReceivable, TableType.FinancePayable, TableType.FinanceCash, TableType.FinanceBank, TableType.FinanceMixed },
+                mFinanceFileAvatarIds, mTaxYearId);
+            if (fileBrowserHandler.ShowDialog(this) == DialogResult.OK)
+            {
+                mFinanceFileAvatarIds.Clear();
+                mFinanceFileAvatarIds.AddRange(fileBrowserHandler.FinanceFileAvatarIds);
+                accountSheetPrintDataSet.SelectedFiles.Clear();
+                foreach (string fileName in fileBrowserHandler.FinanceFileNames)
+                {
+                    AccountSheetPrintDataSet.SelectedFilesRow selectedFilesRow = accountSheetPrintDataSet.SelectedFiles.NewSelectedFilesRow();
+                    selectedFilesRow.FileName = fileName;
+                    accountSheetPrintDataSet.SelectedFiles.Rows.Add(selectedFilesRow);
+                }
+            }
         }
 
         private void AllFileRadioBtn_Click(object sender, EventArgs e)

@@ -13,8 +13,10 @@ using RalbeRio.Report;
 using WelnoLix.UI;
 using RalbeRio.Report.Reports;
 
+using AgentPartnerPrintDataSetTableAdapters = WelnoLix.Reports.AgentPartnerPrintDataSetTableAdapters;
 namespace WelnoLix.UI.Reports
 {
+    using ReportTypes = RalbeRio.Report.ReportTypes;
     /// <summary>
     /// Ügynök-partner kimutatás nyomtatása.
     /// </summary>
@@ -35,7 +37,7 @@ namespace WelnoLix.UI.Reports
             SetConnection();
             SetDefaultSize();
 
-            mReportType = ReportTypes.Value.FinanceAgentPartnerReceivableTransaction;
+            mReportType = ReportTypes.Value.FinanceAgentPartner;
             mFuncSpaceName = "WelnoLix.Reports.Receivable";
         }
 

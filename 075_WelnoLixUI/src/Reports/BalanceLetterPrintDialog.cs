@@ -26,7 +26,7 @@ namespace WelnoLix.UI.Reports
             base.SetConnection();
 
             // The report type and the name passed here select which report PrintBase loads.
-            mReportType = ReportTypes.Value.FrmPartnerAccountBalanceReceivableLetter;
+            mReportType = ReportTypes.Value.FinanceBalanceLetter;
             mFuncSpaceName = "WelnoLix.Reports.BalanceLetterReceivable";
             PartnerId = 0;
         }

@@ -75,7 +75,7 @@ namespace WelnoLix.UI.Reports {
         public CallForPaymentPrintDialog() {
             this.InitializeComponent();
             this.SetConnection();
-            mReportType = ReportTypes.Value.CallForPayment;
+            mReportType = ReportTypes.Value.FinanceCallForPaymentLetter;
             mFuncSpaceName = "WelnoLix.Reports.CallForPayment";
         }
         

@@ -25,7 +25,7 @@ namespace WelnoLix.UI.Reports
             SetConnection();
             SetDefaultSize();
 
-            mReportType = ReportTypes.Value.FinanceTaxEUSumReport;
+            mReportType = ReportTypes.Value.FinanceEUVATSumReport;
             mFuncSpaceName = "WelnoLix.Reports.VAT";
         }
 
@@ -97,6 +97,31 @@ namespace WelnoLix.UI.Reports
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime) ToDateEdit.Value).ToShortDateString());
         }
 
+
+        /// <summary>
+        /// Choosing "selected files" opens the finance file browser on the dialog's tax year; the chosen
+        /// files replace the selection (and the names the report header lists) only when it returns OK.
+        /// </summary>
+        private void SelectedFileRadioBtn_Click(object sender, EventArgs e)
+        {
+            if (!SelectedFileRadioBtn.Checked)
+                return;
+            FinanceFileBrowserHandler fileBrowserHandler = new FinanceFileBrowserHandler(
+                new[] { TableType.FinanceReceivable, TableType.FinancePayable, TableType.FinanceCash, TableType.FinanceBank, TableType.FinanceMixed },
+                mFinanceFileAvatarIds, mTaxYearId);
+            if (fileBrowserHandler.ShowDialog(this) == DialogResult.OK)
+            {
+                mFinanceFileAvatarIds.Clear();
+                mFinanceFileAvatarIds.AddRange(fileBrowserHandler.FinanceFileAvatarIds);
+                financeTaxEUSumDataSet.SelectedFiles.Clear();
+                foreach (string fileName in fileBrowserHandler.FinanceFileNames)
+                {
+                    FinanceTaxEUSumDataSet.SelectedFilesRow selectedFilesRow = financeTaxEUSumDataSet.SelectedFiles.NewSelectedFilesRow();
+                    selectedFilesRow.FileName = fileName;
+                    financeTaxEUSumDataSet.SelectedFiles.Rows.Add(selectedFilesRow);
+                }
+            }
+        }
 
         private void AllFileRadioBtn_Click(object sender, EventArgs e)
         {

@@ -22,7 +22,7 @@ namespace WelnoLix.UI.Reports
             InitializeComponent();
             SetConnection();
             SetDefaultSize();
-            mReportType = ReportTypes.Value.Finance;
+            mReportType = ReportTypes.Value.FinanceVATReport;
             mFuncSpaceName = "WelnoLix.Reports.VAT";
         }
 
@@ -113,6 +113,31 @@ namespace WelnoLix.UI.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", fromDate.Value.ToShortDateString());
             if (toDate.HasValue)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", toDate.Value.ToShortDateString());
+        }
+
+        /// <summary>
+        /// Choosing "selected files" opens the finance file browser on the dialog's tax year; the chosen
+        /// files replace the selection (and the names the report header lists) only when it returns OK.
+        /// </summary>
+        private void SelectedFileRadioBtn_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (!SelectedFileRadioBtn.Checked)
+                return;
+            FinanceFileBrowserHandler fileBrowserHandler = new FinanceFileBrowserHandler(
+                new[] { TableType.FinanceReceivable, TableType.FinancePayable, TableType.FinanceCash, TableType.FinanceBank, TableType.FinanceMixed },
+                mFinanceFileAvatarIds, mTaxYearId);
+            if (fileBrowserHandler.ShowDialog(this) == DialogResult.OK)
+            {
+                mFinanceFileAvatarIds.Clear();
+                mFinanceFileAvatarIds.AddRange(fileBrowserHandler.FinanceFileAvatarIds);
+                financeTaxReportDataSet.SelectedFiles.Clear();
+                foreach (string fileName in fileBrowserHandler.FinanceFileNames)
+                {
+                    FinanceTaxReportDataSet.SelectedFilesRow selectedFilesRow = financeTaxReportDataSet.SelectedFiles.NewSelectedFilesRow();
+                    selectedFilesRow.FileName = fileName;
+                    financeTaxReportDataSet.SelectedFiles.Rows.Add(selectedFilesRow);
+                }
+            }
         }
 
         private void AllFileRadioBtn_CheckedChanged(object sender, EventArgs e)

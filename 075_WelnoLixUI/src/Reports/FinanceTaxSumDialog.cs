@@ -45,8 +45,33 @@ namespace WelnoLix.UI.Reports
             this.InitializeComponent();
             base.SetConnection();
             this.SetDefaultSize();
-            base.mReportType = ReportTypes.Value.FinanceTaxSum;
+            base.mReportType = ReportTypes.Value.FinanceVATSummary;
             base.mFuncSpaceName = "WelnoLix.Reports.VAT";
+        }
+
+        /// <summary>
+        /// Choosing "selected files" opens the finance file browser on the dialog's tax year; the chosen
+        /// files replace the selection (and the names the report header lists) only when it returns OK.
+        /// </summary>
+        private void SelectedFileRadioBtn_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (!SelectedFileRadioBtn.Checked)
+                return;
+            FinanceFileBrowserHandler fileBrowserHandler = new FinanceFileBrowserHandler(
+                new[] { TableType.FinanceReceivable, TableType.FinancePayable, TableType.FinanceCash, TableType.FinanceBank, TableType.FinanceMixed },
+                mFinanceFileAvatarIds, mTaxYearId);
+            if (fileBrowserHandler.ShowDialog(this) == DialogResult.OK)
+            {
+                mFinanceFileAvatarIds.Clear();
+                mFinanceFileAvatarIds.AddRange(fileBrowserHandler.FinanceFileAvatarIds);
+                financeTaxSumDataSet.SelectedFiles.Clear();
+                foreach (string fileName in fileBrowserHandler.FinanceFileNames)
+                {
+                    FinanceTaxSumDataSet.SelectedFilesRow selectedFilesRow = financeTaxSumDataSet.SelectedFiles.NewSelectedFilesRow();
+                    selectedFilesRow.FileName = fileName;
+                    financeTaxSumDataSet.SelectedFiles.Rows.Add(selectedFilesRow);
+                }
+            }
         }
 
         private void AllFileRadioBtn_CheckedChanged(object sender, EventArgs e)

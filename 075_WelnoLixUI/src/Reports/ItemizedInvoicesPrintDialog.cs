@@ -17,8 +17,10 @@ using WelnoLix.UI.Payable;
 
 using Jalsanex.Profile;
 
+using ItemizedVouchersDataSetTableAdapters = WelnoLix.Reports.ItemizedVouchersDataSetTableAdapters;
 namespace WelnoLix.UI.Reports
 {
+    using ReportTypes = RalbeRio.Report.ReportTypes;
     public class ItemizedInvoicesPrintDialog : PrintBase
     {
         private bool isReady;
@@ -45,7 +47,7 @@ namespace WelnoLix.UI.Reports
 
             // The report type and the receivable function space are the starting state, matching
             // the receivable radio button that is checked by default.
-            mReportType = ReportTypes.Value.ItemizedInvoicesSummary;
+            mReportType = ReportTypes.Value.FinanceInvoiceItemized;
 
             mFuncSpaceName = "WelnoLix.Reports.Receivable";
         }

@@ -23,7 +23,7 @@ namespace WelnoLix.UI.Reports
         {
             InitializeComponent();
             SetConnection();
-            this.mReportType = RalbeRio.Data.ReportTypes.Value.ItemizedVouchersReport;
+            this.mReportType = RalbeRio.Report.ReportTypes.Value.FinanceCashItemized;
             mFuncSpaceName = "WelnoLix.Reports.Cash";
         }
 
@@ -85,33 +85,33 @@ namespace WelnoLix.UI.Reports
             mReportLoader.SetData(this.itemizedVouchersDataSet);
 
             // Seteaza parametrii
-            mReportLoader.ReportDoc.Text("param_filename", FileCombo.Text);
-            mReportLoader.ReportDoc.Text("param_fromrange", FromRangeEdit.Text.ToString());
-            mReportLoader.ReportDoc.Text("param_torange", ToRangeEdit.Text.ToString());
+            mReportLoader.ReplaceReportText("param_filename", FileCombo.Text);
+            mReportLoader.ReplaceReportText("param_fromrange", FromRangeEdit.Text.ToString());
+            mReportLoader.ReplaceReportText("param_torange", ToRangeEdit.Text.ToString());
             // The register type reaches the report as "p" for cash or "b" for bank.
             if (CashRadionBtn.Checked)
-                mReportLoader.ReportDoc.Text("param_filetype", "p");
+                mReportLoader.ReplaceReportText("param_filetype", "p");
             else if (BankRadioBtn.Checked)
-                mReportLoader.ReportDoc.Text("param_filetype", "b");
+                mReportLoader.ReplaceReportText("param_filetype", "b");
             // Display options are passed as the strings "1" or "0".
             if (showAccountCodeCheckBox.Checked)
-                mReportLoader.ReportDoc.Text("param_showaccountcode", "1");
+                mReportLoader.ReplaceReportText("param_showaccountcode", "1");
             else
-                mReportLoader.ReportDoc.Text("param_showaccountcode", "0");
+                mReportLoader.ReplaceReportText("param_showaccountcode", "0");
             if (showBookingAmount.Checked)
-                mReportLoader.ReportDoc.Text("param_showbookingamount", "1");
+                mReportLoader.ReplaceReportText("param_showbookingamount", "1");
             else
-                mReportLoader.ReportDoc.Text("param_showbookingamount", "0");
+                mReportLoader.ReplaceReportText("param_showbookingamount", "0");
             if(!StripingCheckBox.Checked)
-                mReportLoader.ReportDoc.Text("param_striping", "0");
+                mReportLoader.ReplaceReportText("param_striping", "0");
             if (ImageCheckBox.Checked)
-                mReportLoader.ReportDoc.Text("param_image", "0");
+                mReportLoader.ReplaceReportText("param_image", "0");
             // Currencies and the header account code come from the selected register row, not from
             // the loaded vouchers.
-            mReportLoader.ReportDoc.Text("param_currencyid", ((DataRowView)FileCombo.SelectedItem).Row["CurrencyId"].ToString());
-            mReportLoader.ReportDoc.Text("param_bookingcurrencyid", ((DataRowView)FileCombo.SelectedItem).Row["BookingCurrencyId"].ToString());
-            mReportLoader.ReportDoc.Text("param_headeraccountcode", ((DataRowView)FileCombo.SelectedItem).Row["AccountCode"].ToString());
-            mReportLoader.ReportDoc.Text("param_taxyear", TaxYearCombo.Text);
+            mReportLoader.ReplaceReportText("param_currencyid", ((DataRowView)FileCombo.SelectedItem).Row["CurrencyId"].ToString());
+            mReportLoader.ReplaceReportText("param_bookingcurrencyid", ((DataRowView)FileCombo.SelectedItem).Row["BookingCurrencyId"].ToString());
+            mReportLoader.ReplaceReportText("param_headeraccountcode", ((DataRowView)FileCombo.SelectedItem).Row["AccountCode"].ToString());
+            mReportLoader.ReplaceReportText("param_taxyear", TaxYearCombo.Text);
         }
 
         #region Events
@@ -192,7 +192,7 @@ namespace WelnoLix.UI.Reports
                 {
                     // The bank browser takes its filters through Settings, while the cash browser
                     // takes them as direct properties.
-                    UI.Bank.FinanceBankBrowserHandler browser = new WelnoLix.UI.Bank.FinanceBankBrowserHandler();
+                    WelnoLix.FinanceBankBrowserHandler browser = new WelnoLix.FinanceBankBrowserHandler();
                     browser.Settings.TaxYearId = (int)TaxYearCombo.SelectedValue;
                     browser.Settings.FinanceBankFileId = (int)FileCombo.SelectedValue;
                     // Text that is not a valid integer shows a warning, and the browser is not
@@ -247,7 +247,7 @@ namespace WelnoLix.UI.Reports
             {
                 if (BankRadioBtn.Checked)
                 {
-                    UI.Bank.FinanceBankBrowserHandler browser = new WelnoLix.UI.Bank.FinanceBankBrowserHandler();
+                    WelnoLix.FinanceBankBrowserHandler browser = new WelnoLix.FinanceBankBrowserHandler();
                     browser.Settings.TaxYearId = (int)TaxYearCombo.SelectedValue;
                     browser.Settings.FinanceBankFileId = (int)FileCombo.SelectedValue;
                     if (!string.IsNullOrEmpty(ToRangeEdit.Text))

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using RalbeRio.Data;
 using Jalsanex.Profile;
 
+using TaxYear = RalbeRio.Firm.TaxYear;
 namespace WelnoLix.UI.Reports
 {
     public partial class PartnerCheckingAccountReportDialog : RalbeRio.Report.PrintBase
@@ -20,7 +21,7 @@ namespace WelnoLix.UI.Reports
             InitializeComponent();
             SetConnection();
 
-            mReportType = ReportTypes.Value.FinancePartnerCheckingAccountReport;
+            mReportType = RalbeRio.Report.ReportTypes.Value.PartnerCheckingAccount;
             mFuncSpaceName = "WelnoLix.Reports.Ledger";
         }
 

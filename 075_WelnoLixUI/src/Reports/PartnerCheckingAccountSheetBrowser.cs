@@ -8,6 +8,7 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Query;
 
+using TaxYear = RalbeRio.Firm.TaxYear;
 namespace WelnoLix.UI.Reports
 {
     public partial class PartnerCheckingAccountSheetBrowser : XBrowserBase

@@ -53,7 +53,7 @@ namespace WelnoLix.UI.Reports
 
             this.fromDate = DateTime.Today;
             this.toDate = DateTime.Today;
-            this.mReportType = ReportTypes.Value.reOther;
+            this.mReportType = ReportTypes.Value.CheckingAccountPartner;
             this.mFuncSpaceName = "WelnoLix.Reports.Ledger";
         }
         protected override void SafeLoad()

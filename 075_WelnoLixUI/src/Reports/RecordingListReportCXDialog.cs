@@ -197,7 +197,7 @@ namespace WelnoLix.UI.Reports
                     // filled only when at least one header row matched.
                     if (recordingListReportDataSet.RecordingListBank.Count < 1)
                     {
-                        throw new ReportX.ReportEmptyException();
+                        throw new RalbeRio.Report.ReportEmptyException();
                     }
 
                     RecordingListReportDataSetTableAdapters.RecordingListBankItemTableAdapter
@@ -253,7 +253,7 @@ namespace WelnoLix.UI.Reports
 
                     if (recordingListReportDataSet.RecordingListCash.Count < 1)
                     {
-                        throw new ReportX.ReportEmptyException();
+                        throw new RalbeRio.Report.ReportEmptyException();
                     }
 
                     RecordingListReportDataSetTableAdapters.RecordingListCashItemTableAdapter
@@ -304,7 +304,7 @@ namespace WelnoLix.UI.Reports
 
                     if (recordingListReportDataSet.RecordingListCustomer.Count < 1)
                     {
-                        throw new ReportX.ReportEmptyException();
+                        throw new RalbeRio.Report.ReportEmptyException();
                     }
 
                     RecordingListReportDataSetTableAdapters.RecordingListCustomerItemTableAdapter
@@ -353,7 +353,7 @@ namespace WelnoLix.UI.Reports
 
                     if (recordingListReportDataSet.RecordingListMixed.Count < 1)
                     {
-                        throw new ReportX.ReportEmptyException();
+                        throw new RalbeRio.Report.ReportEmptyException();
                     }
 
                     RecordingListReportDataSetTableAdapters.RecordingListMixedItemTableAdapter
@@ -400,7 +400,7 @@ namespace WelnoLix.UI.Reports
 
                     if (recordingListReportDataSet.RecordingListSupplier.Count < 1)
                     {
-                        throw new ReportX.ReportEmptyException();
+                        throw new RalbeRio.Report.ReportEmptyException();
                     }
 
                     RecordingListReportDataSetTableAdapters.RecordingListSupplierItemTableAdapter

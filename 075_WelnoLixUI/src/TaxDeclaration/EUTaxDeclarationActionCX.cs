@@ -23,8 +23,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
+using TaxDeclarationBase = Jalsanex.ANYK.TaxDeclarationBase;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.TaxDeclaration
 {
+    using TaxEUReturnForm = WelnoLix.Tax.TaxEUReturnForm;
 
     /// <summary>
     ///EU-s adóbevallások (ÁNYK) szerverkapcsolatú nézet.
@@ -584,18 +587,18 @@ namespace WelnoLix.UI.TaxDeclaration
                 // FileName read from the editor. The two only match while the binding is in sync.
                 switch (Settings.Info.ExportFileAction)
                 {
-                    case ExportFileAction.Value.Nothing:
+                    case ExportFileAction.Value.None:
                         CMessageBox.Success(this);
                         break;
-                    case ExportFileAction.Value.ViewInWindowsExplorer:
+                    case ExportFileAction.Value.OpenFolder:
                         // Megnyitja a Windows exploert az állomány könyvtárában, és kijelöli a fájlt
                         string dirName = System.IO.Path.GetDirectoryName(Settings.Info.FileName);
                         BaseUtils.StartProcess(this, dirName, true);
                         break;
-                    case ExportFileAction.Value.ViewInABEV:
+                    case ExportFileAction.Value.OpenAbev:
                         BaseUtils.StartABEVOpenXml(this, Settings.Info.FileName, true);
                         break;
-                    case ExportFileAction.Value.ImportToABEV:
+                    case ExportFileAction.Value.ImportAbev:
                         BaseUtils.StartABEVImportXml(this, Settings.Info.FileName, true);
                         break;
                 }

@@ -28,8 +28,10 @@ using WelnoLix.GroupTax;
 using DevExpress.XtraEditors.Repository;
 using InvalidValueException = Jalsanex.Base.InvalidValueException;
 
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 namespace WelnoLix.UI.TaxDeclaration
 {
+    using TaxEUReturnForm = WelnoLix.Tax.TaxEUReturnForm;
     internal class EUTaxDeclarationExportActionCX : Jalsanex.Base.CXActionBase
     {
         bool Processed = false;
@@ -154,11 +156,11 @@ namespace WelnoLix.UI.TaxDeclaration
                         }
                     }
                     break;
-                case TaxDeclarationExportMode.Value.Handover:
+                case TaxDeclarationExportMode.Value.Alias:
                     DbAliasDialogCX.SetupAlias(this, ExportSettings.Alias);
                     break;
-                case TaxDeclarationExportMode.Value.Mail:
-                    CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.Mail));
+                case TaxDeclarationExportMode.Value.Service:
+                    CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.Service));
                     break;
             }
         }
@@ -478,14 +480,14 @@ namespace WelnoLix.UI.TaxDeclaration
             {
                 switch (ExportSettings.ExportMode)
                 {
-                    case TaxDeclarationExportMode.Value.Mail:
+                    case TaxDeclarationExportMode.Value.Service:
                         break;
                     case TaxDeclarationExportMode.Value.File:
                         if (!Directory.Exists(ExportSettings.Folder))
                             throw new NoNullAllowedException(LocalText.MsgWarTaxDeclarationCheckExportSettings);
                         break;
 
-                    case TaxDeclarationExportMode.Value.Handover:
+                    case TaxDeclarationExportMode.Value.Alias:
                         if (string.IsNullOrWhiteSpace(ExportSettings.Alias.Catalog))
                             throw new NoNullAllowedException(LocalText.MsgWarTaxDeclarationCheckExportSettings);
                         break;
@@ -725,7 +727,7 @@ namespace WelnoLix.UI.TaxDeclaration
 
             switch (ExportSettings.ExportMode)
             {
-                case TaxDeclarationExportMode.Value.Handover:
+                case TaxDeclarationExportMode.Value.Alias:
                     HandoverTaxDeclaration(data, ExportSettings.Alias);
                     break;
                 case TaxDeclarationExportMode.Value.File:
@@ -733,8 +735,8 @@ namespace WelnoLix.UI.TaxDeclaration
                     StringWriterWithEncoding.SerializeToXmlFile(data, fileName, null, true, false);
                     break;
 
-                case TaxDeclarationExportMode.Value.Mail:
-                    CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.Mail));
+                case TaxDeclarationExportMode.Value.Service:
+                    CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.Service));
                     break;
             }
         }

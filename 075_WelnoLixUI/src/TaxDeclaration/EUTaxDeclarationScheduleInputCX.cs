@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 namespace WelnoLix.UI.TaxDeclaration
 {
+    using TaxEUReturnForm = WelnoLix.Tax.TaxEUReturnForm;
   internal class EUTaxDeclarationScheduleInputCX : CXInputBase
   {
     /// <summary>

@@ -168,7 +168,7 @@ namespace WelnoLix.UI.TaxDeclaration {
         protected override void OnFileViewCommand() {
             // The attached document is looked up by the focused row's avatar id; with no row
             // focused the id is 0.
-            var fileStoreId = FinanceUtils.GetDefaultFileStoreId(VoucherAvatarId, Connection, null);
+            var fileStoreId = RalbeRio.Data.UI.FileStoreUtils.GetDefaultFileStoreId(VoucherAvatarId, Connection);
             if (!fileStoreId.HasValue) {
                 ContoMessageBox.NoVoucher(this);
                 return;
@@ -177,7 +177,7 @@ namespace WelnoLix.UI.TaxDeclaration {
         }
 
         protected override void OnFileSaveCommand() {
-            var fileStoreId = FinanceUtils.GetDefaultFileStoreId(VoucherAvatarId, Connection, null);
+            var fileStoreId = RalbeRio.Data.UI.FileStoreUtils.GetDefaultFileStoreId(VoucherAvatarId, Connection);
             if (!fileStoreId.HasValue) {
                 ContoMessageBox.NoVoucher(this);
                 return;

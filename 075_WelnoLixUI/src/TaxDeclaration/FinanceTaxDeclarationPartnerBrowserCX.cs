@@ -193,8 +193,8 @@ namespace WelnoLix.UI.TaxDeclaration
             InitializeComponent();
             SetConnection();
 
-            SideFilterNames.Add(new EnumComboItem(FinanceTaxSide.Value.Receivable, "Kimenő számlák"));
-            SideFilterNames.Add(new EnumComboItem(FinanceTaxSide.Value.Payable, "Bejövő számlák"));
+            SideFilterNames.Add(new EnumComboItem(FinanceTaxSide.Value.Out, "Kimenő számlák"));
+            SideFilterNames.Add(new EnumComboItem(FinanceTaxSide.Value.In, "Bejövő számlák"));
 
             FilterModeNames.Add(new EnumComboItem(0, "Bevallási időszak"));
             FilterModeNames.Add(new EnumComboItem(1, "Bizonylat"));
@@ -334,7 +334,7 @@ namespace WelnoLix.UI.TaxDeclaration
                     if (rawValue is int)
                     {
                         int sideIsReceivable = (int)rawValue;
-                        if (sideIsReceivable == (int)FinanceTaxSide.Value.Receivable)
+                        if (sideIsReceivable == (int)FinanceTaxSide.Value.Out)
                         {
                             financeTaxItemizedTableAdapter.FillReceivable(financeTaxDeclarationPartnerBrowserDataSet.FinanceTaxItemized, FinanceTaxDeclarationId, returnTaxFilter);
                         }
@@ -361,7 +361,7 @@ namespace WelnoLix.UI.TaxDeclaration
             if (rawValue is int)
             {
                 int sideIsReceivable = (int)rawValue;
-                if (sideIsReceivable == (int)FinanceTaxSide.Value.Receivable)
+                if (sideIsReceivable == (int)FinanceTaxSide.Value.Out)
                 {
                     financeTaxItemizedTableAdapter.FillReceivableItemized(financeTaxDeclarationPartnerBrowserDataSet.FinanceTaxItemized, FinanceTaxDeclarationId, returnTaxFilter);
                 }

@@ -33,8 +33,8 @@ namespace WelnoLix.UI.TaxDeclaration {
         public int FinanceTaxDeclarationScheduleId {
             get {
                 mId = 0;
-                Finance.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow row
-                        = this.mainGridView.GetFocusedDataRow() as Finance.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow;
+                WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow row
+                        = this.mainGridView.GetFocusedDataRow() as WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow;
                 if (row != null) {
                     mId = row.FinanceTaxDeclarationScheduleId;
                 }
@@ -52,8 +52,8 @@ namespace WelnoLix.UI.TaxDeclaration {
         public int AvatarId {
             get {
                 mAvatarId = 0;
-                Finance.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow row
-                        = this.mainGridView.GetFocusedDataRow() as Finance.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow;
+                WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow row
+                        = this.mainGridView.GetFocusedDataRow() as WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow;
                 if (row != null) {
                     mAvatarId = row.AvatarId;
                 }
@@ -77,7 +77,7 @@ namespace WelnoLix.UI.TaxDeclaration {
             // When no year was preset by the caller and exactly one tax year exists, that year is
             // selected automatically.
             if (TaxYearFilter < 1 && this.financeTaxDeclarationBrowserDataSet.TaxYear.Count == 1) {
-                Finance.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.TaxYearRow row =
+                WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.TaxYearRow row =
                     this.financeTaxDeclarationBrowserDataSet.TaxYear[0];
                 TaxYearFilter = row.Id;
             }
@@ -120,7 +120,7 @@ namespace WelnoLix.UI.TaxDeclaration {
             if (id < 1) {
                 return;
             }
-            Finance.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow row =
+            WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow row =
                     this.financeTaxDeclarationBrowserDataSet.FinanceTaxDeclaration.FindByAvatarId(id);
             if (row == null) {
                 return;
@@ -224,7 +224,7 @@ namespace WelnoLix.UI.TaxDeclaration {
                             reader.Close();
 
                             int index = -1;
-                            Finance.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow findRow =
+                            WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet.FinanceTaxDeclarationRow findRow =
                             this.financeTaxDeclarationBrowserDataSet.FinanceTaxDeclaration.FindByAvatarId(AvatarId);
                             if (findRow != null) {
                                 index = this.financeTaxDeclarationBrowserDataSet.FinanceTaxDeclaration.Rows.IndexOf(findRow);

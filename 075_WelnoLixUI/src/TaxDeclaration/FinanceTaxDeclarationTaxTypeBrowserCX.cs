@@ -120,7 +120,7 @@ namespace WelnoLix.UI.TaxDeclaration
         {
             // VoucherAvatarId is 0 when no row has focus. When no file store id is found for it,
             // the user sees the no-voucher message and nothing is opened.
-            int? fileStorageId = FinanceUtils.GetDefaultFileStoreId(VoucherAvatarId, this.Connection, null);
+            int? fileStorageId = RalbeRio.Data.UI.FileStoreUtils.GetDefaultFileStoreId(VoucherAvatarId, this.Connection);
             if (!fileStorageId.HasValue)
             {
                 RalbeRio.Util.ContoMessageBox.NoVoucher(this);
@@ -134,7 +134,7 @@ namespace WelnoLix.UI.TaxDeclaration
         {
             // The lookup and the no-voucher handling are the same as in OnFileViewCommand; only
             // the final action differs.
-            int? fileStorageId = FinanceUtils.GetDefaultFileStoreId(VoucherAvatarId, this.Connection, null);
+            int? fileStorageId = RalbeRio.Data.UI.FileStoreUtils.GetDefaultFileStoreId(VoucherAvatarId, this.Connection);
             if (!fileStorageId.HasValue)
             {
                 RalbeRio.Util.ContoMessageBox.NoVoucher(this);
@@ -236,7 +236,7 @@ namespace WelnoLix.UI.TaxDeclaration
                         break;
 
                     case 7:
-                        WelnoLix.UI.Mixed.FinanceMixedDialogHandler cxofm = new WelnoLix.UI.Mixed.FinanceMixedDialogHandler();
+                        WelnoLix.FinanceMixedDialogHandler cxofm = new WelnoLix.FinanceMixedDialogHandler();
                         cxofm.InvokeDialog(this, this.VoucherAvatarId, null, true);
                         break;
 

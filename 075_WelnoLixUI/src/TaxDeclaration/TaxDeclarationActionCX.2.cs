@@ -17,6 +17,7 @@ using Jalsanex.Validator;
 
 namespace WelnoLix.UI.TaxDeclaration
 {
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
 	partial class TaxDeclarationActionCX
 	{
 		/// <summary>
@@ -416,17 +417,17 @@ namespace WelnoLix.UI.TaxDeclaration
 				switch (Settings.Info.ExportFileAction)
 				{
 					default: break;
-					case ANYK.ExportFileAction.Value.NONE:
+					case ANYK.ExportFileAction.Value.None:
 						CMessageBox.Success(this);
 						break;
-					case ANYK.ExportFileAction.Value.OPEN_OUTPUT_DIR:
+					case ANYK.ExportFileAction.Value.OpenFolder:
 						String vFolder = Path.GetDirectoryName(Settings.Info.FileName);
 						BaseUtils.StartProcess(this, vFolder, true);
 						break;
-					case ANYK.ExportFileAction.Value.OPEN_ABEV_OPEN_XML:
+					case ANYK.ExportFileAction.Value.OpenAbev:
 						BaseUtils.StartABEVOpenXml(this, Settings.Info.FileName, true);
 						break;
-					case ANYK.ExportFileAction.Value.OPEN_ABEV_IMPORT_XML:
+					case ANYK.ExportFileAction.Value.ImportAbev:
 						BaseUtils.StartABEVImportXml(this, Settings.Info.FileName, true);
 						break;
 				}

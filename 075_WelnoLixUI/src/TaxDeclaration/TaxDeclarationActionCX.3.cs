@@ -10,6 +10,7 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using WelnoLix.UI.TaxDeclaration;
 
+using TaxDeclarationBase = Jalsanex.ANYK.TaxDeclarationBase;
 namespace WelnoLix.UI.TaxDeclaration
 {
     partial class TaxDeclarationActionCX : TaxDeclarationActionCXBase

@@ -25,6 +25,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 
 namespace WelnoLix.UI.TaxDeclaration {
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
   /// <summary>
   /// Učinak obrade poreznog obrasca
   /// </summary>

@@ -23,6 +23,7 @@ using WelnoLix.TaxDeclaration;
 
 namespace WelnoLix.UI.TaxDeclaration
 {
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
     internal partial class TaxDeclarationExportActionCX : CXActionBase
     {
         #region UI event
@@ -258,7 +259,7 @@ namespace WelnoLix.UI.TaxDeclaration
                 {
                     default:
                         break;
-                    case TaxDeclarationExportMode.Value.FILE:
+                    case TaxDeclarationExportMode.Value.File:
                         if (!Directory.Exists(ExportSettings.Folder))
                         {
                             throw new NoNullAllowedException(LocalText.MsgWarTaxDeclarationCheckExportSettings);
@@ -421,7 +422,7 @@ namespace WelnoLix.UI.TaxDeclaration
                 // tax year row is missing, so this path relies on validation having run before the
                 // action.
                 if (taxDeclarationActionDataSet.TaxYear.FindById(((TaxDeclarationScheduleSettings)Settings).TaxYear).GroupTaxMembership != 2 &&
-                    ExportSettings.ExportMode == TaxDeclarationExportMode.Value.FILE)
+                    ExportSettings.ExportMode == TaxDeclarationExportMode.Value.File)
                 {
                     string returnFormSN = WelnoLix.Tax.TaxReturnForm.Instance.IsValidId(((TaxDeclarationScheduleSettings)Settings).ReturnFormId) ? WelnoLix.Tax.TaxReturnForm.Instance.Name(((TaxDeclarationScheduleSettings)Settings).ReturnFormId) : "xxxxx";
                     // The file name is the form name, the VAT registration number and the period
@@ -510,7 +511,7 @@ namespace WelnoLix.UI.TaxDeclaration
             {
                 default:
                     break;
-                case TaxDeclarationExportMode.Value.FILE:
+                case TaxDeclarationExportMode.Value.File:
                     StringWriterWithEncoding.SerializeToXmlFile(groupTaxDeclaration, fileName, null, true, false);
                     break;
                 case TaxDeclarationExportMode.Value.TUDOSZOLG:

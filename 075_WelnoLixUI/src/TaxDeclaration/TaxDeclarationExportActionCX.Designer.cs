@@ -445,7 +445,7 @@ namespace WelnoLix.UI.TaxDeclaration
             //
             // refreshBtn
             //
-            this.refreshBtn.Kind = Jalsanex.Custom.CButton.Kinds.REFRESH;
+            this.refreshBtn.Kind = Jalsanex.Custom.CButton.Kinds.Refresh;
             resources.ApplyResources(this.refreshBtn, "refreshBtn");
             this.refreshBtn.Name = "refreshBtn";
             this.refreshBtn.StyleController = this.layoutControl;

@@ -29,6 +29,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using TaxBrowserHandler = RalbeRio.Firm.TaxBrowserHandler;
 namespace WelnoLix.UI.TaxDeclaration {
 	/// <summary>
 	/// Napravi paracli fajlove sa PDV prijavom

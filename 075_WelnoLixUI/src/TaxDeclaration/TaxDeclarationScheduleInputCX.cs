@@ -14,6 +14,7 @@ using RalbeRio.Data;
 
 namespace WelnoLix.UI.TaxDeclaration
 {
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
     internal class TaxDeclarationScheduleInputCX : CXInputBase
     {
 

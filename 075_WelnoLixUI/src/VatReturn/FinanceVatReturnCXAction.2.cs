@@ -12,8 +12,15 @@ using RalbeRio.Firm.UI;
 using RalbeRio.Util;
 using Jalsanex.Util;
 
+using FinanceVatReturnXmlWriter1565 = WelnoLix.Reports.FinanceVatReturnXmlWriter1565;
+using FinanceVatReturnXmlWriter1665 = WelnoLix.Reports.FinanceVatReturnXmlWriter1665;
+using FinanceVatReturnXmlWriter1765 = WelnoLix.Reports.FinanceVatReturnXmlWriter1765;
+using FinanceVatReturnXmlWriter1865 = WelnoLix.Reports.FinanceVatReturnXmlWriter1865;
+using FinanceVatReturnXmlWriter1965 = WelnoLix.Reports.FinanceVatReturnXmlWriter1965;
+using FinanceVatReturnXmlWriter2065 = WelnoLix.Reports.FinanceVatReturnXmlWriter2065;
 namespace WelnoLix.UI.VatReturn
 {
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
     internal partial class FinanceVatReturnCXAction : CXActionBase
     {
 		/// <summary>

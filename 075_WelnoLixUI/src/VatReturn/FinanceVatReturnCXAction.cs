@@ -25,6 +25,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace WelnoLix.UI.VatReturn
 {
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
 	internal partial class FinanceVatReturnCXAction : CXActionBase
 	{
 		public string FileName

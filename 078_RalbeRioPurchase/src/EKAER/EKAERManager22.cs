@@ -250,9 +250,9 @@ namespace RalbeRio.Purchase.EKAER
 			TradeCardItemType purchaseCompletionItem = new TradeCardItemType
 			{
 				itemExternalId = purchaseCompletionItemRow.Id.ToString(),
-				itemOperation = ItemOperationType.PLUS,
+				itemOperation = ItemOperationType.create,
 				itemOperationSpecified = true,
-				tradeReason = TradeReasonType.BEFIZ,
+				tradeReason = TradeReasonType.S,
 
 				productVtsz = Utils.GetProductVtsz(productCn),
 				productName = productName,
@@ -267,20 +267,20 @@ namespace RalbeRio.Purchase.EKAER
 			};
 			switch (tradeReason)
 			{
-				case EKAERTradeReason.Value.Purchase:
-					purchaseCompletionItem.tradeReason = TradeReasonType.BEFIZ;
+				case EKAERTradeReason.Value.Sell:
+					purchaseCompletionItem.tradeReason = TradeReasonType.S;
 					break;
 
-				case EKAERTradeReason.Value.InternalHandover:
-					purchaseCompletionItem.tradeReason = TradeReasonType.BELSEGYARTAS;
+				case EKAERTradeReason.Value.Own:
+					purchaseCompletionItem.tradeReason = TradeReasonType.A;
 					break;
 
-				case EKAERTradeReason.Value.InternalReturn:
-					purchaseCompletionItem.tradeReason = TradeReasonType.EGYEB;
+				case EKAERTradeReason.Value.Work:
+					purchaseCompletionItem.tradeReason = TradeReasonType.W;
 					break;
 
-				case EKAERTradeReason.Value.Order:
-					purchaseCompletionItem.tradeReason = TradeReasonType.EGYEB;
+				case EKAERTradeReason.Value.Other:
+					purchaseCompletionItem.tradeReason = TradeReasonType.O;
 					break;
 			}
 

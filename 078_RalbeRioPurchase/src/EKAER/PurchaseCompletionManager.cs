@@ -71,7 +71,7 @@ namespace RalbeRio.Purchase.EKAER
         {
             warningText = null;
             var tradeCardId = 0;
-            TradeCardType.Value tradeCardDivisionType = TradeCardType.Value.Domestic;
+            TradeCardType.Value tradeCardDivisionType = TradeCardType.Value.Draft;
 
             using (var localOpen = new LocalOpen(Connection))
             {
@@ -119,10 +119,10 @@ namespace RalbeRio.Purchase.EKAER
                 }
             }
 
-            // Printing needs FinalizeWithPrint and a card type of Input. That type is read only in
-            // the finalise step, so when finalize is false the type stays Domestic and nothing is
+            // Printing needs FinalizeWithPrint and a card type of Finalized. That type is read only in
+            // the finalise step, so when finalize is false the type stays Draft and nothing is
             // printed.
-            if (FinalizeWithPrint && tradeCardId > 0 && TradeCardType.Value.Input == tradeCardDivisionType)
+            if (FinalizeWithPrint && tradeCardId > 0 && TradeCardType.Value.Finalized == tradeCardDivisionType)
             {
                 using (var localOpen = new LocalOpen(Connection))
                 {
@@ -133,7 +133,7 @@ namespace RalbeRio.Purchase.EKAER
                         var tradeCard = new TradeCard(Connection, localTransaction);
                         tradeCard.Load(tradeCardId);
 
-                        var printer = new TradeCradPrinter(tradeCard.TradeCardDataSet, Connection, localTransaction)
+                        var printer = new TradeCradPrinter(tradeCard.TradeCardDataSet, Connection, localTransaction, null)
                         {
                             ReportId = ReportId,
                             PrinterName = PrinterName,

@@ -619,7 +619,7 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderLetterRow AddOrderLetterRow(string LanguageId, int DivisionId, string VoucherNum, int AvatarId, int PurchaseOrderItemId, string Name, decimal Quantity, string Measure, decimal UnitPrice, global::System.DateTime DueDate, string Value, string Note, string CurrencyId, string ReferencePartNo, string ClientPartNo, int OrdinalNumber, string PurchaseOrderName, string HeadNote, string FootNote, int Id, global::System.DateTime OrderDate, int InCoTermId, string InCoTermSrc, string InCoTermDst, string InCoTermDocNr, int TransportModeId, int TransportMode) {
+            public OrderLetterRow AddOrderLetterRow(string LanguageId, int DivisionId, string VoucherNum, int AvatarId, int PurchaseOrderItemId, string Name, decimal Quantity, string Measure, decimal UnitPrice, global::System.DateTime DueDate, decimal Value, string Note, string CurrencyId, string ReferencePartNo, string ClientPartNo, int OrdinalNumber, string PurchaseOrderName, string HeadNote, string FootNote, int Id, global::System.DateTime OrderDate, int InCoTermId, string InCoTermSrc, string InCoTermDst, string InCoTermDocNr, int TransportModeId, string TransportMode) {
                 OrderLetterRow rowOrderLetterRow = ((OrderLetterRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         LanguageId,
@@ -725,7 +725,7 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnUnitPrice);
                 this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDueDate);
-                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNote);
@@ -757,7 +757,7 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnInCoTermDocNr);
                 this.columnTransportModeId = new global::System.Data.DataColumn("TransportModeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransportModeId);
-                this.columnTransportMode = new global::System.Data.DataColumn("TransportMode", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnTransportMode = new global::System.Data.DataColumn("TransportMode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransportMode);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -982,10 +982,10 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Value {
+            public decimal Value {
                 get {
                     try {
-                        return ((string)(this[this.tableOrderLetter.ValueColumn]));
+                        return ((decimal)(this[this.tableOrderLetter.ValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'OrderLetter\' is DBNull.", e);
@@ -1217,10 +1217,10 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TransportMode {
+            public string TransportMode {
                 get {
                     try {
-                        return ((int)(this[this.tableOrderLetter.TransportModeColumn]));
+                        return ((string)(this[this.tableOrderLetter.TransportModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TransportMode\' in table \'OrderLetter\' is DBNull.", e);
@@ -2580,7 +2580,7 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressClientNoChannelRow AddVoucherAddressClientNoChannelRow(int VoucherAddressId, string Value, string ClientNoChannel) {
+            public VoucherAddressClientNoChannelRow AddVoucherAddressClientNoChannelRow(int VoucherAddressId, string Value, int ClientNoChannel) {
                 VoucherAddressClientNoChannelRow rowVoucherAddressClientNoChannelRow = ((VoucherAddressClientNoChannelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         VoucherAddressId,
@@ -2616,7 +2616,7 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnVoucherAddressId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
-                this.columnClientNoChannel = new global::System.Data.DataColumn("ClientNoChannel", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnClientNoChannel = new global::System.Data.DataColumn("ClientNoChannel", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientNoChannel);
             }
             
@@ -2717,10 +2717,10 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ClientNoChannel {
+            public int ClientNoChannel {
                 get {
                     try {
-                        return ((string)(this[this.tableVoucherAddressClientNoChannel.ClientNoChannelColumn]));
+                        return ((int)(this[this.tableVoucherAddressClientNoChannel.ClientNoChannelColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ClientNoChannel\' in table \'VoucherAddressClientNoChannel\' is DBNull.", e);
@@ -5675,7 +5675,7 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DeliveryVoucherAddressRow AddDeliveryVoucherAddressRow(int Id, int SrcAvatarId, int TypeId, int PartnerId, int DepartmentId, int ContactId, string Name, string CountryId, string Street, string City, string Region, string Zip, string Contact, string Address, string GLN, string AddressLine, string Anonymized, string DoorNumber, string Storey, string StairWay, string Building, string PublicPlaceNumber, string PublicPlaceKind, string PublicPlaceName, string District) {
+            public DeliveryVoucherAddressRow AddDeliveryVoucherAddressRow(int Id, int SrcAvatarId, int TypeId, int PartnerId, int DepartmentId, int ContactId, string Name, string CountryId, string Street, string City, string Region, string Zip, string Contact, string Address, string GLN, string AddressLine, bool Anonymized, string DoorNumber, string Storey, string StairWay, string Building, string PublicPlaceNumber, string PublicPlaceKind, string PublicPlaceName, string District) {
                 DeliveryVoucherAddressRow rowDeliveryVoucherAddressRow = ((DeliveryVoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -5789,7 +5789,7 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnGLN);
                 this.columnAddressLine = new global::System.Data.DataColumn("AddressLine", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddressLine);
-                this.columnAnonymized = new global::System.Data.DataColumn("Anonymized", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnAnonymized = new global::System.Data.DataColumn("Anonymized", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAnonymized);
                 this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDoorNumber);
@@ -6115,10 +6115,10 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Anonymized {
+            public bool Anonymized {
                 get {
                     try {
-                        return ((string)(this[this.tableDeliveryVoucherAddress.AnonymizedColumn]));
+                        return ((bool)(this[this.tableDeliveryVoucherAddress.AnonymizedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Anonymized\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
@@ -6608,7 +6608,7 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DeliveryVoucherAddressClientNoChannelRow AddDeliveryVoucherAddressClientNoChannelRow(int VoucherAddressId, string Value, string ClientNoChannel) {
+            public DeliveryVoucherAddressClientNoChannelRow AddDeliveryVoucherAddressClientNoChannelRow(int VoucherAddressId, string Value, int ClientNoChannel) {
                 DeliveryVoucherAddressClientNoChannelRow rowDeliveryVoucherAddressClientNoChannelRow = ((DeliveryVoucherAddressClientNoChannelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         VoucherAddressId,
@@ -6644,7 +6644,7 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnVoucherAddressId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
-                this.columnClientNoChannel = new global::System.Data.DataColumn("ClientNoChannel", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnClientNoChannel = new global::System.Data.DataColumn("ClientNoChannel", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientNoChannel);
             }
             
@@ -6745,10 +6745,10 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ClientNoChannel {
+            public int ClientNoChannel {
                 get {
                     try {
-                        return ((string)(this[this.tableDeliveryVoucherAddressClientNoChannel.ClientNoChannelColumn]));
+                        return ((int)(this[this.tableDeliveryVoucherAddressClientNoChannel.ClientNoChannelColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ClientNoChannel\' in table \'DeliveryVoucherAddressClientNoChannel\' is DBNull.", e);

@@ -155,9 +155,8 @@ namespace RalbeRio.Invoice.EDI
                 throw new ArgumentException("edinet.hu xml: Tax is missing");
             }
 
-			// The header flag is an integer column, and only the value 1 marks a corrector
-			// invoice. Any other value, including 0 or 2, leaves the property false.
-			this.IsCorrectorInvoice = 1 == this.mSourceDataSet.InvoiceHeader[0].IsCorrector; 
+			// The header flag is a boolean column (1 or true in the XML marks a corrector invoice).
+			this.IsCorrectorInvoice = this.mSourceDataSet.InvoiceHeader[0].IsCorrector; 
         }
 
         private void Process()

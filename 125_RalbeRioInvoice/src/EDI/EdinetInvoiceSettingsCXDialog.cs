@@ -190,7 +190,7 @@ namespace RalbeRio.Invoice.EDI
         {
             // This pushes the value still held by the focused editor into the row. Without it, the
             // last edit would not count as a change.
-            Jalsanex.Util.Developer.EndEditBinding(settingsBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(settingsBindingSource);
             return edinetInvoiceSettingsDataSet.HasChanges();
         }
 

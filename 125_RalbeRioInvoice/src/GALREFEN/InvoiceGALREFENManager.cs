@@ -20,7 +20,7 @@ using System.Text;
 
 namespace RalbeRio.Invoice.GALREFEN
 {
-	public class InvoiceGALREFENManager : ConnectedObject
+	public partial class InvoiceGALREFENManager : ConnectedObject
 	{
 		private readonly GALREFENSettingsLoader			mGALREFENSettingsLoader		= null;
 		private readonly Jalsanex.GALREFEN.GALREFENInvoiceManager	mGALREFENInvoiceManager	= null;
@@ -1343,11 +1343,8 @@ WHERE
 				emailTemplate.CarbonCopy.AddRange(cc);
 			}
 			
+			// The merger keeps no blind copies: they are written to the saved Email row below.
 			string bcc = templateRow["Bcc"] as string;
-			if (bcc != null)
-			{
-				emailTemplate.BlindCarbonCopy.AddRange(bcc);
-			}
 			
 			// PDF csatolása
 			emailTemplate.AttachmentFileStoreIds.Add(imageFileStoreId);
@@ -1373,7 +1370,20 @@ WHERE
 			emailTemplate.Merge(mergableItems);
 			emailTemplate.SrcAvatarId = avatarId;
 			
-			int emailTemplateEmailId = emailTemplate.Save();
+			emailTemplate.Save();
+			int emailTemplateEmailId = emailTemplate.EmailId;
+			if ((emailTemplateEmailId > 0) && !string.IsNullOrWhiteSpace(bcc))
+			{
+				using (SqlCommand command = CreateSqlCommand())
+				{
+					command.Connection = connection;
+					command.Transaction = transaction;
+					command.CommandText = "UPDATE dbo.Email SET Bcc = @Bcc WHERE Id = @EmailId;";
+					command.Parameters.AddWithValue("@Bcc", bcc);
+					command.Parameters.AddWithValue("@EmailId", emailTemplateEmailId);
+					command.ExecuteNonQuery();
+				}
+			}
 			// Recording the new email id on the invoice is what makes the emailId check above stop
 			// a resend.
 			if (emailTemplateEmailId > 0)

@@ -56,12 +56,12 @@ namespace RalbeRio.Invoice.GALREFEN
     }
 
     /// <summary>
-    /// Returns Undefined when no row exists for this invoice and test mode, or when the stored
+    /// Returns NotSet when no row exists for this invoice and test mode, or when the stored
     /// value is not an Int32.
     /// </summary>
     private GALREFENCobraStatus.Value ReadGALREFENCobraStatus(Int32 invoiceId)
     {
-      GALREFENCobraStatus.Value result = GALREFENCobraStatus.Value.Undefined;
+      GALREFENCobraStatus.Value result = GALREFENCobraStatus.Value.NotSet;
 
       using (new LocalOpen(this.Connection))
       {
@@ -175,15 +175,13 @@ WHERE
 
           GALREFENCobraStatus.Value cobraStatus = this.ReadGALREFENCobraStatus(invoice2.InvoiceRow.Id);
 
-          // If the root invoice's status row is Rejected, Aborted, Done or Client_lost, the
+          // If the root invoice's status row is SendError (rejected or aborted) or Sent (done), the
           // reference is flagged as modifying without a master. Any other status, including
-          // Undefined when no row exists, keeps the flag false.
+          // NotSet when no row exists, keeps the flag false.
           switch (cobraStatus)
           {
-            case GALREFENCobraStatus.Value.Rejected:
-            case GALREFENCobraStatus.Value.Aborted:
-            case GALREFENCobraStatus.Value.Done:
-            case GALREFENCobraStatus.Value.Client_lost:
+            case GALREFENCobraStatus.Value.SendError:
+            case GALREFENCobraStatus.Value.Sent:
               invoiceExchange.invoiceReference.modifyWithoutMaster = true;
               break;
           }
@@ -395,7 +393,7 @@ WHERE
         }
 
         //IN_START GALREFEN1681: 2252 S.I.T: GALREFEN - Előleg értéke
-        line.advanceIndicator = invoice.InvoiceRow.Deposit || (invoiceItemRow.ItemTypeId == (Int32)InvoiceItemTypeId.Value.Deposit);
+        line.advanceIndicator = invoice.InvoiceRow.Deposit || (invoiceItemRow.ItemTypeId == (Int32)InvoiceItemTypes.Value.Deposit);
         //IN_END GALREFEN1681
 
         line.lineDescription = invoiceItemRow.DescriptionDefault;

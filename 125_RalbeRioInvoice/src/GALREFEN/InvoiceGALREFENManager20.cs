@@ -1,6 +1,7 @@
 using GALREFENUtil = Jalsanex.GALREFEN.V20.GALREFENUtil;
 using InvoiceAppearanceType = Jalsanex.GALREFEN.V20.InvoiceAppearanceType;
 using InvoiceCategoryType = Jalsanex.GALREFEN.V20.InvoiceCategoryType;
+using InvoiceReferenceType = Jalsanex.GALREFEN.V20.InvoiceReferenceType;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -162,7 +163,7 @@ WHERE
 			if (invoice.InvoiceRow.CancellationState == 1)
 			{
 				// Van rajta stornó jelzés, akkor törölni kell.
-				invoiceOperation = GALREFENInvoiceOperation.Value.Annulment;
+				invoiceOperation = GALREFENInvoiceOperation.Value.Storno;
 			}
 			else if (!invoice.InvoiceRow.IsChainRootIdNull())
 			{
@@ -175,7 +176,7 @@ WHERE
 
 			// Adatok kitöltése
 			if (invoiceOperation == GALREFENInvoiceOperation.Value.Modify ||
-			    invoiceOperation == GALREFENInvoiceOperation.Value.Annulment)
+			    invoiceOperation == GALREFENInvoiceOperation.Value.Storno)
 			{
 				// Módosító számla hivatkozása
 				var masterInvoice = new Invoice(invoice.InvoiceRow.ChainRootId, Connection, Transaction);
@@ -333,8 +334,11 @@ WHERE
 
 			invoiceDetail.invoiceDeliveryDate = invoice.InvoiceRow.FulfilmentDate;
 			invoiceDetail.invoiceAccountingDeliveryDate = invoice.InvoiceRow.CompletionDate;
+			// The data types write an optional-looking element only when its Specified flag is set.
+			invoiceDetail.invoiceDeliveryDateSpecified = invoiceDetail.invoiceAccountingDeliveryDateSpecified = true;
 
 			invoiceDetail.smallBusinessIndicator = ReadTaxYearKATA(invoice.InvoiceFileRow.TaxYearId);
+			invoiceDetail.smallBusinessIndicatorSpecified = true;
 
 			invoiceDetail.currencyCode = invoice.InvoiceRow.CurrencyId;
 
@@ -344,6 +348,7 @@ WHERE
 			decimal exchangeRate = isHUF ? 1 : invoice.InvoiceRow.TaxCurrencyRate;
 
 			invoiceDetail.exchangeRate = Math.Round(exchangeRate, 6);
+			invoiceDetail.exchangeRateSpecified = true;
 
 			InvoiceDataSet.PaymentRow paymentRow = invoice.InvoiceDataSet.Payment.FindById(invoice.InvoiceRow.PaymentId);
 			if (paymentRow != null)
@@ -354,6 +359,7 @@ WHERE
 
 			invoiceDetail.paymentDate = invoice.InvoiceRow.DueDate;
 			invoiceDetail.cashAccountingIndicator = invoice.InvoiceRow.CashAccounting;
+			invoiceDetail.paymentDateSpecified = invoiceDetail.cashAccountingIndicatorSpecified = true;
 
 			invoiceDetail.invoiceAppearance = (invoice.InvoiceRow.Electronic ? InvoiceAppearanceType.ELECTRONIC : InvoiceAppearanceType.PAPER);
 
@@ -367,7 +373,7 @@ WHERE
 			switch (invoiceOperation)
 			{
 				case GALREFENInvoiceOperation.Value.Modify:
-				case GALREFENInvoiceOperation.Value.Annulment:
+				case GALREFENInvoiceOperation.Value.Storno:
 					lineNumberReference = ReadModifyItemCount(invoice.InvoiceRow.Id);
 					break;
 			}
@@ -388,7 +394,7 @@ WHERE
 					};
 				}
 
-				line.advanceIndicator = invoice.InvoiceRow.Deposit || invoiceItemRow.ItemTypeId == (int)ItemType.Value.Deposit;
+				line.advanceIndicator = invoice.InvoiceRow.Deposit || invoiceItemRow.ItemTypeId == (int)InvoiceItemTypes.Value.Deposit;
 				line.lineNatureIndicatorSpecified = false;
 				line.lineDescription = CreateLineDescription(invoiceItemRow.DescriptionDefault);
 				line.quantity = Math.Round(invoiceItemRow.Quantity, 6);
@@ -447,15 +453,15 @@ WHERE
 						// value.
 						switch ((EcoTaxType.Value)invoiceItemEcoTaxRowValue.TypeId)
 						{
-							case EcoTaxType.Value.BigPackaged:
+							case EcoTaxType.Value.Packing:
 								productFeeData.productFeeCode.productCodeCategory = ProductCodeCategoryType.CSK;
 								break;
-							case EcoTaxType.Value.Battery:
+							case EcoTaxType.Value.Other:
 								productFeeData.productFeeCode.productCodeCategory = ProductCodeCategoryType.KT;
 								break;
 						}
 
-						productFeeData.productFeeCode.ItemElementName = ItemChoiceType.ProductCode;
+						productFeeData.productFeeCode.ItemElementName = ItemChoiceType.productCodeValue;
 						productFeeData.productFeeCode.Item = invoiceItemEcoTaxRowValue.FirstCode;
 
 						// Without a mass the fee is counted in pieces, using the line quantity.
@@ -565,7 +571,7 @@ WHERE
 					var productFeeData = new ProductFeeDataType();
 					productFeeData.productFeeCode = new ProductCodeType();
 					productFeeData.productFeeCode.productCodeCategory = code.productCodeCategory;
-					productFeeData.productFeeCode.ItemElementName = ItemChoiceType.ProductCode;
+					productFeeData.productFeeCode.ItemElementName = ItemChoiceType.productCodeValue;
 					productFeeData.productFeeCode.Item = code.Item;
 
 					var query = productFeeDataList.Where(x =>
@@ -594,7 +600,7 @@ WHERE
 			if (invoice.InvoiceFileRow.IsSimplified)
 			{
 				var summarySimplified = new SummarySimplifiedType();
-				summarySimplified.vatContent = GALREFENUtil.CalculateVatContent(invoice.InvoiceRow.Tax, invoice.InvoiceRow.Total);
+				summarySimplified.vatRate = new VatRateType() { Item = GALREFENUtil.CalculateVatContent(invoice.InvoiceRow.Tax, invoice.InvoiceRow.Total), ItemElementName = ItemChoiceType1.vatContent };
 				summarySimplified.vatContentGrossAmount = Math.Round(invoice.InvoiceRow.Total, 2);
 				// Summary HUF amounts are converted with the header rate, while line HUF amounts
 				// come from the stored per-item currency values. The two sums can differ by
@@ -729,6 +735,7 @@ GROUP BY
 			{
 				invoiceNumber = invoice.InvoiceRow.VoucherNum,
 				invoiceIssueDate = invoice.InvoiceRow.InvoiceDate,
+				invoiceIssueDateSpecified = true,
 				invoiceMain = new InvoiceMainType()
 				{
 					Items = new object[] { type }

@@ -275,9 +275,9 @@ WHERE
             invoice.LoadAATKODTable();
 
             /* sztornó esetén */
-            if (invoice.InvoiceRow.CancellationState == (int)Voucher.CancellationState.Storno)
+            if (invoice.InvoiceRow.CancellationState == 1)
             {
-                invoiceOperation = GALREFENInvoiceOperation.Value.Cancel;
+                invoiceOperation = GALREFENInvoiceOperation.Value.Storno;
             }
             /* módosítás esetén */
             else if (!invoice.InvoiceRow.IsChainRootIdNull())
@@ -290,7 +290,7 @@ WHERE
             result.invoiceHead = new InvoiceHeadType();
 
             /* módosítás esetén hivatkozás a master számlára */
-            if ((invoiceOperation == GALREFENInvoiceOperation.Value.Modify) || (invoiceOperation == GALREFENInvoiceOperation.Value.Cancel))
+            if ((invoiceOperation == GALREFENInvoiceOperation.Value.Modify) || (invoiceOperation == GALREFENInvoiceOperation.Value.Storno))
             {
                 // Cancellations also read ChainRootId. A storno row must therefore carry a chain
                 // root, because reading a null column of a typed row throws.
@@ -305,12 +305,11 @@ WHERE
 
                 GALREFENCobraStatus.Value masterCobraStatus = ReadGALREFENCobraStatus(masterInvoice.InvoiceRow.Id);
                 // The reference is flagged as modifying without master only when the master
-                // invoice's own report is in one of these four states in the current test mode. A
-                // missing status row gives the default value and leaves the flag false.
-                if ((masterCobraStatus == GALREFENCobraStatus.Value.WaitingEntry) ||
-                    (masterCobraStatus == GALREFENCobraStatus.Value.InProgress) ||
-                    (masterCobraStatus == GALREFENCobraStatus.Value.AcceptedWithErrors) ||
-                    (masterCobraStatus == GALREFENCobraStatus.Value.Finished))
+                // invoice's own report is sent (waiting for entry, accepted, finished) or being
+                // processed in the current test mode. A missing status row gives the default value
+                // and leaves the flag false.
+                if ((masterCobraStatus == GALREFENCobraStatus.Value.Sent) ||
+                    (masterCobraStatus == GALREFENCobraStatus.Value.Processing))
                 {
                     result.invoiceReference.modifyWithoutMaster = true;
                 }
@@ -437,7 +436,7 @@ WHERE
             {
                 result.invoiceHead.customerInfo.customerVatStatus = CustomerVatStatusType.PRIVATE_PERSON;
             }
-            else if (invoice.InvoiceRow.TransactionTypeId == (int)VoucherTransactionType.AdoAlany && invoice.InvoiceAddressRow.VatRegistrated)
+            else if (invoice.InvoiceRow.TransactionTypeId == (int)VoucherTransactionType.Domestic && invoice.InvoiceAddressRow.VatRegistrated)
             {
                 result.invoiceHead.customerInfo.customerVatStatus = CustomerVatStatusType.DOMESTIC;
             }
@@ -485,7 +484,7 @@ WHERE
                 // from the group and VAT numbers, and only when at least one is non-blank.
                 switch ((VoucherTransactionType)invoice.InvoiceRow.TransactionTypeId)
                 {
-                    case VoucherTransactionType.EuValtozo:
+                    case VoucherTransactionType.EU:
                         if (!String.IsNullOrWhiteSpace(euVatNumber))
                         {
                             result.invoiceHead.customerInfo.customerVatData = new CustomerVatDataType()
@@ -496,7 +495,7 @@ WHERE
                         }
                         break;
 
-                    case VoucherTransactionType.MentesCsakKodSzamla:
+                    case VoucherTransactionType.Other:
                         break;
 
                     default:
@@ -617,7 +616,7 @@ WHERE
             switch (invoiceOperation)
             {
                 case GALREFENInvoiceOperation.Value.Modify:
-                case GALREFENInvoiceOperation.Value.Cancel:
+                case GALREFENInvoiceOperation.Value.Storno:
                     modifyItemCount = ReadModifyItemCount(invoice.InvoiceRow.Id);
                     break;
             }
@@ -658,7 +657,7 @@ WHERE
                     }
                     else
                     {
-                        if (invoiceItem.ItemTypeId == (int)InvoiceDataSet.InvoiceItemRow.InvoiceItemType.Deposit)
+                        if (invoiceItem.ItemTypeId == (int)InvoiceItemTypes.Value.Deposit)
                         {
                             line.advanceData.advanceIndicator = true;
                         }
@@ -711,11 +710,11 @@ WHERE
                     line.unitPrice = Math.Round(unitPrice, 6);
                     line.unitPriceSpecified = true;
 
-                    // Without a matching Tax row, the line is reported as a Tax-type VAT with rate
+                    // Without a matching Tax row, the line is reported as a Percentage-type VAT with rate
                     // 0 and no case.
                     InvoiceDataSet.TaxRow taxRow = invoice.InvoiceDataSet.Tax.FindById(invoiceItem.TaxId);
                     decimal taxRate = 0;
-                    GALREFENVatType.Value vatType = GALREFENVatType.Value.Tax;
+                    GALREFENVatType.Value vatType = GALREFENVatType.Value.Percentage;
                     string vatCase = null;
 
                     if (taxRow != null)
@@ -821,16 +820,16 @@ WHERE
                                 productFeeCode = new ProductCodeType()
                             };
 
-                            // Electronic maps to HIPOTH and GreenTax to HULLAD. Other eco-tax
+                            // Packing maps to CSK and Other to KT, as in the 2.0 writer. Other eco-tax
                             // types leave the category at its default value.
                             switch ((EcoTaxType.Value)ecoTaxCode.TypeId)
                             {
-                                case EcoTaxType.Value.Electronic:
-                                    productFeeData.productFeeCode.productCodeCategory = ProductCodeCategoryType.HIPOTH;
+                                case EcoTaxType.Value.Packing:
+                                    productFeeData.productFeeCode.productCodeCategory = ProductCodeCategoryType.CSK;
                                     break;
 
-                                case EcoTaxType.Value.GreenTax:
-                                    productFeeData.productFeeCode.productCodeCategory = ProductCodeCategoryType.HULLAD;
+                                case EcoTaxType.Value.Other:
+                                    productFeeData.productFeeCode.productCodeCategory = ProductCodeCategoryType.KT;
                                     break;
                             }
 

@@ -485,7 +485,7 @@ namespace RalbeRio.Invoice.GALREFEN
             // invoiceTools
             // 
             this.invoiceTools.BarName = "Invoice Tools";
-            this.invoiceTools.CanDockStyle = ((DevExpress.XtraBars.BarCanDockStyle)((DevExpress.XtraBars.BarCanDockStyle.Standalone | DevExpress.XtraBars.BarCanDockStyle.Float)));
+            this.invoiceTools.CanDockStyle = ((DevExpress.XtraBars.BarCanDockStyle)((DevExpress.XtraBars.BarCanDockStyle.Standalone | DevExpress.XtraBars.BarCanDockStyle.Floating)));
             this.invoiceTools.DockCol = 1;
             this.invoiceTools.DockRow = 0;
             this.invoiceTools.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;

@@ -91,7 +91,7 @@ namespace RalbeRio.Invoice.GALREFEN
             // The connection must exist before the settings loader is built on it.
             SetConnection();
             this.Settings = settings;
-            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
+            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
         }
 
 
@@ -203,7 +203,7 @@ namespace RalbeRio.Invoice.GALREFEN
             try
             {
 
-                this.invoiceGALREFENTableAdapter.Fill(invoiceGALREFENBrowserDataSet.InvoiceGALREFEN, this.browserGrid.CurrentTopCount, mGALREFENSettingsLoader.mGALREFENSettings.TestMode, Settings.TaxYearFilter, Settings.InvoiceFileFilter, Settings.HideStateOk);
+                this.invoiceGALREFENTableAdapter.Fill(invoiceGALREFENBrowserDataSet.InvoiceGALREFEN, this.browserGrid.CurrentTopCount, mGALREFENSettingsLoader.Settings.TestMode, Settings.TaxYearFilter, Settings.InvoiceFileFilter, Settings.HideStateOk);
 
             }
             finally
@@ -220,7 +220,7 @@ namespace RalbeRio.Invoice.GALREFEN
             RecResults result = RecResults.Initial;
 
             InvoiceGALREFENViewerHandler dialog = new InvoiceGALREFENViewerHandler();
-            result = dialog.InvokeDialog(this, id, mGALREFENSettingsLoader.mGALREFENSettings.TestMode);
+            result = dialog.InvokeDialog(this, id, mGALREFENSettingsLoader.Settings.TestMode);
 
 
 

@@ -117,7 +117,7 @@ namespace RalbeRio.Invoice.GALREFEN
             jalsanexStatusCombo.Properties.DataSource = GALREFENJalsanexStatus.Instance.Names;
             jalsanexStatusCombo.Properties.DisplayMember = EnumDataSource.NameMember;
             jalsanexStatusCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
-            invoiceOperationCombo.Properties.DataSource = InvoiceOperation.Instance.Names;
+            invoiceOperationCombo.Properties.DataSource = GALREFENInvoiceOperation.Instance.Names;
             invoiceOperationCombo.Properties.DisplayMember = EnumDataSource.NameMember;
             invoiceOperationCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
             galrefenStatusCombo.Properties.DataSource = GALREFENInvoiceStatus.Instance.Names;

@@ -51,13 +51,13 @@ namespace RalbeRio.Invoice.IXROTIX
        public static RalbeRio.Data.IxrotixReadResult Read(int invoiceId, SqlConnection connection, SqlTransaction transaction) {
             // Ids below 1 are rejected without touching the database.
             if (invoiceId < 1) {
-                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.KeyNotFound, null,
+                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.NotFound, null,
                                                        "a számla azonosítója hiányzik", true);
             }
 
             int fileId;
             if (!TryGetFileId(invoiceId, connection, transaction, out fileId)) {
-                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.KeyNotFound, null,
+                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.NotFound, null,
                                                        "nincs ilyen számla", true);
             }
 
@@ -66,7 +66,7 @@ namespace RalbeRio.Invoice.IXROTIX
             string detailRightkey = string.Format(CultureInfo.InvariantCulture, "{0}.{1}", 83, fileId);
             string denied;
             if (!Login.ContoUser.HasDetailRight(detailRightkey, connection, transaction, out denied)) {
-                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.NotAuthorized, null,
+                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.NotPermitted, null,
                                                        "nincs olvasási jog ehhez a számla-állományhoz: " + (denied ?? detailRightkey),
                                                        true);
             }
@@ -75,7 +75,7 @@ namespace RalbeRio.Invoice.IXROTIX
             // A missing or non-unique default partner identifier kind stops the read, because
             // partner codes could not be named in the export.
             if (!TryGetSingleDefaultId("dbo.ClientNo", connection, transaction, out defaultClientNoId)) {
-                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.NotConfigured, null,
+                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.Failure, null,
                                                        "a cégben nincs egyértelmű alapértelmezett partner-azonosító fajta (ClientNo.IsDefault), " +
                                                        "ezért a partnerkód nem nevezhető meg", true);
             }
@@ -99,12 +99,12 @@ namespace RalbeRio.Invoice.IXROTIX
             // The invoice row was seen earlier, yet the exporter may still return nothing, so this
             // is reported as not found as well.
             if (ds == null || ds.Invoice.Count == 0) {
-                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.KeyNotFound, null,
+                return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.NotFound, null,
                                                        "nincs ilyen számla", gatherNoRecognized);
             }
 
             var dto = RalbeRio.Data.TransferDataSetDtoReader.Read<InvoiceTransferDataSetDto>(ds);
-            return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.Found, dto, null,
+            return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.Success, dto, null,
                                                    gatherNoRecognized);
         }
 

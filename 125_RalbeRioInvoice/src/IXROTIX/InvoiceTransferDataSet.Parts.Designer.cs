@@ -4640,7 +4640,7 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemRow AddInvoiceItemRow(int ItemNr, string ProductCode, string TaxName, string DescriptionDefault, string DescriptionForeign, decimal Quantity, string MeasureDefault, string MeasureForeign, decimal UnitPrice, decimal Amount, decimal Tax, decimal Total, string CN, string NoteDefault, string NoteForeign, int TaxTypeId, string StockName, string ReferencePartNo, string AccountCode, string ParallelAccountCode, string ClientPartNo, decimal EcoTaxValue, string EcoTaxCode, decimal BaseUnitPrice, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal OffUnitPrice, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal DiscountPercent, bool IsDiscountPercent, string MediatedService, int DRSType, decimal DRSValue, decimal NetMass, decimal BrtMass, bool Measured, global::System.DateTime ItemCompletionDate, decimal ItemCurrencyRate, decimal ItemTaxCurrencyRate) {
+            public InvoiceItemRow AddInvoiceItemRow(int ItemNr, string ProductCode, string TaxName, string DescriptionDefault, string DescriptionForeign, decimal Quantity, string MeasureDefault, string MeasureForeign, decimal UnitPrice, decimal Amount, decimal Tax, decimal Total, string CN, string NoteDefault, string NoteForeign, int TaxTypeId, string StockName, string ReferencePartNo, string AccountCode, string ParallelAccountCode, string ClientPartNo, decimal EcoTaxValue, string EcoTaxCode, decimal BaseUnitPrice, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal OffUnitPrice, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal DiscountPercent, bool IsDiscountPercent, bool MediatedService, int DRSType, decimal DRSValue, decimal NetMass, decimal BrtMass, bool Measured, global::System.DateTime ItemCompletionDate, decimal ItemCurrencyRate, decimal ItemTaxCurrencyRate) {
                 InvoiceItemRow rowInvoiceItemRow = ((InvoiceItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ItemNr,
@@ -4816,7 +4816,7 @@ namespace RalbeRio.Invoice.IXROTIX {
                 base.Columns.Add(this.columnDiscountPercent);
                 this.columnIsDiscountPercent = new global::System.Data.DataColumn("IsDiscountPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDiscountPercent);
-                this.columnMediatedService = new global::System.Data.DataColumn("MediatedService", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMediatedService = new global::System.Data.DataColumn("MediatedService", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMediatedService);
                 this.columnDRSType = new global::System.Data.DataColumn("DRSType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDRSType);
@@ -5398,10 +5398,10 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MediatedService {
+            public bool MediatedService {
                 get {
                     try {
-                        return ((string)(this[this.tableInvoiceItem.MediatedServiceColumn]));
+                        return ((bool)(this[this.tableInvoiceItem.MediatedServiceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'MediatedService\' in table \'InvoiceItem\' is DBNull.", e);
@@ -8019,6 +8019,8 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceLinkInvoiceDataTable : global::System.Data.TypedTableBase<InvoiceLinkInvoiceRow> {
             
+            private global::System.Data.DataColumn columnToVoucherNum;
+            
             private global::System.Data.DataColumn columnMode;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8043,6 +8045,13 @@ namespace RalbeRio.Invoice.IXROTIX {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToVoucherNumColumn {
+                get {
+                    return this.columnToVoucherNum;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8081,9 +8090,10 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceLinkInvoiceRow AddInvoiceLinkInvoiceRow(int Mode) {
+            public InvoiceLinkInvoiceRow AddInvoiceLinkInvoiceRow(string ToVoucherNum, int Mode) {
                 InvoiceLinkInvoiceRow rowInvoiceLinkInvoiceRow = ((InvoiceLinkInvoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        ToVoucherNum,
                         Mode};
                 rowInvoiceLinkInvoiceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceLinkInvoiceRow);
@@ -8104,11 +8114,14 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnToVoucherNum = base.Columns["ToVoucherNum"];
                 this.columnMode = base.Columns["Mode"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnToVoucherNum = new global::System.Data.DataColumn("ToVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToVoucherNum);
                 this.columnMode = new global::System.Data.DataColumn("Mode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMode);
             }
@@ -8180,6 +8193,21 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ToVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceLinkInvoice.ToVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToVoucherNum\' in table \'InvoiceLinkInvoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceLinkInvoice.ToVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Mode {
                 get {
                     try {
@@ -8192,6 +8220,16 @@ namespace RalbeRio.Invoice.IXROTIX {
                 set {
                     this[this.tableInvoiceLinkInvoice.ModeColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToVoucherNumNull() {
+                return this.IsNull(this.tableInvoiceLinkInvoice.ToVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToVoucherNumNull() {
+                this[this.tableInvoiceLinkInvoice.ToVoucherNumColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13486,6 +13524,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceLinkInvoice";
+            tableMapping.ColumnMappings.Add("ToVoucherNum", "ToVoucherNum");
             tableMapping.ColumnMappings.Add("Mode", "Mode");
             this._adapter.TableMappings.Add(tableMapping);
         }

@@ -106,7 +106,7 @@ namespace RalbeRio.Invoice.IXROTIX
                             // own invoice data, so any other link mode is rejected here.
                             if (InvoiceTransferDS.Invoice.Rows.Count == 0)
                             {
-                                if (InvoiceTransferDS.InvoiceLinkInvoice[0].Mode == (int)InvoiceLinkMode.Invalidation)
+                                if (InvoiceTransferDS.InvoiceLinkInvoice[0].Mode == (int)InvoiceLinkInvoiceMode.Value.Cacellation)
                                 {
                                     bool loc_IsLinkedInvoiceInvalidated = false;
                                     int loc_LinkedInvoiceCancellationState = 0;
@@ -125,7 +125,7 @@ namespace RalbeRio.Invoice.IXROTIX
                                             // anything other than Normal is refused. This keeps an
                                             // already invalidated invoice from receiving a second
                                             // invalidation through import.
-                                            if (loc_LinkedInvoiceCancellationState == (int)CancellationStateType.Normal)
+                                            if (loc_LinkedInvoiceCancellationState == (int)InvoiceTypes.CancellationState.NotCancelled)
                                             {
                                                 InvalidateInvoice(loc_LinkedInvoiceId, conn, trans);
                                             }
@@ -158,7 +158,7 @@ namespace RalbeRio.Invoice.IXROTIX
                                 Invoice workInvoice = new Invoice((int)searchResult, false, conn, trans);
                                 // Marks the invoice as created through the import interface,
                                 // whatever the loaded row held.
-                                workInvoice.InvoiceRow.InputFormat = (int)RalbeRio.Data.Globals.InputFormats.ActiveXInterface;
+                                workInvoice.InvoiceRow.InputFormat = (int)InvoiceUtil.InvoiceInputFormat.AiAssistantXml;
 
                                 // This is the single invoice row of the record. A record with more
                                 // than one has already been flagged by the count check above.
@@ -170,7 +170,7 @@ namespace RalbeRio.Invoice.IXROTIX
                                     // This is the mirror of the link-only rule: an invalidation
                                     // link must come without invoice data, so combining the two is
                                     // an error.
-                                    if (InvoiceTransferDS.InvoiceLinkInvoice[0].Mode == (int)InvoiceLinkMode.Invalidation)
+                                    if (InvoiceTransferDS.InvoiceLinkInvoice[0].Mode == (int)InvoiceLinkInvoiceMode.Value.Cacellation)
                                     {
                                         HasError = true;
                                         Log.MakeErrorLog(voucherId, "InvoiceLinkInvoice", GetInvoiceLinkLogValue(InvoiceTransferDS.InvoiceLinkInvoice[0]), "Érvénytelenítő számla nem tartalmazhat számlázási adatokat, csak hivatkozást!");
@@ -185,7 +185,7 @@ namespace RalbeRio.Invoice.IXROTIX
                                         {
                                             // Records the linked invoice as the one this invoice
                                             // corrects.
-                                            workInvoice.InvoiceDataSet.InvoiceLinkInvoice.AddInvoiceLinkInvoiceRow(workInvoice.InvoiceRow, loc_LinkedInvoiceId, 2);
+                                            workInvoice.InvoiceDataSet.InvoiceLinkInvoice.AddInvoiceLinkInvoiceRow(workInvoice.InvoiceRow.Id, loc_LinkedInvoiceId, (int)InvoiceLinkInvoiceMode.Value.CreditEntry);
                                             // The linked invoice becomes the chain root only when
                                             // the record names no chain root itself. A
                                             // ChainRootVoucherNum is resolved further down, and
@@ -3809,14 +3809,14 @@ namespace RalbeRio.Invoice.IXROTIX
                                             {
                                                 DateTime curDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date;
                                                 // Determine date from systemdefault settings how to filter price lists
-                                                if (mProductPriceDateFilterSource == (int)ProductPrices.DateFilterSource.FulfilmentDate)
+                                                if (mProductPriceDateFilterSource == 2) // 2: completion date, as in InvoiceDialog
                                                 {
                                                     if (!workInvoice.InvoiceRow.IsCompletionDateNull())
                                                     {
                                                         curDate = workInvoice.InvoiceRow.CompletionDate;
                                                     }
                                                 }
-                                                else if (mProductPriceDateFilterSource == (int)ProductPrices.DateFilterSource.InvoiceDate)
+                                                else if (mProductPriceDateFilterSource == 1) // 1: invoice date
                                                 {
                                                     if (!workInvoice.InvoiceRow.IsInvoiceDateNull())
                                                     {

@@ -84,7 +84,7 @@ namespace RalbeRio.Invoice.InvoiceBuilder
                 // Runs only when a credit line was added, after Save() has written the note, so
                 // AvatarId.Value here is the note's own id while LoadedAvatarId still holds the
                 // loaded source.
-                AvatarPropertyTransferHelper helper = new AvatarPropertyTransferHelper(LoadedAvatarId.Value, Convert.ToInt32(OriginalTypes.ExtendedInvoice), connection, transaction);
+                AvatarPropertyTransferHelper helper = new AvatarPropertyTransferHelper(LoadedAvatarId.Value, (int)RalbeRio.Data.TableType.Invoice, connection, transaction);
                 helper.Cancel(AvatarId.Value);
             }
             else

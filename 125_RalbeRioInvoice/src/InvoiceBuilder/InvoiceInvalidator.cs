@@ -28,7 +28,7 @@ namespace RalbeRio.Invoice.InvoiceBuilder
 			Save();
 			// This runs only after Save, on the same connection and transaction, so the property
 			// cancellation and the new invoice are committed together.
-			new AvatarPropertyTransferHelper(LoadedAvatarId.Value, (int)PropertyTransferMode.InvoiceCancel, AConnection, ATransaction).Cancel(AvatarId.Value);
+			new AvatarPropertyTransferHelper(LoadedAvatarId.Value, (int)RalbeRio.Data.TableType.Invoice, AConnection, ATransaction).Cancel(AvatarId.Value);
 		}
 
 		private void InValidate()
@@ -90,7 +90,7 @@ namespace RalbeRio.Invoice.InvoiceBuilder
 			// InvoiceDate is replaced only after both switches, so InvoiceCreationDate mode takes
 			// the original invoice's date.
 			InvoiceDate = Globals.CurrentBookingDate.NativeValue;
-			WithholdingType = (int)WithholdingTypeMode.Null;
+			WithholdingType = (int)InvoiceCommon.WithholdingType.None;
 			// Negating flips every amount, so 1250 becomes -1250. Null values stay null.
 			if (RoundingValue != null)
 				RoundingValue *= sign;
@@ -111,7 +111,7 @@ namespace RalbeRio.Invoice.InvoiceBuilder
 				{
 					if (mInvoiceModificationMode)
 					{
-						invoiceItem.ItemTypeId = (int)ItemTypeMode.Ordinary;
+						invoiceItem.ItemTypeId = (int)InvoiceItemTypes.Value.Product;
 						invoiceItem.InvoiceItemId = invoiceItem.Id;
 					}
 					invoiceItem.Quantity = invoiceItem.Quantity * sign;
@@ -185,13 +185,13 @@ namespace RalbeRio.Invoice.InvoiceBuilder
 			{
 				// Skipped when a modified-by link already exists, so it is never added twice. The
 				// link targets the chain root when it is positive, otherwise the original invoice.
-				if (!InvoiceLinkInvoices.Any(x => x.Mode == (int)InvoiceLinkInvoiceMode.To_Modified_By))
+				if (!InvoiceLinkInvoices.Any(x => x.Mode == (int)InvoiceLinkInvoiceMode.Value.CreditEntry))
 				{
 					var invoiceLinkInvoiceRow = new InvoiceLinkInvoiceRow
 					{
 						FromInvoiceId = _Id,
 						ToInvoiceId = ChainRootId > 0 ? ChainRootId.Value : mInvoiceIdToInvalidate,
-						Mode = (int)InvoiceLinkInvoiceMode.To_Modified_By
+						Mode = (int)InvoiceLinkInvoiceMode.Value.CreditEntry
 					};
 					InvoiceLinkInvoices.Add(invoiceLinkInvoiceRow);
 				}
@@ -202,7 +202,7 @@ namespace RalbeRio.Invoice.InvoiceBuilder
 				{
 					FromInvoiceId = _Id,
 					ToInvoiceId = mInvoiceIdToInvalidate,
-					Mode = (int)InvoiceLinkInvoiceMode.To_Cancelled_By
+					Mode = (int)InvoiceLinkInvoiceMode.Value.Cacellation
 				};
 				InvoiceLinkInvoices.Add(invoiceLinkInvoiceRow);
 			}

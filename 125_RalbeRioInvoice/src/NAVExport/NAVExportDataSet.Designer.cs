@@ -2757,7 +2757,7 @@ namespace RalbeRio.Invoice.NAVExport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceHeaderRow AddInvoiceHeaderRow(string VoucherNum, int InvoiceNAVType, global::System.DateTime InvoiceDate, global::System.DateTime CompletionDate, int Id, string cashaccounting, global::System.DateTime DueDate, string name, string CurrencyId) {
+            public InvoiceHeaderRow AddInvoiceHeaderRow(string VoucherNum, int InvoiceNAVType, global::System.DateTime InvoiceDate, global::System.DateTime CompletionDate, int Id, bool cashaccounting, global::System.DateTime DueDate, string name, string CurrencyId) {
                 InvoiceHeaderRow rowInvoiceHeaderRow = ((InvoiceHeaderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         VoucherNum,
@@ -2817,7 +2817,7 @@ namespace RalbeRio.Invoice.NAVExport {
                 base.Columns.Add(this.columnCompletionDate);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columncashaccounting = new global::System.Data.DataColumn("cashaccounting", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columncashaccounting = new global::System.Data.DataColumn("cashaccounting", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncashaccounting);
                 this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDueDate);
@@ -2968,10 +2968,10 @@ namespace RalbeRio.Invoice.NAVExport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string cashaccounting {
+            public bool cashaccounting {
                 get {
                     try {
-                        return ((string)(this[this.tableInvoiceHeader.cashaccountingColumn]));
+                        return ((bool)(this[this.tableInvoiceHeader.cashaccountingColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'cashaccounting\' in table \'InvoiceHeader\' is DBNull.", e);
@@ -4962,7 +4962,7 @@ namespace RalbeRio.Invoice.NAVExport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ClausuleRow AddClausuleRow(decimal BafRate, string TaxLess, decimal SUMOverHeadCutTotal) {
+            public ClausuleRow AddClausuleRow(decimal BafRate, decimal TaxLess, decimal SUMOverHeadCutTotal) {
                 ClausuleRow rowClausuleRow = ((ClausuleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BafRate,
@@ -4996,7 +4996,7 @@ namespace RalbeRio.Invoice.NAVExport {
             private void InitClass() {
                 this.columnBafRate = new global::System.Data.DataColumn("BafRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBafRate);
-                this.columnTaxLess = new global::System.Data.DataColumn("TaxLess", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTaxLess = new global::System.Data.DataColumn("TaxLess", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxLess);
                 this.columnSUMOverHeadCutTotal = new global::System.Data.DataColumn("SUMOverHeadCutTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSUMOverHeadCutTotal);
@@ -5084,10 +5084,10 @@ namespace RalbeRio.Invoice.NAVExport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TaxLess {
+            public decimal TaxLess {
                 get {
                     try {
-                        return ((string)(this[this.tableClausule.TaxLessColumn]));
+                        return ((decimal)(this[this.tableClausule.TaxLessColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TaxLess\' in table \'Clausule\' is DBNull.", e);
@@ -6705,15 +6705,40 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(NAVExportDataSet.ExportHeaderDataTable dataTable, int InvoiceFileId, int p2, int TaxYearId, global::System.DateTime FromDate, global::System.DateTime ToDate, int FromOrdinalNumber, int ToOrdinalNumber) {
+        public virtual int Fill(NAVExportDataSet.ExportHeaderDataTable dataTable, int InvoiceFileId, int p2, global::System.Nullable<int> TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(p2));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(FromDate));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(ToDate));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(FromOrdinalNumber));
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ToOrdinalNumber));
+            if ((TaxYearId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            if ((FromOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((int)(FromOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            if ((ToOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ToOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6723,15 +6748,40 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual NAVExportDataSet.ExportHeaderDataTable GetData(int InvoiceFileId, int p2, int TaxYearId, global::System.DateTime FromDate, global::System.DateTime ToDate, int FromOrdinalNumber, int ToOrdinalNumber) {
+        public virtual NAVExportDataSet.ExportHeaderDataTable GetData(int InvoiceFileId, int p2, global::System.Nullable<int> TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(p2));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(FromDate));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(ToDate));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(FromOrdinalNumber));
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ToOrdinalNumber));
+            if ((TaxYearId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            if ((FromOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((int)(FromOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            if ((ToOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ToOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
             NAVExportDataSet.ExportHeaderDataTable dataTable = new NAVExportDataSet.ExportHeaderDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -117,6 +117,8 @@ namespace RalbeRio.Invoice.Reports {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnSigned;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceFileDataTable() {
                 this.TableName = "InvoiceFile";
@@ -156,6 +158,13 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SignedColumn {
+                get {
+                    return this.columnSigned;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -184,11 +193,12 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceFileRow AddInvoiceFileRow(int Id, string Name) {
+            public InvoiceFileRow AddInvoiceFileRow(int Id, string Name, bool Signed) {
                 InvoiceFileRow rowInvoiceFileRow = ((InvoiceFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Name};
+                        Name,
+                        Signed};
                 rowInvoiceFileRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceFileRow);
                 return rowInvoiceFileRow;
@@ -216,6 +226,7 @@ namespace RalbeRio.Invoice.Reports {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnSigned = base.Columns["Signed"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -224,10 +235,14 @@ namespace RalbeRio.Invoice.Reports {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnSigned = new global::System.Data.DataColumn("Signed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSigned);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnSigned.AllowDBNull = false;
+                this.columnSigned.DefaultValue = ((bool)(false));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -318,6 +333,16 @@ namespace RalbeRio.Invoice.Reports {
                 }
                 set {
                     this[this.tableInvoiceFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Signed {
+                get {
+                    return ((bool)(this[this.tableInvoiceFile.SignedColumn]));
+                }
+                set {
+                    this[this.tableInvoiceFile.SignedColumn] = value;
                 }
             }
             
@@ -631,8 +656,6 @@ namespace RalbeRio.Invoice.Reports {
             
             private global::System.Data.DataColumn columnValue;
             
-            private global::System.Data.DataColumn columnName;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PluginParamDataTable() {
                 this.TableName = "PluginParam";
@@ -672,13 +695,6 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -707,19 +723,18 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PluginParamRow AddPluginParamRow(int Id, string Value, string Name) {
+            public PluginParamRow AddPluginParamRow(global::System.Guid Id, string Value) {
                 PluginParamRow rowPluginParamRow = ((PluginParamRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Value,
-                        Name};
+                        Value};
                 rowPluginParamRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPluginParamRow);
                 return rowPluginParamRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PluginParamRow FindById(int Id) {
+            public PluginParamRow FindById(global::System.Guid Id) {
                 return ((PluginParamRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -740,17 +755,14 @@ namespace RalbeRio.Invoice.Reports {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnValue = base.Columns["Value"];
-                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -824,9 +836,9 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public global::System.Guid Id {
                 get {
-                    return ((int)(this[this.tablePluginParam.IdColumn]));
+                    return ((global::System.Guid)(this[this.tablePluginParam.IdColumn]));
                 }
                 set {
                     this[this.tablePluginParam.IdColumn] = value;
@@ -849,21 +861,6 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tablePluginParam.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PluginParam\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePluginParam.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tablePluginParam.ValueColumn);
             }
@@ -871,16 +868,6 @@ namespace RalbeRio.Invoice.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tablePluginParam.ValueColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tablePluginParam.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tablePluginParam.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1185,26 +1172,24 @@ namespace RalbeRio.Invoice.Reports.FileSelectBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "PluginParam";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Value", "Value");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [PluginParam] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.PluginParam WHERE ([Id] = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [PluginParam] ([Value], [Name]) VALUES (@Value, @Name)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PluginParam ([Id], [Value]) VALUES (@Id, @Value)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [PluginParam] SET [Value] = @Value, [Name] = @Name WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PluginParam SET [Value] = @Value WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1217,7 +1202,7 @@ namespace RalbeRio.Invoice.Reports.FileSelectBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[FileSelectBrowser_PluginParam_Fill] @Guid";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Value] FROM dbo.PluginParam WHERE ([Id] = @Guid)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1380,6 +1365,7 @@ namespace RalbeRio.Invoice.Reports.FileSelectBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "InvoiceFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Signed", "Signed");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -48,7 +48,7 @@ namespace RalbeRio.Invoice.reports
 			invoiceVoucherTableAdapter.ClearBeforeFill = true;
 			selectedFilesTableAdapter.ClearBeforeFill = true;
 
-			mReportType = RalbeRio.Data.ReportTypes.Value.InvoiceItemizedByVoucher;
+			mReportType = RalbeRio.Report.ReportTypes.Value.InvoiceItemizedByVoucher;
 		}
 
 		protected override void SafeLoad()

@@ -58,7 +58,7 @@ namespace RalbeRio.Invoice.reports
             invoiceTableAdapter.ClearBeforeFill = true;
             selectedFilesTableAdapter.ClearBeforeFill = true;
 
-            mReportType = RalbeRio.Data.ReportTypes.InvoiceAbstract;
+            mReportType = RalbeRio.Report.ReportTypes.Value.InvoiceItemized;
         }
         #endregion
 

@@ -652,6 +652,8 @@ namespace RalbeRio.Invoice.Reports {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceDataTable() {
                 this.TableName = "Invoice";
@@ -691,6 +693,13 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -719,11 +728,12 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow AddInvoiceRow(int Id, string Name) {
+            public InvoiceRow AddInvoiceRow(int Id, string Name, int OrdinalNumber) {
                 InvoiceRow rowInvoiceRow = ((InvoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Name};
+                        Name,
+                        OrdinalNumber};
                 rowInvoiceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceRow);
                 return rowInvoiceRow;
@@ -751,6 +761,7 @@ namespace RalbeRio.Invoice.Reports {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -759,6 +770,8 @@ namespace RalbeRio.Invoice.Reports {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -857,6 +870,21 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoice.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'Invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoice.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableInvoice.NameColumn);
             }
@@ -864,6 +892,16 @@ namespace RalbeRio.Invoice.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableInvoice.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableInvoice.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableInvoice.OrdinalNumberColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1273,6 +1311,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSetTableAdapters 
             tableMapping.DataSetTable = "Invoice";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1295,11 +1334,21 @@ namespace RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSetTableAdapters 
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InvoiceItemozedByOrdinalDataSet.InvoiceDataTable dataTable, int InvoiceFileId, int FromOrdinalNumber, int ToOrdinalNumber) {
+        public virtual int Fill(InvoiceItemozedByOrdinalDataSet.InvoiceDataTable dataTable, int InvoiceFileId, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber));
+            if ((FromOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((ToOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1309,11 +1358,21 @@ namespace RalbeRio.Invoice.Reports.InvoiceItemozedByOrdinalDataSetTableAdapters 
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual InvoiceItemozedByOrdinalDataSet.InvoiceDataTable GetData(int InvoiceFileId, int FromOrdinalNumber, int ToOrdinalNumber) {
+        public virtual InvoiceItemozedByOrdinalDataSet.InvoiceDataTable GetData(int InvoiceFileId, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber));
+            if ((FromOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((ToOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             InvoiceItemozedByOrdinalDataSet.InvoiceDataTable dataTable = new InvoiceItemozedByOrdinalDataSet.InvoiceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

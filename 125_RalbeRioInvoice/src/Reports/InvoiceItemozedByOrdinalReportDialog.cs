@@ -22,7 +22,7 @@ namespace RalbeRio.Invoice.reports {
         public InvoiceItemozedByOrdinalReportDialog() {
             InitializeComponent();
             this.SetConnection();
-            base.mReportType = RalbeRio.Data.ReportTypes.Value.INVOICE_ITEMIZED_BY_ORDINAL;
+            base.mReportType = RalbeRio.Report.ReportTypes.Value.InvoiceOrdinalReport;
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace RalbeRio.Invoice.reports
             InitializeComponent();
             SetConnection();
 
-            mReportType = RalbeRio.Data.ReportTypes.InvoicePartnerProductReport;
+            mReportType = RalbeRio.Report.ReportTypes.Value.InvoicePartnerProduct;
             
             this.brandCheckBox.Checked = false;
             IsBrandManufacturer = true;
@@ -50,7 +50,7 @@ namespace RalbeRio.Invoice.reports
 
         protected override void SafeLoad()
         {
-            categoryTableAdapter.Fill(invoiceProductPartnerDataSet.Category, (int)CategoryTypes.Product);
+            categoryTableAdapter.Fill(invoiceProductPartnerDataSet.Category, (int)RalbeRio.Data.TableType.Product);
             this.CategoryCombo.SelectedIndex = -1;
 
             partNoTableAdapter.Fill(invoiceProductPartnerDataSet.PartNo);

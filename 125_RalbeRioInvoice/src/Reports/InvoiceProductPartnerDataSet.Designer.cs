@@ -2192,14 +2192,16 @@ namespace RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Name], [Id] FROM Category";
+            this._commandCollection[0].CommandText = "SELECT [Name], [Id] FROM dbo.Category WHERE ([TableTypeId] = @TableTypeId) ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InvoiceProductPartnerDataSet.CategoryDataTable dataTable) {
+        public virtual int Fill(InvoiceProductPartnerDataSet.CategoryDataTable dataTable, int TableTypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TableTypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2209,8 +2211,9 @@ namespace RalbeRio.Invoice.Reports.InvoiceProductPartnerDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual InvoiceProductPartnerDataSet.CategoryDataTable GetData() {
+        public virtual InvoiceProductPartnerDataSet.CategoryDataTable GetData(int TableTypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TableTypeId));
             InvoiceProductPartnerDataSet.CategoryDataTable dataTable = new InvoiceProductPartnerDataSet.CategoryDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -5753,7 +5753,7 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemRow AddInvoiceItemRow(int ItemNr, int ProductId, int ItemTypeId, InvoiceRow parentInvoiceByfInvoiceItemInvoice, string DescriptionDefault, string ProductGroup, string DescriptionForeign, decimal Quantity, string MeasureDefault, string MeasureForeign, decimal UnitPrice, decimal Amount, decimal Tax, decimal Total, string CN, string NoteDefault, string NoteForeign, string ReferencePartNo, string ClientPartNo, decimal GrossUnitPrice, int ProductBundleId, string ProductBundleDefaultName, string ProductBundleForeignName, global::System.DateTime ItemCompletionDate, int TaxId, string TaxShortName, decimal TaxRate, decimal ItemTaxCurrencyRate, decimal BaseUnitPrice, decimal BaseAmount, decimal BaseTotal, decimal BaseTax, decimal OffUnitPrice, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal InterestUnitPrice, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal DiscountPercent, decimal DRSValue, decimal NetMass, decimal BrtMass, bool Measured, int DRSType, bool IsDiscountPercent, int Id, int StockId, int CompletionItemId, int MoveId, int Copies, bool IsDefault, int ReportId, int PropertyId, string Value, string ProductSign, decimal EcoTaxValue) {
+            public InvoiceItemRow AddInvoiceItemRow(int ItemNr, int ProductId, int ItemTypeId, InvoiceRow parentInvoiceByfInvoiceItemInvoice, string DescriptionDefault, int ProductGroup, string DescriptionForeign, decimal Quantity, string MeasureDefault, string MeasureForeign, decimal UnitPrice, decimal Amount, decimal Tax, decimal Total, string CN, string NoteDefault, string NoteForeign, string ReferencePartNo, string ClientPartNo, bool GrossUnitPrice, int ProductBundleId, string ProductBundleDefaultName, string ProductBundleForeignName, global::System.DateTime ItemCompletionDate, int TaxId, string TaxShortName, decimal TaxRate, decimal ItemTaxCurrencyRate, decimal BaseUnitPrice, decimal BaseAmount, decimal BaseTotal, decimal BaseTax, decimal OffUnitPrice, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal InterestUnitPrice, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal DiscountPercent, decimal DRSValue, decimal NetMass, decimal BrtMass, bool Measured, int DRSType, bool IsDiscountPercent, int Id, int StockId, int CompletionItemId, int MoveId, int Copies, bool IsDefault, int ReportId, int PropertyId, string Value, string ProductSign, decimal EcoTaxValue) {
                 InvoiceItemRow rowInvoiceItemRow = ((InvoiceItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ItemNr,
@@ -5914,7 +5914,7 @@ namespace RalbeRio.Invoice.Reports {
                 base.Columns.Add(this.columnInvoiceId);
                 this.columnDescriptionDefault = new global::System.Data.DataColumn("DescriptionDefault", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescriptionDefault);
-                this.columnProductGroup = new global::System.Data.DataColumn("ProductGroup", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnProductGroup = new global::System.Data.DataColumn("ProductGroup", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductGroup);
                 this.columnDescriptionForeign = new global::System.Data.DataColumn("DescriptionForeign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescriptionForeign);
@@ -5942,7 +5942,7 @@ namespace RalbeRio.Invoice.Reports {
                 base.Columns.Add(this.columnReferencePartNo);
                 this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientPartNo);
-                this.columnGrossUnitPrice = new global::System.Data.DataColumn("GrossUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnGrossUnitPrice = new global::System.Data.DataColumn("GrossUnitPrice", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGrossUnitPrice);
                 this.columnProductBundleId = new global::System.Data.DataColumn("ProductBundleId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductBundleId);
@@ -6168,10 +6168,10 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ProductGroup {
+            public int ProductGroup {
                 get {
                     try {
-                        return ((string)(this[this.tableInvoiceItem.ProductGroupColumn]));
+                        return ((int)(this[this.tableInvoiceItem.ProductGroupColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ProductGroup\' in table \'InvoiceItem\' is DBNull.", e);
@@ -6378,10 +6378,10 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal GrossUnitPrice {
+            public bool GrossUnitPrice {
                 get {
                     try {
-                        return ((decimal)(this[this.tableInvoiceItem.GrossUnitPriceColumn]));
+                        return ((bool)(this[this.tableInvoiceItem.GrossUnitPriceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'GrossUnitPrice\' in table \'InvoiceItem\' is DBNull.", e);
@@ -7969,15 +7969,25 @@ namespace RalbeRio.Invoice.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceTaxSummaryDataTable : global::System.Data.TypedTableBase<InvoiceTaxSummaryRow> {
             
+            private global::System.Data.DataColumn columnInvoiceId;
+            
+            private global::System.Data.DataColumn columnTaxId;
+            
+            private global::System.Data.DataColumn columnShortName;
+            
             private global::System.Data.DataColumn columnAmountSubTotal;
             
             private global::System.Data.DataColumn columnTaxSubTotal;
             
             private global::System.Data.DataColumn columnInvoiceSubTotal;
             
-            private global::System.Data.DataColumn columnInvoiceId;
+            private global::System.Data.DataColumn columnRate;
             
-            private global::System.Data.DataColumn columnTaxId;
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnReferencedLegalText;
+            
+            private global::System.Data.DataColumn columnTaxFromCountry;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceTaxSummaryDataTable() {
@@ -8004,6 +8014,27 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceIdColumn {
+                get {
+                    return this.columnInvoiceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxIdColumn {
+                get {
+                    return this.columnTaxId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShortNameColumn {
+                get {
+                    return this.columnShortName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AmountSubTotalColumn {
                 get {
                     return this.columnAmountSubTotal;
@@ -8025,16 +8056,30 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn InvoiceIdColumn {
+            public global::System.Data.DataColumn RateColumn {
                 get {
-                    return this.columnInvoiceId;
+                    return this.columnRate;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TaxIdColumn {
+            public global::System.Data.DataColumn DescriptionColumn {
                 get {
-                    return this.columnTaxId;
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencedLegalTextColumn {
+                get {
+                    return this.columnReferencedLegalText;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxFromCountryColumn {
+                get {
+                    return this.columnTaxFromCountry;
                 }
             }
             
@@ -8067,16 +8112,21 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceTaxSummaryRow AddInvoiceTaxSummaryRow(decimal AmountSubTotal, decimal TaxSubTotal, decimal InvoiceSubTotal, InvoiceRow parentInvoiceByInvoiceItem_InvoiceTaxSummary, int TaxId) {
+            public InvoiceTaxSummaryRow AddInvoiceTaxSummaryRow(InvoiceRow parentInvoiceByInvoiceItem_InvoiceTaxSummary, int TaxId, string ShortName, decimal AmountSubTotal, decimal TaxSubTotal, decimal InvoiceSubTotal, decimal Rate, string Description, string ReferencedLegalText, string TaxFromCountry) {
                 InvoiceTaxSummaryRow rowInvoiceTaxSummaryRow = ((InvoiceTaxSummaryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        null,
+                        TaxId,
+                        ShortName,
                         AmountSubTotal,
                         TaxSubTotal,
                         InvoiceSubTotal,
-                        null,
-                        TaxId};
+                        Rate,
+                        Description,
+                        ReferencedLegalText,
+                        TaxFromCountry};
                 if ((parentInvoiceByInvoiceItem_InvoiceTaxSummary != null)) {
-                    columnValuesArray[3] = parentInvoiceByInvoiceItem_InvoiceTaxSummary[3];
+                    columnValuesArray[0] = parentInvoiceByInvoiceItem_InvoiceTaxSummary[3];
                 }
                 rowInvoiceTaxSummaryRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceTaxSummaryRow);
@@ -8103,25 +8153,40 @@ namespace RalbeRio.Invoice.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnInvoiceId = base.Columns["InvoiceId"];
+                this.columnTaxId = base.Columns["TaxId"];
+                this.columnShortName = base.Columns["ShortName"];
                 this.columnAmountSubTotal = base.Columns["AmountSubTotal"];
                 this.columnTaxSubTotal = base.Columns["TaxSubTotal"];
                 this.columnInvoiceSubTotal = base.Columns["InvoiceSubTotal"];
-                this.columnInvoiceId = base.Columns["InvoiceId"];
-                this.columnTaxId = base.Columns["TaxId"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnReferencedLegalText = base.Columns["ReferencedLegalText"];
+                this.columnTaxFromCountry = base.Columns["TaxFromCountry"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceId);
+                this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortName);
                 this.columnAmountSubTotal = new global::System.Data.DataColumn("AmountSubTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmountSubTotal);
                 this.columnTaxSubTotal = new global::System.Data.DataColumn("TaxSubTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxSubTotal);
                 this.columnInvoiceSubTotal = new global::System.Data.DataColumn("InvoiceSubTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceSubTotal);
-                this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInvoiceId);
-                this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaxId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnReferencedLegalText = new global::System.Data.DataColumn("ReferencedLegalText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencedLegalText);
+                this.columnTaxFromCountry = new global::System.Data.DataColumn("TaxFromCountry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxFromCountry);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnTaxId}, true));
                 this.columnTaxId.AllowDBNull = false;
@@ -8195,6 +8260,46 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceTaxSummary.InvoiceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceId\' in table \'InvoiceTaxSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceTaxSummary.InvoiceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxId {
+                get {
+                    return ((int)(this[this.tableInvoiceTaxSummary.TaxIdColumn]));
+                }
+                set {
+                    this[this.tableInvoiceTaxSummary.TaxIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShortName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceTaxSummary.ShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortName\' in table \'InvoiceTaxSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceTaxSummary.ShortNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal AmountSubTotal {
                 get {
                     try {
@@ -8240,27 +8345,62 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InvoiceId {
+            public decimal Rate {
                 get {
                     try {
-                        return ((int)(this[this.tableInvoiceTaxSummary.InvoiceIdColumn]));
+                        return ((decimal)(this[this.tableInvoiceTaxSummary.RateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceId\' in table \'InvoiceTaxSummary\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'InvoiceTaxSummary\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableInvoiceTaxSummary.InvoiceIdColumn] = value;
+                    this[this.tableInvoiceTaxSummary.RateColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxId {
+            public string Description {
                 get {
-                    return ((int)(this[this.tableInvoiceTaxSummary.TaxIdColumn]));
+                    try {
+                        return ((string)(this[this.tableInvoiceTaxSummary.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'InvoiceTaxSummary\' is DBNull.", e);
+                    }
                 }
                 set {
-                    this[this.tableInvoiceTaxSummary.TaxIdColumn] = value;
+                    this[this.tableInvoiceTaxSummary.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencedLegalText {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceTaxSummary.ReferencedLegalTextColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencedLegalText\' in table \'InvoiceTaxSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceTaxSummary.ReferencedLegalTextColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxFromCountry {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceTaxSummary.TaxFromCountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxFromCountry\' in table \'InvoiceTaxSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceTaxSummary.TaxFromCountryColumn] = value;
                 }
             }
             
@@ -8272,6 +8412,26 @@ namespace RalbeRio.Invoice.Reports {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["InvoiceItem_InvoiceTaxSummary"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceIdNull() {
+                return this.IsNull(this.tableInvoiceTaxSummary.InvoiceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceIdNull() {
+                this[this.tableInvoiceTaxSummary.InvoiceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortNameNull() {
+                return this.IsNull(this.tableInvoiceTaxSummary.ShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortNameNull() {
+                this[this.tableInvoiceTaxSummary.ShortNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8305,13 +8465,43 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsInvoiceIdNull() {
-                return this.IsNull(this.tableInvoiceTaxSummary.InvoiceIdColumn);
+            public bool IsRateNull() {
+                return this.IsNull(this.tableInvoiceTaxSummary.RateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetInvoiceIdNull() {
-                this[this.tableInvoiceTaxSummary.InvoiceIdColumn] = global::System.Convert.DBNull;
+            public void SetRateNull() {
+                this[this.tableInvoiceTaxSummary.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableInvoiceTaxSummary.DescriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableInvoiceTaxSummary.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencedLegalTextNull() {
+                return this.IsNull(this.tableInvoiceTaxSummary.ReferencedLegalTextColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencedLegalTextNull() {
+                this[this.tableInvoiceTaxSummary.ReferencedLegalTextColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxFromCountryNull() {
+                return this.IsNull(this.tableInvoiceTaxSummary.TaxFromCountryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxFromCountryNull() {
+                this[this.tableInvoiceTaxSummary.TaxFromCountryColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9719,7 +9909,7 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemEcoTaxRow AddInvoiceItemEcoTaxRow(InvoiceItemRow parentInvoiceItemByfInvoiceItemInvoiceItemEcoTax, string FirstCode, string LastCode, decimal AdditionalValue, int EcoTaxCategoryId, string EcoTaxCode, decimal Mass, decimal TaxValue, decimal UnitMass, decimal UnitTaxValue, string LegalNotation, string ComponentName) {
+            public InvoiceItemEcoTaxRow AddInvoiceItemEcoTaxRow(InvoiceItemRow parentInvoiceItemByfInvoiceItemInvoiceItemEcoTax, string FirstCode, string LastCode, bool AdditionalValue, int EcoTaxCategoryId, string EcoTaxCode, decimal Mass, decimal TaxValue, decimal UnitMass, decimal UnitTaxValue, string LegalNotation, string ComponentName) {
                 InvoiceItemEcoTaxRow rowInvoiceItemEcoTaxRow = ((InvoiceItemEcoTaxRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -9778,7 +9968,7 @@ namespace RalbeRio.Invoice.Reports {
                 base.Columns.Add(this.columnFirstCode);
                 this.columnLastCode = new global::System.Data.DataColumn("LastCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastCode);
-                this.columnAdditionalValue = new global::System.Data.DataColumn("AdditionalValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnAdditionalValue = new global::System.Data.DataColumn("AdditionalValue", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAdditionalValue);
                 this.columnEcoTaxCategoryId = new global::System.Data.DataColumn("EcoTaxCategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEcoTaxCategoryId);
@@ -9910,10 +10100,10 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal AdditionalValue {
+            public bool AdditionalValue {
                 get {
                     try {
-                        return ((decimal)(this[this.tableInvoiceItemEcoTax.AdditionalValueColumn]));
+                        return ((bool)(this[this.tableInvoiceItemEcoTax.AdditionalValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'AdditionalValue\' in table \'InvoiceItemEcoTax\' is DBNull.", e);
@@ -11966,7 +12156,7 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CheckRow AddCheckRow(int InvoiceId, int PayerId) {
+            public CheckRow AddCheckRow(int InvoiceId, string PayerId) {
                 CheckRow rowCheckRow = ((CheckRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         InvoiceId,
@@ -11998,7 +12188,7 @@ namespace RalbeRio.Invoice.Reports {
             private void InitClass() {
                 this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceId);
-                this.columnPayerId = new global::System.Data.DataColumn("PayerId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnPayerId = new global::System.Data.DataColumn("PayerId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPayerId);
             }
             
@@ -12084,10 +12274,10 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PayerId {
+            public string PayerId {
                 get {
                     try {
-                        return ((int)(this[this.tableCheck.PayerIdColumn]));
+                        return ((string)(this[this.tableCheck.PayerIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PayerId\' in table \'Check\' is DBNull.", e);
@@ -12696,7 +12886,7 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OverheadCutRow AddOverheadCutRow(global::System.DateTime CummulationStartDate, decimal CurrentCutAmount, decimal SumCutAmount, bool ShowOverheadCut, bool ShowBackColour, int InvoiceId, string Saldo, string CustomerIdentifier) {
+            public OverheadCutRow AddOverheadCutRow(global::System.DateTime CummulationStartDate, decimal CurrentCutAmount, decimal SumCutAmount, bool ShowOverheadCut, bool ShowBackColour, int InvoiceId, decimal Saldo, string CustomerIdentifier) {
                 OverheadCutRow rowOverheadCutRow = ((OverheadCutRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CummulationStartDate,
@@ -12750,7 +12940,7 @@ namespace RalbeRio.Invoice.Reports {
                 base.Columns.Add(this.columnShowBackColour);
                 this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceId);
-                this.columnSaldo = new global::System.Data.DataColumn("Saldo", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSaldo = new global::System.Data.DataColumn("Saldo", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSaldo);
                 this.columnCustomerIdentifier = new global::System.Data.DataColumn("CustomerIdentifier", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCustomerIdentifier);
@@ -12913,10 +13103,10 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Saldo {
+            public decimal Saldo {
                 get {
                     try {
-                        return ((string)(this[this.tableOverheadCut.SaldoColumn]));
+                        return ((decimal)(this[this.tableOverheadCut.SaldoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Saldo\' in table \'OverheadCut\' is DBNull.", e);
@@ -14826,9 +15016,15 @@ namespace RalbeRio.Invoice.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceAddressClientNoDataTable : global::System.Data.TypedTableBase<InvoiceAddressClientNoRow> {
             
+            private global::System.Data.DataColumn columnInvoiceId;
+            
+            private global::System.Data.DataColumn columnAddressType;
+            
             private global::System.Data.DataColumn columnClientNoId;
             
             private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceAddressClientNoDataTable() {
@@ -14855,6 +15051,20 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceIdColumn {
+                get {
+                    return this.columnInvoiceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeColumn {
+                get {
+                    return this.columnAddressType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ClientNoIdColumn {
                 get {
                     return this.columnClientNoId;
@@ -14865,6 +15075,13 @@ namespace RalbeRio.Invoice.Reports {
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -14897,11 +15114,14 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceAddressClientNoRow AddInvoiceAddressClientNoRow(int ClientNoId, string Value) {
+            public InvoiceAddressClientNoRow AddInvoiceAddressClientNoRow(int InvoiceId, int AddressType, int ClientNoId, string Value, string Name) {
                 InvoiceAddressClientNoRow rowInvoiceAddressClientNoRow = ((InvoiceAddressClientNoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        InvoiceId,
+                        AddressType,
                         ClientNoId,
-                        Value};
+                        Value,
+                        Name};
                 rowInvoiceAddressClientNoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceAddressClientNoRow);
                 return rowInvoiceAddressClientNoRow;
@@ -14921,16 +15141,25 @@ namespace RalbeRio.Invoice.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnInvoiceId = base.Columns["InvoiceId"];
+                this.columnAddressType = base.Columns["AddressType"];
                 this.columnClientNoId = base.Columns["ClientNoId"];
                 this.columnValue = base.Columns["Value"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceId);
+                this.columnAddressType = new global::System.Data.DataColumn("AddressType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressType);
                 this.columnClientNoId = new global::System.Data.DataColumn("ClientNoId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientNoId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15000,6 +15229,36 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceAddressClientNo.InvoiceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceId\' in table \'InvoiceAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceAddressClientNo.InvoiceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AddressType {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceAddressClientNo.AddressTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressType\' in table \'InvoiceAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceAddressClientNo.AddressTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ClientNoId {
                 get {
                     try {
@@ -15030,6 +15289,41 @@ namespace RalbeRio.Invoice.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceAddressClientNo.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceAddressClientNo.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceIdNull() {
+                return this.IsNull(this.tableInvoiceAddressClientNo.InvoiceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceIdNull() {
+                this[this.tableInvoiceAddressClientNo.InvoiceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeNull() {
+                return this.IsNull(this.tableInvoiceAddressClientNo.AddressTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeNull() {
+                this[this.tableInvoiceAddressClientNo.AddressTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsClientNoIdNull() {
                 return this.IsNull(this.tableInvoiceAddressClientNo.ClientNoIdColumn);
             }
@@ -15047,6 +15341,16 @@ namespace RalbeRio.Invoice.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableInvoiceAddressClientNo.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableInvoiceAddressClientNo.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableInvoiceAddressClientNo.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -16857,9 +17161,8 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [Invoice_PreFill] @Invoice, @InvoiceId, @InvoiceFileId, @BankAccountId, @CurrencyId, @LanguageId, @PaymentId";
+            this._commandCollection[1].CommandText = "EXEC [Invoice_PreFill] @InvoiceId, @InvoiceFileId, @BankAccountId, @CurrencyId, @LanguageId, @PaymentId";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Invoice", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16891,44 +17194,28 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int PreFill(string Invoice, int InvoiceId, int InvoiceFileId, int BankAccountId, string CurrencyId, string LanguageId, int PaymentId) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            if ((Invoice == null)) {
-                command.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                command.Parameters[0].Value = ((string)(Invoice));
-            }
-            command.Parameters[1].Value = ((int)(InvoiceId));
-            command.Parameters[2].Value = ((int)(InvoiceFileId));
-            command.Parameters[3].Value = ((int)(BankAccountId));
+        public virtual int PreFill(InvoiceReportDataSet.InvoiceDataTable dataTable, int InvoiceId, int InvoiceFileId, int BankAccountId, string CurrencyId, string LanguageId, int PaymentId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(InvoiceFileId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(BankAccountId));
             if ((CurrencyId == null)) {
-                command.Parameters[4].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                command.Parameters[4].Value = ((string)(CurrencyId));
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(CurrencyId));
             }
             if ((LanguageId == null)) {
-                command.Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
-                command.Parameters[5].Value = ((string)(LanguageId));
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(LanguageId));
             }
-            command.Parameters[6].Value = ((int)(PaymentId));
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(PaymentId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
             }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
+            int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
         
@@ -17439,10 +17726,9 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [InvoiceBankAccount_PreFill] @InvoiceBankAccount, @InvoiceRow, @BankAccountId, @InvoiceFileId";
+            this._commandCollection[1].CommandText = "EXEC [InvoiceBankAccount_PreFill] @InvoiceId, @BankAccountId, @InvoiceFileId";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceBankAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceRow", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17470,31 +17756,15 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int PreFill(string InvoiceBankAccount, int InvoiceRow, int BankAccountId, int InvoiceFileId) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            if ((InvoiceBankAccount == null)) {
-                command.Parameters[0].Value = global::System.DBNull.Value;
+        public virtual int PreFill(InvoiceReportDataSet.InvoiceBankAccountDataTable dataTable, int InvoiceId, int BankAccountId, int InvoiceFileId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(BankAccountId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(InvoiceFileId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
             }
-            else {
-                command.Parameters[0].Value = ((string)(InvoiceBankAccount));
-            }
-            command.Parameters[1].Value = ((int)(InvoiceRow));
-            command.Parameters[2].Value = ((int)(BankAccountId));
-            command.Parameters[3].Value = ((int)(InvoiceFileId));
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
+            int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
         
@@ -17638,10 +17908,10 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceWithholdingItem_FillByWithholdingId] @InvoiceRow, @Select";
+            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceWithholdingItem_FillByWithholdingId] @InvoiceId, @WithholdingId";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceRow", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Select", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17668,15 +17938,10 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillByWithholdingId(InvoiceReportDataSet.InvoiceWithholdingItemDataTable dataTable, int InvoiceRow, string Select) {
+        public virtual int FillByWithholdingId(InvoiceReportDataSet.InvoiceWithholdingItemDataTable dataTable, int InvoiceId, int WithholdingId) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceRow));
-            if ((Select == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(Select));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(WithholdingId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -17686,15 +17951,10 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual InvoiceReportDataSet.InvoiceWithholdingItemDataTable GetDataByWithholdingId(int InvoiceRow, string Select) {
+        public virtual InvoiceReportDataSet.InvoiceWithholdingItemDataTable GetDataByWithholdingId(int InvoiceId, int WithholdingId) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceRow));
-            if ((Select == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(Select));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(WithholdingId));
             InvoiceReportDataSet.InvoiceWithholdingItemDataTable dataTable = new InvoiceReportDataSet.InvoiceWithholdingItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -18024,8 +18284,11 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceAddressClientNo";
+            tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
+            tableMapping.ColumnMappings.Add("AddressType", "AddressType");
             tableMapping.ColumnMappings.Add("ClientNoId", "ClientNoId");
             tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18179,11 +18442,16 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceTaxSummary";
+            tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
+            tableMapping.ColumnMappings.Add("TaxId", "TaxId");
+            tableMapping.ColumnMappings.Add("ShortName", "ShortName");
             tableMapping.ColumnMappings.Add("AmountSubTotal", "AmountSubTotal");
             tableMapping.ColumnMappings.Add("TaxSubTotal", "TaxSubTotal");
             tableMapping.ColumnMappings.Add("InvoiceSubTotal", "InvoiceSubTotal");
-            tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
-            tableMapping.ColumnMappings.Add("TaxId", "TaxId");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("Description", "Description");
+            tableMapping.ColumnMappings.Add("ReferencedLegalText", "ReferencedLegalText");
+            tableMapping.ColumnMappings.Add("TaxFromCountry", "TaxFromCountry");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18197,7 +18465,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AmountSubTotal], [TaxSubTotal], [InvoiceSubTotal], [InvoiceId], [TaxId] FROM InvoiceTaxSummary WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT [InvoiceId], [TaxId], [ShortName], [AmountSubTotal], [TaxSubTotal], [InvoiceSubTotal], [Rate], [Description], [ReferencedLegalText], [TaxFromCountry] FROM InvoiceTaxSummary WHERE ([InvoiceId] = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20578,14 +20846,16 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [InvoiceId], [PartnerId], [DepartmentId], [Name], [Address], [AddressLine] FROM InvoiceDeliveryAddress";
+            this._commandCollection[0].CommandText = "SELECT [InvoiceId], [PartnerId], [DepartmentId], [Name], [Address], [AddressLine] FROM InvoiceDeliveryAddress WHERE ([InvoiceId] = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InvoiceReportDataSet.InvoiceDeliveryAddressDataTable dataTable) {
+        public virtual int Fill(InvoiceReportDataSet.InvoiceDeliveryAddressDataTable dataTable, int InvoiceId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -20595,8 +20865,9 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual InvoiceReportDataSet.InvoiceDeliveryAddressDataTable GetData() {
+        public virtual InvoiceReportDataSet.InvoiceDeliveryAddressDataTable GetData(int InvoiceId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceId));
             InvoiceReportDataSet.InvoiceDeliveryAddressDataTable dataTable = new InvoiceReportDataSet.InvoiceDeliveryAddressDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -2299,7 +2299,7 @@ namespace RalbeRio.Invoice.reports
             this.DataSource = this.invoiceDataSet;
             this.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
             this.PageWidth = 720;
-            this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
+            this.PaperKind = DevExpress.Drawing.Printing.DXPaperKind.Custom;
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] {
             this.Copyright,
             this.License,

@@ -756,7 +756,7 @@ namespace RalbeRio.Invoice.reports
                              where
                                  i.RowState != DataRowState.Detached &&
                                  i.RowState != DataRowState.Deleted &&
-                                 i.AddressType == (int)Invoice.AddressType.Default &&
+                                 i.AddressType == (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress &&
                                  i.InvoiceId == InvoiceRow.Id
                              select i).FirstOrDefault();
 
@@ -785,7 +785,7 @@ namespace RalbeRio.Invoice.reports
         // With duplicate matches the first row wins. The three lookups run in the order domestic,
         // EU, group, which is also the printed order.
         var addressClientNo = (from InvoiceDataSet.InvoiceAddressClientNoRow i in invoiceDataSet.InvoiceAddressClientNo
-                               where i.ClientNoId == vatregNo && i.AddressType == (int)Invoice.AddressType.Default
+                               where i.ClientNoId == vatregNo && i.AddressType == (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress
                                select i).FirstOrDefault();
 
         if (addressClientNo != null)
@@ -796,7 +796,7 @@ namespace RalbeRio.Invoice.reports
         // - Közösségi áfaszám
         vatregNo = !invoiceDataSet.SystemDefault[0].IsEUVATNrClientNoIdNull() ? invoiceDataSet.SystemDefault[0].EUVATNrClientNoId : 0;
         addressClientNo = (from InvoiceDataSet.InvoiceAddressClientNoRow i in invoiceDataSet.InvoiceAddressClientNo
-                           where i.ClientNoId == vatregNo && i.AddressType == (int)Invoice.AddressType.Default
+                           where i.ClientNoId == vatregNo && i.AddressType == (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress
                            select i).FirstOrDefault();
 
         if (addressClientNo != null)
@@ -810,7 +810,7 @@ namespace RalbeRio.Invoice.reports
         // - Csoport áfaszáma
         vatregNo = !invoiceDataSet.SystemDefault[0].IsGroupVATNrClientNoIdNull() ? invoiceDataSet.SystemDefault[0].GroupVATNrClientNoId : 0;
         addressClientNo = (from InvoiceDataSet.InvoiceAddressClientNoRow i in invoiceDataSet.InvoiceAddressClientNo
-                           where i.ClientNoId == vatregNo && i.AddressType == (int)Invoice.AddressType.Default
+                           where i.ClientNoId == vatregNo && i.AddressType == (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress
                            select i).FirstOrDefault();
 
         if (addressClientNo != null)
@@ -2412,7 +2412,7 @@ namespace RalbeRio.Invoice.reports
       this.DataSource = this.invoiceDataSet;
       this.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
       this.PageWidth = 720;
-      this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
+      this.PaperKind = DevExpress.Drawing.Printing.DXPaperKind.Custom;
       this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] {
             this.Copyright,
             this.License,

@@ -12,6 +12,11 @@ using System.IO;
 using RalbeRio.Firm;
 using WelnoLix.Properties;
 
+using FinanceBankDialogHandler = WelnoLix.UI.Bank.FinanceBankDialogHandler;
+using FinanceCashDialogHandler = WelnoLix.UI.Cash.FinanceCashDialogHandler;
+using FinanceLiabilityDialogHandler = WelnoLix.UI.Liability.FinanceLiabilityDialogHandler;
+using FinancePayableDialogHandler = WelnoLix.UI.Payable.FinancePayableDialogHandler;
+using FinanceReceivableDialogHandler = WelnoLix.UI.Receivable.FinanceReceivableDialogHandler;
 namespace WelnoLix.Reports
 {
     public partial class FinanceVatReturn : InputBase

@@ -88,10 +88,24 @@ namespace Jalsanex.GALREFEN.V11
     [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/1.0/data")]
     public class LineType
     {
+        [XmlElement(DataType = "nonNegativeInteger")]
+        public string lineNumber { get; set; }
+
+        public LineModificationReferenceType lineModificationReference { get; set; }
+
+        public bool advanceIndicator { get; set; }
+
         public bool lineExpressionIndicator { get; set; }
 
         [XmlIgnore]
         public bool lineExpressionIndicatorSpecified { get; set; }
+
+        public string lineDescription { get; set; }
+
+        public decimal quantity { get; set; }
+
+        [XmlIgnore]
+        public bool quantitySpecified { get; set; }
 
         public UnitOfMeasureType unitOfMeasure { get; set; }
 
@@ -99,6 +113,19 @@ namespace Jalsanex.GALREFEN.V11
         public bool unitOfMeasureSpecified { get; set; }
 
         public string unitOfMeasureOwn { get; set; }
+
+        public decimal unitPrice { get; set; }
+
+        [XmlIgnore]
+        public bool unitPriceSpecified { get; set; }
+
+        [XmlElement("lineAmountsNormal", typeof(LineAmountsNormalType))]
+        [XmlElement("lineAmountsSimplified", typeof(LineAmountsSimplifiedType))]
+        public object Item { get; set; }
+
+        public bool intermediatedService { get; set; }
+
+        public bool obligatedForProductFee { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]

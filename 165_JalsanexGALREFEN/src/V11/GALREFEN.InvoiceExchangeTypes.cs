@@ -29,6 +29,10 @@ namespace Jalsanex.GALREFEN.V11
 
         public TaxNumberType groupMemberTaxNumber { get; set; }
 
+        public string supplierName { get; set; }
+
+        public AddressType supplierAddress { get; set; }
+
         public string supplierBankAccountNumber { get; set; }
     }
 
@@ -39,6 +43,8 @@ namespace Jalsanex.GALREFEN.V11
     public class InvoiceDataType
     {
         public string invoiceNumber { get; set; }
+
+        public Jalsanex.GALREFEN.InvoiceCategoryType invoiceCategory { get; set; }
 
         [XmlElement(DataType = "date")]
         public DateTime invoiceIssueDate { get; set; }
@@ -52,6 +58,13 @@ namespace Jalsanex.GALREFEN.V11
         public string currencyCode { get; set; }
 
         public decimal exchangeRate { get; set; }
+
+        public bool selfBillingIndicator { get; set; }
+
+        public PaymentMethodType paymentMethod { get; set; }
+
+        [XmlIgnore]
+        public bool paymentMethodSpecified { get; set; }
 
         [XmlElement(DataType = "date")]
         public DateTime paymentDate { get; set; }
@@ -69,6 +82,8 @@ namespace Jalsanex.GALREFEN.V11
     {
         public SupplierInfoType supplierInfo { get; set; }
 
+        public CustomerInfoType customerInfo { get; set; }
+
         public InvoiceDataType invoiceData { get; set; }
     }
 
@@ -78,6 +93,13 @@ namespace Jalsanex.GALREFEN.V11
     [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/1.0/data")]
     public class InvoiceExchangeType
     {
+        public Jalsanex.GALREFEN.InvoiceReferenceType invoiceReference { get; set; }
+
         public InvoiceHeadType invoiceHead { get; set; }
+
+        [XmlArrayItem("line", IsNullable = false)]
+        public LineType[] invoiceLines { get; set; }
+
+        public SummaryType invoiceSummary { get; set; }
     }
 }

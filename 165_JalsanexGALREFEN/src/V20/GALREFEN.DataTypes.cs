@@ -171,6 +171,8 @@ namespace Jalsanex.GALREFEN.V20
     public class LineNetAmountDataType
     {
         public decimal lineNetAmount { get; set; }
+
+        public decimal lineNetAmountHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -180,6 +182,8 @@ namespace Jalsanex.GALREFEN.V20
     public class LineVatDataType
     {
         public decimal lineVatAmount { get; set; }
+
+        public decimal lineVatAmountHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -189,6 +193,8 @@ namespace Jalsanex.GALREFEN.V20
     public class LineGrossAmountDataType
     {
         public decimal lineGrossAmountNormal { get; set; }
+
+        public decimal lineGrossAmountNormalHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -218,6 +224,8 @@ namespace Jalsanex.GALREFEN.V20
         public bool lineVatContentSpecified { get; set; }
 
         public decimal lineGrossAmountSimplified { get; set; }
+
+        public decimal lineGrossAmountSimplifiedHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -229,10 +237,17 @@ namespace Jalsanex.GALREFEN.V20
         [XmlElement(DataType = "nonNegativeInteger")]
         public string lineNumber { get; set; }
 
+        public LineModificationReferenceType lineModificationReference { get; set; }
+
         [XmlArrayItem("productCode", IsNullable = false)]
         public ProductCodeType[] productCodes { get; set; }
 
         public bool lineExpressionIndicator { get; set; }
+
+        public LineNatureIndicatorType lineNatureIndicator { get; set; }
+
+        [XmlIgnore]
+        public bool lineNatureIndicatorSpecified { get; set; }
 
         public string lineDescription { get; set; }
 
@@ -258,6 +273,17 @@ namespace Jalsanex.GALREFEN.V20
         [XmlElement("lineAmountsNormal", typeof(LineAmountsNormalType))]
         [XmlElement("lineAmountsSimplified", typeof(LineAmountsSimplifiedType))]
         public object Item { get; set; }
+
+        public bool intermediatedService { get; set; }
+
+        public AggregateInvoiceLineDataType aggregateInvoiceLineData { get; set; }
+
+        public bool obligatedForProductFee { get; set; }
+
+        public ProductFeeClauseType productFeeClause { get; set; }
+
+        [XmlElement("lineProductFeeContent")]
+        public ProductFeeDataType[] lineProductFeeContent { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -269,6 +295,10 @@ namespace Jalsanex.GALREFEN.V20
         public TaxNumberType supplierTaxNumber { get; set; }
 
         public TaxNumberType groupMemberTaxNumber { get; set; }
+
+        public string supplierName { get; set; }
+
+        public AddressType supplierAddress { get; set; }
 
         public string supplierBankAccountNumber { get; set; }
     }
@@ -343,10 +373,15 @@ namespace Jalsanex.GALREFEN.V20
     [XmlType(Namespace = "http://schemas.nav.gov.hu/OSA/2.0/data")]
     public class InvoiceType
     {
+        public InvoiceReferenceType invoiceReference { get; set; }
+
         public InvoiceHeadType invoiceHead { get; set; }
 
         [XmlArrayItem("line", IsNullable = false)]
         public LineType[] invoiceLines { get; set; }
+
+        [XmlElement("productFeeSummary")]
+        public ProductFeeSummaryType[] productFeeSummary { get; set; }
 
         public SummaryType invoiceSummary { get; set; }
     }
@@ -391,6 +426,8 @@ namespace Jalsanex.GALREFEN.V20
         public string thirdStateTaxId { get; set; }
 
         public string customerName { get; set; }
+
+        public AddressType customerAddress { get; set; }
 
         public string customerBankAccountNumber { get; set; }
     }

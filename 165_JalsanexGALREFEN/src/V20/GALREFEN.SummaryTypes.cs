@@ -15,6 +15,8 @@ namespace Jalsanex.GALREFEN.V20
     public class VatRateNetDataType
     {
         public decimal vatRateNetAmount { get; set; }
+
+        public decimal vatRateNetAmountHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -24,6 +26,8 @@ namespace Jalsanex.GALREFEN.V20
     public class VatRateVatDataType
     {
         public decimal vatRateVatAmount { get; set; }
+
+        public decimal vatRateVatAmountHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -33,6 +37,8 @@ namespace Jalsanex.GALREFEN.V20
     public class VatRateGrossDataType
     {
         public decimal vatRateGrossAmount { get; set; }
+
+        public decimal vatRateGrossAmountHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -58,6 +64,14 @@ namespace Jalsanex.GALREFEN.V20
     {
         [XmlElement("summaryByVatRate")]
         public SummaryByVatRateType[] summaryByVatRate { get; set; }
+
+        public decimal invoiceNetAmount { get; set; }
+
+        public decimal invoiceNetAmountHUF { get; set; }
+
+        public decimal invoiceVatAmount { get; set; }
+
+        public decimal invoiceVatAmountHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -69,6 +83,8 @@ namespace Jalsanex.GALREFEN.V20
         public VatRateType vatRate { get; set; }
 
         public decimal vatContentGrossAmount { get; set; }
+
+        public decimal vatContentGrossAmountHUF { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]
@@ -80,5 +96,7 @@ namespace Jalsanex.GALREFEN.V20
         [XmlElement("summaryNormal", typeof(SummaryNormalType))]
         [XmlElement("summarySimplified", typeof(SummarySimplifiedType))]
         public object[] Items { get; set; }
+
+        public SummaryGrossDataType summaryGrossData { get; set; }
     }
 }

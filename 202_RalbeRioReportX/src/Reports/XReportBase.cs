@@ -33,6 +33,20 @@ namespace RalbeRio.ReportX.Reports
         protected XRLabel licenseLabel;
         protected XRLabel copyrightLabel;
         protected XRPageInfo countPageInfo;
+        protected XRLine pageFooterLine;
+
+        // The footer's parameters, which the reports' designers list in their Parameters: the footer values
+        // (filled with the footer labels) and the localizable footer captions ("_ldl"/"_lfl").
+        protected Parameter Copyright;
+        protected Parameter License;
+        protected Parameter TimeStamp;
+        protected Parameter ReportTitle_ldl;
+        protected Parameter CountPageInfoFormat_ldl;
+        protected Parameter TimeStampLabel_ldl;
+        protected Parameter UserNameLabel_ldl;
+        protected Parameter TimeStampLabel_lfl;
+        protected Parameter UserNameLabel_lfl;
+        protected Parameter ReportTitle_lfl;
 
         private readonly ReportXDataSet mDataSet = new ReportXDataSet();
         // The texts the designer gave the localizable parameters, before any translation.
@@ -50,7 +64,18 @@ namespace RalbeRio.ReportX.Reports
             licenseLabel = new XRLabel { Name = "licenseLabel" };
             copyrightLabel = new XRLabel { Name = "copyrightLabel" };
             countPageInfo = new XRPageInfo { Name = "countPageInfo" };
-            PageFooter.Controls.AddRange(new XRControl[] { reportTitleLabel, timeStampLabel, licenseLabel, copyrightLabel, countPageInfo });
+            pageFooterLine = new XRLine { Name = "pageFooterLine" };
+            PageFooter.Controls.AddRange(new XRControl[] { reportTitleLabel, timeStampLabel, licenseLabel, copyrightLabel, countPageInfo, pageFooterLine });
+            Copyright = new Parameter { Name = "Copyright", Visible = false };
+            License = new Parameter { Name = "License", Visible = false };
+            TimeStamp = new Parameter { Name = "TimeStamp", Visible = false };
+            ReportTitle_ldl = new Parameter { Name = "ReportTitle_ldl", Visible = false };
+            CountPageInfoFormat_ldl = new Parameter { Name = "CountPageInfoFormat_ldl", Visible = false };
+            TimeStampLabel_ldl = new Parameter { Name = "TimeStampLabel_ldl", Visible = false };
+            UserNameLabel_ldl = new Parameter { Name = "UserNameLabel_ldl", Visible = false };
+            TimeStampLabel_lfl = new Parameter { Name = "TimeStampLabel_lfl", Visible = false };
+            UserNameLabel_lfl = new Parameter { Name = "UserNameLabel_lfl", Visible = false };
+            ReportTitle_lfl = new Parameter { Name = "ReportTitle_lfl", Visible = false };
             Bands.AddRange(new Band[] { Detail, TopMargin, BottomMargin, PageFooter });
 
             Copies = 1;
@@ -360,6 +385,9 @@ namespace RalbeRio.ReportX.Reports
 
             licenseLabel.Text = licensedTo ?? string.Empty;
             copyrightLabel.Text = new Jalsanex.Util.AboutInfo().Copyright;
+            Copyright.Value = copyrightLabel.Text;
+            License.Value = licenseLabel.Text;
+            TimeStamp.Value = timeStampLabel.Text;
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

@@ -24,5 +24,11 @@ namespace DevExpress.Drawing
 		public DXFontAdditionalProperty[] AdditionalProperties { get; }
 		public bool Bold { get { return (Style & DXFontStyle.Bold) != 0; } }
 		public bool Italic { get { return (Style & DXFontStyle.Italic) != 0; } }
+
+		/// <summary>A GDI font given where a report control takes a DXFont (older report designers write System.Drawing.Font).</summary>
+		public static implicit operator DXFont(System.Drawing.Font font)
+		{
+			return font == null ? null : new DXFont(font.Name, font.Size, (DXFontStyle)(int)font.Style, (DXGraphicsUnit)(int)font.Unit);
+		}
 	}
 }

@@ -5,5 +5,8 @@ namespace DevExpress.Pdf
 	public class PdfDocument
 	{
 		public string Title { get; set; }
+
+		/// <summary>The pages of the document; filled by PdfDocumentProcessor.LoadDocument(path).</summary>
+		public System.Collections.Generic.List<PdfPage> Pages { get; } = new System.Collections.Generic.List<PdfPage>();
 	}
 }

@@ -29,6 +29,37 @@ namespace DevExpress.Pdf
 			}
 		}
 
+		/// <summary>
+		/// Loads the file as LoadDocument(Stream) does and lists its pages: one for each page
+		/// object (/Type /Page) the file holds.
+		/// </summary>
+		public void LoadDocument(string path)
+		{
+			byte[] content = File.ReadAllBytes(path);
+			using (MemoryStream stream = new MemoryStream(content))
+			{
+				LoadDocument(stream);
+			}
+			int count = System.Text.RegularExpressions.Regex.Matches(Encoding.ASCII.GetString(content), @"/Type\s*/Page(?![A-Za-z])").Count;
+			for (int number = 1; number <= count; number++)
+			{
+				Document.Pages.Add(new PdfPage(number));
+			}
+		}
+
+		/// <summary>
+		/// A page as an image: no PDF renderer stands in here, so this refuses (callers fall back
+		/// to the document itself).
+		/// </summary>
+		public System.Drawing.Bitmap CreateBitmap(int pageNumber, int largestEdgeLength)
+		{
+			if (Document == null)
+				throw new InvalidOperationException("No document is loaded.");
+			if (pageNumber < 1 || pageNumber > Document.Pages.Count)
+				throw new ArgumentOutOfRangeException(nameof(pageNumber));
+			throw new NotSupportedException("The DevExpress stand-in renders no PDF pages.");
+		}
+
 		public void Print(PdfPrinterSettings printerSettings)
 		{
 			if (Document == null)

@@ -35,6 +35,12 @@ namespace DevExpress.Utils
 			Images.Insert(index, image, name);
 		}
 
+		/// <summary>Puts an image of the image gallery (see DevExpress.Images.ImageResourceCache) under a name at an index.</summary>
+		public void InsertGalleryImage(string name, string galleryPath, Image image, int index)
+		{
+			Images.Insert(index, image, name);
+		}
+
 		public void Clear()
 		{
 			Images.Clear();

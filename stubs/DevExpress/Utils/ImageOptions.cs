@@ -35,6 +35,10 @@ namespace DevExpress.Utils
 		public object Images { get; set; }
 		public DefaultBoolean AllowGlyphSkinning { get; set; }
 		public ContentAlignment Alignment { get; set; }
+		/// <summary>Where a layout item's or group's image stands beside its caption.</summary>
+		public DevExpress.XtraLayout.Utils.ImageAlignToText ImageToTextAlignment { get; set; }
+		/// <summary>Where a layout group's background image stands.</summary>
+		public DevExpress.XtraLayout.Utils.ImageAlignment ImageAlignment { get; set; }
 		public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
 		public string ToolTip { get; set; }
 		public string ToolTipTitle { get; set; }

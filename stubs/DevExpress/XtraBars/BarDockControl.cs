@@ -6,9 +6,13 @@ namespace DevExpress.XtraBars
 {
 	/// <summary>The strip at a side of the form that holds the bars docked there; it sizes itself to them.</summary>
 	[ToolboxItem(false)]
-	public class BarDockControl : DevExpress.XtraBars.Controls.CustomControl
+	public class BarDockControl : DevExpress.XtraBars.Controls.CustomControl, ISupportInitialize
 	{
 		private BarManager manager;
+
+		// The designer brackets a form's setup with these; nothing is deferred here.
+		public void BeginInit() { }
+		public void EndInit() { }
 
 		public BarDockControl()
 		{

@@ -8,6 +8,7 @@ namespace DevExpress.XtraBars
 		public Image LargeImage { get; set; }
 		public int LargeImageIndex { get; set; } = -1;
 		public string LargeImageKey { get; set; }
+		public DevExpress.Utils.DxImageUri LargeImageUri { get; } = new DevExpress.Utils.DxImageUri();
 		public DevExpress.Utils.Svg.SvgImage LargeSvgImage { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace DevExpress.XtraBars
 
 		public bool AutoSize { get; set; } = true;
 		public int Width { get; set; }
+		public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
 		public System.Drawing.StringAlignment TextAlignment { get; set; }
 
 		/// <summary>Whether the caption is HTML text (its links raise HyperlinkClick on the status bar).</summary>

@@ -28,6 +28,13 @@ namespace DevExpress.XtraEditors
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public UserLookAndFeel LookAndFeel { get; private set; }
+		private object styleController;
+		/// <summary>The style controller; an editor (BaseEdit) keeps it in its own StyleController.</summary>
+		public object StyleController
+		{
+			get { return this is BaseEdit edit ? edit.StyleController : styleController; }
+			set { if (this is BaseEdit edit) edit.StyleController = value; else styleController = value; }
+		}
 
 		[Browsable(false)]
 		public bool IsDesignMode { get { return DesignMode; } }

@@ -24,6 +24,8 @@ namespace DevExpress.XtraEditors
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public AppearanceObject Appearance { get; private set; }
+		/// <summary>The rich tool tip of the panel (null: none).</summary>
+		public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
 
 		public new BorderStyles BorderStyle
 		{

@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public AppearanceObject Appearance { get; private set; }
+		/// <summary>The rich tool tip of the control (null: none).</summary>
+		public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
 
 		public bool FireScrollEventOnMouseWheel { get; set; }
 		public bool AlwaysScrollActiveControlIntoView { get; set; } = true;

@@ -6,5 +6,20 @@ namespace DevExpress.XtraLayout
 	{
 		/// <summary>Whether the group shows its items (false: only its caption).</summary>
 		public abstract bool Expanded { get; set; }
+
+		private readonly LayoutGroupItemTextOptions optionsItemText = new LayoutGroupItemTextOptions();
+		/// <summary>The caption settings that the group gives its items (a LayoutControlGroup's own OptionsItemText).</summary>
+		public LayoutGroupItemTextOptions OptionsItemText
+		{
+			get { return this is LayoutControlGroup group ? group.OptionsItemText : optionsItemText; }
+		}
+
+		private DevExpress.Utils.DefaultBoolean enableIndentsWithoutBorders;
+		/// <summary>Whether the group keeps its item indents when it draws no border (a LayoutControlGroup's own property).</summary>
+		public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders
+		{
+			get { return this is LayoutControlGroup group ? group.EnableIndentsWithoutBorders : enableIndentsWithoutBorders; }
+			set { if (this is LayoutControlGroup group) group.EnableIndentsWithoutBorders = value; else enableIndentsWithoutBorders = value; }
+		}
 	}
 }

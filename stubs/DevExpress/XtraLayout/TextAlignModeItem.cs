@@ -8,6 +8,8 @@ namespace DevExpress.XtraLayout
 		CustomSize = 2,
 		AlignLocal = 3,
 		/// <summary>The item's text width is aligned with the other items of its parent group.</summary>
-		AlignInParent = 4
+		AlignInParent = 4,
+		/// <summary>The item's text width is aligned with the control beside it.</summary>
+		AlignWithControl = 5
 	}
 }

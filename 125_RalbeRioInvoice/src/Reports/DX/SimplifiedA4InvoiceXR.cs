@@ -614,7 +614,7 @@ namespace RalbeRio.Invoice.Reports.DX {
             // Item numbers are hidden everywhere when numbering is off; otherwise only rows whose
             // ItemTypeId is TextOnPrint lose their number, and a non-int ItemTypeId keeps the
             // number visible.
-            e.Cancel = !mShowItemNumbering ? true : (itemDetailReport.GetCurrentColumnValue(invoiceDataSet.InvoiceItem.ItemTypeIdColumn.ColumnName) is int ? (int)itemDetailReport.GetCurrentColumnValue(invoiceDataSet.InvoiceItem.ItemTypeIdColumn.ColumnName) == (int)InvoiceItemType.TextOnPrint : false);
+            e.Cancel = !mShowItemNumbering ? true : (itemDetailReport.GetCurrentColumnValue(invoiceDataSet.InvoiceItem.ItemTypeIdColumn.ColumnName) is int ? (int)itemDetailReport.GetCurrentColumnValue(invoiceDataSet.InvoiceItem.ItemTypeIdColumn.ColumnName) == (int)InvoiceItemTypes.Value.TextOnPrint : false);
         }
 
         private void ldl_ItemNrCaption_BeforePrint(object sender, CancelEventArgs e) {

@@ -9,6 +9,14 @@ namespace DevExpress.XtraBars.Ribbon
 	{
 		public event GalleryItemCustomDrawEventHandler CustomDrawItemImage;
 
+		public bool AllowFilter { get; set; } = true;
+		public bool AllowHoverImages { get; set; }
+		public bool FixedHoverImageSize { get; set; } = true;
+		public Size ImageSize { get; set; }
+		public ImageLayoutMode ItemImageLayout { get; set; }
+		public bool ShowItemText { get; set; }
+		public GallerySizeMode SizeMode { get; set; }
+
 		/// <summary>The item's image as the CustomDrawItemImage handlers draw it; null when none draws it.</summary>
 		internal Image DrawItemImage(GalleryItem item, Size size)
 		{

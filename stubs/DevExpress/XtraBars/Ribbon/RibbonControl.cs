@@ -53,6 +53,12 @@ namespace DevExpress.XtraBars.Ribbon
 		public bool ShowPageHeadersMode { get; set; }
 		public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
 		public bool AllowMinimizeRibbon { get; set; }
+		/// <summary>The settings of the ribbon's gallery (item images and texts).</summary>
+		public InRibbonGallery Gallery { get; } = new InRibbonGallery();
+		/// <summary>The rich tool tip of the ribbon (null: none).</summary>
+		public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+		/// <summary>The image the ribbon's application button shows.</summary>
+		public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
 		/// <summary>The MDI tab controller the ribbon merges with; a plain designer property here.</summary>
 		public object MdiController { get; set; }
 

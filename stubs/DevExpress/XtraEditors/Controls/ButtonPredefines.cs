@@ -7,6 +7,8 @@ namespace DevExpress.XtraEditors.Controls
 		Close, Right, Left, Up, Down, Ellipsis, Combo, SpinUp, SpinDown, SpinRight, SpinLeft,
 		OK, Delete, Undo, Redo, Plus, Minus, DropDown, Search, Clear, Separator,
 		PlusFilled,
-		OpenDialog
+		OpenDialog,
+		/// <summary>A button that opens the link the editor holds.</summary>
+		OpenLink
 	}
 }

@@ -12,6 +12,11 @@ namespace DevExpress.XtraEditors.Controls
 			Description = description;
 		}
 
+		public RadioGroupItem(object value, string description, bool enabled) : this(value, description)
+		{
+			Enabled = enabled;
+		}
+
 		public object Value { get; set; }
 		public string Description { get; set; }
 		public bool Enabled { get; set; } = true;

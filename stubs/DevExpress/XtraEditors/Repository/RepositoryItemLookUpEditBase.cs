@@ -31,6 +31,8 @@ namespace DevExpress.XtraEditors.Repository
 		}
 
 		public virtual int PopupWidth { get { return popupWidth; } set { popupWidth = value; } }
+		/// <summary>Whether PopupWidth is the popup's own width or follows its content or the editor.</summary>
+		public DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
 		public DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
 		public bool ShowHeader { get; set; } = true;
 		public bool ShowFooter { get; set; } = true;

@@ -38,6 +38,8 @@ namespace DevExpress.XtraGrid.Columns
 		public int MinWidth { get; set; } = 20;
 		public int MaxWidth { get; set; }
 		public FormatInfo DisplayFormat { get; private set; }
+		/// <summary>How a group row shows this column's value (FormatString over the caption, value and summary).</summary>
+		public FormatInfo GroupFormat { get; } = new FormatInfo();
 		public OptionsColumn OptionsColumn { get; private set; }
 		public OptionsColumnFilter OptionsFilter { get; private set; }
 		public AppearanceObject AppearanceCell { get; private set; }

@@ -39,6 +39,8 @@ namespace DevExpress.XtraReports.UI
 			using (var document = new PrintDocument { PrinterSettings = PrinterSettings, DocumentName = PrintingSystem.Document.Name ?? string.Empty })
 			using (var font = new Font(FontFamily.GenericSansSerif, 10F))
 			{
+				if (Report is XtraReport xtraReport && !xtraReport.ShowPrintStatusDialog)
+					document.PrintController = new StandardPrintController();
 				document.BeginPrint += (s, e) => next = 0;
 				document.PrintPage += (s, e) =>
 				{

@@ -20,7 +20,7 @@ namespace DevExpress.XtraReports.UI
 			Controls = new XRControlCollection(this);
 		}
 
-		public event CancelEventHandler BeforePrint;
+		public event System.Drawing.Printing.PrintEventHandler BeforePrint;
 
 		public string Name { get; set; }
 		public virtual string Text { get { return text; } set { text = value ?? string.Empty; } }
@@ -85,7 +85,11 @@ namespace DevExpress.XtraReports.UI
 		/// <summary>Raises BeforePrint; a handler may cancel the printing of this control.</summary>
 		protected internal virtual void OnBeforePrint(CancelEventArgs e)
 		{
-			BeforePrint?.Invoke(this, e);
+			var handler = BeforePrint;
+			if (handler == null) return;
+			var args = e as System.Drawing.Printing.PrintEventArgs ?? new System.Drawing.Printing.PrintEventArgs { Cancel = e.Cancel };
+			handler(this, args);
+			e.Cancel = args.Cancel;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -45,7 +45,10 @@ namespace DevExpress.XtraReports.UI
 		public int PageHeight { get; set; }
 		public bool RollPaper { get; set; }
 		public ReportUnit ReportUnit { get; set; }
+		/// <summary>False: printing shows no status window (ReportPrintTool prints with a StandardPrintController).</summary>
+		public bool ShowPrintStatusDialog { get; set; } = true;
 		public PrintingSystemBase PrintingSystem { get { return printingSystem; } }
+		public DevExpress.XtraPrinting.Drawing.Watermark Watermark { get; } = new DevExpress.XtraPrinting.Drawing.Watermark();
 
 		public event EventHandler BeforePrintDocument;
 

@@ -1,5 +1,13 @@
+using TaxYearFinanceTaxDataSet = WelnoLix.TaxYearFinanceTaxDataSet;
 namespace RalbeRio.Finance.UI
 {
+    using TaxEUReturnForm = WelnoLix.Tax.TaxEUReturnForm;
+    using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
+    using LocalText = WelnoLix.UI.LocalText;
+    using FinanceTaxDeclarationPeriod = WelnoLix.Tax.FinanceTaxDeclarationPeriod;
+    using TaxYearFinanceTaxEUScheduleInputCX = WelnoLix.UI.TaxYearFinanceTaxEUScheduleInputCX;
+    using TaxYearFinanceTaxScheduleInputCX = WelnoLix.UI.TaxYearFinanceTaxScheduleInputCX;
+    using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -861,7 +869,7 @@ namespace RalbeRio.Finance.UI
                         AddFinanceTaxDeclarationScheduleRow(taxYearRow.Id, fromDate, toDate, name);
                         nextFromDate = nextFromDate.AddMonths(1);
                         break;
-                    case FinanceTaxDeclarationPeriod.Value.Quarterly:
+                    case FinanceTaxDeclarationPeriod.Value.QuarterYearly:
                         toDate = DateUtils.EndOfMonth(fromDate.AddMonths(2));
                         name = string.Format(
                             LocalText.FinanceTaxDeclarationQuarterlyScheduleName, 
@@ -958,7 +966,7 @@ namespace RalbeRio.Finance.UI
                         AddFinanceTaxEUDeclarationScheduleRow(taxYearRow.Id, fromDate, toDate, name);
                         nextFromDate = nextFromDate.AddMonths(1);
                         break;
-                    case FinanceTaxDeclarationPeriod.Value.Quarterly:
+                    case FinanceTaxDeclarationPeriod.Value.QuarterYearly:
                         toDate = DateUtils.EndOfMonth(fromDate.AddMonths(2));
                         name = string.Format(
                             LocalText.FinanceTaxEUDeclarationQuarterlyScheduleName,
@@ -1049,7 +1057,7 @@ namespace RalbeRio.Finance.UI
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.euReturnBrowser = new Jalsanex.Custom.XInputBrowser();
             this.financeTaxEUDeclarationScheduleBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearFinanceTaxDataSet = new WelnoLix.Tax.TaxYearFinanceTaxDataSet();
+            this.taxYearFinanceTaxDataSet = new WelnoLix.TaxYearFinanceTaxDataSet();
             this.persistentRepository = new DevExpress.XtraEditors.Repository.PersistentRepository(this.components);
             this.repositoryItemXCDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.repositoryItemXLockStateColumn = new Jalsanex.Custom.RepositoryItemXLockStateColumn();
@@ -1104,17 +1112,17 @@ namespace RalbeRio.Finance.UI
             this.barDockControl2 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl3 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
-            this.taxYearFinanceTaxTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearFinanceTaxTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeMixedFileTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceMixedFileTableAdapter();
-            this.financeTaxDeclarationScheduleTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter();
+            this.taxYearFinanceTaxTableAdapter = new WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.TaxYearFinanceTaxTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeMixedFileTableAdapter = new WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.FinanceMixedFileTableAdapter();
+            this.financeTaxDeclarationScheduleTableAdapter = new WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter();
             this.euReturnBrowserBarManager = new Jalsanex.Custom.XInputBrowserBarManager(this.components);
             this.euReturnToolBar = new DevExpress.XtraBars.Bar();
             this.barDockControl5 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl6 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl7 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl8 = new DevExpress.XtraBars.BarDockControl();
-            this.financeTaxEUDeclarationScheduleTableAdapter = new WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter();
+            this.financeTaxEUDeclarationScheduleTableAdapter = new WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -2064,12 +2072,12 @@ namespace RalbeRio.Finance.UI
         private TaxYearFinanceTaxDataSet taxYearFinanceTaxDataSet;
         private BindingSource taxYearFinanceTaxBindingSource;
         private BindingSource financeTaxDeclarationScheduleBindingSource;
-        private WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearFinanceTaxTableAdapter taxYearFinanceTaxTableAdapter;
+        private WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.TaxYearFinanceTaxTableAdapter taxYearFinanceTaxTableAdapter;
         private BindingSource taxYearBindingSource;
-        private WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource financeMixedFileBindingSource;
-        private WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
-        private WelnoLix.Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter financeTaxDeclarationScheduleTableAdapter;
+        private WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+        private WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter financeTaxDeclarationScheduleTableAdapter;
         private DevExpress.XtraBars.StandaloneBarDockControl euReturnStandaloneBarDockControl;
         private XInputBrowser euReturnBrowser;
         private DevExpress.XtraGrid.Views.Grid.GridView euReturnGridView;
@@ -2099,7 +2107,7 @@ namespace RalbeRio.Finance.UI
         private DevExpress.XtraGrid.Columns.GridColumn colEUIsClosed;
         private DevExpress.XtraGrid.Columns.GridColumn colEUName;
         private DevExpress.XtraGrid.Columns.GridColumn colEUGroupTaxMember;
-        private Tax.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter financeTaxEUDeclarationScheduleTableAdapter;
+        private WelnoLix.TaxYearFinanceTaxDataSetTableAdapters.FinanceTaxEUDeclarationScheduleTableAdapter financeTaxEUDeclarationScheduleTableAdapter;
         #endregion
     }
 }

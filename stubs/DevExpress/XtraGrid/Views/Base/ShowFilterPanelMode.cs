@@ -12,6 +12,10 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>The filter panel shows while the view has an active filter string.</summary>
 		ActiveFilterString = 6,
 		/// <summary>The filter panel always shows, with the search box in it.</summary>
-		ShowAlwaysSearchPanel = 7
+		ShowAlwaysSearchPanel = 7,
+		/// <summary>The filter panel shows, and a filter edited in it is applied at once.</summary>
+		ApplyFilterChangedImmediately = 8,
+		/// <summary>The filter panel shows with the filtered columns' appearance.</summary>
+		ColumnAppearance = 9
 	}
 }

@@ -9,7 +9,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool AutoExpandAllGroups { get; set; }
 		/// <summary>Whether an in-place editor selects its whole text when it opens.</summary>
 		public bool AutoSelectAllInEditor { get; set; } = true;
-		public bool AllowFixedGroups { get; set; }
+		public DevExpress.Utils.DefaultBoolean AllowFixedGroups { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 		public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
 	}
 }

@@ -4,7 +4,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 	/// <summary>What a grid view shows: group panel, indicator, filter row, footer, even-row colouring.</summary>
 	public class GridOptionsView : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsView
 	{
+		/// <summary>When cell editor buttons show (callers set ShowButtonModeEnum values); hides the base's bool of the same name.</summary>
+		public new DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
 		public bool ShowGroupPanel { get; set; } = true;
+		/// <summary>Whether columns the view is grouped by stay shown as columns.</summary>
+		public bool ShowGroupedColumns { get; set; }
 		public bool ShowIndicator { get; set; } = true;
 		public bool ShowAutoFilterRow { get; set; }
 		public bool ShowFooter { get; set; }

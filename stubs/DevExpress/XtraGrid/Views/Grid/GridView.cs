@@ -147,6 +147,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 		}
 
 		/// <summary>Opens a master row's first detail level.</summary>
+		/// <summary>Expands every group row. The stand-in view shows its rows ungrouped, so all of them are already visible.</summary>
+		public void ExpandAllGroups()
+		{
+		}
+
 		public void ExpandMasterRow(int rowHandle)
 		{
 			SetMasterRowExpanded(rowHandle, true);

@@ -1,3 +1,5 @@
+using FinanceGALREFENImportDataSet = WelnoLix.GALREFEN.FinanceGALREFENImportDataSet;
+using FinanceGALREFENImportDataSetTableAdapters = WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters;
 namespace RalbeRio.Finance.UI.GALREFEN
 {
     partial class FinancePayableDownloadCXInput
@@ -57,7 +59,7 @@ namespace RalbeRio.Finance.UI.GALREFEN
             this.customerTaxNumberEdit = new Jalsanex.Custom.XCTextEdit();
             this.taxTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.taxTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeGALREFENImportDataSet = new RalbeRio.Finance.UI.GALREFEN.FinanceGALREFENImportDataSet();
+            this.financeGALREFENImportDataSet = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSet();
             this.accountEdit = new RalbeRio.Firm.UI.XCAccountEdit();
             this.mainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.invoiceNumberLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
@@ -68,7 +70,7 @@ namespace RalbeRio.Finance.UI.GALREFEN
             this.taxTypeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.accountLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.importModeLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxTypeTableAdapter = new RalbeRio.Finance.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
+            this.taxTypeTableAdapter = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.TaxTypeTableAdapter();
             this.financeGALREFENImportSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();

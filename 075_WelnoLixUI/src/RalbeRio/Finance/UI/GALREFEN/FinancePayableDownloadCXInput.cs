@@ -11,6 +11,8 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
+using FinanceGALREFENImportSettings = WelnoLix.GALREFEN.FinanceGALREFENImportSettings;
+using FinanceGALREFENImportMode = WelnoLix.GALREFEN.FinanceGALREFENImportMode;
 namespace RalbeRio.Finance.UI.GALREFEN
 {
     /// <summary>
@@ -168,7 +170,7 @@ namespace RalbeRio.Finance.UI.GALREFEN
             // change.
             BindingSourceHelper.EndEditBinding(financeGALREFENImportSettingsBindingSource);
 
-            var enumValue = (int)FinanceGALREFENImportMode.Value.Itemized;
+            var enumValue = (int)FinanceGALREFENImportMode.Value.Item;
             var importModeValue = importModeRadioGroup.EditValue;
             // A null or non-int edit value leaves the default Itemized mode in place instead of
             // failing the cast.
@@ -178,7 +180,7 @@ namespace RalbeRio.Finance.UI.GALREFEN
             }
             // Any radio value other than Itemized, including an unexpected integer, is treated as
             // the VAT-summary mode; the enum is never cast directly from the edit value.
-            ImportSettings.ImportMode = enumValue == (int)FinanceGALREFENImportMode.Value.Itemized ? FinanceGALREFENImportMode.Value.Itemized : FinanceGALREFENImportMode.Value.ByVATTotal;
+            ImportSettings.ImportMode = enumValue == (int)FinanceGALREFENImportMode.Value.Item ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
                 
 
             GALREFENInvoiceData galrefenInvoiceData = null;

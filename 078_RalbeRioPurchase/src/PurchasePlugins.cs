@@ -1,0 +1,62 @@
+using System;
+using System.Collections;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Jalsanex.Base;
+using Jalsanex.Db;
+using RalbeRio.Util;
+
+namespace RalbeRio.Purchase
+{
+    /// <summary>
+    /// The purchase plug-ins registered in the database (PluginRegister), loaded once per process.
+    /// </summary>
+    internal static class PurchasePlugins
+    {
+        private static bool mLoaded = false;
+
+        public static ArrayList PurchaseCompletionPostProcessPlugins { get; private set; } = new ArrayList();
+
+        /// <summary>
+        /// Loads the plug-ins on its own connection; false when loading failed (the error is shown only with showError).
+        /// </summary>
+        public static bool TryLoad(IWin32Window owner, bool showError)
+        {
+            if (mLoaded)
+            {
+                return true;
+            }
+
+            try
+            {
+                using (SqlConnection connection = ConnectionManager.GetSqlConnection())
+                {
+                    Load(connection);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                if (showError)
+                {
+                    CMessageBox.Error(owner, CMessageBox.MsgErrPluginLoad, ex);
+                }
+                return false;
+            }
+        }
+
+        public static void Load(SqlConnection connection, SqlTransaction transaction = null)
+        {
+            if (mLoaded)
+            {
+                return;
+            }
+
+            PluginRegister.LoadPluginsOfType(connection, transaction,
+                typeof(PurchaseCompletionPostProcessPluginBase).FullName,
+                "PurchaseCompletion", PurchaseCompletionPostProcessPlugins);
+
+            mLoaded = true;
+        }
+    }
+}

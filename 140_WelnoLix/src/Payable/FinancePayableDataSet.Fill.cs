@@ -1,0 +1,67 @@
+namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters
+{
+    // Fill methods over the adapters' own select commands, which the payable dialog (075's FinancePayableDialog)
+    // calls to load its bank and withholding title pick lists.
+
+    public partial class BankTableAdapter
+    {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(FinancePayableDataSet.BankDataTable dataTable)
+        {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
+
+    public partial class WithholdingTitleTableAdapter
+    {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(FinancePayableDataSet.WithholdingTitleDataTable dataTable)
+        {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
+
+    public partial class WithholdingTableAdapter
+    {
+        /// <summary>The withholding that the payable dialog's withholding browser picked (the receivable dataset's query).</summary>
+        public virtual int FillByWithholdingId(FinancePayableDataSet.WithholdingDataTable dataTable, int WithholdingId)
+        {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
+                "SELECT * FROM dbo.Withholding WHERE (WithholdingId = @WithholdingId)", this.Connection, this.Transaction);
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 4)).Value = WithholdingId;
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
+
+    public partial class WithholdingScheduleTableAdapter
+    {
+        /// <summary>The withholding schedule that the payable dialog's schedule browser picked (the receivable dataset's query).</summary>
+        public virtual int FillByWithholdingScheduleId(FinancePayableDataSet.WithholdingScheduleDataTable dataTable, int WithholdingScheduleId)
+        {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
+                "SELECT * FROM dbo.WithholdingSchedule WHERE (WithholdingScheduleId = @WithholdingScheduleId)", this.Connection, this.Transaction);
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingScheduleId", global::System.Data.SqlDbType.Int, 4)).Value = WithholdingScheduleId;
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Xml.Serialization;
+using Jalsanex.Util;
+
+namespace RalbeRio.Ecr
+{
+    /// <summary>
+    /// Type of a cash-register receipt (EcrVoucher.ReceiptType), and the names of the stock moves booked for a
+    /// return of goods from a receipt (EcrReturnCXAction).
+    /// </summary>
+    public class ReceiptType : EnumDataSource
+    {
+        [XmlType("ReceiptType")]
+        public enum Value
+        {
+            /// <summary>
+            /// A plain receipt, stored as the register's type code 'R'; only these can be cancelled or taken back.
+            /// </summary>
+            Receipt = 'R',
+            /// <summary>
+            /// Stock receipt for a receipt taken back in full.
+            /// </summary>
+            VirmanUlazPovratUkupno = 1001,
+            /// <summary>
+            /// Stock receipt for a receipt taken back in part.
+            /// </summary>
+            VirmanUlazPovratParcijalno = 1002,
+        }
+
+        public static ReceiptType Instance => mInstance ?? (mInstance = new ReceiptType());
+
+        ReceiptType()
+        {
+            Names.Add(new EnumComboItem(Value.Receipt, "Receipt"));
+            Names.Add(new EnumComboItem(Value.VirmanUlazPovratUkupno, "Return of goods (whole receipt)"));
+            Names.Add(new EnumComboItem(Value.VirmanUlazPovratParcijalno, "Return of goods (part of a receipt)"));
+        }
+
+        private static ReceiptType mInstance;
+    }
+}

@@ -1,0 +1,55 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using RalbeRio.Invoice;
+using Tests.Base;
+using Xunit;
+
+namespace Tests.Invoice
+{
+	/// <summary>
+	/// The AATKOD code import as the AATKOD browser opens it (behind its licence check): the input
+	/// dialog reads the named text file when it is shown, one code a line in code page 1250, and
+	/// checks every code. A valid code is 16 letters or digits once spaces, dashes and other marks
+	/// are dropped and it is uppercased; it is stored as four dash-separated groups. Any other code
+	/// stays as read and is flagged, and the flag keeps the dialog from being confirmed.
+	/// </summary>
+	[Collection("WinForms")]
+	public class AATKODImportTests
+	{
+		[Fact]
+		public void CodesAreReadFormattedAndABadOneIsFlagged()
+		{
+			string path = Path.GetTempFileName();
+			File.WriteAllLines(path, new[] { "abcd-1234 efgh 5678", "   ", "1111222233334444", "ÁRVÍZ-1234" }, Encoding.GetEncoding(1250));
+			try
+			{
+				string[] codes = null;
+				bool[] flagged = null;
+				using (var dialog = new AATKODImportInputCX(path))
+				using (var ui = new Ui())
+				{
+					ui.Then(() =>
+					{
+						if (!dialog.Visible) return false;
+						DataRow[] rows = dialog.ListItemDataTable.Rows.Cast<DataRow>().ToArray();
+						codes = rows.Select(r => (string)r[dialog.CodeFieldName]).ToArray();
+						flagged = rows.Select(r => r.HasErrors).ToArray();
+						dialog.Close();
+						return true;
+					});
+					dialog.SafeShowDialog();
+					Assert.Equal(0, ui.Left);
+				}
+
+				Assert.Equal(new[] { "ABCD-1234-EFGH-5678", "1111-2222-3333-4444", "ÁRVÍZ-1234" }, codes);
+				Assert.Equal(new[] { false, false, true }, flagged);
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+	}
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using RalbeRio.Invoice;
+using Xunit;
+
+namespace InvoiceTests.Dialog
+{
+    /// <summary>
+    /// The invoice dialog's due date rule (SetInvoiceDueDate, run while an invoice is loaded and
+    /// whenever the payment method or a date changes): the due date is the payment method's prompt
+    /// days counted from the invoice date (relation 1) or from the completion date (relation 2); a
+    /// method without a date relation (0) leaves it as it is. The dialog is created as the handler
+    /// creates it, without showing it, so the rule runs on the invoice row itself.
+    /// </summary>
+    public class InvoiceDueDateTests : IDisposable
+    {
+        private static readonly Type DialogType = typeof(InvoiceDataSet).Assembly.GetType("RalbeRio.Invoice.InvoiceDialog", true);
+        private readonly System.Windows.Forms.Form dialog;
+        private readonly InvoiceDataSet invoiceDataSet;
+
+        private static readonly FieldInfo SystemProfileValues =
+            typeof(RalbeRio.Data.SystemProfile).GetField("mValues", BindingFlags.Static | BindingFlags.NonPublic);
+        private readonly object mSavedValues = SystemProfileValues.GetValue(null);
+        private readonly string mSavedUILanguageId = Jalsanex.Profile.ClientProfile.UILanguageId;
+
+        public InvoiceDueDateTests()
+        {
+            // The dialog reads its settings from the system profile when it is created.
+            SystemProfileValues.SetValue(null, new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+            {
+                { "Data.Language.Default", "hu" },
+                { "Data.Currency.Default", "HUF" },
+            });
+            // The account fields ask the client profile for the user's language (set at login).
+            Jalsanex.Profile.ClientProfile.UILanguageId = "hu-HU";
+            dialog = (System.Windows.Forms.Form)Activator.CreateInstance(DialogType, true);
+            invoiceDataSet = (InvoiceDataSet)DialogType
+                .GetField("invoiceDataSet", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+        }
+
+        public void Dispose()
+        {
+            dialog.Dispose();
+            SystemProfileValues.SetValue(null, mSavedValues);
+            Jalsanex.Profile.ClientProfile.UILanguageId = mSavedUILanguageId;
+        }
+
+        private InvoiceDataSet.InvoiceRow Invoice(int promptRelationType, int prompt, DateTime? completionDate)
+        {
+            InvoiceDataSet.PaymentRow payment = invoiceDataSet.Payment.NewPaymentRow();
+            payment.Id = 7;
+            payment.Prompt = prompt;
+            payment.PromptRelationType = promptRelationType;
+            invoiceDataSet.Payment.AddPaymentRow(payment);
+
+            InvoiceDataSet.InvoiceRow invoice = invoiceDataSet.Invoice.NewInvoiceRow();
+            invoice.Id = -1;
+            invoice.PaymentId = 7;
+            invoice.InvoiceDate = new DateTime(2026, 3, 1);
+            if (completionDate.HasValue)
+                invoice.CompletionDate = completionDate.Value;
+            invoice.DueDate = new DateTime(2026, 12, 24);
+            invoice.ContinousFulfilment = false;
+            invoiceDataSet.Invoice.AddInvoiceRow(invoice);
+            return invoice;
+        }
+
+        private void SetInvoiceDueDate()
+        {
+            DialogType.GetMethod("SetInvoiceDueDate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
+        }
+
+        [Fact]
+        public void DueDateCountsThePromptFromTheInvoiceDate()
+        {
+            InvoiceDataSet.InvoiceRow invoice = Invoice(1, 30, new DateTime(2026, 2, 10));
+            SetInvoiceDueDate();
+            Assert.Equal(new DateTime(2026, 3, 31), invoice.DueDate);
+        }
+
+        [Fact]
+        public void DueDateCountsThePromptFromTheCompletionDateAndIsEmptyWithoutOne()
+        {
+            InvoiceDataSet.InvoiceRow invoice = Invoice(2, 8, new DateTime(2026, 2, 10));
+            SetInvoiceDueDate();
+            Assert.Equal(new DateTime(2026, 2, 18), invoice.DueDate);
+
+            invoice.SetCompletionDateNull();
+            SetInvoiceDueDate();
+            Assert.True(invoice.IsDueDateNull());
+        }
+
+        [Fact]
+        public void PaymentWithoutDateRelationKeepsTheDueDate()
+        {
+            InvoiceDataSet.InvoiceRow invoice = Invoice(0, 8, new DateTime(2026, 2, 10));
+            SetInvoiceDueDate();
+            Assert.Equal(new DateTime(2026, 12, 24), invoice.DueDate);
+        }
+    }
+}
