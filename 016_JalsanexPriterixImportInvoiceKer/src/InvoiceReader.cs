@@ -30,6 +30,8 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 		private int InvoiceFileId = 0;
 		private string PdfPath = string.Empty;
 		private NoteImportType NoteHandle = NoteImportType.CopyOrDefault;
+		// The file's text when the caller has read it already (PriterixInvoiceReader); then filePath only names the PDF.
+		internal string FileText { get; set; }
 
 		public InvoiceReader(string FilePath, int clientNoId, int exciseId, int vatNoId, string printerName, int copies, int reportId, string pdfPath, NoteImportType noteHandle, bool exciseusage, bool clientnousage, int fileId) {
 			filePath = FilePath;
@@ -59,7 +61,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 				wConnection.Open();
 				SqlTransaction wTransaction = wConnection.BeginTransaction();
 				try {
-					using(FileStream wFileStream = new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite))
+					using(Stream wFileStream = FileText != null ? (Stream)new MemoryStream(Encoding.GetEncoding("Windows-1250").GetBytes(FileText)) : new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite))
 					using(StreamReader wPriceReader = new StreamReader(wFileStream, Encoding.GetEncoding("Windows-1250"))) {
 						String wLine1 = wPriceReader.ReadLine();
 						String[] wLine1Fields = wLine1.Split('\t');
@@ -97,7 +99,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 									throw new Exception("Hibás a 2. sor szerkezete");
 								}
 								Invoice wInvoice = new Invoice(wInvoiceFile.InvoiceFileRow.Id, false, wConnection, wTransaction);
-								TaxYear wTaxYear = new TaxYear(wInvoiceFile.InvoiceFileRow.TaxYearId);
+								RalbeRio.Firm.TaxYear wTaxYear = new RalbeRio.Firm.TaxYear(wInvoiceFile.InvoiceFileRow.TaxYearId);
 								// The invoice always takes the file's default currency; without
 								// one the import stops.
 								if(wInvoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.Where(x => x.IsDefault).Select(x => x.CurrencyId).Any()) {
@@ -136,7 +138,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 											if(wRow != null)
 												wRow.Value = wLine2Fields[5];
 											else
-												wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(wPartner.PartnerRow, VatNoId, wLine2Fields[5]);
+												wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(VatNoId, 0, wPartner.PartnerRow).Value = wLine2Fields[5];
 										}
 										// With excise usage on, the excise number is derived from
 										// the client number with a "DT@" prefix and field 8 is
@@ -147,7 +149,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 												if(wRow != null)
 													wRow.Value = "DT@" + wdc;
 												else
-													wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(wPartner.PartnerRow, ExciseNoId, "DT@" + wdc);
+													wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(ExciseNoId, 0, wPartner.PartnerRow).Value = "DT@" + wdc;
 											}
 										}
 										else if(!string.IsNullOrEmpty(wLine2Fields[8])) {
@@ -155,7 +157,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 											if(wRow != null)
 												wRow.Value = wLine2Fields[8];
 											else
-												wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(wPartner.PartnerRow, ExciseNoId, wLine2Fields[8]);
+												wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(ExciseNoId, 0, wPartner.PartnerRow).Value = wLine2Fields[8];
 										}
 										if(!string.IsNullOrEmpty(wLine2Fields[9])) {
 											String wrole = wLine2Fields[9];
@@ -175,10 +177,10 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 										// The partner's stored payment and price type, when
 										// present, replace the payment chosen from field 9 just
 										// above.
-										var wpaymentResult = PartnerUtil.GetPaymentId((int)wInvoiceAddressPartnerId, wConnection, wTransaction);
+										var wpaymentResult = QuaraTor.Partner.PartnerUtil.GetPaymentId((int)wInvoiceAddressPartnerId, wConnection, wTransaction);
 										if(wpaymentResult is int)
 											wInvoice.InvoiceRow.PaymentId = (int)wpaymentResult;
-										var wpricetypeResult = PartnerUtil.GetPriceTypeId((int)wInvoiceAddressPartnerId, wConnection, wTransaction);
+										var wpricetypeResult = QuaraTor.Partner.PartnerUtil.GetPriceTypeId((int)wInvoiceAddressPartnerId, wConnection, wTransaction);
 										if(wpricetypeResult is int)
 											wInvoice.InvoiceRow.PriceTypeId = (int)wpricetypeResult;
 										if(ClientNoUsage) {
@@ -200,9 +202,9 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 									else {
 										Partner wPartner = new Partner(0, wConnection, wTransaction);
 										if(!string.IsNullOrEmpty(wdc)) {
-											wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(wPartner.PartnerRow, ClientNoId, wdc);
+											wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(ClientNoId, 0, wPartner.PartnerRow).Value = wdc;
 											if(ExciseUsage) {
-												wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(wPartner.PartnerRow, ExciseNoId, "DT@" + wdc);
+												wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(ExciseNoId, 0, wPartner.PartnerRow).Value = "DT@" + wdc;
 											}
 										}
 
@@ -231,7 +233,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 										}
 										if(!string.IsNullOrEmpty(wLine2Fields[5])) {
 											wInvoice.InvoiceAddressClientNoDataTable.AddInvoiceAddressClientNoRow(wInvoice.InvoiceRow.Id, 1, VatNoId, wLine2Fields[5]);
-											wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(wPartner.PartnerRow, VatNoId, wLine2Fields[5]);
+											wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(VatNoId, 0, wPartner.PartnerRow).Value = wLine2Fields[5];
 										}
 										if(!string.IsNullOrEmpty(wLine2Fields[6]) && !string.IsNullOrEmpty(wLine2Fields[7])) {
 
@@ -243,7 +245,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 											// If the bank name is not found, the account is stored
 											// without a bank.
 											if(wbResult is int)
-												wPartner.complexPartnerDataSet.PartnerBankAccount.AddPartnerBankAccountRow(wLine2Fields[7], wPartner.PartnerRow, (int)wbResult);
+												wPartner.complexPartnerDataSet.PartnerBankAccount.AddPartnerBankAccountRow(false, wLine2Fields[7], wPartner.PartnerRow);
 											else {
 												var wrow = wPartner.complexPartnerDataSet.PartnerBankAccount.NewPartnerBankAccountRow();
 												wrow.PartnerId = wPartner.PartnerRow.Id;
@@ -255,7 +257,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 
 
 										if(!string.IsNullOrEmpty(wLine2Fields[8]) && !ExciseUsage) {
-											wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(wPartner.PartnerRow, ExciseNoId, wLine2Fields[8]);
+											wPartner.complexPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(ExciseNoId, 0, wPartner.PartnerRow).Value = wLine2Fields[8];
 										}
 										// Payment falls back to the default payment whenever field
 										// 9 is empty or not in the mapping; no default payment
@@ -482,7 +484,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 									throw new Exception("A tételszámnak egész számnak kell lennie");
 								}
 								for(int i = 0; i < wItemCount; i++) {
-									Conto.Invoice.InvoiceDataSet.InvoiceItemRow wInvoiceItemRow = wInvoice.InvoiceItemDataTable.NewInvoiceItemRow();
+									RalbeRio.Invoice.InvoiceDataSet.InvoiceItemRow wInvoiceItemRow = wInvoice.InvoiceItemDataTable.NewInvoiceItemRow();
 									wInvoiceItemRow.InvoiceId = wInvoice.InvoiceRow.Id;
 									String wLine3I = wPriceReader.ReadLine();
 									String[] wLine3Fields = wLine3I.Split('\t');
@@ -607,7 +609,7 @@ ORDER BY ValidFrom DESC";
 												}
 											}
 											else if(!wInvoice.InvoiceAddressRow.IsPartnerIdNull()) {
-												var wPResult = PartnerUtil.GetPriceTypeId(wInvoice.InvoiceAddressRow.PartnerId, wConnection, wTransaction);
+												var wPResult = QuaraTor.Partner.PartnerUtil.GetPriceTypeId(wInvoice.InvoiceAddressRow.PartnerId, wConnection, wTransaction);
 												if(wPResult is int) {
 													// The price date source setting: 2 uses completion
 													// date, 1 invoice date, anything else the current
@@ -623,7 +625,7 @@ ORDER BY ValidFrom DESC";
 															wDate = wInvoice.InvoiceRow.InvoiceDate;
 													}
 
-													wInvoiceItemRow.UnitPrice = ProductPrice.Get((int)wProductPartNoValue, wInvoice.InvoiceAddressRow.PartnerId, (int)wPResult, wInvoice.InvoiceRow.CurrencyId, wTaxYear.BookingExchangeType, wDate, wConnection, wTransaction);
+													wInvoiceItemRow.UnitPrice = RalbeRio.Data.ProductPrice.Get((int)wProductPartNoValue, wInvoice.InvoiceAddressRow.PartnerId, (int)wPResult, wInvoice.InvoiceRow.CurrencyId, wTaxYear.BookingExchangeType, wDate, wConnection, wTransaction);
 												}
 											}
 											else if(!wInvoice.InvoiceRow.IsPriceTypeIdNull()) {
@@ -638,7 +640,7 @@ ORDER BY ValidFrom DESC";
 														wDate = wInvoice.InvoiceRow.InvoiceDate;
 												}
 
-												wInvoiceItemRow.UnitPrice = ProductPrice.Get((int)wProductPartNoValue, 0, wInvoice.InvoiceRow.PriceTypeId, wInvoice.InvoiceRow.CurrencyId, wTaxYear.BookingExchangeType, wDate, wConnection, wTransaction);
+												wInvoiceItemRow.UnitPrice = RalbeRio.Data.ProductPrice.Get((int)wProductPartNoValue, 0, wInvoice.InvoiceRow.PriceTypeId, wInvoice.InvoiceRow.CurrencyId, wTaxYear.BookingExchangeType, wDate, wConnection, wTransaction);
 											}
 											else {
 												throw new Exception("Árforma vagy partner megadása kötelező a termék árának meghatározásához");
@@ -748,7 +750,7 @@ ORDER BY ValidFrom DESC";
 											// RoundItem rounds the amount to whole units,
 											// otherwise to 2 decimals, halves away from zero: 2.5
 											// × 3 = 7.5 becomes 8 or 7.50.
-											if(wInvoiceFile.InvoiceFileRow.RoundItem) {
+											if(wInvoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.First(x => x.CurrencyId == wInvoice.InvoiceRow.CurrencyId).RoundItem) {
 												wInvoiceItemRow.Amount = (decimal)Math.Round(wAmountCalc, 0, MidpointRounding.AwayFromZero);
 											}
 											else {
@@ -768,8 +770,8 @@ ORDER BY ValidFrom DESC";
 											if(wResult is decimal) {
 												// Tax and total use the already rounded amount and
 												// the newest rate of the tax.
-												wInvoiceItemRow.Tax = CalcTax(wInvoiceItemRow.Amount, (decimal)wResult, wInvoiceFile.InvoiceFileRow.RoundVat);
-												wInvoiceItemRow.Total = CalcTotal(wInvoiceItemRow.Amount, (decimal)wResult, wInvoiceFile.InvoiceFileRow.RoundTotal, wInvoiceFile.InvoiceFileRow.RoundVat);
+												wInvoiceItemRow.Tax = CalcTax(wInvoiceItemRow.Amount, (decimal)wResult, wInvoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.First(x => x.CurrencyId == wInvoice.InvoiceRow.CurrencyId).RoundVat);
+												wInvoiceItemRow.Total = CalcTotal(wInvoiceItemRow.Amount, (decimal)wResult, wInvoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.First(x => x.CurrencyId == wInvoice.InvoiceRow.CurrencyId).RoundTotal, wInvoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.First(x => x.CurrencyId == wInvoice.InvoiceRow.CurrencyId).RoundVat);
 											}
 											else {
 												throw new Exception(LocalText.InvoiceFinalizeItemError);

@@ -80,6 +80,8 @@ namespace Jalsanex.Util
     public static string DisplayMember => NameMember;
     /// <summary>The member a combo box returns (the item's Id).</summary>
     public static string ValueMember => IdMember;
+    /// <summary>A new binding source over Names, for one combo box or grid column.</summary>
+    public System.Windows.Forms.BindingSource NamesBindingSource() => new System.Windows.Forms.BindingSource { DataSource = Names };
     public static string ValueMemberCaption => LocalText.CustomComboBoxItem_ValueMemberCaption;
     public static string DisplayMemberCaption => LocalText.CustomComboBoxItem_DisplayMemberCaption;
   }

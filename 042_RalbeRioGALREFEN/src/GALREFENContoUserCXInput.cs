@@ -32,7 +32,7 @@ namespace RalbeRio.GALREFEN
         private DevExpress.XtraLayout.LayoutControlItem replacementKeyLayoutItem;
         private GALREFENSettingsDataSet galreFenSettingsDataSet;
         private System.Windows.Forms.BindingSource galreFenContoUserManagementBindingSource;
-        private VelvoRia.XCUserEdit contoUserEdit;
+        private VelvoRia.UI.XCUserEdit contoUserEdit;
         private DevExpress.XtraLayout.LayoutControlItem contoUserLayoutItem;
 
         public int ContoUserId { get; private set; }
@@ -53,7 +53,7 @@ namespace RalbeRio.GALREFEN
             IsNewRec = (ContoUserId == 0);
 
             // authentikációs teszthez
-            mGALREFENManager = new GALREFENManager(Connection, null, 8, null);
+            mGALREFENManager = new GALREFENManager(8, null);
         }
 
         protected override void SafeLoad()
@@ -91,7 +91,7 @@ namespace RalbeRio.GALREFEN
         {
             // Pushes pending editor values into the row first; otherwise the null checks below
             // would see the state before the last edit.
-            Developer.EndEditBinding(galreFenContoUserManagementBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(galreFenContoUserManagementBindingSource);
 
             if (galreFenContoUserManagementRow.IsTechnicalUserNull()
                 || galreFenContoUserManagementRow.IsPasswordHashNull()
@@ -134,7 +134,7 @@ namespace RalbeRio.GALREFEN
         private DataValidity.Value ValidateAuthentication(out string errorMessage)
         {
             errorMessage = null;
-            DataValidity.Value ret = DataValidity.Value.Unknown;
+            DataValidity.Value ret = DataValidity.Value.Undefined;
 
             // Validity is reset to Unknown before the test, so if the test throws, the row does
             // not keep an earlier Valid result.
@@ -161,7 +161,7 @@ namespace RalbeRio.GALREFEN
                 // here before the authentication test runs.
                 GALREFENSettingsDataSet.GALREFENSettingsRow galreFenSettingsRow = this.galreFenSettingsDataSet.GALREFENSettings[0];
 
-                GALREFENVersion.Value currentGALREFENVersion = GALREFENVersion.Value.Unknown;
+                GALREFENVersion.Value currentGALREFENVersion = GALREFENVersion.Value.NotSet;
 
                 if (!galreFenSettingsRow.IsProtocolVersionNull())
                 {
@@ -206,7 +206,7 @@ namespace RalbeRio.GALREFEN
         private void passwordHashEdit_EditLookup(object sender, EventArgs e)
         {
             string password;
-            bool ok = PasswordCXInput.GetPassword(this, out password);
+            bool ok = Jalsanex.Base.PasswordCXInput.GetPassword(this, out password);
             if (ok)
             {
                 // Only the hash is stored in the row; the plain password entered in the dialog is
@@ -244,7 +244,7 @@ namespace RalbeRio.GALREFEN
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject15 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.contoUserEdit = new VelvoRia.XCUserEdit();
+            this.contoUserEdit = new VelvoRia.UI.XCUserEdit();
             this.galreFenContoUserManagementBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.galreFenSettingsDataSet = new RalbeRio.GALREFEN.GALREFENSettingsDataSet();
             this.replacementKeyEdit = new Jalsanex.Custom.XCTextEdit();

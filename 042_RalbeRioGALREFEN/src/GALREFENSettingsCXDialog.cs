@@ -37,7 +37,7 @@ namespace RalbeRio.GALREFEN {
 			}
 			this.settingsLayoutGroup.Text = string.Format(this.settingsLayoutGroup.Text, vatNumber);
 			// The manager is built once per dialog and shared by every login check here.
-			this.mGALREFENManager = new GALREFENManager(this.Connection, null, 8, null);
+			this.mGALREFENManager = new GALREFENManager(8, null);
 		}
 		#endregion
 
@@ -82,17 +82,17 @@ namespace RalbeRio.GALREFEN {
 			// A null protocol version is stored as Undefined, so the combo has a value to bind.
 			// This marks the row modified right after loading.
 			if (row.IsProtocolVersionNull()) {
-				row.ProtocolVersion = (int)GALREFENVersion.Value.Undefined;
+				row.ProtocolVersion = (int)GALREFENVersion.Value.NotSet;
 			}
-			if (!row.IsTechnicalUserNull() && row.Validity == (int)DataValidity.Value.Unknown) {
-				row.Validity = (int)DataValidity.Value.Unknown;
+			if (!row.IsTechnicalUserNull() && row.Validity == (int)DataValidity.Value.Undefined) {
+				row.Validity = (int)DataValidity.Value.Undefined;
 			}
-			if (!row.IsTestTechnicalUserNull() && row.TestValidity == (int)DataValidity.Value.Unknown) {
-				row.TestValidity = (int)DataValidity.Value.Unknown;
+			if (!row.IsTestTechnicalUserNull() && row.TestValidity == (int)DataValidity.Value.Undefined) {
+				row.TestValidity = (int)DataValidity.Value.Undefined;
 			}
 			foreach (GALREFENSettingsDataSet.GALREFENContoUserManagementRow userRow in this.galreFenSettingsDataSet.GALREFENContoUserManagement) {
-				if (userRow.Validity == (int)DataValidity.Value.Unknown ) {
-					userRow.Validity = (int)DataValidity.Value.Unknown;
+				if (userRow.Validity == (int)DataValidity.Value.Undefined ) {
+					userRow.Validity = (int)DataValidity.Value.Undefined;
 				}
 			}
 		}
@@ -102,7 +102,7 @@ namespace RalbeRio.GALREFEN {
 		/// would not count as a change.
 		/// </summary>
 		protected override bool HasChanges() {
-			Developer.EndEditBinding(this.galreFenSettingsBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.galreFenSettingsBindingSource);
 			return this.galreFenSettingsDataSet.HasChanges();
 		}
 
@@ -177,7 +177,7 @@ namespace RalbeRio.GALREFEN {
 
 			// Alapértelmezett technikai felhasználó
 			GALREFENSettingsDataSet.GALREFENSettingsRow row = this.galreFenSettingsDataSet.GALREFENSettings[0];
-			GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Undefined;
+			GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.NotSet;
 
 			if (!row.IsProtocolVersionNull()) {
 				protocolVersion = GALREFENVersion.FromInt(row.ProtocolVersion);
@@ -190,14 +190,14 @@ namespace RalbeRio.GALREFEN {
 			// Unknown. It is only written when it differs, so that no change is made when none is
 			// needed.
 			if (row.IsTechnicalUserNull()) {
-				if (row.Validity != (int)DataValidity.Value.Unknown) {
-					row.Validity = (int)DataValidity.Value.Unknown;
+				if (row.Validity != (int)DataValidity.Value.Undefined) {
+					row.Validity = (int)DataValidity.Value.Undefined;
 				}
 			} else {
 				// The check writes Success or Failed into the row's Validity. The result is saved
 				// even if the user accepts a failed check.
 				validity = this.ValidateAuthentication(row, out errorMessage);
-				if (validity != DataValidity.Value.Success) {
+				if (validity != DataValidity.Value.Valid) {
 					if (CMessageBox.Show(this, this.userSettingsGroup.Text + ":" + Environment.NewLine + LocalText.MsgWarValidateAuthenticationFailed, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, errorMessage) != DialogResult.Yes) {
 						InvalidValueException ex = new InvalidValueException();
 						ex.SupressWarning = true;
@@ -207,12 +207,12 @@ namespace RalbeRio.GALREFEN {
 			}
 
 			if (row.IsTestTechnicalUserNull()) {
-				if (row.TestValidity != (int)DataValidity.Value.Unknown) {
-					row.TestValidity = (int)DataValidity.Value.Unknown;
+				if (row.TestValidity != (int)DataValidity.Value.Undefined) {
+					row.TestValidity = (int)DataValidity.Value.Undefined;
 				}
 			} else {
 				validity = this.ValidateTestAuthentication(row, out errorMessage);
-				if (validity != DataValidity.Value.Success) {
+				if (validity != DataValidity.Value.Valid) {
 					if (CMessageBox.Show(this, this.testUserSettingsGroup.Text + ":" + Environment.NewLine + LocalText.MsgWarValidateAuthenticationFailed, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, errorMessage) != DialogResult.Yes) {
 						InvalidValueException ex = new InvalidValueException();
 						ex.SupressWarning = true;
@@ -258,7 +258,7 @@ namespace RalbeRio.GALREFEN {
 																		xmlReplacementKey,
 																		this.mVATNumber,
 																		out errorMessage);
-						validity = success ? DataValidity.Value.Success : DataValidity.Value.Failed;
+						validity = success ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
 						userRow.Validity = (int)validity;
 						// Checking stops at the first failing user. The message is prefixed with
 						// that user's technical name, for example "user1", a new line, then the
@@ -343,7 +343,7 @@ namespace RalbeRio.GALREFEN {
 				if (!galrefenSettingsRow.IsXMLReplacementKeyNull()) {
 					xmlReplacementKey = galrefenSettingsRow.XMLReplacementKey;
 				}
-				GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Undefined;
+				GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.NotSet;
 				if (!galrefenSettingsRow.IsProtocolVersionNull()) {
 					protocolVersion = GALREFENVersion.FromInt(galrefenSettingsRow.ProtocolVersion);
 				}
@@ -356,7 +356,7 @@ namespace RalbeRio.GALREFEN {
 																	 xmlReplacementKey,
 																	 this.mVATNumber,
 																	 out errorMessage);
-				validity = success ? DataValidity.Value.Success : DataValidity.Value.Failed;
+				validity = success ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
 				// The write is skipped when unchanged, so a repeated check does not mark the row
 				// modified.
 				if (galrefenSettingsRow.Validity != (int)validity) {
@@ -405,7 +405,7 @@ namespace RalbeRio.GALREFEN {
 																	 xmlReplacementKey,
 																	 this.mVATNumber,
 																	 out errorMessage);
-				validity = success ? DataValidity.Value.Success : DataValidity.Value.Failed;
+				validity = success ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
 				if (galrefenSettingsRow.TestValidity != (int)validity) {
 					galrefenSettingsRow.TestValidity = (int)validity;
 				}
@@ -445,7 +445,7 @@ namespace RalbeRio.GALREFEN {
 			RecResults results;
 			do {
 				results = this.InvokeGALREFENContoUserInput(0);
-			} while (results == RecResults.SaveModifiedContinue);
+			} while (results == RecResults.Success);
 		}
 
 		private void galreFenContoUserBarManager_RecOpenCommand(object sender, EventArgs e) {
@@ -464,10 +464,10 @@ namespace RalbeRio.GALREFEN {
 		/// last row, where the handle is int.MinValue, or when an input returns Abort.
 		/// </summary>
 		private void galreFenContoUserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			Jalsanex.Base.RecResults results = RecResults.SaveModifiedContinue;
+			Jalsanex.Base.RecResults results = RecResults.Success;
 			int visibleRowHandle = this.galreFenContoUserMainGridView.GetVisibleIndex(this.galreFenContoUserMainGridView.FocusedRowHandle);
 			int rowHandle = this.galreFenContoUserMainGridView.GetVisibleRowHandle(visibleRowHandle);
-			while (results != RecResults.SaveModifiedExit && rowHandle != int.MinValue) {
+			while (results != RecResults.Aborted && rowHandle != int.MinValue) {
 				DataRow dataRow = this.galreFenContoUserMainGridView.GetDataRow(rowHandle);
 				if (dataRow is GALREFENSettingsDataSet.GALREFENContoUserManagementRow) {
 					int contoUserId = (dataRow as GALREFENSettingsDataSet.GALREFENContoUserManagementRow).ContoUserId;
@@ -491,13 +491,13 @@ namespace RalbeRio.GALREFEN {
 				switch (dlg.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						tempGALREFENContoUserId = dlg.ContoUserId;
-						results = RecResults.SaveModifiedContinue;
+						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						results = RecResults.SaveModifiedExit;
+						results = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						results = RecResults.SaveModifiedCancel;
+						results = RecResults.Cancelled;
 						break;
 					default:
 						break;
@@ -522,7 +522,7 @@ namespace RalbeRio.GALREFEN {
 		/// </summary>
 		private void testPasswordEdit_EditLookup(object sender, EventArgs e) {
 			string enteredPassword = null;
-			bool result = PasswordCXInput.GetPassword(this, out enteredPassword);
+			bool result = Jalsanex.Base.PasswordCXInput.GetPassword(this, out enteredPassword);
 			if (result) {
 				this.testPasswordHashEdit.EditValue = SHA512String.CreateV2(enteredPassword);
 			}
@@ -530,7 +530,7 @@ namespace RalbeRio.GALREFEN {
 
 		private void passwordEdit_EditLookup(object sender, EventArgs e) {
 			string enteredPassword = null;
-			bool result = PasswordCXInput.GetPassword(this, out enteredPassword);
+			bool result = Jalsanex.Base.PasswordCXInput.GetPassword(this, out enteredPassword);
 			if (result) {
 				this.passwordHashEdit.EditValue = SHA512String.CreateV2(enteredPassword);
 			}
@@ -559,7 +559,7 @@ namespace RalbeRio.GALREFEN {
 					string passwordHash = string.Empty;
 					string xmlSignatureKey = string.Empty;
 					string xmlReplacementKey = string.Empty;
-					GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Undefined;
+					GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.NotSet;
 					if (this.testProtocolVersionCombo.EditValue is int) {
 						protocolVersion = GALREFENVersion.FromInt((int)this.testProtocolVersionCombo.EditValue);
 					}
@@ -613,7 +613,7 @@ namespace RalbeRio.GALREFEN {
 					string passwordHash = string.Empty;
 					string xmlSignatureKey = string.Empty;
 					string xmlReplacementKey = string.Empty;
-					GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.Undefined;
+					GALREFENVersion.Value protocolVersion = GALREFENVersion.Value.NotSet;
 					if (this.protocolVersionCombo.EditValue is int) {
 						protocolVersion = GALREFENVersion.FromInt((int)this.protocolVersionCombo.EditValue);
 					}
@@ -647,7 +647,7 @@ namespace RalbeRio.GALREFEN {
 		}
 
 		protected override void OnFormChangeLog() {
-			ChangeLog.ShowTableChangeLog(TableType.GALREFENSettings, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.GALREFENSettings, this);
 		}
 
 		#region Designer generated code
@@ -686,7 +686,7 @@ namespace RalbeRio.GALREFEN {
 			this.galreFenContoUserManagementBindingSource = new System.Windows.Forms.BindingSource();
 			this.galreFenContoUserMainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
 			this.colContoUserId = new DevExpress.XtraGrid.Columns.GridColumn();
-			this.colContoUserIdEdit = new VelvoRia.RepositoryItemXCUserEdit();
+			this.colContoUserIdEdit = new VelvoRia.UI.RepositoryItemXCUserEdit();
 			this.colTechnicalUser = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colValidity = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colValidityEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
@@ -1655,7 +1655,7 @@ namespace RalbeRio.GALREFEN {
 		private DevExpress.XtraGrid.Columns.GridColumn colContoUserId;
 		private DevExpress.XtraGrid.Columns.GridColumn colTechnicalUser;
 		private DevExpress.XtraGrid.Columns.GridColumn colValidity;
-		private VelvoRia.RepositoryItemXCUserEdit colContoUserIdEdit;
+		private VelvoRia.UI.RepositoryItemXCUserEdit colContoUserIdEdit;
 		private Jalsanex.Custom.RepositoryItemXCLookUpEdit colValidityEdit;
 		private Jalsanex.Custom.XCLookUpEdit protocolVersionCombo;
 		private DevExpress.XtraEditors.CheckEdit useTestServiceCheck;

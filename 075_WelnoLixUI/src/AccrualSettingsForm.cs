@@ -10,6 +10,9 @@ namespace WelnoLix.UI
     {
         public Guid GUID { get; private set; }
 
+        /// <summary>The form's own rich tooltip (the designer clears it); the tool strip carries its own.</summary>
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+
         public AccrualSettingsForm()
         {
             InitializeComponent();

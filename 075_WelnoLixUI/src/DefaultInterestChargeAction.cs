@@ -1200,8 +1200,8 @@ namespace WelnoLix.UI {
 					}
 					mPrepayment.Save();
 
-					VoucherAddress voucherAddress = new VoucherAddress(mPrepayment.PrepaymentRow.AvatarId, (int)VoucherAddressType.Partner, connection, transaction);
-					voucherAddress.FillAddressData(itemData.PartnerId, (int)VoucherAddressSearchType.Partner);
+					VoucherAddress voucherAddress = new VoucherAddress(mPrepayment.PrepaymentRow.AvatarId, 1 /* the partner (billing) address, VoucherAddress's first type */, connection, transaction);
+					voucherAddress.FillAddressData(itemData.PartnerId, 1 /* the partner's main department */);
 					voucherAddress.Save(mPrepayment.PrepaymentRow.AvatarId);
 
 					int avatarId = mPrepayment.PrepaymentRow.AvatarId;

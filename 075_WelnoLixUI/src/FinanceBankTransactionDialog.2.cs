@@ -465,7 +465,7 @@ WHERE t1.FinanceBankId = @FinanceBankId OR t2.FinanceBankId = @FinanceBankId;";
 				}
 
 				// főkönyvi kivonat teljes frissítése
-				AvatarLedgerWriter w = new AvatarLedgerWriter(bankRow.AvatarId, bankFileRow.TaxYearId, cnn, tran);
+				AvatarLedgerWriter w = new AvatarLedgerWriter(bankRow.AvatarId, cnn, tran);
 
 				tran.Commit();
 

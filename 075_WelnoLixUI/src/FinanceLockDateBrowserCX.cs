@@ -271,7 +271,7 @@ namespace WelnoLix.UI
 
                     command.Parameters.AddWithValue("@TableId", TableType.TaxYear);
                     command.Parameters.AddWithValue("@UserId", ContoUser.Id);
-                    command.Parameters.AddWithValue("@TypeId", ChangeLogTypeType.Modified);
+                    command.Parameters.AddWithValue("@TypeId", (int)RalbeRio.Data.ChangeLog.TypeId.User);
                     command.Parameters.AddWithValue("@Note", note);
 
                     command.ExecuteNonQuery();

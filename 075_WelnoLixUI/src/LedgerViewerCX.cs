@@ -42,13 +42,13 @@ namespace WelnoLix.UI
             sideLookUpEdit.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
             sideLookUpEdit.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
 
-            itemTypeIdLookUpEdit.DataSource = WelnoLix.Ledger.LedgerItemType.NamesBindingSource;
-            itemTypeIdLookUpEdit.DisplayMember = WelnoLix.Ledger.LedgerItemType.DisplayMember;
-            itemTypeIdLookUpEdit.ValueMember = WelnoLix.Ledger.LedgerItemType.ValueMember;
+            itemTypeIdLookUpEdit.DataSource = WelnoLix.LedgerItemType.NamesBindingSource;
+            itemTypeIdLookUpEdit.DisplayMember = WelnoLix.LedgerItemType.DisplayMember;
+            itemTypeIdLookUpEdit.ValueMember = WelnoLix.LedgerItemType.ValueMember;
 
-            layerLookUpEdit.Properties.DataSource = ShowLayerSwitch ? WelnoLix.Ledger.LedgerLayer.LedgerNamesBindingSource : WelnoLix.Ledger.LedgerLayer.NamesBindingSource;
-            layerLookUpEdit.Properties.DisplayMember = WelnoLix.Ledger.LedgerLayer.DisplayMember;
-            layerLookUpEdit.Properties.ValueMember = WelnoLix.Ledger.LedgerLayer.ValueMember;
+            layerLookUpEdit.Properties.DataSource = ShowLayerSwitch ? WelnoLix.LedgerLayer.LedgerNamesBindingSource : WelnoLix.LedgerLayer.NamesBindingSource;
+            layerLookUpEdit.Properties.DisplayMember = WelnoLix.LedgerLayer.DisplayMember;
+            layerLookUpEdit.Properties.ValueMember = WelnoLix.LedgerLayer.ValueMember;
 
             // Editors are initialised again after their data sources change, so the lookups
             // resolve display names before the first fill.
@@ -114,6 +114,12 @@ namespace WelnoLix.UI
                     Refill();
                 }
             }
+        }
+
+        /// <summary>The ledger items as shown (with the grid's sorting and filtering) in a print preview.</summary>
+        private void printPreviewButton_Click(object sender, System.EventArgs e)
+        {
+            ledgerItemGridView.ShowPrintPreview();
         }
     }
 }

@@ -327,23 +327,13 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnEmployeeId;
             
-            private global::System.Data.DataColumn columnChannelName;
-            
-            private global::System.Data.DataColumn columnEmployeeName;
-            
             private global::System.Data.DataColumn columnChannelId;
             
             private global::System.Data.DataColumn columnTitle;
             
-            private global::System.Data.DataColumn columnLanguageId;
+            private global::System.Data.DataColumn columnEmployeeName;
             
-            private global::System.Data.DataColumn columnHeadNote;
-            
-            private global::System.Data.DataColumn columnFootNote;
-            
-            private global::System.Data.DataColumn columnPurchaseCompletionFileId;
-            
-            private global::System.Data.DataColumn columnIsDefault;
+            private global::System.Data.DataColumn columnChannelName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderFileEmployeeDataTable() {
@@ -384,20 +374,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ChannelNameColumn {
-                get {
-                    return this.columnChannelName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EmployeeNameColumn {
-                get {
-                    return this.columnEmployeeName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChannelIdColumn {
                 get {
                     return this.columnChannelId;
@@ -412,37 +388,16 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LanguageIdColumn {
+            public global::System.Data.DataColumn EmployeeNameColumn {
                 get {
-                    return this.columnLanguageId;
+                    return this.columnEmployeeName;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HeadNoteColumn {
+            public global::System.Data.DataColumn ChannelNameColumn {
                 get {
-                    return this.columnHeadNote;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FootNoteColumn {
-                get {
-                    return this.columnFootNote;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PurchaseCompletionFileIdColumn {
-                get {
-                    return this.columnPurchaseCompletionFileId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsDefaultColumn {
-                get {
-                    return this.columnIsDefault;
+                    return this.columnChannelName;
                 }
             }
             
@@ -475,20 +430,15 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderFileEmployeeRow AddPurchaseOrderFileEmployeeRow(int PurchaseOrderFileId, int EmployeeId, string ChannelName, string EmployeeName, int ChannelId, string Title, string LanguageId, string HeadNote, string FootNote, int PurchaseCompletionFileId, bool IsDefault) {
+            public PurchaseOrderFileEmployeeRow AddPurchaseOrderFileEmployeeRow(int PurchaseOrderFileId, int EmployeeId, int ChannelId, string Title, string EmployeeName, string ChannelName) {
                 PurchaseOrderFileEmployeeRow rowPurchaseOrderFileEmployeeRow = ((PurchaseOrderFileEmployeeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PurchaseOrderFileId,
                         EmployeeId,
-                        ChannelName,
-                        EmployeeName,
                         ChannelId,
                         Title,
-                        LanguageId,
-                        HeadNote,
-                        FootNote,
-                        PurchaseCompletionFileId,
-                        IsDefault};
+                        EmployeeName,
+                        ChannelName};
                 rowPurchaseOrderFileEmployeeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPurchaseOrderFileEmployeeRow);
                 return rowPurchaseOrderFileEmployeeRow;
@@ -517,15 +467,10 @@ namespace RalbeRio.Purchase {
             internal void InitVars() {
                 this.columnPurchaseOrderFileId = base.Columns["PurchaseOrderFileId"];
                 this.columnEmployeeId = base.Columns["EmployeeId"];
-                this.columnChannelName = base.Columns["ChannelName"];
-                this.columnEmployeeName = base.Columns["EmployeeName"];
                 this.columnChannelId = base.Columns["ChannelId"];
                 this.columnTitle = base.Columns["Title"];
-                this.columnLanguageId = base.Columns["LanguageId"];
-                this.columnHeadNote = base.Columns["HeadNote"];
-                this.columnFootNote = base.Columns["FootNote"];
-                this.columnPurchaseCompletionFileId = base.Columns["PurchaseCompletionFileId"];
-                this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnEmployeeName = base.Columns["EmployeeName"];
+                this.columnChannelName = base.Columns["ChannelName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -534,24 +479,14 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPurchaseOrderFileId);
                 this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeId);
-                this.columnChannelName = new global::System.Data.DataColumn("ChannelName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChannelName);
-                this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEmployeeName);
                 this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannelId);
                 this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTitle);
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLanguageId);
-                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHeadNote);
-                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFootNote);
-                this.columnPurchaseCompletionFileId = new global::System.Data.DataColumn("PurchaseCompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPurchaseCompletionFileId);
-                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsDefault);
+                this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeName);
+                this.columnChannelName = new global::System.Data.DataColumn("ChannelName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPurchaseOrderFileId,
                                 this.columnEmployeeId}, true));
@@ -646,36 +581,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ChannelName {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFileEmployee.ChannelNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelName\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileEmployee.ChannelNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string EmployeeName {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFileEmployee.EmployeeNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeName\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileEmployee.EmployeeNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChannelId {
                 get {
                     try {
@@ -706,98 +611,33 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LanguageId {
+            public string EmployeeName {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderFileEmployee.LanguageIdColumn]));
+                        return ((string)(this[this.tablePurchaseOrderFileEmployee.EmployeeNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeName\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablePurchaseOrderFileEmployee.LanguageIdColumn] = value;
+                    this[this.tablePurchaseOrderFileEmployee.EmployeeNameColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string HeadNote {
+            public string ChannelName {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderFileEmployee.HeadNoteColumn]));
+                        return ((string)(this[this.tablePurchaseOrderFileEmployee.ChannelNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelName\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablePurchaseOrderFileEmployee.HeadNoteColumn] = value;
+                    this[this.tablePurchaseOrderFileEmployee.ChannelNameColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FootNote {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFileEmployee.FootNoteColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileEmployee.FootNoteColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PurchaseCompletionFileId {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFileEmployee.PurchaseCompletionFileIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseCompletionFileId\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileEmployee.PurchaseCompletionFileIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDefault {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderFileEmployee.IsDefaultColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'PurchaseOrderFileEmployee\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileEmployee.IsDefaultColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsChannelNameNull() {
-                return this.IsNull(this.tablePurchaseOrderFileEmployee.ChannelNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetChannelNameNull() {
-                this[this.tablePurchaseOrderFileEmployee.ChannelNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEmployeeNameNull() {
-                return this.IsNull(this.tablePurchaseOrderFileEmployee.EmployeeNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEmployeeNameNull() {
-                this[this.tablePurchaseOrderFileEmployee.EmployeeNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -821,53 +661,23 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLanguageIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFileEmployee.LanguageIdColumn);
+            public bool IsEmployeeNameNull() {
+                return this.IsNull(this.tablePurchaseOrderFileEmployee.EmployeeNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLanguageIdNull() {
-                this[this.tablePurchaseOrderFileEmployee.LanguageIdColumn] = global::System.Convert.DBNull;
+            public void SetEmployeeNameNull() {
+                this[this.tablePurchaseOrderFileEmployee.EmployeeNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsHeadNoteNull() {
-                return this.IsNull(this.tablePurchaseOrderFileEmployee.HeadNoteColumn);
+            public bool IsChannelNameNull() {
+                return this.IsNull(this.tablePurchaseOrderFileEmployee.ChannelNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetHeadNoteNull() {
-                this[this.tablePurchaseOrderFileEmployee.HeadNoteColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFootNoteNull() {
-                return this.IsNull(this.tablePurchaseOrderFileEmployee.FootNoteColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFootNoteNull() {
-                this[this.tablePurchaseOrderFileEmployee.FootNoteColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPurchaseCompletionFileIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFileEmployee.PurchaseCompletionFileIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPurchaseCompletionFileIdNull() {
-                this[this.tablePurchaseOrderFileEmployee.PurchaseCompletionFileIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsDefaultNull() {
-                return this.IsNull(this.tablePurchaseOrderFileEmployee.IsDefaultColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsDefaultNull() {
-                this[this.tablePurchaseOrderFileEmployee.IsDefaultColumn] = global::System.Convert.DBNull;
+            public void SetChannelNameNull() {
+                this[this.tablePurchaseOrderFileEmployee.ChannelNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2823,25 +2633,15 @@ namespace RalbeRio.Purchase {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PurchaseOrderFileNoteDataTable : global::System.Data.TypedTableBase<PurchaseOrderFileNoteRow> {
             
-            private global::System.Data.DataColumn columnLanguageId;
-            
             private global::System.Data.DataColumn columnPurchaseOrderFileId;
             
-            private global::System.Data.DataColumn columnLanguageName;
-            
-            private global::System.Data.DataColumn columnFootNote;
+            private global::System.Data.DataColumn columnLanguageId;
             
             private global::System.Data.DataColumn columnHeadNote;
             
-            private global::System.Data.DataColumn columnEmployeeId;
+            private global::System.Data.DataColumn columnFootNote;
             
-            private global::System.Data.DataColumn columnChannelId;
-            
-            private global::System.Data.DataColumn columnTitle;
-            
-            private global::System.Data.DataColumn columnPurchaseCompletionFileId;
-            
-            private global::System.Data.DataColumn columnIsDefault;
+            private global::System.Data.DataColumn columnLanguageName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderFileNoteDataTable() {
@@ -2868,13 +2668,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LanguageIdColumn {
-                get {
-                    return this.columnLanguageId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PurchaseOrderFileIdColumn {
                 get {
                     return this.columnPurchaseOrderFileId;
@@ -2882,16 +2675,9 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LanguageNameColumn {
+            public global::System.Data.DataColumn LanguageIdColumn {
                 get {
-                    return this.columnLanguageName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FootNoteColumn {
-                get {
-                    return this.columnFootNote;
+                    return this.columnLanguageId;
                 }
             }
             
@@ -2903,37 +2689,16 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EmployeeIdColumn {
+            public global::System.Data.DataColumn FootNoteColumn {
                 get {
-                    return this.columnEmployeeId;
+                    return this.columnFootNote;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ChannelIdColumn {
+            public global::System.Data.DataColumn LanguageNameColumn {
                 get {
-                    return this.columnChannelId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TitleColumn {
-                get {
-                    return this.columnTitle;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PurchaseCompletionFileIdColumn {
-                get {
-                    return this.columnPurchaseCompletionFileId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsDefaultColumn {
-                get {
-                    return this.columnIsDefault;
+                    return this.columnLanguageName;
                 }
             }
             
@@ -2966,19 +2731,14 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderFileNoteRow AddPurchaseOrderFileNoteRow(string LanguageId, int PurchaseOrderFileId, string LanguageName, string FootNote, string HeadNote, int EmployeeId, int ChannelId, string Title, int PurchaseCompletionFileId, bool IsDefault) {
+            public PurchaseOrderFileNoteRow AddPurchaseOrderFileNoteRow(int PurchaseOrderFileId, string LanguageId, string HeadNote, string FootNote, string LanguageName) {
                 PurchaseOrderFileNoteRow rowPurchaseOrderFileNoteRow = ((PurchaseOrderFileNoteRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        LanguageId,
                         PurchaseOrderFileId,
-                        LanguageName,
-                        FootNote,
+                        LanguageId,
                         HeadNote,
-                        EmployeeId,
-                        ChannelId,
-                        Title,
-                        PurchaseCompletionFileId,
-                        IsDefault};
+                        FootNote,
+                        LanguageName};
                 rowPurchaseOrderFileNoteRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPurchaseOrderFileNoteRow);
                 return rowPurchaseOrderFileNoteRow;
@@ -3005,45 +2765,30 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnLanguageId = base.Columns["LanguageId"];
                 this.columnPurchaseOrderFileId = base.Columns["PurchaseOrderFileId"];
-                this.columnLanguageName = base.Columns["LanguageName"];
-                this.columnFootNote = base.Columns["FootNote"];
+                this.columnLanguageId = base.Columns["LanguageId"];
                 this.columnHeadNote = base.Columns["HeadNote"];
-                this.columnEmployeeId = base.Columns["EmployeeId"];
-                this.columnChannelId = base.Columns["ChannelId"];
-                this.columnTitle = base.Columns["Title"];
-                this.columnPurchaseCompletionFileId = base.Columns["PurchaseCompletionFileId"];
-                this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnFootNote = base.Columns["FootNote"];
+                this.columnLanguageName = base.Columns["LanguageName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLanguageId);
                 this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderFileId);
-                this.columnLanguageName = new global::System.Data.DataColumn("LanguageName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLanguageName);
-                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFootNote);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
                 this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHeadNote);
-                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEmployeeId);
-                this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChannelId);
-                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitle);
-                this.columnPurchaseCompletionFileId = new global::System.Data.DataColumn("PurchaseCompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPurchaseCompletionFileId);
-                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsDefault);
+                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFootNote);
+                this.columnLanguageName = new global::System.Data.DataColumn("LanguageName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPurchaseOrderFileId,
                                 this.columnLanguageId}, true));
-                this.columnLanguageId.AllowDBNull = false;
                 this.columnPurchaseOrderFileId.AllowDBNull = false;
+                this.columnLanguageId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3113,16 +2858,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LanguageId {
-                get {
-                    return ((string)(this[this.tablePurchaseOrderFileNote.LanguageIdColumn]));
-                }
-                set {
-                    this[this.tablePurchaseOrderFileNote.LanguageIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PurchaseOrderFileId {
                 get {
                     return ((int)(this[this.tablePurchaseOrderFileNote.PurchaseOrderFileIdColumn]));
@@ -3133,32 +2868,12 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LanguageName {
+            public string LanguageId {
                 get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFileNote.LanguageNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageName\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
-                    }
+                    return ((string)(this[this.tablePurchaseOrderFileNote.LanguageIdColumn]));
                 }
                 set {
-                    this[this.tablePurchaseOrderFileNote.LanguageNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FootNote {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFileNote.FootNoteColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileNote.FootNoteColumn] = value;
+                    this[this.tablePurchaseOrderFileNote.LanguageIdColumn] = value;
                 }
             }
             
@@ -3178,98 +2893,33 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int EmployeeId {
+            public string FootNote {
                 get {
                     try {
-                        return ((int)(this[this.tablePurchaseOrderFileNote.EmployeeIdColumn]));
+                        return ((string)(this[this.tablePurchaseOrderFileNote.FootNoteColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeId\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablePurchaseOrderFileNote.EmployeeIdColumn] = value;
+                    this[this.tablePurchaseOrderFileNote.FootNoteColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ChannelId {
+            public string LanguageName {
                 get {
                     try {
-                        return ((int)(this[this.tablePurchaseOrderFileNote.ChannelIdColumn]));
+                        return ((string)(this[this.tablePurchaseOrderFileNote.LanguageNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelId\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageName\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablePurchaseOrderFileNote.ChannelIdColumn] = value;
+                    this[this.tablePurchaseOrderFileNote.LanguageNameColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Title {
-                get {
-                    try {
-                        return ((string)(this[this.tablePurchaseOrderFileNote.TitleColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileNote.TitleColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PurchaseCompletionFileId {
-                get {
-                    try {
-                        return ((int)(this[this.tablePurchaseOrderFileNote.PurchaseCompletionFileIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseCompletionFileId\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileNote.PurchaseCompletionFileIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDefault {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePurchaseOrderFileNote.IsDefaultColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePurchaseOrderFileNote.IsDefaultColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLanguageNameNull() {
-                return this.IsNull(this.tablePurchaseOrderFileNote.LanguageNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLanguageNameNull() {
-                this[this.tablePurchaseOrderFileNote.LanguageNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFootNoteNull() {
-                return this.IsNull(this.tablePurchaseOrderFileNote.FootNoteColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFootNoteNull() {
-                this[this.tablePurchaseOrderFileNote.FootNoteColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3283,53 +2933,23 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEmployeeIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFileNote.EmployeeIdColumn);
+            public bool IsFootNoteNull() {
+                return this.IsNull(this.tablePurchaseOrderFileNote.FootNoteColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEmployeeIdNull() {
-                this[this.tablePurchaseOrderFileNote.EmployeeIdColumn] = global::System.Convert.DBNull;
+            public void SetFootNoteNull() {
+                this[this.tablePurchaseOrderFileNote.FootNoteColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsChannelIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFileNote.ChannelIdColumn);
+            public bool IsLanguageNameNull() {
+                return this.IsNull(this.tablePurchaseOrderFileNote.LanguageNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetChannelIdNull() {
-                this[this.tablePurchaseOrderFileNote.ChannelIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTitleNull() {
-                return this.IsNull(this.tablePurchaseOrderFileNote.TitleColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTitleNull() {
-                this[this.tablePurchaseOrderFileNote.TitleColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPurchaseCompletionFileIdNull() {
-                return this.IsNull(this.tablePurchaseOrderFileNote.PurchaseCompletionFileIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPurchaseCompletionFileIdNull() {
-                this[this.tablePurchaseOrderFileNote.PurchaseCompletionFileIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsDefaultNull() {
-                return this.IsNull(this.tablePurchaseOrderFileNote.IsDefaultColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsDefaultNull() {
-                this[this.tablePurchaseOrderFileNote.IsDefaultColumn] = global::System.Convert.DBNull;
+            public void SetLanguageNameNull() {
+                this[this.tablePurchaseOrderFileNote.LanguageNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -4943,15 +4563,10 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             tableMapping.DataSetTable = "PurchaseOrderFileEmployee";
             tableMapping.ColumnMappings.Add("PurchaseOrderFileId", "PurchaseOrderFileId");
             tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
-            tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
-            tableMapping.ColumnMappings.Add("EmployeeName", "EmployeeName");
             tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
             tableMapping.ColumnMappings.Add("Title", "Title");
-            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
-            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
-            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
-            tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
-            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("EmployeeName", "EmployeeName");
+            tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -4987,16 +4602,16 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderFileId, EmployeeId, ChannelName, EmployeeName, ChannelId, Title, LanguageId, HeadNote, FootNote, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFileEmployee WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderFileEmployee.PurchaseOrderFileId, PurchaseOrderFileEmployee.EmployeeId, PurchaseOrderFileEmployee.ChannelId, PurchaseOrderFileEmployee.Title, Employee.Name AS EmployeeName, Channel.Name AS ChannelName FROM dbo.PurchaseOrderFileEmployee LEFT JOIN dbo.Employee ON Employee.Id = PurchaseOrderFileEmployee.EmployeeId LEFT JOIN dbo.Channel ON Channel.Id = PurchaseOrderFileEmployee.ChannelId WHERE PurchaseOrderFileEmployee.PurchaseOrderFileId = @PurchaseOrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderFileDataSet.PurchaseOrderFileEmployeeDataTable dataTable, int Id) {
+        public virtual int Fill(PurchaseOrderFileDataSet.PurchaseOrderFileEmployeeDataTable dataTable, int PurchaseOrderFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PurchaseOrderFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -5669,16 +5284,16 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CategoryId, CollectorPlacementId, AvatarId FROM dbo.AvatarFileExpectedCollectorCategory WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT AvatarId, CategoryId, CollectorPlacementId FROM dbo.AvatarFileExpectedCollectorCategory WHERE AvatarId = (SELECT AvatarId FROM dbo.PurchaseOrderFile WHERE Id = @PurchaseOrderFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderFileDataSet.AvatarFileExpectedCollectorCategoryDataTable dataTable, int Id) {
+        public virtual int Fill(PurchaseOrderFileDataSet.AvatarFileExpectedCollectorCategoryDataTable dataTable, int PurchaseOrderFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PurchaseOrderFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6107,16 +5722,11 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PurchaseOrderFileNote";
-            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             tableMapping.ColumnMappings.Add("PurchaseOrderFileId", "PurchaseOrderFileId");
-            tableMapping.ColumnMappings.Add("LanguageName", "LanguageName");
-            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
-            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
-            tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
-            tableMapping.ColumnMappings.Add("Title", "Title");
-            tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
-            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("LanguageName", "LanguageName");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -6152,16 +5762,16 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT LanguageId, PurchaseOrderFileId, LanguageName, FootNote, HeadNote, EmployeeId, ChannelId, Title, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFileNote WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderFileNote.PurchaseOrderFileId, PurchaseOrderFileNote.LanguageId, PurchaseOrderFileNote.HeadNote, PurchaseOrderFileNote.FootNote, Language.Name AS LanguageName FROM dbo.PurchaseOrderFileNote LEFT JOIN dbo.Language ON Language.Id = PurchaseOrderFileNote.LanguageId WHERE PurchaseOrderFileNote.PurchaseOrderFileId = @PurchaseOrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderFileDataSet.PurchaseOrderFileNoteDataTable dataTable, int Id) {
+        public virtual int Fill(PurchaseOrderFileDataSet.PurchaseOrderFileNoteDataTable dataTable, int PurchaseOrderFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PurchaseOrderFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6547,16 +6157,16 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFilePurchaseCompletionFile";
+            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFilePurchaseCompletionFile WHERE PurchaseOrderFileId = @PurchaseOrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderFileDataSet.PurchaseOrderFilePurchaseCompletionFileDataTable dataTable, int Id) {
+        public virtual int Fill(PurchaseOrderFileDataSet.PurchaseOrderFilePurchaseCompletionFileDataTable dataTable, int PurchaseOrderFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PurchaseOrderFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -35,7 +35,7 @@ namespace Jalsanex.GALREFEN.Manager.Service {
 
         public bool StartError { get; private set; }
 
-        public GALREFENManager Manager { get; private set; }
+        public Library.GALREFENManager Manager { get; private set; }
 
         protected override void OnStart( string[] args ) {
 
@@ -89,7 +89,7 @@ namespace Jalsanex.GALREFEN.Manager.Service {
                 }
                 // With no aliases, Manager stays null; OnStop and the console loop check for this.
                 if ( cf.Aliases.Count > 0 ) {
-                    Manager = new GALREFENManager( cf );
+                    Manager = new Library.GALREFENManager( cf );
                     Manager.Start();
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.ServiceProcess;
+using Jalsanex.Util;
 
 namespace Jalsanex.GALREFEN.Manager.Service {
 
@@ -31,7 +32,9 @@ namespace Jalsanex.GALREFEN.Manager.Service {
                 ServiceName = Locals.ServiceName
             };
             // An interactive launch runs in the console instead of under the service controller.
-            if ( Environment.UserInteractive ) {
+            // Mono reports UserInteractive false in every console, so outside a Windows service the
+            // console run is taken too.
+            if ( Environment.UserInteractive || !System.Diagnostics.Process.GetCurrentProcess().IsWindowsService() ) {
                 service.ConsoleModeRun();
             }
             else {

@@ -19347,6 +19347,17 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InvoiceAddressClientNoRow AddInvoiceAddressClientNoRow(int InvoiceId, int AddressType, int ClientNoId, string Value) {
+                InvoiceAddressClientNoRow rowInvoiceAddressClientNoRow = ((InvoiceAddressClientNoRow)(this.NewRow()));
+                rowInvoiceAddressClientNoRow.InvoiceId = InvoiceId;
+                rowInvoiceAddressClientNoRow.AddressType = AddressType;
+                rowInvoiceAddressClientNoRow.ClientNoId = ClientNoId;
+                rowInvoiceAddressClientNoRow.Value = Value;
+                this.Rows.Add(rowInvoiceAddressClientNoRow);
+                return rowInvoiceAddressClientNoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceAddressClientNoRow FindByInvoiceIdClientNoId(int InvoiceId, int ClientNoId) {
                 return ((InvoiceAddressClientNoRow)(this.Rows.Find(new object[] {
                             InvoiceId,

@@ -531,7 +531,7 @@ namespace RalbeRio.Invoice
 			this.colItemTypeId.Name = "colItemTypeId";
 			this.colItemTypeId.OptionsColumn.AllowEdit = false;
 			this.colItemTypeId.OptionsColumn.AllowShowHide = false;
-			this.colItemTypeId.OptionsColumn.Printable = false;
+			this.colItemTypeId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
 			this.colItemTypeId.OptionsColumn.ReadOnly = true;
 			this.colItemTypeId.OptionsColumn.ShowInCustomizationForm = false;
 			this.colItemTypeId.OptionsColumn.TabStop = false;
@@ -543,7 +543,7 @@ namespace RalbeRio.Invoice
 			this.colTaxId.Name = "colTaxId";
 			this.colTaxId.OptionsColumn.AllowEdit = false;
 			this.colTaxId.OptionsColumn.AllowShowHide = false;
-			this.colTaxId.OptionsColumn.Printable = false;
+			this.colTaxId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
 			this.colTaxId.OptionsColumn.ReadOnly = true;
 			this.colTaxId.OptionsColumn.ShowInCustomizationForm = false;
 			this.colTaxId.OptionsColumn.TabStop = false;
@@ -555,7 +555,7 @@ namespace RalbeRio.Invoice
 			this.colTaxTypeId.Name = "colTaxTypeId";
 			this.colTaxTypeId.OptionsColumn.AllowEdit = false;
 			this.colTaxTypeId.OptionsColumn.AllowShowHide = false;
-			this.colTaxTypeId.OptionsColumn.Printable = false;
+			this.colTaxTypeId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
 			this.colTaxTypeId.OptionsColumn.ReadOnly = true;
 			this.colTaxTypeId.OptionsColumn.ShowInCustomizationForm = false;
 			this.colTaxTypeId.OptionsColumn.TabStop = false;
@@ -567,7 +567,7 @@ namespace RalbeRio.Invoice
 			this.colProductId.Name = "colProductId";
 			this.colProductId.OptionsColumn.AllowEdit = false;
 			this.colProductId.OptionsColumn.AllowShowHide = false;
-			this.colProductId.OptionsColumn.Printable = false;
+			this.colProductId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
 			this.colProductId.OptionsColumn.ReadOnly = true;
 			this.colProductId.OptionsColumn.ShowInCustomizationForm = false;
 			this.colProductId.OptionsColumn.TabStop = false;
@@ -579,7 +579,7 @@ namespace RalbeRio.Invoice
 			this.colStockId.Name = "colStockId";
 			this.colStockId.OptionsColumn.AllowEdit = false;
 			this.colStockId.OptionsColumn.AllowShowHide = false;
-			this.colStockId.OptionsColumn.Printable = false;
+			this.colStockId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
 			this.colStockId.OptionsColumn.ReadOnly = true;
 			this.colStockId.OptionsColumn.ShowInCustomizationForm = false;
 			this.colStockId.OptionsColumn.TabStop = false;
@@ -591,7 +591,7 @@ namespace RalbeRio.Invoice
 			this.colMoveId.Name = "colMoveId";
 			this.colMoveId.OptionsColumn.AllowEdit = false;
 			this.colMoveId.OptionsColumn.AllowShowHide = false;
-			this.colMoveId.OptionsColumn.Printable = false;
+			this.colMoveId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
 			this.colMoveId.OptionsColumn.ReadOnly = true;
 			this.colMoveId.OptionsColumn.ShowInCustomizationForm = false;
 			this.colMoveId.OptionsColumn.TabStop = false;
@@ -603,7 +603,7 @@ namespace RalbeRio.Invoice
 			this.colCompletionItemId.Name = "colCompletionItemId";
 			this.colCompletionItemId.OptionsColumn.AllowEdit = false;
 			this.colCompletionItemId.OptionsColumn.AllowShowHide = false;
-			this.colCompletionItemId.OptionsColumn.Printable = false;
+			this.colCompletionItemId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
 			this.colCompletionItemId.OptionsColumn.ReadOnly = true;
 			this.colCompletionItemId.OptionsColumn.ShowInCustomizationForm = false;
 			this.colCompletionItemId.OptionsColumn.TabStop = false;
@@ -871,7 +871,7 @@ namespace RalbeRio.Invoice
             this.colAvatarId.OptionsColumn.AllowEdit = false;
             this.colAvatarId.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
             this.colAvatarId.OptionsColumn.AllowShowHide = false;
-            this.colAvatarId.OptionsColumn.Printable = false;
+            this.colAvatarId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
             this.colAvatarId.OptionsColumn.ReadOnly = true;
             this.colAvatarId.OptionsColumn.ShowCaption = false;
             this.colAvatarId.OptionsColumn.ShowInCustomizationForm = false;
@@ -885,7 +885,7 @@ namespace RalbeRio.Invoice
             this.colInvoiceId.OptionsColumn.AllowEdit = false;
             this.colInvoiceId.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
             this.colInvoiceId.OptionsColumn.AllowShowHide = false;
-            this.colInvoiceId.OptionsColumn.Printable = false;
+            this.colInvoiceId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
             this.colInvoiceId.OptionsColumn.ReadOnly = true;
             this.colInvoiceId.OptionsColumn.ShowCaption = false;
             this.colInvoiceId.OptionsColumn.ShowInCustomizationForm = false;
@@ -899,7 +899,7 @@ namespace RalbeRio.Invoice
             this.colItemId.OptionsColumn.AllowEdit = false;
             this.colItemId.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
             this.colItemId.OptionsColumn.AllowShowHide = false;
-            this.colItemId.OptionsColumn.Printable = false;
+            this.colItemId.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.False;
             this.colItemId.OptionsColumn.ReadOnly = true;
             this.colItemId.OptionsColumn.ShowCaption = false;
             this.colItemId.OptionsColumn.ShowInCustomizationForm = false;

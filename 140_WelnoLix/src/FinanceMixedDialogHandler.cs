@@ -134,11 +134,11 @@ namespace WelnoLix
 
 			// Any dialog result other than OK or Abort, such as Cancel, is reported as Exception.
 			RecResults res = RecResults.Aborted;
-			FinanceMixedDialog dlg = null;
+			WelnoLix.UI.Mixed.FinanceMixedDialog dlg = null;
 			try
 			{
-				if (Id > 0) dlg = new FinanceMixedDialog(Id, finalize);
-				else dlg = new FinanceMixedDialog(FileId, IsTemplate, finalize);
+				if (Id > 0) dlg = new WelnoLix.UI.Mixed.FinanceMixedDialog(Id, finalize);
+				else dlg = new WelnoLix.UI.Mixed.FinanceMixedDialog(FileId, IsTemplate, finalize);
 				dlg.ReadOnly = ReadOnly;
 				if (!mModal)
 				{

@@ -49,6 +49,14 @@ namespace WelnoLix
         }
 
         /// <summary>
+        /// The collector whose code is given, read inside the caller's transaction; null when there is none.
+        /// </summary>
+        public static int? GetCollectorId(string code, SqlConnection connection, SqlTransaction transaction)
+        {
+            return ScalarInt("SELECT Id FROM dbo.Collector WHERE (Code = @Code)", connection, transaction, new SqlParameter("@Code", (object)code ?? DBNull.Value));
+        }
+
+        /// <summary>
         /// The default category of a collector; null when it has none.
         /// </summary>
         public static int? GetDefaultCollectorCategoryId(int collectorId, SqlConnection connection, SqlTransaction transaction = null)

@@ -9,6 +9,7 @@ using RalbeRio.Login;
 using RalbeRio.Util;
 using System.Collections;
 using Jalsanex.Db;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

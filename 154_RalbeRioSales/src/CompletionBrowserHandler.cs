@@ -2,7 +2,6 @@ using System.Collections;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Invoice.Pos;
 using Jalsanex.Profile;
 
 namespace RalbeRio.Sales

@@ -18,6 +18,7 @@ using RalbeRio.Firm;
 
 using CompletionItem = RalbeRio.Sales.CompletionDataSet.CompletionItemRow;
 using CompletionItemProperty = RalbeRio.Sales.CompletionDataSet.CompletionItemPropertyRow;
+using CustomAvatarPropertyItemSqlFilterEventArgs = RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventArgs;
 
 namespace RalbeRio.Sales
 {

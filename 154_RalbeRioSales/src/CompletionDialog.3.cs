@@ -14,8 +14,6 @@ using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Invoice;
 using RalbeRio.Login;
-using Jalsanex.Contract;
-using Jalsanex.DectecFormChanges;
 
 namespace RalbeRio.Sales
 {

@@ -4,7 +4,6 @@ using RalbeRio.Firm;
 using RalbeRio.Plugin;
 using RalbeRio.Product;
 using RalbeRio.Report;
-using RalbeRio.Report.CrystalReport;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Db;
@@ -16,6 +15,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using ProductBundle = RalbeRio.Product.ProductBundle.ProductBundle;
 
 namespace RalbeRio.Sales
 {

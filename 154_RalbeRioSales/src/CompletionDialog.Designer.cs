@@ -59,7 +59,7 @@ namespace RalbeRio.Sales {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle298 = new System.Windows.Forms.DataGridViewCellStyle();
             this.voucherAddress = new RalbeRio.Sales.VoucherAddressControl();
             this.propertyTab = new System.Windows.Forms.TabPage();
-            this.avatarProperty = new RalbeRio.Firm.AvatarPropertyControl();
+            this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
             this.miscTabPage = new System.Windows.Forms.TabPage();
             this.miscTabControl = new System.Windows.Forms.TabControl();
             this.miscCompletionTabPage = new System.Windows.Forms.TabPage();
@@ -68,12 +68,12 @@ namespace RalbeRio.Sales {
             this.interestPercentDecimalLabel = new Jalsanex.Custom.DecimalLabel();
             this.completionBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.completionDataSet = new RalbeRio.Sales.CompletionDataSet();
-            this.agentPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.agentPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
             this.agentPartnerLabel = new Jalsanex.Custom.CLabel();
             this.srcProjectIdEdit = new RalbeRio.Project.ProjectEdit();
             this.projectLabel = new Jalsanex.Custom.CLabel();
-            this.employeeEdit = new RalbeRio.Firm.EmployeeEdit();
+            this.employeeEdit = new RalbeRio.Firm.UI.EmployeeEdit();
             this.miscIncoTermTabPage = new System.Windows.Forms.TabPage();
             this.inCoTermDocNrEdit = new Jalsanex.Custom.TextEdit();
             this.cLabel2 = new Jalsanex.Custom.CLabel();
@@ -88,9 +88,9 @@ namespace RalbeRio.Sales {
             this.cLabel21 = new Jalsanex.Custom.CLabel();
             this.incoTermIdLabel = new Jalsanex.Custom.CLabel();
             this.avatarCollectorTabPage = new System.Windows.Forms.TabPage();
-            this.avatarCollector = new RalbeRio.Firm.AvatarCollectorControl();
+            this.avatarCollector = new RalbeRio.Link.UI.Collector.AvatarCollectorControl();
             this.autoCollectorTabPage = new System.Windows.Forms.TabPage();
-            this.autoCollectorControl = new RalbeRio.Firm.AutoCollectorControl();
+            this.autoCollectorControl = new RalbeRio.Firm.UI.AutoCollectorControl();
             this.completionTemplateNameTabPage = new System.Windows.Forms.TabPage();
             this.isDefaultTemplateCheckBox = new System.Windows.Forms.CheckBox();
             this.completionTemplateNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -224,9 +224,9 @@ namespace RalbeRio.Sales {
             this.attachmentTab = new System.Windows.Forms.TabPage();
             this.attachments = new RalbeRio.Link.AttachmentsControl();
             this.eventLogTab = new System.Windows.Forms.TabPage();
-            this.eventLog = new RalbeRio.Partner.EventLogVoucherControl();
+            this.eventLog = new RalbeRio.Partner.UI.EventLog.EventLogVoucherControl();
             this.taskTab = new System.Windows.Forms.TabPage();
-            this.tasks = new RalbeRio.Link.AvatarTasks();
+            this.tasks = new RalbeRio.Link.UI.Task.AvatarTasks();
             this.deliveryTabPage = new System.Windows.Forms.TabPage();
             this.completionTableAdapter = new RalbeRio.Sales.CompletionDataSetTableAdapters.CompletionTableAdapter();
             this.completionItemTableAdapter = new RalbeRio.Sales.CompletionDataSetTableAdapters.CompletionItemTableAdapter();

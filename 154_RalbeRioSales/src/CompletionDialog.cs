@@ -24,6 +24,11 @@ using WelnoLix;
 using RalbeRio.Plugin;
 using RalbeRio.Standard;
 using System.Xml.Serialization;
+using Conto = RalbeRio;
+using EmployeeEdit = RalbeRio.Firm.UI.EmployeeEdit;
+using AvatarCollectorControl = RalbeRio.Link.UI.Collector.AvatarCollectorControl;
+using AvatarTasks = RalbeRio.Link.UI.Task.AvatarTasks;
+using AvatarPropertyControl = RalbeRio.Link.UI.Property.AvatarPropertyControl;
 
 namespace RalbeRio.Sales
 {
@@ -117,7 +122,7 @@ namespace RalbeRio.Sales
     private CComboBox PriceTypeComboBox;
     private RalbeRio.Project.ProjectEdit srcProjectIdEdit;
     private CLabel projectLabel;
-    private RalbeRio.Partner.PartnerEdit agentPartnerEdit;
+    private RalbeRio.Partner.UI.PartnerEdit agentPartnerEdit;
     private CLabel agentPartnerLabel;
     private BindingSource paymentBindingSource;
     private CompletionDataSetTableAdapters.PaymentTableAdapter paymentTableAdapter;
@@ -283,9 +288,9 @@ namespace RalbeRio.Sales
     private VoucherAddressControl deliveryVoucherAddress;
     private InputBrowserToolStrip inputBrowserToolStrip1;
     private InputBrowserToolStrip inputBrowserToolStrip2;
-    private Conto.Partner.EventLogVoucherControl eventLog;
+    private RalbeRio.Partner.UI.EventLog.EventLogVoucherControl eventLog;
     private TabPage autoCollectorTabPage;
-    private Conto.Firm.AutoCollectorControl autoCollectorControl;
+    private RalbeRio.Firm.UI.AutoCollectorControl autoCollectorControl;
     private TextColumn idColumn;
     private TextColumn completionIdColumn;
 

@@ -8,8 +8,8 @@ using Jalsanex.Base;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using RalbeRio.Data;
-using Jalsanex.Custom.Util;
 using DevExpress.Data.Filtering;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Sales
 {

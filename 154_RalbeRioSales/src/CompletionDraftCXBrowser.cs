@@ -14,6 +14,7 @@ using Jalsanex.Profile;
 using RalbeRio.Common;
 using RalbeRio.Report;
 using RalbeRio.Util;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Sales
 {

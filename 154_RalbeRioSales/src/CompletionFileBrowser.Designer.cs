@@ -289,7 +289,7 @@ namespace RalbeRio.Sales
 		private RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 
 		private CComboBox TaxYearFilterCombo;
-        private Label TaxYearFilterLabel;
+        private System.Windows.Forms.Label TaxYearFilterLabel;
 		private DataGridViewTextBoxColumn nameColumn;
 		private TextColumn voucherSignColumn;
 		private DateColumn lockedUntilColumn;

@@ -11,6 +11,7 @@ using RalbeRio.Login;
 using Jalsanex.Util;
 using Jalsanex.Db;
 using RalbeRio.Firm;
+using CollectorColumn = RalbeRio.Link.UI.Collector.CollectorColumn;
 
 namespace RalbeRio.Sales
 {

@@ -38,6 +38,6 @@ namespace RalbeRio.Sales
         /// <param name="workDataSet">A tételfeladás adathalmaza</param>
         /// <param name="projectPriceManager">Árcsoport kezelő</param>
         /// <param name="obj">Tiszta plugin interfész a menüelem kezelésére</param>
-        public abstract bool Process(int itemId, int partnerId, int stockid, CompletionDataSet workDataSet, ProjectPrice.ProjectPriceManager projectPriceManager, object obj);
+        public abstract bool Process(int itemId, int partnerId, int stockid, CompletionDataSet workDataSet, RalbeRio.Project.ProjectPrice.ProjectPriceManager projectPriceManager, object obj);
     }
 }

@@ -8,6 +8,7 @@ using RalbeRio.Product;
 using RalbeRio.Util;
 using RalbeRio.Plugin;
 using RalbeRio.Login;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

@@ -7,6 +7,7 @@ using RalbeRio.Data;
 using RalbeRio.Report;
 using RalbeRio.Link;
 using RalbeRio.Login;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

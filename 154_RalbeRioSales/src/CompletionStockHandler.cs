@@ -16,6 +16,7 @@ using RalbeRio.Partner;
 using RalbeRio.Invoice;
 using RalbeRio.Product;
 using LocalText = RalbeRio.Sales.LocalText;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

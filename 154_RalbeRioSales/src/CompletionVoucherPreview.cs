@@ -4,18 +4,14 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using Jalsanex.Base;
-using RalbeRio.Activity;
 using RalbeRio.Data;
 using RalbeRio.Link;
 using RalbeRio.Login;
 using RalbeRio.Partner.Vehicle;
 using RalbeRio.Product;
 using RalbeRio.Report;
-using RalbeRio.Report.Datasets;
 using RalbeRio.Report.Reports;
-using RalbeRio.Report.Tables;
 using Jalsanex.Db;
-using EnumExtensions = Jalsanex.Util.EnumExtensions;
 
 namespace RalbeRio.Sales
 {

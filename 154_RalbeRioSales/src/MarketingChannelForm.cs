@@ -11,6 +11,7 @@ using Jalsanex.Util;
 using RalbeRio.Login;
 using Jalsanex.Base;
 using Jalsanex.Custom;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Sales
 {

@@ -48,7 +48,7 @@ namespace RalbeRio.Sales
 			this.nameColumn = new Jalsanex.Custom.TextColumn();
 			this.deliveryAddressNameColumn = new Jalsanex.Custom.TextColumn();
 			this.contactColumn = new Jalsanex.Custom.TextColumn();
-			this.agentPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+			this.agentPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
 			this.timestampColumn = new System.Windows.Forms.DataGridViewImageColumn();
 			this.offerFileIdColumn = new Jalsanex.Custom.TextColumn();
 			this.typeIdColumn = new Jalsanex.Custom.TextColumn();
@@ -684,7 +684,7 @@ namespace RalbeRio.Sales
 		private global::Jalsanex.Custom.TextColumn nameColumn;
 		private global::Jalsanex.Custom.TextColumn deliveryAddressNameColumn;
 		private global::Jalsanex.Custom.TextColumn contactColumn;
-		private RalbeRio.Partner.PartnerColumn agentPartnerIdColumn;
+		private RalbeRio.Partner.UI.PartnerColumn agentPartnerIdColumn;
 		private System.Windows.Forms.DataGridViewImageColumn timestampColumn;
 		private global::Jalsanex.Custom.TextColumn offerFileIdColumn;
 		private global::Jalsanex.Custom.TextColumn typeIdColumn;

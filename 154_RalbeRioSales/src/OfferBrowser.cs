@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
-using Cobra.Common;
 using Jalsanex.Base;
 using Jalsanex.Db;
 using Jalsanex.Util;

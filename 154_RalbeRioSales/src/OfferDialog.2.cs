@@ -16,6 +16,7 @@ using Jalsanex.Db;
 using Jalsanex.Util;
 using RalbeRio.Standard;
 using RalbeRio.Plugin;
+using CustomAvatarPropertyItemSqlFilterEventArgs = RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventArgs;
 
 namespace RalbeRio.Sales
 {

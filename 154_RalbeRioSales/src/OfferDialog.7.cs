@@ -17,10 +17,10 @@ namespace RalbeRio.Sales
         private System.Windows.Forms.BindingSource offerVersionGroupBindingSource;
         private System.Windows.Forms.BindingSource offerItemBindingSource;
         private System.Windows.Forms.BindingSource offerItemPropertyBindingSource;
-        private RalbeRio.Firm.AvatarCollectorControl avatarCollector;
+        private RalbeRio.Link.UI.Collector.AvatarCollectorControl avatarCollector;
         private System.Windows.Forms.BindingSource fOfferItemScheduleOfferItemBindingSource;
         private System.Windows.Forms.BindingSource fOfferItemCollectorOfferItemBindingSource;
-        private RalbeRio.Firm.AvatarPropertyControl avatarProperty;
+        private RalbeRio.Link.UI.Property.AvatarPropertyControl avatarProperty;
         private VoucherAddressControl deliveryVoucherAddress;
 
         private int ClientPartNo;

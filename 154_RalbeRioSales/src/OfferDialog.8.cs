@@ -1,10 +1,8 @@
 using System.Windows.Forms;
-using Cobra.Activity;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Invoice;
-using RalbeRio.LinkInformation;
 using RalbeRio.Partner;
 using Jalsanex.Custom;
 using Jalsanex.Util;
@@ -15,7 +13,6 @@ using RalbeRio.Plugin;
 using RalbeRio.Project;
 using RalbeRio.Stock;
 using RalbeRio.Util;
-using Cobra.ContoLib;
 using RalbeRio.Product;
 using DevExpress.XtraGrid.Columns;
 

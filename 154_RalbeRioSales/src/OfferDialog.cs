@@ -72,14 +72,14 @@ namespace RalbeRio.Sales
         private Jalsanex.Custom.CDataGrid itemGrid;
         private TabPage noteTab;
         private TabPage taskTab;
-        private RalbeRio.Link.AvatarTasks tasks;
+        private RalbeRio.Link.UI.Task.AvatarTasks tasks;
         private TabPage attachmentTab;
         private RalbeRio.Link.AttachmentsControl attachments;
         private VoucherAddressControl voucherAddress;
         private Jalsanex.Custom.SplitButton importButton;
         private CheckBox finalizeCheckBox;
         private Jalsanex.Custom.ReportPanel reportPanel;
-        private RalbeRio.Partner.PartnerEdit agentPartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit agentPartnerEdit;
         private BindingSource offerBindingSource;
         private OfferDataSet offerDataSet;
         private OfferDataSetTableAdapters.OfferTableAdapter offerTableAdapter;
@@ -103,7 +103,7 @@ namespace RalbeRio.Sales
         private OfferDataSetTableAdapters.TaxTableAdapter taxTableAdapter;
         private TabPage miscTab;
         private Jalsanex.Custom.CLabel cLabel1;
-        private RalbeRio.Firm.EmployeeEdit responsibleEmployeeEdit;
+        private RalbeRio.Firm.UI.EmployeeEdit responsibleEmployeeEdit;
         private Jalsanex.Custom.CLabel cLabel2;
         private MarketingChannelEdit marketingChannelEdit;
         private BindingSource offerFileCurrencyBindingSource;
@@ -205,7 +205,7 @@ namespace RalbeRio.Sales
         private ToolStripMenuItem importOfferMenuItem;
         private ToolStripButton setGroupAsDefaultButton;
         private TabPage avatarCollectorTabPage;
-        private RalbeRio.Firm.AvatarCollectorControl avatarCollector;
+        private RalbeRio.Link.UI.Collector.AvatarCollectorControl avatarCollector;
         private TabControl itemTabControl;
         private TabPage itemNoteTabPage;
         private TabPage itemCollectorTabPage;
@@ -238,11 +238,11 @@ namespace RalbeRio.Sales
         private Jalsanex.Custom.TextColumn prevImageFileStoreIdColumn;
         private DataGridViewTextBoxColumn prevOfferIdColumn;
         private TabPage propertyTab;
-        private RalbeRio.Firm.AvatarPropertyControl avatarProperty;
+        private RalbeRio.Link.UI.Property.AvatarPropertyControl avatarProperty;
         private Jalsanex.Custom.DecimalEdit defaultDiscountPercentEdit;
         private BindingSource invoiceCurrencyBindingSource;
         private TabPage eventLogTab;
-        private RalbeRio.Partner.EventLogVoucherControl eventLog;
+        private RalbeRio.Partner.UI.EventLog.EventLogVoucherControl eventLog;
         private TabPage deliveryTabPage;
         private VoucherAddressControl deliveryVoucherAddress;
         private Jalsanex.Custom.InputBrowserToolStrip inputBrowserToolStrip1;
@@ -252,7 +252,7 @@ namespace RalbeRio.Sales
         private Jalsanex.Custom.TextColumn offerItemIdOISColumn;
         private Jalsanex.Custom.TextColumn idOISColumn;
         private TabPage autoCollectorTabPage;
-        private RalbeRio.Firm.AutoCollectorControl autoCollectorControl;
+        private RalbeRio.Firm.UI.AutoCollectorControl autoCollectorControl;
         private Jalsanex.Custom.DecimalLabel interestPercentDecimalLabel;
         private Jalsanex.Custom.CButton addProductBundleButton;
         private DataGridViewCheckBoxColumn isDefaultOVGColumn;

@@ -38,7 +38,7 @@ namespace RalbeRio.Sales
             this.nameColumn = new Jalsanex.Custom.TextColumn();
             this.deliveryAddressNameColumn = new Jalsanex.Custom.TextColumn();
             this.contactColumn = new Jalsanex.Custom.TextColumn();
-            this.agentPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.agentPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.timestampColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.offerFileIdColumn = new Jalsanex.Custom.TextColumn();
             this.ordinalNumberColumn = new Jalsanex.Custom.TextColumn();

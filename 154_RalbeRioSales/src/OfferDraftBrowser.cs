@@ -48,7 +48,7 @@ namespace RalbeRio.Sales
         private TextColumn nameColumn;
         private TextColumn deliveryAddressNameColumn;
         private TextColumn contactColumn;
-        private RalbeRio.Partner.PartnerColumn agentPartnerIdColumn;
+        private RalbeRio.Partner.UI.PartnerColumn agentPartnerIdColumn;
         private DataGridViewImageColumn timestampColumn;
         private TextColumn offerFileIdColumn;
         private TextColumn ordinalNumberColumn;

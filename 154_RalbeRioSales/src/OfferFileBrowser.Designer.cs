@@ -285,7 +285,7 @@ namespace RalbeRio.Sales
 		BrowserToolStrip browserToolStrip;
 		CBrowserGrid Browser;
 		CComboBox TaxYearFilterCombo;
-		Label TaxYearFilterLabel;
+		System.Windows.Forms.Label TaxYearFilterLabel;
 		OfferFileBrowserDataSet offerFileBrowserDataSet;
 		OfferFileBrowserDataSetTableAdapters.OfferFileTableAdapter offerFileTableAdapter;
 		BindingSource offerFileBindingSource;

@@ -8,7 +8,7 @@ using RalbeRio.Login;
 
 namespace RalbeRio.Sales
 {
-	public class OfferPackagingQuantityValidator : RalbeRio.Util.VoucherHandlerBase
+	public class OfferPackagingQuantityValidator : Jalsanex.Util.VoucherHandlerBase
 	{
 		private OfferDataSet mOfferDataSet;
         private DataSet mPackagingQuantityDataSet;

@@ -7,6 +7,7 @@ using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Invoice;
 using RalbeRio.Plugin;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

@@ -12,11 +12,9 @@ using RalbeRio.Sales.OfferDataSetTableAdapters;
 using RalbeRio.Util;
 using System.Windows.Forms;
 using RalbeRio.Link;
-using RalbeRio.Util.DB;
 using RalbeRio.Stock;
-using RalbeRio.Collector;
-using RalbeRio.ExportProductItem;
 using RalbeRio.Partner;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 
 namespace RalbeRio.Sales

@@ -1439,7 +1439,7 @@ namespace RalbeRio.Sales
             this.statusIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.deliveryAddressNameColumn = new Jalsanex.Custom.TextColumn();
-            this.agentPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.agentPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.contactColumn = new Jalsanex.Custom.TextColumn();
             this.srcProjectIdColumn = new Jalsanex.Custom.TextColumn();
             this.orderDateColumn = new Jalsanex.Custom.DateColumn();
@@ -2262,7 +2262,7 @@ namespace RalbeRio.Sales
         private System.Windows.Forms.DataGridViewComboBoxColumn statusIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn nameColumn;
         private Jalsanex.Custom.TextColumn deliveryAddressNameColumn;
-        private RalbeRio.Partner.PartnerColumn agentPartnerIdColumn;
+        private RalbeRio.Partner.UI.PartnerColumn agentPartnerIdColumn;
         private Jalsanex.Custom.TextColumn contactColumn;
         private Jalsanex.Custom.TextColumn srcProjectIdColumn;
         private Jalsanex.Custom.DateColumn orderDateColumn;

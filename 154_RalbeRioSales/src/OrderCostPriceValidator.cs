@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using RalbeRio.Login;
 using RalbeRio.Util;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

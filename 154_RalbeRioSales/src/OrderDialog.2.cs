@@ -23,6 +23,7 @@ using RalbeRio.RemotePrint;
 using RalbeRio.Link;
 using WelnoLix;
 using Jalsanex.Custom;
+using CustomAvatarPropertyItemSqlFilterEventArgs = RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventArgs;
 
 namespace RalbeRio.Sales
 {

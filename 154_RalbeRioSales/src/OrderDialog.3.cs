@@ -19,7 +19,6 @@ namespace RalbeRio.Sales
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraPrinting;
     using Jalsanex.Base;
-    using Jalsanex.Common;
     using Jalsanex.Custom;
     using RalbeRio.Data;
     using RalbeRio.Firm;

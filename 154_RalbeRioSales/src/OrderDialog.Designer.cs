@@ -59,7 +59,7 @@ namespace RalbeRio.Sales {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle40 = new System.Windows.Forms.DataGridViewCellStyle();
             this.voucherAddress = new RalbeRio.Sales.VoucherAddressControl();
             this.propertyTab = new System.Windows.Forms.TabPage();
-            this.avatarProperty = new RalbeRio.Firm.AvatarPropertyControl();
+            this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
             this.miscTab = new System.Windows.Forms.TabPage();
             this.miscTabControl = new System.Windows.Forms.TabControl();
             this.miscOrderTabPage = new System.Windows.Forms.TabPage();
@@ -73,7 +73,7 @@ namespace RalbeRio.Sales {
             this.pOVoucherNumTextEdit = new Jalsanex.Custom.TextEdit();
             this.agentPartnerLabel = new Jalsanex.Custom.CLabel();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
-            this.agentPartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.agentPartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.srcProjectIdEdit = new RalbeRio.Project.ProjectEdit();
             this.projectLabel = new Jalsanex.Custom.CLabel();
             this.miscIncoTermTabPage = new System.Windows.Forms.TabPage();
@@ -90,9 +90,9 @@ namespace RalbeRio.Sales {
             this.cLabel21 = new Jalsanex.Custom.CLabel();
             this.incoTermIdLabel = new Jalsanex.Custom.CLabel();
             this.avatarCollectionTabPage = new System.Windows.Forms.TabPage();
-            this.avatarCollector = new RalbeRio.Firm.AvatarCollectorControl();
+            this.avatarCollector = new RalbeRio.Link.UI.Collector.AvatarCollectorControl();
             this.autoCollectorTabPage = new System.Windows.Forms.TabPage();
-            this.autoCollectorControl = new RalbeRio.Firm.AutoCollectorControl();
+            this.autoCollectorControl = new RalbeRio.Firm.UI.AutoCollectorControl();
             this.orderTemplateNameTabPage = new System.Windows.Forms.TabPage();
             this.isDefaultTemplateCheckBox = new System.Windows.Forms.CheckBox();
             this.orderTemplateNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -194,9 +194,9 @@ namespace RalbeRio.Sales {
             this.attachmentTab = new System.Windows.Forms.TabPage();
             this.attachments = new RalbeRio.Link.AttachmentsControl();
             this.eventLogTab = new System.Windows.Forms.TabPage();
-            this.eventLog = new RalbeRio.Partner.EventLogVoucherControl();
+            this.eventLog = new RalbeRio.Partner.UI.EventLog.EventLogVoucherControl();
             this.taskTab = new System.Windows.Forms.TabPage();
-            this.tasks = new RalbeRio.Link.AvatarTasks();
+            this.tasks = new RalbeRio.Link.UI.Task.AvatarTasks();
             this.deliveryTabPage = new System.Windows.Forms.TabPage();
             this.importButton = new Jalsanex.Custom.SplitButton();
             this.importMenu = new System.Windows.Forms.ContextMenuStrip(this.components);

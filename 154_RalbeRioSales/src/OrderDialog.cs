@@ -18,6 +18,12 @@ using RalbeRio.Project;
 using RalbeRio.Link;
 using RalbeRio.Firm;
 using RalbeRio.Invoice;
+using EventLogVoucherControl = RalbeRio.Partner.UI.EventLog.EventLogVoucherControl;
+using AvatarCollectorControl = RalbeRio.Link.UI.Collector.AvatarCollectorControl;
+using AutoCollectorControl = RalbeRio.Firm.UI.AutoCollectorControl;
+using PartnerEdit = RalbeRio.Partner.UI.PartnerEdit;
+using AvatarTasks = RalbeRio.Link.UI.Task.AvatarTasks;
+using AvatarPropertyControl = RalbeRio.Link.UI.Property.AvatarPropertyControl;
 
 
 namespace RalbeRio.Sales

@@ -9,6 +9,7 @@ using System.Data.SqlTypes;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using Conto = RalbeRio;
 
 
 namespace RalbeRio.Sales
@@ -692,7 +693,7 @@ namespace RalbeRio.Sales
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.deliveryAddressNameColumn = new Jalsanex.Custom.TextColumn();
-            this.agentPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.agentPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.contactColumn = new Jalsanex.Custom.TextColumn();
             this.srcProjectIdColumn = new Jalsanex.Custom.TextColumn();
             this.orderDateColumn = new Jalsanex.Custom.DateColumn();
@@ -1125,7 +1126,7 @@ namespace RalbeRio.Sales
         private FComboBox addresseeNameFilterTypeCombo;
         private DataGridViewTextBoxColumn nameColumn;
         private TextColumn deliveryAddressNameColumn;
-        private Conto.Partner.PartnerColumn agentPartnerIdColumn;
+        private RalbeRio.Partner.UI.PartnerColumn agentPartnerIdColumn;
         private TextColumn contactColumn;
         private TextColumn srcProjectIdColumn;
         private DateColumn orderDateColumn;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using Localizer;
 using Jalsanex.Util;
 using Jalsanex.Base;
 using Jalsanex.Custom;

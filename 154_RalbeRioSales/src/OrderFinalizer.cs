@@ -3,14 +3,11 @@
 using System;
 using System.Data;
 using Jalsanex.Base;
-using RalbeRio.Base;
 using RalbeRio.Data;
-using RalbeRio.EKAER.Orm;
 using RalbeRio.EventLog;
 using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Partner;
-using RalbeRio.PartnerSite;
 using RalbeRio.Project;
 using RalbeRio.Report;
 using RalbeRio.Report.Reports;
@@ -18,17 +15,11 @@ using RalbeRio.Sales.OrderDataSetTableAdapters;
 using RalbeRio.Sales.Reports;
 using RalbeRio.Sales.ReferReasonDataSetTableAdapters;
 using RalbeRio.Stock.DeliveryUnitDataSetTableAdapters;
-using RalbeRio.UI;
 using RalbeRio.Util;
 using RalbeRio.Sales.OrderItemEKAERDataSetTableAdapters;
 using RalbeRio.Data.IntrastatDataSetTableAdapters;
 using RalbeRio.RemotePrint;
 using Jalsanex.Util;
-using RalbeRio.Data.Enums;
-using Jalsanex.Util.Helpers;
-using Jalsanex.Util.Intrastat.Classification;
-using RalbeRio.Partner.Orm;
-using RalbeRio.Sales.ReportClasses;
 
 #endregion
 

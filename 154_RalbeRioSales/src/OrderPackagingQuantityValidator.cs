@@ -5,6 +5,7 @@ using RalbeRio.Util;                                // VoucherHandlerBase osztá
 using System.Data.SqlClient;
 using System.Data;
 using Jalsanex.Db;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

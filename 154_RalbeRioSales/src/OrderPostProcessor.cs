@@ -5,6 +5,7 @@ using Jalsanex.EKAER;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using RalbeRio.Link;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 //------------------------------------------------------------------------------
 namespace RalbeRio.Sales

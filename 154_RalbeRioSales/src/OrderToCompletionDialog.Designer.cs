@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Sales
 {
     partial class OrderToCompletionDialog
@@ -57,7 +58,7 @@ namespace RalbeRio.Sales
             this.measureColumn = new Jalsanex.Custom.TextColumn();
             this.idColumn = new Jalsanex.Custom.TextColumn();
             this.orderIdColumn = new Jalsanex.Custom.TextColumn();
-            this.productIdColumn = new RalbeRio.Product.ProductColumn();
+            this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
             this.nameColumn = new Jalsanex.Custom.TextColumn();
             this.referencePartNoColumn = new Jalsanex.Custom.TextColumn();
             this.orderedQuantityColumn = new Jalsanex.Custom.DecimalColumn();
@@ -647,7 +648,7 @@ namespace RalbeRio.Sales
         private Custom.TextColumn measureColumn;
         private Custom.TextColumn idColumn;
         private Custom.TextColumn orderIdColumn;
-        private Product.ProductColumn productIdColumn;
+        private Product.UI.ProductColumn productIdColumn;
         private Custom.TextColumn nameColumn;
         private Custom.TextColumn referencePartNoColumn;
         private Custom.DecimalColumn orderedQuantityColumn;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Jalsanex.Base;
-using RalbeRio.Base;
 using RalbeRio.Login;
 using RalbeRio.Report;
 using RalbeRio.Report.Reports;

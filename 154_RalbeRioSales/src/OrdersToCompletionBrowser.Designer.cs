@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Sales
 {
@@ -70,7 +71,7 @@ namespace RalbeRio.Sales
             this.toolStripSplitContainer = new System.Windows.Forms.SplitContainer();
             this.selectToolStrip = new System.Windows.Forms.ToolStrip();
             this.selectAllToolButton1 = new Jalsanex.Custom.SelectAllToolButton();
-            this.PartnerFilterEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.transactionTypeIdFilterCombo = new Jalsanex.Custom.CComboBox();
             this.currencyIdFilterEdit = new Jalsanex.Custom.TextEdit();
             this.FinanceReceivableFileCLabel = new Jalsanex.Custom.CLabel();
@@ -770,7 +771,7 @@ namespace RalbeRio.Sales
         private System.Windows.Forms.SplitContainer toolStripSplitContainer;
         private System.Windows.Forms.ToolStrip selectToolStrip;
         private Custom.SelectAllToolButton selectAllToolButton1;
-        private Partner.PartnerEdit PartnerFilterEdit;
+        private Partner.UI.PartnerEdit PartnerFilterEdit;
         private Custom.CComboBox transactionTypeIdFilterCombo;
         private Custom.TextEdit currencyIdFilterEdit;
         private Jalsanex.Custom.CLabel FinanceReceivableFileCLabel;

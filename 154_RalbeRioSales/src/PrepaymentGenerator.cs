@@ -3,7 +3,6 @@ using System.Linq;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix;
-using WelnoLix.ElectronicInvoicing;
 using WelnoLix.Prepayment;
 using RalbeRio.Login;
 using RalbeRio.Partner;
@@ -11,6 +10,7 @@ using RalbeRio.Product;
 using RalbeRio.RemotePrint;
 using Jalsanex.Db;
 using System.Data.SqlClient;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Sales
 {

@@ -6,6 +6,7 @@ using Jalsanex.Util;
 using System.Data;
 using System.Windows.Forms;
 using RalbeRio.Product;
+using ProductColumn = RalbeRio.Product.UI.ProductColumn;
 
 namespace RalbeRio.Sales
 {

@@ -1,6 +1,5 @@
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Data.Avatar;
 using RalbeRio.Invoice;
 using RalbeRio.Stock;
 using RalbeRio.Util;
@@ -10,6 +9,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

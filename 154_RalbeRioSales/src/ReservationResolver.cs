@@ -9,6 +9,8 @@ using RalbeRio.Link;
 using RalbeRio.Util;
 using Jalsanex.Db;
 using RalbeRio.Stock;
+using Conto = RalbeRio;
+using VoucherHandlerBase = Jalsanex.Util.VoucherHandlerBase;
 
 namespace RalbeRio.Sales
 {

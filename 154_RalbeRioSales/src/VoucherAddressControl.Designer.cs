@@ -55,7 +55,7 @@ namespace RalbeRio.Sales
             this.addressRegionEdit = new Jalsanex.Custom.TextEdit();
             this.addressCountryCombo = new Jalsanex.Custom.CComboBox();
             this.countryBindingSource = new System.Windows.Forms.BindingSource();
-            this.PartnerSearchEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerSearchEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.AddressPartnerAddButton = new Jalsanex.Custom.CButton();
             this.AddressPartnerClearButton = new Jalsanex.Custom.CButton();
             this.countryTableAdapter = new RalbeRio.Sales.VoucherAddressDataSetTableAdapters.CountryTableAdapter();
@@ -731,7 +731,7 @@ namespace RalbeRio.Sales
         private Jalsanex.Custom.TextEdit addressStreetEdit;
         private Jalsanex.Custom.TextEdit addressRegionEdit;
         private Jalsanex.Custom.CComboBox addressCountryCombo;
-        private RalbeRio.Partner.PartnerEdit PartnerSearchEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerSearchEdit;
         private Jalsanex.Custom.CButton AddressPartnerAddButton;
         private Jalsanex.Custom.CButton AddressPartnerClearButton;
         private System.Windows.Forms.BindingSource voucherAddressBindingSource;

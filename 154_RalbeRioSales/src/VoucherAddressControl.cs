@@ -17,6 +17,7 @@ using RalbeRio.Data;
 using RalbeRio.Plugin;
 using Jalsanex.Util;
 using Jalsanex.Custom;
+using PartnerEdit = RalbeRio.Partner.UI.PartnerEdit;
 
 
 namespace RalbeRio.Sales
@@ -26,7 +27,7 @@ namespace RalbeRio.Sales
     /// </summary>
     [ToolboxItem(true)]
     [Description ("Jalsanex bizonylat címadat kontrol.")]
-    [Designer(typeof(VoucherAddressControlDesigner))]
+    [Designer(typeof(RalbeRio.Partner.UI.VoucherAddressControlDesigner))]
     public partial class VoucherAddressControl : UserControl
     {
         #region Public properties

@@ -167,6 +167,12 @@ namespace Jalsanex.GALREFEN
         public string softwareMainVersion { get; set; }
         public string softwareDevName { get; set; }
         public string softwareDevContact { get; set; }
+        /// <summary>
+        /// The maker's country code, kept with the software data (RalbeRio.GALREFEN.GALREFENSoftwareType);
+        /// it is no element of the schema, so it is never written into a request.
+        /// </summary>
+        [XmlIgnore]
+        public string softwareDevCountryCode { get; set; }
     }
 
     [GeneratedCode("xsd", "4.0.30319.33440")]

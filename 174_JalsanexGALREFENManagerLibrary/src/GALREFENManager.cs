@@ -44,7 +44,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
                     settings.LogPathFormat,
                     65001,
                     true,
-                    LogLevel.Message,
+                    LogLevel.Information,
                     true,
                     true,
                     false,
@@ -101,7 +101,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
                 stringBuilder.AppendLine("\tExportPathFormat: \"" + mSettings.ExportPathFormat + "\"");
                 stringBuilder.AppendLine($"\tTimerInterval: \"{mSettings.TimerInterval}\"");
 
-                mLogger.Log(LogEntryType.Message, stringBuilder.ToString());
+                mLogger.Log(LogEntryType.Information, stringBuilder.ToString());
 
                 // Zero starts no worker. -1 runs a single pass and then lets the thread end.
                 if (mSettings.TimerInterval != 0)
@@ -137,7 +137,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
                 }
 
                 var message = "Cobra.GALREFEN.Manager.Library.GALREFENManager\tStop";
-                mLogger.Log(LogEntryType.Message, message);
+                mLogger.Log(LogEntryType.Information, message);
             }
             catch (Exception ex)
             {
@@ -251,7 +251,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
         private void Perform(DbAlias alias)
         {
             var message = "Cobra.GALREFEN.Manager.Library.GALREFENManager\tPerform alias: \"" + alias.Name + "\"";
-            mLogger.Log(LogEntryType.Message, message);
+            mLogger.Log(LogEntryType.Information, message);
 
             alias.SetupConnectionManager();
 
@@ -274,7 +274,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
                     LicenseReader.Load(SystemProfile.ProductId, licenseAlias);
                 }
                 message += ", name: \"" + (licenseAlias?.Name ?? "unknown") + "\"";
-                mLogger.Log(LogEntryType.Message, message);
+                mLogger.Log(LogEntryType.Information, message);
             }
             else
             {
@@ -282,7 +282,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
             }
 
             message = $"Cobra.GALREFEN.Manager.Library.GALREFENManager\tLicense alias server: \"{LicenseReader.Server}\" catalog: \"{LicenseReader.Catalog}\" loaded: \"{LicenseReader.Loaded}\" isDemo: \"{LicenseReader.IsDemo}\"";
-            mLogger.Log(LogEntryType.Message, message);
+            mLogger.Log(LogEntryType.Information, message);
 
             ContoUser.RobotLogin("Robot");
 
@@ -317,13 +317,13 @@ namespace Jalsanex.GALREFEN.Manager.Library
             {
                 mTechnicalErrorCounter += invoiceGALREFENManager.TechnicalErrorCounter;
                 message = $"Cobra.GALREFEN.Manager.Library.GALREFENManager\t{invoiceGALREFENManager.TechnicalErrorCounter} technical error(s) occured while perform alias: \"{alias.Name}\"";
-                mLogger.Log(LogEntryType.Message, message);
+                mLogger.Log(LogEntryType.Information, message);
             }
         }
 
         /// <summary>
-        /// Sends one invoice per call until NotSend or NoMoreWork comes back, waiting one second
-        /// between invoices.
+        /// Sends one invoice per call until SendError (not sent) or NotSet (no more work) comes back,
+        /// waiting one second between invoices.
         /// </summary>
         private void PerformSend(InvoiceGALREFENManager invoiceGALREFENManager)
         {
@@ -335,14 +335,14 @@ namespace Jalsanex.GALREFEN.Manager.Library
                 // check, so the last invoice processed is notified too.
                 if (invoiceId != 0)
                 {
-                    string message = $"Cobra.GALREFEN.Manager.Library.GALREFENManager\tPerformSend invoiceId: {invoiceId}\t cobraStatus: {GALREFENCobraStatus.Instance.Name(statusValue)}";
-                    mLogger.Log(LogEntryType.Message, message);
+                    string message = $"Cobra.GALREFEN.Manager.Library.GALREFENManager\tPerformSend invoiceId: {invoiceId}\t cobraStatus: {GALREFENJalsanexStatus.Instance.Name(statusValue)}";
+                    mLogger.Log(LogEntryType.Information, message);
                     PerformNotification(invoiceGALREFENManager, invoiceId);
                 }
                 switch (statusValue)
                 {
-                    case GALREFENCobraStatus.Value.NotSend:
-                    case GALREFENCobraStatus.Value.NoMoreWork:
+                    case GALREFENJalsanexStatus.Value.SendError:
+                    case GALREFENJalsanexStatus.Value.NotSet:
                         return;
                 }
 
@@ -368,7 +368,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
                 }
 
                 string message = $"Cobra.GALREFEN.Manager.Library.GALREFENManager\tPerformQuery invoiceId: {invoiceId}";
-                mLogger.Log(LogEntryType.Message, message);
+                mLogger.Log(LogEntryType.Information, message);
 
                 PerformNotification(invoiceGALREFENManager, invoiceId);
 

@@ -1,7 +1,10 @@
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
+using Jalsanex.Base;
 using RalbeRio.Invoice;
 using Tests.Base;
 using Xunit;
@@ -45,6 +48,46 @@ namespace Tests.Invoice
 
 				Assert.Equal(new[] { "ABCD-1234-EFGH-5678", "1111-2222-3333-4444", "ÁRVÍZ-1234" }, codes);
 				Assert.Equal(new[] { false, false, true }, flagged);
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+
+		[Fact]
+		public void AFlaggedCodeKeepsTheImportFromBeingConfirmed()
+		{
+			string path = Path.GetTempFileName();
+			File.WriteAllLines(path, new[] { "1111222233334444", "12345" }, Encoding.GetEncoding(1250));
+			try
+			{
+				var seen = new List<string>();
+				bool openAfterOk = false;
+				DialogResult result;
+				using (var dialog = new AATKODImportInputCX(path))
+				using (var ui = new Ui())
+				{
+					ui.Then(() =>
+					{
+						if (!dialog.Visible) return false;
+						((Button)Ui.Child(dialog, "OkBtn")).PerformClick();
+						return true;
+					})
+						.Then(Ui.Answer("OkBtn", seen))
+						.Then(() =>
+						{
+							openAfterOk = dialog.Visible;
+							dialog.Close();
+							return true;
+						});
+					result = dialog.SafeShowDialog();
+					Assert.Equal(0, ui.Left);
+				}
+
+				Assert.True(openAfterOk);
+				Assert.NotEqual(DialogResult.OK, result);
+				Assert.Equal(new[] { CMessageBox.CapWarning + "|" + CMessageBox.MsgWarRowInError }, seen);
 			}
 			finally
 			{

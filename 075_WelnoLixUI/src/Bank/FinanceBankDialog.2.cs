@@ -74,22 +74,22 @@ namespace WelnoLix.UI.Bank
 			// gets a warning.
 			switch ((BankTransactionType.Value)bankTransactionRow.TypeId)
 			{
-				case BankTransactionType.Value.PEKImport:
+				case BankTransactionType.Value.PostCheck:
 					PEKImport(bankTransactionRow);
 					break;
 
-				case BankTransactionType.Value.VPOSImport:
+				case BankTransactionType.Value.VPOS:
 					VPOSImport(bankTransactionRow);
 					break;
 
-				case BankTransactionType.Value.GroupTransferImport:
+				case BankTransactionType.Value.GroupTransfer:
 					GroupTransferImport(bankTransactionRow);
 					break;
 
-				case BankTransactionType.Value.DirectDebitImport:
+				case BankTransactionType.Value.DirectDebit:
 					DirectDebitImport(bankTransactionRow);
 					break;
-				case BankTransactionType.Value.SimplePayImport:
+				case BankTransactionType.Value.SimplePay:
 					SimplePayImport(bankTransactionRow);
 					break;
 				default:

@@ -111,7 +111,7 @@ namespace WelnoLix.UI.Bank
                 {
                     // One warning per transaction is enough, so the loop stops at the first
                     // not-decided item.
-                    if (((FinanceBankDataSet.FinanceBankItemRow)itemRow).TypeId == (int)FinanceBookingItemKinds.Value.NotDecided)
+                    if (((FinanceBankDataSet.FinanceBankItemRow)itemRow).TypeId == BankItemType.NotDecided)
                     {
                         errors.AppendLine(LocalText.MsgWarTransactionNotDecidedItem);
                         break;
@@ -374,22 +374,22 @@ namespace WelnoLix.UI.Bank
             if (bankTransactionRow == null)
                 return;
 
-            // Card terminal transactions and online payments are reconciled against receivables;
-            // PaySafeCard types are rejected with a warning, Undefined is ignored silently, and
+            // Card terminal (VPOS) and SimplePay transactions are reconciled against receivables;
+            // Other and GroupTransfer are rejected with a warning, Transfer is ignored silently, and
             // any other type is reported as invalid.
             switch ((Jalsanex.BankingAddon.BankTransactionType.Value)bankTransactionRow.TypeId)
             {
-                case Jalsanex.BankingAddon.BankTransactionType.Value.FTDataTrans:
+                case Jalsanex.BankingAddon.BankTransactionType.Value.VPOS:
                     ReconcileNotDecidedVPOSItems(bankTransactionRow);
                     break;
-                case Jalsanex.BankingAddon.BankTransactionType.Value.PayPal:
+                case Jalsanex.BankingAddon.BankTransactionType.Value.SimplePay:
                     ReconcileNotDecidedSimplePayItems(bankTransactionRow);
                     break;
-                case Jalsanex.BankingAddon.BankTransactionType.Value.PaySafeCard:
-                case Jalsanex.BankingAddon.BankTransactionType.Value.PaySafeCardRefund:
+                case Jalsanex.BankingAddon.BankTransactionType.Value.Other:
+                case Jalsanex.BankingAddon.BankTransactionType.Value.GroupTransfer:
                     CMessageBox.Warning(this, LocalText.FinanceBankItemsNotDecidedReconciliation_TypeMismatch);
                     break;
-                case Jalsanex.BankingAddon.BankTransactionType.Value.Undefined:
+                case Jalsanex.BankingAddon.BankTransactionType.Value.Transfer:
                     break;
                 default:
                     CMessageBox.Warning(this, LocalText.FinanceBankItemsImport_InvalidType);
@@ -400,7 +400,7 @@ namespace WelnoLix.UI.Bank
         private void ReconcileNotDecidedVPOSItems(FinanceBankDataSet.FinanceBankTransactionRow bankTransactionRow)
         {
             string filter =
-                $"{financeBankDataSet.FinanceBankItem.FinanceBankTransactionIdColumn.ColumnName} = {bankTransactionRow.Id} AND {financeBankDataSet.FinanceBankItem.TypeIdColumn.ColumnName} = {(int)FinanceBookingItemKinds.Value.NotDecided}";
+                $"{financeBankDataSet.FinanceBankItem.FinanceBankTransactionIdColumn.ColumnName} = {bankTransactionRow.Id} AND {financeBankDataSet.FinanceBankItem.TypeIdColumn.ColumnName} = {BankItemType.NotDecided}";
 
             DataRow[] notDecidedItems = financeBankDataSet.FinanceBankItem.Select(filter, null, DataViewRowState.CurrentRows);
             // Nothing to reconcile; the wait box, connection and bindings are not touched.
@@ -501,7 +501,7 @@ WHERE
         private void ReconcileNotDecidedSimplePayItems(FinanceBankDataSet.FinanceBankTransactionRow bankTransactionRow)
         {
             string filter =
-                $"{financeBankDataSet.FinanceBankItem.FinanceBankTransactionIdColumn.ColumnName} = {bankTransactionRow.Id} AND {financeBankDataSet.FinanceBankItem.TypeIdColumn.ColumnName} = {(int)FinanceBookingItemKinds.Value.NotDecided}";
+                $"{financeBankDataSet.FinanceBankItem.FinanceBankTransactionIdColumn.ColumnName} = {bankTransactionRow.Id} AND {financeBankDataSet.FinanceBankItem.TypeIdColumn.ColumnName} = {BankItemType.NotDecided}";
 
             DataRow[] notDecidedItems = financeBankDataSet.FinanceBankItem.Select(filter, null, DataViewRowState.CurrentRows);
             if (notDecidedItems.Length < 1)

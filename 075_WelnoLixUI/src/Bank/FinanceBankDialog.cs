@@ -40,7 +40,7 @@ namespace WelnoLix.UI.Bank
                     }
                 }
 
-                e.Row.Cells[transactionTypeIdColumn.Index].Value = Jalsanex.BankingAddon.BankTransactionType.Value.TransferValue;
+                e.Row.Cells[transactionTypeIdColumn.Index].Value = Jalsanex.BankingAddon.BankTransactionType.Value.Transfer;
                 e.Row.Cells[transactionAmountColumn.Index].Value = decimal.Zero;
                 // The row count at this moment becomes the new row's number, as text.
                 e.Row.Cells[transactionNumberColumn.Index].Value = transactionGrid.Rows.Count.ToString();
@@ -682,7 +682,7 @@ namespace WelnoLix.UI.Bank
             // template matching with type 0.
             switch ((Jalsanex.BankingAddon.BankTransactionType.Value)bankTransactionRow.TypeId)
             {
-                case Jalsanex.BankingAddon.BankTransactionType.Value.TransferValue:
+                case Jalsanex.BankingAddon.BankTransactionType.Value.Transfer:
                     ReconcileTransactionTransferRow(bankReconciliation, bankTransactionRow);
                     break;
 

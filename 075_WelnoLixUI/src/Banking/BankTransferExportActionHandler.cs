@@ -21,7 +21,7 @@ namespace WelnoLix.UI.Banking
                 return;
             }
             // The modeless form is not disposed here; it lives on after Show returns.
-            WelnoLix.BankTransferExportCXAction form = new WelnoLix.BankTransferExportCXAction();
+            BankTransferExportActionCX form = new BankTransferExportActionCX();
             form.SafeShow(owner);
         }
 
@@ -39,7 +39,7 @@ namespace WelnoLix.UI.Banking
             DialogResult result = DialogResult.Cancel;
             // The using block disposes the modal form once SafeShowDialog returns, since a closed
             // modal form is not disposed automatically.
-            using (WelnoLix.BankTransferExportCXAction form = new WelnoLix.BankTransferExportCXAction())
+            using (BankTransferExportActionCX form = new BankTransferExportActionCX())
             {
                 result = form.SafeShowDialog(owner);
             }

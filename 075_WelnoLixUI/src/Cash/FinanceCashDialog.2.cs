@@ -360,7 +360,7 @@ namespace WelnoLix.UI.Cash
 				// Rates are recalculated here only when the cash file neither uses the closing
 				// currency evaluation mode nor is marked disordered. Only approved or cancelled
 				// vouchers are recalculated.
-				if (this.cashFileRow.CurrencyEvaluationMode != (int)FinanceUtils.CurrencyEvaluationModes.Closing &&
+				if (this.cashFileRow.CurrencyEvaluationMode != (int)RalbeRio.Firm.CurrencyEvaluationMode.Value.Daily &&
 					!this.cashFileRow.Disordered)
 				{
 					// cashRow now reflects the dataset after finalizing, so a draft finalized just
@@ -425,7 +425,7 @@ namespace WelnoLix.UI.Cash
 				// The ledger is written in its own transaction after everything else has
 				// committed. Creating the writer appears to do the posting, since nothing else is
 				// called on it.
-				new AvatarLedgerWriter(this.cashRow.AvatarId, this.cashFileRow.TaxYearId, conn, tran);
+				new AvatarLedgerWriter(this.cashRow.AvatarId, conn, tran);
 				tran.Commit();
 			}
 			catch (Exception ex)
@@ -560,7 +560,7 @@ namespace WelnoLix.UI.Cash
 			}
 			else
 			{
-				avatarCollector.CheckAvatarCollectorCategory(!cashFileRow.IsAccountIdNull() ? cashFileRow.AccountId : 0, (int)AvatarCategories.CollectorCategories.VATOfCash);
+				avatarCollector.CheckAvatarCollectorCategory(!cashFileRow.IsAccountIdNull() ? cashFileRow.AccountId : 0, (int)TableType.FinanceCash);
 			}
 
 			// Tételek megadottsága
@@ -654,12 +654,12 @@ namespace WelnoLix.UI.Cash
 						else
 							newRow.CurrentRate = decimal.One;
 
-						if (!receivable.IsPartnerIdNull())
-							newRow.PartnerId = receivable.PartnerId;
+						if (receivable.PartnerId.HasValue)
+							newRow.PartnerId = receivable.PartnerId.Value;
 						if (EcrAccountId == 0)
 						{
-							if (!receivable.IsAccountIdNull())
-								newRow.AccountId = receivable.AccountId;
+							if (receivable.AccountId.HasValue)
+								newRow.AccountId = receivable.AccountId.Value;
 						}
 						else
 						{
@@ -669,7 +669,7 @@ namespace WelnoLix.UI.Cash
 						decimal receivableAmount = decimal.Zero;
 						if (EcrAmount == decimal.Zero)
 						{
-							receivableAmount = receivable.IsTotalNull() ? decimal.Zero : receivable.Total;
+							receivableAmount = receivable.Total ?? decimal.Zero;
 							// A negative total is accepted only on the payment side, as its
 							// absolute value. A total whose sign contradicts the voucher side
 							// becomes 0. For example, a total of -80 on a receipt gives 0, and on
@@ -700,8 +700,8 @@ namespace WelnoLix.UI.Cash
 							newAcquittanceRow.Kind = 1;
 							newAcquittanceRow.SrcFinanceLinkId = newRow.FinanceLinkId;
 							newAcquittanceRow.Amount = this.GetAcquittanceAmount(newRow.TypeId, receivableAmount);
-							if (!receivable.IsAvatarIdNull())
-								newAcquittanceRow.SrcAvatarId = receivable.AvatarId;
+							if (receivable.AvatarId.HasValue)
+								newAcquittanceRow.SrcAvatarId = receivable.AvatarId.Value;
 							newAcquittanceRow.DueDate = cashRow.VoucherDate;
 							// Falls back to a rate of 1 when the item has no positive rate.
 							if (!newRow.IsCurrentRateNull() && newRow.CurrentRate > 0)

@@ -39,7 +39,7 @@ namespace WelnoLix.UI.Cash {
 							FinanceReceivableBrowserHandler rec = new FinanceReceivableBrowserHandler();
 							rec.TaxYearId = cashFileRow.TaxYearId;
 							rec.DisableTaxYearFilter = true;
-							rec.UnPayedFilter = true;
+							rec.UnpaidFilter = true;
 							// The browser fills itself automatically only when a partner filter is
 							// already set or the user has typed a voucher number to search for.
 							rec.AutoFill = (rec.PartnerIdFilter > 0 || !string.IsNullOrWhiteSpace(Sender.Text));
@@ -85,7 +85,7 @@ namespace WelnoLix.UI.Cash {
 							FinancePayableBrowserHandler pay = new FinancePayableBrowserHandler();
 							pay.TaxYearId = cashFileRow.TaxYearId;
 							pay.DisableTaxYearFilter = true;
-							pay.UnPayedFilter = true;
+							pay.UnpaidFilter = true;
 							pay.AutoFill = (pay.PartnerIdFilter > 0 || !string.IsNullOrWhiteSpace(Sender.Text));
 							if (!string.IsNullOrWhiteSpace(Sender.Text)) {
 								pay.VoucherNumFilter = Sender.Text;

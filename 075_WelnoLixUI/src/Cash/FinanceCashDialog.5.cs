@@ -94,10 +94,8 @@ namespace WelnoLix.UI.Cash
 				autoCollectorRow.SrcAvatarId = avatarCollectorRow.SrcAvatarId;
 				autoCollectorRow.CollectorId = avatarCollectorRow.CollectorId;
 				autoCollectorRow.Amount = avatarCollectorRow.Amount;
-				// The category is set only when the source has one. Otherwise the new row keeps
-				// its default.
-				if (!avatarCollectorRow.IsCategoryIdNull())
-					autoCollectorRow.CategoryId = avatarCollectorRow.CategoryId;
+				// No category is copied: an automatic collector's category is its collector's default
+				// category, which AutoCollectorRow.CategoryId reads (101).
 				autoCollectorRow.IsPercent = avatarCollectorRow.IsPercent;
 				autoCollectorRow.LedgerRelated = avatarCollectorRow.LedgerRelated;
 				autoCollectorRow.Percent = avatarCollectorRow.Percent;

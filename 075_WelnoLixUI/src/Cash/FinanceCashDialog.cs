@@ -80,9 +80,9 @@ namespace WelnoLix.UI.Cash
 		{
 			get
 			{
-				if (cashRow.TypeId == (int)FinanceCashType.Manual || cashRow.TypeId == (int)FinanceCashType.Automatic)
+				if (cashRow.TypeId == (int)FinanceUtils.FinanceCashTypes.Approved || cashRow.TypeId == (int)FinanceUtils.FinanceCashTypes.Cancelled)
 					return cashRow.OpeningBalance;
-				if (cashRow.TypeId == (int)FinanceCashType.Template)
+				if (cashRow.TypeId == (int)FinanceUtils.FinanceCashTypes.Template)
 					return 0;
 				if (finalizeCheckBox.Checked)
 				{
@@ -125,13 +125,13 @@ namespace WelnoLix.UI.Cash
 		{
 			get
 			{
-				if (cashRow.TypeId == (int)FinanceCashType.Manual || cashRow.TypeId == (int)FinanceCashType.Automatic)
+				if (cashRow.TypeId == (int)FinanceUtils.FinanceCashTypes.Approved || cashRow.TypeId == (int)FinanceUtils.FinanceCashTypes.Cancelled)
 				{
 					if (ReadOnly)
 						return cashRow.ClosingBalance;
 					return cashRow.OpeningBalance + VoucherSide * CashAmount + RoundingValue;
 				}
-				if (cashRow.TypeId == (int)FinanceCashType.Template)
+				if (cashRow.TypeId == (int)FinanceUtils.FinanceCashTypes.Template)
 					return 0;
 				if (finalizeCheckBox.Checked)
 					return OpeningBalance + VoucherSide * CashAmount + RoundingValue;
@@ -457,8 +457,8 @@ namespace WelnoLix.UI.Cash
 
 			// Recomputed from the loaded or inserted row, so a loaded voucher's own type overrides
 			// any TemplateMode value set from outside.
-			IsDraft = (cashRow.TypeId == (int)FinanceCashType.Draft);
-			IsTemplate = (cashRow.TypeId == (int)FinanceCashType.Template);
+			IsDraft = (cashRow.TypeId == (int)FinanceUtils.FinanceCashTypes.Draft);
+			IsTemplate = (cashRow.TypeId == (int)FinanceUtils.FinanceCashTypes.Template);
 
 			ApplyRestrictions();
 
@@ -488,7 +488,7 @@ namespace WelnoLix.UI.Cash
 		void LoadLookupData()
 		{
 			// Tax types
-			taxSideColumn.DataSource = ((EnumDataSource)FinanceTaxSide.Instance).NamesBindingSource();
+			taxSideColumn.DataSource = ((EnumDataSource)WelnoLix.Tax.FinanceTaxSide.Instance).NamesBindingSource();
 			taxSideColumn.DisplayMember = EnumDataSource.NameMember;
 			taxSideColumn.ValueMember = EnumDataSource.IdIntMember;
 
@@ -514,7 +514,7 @@ namespace WelnoLix.UI.Cash
 			employeeTableAdapter.Fill(financeCashDataSet.Employee);
 
 			// Report
-			reportTableAdapter.Fill(financeReportDataSet.Report, (int)ReportType.FinanceCash);
+			reportTableAdapter.Fill(financeReportDataSet.Report, (int)RalbeRio.Report.ReportTypes.Value.FinanceCashVoucher);
 		}
 
 		/// <summary>
@@ -549,7 +549,7 @@ namespace WelnoLix.UI.Cash
 			cashRow.FinanceCashFileId = cashFileRow.Id;
 			// Only Draft or Template can be produced here, since IsDraft is set to the opposite of
 			// IsTemplate before InsertData is called.
-			cashRow.TypeId = IsDraft ? (int)FinanceCashType.Draft : (int)FinanceCashType.Template;
+			cashRow.TypeId = IsDraft ? (int)FinanceUtils.FinanceCashTypes.Draft : (int)FinanceUtils.FinanceCashTypes.Template;
 			// With voucher numbering on, the current tick count in hexadecimal gives a number that
 			// differs between new vouchers; with it off the number starts empty for the user to
 			// fill in.
@@ -561,7 +561,7 @@ namespace WelnoLix.UI.Cash
 			cashRow.OpeningBalance = 0;
 			cashRow.ClosingBalance = 0;
 			cashRow.RoundingValue = 0;
-			cashRow.CancellationState = (int)CancellationState.Not;
+			cashRow.CancellationState = (int)FinanceUtils.CancellationState.NoCancellation;
 			cashRow.TransactionTypeId = 1;
 
 			// A tax rate is only fetched when the file currency differs from the tax currency;

@@ -46,8 +46,8 @@ namespace WelnoLix.UI.ItemBooking
             {
                 new KeyValuePair<ItemBookingSource, string>(ItemBookingSource.None, "Nincs javaslat"),
                 new KeyValuePair<ItemBookingSource, string>(ItemBookingSource.Template, "Sablon"),
-                new KeyValuePair<ItemBookingSource, string>(ItemBookingSource.History, "Korábbi tétel"),
-                new KeyValuePair<ItemBookingSource, string>(ItemBookingSource.Similar, "Hasonló tétel"),
+                new KeyValuePair<ItemBookingSource, string>(ItemBookingSource.HistoryExact, "Korábbi tétel"),
+                new KeyValuePair<ItemBookingSource, string>(ItemBookingSource.HistoryPartial, "Hasonló tétel"),
                 new KeyValuePair<ItemBookingSource, string>(ItemBookingSource.AI, "AI"),
                 new KeyValuePair<ItemBookingSource, string>(ItemBookingSource.Manual, "Kézi")
             };
@@ -196,10 +196,10 @@ namespace WelnoLix.UI.ItemBooking
             switch (source)
             {
                 case ItemBookingSource.Template:
-                case ItemBookingSource.History:
+                case ItemBookingSource.HistoryExact:
                     SetFill(e, DXSkinColors.FillColors.Success);
                     break;
-                case ItemBookingSource.Similar:
+                case ItemBookingSource.HistoryPartial:
                     SetFill(e, DXSkinColors.FillColors.Primary);
                     break;
                 case ItemBookingSource.AI:
@@ -270,25 +270,25 @@ namespace WelnoLix.UI.ItemBooking
                     isError = true;
                     return "AI: nincs beállítva (nincs aktív Cobra.Cloud.AI.ItemBookingSuggester AI kliens)";
 
-                case ItemBookingAIState.ProviderMisconfigured:
+                case ItemBookingAIState.WrongProvider:
                     isError = true;
                     return "AI: az OpenAI-kompatibilis szolgáltatónál hiányzik egy beállítás (" + status.Detail + ")";
 
-                case ItemBookingAIState.ProviderApiKeyMissing:
+                case ItemBookingAIState.NoApiKey:
                     isError = true;
                     return "AI: a(z) " + (status.Detail ?? "AI") + " szolgáltatóhoz nincs API kulcs";
 
-                case ItemBookingAIState.GALREFENSuppressed:
+                case ItemBookingAIState.SkippedBySwitch:
                     return "AI: a GALREFEN-kapcsoló (Pénzügy.GALREFEN.KontírJavaslat) miatt kimaradt";
 
-                case ItemBookingAIState.Ran:
+                case ItemBookingAIState.Ready:
                     // An asked count of zero means no line needed the AI step, so the answered
                     // count is left out of the message.
                     return status.AskedCount == 0
                         ? "AI: bekapcsolva (" + (status.Detail ?? "TypeSafe") + "), nem kellett kérdezni: a sablon vagy a korábbi tételek döntöttek"
                         : "AI: bekapcsolva (" + (status.Detail ?? "TypeSafe") + "), " + status.AskedCount + " tétel kérdezve, " + status.AnsweredCount + " javaslat";
 
-                case ItemBookingAIState.Error:
+                case ItemBookingAIState.Failed:
                     isError = true;
                     // An HTTP status takes precedence over the detail text, and an empty detail
                     // falls back to a fixed "no answer" message.

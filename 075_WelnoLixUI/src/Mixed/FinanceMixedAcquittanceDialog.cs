@@ -193,9 +193,9 @@ namespace WelnoLix.UI.Mixed
             // number.
             mixedRow.VoucherNum = mixedFileRow.VoucherNumbering ? DateTime.Now.Ticks.ToString("x") : string.Empty;
             mixedRow.FinanceMixedFileId = mixedFileRow.Id;
-            mixedRow.Generated = (int)AvatarLinkSource.GiroMixedAcquittance;
-            mixedRow.TypeId = (byte)AvatarSubGlobalType.Fictive;
-            mixedRow.Kind = (byte)PostType.Mozgó;
+            mixedRow.Generated = (int)WelnoLix.Mixed.FinanceMixed.GeneratedType.Yes;
+            mixedRow.TypeId = (byte)MixedType.Mode.Draft;
+            mixedRow.Kind = (byte)WelnoLix.Mixed.FinanceMixedKind.Bookable;
             mixedRow.Name = voucherViewRow.VoucherNum;
             mixedRow.BookingDate = DateTime.Today;
             mixedRow.CompletionDate = DateTime.Today;
@@ -258,7 +258,7 @@ namespace WelnoLix.UI.Mixed
             acquittanceRow.IsPlan = IsPlan;
             acquittanceRow.Reference = string.Empty;
             acquittanceRow.IsGenerated = false;
-            acquittanceRow.Kind = (byte)(mInvoiceTechnicalAcquittance ? AcquittanceKind.InvoiceTechnical : AcquittanceKind.Fictive);
+            acquittanceRow.Kind = (byte)(mInvoiceTechnicalAcquittance ? FinanceAquittanceKinds.Value.Technical : FinanceAquittanceKinds.Value.Plan);
             financeMixedAcquittanceDataSet.FinanceAcquittance.Rows.Add(acquittanceRow);
 
             #endregion
@@ -280,20 +280,20 @@ namespace WelnoLix.UI.Mixed
                 // Követelés rendezése esetén AE: Vevők rendezése, Végleges adóalapot módosító eseménnyel túikszen
                 if (mInvoiceTechnicalAcquittance
                     && Sql.GetIntId(
-                        $"SELECT AccountId FROM dbo.AutoAccount WHERE EventTypeId = {(int)AutoAccountEventType.InvoiceAcquittanceDefinitivePaym} AND TaxYearId = {taxYearRow.Id};")
+                        $"SELECT AccountId FROM dbo.AutoAccount WHERE EventTypeId = {(int)RalbeRio.Firm.AutoAccountEvents.Mode.InvoiceTechnicalAcquittance} AND TaxYearId = {taxYearRow.Id};")
                     > 0)
                 {
-                    oppositItemRow.AutoAccountEventId = (int)AutoAccountEventType.InvoiceAcquittanceDefinitivePaym;
+                    oppositItemRow.AutoAccountEventId = (int)RalbeRio.Firm.AutoAccountEvents.Mode.InvoiceTechnicalAcquittance;
                 }
                 else
                 {
-                    oppositItemRow.AutoAccountEventId = (int)AutoAccountEventType.AcquittanceClientPayment;
+                    oppositItemRow.AutoAccountEventId = (int)RalbeRio.Firm.AutoAccountEvents.Mode.ReceivableTechnicalAcquittance;
                 }
             }
             else
             {
                 // Kötelezettség rendezése esetén AE: 
-                oppositItemRow.AutoAccountEventId = (int)AutoAccountEventType.AcquittanceSupplierPayment;
+                oppositItemRow.AutoAccountEventId = (int)RalbeRio.Firm.AutoAccountEvents.Mode.PayableTechnicalAcquittance;
             }
             int id = 0; string reference = string.Empty;
             RalbeRio.Firm.AutoAccountUtil.GetAutoAccountInfo(Connection, null, taxYearRow.Id, oppositItemRow.AutoAccountEventId, out id, out collectorId, out reference);
@@ -405,7 +405,7 @@ namespace WelnoLix.UI.Mixed
 
             // The plan flag is derived from the stored type (Fictive means plan), not taken from
             // the caller.
-            IsPlan = mixedRow.TypeId == (byte)AvatarSubGlobalType.Fictive;
+            IsPlan = mixedRow.TypeId == (byte)MixedType.Mode.Draft;
 
             // The row version is kept so the caller can read it through TimeStamp.
             byte[] timeStamp = mixedRow.timestamp;	// array conversation from SqlByte to Byte
@@ -419,7 +419,7 @@ namespace WelnoLix.UI.Mixed
             finalizeCheckBox.Checked = !IsPlan;
             // Finalizing is hidden in read-only mode and once the voucher is no longer a plan.
             if (this.ReadOnly
-                || mixedRow.TypeId != (byte)AvatarSubGlobalType.Fictive)
+                || mixedRow.TypeId != (byte)MixedType.Mode.Draft)
             {
                 finalizeGroupBox.Visible = false;
             }
@@ -508,12 +508,12 @@ namespace WelnoLix.UI.Mixed
         protected override void OnValidate()
         {
             // ha a kikerülő rekord terv (new), akkor végleges (open) lesz
-            if (mixedRow.TypeId == (byte)AvatarSubGlobalType.Fictive && finalizeCheckBox.Checked)
+            if (mixedRow.TypeId == (byte)MixedType.Mode.Draft && finalizeCheckBox.Checked)
             {
                 // Finalizing turns the plan (Fictive) header into Open. The counter is the file's
                 // CurrentCounter plus 1, and it is written back to the file row. The file row is
                 // then saved in the same transaction, so the next voucher gets the next number.
-                financeMixedAcquittanceDataSet.FinanceMixed[0]["TypeId"] = (byte)AvatarSubGlobalType.Open;
+                financeMixedAcquittanceDataSet.FinanceMixed[0]["TypeId"] = (byte)MixedType.Mode.Normal;
                 int counter = mixedFileRow.CurrentCounter + 1;
 
                 // With voucher numbering, the number is built from the tax year's reference
@@ -707,7 +707,7 @@ namespace WelnoLix.UI.Mixed
                 // The ledger is written inside the same transaction, so a failure here rolls back
                 // the voucher, items, counter, change log and attachments together. The AvatarId
                 // is read after the header update has filled it in.
-                new WelnoLix.Ledger.AvatarLedgerWriter((int)financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][financeMixedAcquittanceDataSet.FinanceMixed.AvatarIdColumn],
+                new RalbeRio.Ledger.LedgerBuilder.AvatarLedgerWriter((int)financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][financeMixedAcquittanceDataSet.FinanceMixed.AvatarIdColumn],
                     connection, transaction);
 
                 // AcceptChanges runs only after Commit. Until then the rows keep their Added,
@@ -734,8 +734,8 @@ namespace WelnoLix.UI.Mixed
             {
                 // The parallelizer runs only for a voucher that is Open or is being finalized now.
                 // A plan that stays a plan is saved without it.
-                if (mixedRow.TypeId == (byte)AvatarSubGlobalType.Open
-                    || (mixedRow.TypeId == (byte)AvatarSubGlobalType.Fictive && finalizeCheckBox.Checked))
+                if (mixedRow.TypeId == (byte)MixedType.Mode.Normal
+                    || (mixedRow.TypeId == (byte)MixedType.Mode.Draft && finalizeCheckBox.Checked))
                 {
                     using (FinanceMixedAcquittanceParallelizer parallelizer = new FinanceMixedAcquittanceParallelizer(
                         financeMixedAcquittanceDataSet, Connection, null))

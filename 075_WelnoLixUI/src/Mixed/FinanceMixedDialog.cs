@@ -234,7 +234,7 @@ namespace WelnoLix.UI.Mixed {
             // These defaults apply to rows created later, including rows added by imports and
             // pasting, which never set these columns.
             financeMixedDataSet.FinanceAcquittance.IsGeneratedColumn.DefaultValue = false;
-            financeMixedDataSet.FinanceMixed.KindColumn.DefaultValue = (int)MixedKind.Normal;
+            financeMixedDataSet.FinanceMixed.KindColumn.DefaultValue = (int)MixedKind.AllLayerBookable;
             financeMixedDataSet.FinanceMixed.CancellationStateColumn.DefaultValue = 0;
 
             if (!ContoUser.HasModifyRight(FinanceMixed.DataSpaceName(FileId))) {
@@ -291,7 +291,7 @@ namespace WelnoLix.UI.Mixed {
                 rowBuff.FinanceMixedFileId = FileId;
                 rowBuff.Generated = (int)MixedGenerated.Mode.Normal;
                 rowBuff.TypeId = mIsTemplate ? (int)MixedType.Mode.Template : (int)MixedType.Mode.Draft;
-                rowBuff.Kind = (int)MixedKind.Normal;
+                rowBuff.Kind = (int)MixedKind.AllLayerBookable;
                 rowBuff.Name = string.Empty;
                 rowBuff.BookingDate = Globals.CurrentBookingDate.NativeValue;
                 // The completion date starts equal to the booking date. The initial rate is then
@@ -475,9 +475,9 @@ namespace WelnoLix.UI.Mixed {
                         throw new InvalidValueException(LocalText.OutOfTaxYearDateRange);
                     }
 
-                    // Opening vouchers are exempt from the two-line minimum and from the balance
+                    // Vouchers that are not booked are exempt from the two-line minimum and from the balance
                     // check.
-                    if ((MixedKind)mFinanceMixedRow.Kind != MixedKind.Opening) {
+                    if ((MixedKind)mFinanceMixedRow.Kind != MixedKind.NotBookable) {
                         if (financeMixedDataSet.FinanceMixedItem.Count < 2) {
                             throw new InvalidValueException(LocalText.MD_MinimumTwoRows);
                         }

@@ -509,7 +509,7 @@ namespace WelnoLix.UI.OPF {
 							// Only receivable vouchers may be deleted from this browser. The
 							// reader is closed before throwing because an open reader blocks
 							// rollback on the same connection.
-							if( (int) reader["TypeId"] != (int) VoucherType.Receivable ) {
+							if( (int) reader["TypeId"] != (int) WelnoLix.FinanceUtils.FinanceReceivableTypes.Booking ) {
 								reader.Close();
 								throw new DeleteNotallowedExeption( LocalText.FinanceVoucherDeleteNotAllowed );
 							}

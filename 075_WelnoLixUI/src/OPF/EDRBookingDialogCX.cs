@@ -279,8 +279,8 @@ namespace WelnoLix.UI.OPF
 
             // A new receivable is created under fileId; an existing one is loaded by its id.
             mFinanceReceivable = IsNewRec
-               ? new WelnoLix.Receivable.FinanceReceivable(fileId, false, Connection)
-               : new WelnoLix.Receivable.FinanceReceivable(Id, Connection);
+               ? new WelnoLix.Receivable.FinanceReceivable(fileId, false, Connection, null)
+               : new WelnoLix.Receivable.FinanceReceivable(Id, Connection, null);
             // Avatar collectors are loaded only for a stored receivable, since a new record has
             // none yet.
             if (!IsNewRec)
@@ -300,7 +300,8 @@ namespace WelnoLix.UI.OPF
                 mFinanceMixed = new WelnoLix.Mixed.FinanceMixed(
                     mFinanceReceivable.FinanceReceivableFileRow.FinanceMixedFileId,
                     false, 
-                    Connection);
+                    Connection,
+                    null);
             }
 
             // Generated is always left at 13 on the transfer record, whether it was just created

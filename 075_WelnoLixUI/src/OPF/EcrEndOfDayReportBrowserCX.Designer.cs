@@ -22,7 +22,7 @@ namespace WelnoLix.UI.OPF
 
 		private void InitializeComponent()
 		{
-			this.components = new Jalsanex.Custom.RequiredComponentContainer(this);
+			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EcrEndOfDayReportBrowserCX));
 			DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -946,17 +946,8 @@ namespace WelnoLix.UI.OPF
 			// EcrEndOfDayReportBrowserCX
 			// 
 			this.AcceptButton = null;
-			this.AllowFormSettings = false;
-			this.AutoBindFormSettings = false;
-			this.AutoFillDataSet = true;
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.BrowseControl = this.browserGrid;
 			this.CancelButton = null;
-			this.DataMember = null;
-			this.DataSource = this.ecrEndOfDayReportBindingSource;
-			this.DataTable = this.ecrEndOfDayReportBrowserDataSet.EcrEndOfDayReport;
-			this.EnableRefreshCommand = true;
-			this.FileNameCopyType = 0;
 			this.IconOptions.ShowIcon = false;
 			this.Name = "EcrEndOfDayReportBrowserCX";
 			resources.ApplyResources(this, "$this");

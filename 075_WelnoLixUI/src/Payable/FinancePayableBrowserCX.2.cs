@@ -158,7 +158,7 @@ namespace WelnoLix.UI.Payable
             attachmentViewButton.ButtonClick += attachmentViewButton_ButtonClick;
 
             SetConnection();
-            financePayableTableAdapter.SetRecompile(0);
+            global::TableAdapterExtensions.SetRecompile(financePayableTableAdapter, 0);
 
             Settings = settings;
 

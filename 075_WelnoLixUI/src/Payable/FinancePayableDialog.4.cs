@@ -393,7 +393,7 @@ namespace WelnoLix.UI.Payable
 		{
 			this.financePayableBindingSource.RaiseListChangedEvents = false;
 			FinancePayableDataSet.FinancePayableRow r = this.financePayableDataSet.FinancePayable[0];
-			this.avatarCollectorControl.CheckAvatarCollectorCategory(!r.IsAccountIdNull() ? r.AccountId : 0, (int)FinanceUtils.UseCategoryFor.Payable);
+			this.avatarCollectorControl.CheckAvatarCollectorCategory(!r.IsAccountIdNull() ? r.AccountId : 0, (int)FinanceUtils.FinanceOperations.Payable);
 			if (this.ItemRateInputMode)
 			{
 				// Item-rate input mode forces the ItemRate voucher type. Otherwise, the type

@@ -481,7 +481,7 @@ namespace WelnoLix.UI.Receivable
             financeReceivableBindingSource.RaiseListChangedEvents = false;
             FinanceReceivableDataSet.FinanceReceivableRow row = financeReceivableDataSet.FinanceReceivable[0];
 			// A null AccountId is passed to the collector category check as 0.
-			avatarCollector.CheckAvatarCollectorCategory(row.IsAccountIdNull() ? 0 : row.AccountId, (int)AvatarLinkCategoryDataSet.Celok.kolekcia);
+			avatarCollector.CheckAvatarCollectorCategory(row.IsAccountIdNull() ? 0 : row.AccountId, (int)FinanceUtils.FinanceReceivableCollectRuleType.ByAccountID);
 
             // ha ItemRateInputMode bekapcsolva akkor 8-as voucher type
             // ha nincs akkor a típus null
@@ -520,8 +520,8 @@ namespace WelnoLix.UI.Receivable
             paymentModeComboBox.DataSource = Jalsanex.Util.PaymentMode.Instance.NamesBindingSource();
             paymentModeComboBox.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
             paymentModeComboBox.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
-            // New item rows default to the Item type.
-            financeReceivableDataSet.FinanceReceivableItem.ItemTypeIdColumn.DefaultValue = (int) FinanceUtils.FinanceReceivableItemTypes.Item;
+            // New item rows default to the normal item type.
+            financeReceivableDataSet.FinanceReceivableItem.ItemTypeIdColumn.DefaultValue = (int) FinanceUtils.FinanceReceivableItemTypes.Normal;
             InitializeData();
             InitializeMenuitem();
             itemGrid.ContextMenuStrip.Items.AddRange(new ToolStripItem[] { itemGridSeparator, taxTypeToolStripMenuItem, bruttoCalcToolStripMenuItem , accountToolStripMenuItem});

@@ -75,6 +75,12 @@ namespace RalbeRio.Invoice.AATKOD {
             
             private global::System.Data.DataColumn columnCode;
             
+            private global::System.Data.DataColumn columnReleaseDate;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnInvoiceDate;
+            
             private global::System.Data.DataColumn columntimestamp;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -116,6 +122,27 @@ namespace RalbeRio.Invoice.AATKOD {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReleaseDateColumn {
+                get {
+                    return this.columnReleaseDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceDateColumn {
+                get {
+                    return this.columnInvoiceDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
@@ -151,11 +178,14 @@ namespace RalbeRio.Invoice.AATKOD {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AATKODRow AddAATKODRow(int Id, string Code, byte[] timestamp) {
+            public AATKODRow AddAATKODRow(int Id, string Code, global::System.DateTime ReleaseDate, string VoucherNum, global::System.DateTime InvoiceDate, byte[] timestamp) {
                 AATKODRow rowAATKODRow = ((AATKODRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
                         Code,
+                        ReleaseDate,
+                        VoucherNum,
+                        InvoiceDate,
                         timestamp};
                 rowAATKODRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAATKODRow);
@@ -184,6 +214,9 @@ namespace RalbeRio.Invoice.AATKOD {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnCode = base.Columns["Code"];
+                this.columnReleaseDate = base.Columns["ReleaseDate"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnInvoiceDate = base.Columns["InvoiceDate"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
@@ -193,12 +226,22 @@ namespace RalbeRio.Invoice.AATKOD {
                 base.Columns.Add(this.columnId);
                 this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCode);
+                this.columnReleaseDate = new global::System.Data.DataColumn("ReleaseDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReleaseDate);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceDate);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
+                this.columnCode.AllowDBNull = false;
+                this.columnReleaseDate.AllowDBNull = false;
+                this.columntimestamp.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -280,15 +323,50 @@ namespace RalbeRio.Invoice.AATKOD {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Code {
                 get {
-                    try {
-                        return ((string)(this[this.tableAATKOD.CodeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'AATKOD\' is DBNull.", e);
-                    }
+                    return ((string)(this[this.tableAATKOD.CodeColumn]));
                 }
                 set {
                     this[this.tableAATKOD.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ReleaseDate {
+                get {
+                    return ((global::System.DateTime)(this[this.tableAATKOD.ReleaseDateColumn]));
+                }
+                set {
+                    this[this.tableAATKOD.ReleaseDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAATKOD.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AATKOD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAATKOD.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime InvoiceDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAATKOD.InvoiceDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceDate\' in table \'AATKOD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAATKOD.InvoiceDateColumn] = value;
                 }
             }
             
@@ -308,13 +386,23 @@ namespace RalbeRio.Invoice.AATKOD {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCodeNull() {
-                return this.IsNull(this.tableAATKOD.CodeColumn);
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAATKOD.VoucherNumColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCodeNull() {
-                this[this.tableAATKOD.CodeColumn] = global::System.Convert.DBNull;
+            public void SetVoucherNumNull() {
+                this[this.tableAATKOD.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceDateNull() {
+                return this.IsNull(this.tableAATKOD.InvoiceDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceDateNull() {
+                this[this.tableAATKOD.InvoiceDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -398,7 +486,7 @@ namespace RalbeRio.Invoice.AATKOD.AATKODBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -425,7 +513,7 @@ namespace RalbeRio.Invoice.AATKOD.AATKODBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Data.SqlClient.SqlTransaction Transaction {
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -477,6 +565,9 @@ namespace RalbeRio.Invoice.AATKOD.AATKODBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "AATKOD";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Code", "Code");
+            tableMapping.ColumnMappings.Add("ReleaseDate", "ReleaseDate");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("InvoiceDate", "InvoiceDate");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
         }

@@ -710,6 +710,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnCollectorId;
             
+            private global::System.Data.DataColumn columnAccountId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableDataTable() {
                 this.TableName = "FinancePayable";
@@ -1183,6 +1185,13 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountIdColumn {
+                get {
+                    return this.columnAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1367,6 +1376,7 @@ namespace WelnoLix.Browsers {
                 this.columnAttachmentCnt = base.Columns["AttachmentCnt"];
                 this.columnPartnerVatRegNo = base.Columns["PartnerVatRegNo"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnAccountId = base.Columns["AccountId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1499,6 +1509,8 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnPartnerVatRegNo);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1572,6 +1584,31 @@ namespace WelnoLix.Browsers {
             internal FinancePayableRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFinancePayable = ((FinancePayableDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayable.AccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountId\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.AccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountIdNull() {
+                return this.IsNull(this.tableFinancePayable.AccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountIdNull() {
+                this[this.tableFinancePayable.AccountIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12935,6 +12972,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AttachmentCnt", "AttachmentCnt");
             tableMapping.ColumnMappings.Add("PartnerVatRegNo", "PartnerVatRegNo");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("AccountId", "AccountId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12948,7 +12986,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Id, timestamp, AvatarId, VoucherNum, CancellationState, FinancePayableFileId, PartnerId, DepartmentId, CurrencyId, VoucherDate, BookingDate, DueDate, FulfilmentDate, CompletionDate, CurrentRate, PartnerName, SumValue, SumPaidValue, AccountCode, Electronic, CashAccounting, ContinuousFulfilment, PlannedAcquittanceAmount, ODMAId, DepartmentName, AgentPartnerName, ParallelAccountCode, TaxRate, Amount, Tax, LedgerItemName, PropertyValue, OpenTaskCnt, LastEventLogDate, FinancePayableFileName, FinancePayableId, TypeId, TransactionTypeId, PartnerBankAccountNumber, ScontoDays, ScontoRate, ExpectedPayementDate, WithholdingType, SourceVoucherNum, PartnerBankName, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, WithholdingFinanceMixedId, ItemRateMode, colDueAmount, Ordinalnumber, DeletedState, KATA, OriginalRate, IsActive, LTSSProducer, Deposit, HasGALREFENTransactionId, PaymentMode, ProjectName, AttachmentCnt, PartnerVatRegNo, CollectorId FROM dbo.FinancePayable WHERE (@FinancePayableFileFilter IS NULL OR @FinancePayableFileFilter = 0 OR FinancePayableFileId = @FinancePayableFileFilter) AND (@PartnerNameFilterValue IS NULL OR PartnerName LIKE @PartnerNameFilterValue) AND (PartnerId = @PartnerId) AND (@FromDateFilter IS NULL OR VoucherDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR VoucherDate <= @ToDateFilter) AND (@FromReceiptDateFilter IS NULL OR VoucherDate >= @FromReceiptDateFilter) AND (@ToReceiptDateFilter IS NULL OR VoucherDate <= @ToReceiptDateFilter) AND (@FromExtDocDateFilter IS NULL OR VoucherDate >= @FromExtDocDateFilter) AND (@ToExtDocDateFilter IS NULL OR VoucherDate <= @ToExtDocDateFilter) AND (@FromEccDateFilter IS NULL OR VoucherDate >= @FromEccDateFilter) AND (@ToEccDateFilter IS NULL OR VoucherDate <= @ToEccDateFilter) AND (@FromVatPeriodValueFilter IS NULL OR VoucherDate >= @FromVatPeriodValueFilter) AND (@ToVatPeriodValueFilter IS NULL OR VoucherDate <= @ToVatPeriodValueFilter) AND (@VoucherNumValue IS NULL OR VoucherNum LIKE @VoucherNumValue) AND (@FromType IS NULL OR TypeId >= @FromType) AND (@ToType IS NULL OR TypeId <= @ToType) AND (@ODMAIdValue IS NULL OR ODMAId LIKE @ODMAIdValue) AND (PropertyValue = @PropertyValue) AND (CollectorId = @CollectorId)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Id, timestamp, AvatarId, VoucherNum, CancellationState, FinancePayableFileId, PartnerId, DepartmentId, CurrencyId, VoucherDate, BookingDate, DueDate, FulfilmentDate, CompletionDate, CurrentRate, PartnerName, SumValue, SumPaidValue, AccountCode, Electronic, CashAccounting, ContinuousFulfilment, PlannedAcquittanceAmount, ODMAId, DepartmentName, AgentPartnerName, ParallelAccountCode, TaxRate, Amount, Tax, LedgerItemName, PropertyValue, OpenTaskCnt, LastEventLogDate, FinancePayableFileName, FinancePayableId, TypeId, TransactionTypeId, PartnerBankAccountNumber, ScontoDays, ScontoRate, ExpectedPayementDate, WithholdingType, SourceVoucherNum, PartnerBankName, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, WithholdingFinanceMixedId, ItemRateMode, colDueAmount, Ordinalnumber, DeletedState, KATA, OriginalRate, IsActive, LTSSProducer, Deposit, HasGALREFENTransactionId, PaymentMode, ProjectName, AttachmentCnt, PartnerVatRegNo, CollectorId, AccountId FROM dbo.FinancePayable WHERE (@FinancePayableFileFilter IS NULL OR @FinancePayableFileFilter = 0 OR FinancePayableFileId = @FinancePayableFileFilter) AND (@PartnerNameFilterValue IS NULL OR PartnerName LIKE @PartnerNameFilterValue) AND (PartnerId = @PartnerId) AND (@FromDateFilter IS NULL OR VoucherDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR VoucherDate <= @ToDateFilter) AND (@FromReceiptDateFilter IS NULL OR VoucherDate >= @FromReceiptDateFilter) AND (@ToReceiptDateFilter IS NULL OR VoucherDate <= @ToReceiptDateFilter) AND (@FromExtDocDateFilter IS NULL OR VoucherDate >= @FromExtDocDateFilter) AND (@ToExtDocDateFilter IS NULL OR VoucherDate <= @ToExtDocDateFilter) AND (@FromEccDateFilter IS NULL OR VoucherDate >= @FromEccDateFilter) AND (@ToEccDateFilter IS NULL OR VoucherDate <= @ToEccDateFilter) AND (@FromVatPeriodValueFilter IS NULL OR VoucherDate >= @FromVatPeriodValueFilter) AND (@ToVatPeriodValueFilter IS NULL OR VoucherDate <= @ToVatPeriodValueFilter) AND (@VoucherNumValue IS NULL OR VoucherNum LIKE @VoucherNumValue) AND (@FromType IS NULL OR TypeId >= @FromType) AND (@ToType IS NULL OR TypeId <= @ToType) AND (@ODMAIdValue IS NULL OR ODMAId LIKE @ODMAIdValue) AND (PropertyValue = @PropertyValue) AND (CollectorId = @CollectorId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

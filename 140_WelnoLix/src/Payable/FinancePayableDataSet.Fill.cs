@@ -64,4 +64,45 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters
             return this.Adapter.Fill(dataTable);
         }
     }
+
+    public partial class FinancePayableWithholdingItemTableAdapter
+    {
+        /// <summary>The withholding items of one payable (the adapter's own select, limited to the payable).</summary>
+        public virtual int Fill(FinancePayableDataSet.FinancePayableWithholdingItemDataTable dataTable, int FinancePayableId)
+        {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
+                "SELECT WithholdingTitleId, TypeId, Rate, Amount, DueTo, Id, FinancePayableId FROM dbo.FinancePayableWithholdingItem WHERE (FinancePayableId = @FinancePayableId)",
+                this.Connection, this.Transaction);
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 4)).Value = FinancePayableId;
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
+
+    public partial class DepositDeductionListTableAdapter
+    {
+        /// <summary>
+        /// The deposit invoices that one payable deducts: the targets of its FinancePayableLink rows of mode 3
+        /// (FinancePayableLinkMode.DepositDeduction), with their voucher numbers, as the payable dialog adds them.
+        /// </summary>
+        public virtual int Fill(FinancePayableDataSet.DepositDeductionListDataTable dataTable, int FinancePayableId)
+        {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
+                "SELECT fp.VoucherNum, fp.Id FROM dbo.FinancePayableLink l INNER JOIN dbo.FinancePayable fp ON fp.Id = l.ToFinancePayableId " +
+                "WHERE (l.FromFinancePayableId = @FinancePayableId) AND (l.Mode = @Mode)",
+                this.Connection, this.Transaction);
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 4)).Value = FinancePayableId;
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Mode", global::System.Data.SqlDbType.Int, 4)).Value = WelnoLix.Payable.FinancePayableLinkMode.DepositDeduction;
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
 }

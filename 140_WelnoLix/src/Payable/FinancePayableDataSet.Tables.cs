@@ -6280,6 +6280,8 @@ namespace WelnoLix.Payable {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ItemRateDataTable : global::System.Data.TypedTableBase<ItemRateRow> {
             
+            private global::System.Data.DataColumn columnCompletionDate;
+            
             private global::System.Data.DataColumn columnFromCurrencyId;
             
             private global::System.Data.DataColumn columnToCurrencyId;
@@ -6310,6 +6312,13 @@ namespace WelnoLix.Payable {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6369,9 +6378,10 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ItemRateRow AddItemRateRow(int FromCurrencyId, int ToCurrencyId, decimal CurrencyRate, decimal TaxCurrencyRate) {
+            public ItemRateRow AddItemRateRow(global::System.DateTime CompletionDate, string FromCurrencyId, string ToCurrencyId, decimal CurrencyRate, decimal TaxCurrencyRate) {
                 ItemRateRow rowItemRateRow = ((ItemRateRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CompletionDate,
                         FromCurrencyId,
                         ToCurrencyId,
                         CurrencyRate,
@@ -6379,6 +6389,14 @@ namespace WelnoLix.Payable {
                 rowItemRateRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowItemRateRow);
                 return rowItemRateRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ItemRateRow FindByCompletionDateToCurrencyIdFromCurrencyId(global::System.DateTime CompletionDate, string ToCurrencyId, string FromCurrencyId) {
+                return ((ItemRateRow)(this.Rows.Find(new object[] {
+                            CompletionDate,
+                            ToCurrencyId,
+                            FromCurrencyId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6395,6 +6413,7 @@ namespace WelnoLix.Payable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCompletionDate = base.Columns["CompletionDate"];
                 this.columnFromCurrencyId = base.Columns["FromCurrencyId"];
                 this.columnToCurrencyId = base.Columns["ToCurrencyId"];
                 this.columnCurrencyRate = base.Columns["CurrencyRate"];
@@ -6403,15 +6422,22 @@ namespace WelnoLix.Payable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnFromCurrencyId = new global::System.Data.DataColumn("FromCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnFromCurrencyId = new global::System.Data.DataColumn("FromCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFromCurrencyId);
-                this.columnToCurrencyId = new global::System.Data.DataColumn("ToCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnToCurrencyId = new global::System.Data.DataColumn("ToCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnToCurrencyId);
                 this.columnCurrencyRate = new global::System.Data.DataColumn("CurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyRate);
                 this.columnTaxCurrencyRate = new global::System.Data.DataColumn("TaxCurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxCurrencyRate);
+                this.columnCompletionDate.AllowDBNull = false;
                 this.columnFromCurrencyId.AllowDBNull = false;
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCompletionDate,
+                                this.columnToCurrencyId,
+                                this.columnFromCurrencyId}, true));
                 this.columnToCurrencyId.AllowDBNull = false;
             }
             
@@ -6482,9 +6508,19 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int FromCurrencyId {
+            public global::System.DateTime CompletionDate {
                 get {
-                    return ((int)(this[this.tableItemRate.FromCurrencyIdColumn]));
+                    return ((global::System.DateTime)(this[this.tableItemRate.CompletionDateColumn]));
+                }
+                set {
+                    this[this.tableItemRate.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FromCurrencyId {
+                get {
+                    return ((string)(this[this.tableItemRate.FromCurrencyIdColumn]));
                 }
                 set {
                     this[this.tableItemRate.FromCurrencyIdColumn] = value;
@@ -6492,9 +6528,9 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ToCurrencyId {
+            public string ToCurrencyId {
                 get {
-                    return ((int)(this[this.tableItemRate.ToCurrencyIdColumn]));
+                    return ((string)(this[this.tableItemRate.ToCurrencyIdColumn]));
                 }
                 set {
                     this[this.tableItemRate.ToCurrencyIdColumn] = value;
@@ -13242,6 +13278,8 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnYearNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableFileDataTable() {
                 this.TableName = "FinancePayableFile";
@@ -13463,6 +13501,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -13569,6 +13614,7 @@ namespace WelnoLix.Payable {
                 this.columnVATOffPeriodTransfer = base.Columns["VATOffPeriodTransfer"];
                 this.columnCashAccountingVATCarryOver = base.Columns["CashAccountingVATCarryOver"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnYearNum = base.Columns["YearNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13629,6 +13675,9 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnCashAccountingVATCarryOver);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
+                this.columnYearNum.ReadOnly = true;
                 this.columnTaxYearId.AllowDBNull = false;
                 this.columnParallelBooking.AllowDBNull = false;
                 this.columnIsClosed.AllowDBNull = false;
@@ -13715,6 +13764,31 @@ namespace WelnoLix.Payable {
             internal FinancePayableFileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFinancePayableFile = ((FinancePayableFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayableFile.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'FinancePayableFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayableFile.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableFinancePayableFile.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableFinancePayableFile.YearNumColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18787,6 +18861,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VATOffPeriodTransfer", "VATOffPeriodTransfer");
             tableMapping.ColumnMappings.Add("CashAccountingVATCarryOver", "CashAccountingVATCarryOver");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18800,12 +18875,12 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TaxYearId, ParallelBooking, IsClosed, FileIsClosed, DefaultTransactionTypeId, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, PurchaseTicketContainer, LockedUntil, Id, timestamp, Name, FinanceMixedFileId, CurrentCounter, LedgerRelatedFile, WithholdingFinancePayableFileId, StartDate, EndDate, SecondaryAccountAllowed FROM dbo.FinancePayableFile WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT TaxYearId, ParallelBooking, IsClosed, FileIsClosed, DefaultTransactionTypeId, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, PurchaseTicketContainer, LockedUntil, Id, timestamp, Name, FinanceMixedFileId, CurrentCounter, LedgerRelatedFile, WithholdingFinancePayableFileId, StartDate, EndDate, SecondaryAccountAllowed, (SELECT ty.YearNum FROM dbo.TaxYear ty WHERE (ty.Id = dbo.FinancePayableFile.TaxYearId)) AS YearNum FROM dbo.FinancePayableFile WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TaxYearId, ParallelBooking, IsClosed, FileIsClosed, DefaultTransactionTypeId, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, PurchaseTicketContainer, LockedUntil, Id, timestamp, Name, FinanceMixedFileId, CurrentCounter, LedgerRelatedFile, WithholdingFinancePayableFileId, StartDate, EndDate, SecondaryAccountAllowed FROM dbo.FinancePayableFile WHERE (Id = (SELECT FinancePayableFileId FROM dbo.FinancePayable WHERE (Id = @FinancePayableId)))";
+            this._commandCollection[1].CommandText = "SELECT TaxYearId, ParallelBooking, IsClosed, FileIsClosed, DefaultTransactionTypeId, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, PurchaseTicketContainer, LockedUntil, Id, timestamp, Name, FinanceMixedFileId, CurrentCounter, LedgerRelatedFile, WithholdingFinancePayableFileId, StartDate, EndDate, SecondaryAccountAllowed, (SELECT ty.YearNum FROM dbo.TaxYear ty WHERE (ty.Id = dbo.FinancePayableFile.TaxYearId)) AS YearNum FROM dbo.FinancePayableFile WHERE (Id = (SELECT FinancePayableFileId FROM dbo.FinancePayable WHERE (Id = @FinancePayableId)))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

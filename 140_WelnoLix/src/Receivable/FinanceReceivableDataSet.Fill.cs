@@ -16,4 +16,22 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters
             return this.Adapter.Fill(dataTable);
         }
     }
+
+    public partial class FinanceReceivableWithholdingItemTableAdapter
+    {
+        /// <summary>The withholding items of one receivable (the adapter's own select, limited to the receivable).</summary>
+        public virtual int Fill(FinanceReceivableDataSet.FinanceReceivableWithholdingItemDataTable dataTable, int FinanceReceivableId)
+        {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
+                "SELECT WithholdingTitleId, TypeId, Rate, Amount, DueTo, FinanceReceivableId FROM dbo.FinanceReceivableWithholdingItem WHERE (FinanceReceivableId = @FinanceReceivableId)",
+                this.Connection, this.Transaction);
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 4)).Value = FinanceReceivableId;
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
 }

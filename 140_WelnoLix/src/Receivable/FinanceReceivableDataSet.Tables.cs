@@ -3816,7 +3816,7 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ItemRateRow AddItemRateRow(global::System.DateTime CompletionDate, int FromCurrencyId, int ToCurrencyId, decimal CurrencyRate, decimal TaxCurrencyRate) {
+            public ItemRateRow AddItemRateRow(global::System.DateTime CompletionDate, string FromCurrencyId, string ToCurrencyId, decimal CurrencyRate, decimal TaxCurrencyRate) {
                 ItemRateRow rowItemRateRow = ((ItemRateRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CompletionDate,
@@ -3827,6 +3827,14 @@ namespace WelnoLix.Receivable {
                 rowItemRateRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowItemRateRow);
                 return rowItemRateRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ItemRateRow FindByCompletionDateToCurrencyIdFromCurrencyId(global::System.DateTime CompletionDate, string ToCurrencyId, string FromCurrencyId) {
+                return ((ItemRateRow)(this.Rows.Find(new object[] {
+                            CompletionDate,
+                            ToCurrencyId,
+                            FromCurrencyId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3854,9 +3862,9 @@ namespace WelnoLix.Receivable {
             private void InitClass() {
                 this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionDate);
-                this.columnFromCurrencyId = new global::System.Data.DataColumn("FromCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnFromCurrencyId = new global::System.Data.DataColumn("FromCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFromCurrencyId);
-                this.columnToCurrencyId = new global::System.Data.DataColumn("ToCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnToCurrencyId = new global::System.Data.DataColumn("ToCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnToCurrencyId);
                 this.columnCurrencyRate = new global::System.Data.DataColumn("CurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyRate);
@@ -3864,6 +3872,10 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnTaxCurrencyRate);
                 this.columnCompletionDate.AllowDBNull = false;
                 this.columnFromCurrencyId.AllowDBNull = false;
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCompletionDate,
+                                this.columnToCurrencyId,
+                                this.columnFromCurrencyId}, true));
                 this.columnToCurrencyId.AllowDBNull = false;
             }
             
@@ -3944,9 +3956,9 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int FromCurrencyId {
+            public string FromCurrencyId {
                 get {
-                    return ((int)(this[this.tableItemRate.FromCurrencyIdColumn]));
+                    return ((string)(this[this.tableItemRate.FromCurrencyIdColumn]));
                 }
                 set {
                     this[this.tableItemRate.FromCurrencyIdColumn] = value;
@@ -3954,9 +3966,9 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ToCurrencyId {
+            public string ToCurrencyId {
                 get {
-                    return ((int)(this[this.tableItemRate.ToCurrencyIdColumn]));
+                    return ((string)(this[this.tableItemRate.ToCurrencyIdColumn]));
                 }
                 set {
                     this[this.tableItemRate.ToCurrencyIdColumn] = value;
@@ -6291,6 +6303,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnEDRRegister;
             
+            private global::System.Data.DataColumn columnYearNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableFileDataTable() {
                 this.TableName = "FinanceReceivableFile";
@@ -6512,6 +6526,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6618,6 +6639,7 @@ namespace WelnoLix.Receivable {
                 this.columnWithholdingFinanceReceivableFileId = base.Columns["WithholdingFinanceReceivableFileId"];
                 this.columnCashAccountingVATCarryOver = base.Columns["CashAccountingVATCarryOver"];
                 this.columnEDRRegister = base.Columns["EDRRegister"];
+                this.columnYearNum = base.Columns["YearNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6678,6 +6700,9 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnCashAccountingVATCarryOver);
                 this.columnEDRRegister = new global::System.Data.DataColumn("EDRRegister", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEDRRegister);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
+                this.columnYearNum.ReadOnly = true;
                 this.columnTaxYearId.AllowDBNull = false;
                 this.columnVATOffPeriodTransfer.AllowDBNull = false;
                 this.columnVATRateDifferenceTransfer.AllowDBNull = false;
@@ -6764,6 +6789,31 @@ namespace WelnoLix.Receivable {
             internal FinanceReceivableFileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFinanceReceivableFile = ((FinanceReceivableFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableFile.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'FinanceReceivableFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivableFile.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableFinanceReceivableFile.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableFinanceReceivableFile.YearNumColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16902,6 +16952,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("WithholdingFinanceReceivableFileId", "WithholdingFinanceReceivableFileId");
             tableMapping.ColumnMappings.Add("CashAccountingVATCarryOver", "CashAccountingVATCarryOver");
             tableMapping.ColumnMappings.Add("EDRRegister", "EDRRegister");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -16915,12 +16966,12 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TaxYearId, VATOffPeriodTransfer, VATRateDifferenceTransfer, CurrencyId, TaxCurrencyId, IsClosed, FileIsClosed, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, ParallelBooking, LedgerRelatedFile, StartDate, EndDate, LockedUntil, BookingExchangeType, timestamp, AvatarId, DefaultTransactionTypeId, Name, FinanceMixedFileId, CurrentCounter FROM dbo.FinanceReceivableFile WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT TaxYearId, VATOffPeriodTransfer, VATRateDifferenceTransfer, CurrencyId, TaxCurrencyId, IsClosed, FileIsClosed, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, ParallelBooking, LedgerRelatedFile, StartDate, EndDate, LockedUntil, BookingExchangeType, timestamp, AvatarId, DefaultTransactionTypeId, Name, FinanceMixedFileId, CurrentCounter, (SELECT ty.YearNum FROM dbo.TaxYear ty WHERE (ty.Id = dbo.FinanceReceivableFile.TaxYearId)) AS YearNum FROM dbo.FinanceReceivableFile WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TaxYearId, VATOffPeriodTransfer, VATRateDifferenceTransfer, CurrencyId, TaxCurrencyId, IsClosed, FileIsClosed, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, ParallelBooking, LedgerRelatedFile, StartDate, EndDate, LockedUntil, BookingExchangeType, timestamp, AvatarId, DefaultTransactionTypeId, Name, FinanceMixedFileId, CurrentCounter FROM dbo.FinanceReceivableFile WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[1].CommandText = "SELECT TaxYearId, VATOffPeriodTransfer, VATRateDifferenceTransfer, CurrencyId, TaxCurrencyId, IsClosed, FileIsClosed, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, ParallelBooking, LedgerRelatedFile, StartDate, EndDate, LockedUntil, BookingExchangeType, timestamp, AvatarId, DefaultTransactionTypeId, Name, FinanceMixedFileId, CurrentCounter, (SELECT ty.YearNum FROM dbo.TaxYear ty WHERE (ty.Id = dbo.FinanceReceivableFile.TaxYearId)) AS YearNum FROM dbo.FinanceReceivableFile WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -4,9 +4,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 
-using C = Jalsanex.Common;
-using CM = Jalsanex.Common.Message;
-using CU = Jalsanex.Common.Log;
 using RalbeRio.Data;
 using RalbeRio.Invoice;
 using RalbeRio.Partner;
@@ -17,7 +14,6 @@ using RalbeRio.Login;
 using RalbeRio.Project;
 using Jalsanex.EKAER;
 using RalbeRio.EKAER;
-using RalbeRio.Reconciliation;
 using RalbeRio.Firm;
 
 namespace RalbeRio.Sales.IXROTIX

@@ -30,6 +30,79 @@ namespace Jalsanex.Context.UI
 			LogLevelLimit = settings.Level;
 		}
 
+		/// <summary>
+		/// Logger of a file named from a path format: {Now:format}, {ProcessName}, {CompanyName} and
+		/// {ProductName} are filled in once, here, then environment variables are expanded (the name
+		/// stays for the logger's life). A new session in an existing file may start with a line of
+		/// 80 dashes; a flush that fails tries again up to retryCount times in all.
+		/// </summary>
+		public FileLogger(string filePathFormat, int codePage, bool autoFlush, LogLevel level, bool createDirectories,
+			bool onErrorRedirectToTemp, bool separateSessions, int retryCount)
+		{
+			if (string.IsNullOrWhiteSpace(filePathFormat))
+			{
+				throw new ArgumentException("The log path format must be set.", "filePathFormat");
+			}
+			FileName = FormatFilePath(filePathFormat, createDirectories, onErrorRedirectToTemp);
+			Encoding = Encoding.GetEncoding(codePage);
+			AutoFlush = autoFlush;
+			LogLevelLimit = level;
+			mRetryCount = Math.Max(1, retryCount);
+			if (separateSessions && File.Exists(FileName))
+			{
+				mBuffer.AppendLine(new string('-', 80));
+			}
+		}
+
+		private readonly int mRetryCount = 1;
+
+		/// <summary>
+		/// Fills in a log path format (see the constructor above). With createDirectories the file's
+		/// folder is made; where that fails with an IOException and onErrorRedirectToTemp is set, the
+		/// file goes to %TEMP% under its own name.
+		/// </summary>
+		public static string FormatFilePath(string filePathFormat, bool createDirectories, bool onErrorRedirectToTemp)
+		{
+			string path = System.Text.RegularExpressions.Regex.Replace(filePathFormat, @"\{(\w+)(?::([^}]*))?\}", match =>
+			{
+				string format = match.Groups[2].Success ? match.Groups[2].Value : null;
+				switch (match.Groups[1].Value.ToLowerInvariant())
+				{
+					case "now":
+						return format == null ? DateTime.Now.ToString() : DateTime.Now.ToString(format);
+					case "processname":
+						return CleanFileName(System.Diagnostics.Process.GetCurrentProcess().ProcessName);
+					case "companyname":
+						return CleanFileName(System.Windows.Forms.Application.CompanyName);
+					case "productname":
+						return CleanFileName(System.Windows.Forms.Application.ProductName);
+					default:
+						return match.Value;
+				}
+			});
+			path = Environment.ExpandEnvironmentVariables(path);
+			if (createDirectories)
+			{
+				string directory = Path.GetDirectoryName(path);
+				if (!string.IsNullOrWhiteSpace(directory) && !Directory.Exists(directory))
+				{
+					try
+					{
+						Directory.CreateDirectory(directory);
+					}
+					catch (IOException)
+					{
+						if (!onErrorRedirectToTemp)
+						{
+							throw;
+						}
+						path = Path.Combine(Path.GetTempPath(), Path.GetFileName(path));
+					}
+				}
+			}
+			return path;
+		}
+
 		protected override void Write(LogEntryType type, string message)
 		{
 			// Continuation lines of a message are indented by a tab so that every line that
@@ -50,7 +123,18 @@ namespace Jalsanex.Context.UI
 			}
 			string directory = Path.GetDirectoryName(Path.GetFullPath(FileName));
 			Directory.CreateDirectory(directory);
-			File.AppendAllText(FileName, mBuffer.ToString(), Encoding);
+			for (int attempt = 1; ; attempt++)
+			{
+				try
+				{
+					File.AppendAllText(FileName, mBuffer.ToString(), Encoding);
+					break;
+				}
+				catch (IOException) when (attempt < mRetryCount)
+				{
+					System.Threading.Thread.Sleep(10);
+				}
+			}
 			mBuffer.Clear();
 		}
 	}

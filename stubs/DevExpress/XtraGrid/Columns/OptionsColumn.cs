@@ -16,6 +16,6 @@ namespace DevExpress.XtraGrid.Columns
 		public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
 		public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; }
 		public bool AllowShowHide { get; set; } = true;
-		public bool Printable { get; set; } = true;
+		public DevExpress.Utils.DefaultBoolean Printable { get; set; }
 	}
 }

@@ -227,7 +227,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public event RowCellStyleEventHandler RowCellStyle;
 		public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
 		public event InitNewRowEventHandler InitNewRow;
-		public event EventHandler RowClick;
+		public event RowClickEventHandler RowClick;
 
 		/// <summary>The columns that group the rows (GroupIndex 0 or more), in group order.</summary>
 		public IList<GridColumn> GroupedColumns
@@ -646,7 +646,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		private void OnDisplayCellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			if (e.Button == MouseButtons.Left && e.RowIndex >= 0) RowClick?.Invoke(this, EventArgs.Empty);
+			if (e.Button == MouseButtons.Left && e.RowIndex >= 0) RowClick?.Invoke(this, new RowClickEventArgs(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, 0), e.RowIndex));
 		}
 
 		private void OnDisplayMouseUp(object sender, MouseEventArgs e)
