@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using RalbeRio.Invoice;
 using RalbeRio.Link.Communication;
+using RalbeRio.MailSender;
 using RalbeRio.Plugin;
 using System.Windows.Forms;
 

@@ -49,7 +49,7 @@ namespace RalbeRio.Invoice.InvoiceMailer
             // visible before commit.
             invoiceTA.Connection = connection;
             invoiceTA.Transaction = transaction;
-            invoiceTA.Fill(invoice.Invoice, invoiceId);
+            invoiceTA.Fill(invoice.Invoice, invoiceId, RalbeRio.Login.ContoUser.Id);
 
             // Invoices flagged for remote print or as electronic are never mailed here.
             if (invoice.Invoice.Rows.Count > 0 && !invoice.Invoice[0].RemotePrint &&

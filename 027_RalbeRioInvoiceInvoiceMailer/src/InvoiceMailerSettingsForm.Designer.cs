@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Invoice.InvoiceMailer
 {
     partial class InvoiceMailerSettingsForm
@@ -33,13 +35,13 @@ namespace RalbeRio.Invoice.InvoiceMailer
             this.configGrid = new Jalsanex.Custom.CDataGrid();
             this.invoiceFileIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.invoiceFileBindingSource = new System.Windows.Forms.BindingSource();
-            this.invoiceMailerSettingsFormDataSet = new Conto.Invoice.InvoiceMailer.InvoiceMailerSettingsFormDataSet();
+            this.invoiceMailerSettingsFormDataSet = new RalbeRio.Invoice.InvoiceMailer.InvoiceMailerSettingsFormDataSet();
             this.emailTemplateIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.emailTemplateBindingSource = new System.Windows.Forms.BindingSource();
             this.changeableTemplateColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.promptBeforSendingColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.configBindingSource = new System.Windows.Forms.BindingSource();
-            this.invoiceMailerSettingsDataSet = new Conto.Invoice.InvoiceMailer.InvoiceMailerSettingsDataSet();
+            this.invoiceMailerSettingsDataSet = new RalbeRio.Invoice.InvoiceMailer.InvoiceMailerSettingsDataSet();
             this.invoiceFileTableAdapter = new RalbeRio.Invoice.InvoiceMailer.InvoiceMailerSettingsFormDataSetTableAdapters.InvoiceFileTableAdapter();
             this.emailTemplateTableAdapter = new RalbeRio.Invoice.InvoiceMailer.InvoiceMailerSettingsFormDataSetTableAdapters.EmailTemplateTableAdapter();
             this.configGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Invoice.InvoiceMailer
 {
     partial class PromptUserForm
@@ -38,7 +40,7 @@ namespace RalbeRio.Invoice.InvoiceMailer
             this.components = new System.ComponentModel.Container();
             this.emailTemplateComboBox = new Jalsanex.Custom.CComboBox();
             this.emailTemplateBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.invoiceMailerSettingsFormDataSet = new Conto.Invoice.InvoiceMailer.InvoiceMailerSettingsFormDataSet();
+            this.invoiceMailerSettingsFormDataSet = new RalbeRio.Invoice.InvoiceMailer.InvoiceMailerSettingsFormDataSet();
             this.emailAddressEdit = new Jalsanex.Custom.TextEdit();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
             this.cLabel2 = new Jalsanex.Custom.CLabel();

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+
 namespace RalbeRio.Invoice.InvoiceMailer
 {
     partial class PromptUserInput

@@ -26,7 +26,7 @@ namespace RalbeRio.Invoice.InvoiceMailer
         protected override void SafeLoad()
         {
             // Only templates of the invoice notification task are listed.
-            emailTemplateTableAdapter.Fill(invoiceMailerSettingsFormDataSet.EmailTemplate, LanguageSpecificPresetData.TaskId.InvoiceNotification);
+            emailTemplateTableAdapter.Fill(invoiceMailerSettingsFormDataSet.EmailTemplate, (int)RalbeRio.MailSender.EmailTemplateTypes.Value.InvoiceNotification);
         }
 
         protected override void OnValidate()

@@ -25,7 +25,7 @@ namespace RalbeRio.Invoice.InvoiceMailer
 
         public override RalbeRio.Plugin.NavigatorPlugin.PluggableMenu Menu
         {
-            get { return RalbeRio.Plugin.NavigatorPlugin.PluggableMenu.Module; }
+            get { return RalbeRio.Plugin.NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path

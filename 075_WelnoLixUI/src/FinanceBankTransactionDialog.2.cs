@@ -44,7 +44,7 @@ namespace WelnoLix.UI {
 					// Only the TaxSince20120501 item type splits the gross amount into net and
 					// tax. For every other type, net equals amount and tax is 0. If the amount
 					// cannot be parsed, both net and tax are 0.
-					if (item is int && (int)item == (int)FinanceItem.TaxSince20120501)
+					if (item is int && (int)item == WelnoLix.Bank.BankItemType.TaxRelated)
 					{
 						if (!string.IsNullOrEmpty(itemGrid.CurrentRow.Cells[itemAmountColumn.Index].FormattedValue.ToString()) && 
 							decimal.TryParse(itemGrid.CurrentRow.Cells[itemAmountColumn.Index].FormattedValue.ToString(), out amount))
@@ -80,7 +80,7 @@ namespace WelnoLix.UI {
 							BankItemTemplate template = new BankItemTemplate(templateId, bankFileRow.TaxYearId, Connection, null);
 							
 							int rowItemType = (int)itemGrid.Rows[e.RowIndex].Cells[itemTypeIdColumn.Index].Value;
-							if (rowItemType == (int)FinanceItem.TaxSince20120501 || rowItemType == (int)FinanceItem.Default)
+							if (rowItemType == WelnoLix.Bank.BankItemType.TaxRelated || rowItemType == WelnoLix.Bank.BankItemType.NoAcquittance)
 							{
 								if (!template.BankItemTemplateRow.IsPartnerIdNull())
 								{
@@ -247,7 +247,7 @@ namespace WelnoLix.UI {
 					(FinanceBankDataSet.FinanceBankTransactionRow)((DataRowView)financeBankTransactionBindingSource.Current).Row;
 
 				// The first item of a transaction gets its type from the transaction side: Side -1
-				// gives PartnerDebtor, anything else gives PartnerCreditor. This applies only when
+				// gives a receivable acquittance item, anything else a payable one. This applies only when
 				// a partner is set. Later items copy the type of the first matching existing item.
 				// If none applies, the type is 0.
 				if (financeBankDataSet.FinanceBankItem.Select(
@@ -256,7 +256,7 @@ namespace WelnoLix.UI {
 				{
 					if (!tr.IsPartnerIdNull())
 					{
-						result = tr.Side == -1 ? (int)FinanceItem.PartnerDebtor : (int)FinanceItem.PartnerCreditor;						
+						result = tr.Side == -1 ? WelnoLix.Bank.BankItemType.ReceivableAcquittance : WelnoLix.Bank.BankItemType.PayableAcquittance;						
 					}
 				}
 				else
@@ -554,7 +554,7 @@ WHERE t1.FinanceBankId = @FinanceBankId OR t2.FinanceBankId = @FinanceBankId;";
 		{
 			decimal percent = icrow.Percent;
 
-			if (irow.TypeId == (int)FinanceItem.TaxSince20120501)
+			if (irow.TypeId == WelnoLix.Bank.BankItemType.TaxRelated)
 			{
 				// amount
 				if (irow.IsNetAmountNull())
@@ -601,7 +601,7 @@ WHERE t1.FinanceBankId = @FinanceBankId OR t2.FinanceBankId = @FinanceBankId;";
 		{
 			decimal amount = icrow.Amount;
 
-			if (irow.TypeId == (int)FinanceItem.TaxSince20120501)
+			if (irow.TypeId == WelnoLix.Bank.BankItemType.TaxRelated)
 			{
 				// amount
 				if (irow.IsNetAmountNull())

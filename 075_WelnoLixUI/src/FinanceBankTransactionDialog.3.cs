@@ -102,7 +102,7 @@ namespace WelnoLix.UI
             // negative.
             switch (itemTypeId)
             {
-                case (int)FinanceBankItemTypeEnum.Receivable:
+                case WelnoLix.Bank.BankItemType.ReceivableAcquittance:
                     WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler receivableBHandler = new WelnoLix.UI.Receivable.FinanceReceivableBrowserHandler();
                     receivableBHandler.TaxYearId = bankFileRow.TaxYearId;
                     receivableBHandler.DisableTaxYearFilter = true;
@@ -145,7 +145,7 @@ namespace WelnoLix.UI
                         }
                     }
                     break;
-                case (int)FinanceBankItemTypeEnum.Payable:
+                case WelnoLix.Bank.BankItemType.PayableAcquittance:
                     WelnoLix.UI.Payable.FinancePayableBrowserHandler payableBHandler = new WelnoLix.UI.Payable.FinancePayableBrowserHandler();
                     payableBHandler.TaxYearId = bankFileRow.TaxYearId;
                     payableBHandler.DisableTaxYearFilter = true;
@@ -183,7 +183,7 @@ namespace WelnoLix.UI
                         }
                     }
                     break;
-                case (int)FinanceBankItemTypeEnum.Liability:
+                case WelnoLix.Bank.BankItemType.LiabilityAcquittance:
 
                     // Liabilities are filtered only by tax year, with no voucher number or partner
                     // filter, and the item keeps no partner.
@@ -218,7 +218,7 @@ namespace WelnoLix.UI
                     }
                     break;
 
-                case (int)FinanceBankItemTypeEnum.Prepayment:
+                case WelnoLix.Bank.BankItemType.PrepaymentAcquittance:
                     PrepaymentBrowserHandler pBHandler = new PrepaymentBrowserHandler();
                     pBHandler.TaxYearId = bankFileRow.TaxYearId;
                     if (DialogResult.OK == pBHandler.ShowDialog(this))
@@ -284,7 +284,7 @@ namespace WelnoLix.UI
             
             //csak kimenő typusú transakcióba lehet pekimportot végrehajtani
 
-            if (bankTransactionRow.TypeId != (int)FinanceBankTransactionTypeEnum.Out)
+            if (bankTransactionRow.TypeId != (int)Jalsanex.BankingAddon.BankTransactionType.Value.Transfer)
             {
                 CMessageBox.Warning(this, LocalText.FinanceBankItemsImport_InvalidType);
                 return;
@@ -418,7 +418,7 @@ namespace WelnoLix.UI
             int taxId = 0, taxTypeId = 0;
             decimal netAmount = 0, taxAmount = 0, amount = 0;
             object typeId = itemGrid.Rows[editRowIndex].Cells[itemTypeIdColumn.Index].Value;
-            if (typeId is Int32 && (int)typeId == (int)FinanceBankItemTypeEnum.Free)
+            if (typeId is Int32 && (int)typeId == WelnoLix.Bank.BankItemType.NoAcquittance)
             {
                 if (!String.IsNullOrEmpty(itemGrid.CurrentRow.Cells[itemAmountColumn.Index].FormattedValue.ToString())&&
                     Decimal.TryParse(itemGrid.CurrentRow.Cells[itemAmountColumn.Index].FormattedValue.ToString(), out amount))

@@ -421,7 +421,7 @@ namespace WelnoLix.UI
 					bankRow = financeBankDataSet.FinanceBank.NewFinanceBankRow();
 
 					bankRow.FinanceBankFileId = bankFileRow.Id;
-					bankRow.TypeId = (int)FinanceBankTypes.Transaction;
+					bankRow.TypeId = (int)WelnoLix.Bank.FinanceBankTypes.Open;
 					bankRow.VoucherNum = string.Empty;
 					bankRow.VoucherDate = Globals.CurrentBookingDate.NativeValue;
 					bankRow.BookingDate = bankRow.VoucherDate;

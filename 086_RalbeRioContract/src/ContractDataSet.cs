@@ -7,9 +7,7 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using RalbeRio.Data.MsSql;
 using System.Collections.Generic;
-using RalbeRio.Invoice;
 
 
 

@@ -50,7 +50,7 @@ WHERE
 				else throw new Exception(LocalText.MsgWarContractFileHasNoProposalEmailTemplateId);
 			}
 
-			var merger = new Link.Communication.EmailTemplateMerger(emailTemplateId, null, Connection, Transaction)
+			var merger = new MailSender.EmailTemplateMerger(emailTemplateId, null, Connection, Transaction)
 				{
 					SrcAvatarId = ContractRow.AvatarId
 				};
@@ -83,7 +83,7 @@ WHERE
 						if (reader.IsDBNull(_ContractOrdinal)) continue;
 						// One stored value may hold several addresses, and every voucher address
 						// of the avatar adds its own.
-						MailAddressCollection addresses = Notification.EmailAddressUtils.ConvertEmailAddressesStringToList(reader.GetString(_ContractOrdinal));
+						List<MailAddress> addresses = MailSender.EmailAddressUtils.ConvertEmailAddressesStringToList(reader.GetString(_ContractOrdinal));
 						merger.Recipient.AddRange(addresses);
 					}
 				}

@@ -71,7 +71,7 @@ namespace RalbeRio.Invoice.IXROTIXExport
 		{
 			get
 			{
-				return NavigatorPlugin.PluggableMenu.InvoiceMenu;
+				return NavigatorPlugin.PluggableMenu.Main;
 			}
 		}
 		public override string Path

@@ -49,10 +49,10 @@ namespace RalbeRio.Invoice.IXROTIXExport
 			((global::System.Windows.Forms.Control)base.DataPanel).Controls.Add((global::System.Windows.Forms.Control)this.pathEdit);
 			((global::System.Windows.Forms.Control)base.DataPanel).Size = new global::System.Drawing.Size(494, 52);
 			((global::System.Windows.Forms.Control)base.ButtonsPanel).Location = new global::System.Drawing.Point(310, 2);
-			((global::DevExpress.XtraEditors.BaseStyleControl)base.CancelBtn).Appearance.Options.UseTextOptions = true;
-			((global::DevExpress.XtraEditors.BaseStyleControl)base.CancelBtn).Appearance.TextOptions.HAlignment = global::DevExpress.Utils.HorzAlignment.Near;
-			((global::DevExpress.XtraEditors.BaseStyleControl)base.OkBtn).Appearance.Options.UseTextOptions = true;
-			((global::DevExpress.XtraEditors.BaseStyleControl)base.OkBtn).Appearance.TextOptions.HAlignment = global::DevExpress.Utils.HorzAlignment.Near;
+			base.CancelBtn.Appearance.Options.UseTextOptions = true;
+			base.CancelBtn.Appearance.TextOptions.HAlignment = global::DevExpress.Utils.HorzAlignment.Near;
+			base.OkBtn.Appearance.Options.UseTextOptions = true;
+			base.OkBtn.Appearance.TextOptions.HAlignment = global::DevExpress.Utils.HorzAlignment.Near;
 			((global::System.Windows.Forms.Control)base.FunctionSeparatorPanel).Size = new global::System.Drawing.Size(494, 2);
 			((global::System.Windows.Forms.Control)MainPanel).Size = new global::System.Drawing.Size(494, 92);
 			barDockControlTop.Size = new global::System.Drawing.Size(494, 0);

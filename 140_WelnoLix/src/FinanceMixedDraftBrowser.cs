@@ -255,7 +255,7 @@ namespace WelnoLix
 				// The number of rows is capped by Browser.CurrentTopCount, which starts from the
 				// TopCount of 100 set in the constructor.
 				financeMixedTableAdapter.Fill(financeMixedDraftBrowserDataSet.FinanceMixed, Browser.CurrentTopCount,
-					TaxYearFilter, FinanceFileFilter, KindFilter, NameFilterValue, VoucherNumFilterValue,
+					TaxYearFilter, FinanceFileFilter, KindFilter, null, NameFilterValue, VoucherNumFilterValue,
 					FromDateFilter, ToDateFilter, ContoUser.Id);
 			}
 			finally

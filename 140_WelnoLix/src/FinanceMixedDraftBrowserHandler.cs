@@ -40,7 +40,7 @@ namespace WelnoLix
         /// </summary>
         public bool AutoFill { get; set; }
 
-        public FinanceMixedDraftBrowserSettings Settings { get; private set; }
+        public WelnoLix.Browsers.FinanceMixedDraftBrowserSettings Settings { get; private set; }
 
         /// <summary>
         /// Read once when the handler is created, so a later change to the setting does not affect
@@ -56,7 +56,7 @@ namespace WelnoLix
             TaxYearLocked = false;
             FinanceFileFilter = 0;
             AutoFill = false;
-            Settings = new FinanceMixedDraftBrowserSettings();
+            Settings = new WelnoLix.Browsers.FinanceMixedDraftBrowserSettings();
         }
 
         public void Show()
@@ -88,7 +88,7 @@ namespace WelnoLix
                     Settings.TaxYearFilter = TaxYearFilter;
                 }
 
-                FinanceMixedDraftCXBrowser browser = new FinanceMixedDraftCXBrowser(Settings);
+                WelnoLix.UI.Mixed.FinanceMixedDraftBrowserCX browser = new WelnoLix.UI.Mixed.FinanceMixedDraftBrowserCX(Settings);
                 browser.Id = Id;
                 browser.AutoFill = AutoFill;
 
@@ -134,7 +134,7 @@ namespace WelnoLix
                     Settings.TaxYearFilter = TaxYearFilter;
                 }
 
-                using (FinanceMixedDraftCXBrowser browser = new FinanceMixedDraftCXBrowser(Settings))
+                using (WelnoLix.UI.Mixed.FinanceMixedDraftBrowserCX browser = new WelnoLix.UI.Mixed.FinanceMixedDraftBrowserCX(Settings))
                 {
                     browser.Id = Id;
                     browser.AutoFill = AutoFill;

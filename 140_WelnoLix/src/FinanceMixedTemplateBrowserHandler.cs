@@ -52,7 +52,7 @@ namespace WelnoLix
     public void Show(IWin32Window owner)
     {
       // A browser shown as a window returns nothing, so this handler's properties stay unchanged.
-      FinanceMixedTemplateCXBrowser browser = new FinanceMixedTemplateCXBrowser();
+      WelnoLix.UI.Mixed.FinanceMixedTemplateBrowserCX browser = new WelnoLix.UI.Mixed.FinanceMixedTemplateBrowserCX();
       browser.TaxYearFilter = this.TaxYearFilter;
       browser.FileFilter = this.FileFilter;
       browser.SafeShow(owner);
@@ -74,7 +74,7 @@ namespace WelnoLix
       DialogResult result = DialogResult.Cancel;
 
       // The browser's properties must be read before the using block disposes it.
-      using (FinanceMixedTemplateCXBrowser browser = new FinanceMixedTemplateCXBrowser())
+      using (WelnoLix.UI.Mixed.FinanceMixedTemplateBrowserCX browser = new WelnoLix.UI.Mixed.FinanceMixedTemplateBrowserCX())
       {
         browser.TaxYearFilter = this.TaxYearFilter;
         browser.FileFilter = this.FileFilter;

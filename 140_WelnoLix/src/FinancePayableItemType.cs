@@ -16,7 +16,9 @@ namespace WelnoLix
       CreditEntry,
       DebitEntry,
       PostFactumDiscountEntry,
-      DepositDeduction
+      DepositDeduction,
+      // Named by 075's payable dialog (graphic lines that carry no amount); no file gives its value (next free, 5).
+      Graphic = 5
     }
 
     private static ArrayList mItems = null;

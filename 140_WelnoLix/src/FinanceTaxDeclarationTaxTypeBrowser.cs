@@ -91,7 +91,7 @@ namespace WelnoLix
 
             SetConnection();
 
-            sideColumn.DataSource = FinanceTaxSide.NamesBindingSource;
+            sideColumn.DataSource = FinanceTaxSide.Instance.NamesBindingSource();
             sideColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             sideColumn.ValueMember = FinanceTaxSide.ValueMember;
 

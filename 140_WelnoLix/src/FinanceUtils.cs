@@ -28,6 +28,12 @@ namespace WelnoLix
             FinalInvoice = 16,
             Ticket = 17,
             VatReversing = 18,
+            // Named by 075's payable dialog; no file gives their values (next free numbers).
+            Booking = 19,
+            VAT = 20,
+            Daily = 21,
+            Budget = 22,
+            Closing = 23,
         }
 
         /// <summary>FinanceReceivable.TypeId.</summary>
@@ -49,6 +55,15 @@ namespace WelnoLix
             EntryReceived = 13,
             TransferAccounted = 14,
             TransferInvoiced = 15,
+            // Named by 075's receivable dialog; no file gives their values (next free numbers).
+            ReceiptVoucher = 16,
+            Invoice = 17,
+            InvoiceCharge = 18,
+            AggregateDraft = 19,
+            IssuedInvoice = 20,
+            ReceivedInvoice = 21,
+            IssuedCreditNote = 22,
+            ReceivedCreditNote = 23,
         }
 
         /// <summary>FinanceCash.TypeId.</summary>

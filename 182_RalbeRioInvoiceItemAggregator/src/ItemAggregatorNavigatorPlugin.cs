@@ -49,7 +49,7 @@ namespace RalbeRio.Invoice.ItemAggregator
         {
             get
             {
-                return RalbeRio.Plugin.NavigatorPlugin.PluggableMenu.MaintenanceMenu;
+                return RalbeRio.Plugin.NavigatorPlugin.PluggableMenu.Main;
             }
         }
 

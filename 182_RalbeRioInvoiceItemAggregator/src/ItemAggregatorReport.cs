@@ -14,7 +14,7 @@ using RalbeRio.Report.Properties;
 using RalbeRio.Data;
 using Jalsanex.Base;
 using RalbeRio.Util;
-using RalbeRio.Link;
+using RalbeRio.Firm;
 using DevExpress.XtraEditors;
 
 namespace RalbeRio.Invoice.ItemAggregator
@@ -33,7 +33,7 @@ namespace RalbeRio.Invoice.ItemAggregator
 
         public override string DestinationClass
         {
-            get { return "RalbeRio.Invoice.UI.InvoiceDialog"; }            
+            get { return "RalbeRio.Invoice.InvoiceDialog"; }            
         }
 
         private Guid mGUID = Locals.VoucherPrinterGUID;
@@ -209,8 +209,8 @@ namespace RalbeRio.Invoice.ItemAggregator
        
             ItemAggregatorSettingDataSet.ParamRow row = (ItemAggregatorSettingDataSet.ParamRow)items.Param.Rows[0];
 
-            Invoice invoice = new Invoice(Id, Connection);
-            AvatarProperty avatarProperties = new AvatarProperty(invoice.InvoiceRow.AvatarId, 8, Connection);
+            Invoice invoice = new Invoice(Id, Connection, null);
+            AvatarProperty avatarProperties = new AvatarProperty(invoice.InvoiceRow.AvatarId, 8, Connection, null);
 
             using (PrintPreviewForm form = new PrintPreviewForm())
             {

@@ -31,7 +31,7 @@ namespace Tests.PriterixImportInvoiceKernel
 			Assert.Equal(46655, InvoiceReader.ArbitraryToDecimalSystem("zzz", 36));
 			Assert.Equal(-255, InvoiceReader.ArbitraryToDecimalSystem("-FF", 16));
 			Assert.Throws<ArgumentException>(() => InvoiceReader.DecimalToArbitrarySystem(1, 37));
-			Assert.Throws<ArgumentException>(() => InvoiceReader.ArbitraryToDecimalSystem("1G", 16));
+			Assert.Throws<ArgumentException>(() => InvoiceReader.ArbitraryToDecimalSystem("1-", 16));
 		}
 
 		[Fact]

@@ -18,7 +18,7 @@ namespace Tests.PriterixImportLibrary
 		private readonly string mFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 		private readonly string mServer = ConnectionManager.Server, mCatalog = ConnectionManager.Catalog, mUserId = ConnectionManager.UserId, mPassword = ConnectionManager.Password;
 		private readonly ConnectionManager.AuthenticationMode mAuthentication = ConnectionManager.Authentication;
-		private readonly int mTimeout = ConnectionManager.Timeout;
+		private readonly int mTimeout = ConnectionManager.Timeout, mRetryCount = ConnectionManager.RetryCount;
 		private readonly bool mLocalDB = ConnectionManager.LocalDB, mEncrypt = ConnectionManager.Encrypt;
 
 		public ImportLibraryTests()
@@ -31,7 +31,7 @@ namespace Tests.PriterixImportLibrary
 			ImportSettings.DataSet.Clear();
 			ImportState.isReadyToImport = false;
 			ConnectionManager.Server = mServer; ConnectionManager.Catalog = mCatalog; ConnectionManager.UserId = mUserId; ConnectionManager.Password = mPassword;
-			ConnectionManager.Authentication = mAuthentication; ConnectionManager.Timeout = mTimeout; ConnectionManager.LocalDB = mLocalDB; ConnectionManager.Encrypt = mEncrypt;
+			ConnectionManager.Authentication = mAuthentication; ConnectionManager.Timeout = mTimeout; ConnectionManager.RetryCount = mRetryCount; ConnectionManager.LocalDB = mLocalDB; ConnectionManager.Encrypt = mEncrypt;
 			Directory.Delete(mFolder, true);
 		}
 
@@ -86,6 +86,33 @@ namespace Tests.PriterixImportLibrary
 			Assert.Equal(0, new ProcessDir().Perform(mFolder));
 			Assert.Equal(new[] { "inv42.txt" }, Directory.GetFiles(mFolder).Select(Path.GetFileName).ToArray());
 			Assert.Equal(0, new ProcessDir().Perform(Path.Combine(mFolder, "nofolder")));
+		}
+
+		[Fact]
+		public void ProcessDir_DatabaseUnreachable_PutsTheFileBackForTheNextPass()
+		{
+			File.WriteAllText(Path.Combine(mFolder, "inv42.txt"), "X\t12");
+			ImportSettings.Load(ShippedSettingsFile());
+			ConnectionManager.Server = "localhost,1";
+			ConnectionManager.Timeout = 2;
+			ConnectionManager.RetryCount = 0;
+			ImportState.isReadyToImport = true;
+			PriterixLogger logger = PriterixLogger.Logger;
+			string logPath = logger.LogPath;
+			try
+			{
+				logger.LogPath = mFolder;
+				Assert.Equal(0, new ProcessDir().Perform(mFolder));
+			}
+			finally
+			{
+				logger.LogPath = logPath;
+			}
+
+			// Not an import error: no .err file and nothing under Imported, the file waits under its own name.
+			Assert.Equal(new[] { "inv42.txt" }, Directory.GetFiles(mFolder, "inv42*").Select(Path.GetFileName).ToArray());
+			Assert.Empty(Directory.GetDirectories(mFolder));
+			Assert.NotEmpty(File.ReadAllText(Directory.GetFiles(mFolder, "*.Log").Single()).Trim());
 		}
 
 		[Fact]

@@ -776,7 +776,7 @@ namespace WelnoLix.UI.Bank
             // 
             // splitContainer
             // 
-            this.splitContainer.CollapsePanel = DevExpress.XtraEditors.SplitFixedPanel.Panel2;
+            this.splitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel2;
             resources.ApplyResources(this.splitContainer, "splitContainer");
             this.splitContainer.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
             this.splitContainer.Name = "splitContainer";

@@ -690,7 +690,7 @@ namespace WelnoLix.UI.Bank
 				where payable.Selected
 				group payable by payable.CurrencyId into g
 				orderby g.Key
-				select new { Sum = g.Sum(x => x.IsCurrentAmountNull() ? x.ScheduledAmount : x.CurrentAmount), g.Key,}))
+				select new { Amount = g.Sum(x => x.IsCurrentAmountNull() ? x.ScheduledAmount : x.CurrentAmount), CurrencyId = g.Key }))
 			{
 				dial.SafeShowDialog(this);
 			}

@@ -756,14 +756,15 @@ namespace WelnoLix.UI.Bank
 
             // Only rows that are selected and not deleted are summed, per currency in order of
             // currency id, with the same CurrentAmount over ScheduledAmount rule as the export.
-            IEnumerable<ValueKeyPair<decimal, string>> sumByCurrency = from payable in ((BankTransferWageExportDataSet.LiabilitiesRow[])this.bankTransferWageExportDataSet.Liabilities.Select(null, null, DataViewRowState.CurrentRows))                                                         
+            var sumByCurrency = from payable in ((BankTransferWageExportDataSet.LiabilitiesRow[])this.bankTransferWageExportDataSet.Liabilities.Select(null, null, DataViewRowState.CurrentRows))                                                         
                                                          where payable.Selected == true
                                                          group payable by payable.CurrencyId into g
                                                          orderby g.Key                                                         
-                                                         select new ValueKeyPair<decimal, string>(
-                                                                                                        g.Sum(x => x.IsCurrentAmountNull() ? x.ScheduledAmount : x.CurrentAmount),
-                                                                                                        g.Key
-                                                                                                        );                                                                    
+                                                         select new
+                                                         {
+                                                             Amount = g.Sum(x => x.IsCurrentAmountNull() ? x.ScheduledAmount : x.CurrentAmount),
+                                                             CurrencyId = g.Key
+                                                         };                                                                    
                             
                                    
             using (BankTransferAmountSumDialogCX dialog = new BankTransferAmountSumDialogCX(sumByCurrency))

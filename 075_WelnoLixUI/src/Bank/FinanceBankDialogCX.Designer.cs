@@ -736,7 +736,7 @@ namespace WelnoLix.UI.Bank
             // 
             // mainSplitContainer
             // 
-            this.mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitFixedPanel.Panel1;
+            this.mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel1;
             resources.ApplyResources(this.mainSplitContainer, "mainSplitContainer");
             this.mainSplitContainer.Name = "mainSplitContainer";
             // 

@@ -21,7 +21,7 @@ namespace WelnoLix.UI.Banking
                 return;
             }
             // The modeless form is not disposed here; it lives on after Show returns.
-            BankTransferExportActionCX form = new BankTransferExportActionCX();
+            BankTransferExportAction form = new BankTransferExportAction();
             form.SafeShow(owner);
         }
 
@@ -39,7 +39,7 @@ namespace WelnoLix.UI.Banking
             DialogResult result = DialogResult.Cancel;
             // The using block disposes the modal form once SafeShowDialog returns, since a closed
             // modal form is not disposed automatically.
-            using (BankTransferExportActionCX form = new BankTransferExportActionCX())
+            using (BankTransferExportAction form = new BankTransferExportAction())
             {
                 result = form.SafeShowDialog(owner);
             }

@@ -1303,7 +1303,7 @@ namespace WelnoLix.UI.Banking
 			// 
 			// mainSplitContainer
 			// 
-			mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitFixedPanel.Panel1;
+			mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel1;
 			resources.ApplyResources(mainSplitContainer, "mainSplitContainer");
 			mainSplitContainer.Horizontal = false;
 			mainSplitContainer.Name = "mainSplitContainer";

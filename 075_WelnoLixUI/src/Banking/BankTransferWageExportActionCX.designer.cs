@@ -262,7 +262,7 @@ namespace WelnoLix.UI.Banking
 			// 
 			// mainSplitContainer
 			// 
-			this.mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitFixedPanel.Panel1;
+			this.mainSplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel1;
 			resources.ApplyResources(this.mainSplitContainer, "mainSplitContainer");
 			this.mainSplitContainer.Horizontal = false;
 			this.mainSplitContainer.Name = "mainSplitContainer";

@@ -339,7 +339,7 @@ namespace WelnoLix.UI.GroupTax
 						GroupTaxDeclaration groupTaxDeclaration = StringWriterWithEncoding.DeserializeFromXmlString<GroupTaxDeclaration>(xmlString);
 
 						GroupTaxDeclarationImporter importer = new GroupTaxDeclarationImporter();
-						importer.Perform(groupTaxDeclaration);
+						importer.Perform(groupTaxDeclaration, null);
 					}
 				}
 

@@ -69,7 +69,7 @@ namespace WelnoLix.UI.Mixed {
                 int state = 0;
                 DataRow row = mainGridView.GetFocusedDataRow();
                 if (row is FinanceMixedBrowserDataSet.FinanceMixedRow) {
-                    state = (row as FinanceMixedBrowserDataSet.FinanceMixedRow).Locked;
+                    state = (row as FinanceMixedBrowserDataSet.FinanceMixedRow).Locked ? 1 : 0;
                 }
                 return state;
             }

@@ -229,7 +229,7 @@ namespace WelnoLix.UI.Mixed
             // tax year below; this throws before anything is built if no file row can be found.
             LoadFileData();
 
-            autoAccountTableAdapter.Fill(financeMixedAcquittanceDataSet.AutoAccount, TaxYearId, (int)AutoAccountEvent.Compensation);
+            autoAccountTableAdapter.Fill(financeMixedAcquittanceDataSet.AutoAccount, TaxYearId, (int)RalbeRio.Firm.AutoAccountEvents.Mode.Compensation);
             // Stays 0 when no auto account is set up for the compensation event; the two opposite
             // items then get no AccountId.
             int accountId = 0;
@@ -246,16 +246,16 @@ namespace WelnoLix.UI.Mixed
 
             mMixedRow = financeMixedAcquittanceDataSet.FinanceMixed.NewFinanceMixedRow();
             mMixedRow.FinanceMixedFileId = mMixedFileRow.Id;
-            mMixedRow.Generated = (int)FinanceMixedGenEnum.CompensationPayableReceivable;
+            mMixedRow.Generated = (int)WelnoLix.Mixed.FinanceMixed.GeneratedType.Yes;
             if (IsPlan)
             {
-                mMixedRow.TypeId = (int)FinanceMixedTypesEnum.Assumed;
+                mMixedRow.TypeId = (int)MixedType.Mode.Draft;
             }
             else
             {
-                mMixedRow.TypeId = (int)FinanceMixedTypesEnum.FinalBAC;
+                mMixedRow.TypeId = (int)MixedType.Mode.Normal;
             }
-            mMixedRow.Kind = (int)FinanceMixedKindEnum.Compensation;
+            mMixedRow.Kind = WelnoLix.Mixed.FinanceMixedKind.Bookable;
             mMixedRow.Name = nameEdit.Text.Left(50);
             mMixedRow.BookingDate = (DateTime)bookingDateEdit.EditValue;
             mMixedRow.CompletionDate = (DateTime)bookingDateEdit.EditValue;
@@ -321,7 +321,7 @@ namespace WelnoLix.UI.Mixed
                 mAcquittanceRow.IsPlan = IsPlan;
                 mAcquittanceRow.Reference = string.Empty;
                 mAcquittanceRow.IsGenerated = true;
-                mAcquittanceRow.Kind = (int)AcquittanceKindEnum.Compensation;
+                mAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.Compensation;
                 financeMixedAcquittanceDataSet.FinanceAcquittance.AddFinanceAcquittanceRow(mAcquittanceRow);
             }
 
@@ -330,7 +330,7 @@ namespace WelnoLix.UI.Mixed
             mOppositItemRow.FinanceLinkId = linkCounter;
             linkCounter--;
             mOppositItemRow.FinanceMixedId = mMixedRow.Id;
-            mOppositItemRow.AutoAccountEventId = (int)AutoAccountEvent.Compensation;
+            mOppositItemRow.AutoAccountEventId = (int)RalbeRio.Firm.AutoAccountEvents.Mode.Compensation;
             if (accountId > 0)
             {
                 mOppositItemRow.AccountId = accountId;
@@ -385,7 +385,7 @@ namespace WelnoLix.UI.Mixed
                 mAcquittanceRow.IsPlan = IsPlan;
                 mAcquittanceRow.Reference = string.Empty;
                 mAcquittanceRow.IsGenerated = true;
-                mAcquittanceRow.Kind = (int)AcquittanceKindEnum.Compensation;
+                mAcquittanceRow.Kind = (int)FinanceAquittanceKinds.Value.Compensation;
                 financeMixedAcquittanceDataSet.FinanceAcquittance.AddFinanceAcquittanceRow(mAcquittanceRow);
             }
 
@@ -394,7 +394,7 @@ namespace WelnoLix.UI.Mixed
             mOppositItemRow.FinanceLinkId = linkCounter;
             linkCounter--;
             mOppositItemRow.FinanceMixedId = mMixedRow.Id;
-            mOppositItemRow.AutoAccountEventId = (int)AutoAccountEvent.Compensation;
+            mOppositItemRow.AutoAccountEventId = (int)RalbeRio.Firm.AutoAccountEvents.Mode.Compensation;
             if (accountId > 0)
             {
                 mOppositItemRow.AccountId = accountId;
@@ -1107,7 +1107,7 @@ namespace WelnoLix.UI.Mixed
             if (partnerEdit.EditValue is int)
             {
                 int partnerId = (int)partnerEdit.EditValue;
-                CompensationLetterAttach dialog = new WelnoLix.UI.Reports.CompensationLetterAttach(partnerId, financeMixedCompDialogDataSet);
+                WelnoLix.UI.Reports.CompensationLetterAttach dialog = new WelnoLix.UI.Reports.CompensationLetterAttach(partnerId, financeMixedCompDialogDataSet);
                 dialog.Balance = originBalance;
                 dialog.pVoucher = payVoucher;
                 dialog.rVoucher = receiveVoucher;

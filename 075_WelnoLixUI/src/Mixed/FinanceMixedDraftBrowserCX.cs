@@ -1041,7 +1041,7 @@ namespace WelnoLix.UI.Mixed
 			this.browserGrid.PageSettings.Landscape = true;
 			this.browserGrid.PageSettings.Margins.Left = 40;
 			this.browserGrid.PageSettings.Margins.Top = 60;
-			((EditorContainer)this.browserGrid).RepositoryItems.AddRange(new RepositoryItem[]
+			this.browserGrid.RepositoryItems.AddRange(new RepositoryItem[]
 			{
 				this.bookingDateEdit,
 				this.rateDecimalEdit,

@@ -49,13 +49,13 @@ namespace WelnoLix.UI.Mixed {
       clientNoTableAdapter.Fill(financeMixedMunBerImportFormDataSet.ClientNo);
       // Each side column gets its own BindingSource, so the three combo columns do not share a
       // current position.
-      side1Column.DataSource = new BindingSource { DataSource = AccountSide.Instance.SideNames };
+      side1Column.DataSource = new BindingSource { DataSource = RalbeRio.Firm.AccountSide.Instance.SideNames };
       side1Column.DisplayMember = EnumDataSource.NameMember;
       side1Column.ValueMember = EnumDataSource.IdIntMember;
-      side2Column.DataSource = new BindingSource { DataSource = AccountSide.Instance.SideNames };
+      side2Column.DataSource = new BindingSource { DataSource = RalbeRio.Firm.AccountSide.Instance.SideNames };
       side2Column.DisplayMember = EnumDataSource.NameMember;
       side2Column.ValueMember = EnumDataSource.IdIntMember;
-      side3Column.DataSource = new BindingSource { DataSource = AccountSide.Instance.SideNames };
+      side3Column.DataSource = new BindingSource { DataSource = RalbeRio.Firm.AccountSide.Instance.SideNames };
       side3Column.DisplayMember = EnumDataSource.NameMember;
       side3Column.ValueMember = EnumDataSource.IdIntMember;
       Refill();

@@ -220,7 +220,7 @@ namespace WelnoLix.UI.Mixed
 				, browserGrid.CurrentTopCount
 				, NameFilterValue
 				, taxYearId				
-				, FileFilter
+				, FileFilter.ToString()
 				, ContoUser.Id);
 							 
 			browserGrid.ResumeLayout(false);

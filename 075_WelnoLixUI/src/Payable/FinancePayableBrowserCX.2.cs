@@ -217,9 +217,9 @@ namespace WelnoLix.UI.Payable
 			fpWithholdingTypeLookUpEdit.DisplayMember = InvoiceWithholdingType.DisplayMember;
 			fpWithholdingTypeLookUpEdit.ValueMember = InvoiceWithholdingType.ValueMember;
 
-			fmrFinanceMixedRelationKindLookUpEdit.DataSource = FinanceUtils.FinanceMixedRelationKind.NamesBindingSource;
-			fmrFinanceMixedRelationKindLookUpEdit.DisplayMember = FinanceUtils.FinanceMixedRelationKind.DisplayMember;
-			fmrFinanceMixedRelationKindLookUpEdit.ValueMember = FinanceUtils.FinanceMixedRelationKind.ValueMember;
+			fmrFinanceMixedRelationKindLookUpEdit.DataSource = global::WelnoLix.FinanceMixedKind.NamesBindingSource;
+			fmrFinanceMixedRelationKindLookUpEdit.DisplayMember = global::WelnoLix.FinanceMixedKind.DisplayMember;
+			fmrFinanceMixedRelationKindLookUpEdit.ValueMember = global::WelnoLix.FinanceMixedKind.ValueMember;
 
             lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
             lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
@@ -483,9 +483,9 @@ namespace WelnoLix.UI.Payable
                             {
                                 Byte[] db = dr["timestamp"] as Byte[];
                                 vrRecTimestamp = new SqlBinary(db);
-                                // Only vouchers of type Other may be deleted here; every other
-                                // type is refused before anything is changed.
-                                if ((int)dr["TypeId"] != (int)FinancePayableType.Other)
+                                // Only vouchers of type 4 may be deleted here (as in the receivable
+                                // browser); every other type is refused before anything is changed.
+                                if ((int)dr["TypeId"] != 4)
                                 {
                                     dr.Close();
                                     throw new DeleteNotallowedExeption(LocalText.FinanceVoucherDeleteNotAllowed);

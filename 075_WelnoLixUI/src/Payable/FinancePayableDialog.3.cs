@@ -200,7 +200,7 @@ namespace WelnoLix.UI.Payable {
       if (!payableRow.IsSrcAvatarIdNull()) {
         int TableId = 0;
         int RegisterId =  Avatar.GetTableIdByAvatarId(payableRow.SrcAvatarId, out TableId);
-        if (TableId == (int)XTable.Id.Sys_FinancePayable && FinanceUtils.GetFinancePayableRegisterState(RegisterId, Connection) !=  (int)FinanceUtils.FinanceRegisterStates.Approved) {
+        if (TableId == (int)RalbeRio.Data.TableType.FinancePayableRegister && FinanceUtils.GetFinancePayableRegisterState(RegisterId, Connection) !=  (int)FinanceUtils.FinanceRegisterStates.Approved) {
           return false;
         }
       }

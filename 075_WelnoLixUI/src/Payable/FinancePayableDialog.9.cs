@@ -63,7 +63,7 @@ namespace WelnoLix.UI.Payable
 
                 foreach (FinancePayableDataSet.FinancePayableItemRow itemRow in financePayableDataSet.FinancePayableItem.Select(null, null, DataViewRowState.CurrentRows))
                 {
-                    bool isGraphEX = (itemRow.ItemTypeId == (int)ItemTypes.Graphic);
+                    bool isGraphEX = (itemRow.ItemTypeId == (int)FinancePayableItemType.Value.Graphic);
                     // Graphic lines always count as zero, so they never weight the overall rates.
                     var oldBaseTaxation = !isGraphEX && !itemRow.IsAmountNull() ? itemRow.Amount : 0m;
                     var oldTaxTaxation = !isGraphEX && !itemRow.IsTaxNull() ? itemRow.Tax : 0m;

@@ -212,9 +212,9 @@ namespace WelnoLix.UI.Payable {
             this.fpWithholdingTypeLookUpEdit.DisplayMember = InvoiceWithholdingType.DisplayMember;
             this.fpWithholdingTypeLookUpEdit.ValueMember = InvoiceWithholdingType.ValueMember;
 
-            this.fmrFinanceMixedRelationKindLookUpEdit.DataSource = FinanceUtils.FinanceMixedRelationKind.NamesBindingSource;
-            this.fmrFinanceMixedRelationKindLookUpEdit.DisplayMember = FinanceUtils.FinanceMixedRelationKind.DisplayMember;
-            this.fmrFinanceMixedRelationKindLookUpEdit.ValueMember = FinanceUtils.FinanceMixedRelationKind.ValueMember;
+            this.fmrFinanceMixedRelationKindLookUpEdit.DataSource = global::WelnoLix.FinanceMixedKind.NamesBindingSource;
+            this.fmrFinanceMixedRelationKindLookUpEdit.DisplayMember = global::WelnoLix.FinanceMixedKind.DisplayMember;
+            this.fmrFinanceMixedRelationKindLookUpEdit.ValueMember = global::WelnoLix.FinanceMixedKind.ValueMember;
 
 			this.lastEventDateRelationLookUpEdit.Properties.DataSource =
 				RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance.NamesBindingSource();

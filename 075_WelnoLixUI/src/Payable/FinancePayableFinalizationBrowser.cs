@@ -462,7 +462,7 @@ namespace WelnoLix.UI.Payable
                                 // Payables of the voucher type are refused before any delete. The
                                 // exception rolls back the transaction and is shown as a save
                                 // error.
-                                if ((int)reader1["TypeId"] == (int)ReceivableTypes.Value.Voucher)
+                                if ((int)reader1["TypeId"] == (int)FinanceUtils.FinancePayableTypes.Closed)
                                 {
                                     reader1.Close();
                                     throw new Exception(LocalText.FinanceVoucherDeleteNotAllowed);

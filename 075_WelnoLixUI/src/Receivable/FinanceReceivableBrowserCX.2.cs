@@ -204,9 +204,9 @@ namespace WelnoLix.UI.Receivable {
             fpWithholdingTypeLookUpEdit.DisplayMember = InvoiceWithholdingType.DisplayMember;
             fpWithholdingTypeLookUpEdit.ValueMember = InvoiceWithholdingType.ValueMember;
 
-            fmrFinanceMixedRelationKindLookUpEdit.DataSource = FinanceUtils.FinanceMixedRelationKind.NamesBindingSource;
-            fmrFinanceMixedRelationKindLookUpEdit.DisplayMember = FinanceUtils.FinanceMixedRelationKind.DisplayMember;
-            fmrFinanceMixedRelationKindLookUpEdit.ValueMember = FinanceUtils.FinanceMixedRelationKind.ValueMember;
+            fmrFinanceMixedRelationKindLookUpEdit.DataSource = global::WelnoLix.FinanceMixedKind.NamesBindingSource;
+            fmrFinanceMixedRelationKindLookUpEdit.DisplayMember = global::WelnoLix.FinanceMixedKind.DisplayMember;
+            fmrFinanceMixedRelationKindLookUpEdit.ValueMember = global::WelnoLix.FinanceMixedKind.ValueMember;
 
             lastEventDateRelationLookUpEdit.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance);
             // Unlike the other lookups here, this one binds ValueMember to the name member and

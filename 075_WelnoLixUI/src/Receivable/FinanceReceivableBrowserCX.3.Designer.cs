@@ -139,7 +139,6 @@ namespace WelnoLix.UI.Receivable
             DevExpress.Utils.SerializableAppearanceObject voucherNumEdit_Properties_Buttons5_AppearanceFocused = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject voucherNumEdit_Properties_Buttons5_AppearanceHovered = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject voucherNumEdit_Properties_Buttons5_AppearancePressed = new DevExpress.Utils.SerializableAppearanceObject();
-            this.withPlannedAcquittanceCheckEdit.EditValueChanged += new System.EventHandler(this.dateFilterCheckEdit_EditValueChanged);
             resources.ApplyResources(this.withPlannedAcquittanceCheckEdit, "withPlannedAcquittanceCheckEdit");
             this.withPlannedAcquittanceCheckEdit.MenuManager = this.browserBarManager;
             this.withPlannedAcquittanceCheckEdit.Name = "withPlannedAcquittanceCheckEdit";
@@ -149,7 +148,6 @@ namespace WelnoLix.UI.Receivable
             this.withPlannedAcquittanceCheckEdit.Properties.DisplayValueUnchecked = resources.GetString("withPlannedAcquittanceCheckEdit.Properties.DisplayValueUnchecked");
             this.withPlannedAcquittanceCheckEdit.Properties.GlyphVerticalAlignment = ((DevExpress.Utils.VertAlignment)(resources.GetObject("withPlannedAcquittanceCheckEdit.Properties.GlyphVerticalAlignment")));
             this.withPlannedAcquittanceCheckEdit.StyleController = this.layoutControl;
-            this.unpayedCheckEdit.EditValueChanged += new System.EventHandler(this.filterCheckEdit_EditValueChanged);
             resources.ApplyResources(this.unpayedCheckEdit, "unpayedCheckEdit");
             this.unpayedCheckEdit.MenuManager = this.browserBarManager;
             this.unpayedCheckEdit.Name = "unpayedCheckEdit";
@@ -159,7 +157,6 @@ namespace WelnoLix.UI.Receivable
             this.unpayedCheckEdit.Properties.DisplayValueUnchecked = resources.GetString("unpayedCheckEdit.Properties.DisplayValueUnchecked");
             this.unpayedCheckEdit.Properties.GlyphVerticalAlignment = ((DevExpress.Utils.VertAlignment)(resources.GetObject("unpayedCheckEdit.Properties.GlyphVerticalAlignment")));
             this.unpayedCheckEdit.StyleController = this.layoutControl;
-            this.odmaIdFilterTypeLookUpEdit.EditValueChanged += new System.EventHandler(this.filterTypeEdit_EditValueChanged);
             resources.ApplyResources(this.odmaIdFilterTypeLookUpEdit, "odmaIdFilterTypeLookUpEdit");
             this.odmaIdFilterTypeLookUpEdit.MenuManager = this.browserBarManager;
             this.odmaIdFilterTypeLookUpEdit.Name = "odmaIdFilterTypeLookUpEdit";
@@ -167,7 +164,6 @@ namespace WelnoLix.UI.Receivable
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("odmaIdFilterTypeLookUpEdit.Properties.Buttons"))))});
             this.odmaIdFilterTypeLookUpEdit.Properties.NullText = resources.GetString("odmaIdFilterTypeLookUpEdit.Properties.NullText");
             this.odmaIdFilterTypeLookUpEdit.StyleController = this.layoutControl;
-            this.descriptionEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.descriptionEdit_ButtonClick);
             resources.ApplyResources(this.descriptionEdit, "descriptionEdit");
             this.descriptionEdit.MenuManager = this.browserBarManager;
             this.descriptionEdit.Name = "descriptionEdit";
@@ -197,7 +193,6 @@ namespace WelnoLix.UI.Receivable
             // 
             this.financeReceivableFileBindingSource.DataMember = "FinanceReceivableFile";
             this.financeReceivableFileBindingSource.DataSource = this.financeReceivableBrowserDataSet;
-            this.financeReceivableFileLookUpEdit.EditValueChanged += new System.EventHandler(this.financeReceivableFileLookUpEdit_EditValueChanged);
             resources.ApplyResources(this.financeReceivableFileLookUpEdit, "financeReceivableFileLookUpEdit");
             this.financeReceivableFileLookUpEdit.Name = "financeReceivableFileLookUpEdit";
             this.financeReceivableFileLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -209,7 +204,6 @@ namespace WelnoLix.UI.Receivable
             this.financeReceivableFileLookUpEdit.Properties.NullText = resources.GetString("financeReceivableFileLookUpEdit.Properties.NullText");
             this.financeReceivableFileLookUpEdit.Properties.ValueMember = "Id";
             this.financeReceivableFileLookUpEdit.StyleController = this.layoutControl;
-            this.toDateEdit.EditValueChanged += new System.EventHandler(this.dateFilterEdit_EditValueChanged);
             resources.ApplyResources(this.toDateEdit, "toDateEdit");
             this.toDateEdit.Name = "toDateEdit";
             resources.ApplyResources(editorButtonImageOptions3, "editorButtonImageOptions3");
@@ -230,8 +224,6 @@ namespace WelnoLix.UI.Receivable
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("toDateEdit.Properties.CalendarTimeProperties.Buttons"))))});
             this.toDateEdit.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("toDateEdit.Properties.Mask.MaskType")));
             this.toDateEdit.StyleController = this.layoutControl;
-            this.dateRangeTypeLookUpEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.dateRangeTypeLookUpEdit_ButtonClick);
-            this.dateRangeTypeLookUpEdit.EditValueChanged += new System.EventHandler(this.dateRangeTypeEdit_EditValueChanged);
             resources.ApplyResources(this.dateRangeTypeLookUpEdit, "dateRangeTypeLookUpEdit");
             this.dateRangeTypeLookUpEdit.Name = "dateRangeTypeLookUpEdit";
             this.dateRangeTypeLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -240,7 +232,6 @@ namespace WelnoLix.UI.Receivable
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("dateRangeTypeLookUpEdit.Properties.Columns"), resources.GetString("dateRangeTypeLookUpEdit.Properties.Columns1"))});
             this.dateRangeTypeLookUpEdit.Properties.NullText = resources.GetString("dateRangeTypeLookUpEdit.Properties.NullText");
             this.dateRangeTypeLookUpEdit.StyleController = this.layoutControl;
-            this.fromDateEdit.EditValueChanged += new System.EventHandler(this.dateFilterEdit_EditValueChanged);
             resources.ApplyResources(this.fromDateEdit, "fromDateEdit");
             this.fromDateEdit.Name = "fromDateEdit";
             resources.ApplyResources(editorButtonImageOptions9, "editorButtonImageOptions9");
@@ -257,7 +248,6 @@ namespace WelnoLix.UI.Receivable
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("fromDateEdit.Properties.CalendarTimeProperties.Buttons"))))});
             this.fromDateEdit.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("fromDateEdit.Properties.Mask.MaskType")));
             this.fromDateEdit.StyleController = this.layoutControl;
-            this.fromOrdinalNumberEdit.EditValueChanged += new System.EventHandler(this.ordinalNumberFilterEdit_EditValueChanged);
             resources.ApplyResources(this.fromOrdinalNumberEdit, "fromOrdinalNumberEdit");
             this.fromOrdinalNumberEdit.Name = "fromOrdinalNumberEdit";
             resources.ApplyResources(editorButtonImageOptions13, "editorButtonImageOptions13");
@@ -270,7 +260,6 @@ namespace WelnoLix.UI.Receivable
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons20"))), resources.GetString("fromOrdinalNumberEdit.Properties.Buttons21"), ((int)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons22"))), ((bool)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons23"))), ((bool)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons24"))), ((bool)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons25"))), editorButtonImageOptions15, new DevExpress.Utils.KeyShortcut(((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.F9)))), fromOrdinalNumberEdit_Properties_Buttons2_AppearanceDisabled, fromOrdinalNumberEdit_Properties_Buttons2_AppearanceFocused, fromOrdinalNumberEdit_Properties_Buttons2_AppearanceHovered, fromOrdinalNumberEdit_Properties_Buttons2_AppearancePressed, resources.GetString("fromOrdinalNumberEdit.Properties.Buttons26"), resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons27"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons28"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons29")))),
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons30"))), resources.GetString("fromOrdinalNumberEdit.Properties.Buttons31"), ((int)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons32"))), ((bool)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons33"))), ((bool)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons34"))), ((bool)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons35"))), editorButtonImageOptions16, new DevExpress.Utils.KeyShortcut(((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift))))), fromOrdinalNumberEdit_Properties_Buttons3_AppearanceDisabled, fromOrdinalNumberEdit_Properties_Buttons3_AppearanceFocused, fromOrdinalNumberEdit_Properties_Buttons3_AppearanceHovered, fromOrdinalNumberEdit_Properties_Buttons3_AppearancePressed, resources.GetString("fromOrdinalNumberEdit.Properties.Buttons36"), resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons37"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons38"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("fromOrdinalNumberEdit.Properties.Buttons39"))))});
             this.fromOrdinalNumberEdit.StyleController = this.layoutControl;
-            this.toOrdinalNumberEdit.EditValueChanged += new System.EventHandler(this.ordinalNumberFilterEdit_EditValueChanged);
             resources.ApplyResources(this.toOrdinalNumberEdit, "toOrdinalNumberEdit");
             this.toOrdinalNumberEdit.Name = "toOrdinalNumberEdit";
             resources.ApplyResources(editorButtonImageOptions17, "editorButtonImageOptions17");
@@ -283,14 +272,12 @@ namespace WelnoLix.UI.Receivable
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons20"))), resources.GetString("toOrdinalNumberEdit.Properties.Buttons21"), ((int)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons22"))), ((bool)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons23"))), ((bool)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons24"))), ((bool)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons25"))), editorButtonImageOptions19, new DevExpress.Utils.KeyShortcut(((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.F9)))), toOrdinalNumberEdit_Properties_Buttons2_AppearanceDisabled, toOrdinalNumberEdit_Properties_Buttons2_AppearanceFocused, toOrdinalNumberEdit_Properties_Buttons2_AppearanceHovered, toOrdinalNumberEdit_Properties_Buttons2_AppearancePressed, resources.GetString("toOrdinalNumberEdit.Properties.Buttons26"), resources.GetObject("toOrdinalNumberEdit.Properties.Buttons27"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons28"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons29")))),
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons30"))), resources.GetString("toOrdinalNumberEdit.Properties.Buttons31"), ((int)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons32"))), ((bool)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons33"))), ((bool)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons34"))), ((bool)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons35"))), editorButtonImageOptions20, new DevExpress.Utils.KeyShortcut(((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.F9 | System.Windows.Forms.Keys.Shift))))), toOrdinalNumberEdit_Properties_Buttons3_AppearanceDisabled, toOrdinalNumberEdit_Properties_Buttons3_AppearanceFocused, toOrdinalNumberEdit_Properties_Buttons3_AppearanceHovered, toOrdinalNumberEdit_Properties_Buttons3_AppearancePressed, resources.GetString("toOrdinalNumberEdit.Properties.Buttons36"), resources.GetObject("toOrdinalNumberEdit.Properties.Buttons37"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons38"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("toOrdinalNumberEdit.Properties.Buttons39"))))});
             this.toOrdinalNumberEdit.StyleController = this.layoutControl;
-            this.voucherNumFilterTypeLookUpEdit.EditValueChanged += new System.EventHandler(this.filterTypeEdit_EditValueChanged);
             resources.ApplyResources(this.voucherNumFilterTypeLookUpEdit, "voucherNumFilterTypeLookUpEdit");
             this.voucherNumFilterTypeLookUpEdit.Name = "voucherNumFilterTypeLookUpEdit";
             this.voucherNumFilterTypeLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("voucherNumFilterTypeLookUpEdit.Properties.Buttons"))))});
             this.voucherNumFilterTypeLookUpEdit.Properties.NullText = resources.GetString("voucherNumFilterTypeLookUpEdit.Properties.NullText");
             this.voucherNumFilterTypeLookUpEdit.StyleController = this.layoutControl;
-            this.voucherNumEdit.EditValueChanged += new System.EventHandler(this.filterEdit_EditValueChanged);
             resources.ApplyResources(this.voucherNumEdit, "voucherNumEdit");
             this.voucherNumEdit.Name = "voucherNumEdit";
             resources.ApplyResources(editorButtonImageOptions21, "editorButtonImageOptions21");
@@ -312,21 +299,15 @@ namespace WelnoLix.UI.Receivable
             // 
             resources.ApplyResources(this.partnerFilterControl, "partnerFilterControl");
             baseToolTip.SetAllowHtmlText(this.partnerFilterControl, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("partnerFilterControl.AllowHtmlText"))));
-            this.partnerFilterControl.CloudId = null;
-            this.partnerFilterControl.ContactId = null;
-            this.partnerFilterControl.LocationId = null;
             this.partnerFilterControl.Name = "partnerFilterControl";
             this.partnerFilterControl.NameFilterRadioCaption = "Partnernév";
             this.partnerFilterControl.PartnerFilterRadioCaption = "Azonosított partner";
-            this.partnerFilterControl.PartnerFilterType = RalbeRio.Standard.UI.PartnerFilterType.Partner;
-            this.partnerFilterControl.PartnerName = null;
             baseToolTip.SetTitle(this.partnerFilterControl, resources.GetString("partnerFilterControl.Title"));
             baseToolTip.SetToolTip(this.partnerFilterControl, resources.GetString("partnerFilterControl.ToolTip"));
             baseToolTip.SetToolTipIconType(this.partnerFilterControl, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("partnerFilterControl.ToolTipIconType"))));
             // 
             // propertyFilterTypeLookUpEdit
             // 
-            this.propertyFilterTypeLookUpEdit.EditValueChanged += new System.EventHandler(this.filterTypeEdit_EditValueChanged);
             resources.ApplyResources(this.propertyFilterTypeLookUpEdit, "propertyFilterTypeLookUpEdit");
             this.propertyFilterTypeLookUpEdit.Name = "propertyFilterTypeLookUpEdit";
             this.propertyFilterTypeLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -336,7 +317,6 @@ namespace WelnoLix.UI.Receivable
             // 
             // propertyValueEdit
             // 
-            this.propertyValueEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.propertyValueEdit_ButtonClick);
             resources.ApplyResources(this.propertyValueEdit, "propertyValueEdit");
             this.propertyValueEdit.Name = "propertyValueEdit";
             this.propertyValueEdit.StyleController = this.layoutControl;

@@ -81,9 +81,9 @@ namespace WelnoLix.UI.Receivable
                     Settings.FinanceReceivableFileFilter = (int)financeReceivableFileLookUpEdit.EditValue;
                 }
 
-                // With no selection the date range falls back to All rather than null, so the
-                // setting always holds a valid range type.
-                Settings.DateRangeType = (int)DateRangeTypes.All;
+                // With no selection the date range falls back to the booking date rather than null,
+                // so the setting always holds a valid range type.
+                Settings.DateRangeType = (int)FinanceDates.Value.Booking;
                 if (dateRangeTypeLookUpEdit.EditValue is int)
                 {
                     Settings.DateRangeType = (int)dateRangeTypeLookUpEdit.EditValue;

@@ -441,7 +441,7 @@ namespace WelnoLix.UI.Receivable
             bool validFinalized = false;
             switch ((FinanceUtils.FinanceReceivableTypes)receivableRow.TypeId)
             {
-                case FinanceUtils.FinanceReceivableTypes.BookingVoucher:
+                case FinanceUtils.FinanceReceivableTypes.Booking:
                 case FinanceUtils.FinanceReceivableTypes.ReceiptVoucher:
                 case FinanceUtils.FinanceReceivableTypes.Invoice:
                 case FinanceUtils.FinanceReceivableTypes.InvoiceCharge:
@@ -468,7 +468,7 @@ namespace WelnoLix.UI.Receivable
                     case (int)FinanceUtils.FinanceReceivableTypes.ReceiptVoucher:
                         TiltVATInputControls();
                         break;
-                    case (int)FinanceUtils.FinanceReceivableTypes.BookingVoucher:
+                    case (int)FinanceUtils.FinanceReceivableTypes.Booking:
                         TiltBookingInputControls();
                         break;
                 }

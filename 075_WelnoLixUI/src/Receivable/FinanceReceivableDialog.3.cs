@@ -614,7 +614,7 @@ namespace WelnoLix.UI.Receivable
                 partnerDirectDebitCombo.PartnerId = receivableRow.PartnerId;
             }
             partnerIdPartnerEdit.ForbiddenActionIdFilter = 12;
-            partnerIdPartnerEdit.ForbiddenModeFilter = (int)PartnerFilterMode.SpecifiedOnlyRelation;
+            partnerIdPartnerEdit.ForbiddenModeFilter = 1;
             partnerIdPartnerEdit.GetActionDate += new PartnerEdit.GetActionDateHandler(clientSearchEdit_GetActionDate);
             // Tételek feldolgozása
             if (mGALREFENInvoiceData != null)

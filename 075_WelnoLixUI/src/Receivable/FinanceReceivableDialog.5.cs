@@ -1,3 +1,4 @@
+using FinanceReceivableGALREFENManager = WelnoLix.UI.GALREFEN.FinanceReceivableGALREFENManager;
 using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;

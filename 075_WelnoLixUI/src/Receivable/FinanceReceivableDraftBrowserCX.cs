@@ -35,6 +35,9 @@ using RalbeRio.Login;
 
 namespace WelnoLix.UI.Receivable
 {
+    // The fuller settings (shown properties, projects, column query) that the draft browser reads; WelnoLix holds an older copy.
+    using FinanceReceivableDraftBrowserSettings = WelnoLix.Browsers.FinanceReceivableDraftBrowserSettings;
+
 	internal partial class FinanceReceivableDraftBrowserCX : CXBrowserBase
 	{
 		/// <summary>
@@ -443,8 +446,10 @@ namespace WelnoLix.UI.Receivable
 		{
 			InitializeComponent();
 			McpBrowserKey = "finance_receivable_draft";
+			this.attachmentViewButton.ButtonClick += new ButtonPressedEventHandler(this.attachmentViewButton_ButtonClick);
 			SetConnection();
 			Settings = settings;
+			HideItemList = new System.Collections.Generic.List<int>();
 		}
 
 		/// <summary>

@@ -5,6 +5,9 @@ using System.Collections;
 
 namespace WelnoLix.UI.Receivable
 {
+    // The fuller settings (shown properties, projects, column query) that the draft browser reads; WelnoLix holds an older copy.
+    using FinanceReceivableDraftBrowserSettings = WelnoLix.Browsers.FinanceReceivableDraftBrowserSettings;
+
     /// <summary>
     /// Summary description for handler for financeReceivablebrowser CX dialog.
     /// </summary>

@@ -361,10 +361,6 @@ namespace WelnoLix.UI.TaxDeclaration
       resources.ApplyResources(rowCountLabel, "rowCountLabel");
       rowCountLabel.ImageOptions.ImageUri.Uri = "AlignJustify";
       // 
-      // statusBarCountPanel
-      // 
-      resources.ApplyResources(statusBarCountPanel, "statusBarCountPanel");
-      // 
       // propertySplit
       // 
       resources.ApplyResources(propertySplit, "propertySplit");

@@ -34,4 +34,38 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters
             return this.Adapter.Fill(dataTable);
         }
     }
+
+    public partial class WithholdingTableAdapter
+    {
+        /// <summary>The one-off withholding that the receivable with this avatar belongs to (Withholding.FinanceAvatarId).</summary>
+        public virtual int Fill(FinanceReceivableDataSet.WithholdingDataTable dataTable, int FinanceAvatarId)
+        {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
+                "SELECT Id FROM dbo.Withholding WHERE (FinanceAvatarId = @FinanceAvatarId)", this.Connection, this.Transaction);
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceAvatarId", global::System.Data.SqlDbType.Int, 4)).Value = FinanceAvatarId;
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
+
+    public partial class WithholdingScheduleTableAdapter
+    {
+        /// <summary>The withholding schedule line that the receivable with this avatar belongs to (WithholdingSchedule.FinanceAvatarId).</summary>
+        public virtual int Fill(FinanceReceivableDataSet.WithholdingScheduleDataTable dataTable, int FinanceAvatarId)
+        {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
+                "SELECT WithholdingId, Id FROM dbo.WithholdingSchedule WHERE (FinanceAvatarId = @FinanceAvatarId)", this.Connection, this.Transaction);
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceAvatarId", global::System.Data.SqlDbType.Int, 4)).Value = FinanceAvatarId;
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
 }

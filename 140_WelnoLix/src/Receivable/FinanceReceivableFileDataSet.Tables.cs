@@ -927,7 +927,7 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceMixedFileRow AddFinanceMixedFileRow(int Id, string VoucherNumbering, string Name, string cVn) {
+            public FinanceMixedFileRow AddFinanceMixedFileRow(int Id, bool VoucherNumbering, string Name, string cVn) {
                 FinanceMixedFileRow rowFinanceMixedFileRow = ((FinanceMixedFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -969,7 +969,7 @@ namespace WelnoLix.Receivable {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnVoucherNumbering = new global::System.Data.DataColumn("VoucherNumbering", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherNumbering = new global::System.Data.DataColumn("VoucherNumbering", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNumbering);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
@@ -1061,9 +1061,9 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherNumbering {
+            public bool VoucherNumbering {
                 get {
-                    return ((string)(this[this.tableFinanceMixedFile.VoucherNumberingColumn]));
+                    return ((bool)(this[this.tableFinanceMixedFile.VoucherNumberingColumn]));
                 }
                 set {
                     this[this.tableFinanceMixedFile.VoucherNumberingColumn] = value;

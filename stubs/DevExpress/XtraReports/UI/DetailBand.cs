@@ -5,5 +5,6 @@ namespace DevExpress.XtraReports.UI
 	public class DetailBand : Band
 	{
 		public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
+		public MultiColumn MultiColumn { get; } = new MultiColumn();
 	}
 }

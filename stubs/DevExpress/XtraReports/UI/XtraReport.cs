@@ -32,6 +32,8 @@ namespace DevExpress.XtraReports.UI
 		}
 
 		public ParameterCollection Parameters { get; } = new ParameterCollection();
+		/// <summary>How the parameters panel lays the parameters out (a designer setting).</summary>
+		public ParameterPanelLayoutItemCollection ParameterPanelLayoutItems { get; } = new ParameterPanelLayoutItemCollection();
 		public XRControlStyleSheet StyleSheet { get; } = new XRControlStyleSheet();
 		public List<IComponent> ComponentStorage { get; } = new List<IComponent>();
 		public string Version { get; set; }
