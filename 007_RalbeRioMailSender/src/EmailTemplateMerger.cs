@@ -155,11 +155,13 @@ namespace RalbeRio.MailSender
 		}
 
 		/// <summary>
-		/// An email with no template: the caller sets Subject, Body and the recipients before Save.
+		/// An email with no template: the caller sets Subject, Body and the recipients before Save, which
+		/// stores it over a connection of its own, opened here (Save needs an open connection).
 		/// </summary>
 		public EmailTemplateMerger()
-			: base(null, null)
+			: base(Jalsanex.Db.ConnectionManager.GetSqlConnection(), null)
 		{
+			this.Connection.Open();
 			this.LanguageId = this.mDefaultLanguageId;
 			this.Subject = String.Empty;
 			this.Body = String.Empty;

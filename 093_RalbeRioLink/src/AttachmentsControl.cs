@@ -79,6 +79,12 @@ namespace RalbeRio.Link
         #region Properties (3) 
 
         /// <summary>
+        /// Largest attachment size in bytes that the owner form allows; 0 means no limit.
+        /// </summary>
+        [Category("Cobra"), DefaultValue(0L)]
+        public long MaxFileSize { get; set; }
+
+        /// <summary>
         /// When true, attaching, opening and deleting each save at once in their own transaction.
         /// Setting the default and toggling remote print do not.
         /// </summary>

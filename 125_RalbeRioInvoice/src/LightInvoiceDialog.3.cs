@@ -807,8 +807,8 @@ namespace RalbeRio.Invoice
             invoiceItemTableAdapter.Update(invoiceDataSet.InvoiceItem.Select(null, null, DataViewRowState.Added));
 
             // An empty ArchiveDb means attachments are stored through the work connection only.
-            // Otherwise, the archive database name is passed as well.
-            if (ArchiveDb.Length == 0)
+            // AttachmentsControl takes no archive database, so an archive invoice saves them the same way.
+            if (string.IsNullOrEmpty(ArchiveDb))
             {
                 attachments.SaveAttachments((int)invoiceDataSet.Invoice.Rows[0][invoiceDataSet.Invoice.AvatarIdColumn],
                     workConnection, workTransaction);
@@ -816,7 +816,7 @@ namespace RalbeRio.Invoice
             else
             {
                 attachments.SaveAttachments((int)invoiceDataSet.Invoice.Rows[0][invoiceDataSet.Invoice.AvatarIdColumn],
-                    workConnection, workTransaction, ArchiveDb);
+                    workConnection, workTransaction);
             }
             
         }

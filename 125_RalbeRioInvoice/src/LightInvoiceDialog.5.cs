@@ -96,9 +96,9 @@ namespace RalbeRio.Invoice {
 
         private void paymentIdLabel_Click(object sender, EventArgs e) {
             object oPaymentId = paymentIdCComboBox.SelectedValue;
-            var pdlg = new RalbeRio.Firm.PaymentsFormHandler();
+            var pdlg = new QuaraTor.Firm.PaymentBrowserHandler();
             if (oPaymentId != null) {
-                pdlg.PaymentId = (int)oPaymentId;
+                pdlg.Id = (int)oPaymentId;
             }
             if (pdlg.ShowDialog(this) == DialogResult.OK) {
                 // Refilling the payment table resets the combo selection, so the earlier value is
@@ -405,7 +405,7 @@ namespace RalbeRio.Invoice {
                      (invoiceAddressRow.IsPartnerIdNull() || ! invoiceAddressRow.IsPartnerIdNull() && invoiceAddressRow.PartnerId != stockMove.AddresseeVoucherAddressRow.PartnerId)) {
                     // The completion date is set before the due date is calculated, because the
                     // due date may count from it.
-                    completionDateDateEdit.Value = stockMove.DeliveryNoteRow.VoucherDate;
+                    completionDateDateEdit.Value = stockMove.StockMoveRow.MoveDate;
                     PartnerFillup(stockMove.AddresseeVoucherAddressRow.PartnerId, stockMove.AddresseeVoucherAddressRow.DepartmentId);
                     AddressFillup();
                     SetPriceType();

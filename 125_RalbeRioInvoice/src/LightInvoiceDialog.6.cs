@@ -437,16 +437,12 @@ namespace RalbeRio.Invoice
 				return;
 			}
 
-			using (ProductBrowser pb = new ProductBrowser())
+			RalbeRio.Product.UI.ProductBrowserHandler pb = new RalbeRio.Product.UI.ProductBrowserHandler();
+			pb.StockFilter = (int) stockVoucherFileComboBox.SelectedValue;
+			pb.NameFilter = ProductTextEdit.Text;
+			if (pb.ShowDialog(this) == DialogResult.OK)
 			{
-				pb.StockId = (int) stockVoucherFileComboBox.SelectedValue;
-				pb.NameFilter = ProductTextEdit.Text;
-				pb.AllProduct = true;
-				pb.TaxYearId = mTaxYearId;
-				if (pb.SafeShowDialog() == DialogResult.OK)
-				{
-					AddNewInvoiceItem(pb.ProductId.ToString(), true);
-				}
+				AddNewInvoiceItem(pb.ProductId.ToString(), true);
 			}
 		}
 

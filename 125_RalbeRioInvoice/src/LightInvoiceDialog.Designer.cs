@@ -1961,7 +1961,7 @@ namespace RalbeRio.Invoice {
 			this.reportPanel.DataSource = this.invoiceFileReportBindingSource;
 			resources.ApplyResources(this.reportPanel, "reportPanel");
 			this.reportPanel.Name = "reportPanel";
-			this.reportPanel.ReportSelectedValue = 0;
+			this.reportPanel.ReportId = 0;
 			this.reportPanel.ShowPreview = true;
 			this.reportPanel.PrintPreviewCommand += new System.EventHandler(this.reportPanel_PrintPreviewCommand);
 			// 

@@ -719,7 +719,7 @@ namespace RalbeRio.Invoice
 							return;
 						}
 					}
-					FinanceCashDialogHandler fcdh = new FinanceCashDialogHandler();
+					WelnoLix.UI.Cash.FinanceCashDialogHandler fcdh = new WelnoLix.UI.Cash.FinanceCashDialogHandler();
 					fcdh.FinanceCashFileId = financeFileId;
 					fcdh.FinanceCashId = 0;
 					// The cash voucher is created with finalize already ticked and linked to the
@@ -744,9 +744,8 @@ namespace RalbeRio.Invoice
 					// passing it up to the caller.
 					try
 					{
-						using(FinanceMixedAcquittanceDialog md = new FinanceMixedAcquittanceDialog(this.FinanceReceivableAvatarId, 0, false))
+						using(FinanceMixedAcquittanceDialog md = new FinanceMixedAcquittanceDialog(this.FinanceReceivableAvatarId, 0, false, true))
 						{
-							md.IsTechnicalAcquittance = true;
 							if(md.SafeShowDialog() == System.Windows.Forms.DialogResult.OK)
 							{
 							}

@@ -951,23 +951,18 @@ namespace RalbeRio.Sales.AddressLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Address], [DepartmentId], [Name], [PartnerId] FROM [VoucherAddressInfo] WHERE [AvatarId] = @AvatarId AND [2] = @2";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Address], [DepartmentId], [Name], [PartnerId] FROM [VoucherAddressInfo] WHERE [AvatarId] = @AvatarId AND [Param2] = @Param2";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AddressLookupDataSet.VoucherAddressInfoDataTable dataTable, int AvatarId, string 2) {
+        public virtual int Fill(AddressLookupDataSet.VoucherAddressInfoDataTable dataTable, int AvatarId, int Param2) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
-            if ((2 == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(2));
-            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Param2));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

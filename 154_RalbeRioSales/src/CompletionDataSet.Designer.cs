@@ -1126,9 +1126,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AffectedMoveDataTable : global::System.Data.TypedTableBase<AffectedMoveRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnCompletionItemId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnPlannedMoveId;
             
@@ -1159,16 +1159,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn CompletionItemIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnCompletionItemId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CompletionItemIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnCompletionItemId;
+                    return this.columnId;
                 }
             }
             
@@ -1218,8 +1218,8 @@ namespace RalbeRio.Sales {
             public AffectedMoveRow AddAffectedMoveRow(int CompletionItemId, int PlannedMoveId, int PlannedStockMoveId) {
                 AffectedMoveRow rowAffectedMoveRow = ((AffectedMoveRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         CompletionItemId,
+                        null,
                         PlannedMoveId,
                         PlannedStockMoveId};
                 rowAffectedMoveRow.ItemArray = columnValuesArray;
@@ -1247,18 +1247,18 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
+                this.columnId = base.Columns["Id"];
                 this.columnPlannedMoveId = base.Columns["PlannedMoveId"];
                 this.columnPlannedStockMoveId = base.Columns["PlannedStockMoveId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionItemId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnPlannedMoveId = new global::System.Data.DataColumn("PlannedMoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPlannedMoveId);
                 this.columnPlannedStockMoveId = new global::System.Data.DataColumn("PlannedStockMoveId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1340,16 +1340,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAffectedMove.IdColumn]));
-                }
-                set {
-                    this[this.tableAffectedMove.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompletionItemId {
                 get {
                     try {
@@ -1361,6 +1351,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAffectedMove.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAffectedMove.IdColumn]));
+                }
+                set {
+                    this[this.tableAffectedMove.IdColumn] = value;
                 }
             }
             
@@ -1676,8 +1676,6 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarCollectorDataTable : global::System.Data.TypedTableBase<AvatarCollectorRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAmount;
             
             private global::System.Data.DataColumn columnAvatarId;
@@ -1685,6 +1683,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnCategoryId;
             
             private global::System.Data.DataColumn columnCollectorId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsPercent;
             
@@ -1719,13 +1719,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AmountColumn {
                 get {
                     return this.columnAmount;
@@ -1750,6 +1743,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn CollectorIdColumn {
                 get {
                     return this.columnCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -1813,11 +1813,11 @@ namespace RalbeRio.Sales {
             public AvatarCollectorRow AddAvatarCollectorRow(decimal Amount, int AvatarId, int CategoryId, int CollectorId, bool IsPercent, bool LedgerRelated, decimal Percent, int SrcAvatarId) {
                 AvatarCollectorRow rowAvatarCollectorRow = ((AvatarCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Amount,
                         AvatarId,
                         CategoryId,
                         CollectorId,
+                        null,
                         IsPercent,
                         LedgerRelated,
                         Percent,
@@ -1848,11 +1848,11 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnId = base.Columns["Id"];
                 this.columnIsPercent = base.Columns["IsPercent"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnPercent = base.Columns["Percent"];
@@ -1861,8 +1861,6 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1871,6 +1869,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnCategoryId);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -1882,12 +1882,12 @@ namespace RalbeRio.Sales {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnSrcAvatarId,
                                 this.columnCollectorId}, true));
+                this.columnCollectorId.AllowDBNull = false;
                 this.columnId.AutoIncrement = true;
                 this.columnId.AutoIncrementSeed = -1;
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
-                this.columnCollectorId.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
             }
             
@@ -1958,16 +1958,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarCollector.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarCollector.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
                     try {
@@ -2019,6 +2009,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarCollector.CollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarCollector.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarCollector.IdColumn] = value;
                 }
             }
             
@@ -2176,9 +2176,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarFileDefaultCollectorDataTable : global::System.Data.TypedTableBase<AvatarFileDefaultCollectorRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnCells;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnPercent;
             
@@ -2211,16 +2211,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn CellsColumn {
                 get {
-                    return this.columnId;
+                    return this.columnCells;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellsColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnCells;
+                    return this.columnId;
                 }
             }
             
@@ -2277,8 +2277,8 @@ namespace RalbeRio.Sales {
             public AvatarFileDefaultCollectorRow AddAvatarFileDefaultCollectorRow(string Cells, decimal Percent, string PlacementOnVoucher, int SrcAvatarId) {
                 AvatarFileDefaultCollectorRow rowAvatarFileDefaultCollectorRow = ((AvatarFileDefaultCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Cells,
+                        null,
                         Percent,
                         PlacementOnVoucher,
                         SrcAvatarId};
@@ -2307,8 +2307,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnCells = base.Columns["Cells"];
+                this.columnId = base.Columns["Id"];
                 this.columnPercent = base.Columns["Percent"];
                 this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
@@ -2316,10 +2316,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCells);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
                 this.columnPlacementOnVoucher = new global::System.Data.DataColumn("PlacementOnVoucher", typeof(string), null, global::System.Data.MappingType.Element);
@@ -2403,16 +2403,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarFileDefaultCollector.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Cells {
                 get {
                     try {
@@ -2424,6 +2414,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarFileDefaultCollector.CellsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarFileDefaultCollector.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.IdColumn] = value;
                 }
             }
             
@@ -2551,11 +2551,11 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarRelationDataTable : global::System.Data.TypedTableBase<AvatarRelationRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAvatarId;
             
             private global::System.Data.DataColumn columnFromAvatarId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnSrcAvatarId;
             
@@ -2586,13 +2586,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
@@ -2603,6 +2596,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn FromAvatarIdColumn {
                 get {
                     return this.columnFromAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -2652,9 +2652,9 @@ namespace RalbeRio.Sales {
             public AvatarRelationRow AddAvatarRelationRow(int AvatarId, int FromAvatarId, int SrcAvatarId, int ToAvatarId) {
                 AvatarRelationRow rowAvatarRelationRow = ((AvatarRelationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         AvatarId,
                         FromAvatarId,
+                        null,
                         SrcAvatarId,
                         ToAvatarId};
                 rowAvatarRelationRow.ItemArray = columnValuesArray;
@@ -2682,21 +2682,21 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnFromAvatarId = base.Columns["FromAvatarId"];
+                this.columnId = base.Columns["Id"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnToAvatarId = base.Columns["ToAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
                 this.columnFromAvatarId = new global::System.Data.DataColumn("FromAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFromAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -2778,16 +2778,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarRelation.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarRelation.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -2814,6 +2804,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarRelation.FromAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarRelation.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarRelation.IdColumn] = value;
                 }
             }
             
@@ -3139,9 +3139,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarVehicleDataTable : global::System.Data.TypedTableBase<AvatarVehicleRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarVehicleDataTable() {
@@ -3168,16 +3168,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn AvatarIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnAvatarId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AvatarIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnAvatarId;
+                    return this.columnId;
                 }
             }
             
@@ -3213,8 +3213,8 @@ namespace RalbeRio.Sales {
             public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId) {
                 AvatarVehicleRow rowAvatarVehicleRow = ((AvatarVehicleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
-                        AvatarId};
+                        AvatarId,
+                        null};
                 rowAvatarVehicleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarVehicleRow);
                 return rowAvatarVehicleRow;
@@ -3240,16 +3240,16 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3327,16 +3327,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarVehicle.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarVehicle.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -3348,6 +3338,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarVehicle.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarVehicle.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarVehicle.IdColumn] = value;
                 }
             }
             
@@ -6749,8 +6749,6 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemCollectorDataTable : global::System.Data.TypedTableBase<CompletionItemCollectorRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAmount;
             
             private global::System.Data.DataColumn columnCategoryId;
@@ -6758,6 +6756,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnCollectorId;
             
             private global::System.Data.DataColumn columnCompletionItemId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsPercent;
             
@@ -6794,13 +6794,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AmountColumn {
                 get {
                     return this.columnAmount;
@@ -6825,6 +6818,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn CompletionItemIdColumn {
                 get {
                     return this.columnCompletionItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -6895,11 +6895,11 @@ namespace RalbeRio.Sales {
             public CompletionItemCollectorRow AddCompletionItemCollectorRow(decimal Amount, int CategoryId, int CollectorId, int CompletionItemId, bool IsPercent, bool LedgerRelated, decimal Percent, int SrcAvatarId, bool StockRelated) {
                 CompletionItemCollectorRow rowCompletionItemCollectorRow = ((CompletionItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Amount,
                         CategoryId,
                         CollectorId,
                         CompletionItemId,
+                        null,
                         IsPercent,
                         LedgerRelated,
                         Percent,
@@ -6930,11 +6930,11 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnCollectorId = base.Columns["CollectorId"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
+                this.columnId = base.Columns["Id"];
                 this.columnIsPercent = base.Columns["IsPercent"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnPercent = base.Columns["Percent"];
@@ -6944,8 +6944,6 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -6954,6 +6952,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnCollectorId);
                 this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionItemId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -7041,16 +7041,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableCompletionItemCollector.IdColumn]));
-                }
-                set {
-                    this[this.tableCompletionItemCollector.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
                     try {
@@ -7107,6 +7097,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableCompletionItemCollector.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableCompletionItemCollector.IdColumn]));
+                }
+                set {
+                    this[this.tableCompletionItemCollector.IdColumn] = value;
                 }
             }
             
@@ -7651,9 +7651,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemProjectPriceDataTable : global::System.Data.TypedTableBase<CompletionItemProjectPriceRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnCompletionItemId;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemProjectPriceDataTable() {
@@ -7680,16 +7680,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn CompletionItemIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnCompletionItemId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CompletionItemIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnCompletionItemId;
+                    return this.columnId;
                 }
             }
             
@@ -7725,8 +7725,8 @@ namespace RalbeRio.Sales {
             public CompletionItemProjectPriceRow AddCompletionItemProjectPriceRow(int CompletionItemId) {
                 CompletionItemProjectPriceRow rowCompletionItemProjectPriceRow = ((CompletionItemProjectPriceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
-                        CompletionItemId};
+                        CompletionItemId,
+                        null};
                 rowCompletionItemProjectPriceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCompletionItemProjectPriceRow);
                 return rowCompletionItemProjectPriceRow;
@@ -7752,16 +7752,16 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionItemId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7839,16 +7839,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableCompletionItemProjectPrice.IdColumn]));
-                }
-                set {
-                    this[this.tableCompletionItemProjectPrice.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompletionItemId {
                 get {
                     try {
@@ -7860,6 +7850,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableCompletionItemProjectPrice.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableCompletionItemProjectPrice.IdColumn]));
+                }
+                set {
+                    this[this.tableCompletionItemProjectPrice.IdColumn] = value;
                 }
             }
             
@@ -8898,8 +8898,6 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class EKAERTradeCardDataTable : global::System.Data.TypedTableBase<EKAERTradeCardRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnDestinationAddress;
             
             private global::System.Data.DataColumn columnDestinationCountryId;
@@ -8911,6 +8909,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnDestinationPartnerId;
             
             private global::System.Data.DataColumn columnDestinationVATNumber;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EKAERTradeCardDataTable() {
@@ -8934,13 +8934,6 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8986,6 +8979,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -9017,13 +9017,13 @@ namespace RalbeRio.Sales {
             public EKAERTradeCardRow AddEKAERTradeCardRow(string DestinationAddress, int DestinationCountryId, int DestinationDepartmentId, string DestinationName, int DestinationPartnerId, int DestinationVATNumber) {
                 EKAERTradeCardRow rowEKAERTradeCardRow = ((EKAERTradeCardRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         DestinationAddress,
                         DestinationCountryId,
                         DestinationDepartmentId,
                         DestinationName,
                         DestinationPartnerId,
-                        DestinationVATNumber};
+                        DestinationVATNumber,
+                        null};
                 rowEKAERTradeCardRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEKAERTradeCardRow);
                 return rowEKAERTradeCardRow;
@@ -9049,19 +9049,17 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnDestinationAddress = base.Columns["DestinationAddress"];
                 this.columnDestinationCountryId = base.Columns["DestinationCountryId"];
                 this.columnDestinationDepartmentId = base.Columns["DestinationDepartmentId"];
                 this.columnDestinationName = base.Columns["DestinationName"];
                 this.columnDestinationPartnerId = base.Columns["DestinationPartnerId"];
                 this.columnDestinationVATNumber = base.Columns["DestinationVATNumber"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnDestinationAddress = new global::System.Data.DataColumn("DestinationAddress", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDestinationAddress);
                 this.columnDestinationCountryId = new global::System.Data.DataColumn("DestinationCountryId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -9074,6 +9072,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnDestinationPartnerId);
                 this.columnDestinationVATNumber = new global::System.Data.DataColumn("DestinationVATNumber", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDestinationVATNumber);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -9148,16 +9148,6 @@ namespace RalbeRio.Sales {
             internal EKAERTradeCardRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableEKAERTradeCard = ((EKAERTradeCardDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableEKAERTradeCard.IdColumn]));
-                }
-                set {
-                    this[this.tableEKAERTradeCard.IdColumn] = value;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9247,6 +9237,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableEKAERTradeCard.DestinationVATNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableEKAERTradeCard.IdColumn]));
+                }
+                set {
+                    this[this.tableEKAERTradeCard.IdColumn] = value;
                 }
             }
             
@@ -11400,9 +11400,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SystemDefaultDataTable : global::System.Data.TypedTableBase<SystemDefaultRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnCostPriceCheckMode;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnInvoiceVoucherCopyEmailChannelId;
             
@@ -11431,16 +11431,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn CostPriceCheckModeColumn {
                 get {
-                    return this.columnId;
+                    return this.columnCostPriceCheckMode;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CostPriceCheckModeColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnCostPriceCheckMode;
+                    return this.columnId;
                 }
             }
             
@@ -11483,8 +11483,8 @@ namespace RalbeRio.Sales {
             public SystemDefaultRow AddSystemDefaultRow(int CostPriceCheckMode, int InvoiceVoucherCopyEmailChannelId) {
                 SystemDefaultRow rowSystemDefaultRow = ((SystemDefaultRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         CostPriceCheckMode,
+                        null,
                         InvoiceVoucherCopyEmailChannelId};
                 rowSystemDefaultRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowSystemDefaultRow);
@@ -11511,17 +11511,17 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnCostPriceCheckMode = base.Columns["CostPriceCheckMode"];
+                this.columnId = base.Columns["Id"];
                 this.columnInvoiceVoucherCopyEmailChannelId = base.Columns["InvoiceVoucherCopyEmailChannelId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnCostPriceCheckMode = new global::System.Data.DataColumn("CostPriceCheckMode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCostPriceCheckMode);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnInvoiceVoucherCopyEmailChannelId = new global::System.Data.DataColumn("InvoiceVoucherCopyEmailChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceVoucherCopyEmailChannelId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -11601,16 +11601,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableSystemDefault.IdColumn]));
-                }
-                set {
-                    this[this.tableSystemDefault.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CostPriceCheckMode {
                 get {
                     try {
@@ -11622,6 +11612,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableSystemDefault.CostPriceCheckModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableSystemDefault.IdColumn]));
+                }
+                set {
+                    this[this.tableSystemDefault.IdColumn] = value;
                 }
             }
             
@@ -12500,6 +12500,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressDataTable : global::System.Data.TypedTableBase<VoucherAddressRow> {
             
+            private global::System.Data.DataColumn columnContactId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
@@ -12507,8 +12509,6 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnPartnerId;
             
             private global::System.Data.DataColumn columnSrcAvatarId;
-            
-            private global::System.Data.DataColumn columnContactId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressDataTable() {
@@ -12532,6 +12532,13 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12559,13 +12566,6 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn SrcAvatarIdColumn {
                 get {
                     return this.columnSrcAvatarId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ContactIdColumn {
-                get {
-                    return this.columnContactId;
                 }
             }
             
@@ -12598,14 +12598,14 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressRow AddVoucherAddressRow(string Name, int PartnerId, int SrcAvatarId, int ContactId) {
+            public VoucherAddressRow AddVoucherAddressRow(int ContactId, string Name, int PartnerId, int SrcAvatarId) {
                 VoucherAddressRow rowVoucherAddressRow = ((VoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        ContactId,
                         null,
                         Name,
                         PartnerId,
-                        SrcAvatarId,
-                        ContactId};
+                        SrcAvatarId};
                 rowVoucherAddressRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowVoucherAddressRow);
                 return rowVoucherAddressRow;
@@ -12631,15 +12631,17 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnContactId = base.Columns["ContactId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
-                this.columnContactId = base.Columns["ContactId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
@@ -12648,8 +12650,6 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
-                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnContactId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -12727,6 +12727,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.ContactIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableVoucherAddress.IdColumn]));
@@ -12782,18 +12797,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ContactId {
-                get {
-                    try {
-                        return ((int)(this[this.tableVoucherAddress.ContactIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'VoucherAddress\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableVoucherAddress.ContactIdColumn] = value;
-                }
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableVoucherAddress.ContactIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12824,16 +12834,6 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSrcAvatarIdNull() {
                 this[this.tableVoucherAddress.SrcAvatarIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsContactIdNull() {
-                return this.IsNull(this.tableVoucherAddress.ContactIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetContactIdNull() {
-                this[this.tableVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -12875,9 +12875,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressChannelDataTable : global::System.Data.TypedTableBase<VoucherAddressChannelRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnChannelId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
@@ -12910,16 +12910,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ChannelIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnChannelId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ChannelIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnChannelId;
+                    return this.columnId;
                 }
             }
             
@@ -12976,8 +12976,8 @@ namespace RalbeRio.Sales {
             public VoucherAddressChannelRow AddVoucherAddressChannelRow(int ChannelId, string Name, string Value, int VoucherAddressId) {
                 VoucherAddressChannelRow rowVoucherAddressChannelRow = ((VoucherAddressChannelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         ChannelId,
+                        null,
                         Name,
                         Value,
                         VoucherAddressId};
@@ -13006,8 +13006,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnChannelId = base.Columns["ChannelId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
@@ -13015,10 +13015,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannelId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -13102,16 +13102,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressChannel.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressChannel.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChannelId {
                 get {
                     try {
@@ -13123,6 +13113,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableVoucherAddressChannel.ChannelIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressChannel.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.IdColumn] = value;
                 }
             }
             
@@ -13250,9 +13250,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressClientNoDataTable : global::System.Data.TypedTableBase<VoucherAddressClientNoRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnClientNoId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
@@ -13285,16 +13285,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ClientNoIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnClientNoId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ClientNoIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnClientNoId;
+                    return this.columnId;
                 }
             }
             
@@ -13351,8 +13351,8 @@ namespace RalbeRio.Sales {
             public VoucherAddressClientNoRow AddVoucherAddressClientNoRow(int ClientNoId, string Name, string Value, int VoucherAddressId) {
                 VoucherAddressClientNoRow rowVoucherAddressClientNoRow = ((VoucherAddressClientNoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         ClientNoId,
+                        null,
                         Name,
                         Value,
                         VoucherAddressId};
@@ -13381,8 +13381,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnClientNoId = base.Columns["ClientNoId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
@@ -13390,10 +13390,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnClientNoId = new global::System.Data.DataColumn("ClientNoId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientNoId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -13477,16 +13477,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressClientNo.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressClientNo.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ClientNoId {
                 get {
                     try {
@@ -13498,6 +13488,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableVoucherAddressClientNo.ClientNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressClientNo.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.IdColumn] = value;
                 }
             }
             
@@ -13880,8 +13880,8 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AffectedMove";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PlannedMoveId", "PlannedMoveId");
             tableMapping.ColumnMappings.Add("PlannedStockMoveId", "PlannedStockMoveId");
             this._adapter.TableMappings.Add(tableMapping);
@@ -13897,7 +13897,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CompletionItemId], [PlannedMoveId], [PlannedStockMoveId] FROM [AffectedMove] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [PlannedMoveId], [PlannedStockMoveId] FROM [AffectedMove] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14169,11 +14169,11 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarCollector";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
@@ -14221,7 +14221,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Amount], [AvatarId], [CategoryId], [CollectorId], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId] FROM [AvatarCollector] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [AvatarId], [CategoryId], [CollectorId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId] FROM [AvatarCollector] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14382,8 +14382,8 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarFileDefaultCollector";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Cells", "Cells");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
@@ -14400,7 +14400,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Cells], [Percent], [PlacementOnVoucher], [SrcAvatarId] FROM [AvatarFileDefaultCollector]";
+            this._commandCollection[0].CommandText = "SELECT [Cells], [Id], [Percent], [PlacementOnVoucher], [SrcAvatarId] FROM [AvatarFileDefaultCollector]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -14528,9 +14528,9 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelation";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
@@ -14568,7 +14568,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [FromAvatarId], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -14859,8 +14859,8 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarVehicle";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -14890,7 +14890,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId] FROM [AvatarVehicle] WHERE [AvatarId] = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id] FROM [AvatarVehicle] WHERE [AvatarId] = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15976,11 +15976,11 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemCollector";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
@@ -16031,7 +16031,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Amount], [CategoryId], [CollectorId], [CompletionItemId], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [CompletionItemId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16370,8 +16370,8 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemProjectPrice";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -16401,7 +16401,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CompletionItemId] FROM [CompletionItemProjectPrice] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id] FROM [CompletionItemProjectPrice] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16917,13 +16917,13 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "EKAERTradeCard";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("DestinationAddress", "DestinationAddress");
             tableMapping.ColumnMappings.Add("DestinationCountryId", "DestinationCountryId");
             tableMapping.ColumnMappings.Add("DestinationDepartmentId", "DestinationDepartmentId");
             tableMapping.ColumnMappings.Add("DestinationName", "DestinationName");
             tableMapping.ColumnMappings.Add("DestinationPartnerId", "DestinationPartnerId");
             tableMapping.ColumnMappings.Add("DestinationVATNumber", "DestinationVATNumber");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -16937,7 +16937,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [DestinationAddress], [DestinationCountryId], [DestinationDepartmentId], [DestinationName], [DestinationPartnerId], [DestinationVATNumber] FROM [EKAERTradeCard] WHERE [AvatarId] = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT [DestinationAddress], [DestinationCountryId], [DestinationDepartmentId], [DestinationName], [DestinationPartnerId], [DestinationVATNumber], [Id] FROM [EKAERTradeCard] WHERE [AvatarId] = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18389,8 +18389,8 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "SystemDefault";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("CostPriceCheckMode", "CostPriceCheckMode");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("InvoiceVoucherCopyEmailChannelId", "InvoiceVoucherCopyEmailChannelId");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -18405,7 +18405,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CostPriceCheckMode], [InvoiceVoucherCopyEmailChannelId] FROM [SystemDefault]";
+            this._commandCollection[0].CommandText = "SELECT [CostPriceCheckMode], [Id], [InvoiceVoucherCopyEmailChannelId] FROM [SystemDefault]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18965,11 +18965,11 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddress";
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
-            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -18978,20 +18978,20 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [VoucherAddress] ([Name], [PartnerId], [SrcAvatarId], [ContactId]) VALUES (@Name, @PartnerId, @SrcAvatarId, @ContactId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [VoucherAddress] ([ContactId], [Name], [PartnerId], [SrcAvatarId]) VALUES (@ContactId, @Name, @PartnerId, @SrcAvatarId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [VoucherAddress] SET [Name] = @Name, [PartnerId] = @PartnerId, [SrcAvatarId] = @SrcAvatarId, [ContactId] = @ContactId WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [VoucherAddress] SET [ContactId] = @ContactId, [Name] = @Name, [PartnerId] = @PartnerId, [SrcAvatarId] = @SrcAvatarId WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -19005,7 +19005,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [PartnerId], [SrcAvatarId], [ContactId] FROM [VoucherAddress] WHERE [AvatarIdForVoucherAddress] = @AvatarIdForVoucherAddress";
+            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [SrcAvatarId] FROM [VoucherAddress] WHERE [AvatarIdForVoucherAddress] = @AvatarIdForVoucherAddress";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarIdForVoucherAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19161,8 +19161,8 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressChannel";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
@@ -19201,7 +19201,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ChannelId], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [AvatarIdForVoucherAddress] = @AvatarIdForVoucherAddress";
+            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [AvatarIdForVoucherAddress] = @AvatarIdForVoucherAddress";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarIdForVoucherAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19357,8 +19357,8 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressClientNo";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ClientNoId", "ClientNoId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
@@ -19397,7 +19397,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ClientNoId], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [AvatarIdForVoucherAddress] = @AvatarIdForVoucherAddress";
+            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [AvatarIdForVoucherAddress] = @AvatarIdForVoucherAddress";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarIdForVoucherAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -662,9 +662,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarPropertyDataTable : global::System.Data.TypedTableBase<AvatarPropertyRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnPropertyId;
             
@@ -697,16 +697,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn AvatarIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnAvatarId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AvatarIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnAvatarId;
+                    return this.columnId;
                 }
             }
             
@@ -763,8 +763,8 @@ namespace RalbeRio.Sales {
             public AvatarPropertyRow AddAvatarPropertyRow(int AvatarId, int PropertyId, int SrcAvatarId, string Value) {
                 AvatarPropertyRow rowAvatarPropertyRow = ((AvatarPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         AvatarId,
+                        null,
                         PropertyId,
                         SrcAvatarId,
                         Value};
@@ -793,8 +793,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnId = base.Columns["Id"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnValue = base.Columns["Value"];
@@ -802,10 +802,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnPropertyId = new global::System.Data.DataColumn("PropertyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -889,16 +889,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarProperty.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarProperty.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -910,6 +900,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarProperty.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarProperty.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarProperty.IdColumn] = value;
                 }
             }
             
@@ -1037,11 +1037,11 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarRelationDataTable : global::System.Data.TypedTableBase<AvatarRelationRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAvatarId;
             
             private global::System.Data.DataColumn columnFromAvatarId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnSrcAvatarId;
             
@@ -1072,13 +1072,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
@@ -1089,6 +1082,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn FromAvatarIdColumn {
                 get {
                     return this.columnFromAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -1138,9 +1138,9 @@ namespace RalbeRio.Sales {
             public AvatarRelationRow AddAvatarRelationRow(int AvatarId, int FromAvatarId, int SrcAvatarId, int ToAvatarId) {
                 AvatarRelationRow rowAvatarRelationRow = ((AvatarRelationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         AvatarId,
                         FromAvatarId,
+                        null,
                         SrcAvatarId,
                         ToAvatarId};
                 rowAvatarRelationRow.ItemArray = columnValuesArray;
@@ -1168,21 +1168,21 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnFromAvatarId = base.Columns["FromAvatarId"];
+                this.columnId = base.Columns["Id"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnToAvatarId = base.Columns["ToAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
                 this.columnFromAvatarId = new global::System.Data.DataColumn("FromAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFromAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1264,16 +1264,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarRelation.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarRelation.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -1300,6 +1290,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarRelation.FromAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarRelation.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarRelation.IdColumn] = value;
                 }
             }
             
@@ -3891,13 +3891,13 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OfferItemCollectorDataTable : global::System.Data.TypedTableBase<OfferItemCollectorRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAmount;
             
             private global::System.Data.DataColumn columnCategoryId;
             
             private global::System.Data.DataColumn columnCollectorId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsPercent;
             
@@ -3934,13 +3934,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AmountColumn {
                 get {
                     return this.columnAmount;
@@ -3958,6 +3951,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn CollectorIdColumn {
                 get {
                     return this.columnCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -4028,10 +4028,10 @@ namespace RalbeRio.Sales {
             public OfferItemCollectorRow AddOfferItemCollectorRow(decimal Amount, int CategoryId, int CollectorId, bool IsPercent, bool LedgerRelated, int OfferItemId, decimal Percent, bool StockRelated) {
                 OfferItemCollectorRow rowOfferItemCollectorRow = ((OfferItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Amount,
                         CategoryId,
                         CollectorId,
+                        null,
                         IsPercent,
                         LedgerRelated,
                         OfferItemId,
@@ -4062,10 +4062,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnId = base.Columns["Id"];
                 this.columnIsPercent = base.Columns["IsPercent"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnOfferItemId = base.Columns["OfferItemId"];
@@ -4075,14 +4075,14 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -4170,16 +4170,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableOfferItemCollector.IdColumn]));
-                }
-                set {
-                    this[this.tableOfferItemCollector.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
                     try {
@@ -4221,6 +4211,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOfferItemCollector.CollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableOfferItemCollector.IdColumn]));
+                }
+                set {
+                    this[this.tableOfferItemCollector.IdColumn] = value;
                 }
             }
             
@@ -4968,9 +4968,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OfferItemScheduleDataTable : global::System.Data.TypedTableBase<OfferItemScheduleRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnDeliveryDate;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnOfferItemId;
             
@@ -5001,16 +5001,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn DeliveryDateColumn {
                 get {
-                    return this.columnId;
+                    return this.columnDeliveryDate;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DeliveryDateColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnDeliveryDate;
+                    return this.columnId;
                 }
             }
             
@@ -5060,8 +5060,8 @@ namespace RalbeRio.Sales {
             public OfferItemScheduleRow AddOfferItemScheduleRow(global::System.DateTime DeliveryDate, int OfferItemId, decimal Quantity) {
                 OfferItemScheduleRow rowOfferItemScheduleRow = ((OfferItemScheduleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         DeliveryDate,
+                        null,
                         OfferItemId,
                         Quantity};
                 rowOfferItemScheduleRow.ItemArray = columnValuesArray;
@@ -5089,18 +5089,18 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnDeliveryDate = base.Columns["DeliveryDate"];
+                this.columnId = base.Columns["Id"];
                 this.columnOfferItemId = base.Columns["OfferItemId"];
                 this.columnQuantity = base.Columns["Quantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnDeliveryDate = new global::System.Data.DataColumn("DeliveryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDeliveryDate);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnOfferItemId = new global::System.Data.DataColumn("OfferItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOfferItemId);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -5182,16 +5182,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableOfferItemSchedule.IdColumn]));
-                }
-                set {
-                    this[this.tableOfferItemSchedule.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DeliveryDate {
                 get {
                     try {
@@ -5203,6 +5193,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOfferItemSchedule.DeliveryDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableOfferItemSchedule.IdColumn]));
+                }
+                set {
+                    this[this.tableOfferItemSchedule.IdColumn] = value;
                 }
             }
             
@@ -7264,6 +7264,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressDataTable : global::System.Data.TypedTableBase<VoucherAddressRow> {
             
+            private global::System.Data.DataColumn columnContactId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
@@ -7271,8 +7273,6 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnPartnerId;
             
             private global::System.Data.DataColumn columnSrcAvatarId;
-            
-            private global::System.Data.DataColumn columnContactId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressDataTable() {
@@ -7296,6 +7296,13 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7323,13 +7330,6 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn SrcAvatarIdColumn {
                 get {
                     return this.columnSrcAvatarId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ContactIdColumn {
-                get {
-                    return this.columnContactId;
                 }
             }
             
@@ -7362,14 +7362,14 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressRow AddVoucherAddressRow(string Name, int PartnerId, int SrcAvatarId, int ContactId) {
+            public VoucherAddressRow AddVoucherAddressRow(int ContactId, string Name, int PartnerId, int SrcAvatarId) {
                 VoucherAddressRow rowVoucherAddressRow = ((VoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        ContactId,
                         null,
                         Name,
                         PartnerId,
-                        SrcAvatarId,
-                        ContactId};
+                        SrcAvatarId};
                 rowVoucherAddressRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowVoucherAddressRow);
                 return rowVoucherAddressRow;
@@ -7395,15 +7395,17 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnContactId = base.Columns["ContactId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
-                this.columnContactId = base.Columns["ContactId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
@@ -7412,8 +7414,6 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
-                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnContactId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7491,6 +7491,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.ContactIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableVoucherAddress.IdColumn]));
@@ -7546,18 +7561,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ContactId {
-                get {
-                    try {
-                        return ((int)(this[this.tableVoucherAddress.ContactIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'VoucherAddress\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableVoucherAddress.ContactIdColumn] = value;
-                }
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableVoucherAddress.ContactIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7588,16 +7598,6 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSrcAvatarIdNull() {
                 this[this.tableVoucherAddress.SrcAvatarIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsContactIdNull() {
-                return this.IsNull(this.tableVoucherAddress.ContactIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetContactIdNull() {
-                this[this.tableVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7639,9 +7639,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressChannelDataTable : global::System.Data.TypedTableBase<VoucherAddressChannelRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnChannelId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
@@ -7674,16 +7674,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ChannelIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnChannelId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ChannelIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnChannelId;
+                    return this.columnId;
                 }
             }
             
@@ -7740,8 +7740,8 @@ namespace RalbeRio.Sales {
             public VoucherAddressChannelRow AddVoucherAddressChannelRow(int ChannelId, string Name, string Value, int VoucherAddressId) {
                 VoucherAddressChannelRow rowVoucherAddressChannelRow = ((VoucherAddressChannelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         ChannelId,
+                        null,
                         Name,
                         Value,
                         VoucherAddressId};
@@ -7770,8 +7770,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnChannelId = base.Columns["ChannelId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
@@ -7779,10 +7779,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannelId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -7866,16 +7866,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressChannel.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressChannel.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChannelId {
                 get {
                     try {
@@ -7887,6 +7877,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableVoucherAddressChannel.ChannelIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressChannel.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.IdColumn] = value;
                 }
             }
             
@@ -8014,9 +8014,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressClientNoDataTable : global::System.Data.TypedTableBase<VoucherAddressClientNoRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnClientNoId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
@@ -8049,16 +8049,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ClientNoIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnClientNoId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ClientNoIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnClientNoId;
+                    return this.columnId;
                 }
             }
             
@@ -8115,8 +8115,8 @@ namespace RalbeRio.Sales {
             public VoucherAddressClientNoRow AddVoucherAddressClientNoRow(int ClientNoId, string Name, string Value, int VoucherAddressId) {
                 VoucherAddressClientNoRow rowVoucherAddressClientNoRow = ((VoucherAddressClientNoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         ClientNoId,
+                        null,
                         Name,
                         Value,
                         VoucherAddressId};
@@ -8145,8 +8145,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnClientNoId = base.Columns["ClientNoId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
@@ -8154,10 +8154,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnClientNoId = new global::System.Data.DataColumn("ClientNoId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientNoId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -8241,16 +8241,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressClientNo.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressClientNo.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ClientNoId {
                 get {
                     try {
@@ -8262,6 +8252,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableVoucherAddressClientNo.ClientNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressClientNo.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.IdColumn] = value;
                 }
             }
             
@@ -8640,8 +8640,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarProperty";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("Value", "Value");
@@ -8658,7 +8658,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8786,9 +8786,9 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelation";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
@@ -8804,7 +8804,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [FromAvatarId], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -9093,24 +9093,24 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [LanguageId], [OfferVersionId], [VoucherNum], [timestamp] FROM [Offer] WHERE [CurrentTopCount] = @CurrentTopCount AND [PropertyFilter] = @PropertyFilter AND [3] = @3 AND [Id] = @Id AND [0] = @0 AND [0] = @0 AND [MPartnerNameFilterValue] = @MPartnerNameFilterValue AND [MAddresseeNameFilterValue] = @MAddresseeNameFilterValue AND [MContactFilterValue] = @MContactFilterValue AND [Id] = @Id AND [Null] = @Null AND [Null] = @Null AND [FromDateFilter] = @FromDateFilter AND [DateRangeType] = @DateRangeType AND [ToDateFilter] = @ToDateFilter AND [Null] = @Null AND [MPropertyValue] = @MPropertyValue AND [OnlyOpenTaskOwnerFilter] = @OnlyOpenTaskOwnerFilter AND [LatEventDateFilter] = @LatEventDateFilter AND [LastEventDateRelation] = @LastEventDateRelation";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [LanguageId], [OfferVersionId], [VoucherNum], [timestamp] FROM [Offer] WHERE [CurrentTopCount] = @CurrentTopCount AND [PropertyFilter] = @PropertyFilter AND [Param3] = @Param3 AND [Id] = @Id AND [Param5] = @Param5 AND [Param6] = @Param6 AND [MPartnerNameFilterValue] = @MPartnerNameFilterValue AND [MAddresseeNameFilterValue] = @MAddresseeNameFilterValue AND [MContactFilterValue] = @MContactFilterValue AND [Id10] = @Id10 AND [Param11] = @Param11 AND [Param12] = @Param12 AND [FromDateFilter] = @FromDateFilter AND [DateRangeType] = @DateRangeType AND [ToDateFilter] = @ToDateFilter AND [Param16] = @Param16 AND [MPropertyValue] = @MPropertyValue AND [OnlyOpenTaskOwnerFilter] = @OnlyOpenTaskOwnerFilter AND [LatEventDateFilter] = @LatEventDateFilter AND [LastEventDateRelation] = @LastEventDateRelation";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@3", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param3", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@0", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@0", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param5", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param6", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MPartnerNameFilterValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MAddresseeNameFilterValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MContactFilterValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Null", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Null", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id10", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param11", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param12", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DateRangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Null", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param16", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MPropertyValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpenTaskOwnerFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LatEventDateFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9119,7 +9119,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, string PropertyFilter, string 3, int Id, string 0, string 0, decimal MPartnerNameFilterValue, decimal MAddresseeNameFilterValue, decimal MContactFilterValue, int Id, string Null, string Null, string FromDateFilter, int DateRangeType, string ToDateFilter, string Null, decimal MPropertyValue, string OnlyOpenTaskOwnerFilter, string LatEventDateFilter, string LastEventDateRelation) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, string PropertyFilter, int Param3, int Id, string Param5, string Param6, decimal MPartnerNameFilterValue, decimal MAddresseeNameFilterValue, decimal MContactFilterValue, string Id10, string Param11, string Param12, string FromDateFilter, int DateRangeType, string ToDateFilter, string Param16, decimal MPropertyValue, string OnlyOpenTaskOwnerFilter, string LatEventDateFilter, string LastEventDateRelation) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             if ((PropertyFilter == null)) {
@@ -9128,40 +9128,40 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((string)(PropertyFilter));
             }
-            if ((3 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(3));
-            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(Param3));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(Id));
-            if ((0 == null)) {
+            if ((Param5 == null)) {
                 this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(0));
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(Param5));
             }
-            if ((0 == null)) {
+            if ((Param6 == null)) {
                 this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(0));
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(Param6));
             }
             this.Adapter.SelectCommand.Parameters[6].Value = ((decimal)(MPartnerNameFilterValue));
             this.Adapter.SelectCommand.Parameters[7].Value = ((decimal)(MAddresseeNameFilterValue));
             this.Adapter.SelectCommand.Parameters[8].Value = ((decimal)(MContactFilterValue));
-            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(Id));
-            if ((Null == null)) {
+            if ((Id10 == null)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(Id10));
+            }
+            if ((Param11 == null)) {
                 this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(Null));
+                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(Param11));
             }
-            if ((Null == null)) {
+            if ((Param12 == null)) {
                 this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Null));
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Param12));
             }
             if ((FromDateFilter == null)) {
                 this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
@@ -9176,11 +9176,11 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[14].Value = ((string)(ToDateFilter));
             }
-            if ((Null == null)) {
+            if ((Param16 == null)) {
                 this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(Null));
+                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(Param16));
             }
             this.Adapter.SelectCommand.Parameters[16].Value = ((decimal)(MPropertyValue));
             if ((OnlyOpenTaskOwnerFilter == null)) {
@@ -9646,10 +9646,10 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemCollector";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
@@ -9668,7 +9668,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Amount], [CategoryId], [CollectorId], [IsPercent], [LedgerRelated], [OfferItemId], [Percent], [StockRelated] FROM [OfferItemCollector]";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [Id], [IsPercent], [LedgerRelated], [OfferItemId], [Percent], [StockRelated] FROM [OfferItemCollector]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -10083,8 +10083,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemSchedule";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             this._adapter.TableMappings.Add(tableMapping);
@@ -10100,7 +10100,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [DeliveryDate], [OfferItemId], [Quantity] FROM [OfferItemSchedule]";
+            this._commandCollection[0].CommandText = "SELECT [DeliveryDate], [Id], [OfferItemId], [Quantity] FROM [OfferItemSchedule]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -10961,11 +10961,11 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddress";
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
-            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10979,7 +10979,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [PartnerId], [SrcAvatarId], [ContactId] FROM [VoucherAddress]";
+            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [SrcAvatarId] FROM [VoucherAddress]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -11107,8 +11107,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressChannel";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
@@ -11125,7 +11125,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ChannelId], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel]";
+            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -11253,8 +11253,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressClientNo";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ClientNoId", "ClientNoId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
@@ -11271,7 +11271,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ClientNoId], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo]";
+            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

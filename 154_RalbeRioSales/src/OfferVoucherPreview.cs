@@ -11,6 +11,7 @@ using RalbeRio.Link;
 using RalbeRio.Data;
 using RalbeRio.Invoice;
 using RalbeRio.Product;
+using OfferVoucherReportDataSetTableAdapters = RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters;
 
 namespace RalbeRio.Sales
 {

@@ -641,9 +641,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarPropertyDataTable : global::System.Data.TypedTableBase<AvatarPropertyRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnPropertyId;
             
@@ -676,16 +676,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn AvatarIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnAvatarId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AvatarIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnAvatarId;
+                    return this.columnId;
                 }
             }
             
@@ -742,8 +742,8 @@ namespace RalbeRio.Sales {
             public AvatarPropertyRow AddAvatarPropertyRow(int AvatarId, int PropertyId, int SrcAvatarId, string Value) {
                 AvatarPropertyRow rowAvatarPropertyRow = ((AvatarPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         AvatarId,
+                        null,
                         PropertyId,
                         SrcAvatarId,
                         Value};
@@ -772,8 +772,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnId = base.Columns["Id"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnValue = base.Columns["Value"];
@@ -781,10 +781,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnPropertyId = new global::System.Data.DataColumn("PropertyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -868,16 +868,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarProperty.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarProperty.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -889,6 +879,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarProperty.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarProperty.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarProperty.IdColumn] = value;
                 }
             }
             
@@ -1016,11 +1016,11 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarRelationDataTable : global::System.Data.TypedTableBase<AvatarRelationRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAvatarId;
             
             private global::System.Data.DataColumn columnFromAvatarId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnSrcAvatarId;
             
@@ -1051,13 +1051,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
@@ -1068,6 +1061,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn FromAvatarIdColumn {
                 get {
                     return this.columnFromAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -1117,9 +1117,9 @@ namespace RalbeRio.Sales {
             public AvatarRelationRow AddAvatarRelationRow(int AvatarId, int FromAvatarId, int SrcAvatarId, int ToAvatarId) {
                 AvatarRelationRow rowAvatarRelationRow = ((AvatarRelationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         AvatarId,
                         FromAvatarId,
+                        null,
                         SrcAvatarId,
                         ToAvatarId};
                 rowAvatarRelationRow.ItemArray = columnValuesArray;
@@ -1147,21 +1147,21 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnFromAvatarId = base.Columns["FromAvatarId"];
+                this.columnId = base.Columns["Id"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnToAvatarId = base.Columns["ToAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
                 this.columnFromAvatarId = new global::System.Data.DataColumn("FromAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFromAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1243,16 +1243,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarRelation.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarRelation.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -1279,6 +1269,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarRelation.FromAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarRelation.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarRelation.IdColumn] = value;
                 }
             }
             
@@ -4444,6 +4444,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnDiscountPercent;
             
+            private global::System.Data.DataColumn columnId;
+            
             private global::System.Data.DataColumn columnIsDiscountPercent;
             
             private global::System.Data.DataColumn columnItemNr;
@@ -4475,8 +4477,6 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnStockId;
             
             private global::System.Data.DataColumn columnUnitPrice;
-            
-            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemScheduleDataTable() {
@@ -4527,6 +4527,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn DiscountPercentColumn {
                 get {
                     return this.columnDiscountPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -4643,13 +4650,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4685,6 +4685,7 @@ namespace RalbeRio.Sales {
                         ClientPartNo,
                         DeliveryDate,
                         DiscountPercent,
+                        null,
                         IsDiscountPercent,
                         ItemNr,
                         Measure,
@@ -4700,8 +4701,7 @@ namespace RalbeRio.Sales {
                         RemainingQuantity,
                         ReservationMoveId,
                         StockId,
-                        UnitPrice,
-                        null};
+                        UnitPrice};
                 rowOrderItemScheduleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowOrderItemScheduleRow);
                 return rowOrderItemScheduleRow;
@@ -4731,6 +4731,7 @@ namespace RalbeRio.Sales {
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
                 this.columnDeliveryDate = base.Columns["DeliveryDate"];
                 this.columnDiscountPercent = base.Columns["DiscountPercent"];
+                this.columnId = base.Columns["Id"];
                 this.columnIsDiscountPercent = base.Columns["IsDiscountPercent"];
                 this.columnItemNr = base.Columns["ItemNr"];
                 this.columnMeasure = base.Columns["Measure"];
@@ -4747,7 +4748,6 @@ namespace RalbeRio.Sales {
                 this.columnReservationMoveId = base.Columns["ReservationMoveId"];
                 this.columnStockId = base.Columns["StockId"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
-                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4760,6 +4760,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnDeliveryDate);
                 this.columnDiscountPercent = new global::System.Data.DataColumn("DiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDiscountPercent);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnIsDiscountPercent = new global::System.Data.DataColumn("IsDiscountPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDiscountPercent);
                 this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4792,8 +4794,6 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnStockId);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4927,6 +4927,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrderItemSchedule.DiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableOrderItemSchedule.IdColumn]));
+                }
+                set {
+                    this[this.tableOrderItemSchedule.IdColumn] = value;
                 }
             }
             
@@ -5167,16 +5177,6 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrderItemSchedule.UnitPriceColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableOrderItemSchedule.IdColumn]));
-                }
-                set {
-                    this[this.tableOrderItemSchedule.IdColumn] = value;
                 }
             }
             
@@ -6433,6 +6433,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressDataTable : global::System.Data.TypedTableBase<VoucherAddressRow> {
             
+            private global::System.Data.DataColumn columnContactId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
@@ -6440,8 +6442,6 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnPartnerId;
             
             private global::System.Data.DataColumn columnSrcAvatarId;
-            
-            private global::System.Data.DataColumn columnContactId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressDataTable() {
@@ -6465,6 +6465,13 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6492,13 +6499,6 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn SrcAvatarIdColumn {
                 get {
                     return this.columnSrcAvatarId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ContactIdColumn {
-                get {
-                    return this.columnContactId;
                 }
             }
             
@@ -6531,14 +6531,14 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressRow AddVoucherAddressRow(string Name, int PartnerId, int SrcAvatarId, int ContactId) {
+            public VoucherAddressRow AddVoucherAddressRow(int ContactId, string Name, int PartnerId, int SrcAvatarId) {
                 VoucherAddressRow rowVoucherAddressRow = ((VoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        ContactId,
                         null,
                         Name,
                         PartnerId,
-                        SrcAvatarId,
-                        ContactId};
+                        SrcAvatarId};
                 rowVoucherAddressRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowVoucherAddressRow);
                 return rowVoucherAddressRow;
@@ -6564,15 +6564,17 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnContactId = base.Columns["ContactId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
-                this.columnContactId = base.Columns["ContactId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
@@ -6581,8 +6583,6 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
-                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnContactId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6660,6 +6660,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.ContactIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableVoucherAddress.IdColumn]));
@@ -6715,18 +6730,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ContactId {
-                get {
-                    try {
-                        return ((int)(this[this.tableVoucherAddress.ContactIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'VoucherAddress\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableVoucherAddress.ContactIdColumn] = value;
-                }
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableVoucherAddress.ContactIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6757,16 +6767,6 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSrcAvatarIdNull() {
                 this[this.tableVoucherAddress.SrcAvatarIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsContactIdNull() {
-                return this.IsNull(this.tableVoucherAddress.ContactIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetContactIdNull() {
-                this[this.tableVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6808,9 +6808,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressChannelDataTable : global::System.Data.TypedTableBase<VoucherAddressChannelRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnChannelId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
@@ -6843,16 +6843,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ChannelIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnChannelId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ChannelIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnChannelId;
+                    return this.columnId;
                 }
             }
             
@@ -6909,8 +6909,8 @@ namespace RalbeRio.Sales {
             public VoucherAddressChannelRow AddVoucherAddressChannelRow(int ChannelId, string Name, string Value, int VoucherAddressId) {
                 VoucherAddressChannelRow rowVoucherAddressChannelRow = ((VoucherAddressChannelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         ChannelId,
+                        null,
                         Name,
                         Value,
                         VoucherAddressId};
@@ -6939,8 +6939,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnChannelId = base.Columns["ChannelId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
@@ -6948,10 +6948,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannelId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -7035,16 +7035,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressChannel.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressChannel.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChannelId {
                 get {
                     try {
@@ -7056,6 +7046,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableVoucherAddressChannel.ChannelIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressChannel.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.IdColumn] = value;
                 }
             }
             
@@ -7183,9 +7183,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressClientNoDataTable : global::System.Data.TypedTableBase<VoucherAddressClientNoRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnClientNoId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
@@ -7218,16 +7218,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ClientNoIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnClientNoId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ClientNoIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnClientNoId;
+                    return this.columnId;
                 }
             }
             
@@ -7284,8 +7284,8 @@ namespace RalbeRio.Sales {
             public VoucherAddressClientNoRow AddVoucherAddressClientNoRow(int ClientNoId, string Name, string Value, int VoucherAddressId) {
                 VoucherAddressClientNoRow rowVoucherAddressClientNoRow = ((VoucherAddressClientNoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         ClientNoId,
+                        null,
                         Name,
                         Value,
                         VoucherAddressId};
@@ -7314,8 +7314,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnClientNoId = base.Columns["ClientNoId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
@@ -7323,10 +7323,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnClientNoId = new global::System.Data.DataColumn("ClientNoId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientNoId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -7410,16 +7410,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressClientNo.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressClientNo.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ClientNoId {
                 get {
                     try {
@@ -7431,6 +7421,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableVoucherAddressClientNo.ClientNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressClientNo.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.IdColumn] = value;
                 }
             }
             
@@ -7811,8 +7811,8 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarProperty";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("Value", "Value");
@@ -7829,7 +7829,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7959,9 +7959,9 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelation";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
@@ -7977,7 +7977,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [FromAvatarId], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8276,12 +8276,12 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [CurrentTopCount] = @CurrentTopCount AND [PrepaymentPaid] = @PrepaymentPaid AND [DirtyFrom] = @DirtyFrom AND [1] = @1 AND [Id] = @Id AND [TaxYearFilter] = @TaxYearFilter AND [OrderFileFilter] = @OrderFileFilter AND [PartnerName] = @PartnerName AND [AddresseeName] = @AddresseeName AND [Contact] = @Contact AND [VoucherNum] = @VoucherNum AND [FromInt] = @FromInt AND [ToInt] = @ToInt AND [FromDate] = @FromDate AND [DateRangeType] = @DateRangeType AND [ToDate] = @ToDate AND [OrderStatus] = @OrderStatus AND [DirtyTo] = @DirtyTo AND [DirtySearchString] = @DirtySearchString AND [PrepaymentNeeded] = @PrepaymentNeeded AND [PrepaymentProvided] = @PrepaymentProvided AND [Null] = @Null AND [Null] = @Null AND [1] = @1";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [CurrentTopCount] = @CurrentTopCount AND [PrepaymentPaid] = @PrepaymentPaid AND [DirtyFrom] = @DirtyFrom AND [Param4] = @Param4 AND [Id] = @Id AND [TaxYearFilter] = @TaxYearFilter AND [OrderFileFilter] = @OrderFileFilter AND [PartnerName] = @PartnerName AND [AddresseeName] = @AddresseeName AND [Contact] = @Contact AND [VoucherNum] = @VoucherNum AND [FromInt] = @FromInt AND [ToInt] = @ToInt AND [FromDate] = @FromDate AND [DateRangeType] = @DateRangeType AND [ToDate] = @ToDate AND [OrderStatus] = @OrderStatus AND [DirtyTo] = @DirtyTo AND [DirtySearchString] = @DirtySearchString AND [PrepaymentNeeded] = @PrepaymentNeeded AND [PrepaymentProvided] = @PrepaymentProvided AND [Param22] = @Param22 AND [Param23] = @Param23 AND [Param24] = @Param24";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentPaid", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirtyFrom", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@1", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param4", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8299,14 +8299,14 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirtySearchString", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentNeeded", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentProvided", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Null", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Null", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@1", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param22", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param23", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param24", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderBrowserDataSet.OrderDataTable dataTable, int CurrentTopCount, bool PrepaymentPaid, string DirtyFrom, string 1, int Id, string TaxYearFilter, string OrderFileFilter, string PartnerName, string AddresseeName, string Contact, string VoucherNum, string FromInt, string ToInt, global::System.DateTime FromDate, int DateRangeType, global::System.DateTime ToDate, string OrderStatus, string DirtyTo, string DirtySearchString, bool PrepaymentNeeded, string PrepaymentProvided, string Null, string Null, string 1) {
+        public virtual int Fill(OrderBrowserDataSet.OrderDataTable dataTable, int CurrentTopCount, bool PrepaymentPaid, string DirtyFrom, int Param4, int Id, string TaxYearFilter, string OrderFileFilter, string PartnerName, string AddresseeName, string Contact, string VoucherNum, string FromInt, string ToInt, global::System.DateTime FromDate, int DateRangeType, global::System.DateTime ToDate, string OrderStatus, string DirtyTo, string DirtySearchString, bool PrepaymentNeeded, string PrepaymentProvided, string Param22, string Param23, int Param24) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(PrepaymentPaid));
@@ -8316,12 +8316,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = ((string)(DirtyFrom));
             }
-            if ((1 == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(1));
-            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(Param4));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(Id));
             if ((TaxYearFilter == null)) {
                 this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
@@ -8399,24 +8394,19 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[20].Value = ((string)(PrepaymentProvided));
             }
-            if ((Null == null)) {
+            if ((Param22 == null)) {
                 this.Adapter.SelectCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[21].Value = ((string)(Null));
+                this.Adapter.SelectCommand.Parameters[21].Value = ((string)(Param22));
             }
-            if ((Null == null)) {
+            if ((Param23 == null)) {
                 this.Adapter.SelectCommand.Parameters[22].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[22].Value = ((string)(Null));
+                this.Adapter.SelectCommand.Parameters[22].Value = ((string)(Param23));
             }
-            if ((1 == null)) {
-                this.Adapter.SelectCommand.Parameters[23].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[23].Value = ((string)(1));
-            }
+            this.Adapter.SelectCommand.Parameters[23].Value = ((int)(Param24));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9292,6 +9282,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
             tableMapping.ColumnMappings.Add("DiscountPercent", "DiscountPercent");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDiscountPercent", "IsDiscountPercent");
             tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             tableMapping.ColumnMappings.Add("Measure", "Measure");
@@ -9308,7 +9299,6 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReservationMoveId", "ReservationMoveId");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
-            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9322,7 +9312,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice], [Id] FROM [OrderItemSchedule] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [Id], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice] FROM [OrderItemSchedule] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10028,11 +10018,11 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddress";
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
-            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10046,7 +10036,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [PartnerId], [SrcAvatarId], [ContactId] FROM [VoucherAddress] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [SrcAvatarId] FROM [VoucherAddress] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10176,8 +10166,8 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressChannel";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
@@ -10194,7 +10184,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ChannelId], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10324,8 +10314,8 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressClientNo";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ClientNoId", "ClientNoId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
@@ -10342,7 +10332,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ClientNoId], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

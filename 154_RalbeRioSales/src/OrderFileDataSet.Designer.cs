@@ -28,8 +28,6 @@ namespace RalbeRio.Sales {
         
         private OrderFileNoteDataTable tableOrderFileNote;
         
-        private OrderFileRowDataTable tableOrderFileRow;
-        
         private PrepaymentFileDataTable tablePrepaymentFile;
         
         private TaxYearDataTable tableTaxYear;
@@ -116,15 +114,6 @@ namespace RalbeRio.Sales {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public OrderFileRowDataTable OrderFileRow {
-            get {
-                return this.tableOrderFileRow;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PrepaymentFileDataTable PrepaymentFile {
             get {
                 return this.tablePrepaymentFile;
@@ -202,12 +191,6 @@ namespace RalbeRio.Sales {
                     this.tableOrderFileNote.InitVars();
                 }
             }
-            this.tableOrderFileRow = ((OrderFileRowDataTable)(base.Tables["OrderFileRow"]));
-            if ((initTable == true)) {
-                if ((this.tableOrderFileRow != null)) {
-                    this.tableOrderFileRow.InitVars();
-                }
-            }
             this.tablePrepaymentFile = ((PrepaymentFileDataTable)(base.Tables["PrepaymentFile"]));
             if ((initTable == true)) {
                 if ((this.tablePrepaymentFile != null)) {
@@ -244,8 +227,6 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableOrderFileCurrency);
             this.tableOrderFileNote = new OrderFileNoteDataTable();
             base.Tables.Add(this.tableOrderFileNote);
-            this.tableOrderFileRow = new OrderFileRowDataTable();
-            base.Tables.Add(this.tableOrderFileRow);
             this.tablePrepaymentFile = new PrepaymentFileDataTable();
             base.Tables.Add(this.tablePrepaymentFile);
             this.tableTaxYear = new TaxYearDataTable();
@@ -267,8 +248,6 @@ namespace RalbeRio.Sales {
         public delegate void OrderFileCurrencyRowChangeEventHandler(object sender, OrderFileCurrencyRowChangeEvent e);
         
         public delegate void OrderFileNoteRowChangeEventHandler(object sender, OrderFileNoteRowChangeEvent e);
-        
-        public delegate void OrderFileRowRowChangeEventHandler(object sender, OrderFileRowRowChangeEvent e);
         
         public delegate void PrepaymentFileRowChangeEventHandler(object sender, PrepaymentFileRowChangeEvent e);
         
@@ -2812,219 +2791,6 @@ namespace RalbeRio.Sales {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class OrderFileRowDataTable : global::System.Data.TypedTableBase<OrderFileRowRow> {
-            
-            private global::System.Data.DataColumn columnId;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRowDataTable() {
-                this.TableName = "OrderFileRow";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal OrderFileRowDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRowRow this[int index] {
-                get {
-                    return ((OrderFileRowRow)(this.Rows[index]));
-                }
-            }
-            
-            public event OrderFileDataSet.OrderFileRowRowChangeEventHandler OrderFileRowRowChanging;
-            
-            public event OrderFileDataSet.OrderFileRowRowChangeEventHandler OrderFileRowRowChanged;
-            
-            public event OrderFileDataSet.OrderFileRowRowChangeEventHandler OrderFileRowRowDeleting;
-            
-            public event OrderFileDataSet.OrderFileRowRowChangeEventHandler OrderFileRowRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddOrderFileRowRow(OrderFileRowRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRowRow FindById(int Id) {
-                return ((OrderFileRowRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                OrderFileRowDataTable cln = ((OrderFileRowDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new OrderFileRowDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
-                this.columnId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRowRow NewOrderFileRowRow() {
-                return ((OrderFileRowRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new OrderFileRowRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(OrderFileRowRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.OrderFileRowRowChanged != null)) {
-                    this.OrderFileRowRowChanged(this, new OrderFileRowRowChangeEvent(((OrderFileRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.OrderFileRowRowChanging != null)) {
-                    this.OrderFileRowRowChanging(this, new OrderFileRowRowChangeEvent(((OrderFileRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.OrderFileRowRowDeleted != null)) {
-                    this.OrderFileRowRowDeleted(this, new OrderFileRowRowChangeEvent(((OrderFileRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.OrderFileRowRowDeleting != null)) {
-                    this.OrderFileRowRowDeleting(this, new OrderFileRowRowChangeEvent(((OrderFileRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveOrderFileRowRow(OrderFileRowRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class OrderFileRowRow : global::System.Data.DataRow {
-            
-            private OrderFileRowDataTable tableOrderFileRow;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal OrderFileRowRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableOrderFileRow = ((OrderFileRowDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableOrderFileRow.IdColumn]));
-                }
-                set {
-                    this[this.tableOrderFileRow.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class OrderFileRowRowChangeEvent : global::System.EventArgs {
-            
-            private OrderFileRowRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRowRowChangeEvent(OrderFileRowRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRowRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PrepaymentFileDataTable : global::System.Data.TypedTableBase<PrepaymentFileRow> {
             
             private global::System.Data.DataColumn columnId;
@@ -3749,23 +3515,18 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearId] = @TaxYearId AND [1] = @1";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearId] = @TaxYearId AND [Param2] = @Param2";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@1", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderFileDataSet.CompletionFileDataTable dataTable, int TaxYearId, string 1) {
+        public virtual int Fill(OrderFileDataSet.CompletionFileDataTable dataTable, int TaxYearId, int Param2) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            if ((1 == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(1));
-            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Param2));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -12,6 +12,7 @@ using RalbeRio.Invoice;
 using RalbeRio.Product;
 using RalbeRio.Sales.Reports;
 using RalbeRio.Data;
+using OrderVoucherReportDataSetTableAdapters = RalbeRio.Sales.Reports.OrderVoucherReportDataSetTableAdapters;
 
 namespace RalbeRio.Sales {
 	/// <summary>

@@ -3036,7 +3036,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CN], [DRSType], [DRSValue], [DefaultName], [DefaultNote], [DefaultSign], [EcoTaxContainer], [EcoTaxMidCode], [Mediated] FROM [ProductItem] WHERE [CPartnerId] = @CPartnerId AND [CPriceTypeId] = @CPriceTypeId AND [CCurrencyId] = @CCurrencyId AND [SalesExchanceType] = @SalesExchanceType AND [AddDate] = @AddDate AND [CDefaultLanguageId] = @CDefaultLanguageId AND [CLanguageId] = @CLanguageId AND [ProductId] = @ProductId AND [AddDate] = @AddDate";
+            this._commandCollection[0].CommandText = "SELECT [Id], [CN], [DRSType], [DRSValue], [DefaultName], [DefaultNote], [DefaultSign], [EcoTaxContainer], [EcoTaxMidCode], [Mediated] FROM [ProductItem] WHERE [CPartnerId] = @CPartnerId AND [CPriceTypeId] = @CPriceTypeId AND [CCurrencyId] = @CCurrencyId AND [SalesExchanceType] = @SalesExchanceType AND [AddDate] = @AddDate AND [CDefaultLanguageId] = @CDefaultLanguageId AND [CLanguageId] = @CLanguageId AND [ProductId] = @ProductId AND [AddDate9] = @AddDate9";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CPriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3046,12 +3046,12 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CDefaultLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddDate9", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductLookupDataSet.ProductItemDataTable dataTable, int CPartnerId, int CPriceTypeId, int CCurrencyId, int SalesExchanceType, global::System.DateTime AddDate, int CDefaultLanguageId, int CLanguageId, int ProductId, global::System.DateTime AddDate) {
+        public virtual int Fill(ProductLookupDataSet.ProductItemDataTable dataTable, int CPartnerId, int CPriceTypeId, int CCurrencyId, int SalesExchanceType, global::System.DateTime AddDate, int CDefaultLanguageId, int CLanguageId, int ProductId, string AddDate9) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CPartnerId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(CPriceTypeId));
@@ -3061,7 +3061,12 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this.Adapter.SelectCommand.Parameters[5].Value = ((int)(CDefaultLanguageId));
             this.Adapter.SelectCommand.Parameters[6].Value = ((int)(CLanguageId));
             this.Adapter.SelectCommand.Parameters[7].Value = ((int)(ProductId));
-            this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(AddDate));
+            if ((AddDate9 == null)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(AddDate9));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

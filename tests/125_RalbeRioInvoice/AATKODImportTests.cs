@@ -9,7 +9,7 @@ using RalbeRio.Invoice;
 using Tests.Base;
 using Xunit;
 
-namespace Tests.Invoice
+namespace InvoiceTests.AATKOD
 {
 	/// <summary>
 	/// The AATKOD code import as the AATKOD browser opens it (behind its licence check): the input

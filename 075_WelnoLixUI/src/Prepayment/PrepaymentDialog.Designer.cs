@@ -54,7 +54,7 @@ namespace WelnoLix.UI.Prepayment
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
-			this.voucherAddressControl = new RalbeRio.Partner.UI.VoucherAddressControl();
+			this.voucherAddressControl = new RalbeRio.Sales.UI.VoucherAddressControl();
 			this.avatarPropertyTabPage = new System.Windows.Forms.TabPage();
 			this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
 			this.headPanel = new System.Windows.Forms.Panel();
@@ -129,7 +129,7 @@ namespace WelnoLix.UI.Prepayment
 			this.interestDetailSepPanel = new System.Windows.Forms.Panel();
 			this.InterestDetailGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
 			this.acquittanceTabPage = new System.Windows.Forms.TabPage();
-			this.financeAcquittance = new WelnoLix.UI.Prepayment.FinanceAcquittance();
+			this.financeAcquittance = new WelnoLix.UI.FinanceAcquittance();
 			this.attachmentTabPage = new System.Windows.Forms.TabPage();
 			this.attachments = new RalbeRio.Link.UI.XAttachmentsControl();
 			this.taskTabPage = new System.Windows.Forms.TabPage();
@@ -307,7 +307,7 @@ namespace WelnoLix.UI.Prepayment
 			this.baseToolTip.SetToolTip(this.voucherAddressControl, resources.GetString("voucherAddressControl.ToolTip"));
 			this.baseToolTip.SetToolTipIconType(this.voucherAddressControl, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("voucherAddressControl.ToolTipIconType"))));
 			this.voucherAddressControl.TypeId = 1;
-			this.voucherAddressControl.GetActionDate += new RalbeRio.Partner.UI.VoucherAddressControl.GetActionDateHandler(this.voucherAddressControl_GetActionDate);
+			this.voucherAddressControl.GetActionDate += new RalbeRio.Sales.UI.VoucherAddressControl.GetActionDateHandler(this.voucherAddressControl_GetActionDate);
 			this.voucherAddressControl.PartnerChangeCommitted += new System.EventHandler(this.voucherAddressControl_PartnerChangeCommitted);
 			// 
 			// avatarPropertyTabPage
@@ -1513,7 +1513,7 @@ namespace WelnoLix.UI.Prepayment
         private WelnoLix.Prepayment.PrepaymentDataSetTableAdapters.PrepaymentFileNoteTableAdapter prepaymentFileNoteTableAdapter;
         private System.Windows.Forms.BindingSource prepaymentFileBankAccountBindingSource;
 		private WelnoLix.Prepayment.PrepaymentDataSetTableAdapters.PrepaymentFileBankAccountTableAdapter prepaymentFileBankAccountTableAdapter;
-		private Partner.UI.VoucherAddressControl voucherAddressControl;
+		private RalbeRio.Sales.UI.VoucherAddressControl voucherAddressControl;
 		private System.Windows.Forms.TabPage taskTabPage;
 		private RalbeRio.Link.UI.Task.AvatarTasks tasks;
 		private Jalsanex.Custom.ReportPanel reportPanel;

@@ -15,6 +15,8 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
+using RalbeRio.Sales.UI;
+using Jalsanex.Db;
 using RalbeRio.RemotePrint;
 using RalbeRio.Login;
 using Jalsanex.Validator;
@@ -273,10 +275,10 @@ namespace WelnoLix.UI.Prepayment
 				prepaymentRow.Id = -1;
 				prepaymentRow.PrepaymentFileId = this.PrepaymentFileId;
 				prepaymentRow.Kind = this.mPrepaymentFileRow.DefaultKind;
-				if (this.mPrepaymentFileRow.DefaultKind == EnumExtensions.ToInt(PrepaymentKind.Value.PrepaymentTransfer))
+				if (this.mPrepaymentFileRow.DefaultKind == EnumExtensions.ToInt(PrepaymentKind.Value.Proforma))
 				{
-					int id = FinanceUtils.GetAutoAccountId(mDepositTransferDirectMode ? AutomaticAccountId.DepostiTransfer : AutomaticAccountId.WastedTransfer,
-						this.mPrepaymentFileRow.TaxYearId, this.Connection);
+					int id = FinanceUtils.GetAutoAccountId(mDepositTransferDirectMode ? 23 : 22,
+						this.mPrepaymentFileRow.TaxYearId, this.Connection, null);
 
 					if (id > 0)
 					{
@@ -294,7 +296,7 @@ namespace WelnoLix.UI.Prepayment
 				prepaymentRow.OrdinalNumber = 0;
 				// Template rows skip the locked-period checks below, since those apply only to the
 				// Payment type.
-				prepaymentRow.TypeId = TemplateMode ? EnumExtensions.ToInt(PrepaymentType.Template) : EnumExtensions.ToInt(PrepaymentType.Payment);
+				prepaymentRow.TypeId = TemplateMode ? EnumExtensions.ToInt(PrepaymentType.Template) : EnumExtensions.ToInt(PrepaymentType.Finalized);
 				prepaymentRow.VoucherNum = string.Empty;
 				prepaymentRow.RemotePrint = false;
 				
@@ -372,13 +374,13 @@ namespace WelnoLix.UI.Prepayment
 				mPrepaymentRow.RemotePrint = mPrepaymentRow.RemotePrint && RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.Prepayment);
 			}
 
-			reportTableAdapter.Fill(prepaymentDataSet.Report, (int)ReportType.PrepaymentOut);
+			reportTableAdapter.Fill(prepaymentDataSet.Report, (int)ReportTypes.Value.PrepaymentRequest);
 			voucherAddressControl.LoadAddress(this.AvatarId, this.Connection);
 			financeAcquittance.LoadAquittances(this.AvatarId, this.Connection);
 			attachments.LoadAttachments(this.AvatarId, this.Connection, null, null);
 			tasks.LoadTasks(this.AvatarId, this.Connection);
 			avatarProperty.BeforeBrowse += avatarProperty_BeforeBrowse;
-			avatarProperty.LoadAvatarProperty(this.AvatarId, (int)TableType.Prepayment, (int)AvatarPropertyForm.Tab, false, this.Connection);
+			avatarProperty.LoadAvatarProperty(this.AvatarId, (int)TableType.Prepayment, 2, false, this.Connection);
 
 			this.accountIdColumn.TaxYearId = this.mPrepaymentFileRow.TaxYearId;
 
@@ -387,8 +389,8 @@ namespace WelnoLix.UI.Prepayment
 
 			prepaymentDataSet.PrepaymentItem.RowChanged += this.OnPrepaymentItemRowChange;
 
-			this.voucherAddressControl.ForbiddenActionIdFilter = (Int32?)ActionBehavior.Value.IsPartnerUsable;
-			this.voucherAddressControl.ForbiddenModeFilter = (Int32)VoucherAddressControl.ForbiddenModeFilterType.FilterAll;
+			this.voucherAddressControl.ForbiddenActionIdFilter = (Int32?)PartnerForbiddenAction.Value.Prepayment;
+			this.voucherAddressControl.ForbiddenModeFilter = 1;
 			this.voucherAddressControl.GetActionDate += this.voucherAddress_GetActionDate;
 
 			// Távnyomtatás
@@ -397,9 +399,9 @@ namespace WelnoLix.UI.Prepayment
 				PrepaymentDataSet.AvatarRemotePrintDataTable tempTable = prepaymentDataSet.AvatarRemotePrint;
 				PrepaymentDataSet.AvatarRemotePrintRow tempRow = tempTable.NewAvatarRemotePrintRow();
 				tempRow.SrcAvatarId = -1;
-				tempRow.CobraStatus = (int)RemotePrintUtils.CobraStatus.Created;
-				tempRow.CobraStatusTime = SqlDateTime.MinValue.Value;
-				tempRow.ServerStatus = (int)RemotePrintUtils.ServerStatus.None;
+				tempRow.JalsanexStatus = (int)Jalsanex.RemotePrint.RemotePrintStatus.PendingLinkSend;
+				tempRow.JalsanexStatusTime = SqlDateTime.MinValue.Value;
+				tempRow.ServerStatus = 0;
 				tempRow.ServerStatusTime = SqlDateTime.MinValue.Value;
 				tempRow.State = int.MinValue;
 				tempRow.Locked = false;
@@ -412,7 +414,7 @@ namespace WelnoLix.UI.Prepayment
 
 			// Once a voucher has left the Created state, the original flag is locked. A further
 			// send needs the resend box.
-			if (prepaymentDataSet.AvatarRemotePrint[0].CobraStatus == (int)RemotePrintUtils.CobraStatus.Created)
+			if (prepaymentDataSet.AvatarRemotePrint[0].JalsanexStatus == (int)Jalsanex.RemotePrint.RemotePrintStatus.PendingLinkSend)
 			{
 				this.remotePrintCheckBox.Enabled = true;
 				this.remotePrintResendCheckBox.Visible = false;
@@ -425,8 +427,8 @@ namespace WelnoLix.UI.Prepayment
 
 			// Zárt év ellenörzés
 			if (!ContoUser.HasModifyRight(327.ToString() + "." + PrepaymentFileId.ToString()) || mPrepaymentFileRow.TaxYearIsClosed || mPrepaymentFileRow.PrepaymentFileIsClosed ||
-				    (!mPrepaymentFileRow.IsFinanceLockDateNull() && mPrepaymentFileRow.FinanceLockDate >= mPrepaymentRow.BookingDate && mPrepaymentRow.TypeId == EnumExtensions.ToInt(PrepaymentType.Payment))
-				||   (!mPrepaymentFileRow.IsLockedUntilNull() && mPrepaymentFileRow.LockedUntil >= mPrepaymentRow.BookingDate && mPrepaymentRow.TypeId == EnumExtensions.ToInt(PrepaymentType.Payment)))
+				    (!mPrepaymentFileRow.IsFinanceLockDateNull() && mPrepaymentFileRow.FinanceLockDate >= mPrepaymentRow.BookingDate && mPrepaymentRow.TypeId == EnumExtensions.ToInt(PrepaymentType.Finalized))
+				||   (!mPrepaymentFileRow.IsLockedUntilNull() && mPrepaymentFileRow.LockedUntil >= mPrepaymentRow.BookingDate && mPrepaymentRow.TypeId == EnumExtensions.ToInt(PrepaymentType.Finalized)))
 			{
 				this.ReadOnly = true;
 			}
@@ -564,9 +566,9 @@ namespace WelnoLix.UI.Prepayment
 				{
 					tempDS.AvatarRemotePrint[0].Delete();
 				}
-				else if (tempDS.AvatarRemotePrint.Select(null, null, DataViewRowState.CurrentRows).Length == 1 && tempDS.AvatarRemotePrint[0].CobraStatus == (int)RemotePrintUtils.CobraStatus.Created)
+				else if (tempDS.AvatarRemotePrint.Select(null, null, DataViewRowState.CurrentRows).Length == 1 && tempDS.AvatarRemotePrint[0].JalsanexStatus == (int)Jalsanex.RemotePrint.RemotePrintStatus.PendingLinkSend)
 				{
-					tempDS.AvatarRemotePrint[0].CobraStatusTime = DateTime.Now;
+					tempDS.AvatarRemotePrint[0].JalsanexStatusTime = DateTime.Now;
 				}
 
 				WelnoLix.Prepayment.Prepayment prepayment = new WelnoLix.Prepayment.Prepayment(tempDS, conn, trans);
@@ -674,13 +676,13 @@ namespace WelnoLix.UI.Prepayment
 
 			}
 			if (!this.voucherAddressControl.VoucherAddressRow.IsPartnerIdNull()
-				&& PartnerUtil.IsPartnerForbidden(this.voucherAddressControl.VoucherAddressRow.PartnerId, (Int32)ActionBehavior.Value.IsPartnerUsable, this.mPrepaymentRow.BookingDate, Connection))
+				&& PartnerUtil.IsPartnerForbidden(this.voucherAddressControl.VoucherAddressRow.PartnerId, (Int32)PartnerForbiddenAction.Value.Prepayment, this.mPrepaymentRow.BookingDate, Connection, null))
 			{
 				throw new InvalidValueException(string.Format(PartnerUtil.MsgWarIsPartnerForbidden, this.voucherAddressControl.VoucherAddressRow.Name));
 			}
 			// This repeats the locked-until check from load, because the booking date may have
 			// been moved into the locked range while editing. Template rows are exempt.
-			if (!this.mPrepaymentFileRow.IsLockedUntilNull() && this.mPrepaymentFileRow.LockedUntil >= this.mPrepaymentRow.BookingDate && this.mPrepaymentRow.TypeId == EnumExtensions.ToInt(PrepaymentType.Payment))
+			if (!this.mPrepaymentFileRow.IsLockedUntilNull() && this.mPrepaymentFileRow.LockedUntil >= this.mPrepaymentRow.BookingDate && this.mPrepaymentRow.TypeId == EnumExtensions.ToInt(PrepaymentType.Finalized))
 			{
 				throw new InvalidValueException(LocalText.LockedFinancePeriod);
 			}
@@ -706,7 +708,10 @@ namespace WelnoLix.UI.Prepayment
 			try
 			{
 				BindingSourceHelper.EndEditBinding(this.prepaymentBindingSource);
-				new PrepaymentVoucherPreview(this.prepaymentDataSet, this.voucherAddressControl.VoucherAddressDataSet, avatarProperty.AvatarPropertyDataSet, this.reportPanel.ReportId, this.Connection).Perform();
+				// The preview reads the properties as RalbeRio.Link's AvatarPropertyDataSet (the same table and columns).
+				Link.AvatarPropertyDataSet printProperties = new Link.AvatarPropertyDataSet();
+				printProperties.Merge(avatarProperty.AvatarPropertyDataSet.AvatarProperty);
+				new PrepaymentVoucherPreview(this.prepaymentDataSet, this.voucherAddressControl.VoucherAddressDataSet, printProperties, this.reportPanel.ReportId, this.Connection).Perform();
 			}
 			catch (Exception ex)
 			{
@@ -774,7 +779,7 @@ namespace WelnoLix.UI.Prepayment
 				this.reportPanel.IsNullPrinter = true;
 			}
 			// The interest detail panel is shown only for the ValueTransfer kind.
-			if (mPrepaymentRow.Kind == EnumExtensions.ToInt(PrepaymentKind.Value.ValueTransfer))
+			if (mPrepaymentRow.Kind == EnumExtensions.ToInt(PrepaymentKind.Value.DefaultInterest))
 			{
 				itemSplitContainer.Panel2Collapsed = false;
 			}
@@ -805,7 +810,7 @@ namespace WelnoLix.UI.Prepayment
 			if (kindCombo.SelectedValue is int)
 			{
 				val = (int)kindCombo.SelectedValue;
-				if (val == EnumExtensions.ToInt(PrepaymentKind.Value.ValueTransfer))
+				if (val == EnumExtensions.ToInt(PrepaymentKind.Value.DefaultInterest))
 				{
 					itemSplitContainer.Panel2Collapsed = false;
 				}
@@ -821,9 +826,9 @@ namespace WelnoLix.UI.Prepayment
 
 			// Switching to PrepaymentTransfer fills in the automatic account only when no account
 			// is set. The system profile setting chooses between the two automatic account kinds.
-			if ((int)kindCombo.SelectedValue == EnumExtensions.ToInt(PrepaymentKind.Value.PrepaymentTransfer) && !(this.accountEdit.Value is int))
+			if ((int)kindCombo.SelectedValue == EnumExtensions.ToInt(PrepaymentKind.Value.Proforma) && !(this.accountEdit.Value is int))
 			{
-				int accountId = FinanceUtils.GetAutoAccountId(mDepositTransferDirectMode ? AutomaticAccountId.DepostiTransfer : AutomaticAccountId.WastedTransfer, this.mPrepaymentFileRow.TaxYearId, Connection);
+				int accountId = FinanceUtils.GetAutoAccountId(mDepositTransferDirectMode ? 23 : 22, this.mPrepaymentFileRow.TaxYearId, Connection, null);
 
 				if (accountId > 0)
 				{
@@ -975,12 +980,12 @@ namespace WelnoLix.UI.Prepayment
 			}
 
 			int? channelId;
-			channelId = RemotePrintUtils.GetEmailChannelId(TableType.Prepayment, Connection);
+			channelId = RemotePrintUtils.GetEmailChannelId(TableType.Prepayment, Connection, null);
 
 			if (RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.Prepayment) && channelId.HasValue)
 			{
 				// Without a department, department 1 is used to look up the email channel value.
-				string email = PartnerUtil.GetDepartmentChannelValue(voucherAddressControl.VoucherAddressRow.PartnerId, voucherAddressControl.VoucherAddressRow.IsDepartmentIdNull() ? 1 : voucherAddressControl.VoucherAddressRow.DepartmentId, channelId.Value, Connection);
+				string email = PartnerUtil.GetDepartmentChannelValue(voucherAddressControl.VoucherAddressRow.PartnerId, voucherAddressControl.VoucherAddressRow.IsDepartmentIdNull() ? 1 : voucherAddressControl.VoucherAddressRow.DepartmentId, channelId.Value, Connection, null);
 				if (!string.IsNullOrWhiteSpace(email))
 				{
 					this.prepaymentDataSet.AvatarRemotePrint[0].Email = email;
@@ -998,7 +1003,7 @@ namespace WelnoLix.UI.Prepayment
 			bool remotePrint = RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.Prepayment);
 			// Remote print is on when the partner mode is Remote, or when the partner follows the
 			// system setting and the system default is Remote.
-			remotePrint &= this.mVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.Remote || (this.mVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.System && this.mDefaultVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.Remote);
+			remotePrint &= this.mVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.RemotePrint || (this.mVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.DefaultSetup && this.mDefaultVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.RemotePrint);
 
 			remotePrintCheckBox.Checked = remotePrint;
 		}
@@ -1033,7 +1038,7 @@ namespace WelnoLix.UI.Prepayment
 			{
 				// For a partner set to local print, the user must confirm. Answering No unticks
 				// the box, which runs this handler again for the off branch.
-				if (this.mVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.Local && CMessageBox.Show(this, RemotePrintClient.MsgPartnerLocalPrint, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+				if (this.mVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.LocalPrint && CMessageBox.Show(this, RemotePrintClient.MsgPartnerLocalPrint, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
 				{
 					remotePrintCheckBox.Checked = false;
 				}
